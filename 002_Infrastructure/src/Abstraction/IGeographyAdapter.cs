@@ -1,0 +1,11 @@
+using ApplicationLogic.Models.Geography;
+using Common.Services;
+
+namespace Infrastructure.Abstraction;
+/// <summary>
+/// Resolves a postcode to the tree of locations it belongs to.
+/// </summary>
+internal interface IGeographyAdapter
+{
+    LocationTree GetPostCodeLocation(string postCode);
+}

@@ -1,0 +1,18 @@
+namespace Common.Forms
+{
+    /// <summary>
+    /// Holds 35 slots; each slot index spans all four arrays together.
+    /// </summary>
+    internal unsafe struct InternalCache35
+    {
+        private const int size = 35;
+
+        private fixed bool containsKey[size];
+        private fixed bool hasValue[size];
+        private fixed byte fieldType[size];
+        /// <summary>
+        /// Two ulongs per slot, so slot i uses elements 2i and 2i+1.
+        /// </summary>
+        private fixed ulong buffer[size * 2];
+    }
+}

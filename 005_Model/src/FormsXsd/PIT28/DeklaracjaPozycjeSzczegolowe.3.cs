@@ -1,0 +1,1206 @@
+using System.Xml.Serialization;
+
+namespace Model.FormsXsd.PIT28
+{
+    public partial class DeklaracjaPozycjeSzczegolowe
+    {
+        /// <summary>
+        /// P_172 is the property callers should use. Null means the item is left blank on the form.
+        /// Any number, zero included, means it is filled in. XmlIgnore keeps the serializer from
+        /// reading it, so the element comes only from the P_172Value and P_172ValueSpecified pair
+        /// it wraps and is never written twice.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_172
+        {
+            // This returns null whenever the flag is false, whatever P_172Value holds. A number
+            // written straight into P_172Value without raising the flag reads back as blank and is
+            // not written to the XML.
+            get
+            {
+                if (this.P_172ValueSpecified)
+                {
+                    return this.P_172Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            // Setting null resets P_172Value to 0 as well as dropping the flag, so no stale amount
+            // is left behind. For example, 250.00m gives Value 250.00 and flag true, and a later
+            // null gives Value 0 and flag false.
+            set
+            {
+                this.P_172Value = value.GetValueOrDefault();
+                this.P_172ValueSpecified = value.HasValue;
+            }
+        }
+        
+        /// <summary>
+        /// The element name is fixed as "P_173", so the XML tag matches the schema item even though
+        /// the member has a "Value" suffix. Renaming the member leaves the output unchanged, but
+        /// editing this string changes the tag. XmlSerializer only handles public read/write
+        /// members, so this must stay public. EditorBrowsable(Never) only hides it from code
+        /// completion, steering callers to the nullable P_173.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("P_173")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_173Value { get; set; }
+        
+        /// <summary>
+        /// XmlSerializer treats a public bool named after a member plus "Specified" as that
+        /// member's presence switch. When it is false, P_173Value is skipped on write. On read it
+        /// becomes true only if a P_173 element was present. XmlIgnore keeps the switch itself out
+        /// of the XML without turning that behaviour off. If either name changes, the link breaks
+        /// without any error and the element is then written every time.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_173ValueSpecified { get; set; }
+        
+        /// <summary>
+        /// Zero and blank are different here. P_173 = 0m writes &lt;P_173&gt;0&lt;/P_173&gt;, while
+        /// P_173 = null writes no P_173 element at all.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_173
+        {
+            // After loading a file that has no P_173 element, this yields null, because the
+            // serializer never raised the flag.
+            get
+            {
+                if (this.P_173ValueSpecified)
+                {
+                    return this.P_173Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            // Both assignments always happen together, so the flag and the stored number cannot
+            // drift out of step through this property.
+            set
+            {
+                this.P_173Value = value.GetValueOrDefault();
+                this.P_173ValueSpecified = value.HasValue;
+            }
+        }
+        
+        /// <summary>
+        /// The decimal keeps whatever scale the caller gave it and is written with invariant
+        /// formatting. So 1500m appears as "1500" and 1500.50m as "1500.50". No rounding happens
+        /// anywhere in this class.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("P_174")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_174Value { get; set; }
+        
+        /// <summary>
+        /// On a new instance this is false, like every flag here. An untouched instance therefore
+        /// writes none of the P_173 to P_210 elements.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_174ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_174
+        {
+            get
+            {
+                if (this.P_174ValueSpecified)
+                {
+                    return this.P_174Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_174Value = value.GetValueOrDefault();
+                this.P_174ValueSpecified = value.HasValue;
+            }
+        }
+        
+        /// <summary>
+        /// A plain decimal cannot hold null. Whether the item exists is carried only by
+        /// P_175ValueSpecified, so reading P_175Value alone cannot tell a blank item from a zero.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("P_175")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_175Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_175ValueSpecified { get; set; }
+        
+        /// <summary>
+        /// int and decimal values convert implicitly to decimal?, so P_175 = 100 and P_175 = 100m
+        /// store the same amount.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_175
+        {
+            get
+            {
+                if (this.P_175ValueSpecified)
+                {
+                    return this.P_175Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_175Value = value.GetValueOrDefault();
+                this.P_175ValueSpecified = value.HasValue;
+            }
+        }
+        
+        /// <summary>
+        /// Writing P_176Value directly leaves the flag unchanged. Setting 10m here on a blank item
+        /// still writes nothing until P_176ValueSpecified is set to true.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("P_176")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_176Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_176ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_176
+        {
+            get
+            {
+                if (this.P_176ValueSpecified)
+                {
+                    return this.P_176Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            // Assigning the same value twice has no extra effect, since both lines simply
+            // overwrite.
+            set
+            {
+                this.P_176Value = value.GetValueOrDefault();
+                this.P_176ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_177")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_177Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_177ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_177
+        {
+            get
+            {
+                if (this.P_177ValueSpecified)
+                {
+                    return this.P_177Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_177Value = value.GetValueOrDefault();
+                this.P_177ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_178")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_178Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_178ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_178
+        {
+            get
+            {
+                if (this.P_178ValueSpecified)
+                {
+                    return this.P_178Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_178Value = value.GetValueOrDefault();
+                this.P_178ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_179")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_179Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_179ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_179
+        {
+            get
+            {
+                if (this.P_179ValueSpecified)
+                {
+                    return this.P_179Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_179Value = value.GetValueOrDefault();
+                this.P_179ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_180")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_180Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_180ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_180
+        {
+            get
+            {
+                if (this.P_180ValueSpecified)
+                {
+                    return this.P_180Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_180Value = value.GetValueOrDefault();
+                this.P_180ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_181")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_181Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_181ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_181
+        {
+            get
+            {
+                if (this.P_181ValueSpecified)
+                {
+                    return this.P_181Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_181Value = value.GetValueOrDefault();
+                this.P_181ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_182")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_182Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_182ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_182
+        {
+            get
+            {
+                if (this.P_182ValueSpecified)
+                {
+                    return this.P_182Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_182Value = value.GetValueOrDefault();
+                this.P_182ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_183")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_183Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_183ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_183
+        {
+            get
+            {
+                if (this.P_183ValueSpecified)
+                {
+                    return this.P_183Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_183Value = value.GetValueOrDefault();
+                this.P_183ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_184")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_184Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_184ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_184
+        {
+            get
+            {
+                if (this.P_184ValueSpecified)
+                {
+                    return this.P_184Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_184Value = value.GetValueOrDefault();
+                this.P_184ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_185")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_185Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_185ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_185
+        {
+            get
+            {
+                if (this.P_185ValueSpecified)
+                {
+                    return this.P_185Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_185Value = value.GetValueOrDefault();
+                this.P_185ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_186")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_186Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_186ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_186
+        {
+            get
+            {
+                if (this.P_186ValueSpecified)
+                {
+                    return this.P_186Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_186Value = value.GetValueOrDefault();
+                this.P_186ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_187")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_187Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_187ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_187
+        {
+            get
+            {
+                if (this.P_187ValueSpecified)
+                {
+                    return this.P_187Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_187Value = value.GetValueOrDefault();
+                this.P_187ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_188")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_188Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_188ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_188
+        {
+            get
+            {
+                if (this.P_188ValueSpecified)
+                {
+                    return this.P_188Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_188Value = value.GetValueOrDefault();
+                this.P_188ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_189")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_189Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_189ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_189
+        {
+            get
+            {
+                if (this.P_189ValueSpecified)
+                {
+                    return this.P_189Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_189Value = value.GetValueOrDefault();
+                this.P_189ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_190")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_190Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_190ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_190
+        {
+            get
+            {
+                if (this.P_190ValueSpecified)
+                {
+                    return this.P_190Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_190Value = value.GetValueOrDefault();
+                this.P_190ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_191")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_191Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_191ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_191
+        {
+            get
+            {
+                if (this.P_191ValueSpecified)
+                {
+                    return this.P_191Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_191Value = value.GetValueOrDefault();
+                this.P_191ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_192")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_192Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_192ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_192
+        {
+            get
+            {
+                if (this.P_192ValueSpecified)
+                {
+                    return this.P_192Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_192Value = value.GetValueOrDefault();
+                this.P_192ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_193")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_193Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_193ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_193
+        {
+            get
+            {
+                if (this.P_193ValueSpecified)
+                {
+                    return this.P_193Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_193Value = value.GetValueOrDefault();
+                this.P_193ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_194")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_194Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_194ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_194
+        {
+            get
+            {
+                if (this.P_194ValueSpecified)
+                {
+                    return this.P_194Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_194Value = value.GetValueOrDefault();
+                this.P_194ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_195")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_195Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_195ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_195
+        {
+            get
+            {
+                if (this.P_195ValueSpecified)
+                {
+                    return this.P_195Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_195Value = value.GetValueOrDefault();
+                this.P_195ValueSpecified = value.HasValue;
+            }
+        }
+        
+        /// <summary>
+        /// P_196 to P_208 use long instead of decimal, so they hold whole numbers only. They are
+        /// written without a decimal point, so 12 appears as "12".
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("P_196")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_196Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_196ValueSpecified { get; set; }
+        
+        /// <summary>
+        /// A long? takes int values implicitly, so P_196 = 3 works. A decimal needs an explicit
+        /// cast, which truncates toward zero (3.7m becomes 3) and throws OverflowException beyond
+        /// the long range.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_196
+        {
+            get
+            {
+                if (this.P_196ValueSpecified)
+                {
+                    return this.P_196Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            // Clearing sets P_196Value to 0 and the flag to false, the same reset the decimal
+            // items use.
+            set
+            {
+                this.P_196Value = value.GetValueOrDefault();
+                // HasValue is the only thing that decides whether the element is written. A count
+                // of 0 given as 0L is still written out.
+                this.P_196ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_197")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_197Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_197ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_197
+        {
+            get
+            {
+                if (this.P_197ValueSpecified)
+                {
+                    return this.P_197Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            set
+            {
+                this.P_197Value = value.GetValueOrDefault();
+                this.P_197ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_198")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_198Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_198ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_198
+        {
+            get
+            {
+                if (this.P_198ValueSpecified)
+                {
+                    return this.P_198Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            set
+            {
+                this.P_198Value = value.GetValueOrDefault();
+                this.P_198ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_199")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_199Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_199ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_199
+        {
+            get
+            {
+                if (this.P_199ValueSpecified)
+                {
+                    return this.P_199Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            set
+            {
+                this.P_199Value = value.GetValueOrDefault();
+                this.P_199ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_200")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_200Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_200ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_200
+        {
+            get
+            {
+                if (this.P_200ValueSpecified)
+                {
+                    return this.P_200Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            set
+            {
+                this.P_200Value = value.GetValueOrDefault();
+                this.P_200ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_201")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_201Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_201ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_201
+        {
+            get
+            {
+                if (this.P_201ValueSpecified)
+                {
+                    return this.P_201Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            set
+            {
+                this.P_201Value = value.GetValueOrDefault();
+                this.P_201ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_202")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_202Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_202ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_202
+        {
+            get
+            {
+                if (this.P_202ValueSpecified)
+                {
+                    return this.P_202Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            set
+            {
+                this.P_202Value = value.GetValueOrDefault();
+                this.P_202ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_203")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_203Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_203ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_203
+        {
+            get
+            {
+                if (this.P_203ValueSpecified)
+                {
+                    return this.P_203Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            set
+            {
+                this.P_203Value = value.GetValueOrDefault();
+                this.P_203ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_204")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_204Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_204ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_204
+        {
+            get
+            {
+                if (this.P_204ValueSpecified)
+                {
+                    return this.P_204Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            set
+            {
+                this.P_204Value = value.GetValueOrDefault();
+                this.P_204ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_205")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_205Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_205ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_205
+        {
+            get
+            {
+                if (this.P_205ValueSpecified)
+                {
+                    return this.P_205Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            set
+            {
+                this.P_205Value = value.GetValueOrDefault();
+                this.P_205ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_206")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_206Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_206ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_206
+        {
+            get
+            {
+                if (this.P_206ValueSpecified)
+                {
+                    return this.P_206Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            set
+            {
+                this.P_206Value = value.GetValueOrDefault();
+                this.P_206ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_207")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_207Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_207ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_207
+        {
+            get
+            {
+                if (this.P_207ValueSpecified)
+                {
+                    return this.P_207Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            set
+            {
+                this.P_207Value = value.GetValueOrDefault();
+                this.P_207ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_208")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public long P_208Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_208ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public long? P_208
+        {
+            get
+            {
+                if (this.P_208ValueSpecified)
+                {
+                    return this.P_208Value;
+                }
+                else
+                {
+                    return default(long?);
+                }
+            }
+            set
+            {
+                this.P_208Value = value.GetValueOrDefault();
+                this.P_208ValueSpecified = value.HasValue;
+            }
+        }
+        
+        /// <summary>
+        /// From P_209 on, the items are decimal again and follow the same blank-versus-zero rules
+        /// as P_173 to P_195.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("P_209")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_209Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_209ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_209
+        {
+            get
+            {
+                if (this.P_209ValueSpecified)
+                {
+                    return this.P_209Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            // As with the other items, a null here leaves P_209Value at 0 with the flag false, and
+            // nothing is written for P_209.
+            set
+            {
+                this.P_209Value = value.GetValueOrDefault();
+                this.P_209ValueSpecified = value.HasValue;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("P_210")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_210Value { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_210ValueSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal? P_210
+        {
+            get
+            {
+                if (this.P_210ValueSpecified)
+                {
+                    return this.P_210Value;
+                }
+                else
+                {
+                    return default(decimal?);
+                }
+            }
+            set
+            {
+                this.P_210Value = value.GetValueOrDefault();
+                this.P_210ValueSpecified = value.HasValue;
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Common.Custom;
+
+public struct Customization
+{
+	public bool SkipOppScreen { get; set; }
+	public string KRS { get; set; }
+	public string CELOPP { get; set; }
+}

@@ -1,0 +1,10 @@
+namespace Common.WebService.Model
+{
+    public class ExceptionLogRequest
+    {
+        /// <summary>
+        /// Text of the logged exception, sent to the service.
+        /// </summary>
+        public string Text { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using ApplicationLogic.Models;
+
+namespace Maui.Abstraction;
+
+public interface IApiMessageActionService
+{
+    Task<ApiMessage> ExecuteAsync(ApiMessage message);
+}

@@ -1,0 +1,8 @@
+namespace Maui.Abstraction;
+
+public interface IBackgroundSessionGuard
+{
+    Task StartAsync(CancellationToken cancellationToken);
+
+    Task StopAsync();
+}

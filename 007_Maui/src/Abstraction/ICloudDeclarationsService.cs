@@ -1,0 +1,6 @@
+namespace Maui.Abstraction;
+
+public interface ICloudDeclarationsService
+{
+    Task OpenSavedDeclarationAsync();
+}

@@ -1,0 +1,6 @@
+namespace Maui.Abstraction;
+
+public interface IDeviceDisplayService
+{
+    (double Width, double Height) GetDisplaySize();
+}

@@ -1,0 +1,6 @@
+namespace Maui.Abstraction;
+
+public interface IFormFieldKey
+{
+    string FieldKey { get; }
+}

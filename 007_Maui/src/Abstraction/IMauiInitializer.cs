@@ -1,0 +1,7 @@
+namespace Maui.Abstraction;
+
+public interface IMauiInitializer
+{
+    Task InitializeAppAsync();
+    void InitializeDelayed();
+}

@@ -1,0 +1,8 @@
+namespace Maui.Abstraction;
+
+public interface INavigationService
+{
+    Task PushModalAsync(Page page, bool animated = true);
+    Task PopModalAsync(bool animated = true);
+    Task ReturnToWizardAsync();
+}

@@ -1,0 +1,8 @@
+using Maui.Models;
+
+namespace Maui.Abstraction;
+
+interface IOverlay
+{
+    void Update(OverlayData data);
+}

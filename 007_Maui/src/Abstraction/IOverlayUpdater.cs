@@ -1,0 +1,8 @@
+using Maui.Models;
+
+namespace Maui.Abstraction;
+
+interface IOverlayUpdater
+{
+    void Show(OverlayData data);
+}

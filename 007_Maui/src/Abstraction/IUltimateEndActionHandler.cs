@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+using SharedInterface.Models;
+
+namespace Maui.Abstraction;
+
+public interface IUltimateEndActionHandler
+{
+    Task HandleAsync(UltimateEndActionItem item);
+}

@@ -1,0 +1,6 @@
+namespace Maui.Abstraction;
+
+public interface IUpdateService
+{
+    Task<bool> CheckForUpdatesAsync();
+}

@@ -1,0 +1,6 @@
+namespace Maui.Abstraction;
+
+public interface IWizardFlowPageStepView
+{
+    event Action? Rendered;
+}

@@ -1,0 +1,7 @@
+namespace Maui.Abstraction;
+
+public interface IWizardSaveFlowService
+{
+    Task<bool> ConfirmUnsavedChangesAsync();
+    Task<bool> PromptSaveAsync();
+}

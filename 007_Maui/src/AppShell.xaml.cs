@@ -1,0 +1,29 @@
+using Maui.Pages;
+#if IOS
+using Maui.Pages.Dialogs;
+#endif
+
+namespace Maui;
+
+public partial class AppShell : Shell
+{
+    public AppShell()
+    {
+        InitializeComponent();
+
+        // Register routes for non-hierarchical navigation
+        // These pages can be navigated to using absolute paths from any context without pushing onto navigation stack
+        Routing.RegisterRoute("LoginPage", typeof(LoginPage));
+        Routing.RegisterRoute("OcrResultsPage", typeof(OcrResultsPage));
+        Routing.RegisterRoute("OcrConfirmationPage", typeof(OcrConfirmationPage));
+        Routing.RegisterRoute("TutorialPage", typeof(TutorialPage));
+        Routing.RegisterRoute("ContactPage", typeof(ContactPage));
+        Routing.RegisterRoute("RecentSettlementsPage", typeof(RecentSettlementsPage));
+
+#if IOS
+        // Register modal dialogs - not used in ShellItem, only for Shell.GoToAsync navigation
+        Routing.RegisterRoute("OcrErrorDialog", typeof(OcrErrorDialog));
+        Routing.RegisterRoute("AttachmentSizeErrorDialog", typeof(AttachmentSizeErrorDialog));
+#endif
+    }
+}

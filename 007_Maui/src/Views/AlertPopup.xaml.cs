@@ -1,0 +1,32 @@
+using ApplicationLogic;
+using ApplicationLogic.Enums;
+using ApplicationLogic.Interfaces;
+using CommunityToolkit.Maui.Animations;
+using CommunityToolkit.Maui.Views;
+using CommunityToolkit.Mvvm.Input;
+
+namespace Maui.Views;
+
+public partial class AlertPopup : Popup
+{
+    /// <summary>
+    /// Shows message with one button labelled by cancel; icon defaults to Person, overriding the
+    /// XAML default only when another is passed.
+    /// </summary>
+    public AlertPopup(string message, string cancel, IconType icon = IconType.Person)
+    {
+        InitializeComponent();
+
+        AlertIcon.Icon = icon;
+        MessageLabel.Text = message;
+        OkButton.Text = cancel;
+
+        OkButton.Command = new RelayCommand(OnOkButtonClicked);
+    }
+
+    private void OnOkButtonClicked()
+    {
+        // Not awaited, so the handler returns before the popup finishes closing.
+        CloseAsync();
+    }
+}

@@ -1,0 +1,11 @@
+using ApplicationLogic.Enums;
+
+namespace ApplicationLogic.Abstraction;
+
+/// <summary>
+/// Opens the taxpayer portal and reports whether the popup was blocked.
+/// </summary>
+public interface ICentrumMelsarelRedirectService
+{
+    Task<CentrumMelsarelRedirectResult> OpenAsync(MigrationTokenAction action);
+}

@@ -1,0 +1,9 @@
+namespace ApplicationLogic.Abstraction;
+
+/// <summary>
+/// Applies the PitPro configuration.
+/// </summary>
+public interface IPitProService
+{
+    void ConfigurePitPro();
+}

@@ -1,0 +1,6 @@
+namespace ApplicationLogic.Consts;
+
+public class ApplicationWarningCodes
+{
+    public const string ConnectionLost = "WRN_1";
+}

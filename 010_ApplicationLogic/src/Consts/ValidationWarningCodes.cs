@@ -1,0 +1,9 @@
+namespace ApplicationLogic.Consts;
+
+/// <summary>
+/// Validation warning code names.
+/// </summary>
+public static class ValidationWarningCodes
+{
+    public const string WrongTaxationYear = nameof(WrongTaxationYear);
+}

@@ -1,0 +1,10 @@
+namespace ApplicationLogic.Enums;
+
+/// <summary>
+/// Outcome of opening the portal.
+/// </summary>
+public enum CentrumMelsarelRedirectResult
+{
+    Opened, PopupBlocked, Failed,
+    OpenedWithoutToken 
+}

@@ -1,0 +1,21 @@
+namespace ApplicationLogic.Enums;
+
+/// <summary>
+/// Refines how a field is formatted; both Country values use the shared country list.
+/// </summary>
+public enum FieldSubType
+{
+    None,
+    Currency,
+    Integer,
+    Percent,
+    Country,
+    CountryNonPL,
+    TaxOffice,
+    Primary,
+    Secondary,
+    Manual,
+    NextStep,
+    PostalCode,
+    Name
+}

@@ -1,0 +1,29 @@
+namespace ApplicationLogic.Enums;
+
+/// <summary>
+/// Input kinds; Unknown is the default value.
+/// </summary>
+public enum FieldType
+{
+    Unknown,
+    Text,
+    Date,
+    Year,
+    Decimal,
+    Checkbox,
+    Radio,
+    Dropdown,
+    Pesel,
+    Nip,
+    Krs,
+    Regon,
+    Nrb,
+    Counter,
+    ComboBox,
+    Button,
+    List,
+    Editor,
+    Phone,
+    Int,
+    FileDialog
+}

@@ -1,0 +1,13 @@
+namespace ApplicationLogic.Enums
+{
+    /// <summary>
+    /// None is 0, so a fresh value means no addition mode was chosen.
+    /// </summary>
+    public enum PitAdditionMode
+    {
+        None,    
+        Manual,
+        OCR,
+        Edit
+    }
+}
