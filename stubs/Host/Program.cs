@@ -1,0 +1,84 @@
+// Stand-in for the Windows platform host: it starts the app the way the platform does
+// (MauiProgram.CreateMauiApp, the app's own CreateWindow, the window's lifecycle calls), then shows
+// the current page as text and reads typed lines that do what a user's hand would.
+using Host;
+using Maui;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Dispatching;
+
+var appData = args.FirstOrDefault() ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "PitPro");
+var dispatcher = new HostDispatcher();
+DispatcherProvider.SetCurrent(dispatcher);
+HostEssentials.Install(dispatcher, appData);
+
+Screen? screen = null;
+dispatcher.Dispatch(() =>
+{
+    var mauiApp = MauiProgram.CreateMauiApp();
+    var app = mauiApp.Services.GetRequiredService<IApplication>();
+    var window = (Window)app.CreateWindow(new ActivationState(new MauiContext(mauiApp.Services)));
+    ((IWindow)window).Created();
+    ((IWindow)window).Activated();
+    screen = new Screen(window);
+});
+
+new Thread(() =>
+{
+    Show();
+    while (Console.ReadLine() is { } line && line.Trim() != "quit")
+    {
+        if (line.Trim() is "" or "show")
+        {
+            Show();
+            continue;
+        }
+        var answer = "";
+        OnUi(() => answer = screen!.Do(line));
+        if (answer != "")
+        {
+            Console.WriteLine(answer);
+        }
+        Show();
+    }
+    dispatcher.Stop();
+}) { IsBackground = true }.Start();
+
+dispatcher.Run();
+
+// Waits until the UI has had nothing to do for a moment (or ten seconds), then prints the screen.
+void Show()
+{
+    var quietSince = DateTime.UtcNow;
+    var deadline = DateTime.UtcNow.AddSeconds(10);
+    while (DateTime.UtcNow < deadline && DateTime.UtcNow - quietSince < TimeSpan.FromMilliseconds(400))
+    {
+        Thread.Sleep(50);
+        if (!dispatcher.Idle || screen == null)
+        {
+            quietSince = DateTime.UtcNow;
+        }
+    }
+    var text = "";
+    OnUi(() => text = screen?.Render() ?? "(the app did not start)");
+    Console.WriteLine(text);
+    Console.Write("> ");
+}
+
+void OnUi(Action action)
+{
+    using var done = new ManualResetEventSlim();
+    dispatcher.Dispatch(() =>
+    {
+        try
+        {
+            action();
+        }
+        finally
+        {
+            done.Set();
+        }
+    });
+    done.Wait();
+}
