@@ -346,7 +346,7 @@ namespace Common
 			writer.WriteElementString("PierwszeImie", PierwszeImie);
 			writer.WriteElementString("NIP", NIP);
 			writer.WriteElementString("PESEL", PESEL);
-			writer.WriteElementString("DataUrodzenia", DataUrodzenia.ToString(Forms.FieldType.DateTime));
+			writer.WriteElementString("DataUrodzenia", DataUrodzenia.ToString(Forms.FieldType.Date_dd_mm_yyyy));
 			writer.WriteElementString("Kraj", Kraj);
 			writer.WriteElementString("Wojewodztwo", Wojewodztwo);
 			writer.WriteElementString("Powiat", Powiat);
@@ -400,7 +400,7 @@ namespace Common
 					PESEL = Regex.Replace(value, @"[^0-9]", "");
 					break;
 				case "DataUrodzenia":
-					DataUrodzenia = new Forms.NullableDateTime(value, Forms.FieldType.DateTime);
+					DataUrodzenia = new Forms.NullableDateTime(value, Forms.FieldType.Date_dd_mm_yyyy);
 					break;
 				case "Kraj":
 					Kraj = value.ToUpper().Trim();
@@ -483,7 +483,7 @@ namespace Common
 			form = form.AddAnswer(Answer("NIP", NIP, "NIP", AnswerType.Nip));
 			form = form.AddAnswer(Answer("Email", Email, "E-mail (opcjonalne)"));
 			form = form.AddAnswer(Answer("Telefon", Telefon, "Telefon (opcjonalne)"));
-			forms.Add(form.AddAnswer(Answer("DataUrodzenia", DataUrodzenia.ToString(Forms.FieldType.DateTime), "Data urodzenia", AnswerType.DateTime)));
+			forms.Add(form.AddAnswer(Answer("DataUrodzenia", DataUrodzenia.ToString(Forms.FieldType.Date_dd_mm_yyyy), "Data urodzenia", AnswerType.DateTime)));
 
 			form = new QuestionDefinition("Kraj", "Prawy panel");
 			form = form.AddAnswer(Answer("Kraj", Kraj, "Kraj", AnswerType.DropDown, true, true, _krajeOptions));
@@ -523,8 +523,8 @@ namespace Common
 					NIP = value;
 					return Validate("NIP", NIP, ValidateNip);
 				case "DataUrodzenia":
-					DataUrodzenia = new Forms.NullableDateTime(value, Forms.FieldType.DateTime);
-					return Validate("DataUrodzenia", DataUrodzenia.ToString(Forms.FieldType.DateTime), ValidateDataUrodzenia);
+					DataUrodzenia = new Forms.NullableDateTime(value, Forms.FieldType.Date_dd_mm_yyyy);
+					return Validate("DataUrodzenia", DataUrodzenia.ToString(Forms.FieldType.Date_dd_mm_yyyy), ValidateDataUrodzenia);
 				case "Email":
 					Email = value;
 					return Validate("Email", Email, ValidateEmail);
@@ -575,7 +575,7 @@ namespace Common
 			// left an older date in place.
 			if (DataUrodzenia.hasValue)
 			{
-				updates.Add(new AnswerUpdate("DataUrodzenia", DataUrodzenia.ToString(Forms.FieldType.DateTime)));
+				updates.Add(new AnswerUpdate("DataUrodzenia", DataUrodzenia.ToString(Forms.FieldType.Date_dd_mm_yyyy)));
 			}
 			return updates;
 		}
@@ -829,7 +829,7 @@ namespace Common
 			}
 			if (dataUrodzenia != Forms.NullableDateTime.Empty)
 			{
-				updates.Add(new AnswerUpdate("DataUrodzenia", (dataUrodzenia = Forms.NullableDateTime.Empty).ToString(Forms.FieldType.DateTime)));
+				updates.Add(new AnswerUpdate("DataUrodzenia", (dataUrodzenia = Forms.NullableDateTime.Empty).ToString(Forms.FieldType.Date_dd_mm_yyyy)));
 			}
 			if (email != string.Empty)
 			{

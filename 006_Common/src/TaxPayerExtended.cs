@@ -279,7 +279,7 @@ public class TaxPayerExtended : TaxPayer, ITaxPayer
                 .AddAnswer(Answer("NIP", NIP, "NIP", AnswerType.Nip, MelsarelCheck == MelsarelCheck.Pesel))
                 .AddAnswer(Answer("Email", Email, "E-mail (opcjonalne)", AnswerType.Text, Rodzaj == Rodzaj.Melsarel))
                 .AddAnswer(Answer("Telefon", Telefon, "Telefon (opcjonalne)", AnswerType.Text, Rodzaj == Rodzaj.Melsarel))
-                .AddAnswer(Answer("DataUrodzenia", DataUrodzenia.ToString(FieldType.Date), "Data urodzenia", AnswerType.DateTime,
+                .AddAnswer(Answer("DataUrodzenia", DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy), "Data urodzenia", AnswerType.DateTime,
                     MelsarelCheck == MelsarelCheck.Pesel)),
 
             new QuestionDefinition("AdresMelsarela", "Prawy panel")
@@ -287,18 +287,18 @@ public class TaxPayerExtended : TaxPayer, ITaxPayer
                     "Adres zamieszkania małżonka jest taki sam jak melsarela", AnswerType.Checkbox,
                     Rodzaj == Rodzaj.Malzonek))
                 .AddAnswer(Answer("Kraj", Kraj, "Kraj", AnswerType.DropDown, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela, true, _krajeOptions))
-                .AddAnswer(Answer("KodPocztowy", KodPocztowy, "Kod pocztowy", AnswerType.Numeric, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
+                .AddAnswer(Answer("KodPocztowy", KodPocztowy, "Kod pocztowy", AnswerType.Decimal, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
                 .AddAnswer(Answer("Wojewodztwo", Wojewodztwo, "Województwo", AnswerType.DropDown,
                     IsPoland && (Rodzaj == Rodzaj.Melsarel || !AdresMelsarela), true, _wojewodztwaOptions))
-                .AddAnswer(Answer("Powiat", Powiat, "Powiat", AnswerType.TextBox,
+                .AddAnswer(Answer("Powiat", Powiat, "Powiat", AnswerType.Text,
                     IsPoland && (Rodzaj == Rodzaj.Melsarel || !AdresMelsarela)))
-                .AddAnswer(Answer("Gmina", Gmina, "Gmina", AnswerType.TextBox,
+                .AddAnswer(Answer("Gmina", Gmina, "Gmina", AnswerType.Text,
                     IsPoland && (Rodzaj == Rodzaj.Melsarel || !AdresMelsarela)))
-                .AddAnswer(Answer("Miejscowosc", Miejscowosc, "Miejscowość", AnswerType.TextBox,
+                .AddAnswer(Answer("Miejscowosc", Miejscowosc, "Miejscowość", AnswerType.Text,
                     Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
-                .AddAnswer(Answer("Ulica", Ulica, "Ulica", AnswerType.TextBox, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
-                .AddAnswer(Answer("NrDomu", NrDomu, "Nr domu", AnswerType.Numeric, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
-                .AddAnswer(Answer("NrLokalu", NrLokalu, "Nr lokalu", AnswerType.Numeric, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
+                .AddAnswer(Answer("Ulica", Ulica, "Ulica", AnswerType.Text, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
+                .AddAnswer(Answer("NrDomu", NrDomu, "Nr domu", AnswerType.Decimal, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
+                .AddAnswer(Answer("NrLokalu", NrLokalu, "Nr lokalu", AnswerType.Decimal, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
                 .AddAnswer(Answer("UrzadSkarbowy", UrzadSkarbowy, "Urząd Skarbowy", AnswerType.DropDown,
                     UrzadSkarbowyVisible, true, _urzadSkarbowyOptions)),
         };
@@ -330,7 +330,7 @@ public class TaxPayerExtended : TaxPayer, ITaxPayer
             case "MelsarelCheck": MelsarelCheck = MelsarelCheckExtension.Parse(MelsarelCheck, value); return MelsarelCheckChange();
             case "PESEL": PESEL = value; return Validate(name, PESEL, ValidatePesel);
             case "NIP": NIP = value; return Validate(name, NIP, ValidateNip);
-            case "DataUrodzenia": DataUrodzenia = new NullableDateTime(value, FieldType.Date); return Validate(name, DataUrodzenia.ToString(FieldType.Date), ValidateDataUrodzenia);
+            case "DataUrodzenia": DataUrodzenia = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy); return Validate(name, DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy), ValidateDataUrodzenia);
             case "Email": Email = valueUpper; return Validate(name, Email, ValidateEmail);
             case "Telefon": Telefon = valueUpper; return Validate(name, Telefon, ValidateTelefon);
 
@@ -360,7 +360,7 @@ public class TaxPayerExtended : TaxPayer, ITaxPayer
     {
         new AnswerUpdate("PESEL", PESEL, MelsarelCheck == MelsarelCheck.NIP),
         new AnswerUpdate("NIP", NIP, MelsarelCheck == MelsarelCheck.Pesel),
-        new AnswerUpdate("DataUrodzenia", DataUrodzenia.ToString(FieldType.Date), MelsarelCheck == MelsarelCheck.Pesel)
+        new AnswerUpdate("DataUrodzenia", DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy), MelsarelCheck == MelsarelCheck.Pesel)
     };
 
     /// <summary>

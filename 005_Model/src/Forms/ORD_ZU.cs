@@ -204,11 +204,11 @@ namespace Model.Forms
             _field_p_4 = new FieldDisplay("4", FieldType.NullableDecimal).Position(695, 47, 68, 64).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetReadOnly(true);
             _field_p_5 = new FieldDisplay("5", FieldType.Text).Position(64, 271, 354, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
             _field_p_6 = new FieldDisplay("6", FieldType.Text).Position(419, 271, 343, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_7 = new FieldDisplay("7", FieldType.Date).Position(64, 303, 354, 32).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetSubWizardField(true);
+            _field_p_7 = new FieldDisplay("7", FieldType.Date_dd_mm_yyyy).Position(64, 303, 354, 32).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetSubWizardField(true);
             _field_p_8 = new FieldDisplay("8", FieldType.Regon).Position(419, 303, 343, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right);
             _field_p_9 = new FieldDisplay("9", FieldType.Text).Position(64, 368, 354, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
             _field_p_10 = new FieldDisplay("10", FieldType.Text).Position(419, 368, 343, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_11 = new FieldDisplay("11", FieldType.Date).Position(64, 400, 354, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetSubWizardField(true);
+            _field_p_11 = new FieldDisplay("11", FieldType.Date_dd_mm_yyyy).Position(64, 400, 354, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetSubWizardField(true);
             _field_p_12 = new FieldDisplay("12", FieldType.Regon).Position(419, 401, 343, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right);
             _field_p_13 = new FieldDisplay("13", FieldType.FreeText).Position(64, 478, 699, 579).Alignment(VerticalAlignment.Top, HorizontalAlignment.Right);
             // Must run after the field objects above exist, since it mutates _field_p_13.

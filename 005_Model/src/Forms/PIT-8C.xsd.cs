@@ -265,7 +265,7 @@ namespace Model.Forms
 			writer.WriteAttributeString("MelsarelPESEL", P_10_PESEL);
 			writer.WriteAttributeString("MelsarelNazwisko", P_11);
 			writer.WriteAttributeString("MelsarelImie", P_12);
-			writer.WriteAttributeString("MelsarelDataUrodzenia", P_13.ToString(FieldType.Date));
+			writer.WriteAttributeString("MelsarelDataUrodzenia", P_13.ToString(FieldType.Date_dd_mm_yyyy));
 			writer.WriteAttributeString("MelsarelKraj", P_14);
 			writer.WriteAttributeString("MelsarelWojewodztwo", P_15);
 			writer.WriteAttributeString("MelsarelPowiat", P_16);
@@ -309,7 +309,7 @@ namespace Model.Forms
 			if (!string.IsNullOrEmpty(_p_12))
 				writer.WriteElementString("P_12", _p_12);
 			if (_p_13.hasValue || !string.IsNullOrEmpty(_p_13.text))
-				writer.WriteElementString("P_13", _p_13.ToString(FieldType.Date));
+				writer.WriteElementString("P_13", _p_13.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!string.IsNullOrEmpty(_p_14))
 				writer.WriteElementString("P_14", _p_14);
 			if (!string.IsNullOrEmpty(_p_15))
@@ -406,7 +406,7 @@ namespace Model.Forms
 						case "P_10": _p_10 = reader.ReadString(); break;
 						case "P_11": _p_11 = reader.ReadString(); break;
 						case "P_12": _p_12 = reader.ReadString(); break;
-						case "P_13": _p_13 = new NullableDateTime(reader.ReadString(), FieldType.Date); break;
+						case "P_13": _p_13 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy); break;
 						case "P_14": _p_14 = reader.ReadString(); break;
 						case "P_15": _p_15 = reader.ReadString(); break;
 						case "P_16": _p_16 = reader.ReadString(); break;
@@ -811,7 +811,7 @@ namespace Model.Forms
 			// here feed the *_Validate length checks, which skip any field without one.
 			_field_p_11 = new FieldDisplay("11", FieldType.Text).SetTagName(nameof(MelsarelNazwisko)).SetMaxLength(50);
 			_field_p_12 = new FieldDisplay("12", FieldType.Text).SetTagName(nameof(MelsarelImie)).SetMaxLength(50);
-			_field_p_13 = new FieldDisplay("13", FieldType.Date).SetTagName(nameof(MelsarelDataUrodzenia));
+			_field_p_13 = new FieldDisplay("13", FieldType.Date_dd_mm_yyyy).SetTagName(nameof(MelsarelDataUrodzenia));
 			_field_p_14 = new FieldDisplay("14", FieldType.TextUppercase).SetTagName(nameof(MelsarelKraj)).SetMaxLength(100);
 			_field_p_15 = new FieldDisplay("15", FieldType.Text).SetTagName(nameof(MelsarelWojewodztwo)).SetMaxLength(100);
 			_field_p_16 = new FieldDisplay("16", FieldType.Text).SetTagName(nameof(MelsarelPowiat)).SetMaxLength(50);

@@ -41,7 +41,7 @@ namespace Model.Forms
       // tags, 50 for most of the name and address parts.
       _field_p_16 = new FieldDisplay("16", FieldType.Text ).SetTagName("MelsarelNazwisko").SetMaxLength(50);
       _field_p_17 = new FieldDisplay("17", FieldType.Text ).SetTagName("MelsarelImie").SetMaxLength(50);
-      _field_p_18 = new FieldDisplay("18", FieldType.Date).SetTagName("MelsarelDataUrodzenia");
+      _field_p_18 = new FieldDisplay("18", FieldType.Date_dd_mm_yyyy).SetTagName("MelsarelDataUrodzenia");
       // Country is a combobox with a limit of 100, the same limit as the voivodeship in field 20.
       _field_p_19 = new FieldDisplay("19", FieldType.Combobox).SetTagName("MelsarelKraj").SetMaxLength(100);
       _field_p_20 = new FieldDisplay("20", FieldType.Text ).SetTagName("MelsarelWojewodztwo").SetMaxLength(100);

@@ -175,9 +175,9 @@ namespace Model.Forms
             writer.WriteAttributeString("MelsarelPESEL", P_12_PESEL);
             writer.WriteAttributeString("MelsarelNazwisko", P_16);
             writer.WriteAttributeString("MelsarelImie", P_17);
-            // The date is formatted through FieldType.Date, so the attribute carries the same date
+            // The date is formatted through FieldType.Date_dd_mm_yyyy, so the attribute carries the same date
             // form as the P_18 element written later.
-            writer.WriteAttributeString("MelsarelDataUrodzenia", P_18.ToString(FieldType.Date));
+            writer.WriteAttributeString("MelsarelDataUrodzenia", P_18.ToString(FieldType.Date_dd_mm_yyyy));
             writer.WriteAttributeString("MelsarelKraj", P_19);
             writer.WriteAttributeString("MelsarelWojewodztwo", P_20);
             writer.WriteAttributeString("MelsarelPowiat", P_21);
@@ -278,7 +278,7 @@ namespace Model.Forms
             // applied when writing.
             if (_p_18.hasValue || !string.IsNullOrEmpty(_p_18.text))
             {
-                writer.WriteElementString("P_18", _p_18.ToString(FieldType.Date));
+                writer.WriteElementString("P_18", _p_18.ToString(FieldType.Date_dd_mm_yyyy));
             }
             if (!string.IsNullOrEmpty(_p_19))
             {

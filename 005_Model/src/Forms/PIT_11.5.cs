@@ -91,7 +91,7 @@ namespace Model.Forms
 						_p_17 = reader.ReadString();
 						break;
 					case "P_18":
-						_p_18 = new NullableDateTime(reader.ReadString(), FieldType.Date);
+						_p_18 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
 						break;
 					case "P_19":
 						_p_19 = reader.ReadString();

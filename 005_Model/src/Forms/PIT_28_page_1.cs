@@ -44,7 +44,7 @@ namespace Model.Forms
                 new FieldDefinition(PIT_28._field_p_7_UnikanieOpodatkowania, _parent.P_7 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
                 new FieldDefinition(PIT_28._field_p_8, _parent.P_8),
                 new FieldDefinition(PIT_28._field_p_9, _parent.P_9),
-                new FieldDefinition(PIT_28._field_p_10, _parent.P_10.ToString(FieldType.Date), _parent.P_10_Validate()),
+                new FieldDefinition(PIT_28._field_p_10, _parent.P_10.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_10_Validate()),
                 new FieldDefinition(PIT_28._field_p_11, _parent.P_11),
                 new FieldDefinition(PIT_28._field_p_12, _parent.P_12),
                 new FieldDefinition(PIT_28._field_p_13, _parent.P_13),
@@ -83,7 +83,7 @@ namespace Model.Forms
                 "7:UnikanieOpodatkowania" => _parent._p_7 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false",
                 "8" => _parent._p_8,
                 "9" => _parent._p_9,
-                "10" => _parent._p_10.ToString(FieldType.Date),
+                "10" => _parent._p_10.ToString(FieldType.Date_dd_mm_yyyy),
                 "11" => _parent._p_11,
                 "12" => _parent._p_12,
                 "13" => _parent._p_13,
@@ -154,7 +154,7 @@ namespace Model.Forms
                     _parent.P_9 = value;
                     break;
                 case "10":
-                    _parent.P_10 = new NullableDateTime(value, FieldType.Date);
+                    _parent.P_10 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy);
                     break;
                 case "11":
                     _parent.P_11 = value;
@@ -237,7 +237,7 @@ namespace Model.Forms
                 new FieldUpdate("7:UnikanieOpodatkowania", _parent.P_7 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
                 new FieldUpdate("8", _parent.P_8),
                 new FieldUpdate("9", _parent.P_9),
-                new FieldUpdate("10", _parent.P_10.ToString(FieldType.Date), _parent.P_10_Validate()),
+                new FieldUpdate("10", _parent.P_10.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_10_Validate()),
                 new FieldUpdate("11", _parent.P_11),
                 new FieldUpdate("12", _parent.P_12),
                 new FieldUpdate("13", _parent.P_13),

@@ -196,10 +196,10 @@ namespace Model.Forms
 			_field_p_2_s_Pesel = new FieldDisplay("2_s:Pesel", FieldType.Text).Position(548, 54, 65, 10).SetSubWizardField(true);
 			_field_p_3 = new FieldDisplay("3", FieldType.Alfanumeric).Position(65, 270, 232, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
 			_field_p_4 = new FieldDisplay("4", FieldType.Alfanumeric).Position(299, 270, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
-			_field_p_5 = new FieldDisplay("5", FieldType.Date).Position(531, 270, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
+			_field_p_5 = new FieldDisplay("5", FieldType.Date_dd_mm_yyyy).Position(531, 270, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
 			_field_p_6 = new FieldDisplay("6", FieldType.Alfanumeric).Position(65, 335, 232, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
 			_field_p_7 = new FieldDisplay("7", FieldType.Alfanumeric).Position(299, 335, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
-			_field_p_8 = new FieldDisplay("8", FieldType.Date).Position(531, 335, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
+			_field_p_8 = new FieldDisplay("8", FieldType.Date_dd_mm_yyyy).Position(531, 335, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
 			_field_p_9_1 = new FieldDisplay("9_1", FieldType.Checkbox).Position(83, 419, 11, 11).SetSubWizardField(true);
 			_field_p_9_2 = new FieldDisplay("9_2", FieldType.Checkbox).Position(83, 445, 11, 11).SetSubWizardField(true);
 			_field_p_9_3 = new FieldDisplay("9_3", FieldType.Checkbox).Position(83, 483, 11, 11).SetSubWizardField(true);

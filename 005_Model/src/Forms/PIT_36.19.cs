@@ -41,10 +41,10 @@ namespace Model.Forms
             writer.WriteAttributeString("RodzajKorekty", P_11.ToString());
             writer.WriteAttributeString("MelsarelNazwisko", P_12);
             writer.WriteAttributeString("MelsarelImie", P_13);
-            // Dates and amounts in the header go through ToString(FieldType.Date) or
+            // Dates and amounts in the header go through ToString(FieldType.Date_dd_mm_yyyy) or
             // ToString(FieldType.Money), so their text follows that formatter's rules rather than
             // the current culture's default.
-            writer.WriteAttributeString("MelsarelDataUrodzenia", P_14.ToString(FieldType.Date));
+            writer.WriteAttributeString("MelsarelDataUrodzenia", P_14.ToString(FieldType.Date_dd_mm_yyyy));
             writer.WriteAttributeString("MelsarelKraj", P_15);
             writer.WriteAttributeString("MelsarelWojewodztwo", P_16);
             writer.WriteAttributeString("MelsarelPowiat", P_17);
@@ -57,7 +57,7 @@ namespace Model.Forms
             writer.WriteAttributeString("MelsarelPoczta", P_23_poczta);
             writer.WriteAttributeString("MalzonekNazwisko", P_24);
             writer.WriteAttributeString("MalzonekImie", P_25);
-            writer.WriteAttributeString("MalzonekDataUrodzenia", P_26.ToString(FieldType.Date));
+            writer.WriteAttributeString("MalzonekDataUrodzenia", P_26.ToString(FieldType.Date_dd_mm_yyyy));
             writer.WriteAttributeString("MalzonekKraj", P_27);
             writer.WriteAttributeString("MalzonekWojewodztwo", P_28);
             writer.WriteAttributeString("MalzonekPowiat", P_29);
@@ -120,7 +120,7 @@ namespace Model.Forms
             // A date is kept when it has a parsed value or when some text was typed. Text that did
             // not parse as a date still reaches the file, so what the user entered survives a
             // save.
-            if (_p_5.hasValue || !String.IsNullOrEmpty(_p_5.text)) writer.WriteElementString("P_5", _p_5.ToString(FieldType.DateTime));
+            if (_p_5.hasValue || !String.IsNullOrEmpty(_p_5.text)) writer.WriteElementString("P_5", _p_5.ToString(FieldType.Date_dd_mm_yyyy));
             // P_6 and P_10 are always written, including their default enum value. This differs
             // from P_11 and the other optional enums, which drop zero.
             writer.WriteElementString("P_6", _p_6.ToString());
@@ -135,9 +135,9 @@ namespace Model.Forms
             if (_p_11 != (RodzajKorekty)0) writer.WriteElementString("P_11", _p_11.ToString());
             if (!String.IsNullOrEmpty(_p_12)) writer.WriteElementString("P_12", _p_12);
             if (!String.IsNullOrEmpty(_p_13)) writer.WriteElementString("P_13", _p_13);
-            // The birth dates use FieldType.Date while P_5 uses FieldType.DateTime, so the stored
+            // The birth dates use FieldType.Date_dd_mm_yyyy while P_5 uses FieldType.Date_dd_mm_yyyy, so the stored
             // precision differs between these fields.
-            if (_p_14.hasValue || !String.IsNullOrEmpty(_p_14.text)) writer.WriteElementString("P_14", _p_14.ToString(FieldType.Date));
+            if (_p_14.hasValue || !String.IsNullOrEmpty(_p_14.text)) writer.WriteElementString("P_14", _p_14.ToString(FieldType.Date_dd_mm_yyyy));
             if (!String.IsNullOrEmpty(_p_15)) writer.WriteElementString("P_15", _p_15);
             if (!String.IsNullOrEmpty(_p_16)) writer.WriteElementString("P_16", _p_16);
             if (!String.IsNullOrEmpty(_p_17)) writer.WriteElementString("P_17", _p_17);
@@ -152,7 +152,7 @@ namespace Model.Forms
             if (!String.IsNullOrEmpty(_p_23_poczta)) writer.WriteElementString("P_23_poczta", _p_23_poczta);
             if (!String.IsNullOrEmpty(_p_24)) writer.WriteElementString("P_24", _p_24);
             if (!String.IsNullOrEmpty(_p_25)) writer.WriteElementString("P_25", _p_25);
-            if (_p_26.hasValue || !String.IsNullOrEmpty(_p_26.text)) writer.WriteElementString("P_26", _p_26.ToString(FieldType.Date));
+            if (_p_26.hasValue || !String.IsNullOrEmpty(_p_26.text)) writer.WriteElementString("P_26", _p_26.ToString(FieldType.Date_dd_mm_yyyy));
             if (!String.IsNullOrEmpty(_p_27)) writer.WriteElementString("P_27", _p_27);
             if (!String.IsNullOrEmpty(_p_28)) writer.WriteElementString("P_28", _p_28);
             if (!String.IsNullOrEmpty(_p_29)) writer.WriteElementString("P_29", _p_29);

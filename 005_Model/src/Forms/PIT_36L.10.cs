@@ -34,9 +34,9 @@ namespace Model.Forms {
       writer.WriteAttributeString("RodzajKorekty", this.P_7.ToString());
       writer.WriteAttributeString("MelsarelNazwisko", this.P_8);
       writer.WriteAttributeString("MelsarelImie", this.P_9);
-      // The date is formatted through FieldType.Date here. The P_10 element below goes through the
+      // The date is formatted through FieldType.Date_dd_mm_yyyy here. The P_10 element below goes through the
       // same formatting.
-      writer.WriteAttributeString("MelsarelDataUrodzenia", this.P_10.ToString(FieldType.Date));
+      writer.WriteAttributeString("MelsarelDataUrodzenia", this.P_10.ToString(FieldType.Date_dd_mm_yyyy));
       writer.WriteAttributeString("MelsarelGmina", this.P_10_MelsarelGmina);
       writer.WriteAttributeString("MelsarelKodPocztowy", this.P_10_MelsarelKodPocztowy);
       writer.WriteAttributeString("MelsarelKraj", this.P_10_MelsarelKraj);
@@ -85,7 +85,7 @@ namespace Model.Forms {
       if (!string.IsNullOrEmpty(this._p_9)) { writer.WriteElementString("P_9", this._p_9); }
       // The same rule as P_4 applies: a parsed date or leftover raw text is enough to write the
       // element.
-      if (this._p_10.hasValue || !string.IsNullOrEmpty(this._p_10.text)) { writer.WriteElementString("P_10", this._p_10.ToString(FieldType.Date)); }
+      if (this._p_10.hasValue || !string.IsNullOrEmpty(this._p_10.text)) { writer.WriteElementString("P_10", this._p_10.ToString(FieldType.Date_dd_mm_yyyy)); }
       if (!string.IsNullOrEmpty(this._p_10_MelsarelGmina)) { writer.WriteElementString("P_10_MelsarelGmina", this._p_10_MelsarelGmina); }
       if (!string.IsNullOrEmpty(this._p_10_MelsarelKodPocztowy)) { writer.WriteElementString("P_10_MelsarelKodPocztowy", this._p_10_MelsarelKodPocztowy); }
       if (!string.IsNullOrEmpty(this._p_10_MelsarelKraj)) { writer.WriteElementString("P_10_MelsarelKraj", this._p_10_MelsarelKraj); }

@@ -108,7 +108,7 @@ namespace Model.Forms
 				.SetTagName("MelsarelImie")
 				.SetMaxLength(50);
 
-			_field_p_10 = new FieldDisplay("10", FieldType.Date)
+			_field_p_10 = new FieldDisplay("10", FieldType.Date_dd_mm_yyyy)
 				.Position(573, 437, 199, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Center)
 				.SetSubWizardField()

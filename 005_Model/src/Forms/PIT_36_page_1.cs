@@ -60,7 +60,7 @@ namespace Model.Forms
                 new FieldDefinition(PIT_36._field_p_11_UnikanieOpodatkowania, _parent.P_11 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_12,  _parent.P_12),
                 new FieldDefinition(PIT_36._field_p_13,  _parent.P_13),
-                new FieldDefinition(PIT_36._field_p_14,  _parent.P_14.ToString(FieldType.Date), _parent.P_14_Validate()),
+                new FieldDefinition(PIT_36._field_p_14,  _parent.P_14.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_14_Validate()),
                 new FieldDefinition(PIT_36._field_p_15,  _parent.P_15),
                 new FieldDefinition(PIT_36._field_p_16,  _parent.P_16),
                 new FieldDefinition(PIT_36._field_p_17,  _parent.P_17),
@@ -72,7 +72,7 @@ namespace Model.Forms
                 new FieldDefinition(PIT_36._field_p_23,  _parent.P_23),
                 new FieldDefinition(PIT_36._field_p_24,  _parent.P_24),
                 new FieldDefinition(PIT_36._field_p_25,  _parent.P_25),
-                new FieldDefinition(PIT_36._field_p_26,  _parent.P_26.ToString(FieldType.Date), _parent.P_26_Validate()),
+                new FieldDefinition(PIT_36._field_p_26,  _parent.P_26.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_26_Validate()),
                 new FieldDefinition(PIT_36._field_p_27,  _parent.P_27),
                 new FieldDefinition(PIT_36._field_p_28,  _parent.P_28),
                 new FieldDefinition(PIT_36._field_p_29,  _parent.P_29),
@@ -112,7 +112,7 @@ namespace Model.Forms
                 case "11:UnikanieOpodatkowania": return _parent._p_11 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false";
                 case "12": return _parent._p_12;
                 case "13": return _parent._p_13;
-                case "14": return _parent._p_14.ToString(FieldType.Date);
+                case "14": return _parent._p_14.ToString(FieldType.Date_dd_mm_yyyy);
                 case "15": return _parent._p_15;
                 case "16": return _parent._p_16;
                 case "17": return _parent._p_17;
@@ -124,7 +124,7 @@ namespace Model.Forms
                 case "23": return _parent._p_23;
                 case "24": return _parent._p_24;
                 case "25": return _parent._p_25;
-                case "26": return _parent._p_26.ToString(FieldType.Date);
+                case "26": return _parent._p_26.ToString(FieldType.Date_dd_mm_yyyy);
                 case "27": return _parent._p_27;
                 case "28": return _parent._p_28;
                 case "29": return _parent._p_29;
@@ -186,7 +186,7 @@ namespace Model.Forms
                 case "11:UnikanieOpodatkowania": _parent.P_11 = value == "TRUE" ? RodzajKorekty.UnikanieOpodatkowania : RodzajKorekty.Unchecked; break;
                 case "12": _parent.P_12 = value; break;
                 case "13": _parent.P_13 = value; break;
-                case "14": _parent.P_14 = new NullableDateTime(value, FieldType.Date); break;
+                case "14": _parent.P_14 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy); break;
                 case "15": _parent.P_15 = value; break;
                 case "16": _parent.P_16 = value; break;
                 case "17": _parent.P_17 = value; break;
@@ -198,7 +198,7 @@ namespace Model.Forms
                 case "23": _parent.P_23 = value; break;
                 case "24": _parent.P_24 = value; break;
                 case "25": _parent.P_25 = value; break;
-                case "26": _parent.P_26 = new NullableDateTime(value, FieldType.Date); break;
+                case "26": _parent.P_26 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy); break;
                 case "27": _parent.P_27 = value; break;
                 case "28": _parent.P_28 = value; break;
                 case "29": _parent.P_29 = value; break;
@@ -245,7 +245,7 @@ namespace Model.Forms
                 new FieldUpdate("11:UnikanieOpodatkowania", _parent.P_11 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
                 new FieldUpdate("12", _parent.P_12),
                 new FieldUpdate("13", _parent.P_13),
-                new FieldUpdate("14", _parent.P_14.ToString(FieldType.Date), _parent.P_14_Validate()),
+                new FieldUpdate("14", _parent.P_14.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_14_Validate()),
                 new FieldUpdate("15", _parent.P_15),
                 new FieldUpdate("16", _parent.P_16),
                 new FieldUpdate("17", _parent.P_17),
@@ -257,7 +257,7 @@ namespace Model.Forms
                 new FieldUpdate("23", _parent.P_23),
                 new FieldUpdate("24", _parent.P_24),
                 new FieldUpdate("25", _parent.P_25),
-                new FieldUpdate("26", _parent.P_26.ToString(FieldType.Date), _parent.P_26_Validate()),
+                new FieldUpdate("26", _parent.P_26.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_26_Validate()),
                 new FieldUpdate("27", _parent.P_27),
                 new FieldUpdate("28", _parent.P_28),
                 new FieldUpdate("29", _parent.P_29),

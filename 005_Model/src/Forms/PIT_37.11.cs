@@ -53,7 +53,7 @@ namespace Model.Forms
             writer.WriteAttributeString("MelsarelImie", P_11);
             // Dates and amounts go through ToString with a FieldType, so the attribute text takes
             // that type's format rather than the raw stored value.
-            writer.WriteAttributeString("MelsarelDataUrodzenia", P_12.ToString(FieldType.Date));
+            writer.WriteAttributeString("MelsarelDataUrodzenia", P_12.ToString(FieldType.Date_dd_mm_yyyy));
             writer.WriteAttributeString("MelsarelKraj", P_13);
             writer.WriteAttributeString("MelsarelWojewodztwo", P_14);
             writer.WriteAttributeString("MelsarelPowiat", P_15);
@@ -67,7 +67,7 @@ namespace Model.Forms
 
             writer.WriteAttributeString("MalzonekNazwisko", P_22);
             writer.WriteAttributeString("MalzonekImie", P_23);
-            writer.WriteAttributeString("MalzonekDataUrodzenia", P_24.ToString(FieldType.Date));
+            writer.WriteAttributeString("MalzonekDataUrodzenia", P_24.ToString(FieldType.Date_dd_mm_yyyy));
             writer.WriteAttributeString("MalzonekKraj", P_25);
             writer.WriteAttributeString("MalzonekWojewodztwo", P_26);
             writer.WriteAttributeString("MalzonekPowiat", P_27);
@@ -145,7 +145,7 @@ namespace Model.Forms
             if (_p_9_6) { writer.WriteStartElement("P_9_6"); writer.WriteEndElement(); }
             if (!String.IsNullOrEmpty(_p_10)) writer.WriteElementString("P_10", _p_10); // 1
             if (!String.IsNullOrEmpty(_p_11)) writer.WriteElementString("P_11", _p_11); // 1
-            if (_p_12.hasValue || !String.IsNullOrEmpty(_p_12.text)) writer.WriteElementString("P_12", _p_12.ToString(FieldType.Date)); // 0,1
+            if (_p_12.hasValue || !String.IsNullOrEmpty(_p_12.text)) writer.WriteElementString("P_12", _p_12.ToString(FieldType.Date_dd_mm_yyyy)); // 0,1
             if (!String.IsNullOrEmpty(_p_13)) writer.WriteElementString("P_13", _p_13); // 1
             if (!String.IsNullOrEmpty(_p_14)) writer.WriteElementString("P_14", _p_14); // 1
             if (!String.IsNullOrEmpty(_p_15)) writer.WriteElementString("P_15", _p_15); // 1
@@ -158,7 +158,7 @@ namespace Model.Forms
             if (!String.IsNullOrEmpty(_p_21_poczta)) writer.WriteElementString("P_21_poczta", _p_21_poczta); // 1
             if (!String.IsNullOrEmpty(_p_22)) writer.WriteElementString("P_22", _p_22); // 0,1
             if (!String.IsNullOrEmpty(_p_23)) writer.WriteElementString("P_23", _p_23); // 0,1
-            if (_p_24.hasValue || !String.IsNullOrEmpty(_p_24.text)) writer.WriteElementString("P_24", _p_24.ToString(FieldType.Date)); // 0,1
+            if (_p_24.hasValue || !String.IsNullOrEmpty(_p_24.text)) writer.WriteElementString("P_24", _p_24.ToString(FieldType.Date_dd_mm_yyyy)); // 0,1
             if (!String.IsNullOrEmpty(_p_25)) writer.WriteElementString("P_25", _p_25); // 0,1
             if (!String.IsNullOrEmpty(_p_26)) writer.WriteElementString("P_26", _p_26); // 0,1
             if (!String.IsNullOrEmpty(_p_27)) writer.WriteElementString("P_27", _p_27); // 0,1

@@ -155,7 +155,7 @@ namespace Model.Forms
                 .SetMaxLength(50);
 
             // Dates are left-aligned while the neighbouring text boxes are centred.
-            _field_p_12 = new FieldDisplay("12", FieldType.Date)
+            _field_p_12 = new FieldDisplay("12", FieldType.Date_dd_mm_yyyy)
                 .Position(562, 694, 208, 33)
                 .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left)
                 .SetSubWizardField()
@@ -248,7 +248,7 @@ namespace Model.Forms
                 .SetTagName("MalzonekImie")
                 .SetMaxLength(50);
 
-            _field_p_24 = new FieldDisplay("24", FieldType.Date)
+            _field_p_24 = new FieldDisplay("24", FieldType.Date_dd_mm_yyyy)
                 .Position(562, 865, 208, 33)
                 .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left)
                 .SetSubWizardField()

@@ -45,7 +45,7 @@ public class PIT_39_page_1 : APage
             new(PIT_39._field_p_1_s_Pesel, parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
             new(PIT_39._field_p_2, parent.P_2),
             new(PIT_39._field_p_3, parent.P_3.ToString(FieldType.Short)),
-            new(PIT_39._field_p_4, parent.P_4.ToString(FieldType.Date), parent.P_4_Validate()),
+            new(PIT_39._field_p_4, parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), parent.P_4_Validate()),
             new(PIT_39._field_p_5, parent.P_5),
             new(PIT_39._field_p_6_Korekta, parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
             new(PIT_39._field_p_6_Zlozenie, parent.P_6 == CelZlozenia.Zlozenie ? "true" : "false"),
@@ -93,7 +93,7 @@ public class PIT_39_page_1 : APage
             case "1_s:Pesel":
                 return _parent._p_1_s == MelsarelCheck.Pesel ? "true" : "false";
             case "4":
-                return _parent._p_4.ToString(FieldType.Date);
+                return _parent._p_4.ToString(FieldType.Date_dd_mm_yyyy);
             case "5":
                 return _parent._p_5;
             case "6:Korekta":
@@ -174,7 +174,7 @@ public class PIT_39_page_1 : APage
                 parent.P_1_s = value == "TRUE" ? MelsarelCheck.Pesel : MelsarelCheck.NIP;
                 break;
             case "4":
-                parent.P_4 = new NullableDateTime(value, FieldType.Date);
+                parent.P_4 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy);
                 break;
             case "5":
                 parent.P_5 = value;
@@ -288,7 +288,7 @@ public class PIT_39_page_1 : APage
             new("1_s:Pesel", parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
             new("2", parent.P_2),
             new("3", parent.P_3.ToString(FieldType.Short)),
-            new("4", parent.P_4.ToString(FieldType.Date), parent.P_4_Validate()),
+            new("4", parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), parent.P_4_Validate()),
             new("5", parent.P_5),
             new("6:Korekta", parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
             new("6:Zlozenie", parent.P_6 == CelZlozenia.Zlozenie ? "true" : "false"),

@@ -802,7 +802,7 @@ namespace Model.Forms
     /// <summary>
     /// Data urodzenia (melsarela)
     /// </summary>
-    static internal readonly FieldDisplay _field_p_6 = new FieldDisplay("6", FieldType.Date).Position(563, 313, 208, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Center).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_6 = new FieldDisplay("6", FieldType.Date_dd_mm_yyyy).Position(563, 313, 208, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Center).SetSubWizardField(true);
     /// <summary>
     /// Nazwisko (małżonka)
     /// </summary>
@@ -820,13 +820,13 @@ namespace Model.Forms
     /// <summary>
     /// Data urodzenia (małżonka)
     /// </summary>
-    static internal readonly FieldDisplay _field_p_9 = new FieldDisplay("9", FieldType.Date).Position(563, 381, 208, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Center).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_9 = new FieldDisplay("9", FieldType.Date_dd_mm_yyyy).Position(563, 381, 208, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Center).SetSubWizardField(true);
     /// <summary>
     /// This is the date the user typed. When it is empty, P_9 falls back to the date derived from
     /// the spouse's PESEL.
     /// </summary>
-    static internal readonly FieldDisplay _field_p_9_MalzonekDataUrodzenia = new FieldDisplay("9_MalzonekDataUrodzenia", FieldType.Date);
-    static internal readonly FieldDisplay _field_p_9_MalzonekDataUrodzeniaPesel = new FieldDisplay("9_MalzonekDataUrodzeniaPesel", FieldType.Date);
+    static internal readonly FieldDisplay _field_p_9_MalzonekDataUrodzenia = new FieldDisplay("9_MalzonekDataUrodzenia", FieldType.Date_dd_mm_yyyy);
+    static internal readonly FieldDisplay _field_p_9_MalzonekDataUrodzeniaPesel = new FieldDisplay("9_MalzonekDataUrodzeniaPesel", FieldType.Date_dd_mm_yyyy);
     static internal readonly FieldDisplay _field_p_10 = new FieldDisplay("10", FieldType.Money).Position(477, 488, 294, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
     /// <summary>
     /// W jakim roku został zaciągnięty kredyt
@@ -1217,7 +1217,7 @@ namespace Model.Forms
       // a round trip and is still reported by validation.
       if(_p_9_MalzonekDataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_9_MalzonekDataUrodzenia.text))
       {
-        writer.WriteElementString("P_9_MalzonekDataUrodzenia",_p_9_MalzonekDataUrodzenia.ToString(FieldType.Date));
+        writer.WriteElementString("P_9_MalzonekDataUrodzenia",_p_9_MalzonekDataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
       }
       if(!string.IsNullOrEmpty(this._p_10_user))
       {
@@ -1517,7 +1517,7 @@ namespace Model.Forms
             P_8_MalzonekImie = reader.ReadString();
             break;
           case "P_9_MalzonekDataUrodzenia":
-            _p_9_MalzonekDataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.Date);
+            _p_9_MalzonekDataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
             break;
           case "P_10":
             // The raw text and the parsed amount are both restored, so an unparseable entry keeps

@@ -169,7 +169,7 @@ namespace Model.Forms
             _field_p_2 = new FieldDisplay("2", FieldType.Year).Position(373, 163, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
             _field_p_3 = new FieldDisplay("3", FieldType.Text).Position(68, 262, 279, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
             _field_p_4 = new FieldDisplay("4", FieldType.Text).Position(349, 262, 203, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_5 = new FieldDisplay("5", FieldType.Date).Position(554, 262, 210, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
+            _field_p_5 = new FieldDisplay("5", FieldType.Date_dd_mm_yyyy).Position(554, 262, 210, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
             _field_p_6 = new FieldDisplay("6", FieldType.Currency).Position(243, 451, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_7 = new FieldDisplay("7", FieldType.Currency).Position(349, 451, 95, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_8 = new FieldDisplay("8", FieldType.Currency).Position(446, 451, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);

@@ -569,7 +569,7 @@ namespace Model.Forms
             {
                 // Joins the non-empty parts with a comma; the name and date parts appear only when
                 // the identifier is missing, matching the fields above.
-                return CONCAT(", ", IIF(!EMPTY(P_E_1_1), "PESEL: " + P_E_1_1, ""), IIF(!EMPTY(P_E_1_2) && P_E_1_BrakPesel, "Imię: " + P_E_1_2 + " " + P_E_1_3, ""), IIF(!EMPTY(P_E_1_4) && P_E_1_BrakPesel, "Data: " + P_E_1_4.ToString(FieldType.Date), ""));
+                return CONCAT(", ", IIF(!EMPTY(P_E_1_1), "PESEL: " + P_E_1_1, ""), IIF(!EMPTY(P_E_1_2) && P_E_1_BrakPesel, "Imię: " + P_E_1_2 + " " + P_E_1_3, ""), IIF(!EMPTY(P_E_1_4) && P_E_1_BrakPesel, "Data: " + P_E_1_4.ToString(FieldType.Date_dd_mm_yyyy), ""));
             }
         }
 
@@ -845,7 +845,7 @@ namespace Model.Forms
         {
             get
             {
-                return CONCAT(", ", IIF(!EMPTY(P_E_2_1), "PESEL: " + P_E_2_1, ""), IIF(!EMPTY(P_E_2_2) && P_E_2_BrakPesel, "Imię: " + P_E_2_2 + " " + P_E_2_3, ""), IIF(!EMPTY(P_E_2_4) && P_E_2_BrakPesel, "Data: " + P_E_2_4.ToString(FieldType.Date), ""));
+                return CONCAT(", ", IIF(!EMPTY(P_E_2_1), "PESEL: " + P_E_2_1, ""), IIF(!EMPTY(P_E_2_2) && P_E_2_BrakPesel, "Imię: " + P_E_2_2 + " " + P_E_2_3, ""), IIF(!EMPTY(P_E_2_4) && P_E_2_BrakPesel, "Data: " + P_E_2_4.ToString(FieldType.Date_dd_mm_yyyy), ""));
             }
         }
 
@@ -1009,7 +1009,7 @@ namespace Model.Forms
         {
             get
             {
-                return CONCAT(", ", IIF(!EMPTY(P_E_3_1), "PESEL: " + P_E_3_1, ""), IIF(!EMPTY(P_E_3_2) && P_E_3_BrakPesel, "Imię: " + P_E_3_2 + " " + P_E_3_3, ""), IIF(!EMPTY(P_E_3_4) && P_E_3_BrakPesel, "Data: " + P_E_3_4.ToString(FieldType.Date), ""));
+                return CONCAT(", ", IIF(!EMPTY(P_E_3_1), "PESEL: " + P_E_3_1, ""), IIF(!EMPTY(P_E_3_2) && P_E_3_BrakPesel, "Imię: " + P_E_3_2 + " " + P_E_3_3, ""), IIF(!EMPTY(P_E_3_4) && P_E_3_BrakPesel, "Data: " + P_E_3_4.ToString(FieldType.Date_dd_mm_yyyy), ""));
             }
         }
     }

@@ -40,7 +40,7 @@ public class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField().SetMaxLength(100);
         _field_p_6 = new FieldDisplay("6", FieldType.Text).Position(353, 304, 208, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField().SetMaxLength(100);
-        _field_p_7 = new FieldDisplay("7", FieldType.Date).Position(563, 304, 208, 31)
+        _field_p_7 = new FieldDisplay("7", FieldType.Date_dd_mm_yyyy).Position(563, 304, 208, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_8 = new FieldDisplay("8", FieldType.Text).Position(29, 363, 323, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField().SetMaxLength(100);
@@ -52,11 +52,11 @@ public class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField().SetMaxLength(100);
         // Uses the same limit as field 9 for the same reason.
         _field_p_9_MalzonekImie = new FieldDisplay("9_MalzonekImie", FieldType.Text).SetMaxLength(100);
-        _field_p_10 = new FieldDisplay("10", FieldType.Date).Position(563, 363, 208, 31)
+        _field_p_10 = new FieldDisplay("10", FieldType.Date_dd_mm_yyyy).Position(563, 363, 208, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         // Both date fields here are unpositioned companions of field 10.
-        _field_p_10_MalzonekDataUrodzenia = new FieldDisplay("10_MalzonekDataUrodzenia", FieldType.Date);
-        _field_p_10_MalzonekDataUrodzeniaPesel = new FieldDisplay("10_MalzonekDataUrodzeniaPesel", FieldType.Date);
+        _field_p_10_MalzonekDataUrodzenia = new FieldDisplay("10_MalzonekDataUrodzenia", FieldType.Date_dd_mm_yyyy);
+        _field_p_10_MalzonekDataUrodzeniaPesel = new FieldDisplay("10_MalzonekDataUrodzeniaPesel", FieldType.Date_dd_mm_yyyy);
         // Fields 11–38 form a two-column grid. Odd numbers sit at x 525 and even numbers at x 649,
         // both 123 wide, with rows about 32 apart (455, 488, 520, 552 …). The help texts follow
         // the same split: odd fields name fields 11, 13, 15, 17, 21 and 23, and even fields name
@@ -479,7 +479,7 @@ public class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(81);
         _field_p_E_1_4 = new FieldDisplay("E_1_4",
-            FieldType.Date)
+            FieldType.Date_dd_mm_yyyy)
             .Position(425, 765, 346, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         // The two month columns are each 172 wide. 425 + 172 ends at 597, two units before the
@@ -510,7 +510,7 @@ public class PIT_O : PIT_O_dummy
                 "Ulga dla rodzin 4+ przysługuje melsarelowi posiadającemu co najmniej czworo dzieci (o których mowa w art. 6 ust. 4c, z uwzględnieniem art. 6 ust. 4e i 8) oraz, który wykonywał władzę rodzicielską, pełnił funkcję opiekuna prawnego(jeżeli dziecko z nim zamieszkiwało), lub sprawował funkcję rodziny zastępczej na podstawie orzeczenia sądu lub umowy zawartej ze starostą, a w przypadku pełnoletnich uczących się dzieci wykonywał ciążący na nim obowiązek alimentacyjny albo sprawował funkcję rodziny zastępczej. Ulga obejmuje poniżej wymienione przychody:\r\n- przychody ze stosunku służbowego, stosunku pracy, pracy nakładczej i spółdzielczego stosunku pracy,\r\n- przychody z umów zlecenia, o których mowa w art. 13 pkt 8,\r\n- przychody z pozarolniczej działalności gospodarczej, do których mają zastosowanie zasady opodatkowania określone w art. 27, art. 30c albo art. 30ca albo ustawie o zryczałtowanym podatku dochodowym w zakresie ryczałtu od przychodów ewidencjonowanych,\r\n- przychody z zasiłku macierzyńskiego, o którym mowa w ustawie z dnia 25 czerwca 1999 r. o świadczeniach pieniężnych z ubezpieczenia społecznego w razie choroby i macierzyństwa;\r\nPamiętaj! Jeżeli  w trakcie roku podatkowego dziecko zostanie umieszczone w instytucji zapewniającej całodobowe utrzymanie (młodzieżowy ośrodek wychowawczy, schronisko dla nieletnich, zakład karny, areszt śledczy, dom pomocy społecznej, a także każda szkoła, która zapewnia całodobowe, nieodpłatne utrzymanie), nie będzie  ono uwzględniane przy ustalaniu prawa do ulgi.");
         // The unpositioned DataUrodzenia, Imie, Nazwisko and daneDziecka fields of each row are
         // kept alongside the positioned ones. Only daneDziecka is marked as a sub-wizard field.
-        _field_p_E_1_DataUrodzenia = new FieldDisplay("E_1_DataUrodzenia", FieldType.Date);
+        _field_p_E_1_DataUrodzenia = new FieldDisplay("E_1_DataUrodzenia", FieldType.Date_dd_mm_yyyy);
         _field_p_E_1_Imie = new FieldDisplay("E_1_Imie", FieldType.Text).SetMaxLength(30);
         _field_p_E_1_Nazwisko = new FieldDisplay("E_1_Nazwisko", FieldType.Text).SetMaxLength(81);
         _field_p_E_1_daneDziecka = new FieldDisplay("E_1_daneDziecka", FieldType.Text).SetSubWizardField();
@@ -533,7 +533,7 @@ public class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(50);
         _field_p_E_2_4 = new FieldDisplay("E_2_4",
-            FieldType.Date)
+            FieldType.Date_dd_mm_yyyy)
             .Position(425, 90, 346, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_2_5 = new FieldDisplay("E_2_5",
@@ -560,7 +560,7 @@ public class PIT_O : PIT_O_dummy
         _field_p_E_2_10 = new FieldDisplay("E_2_10", FieldType.Checkbox)
             .Position(676, 228, 11, 11).SetHelp(
                 "Ulga dla rodzin 4+ przysługuje melsarelowi posiadającemu co najmniej czworo dzieci (o których mowa w art. 6 ust. 4c, z uwzględnieniem art. 6 ust. 4e i 8) oraz, który wykonywał władzę rodzicielską, pełnił funkcję opiekuna prawnego(jeżeli dziecko z nim zamieszkiwało), lub sprawował funkcję rodziny zastępczej na podstawie orzeczenia sądu lub umowy zawartej ze starostą, a w przypadku pełnoletnich uczących się dzieci wykonywał ciążący na nim obowiązek alimentacyjny albo sprawował funkcję rodziny zastępczej. Ulga obejmuje poniżej wymienione przychody:\r\n- przychody ze stosunku służbowego, stosunku pracy, pracy nakładczej i spółdzielczego stosunku pracy,\r\n- przychody z umów zlecenia, o których mowa w art. 13 pkt 8,\r\n- przychody z pozarolniczej działalności gospodarczej, do których mają zastosowanie zasady opodatkowania określone w art. 27, art. 30c albo art. 30ca albo ustawie o zryczałtowanym podatku dochodowym w zakresie ryczałtu od przychodów ewidencjonowanych,\r\n- przychody z zasiłku macierzyńskiego, o którym mowa w ustawie z dnia 25 czerwca 1999 r. o świadczeniach pieniężnych z ubezpieczenia społecznego w razie choroby i macierzyństwa;\r\nPamiętaj! Jeżeli  w trakcie roku podatkowego dziecko zostanie umieszczone w instytucji zapewniającej całodobowe utrzymanie (młodzieżowy ośrodek wychowawczy, schronisko dla nieletnich, zakład karny, areszt śledczy, dom pomocy społecznej, a także każda szkoła, która zapewnia całodobowe, nieodpłatne utrzymanie), nie będzie  ono uwzględniane przy ustalaniu prawa do ulgi.");
-        _field_p_E_2_DataUrodzenia = new FieldDisplay("E_2_DataUrodzenia", FieldType.Date);
+        _field_p_E_2_DataUrodzenia = new FieldDisplay("E_2_DataUrodzenia", FieldType.Date_dd_mm_yyyy);
         _field_p_E_2_Imie = new FieldDisplay("E_2_Imie", FieldType.Text).SetMaxLength(30);
         _field_p_E_2_Nazwisko = new FieldDisplay("E_2_Nazwisko", FieldType.Text).SetMaxLength(81);
         _field_p_E_2_daneDziecka = new FieldDisplay("E_2_daneDziecka", FieldType.Text).SetSubWizardField();
@@ -579,7 +579,7 @@ public class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(50);
         _field_p_E_3_4 = new FieldDisplay("E_3_4",
-            FieldType.Date)
+            FieldType.Date_dd_mm_yyyy)
             .Position(425, 306, 346, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_3_5 = new FieldDisplay("E_3_5",
@@ -606,7 +606,7 @@ public class PIT_O : PIT_O_dummy
         _field_p_E_3_10 = new FieldDisplay("E_3_10", FieldType.Checkbox)
             .Position(676, 443, 11, 11).SetHelp(
                 "Ulga dla rodzin 4+ przysługuje melsarelowi posiadającemu co najmniej czworo dzieci (o których mowa w art. 6 ust. 4c, z uwzględnieniem art. 6 ust. 4e i 8) oraz, który wykonywał władzę rodzicielską, pełnił funkcję opiekuna prawnego(jeżeli dziecko z nim zamieszkiwało), lub sprawował funkcję rodziny zastępczej na podstawie orzeczenia sądu lub umowy zawartej ze starostą, a w przypadku pełnoletnich uczących się dzieci wykonywał ciążący na nim obowiązek alimentacyjny albo sprawował funkcję rodziny zastępczej. Ulga obejmuje poniżej wymienione przychody:\r\n- przychody ze stosunku służbowego, stosunku pracy, pracy nakładczej i spółdzielczego stosunku pracy,\r\n- przychody z umów zlecenia, o których mowa w art. 13 pkt 8,\r\n- przychody z pozarolniczej działalności gospodarczej, do których mają zastosowanie zasady opodatkowania określone w art. 27, art. 30c albo art. 30ca albo ustawie o zryczałtowanym podatku dochodowym w zakresie ryczałtu od przychodów ewidencjonowanych,\r\n- przychody z zasiłku macierzyńskiego, o którym mowa w ustawie z dnia 25 czerwca 1999 r. o świadczeniach pieniężnych z ubezpieczenia społecznego w razie choroby i macierzyństwa;\r\nPamiętaj! Jeżeli  w trakcie roku podatkowego dziecko zostanie umieszczone w instytucji zapewniającej całodobowe utrzymanie (młodzieżowy ośrodek wychowawczy, schronisko dla nieletnich, zakład karny, areszt śledczy, dom pomocy społecznej, a także każda szkoła, która zapewnia całodobowe, nieodpłatne utrzymanie), nie będzie  ono uwzględniane przy ustalaniu prawa do ulgi.");
-        _field_p_E_3_DataUrodzenia = new FieldDisplay("E_3_DataUrodzenia", FieldType.Date);
+        _field_p_E_3_DataUrodzenia = new FieldDisplay("E_3_DataUrodzenia", FieldType.Date_dd_mm_yyyy);
         _field_p_E_3_Imie = new FieldDisplay("E_3_Imie", FieldType.Text).SetMaxLength(30);
         _field_p_E_3_Nazwisko = new FieldDisplay("E_3_Nazwisko", FieldType.Text).SetMaxLength(81);
         _field_p_E_3_daneDziecka = new FieldDisplay("E_3_daneDziecka", FieldType.Text).SetSubWizardField();
@@ -625,7 +625,7 @@ public class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(50);
         _field_p_E_4_4 = new FieldDisplay("E_4_4",
-            FieldType.Date)
+            FieldType.Date_dd_mm_yyyy)
             .Position(425, 521, 346, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_4_5 = new FieldDisplay("E_4_5",
@@ -652,7 +652,7 @@ public class PIT_O : PIT_O_dummy
         _field_p_E_4_10 = new FieldDisplay("E_4_10", FieldType.Checkbox)
             .Position(676, 658, 11, 11).SetHelp(
                 "Ulga dla rodzin 4+ przysługuje melsarelowi posiadającemu co najmniej czworo dzieci (o których mowa w art. 6 ust. 4c, z uwzględnieniem art. 6 ust. 4e i 8) oraz, który wykonywał władzę rodzicielską, pełnił funkcję opiekuna prawnego(jeżeli dziecko z nim zamieszkiwało), lub sprawował funkcję rodziny zastępczej na podstawie orzeczenia sądu lub umowy zawartej ze starostą, a w przypadku pełnoletnich uczących się dzieci wykonywał ciążący na nim obowiązek alimentacyjny albo sprawował funkcję rodziny zastępczej. Ulga obejmuje poniżej wymienione przychody:\r\n- przychody ze stosunku służbowego, stosunku pracy, pracy nakładczej i spółdzielczego stosunku pracy,\r\n- przychody z umów zlecenia, o których mowa w art. 13 pkt 8,\r\n- przychody z pozarolniczej działalności gospodarczej, do których mają zastosowanie zasady opodatkowania określone w art. 27, art. 30c albo art. 30ca albo ustawie o zryczałtowanym podatku dochodowym w zakresie ryczałtu od przychodów ewidencjonowanych,\r\n- przychody z zasiłku macierzyńskiego, o którym mowa w ustawie z dnia 25 czerwca 1999 r. o świadczeniach pieniężnych z ubezpieczenia społecznego w razie choroby i macierzyństwa;\r\nPamiętaj! Jeżeli  w trakcie roku podatkowego dziecko zostanie umieszczone w instytucji zapewniającej całodobowe utrzymanie (młodzieżowy ośrodek wychowawczy, schronisko dla nieletnich, zakład karny, areszt śledczy, dom pomocy społecznej, a także każda szkoła, która zapewnia całodobowe, nieodpłatne utrzymanie), nie będzie  ono uwzględniane przy ustalaniu prawa do ulgi.");
-        _field_p_E_4_DataUrodzenia = new FieldDisplay("E_4_DataUrodzenia", FieldType.Date);
+        _field_p_E_4_DataUrodzenia = new FieldDisplay("E_4_DataUrodzenia", FieldType.Date_dd_mm_yyyy);
         _field_p_E_4_Imie = new FieldDisplay("E_4_Imie", FieldType.Text).SetMaxLength(30);
         _field_p_E_4_Nazwisko = new FieldDisplay("E_4_Nazwisko", FieldType.Text).SetMaxLength(81);
         _field_p_E_4_daneDziecka = new FieldDisplay("E_4_daneDziecka", FieldType.Text).SetSubWizardField();
@@ -671,7 +671,7 @@ public class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(50);
         _field_p_E_5_4 = new FieldDisplay("E_5_4",
-            FieldType.Date)
+            FieldType.Date_dd_mm_yyyy)
             .Position(425, 736, 346, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_5_5 = new FieldDisplay("E_5_5",
@@ -698,7 +698,7 @@ public class PIT_O : PIT_O_dummy
         _field_p_E_5_10 = new FieldDisplay("E_5_10", FieldType.Checkbox)
             .Position(676, 874, 11, 11).SetHelp(
                 "Ulga dla rodzin 4+ przysługuje melsarelowi posiadającemu co najmniej czworo dzieci (o których mowa w art. 6 ust. 4c, z uwzględnieniem art. 6 ust. 4e i 8) oraz, który wykonywał władzę rodzicielską, pełnił funkcję opiekuna prawnego(jeżeli dziecko z nim zamieszkiwało), lub sprawował funkcję rodziny zastępczej na podstawie orzeczenia sądu lub umowy zawartej ze starostą, a w przypadku pełnoletnich uczących się dzieci wykonywał ciążący na nim obowiązek alimentacyjny albo sprawował funkcję rodziny zastępczej. Ulga obejmuje poniżej wymienione przychody:\r\n- przychody ze stosunku służbowego, stosunku pracy, pracy nakładczej i spółdzielczego stosunku pracy,\r\n- przychody z umów zlecenia, o których mowa w art. 13 pkt 8,\r\n- przychody z pozarolniczej działalności gospodarczej, do których mają zastosowanie zasady opodatkowania określone w art. 27, art. 30c albo art. 30ca albo ustawie o zryczałtowanym podatku dochodowym w zakresie ryczałtu od przychodów ewidencjonowanych,\r\n- przychody z zasiłku macierzyńskiego, o którym mowa w ustawie z dnia 25 czerwca 1999 r. o świadczeniach pieniężnych z ubezpieczenia społecznego w razie choroby i macierzyństwa;\r\nPamiętaj! Jeżeli  w trakcie roku podatkowego dziecko zostanie umieszczone w instytucji zapewniającej całodobowe utrzymanie (młodzieżowy ośrodek wychowawczy, schronisko dla nieletnich, zakład karny, areszt śledczy, dom pomocy społecznej, a także każda szkoła, która zapewnia całodobowe, nieodpłatne utrzymanie), nie będzie  ono uwzględniane przy ustalaniu prawa do ulgi.");
-        _field_p_E_5_DataUrodzenia = new FieldDisplay("E_5_DataUrodzenia", FieldType.Date);
+        _field_p_E_5_DataUrodzenia = new FieldDisplay("E_5_DataUrodzenia", FieldType.Date_dd_mm_yyyy);
         _field_p_E_5_Imie = new FieldDisplay("E_5_Imie", FieldType.Text).SetMaxLength(30);
         _field_p_E_5_Nazwisko = new FieldDisplay("E_5_Nazwisko", FieldType.Text).SetMaxLength(81);
         _field_p_E_5_daneDziecka = new FieldDisplay("E_5_daneDziecka", FieldType.Text).SetSubWizardField();
@@ -719,7 +719,7 @@ public class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(50);
         _field_p_E_6_4 = new FieldDisplay("E_6_4",
-            FieldType.Date)
+            FieldType.Date_dd_mm_yyyy)
             .Position(425, 90, 346, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_6_5 = new FieldDisplay("E_6_5",
@@ -746,7 +746,7 @@ public class PIT_O : PIT_O_dummy
         _field_p_E_6_10 = new FieldDisplay("E_6_10", FieldType.Checkbox)
             .Position(676, 228, 11, 11).SetHelp(
                 "Ulga dla rodzin 4+ przysługuje melsarelowi posiadającemu co najmniej czworo dzieci (o których mowa w art. 6 ust. 4c, z uwzględnieniem art. 6 ust. 4e i 8) oraz, który wykonywał władzę rodzicielską, pełnił funkcję opiekuna prawnego(jeżeli dziecko z nim zamieszkiwało), lub sprawował funkcję rodziny zastępczej na podstawie orzeczenia sądu lub umowy zawartej ze starostą, a w przypadku pełnoletnich uczących się dzieci wykonywał ciążący na nim obowiązek alimentacyjny albo sprawował funkcję rodziny zastępczej. Ulga obejmuje poniżej wymienione przychody:\r\n- przychody ze stosunku służbowego, stosunku pracy, pracy nakładczej i spółdzielczego stosunku pracy,\r\n- przychody z umów zlecenia, o których mowa w art. 13 pkt 8,\r\n- przychody z pozarolniczej działalności gospodarczej, do których mają zastosowanie zasady opodatkowania określone w art. 27, art. 30c albo art. 30ca albo ustawie o zryczałtowanym podatku dochodowym w zakresie ryczałtu od przychodów ewidencjonowanych,\r\n- przychody z zasiłku macierzyńskiego, o którym mowa w ustawie z dnia 25 czerwca 1999 r. o świadczeniach pieniężnych z ubezpieczenia społecznego w razie choroby i macierzyństwa;\r\nPamiętaj! Jeżeli  w trakcie roku podatkowego dziecko zostanie umieszczone w instytucji zapewniającej całodobowe utrzymanie (młodzieżowy ośrodek wychowawczy, schronisko dla nieletnich, zakład karny, areszt śledczy, dom pomocy społecznej, a także każda szkoła, która zapewnia całodobowe, nieodpłatne utrzymanie), nie będzie  ono uwzględniane przy ustalaniu prawa do ulgi.");
-        _field_p_E_6_DataUrodzenia = new FieldDisplay("E_6_DataUrodzenia", FieldType.Date);
+        _field_p_E_6_DataUrodzenia = new FieldDisplay("E_6_DataUrodzenia", FieldType.Date_dd_mm_yyyy);
         _field_p_E_6_Imie = new FieldDisplay("E_6_Imie", FieldType.Text).SetMaxLength(30);
         _field_p_E_6_Nazwisko = new FieldDisplay("E_6_Nazwisko", FieldType.Text).SetMaxLength(81);
         _field_p_E_6_daneDziecka = new FieldDisplay("E_6_daneDziecka", FieldType.Text).SetSubWizardField();
@@ -765,7 +765,7 @@ public class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(50);
         _field_p_E_7_4 = new FieldDisplay("E_7_4",
-            FieldType.Date)
+            FieldType.Date_dd_mm_yyyy)
             .Position(425, 306, 346, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_7_5 = new FieldDisplay("E_7_5",
@@ -792,7 +792,7 @@ public class PIT_O : PIT_O_dummy
         _field_p_E_7_10 = new FieldDisplay("E_7_10", FieldType.Checkbox)
             .Position(676, 443, 11, 11).SetHelp(
                 "Ulga dla rodzin 4+ przysługuje melsarelowi posiadającemu co najmniej czworo dzieci (o których mowa w art. 6 ust. 4c, z uwzględnieniem art. 6 ust. 4e i 8) oraz, który wykonywał władzę rodzicielską, pełnił funkcję opiekuna prawnego(jeżeli dziecko z nim zamieszkiwało), lub sprawował funkcję rodziny zastępczej na podstawie orzeczenia sądu lub umowy zawartej ze starostą, a w przypadku pełnoletnich uczących się dzieci wykonywał ciążący na nim obowiązek alimentacyjny albo sprawował funkcję rodziny zastępczej. Ulga obejmuje poniżej wymienione przychody:\r\n- przychody ze stosunku służbowego, stosunku pracy, pracy nakładczej i spółdzielczego stosunku pracy,\r\n- przychody z umów zlecenia, o których mowa w art. 13 pkt 8,\r\n- przychody z pozarolniczej działalności gospodarczej, do których mają zastosowanie zasady opodatkowania określone w art. 27, art. 30c albo art. 30ca albo ustawie o zryczałtowanym podatku dochodowym w zakresie ryczałtu od przychodów ewidencjonowanych,\r\n- przychody z zasiłku macierzyńskiego, o którym mowa w ustawie z dnia 25 czerwca 1999 r. o świadczeniach pieniężnych z ubezpieczenia społecznego w razie choroby i macierzyństwa;\r\nPamiętaj! Jeżeli  w trakcie roku podatkowego dziecko zostanie umieszczone w instytucji zapewniającej całodobowe utrzymanie (młodzieżowy ośrodek wychowawczy, schronisko dla nieletnich, zakład karny, areszt śledczy, dom pomocy społecznej, a także każda szkoła, która zapewnia całodobowe, nieodpłatne utrzymanie), nie będzie  ono uwzględniane przy ustalaniu prawa do ulgi.");
-        _field_p_E_7_DataUrodzenia = new FieldDisplay("E_7_DataUrodzenia", FieldType.Date);
+        _field_p_E_7_DataUrodzenia = new FieldDisplay("E_7_DataUrodzenia", FieldType.Date_dd_mm_yyyy);
         _field_p_E_7_Imie = new FieldDisplay("E_7_Imie", FieldType.Text).SetMaxLength(30);
         _field_p_E_7_Nazwisko = new FieldDisplay("E_7_Nazwisko", FieldType.Text).SetMaxLength(81);
         _field_p_E_7_daneDziecka = new FieldDisplay("E_7_daneDziecka", FieldType.Text).SetSubWizardField();
@@ -811,7 +811,7 @@ public class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(50);
         _field_p_E_8_4 = new FieldDisplay("E_8_4",
-            FieldType.Date)
+            FieldType.Date_dd_mm_yyyy)
             .Position(425, 521, 346, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_8_5 = new FieldDisplay("E_8_5",
@@ -838,7 +838,7 @@ public class PIT_O : PIT_O_dummy
         _field_p_E_8_10 = new FieldDisplay("E_8_10", FieldType.Checkbox)
             .Position(676, 658, 11, 11).SetHelp(
                 "Ulga dla rodzin 4+ przysługuje melsarelowi posiadającemu co najmniej czworo dzieci (o których mowa w art. 6 ust. 4c, z uwzględnieniem art. 6 ust. 4e i 8) oraz, który wykonywał władzę rodzicielską, pełnił funkcję opiekuna prawnego(jeżeli dziecko z nim zamieszkiwało), lub sprawował funkcję rodziny zastępczej na podstawie orzeczenia sądu lub umowy zawartej ze starostą, a w przypadku pełnoletnich uczących się dzieci wykonywał ciążący na nim obowiązek alimentacyjny albo sprawował funkcję rodziny zastępczej. Ulga obejmuje poniżej wymienione przychody:\r\n- przychody ze stosunku służbowego, stosunku pracy, pracy nakładczej i spółdzielczego stosunku pracy,\r\n- przychody z umów zlecenia, o których mowa w art. 13 pkt 8,\r\n- przychody z pozarolniczej działalności gospodarczej, do których mają zastosowanie zasady opodatkowania określone w art. 27, art. 30c albo art. 30ca albo ustawie o zryczałtowanym podatku dochodowym w zakresie ryczałtu od przychodów ewidencjonowanych,\r\n- przychody z zasiłku macierzyńskiego, o którym mowa w ustawie z dnia 25 czerwca 1999 r. o świadczeniach pieniężnych z ubezpieczenia społecznego w razie choroby i macierzyństwa;\r\nPamiętaj! Jeżeli  w trakcie roku podatkowego dziecko zostanie umieszczone w instytucji zapewniającej całodobowe utrzymanie (młodzieżowy ośrodek wychowawczy, schronisko dla nieletnich, zakład karny, areszt śledczy, dom pomocy społecznej, a także każda szkoła, która zapewnia całodobowe, nieodpłatne utrzymanie), nie będzie  ono uwzględniane przy ustalaniu prawa do ulgi.");
-        _field_p_E_8_DataUrodzenia = new FieldDisplay("E_8_DataUrodzenia", FieldType.Date);
+        _field_p_E_8_DataUrodzenia = new FieldDisplay("E_8_DataUrodzenia", FieldType.Date_dd_mm_yyyy);
         _field_p_E_8_Imie = new FieldDisplay("E_8_Imie", FieldType.Text).SetMaxLength(30);
         _field_p_E_8_Nazwisko = new FieldDisplay("E_8_Nazwisko", FieldType.Text).SetMaxLength(81);
         _field_p_E_8_daneDziecka = new FieldDisplay("E_8_daneDziecka", FieldType.Text).SetSubWizardField();

@@ -54,10 +54,10 @@ namespace Model.Forms
 			if (!String.IsNullOrEmpty(_p_8_MalzonekNazwisko)) writer.WriteElementString("P_8_MalzonekNazwisko", _p_8_MalzonekNazwisko);
 			if (!String.IsNullOrEmpty(_p_9_MalzonekImie)) writer.WriteElementString("P_9_MalzonekImie", _p_9_MalzonekImie);
 			// A date is written when it holds a parsed value or when its raw text is non-empty.
-			// This keeps text that was typed but not yet a valid date. FieldType.Date formatting
+			// This keeps text that was typed but not yet a valid date. FieldType.Date_dd_mm_yyyy formatting
 			// decides which of the two ends up in the element.
 			if (_p_10_MalzonekDataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_10_MalzonekDataUrodzenia.text))
-				writer.WriteElementString("P_10_MalzonekDataUrodzenia", _p_10_MalzonekDataUrodzenia.ToString(FieldType.Date));
+				writer.WriteElementString("P_10_MalzonekDataUrodzenia", _p_10_MalzonekDataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_11_user)) writer.WriteElementString("P_11", _p_11_user);
 			if (!String.IsNullOrEmpty(_p_12_user)) writer.WriteElementString("P_12", _p_12_user);
 			if (!String.IsNullOrEmpty(_p_13_user)) writer.WriteElementString("P_13", _p_13_user);
@@ -271,7 +271,7 @@ namespace Model.Forms
 			}
 			// The same rule as the spouse's birth date applies: a parsed value or non-empty raw
 			// text causes the element to be written.
-			if (_p_E_1_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_1_DataUrodzenia.text)) writer.WriteElementString("P_E_1_DataUrodzenia", _p_E_1_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_1_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_1_DataUrodzenia.text)) writer.WriteElementString("P_E_1_DataUrodzenia", _p_E_1_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_1_Imie)) writer.WriteElementString("P_E_1_Imie", _p_E_1_Imie);
 			if (!String.IsNullOrEmpty(_p_E_1_Nazwisko)) writer.WriteElementString("P_E_1_Nazwisko", _p_E_1_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_1_Pesel)) writer.WriteElementString("P_E_1_Pesel", _p_E_1_Pesel);
@@ -300,7 +300,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_2_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_2_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_2_DataUrodzenia.text)) writer.WriteElementString("P_E_2_DataUrodzenia", _p_E_2_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_2_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_2_DataUrodzenia.text)) writer.WriteElementString("P_E_2_DataUrodzenia", _p_E_2_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_2_Imie)) writer.WriteElementString("P_E_2_Imie", _p_E_2_Imie);
 			if (!String.IsNullOrEmpty(_p_E_2_Nazwisko)) writer.WriteElementString("P_E_2_Nazwisko", _p_E_2_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_2_Pesel)) writer.WriteElementString("P_E_2_Pesel", _p_E_2_Pesel);
@@ -328,7 +328,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_3_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_3_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_3_DataUrodzenia.text)) writer.WriteElementString("P_E_3_DataUrodzenia", _p_E_3_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_3_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_3_DataUrodzenia.text)) writer.WriteElementString("P_E_3_DataUrodzenia", _p_E_3_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_3_Imie)) writer.WriteElementString("P_E_3_Imie", _p_E_3_Imie);
 			if (!String.IsNullOrEmpty(_p_E_3_Nazwisko)) writer.WriteElementString("P_E_3_Nazwisko", _p_E_3_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_3_Pesel)) writer.WriteElementString("P_E_3_Pesel", _p_E_3_Pesel);
@@ -356,7 +356,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_4_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_4_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_4_DataUrodzenia.text)) writer.WriteElementString("P_E_4_DataUrodzenia", _p_E_4_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_4_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_4_DataUrodzenia.text)) writer.WriteElementString("P_E_4_DataUrodzenia", _p_E_4_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_4_Imie)) writer.WriteElementString("P_E_4_Imie", _p_E_4_Imie);
 			if (!String.IsNullOrEmpty(_p_E_4_Nazwisko)) writer.WriteElementString("P_E_4_Nazwisko", _p_E_4_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_4_Pesel)) writer.WriteElementString("P_E_4_Pesel", _p_E_4_Pesel);
@@ -384,7 +384,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_5_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_5_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_5_DataUrodzenia.text)) writer.WriteElementString("P_E_5_DataUrodzenia", _p_E_5_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_5_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_5_DataUrodzenia.text)) writer.WriteElementString("P_E_5_DataUrodzenia", _p_E_5_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_5_Imie)) writer.WriteElementString("P_E_5_Imie", _p_E_5_Imie);
 			if (!String.IsNullOrEmpty(_p_E_5_Nazwisko)) writer.WriteElementString("P_E_5_Nazwisko", _p_E_5_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_5_Pesel)) writer.WriteElementString("P_E_5_Pesel", _p_E_5_Pesel);
@@ -412,7 +412,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_6_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_6_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_6_DataUrodzenia.text)) writer.WriteElementString("P_E_6_DataUrodzenia", _p_E_6_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_6_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_6_DataUrodzenia.text)) writer.WriteElementString("P_E_6_DataUrodzenia", _p_E_6_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_6_Imie)) writer.WriteElementString("P_E_6_Imie", _p_E_6_Imie);
 			if (!String.IsNullOrEmpty(_p_E_6_Nazwisko)) writer.WriteElementString("P_E_6_Nazwisko", _p_E_6_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_6_Pesel)) writer.WriteElementString("P_E_6_Pesel", _p_E_6_Pesel);
@@ -440,7 +440,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_7_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_7_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_7_DataUrodzenia.text)) writer.WriteElementString("P_E_7_DataUrodzenia", _p_E_7_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_7_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_7_DataUrodzenia.text)) writer.WriteElementString("P_E_7_DataUrodzenia", _p_E_7_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_7_Imie)) writer.WriteElementString("P_E_7_Imie", _p_E_7_Imie);
 			if (!String.IsNullOrEmpty(_p_E_7_Nazwisko)) writer.WriteElementString("P_E_7_Nazwisko", _p_E_7_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_7_Pesel)) writer.WriteElementString("P_E_7_Pesel", _p_E_7_Pesel);
@@ -468,7 +468,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_8_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_8_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_8_DataUrodzenia.text)) writer.WriteElementString("P_E_8_DataUrodzenia", _p_E_8_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_8_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_8_DataUrodzenia.text)) writer.WriteElementString("P_E_8_DataUrodzenia", _p_E_8_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_8_Imie)) writer.WriteElementString("P_E_8_Imie", _p_E_8_Imie);
 			if (!String.IsNullOrEmpty(_p_E_8_Nazwisko)) writer.WriteElementString("P_E_8_Nazwisko", _p_E_8_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_8_Pesel)) writer.WriteElementString("P_E_8_Pesel", _p_E_8_Pesel);

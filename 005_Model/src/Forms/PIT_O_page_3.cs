@@ -56,7 +56,7 @@ public class PIT_O_page_3 : APage
         new FieldDefinition(PIT_O._field_p_E_1_1, _parent.P_E_1_1, _parent.P_E_1_1_Validate()),
         new FieldDefinition(PIT_O._field_p_E_1_2, _parent.P_E_1_2, _parent.P_E_1_2_Validate()),
         new FieldDefinition(PIT_O._field_p_E_1_3, _parent.P_E_1_3, _parent.P_E_1_3_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_1_4, _parent.P_E_1_4.ToString(FieldType.Date), _parent.P_E_1_4_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_1_4, _parent.P_E_1_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_E_1_4_Validate()),
         new FieldDefinition(PIT_O._field_p_E_1_5, _parent.P_E_1_5.ToString(FieldType.Integer), _parent.P_E_1_5_Validate()),
 
         new FieldDefinition(PIT_O._field_p_E_1_6, _parent.P_E_1_6.ToString(FieldType.Integer)),
@@ -236,7 +236,7 @@ public class PIT_O_page_3 : APage
             new FieldUpdate("E_1_1", _parent.P_E_1_1, _parent.P_E_1_1_Validate()),
             new FieldUpdate("E_1_2", _parent.P_E_1_2, _parent.P_E_1_2_Validate()),
             new FieldUpdate("E_1_3", _parent.P_E_1_3, _parent.P_E_1_3_Validate()),
-            new FieldUpdate("E_1_4", _parent.P_E_1_4.ToString(FieldType.Date), _parent.P_E_1_4_Validate()),
+            new FieldUpdate("E_1_4", _parent.P_E_1_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_E_1_4_Validate()),
             new FieldUpdate("E_1_5", _parent.P_E_1_5.ToString(FieldType.Integer), _parent.P_E_1_5_Validate()),
 
             new FieldUpdate("E_1_6", _parent.P_E_1_6.ToString(FieldType.Integer)),

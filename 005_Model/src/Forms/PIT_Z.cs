@@ -94,7 +94,7 @@ namespace Model.Forms
             _field_p_2 = new FieldDisplay("2", FieldType.Data).Position(349, 176, 118, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
             _field_p_3 = new FieldDisplay("3", FieldType.Text).Position(68, 277, 243, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
             _field_p_4 = new FieldDisplay("4", FieldType.Text).Position(312, 277, 210, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_5 = new FieldDisplay("5", FieldType.Date).Position(524, 277, 239, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
+            _field_p_5 = new FieldDisplay("5", FieldType.Date_dd_mm_yyyy).Position(524, 277, 239, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
             _field_p_6 = new FieldDisplay("6", FieldType.Decimal).Position(39, 448, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_7 = new FieldDisplay("7", FieldType.Decimal).Position(220, 448, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_8 = new FieldDisplay("8", FieldType.Decimal).Position(401, 448, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);

@@ -1042,7 +1042,7 @@ namespace Model.Forms
             _field_p_2 = new FieldDisplay("2", FieldType.Year).Position(354, 163, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
             _field_p_3 = new FieldDisplay("3", FieldType.Text).Position(68, 306, 279, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
             _field_p_4 = new FieldDisplay("4", FieldType.Text).Position(349, 306, 194, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_5 = new FieldDisplay("5", FieldType.Date).Position(544, 306, 220, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
+            _field_p_5 = new FieldDisplay("5", FieldType.Date_dd_mm_yyyy).Position(544, 306, 220, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
             _field_p_6 = new FieldDisplay("6", FieldType.ChoiceWithIndependentText).Position(68, 371, 550, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true);
             _field_p_7 = new FieldDisplay("7", FieldType.Text).Position(620, 371, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetReadOnly(true);
             _field_p_8 = new FieldDisplay("8", FieldType.Currency).Position(430, 535, 113, 40).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);

@@ -50,7 +50,7 @@ namespace Model.Forms
             return
             [
                 new(PIT_Z._field_p_1, _parent.P_1, _parent.P_1_Validate()),
-                new(PIT_Z._field_p_2, _parent.P_2.ToString(FieldType.Date)),
+                new(PIT_Z._field_p_2, _parent.P_2.ToString(FieldType.Date_dd_mm_yyyy)),
                 new(PIT_Z._field_p_3, _parent.P_3),
                 new(PIT_Z._field_p_4, _parent.P_4),
                 new(PIT_Z._field_p_5, _parent.P_5.ToString(FieldType.Trinary)),
@@ -225,7 +225,7 @@ namespace Model.Forms
             return
             [
                 new FieldUpdate("1", _parent.P_1, _parent.P_1_Validate()),
-                new FieldUpdate("2", _parent.P_2.ToString(FieldType.Date)),
+                new FieldUpdate("2", _parent.P_2.ToString(FieldType.Date_dd_mm_yyyy)),
                 new FieldUpdate("3", _parent.P_3),
                 new FieldUpdate("4", _parent.P_4),
                 new FieldUpdate("5", _parent.P_5.ToString(FieldType.Trinary)),

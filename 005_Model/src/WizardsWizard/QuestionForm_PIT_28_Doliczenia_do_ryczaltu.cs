@@ -37,9 +37,9 @@ public class QuestionForm_PIT_28_Doliczenia_do_ryczaltu : AQuestionForm
         // A single question holds three answers. Amount 225 is always shown. Amounts 226 and 227
         // carry their own visibility flags, passed as an extra argument to AnswerDefinition.
         question_definition = new QuestionDefinition("Doliczenia do ryczałtu", _wizard.P_Doliczenia_do_ryczaltu_DisplayText, "", 3);
-        question_definition.AddAnswer(new AnswerDefinition("Doliczenia do ryczałtu:225", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_225.ToString(FieldType.Money), "Podaj doliczenia do ryczałtu:", AnswerType.TextBox, "", false, true));
-        question_definition.AddAnswer(new AnswerDefinition("Doliczenia do ryczałtu:226", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_226.ToString(FieldType.Money), "Podaj doliczenia do ryczałtu wynikające z zastosowania art. 27 ust. 8 ustawy o podatku dochodowym w związku z art. 12 ust. 12 ustawy:", AnswerType.TextBox, "", _wizard.P_Doliczenia_do_ryczaltu_226_Visible, false, true));
-        question_definition.AddAnswer(new AnswerDefinition("Doliczenia do ryczałtu:227", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_227.ToString(FieldType.Money), "Podaj podatek zapłacony za granicą:", AnswerType.TextBox, "", _wizard.P_Doliczenia_do_ryczaltu_227_Visible, false, true));
+        question_definition.AddAnswer(new AnswerDefinition("Doliczenia do ryczałtu:225", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_225.ToString(FieldType.Money), "Podaj doliczenia do ryczałtu:", AnswerType.Text, "", false, true));
+        question_definition.AddAnswer(new AnswerDefinition("Doliczenia do ryczałtu:226", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_226.ToString(FieldType.Money), "Podaj doliczenia do ryczałtu wynikające z zastosowania art. 27 ust. 8 ustawy o podatku dochodowym w związku z art. 12 ust. 12 ustawy:", AnswerType.Text, "", _wizard.P_Doliczenia_do_ryczaltu_226_Visible, false, true));
+        question_definition.AddAnswer(new AnswerDefinition("Doliczenia do ryczałtu:227", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_227.ToString(FieldType.Money), "Podaj podatek zapłacony za granicą:", AnswerType.Text, "", _wizard.P_Doliczenia_do_ryczaltu_227_Visible, false, true));
         question_definitions.Add(question_definition);
         return question_definitions;
     }

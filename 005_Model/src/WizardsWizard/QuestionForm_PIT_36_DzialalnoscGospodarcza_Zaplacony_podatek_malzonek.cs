@@ -61,21 +61,21 @@ namespace Model.WizardsWizard
          // Checkbox values go out through plain ToString() and come back through bool.Parse in
          // SetValue, so the two have to stay in step.
          questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:362_KopiujDG", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_362_KopiujDG.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.Bool, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:380dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_380dg.ToString(FieldType.GroszeKwota), "I", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:381dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_381dg.ToString(FieldType.GroszeKwota), "II", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:382dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_382dg.ToString(FieldType.GroszeKwota), "III", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:383dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_383dg.ToString(FieldType.GroszeKwota), "IV", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:384dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_384dg.ToString(FieldType.GroszeKwota), "V", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:385dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_385dg.ToString(FieldType.GroszeKwota), "VI", AnswerType.Numeric, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:380dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_380dg.ToString(FieldType.GroszeKwota), "I", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:381dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_381dg.ToString(FieldType.GroszeKwota), "II", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:382dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_382dg.ToString(FieldType.GroszeKwota), "III", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:383dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_383dg.ToString(FieldType.GroszeKwota), "IV", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:384dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_384dg.ToString(FieldType.GroszeKwota), "V", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:385dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_385dg.ToString(FieldType.GroszeKwota), "VI", AnswerType.Decimal, "", false, true));
          // The monthly keys jump from 385dg for month VI to 407dg for month VII. Answer keys,
          // SetValue cases, GetUserValue cases, update entries and Next checks all have to use this
          // same sequence.
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:407dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_407dg.ToString(FieldType.GroszeKwota), "VII", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:408dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_408dg.ToString(FieldType.GroszeKwota), "VIII", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:409dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_409dg.ToString(FieldType.GroszeKwota), "IX", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:410dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_410dg.ToString(FieldType.GroszeKwota), "X", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:411dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_411dg.ToString(FieldType.GroszeKwota), "XI", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:412dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_412dg.ToString(FieldType.GroszeKwota), "XII", AnswerType.Numeric, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:407dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_407dg.ToString(FieldType.GroszeKwota), "VII", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:408dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_408dg.ToString(FieldType.GroszeKwota), "VIII", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:409dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_409dg.ToString(FieldType.GroszeKwota), "IX", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:410dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_410dg.ToString(FieldType.GroszeKwota), "X", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:411dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_411dg.ToString(FieldType.GroszeKwota), "XI", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:412dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_412dg.ToString(FieldType.GroszeKwota), "XII", AnswerType.Decimal, "", false, true));
          questionDefinitionList.Add(questionDefinition);
          // The 5 equals one checkbox plus four quarters.
          questionDefinition = new QuestionDefinition("PodatekMalzonekKwartalnie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działalności gospodarczej opodatkowanej wg skali podatkowej za poszczególne kwartały (Małżonek)", "", this._wizard.P_PodatekMalzonekKwartalnie_Visible, 5);
@@ -83,17 +83,17 @@ namespace Model.WizardsWizard
          // Each quarterly key reuses the key of the last month in that quarter: 382dg is month
          // III, 385dg is VI, 409dg is IX and 412dg is XII. Both layouts are checked by the same
          // validator for that number.
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:382dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_382dg.ToString(FieldType.GroszeKwota), "I kwartał", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:385dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_385dg.ToString(FieldType.GroszeKwota), "II kwartał", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:409dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_409dg.ToString(FieldType.GroszeKwota), "III kwartał", AnswerType.Numeric, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:412dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_412dg.ToString(FieldType.GroszeKwota), "IV kwartał", AnswerType.Numeric, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:382dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_382dg.ToString(FieldType.GroszeKwota), "I kwartał", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:385dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_385dg.ToString(FieldType.GroszeKwota), "II kwartał", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:409dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_409dg.ToString(FieldType.GroszeKwota), "III kwartał", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:412dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_412dg.ToString(FieldType.GroszeKwota), "IV kwartał", AnswerType.Decimal, "", false, true));
          questionDefinitionList.Add(questionDefinition);
          // The 1 equals the single answer added to this group.
          questionDefinition = new QuestionDefinition("PodatekMalzonekSuma", "Suma zapłaconych zaliczek na podatek dochodowy od przychodów z działalności gospodarczej opodatkowanej wg skali podatkowej (Małżonek)", "", this._wizard.P_PodatekMalzonekSuma_Visible, 1);
          // This answer's last flag is false, unlike every other answer on the page. SetValue has
          // no case for 413dg, so writing to it ends in FieldNotFoundException. The value is only
          // ever read here.
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekSuma:413dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekSuma_413dg.ToString(FieldType.GroszeKwota), "Suma zapłaconych zaliczek na podatek:", AnswerType.Numeric, "", false, false));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekSuma:413dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekSuma_413dg.ToString(FieldType.GroszeKwota), "Suma zapłaconych zaliczek na podatek:", AnswerType.Decimal, "", false, false));
          questionDefinitionList.Add(questionDefinition);
          return (IReadOnlyList<QuestionDefinition>)questionDefinitionList;
       }

@@ -108,7 +108,7 @@ public class QuestionForm_PIT_37_Rachunek_bankowy : AQuestionForm
             "Numer:165_IBAN",
             _wizard._p_Rachunek_bankowy_Numer_165_IBAN,
             "Podaj pełny numer rachunku bankowego (IBAN):",
-            AnswerType.TextBox,
+            AnswerType.Text,
             "",
             false,
             true

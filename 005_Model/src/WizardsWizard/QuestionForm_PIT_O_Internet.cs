@@ -52,7 +52,7 @@ public class QuestionForm_PIT_O_Internet : AQuestionForm
                     "Internet:27",
                     _wizard._p_Internet_Internet_27.ToString(FieldType.Decimal),
                     "Kwota wydatków:",
-                    AnswerType.TextBox,
+                    AnswerType.Text,
                     PIT_O._field_p_27.Help,
                     true,
                     true
@@ -69,7 +69,7 @@ public class QuestionForm_PIT_O_Internet : AQuestionForm
                     "InternetMalzonek:28",
                     _wizard._p_Internet_InternetMalzonek_28.ToString(FieldType.Decimal),
                     "Kwota wydatków:",
-                    AnswerType.TextBox,
+                    AnswerType.Text,
                     PIT_O._field_p_28.Help,
                     true,
                     true

@@ -52,7 +52,7 @@ public class QuestionForm_PIT_O_Termomodernizacja : AQuestionForm
                     "Termomodernizacja:29",
                     _wizard._p_Termomodernizacja_Termomodernizacja_29.ToString(FieldType.Decimal),
                     "Kwota wydatków:",
-                    AnswerType.TextBox,
+                    AnswerType.Text,
                     _wizard._p_PIT_O._field_p_29_Help,
                     true,
                     true
@@ -69,7 +69,7 @@ public class QuestionForm_PIT_O_Termomodernizacja : AQuestionForm
                     "TermomodernizacjaMalzonek:30",
                     _wizard._p_Termomodernizacja_TermomodernizacjaMalzonek_30.ToString(FieldType.Decimal),
                     "Kwota wydatków:",
-                    AnswerType.TextBox,
+                    AnswerType.Text,
                     _wizard._p_PIT_O._field_p_30_Help,
                     true,
                     true

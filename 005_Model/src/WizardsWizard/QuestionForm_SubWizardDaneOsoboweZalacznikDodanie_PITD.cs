@@ -57,8 +57,8 @@ namespace Model.WizardsWizard
 			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:8_IMIE", this._wizard._p_PITD_DaneOsoboweWprowadzenie_8_IMIE, "Imię:", AnswerType.String, (this._wizard._p_PITD_DaneOsoboweWprowadzenie_8_IMIE_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_8_IMIE_Wrapper.GetHelp(), false, true));
 			// The birth date taken from the PESEL is shown but has no case in SetValue, so any
 			// write to it throws FieldNotFoundException.
-			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:9_DATAPESEL", this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATAPESEL.ToString(FieldType.Date), "Data urodzenia z numeru Pesel:", AnswerType.Date, "", false, false));
-			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:9_DATA", this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATA.ToString(FieldType.Date), "Data urodzenia:", AnswerType.Date, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:9_DATAPESEL", this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATAPESEL.ToString(FieldType.Date_dd_mm_yyyy), "Data urodzenia z numeru Pesel:", AnswerType.Date, "", false, false));
+			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:9_DATA", this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATA.ToString(FieldType.Date_dd_mm_yyyy), "Data urodzenia:", AnswerType.Date, "", false, true));
 			list.Add(questionDefinition);
 			return list;
 		}
@@ -154,7 +154,7 @@ namespace Model.WizardsWizard
 											// date, end here.
 											throw new FieldNotFoundException(name, this);
 										}
-										this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATA = new NullableDateTime(value, FieldType.Date);
+										this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATA = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy);
 									}
 								}
 							}
@@ -177,8 +177,8 @@ namespace Model.WizardsWizard
 				new AnswerUpdate("DaneOsoboweWprowadzenie:2_Pesel", this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_Pesel, (this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_Pesel_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_Pesel_Wrapper.Validate()),
 				new AnswerUpdate("DaneOsoboweWprowadzenie:7_NAZWISKO", this._wizard._p_PITD_DaneOsoboweWprowadzenie_7_NAZWISKO, (this._wizard._p_PITD_DaneOsoboweWprowadzenie_7_NAZWISKO_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_7_NAZWISKO_Wrapper.Validate()),
 				new AnswerUpdate("DaneOsoboweWprowadzenie:8_IMIE", this._wizard._p_PITD_DaneOsoboweWprowadzenie_8_IMIE, (this._wizard._p_PITD_DaneOsoboweWprowadzenie_8_IMIE_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_8_IMIE_Wrapper.Validate()),
-				new AnswerUpdate("DaneOsoboweWprowadzenie:9_DATAPESEL", this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATAPESEL.ToString(FieldType.Date), (this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATAPESEL_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATAPESEL_Wrapper.Validate()),
-				new AnswerUpdate("DaneOsoboweWprowadzenie:9_DATA", this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATA.ToString(FieldType.Date), (this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATA_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATA_Wrapper.Validate())
+				new AnswerUpdate("DaneOsoboweWprowadzenie:9_DATAPESEL", this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATAPESEL.ToString(FieldType.Date_dd_mm_yyyy), (this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATAPESEL_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATAPESEL_Wrapper.Validate()),
+				new AnswerUpdate("DaneOsoboweWprowadzenie:9_DATA", this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATA.ToString(FieldType.Date_dd_mm_yyyy), (this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATA_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATA_Wrapper.Validate())
 			};
 		}
 

@@ -107,7 +107,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          // Date, integer and decimal fields are formatted with the same FieldType here and in
          // SetValue's update list, so the first render and later refreshes show the same text.
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:Birthday",
-                                           preValue     : _wizard._p_DodajEpit_DaneLogowania_Birthday.ToString(FieldType.Date),
+                                           preValue     : _wizard._p_DodajEpit_DaneLogowania_Birthday.ToString(FieldType.Date_dd_mm_yyyy),
                                            text         : "Data urodzenia:",
                                            type         : AnswerType.Date,
                                            hintText     : "Wybierając logowanie za pomocą NIP, należy podać datę urodzenia",
@@ -259,7 +259,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
             _wizard._p_DodajEpit_DaneLogowania_NIP = value;
             break;
          case $"DaneLogowania:Birthday" :
-            _wizard._p_DodajEpit_DaneLogowania_Birthday = new NullableDateTime(value, FieldType.Date);
+            _wizard._p_DodajEpit_DaneLogowania_Birthday = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy);
             break;
          case $"DaneLogowania:IncomePrevYear" :
             // The parsed number and the raw typed text are both kept. GetUserValue hands back the
@@ -311,7 +311,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          list.Add(new AnswerUpdate(name: "DaneLogowania", visible: _wizard.P_DaneLogowania_Visible));
          list.Add(new AnswerUpdate(name: "DaneLogowania:PESEL", newValue: _wizard._p_DodajEpit_DaneLogowania_PESEL, visible: _wizard.P_DaneLogowania_PESEL_Visible, validate: _wizard._p_DodajEpit_DaneLogowania_PESEL_Validate()));
          list.Add(new AnswerUpdate(name: "DaneLogowania:NIP", newValue: _wizard._p_DodajEpit_DaneLogowania_NIP, visible: _wizard.P_DaneLogowania_NIP_Visible, validate: _wizard._p_DodajEpit_DaneLogowania_NIP_Validate()));
-         list.Add(new AnswerUpdate(name: "DaneLogowania:Birthday", newValue: _wizard._p_DodajEpit_DaneLogowania_Birthday.ToString(FieldType.Date), visible: _wizard.P_DaneLogowania_Birthday_Visible, validate: _wizard._p_DodajEpit_DaneLogowania_Birthday_Validate()));
+         list.Add(new AnswerUpdate(name: "DaneLogowania:Birthday", newValue: _wizard._p_DodajEpit_DaneLogowania_Birthday.ToString(FieldType.Date_dd_mm_yyyy), visible: _wizard.P_DaneLogowania_Birthday_Visible, validate: _wizard._p_DodajEpit_DaneLogowania_Birthday_Validate()));
          list.Add(new AnswerUpdate(name: "DaneLogowania:IncomePrevYear", newValue: _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear.ToString(FieldType.Integer), validate: _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear_Validate()));
          list.Add(new AnswerUpdate(name: "DaneLogowania:IncomeThisYear", newValue: _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear.ToString(FieldType.Integer), validate: _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear_Validate()));
          list.Add(new AnswerUpdate(name: "DaneLogowania:TaxReturn", newValue: _wizard._p_DodajEpit_DaneLogowania_TaxReturn.ToString(FieldType.Decimal), validate: _wizard._p_DodajEpit_DaneLogowania_TaxReturn_Validate()));

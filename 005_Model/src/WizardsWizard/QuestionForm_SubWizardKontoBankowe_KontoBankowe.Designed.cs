@@ -36,7 +36,7 @@ namespace Model.WizardsWizard
 			// The number section uses the same visibility rule as Next, so whatever is hidden here
 			// is also skipped by validation.
 			qd = new QuestionDefinition("Numer", "Podaj dane rachunku bankowego - wpisz pełny numer konta (razem z kodem kraju, bez spacji i myślników, np. dla konta bankowego w Polsce będzie to PL oraz 26 cyfr rachunku np. PL61109010140000071219812874)", "", _wizard.P_Numer_Visible, 5);
-			qd.AddAnswer(new AnswerDefinition("Numer:IBAN", _wizard._p_KontoBankowe_Numer_IBAN, "Podaj pełny numer rachunku bankowego (IBAN):", AnswerType.TextBox, "", false, true));
+			qd.AddAnswer(new AnswerDefinition("Numer:IBAN", _wizard._p_KontoBankowe_Numer_IBAN, "Podaj pełny numer rachunku bankowego (IBAN):", AnswerType.Text, "", false, true));
 			qd.AddAnswer(new AnswerDefinition("Numer:SWIFT", _wizard._p_KontoBankowe_Numer_SWIFT, "Podaj kod SWIFT:", AnswerType.TextOnly, _wizard._p_KontoBankowe_Numer_SWIFT_Wrapper?.GetHelp(), _wizard.P_Numer_SWIFT_Visible, false, true));
 			// The country is shown as text only. It is not editable, and SetValue has no case for
 			// it.

@@ -74,7 +74,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:E_1_4_psl",
             _wizard._p_PITO_Dzieci_E_1_4_psl.ToString(FieldType.DateWithTypeDialog),
             "Data urodzenia na podstawie PESEL:",
-            Common.Wizards.AnswerType.Numeric,
+            Common.Wizards.AnswerType.Decimal,
             "", _wizard.P_Dzieci_E_1_4_psl_Visible, false, false));
 
         // User-entered birth date, kept apart from the PESEL-based one so that a wrong PESEL date
@@ -82,7 +82,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:E_1_4_nv",
             _wizard._p_PITO_Dzieci_E_1_4_nv.ToString(FieldType.DateWithTypeDialog),
             "Data urodzenia dziecka:",
-            Common.Wizards.AnswerType.Numeric,
+            Common.Wizards.AnswerType.Decimal,
             "Jeśli data urodzenia wyliczona na podstawie numeru PESEL jest niepoprawna wpisz w to pole poprawną",
             _wizard.P_Dzieci_E_1_4_nv_Visible, false));
 

@@ -116,11 +116,11 @@ namespace Model.WizardsWizard
             // The checkbox label is built on every render, so it always reflects the current limit
             // and Rodzaj.
             qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:45_podwojnyLimit", _wizard._p_PIT28A_Przychody_z_najmu_45_podwojnyLimit.ToString(), _wizard.P_Przychody_z_najmu_45_podwojnyLimit_DisplayText, Common.Wizards.AnswerType.CheckBox, _wizard._p_PIT28A_Przychody_z_najmu_45_podwojnyLimit_Wrapper?.GetHelp()));
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:45_suma", _wizard._p_PIT28A_Przychody_z_najmu_45_suma.ToString(Common.Forms.FieldType.PIT_Number), _wizard.P_Przychody_z_najmu_45_suma_DisplayText, Common.Wizards.AnswerType.TextBox, _wizard._p_PIT28A_Przychody_z_najmu_45_suma_Wrapper?.GetHelp()));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:45_suma", _wizard._p_PIT28A_Przychody_z_najmu_45_suma.ToString(Common.Forms.FieldType.PIT_Number), _wizard.P_Przychody_z_najmu_45_suma_DisplayText, Common.Wizards.AnswerType.Text, _wizard._p_PIT28A_Przychody_z_najmu_45_suma_Wrapper?.GetHelp()));
             // The 8.5% and 12.5% amounts are shown as read-only text boxes, passed with both false
             // flags. SetValue does not accept them, so any attempt to set them throws.
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:45", _wizard._p_PIT28A_Przychody_z_najmu_45.ToString(Common.Forms.FieldType.PIT_Number), "Kwota opodatkowana stawką 8,5%:", Common.Wizards.AnswerType.TextBox, _wizard._p_PIT28A_Przychody_z_najmu_45_Wrapper?.GetHelp(), false, false));
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:46", _wizard._p_PIT28A_Przychody_z_najmu_46.ToString(Common.Forms.FieldType.PIT_Number), _wizard.P_Przychody_z_najmu_46_DisplayText, Common.Wizards.AnswerType.TextBox, _wizard._p_PIT28A_Przychody_z_najmu_46_Wrapper?.GetHelp(), false, false));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:45", _wizard._p_PIT28A_Przychody_z_najmu_45.ToString(Common.Forms.FieldType.PIT_Number), "Kwota opodatkowana stawką 8,5%:", Common.Wizards.AnswerType.Text, _wizard._p_PIT28A_Przychody_z_najmu_45_Wrapper?.GetHelp(), false, false));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:46", _wizard._p_PIT28A_Przychody_z_najmu_46.ToString(Common.Forms.FieldType.PIT_Number), _wizard.P_Przychody_z_najmu_46_DisplayText, Common.Wizards.AnswerType.Text, _wizard._p_PIT28A_Przychody_z_najmu_46_Wrapper?.GetHelp(), false, false));
             qfs.Add(qf);
             return qfs;
         }

@@ -40,16 +40,6 @@ namespace Common.Ending
     }
 
     /// <summary>
-    /// One form to send, with its earlier authorization and connection status.
-    /// </summary>
-    public struct SendListElement
-    {
-        public IPit Pit { get; init; }
-        public FormAuthorization PreviousAuthorization { get; init; }
-        public TaxFormConnectionStatus ConnectionStatus { get; init; }
-    }
-
-    /// <summary>
     /// Read-only view of one result tile; the button shows only when ButtonVisible is true.
     /// </summary>
     public interface ITile

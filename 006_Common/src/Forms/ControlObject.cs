@@ -1,7 +1,6 @@
 using System.Xml;
 using System.Collections.Generic;
 using System.Linq;
-using Common.Ids;
 
 namespace Common.Forms
 {

@@ -10,7 +10,7 @@ namespace Common.Helpers
         /// Answer names follow "OpcjeDodawania:Lista:{Id}", and the bare prefix names the total
         /// row.
         /// </summary>
-        private static readonly string NameLista = $"{nameof(IncomenAdditionFormInput.OpcjeDodawania)}:Lista";
+        private static readonly string NameLista = "OpcjeDodawania:Lista";
 
         public static List<QuestionDefinition> SliceQuestions(IWizardFormInput wizardFormInput)
         {
@@ -18,7 +18,7 @@ namespace Common.Helpers
             // source untouched.
             List<QuestionDefinition> questions = new(wizardFormInput.GetQuestionForm());
 
-            QuestionDefinition questionDefinition = new QuestionDefinition(nameof(IncomenAdditionFormInput.OpcjeDodawania), wizardFormInput.DisplayText, string.Empty, readOnly: true);
+            QuestionDefinition questionDefinition = new QuestionDefinition("OpcjeDodawania", wizardFormInput.DisplayText, string.Empty, validators: null);
 
             IReadOnlyList<InputFormDefinition> inputForms = wizardFormInput.GetInputForms();
 
@@ -30,7 +30,7 @@ namespace Common.Helpers
                     new AnswerDefinition(NameLista + $":{inputForm.Id}",
                     (inputForm.Id + 1).ToString(),
                     inputForm.Pracodawca,
-                    AnswerType.multi,
+                    AnswerType.Select,
                     inputForm.KwotaPrzychodu.ToString(Forms.FieldType.Currency),
                     true,
                     false,
@@ -39,11 +39,11 @@ namespace Common.Helpers
                     {
                         new KeyValuePair<string, string>(inputForm.Id + ":Edit", "Zmień"),
                         new KeyValuePair<string, string>(inputForm.Id + ":Delete", "Usuń")
-                    }).SetDefaultValue(inputForm.RodzajPrzychodu));
+                    }.ToPriorityOptions().ToList()).SetDefaultValue(inputForm.RodzajPrzychodu));
             }
 
             // The total starts at a nullable zero, so an empty form list still shows a sum of 0.
-            questionDefinition.AddAnswer(new AnswerDefinition(NameLista, inputForms.Aggregate(new Forms.NullableDecimal(0), (sum, element) => sum + element.KwotaPrzychodu).ToString(Forms.FieldType.Currency), "Łączna suma przychodów:", AnswerType.nointeraction, string.Empty, true, false, false));
+            questionDefinition.AddAnswer(new AnswerDefinition(NameLista, inputForms.Aggregate(new Forms.NullableDecimal(0), (sum, element) => sum + element.KwotaPrzychodu).ToString(Forms.FieldType.Currency), "Łączna suma przychodów:", AnswerType.Label, string.Empty, true, false, false));
 
             // The income list question always comes before the wizard's own questions.
             questions.Insert(0, questionDefinition);

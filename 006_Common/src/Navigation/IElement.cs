@@ -40,6 +40,11 @@ namespace Common.Navigation
         IElement GetLastStep();
     }
 
+    /// <summary>
+    /// The wizard's menu; its users need only the IMenu members.
+    /// </summary>
+    public interface IWizardsMenu : IMenu { }
+
     public interface IEndingMenu : IMenu
     {
         ISendAndPrint SendAndPrint { get; }

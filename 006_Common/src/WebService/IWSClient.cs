@@ -6,6 +6,7 @@ using Common.WebService.Api;
 using Common.WebService.Model;
 using Common.WebService.Model.Account;
 using Common.WebService.Model.Forms;
+using Common.WebService.Model.Ocr;
 using Common.WebService.Model.WebPush;
 using System;
 using System.Collections.Generic;

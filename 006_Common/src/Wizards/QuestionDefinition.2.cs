@@ -121,6 +121,13 @@ namespace Common.Wizards
         }
 
         /// <summary>
+        /// Creates instance of <see cref="QuestionDefinition"/> with no help and no validators
+        /// </summary>
+        public QuestionDefinition(string name, string displayText) : this(name, displayText, null, (string[])null)
+        {
+        }
+
+        /// <summary>
         /// Creates instance of <see cref="QuestionDefinition"/> with given parameters
         /// </summary>
         /// <param name="name">Internal name of the question</param>

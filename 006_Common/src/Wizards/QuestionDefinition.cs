@@ -78,8 +78,8 @@ public struct AnswerDefinition
     }
 
     public AnswerDefinition(string name, string value,
-        string displayText, AnswerType answerType, string? help, bool visible,
-        bool subWizardField, bool editable, IReadOnlyList<Option>? options)
+        string displayText, AnswerType answerType, string? help = null, bool visible = true,
+        bool subWizardField = false, bool editable = true, IReadOnlyList<Option>? options = null)
     {
         Name = name;
         Value = value;

@@ -235,7 +235,7 @@ public class WebServiceResponses
                 // The details repeat the same two bounds as numbers so a client can build its own
                 // text. They must stay in step with the message above; both read DateTime.Now
                 // separately, so a read exactly at a year change could mix two years.
-                IDictionary<string, object> details = new Dictionary<string, object>
+                Dictionary<string, object> details = new Dictionary<string, object>
                 {
                     { "minYear", DateTime.Now.Year - 110 },
                     { "maxYear", DateTime.Now.Year - 15 },

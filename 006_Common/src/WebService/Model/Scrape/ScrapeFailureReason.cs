@@ -68,6 +68,18 @@ namespace Common.WebService.Model.Scrape
         QueueTimeout,
 
         [EnumMember(Value = "running_timeout")]
-        RunningTimeout
+        RunningTimeout,
+
+        /// <summary>
+        /// Starting refused: this client already has a scrape.
+        /// </summary>
+        [EnumMember(Value = "busy")]
+        Busy,
+
+        /// <summary>
+        /// Starting refused: the service is outside its availability window.
+        /// </summary>
+        [EnumMember(Value = "availability_window")]
+        AvailabilityWindow
     }
 }

@@ -3,20 +3,6 @@ using System;
 namespace Common.WebService.Model.Scrape
 {
     /// <summary>
-    /// Why a request was refused, as data.
-    /// </summary>
-    public enum ScrapeFailureReason
-    {
-        /// <summary>
-        /// This client already has a scrape.
-        /// </summary>
-        Busy = 1,
-        /// <summary>
-        /// The service is outside its availability window.
-        /// </summary>
-        AvailabilityWindow = 2
-    }
-    /// <summary>
     /// Reply to starting a scrape.
     ///
     /// CorrelationId is present once a pipeline has accepted the request. Reason and Message
