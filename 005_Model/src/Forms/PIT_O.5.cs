@@ -21,7 +21,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _p_3_Rok;
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 0;
 			// When no year is typed, the year part of P_3 is used.
 			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberD, P_3.Year);
@@ -42,7 +42,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _internalCache[1];
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 1;
 			// P_4 has no setter and always comes from NUMER(this). The deduction fields use it to
 			// leave every attachment but the first empty.
@@ -64,7 +64,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _p_4_Strona;
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 2;
 			// The page field defaults to P_4 unless a page is typed.
 			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberD, P_4);
@@ -151,7 +151,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _p_11;
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 3;
 			// This is computed only when P_4 is at most 1 and P_11_Suma is not empty; otherwise it
 			// yields null. The deduction is the smallest of the donation total, 6% of
@@ -175,7 +175,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _internalCache[4];
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 4;
 			// This sums the fourth column of the eight donation rows whose type is _1. Rows of
 			// other types add null, so they do not count here.
@@ -193,7 +193,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _internalCache[5];
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 5;
 			// This totals P_11_Darowizna over every PIT_O attached to the parent return, whichever
 			// of PIT_28, PIT_36 or PIT_37 that parent is. All attachments therefore share one
@@ -216,7 +216,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _p_12;
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 6;
 			// This mirrors P_11 but uses the 36m37m income fields, so even-numbered deductions
 			// follow a separate limit from odd-numbered ones.
@@ -238,7 +238,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _internalCache[7];
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 7;
 			// This is the same type-_1 selection as P_11_Darowizna, but it reads the fifth column
 			// of each row.
@@ -256,7 +256,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _internalCache[8];
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 8;
 			// This is the cross-attachment total for P_12, built the same way as P_11_Suma.
 			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_12_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_12_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_12_Darowizna));
@@ -277,7 +277,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _p_13;
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 9;
 			// P_13 shares the 6% limit and the relief income with P_11, so both bounds are reduced
 			// by P_11 first. With income 100000 and P_11 = 4000, at most 6000 - 4000 = 2000
@@ -300,7 +300,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _internalCache[10];
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 10;
 			// Type _2 rows, fourth column, feed P_13 and, through it, the second deduction on the
 			// 28p36p37p income.
@@ -318,7 +318,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _internalCache[11];
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 11;
 			// This is the cross-attachment total for P_13.
 			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_13_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_13_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_13_Darowizna));
@@ -339,7 +339,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _p_14;
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 12;
 			// This mirrors P_13 for the 36m37m income, with both bounds reduced by P_12.
 			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF((P_4 > 1m) || APit.EMPTY(P_14_Suma), null, APit.MAX(null, APit.MIN(P_14_Suma, P_B_Dochod_36m37m * 6m / (NullableDecimal)100m - P_12, P_B_DochodUlgi_36m37m - P_12))));
@@ -360,7 +360,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _internalCache[13];
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 13;
 			// Type _2 rows, fifth column, feed P_14.
 			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF(P_D_1_TYP == TypDarowiznyNowy._2, P_D_1_5, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy._2, P_D_2_5, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy._2, P_D_3_5, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy._2, P_D_4_5, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy._2, P_D_5_5, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy._2, P_D_6_5, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy._2, P_D_7_5, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy._2, P_D_8_5, null));
@@ -377,7 +377,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _internalCache[14];
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 14;
 			// This is the cross-attachment total for P_14.
 			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_14_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_14_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_14_Darowizna));
@@ -398,7 +398,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _p_15;
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 15;
 			// This is the third deduction on the same income, so both bounds lose P_11 and P_13.
 			// With a 6000 cap, P_11 = 4000 and P_13 = 1500, at most 500 is left for P_15.
@@ -420,7 +420,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _internalCache[16];
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 16;
 			// Type _3 rows, fourth column, feed P_15.
 			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF(P_D_1_TYP == TypDarowiznyNowy._3, P_D_1_4, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy._3, P_D_2_4, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy._3, P_D_3_4, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy._3, P_D_4_4, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy._3, P_D_5_4, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy._3, P_D_6_4, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy._3, P_D_7_4, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy._3, P_D_8_4, null));
@@ -437,7 +437,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _internalCache[17];
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 17;
 			// This is the cross-attachment total for P_15.
 			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_15_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_15_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_15_Darowizna));
@@ -458,7 +458,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _p_16;
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 18;
 			// This mirrors P_15 for the 36m37m income, with both bounds reduced by P_12 and P_14.
 			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF((P_4 > 1m) || APit.EMPTY(P_16_Suma), null, APit.MAX(null, APit.MIN(P_16_Suma, P_B_Dochod_36m37m * 6m / (NullableDecimal)100m - P_12 - P_14, P_B_DochodUlgi_36m37m - P_12 - P_14))));
@@ -479,7 +479,7 @@ public partial class PIT_O : PIT_O_dummy
 			{
 				return _internalCache[19];
 			}
-			InternalCache137 internalCache = _internalCache;
+			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 19;
 			// Type _3 rows, fifth column, feed P_16.
 			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF(P_D_1_TYP == TypDarowiznyNowy._3, P_D_1_5, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy._3, P_D_2_5, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy._3, P_D_3_5, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy._3, P_D_4_5, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy._3, P_D_5_5, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy._3, P_D_6_5, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy._3, P_D_7_5, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy._3, P_D_8_5, null));

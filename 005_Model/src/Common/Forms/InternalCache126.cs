@@ -1,0 +1,40 @@
+namespace Common.Forms
+{
+    /// <summary>
+    /// Holds 126 slots; each slot index spans all arrays together.
+    /// </summary>
+    internal unsafe struct InternalCache126
+    {
+        private const int size = 126;
+
+        private fixed bool containsKey[size];
+        private fixed bool hasValue[size];
+        private fixed byte fieldType[size];
+        /// <summary>
+        /// Two ulongs per slot: 126 slots take 252 elements, 2016 bytes.
+        /// </summary>
+        private fixed ulong buffer[size * 2];
+
+        public bool ContainsKey(int key) => containsKey[key];
+
+        public NullableDecimal? TryGet(int key) => containsKey[key] ? this[key] : null;
+
+        public NullableDecimal this[int key]
+        {
+            get => InternalCacheSlot.Read(hasValue[key], fieldType[key], buffer[key * 2], buffer[key * 2 + 1]);
+            set
+            {
+                InternalCacheSlot.Write(value, out hasValue[key], out fieldType[key], out buffer[key * 2], out buffer[key * 2 + 1]);
+                containsKey[key] = true;
+            }
+        }
+
+        public void ClearCache()
+        {
+            for (int i = 0; i < size; i++)
+            {
+                containsKey[i] = false;
+            }
+        }
+    }
+}
