@@ -40,7 +40,7 @@ namespace Model
 			
 			switch(mode)
 			{
-				case ApplicationMode.Test:
+				case ApplicationMode.ActiveForm:
 				{
 					wizard = new WizardAF(this);
 					forms = new Form(this);
@@ -55,7 +55,7 @@ namespace Model
 
 				case ApplicationMode.Wizard:
 				case ApplicationMode.WizardForm:
-				case ApplicationMode.WizardManual:
+				case ApplicationMode.WizardMobile:
 				{
 					wizard = new WizardWizard(this);
 					forms = new Form(this);
@@ -65,7 +65,7 @@ namespace Model
 					break;
 				}
 
-				case ApplicationMode.Unknown:
+				case ApplicationMode.Start:
 				{
 					break;
 				}
@@ -239,7 +239,7 @@ namespace Model
 			if (ending.FormValidate.Enabled && currentModelClass.GetElementType() == ElementType.ErrorDialog) return 70;
 			switch (ApplicationMode)
 			{
-				case ApplicationMode.Test:
+				case ApplicationMode.ActiveForm:
 				{
 					if (forms.Enabled) return 30;
 					var awizard = (WizardAF) wizard;
@@ -249,7 +249,7 @@ namespace Model
 				}
 				case ApplicationMode.Wizard:
 				case ApplicationMode.WizardForm:
-				case ApplicationMode.WizardManual:
+				case ApplicationMode.WizardMobile:
 				{
 					if (forms.Enabled) return 50;
 					var wizards = ((WizardWizard)wizard).wizards;
@@ -309,17 +309,17 @@ namespace Model
 
 		public void Serialize(XmlWriter writer)
 		{
-			if (ApplicationMode == ApplicationMode.Unknown)
+			if (ApplicationMode == ApplicationMode.Start)
 				return;
 
 			writer.WriteStartElement("M");
 			
 			string type = ApplicationMode switch
 			{
-				ApplicationMode.Test => "AF",
+				ApplicationMode.ActiveForm => "AF",
 				ApplicationMode.Wizard => "W",
 				ApplicationMode.WizardForm => "WF",
-				ApplicationMode.WizardManual => "WM",
+				ApplicationMode.WizardMobile => "WM",
 				_ => throw new System.Exception($"Tryb {ApplicationMode} nie został rozpoznany")
 			};
 			writer.WriteAttributeString("T", type);
@@ -391,8 +391,8 @@ namespace Model
 			// element name, so either order restores.
 			var serializables = ApplicationMode switch
 			{
-				ApplicationMode.Test => new ISerializable[] {wizard, forms, ending},
-				ApplicationMode.Wizard or ApplicationMode.WizardForm or ApplicationMode.WizardManual => new ISerializable[] { forms, wizard, ending },
+				ApplicationMode.ActiveForm => new ISerializable[] {wizard, forms, ending},
+				ApplicationMode.Wizard or ApplicationMode.WizardForm or ApplicationMode.WizardMobile => new ISerializable[] { forms, wizard, ending },
 				_ => [],
 			};
 			
@@ -563,10 +563,10 @@ namespace Model
 			{
 				switch (ApplicationMode)
 				{
-					case ApplicationMode.Test:
+					case ApplicationMode.ActiveForm:
 						SetCurrentModelClass(((WizardAF)wizard).TaxWay);
 						break;
-					case ApplicationMode.Wizard or ApplicationMode.WizardForm or ApplicationMode.WizardManual:
+					case ApplicationMode.Wizard or ApplicationMode.WizardForm or ApplicationMode.WizardMobile:
 						SetCurrentModelClass(((WizardWizard)wizard).TaxWay);
 						break;
 				}

@@ -76,7 +76,12 @@ namespace Common
         ActiveForm,
         Wizard,
         WizardForm,
-        WizardMobile
+        WizardMobile,
+        /// <summary>
+        /// The ending leaves out the choice and safety steps and goes straight to sending.
+        /// </summary>
+        USCONTENT,
+        SKyRetention
     }
 
     /// <summary>

@@ -149,8 +149,8 @@ namespace Model.Endings
                     // correction; an existing correction keeps its settings.
                     if (pit.CelZlozenia == 0)
                     {
-                        pit.CelZlozenia = CelZlozenia.Correction;
-                        pit.RodzajKorekty = RodzajKorekty.Complete;
+                        pit.CelZlozenia = CelZlozenia.Korekta;
+                        pit.RodzajKorekty = RodzajKorekty.Normalna;
                     }
                     // Tiles are rebuilt so the send tile reflects the return now marked as a
                     // correction.
@@ -351,12 +351,12 @@ namespace Model.Endings
 
             if (IncomePayer.hasValue)
             {
-                writer.WriteElementString("incomePayer", IncomePayer.ToString(FieldType.XmlString));
+                writer.WriteElementString("incomePayer", IncomePayer.ToString(FieldType.GenericText));
             }
 
             if (IncomePartner.hasValue)
             {
-                writer.WriteElementString("incomePartner", IncomePartner.ToString(FieldType.XmlString));
+                writer.WriteElementString("incomePartner", IncomePartner.ToString(FieldType.GenericText));
             }
 
 
@@ -387,10 +387,10 @@ namespace Model.Endings
                         ending.AFModel.CloudName = reader.ReadString();
                         break;
                     case "incomePayer":
-                        IncomePayer = new NullableDecimal(FieldType.XmlString, reader.ReadString());
+                        IncomePayer = new NullableDecimal(FieldType.GenericText, reader.ReadString());
                         break;
                     case "incomePartner":
-                        IncomePartner = new NullableDecimal(FieldType.XmlString, reader.ReadString());
+                        IncomePartner = new NullableDecimal(FieldType.GenericText, reader.ReadString());
                         break;
                     case "Correction":
                         reader.ReadString();
@@ -459,8 +459,8 @@ namespace Model.Endings
                     {
                         continue;
                     }
-                    pit.CelZlozenia = CelZlozenia.Correction;
-                    pit.RodzajKorekty = RodzajKorekty.Complete;
+                    pit.CelZlozenia = CelZlozenia.Korekta;
+                    pit.RodzajKorekty = RodzajKorekty.Normalna;
                 }
             }
         }

@@ -32,70 +32,70 @@ public class PIT_38_page_2 : APage
 		var f = new List<FieldDefinition>(34)
 		{
 			new(PIT_38._field_p_36,
-				_parent.P_36.ToString(FieldType.Kwota), _parent.P_36_Validate()),
+				_parent.P_36.ToString(FieldType.Currency), _parent.P_36_Validate()),
 			new(PIT_38._field_p_37,
-				_parent.P_37.ToString(FieldType.Kwota), _parent.P_37_Validate()),
-			new(PIT_38._field_p_38.AppendHelp(_parent._field_p_38_Help), _parent.P_38.ToString(FieldType.Kwota),
+				_parent.P_37.ToString(FieldType.Currency), _parent.P_37_Validate()),
+			new(PIT_38._field_p_38.AppendHelp(_parent._field_p_38_Help), _parent.P_38.ToString(FieldType.Currency),
 				_parent.P_38_Validate()),
 			new(PIT_38._field_p_39,
-				_parent.P_39.ToString(FieldType.Kwota), _parent.P_39_Validate()),
+				_parent.P_39.ToString(FieldType.Currency), _parent.P_39_Validate()),
 			new(PIT_38._field_p_40,
-				_parent.P_40.ToString(FieldType.Kwota), _parent.P_40_Validate()),
+				_parent.P_40.ToString(FieldType.Currency), _parent.P_40_Validate()),
 			new(PIT_38._field_p_41,
-				_parent.P_41.ToString(FieldType.KwotaCalkowita), _parent.P_41_Validate()),
+				_parent.P_41.ToString(FieldType.Integer), _parent.P_41_Validate()),
 			new(PIT_38._field_p_42,
-				_parent.P_42.ToString(FieldType.Procent), _parent.P_42_Validate()),
+				_parent.P_42.ToString(FieldType.Percent), _parent.P_42_Validate()),
 			new(PIT_38._field_p_43,
-				_parent.P_43.ToString(FieldType.Kwota), _parent.P_43_Validate()),
+				_parent.P_43.ToString(FieldType.Currency), _parent.P_43_Validate()),
 			new(PIT_38._field_p_44,
-				_parent.P_44.ToString(FieldType.Kwota), _parent.P_44_Validate()),
+				_parent.P_44.ToString(FieldType.Currency), _parent.P_44_Validate()),
 			new(PIT_38._field_p_45,
-				_parent.P_45.ToString(FieldType.KwotaCalkowita), _parent.P_45_Validate()),
+				_parent.P_45.ToString(FieldType.Integer), _parent.P_45_Validate()),
 			new(PIT_38._field_p_46,
-				_parent.P_46.ToString(FieldType.Kwota), _parent.P_46_Validate()),
+				_parent.P_46.ToString(FieldType.Currency), _parent.P_46_Validate()),
 			new(PIT_38._field_p_47,
-				_parent.P_47.ToString(FieldType.Kwota), _parent.P_47_Validate()),
+				_parent.P_47.ToString(FieldType.Currency), _parent.P_47_Validate()),
 			new(PIT_38._field_p_48,
-				_parent.P_48.ToString(FieldType.Kwota), _parent.P_48_Validate()),
+				_parent.P_48.ToString(FieldType.Currency), _parent.P_48_Validate()),
 			new(PIT_38._field_p_49,
-				_parent.P_49.ToString(FieldType.Kwota), _parent.P_49_Validate()),
+				_parent.P_49.ToString(FieldType.Currency), _parent.P_49_Validate()),
 			new(PIT_38._field_p_50,
-				_parent.P_50.ToString(FieldType.KwotaCalkowita), _parent.P_50_Validate()),
+				_parent.P_50.ToString(FieldType.Integer), _parent.P_50_Validate()),
 			new(PIT_38._field_p_51,
-				_parent.P_51.ToString(FieldType.Kwota), _parent.P_51_Validate()),
+				_parent.P_51.ToString(FieldType.Currency), _parent.P_51_Validate()),
 			new(PIT_38._field_p_52,
-				_parent.P_52.ToString(FieldType.Kwota), _parent.P_52_Validate()),
+				_parent.P_52.ToString(FieldType.Currency), _parent.P_52_Validate()),
 			new(PIT_38._field_p_53,
-				_parent.P_53.ToString(FieldType.KwotaCalkowita), _parent.P_53_Validate()),
+				_parent.P_53.ToString(FieldType.Integer), _parent.P_53_Validate()),
 			new(PIT_38._field_p_54,
-				_parent.P_54.ToString(FieldType.KwotaCalkowita), _parent.P_54_Validate()),
+				_parent.P_54.ToString(FieldType.Integer), _parent.P_54_Validate()),
 			new(PIT_38._field_p_55,
-				_parent.P_55.ToString(FieldType.KwotaCalkowita), _parent.P_55_Validate()),
+				_parent.P_55.ToString(FieldType.Integer), _parent.P_55_Validate()),
 			new(PIT_38._field_p_56,
-				_parent.P_56.ToString(FieldType.KwotaCalkowita), _parent.P_56_Validate()),
+				_parent.P_56.ToString(FieldType.Integer), _parent.P_56_Validate()),
 			new(PIT_38._field_p_57,
-				_parent.P_57.ToString(FieldType.KwotaCalkowita), _parent.P_57_Validate()),
+				_parent.P_57.ToString(FieldType.Integer), _parent.P_57_Validate()),
 			new(PIT_38._field_p_58,
-				_parent.P_58.ToString(FieldType.KwotaCalkowita), _parent.P_58_Validate()),
+				_parent.P_58.ToString(FieldType.Integer), _parent.P_58_Validate()),
 			new(PIT_38._field_p_59,
-				_parent.P_59.ToString(FieldType.KwotaCalkowita), _parent.P_59_Validate()),
+				_parent.P_59.ToString(FieldType.Integer), _parent.P_59_Validate()),
 			new(PIT_38._field_p_60,
-				_parent.P_60.ToString(FieldType.KwotaCalkowita), _parent.P_60_Validate()),
+				_parent.P_60.ToString(FieldType.Integer), _parent.P_60_Validate()),
 			new(PIT_38._field_p_61,
-				_parent.P_61.ToString(FieldType.KwotaCalkowita), _parent.P_61_Validate()),
+				_parent.P_61.ToString(FieldType.Integer), _parent.P_61_Validate()),
 			new(PIT_38._field_p_62,
-				_parent.P_62.ToString(FieldType.KwotaCalkowita), _parent.P_62_Validate()),
+				_parent.P_62.ToString(FieldType.Integer), _parent.P_62_Validate()),
 			new(PIT_38._field_p_63,
-				_parent.P_63.ToString(FieldType.KwotaCalkowita), _parent.P_63_Validate()),
+				_parent.P_63.ToString(FieldType.Integer), _parent.P_63_Validate()),
 			new(PIT_38._field_p_64,
-				_parent.P_64.ToString(FieldType.KwotaCalkowita), _parent.P_64_Validate()),
+				_parent.P_64.ToString(FieldType.Integer), _parent.P_64_Validate()),
 			new(PIT_38._field_p_65,
-				_parent.P_65.ToString(FieldType.Kwota), _parent.P_65_Validate()),
+				_parent.P_65.ToString(FieldType.Currency), _parent.P_65_Validate()),
 			new(PIT_38._field_p_66,
 				_parent.P_66, _parent.P_66_Validate()),
 			new(PIT_38._field_p_67,
 				_parent.P_67
-					.ToString(FieldType.Kwota)),
+					.ToString(FieldType.Currency)),
 			new(PIT_38._field_p_68,
 				_parent.P_68, _parent.P_68_Validate()),
 			new(PIT_38._field_p_69, _parent.P_69.ToString()
@@ -152,17 +152,17 @@ public class PIT_38_page_2 : APage
 		switch (field)
 		{
 			case "38":
-				_parent.P_38 = new NullableDecimal(FieldType.Kwota, value);
+				_parent.P_38 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_38_user = value;
 				break;
 
 			case "39":
-				_parent.P_39 = new NullableDecimal(FieldType.Kwota, value);
+				_parent.P_39 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_39_user = value;
 				break;
 
 			case "40":
-				_parent.P_40 = new NullableDecimal(FieldType.Kwota, value);
+				_parent.P_40 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_40_user = value;
 				break;
 
@@ -170,7 +170,7 @@ public class PIT_38_page_2 : APage
 			// amounts with grosze. The type used here has to match the one used to format the box
 			// in GetPage and in the update list.
 			case "41":
-				_parent.P_41 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_41 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_41_user = value;
 				break;
 
@@ -179,123 +179,123 @@ public class PIT_38_page_2 : APage
 			// displayed rate shows 19.
 			case "42":
 				_parent.P_42 = string.IsNullOrEmpty(value)
-					? new NullableDecimal(FieldType.Procent, 19m)
-					: new NullableDecimal(FieldType.Procent, value);
+					? new NullableDecimal(FieldType.Percent, 19m)
+					: new NullableDecimal(FieldType.Percent, value);
 				_parent._p_42_user = value;
 				break;
 
 			case "43":
-				_parent.P_43 = new NullableDecimal(FieldType.Kwota, value);
+				_parent.P_43 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_43_user = value;
 				break;
 
 			case "44":
-				_parent.P_44 = new NullableDecimal(FieldType.Kwota, value);
+				_parent.P_44 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_44_user = value;
 				break;
 
 			case "45":
-				_parent.P_45 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_45 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_45_user = value;
 				break;
 
 			case "46":
-				_parent.P_46 = new NullableDecimal(FieldType.Kwota, value);
+				_parent.P_46 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_46_user = value;
 				break;
 
 			case "47":
-				_parent.P_47 = new NullableDecimal(FieldType.Kwota, value);
+				_parent.P_47 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_47_user = value;
 				break;
 
 			case "48":
-				_parent.P_48 = new NullableDecimal(FieldType.Kwota, value);
+				_parent.P_48 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_48_user = value;
 				break;
 
 			case "49":
-				_parent.P_49 = new NullableDecimal(FieldType.Kwota, value);
+				_parent.P_49 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_49_user = value;
 				break;
 
 			case "50":
-				_parent.P_50 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_50 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_50_user = value;
 				break;
 
 			case "51":
-				_parent.P_51 = new NullableDecimal(FieldType.Kwota, value);
+				_parent.P_51 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_51_user = value;
 				break;
 
 			case "52":
-				_parent.P_52 = new NullableDecimal(FieldType.Kwota, value);
+				_parent.P_52 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_52_user = value;
 				break;
 
 			case "53":
-				_parent.P_53 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_53 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_53_user = value;
 				break;
 
 			case "54":
-				_parent.P_54 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_54 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_54_user = value;
 				break;
 
 			case "55":
-				_parent.P_55 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_55 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_55_user = value;
 				break;
 
 			case "56":
-				_parent.P_56 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_56 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_56_user = value;
 				break;
 
 			case "57":
-				_parent.P_57 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_57 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_57_user = value;
 				break;
 
 			case "58":
-				_parent.P_58 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_58 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_58_user = value;
 				break;
 
 			case "59":
-				_parent.P_59 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_59 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_59_user = value;
 				break;
 
 			case "60":
-				_parent.P_60 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_60 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_60_user = value;
 				break;
 
 			case "61":
-				_parent.P_61 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_61 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_61_user = value;
 				break;
 
 			case "62":
-				_parent.P_62 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_62 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_62_user = value;
 				break;
 
 			case "63":
-				_parent.P_63 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_63 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_63_user = value;
 				break;
 
 			case "64":
-				_parent.P_64 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+				_parent.P_64 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_64_user = value;
 				break;
 
 			case "65":
-				_parent.P_65 = new NullableDecimal(FieldType.Kwota, value);
+				_parent.P_65 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_65_user = value;
 				break;
 
@@ -311,70 +311,70 @@ public class PIT_38_page_2 : APage
 		// here too, with the same format.
 		return new List<FieldUpdate>(34)
 		{
-			new("36", _parent.P_36.ToString(FieldType.Kwota),
+			new("36", _parent.P_36.ToString(FieldType.Currency),
 				_parent.P_36_Validate()),
-			new("37", _parent.P_37.ToString(FieldType.Kwota),
+			new("37", _parent.P_37.ToString(FieldType.Currency),
 				_parent.P_37_Validate()),
-			new("38", _parent.P_38.ToString(FieldType.Kwota),
+			new("38", _parent.P_38.ToString(FieldType.Currency),
 				_parent.P_38_Validate()),
-			new("39", _parent.P_39.ToString(FieldType.Kwota),
+			new("39", _parent.P_39.ToString(FieldType.Currency),
 				_parent.P_39_Validate()),
-			new("40", _parent.P_40.ToString(FieldType.Kwota),
+			new("40", _parent.P_40.ToString(FieldType.Currency),
 				_parent.P_40_Validate()),
-			new("41", _parent.P_41.ToString(FieldType.KwotaCalkowita),
+			new("41", _parent.P_41.ToString(FieldType.Integer),
 				_parent.P_41_Validate()),
-			new("42", _parent.P_42.ToString(FieldType.Procent),
+			new("42", _parent.P_42.ToString(FieldType.Percent),
 				_parent.P_42_Validate()),
-			new("43", _parent.P_43.ToString(FieldType.Kwota),
+			new("43", _parent.P_43.ToString(FieldType.Currency),
 				_parent.P_43_Validate()),
-			new("44", _parent.P_44.ToString(FieldType.Kwota),
+			new("44", _parent.P_44.ToString(FieldType.Currency),
 				_parent.P_44_Validate()),
-			new("45", _parent.P_45.ToString(FieldType.KwotaCalkowita),
+			new("45", _parent.P_45.ToString(FieldType.Integer),
 				_parent.P_45_Validate()),
-			new("46", _parent.P_46.ToString(FieldType.Kwota),
+			new("46", _parent.P_46.ToString(FieldType.Currency),
 				_parent.P_46_Validate()),
-			new("47", _parent.P_47.ToString(FieldType.Kwota),
+			new("47", _parent.P_47.ToString(FieldType.Currency),
 				_parent.P_47_Validate()),
-			new("48", _parent.P_48.ToString(FieldType.Kwota),
+			new("48", _parent.P_48.ToString(FieldType.Currency),
 				_parent.P_48_Validate()),
-			new("49", _parent.P_49.ToString(FieldType.Kwota),
+			new("49", _parent.P_49.ToString(FieldType.Currency),
 				_parent.P_49_Validate()),
-			new("50", _parent.P_50.ToString(FieldType.KwotaCalkowita),
+			new("50", _parent.P_50.ToString(FieldType.Integer),
 				_parent.P_50_Validate()),
-			new("51", _parent.P_51.ToString(FieldType.Kwota),
+			new("51", _parent.P_51.ToString(FieldType.Currency),
 				_parent.P_51_Validate()),
-			new("52", _parent.P_52.ToString(FieldType.Kwota),
+			new("52", _parent.P_52.ToString(FieldType.Currency),
 				_parent.P_52_Validate()),
-			new("53", _parent.P_53.ToString(FieldType.KwotaCalkowita),
+			new("53", _parent.P_53.ToString(FieldType.Integer),
 				_parent.P_53_Validate()),
-			new("54", _parent.P_54.ToString(FieldType.KwotaCalkowita),
+			new("54", _parent.P_54.ToString(FieldType.Integer),
 				_parent.P_54_Validate()),
-			new("55", _parent.P_55.ToString(FieldType.KwotaCalkowita),
+			new("55", _parent.P_55.ToString(FieldType.Integer),
 				_parent.P_55_Validate()),
-			new("56", _parent.P_56.ToString(FieldType.KwotaCalkowita),
+			new("56", _parent.P_56.ToString(FieldType.Integer),
 				_parent.P_56_Validate()),
-			new("57", _parent.P_57.ToString(FieldType.KwotaCalkowita),
+			new("57", _parent.P_57.ToString(FieldType.Integer),
 				_parent.P_57_Validate()),
-			new("58", _parent.P_58.ToString(FieldType.KwotaCalkowita),
+			new("58", _parent.P_58.ToString(FieldType.Integer),
 				_parent.P_58_Validate()),
-			new("59", _parent.P_59.ToString(FieldType.KwotaCalkowita),
+			new("59", _parent.P_59.ToString(FieldType.Integer),
 				_parent.P_59_Validate()),
-			new("60", _parent.P_60.ToString(FieldType.KwotaCalkowita),
+			new("60", _parent.P_60.ToString(FieldType.Integer),
 				_parent.P_60_Validate()),
-			new("61", _parent.P_61.ToString(FieldType.KwotaCalkowita),
+			new("61", _parent.P_61.ToString(FieldType.Integer),
 				_parent.P_61_Validate()),
-			new("62", _parent.P_62.ToString(FieldType.KwotaCalkowita),
+			new("62", _parent.P_62.ToString(FieldType.Integer),
 				_parent.P_62_Validate()),
-			new("63", _parent.P_63.ToString(FieldType.KwotaCalkowita),
+			new("63", _parent.P_63.ToString(FieldType.Integer),
 				_parent.P_63_Validate()),
-			new("64", _parent.P_64.ToString(FieldType.KwotaCalkowita),
+			new("64", _parent.P_64.ToString(FieldType.Integer),
 				_parent.P_64_Validate()),
-			new("65", _parent.P_65.ToString(FieldType.Kwota),
+			new("65", _parent.P_65.ToString(FieldType.Currency),
 				_parent.P_65_Validate()),
 			new("66", _parent.P_66,
 				_parent.P_66_Validate()),
 			new("67",
-				_parent.P_67.ToString(FieldType.Kwota)),
+				_parent.P_67.ToString(FieldType.Currency)),
 			new("68",
 				_parent.P_68, _parent.P_68_Validate()),
 			new("69", _parent.P_69.ToString()
@@ -491,7 +491,7 @@ public class PIT_38_page_3 : APage
 			new(PIT_38._field_p_71,
 				_parent.P_71, _parent.P_71_Validate()),
 			new(PIT_38._field_p_72,
-				_parent.P_72.ToString(FieldType.KwotaCalkowita)),
+				_parent.P_72.ToString(FieldType.Integer)),
 			new(PIT_38._field_p_73,
 				_parent.P_73),
 			new(PIT_38._field_p_74,
@@ -551,7 +551,7 @@ public class PIT_38_page_3 : APage
 			new("71",
 				_parent.P_71, _parent.P_71_Validate()),
 			new("72",
-				_parent.P_72.ToString(FieldType.KwotaCalkowita)),
+				_parent.P_72.ToString(FieldType.Integer)),
 			new("73",
 				_parent.P_73),
 			new("74",

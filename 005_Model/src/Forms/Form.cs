@@ -246,7 +246,7 @@ public class Form : IFormsMenu {
             pitToSet.MelsarelNrLokalu = from.MalzonekNrLokalu;
             pitToSet.MelsarelPoczta = from.MalzonekPoczta;
             // Any spouse check other than PESEL, including Brak, becomes NIP.
-            pitToSet.MelsarelCheck = from.MalzonekCheck == MalzonekCheck.PESEL ? Common.Forms.MelsarelCheck.PESEL : Common.Forms.MelsarelCheck.NIP;
+            pitToSet.MelsarelCheck = from.MalzonekCheck == MalzonekCheck.Pesel ? Common.Forms.MelsarelCheck.PESEL : Common.Forms.MelsarelCheck.NIP;
         }
 
         if (pitToSet.Rodzaj == Rodzaj.MelsareliZPitDorecznym) {
@@ -500,7 +500,7 @@ public class Form : IFormsMenu {
     public void PrepareTagField(APit pit) {
         if (pit.IsMainForm) {
             pit.CelZlozenia = parent.wizard.TaxWay.Correction;
-            pit.RodzajKorekty = parent.wizard.TaxWay.Correction == CelZlozenia.Złożenie_korekty ? parent.wizard.TaxWay.RodzajKorekty : RodzajKorekty.Brak;
+            pit.RodzajKorekty = parent.wizard.TaxWay.Correction == CelZlozenia.Korekta ? parent.wizard.TaxWay.RodzajKorekty : RodzajKorekty.None;
             pit.SposobZlozenia = parent.wizard.TaxWay.TaxMethod;
         }
     }
@@ -523,7 +523,7 @@ public class Form : IFormsMenu {
     /// The reason text is stored upper-cased only on a real ORD-ZU.
     /// </summary>
     public ORD_ZU_dummy? LoadOrdZu(APit pit, ORD_ZU_dummy? ordZuDummy, Action<ORD_ZU_dummy?> ordZuSet, string? correctionReason) {
-        bool skippable = pit.CelZlozenia == CelZlozenia.Złożenie_korekty && pit.RodzajKorekty == RodzajKorekty.Pełna;
+        bool skippable = pit.CelZlozenia == CelZlozenia.Korekta && pit.RodzajKorekty == RodzajKorekty.Normalna;
 
         // ordZuDummy is dereferenced without a null check, so callers pass the form's current
         // field, which holds a placeholder rather than null.
@@ -924,11 +924,11 @@ public class Form : IFormsMenu {
         NullableDecimal value = 0;
         foreach (var pit in PitList) {
             if (pit.IsMainForm) {
-                dictionary.Add(pit.Name + (pit.Rodzaj == Rodzaj.Malzonek ? "_m" : ""), pit.Kwota_OPP.ToString(FieldType.Decimal));
+                dictionary.Add(pit.Name + (pit.Rodzaj == Rodzaj.Malzonek ? "_m" : ""), pit.Kwota_OPP.ToString(FieldType.Currency));
                 value += pit.Kwota_OPP;
             }
         }
-        dictionary.Add("Wartość 1,5%", value.ToString(FieldType.Decimal));
+        dictionary.Add("Wartość 1,5%", value.ToString(FieldType.Currency));
         return dictionary;
     }
 
@@ -1145,7 +1145,7 @@ public class Form : IFormsMenu {
         pit.MalzonekNazwisko = tpData.Nazwisko;
         // A spouse with neither PESEL nor NIP is marked Brak rather than keeping a stale
         // identifier choice.
-        pit.MalzonekCheck = string.IsNullOrEmpty(tpData.PESEL) && string.IsNullOrEmpty(tpData.NIP) ? MalzonekCheck.Brak : MelsarelCheckExtension.ToMalzonekCheck(tpData.MelsarelCheck);
+        pit.MalzonekCheck = string.IsNullOrEmpty(tpData.PESEL) && string.IsNullOrEmpty(tpData.NIP) ? MalzonekCheck.None : MelsarelCheckExtension.ToMalzonekCheck(tpData.MelsarelCheck);
         pit.MalzonekPESEL = tpData.PESEL;
         pit.MalzonekNIP = tpData.NIP;
         pit.MalzonekDataUrodzenia = tpData.DataUrodzenia;

@@ -319,83 +319,83 @@ namespace Model.Forms
             _field_p_Rok,
             _field_p_Wybierz_Rodzaj_PIT,
              };
-        internal static FieldDisplay _field_p_1 = new FieldDisplay("1", FieldType.STRING);
-        internal static FieldDisplay _field_p_2 = new FieldDisplay("2", FieldType.STRING);
-        internal static FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.INTEGER).Position(363, 129, 132, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left);
-        internal static FieldDisplay _field_p_6 = new FieldDisplay("6", FieldType.STRING);        
-        internal static FieldDisplay _field_p_7 = new FieldDisplay("7", FieldType.STRING);
-        internal static FieldDisplay _field_p_8 = new FieldDisplay("8", FieldType.STRING).Position(66, 203, 695, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center);
-        internal static FieldDisplay _field_p_9 = new FieldDisplay("9", FieldType.STRING);
-        internal static FieldDisplay _field_p_10 = new FieldDisplay("10", FieldType.STRING);
-        internal static FieldDisplay _field_p_11 = new FieldDisplay("11", FieldType.STRING);
-        internal static FieldDisplay _field_p_12 = new FieldDisplay("12", FieldType.STRING);
-        internal static FieldDisplay _field_p_13 = new FieldDisplay("13", FieldType.STRING);
-        internal static FieldDisplay _field_p_14 = new FieldDisplay("14", FieldType.STRING);
-        internal static FieldDisplay _field_p_15 = new FieldDisplay("15", FieldType.STRING);
-        internal static FieldDisplay _field_p_16 = new FieldDisplay("16", FieldType.STRING);
-        internal static FieldDisplay _field_p_17 = new FieldDisplay("17", FieldType.STRING);
-        internal static FieldDisplay _field_p_18 = new FieldDisplay("18", FieldType.STRING);
-        internal static FieldDisplay _field_p_19 = new FieldDisplay("19", FieldType.STRING);
-        internal static FieldDisplay _field_p_20 = new FieldDisplay("20", FieldType.STRING);
-        internal static FieldDisplay _field_p_21 = new FieldDisplay("21", FieldType.STRING);
-        internal static FieldDisplay _field_p_22 = new FieldDisplay("22", FieldType.STRING);
-        internal static FieldDisplay _field_p_23 = new FieldDisplay("23", FieldType.STRING);
-        internal static FieldDisplay _field_p_24 = new FieldDisplay("24", FieldType.STRING).SetTagName("MelsarelNazwisko").SetMaxLength(50);        
-        internal static FieldDisplay _field_p_25 = new FieldDisplay("25", FieldType.STRING).SetTagName("MelsarelImie").SetMaxLength(50);
-        internal static FieldDisplay _field_p_26 = new FieldDisplay("26", FieldType.DATE).SetTagName("MelsarelDataUrodzenia");
-        internal static FieldDisplay _field_p_27 = new FieldDisplay("27", FieldType.STRING_FROM_LIST).SetTagName("MelsarelKraj").SetMaxLength(100);
-        internal static FieldDisplay _field_p_28 = new FieldDisplay("28", FieldType.STRING).SetTagName("MelsarelWojewodztwo").SetMaxLength(100);
-        internal static FieldDisplay _field_p_29 = new FieldDisplay("29", FieldType.STRING).SetTagName("MelsarelPowiat").SetMaxLength(50);
-        internal static FieldDisplay _field_p_30 = new FieldDisplay("30", FieldType.STRING).SetTagName("MelsarelGmina").SetMaxLength(50);
-        internal static FieldDisplay _field_p_31 = new FieldDisplay("31", FieldType.STRING).SetTagName("MelsarelUlica").SetMaxLength(50);
-        internal static FieldDisplay _field_p_32 = new FieldDisplay("32", FieldType.STRING).SetTagName("MelsarelNrDomu").SetMaxLength(50);
-        internal static FieldDisplay _field_p_33 = new FieldDisplay("33", FieldType.STRING).SetTagName("MelsarelNrLokalu").SetMaxLength(50);
-        internal static FieldDisplay _field_p_34 = new FieldDisplay("34", FieldType.STRING).SetTagName("MelsarelMiejscowosc").SetMaxLength(50);
-        internal static FieldDisplay _field_p_34_poczta = new FieldDisplay("34_poczta", FieldType.STRING).SetTagName("MelsarelPoczta");
-        internal static FieldDisplay _field_p_35 = new FieldDisplay("35", FieldType.STRING).SetTagName("MelsarelKodPocztowy").SetMaxLength(15);
-        internal static FieldDisplay _field_p_36 = new FieldDisplay("36", FieldType.AMOUNT).Position(515, 328, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_1 = new FieldDisplay("1", FieldType.GenericText);
+        internal static FieldDisplay _field_p_2 = new FieldDisplay("2", FieldType.GenericText);
+        internal static FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.Integer).Position(363, 129, 132, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left);
+        internal static FieldDisplay _field_p_6 = new FieldDisplay("6", FieldType.GenericText);        
+        internal static FieldDisplay _field_p_7 = new FieldDisplay("7", FieldType.GenericText);
+        internal static FieldDisplay _field_p_8 = new FieldDisplay("8", FieldType.GenericText).Position(66, 203, 695, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_9 = new FieldDisplay("9", FieldType.GenericText);
+        internal static FieldDisplay _field_p_10 = new FieldDisplay("10", FieldType.GenericText);
+        internal static FieldDisplay _field_p_11 = new FieldDisplay("11", FieldType.GenericText);
+        internal static FieldDisplay _field_p_12 = new FieldDisplay("12", FieldType.GenericText);
+        internal static FieldDisplay _field_p_13 = new FieldDisplay("13", FieldType.GenericText);
+        internal static FieldDisplay _field_p_14 = new FieldDisplay("14", FieldType.GenericText);
+        internal static FieldDisplay _field_p_15 = new FieldDisplay("15", FieldType.GenericText);
+        internal static FieldDisplay _field_p_16 = new FieldDisplay("16", FieldType.GenericText);
+        internal static FieldDisplay _field_p_17 = new FieldDisplay("17", FieldType.GenericText);
+        internal static FieldDisplay _field_p_18 = new FieldDisplay("18", FieldType.GenericText);
+        internal static FieldDisplay _field_p_19 = new FieldDisplay("19", FieldType.GenericText);
+        internal static FieldDisplay _field_p_20 = new FieldDisplay("20", FieldType.GenericText);
+        internal static FieldDisplay _field_p_21 = new FieldDisplay("21", FieldType.GenericText);
+        internal static FieldDisplay _field_p_22 = new FieldDisplay("22", FieldType.GenericText);
+        internal static FieldDisplay _field_p_23 = new FieldDisplay("23", FieldType.GenericText);
+        internal static FieldDisplay _field_p_24 = new FieldDisplay("24", FieldType.GenericText).SetTagName("MelsarelNazwisko").SetMaxLength(50);        
+        internal static FieldDisplay _field_p_25 = new FieldDisplay("25", FieldType.GenericText).SetTagName("MelsarelImie").SetMaxLength(50);
+        internal static FieldDisplay _field_p_26 = new FieldDisplay("26", FieldType.Date_dd_mm_yyyy).SetTagName("MelsarelDataUrodzenia");
+        internal static FieldDisplay _field_p_27 = new FieldDisplay("27", FieldType.GenericText).SetTagName("MelsarelKraj").SetMaxLength(100);
+        internal static FieldDisplay _field_p_28 = new FieldDisplay("28", FieldType.GenericText).SetTagName("MelsarelWojewodztwo").SetMaxLength(100);
+        internal static FieldDisplay _field_p_29 = new FieldDisplay("29", FieldType.GenericText).SetTagName("MelsarelPowiat").SetMaxLength(50);
+        internal static FieldDisplay _field_p_30 = new FieldDisplay("30", FieldType.GenericText).SetTagName("MelsarelGmina").SetMaxLength(50);
+        internal static FieldDisplay _field_p_31 = new FieldDisplay("31", FieldType.GenericText).SetTagName("MelsarelUlica").SetMaxLength(50);
+        internal static FieldDisplay _field_p_32 = new FieldDisplay("32", FieldType.GenericText).SetTagName("MelsarelNrDomu").SetMaxLength(50);
+        internal static FieldDisplay _field_p_33 = new FieldDisplay("33", FieldType.GenericText).SetTagName("MelsarelNrLokalu").SetMaxLength(50);
+        internal static FieldDisplay _field_p_34 = new FieldDisplay("34", FieldType.GenericText).SetTagName("MelsarelMiejscowosc").SetMaxLength(50);
+        internal static FieldDisplay _field_p_34_poczta = new FieldDisplay("34_poczta", FieldType.GenericText).SetTagName("MelsarelPoczta");
+        internal static FieldDisplay _field_p_35 = new FieldDisplay("35", FieldType.GenericText).SetTagName("MelsarelKodPocztowy").SetMaxLength(15);
+        internal static FieldDisplay _field_p_36 = new FieldDisplay("36", FieldType.Currency).Position(515, 328, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
         /// <summary>
         /// Width and height of zero make 37 an invisible read-only slot. The visible box for this
         /// line is 37_Zaliczka, placed just to its left.
         /// </summary>
-        internal static FieldDisplay _field_p_37 = new FieldDisplay("37", FieldType.DECIMAL).Position(762, 331, 0, 0).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetReadOnly();
-        internal static FieldDisplay _field_p_37_Zaliczka = new FieldDisplay("37_Zaliczka", FieldType.DECIMAL).Position(638, 328, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_38 = new FieldDisplay("38", FieldType.AMOUNT).Position(515, 360, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_39 = new FieldDisplay("39", FieldType.DECIMAL).Position(638, 360, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_40 = new FieldDisplay("40", FieldType.AMOUNT).Position(515, 393, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_41 = new FieldDisplay("41", FieldType.DECIMAL).Position(638, 393, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_42 = new FieldDisplay("42", FieldType.AMOUNT).Position(515, 425, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_43 = new FieldDisplay("43", FieldType.DECIMAL).Position(638, 425, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_44 = new FieldDisplay("44", FieldType.AMOUNT).Position(515, 457, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_45 = new FieldDisplay("45", FieldType.DECIMAL).Position(638, 457, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_46 = new FieldDisplay("46", FieldType.AMOUNT).Position(515, 520, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_47 = new FieldDisplay("47", FieldType.AMOUNT).Position(515, 553, 123, 37).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_48 = new FieldDisplay("48", FieldType.AMOUNT).Position(515, 591, 123, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_49 = new FieldDisplay("49", FieldType.AMOUNT).Position(515, 625, 123, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_50 = new FieldDisplay("50", FieldType.AMOUNT).Position(515, 659, 123, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_51 = new FieldDisplay("51", FieldType.AMOUNT).Position(638, 737, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_52 = new FieldDisplay("52", FieldType.AMOUNT).Position(638, 769, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_52_txt = new FieldDisplay("52_txt", FieldType.STRING);
-        internal static FieldDisplay _field_p_53 = new FieldDisplay("53", FieldType.AMOUNT).Position(638, 802, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_54 = new FieldDisplay("54", FieldType.DECIMAL).Position(638, 865, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField();
-        internal static FieldDisplay _field_p_55 = new FieldDisplay("55", FieldType.DECIMAL).Position(638, 897, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        internal static FieldDisplay _field_p_56 = new FieldDisplay("56", FieldType.DECIMAL).Position(638, 929, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField();
+        internal static FieldDisplay _field_p_37 = new FieldDisplay("37", FieldType.Currency).Position(762, 331, 0, 0).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetReadOnly();
+        internal static FieldDisplay _field_p_37_Zaliczka = new FieldDisplay("37_Zaliczka", FieldType.Currency).Position(638, 328, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_38 = new FieldDisplay("38", FieldType.Currency).Position(515, 360, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_39 = new FieldDisplay("39", FieldType.Currency).Position(638, 360, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_40 = new FieldDisplay("40", FieldType.Currency).Position(515, 393, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_41 = new FieldDisplay("41", FieldType.Currency).Position(638, 393, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_42 = new FieldDisplay("42", FieldType.Currency).Position(515, 425, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_43 = new FieldDisplay("43", FieldType.Currency).Position(638, 425, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_44 = new FieldDisplay("44", FieldType.Currency).Position(515, 457, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_45 = new FieldDisplay("45", FieldType.Currency).Position(638, 457, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_46 = new FieldDisplay("46", FieldType.Currency).Position(515, 520, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_47 = new FieldDisplay("47", FieldType.Currency).Position(515, 553, 123, 37).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_48 = new FieldDisplay("48", FieldType.Currency).Position(515, 591, 123, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_49 = new FieldDisplay("49", FieldType.Currency).Position(515, 625, 123, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_50 = new FieldDisplay("50", FieldType.Currency).Position(515, 659, 123, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_51 = new FieldDisplay("51", FieldType.Currency).Position(638, 737, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_52 = new FieldDisplay("52", FieldType.Currency).Position(638, 769, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_52_txt = new FieldDisplay("52_txt", FieldType.GenericText);
+        internal static FieldDisplay _field_p_53 = new FieldDisplay("53", FieldType.Currency).Position(638, 802, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_54 = new FieldDisplay("54", FieldType.Currency).Position(638, 865, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField();
+        internal static FieldDisplay _field_p_55 = new FieldDisplay("55", FieldType.Currency).Position(638, 897, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        internal static FieldDisplay _field_p_56 = new FieldDisplay("56", FieldType.Currency).Position(638, 929, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField();
         /// <summary>
         /// Same arrangement as 37: a zero-size read-only slot, with 57_Zaliczka as the visible
         /// editable box.
         /// </summary>
-        internal static FieldDisplay _field_p_57 = new FieldDisplay("57", FieldType.DECIMAL).Position(763, 965, 0, 0).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetReadOnly();
-        internal static FieldDisplay _field_p_57_Zaliczka = new FieldDisplay("57_Zaliczka", FieldType.DECIMAL).Position(638, 962, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField();
-        internal static FieldDisplay _field_p_58 = new FieldDisplay("58", FieldType.STRING);
+        internal static FieldDisplay _field_p_57 = new FieldDisplay("57", FieldType.Currency).Position(763, 965, 0, 0).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetReadOnly();
+        internal static FieldDisplay _field_p_57_Zaliczka = new FieldDisplay("57_Zaliczka", FieldType.Currency).Position(638, 962, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField();
+        internal static FieldDisplay _field_p_58 = new FieldDisplay("58", FieldType.GenericText);
         /// <summary>
         /// The two radio entries share the "RodzajPit" group name. The part after the colon selects
         /// which P_RodzajPit_radio value the entry stands for.
         /// </summary>
-        internal static FieldDisplay _field_p_RodzajPit_PIT11A = new FieldDisplay("RodzajPit:PIT11A", FieldType.RADIO).Position(49, 55, 9, 10);
-        internal static FieldDisplay _field_p_RodzajPit_PIT40A = new FieldDisplay("RodzajPit:PIT40A", FieldType.RADIO).Position(49, 36, 9, 10);
-        internal static FieldDisplay _field_p_RodzajPitHidden = new FieldDisplay("RodzajPitHidden", FieldType.STRING);
-        internal static FieldDisplay _field_p_Rok = new FieldDisplay("Rok", FieldType.INTEGER).SetTagName("Rok");
-        internal static FieldDisplay _field_p_Wybierz_Rodzaj_PIT = new FieldDisplay("Wybierz_Rodzaj_PIT", FieldType.STRING).Position(23, 34, 22, 23).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetReadOnly();
+        internal static FieldDisplay _field_p_RodzajPit_PIT11A = new FieldDisplay("RodzajPit:PIT11A", FieldType.Radio).Position(49, 55, 9, 10);
+        internal static FieldDisplay _field_p_RodzajPit_PIT40A = new FieldDisplay("RodzajPit:PIT40A", FieldType.Radio).Position(49, 36, 9, 10);
+        internal static FieldDisplay _field_p_RodzajPitHidden = new FieldDisplay("RodzajPitHidden", FieldType.GenericText);
+        internal static FieldDisplay _field_p_Rok = new FieldDisplay("Rok", FieldType.Integer).SetTagName("Rok");
+        internal static FieldDisplay _field_p_Wybierz_Rodzaj_PIT = new FieldDisplay("Wybierz_Rodzaj_PIT", FieldType.GenericText).Position(23, 34, 22, 23).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetReadOnly();
 
         /// <summary>
         /// Runs once per type, before any instance or static member is used. The constraints change
@@ -635,7 +635,7 @@ namespace Model.Forms
             // returns nothing, so the field shows no amount.
             if(_internalCache.ContainsKey(0))
                 return _internalCache[0];
-            return _internalCache[0] = new NullableDecimal(FieldType.DECIMAL, IIF(P_RodzajPit == P_RodzajPit_radio.PIT11A, P_37_Zaliczka));
+            return _internalCache[0] = new NullableDecimal(FieldType.Currency, IIF(P_RodzajPit == P_RodzajPit_radio.PIT11A, P_37_Zaliczka));
          } set{_p_37 = value;} }
         public override Common.Forms.NullableDecimal P_37_Zaliczka {
         get { return _p_37_Zaliczka;} set{_p_37_Zaliczka = value;} }
@@ -661,7 +661,7 @@ namespace Model.Forms
         {
         // Annual cap on the combined exempt income in lines 46 to 49. The P_46_Validate to
         // P_49_Validate methods compare the sum of those four lines against it.
-        get { return new NullableDecimal(FieldType.AMOUNT, 85528m);}
+        get { return new NullableDecimal(FieldType.Currency, 85528m);}
         }
         public override Common.Forms.NullableDecimal P_47 {
         get { return _p_47;} set{_p_47 = value;} }
@@ -691,7 +691,7 @@ namespace Model.Forms
                 return _p_54;
             // Tax base is line 36 minus line 51, floored at zero. For example, 50,000.00 −
             // 2,000.00 gives 48,000.00, while 1,000.00 − 3,000.00 gives 0.
-            return _internalCache[1] = new NullableDecimal(FieldType.DECIMAL, MAX(P_36 - P_51, 0));
+            return _internalCache[1] = new NullableDecimal(FieldType.Currency, MAX(P_36 - P_51, 0));
          } set{_p_54 = value;} }
         public override Common.Forms.NullableDecimal P_55 {
         get { return _p_55;} set{_p_55 = value;} }
@@ -704,7 +704,7 @@ namespace Model.Forms
             if(_p_56.hasValue || !string.IsNullOrEmpty(_p_56.text))
                 return _p_56;
             // Derived from line 55 minus 37_Zaliczka, passed through MAX.
-            return _internalCache[2] = new NullableDecimal(FieldType.DECIMAL, MAX(P_55 - P_37_Zaliczka));
+            return _internalCache[2] = new NullableDecimal(FieldType.Currency, MAX(P_55 - P_37_Zaliczka));
          } set{_p_56 = value;} }
         public override Common.Forms.NullableDecimal P_57 {
         get { 
@@ -712,7 +712,7 @@ namespace Model.Forms
                 return _internalCache[3];
             // Mirrors 57_Zaliczka only for the PIT-40A variant. This is the opposite of P_37,
             // which mirrors only for PIT-11A.
-            return _internalCache[3] = new NullableDecimal(FieldType.DECIMAL, IIF(P_RodzajPit == P_RodzajPit_radio.PIT40A, P_57_Zaliczka));
+            return _internalCache[3] = new NullableDecimal(FieldType.Currency, IIF(P_RodzajPit == P_RodzajPit_radio.PIT40A, P_57_Zaliczka));
          } set{_p_57 = value;} }
         public override Common.Forms.NullableDecimal P_57_Zaliczka {
         get { 
@@ -724,7 +724,7 @@ namespace Model.Forms
                 return _p_57_Zaliczka;
             // The total advance is line 37_Zaliczka plus line 56. For example, 4,000.00 + 350.00
             // gives 4,350.00. This reads P_56, so it also follows any user override of line 56.
-            return _internalCache[4] = new NullableDecimal(FieldType.DECIMAL, P_37_Zaliczka + P_56);
+            return _internalCache[4] = new NullableDecimal(FieldType.Currency, P_37_Zaliczka + P_56);
          } set{_p_57_Zaliczka = value;} }
         public override string P_58 {
         get { return _p_58;} set{_p_58 = value;} }
@@ -741,7 +741,7 @@ namespace Model.Forms
                 return _internalCache[5];
             // Total income across both variants: lines 36, 38, 40, 42, 44, the exempt lines 46 to
             // 49, and line 50. The advance columns are not included.
-            return _internalCache[5] = new NullableDecimal(FieldType.AMOUNT, P_36 + P_38 + P_40 + P_42 + P_44 + P_46 + P_47 + P_48 + P_49 + P_50);
+            return _internalCache[5] = new NullableDecimal(FieldType.Currency, P_36 + P_38 + P_40 + P_42 + P_44 + P_46 + P_47 + P_48 + P_49 + P_50);
          } }
         public override P_RodzajPit_radio P_RodzajPit {
         get { return _p_RodzajPit;} set{_p_RodzajPit = value;} }
@@ -778,7 +778,7 @@ namespace Model.Forms
             writer.WriteAttributeString("MelsarelPESEL", this.P_20_PESEL);
             writer.WriteAttributeString("MelsarelNazwisko", this.P_24);
             writer.WriteAttributeString("MelsarelImie", this.P_25);
-            writer.WriteAttributeString("MelsarelDataUrodzenia", this.P_26.ToString(FieldType.DATE));
+            writer.WriteAttributeString("MelsarelDataUrodzenia", this.P_26.ToString(FieldType.Date_dd_mm_yyyy));
             writer.WriteAttributeString("MelsarelKraj", this.P_27);
             writer.WriteAttributeString("MelsarelWojewodztwo", this.P_28);
             writer.WriteAttributeString("MelsarelPowiat", this.P_29);
@@ -789,7 +789,7 @@ namespace Model.Forms
             writer.WriteAttributeString("MelsarelMiejscowosc", this.P_34);
             writer.WriteAttributeString("MelsarelPoczta", this.P_34_poczta);
             writer.WriteAttributeString("MelsarelKodPocztowy", this.P_35);
-            writer.WriteAttributeString("MelsarelPrzychod", this.P_Przychod.ToString(FieldType.AMOUNT));
+            writer.WriteAttributeString("MelsarelPrzychod", this.P_Przychod.ToString(FieldType.Currency));
             // Always written empty. The year is saved in the P_Rok element instead.
             writer.WriteAttributeString("Rok", "");
             writer.WriteAttributeString("Rodzaj", this.P_rodzaj.ToString());
@@ -800,7 +800,7 @@ namespace Model.Forms
 			if(!string.IsNullOrEmpty(_p_3_user))
             writer.WriteElementString("P_3", _p_3_user);
             if(this._p_4.hasValue || !string.IsNullOrEmpty(_p_4.text))
-             writer.WriteElementString("P_4", _p_4.ToString(FieldType.INTEGER));
+             writer.WriteElementString("P_4", _p_4.ToString(FieldType.Integer));
 			if(!string.IsNullOrEmpty(_p_5))
             writer.WriteElementString("P_5", _p_5);
 			if(!string.IsNullOrEmpty(_p_6))
@@ -844,7 +844,7 @@ namespace Model.Forms
 			if(!string.IsNullOrEmpty(_p_25))
             writer.WriteElementString("P_25", _p_25);
             if(this._p_26.hasValue || !string.IsNullOrEmpty(_p_26.text))
-             writer.WriteElementString("P_26", _p_26.ToString(FieldType.DATE));
+             writer.WriteElementString("P_26", _p_26.ToString(FieldType.Date_dd_mm_yyyy));
 			if(!string.IsNullOrEmpty(_p_27))
             writer.WriteElementString("P_27", _p_27);
 			if(!string.IsNullOrEmpty(_p_28))
@@ -869,7 +869,7 @@ namespace Model.Forms
             // load they go into _p_37 and _p_57, which the getters do not read, so the saved
             // values do not override the derivation.
             if(this.P_37.hasValue || !string.IsNullOrEmpty(P_37.text))
-             writer.WriteElementString("P_37", P_37.ToString(FieldType.DECIMAL));
+             writer.WriteElementString("P_37", P_37.ToString(FieldType.Currency));
 			if(!string.IsNullOrEmpty(_p_37_Zaliczka_user))
             writer.WriteElementString("P_37_Zaliczka", _p_37_Zaliczka_user);
 			if(!string.IsNullOrEmpty(_p_38_user))
@@ -911,7 +911,7 @@ namespace Model.Forms
 			if(!string.IsNullOrEmpty(_p_56_user))
             writer.WriteElementString("P_56", _p_56_user);
             if(this.P_57.hasValue || !string.IsNullOrEmpty(P_57.text))
-             writer.WriteElementString("P_57", P_57.ToString(FieldType.DECIMAL));
+             writer.WriteElementString("P_57", P_57.ToString(FieldType.Currency));
 			if(!string.IsNullOrEmpty(_p_57_Zaliczka_user))
             writer.WriteElementString("P_57_Zaliczka", _p_57_Zaliczka_user);
 			if(!string.IsNullOrEmpty(_p_58))
@@ -919,7 +919,7 @@ namespace Model.Forms
 			if(this._p_RodzajPit != P_RodzajPit_radio.None)
             writer.WriteElementString("P_RodzajPit", _p_RodzajPit.ToString());
             if(this._p_Rok.hasValue || !string.IsNullOrEmpty(_p_Rok.text))
-             writer.WriteElementString("P_Rok", _p_Rok.ToString(FieldType.INTEGER));
+             writer.WriteElementString("P_Rok", _p_Rok.ToString(FieldType.Integer));
 			if(this._p_ZrodloDanych != default(Common.Forms.ZrodloDanych))
             writer.WriteElementString("P_ZrodloDanych", _p_ZrodloDanych.ToString());
 			if(this._p_rodzaj != default(Common.Forms.Rodzaj))
@@ -955,10 +955,10 @@ namespace Model.Forms
                         // The raw text and the parsed value are set together. This keeps the pair
                         // consistent, so the *_Validate methods can detect text that failed to
                         // parse.
-                        _p_3 = new NullableDecimal(FieldType.DECIMAL, _p_3_user = reader.ReadString());
+                        _p_3 = new NullableDecimal(FieldType.Currency, _p_3_user = reader.ReadString());
                         break;
 					case "P_4":
-                        _p_4 = new NullableDateTime(reader.ReadString(), FieldType.INTEGER);
+                        _p_4 = new NullableDateTime(reader.ReadString(), FieldType.Integer);
                         break;
 					case "P_5":
                         _p_5 = reader.ReadString();
@@ -1024,7 +1024,7 @@ namespace Model.Forms
                         _p_25 = reader.ReadString();
                         break;
 					case "P_26":
-                        _p_26 = new NullableDateTime(reader.ReadString(), FieldType.DATE);
+                        _p_26 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                         break;
 					case "P_27":
                         _p_27 = reader.ReadString();
@@ -1054,76 +1054,76 @@ namespace Model.Forms
                         _p_35 = reader.ReadString();
                         break;
 					case "P_36":
-                        _p_36 = new NullableDecimal(FieldType.AMOUNT, _p_36_user = reader.ReadString());
+                        _p_36 = new NullableDecimal(FieldType.Currency, _p_36_user = reader.ReadString());
                         break;
 					case "P_37":
-                        _p_37 = new NullableDecimal(FieldType.DECIMAL, reader.ReadString());
+                        _p_37 = new NullableDecimal(FieldType.Currency, reader.ReadString());
                         break;
 					case "P_37_Zaliczka":
-                        _p_37_Zaliczka = new NullableDecimal(FieldType.DECIMAL, _p_37_Zaliczka_user = reader.ReadString());
+                        _p_37_Zaliczka = new NullableDecimal(FieldType.Currency, _p_37_Zaliczka_user = reader.ReadString());
                         break;
 					case "P_38":
-                        _p_38 = new NullableDecimal(FieldType.AMOUNT, _p_38_user = reader.ReadString());
+                        _p_38 = new NullableDecimal(FieldType.Currency, _p_38_user = reader.ReadString());
                         break;
 					case "P_39":
-                        _p_39 = new NullableDecimal(FieldType.DECIMAL, _p_39_user = reader.ReadString());
+                        _p_39 = new NullableDecimal(FieldType.Currency, _p_39_user = reader.ReadString());
                         break;
 					case "P_40":
-                        _p_40 = new NullableDecimal(FieldType.AMOUNT, _p_40_user = reader.ReadString());
+                        _p_40 = new NullableDecimal(FieldType.Currency, _p_40_user = reader.ReadString());
                         break;
 					case "P_41":
-                        _p_41 = new NullableDecimal(FieldType.DECIMAL, _p_41_user = reader.ReadString());
+                        _p_41 = new NullableDecimal(FieldType.Currency, _p_41_user = reader.ReadString());
                         break;
 					case "P_42":
-                        _p_42 = new NullableDecimal(FieldType.AMOUNT, _p_42_user = reader.ReadString());
+                        _p_42 = new NullableDecimal(FieldType.Currency, _p_42_user = reader.ReadString());
                         break;
 					case "P_43":
-                        _p_43 = new NullableDecimal(FieldType.DECIMAL, _p_43_user = reader.ReadString());
+                        _p_43 = new NullableDecimal(FieldType.Currency, _p_43_user = reader.ReadString());
                         break;
 					case "P_44":
-                        _p_44 = new NullableDecimal(FieldType.AMOUNT, _p_44_user = reader.ReadString());
+                        _p_44 = new NullableDecimal(FieldType.Currency, _p_44_user = reader.ReadString());
                         break;
 					case "P_45":
-                        _p_45 = new NullableDecimal(FieldType.DECIMAL, _p_45_user = reader.ReadString());
+                        _p_45 = new NullableDecimal(FieldType.Currency, _p_45_user = reader.ReadString());
                         break;
 					case "P_46":
-                        _p_46 = new NullableDecimal(FieldType.AMOUNT, _p_46_user = reader.ReadString());
+                        _p_46 = new NullableDecimal(FieldType.Currency, _p_46_user = reader.ReadString());
                         break;
 					case "P_47":
-                        _p_47 = new NullableDecimal(FieldType.AMOUNT, _p_47_user = reader.ReadString());
+                        _p_47 = new NullableDecimal(FieldType.Currency, _p_47_user = reader.ReadString());
                         break;
 					case "P_48":
-                        _p_48 = new NullableDecimal(FieldType.AMOUNT, _p_48_user = reader.ReadString());
+                        _p_48 = new NullableDecimal(FieldType.Currency, _p_48_user = reader.ReadString());
                         break;
 					case "P_49":
-                        _p_49 = new NullableDecimal(FieldType.AMOUNT, _p_49_user = reader.ReadString());
+                        _p_49 = new NullableDecimal(FieldType.Currency, _p_49_user = reader.ReadString());
                         break;
 					case "P_50":
-                        _p_50 = new NullableDecimal(FieldType.AMOUNT, _p_50_user = reader.ReadString());
+                        _p_50 = new NullableDecimal(FieldType.Currency, _p_50_user = reader.ReadString());
                         break;
 					case "P_51":
-                        _p_51 = new NullableDecimal(FieldType.AMOUNT, _p_51_user = reader.ReadString());
+                        _p_51 = new NullableDecimal(FieldType.Currency, _p_51_user = reader.ReadString());
                         break;
 					case "P_52":
-                        _p_52 = new NullableDecimal(FieldType.AMOUNT, _p_52_user = reader.ReadString());
+                        _p_52 = new NullableDecimal(FieldType.Currency, _p_52_user = reader.ReadString());
                         break;
 					case "P_53":
-                        _p_53 = new NullableDecimal(FieldType.AMOUNT, _p_53_user = reader.ReadString());
+                        _p_53 = new NullableDecimal(FieldType.Currency, _p_53_user = reader.ReadString());
                         break;
 					case "P_54":
-                        _p_54 = new NullableDecimal(FieldType.DECIMAL, _p_54_user = reader.ReadString());
+                        _p_54 = new NullableDecimal(FieldType.Currency, _p_54_user = reader.ReadString());
                         break;
 					case "P_55":
-                        _p_55 = new NullableDecimal(FieldType.DECIMAL, _p_55_user = reader.ReadString());
+                        _p_55 = new NullableDecimal(FieldType.Currency, _p_55_user = reader.ReadString());
                         break;
 					case "P_56":
-                        _p_56 = new NullableDecimal(FieldType.DECIMAL, _p_56_user = reader.ReadString());
+                        _p_56 = new NullableDecimal(FieldType.Currency, _p_56_user = reader.ReadString());
                         break;
 					case "P_57":
-                        _p_57 = new NullableDecimal(FieldType.DECIMAL, reader.ReadString());
+                        _p_57 = new NullableDecimal(FieldType.Currency, reader.ReadString());
                         break;
 					case "P_57_Zaliczka":
-                        _p_57_Zaliczka = new NullableDecimal(FieldType.DECIMAL, _p_57_Zaliczka_user = reader.ReadString());
+                        _p_57_Zaliczka = new NullableDecimal(FieldType.Currency, _p_57_Zaliczka_user = reader.ReadString());
                         break;
 					case "P_58":
                         _p_58 = reader.ReadString();
@@ -1134,7 +1134,7 @@ namespace Model.Forms
                         _p_RodzajPit = PIT_40A_11A_P_RodzajPit_radio_Extension.Parse(P_RodzajPit_radio.None, reader.ReadString());
                         break;
 					case "P_Rok":
-                        _p_Rok = new NullableDateTime(reader.ReadString(), FieldType.INTEGER);
+                        _p_Rok = new NullableDateTime(reader.ReadString(), FieldType.Integer);
                         break;
 					case "P_ZrodloDanych":
                         _p_ZrodloDanych = ZrodloDanychExtension.Parse(default(Common.Forms.ZrodloDanych), reader.ReadString());
@@ -1196,7 +1196,7 @@ namespace Model.Forms
         /// Stops after reporting an unparsable year. Otherwise it requires the year to equal P_Rok
         /// exactly, so a form issued for another tax year is rejected.
         /// </summary>
-        public IEnumerable<string> P_4_Validate() { if (!string.IsNullOrEmpty(_p_4.text) && !_p_4.hasValue) { yield return $"Wpisana data nie jest poprawna. Wpisz ponownie prawidłową datę."; yield break;} if(!(P_4 == P_Rok)) { yield return $"Wpisany rok rozliczenia jest nieprawidłowy. Składając deklarację za {P_Rok.ToString(FieldType.INTEGER)} rok, formularz PIT-40A/11A powinien być wystawiony za {P_Rok.ToString(FieldType.INTEGER)}"; } }
+        public IEnumerable<string> P_4_Validate() { if (!string.IsNullOrEmpty(_p_4.text) && !_p_4.hasValue) { yield return $"Wpisana data nie jest poprawna. Wpisz ponownie prawidłową datę."; yield break;} if(!(P_4 == P_Rok)) { yield return $"Wpisany rok rozliczenia jest nieprawidłowy. Składając deklarację za {P_Rok.ToString(FieldType.Integer)} rok, formularz PIT-40A/11A powinien być wystawiony za {P_Rok.ToString(FieldType.Integer)}"; } }
         public IEnumerable<string> P_6_Validate() { if (!string.IsNullOrEmpty(P_6) && _field_p_6.MaxLength.HasValue && P_6.Length > _field_p_6.MaxLength.Value) { yield return "Pole nie może zawierać więcej niż " + _field_p_6.MaxLength.Value + " znaków"; yield break;} }
         public IEnumerable<string> P_7_Validate() { if (!string.IsNullOrEmpty(P_7) && _field_p_7.MaxLength.HasValue && P_7.Length > _field_p_7.MaxLength.Value) { yield return "Pole nie może zawierać więcej niż " + _field_p_7.MaxLength.Value + " znaków"; yield break;} }
         public IEnumerable<string> P_8_Validate() { if (!string.IsNullOrEmpty(P_8) && _field_p_8.MaxLength.HasValue && P_8.Length > _field_p_8.MaxLength.Value) { yield return "Pole nie może zawierać więcej niż " + _field_p_8.MaxLength.Value + " znaków"; yield break;} }
@@ -1252,10 +1252,10 @@ namespace Model.Forms
         /// 10,000 + 6,000 = 86,000, which exceeds 85,528, so each filled line among 46 to 49
         /// reports the same message.
         /// </summary>
-        public IEnumerable<string> P_46_Validate() { if (!string.IsNullOrEmpty(_p_46_user) && !_p_46.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if(!(P_46 >= 0)) { yield return $"Kwota powinna być większa od 0"; }if(!EMPTY(P_46) && !(P_46 + P_47 + P_48 + P_49 <= P_46_49_zwolnione_limit)) { yield return $"Suma przychodów zwolnionych z podatku, wykazana w polach 46, 47, 48 oraz 49 nie może przekroczyć limitu {(0+P_46_49_zwolnione_limit).ToString(FieldType.AMOUNT)} zł"; }if(P_RodzajPit != P_RodzajPit_radio.PIT11A && !EMPTY(P_46)) { yield return $"Wybierając rozliczenie PIT-40A, nie należy uzupełniać pola 46"; } }
-        public IEnumerable<string> P_47_Validate() { if (!string.IsNullOrEmpty(_p_47_user) && !_p_47.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if(!(P_47 >= 0)) { yield return $"Kwota powinna być większa od 0"; }if(!EMPTY(P_47) && !(P_46 + P_47 + P_48 + P_49 <= P_46_49_zwolnione_limit)) { yield return $"Suma przychodów zwolnionych z podatku, wykazana w polach 46, 47, 48 oraz 49 nie może przekroczyć limitu {(0+P_46_49_zwolnione_limit).ToString(FieldType.AMOUNT)} zł"; }if(P_RodzajPit != P_RodzajPit_radio.PIT11A && !EMPTY(P_47)) { yield return $"Wybierając rozliczenie PIT-40A, nie należy uzupełniać pola 47"; } }
-        public IEnumerable<string> P_48_Validate() { if (!string.IsNullOrEmpty(_p_48_user) && !_p_48.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if(!(P_48 >= 0)) { yield return $"Kwota powinna być większa od 0"; }if(!EMPTY(P_48) && !(P_46 + P_47 + P_48 + P_49 <= P_46_49_zwolnione_limit)) { yield return $"Suma przychodów zwolnionych z podatku, wykazana w polach 46, 47, 48 oraz 49 nie może przekroczyć limitu {(0+P_46_49_zwolnione_limit).ToString(FieldType.AMOUNT)} zł"; }if(P_RodzajPit != P_RodzajPit_radio.PIT11A && !EMPTY(P_48)) { yield return $"Wybierając rozliczenie PIT-40A, nie należy uzupełniać pola 48"; } }
-        public IEnumerable<string> P_49_Validate() { if (!string.IsNullOrEmpty(_p_49_user) && !_p_49.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if(!(P_49 >= 0)) { yield return $"Kwota powinna być większa od 0"; }if(!EMPTY(P_49) && !(P_46 + P_47 + P_48 + P_49 <= P_46_49_zwolnione_limit)) { yield return $"Suma przychodów zwolnionych z podatku, wykazana w polach 46, 47, 48 oraz 49 nie może przekroczyć limitu {(0+P_46_49_zwolnione_limit).ToString(FieldType.AMOUNT)} zł"; }if(P_RodzajPit != P_RodzajPit_radio.PIT11A && !EMPTY(P_49)) { yield return $"Wybierając rozliczenie PIT-40A, nie należy uzupełniać pola 49"; } }
+        public IEnumerable<string> P_46_Validate() { if (!string.IsNullOrEmpty(_p_46_user) && !_p_46.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if(!(P_46 >= 0)) { yield return $"Kwota powinna być większa od 0"; }if(!EMPTY(P_46) && !(P_46 + P_47 + P_48 + P_49 <= P_46_49_zwolnione_limit)) { yield return $"Suma przychodów zwolnionych z podatku, wykazana w polach 46, 47, 48 oraz 49 nie może przekroczyć limitu {(0+P_46_49_zwolnione_limit).ToString(FieldType.Currency)} zł"; }if(P_RodzajPit != P_RodzajPit_radio.PIT11A && !EMPTY(P_46)) { yield return $"Wybierając rozliczenie PIT-40A, nie należy uzupełniać pola 46"; } }
+        public IEnumerable<string> P_47_Validate() { if (!string.IsNullOrEmpty(_p_47_user) && !_p_47.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if(!(P_47 >= 0)) { yield return $"Kwota powinna być większa od 0"; }if(!EMPTY(P_47) && !(P_46 + P_47 + P_48 + P_49 <= P_46_49_zwolnione_limit)) { yield return $"Suma przychodów zwolnionych z podatku, wykazana w polach 46, 47, 48 oraz 49 nie może przekroczyć limitu {(0+P_46_49_zwolnione_limit).ToString(FieldType.Currency)} zł"; }if(P_RodzajPit != P_RodzajPit_radio.PIT11A && !EMPTY(P_47)) { yield return $"Wybierając rozliczenie PIT-40A, nie należy uzupełniać pola 47"; } }
+        public IEnumerable<string> P_48_Validate() { if (!string.IsNullOrEmpty(_p_48_user) && !_p_48.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if(!(P_48 >= 0)) { yield return $"Kwota powinna być większa od 0"; }if(!EMPTY(P_48) && !(P_46 + P_47 + P_48 + P_49 <= P_46_49_zwolnione_limit)) { yield return $"Suma przychodów zwolnionych z podatku, wykazana w polach 46, 47, 48 oraz 49 nie może przekroczyć limitu {(0+P_46_49_zwolnione_limit).ToString(FieldType.Currency)} zł"; }if(P_RodzajPit != P_RodzajPit_radio.PIT11A && !EMPTY(P_48)) { yield return $"Wybierając rozliczenie PIT-40A, nie należy uzupełniać pola 48"; } }
+        public IEnumerable<string> P_49_Validate() { if (!string.IsNullOrEmpty(_p_49_user) && !_p_49.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if(!(P_49 >= 0)) { yield return $"Kwota powinna być większa od 0"; }if(!EMPTY(P_49) && !(P_46 + P_47 + P_48 + P_49 <= P_46_49_zwolnione_limit)) { yield return $"Suma przychodów zwolnionych z podatku, wykazana w polach 46, 47, 48 oraz 49 nie może przekroczyć limitu {(0+P_46_49_zwolnione_limit).ToString(FieldType.Currency)} zł"; }if(P_RodzajPit != P_RodzajPit_radio.PIT11A && !EMPTY(P_49)) { yield return $"Wybierając rozliczenie PIT-40A, nie należy uzupełniać pola 49"; } }
         public IEnumerable<string> P_50_Validate() { if (!string.IsNullOrEmpty(_p_50_user) && !_p_50.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if(!(P_50 >= 0)) { yield return $"Kwota powinna być większa od 0"; } }
         public IEnumerable<string> P_51_Validate() { if (!string.IsNullOrEmpty(_p_51_user) && !_p_51.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if(!(P_51 >= 0)) { yield return $"Kwota powinna być większa od 0"; } }
         public IEnumerable<string> P_52_Validate() { if (!string.IsNullOrEmpty(_p_52_user) && !_p_52.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if(!(P_52 >= 0)) { yield return $"Kwota powinna być większa od 0"; } }
@@ -1265,17 +1265,17 @@ namespace Model.Forms
         /// An entered line 54 must equal MAX(P_36 − P_51, 0). For example, with 36 = 1,000 and 51 =
         /// 3,000, only 0 is accepted.
         /// </summary>
-        public IEnumerable<string> P_54_Validate() { if (!string.IsNullOrEmpty(_p_54_user) && !_p_54.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if (_p_54.hasValue && _p_54 != new NullableDecimal(FieldType.DECIMAL, MAX(P_36 - P_51, 0))) { yield return $"Pole 54 liczy się samo w oparciu o dane wpisane w pola 36, 51. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }}
+        public IEnumerable<string> P_54_Validate() { if (!string.IsNullOrEmpty(_p_54_user) && !_p_54.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if (_p_54.hasValue && _p_54 != new NullableDecimal(FieldType.Currency, MAX(P_36 - P_51, 0))) { yield return $"Pole 54 liczy się samo w oparciu o dane wpisane w pola 36, 51. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }}
         public IEnumerable<string> P_55_Validate() { if (!string.IsNullOrEmpty(_p_55_user) && !_p_55.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if(!(P_55 >= 0)) { yield return $"Kwota powinna być większa od 0"; } }
         /// <summary>
         /// An entered line 56 must match the same MAX(P_55 − P_37_Zaliczka) used by the getter.
         /// </summary>
-        public IEnumerable<string> P_56_Validate() { if (!string.IsNullOrEmpty(_p_56_user) && !_p_56.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if (_p_56.hasValue) { if (_p_56 != new NullableDecimal(FieldType.DECIMAL, MAX(P_55 - P_37_Zaliczka))) { yield return $"Pole 56 liczy się samo w oparciu o dane wpisane w pola 37.Zaliczka, 55. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }} }
+        public IEnumerable<string> P_56_Validate() { if (!string.IsNullOrEmpty(_p_56_user) && !_p_56.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if (_p_56.hasValue) { if (_p_56 != new NullableDecimal(FieldType.Currency, MAX(P_55 - P_37_Zaliczka))) { yield return $"Pole 56 liczy się samo w oparciu o dane wpisane w pola 37.Zaliczka, 55. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }} }
         /// <summary>
         /// An entered 57_Zaliczka must equal 37_Zaliczka + P_56. P_56 here may itself be a user
         /// override.
         /// </summary>
-        public IEnumerable<string> P_57_Zaliczka_Validate() { if (!string.IsNullOrEmpty(_p_57_Zaliczka_user) && !_p_57_Zaliczka.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if (_p_57_Zaliczka.hasValue && _p_57_Zaliczka != new NullableDecimal(FieldType.DECIMAL, P_37_Zaliczka + P_56)) { yield return $"Pole 57.Zaliczka liczy się samo w oparciu o dane wpisane w pola 37.Zaliczka, 56. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }}
+        public IEnumerable<string> P_57_Zaliczka_Validate() { if (!string.IsNullOrEmpty(_p_57_Zaliczka_user) && !_p_57_Zaliczka.hasValue) { yield return $"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break;} if (_p_57_Zaliczka.hasValue && _p_57_Zaliczka != new NullableDecimal(FieldType.Currency, P_37_Zaliczka + P_56)) { yield return $"Pole 57.Zaliczka liczy się samo w oparciu o dane wpisane w pola 37.Zaliczka, 56. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }}
         public IEnumerable<string> P_58_Validate() { if (!string.IsNullOrEmpty(P_58) && _field_p_58.MaxLength.HasValue && P_58.Length > _field_p_58.MaxLength.Value) { yield return "Pole nie może zawierać więcej niż " + _field_p_58.MaxLength.Value + " znaków"; yield break;} }
         public IEnumerable<string> P_RodzajPitHidden_Validate() { if (!string.IsNullOrEmpty(P_RodzajPitHidden) && _field_p_RodzajPitHidden.MaxLength.HasValue && P_RodzajPitHidden.Length > _field_p_RodzajPitHidden.MaxLength.Value) { yield return "Pole nie może zawierać więcej niż " + _field_p_RodzajPitHidden.MaxLength.Value + " znaków"; yield break;} }
         /// <summary>

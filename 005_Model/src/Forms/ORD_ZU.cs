@@ -115,14 +115,14 @@ namespace Model.Forms
         {
             // Returns null when the spouse has neither PESEL nor NIP selected, which leaves the
             // spouse identifier blank.
-            get { return IIF(_parent.MalzonekCheck == MalzonekCheck.PESEL, _parent.MalzonekPESEL, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, _parent.MalzonekNIP, null)); }
+            get { return IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, _parent.MalzonekPESEL, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, _parent.MalzonekNIP, null)); }
         }
 
         public override ORD_ZU.P_2_s_radio P_2_s
         {
             // Mirrors P_2 with the radio values swapped: PESEL maps to NIP, NIP to Pesel, anything
             // else to None.
-            get { return IIF(_parent.MalzonekCheck == MalzonekCheck.PESEL, P_2_s_radio.NIP, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_2_s_radio.Pesel, P_2_s_radio.None)); }
+            get { return IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, P_2_s_radio.NIP, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_2_s_radio.Pesel, P_2_s_radio.None)); }
         }
 
         public override string P_3
@@ -136,7 +136,7 @@ namespace Model.Forms
         {
             // Cached under key 0 after the first read; ClearCache must be called when the parent
             // changes or the stale sum stays. Only the term for the parent's own type contributes.
-            get { return _internalCache.ContainsKey(0) ? _internalCache[0] : (_internalCache[0] = new Common.Forms.NullableDecimal(FieldType.NullableDecimal, ParentAs<PIT_37_dummy,Common.Forms.NullableDecimal>(p => p.P_4) + ParentAs<PIT_36_dummy,Common.Forms.NullableDecimal>(p => p.P_4) + ParentAs<PIT_36L_dummy,Common.Forms.NullableDecimal>(p => p.P_3) + ParentAs<PIT_38_dummy,Common.Forms.NullableDecimal>(p => p.P_3) + ParentAs<PIT_39_dummy,Common.Forms.NullableDecimal>(p => p.P_3) + ParentAs<PIT_28_dummy,Common.Forms.NullableDecimal>(p => p.P_3))); }
+            get { return _internalCache.ContainsKey(0) ? _internalCache[0] : (_internalCache[0] = new Common.Forms.NullableDecimal(FieldType.GenericNumber, ParentAs<PIT_37_dummy,Common.Forms.NullableDecimal>(p => p.P_4) + ParentAs<PIT_36_dummy,Common.Forms.NullableDecimal>(p => p.P_4) + ParentAs<PIT_36L_dummy,Common.Forms.NullableDecimal>(p => p.P_3) + ParentAs<PIT_38_dummy,Common.Forms.NullableDecimal>(p => p.P_3) + ParentAs<PIT_39_dummy,Common.Forms.NullableDecimal>(p => p.P_3) + ParentAs<PIT_28_dummy,Common.Forms.NullableDecimal>(p => p.P_3))); }
         }
 
         public override string P_5
@@ -194,23 +194,23 @@ namespace Model.Forms
         {
             // Positions and flags are shared by every instance because the fields are static and
             // built once per type.
-            _field_p_1 = new FieldDisplay("1", FieldType.NipPesel).Position(36, 61, 480, 18).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetSubWizardField(true);
+            _field_p_1 = new FieldDisplay("1", FieldType.Nip).Position(36, 61, 480, 18).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
             _field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.Radio).Position(50, 49, 130, 12).SetSubWizardField(true);
             _field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.Radio).Position(187, 48, 65, 12).SetSubWizardField(true);
-            _field_p_2 = new FieldDisplay("2", FieldType.NipPesel).Position(36, 94, 480, 18).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetSubWizardField(true);
+            _field_p_2 = new FieldDisplay("2", FieldType.Nip).Position(36, 94, 480, 18).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
             _field_p_2_s_NIP = new FieldDisplay("2_s:NIP", FieldType.Radio).Position(51, 81, 130, 12).SetSubWizardField(true);
             _field_p_2_s_Pesel = new FieldDisplay("2_s:Pesel", FieldType.Radio).Position(187, 81, 65, 12).SetSubWizardField(true);
-            _field_p_3 = new FieldDisplay("3", FieldType.Text).Position(518, 47, 176, 64).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetReadOnly(true);
-            _field_p_4 = new FieldDisplay("4", FieldType.NullableDecimal).Position(695, 47, 68, 64).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetReadOnly(true);
-            _field_p_5 = new FieldDisplay("5", FieldType.Text).Position(64, 271, 354, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_6 = new FieldDisplay("6", FieldType.Text).Position(419, 271, 343, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_7 = new FieldDisplay("7", FieldType.Date_dd_mm_yyyy).Position(64, 303, 354, 32).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetSubWizardField(true);
-            _field_p_8 = new FieldDisplay("8", FieldType.Regon).Position(419, 303, 343, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right);
-            _field_p_9 = new FieldDisplay("9", FieldType.Text).Position(64, 368, 354, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_10 = new FieldDisplay("10", FieldType.Text).Position(419, 368, 343, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_11 = new FieldDisplay("11", FieldType.Date_dd_mm_yyyy).Position(64, 400, 354, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetSubWizardField(true);
-            _field_p_12 = new FieldDisplay("12", FieldType.Regon).Position(419, 401, 343, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right);
-            _field_p_13 = new FieldDisplay("13", FieldType.FreeText).Position(64, 478, 699, 579).Alignment(VerticalAlignment.Top, HorizontalAlignment.Right);
+            _field_p_3 = new FieldDisplay("3", FieldType.GenericText).Position(518, 47, 176, 64).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetReadOnly(true);
+            _field_p_4 = new FieldDisplay("4", FieldType.GenericNumber).Position(695, 47, 68, 64).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetReadOnly(true);
+            _field_p_5 = new FieldDisplay("5", FieldType.GenericText).Position(64, 271, 354, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
+            _field_p_6 = new FieldDisplay("6", FieldType.GenericText).Position(419, 271, 343, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
+            _field_p_7 = new FieldDisplay("7", FieldType.Date_dd_mm_yyyy).Position(64, 303, 354, 32).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
+            _field_p_8 = new FieldDisplay("8", FieldType.Regon).Position(419, 303, 343, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
+            _field_p_9 = new FieldDisplay("9", FieldType.GenericText).Position(64, 368, 354, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
+            _field_p_10 = new FieldDisplay("10", FieldType.GenericText).Position(419, 368, 343, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
+            _field_p_11 = new FieldDisplay("11", FieldType.Date_dd_mm_yyyy).Position(64, 400, 354, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
+            _field_p_12 = new FieldDisplay("12", FieldType.Regon).Position(419, 401, 343, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
+            _field_p_13 = new FieldDisplay("13", FieldType.TextMultiline).Position(64, 478, 699, 579).Alignment(VerticalAlignment.Top, HorizontalAlignment.Right);
             // Must run after the field objects above exist, since it mutates _field_p_13.
             ApplyXsdConstraints();
         }

@@ -151,8 +151,8 @@ namespace Model.Forms
                 : 0;
             // A count of zero is stored as an empty field, not as 0.
             return miesiace != 0
-                ? new NullableDecimal(FieldType.Int, miesiace)
-                : new NullableDecimal(FieldType.Int, string.Empty);
+                ? new NullableDecimal(FieldType.Integer, miesiace)
+                : new NullableDecimal(FieldType.Integer, string.Empty);
         }
 
         public NullableDecimal MelsarelOdliczenie => Odliczenie(@this => @this.Melsarel(), calyRok => calyRok.Melsarel(),
@@ -355,7 +355,7 @@ namespace Model.Forms
                     case "Niepelnosprawne": Niepelnosprawne = true; break;
                     case "Nauka": Nauka = true; break;
                     case "NaukaKoniec": NaukaKoniec = true; break;
-                    case "NaukaMiesiac_user": NaukaMiesiac = new NullableDecimal(FieldType.Int, NaukaMiesiac_user = reader.ReadString()); break;
+                    case "NaukaMiesiac_user": NaukaMiesiac = new NullableDecimal(FieldType.Integer, NaukaMiesiac_user = reader.ReadString()); break;
                     case "Recznie": Recznie = true; break;
                     case "MelsarelCalyRok": MelsarelCalyRok = true; break;
                     case "MalzonekCalyRok": MalzonekCalyRok = true; break;

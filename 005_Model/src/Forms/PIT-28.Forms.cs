@@ -8,7 +8,7 @@ public partial class PIT_28 : PIT_28_dummy
         // A typed or entered value in _p_232 wins over the computed one; only the computed value
         // is cached. The base is P_230 minus P_231, floored at zero before rounding, so 1200 and
         // 1500 give 0 rather than -300.
-        get => _internalCache.ContainsKey(236) ? _internalCache[236] : _p_232.hasValue || !string.IsNullOrEmpty(_p_232.text) ? _p_232 : (_internalCache[236] = new NullableDecimal(FieldType.Number, APit.ROUND(APit.MAX(P_230 - P_231, 0m), 0m)));
+        get => _internalCache.ContainsKey(236) ? _internalCache[236] : _p_232.hasValue || !string.IsNullOrEmpty(_p_232.text) ? _p_232 : (_internalCache[236] = new NullableDecimal(FieldType.GenericNumber, APit.ROUND(APit.MAX(P_230 - P_231, 0m), 0m)));
         set => _p_232 = value; 
     }
     public override NullableDateTime P_233 { get => _p_233; set => _p_233 = value; }
@@ -18,7 +18,7 @@ public partial class PIT_28 : PIT_28_dummy
     /// With P_236_SamOblicze set, the entered total P_236_Recznie replaces the sum of P_239 through
     /// P_250. Cache key 237 sits one above the field number, as every key in this file does.
     /// </summary>
-    public override NullableDecimal P_236 => _internalCache.ContainsKey(237) ? _internalCache[237] : (_internalCache[237] = new NullableDecimal(FieldType.Number, APit.IIF(P_236_SamOblicze, P_236_Recznie, P_239 + P_240 + P_241 + P_242 + P_243 + P_244 + P_245 + P_246 + P_247 + P_248 + P_249 + P_250)));
+    public override NullableDecimal P_236 => _internalCache.ContainsKey(237) ? _internalCache[237] : (_internalCache[237] = new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_236_SamOblicze, P_236_Recznie, P_239 + P_240 + P_241 + P_242 + P_243 + P_244 + P_245 + P_246 + P_247 + P_248 + P_249 + P_250)));
     public override NullableDecimal P_236_Recznie { get => _p_236_Recznie; set => _p_236_Recznie = value; }
     public override bool P_236_SamOblicze { get => _p_236_SamOblicze; set => _p_236_SamOblicze = value; }
     public override NullableDecimal Doplata => P_237;
@@ -26,28 +26,28 @@ public partial class PIT_28 : PIT_28_dummy
         // P_237 is filled only when the user supplies the amount (P_237_SamOblicze) or when P_235
         // is Option_3. Any other choice yields null, not zero, so the field stays empty on the
         // form.
-        get => _internalCache.ContainsKey(238) ? _internalCache[238] : _p_237.hasValue || !string.IsNullOrEmpty(_p_237.text) ? _p_237 : (_internalCache[238] = new NullableDecimal(FieldType.Number, APit.MAX((NullableDecimal?)null, APit.IIF(P_237_SamOblicze, P_237_DoZaplaty, APit.IIF(P_235 == P_235_radio.Option_3, P_237_3, (NullableDecimal?)null)))));
+        get => _internalCache.ContainsKey(238) ? _internalCache[238] : _p_237.hasValue || !string.IsNullOrEmpty(_p_237.text) ? _p_237 : (_internalCache[238] = new NullableDecimal(FieldType.GenericNumber, APit.MAX((NullableDecimal?)null, APit.IIF(P_237_SamOblicze, P_237_DoZaplaty, APit.IIF(P_235 == P_235_radio.Option_3, P_237_3, (NullableDecimal?)null)))));
         set => _p_237 = value; 
     }
     /// <summary>
     /// P_237_3 is the amount due: P_232 plus P_234 minus P_236. For example, 5000 + 200 - 4800
     /// gives 400. P_238_3 is the mirror image, so at most one of the two is positive.
     /// </summary>
-    public override NullableDecimal P_237_3 => _internalCache.ContainsKey(239) ? _internalCache[239] : (_internalCache[239] = new NullableDecimal(FieldType.Number, APit.MAX((NullableDecimal?)null, P_232 + P_234 - P_236)));
+    public override NullableDecimal P_237_3 => _internalCache.ContainsKey(239) ? _internalCache[239] : (_internalCache[239] = new NullableDecimal(FieldType.GenericNumber, APit.MAX((NullableDecimal?)null, P_232 + P_234 - P_236)));
     public override NullableDecimal P_237_DoZaplaty { get => _p_237_DoZaplaty; set => _p_237_DoZaplaty = value; }
     public override bool P_237_SamOblicze { get => _p_237_SamOblicze; set => _p_237_SamOblicze = value; }
     public override NullableDecimal Zwrot => P_238;
     public override NullableDecimal P_238 { 
         // Once P_237 is non-empty the lower bound is 0, so this field shows 0 beside an amount
         // due. Otherwise the bound is null and the field can stay empty.
-        get => _internalCache.ContainsKey(240) ? _internalCache[240] : _p_238.hasValue || !string.IsNullOrEmpty(_p_238.text) ? _p_238 : (_internalCache[240] = new NullableDecimal(FieldType.Number, APit.MAX(APit.IIF(APit.EMPTY(P_237), 0m, (NullableDecimal?)null), APit.IIF(P_237_SamOblicze, P_238_Nadplata, APit.IIF(P_235 == P_235_radio.Option_3, P_238_3, (NullableDecimal?)null)))));
+        get => _internalCache.ContainsKey(240) ? _internalCache[240] : _p_238.hasValue || !string.IsNullOrEmpty(_p_238.text) ? _p_238 : (_internalCache[240] = new NullableDecimal(FieldType.GenericNumber, APit.MAX(APit.IIF(APit.EMPTY(P_237), 0m, (NullableDecimal?)null), APit.IIF(P_237_SamOblicze, P_238_Nadplata, APit.IIF(P_235 == P_235_radio.Option_3, P_238_3, (NullableDecimal?)null)))));
         set => _p_238 = value; 
     }
     /// <summary>
     /// P_238_3 is the overpayment, the reverse difference of P_237_3. For example, 4800 - 5200
     /// gives -400, which is never shown because P_238 only reads it under Option_3.
     /// </summary>
-    public override NullableDecimal P_238_3 => _internalCache.ContainsKey(241) ? _internalCache[241] : (_internalCache[241] = new NullableDecimal(FieldType.Number, APit.MAX((NullableDecimal?)null, P_236 - (P_232 + P_234))));
+    public override NullableDecimal P_238_3 => _internalCache.ContainsKey(241) ? _internalCache[241] : (_internalCache[241] = new NullableDecimal(FieldType.GenericNumber, APit.MAX((NullableDecimal?)null, P_236 - (P_232 + P_234))));
     public override NullableDecimal P_238_Nadplata { get => _p_238_Nadplata; set => _p_238_Nadplata = value; }
     public override NullableDecimal P_239 { get => _p_239; set => _p_239 = value; }
     public override NullableDecimal P_240 { get => _p_240; set => _p_240 = value; }
@@ -76,7 +76,7 @@ public partial class PIT_28 : PIT_28_dummy
     /// Adding a null when MelsarelPrzychod is empty blanks the field, which in turn blanks P_253,
     /// P_255 and P_256.
     /// </summary>
-    public override NullableDecimal P_254 => _internalCache.ContainsKey(242) ? _internalCache[242] : (_internalCache[242] = new NullableDecimal(FieldType.Text, APit.MAX((NullableDecimal?)null, APit.FLOOR(P_232 * (NullableDecimal)0.015m, 1m)) + APit.IIF(!APit.EMPTY(MelsarelPrzychod), 0m, (NullableDecimal?)null)));
+    public override NullableDecimal P_254 => _internalCache.ContainsKey(242) ? _internalCache[242] : (_internalCache[242] = new NullableDecimal(FieldType.GenericText, APit.MAX((NullableDecimal?)null, APit.FLOOR(P_232 * (NullableDecimal)0.015m, 1m)) + APit.IIF(!APit.EMPTY(MelsarelPrzychod), 0m, (NullableDecimal?)null)));
     /// <summary>
     /// A zero allocation prefixes the purpose text with "0.". An empty P_254 hides the text
     /// altogether.
@@ -91,15 +91,15 @@ public partial class PIT_28 : PIT_28_dummy
     public override string P_257 { get => _p_257; set => _p_257 = value; }
     public override string MelsarelEmail { get => P_258; set => P_258 = value; }
     public override string P_258 { get => _p_258; set => _p_258 = value; }
-    public override NullableDecimal P_259 => _internalCache.ContainsKey(243) ? _internalCache[243] : (_internalCache[243] = new NullableDecimal(FieldType.Number, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_O_dummy>(_PIT_O))));
-    public override NullableDecimal P_260 => _internalCache.ContainsKey(244) ? _internalCache[244] : (_internalCache[244] = new NullableDecimal(FieldType.Number, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_D_dummy>(_PIT_D))));
-    public override NullableDecimal P_261 => _internalCache.ContainsKey(245) ? _internalCache[245] : (_internalCache[245] = new NullableDecimal(FieldType.Number, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_2K_dummy>(_PIT_2K))));
-    public override NullableDecimal P_262 => _internalCache.ContainsKey(246) ? _internalCache[246] : (_internalCache[246] = new NullableDecimal(FieldType.Number, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_28B_dummy>(_PIT_28B))));
+    public override NullableDecimal P_259 => _internalCache.ContainsKey(243) ? _internalCache[243] : (_internalCache[243] = new NullableDecimal(FieldType.GenericNumber, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_O_dummy>(_PIT_O))));
+    public override NullableDecimal P_260 => _internalCache.ContainsKey(244) ? _internalCache[244] : (_internalCache[244] = new NullableDecimal(FieldType.GenericNumber, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_D_dummy>(_PIT_D))));
+    public override NullableDecimal P_261 => _internalCache.ContainsKey(245) ? _internalCache[245] : (_internalCache[245] = new NullableDecimal(FieldType.GenericNumber, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_2K_dummy>(_PIT_2K))));
+    public override NullableDecimal P_262 => _internalCache.ContainsKey(246) ? _internalCache[246] : (_internalCache[246] = new NullableDecimal(FieldType.GenericNumber, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_28B_dummy>(_PIT_28B))));
     /// <summary>
     /// 1 takes precedence over 2 when both flags are true. Neither flag gives null, leaving the
     /// field empty.
     /// </summary>
-    public override NullableDecimal P_263 => _internalCache.ContainsKey(247) ? _internalCache[247] : (_internalCache[247] = new NullableDecimal(FieldType.Number, APit.IIF(P_263_1, 1m, APit.IIF(P_263_2, 2m, (NullableDecimal?)null))));
+    public override NullableDecimal P_263 => _internalCache.ContainsKey(247) ? _internalCache[247] : (_internalCache[247] = new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_263_1, 1m, APit.IIF(P_263_2, 2m, (NullableDecimal?)null))));
     /// <summary>
     /// Manual flags override the automatic choice. When either "Inne" flag is set, only those flags
     /// decide. Otherwise the choice follows which companion return carries an attachment _PIT_D.
@@ -116,7 +116,7 @@ public partial class PIT_28 : PIT_28_dummy
     /// <summary>
     /// Codes are tested in order 1, 2, 3, and the first true one wins.
     /// </summary>
-    public override NullableDecimal P_264 => _internalCache.ContainsKey(248) ? _internalCache[248] : (_internalCache[248] = new NullableDecimal(FieldType.Number, APit.IIF(P_264_1, 1m, APit.IIF(P_264_2, 2m, APit.IIF(P_264_3, 3m, (NullableDecimal?)null)))));
+    public override NullableDecimal P_264 => _internalCache.ContainsKey(248) ? _internalCache[248] : (_internalCache[248] = new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_264_1, 1m, APit.IIF(P_264_2, 2m, APit.IIF(P_264_3, 3m, (NullableDecimal?)null)))));
     public override bool P_264_1 => APit.IIF(P_263_MelsarelInne || P_263_MalzonekInne, P_264_PitDw == EdytorPITD.D, !_PIT_D.Exists && (_form._PIT_28[0]._PIT_D.Exists || _form._PIT_28[1]._PIT_D.Exists));
     public override bool P_264_2 => APit.IIF(P_263_MelsarelInne || P_263_MalzonekInne, P_264_PitDw == EdytorPITD.D_W, _form._PIT_36._PIT_D.Exists);
     public override bool P_264_3 => APit.IIF(P_263_MelsarelInne || P_263_MalzonekInne, P_264_PitDw == EdytorPITD.D_Malzonek, _form._PIT_37._PIT_D.Exists);

@@ -57,7 +57,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																																			if (_p_399.hasValue && (_p_399 != new NullableDecimal(FieldType.F14, P_368 + P_369 + P_370 + P_371 + P_372 + P_373 + P_393 + P_394 + P_395 + P_396 + P_397 + P_398)))
+																																			if (_p_399.hasValue && (_p_399 != new NullableDecimal(FieldType.Currency, P_368 + P_369 + P_370 + P_371 + P_372 + P_373 + P_393 + P_394 + P_395 + P_396 + P_397 + P_398)))
 			{
 				yield return "Pole 399 liczy się samo w oparciu o dane wpisane w pola 368, 369, 370, 371, 372, 373, 393, 394, 395, 396, 397, 398. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 
@@ -162,7 +162,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																																			if (_p_406.hasValue && (_p_406 != new NullableDecimal(FieldType.F14, P_374 + P_375 + P_376 + P_377 + P_378 + P_379 + P_400 + P_401 + P_402 + P_403 + P_404 + P_405)))
+																																			if (_p_406.hasValue && (_p_406 != new NullableDecimal(FieldType.Currency, P_374 + P_375 + P_376 + P_377 + P_378 + P_379 + P_400 + P_401 + P_402 + P_403 + P_404 + P_405)))
 			{
 				yield return "Pole 406 liczy się samo w oparciu o dane wpisane w pola 374, 375, 376, 377, 378, 379, 400, 401, 402, 403, 404, 405. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 
@@ -177,7 +177,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																											if (_p_407.hasValue && (_p_407 != new NullableDecimal(FieldType.F14, IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięcznie, P_407dg) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięcznie, P_407dspr))))
+																											if (_p_407.hasValue && (_p_407 != new NullableDecimal(FieldType.Currency, IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_407dg) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_407dspr))))
 			{
 				yield return "Wpisana wartość jest inna niż wyliczona";
 
@@ -222,7 +222,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																											if (_p_408.hasValue && (_p_408 != new NullableDecimal(FieldType.F14, IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięcznie, P_408dg) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięcznie, P_408dspr))))
+																											if (_p_408.hasValue && (_p_408 != new NullableDecimal(FieldType.Currency, IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_408dg) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_408dspr))))
 			{
 				yield return "Wpisana wartość jest inna niż wyliczona";
 
@@ -267,7 +267,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-											if (_p_409.hasValue && (_p_409 != new NullableDecimal(FieldType.F14, P_409dg + P_409dspr)))
+											if (_p_409.hasValue && (_p_409 != new NullableDecimal(FieldType.Currency, P_409dg + P_409dspr)))
 			{
 				yield return "Wpisana wartość jest inna niż wyliczona";
 
@@ -312,7 +312,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																											if (_p_410.hasValue && (_p_410 != new NullableDecimal(FieldType.F14, IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięcznie, P_410dg) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięcznie, P_410dspr))))
+																											if (_p_410.hasValue && (_p_410 != new NullableDecimal(FieldType.Currency, IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_410dg) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_410dspr))))
 			{
 				yield return "Wpisana wartość jest inna niż wyliczona";
 
@@ -357,7 +357,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																											if (_p_411.hasValue && (_p_411 != new NullableDecimal(FieldType.F14, IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięcznie, P_411dg) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięcznie, P_411dspr))))
+																											if (_p_411.hasValue && (_p_411 != new NullableDecimal(FieldType.Currency, IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_411dg) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_411dspr))))
 			{
 				yield return "Wpisana wartość jest inna niż wyliczona";
 
@@ -402,7 +402,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-											if (_p_412.hasValue && (_p_412 != new NullableDecimal(FieldType.F14, P_412dg + P_412dspr)))
+											if (_p_412.hasValue && (_p_412 != new NullableDecimal(FieldType.Currency, P_412dg + P_412dspr)))
 			{
 				yield return "Wpisana wartość jest inna niż wyliczona";
 
@@ -447,7 +447,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-											if (_p_413.hasValue && (_p_413 != new NullableDecimal(FieldType.F14, P_413dg + P_413dspr)))
+											if (_p_413.hasValue && (_p_413 != new NullableDecimal(FieldType.Currency, P_413dg + P_413dspr)))
 			{
 				yield return "Wpisana wartość jest inna niż wyliczona";
 
@@ -462,7 +462,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																											if (_p_413dg.hasValue && (_p_413dg != new NullableDecimal(FieldType.F14, IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięcznie, P_380dg) + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięcznie, P_381dg) + P_382dg + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięcznie, P_383dg) + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięcznie, P_384dg) + P_385dg + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięcznie, P_407dg) + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięcznie, P_408dg) + P_409dg + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięcznie, P_410dg) + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięcznie, P_411dg) + P_412dg)))
+																											if (_p_413dg.hasValue && (_p_413dg != new NullableDecimal(FieldType.Currency, IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_380dg) + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_381dg) + P_382dg + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_383dg) + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_384dg) + P_385dg + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_407dg) + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_408dg) + P_409dg + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_410dg) + IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_411dg) + P_412dg)))
 			{
 				yield return "Wpisana wartość jest inna niż wyliczona";
 
@@ -477,7 +477,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-											if (_p_413dspr.hasValue && (_p_413dspr != new NullableDecimal(FieldType.F14, IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięcznie, P_380dspr) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięcznie, P_381dspr) + P_382dspr + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięcznie, P_383dspr) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięcznie, P_384dspr) + P_385dspr + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięcznie, P_407dspr) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięcznie, P_408dspr) + P_409dspr + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięcznie, P_410dspr) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięcznie, P_411dspr) + P_412dspr)))
+											if (_p_413dspr.hasValue && (_p_413dspr != new NullableDecimal(FieldType.Currency, IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_380dspr) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_381dspr) + P_382dspr + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_383dspr) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_384dspr) + P_385dspr + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_407dspr) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_408dspr) + P_409dspr + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_410dspr) + IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_411dspr) + P_412dspr)))
 			{
 				yield return "Wpisana wartość jest inna niż wyliczona";
 
@@ -492,7 +492,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																													if (_p_414.hasValue && (_p_414 != new NullableDecimal(FieldType.F12, IIF(P_416_Dodatek > 0 || P_417_Dodatek > 0, MAX(default(NullableDecimal?), P_414_SpolZdrow - P_414_SpolZdrowInne)))))
+																													if (_p_414.hasValue && (_p_414 != new NullableDecimal(FieldType.Currency, IIF(P_416_Dodatek > 0 || P_417_Dodatek > 0, MAX(default(NullableDecimal?), P_414_SpolZdrow - P_414_SpolZdrowInne)))))
 			{
 				yield return "Pole 414 liczy się samo w oparciu o dane wpisane w PIT/O (pola 4, 50, 51, E.1.7, E.1.8, E.2.7, E.2.8, E.3.7, E.3.8, E.4.7, E.4.8, E.5.7, E.5.8, E.6.7, E.6.8, E.7.7, E.7.8, E.8.7, E.8.8). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
 
@@ -567,7 +567,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																													if (_p_415.hasValue && (_p_415 != new NullableDecimal(FieldType.F12, IIF(P_416_Dodatek > 0 || P_417_Dodatek > 0, MAX(default(NullableDecimal?), IIF(P_415_CzyWspolnie, P_415_SpolZdrow - P_415_SpolZdrowInne, P_415_SkladkiM))))))
+																													if (_p_415.hasValue && (_p_415 != new NullableDecimal(FieldType.Currency, IIF(P_416_Dodatek > 0 || P_417_Dodatek > 0, MAX(default(NullableDecimal?), IIF(P_415_CzyWspolnie, P_415_SpolZdrow - P_415_SpolZdrowInne, P_415_SkladkiM))))))
 			{
 				yield return "Pole 415 liczy się samo w oparciu o dane wpisane w pole 6 oraz formularz PIT/O (pola 4, 50, 51, E.1.7, E.1.8, E.2.7, E.2.8, E.3.7, E.3.8, E.4.7, E.4.8, E.5.7, E.5.8, E.6.7, E.6.8, E.7.7, E.7.8, E.8.7, E.8.8). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
 
@@ -657,7 +657,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																													if (_p_416.hasValue && (_p_416 != new NullableDecimal(FieldType.F12, IIF((P_416_Dodatek > 0), P_416_Dodatek))))
+																													if (_p_416.hasValue && (_p_416 != new NullableDecimal(FieldType.Currency, IIF((P_416_Dodatek > 0), P_416_Dodatek))))
 			{
 				yield return "Pole 416 liczy się samo w oparciu o dane wpisane w PIT/O (pola 4, 50, E.1.7, E.2.7, E.3.7, E.4.7, E.5.7, E.6.7, E.7.7, E.8.7). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
 
@@ -672,7 +672,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																													if (_p_417.hasValue && (_p_417 != new NullableDecimal(FieldType.F12, IIF(P_417_Dodatek > 0 && P_415_CzyWspolnie, P_417_Dodatek))))
+																													if (_p_417.hasValue && (_p_417 != new NullableDecimal(FieldType.Currency, IIF(P_417_Dodatek > 0 && P_415_CzyWspolnie, P_417_Dodatek))))
 			{
 				yield return "Pole 417 liczy się samo w oparciu o dane wpisane w pole 6 oraz formularz PIT/O (pola 4, 51, E.1.8, E.2.8, E.3.8, E.4.8, E.5.8, E.6.8, E.7.8, E.8.8). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
 
@@ -687,7 +687,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																													if (_p_418.hasValue && (_p_418 != new NullableDecimal(FieldType.F12, IIF(P_416_Dodatek > 0 || P_417_Dodatek > 0, MAX(0, MIN(P_416 + P_417, P_414 + P_415))))))
+																													if (_p_418.hasValue && (_p_418 != new NullableDecimal(FieldType.Currency, IIF(P_416_Dodatek > 0 || P_417_Dodatek > 0, MAX(0, MIN(P_416 + P_417, P_414 + P_415))))))
 			{
 				yield return "Wpisana wartość jest inna niż wyliczona";
 
@@ -702,7 +702,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-																										if (_p_419.hasValue && (_p_419 != new NullableDecimal(FieldType.F14, P_413 + P_406 + P_361 + P_354 + P_81 + P_86 + P_102 + P_109 + P_128 + P_143 + P_148 + P_164 + P_171 + P_190 + P_203 + P_204)))
+																										if (_p_419.hasValue && (_p_419 != new NullableDecimal(FieldType.Currency, P_413 + P_406 + P_361 + P_354 + P_81 + P_86 + P_102 + P_109 + P_128 + P_143 + P_148 + P_164 + P_171 + P_190 + P_203 + P_204)))
 			{
 				yield return "Pole 419 liczy się samo w oparciu o dane wpisane w pola 81, 86, 102, 109, 128, 143, 148, 164, 171, 190, 203, 204, 354, 361, 406, 413. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 
@@ -722,7 +722,7 @@ namespace Model.Forms
 				yield return "Kwota powinna być większa od 0";
 
 			}
-																					if (_p_420.hasValue && (_p_420 != new NullableDecimal(FieldType.F14, MAX(P_347 + P_399 - P_306, 0))))
+																					if (_p_420.hasValue && (_p_420 != new NullableDecimal(FieldType.Currency, MAX(P_347 + P_399 - P_306, 0))))
 			{
 				yield return "Pole 420 liczy się samo w oparciu o dane wpisane w pola 306, 347, 399. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 

@@ -31,7 +31,7 @@ public class PIT_36L_page_1 : APage
         return [
             new(PIT_36L._field_p_1, _parent.P_1, _parent.P_1_Validate()),
             new(PIT_36L._field_p_2, _parent.P_2),
-            new(PIT_36L._field_p_3, _parent.P_3.ToString(FieldType.Rok)),
+            new(PIT_36L._field_p_3, _parent.P_3.ToString(FieldType.Date_yyyy)),
             new(PIT_36L._field_p_4, _parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_4_Validate()),
             new(PIT_36L._field_p_5, _parent.P_5),
             new(PIT_36L._field_p_6_Korekta, _parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
@@ -40,7 +40,7 @@ public class PIT_36L_page_1 : APage
             new(PIT_36L._field_p_7_UnikanieOpodatkowania, _parent.P_7 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
             new(PIT_36L._field_p_8, _parent.P_8),
             new(PIT_36L._field_p_9, _parent.P_9),
-            new(PIT_36L._field_p_10, _parent.P_10.ToString(FieldType.Month), _parent.P_10_Validate()),
+            new(PIT_36L._field_p_10, _parent.P_10.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_10_Validate()),
             new(PIT_36L._field_p_11, _parent.P_11.ToString()),
             new(PIT_36L._field_p_12, _parent.P_12.ToString()),
             new(PIT_36L._field_p_13, _parent.P_13.ToString()),
@@ -53,11 +53,11 @@ public class PIT_36L_page_1 : APage
             new(PIT_36L._field_p_20, _parent.P_20.ToString()),
             new(PIT_36L._field_p_21, _parent.P_21.ToString(FieldType.Date_dd_mm_yyyy)),
             new(PIT_36L._field_p_22.AppendHelp(_parent._field_p_22_Help), _parent.P_22.ToString(), _parent.P_22_Validate()),
-            new(PIT_36L._field_p_23, _parent.P_23.ToString(FieldType.Kwota), _parent.P_23_Validate()),
+            new(PIT_36L._field_p_23, _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
             new(PIT_36L._field_p_24.AppendHelp(_parent._field_p_24_Help), _parent.P_24.ToString(), _parent.P_24_Validate()),
-            new(PIT_36L._field_p_25, _parent.P_25.ToString(FieldType.Kwota), _parent.P_25_Validate()),
+            new(PIT_36L._field_p_25, _parent.P_25.ToString(FieldType.Currency), _parent.P_25_Validate()),
             new(PIT_36L._field_p_26.AppendHelp(_parent._field_p_26_Help), _parent.P_26.ToString(), _parent.P_26_Validate()),
-            new(PIT_36L._field_p_27, _parent.P_27.ToString(FieldType.Kwota), _parent.P_27_Validate())
+            new(PIT_36L._field_p_27, _parent.P_27.ToString(FieldType.Currency), _parent.P_27_Validate())
         ];
     }
 
@@ -101,7 +101,7 @@ public class PIT_36L_page_1 : APage
                 result = _parent._p_9;
                 break;
             case "10":
-                result = _parent._p_10.ToString(FieldType.Month);
+                result = _parent._p_10.ToString(FieldType.Date_dd_mm_yyyy);
                 break;
             case "12":
                 result = _parent._p_12.ToString();
@@ -175,10 +175,10 @@ public class PIT_36L_page_1 : APage
             case "7:Normalna":
                 // Unlike field 6, unticking either field-7 box sets P_7 to Brak, so both field-7
                 // boxes may be unticked at once.
-                _parent.P_7 = value == "TRUE" ? RodzajKorekty.Normalna : RodzajKorekty.Brak;
+                _parent.P_7 = value == "TRUE" ? RodzajKorekty.Normalna : RodzajKorekty.None;
                 break;
             case "7:UnikanieOpodatkowania":
-                _parent.P_7 = value == "TRUE" ? RodzajKorekty.UnikanieOpodatkowania : RodzajKorekty.Brak;
+                _parent.P_7 = value == "TRUE" ? RodzajKorekty.UnikanieOpodatkowania : RodzajKorekty.None;
                 break;
             case "8":
                 _parent.P_8 = value;
@@ -187,7 +187,7 @@ public class PIT_36L_page_1 : APage
                 _parent.P_9 = value;
                 break;
             case "10":
-                _parent.P_10 = new NullableDateTime(value, FieldType.Month);
+                _parent.P_10 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy);
                 break;
             case "12":
                 // bool.Parse throws FormatException on anything other than true or false in any
@@ -243,7 +243,7 @@ public class PIT_36L_page_1 : APage
         return new List<FieldUpdate>(){
             new FieldUpdate("1", _parent.P_1, _parent.P_1_Validate()),
             new FieldUpdate("2", _parent.P_2),
-            new FieldUpdate("3", _parent.P_3.ToString(FieldType.Rok)),
+            new FieldUpdate("3", _parent.P_3.ToString(FieldType.Date_yyyy)),
             new FieldUpdate("4", _parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_4_Validate()),
             new FieldUpdate("5", _parent.P_5),
             new FieldUpdate("6:Korekta", _parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
@@ -252,7 +252,7 @@ public class PIT_36L_page_1 : APage
             new FieldUpdate("7:UnikanieOpodatkowania", _parent.P_7 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
             new FieldUpdate("8", _parent.P_8),
             new FieldUpdate("9", _parent.P_9),
-            new FieldUpdate("10", _parent.P_10.ToString(FieldType.Month), _parent.P_10_Validate()),
+            new FieldUpdate("10", _parent.P_10.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_10_Validate()),
             new FieldUpdate("11", _parent.P_11.ToString()),
             new FieldUpdate("12", _parent.P_12.ToString()),
             new FieldUpdate("13", _parent.P_13.ToString()),
@@ -265,11 +265,11 @@ public class PIT_36L_page_1 : APage
             new FieldUpdate("20", _parent.P_20.ToString()),
             new FieldUpdate("21", _parent.P_21.ToString(FieldType.Date_dd_mm_yyyy)),
             new FieldUpdate("22", _parent.P_22.ToString(), _parent.P_22_Validate()),
-            new FieldUpdate("23", _parent.P_23.ToString(FieldType.Kwota), _parent.P_23_Validate()),
+            new FieldUpdate("23", _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
             new FieldUpdate("24", _parent.P_24.ToString(), _parent.P_24_Validate()),
-            new FieldUpdate("25", _parent.P_25.ToString(FieldType.Kwota), _parent.P_25_Validate()),
+            new FieldUpdate("25", _parent.P_25.ToString(FieldType.Currency), _parent.P_25_Validate()),
             new FieldUpdate("26", _parent.P_26.ToString(), _parent.P_26_Validate()),
-            new FieldUpdate("27", _parent.P_27.ToString(FieldType.Kwota), _parent.P_27_Validate())
+            new FieldUpdate("27", _parent.P_27.ToString(FieldType.Currency), _parent.P_27_Validate())
         };
     }
 

@@ -82,7 +82,7 @@ namespace Model.Forms
 			if (!(this.P_141 <= this.P_140))
 			{
 				
-			yield return @"Podatek zapłacony za granicą nie może przekroczyć kwoty zryczałtowanego podatku wykazanego w polu 140 (czyli " + (0 + this.P_140).ToString(FieldType.Money_no_cent) + " zł)";
+			yield return @"Podatek zapłacony za granicą nie może przekroczyć kwoty zryczałtowanego podatku wykazanego w polu 140 (czyli " + (0 + this.P_140).ToString(FieldType.Integer) + " zł)";
 					
 			}
 			
@@ -109,7 +109,7 @@ namespace Model.Forms
 			// Field 142 is P_140 minus P_141, never below 0, rounded to whole units unless
 			// P_142_CzyZGroszami is set. For example P_140 = 500.40 and P_141 = 100 gives 400
 			// without the flag and 400.40 with it.
-			if ((this._p_142.hasValue) && (this._p_142 != new NullableDecimal(FieldType.Money_no_cent, this.P_142_CzyZGroszami ? MAX(0, this.P_140 - this.P_141) : ROUND(MAX(0, this.P_140 - this.P_141), 0))))
+			if ((this._p_142.hasValue) && (this._p_142 != new NullableDecimal(FieldType.Integer, this.P_142_CzyZGroszami ? MAX(0, this.P_140 - this.P_141) : ROUND(MAX(0, this.P_140 - this.P_141), 0))))
 			{
 				
 			yield return "Pole 142 liczy się samo w oparciu o dane wpisane w pola 140, 141. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -191,7 +191,7 @@ namespace Model.Forms
 			// P_144 minus P_137, floored by MAX against an empty value. For example 1000 + 0 + 0 +
 			// 300 + 0 + 0 - 200 gives 1100. The check runs only when the field holds a value, so
 			// an empty 145 is never reported here.
-			if (this._p_145 != new NullableDecimal(FieldType.Money_no_cent, MAX(this.P_81 + this.P_138 + this.P_139 + this.P_142 + this.P_143 + this.P_144 - this.P_137, default(NullableDecimal?))))
+			if (this._p_145 != new NullableDecimal(FieldType.Integer, MAX(this.P_81 + this.P_138 + this.P_139 + this.P_142 + this.P_143 + this.P_144 - this.P_137, default(NullableDecimal?))))
 			{
 				
 			yield return  "Pole 145 liczy się samo w oparciu o dane wpisane w pola 81, 137, 138, 139, 142, 143, 144. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -220,7 +220,7 @@ namespace Model.Forms
 			// With the sums from the example above reversed (P_137 = 1300, charges = 200) it must
 			// be 1100. Both fields can never hold a matching non-zero result at once, because one
 			// of the two differences is always negative.
-			if (this._p_146 != new NullableDecimal(FieldType.Money_no_cent, MAX(default(NullableDecimal?), this.P_137 - (this.P_81 + this.P_138 + this.P_139 + this.P_142 + this.P_143 + this.P_144))))
+			if (this._p_146 != new NullableDecimal(FieldType.Integer, MAX(default(NullableDecimal?), this.P_137 - (this.P_81 + this.P_138 + this.P_139 + this.P_142 + this.P_143 + this.P_144))))
 			{
 				
 			yield return  "Pole 146 liczy się samo w oparciu o dane wpisane w pola 81, 137, 138, 139, 142, 143, 144. Proszę w pierwszej kolejności uzupełnić wskazane pola.";

@@ -192,7 +192,7 @@ namespace Model.Forms
 
 				// Sum of the income column. Example: 23=1000, 25=200, 27=0, 29=0, 31=0, 33=0 gives
 				// 1200. The result is cached under key 0.
-				return _internalCache[0] = new NullableDecimal(FieldType.Decimal, P_23 + P_25 + P_27 + P_29 + P_31 + P_33);
+				return _internalCache[0] = new NullableDecimal(FieldType.Currency, P_23 + P_25 + P_27 + P_29 + P_31 + P_33);
 			}
 			set
 			{
@@ -211,7 +211,7 @@ namespace Model.Forms
 
 				// Sum of the cost column 24+26+…+34. Example: 24=400, 26=100, rest 0 gives 500. It
 				// is cached under key 1 and follows the same precedence as P_35.
-				return _internalCache[1] = new NullableDecimal(FieldType.Decimal, P_24 + P_26 + P_28 + P_30 + P_32 + P_34);
+				return _internalCache[1] = new NullableDecimal(FieldType.Currency, P_24 + P_26 + P_28 + P_30 + P_32 + P_34);
 			}
 			set
 			{
@@ -232,7 +232,7 @@ namespace Model.Forms
 				if (_internalCache.ContainsKey(2))
 					return (NullableDecimal)_internalCache[2];
 
-				return _internalCache[2] = new NullableDecimal(FieldType.Decimal, P_35 + P_37);
+				return _internalCache[2] = new NullableDecimal(FieldType.Currency, P_35 + P_37);
 			}
 		}
 		public override NullableDateTime Rok
@@ -276,7 +276,7 @@ namespace Model.Forms
 			writer.WriteAttributeString("MelsarelMiejscowosc", P_21);
 			writer.WriteAttributeString("MelsarelPoczta", P_21_poczta);
 			writer.WriteAttributeString("MelsarelKodPocztowy", P_22);
-			writer.WriteAttributeString("MelsarelPrzychod", P_Przychod.ToString(FieldType.Decimal));
+			writer.WriteAttributeString("MelsarelPrzychod", P_Przychod.ToString(FieldType.Currency));
 			writer.WriteAttributeString("Rok", "");
 			writer.WriteAttributeString("Rodzaj", P_rodzaj.ToString());
 			// fields
@@ -291,7 +291,7 @@ namespace Model.Forms
 			// Written when there is a value or unparsed text. The field defaults to 2025, so the
 			// element is normally present.
 			if (_p_4.hasValue || !string.IsNullOrEmpty(_p_4.text))
-				writer.WriteElementString("P_4", _p_4.ToString(FieldType.Year));
+				writer.WriteElementString("P_4", _p_4.ToString(FieldType.Date_yyyy));
 			if (!string.IsNullOrEmpty(_p_5))
 				writer.WriteElementString("P_5", _p_5);
 			if (!string.IsNullOrEmpty(_p_6))
@@ -363,10 +363,10 @@ namespace Model.Forms
 			if (!string.IsNullOrEmpty(_p_38))
 				writer.WriteElementString("P_38", _p_38);
 			if (_p_Rok.hasValue || !string.IsNullOrEmpty(_p_Rok.text))
-				writer.WriteElementString("P_Rok", _p_Rok.ToString(FieldType.Year));
+				writer.WriteElementString("P_Rok", _p_Rok.ToString(FieldType.Date_yyyy));
 			// Default values are omitted; Deserialize parses with the same defaults as fallback,
 			// so leaving them out changes nothing on load.
-			if (_p_ZrodloDanych != ZrodloDanych.Domyslne)
+			if (_p_ZrodloDanych != ZrodloDanych.None)
 				writer.WriteElementString("P_ZrodloDanych", _p_ZrodloDanych.ToString());
 			if (_p_rodzaj != 0)
 				writer.WriteElementString("P_rodzaj", _p_rodzaj.ToString());
@@ -397,7 +397,7 @@ namespace Model.Forms
 						// P_3 is parsed as Currency while the amounts 23–37 use Decimal. The raw
 						// string is kept in _p_3_user for validation and saving.
 						case "P_3": _p_3 = new NullableDecimal(FieldType.Currency, _p_3_user = reader.ReadString()); break;
-						case "P_4": _p_4 = new NullableDateTime(reader.ReadString(), FieldType.Year); break;
+						case "P_4": _p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy); break;
 						case "P_5": _p_5 = reader.ReadString(); break;
 						case "P_6": _p_6 = reader.ReadString(); break;
 						case "P_7": _p_7 = reader.ReadString(); break;
@@ -418,24 +418,24 @@ namespace Model.Forms
 						case "P_22": _p_22 = reader.ReadString(); break;
 						// Each amount keeps both the raw string and its parsed value. Validation
 						// needs both to tell "empty" from "typed but not a number".
-						case "P_23": _p_23 = new NullableDecimal(FieldType.Decimal, _p_23_user = reader.ReadString()); break;
-						case "P_24": _p_24 = new NullableDecimal(FieldType.Decimal, _p_24_user = reader.ReadString()); break;
-						case "P_25": _p_25 = new NullableDecimal(FieldType.Decimal, _p_25_user = reader.ReadString()); break;
-						case "P_26": _p_26 = new NullableDecimal(FieldType.Decimal, _p_26_user = reader.ReadString()); break;
-						case "P_27": _p_27 = new NullableDecimal(FieldType.Decimal, _p_27_user = reader.ReadString()); break;
-						case "P_28": _p_28 = new NullableDecimal(FieldType.Decimal, _p_28_user = reader.ReadString()); break;
-						case "P_29": _p_29 = new NullableDecimal(FieldType.Decimal, _p_29_user = reader.ReadString()); break;
-						case "P_30": _p_30 = new NullableDecimal(FieldType.Decimal, _p_30_user = reader.ReadString()); break;
-						case "P_31": _p_31 = new NullableDecimal(FieldType.Decimal, _p_31_user = reader.ReadString()); break;
-						case "P_32": _p_32 = new NullableDecimal(FieldType.Decimal, _p_32_user = reader.ReadString()); break;
-						case "P_33": _p_33 = new NullableDecimal(FieldType.Decimal, _p_33_user = reader.ReadString()); break;
-						case "P_34": _p_34 = new NullableDecimal(FieldType.Decimal, _p_34_user = reader.ReadString()); break;
-						case "P_35": _p_35 = new NullableDecimal(FieldType.Decimal, _p_35_user = reader.ReadString()); break;
-						case "P_36": _p_36 = new NullableDecimal(FieldType.Decimal, _p_36_user = reader.ReadString()); break;
-						case "P_37": _p_37 = new NullableDecimal(FieldType.Decimal, _p_37_user = reader.ReadString()); break;
+						case "P_23": _p_23 = new NullableDecimal(FieldType.Currency, _p_23_user = reader.ReadString()); break;
+						case "P_24": _p_24 = new NullableDecimal(FieldType.Currency, _p_24_user = reader.ReadString()); break;
+						case "P_25": _p_25 = new NullableDecimal(FieldType.Currency, _p_25_user = reader.ReadString()); break;
+						case "P_26": _p_26 = new NullableDecimal(FieldType.Currency, _p_26_user = reader.ReadString()); break;
+						case "P_27": _p_27 = new NullableDecimal(FieldType.Currency, _p_27_user = reader.ReadString()); break;
+						case "P_28": _p_28 = new NullableDecimal(FieldType.Currency, _p_28_user = reader.ReadString()); break;
+						case "P_29": _p_29 = new NullableDecimal(FieldType.Currency, _p_29_user = reader.ReadString()); break;
+						case "P_30": _p_30 = new NullableDecimal(FieldType.Currency, _p_30_user = reader.ReadString()); break;
+						case "P_31": _p_31 = new NullableDecimal(FieldType.Currency, _p_31_user = reader.ReadString()); break;
+						case "P_32": _p_32 = new NullableDecimal(FieldType.Currency, _p_32_user = reader.ReadString()); break;
+						case "P_33": _p_33 = new NullableDecimal(FieldType.Currency, _p_33_user = reader.ReadString()); break;
+						case "P_34": _p_34 = new NullableDecimal(FieldType.Currency, _p_34_user = reader.ReadString()); break;
+						case "P_35": _p_35 = new NullableDecimal(FieldType.Currency, _p_35_user = reader.ReadString()); break;
+						case "P_36": _p_36 = new NullableDecimal(FieldType.Currency, _p_36_user = reader.ReadString()); break;
+						case "P_37": _p_37 = new NullableDecimal(FieldType.Currency, _p_37_user = reader.ReadString()); break;
 						case "P_38": _p_38 = reader.ReadString(); break;
-						case "P_Rok": _p_Rok = new NullableDateTime(reader.ReadString(), FieldType.Year); break;
-						case "P_ZrodloDanych": _p_ZrodloDanych = ZrodloDanychExtension.Parse(ZrodloDanych.Domyslne, reader.ReadString()); break;
+						case "P_Rok": _p_Rok = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy); break;
+						case "P_ZrodloDanych": _p_ZrodloDanych = ZrodloDanychExtension.Parse(ZrodloDanych.None, reader.ReadString()); break;
 						case "P_rodzaj": _p_rodzaj = RodzajExtension.Parse(0, reader.ReadString()); break;
 
 						case "PIT_8C": return;
@@ -498,7 +498,7 @@ namespace Model.Forms
 			// The information year must equal the declaration year. Example: with P_Rok 2025 and
 			// P_4 2024, the message asks for 2025.
 			if (!(P_4 == P_Rok))
-				yield return "Wpisany rok rozliczenia jest nieprawidłowy. Składając deklarację za " + P_Rok.ToString(FieldType.Year) + " rok, formularz PIT-8C powinien być wystawiony za " + P_Rok.ToString(FieldType.Year);
+				yield return "Wpisany rok rozliczenia jest nieprawidłowy. Składając deklarację za " + P_Rok.ToString(FieldType.Date_yyyy) + " rok, formularz PIT-8C powinien być wystawiony za " + P_Rok.ToString(FieldType.Date_yyyy);
 		}
 		public IEnumerable<string> P_6_Validate()
 		{
@@ -724,7 +724,7 @@ namespace Model.Forms
 			}
 			// A total the user typed must equal the recomputed sum of 23, 25, 27, 29, 31, 33. An
 			// empty total is computed in the getter and is never flagged.
-			if (_p_35.hasValue && _p_35 != new NullableDecimal(FieldType.Decimal, P_23 + P_25 + P_27 + P_29 + P_31 + P_33))
+			if (_p_35.hasValue && _p_35 != new NullableDecimal(FieldType.Currency, P_23 + P_25 + P_27 + P_29 + P_31 + P_33))
 				yield return "Pole 35 liczy się samo w oparciu o dane wpisane w pola 23, 25, 27, 29, 31, 33. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 		public IEnumerable<string> P_36_Validate()
@@ -736,7 +736,7 @@ namespace Model.Forms
 				yield break;
 			}
 			// Same rule for the cost total against 24, 26, 28, 30, 32, 34.
-			if (_p_36.hasValue && _p_36 != new NullableDecimal(FieldType.Decimal, P_24 + P_26 + P_28 + P_30 + P_32 + P_34))
+			if (_p_36.hasValue && _p_36 != new NullableDecimal(FieldType.Currency, P_24 + P_26 + P_28 + P_30 + P_32 + P_34))
 				yield return "Pole 36 liczy się samo w oparciu o dane wpisane w pola 24, 26, 28, 30, 32, 34. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 		public IEnumerable<string> P_37_Validate()
@@ -797,52 +797,52 @@ namespace Model.Forms
 		/// </summary>
 		static PIT_8C()
 		{
-			_field_p_1 = new FieldDisplay("1", FieldType.Text);
-			_field_p_2 = new FieldDisplay("2", FieldType.Text);
+			_field_p_1 = new FieldDisplay("1", FieldType.GenericText);
+			_field_p_2 = new FieldDisplay("2", FieldType.GenericText);
 			// Only fields with a Position are drawn on the page layout. The others appear only in
 			// wizards or exports.
-			_field_p_4 = new FieldDisplay("4", FieldType.Year).Position(344, 81, 132, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Center);
-			_field_p_6 = new FieldDisplay("6", FieldType.Text);
-			_field_p_7 = new FieldDisplay("7", FieldType.Text);
-			_field_p_8 = new FieldDisplay("8", FieldType.Text).Position(29, 153, 742, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left);
-			_field_p_9 = new FieldDisplay("9", FieldType.Text);
-			_field_p_10 = new FieldDisplay("10", FieldType.Text);
+			_field_p_4 = new FieldDisplay("4", FieldType.Date_yyyy).Position(344, 81, 132, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+			_field_p_6 = new FieldDisplay("6", FieldType.GenericText);
+			_field_p_7 = new FieldDisplay("7", FieldType.GenericText);
+			_field_p_8 = new FieldDisplay("8", FieldType.GenericText).Position(29, 153, 742, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left);
+			_field_p_9 = new FieldDisplay("9", FieldType.GenericText);
+			_field_p_10 = new FieldDisplay("10", FieldType.GenericText);
 			// The tag name links a field to its Melsarel* export attribute. The max lengths set
 			// here feed the *_Validate length checks, which skip any field without one.
-			_field_p_11 = new FieldDisplay("11", FieldType.Text).SetTagName(nameof(MelsarelNazwisko)).SetMaxLength(50);
-			_field_p_12 = new FieldDisplay("12", FieldType.Text).SetTagName(nameof(MelsarelImie)).SetMaxLength(50);
+			_field_p_11 = new FieldDisplay("11", FieldType.GenericText).SetTagName(nameof(MelsarelNazwisko)).SetMaxLength(50);
+			_field_p_12 = new FieldDisplay("12", FieldType.GenericText).SetTagName(nameof(MelsarelImie)).SetMaxLength(50);
 			_field_p_13 = new FieldDisplay("13", FieldType.Date_dd_mm_yyyy).SetTagName(nameof(MelsarelDataUrodzenia));
-			_field_p_14 = new FieldDisplay("14", FieldType.TextUppercase).SetTagName(nameof(MelsarelKraj)).SetMaxLength(100);
-			_field_p_15 = new FieldDisplay("15", FieldType.Text).SetTagName(nameof(MelsarelWojewodztwo)).SetMaxLength(100);
-			_field_p_16 = new FieldDisplay("16", FieldType.Text).SetTagName(nameof(MelsarelPowiat)).SetMaxLength(50);
-			_field_p_17 = new FieldDisplay("17", FieldType.Text).SetTagName(nameof(MelsarelGmina)).SetMaxLength(50);
-			_field_p_18 = new FieldDisplay("18", FieldType.Text).SetTagName(nameof(MelsarelUlica)).SetMaxLength(50);
-			_field_p_19 = new FieldDisplay("19", FieldType.Text).SetTagName(nameof(MelsarelNrDomu)).SetMaxLength(50);
-			_field_p_20 = new FieldDisplay("20", FieldType.Text).SetTagName(nameof(MelsarelNrLokalu)).SetMaxLength(50);
-			_field_p_21 = new FieldDisplay("21", FieldType.Text).SetTagName(nameof(MelsarelMiejscowosc)).SetMaxLength(50);
-			_field_p_21_poczta = new FieldDisplay("21_poczta", FieldType.Text).SetTagName(nameof(MelsarelPoczta));
-			_field_p_22 = new FieldDisplay("22", FieldType.Text).SetTagName(nameof(MelsarelKodPocztowy)).SetMaxLength(15);
+			_field_p_14 = new FieldDisplay("14", FieldType.GenericText).SetTagName(nameof(MelsarelKraj)).SetMaxLength(100);
+			_field_p_15 = new FieldDisplay("15", FieldType.GenericText).SetTagName(nameof(MelsarelWojewodztwo)).SetMaxLength(100);
+			_field_p_16 = new FieldDisplay("16", FieldType.GenericText).SetTagName(nameof(MelsarelPowiat)).SetMaxLength(50);
+			_field_p_17 = new FieldDisplay("17", FieldType.GenericText).SetTagName(nameof(MelsarelGmina)).SetMaxLength(50);
+			_field_p_18 = new FieldDisplay("18", FieldType.GenericText).SetTagName(nameof(MelsarelUlica)).SetMaxLength(50);
+			_field_p_19 = new FieldDisplay("19", FieldType.GenericText).SetTagName(nameof(MelsarelNrDomu)).SetMaxLength(50);
+			_field_p_20 = new FieldDisplay("20", FieldType.GenericText).SetTagName(nameof(MelsarelNrLokalu)).SetMaxLength(50);
+			_field_p_21 = new FieldDisplay("21", FieldType.GenericText).SetTagName(nameof(MelsarelMiejscowosc)).SetMaxLength(50);
+			_field_p_21_poczta = new FieldDisplay("21_poczta", FieldType.GenericText).SetTagName(nameof(MelsarelPoczta));
+			_field_p_22 = new FieldDisplay("22", FieldType.GenericText).SetTagName(nameof(MelsarelKodPocztowy)).SetMaxLength(15);
 			// Amounts sit in two columns, income at x 392 and costs at x 582, with rows about 32
 			// units apart. A new row pair must keep the same column to keep totals aligned.
-			_field_p_23 = new FieldDisplay("23", FieldType.Decimal).Position(392, 261, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-			_field_p_24 = new FieldDisplay("24", FieldType.Decimal).Position(582, 261, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-			_field_p_25 = new FieldDisplay("25", FieldType.Decimal).Position(392, 293, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-			_field_p_26 = new FieldDisplay("26", FieldType.Decimal).Position(582, 293, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-			_field_p_27 = new FieldDisplay("27", FieldType.Decimal).Position(392, 325, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-			_field_p_28 = new FieldDisplay("28", FieldType.Decimal).Position(582, 325, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-			_field_p_29 = new FieldDisplay("29", FieldType.Decimal).Position(392, 357, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-			_field_p_30 = new FieldDisplay("30", FieldType.Decimal).Position(582, 357, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-			_field_p_31 = new FieldDisplay("31", FieldType.Decimal).Position(392, 390, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-			_field_p_32 = new FieldDisplay("32", FieldType.Decimal).Position(582, 390, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-			_field_p_33 = new FieldDisplay("33", FieldType.Decimal).Position(392, 422, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-			_field_p_34 = new FieldDisplay("34", FieldType.Decimal).Position(582, 422, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_23 = new FieldDisplay("23", FieldType.Currency).Position(392, 261, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_24 = new FieldDisplay("24", FieldType.Currency).Position(582, 261, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_25 = new FieldDisplay("25", FieldType.Currency).Position(392, 293, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_26 = new FieldDisplay("26", FieldType.Currency).Position(582, 293, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_27 = new FieldDisplay("27", FieldType.Currency).Position(392, 325, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_28 = new FieldDisplay("28", FieldType.Currency).Position(582, 325, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_29 = new FieldDisplay("29", FieldType.Currency).Position(392, 357, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_30 = new FieldDisplay("30", FieldType.Currency).Position(582, 357, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_31 = new FieldDisplay("31", FieldType.Currency).Position(392, 390, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_32 = new FieldDisplay("32", FieldType.Currency).Position(582, 390, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_33 = new FieldDisplay("33", FieldType.Currency).Position(392, 422, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_34 = new FieldDisplay("34", FieldType.Currency).Position(582, 422, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
 			// The totals are marked green as computed fields. They can still be typed over, and
 			// validation then checks them against the sum.
-			_field_p_35 = new FieldDisplay("35", FieldType.Decimal).Position(392, 454, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-			_field_p_36 = new FieldDisplay("36", FieldType.Decimal).Position(582, 454, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-			_field_p_37 = new FieldDisplay("37", FieldType.Decimal).Position(525, 521, 247, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-			_field_p_38 = new FieldDisplay("38", FieldType.Text);
-			_field_p_Rok = new FieldDisplay("Rok", FieldType.Year).SetTagName(nameof(Rok));
+			_field_p_35 = new FieldDisplay("35", FieldType.Currency).Position(392, 454, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+			_field_p_36 = new FieldDisplay("36", FieldType.Currency).Position(582, 454, 189, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+			_field_p_37 = new FieldDisplay("37", FieldType.Currency).Position(525, 521, 247, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+			_field_p_38 = new FieldDisplay("38", FieldType.GenericText);
+			_field_p_Rok = new FieldDisplay("Rok", FieldType.Date_yyyy).SetTagName(nameof(Rok));
 
 			// Applied after every field is built. Both methods dereference the static fields, and
 			// running them earlier would hit unset fields.

@@ -58,36 +58,36 @@ namespace Model.Forms
         /// </summary>
         public override IReadOnlyList<FieldDefinition> GetPage() => new List<FieldDefinition> {
             new FieldDefinition(PIT_WOT._field_p_1, _parent.P_1, _parent.P_1_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_2, _parent.P_2.ToString(FieldType.Numeric_2_0)),
-            new FieldDefinition(PIT_WOT._field_p_3, _parent.P_3.ToString(FieldType.Numeric)),
+            new FieldDefinition(PIT_WOT._field_p_2, _parent.P_2.ToString(FieldType.Integer)),
+            new FieldDefinition(PIT_WOT._field_p_3, _parent.P_3.ToString(FieldType.GenericNumber)),
             new FieldDefinition(PIT_WOT._field_p_4, _parent.P_4),
             new FieldDefinition(PIT_WOT._field_p_5, _parent.P_5),
-            new FieldDefinition(PIT_WOT._field_p_6, _parent.P_6.ToString(FieldType.Numeric_3_2)),
+            new FieldDefinition(PIT_WOT._field_p_6, _parent.P_6.ToString(FieldType.GenericNumber)),
             new FieldDefinition(PIT_WOT._field_p_7, _parent.P_7.ToString(), _parent.P_7_Validate()),
             new FieldDefinition(PIT_WOT._field_p_8, _parent.P_8.ToString(), _parent.P_8_Validate()),
             new FieldDefinition(PIT_WOT._field_p_9, _parent.P_9.ToString(), _parent.P_9_Validate()),
             new FieldDefinition(PIT_WOT._field_p_10, _parent.P_10.ToString(), _parent.P_10_Validate()),
             new FieldDefinition(PIT_WOT._field_p_B_1_11, _parent.P_B_1_11, _parent.P_B_1_11_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_1_12_1, _parent.P_B_1_12_1.ToString(FieldType.Numeric), _parent.P_B_1_12_1_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_1_12_2, _parent.P_B_1_12_2.ToString(FieldType.Numeric), _parent.P_B_1_12_2_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_1_12_1, _parent.P_B_1_12_1.ToString(FieldType.GenericNumber), _parent.P_B_1_12_1_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_1_12_2, _parent.P_B_1_12_2.ToString(FieldType.GenericNumber), _parent.P_B_1_12_2_Validate()),
             new FieldDefinition(PIT_WOT._field_p_B_1_13_1, _parent.P_B_1_13 == PIT_WOT.OkresZatrudnienia.Option_1 ? "true" : "false", _parent.P_B_1_13_Validate()),
             new FieldDefinition(PIT_WOT._field_p_B_1_13_2, _parent.P_B_1_13 == PIT_WOT.OkresZatrudnienia.Option_2 ? "true" : "false", _parent.P_B_1_13_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_1_14, _parent.P_B_1_14.ToString(FieldType.Numeric), _parent.P_B_1_14_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_1_15, _parent.P_B_1_15.ToString(FieldType.Numeric_0_2), _parent.P_B_1_15_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_1_14, _parent.P_B_1_14.ToString(FieldType.GenericNumber), _parent.P_B_1_14_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_1_15, _parent.P_B_1_15.ToString(FieldType.GenericNumber), _parent.P_B_1_15_Validate()),
             new FieldDefinition(PIT_WOT._field_p_B_2_11, _parent.P_B_2_11, _parent.P_B_2_11_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_2_12_1, _parent.P_B_2_12_1.ToString(FieldType.Numeric), _parent.P_B_2_12_1_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_2_12_2, _parent.P_B_2_12_2.ToString(FieldType.Numeric), _parent.P_B_2_12_2_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_2_12_1, _parent.P_B_2_12_1.ToString(FieldType.GenericNumber), _parent.P_B_2_12_1_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_2_12_2, _parent.P_B_2_12_2.ToString(FieldType.GenericNumber), _parent.P_B_2_12_2_Validate()),
             new FieldDefinition(PIT_WOT._field_p_B_2_13_1, _parent.P_B_2_13 == PIT_WOT.OkresZatrudnienia.Option_1 ? "true" : "false", _parent.P_B_2_13_Validate()),
             new FieldDefinition(PIT_WOT._field_p_B_2_13_2, _parent.P_B_2_13 == PIT_WOT.OkresZatrudnienia.Option_2 ? "true" : "false", _parent.P_B_2_13_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_2_14, _parent.P_B_2_14.ToString(FieldType.Numeric), _parent.P_B_2_14_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_2_15, _parent.P_B_2_15.ToString(FieldType.Numeric_0_2), _parent.P_B_2_15_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_2_14, _parent.P_B_2_14.ToString(FieldType.GenericNumber), _parent.P_B_2_14_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_2_15, _parent.P_B_2_15.ToString(FieldType.GenericNumber), _parent.P_B_2_15_Validate()),
             new FieldDefinition(PIT_WOT._field_p_B_3_11, _parent.P_B_3_11, _parent.P_B_3_11_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_3_12_1, _parent.P_B_3_12_1.ToString(FieldType.Numeric), _parent.P_B_3_12_1_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_3_12_2, _parent.P_B_3_12_2.ToString(FieldType.Numeric), _parent.P_B_3_12_2_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_3_12_1, _parent.P_B_3_12_1.ToString(FieldType.GenericNumber), _parent.P_B_3_12_1_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_3_12_2, _parent.P_B_3_12_2.ToString(FieldType.GenericNumber), _parent.P_B_3_12_2_Validate()),
             new FieldDefinition(PIT_WOT._field_p_B_3_13_1, _parent.P_B_3_13 == PIT_WOT.OkresZatrudnienia.Option_1 ? "true" : "false", _parent.P_B_3_13_Validate()),
             new FieldDefinition(PIT_WOT._field_p_B_3_13_2, _parent.P_B_3_13 == PIT_WOT.OkresZatrudnienia.Option_2 ? "true" : "false", _parent.P_B_3_13_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_3_14, _parent.P_B_3_14.ToString(FieldType.Numeric), _parent.P_B_3_14_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_3_15, _parent.P_B_3_15.ToString(FieldType.Numeric_0_2), _parent.P_B_3_15_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_3_14, _parent.P_B_3_14.ToString(FieldType.GenericNumber), _parent.P_B_3_14_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_3_15, _parent.P_B_3_15.ToString(FieldType.GenericNumber), _parent.P_B_3_15_Validate()),
         };
 
         /// <summary>
@@ -159,11 +159,11 @@ namespace Model.Forms
                     // The parsed value drives display and validation, while the typed text goes
                     // into the separate "_user" field. That lets GetUserValue return exactly what
                     // was entered even when it does not parse into a number.
-                    _parent.P_B_1_12_1 = new NullableDecimal(FieldType.Numeric, value);
+                    _parent.P_B_1_12_1 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_1_12_1_user = value;
                     break;
                 case "B_1_12_2":
-                    _parent.P_B_1_12_2 = new NullableDecimal(FieldType.Numeric, value);
+                    _parent.P_B_1_12_2 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_1_12_2_user = value;
                     break;
                 case "B_1_13:1":
@@ -181,22 +181,22 @@ namespace Model.Forms
                      : PIT_WOT.OkresZatrudnienia.None;
                     break;
                 case "B_1_14":
-                    _parent.P_B_1_14 = new NullableDecimal(FieldType.Numeric, value);
+                    _parent.P_B_1_14 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_1_14_user = value;
                     break;
                 case "B_1_15":
-                    _parent.P_B_1_15 = new NullableDecimal(FieldType.Numeric_0_2, value);
+                    _parent.P_B_1_15 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_1_15_user = value;
                     break;
                 case "B_2_11":
                     _parent.P_B_2_11 = value;
                     break;
                 case "B_2_12_1":
-                    _parent.P_B_2_12_1 = new NullableDecimal(FieldType.Numeric, value);
+                    _parent.P_B_2_12_1 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_2_12_1_user = value;
                     break;
                 case "B_2_12_2":
-                    _parent.P_B_2_12_2 = new NullableDecimal(FieldType.Numeric, value);
+                    _parent.P_B_2_12_2 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_2_12_2_user = value;
                     break;
                 case "B_2_13:1":
@@ -210,22 +210,22 @@ namespace Model.Forms
                      : PIT_WOT.OkresZatrudnienia.None;
                     break;
                 case "B_2_14":
-                    _parent.P_B_2_14 = new NullableDecimal(FieldType.Numeric, value);
+                    _parent.P_B_2_14 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_2_14_user = value;
                     break;
                 case "B_2_15":
-                    _parent.P_B_2_15 = new NullableDecimal(FieldType.Numeric_0_2, value);
+                    _parent.P_B_2_15 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_2_15_user = value;
                     break;
                 case "B_3_11":
                     _parent.P_B_3_11 = value;
                     break;
                 case "B_3_12_1":
-                    _parent.P_B_3_12_1 = new NullableDecimal(FieldType.Numeric, value);
+                    _parent.P_B_3_12_1 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_3_12_1_user = value;
                     break;
                 case "B_3_12_2":
-                    _parent.P_B_3_12_2 = new NullableDecimal(FieldType.Numeric, value);
+                    _parent.P_B_3_12_2 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_3_12_2_user = value;
                     break;
                 case "B_3_13:1":
@@ -239,11 +239,11 @@ namespace Model.Forms
                      : PIT_WOT.OkresZatrudnienia.None;
                     break;
                 case "B_3_14":
-                    _parent.P_B_3_14 = new NullableDecimal(FieldType.Numeric, value);
+                    _parent.P_B_3_14 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_3_14_user = value;
                     break;
                 case "B_3_15":
-                    _parent.P_B_3_15 = new NullableDecimal(FieldType.Numeric_0_2, value);
+                    _parent.P_B_3_15 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_3_15_user = value;
                     break;
                 default:
@@ -258,36 +258,36 @@ namespace Model.Forms
             // effect therefore gets refreshed in the view.
             return new List<FieldUpdate> {
                 new FieldUpdate("1",_parent.P_1,_parent.P_1_Validate()),
-                new FieldUpdate("2", _parent.P_2.ToString(FieldType.Numeric_2_0)),
-                new FieldUpdate("3", _parent.P_3.ToString(FieldType.Numeric)),
+                new FieldUpdate("2", _parent.P_2.ToString(FieldType.Integer)),
+                new FieldUpdate("3", _parent.P_3.ToString(FieldType.GenericNumber)),
                 new FieldUpdate("4", _parent.P_4),
                 new FieldUpdate("5", _parent.P_5),
-                new FieldUpdate("6", _parent.P_6.ToString(FieldType.Numeric_3_2)),
+                new FieldUpdate("6", _parent.P_6.ToString(FieldType.GenericNumber)),
                 new FieldUpdate("7", _parent.P_7.ToString(), _parent.P_7_Validate()),
                 new FieldUpdate("8", _parent.P_8.ToString(), _parent.P_8_Validate()),
                 new FieldUpdate("9", _parent.P_9.ToString(), _parent.P_9_Validate()),
                 new FieldUpdate("10", _parent.P_10.ToString(), _parent.P_10_Validate()),
                 new FieldUpdate("B_1_11", _parent.P_B_1_11,_parent.P_B_1_11_Validate()),
-                new FieldUpdate("B_1_12_1", _parent.P_B_1_12_1.ToString(FieldType.Numeric), _parent.P_B_1_12_1_Validate()),
-                new FieldUpdate("B_1_12_2", _parent.P_B_1_12_2.ToString(FieldType.Numeric), _parent.P_B_1_12_2_Validate()),
+                new FieldUpdate("B_1_12_1", _parent.P_B_1_12_1.ToString(FieldType.GenericNumber), _parent.P_B_1_12_1_Validate()),
+                new FieldUpdate("B_1_12_2", _parent.P_B_1_12_2.ToString(FieldType.GenericNumber), _parent.P_B_1_12_2_Validate()),
                 new FieldUpdate("B_1_13:1", _parent.P_B_1_13 == PIT_WOT.OkresZatrudnienia.Option_1 ? "true" : "false", _parent.P_B_1_13_Validate()),
                 new FieldUpdate("B_1_13:2", _parent.P_B_1_13 == PIT_WOT.OkresZatrudnienia.Option_2 ? "true" : "false", _parent.P_B_1_13_Validate()),
-                new FieldUpdate("B_1_14", _parent.P_B_1_14.ToString(FieldType.Numeric), _parent.P_B_1_14_Validate()),
-                new FieldUpdate("B_1_15", _parent.P_B_1_15.ToString(FieldType.Numeric_0_2),_parent.P_B_1_15_Validate()),
+                new FieldUpdate("B_1_14", _parent.P_B_1_14.ToString(FieldType.GenericNumber), _parent.P_B_1_14_Validate()),
+                new FieldUpdate("B_1_15", _parent.P_B_1_15.ToString(FieldType.GenericNumber),_parent.P_B_1_15_Validate()),
                 new FieldUpdate("B_2_11", _parent.P_B_2_11,_parent.P_B_2_11_Validate()),
-                new FieldUpdate("B_2_12_1", _parent.P_B_2_12_1.ToString(FieldType.Numeric), _parent.P_B_2_12_1_Validate()),
-                new FieldUpdate("B_2_12_2", _parent.P_B_2_12_2.ToString(FieldType.Numeric), _parent.P_B_2_12_2_Validate()),
+                new FieldUpdate("B_2_12_1", _parent.P_B_2_12_1.ToString(FieldType.GenericNumber), _parent.P_B_2_12_1_Validate()),
+                new FieldUpdate("B_2_12_2", _parent.P_B_2_12_2.ToString(FieldType.GenericNumber), _parent.P_B_2_12_2_Validate()),
                 new FieldUpdate("B_2_13:1", _parent.P_B_2_13 == PIT_WOT.OkresZatrudnienia.Option_1 ? "true" : "false", _parent.P_B_2_13_Validate()),
                 new FieldUpdate("B_2_13:2", _parent.P_B_2_13 == PIT_WOT.OkresZatrudnienia.Option_2 ? "true" : "false", _parent.P_B_2_13_Validate()),
-                new FieldUpdate("B_2_14", _parent.P_B_2_14.ToString(FieldType.Numeric), _parent.P_B_2_14_Validate()),
-                new FieldUpdate("B_2_15", _parent.P_B_2_15.ToString(FieldType.Numeric_0_2),_parent.P_B_2_15_Validate()),
+                new FieldUpdate("B_2_14", _parent.P_B_2_14.ToString(FieldType.GenericNumber), _parent.P_B_2_14_Validate()),
+                new FieldUpdate("B_2_15", _parent.P_B_2_15.ToString(FieldType.GenericNumber),_parent.P_B_2_15_Validate()),
                 new FieldUpdate("B_3_11", _parent.P_B_3_11,_parent.P_B_3_11_Validate()),
-                new FieldUpdate("B_3_12_1", _parent.P_B_3_12_1.ToString(FieldType.Numeric), _parent.P_B_3_12_1_Validate()),
-                new FieldUpdate("B_3_12_2", _parent.P_B_3_12_2.ToString(FieldType.Numeric), _parent.P_B_3_12_2_Validate()),
+                new FieldUpdate("B_3_12_1", _parent.P_B_3_12_1.ToString(FieldType.GenericNumber), _parent.P_B_3_12_1_Validate()),
+                new FieldUpdate("B_3_12_2", _parent.P_B_3_12_2.ToString(FieldType.GenericNumber), _parent.P_B_3_12_2_Validate()),
                 new FieldUpdate("B_3_13:1", _parent.P_B_3_13 == PIT_WOT.OkresZatrudnienia.Option_1 ? "true" : "false", _parent.P_B_3_13_Validate()),
                 new FieldUpdate("B_3_13:2", _parent.P_B_3_13 == PIT_WOT.OkresZatrudnienia.Option_2 ? "true" : "false", _parent.P_B_3_13_Validate()),
-                new FieldUpdate("B_3_14", _parent.P_B_3_14.ToString(FieldType.Numeric), _parent.P_B_3_14_Validate()),
-                new FieldUpdate("B_3_15", _parent.P_B_3_15.ToString(FieldType.Numeric_0_2),_parent.P_B_3_15_Validate()),
+                new FieldUpdate("B_3_14", _parent.P_B_3_14.ToString(FieldType.GenericNumber), _parent.P_B_3_14_Validate()),
+                new FieldUpdate("B_3_15", _parent.P_B_3_15.ToString(FieldType.GenericNumber),_parent.P_B_3_15_Validate()),
             };
         }
 
@@ -353,14 +353,14 @@ namespace Model.Forms
         }
         public override string GetPageBackground() => "PIT-WOT_str2.gif";
         public override IReadOnlyList<FieldDefinition> GetPage() => new List<FieldDefinition>() {
-            new FieldDefinition(PIT_WOT._field_p_16, _parent.P_16.ToString(FieldType.Numeric_0_2), _parent.P_16_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_16, _parent.P_16.ToString(FieldType.GenericNumber), _parent.P_16_Validate()),
             new FieldDefinition(PIT_WOT._field_p_B_4_11, _parent.P_B_4_11, _parent.P_B_4_11_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_4_12_1, _parent.P_B_4_12_1.ToString(FieldType.Numeric), _parent.P_B_4_12_1_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_4_12_2, _parent.P_B_4_12_2.ToString(FieldType.Numeric), _parent.P_B_4_12_2_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_4_12_1, _parent.P_B_4_12_1.ToString(FieldType.GenericNumber), _parent.P_B_4_12_1_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_4_12_2, _parent.P_B_4_12_2.ToString(FieldType.GenericNumber), _parent.P_B_4_12_2_Validate()),
             new FieldDefinition(PIT_WOT._field_p_B_4_13_1, _parent.P_B_4_13 == PIT_WOT.OkresZatrudnienia.Option_1 ? "true" : "false", _parent.P_B_4_13_Validate()),
             new FieldDefinition(PIT_WOT._field_p_B_4_13_2, _parent.P_B_4_13 == PIT_WOT.OkresZatrudnienia.Option_2 ? "true" : "false", _parent.P_B_4_13_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_4_14, _parent.P_B_4_14.ToString(FieldType.Numeric), _parent.P_B_4_14_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_B_4_15, _parent.P_B_4_15.ToString(FieldType.Numeric_0_2), _parent.P_B_4_15_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_4_14, _parent.P_B_4_14.ToString(FieldType.GenericNumber), _parent.P_B_4_14_Validate()),
+            new FieldDefinition(PIT_WOT._field_p_B_4_15, _parent.P_B_4_15.ToString(FieldType.GenericNumber), _parent.P_B_4_15_Validate()),
         };
 
         public override string GetUserValue(string field)
@@ -387,18 +387,18 @@ namespace Model.Forms
                 // Field 16 keeps its typed text in _p_16_user next to the parsed value, so an
                 // entry that does not parse can still be shown back to the user.
                 case "16":
-                    _parent.P_16 = new NullableDecimal(FieldType.Numeric_0_2, value);
+                    _parent.P_16 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_16_user = value;
                     break;
                 case "B_4_11":
                     _parent.P_B_4_11 = value;
                     break;
                 case "B_4_12_1":
-                    _parent.P_B_4_12_1 = new NullableDecimal(FieldType.Numeric, value);
+                    _parent.P_B_4_12_1 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_4_12_1_user = value;
                     break;
                 case "B_4_12_2":
-                    _parent.P_B_4_12_2 = new NullableDecimal(FieldType.Numeric, value);
+                    _parent.P_B_4_12_2 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_4_12_2_user = value;
                     break;
                 case "B_4_13:1":
@@ -412,11 +412,11 @@ namespace Model.Forms
                      : PIT_WOT.OkresZatrudnienia.None;
                     break;
                 case "B_4_14":
-                    _parent.P_B_4_14 = new NullableDecimal(FieldType.Numeric, value);
+                    _parent.P_B_4_14 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_4_14_user = value;
                     break;
                 case "B_4_15":
-                    _parent.P_B_4_15 = new NullableDecimal(FieldType.Numeric_0_2, value);
+                    _parent.P_B_4_15 = new NullableDecimal(FieldType.GenericNumber, value);
                     _parent._p_B_4_15_user = value;
                     break;
                 default:
@@ -424,14 +424,14 @@ namespace Model.Forms
             }
             _parent._form.ClearCache();
             return new List<FieldUpdate> {
-                new FieldUpdate("16",_parent.P_16.ToString(FieldType.Numeric_0_2),_parent.P_16_Validate()),
+                new FieldUpdate("16",_parent.P_16.ToString(FieldType.GenericNumber),_parent.P_16_Validate()),
                 new FieldUpdate("B_4_11", _parent.P_B_4_11,_parent.P_B_4_11_Validate()),
-                new FieldUpdate("B_4_12_1", _parent.P_B_4_12_1.ToString(FieldType.Numeric), _parent.P_B_4_12_1_Validate()),
-                new FieldUpdate("B_4_12_2", _parent.P_B_4_12_2.ToString(FieldType.Numeric), _parent.P_B_4_12_2_Validate()),
+                new FieldUpdate("B_4_12_1", _parent.P_B_4_12_1.ToString(FieldType.GenericNumber), _parent.P_B_4_12_1_Validate()),
+                new FieldUpdate("B_4_12_2", _parent.P_B_4_12_2.ToString(FieldType.GenericNumber), _parent.P_B_4_12_2_Validate()),
                 new FieldUpdate("B_4_13:1", _parent.P_B_4_13 == PIT_WOT.OkresZatrudnienia.Option_1 ? "true" : "false", _parent.P_B_4_13_Validate()),
                 new FieldUpdate("B_4_13:2", _parent.P_B_4_13 == PIT_WOT.OkresZatrudnienia.Option_2 ? "true" : "false", _parent.P_B_4_13_Validate()),
-                new FieldUpdate("B_4_14", _parent.P_B_4_14.ToString(FieldType.Numeric), _parent.P_B_4_14_Validate()),
-                new FieldUpdate("B_4_15", _parent.P_B_4_15.ToString(FieldType.Numeric_0_2), _parent.P_B_4_15_Validate()),
+                new FieldUpdate("B_4_14", _parent.P_B_4_14.ToString(FieldType.GenericNumber), _parent.P_B_4_14_Validate()),
+                new FieldUpdate("B_4_15", _parent.P_B_4_15.ToString(FieldType.GenericNumber), _parent.P_B_4_15_Validate()),
             };
         }
         /// <summary>

@@ -36,7 +36,7 @@ namespace Model.Forms {
         // parsed value or any non-empty text, so text that failed to parse still blocks the
         // calculation. For example, P_36 = 1000, P_41 = 200, P_37 = 300 and P_42 = 50 give 1000 +
         // 200 - (300 + 50) = 850.
-        _internalCache[2] = new NullableDecimal(FieldType.Number, P_36 + P_41 - (P_37 + P_42));
+        _internalCache[2] = new NullableDecimal(FieldType.GenericNumber, P_36 + P_41 - (P_37 + P_42));
         return _internalCache[2];
       }
       set {
@@ -110,7 +110,7 @@ namespace Model.Forms {
 
         // Same pattern as P_38, with P_43 and P_48 added and P_44 and P_49 subtracted. For
         // example, 500 + 100 - (40 + 10) = 550.
-        _internalCache[3] = new NullableDecimal(FieldType.Number, P_43 + P_48 - (P_44 + P_49));
+        _internalCache[3] = new NullableDecimal(FieldType.GenericNumber, P_43 + P_48 - (P_44 + P_49));
         return _internalCache[3];
       }
       set {
@@ -172,7 +172,7 @@ namespace Model.Forms {
         // Unlike the other derived boxes, this getter does not check an entered value. After the
         // first read it always returns the cached copy of P_50, so a value given through the
         // setter is never returned here.
-        _internalCache[4] = new NullableDecimal(FieldType.Number, P_50);
+        _internalCache[4] = new NullableDecimal(FieldType.GenericNumber, P_50);
         return _internalCache[4];
       }
       set {
@@ -230,7 +230,7 @@ namespace Model.Forms {
         // When left blank, P_56 is the difference of the two boxes before it. For example, P_54 =
         // 1200 and P_55 = 200 give 1000. P_60, P_64, P_68 and P_92 follow the same rule with their
         // own pairs.
-        _internalCache[5] = new NullableDecimal(FieldType.Number, P_54 - P_55);
+        _internalCache[5] = new NullableDecimal(FieldType.GenericNumber, P_54 - P_55);
         return _internalCache[5];
       }
       set {
@@ -276,7 +276,7 @@ namespace Model.Forms {
           return _p_60;
         }
 
-        _internalCache[6] = new NullableDecimal(FieldType.Number, P_58 - P_59);
+        _internalCache[6] = new NullableDecimal(FieldType.GenericNumber, P_58 - P_59);
         return _internalCache[6];
       }
       set {
@@ -322,7 +322,7 @@ namespace Model.Forms {
           return _p_64;
         }
 
-        _internalCache[7] = new NullableDecimal(FieldType.Number, P_62 - P_63);
+        _internalCache[7] = new NullableDecimal(FieldType.GenericNumber, P_62 - P_63);
         return _internalCache[7];
       }
       set {
@@ -368,7 +368,7 @@ namespace Model.Forms {
           return _p_68;
         }
 
-        _internalCache[8] = new NullableDecimal(FieldType.Number, P_66 - P_67);
+        _internalCache[8] = new NullableDecimal(FieldType.GenericNumber, P_66 - P_67);
         return _internalCache[8];
       }
       set {
@@ -406,7 +406,7 @@ namespace Model.Forms {
 
         // P_71 adds P_73 to P_70 and subtracts P_74, rather than using the box just before it. For
         // example, P_70 = 900, P_73 = 100 and P_74 = 300 give 700.
-        _internalCache[9] = new NullableDecimal(FieldType.Number, P_70 + P_73 - P_74);
+        _internalCache[9] = new NullableDecimal(FieldType.GenericNumber, P_70 + P_73 - P_74);
         return _internalCache[9];
       }
       set {
@@ -462,7 +462,7 @@ namespace Model.Forms {
 
         // When left blank, P_76 copies P_75 unchanged. The getters of P_79, P_82, P_85 and P_88 do
         // the same with the box just before each of them.
-        _internalCache[10] = new NullableDecimal(FieldType.Number, P_75);
+        _internalCache[10] = new NullableDecimal(FieldType.GenericNumber, P_75);
         return _internalCache[10];
       }
       set {
@@ -498,7 +498,7 @@ namespace Model.Forms {
           return _p_79;
         }
 
-        _internalCache[11] = new NullableDecimal(FieldType.Number, P_78);
+        _internalCache[11] = new NullableDecimal(FieldType.GenericNumber, P_78);
         return _internalCache[11];
       }
       set {
@@ -534,7 +534,7 @@ namespace Model.Forms {
           return _p_82;
         }
 
-        _internalCache[12] = new NullableDecimal(FieldType.Number, P_81);
+        _internalCache[12] = new NullableDecimal(FieldType.GenericNumber, P_81);
         return _internalCache[12];
       }
       set {
@@ -570,7 +570,7 @@ namespace Model.Forms {
           return _p_85;
         }
 
-        _internalCache[13] = new NullableDecimal(FieldType.Number, P_84);
+        _internalCache[13] = new NullableDecimal(FieldType.GenericNumber, P_84);
         return _internalCache[13];
       }
       set {
@@ -606,7 +606,7 @@ namespace Model.Forms {
           return _p_88;
         }
 
-        _internalCache[14] = new NullableDecimal(FieldType.Number, P_87);
+        _internalCache[14] = new NullableDecimal(FieldType.GenericNumber, P_87);
         return _internalCache[14];
       }
       set {
@@ -652,7 +652,7 @@ namespace Model.Forms {
           return _p_92;
         }
 
-        _internalCache[15] = new NullableDecimal(FieldType.Number, P_90 - P_91);
+        _internalCache[15] = new NullableDecimal(FieldType.GenericNumber, P_90 - P_91);
         return _internalCache[15];
       }
       set {
@@ -786,7 +786,7 @@ namespace Model.Forms {
 
         // Only the amount boxes are added. The string boxes P_99, P_101 and P_103 between them are
         // not part of the sum. For example, 100 + 200 + 300 + 400 = 1000.
-        _internalCache[16] = new NullableDecimal(FieldType.Number, P_98 + P_100 + P_102 + P_104);
+        _internalCache[16] = new NullableDecimal(FieldType.GenericNumber, P_98 + P_100 + P_102 + P_104);
         return _internalCache[16];
       }
       set {
@@ -807,7 +807,7 @@ namespace Model.Forms {
       get {
         // This fixed limit is built as a new instance on every read and has no setter.
         // P_109_114_limit and P_123_limit work the same way.
-        return new NullableDecimal(FieldType.Number, 3800);
+        return new NullableDecimal(FieldType.GenericNumber, 3800);
       }
     }
 
@@ -842,7 +842,7 @@ namespace Model.Forms {
 
         // The subtotal is computed from the four boxes after it, so the box order differs from
         // P_38. For example, P_110 to P_113 = 10, 20, 30 and 40 give 100.
-        _internalCache[17] = new NullableDecimal(FieldType.Number, P_110 + P_111 + P_112 + P_113);
+        _internalCache[17] = new NullableDecimal(FieldType.GenericNumber, P_110 + P_111 + P_112 + P_113);
         return _internalCache[17];
       }
       set {
@@ -855,7 +855,7 @@ namespace Model.Forms {
     /// </summary>
     public override NullableDecimal P_109_114_limit {
       get {
-        return new NullableDecimal(FieldType.Number, 85528);
+        return new NullableDecimal(FieldType.GenericNumber, 85528);
       }
     }
     
@@ -907,7 +907,7 @@ namespace Model.Forms {
         }
 
         // Sums the three boxes that follow. For example, 5 + 6 + 7 = 18.
-        _internalCache[18] = new NullableDecimal(FieldType.Number, P_115 + P_116 + P_117);
+        _internalCache[18] = new NullableDecimal(FieldType.GenericNumber, P_115 + P_116 + P_117);
         return _internalCache[18];
       }
       set {
@@ -1006,7 +1006,7 @@ namespace Model.Forms {
     }
     public override NullableDecimal P_123_limit {
       get {
-        return new NullableDecimal(FieldType.Number, 840);
+        return new NullableDecimal(FieldType.GenericNumber, 840);
       }
     }
 
@@ -1053,7 +1053,7 @@ namespace Model.Forms {
         // boxes P_105, P_109 and P_114, so those are cached here as a side effect if they have not
         // been read yet. Each addend must be a box on this form. Adding a subtotal together with
         // its own parts would count that income twice.
-        _internalCache[19] = new NullableDecimal(FieldType.Number, P_29 + P_34 + P_36 + P_41 + P_43 + P_48 + P_50 + P_54 + P_58 + P_62 + P_66 + P_70 + P_73 + P_75 + P_78 + P_81 + P_84 + P_87 + P_90 + P_105 + P_106 + P_107 + P_108 + P_109 + P_114);
+        _internalCache[19] = new NullableDecimal(FieldType.GenericNumber, P_29 + P_34 + P_36 + P_41 + P_43 + P_48 + P_50 + P_54 + P_58 + P_62 + P_66 + P_70 + P_73 + P_75 + P_78 + P_81 + P_84 + P_87 + P_90 + P_105 + P_106 + P_107 + P_108 + P_109 + P_114);
         return _internalCache[19];
       }
     }

@@ -190,7 +190,7 @@ namespace Model.Forms
             writer.WriteAttributeString("MelsarelKodPocztowy", P_27);
             // The income attribute is formatted as a decimal here, while most income boxes below
             // are written as the raw text the user typed.
-            writer.WriteAttributeString("MelsarelPrzychod", P_Przychod.ToString(FieldType.Decimal));
+            writer.WriteAttributeString("MelsarelPrzychod", P_Przychod.ToString(FieldType.Currency));
             writer.WriteAttributeString("Rok", "");
 
             // The attribute is always written from P_rodzaj, even when it holds the default value.
@@ -220,7 +220,7 @@ namespace Model.Forms
             // dropped. Year formatting is used only for output.
             if (_p_4.hasValue || !string.IsNullOrEmpty(_p_4.text))
             {
-                writer.WriteElementString("P_4", _p_4.ToString(FieldType.Year));
+                writer.WriteElementString("P_4", _p_4.ToString(FieldType.Date_yyyy));
             }
             if (!string.IsNullOrEmpty(_p_5_user))
             {
@@ -410,18 +410,18 @@ namespace Model.Forms
             // They follow the same rule: written if parsed or if raw text exists.
             if (P_50.hasValue || !string.IsNullOrEmpty(P_50.text))
             {
-                writer.WriteElementString("P_50", P_50.ToString(FieldType.Decimal));
+                writer.WriteElementString("P_50", P_50.ToString(FieldType.Currency));
             }
             if (P_51.hasValue || !string.IsNullOrEmpty(P_51.text))
             {
-                writer.WriteElementString("P_51", P_51.ToString(FieldType.Decimal));
+                writer.WriteElementString("P_51", P_51.ToString(FieldType.Currency));
             }
             if (P_52.hasValue || !string.IsNullOrEmpty(P_52.text))
             {
-                writer.WriteElementString("P_52", P_52.ToString(FieldType.Decimal));
+                writer.WriteElementString("P_52", P_52.ToString(FieldType.Currency));
             }
             // This box is formatted with FieldType.Integer, while P_50 to P_52 use
-            // FieldType.Decimal.
+            // FieldType.Currency.
             if (P_53.hasValue || !string.IsNullOrEmpty(P_53.text))
             {
                 writer.WriteElementString("P_53", P_53.ToString(FieldType.Integer));
@@ -726,12 +726,12 @@ namespace Model.Forms
             // year rule as P_4 applies.
             if (_p_Rok.hasValue || !string.IsNullOrEmpty(_p_Rok.text))
             {
-                writer.WriteElementString("P_Rok", _p_Rok.ToString(FieldType.Year));
+                writer.WriteElementString("P_Rok", _p_Rok.ToString(FieldType.Date_yyyy));
             }
             // Enum boxes are left out when they equal domyślnaWartość, so the default value never
             // appears as an element. A reader that finds no element must fall back to that
             // default.
-            if (_p_ZrodloDanych != Common.Forms.ZrodloDanych.domyślnaWartość)
+            if (_p_ZrodloDanych != Common.Forms.ZrodloDanych.None)
             {
                 writer.WriteElementString("P_ZrodloDanych", _p_ZrodloDanych.ToString());
             }

@@ -44,15 +44,15 @@ namespace Model.Forms
 						// The raw text is kept in the _user field alongside the parsed value, so
 						// validation can tell an empty field from text that failed to parse as
 						// money.
-						_p_3 = new NullableDecimal(FieldType.MoneyWholeGr, _p_3_user = reader.ReadString());
+						_p_3 = new NullableDecimal(FieldType.Integer, _p_3_user = reader.ReadString());
 						break;
 					case "P_4":
 						// The form year is parsed as a year only; Validate later compares it with
 						// P_Rok.
-						_p_4 = new NullableDateTime(reader.ReadString(), FieldType.Year);
+						_p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
 						break;
 					case "P_5":
-						_p_5 = new NullableDecimal(FieldType.MoneyWholeGr, _p_5_user = reader.ReadString());
+						_p_5 = new NullableDecimal(FieldType.Integer, _p_5_user = reader.ReadString());
 						break;
 					case "P_6":
 						_p_6 = reader.ReadString();
@@ -127,273 +127,273 @@ namespace Model.Forms
 						// PayGr and MoneyWholeGr are two different field types; which one each
 						// amount uses must match the form layout, since it decides how the text is
 						// parsed.
-						_p_29 = new NullableDecimal(FieldType.PayGr, _p_29_user = reader.ReadString());
+						_p_29 = new NullableDecimal(FieldType.Currency, _p_29_user = reader.ReadString());
 						break;
 					case "P_30":
-						_p_30 = new NullableDecimal(FieldType.PayGr, _p_30_user = reader.ReadString());
+						_p_30 = new NullableDecimal(FieldType.Currency, _p_30_user = reader.ReadString());
 						break;
 					case "P_31":
-						_p_31 = new NullableDecimal(FieldType.PayGr, _p_31_user = reader.ReadString());
+						_p_31 = new NullableDecimal(FieldType.Currency, _p_31_user = reader.ReadString());
 						break;
 					case "P_32":
-						_p_32 = new NullableDecimal(FieldType.PayGr, _p_32_user = reader.ReadString());
+						_p_32 = new NullableDecimal(FieldType.Currency, _p_32_user = reader.ReadString());
 						break;
 					case "P_33":
-						_p_33 = new NullableDecimal(FieldType.MoneyWholeGr, _p_33_user = reader.ReadString());
+						_p_33 = new NullableDecimal(FieldType.Integer, _p_33_user = reader.ReadString());
 						break;
 					case "P_34":
-						_p_34 = new NullableDecimal(FieldType.PayGr, _p_34_user = reader.ReadString());
+						_p_34 = new NullableDecimal(FieldType.Currency, _p_34_user = reader.ReadString());
 						break;
 					case "P_35":
-						_p_35 = new NullableDecimal(FieldType.PayGr, _p_35_user = reader.ReadString());
+						_p_35 = new NullableDecimal(FieldType.Currency, _p_35_user = reader.ReadString());
 						break;
 					case "P_36":
-						_p_36 = new NullableDecimal(FieldType.PayGr, _p_36_user = reader.ReadString());
+						_p_36 = new NullableDecimal(FieldType.Currency, _p_36_user = reader.ReadString());
 						break;
 					case "P_37":
-						_p_37 = new NullableDecimal(FieldType.PayGr, _p_37_user = reader.ReadString());
+						_p_37 = new NullableDecimal(FieldType.Currency, _p_37_user = reader.ReadString());
 						break;
 					case "P_38":
-						_p_38 = new NullableDecimal(FieldType.PayGr, _p_38_user = reader.ReadString());
+						_p_38 = new NullableDecimal(FieldType.Currency, _p_38_user = reader.ReadString());
 						break;
 					case "P_39":
-						_p_39 = new NullableDecimal(FieldType.PayGr, _p_39_user = reader.ReadString());
+						_p_39 = new NullableDecimal(FieldType.Currency, _p_39_user = reader.ReadString());
 						break;
 					case "P_40":
-						_p_40 = new NullableDecimal(FieldType.MoneyWholeGr, _p_40_user = reader.ReadString());
+						_p_40 = new NullableDecimal(FieldType.Integer, _p_40_user = reader.ReadString());
 						break;
 					case "P_41":
-						_p_41 = new NullableDecimal(FieldType.PayGr, _p_41_user = reader.ReadString());
+						_p_41 = new NullableDecimal(FieldType.Currency, _p_41_user = reader.ReadString());
 						break;
 					case "P_42":
-						_p_42 = new NullableDecimal(FieldType.PayGr, _p_42_user = reader.ReadString());
+						_p_42 = new NullableDecimal(FieldType.Currency, _p_42_user = reader.ReadString());
 						break;
 					case "P_43":
-						_p_43 = new NullableDecimal(FieldType.PayGr, _p_43_user = reader.ReadString());
+						_p_43 = new NullableDecimal(FieldType.Currency, _p_43_user = reader.ReadString());
 						break;
 					case "P_44":
-						_p_44 = new NullableDecimal(FieldType.PayGr, _p_44_user = reader.ReadString());
+						_p_44 = new NullableDecimal(FieldType.Currency, _p_44_user = reader.ReadString());
 						break;
 					case "P_45":
-						_p_45 = new NullableDecimal(FieldType.PayGr, _p_45_user = reader.ReadString());
+						_p_45 = new NullableDecimal(FieldType.Currency, _p_45_user = reader.ReadString());
 						break;
 					case "P_46":
-						_p_46 = new NullableDecimal(FieldType.PayGr, _p_46_user = reader.ReadString());
+						_p_46 = new NullableDecimal(FieldType.Currency, _p_46_user = reader.ReadString());
 						break;
 					case "P_47":
-						_p_47 = new NullableDecimal(FieldType.MoneyWholeGr, _p_47_user = reader.ReadString());
+						_p_47 = new NullableDecimal(FieldType.Integer, _p_47_user = reader.ReadString());
 						break;
 					case "P_48":
-						_p_48 = new NullableDecimal(FieldType.PayGr, _p_48_user = reader.ReadString());
+						_p_48 = new NullableDecimal(FieldType.Currency, _p_48_user = reader.ReadString());
 						break;
 					case "P_49":
-						_p_49 = new NullableDecimal(FieldType.PayGr, _p_49_user = reader.ReadString());
+						_p_49 = new NullableDecimal(FieldType.Currency, _p_49_user = reader.ReadString());
 						break;
 					case "P_50":
 						// These four amounts keep no raw user text, so their validators can only
 						// see the parsed value and not whether unparsable text was entered.
-						_p_50 = new NullableDecimal(FieldType.PayGr, reader.ReadString());
+						_p_50 = new NullableDecimal(FieldType.Currency, reader.ReadString());
 						break;
 					case "P_51":
-						_p_51 = new NullableDecimal(FieldType.PayGr, reader.ReadString());
+						_p_51 = new NullableDecimal(FieldType.Currency, reader.ReadString());
 						break;
 					case "P_52":
-						_p_52 = new NullableDecimal(FieldType.PayGr, reader.ReadString());
+						_p_52 = new NullableDecimal(FieldType.Currency, reader.ReadString());
 						break;
 					case "P_53":
-						_p_53 = new NullableDecimal(FieldType.MoneyWholeGr, reader.ReadString());
+						_p_53 = new NullableDecimal(FieldType.Integer, reader.ReadString());
 						break;
 					case "P_54":
-						_p_54 = new NullableDecimal(FieldType.PayGr, _p_54_user = reader.ReadString());
+						_p_54 = new NullableDecimal(FieldType.Currency, _p_54_user = reader.ReadString());
 						break;
 					case "P_55":
-						_p_55 = new NullableDecimal(FieldType.PayGr, _p_55_user = reader.ReadString());
+						_p_55 = new NullableDecimal(FieldType.Currency, _p_55_user = reader.ReadString());
 						break;
 					case "P_56":
-						_p_56 = new NullableDecimal(FieldType.PayGr, _p_56_user = reader.ReadString());
+						_p_56 = new NullableDecimal(FieldType.Currency, _p_56_user = reader.ReadString());
 						break;
 					case "P_57":
-						_p_57 = new NullableDecimal(FieldType.MoneyWholeGr, _p_57_user = reader.ReadString());
+						_p_57 = new NullableDecimal(FieldType.Integer, _p_57_user = reader.ReadString());
 						break;
 					case "P_58":
-						_p_58 = new NullableDecimal(FieldType.PayGr, _p_58_user = reader.ReadString());
+						_p_58 = new NullableDecimal(FieldType.Currency, _p_58_user = reader.ReadString());
 						break;
 					case "P_59":
-						_p_59 = new NullableDecimal(FieldType.PayGr, _p_59_user = reader.ReadString());
+						_p_59 = new NullableDecimal(FieldType.Currency, _p_59_user = reader.ReadString());
 						break;
 					case "P_60":
-						_p_60 = new NullableDecimal(FieldType.PayGr, _p_60_user = reader.ReadString());
+						_p_60 = new NullableDecimal(FieldType.Currency, _p_60_user = reader.ReadString());
 						break;
 					case "P_61":
-						_p_61 = new NullableDecimal(FieldType.MoneyWholeGr, _p_61_user = reader.ReadString());
+						_p_61 = new NullableDecimal(FieldType.Integer, _p_61_user = reader.ReadString());
 						break;
 					case "P_62":
-						_p_62 = new NullableDecimal(FieldType.PayGr, _p_62_user = reader.ReadString());
+						_p_62 = new NullableDecimal(FieldType.Currency, _p_62_user = reader.ReadString());
 						break;
 					case "P_63":
-						_p_63 = new NullableDecimal(FieldType.PayGr, _p_63_user = reader.ReadString());
+						_p_63 = new NullableDecimal(FieldType.Currency, _p_63_user = reader.ReadString());
 						break;
 					case "P_64":
-						_p_64 = new NullableDecimal(FieldType.PayGr, _p_64_user = reader.ReadString());
+						_p_64 = new NullableDecimal(FieldType.Currency, _p_64_user = reader.ReadString());
 						break;
 					case "P_65":
-						_p_65 = new NullableDecimal(FieldType.MoneyWholeGr, _p_65_user = reader.ReadString());
+						_p_65 = new NullableDecimal(FieldType.Integer, _p_65_user = reader.ReadString());
 						break;
 					case "P_66":
-						_p_66 = new NullableDecimal(FieldType.PayGr, _p_66_user = reader.ReadString());
+						_p_66 = new NullableDecimal(FieldType.Currency, _p_66_user = reader.ReadString());
 						break;
 					case "P_67":
-						_p_67 = new NullableDecimal(FieldType.PayGr, _p_67_user = reader.ReadString());
+						_p_67 = new NullableDecimal(FieldType.Currency, _p_67_user = reader.ReadString());
 						break;
 					case "P_68":
-						_p_68 = new NullableDecimal(FieldType.PayGr, _p_68_user = reader.ReadString());
+						_p_68 = new NullableDecimal(FieldType.Currency, _p_68_user = reader.ReadString());
 						break;
 					case "P_69":
-						_p_69 = new NullableDecimal(FieldType.MoneyWholeGr, _p_69_user = reader.ReadString());
+						_p_69 = new NullableDecimal(FieldType.Integer, _p_69_user = reader.ReadString());
 						break;
 					case "P_70":
-						_p_70 = new NullableDecimal(FieldType.PayGr, _p_70_user = reader.ReadString());
+						_p_70 = new NullableDecimal(FieldType.Currency, _p_70_user = reader.ReadString());
 						break;
 					case "P_71":
-						_p_71 = new NullableDecimal(FieldType.PayGr, _p_71_user = reader.ReadString());
+						_p_71 = new NullableDecimal(FieldType.Currency, _p_71_user = reader.ReadString());
 						break;
 					case "P_72":
-						_p_72 = new NullableDecimal(FieldType.MoneyWholeGr, _p_72_user = reader.ReadString());
+						_p_72 = new NullableDecimal(FieldType.Integer, _p_72_user = reader.ReadString());
 						break;
 					case "P_73":
-						_p_73 = new NullableDecimal(FieldType.PayGr, _p_73_user = reader.ReadString());
+						_p_73 = new NullableDecimal(FieldType.Currency, _p_73_user = reader.ReadString());
 						break;
 					case "P_74":
-						_p_74 = new NullableDecimal(FieldType.PayGr, _p_74_user = reader.ReadString());
+						_p_74 = new NullableDecimal(FieldType.Currency, _p_74_user = reader.ReadString());
 						break;
 					case "P_75":
-						_p_75 = new NullableDecimal(FieldType.PayGr, _p_75_user = reader.ReadString());
+						_p_75 = new NullableDecimal(FieldType.Currency, _p_75_user = reader.ReadString());
 						break;
 					case "P_76":
-						_p_76 = new NullableDecimal(FieldType.PayGr, _p_76_user = reader.ReadString());
+						_p_76 = new NullableDecimal(FieldType.Currency, _p_76_user = reader.ReadString());
 						break;
 					case "P_77":
-						_p_77 = new NullableDecimal(FieldType.MoneyWholeGr, _p_77_user = reader.ReadString());
+						_p_77 = new NullableDecimal(FieldType.Integer, _p_77_user = reader.ReadString());
 						break;
 					case "P_78":
-						_p_78 = new NullableDecimal(FieldType.PayGr, _p_78_user = reader.ReadString());
+						_p_78 = new NullableDecimal(FieldType.Currency, _p_78_user = reader.ReadString());
 						break;
 					case "P_79":
-						_p_79 = new NullableDecimal(FieldType.PayGr, _p_79_user = reader.ReadString());
+						_p_79 = new NullableDecimal(FieldType.Currency, _p_79_user = reader.ReadString());
 						break;
 					case "P_80":
-						_p_80 = new NullableDecimal(FieldType.MoneyWholeGr, _p_80_user = reader.ReadString());
+						_p_80 = new NullableDecimal(FieldType.Integer, _p_80_user = reader.ReadString());
 						break;
 					case "P_81":
-						_p_81 = new NullableDecimal(FieldType.PayGr, _p_81_user = reader.ReadString());
+						_p_81 = new NullableDecimal(FieldType.Currency, _p_81_user = reader.ReadString());
 						break;
 					case "P_82":
-						_p_82 = new NullableDecimal(FieldType.PayGr, _p_82_user = reader.ReadString());
+						_p_82 = new NullableDecimal(FieldType.Currency, _p_82_user = reader.ReadString());
 						break;
 					case "P_83":
-						_p_83 = new NullableDecimal(FieldType.MoneyWholeGr, _p_83_user = reader.ReadString());
+						_p_83 = new NullableDecimal(FieldType.Integer, _p_83_user = reader.ReadString());
 						break;
 					case "P_84":
-						_p_84 = new NullableDecimal(FieldType.PayGr, _p_84_user = reader.ReadString());
+						_p_84 = new NullableDecimal(FieldType.Currency, _p_84_user = reader.ReadString());
 						break;
 					case "P_85":
-						_p_85 = new NullableDecimal(FieldType.PayGr, _p_85_user = reader.ReadString());
+						_p_85 = new NullableDecimal(FieldType.Currency, _p_85_user = reader.ReadString());
 						break;
 					case "P_86":
-						_p_86 = new NullableDecimal(FieldType.MoneyWholeGr, _p_86_user = reader.ReadString());
+						_p_86 = new NullableDecimal(FieldType.Integer, _p_86_user = reader.ReadString());
 						break;
 					case "P_87":
-						_p_87 = new NullableDecimal(FieldType.PayGr, _p_87_user = reader.ReadString());
+						_p_87 = new NullableDecimal(FieldType.Currency, _p_87_user = reader.ReadString());
 						break;
 					case "P_88":
-						_p_88 = new NullableDecimal(FieldType.PayGr, _p_88_user = reader.ReadString());
+						_p_88 = new NullableDecimal(FieldType.Currency, _p_88_user = reader.ReadString());
 						break;
 					case "P_89":
-						_p_89 = new NullableDecimal(FieldType.MoneyWholeGr, _p_89_user = reader.ReadString());
+						_p_89 = new NullableDecimal(FieldType.Integer, _p_89_user = reader.ReadString());
 						break;
 					case "P_90":
-						_p_90 = new NullableDecimal(FieldType.PayGr, _p_90_user = reader.ReadString());
+						_p_90 = new NullableDecimal(FieldType.Currency, _p_90_user = reader.ReadString());
 						break;
 					case "P_91":
-						_p_91 = new NullableDecimal(FieldType.PayGr, _p_91_user = reader.ReadString());
+						_p_91 = new NullableDecimal(FieldType.Currency, _p_91_user = reader.ReadString());
 						break;
 					case "P_92":
-						_p_92 = new NullableDecimal(FieldType.PayGr, _p_92_user = reader.ReadString());
+						_p_92 = new NullableDecimal(FieldType.Currency, _p_92_user = reader.ReadString());
 						break;
 					case "P_93":
-						_p_93 = new NullableDecimal(FieldType.PayGr, _p_93_user = reader.ReadString());
+						_p_93 = new NullableDecimal(FieldType.Currency, _p_93_user = reader.ReadString());
 						break;
 					case "P_94":
-						_p_94 = new NullableDecimal(FieldType.MoneyWholeGr, _p_94_user = reader.ReadString());
+						_p_94 = new NullableDecimal(FieldType.Integer, _p_94_user = reader.ReadString());
 						break;
 					case "P_95":
-						_p_95 = new NullableDecimal(FieldType.PayGr, _p_95_user = reader.ReadString());
+						_p_95 = new NullableDecimal(FieldType.Currency, _p_95_user = reader.ReadString());
 						break;
 					case "P_96":
-						_p_96 = new NullableDecimal(FieldType.PayGr, _p_96_user = reader.ReadString());
+						_p_96 = new NullableDecimal(FieldType.Currency, _p_96_user = reader.ReadString());
 						break;
 					case "P_97":
-						_p_97 = new NullableDecimal(FieldType.PayGr, _p_97_user = reader.ReadString());
+						_p_97 = new NullableDecimal(FieldType.Currency, _p_97_user = reader.ReadString());
 						break;
 					case "P_98":
-						_p_98 = new NullableDecimal(FieldType.PayGr, _p_98_user = reader.ReadString());
+						_p_98 = new NullableDecimal(FieldType.Currency, _p_98_user = reader.ReadString());
 						break;
 					case "P_99":
 						_p_99 = reader.ReadString();
 						break;
 					case "P_100":
-						_p_100 = new NullableDecimal(FieldType.PayGr, _p_100_user = reader.ReadString());
+						_p_100 = new NullableDecimal(FieldType.Currency, _p_100_user = reader.ReadString());
 						break;
 					case "P_101":
 						_p_101 = reader.ReadString();
 						break;
 					case "P_102":
-						_p_102 = new NullableDecimal(FieldType.PayGr, _p_102_user = reader.ReadString());
+						_p_102 = new NullableDecimal(FieldType.Currency, _p_102_user = reader.ReadString());
 						break;
 					case "P_103":
 						_p_103 = reader.ReadString();
 						break;
 					case "P_104":
-						_p_104 = new NullableDecimal(FieldType.PayGr, _p_104_user = reader.ReadString());
+						_p_104 = new NullableDecimal(FieldType.Currency, _p_104_user = reader.ReadString());
 						break;
 					case "P_105":
-						_p_105 = new NullableDecimal(FieldType.PayGr, _p_105_user = reader.ReadString());
+						_p_105 = new NullableDecimal(FieldType.Currency, _p_105_user = reader.ReadString());
 						break;
 					case "P_106":
-						_p_106 = new NullableDecimal(FieldType.PayGr, _p_106_user = reader.ReadString());
+						_p_106 = new NullableDecimal(FieldType.Currency, _p_106_user = reader.ReadString());
 						break;
 					case "P_107":
-						_p_107 = new NullableDecimal(FieldType.PayGr, _p_107_user = reader.ReadString());
+						_p_107 = new NullableDecimal(FieldType.Currency, _p_107_user = reader.ReadString());
 						break;
 					case "P_108":
-						_p_108 = new NullableDecimal(FieldType.PayGr, _p_108_user = reader.ReadString());
+						_p_108 = new NullableDecimal(FieldType.Currency, _p_108_user = reader.ReadString());
 						break;
 					case "P_109":
-						_p_109 = new NullableDecimal(FieldType.PayGr, _p_109_user = reader.ReadString());
+						_p_109 = new NullableDecimal(FieldType.Currency, _p_109_user = reader.ReadString());
 						break;
 					case "P_110":
-						_p_110 = new NullableDecimal(FieldType.PayGr, _p_110_user = reader.ReadString());
+						_p_110 = new NullableDecimal(FieldType.Currency, _p_110_user = reader.ReadString());
 						break;
 					case "P_111":
-						_p_111 = new NullableDecimal(FieldType.PayGr, _p_111_user = reader.ReadString());
+						_p_111 = new NullableDecimal(FieldType.Currency, _p_111_user = reader.ReadString());
 						break;
 					case "P_112":
-						_p_112 = new NullableDecimal(FieldType.PayGr, _p_112_user = reader.ReadString());
+						_p_112 = new NullableDecimal(FieldType.Currency, _p_112_user = reader.ReadString());
 						break;
 					case "P_113":
-						_p_113 = new NullableDecimal(FieldType.PayGr, _p_113_user = reader.ReadString());
+						_p_113 = new NullableDecimal(FieldType.Currency, _p_113_user = reader.ReadString());
 						break;
 					case "P_114":
-						_p_114 = new NullableDecimal(FieldType.PayGr, _p_114_user = reader.ReadString());
+						_p_114 = new NullableDecimal(FieldType.Currency, _p_114_user = reader.ReadString());
 						break;
 					case "P_115":
-						_p_115 = new NullableDecimal(FieldType.PayGr, _p_115_user = reader.ReadString());
+						_p_115 = new NullableDecimal(FieldType.Currency, _p_115_user = reader.ReadString());
 						break;
 					case "P_116":
-						_p_116 = new NullableDecimal(FieldType.PayGr, _p_116_user = reader.ReadString());
+						_p_116 = new NullableDecimal(FieldType.Currency, _p_116_user = reader.ReadString());
 						break;
 					case "P_117":
-						_p_117 = new NullableDecimal(FieldType.PayGr, _p_117_user = reader.ReadString());
+						_p_117 = new NullableDecimal(FieldType.Currency, _p_117_user = reader.ReadString());
 						break;
 					// These options are stored as present or absent: the element's presence alone
 					// sets the flag and its content is not read, so an element written with a
@@ -414,10 +414,10 @@ namespace Model.Forms
 						_p_121 = TakNieOptionalExtension.Parse(default, reader.ReadString());
 						break;
 					case "P_122":
-						_p_122 = new NullableDecimal(FieldType.PayGr, _p_122_user = reader.ReadString());
+						_p_122 = new NullableDecimal(FieldType.Currency, _p_122_user = reader.ReadString());
 						break;
 					case "P_123":
-						_p_123 = new NullableDecimal(FieldType.PayGr, _p_123_user = reader.ReadString());
+						_p_123 = new NullableDecimal(FieldType.Currency, _p_123_user = reader.ReadString());
 						break;
 					case "P_124":
 						_p_124 = reader.ReadString();
@@ -431,7 +431,7 @@ namespace Model.Forms
 						break;
 					// The filing year that P_4 is checked against.
 					case "P_Rok":
-						_p_Rok = new NullableDateTime(reader.ReadString(), FieldType.Year);
+						_p_Rok = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
 						break;
 					case "P_rodzaj":
 						_p_rodzaj = RodzajExtension.Parse(default, reader.ReadString());
@@ -629,7 +629,7 @@ namespace Model.Forms
 			{
 				// The expected year shown in the message comes from P_Rok, the filing year, so
 				// P_Rok is named twice and P_4 is never shown.
-				yield return $"Wpisany rok rozliczenia jest nieprawidłowy. Składając deklarację za {P_Rok.ToString(FieldType.Year)} rok, formularz PIT-11 powinien być wystawiony za {P_Rok.ToString(FieldType.Year)}";
+				yield return $"Wpisany rok rozliczenia jest nieprawidłowy. Składając deklarację za {P_Rok.ToString(FieldType.Date_yyyy)} rok, formularz PIT-11 powinien być wystawiony za {P_Rok.ToString(FieldType.Date_yyyy)}";
 			}
 		}
 		public IEnumerable<string> P_5_Validate()

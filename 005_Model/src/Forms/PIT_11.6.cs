@@ -178,7 +178,7 @@ namespace Model.Forms
             // Field 31 is a derived total that must equal P_29 + P_34 - (P_30 + P_35). For
             // example, 1000 + 200 - (300 + 50) gives 850. A typed value that differs fails, but an
             // empty field 31 is never checked.
-            if (_p_31.hasValue && (_p_31 != new NullableDecimal(FieldType.Decimal, P_29 + P_34 - (P_30 + P_35))))
+            if (_p_31.hasValue && (_p_31 != new NullableDecimal(FieldType.Currency, P_29 + P_34 - (P_30 + P_35))))
             {
                 yield return "Pole 31 liczy się samo w oparciu o dane wpisane w pola 29, 30, 34, 35. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -279,7 +279,7 @@ namespace Model.Forms
             }
             // Field 38 must equal P_36 + P_41 - (P_37 + P_42). For example, 500 + 100 - (200 + 0)
             // gives 400. The check runs only when field 38 holds a parsed value.
-            if (_p_38.hasValue && (_p_38 != new NullableDecimal(FieldType.Decimal, P_36 + P_41 - (P_37 + P_42))))
+            if (_p_38.hasValue && (_p_38 != new NullableDecimal(FieldType.Currency, P_36 + P_41 - (P_37 + P_42))))
             {
                 yield return "Pole 38 liczy się samo w oparciu o dane wpisane w pola 36, 37, 41, 42. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -371,7 +371,7 @@ namespace Model.Forms
             }
             // Field 45 must equal P_43 + P_48 - (P_44 + P_49). For example, 700 + 0 - (100 + 100)
             // gives 500.
-            if (_p_45.hasValue && (_p_45 != new NullableDecimal(FieldType.Decimal, P_43 + P_48 - (P_44 + P_49))))
+            if (_p_45.hasValue && (_p_45 != new NullableDecimal(FieldType.Currency, P_43 + P_48 - (P_44 + P_49))))
             {
                 yield return "Pole 45 liczy się samo w oparciu o dane wpisane w pola 43, 44, 48, 49. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -493,7 +493,7 @@ namespace Model.Forms
             }
             // Field 56 must equal P_54 - P_55. For example, 5000 - 1000 gives 4000. The result may
             // be negative, because this field has no sign check.
-            if (_p_56.hasValue && (_p_56 != new NullableDecimal(FieldType.Decimal, P_54 - P_55)))
+            if (_p_56.hasValue && (_p_56 != new NullableDecimal(FieldType.Currency, P_54 - P_55)))
             {
                 yield return "Pole 56 liczy się samo w oparciu o dane wpisane w pola 54, 55. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -547,7 +547,7 @@ namespace Model.Forms
                 yield break;
             }
             // Field 60 must equal P_58 - P_59. For example, 3000 - 500 gives 2500.
-            if (_p_60.hasValue && (_p_60 != new NullableDecimal(FieldType.Decimal, P_58 - P_59)))
+            if (_p_60.hasValue && (_p_60 != new NullableDecimal(FieldType.Currency, P_58 - P_59)))
             {
                 yield return "Pole 60 liczy się samo w oparciu o dane wpisane w pola 58, 59. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -601,7 +601,7 @@ namespace Model.Forms
                 yield break;
             }
             // Field 64 must equal P_62 - P_63. For example, 1200 - 200 gives 1000.
-            if (_p_64.hasValue && (_p_64 != new NullableDecimal(FieldType.Decimal, P_62 - P_63)))
+            if (_p_64.hasValue && (_p_64 != new NullableDecimal(FieldType.Currency, P_62 - P_63)))
             {
                 yield return "Pole 64 liczy się samo w oparciu o dane wpisane w pola 62, 63. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -655,7 +655,7 @@ namespace Model.Forms
                 yield break;
             }
             // Field 68 must equal P_66 - P_67. For example, 900 - 100 gives 800.
-            if (_p_68.hasValue && (_p_68 != new NullableDecimal(FieldType.Decimal, P_66 - P_67)))
+            if (_p_68.hasValue && (_p_68 != new NullableDecimal(FieldType.Currency, P_66 - P_67)))
             {
                 yield return "Pole 68 liczy się samo w oparciu o dane wpisane w pola 66, 67. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -698,7 +698,7 @@ namespace Model.Forms
             }
             // Field 71 adds field 73 and subtracts field 74. For example, 800 + 100 - 50 gives
             // 850.
-            if (_p_71.hasValue && (_p_71 != new NullableDecimal(FieldType.Decimal, P_70 + P_73 - P_74)))
+            if (_p_71.hasValue && (_p_71 != new NullableDecimal(FieldType.Currency, P_70 + P_73 - P_74)))
             {
                 yield return "Pole 71 liczy się samo w oparciu o dane wpisane w pola 70, 73, 74. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -768,7 +768,7 @@ namespace Model.Forms
             }
             // Field 76 is a plain copy of field 75, so any typed value that differs from P_75
             // fails.
-            if (_p_76.hasValue && (_p_76 != new NullableDecimal(FieldType.Decimal, P_75)))
+            if (_p_76.hasValue && (_p_76 != new NullableDecimal(FieldType.Currency, P_75)))
             {
                 yield return "Pole 76 liczy się samo w oparciu o dane wpisane w pole 75. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
             }
@@ -810,7 +810,7 @@ namespace Model.Forms
                 yield break;
             }
             // Field 79 must equal P_78 exactly.
-            if (_p_79.hasValue && (_p_79 != new NullableDecimal(FieldType.Decimal, P_78)))
+            if (_p_79.hasValue && (_p_79 != new NullableDecimal(FieldType.Currency, P_78)))
             {
                 yield return "Pole 79 liczy się samo w oparciu o dane wpisane w pole 78. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
             }

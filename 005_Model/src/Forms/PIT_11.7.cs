@@ -56,7 +56,7 @@ namespace Model.Forms
             // Field 82 is computed from field 81. It is checked only when 82 holds a value, so an
             // empty 82 raises nothing here. The source is wrapped as an Amount NullableDecimal, so
             // both sides compare under the same amount type.
-            if (_p_82.hasValue && _p_82 != new NullableDecimal(FieldType.Amount, P_81))
+            if (_p_82.hasValue && _p_82 != new NullableDecimal(FieldType.Currency, P_81))
             yield return "Pole 82 liczy się samo w oparciu o dane wpisane w pole 81. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
         }
 
@@ -97,7 +97,7 @@ namespace Model.Forms
 			}
 
             // Field 85 must equal field 84, under the same rules as the 81 to 82 pair.
-            if (_p_85.hasValue && _p_85 != new NullableDecimal(FieldType.Amount, P_84))
+            if (_p_85.hasValue && _p_85 != new NullableDecimal(FieldType.Currency, P_84))
             yield return "Pole 85 liczy się samo w oparciu o dane wpisane w pole 84. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
         }
 
@@ -138,7 +138,7 @@ namespace Model.Forms
 			}
 
             // Field 88 must equal field 87, under the same rules as the 81 to 82 pair.
-            if (_p_88.hasValue && _p_88 != new NullableDecimal(FieldType.Amount, P_87))
+            if (_p_88.hasValue && _p_88 != new NullableDecimal(FieldType.Currency, P_87))
             yield return "Pole 88 liczy się samo w oparciu o dane wpisane w pole 87. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
         }
 
@@ -193,7 +193,7 @@ namespace Model.Forms
             // Field 92 is the difference of fields 90 and 91. For example, 90 = 5000.00 and 91 =
             // 1200.00 give 3800.00. A stored 3800.00 passes and 3900.00 is reported. There is no
             // non-negative check here, so the difference itself may be below zero.
-            if (_p_92.hasValue && _p_92 != new NullableDecimal(FieldType.Amount, P_90 - P_91))
+            if (_p_92.hasValue && _p_92 != new NullableDecimal(FieldType.Currency, P_90 - P_91))
             yield return "Pole 92 liczy się samo w oparciu o dane wpisane w pola 90, 91. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
 
@@ -381,7 +381,7 @@ namespace Model.Forms
 
             // Field 105 is the sum of fields 98, 100, 102 and 104. For example, 100 + 200 + 0 + 50
             // gives 350.00.
-            if (_p_105.hasValue && _p_105 != new NullableDecimal(FieldType.Amount, P_98 + P_100 + P_102 + P_104))
+            if (_p_105.hasValue && _p_105 != new NullableDecimal(FieldType.Currency, P_98 + P_100 + P_102 + P_104))
             yield return "Pole 105 liczy się samo w oparciu o dane wpisane w pola 98, 100, 102, 104. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
 
@@ -397,9 +397,9 @@ namespace Model.Forms
             yield return "Kwota powinna być większa od 0";
 
             // The limit is added to a zero NullableDecimal so the message can format it with
-            // ToString(FieldType.Amount), the same way other amounts are shown.
+            // ToString(FieldType.Currency), the same way other amounts are shown.
             if (!(P_106 <= P_106_limit))
-            yield return $"Kwota wpisana w polu 106 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_106_limit).ToString(FieldType.Amount)} zł";
+            yield return $"Kwota wpisana w polu 106 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_106_limit).ToString(FieldType.Currency)} zł";
         }
 
         public IEnumerable<string> P_107_Validate()
@@ -436,7 +436,7 @@ namespace Model.Forms
 
             // Field 109 is the sum of fields 110 to 113. It has no non-negative check of its own,
             // because each part is checked in its own method.
-            if (_p_109.hasValue && _p_109 != new NullableDecimal(FieldType.Amount, P_110 + P_111 + P_112 + P_113))
+            if (_p_109.hasValue && _p_109 != new NullableDecimal(FieldType.Currency, P_110 + P_111 + P_112 + P_113))
             yield return "Pole 109 liczy się samo w oparciu o dane wpisane w pola 110, 111, 112, 113. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
 
@@ -457,7 +457,7 @@ namespace Model.Forms
             // limit of 4000, every non-empty field among 110 to 113 and 115 to 117 reports the
             // same message.
             if (!EMPTY(P_110) && !(P_109 + P_114 <= P_109_114_limit))
-            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Amount)} zł";
+            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Currency)} zł";
         }
 
         public IEnumerable<string> P_111_Validate()
@@ -473,7 +473,7 @@ namespace Model.Forms
 
             // The same shared 109 + 114 limit, reported only when field 111 is filled.
             if (!EMPTY(P_111) && !(P_109 + P_114 <= P_109_114_limit))
-            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Amount)} zł";
+            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Currency)} zł";
         }
 
         public IEnumerable<string> P_112_Validate()
@@ -489,7 +489,7 @@ namespace Model.Forms
 
             // The same shared 109 + 114 limit, reported only when field 112 is filled.
             if (!EMPTY(P_112) && !(P_109 + P_114 <= P_109_114_limit))
-            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Amount)} zł";
+            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Currency)} zł";
         }
 
         public IEnumerable<string> P_113_Validate()
@@ -505,7 +505,7 @@ namespace Model.Forms
 
             // The same shared 109 + 114 limit, reported only when field 113 is filled.
             if (!EMPTY(P_113) && !(P_109 + P_114 <= P_109_114_limit))
-            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Amount)} zł";
+            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Currency)} zł";
         }
 
         public IEnumerable<string> P_114_Validate()
@@ -518,7 +518,7 @@ namespace Model.Forms
 
             // Field 114 is the sum of fields 115, 116 and 117. Like 109, it has no range check of
             // its own.
-            if (_p_114.hasValue && _p_114 != new NullableDecimal(FieldType.Amount, P_115 + P_116 + P_117))
+            if (_p_114.hasValue && _p_114 != new NullableDecimal(FieldType.Currency, P_115 + P_116 + P_117))
             yield return "Pole 114 liczy się samo w oparciu o dane wpisane w pola 115, 116, 117. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 
 		}
@@ -536,7 +536,7 @@ namespace Model.Forms
 
             // The same shared 109 + 114 limit, reported only when field 115 is filled.
             if (!EMPTY(P_115) && !(P_109 + P_114 <= P_109_114_limit))
-            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Amount)} zł";
+            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Currency)} zł";
         }
 
         public IEnumerable<string> P_116_Validate()
@@ -552,7 +552,7 @@ namespace Model.Forms
 
             // The same shared 109 + 114 limit, reported only when field 116 is filled.
             if (!EMPTY(P_116) && !(P_109 + P_114 <= P_109_114_limit))
-            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Amount)} zł";
+            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Currency)} zł";
         }
 
         public IEnumerable<string> P_117_Validate()
@@ -568,7 +568,7 @@ namespace Model.Forms
 
             // The same shared 109 + 114 limit, reported only when field 117 is filled.
             if (!EMPTY(P_117) && !(P_109 + P_114 <= P_109_114_limit))
-            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Amount)} zł";
+            yield return $"Suma kwot przychodów zwolnionych od podatku, wykazana w pozycjach od 109 do 117 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_109_114_limit).ToString(FieldType.Currency)} zł";
         }
 
         /// <summary>
@@ -638,7 +638,7 @@ namespace Model.Forms
             // Field 123 is capped by P_123_limit, and the message formats the limit the same way
             // as for field 106.
             if (!(P_123 <= P_123_limit))
-            yield return $"Kwota wpisana w polu 123 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_123_limit).ToString(FieldType.Amount)} zł";
+            yield return $"Kwota wpisana w polu 123 nie może przekroczyć limitu {((NullableDecimal)0.00M + P_123_limit).ToString(FieldType.Currency)} zł";
         }
 
         public IEnumerable<string> P_124_Validate()

@@ -1163,7 +1163,7 @@ namespace Model.Forms
 				// The result is 1 when P_29 plus P_36 is above zero and 0 otherwise, so 1000 plus
 				// 0 gives 1 and 0 plus 0 gives 0. It is cached until ClearCache runs, so after
 				// P_29 or P_36 changes, ClearCache must be called or the stale flag is returned.
-				return _internalCache[PropertyName.P_29_CzyPraca] = new NullableDecimal(FieldType.Brutto, (P_29 + P_36 > 0 ? decimal.One : decimal.Zero));
+				return _internalCache[PropertyName.P_29_CzyPraca] = new NullableDecimal(FieldType.Currency, (P_29 + P_36 > 0 ? decimal.One : decimal.Zero));
 			}
 		}
 		
@@ -1193,7 +1193,7 @@ namespace Model.Forms
 					// minus (1000 plus 100) gives 4100. It is cached, so changes to those fields
 					// need ClearCache before P_31 reflects them. A value the user entered is never
 					// cached.
-					return _internalCache[PropertyName.P_31] = new NullableDecimal(FieldType.Netto, this.P_29 + this.P_34 - (this.P_30 + this.P_35));
+					return _internalCache[PropertyName.P_31] = new NullableDecimal(FieldType.Currency, this.P_29 + this.P_34 - (this.P_30 + this.P_35));
 				}
 				else
 				{

@@ -35,7 +35,7 @@ namespace Model.Forms {
             writer.WriteAttributeString("RodzajKorekty", P_7.ToString());
             writer.WriteAttributeString("MelsarelNazwisko", P_8);
             writer.WriteAttributeString("MelsarelImie", P_9);
-            writer.WriteAttributeString("MelsarelDataUrodzenia", P_10.ToString(FieldType.Xml));
+            writer.WriteAttributeString("MelsarelDataUrodzenia", P_10.ToString(FieldType.GenericText));
             writer.WriteAttributeString("MelsarelKraj", P_11);
             writer.WriteAttributeString("MelsarelWojewodztwo", P_12);
             writer.WriteAttributeString("MelsarelPowiat", P_13);
@@ -47,14 +47,14 @@ namespace Model.Forms {
             writer.WriteAttributeString("MelsarelKodPocztowy", P_19);
             writer.WriteAttributeString("MelsarelPoczta", P_19_poczta); 
             writer.WriteAttributeString("Rodzaj", P_rodzaj.ToString());
-            // The income uses FieldType.Flat, while the payment and refund that follow use
-            // FieldType.Kwota. The formats differ between these attributes.
-            writer.WriteAttributeString("MelsarelPrzychod", P_63.ToString(FieldType.Flat));
-            writer.WriteAttributeString("Doplata", P_237.ToString(FieldType.Kwota));
-            writer.WriteAttributeString("Zwrot", P_238.ToString(FieldType.Kwota));
+            // The income uses FieldType.GenericText, while the payment and refund that follow use
+            // FieldType.Currency. The formats differ between these attributes.
+            writer.WriteAttributeString("MelsarelPrzychod", P_63.ToString(FieldType.GenericText));
+            writer.WriteAttributeString("Doplata", P_237.ToString(FieldType.Currency));
+            writer.WriteAttributeString("Zwrot", P_238.ToString(FieldType.Currency));
             writer.WriteAttributeString("NumerKRS", P_253_p);
             // The donation amount uses the Flat format, the same as MelsarelPrzychod.
-            writer.WriteAttributeString("Kwota_OPP", P_254.ToString(FieldType.Flat));
+            writer.WriteAttributeString("Kwota_OPP", P_254.ToString(FieldType.GenericText));
             writer.WriteAttributeString("CELOPP", P_255_p);
             // The donation consent flag goes out as the text form of the bool, unlike the
             // empty-element form used below.
@@ -94,7 +94,7 @@ namespace Model.Forms {
             writer.WriteElementString("P_6", _p_6.ToString());
 
             // The default Brak is not written. A missing P_7 element therefore means Brak.
-            if (_p_7 != RodzajKorekty.Brak)
+            if (_p_7 != RodzajKorekty.None)
 
                 writer.WriteElementString("P_7", _p_7.ToString());
 
@@ -107,11 +107,11 @@ namespace Model.Forms {
                 writer.WriteElementString("P_9", _p_9);
 
             // This follows the same rule as P_4: a parsed date or non-empty raw text is saved.
-            // FieldType.Xml is the format used for the birth date, the same as in the
+            // FieldType.GenericText is the format used for the birth date, the same as in the
             // MelsarelDataUrodzenia attribute.
             if (_p_10.hasValue || !string.IsNullOrEmpty(_p_10.text))
 
-                writer.WriteElementString("P_10", _p_10.ToString(FieldType.Xml));
+                writer.WriteElementString("P_10", _p_10.ToString(FieldType.GenericText));
 
             if (!string.IsNullOrEmpty(_p_11))
 

@@ -378,7 +378,7 @@ namespace Model.Forms
 			// The consistency check runs only when P_21 holds a parsed value. An unparsable entry
 			// was already reported above and ends the sequence through yield break.
 			if (this._p_21.hasValue) 
-                if (this._p_21 != new NullableDecimal(FieldType.Money, APit.IIF(
+                if (this._p_21 != new NullableDecimal(FieldType.Currency, APit.IIF(
                     this.P_20, this.P_26_zwolniony + 
                         this.P_27_zwolniony + this.P_28_zwolniony + this.P_29_zwolniony + this.P_30_zwolniony + 
                         this.P_31_zwolniony + this.P_32_zwolniony + this.P_33_zwolniony + this.P_34_zwolniony + 
@@ -439,7 +439,7 @@ namespace Model.Forms
 			// exempt total of 100000 and P_21 of 60000, P_23 is expected to be 40000.
 			if (this._p_23.hasValue)
                 if (this._p_23 != new NullableDecimal(
-                    FieldType.Money, APit.IIF(this.P_22, this.P_26_zwolniony + this.P_27_zwolniony + this.P_28_zwolniony + this.P_29_zwolniony + this.P_30_zwolniony + this.P_31_zwolniony + this.P_32_zwolniony + this.P_33_zwolniony + this.P_34_zwolniony + this.P_36_zwolniony + this.P_37_zwolniony + this.P_38_zwolniony + this.P_39_zwolniony + this.P_40_zwolniony + this.P_41_zwolniony + this.P_42_zwolniony + this.P_43_zwolniony + this.P_44_zwolniony - this.P_21)
+                    FieldType.Currency, APit.IIF(this.P_22, this.P_26_zwolniony + this.P_27_zwolniony + this.P_28_zwolniony + this.P_29_zwolniony + this.P_30_zwolniony + this.P_31_zwolniony + this.P_32_zwolniony + this.P_33_zwolniony + this.P_34_zwolniony + this.P_36_zwolniony + this.P_37_zwolniony + this.P_38_zwolniony + this.P_39_zwolniony + this.P_40_zwolniony + this.P_41_zwolniony + this.P_42_zwolniony + this.P_43_zwolniony + this.P_44_zwolniony - this.P_21)
                 ))
 				    yield return "Pole 23 liczy się samo w oparciu o dane wpisane w pola 21, 22, 26.44.udzial. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
@@ -475,7 +475,7 @@ namespace Model.Forms
 			// For example, with an exempt total of 100000, P_21 of 60000 and P_23 of 30000, P_25
 			// is expected to be 10000.
 			if (this._p_25.hasValue)
-                if (this._p_25 != new NullableDecimal(FieldType.Money, APit.IIF(this.P_24, this.P_26_zwolniony + this.P_27_zwolniony + this.P_28_zwolniony + this.P_29_zwolniony + this.P_30_zwolniony + this.P_31_zwolniony + this.P_32_zwolniony + this.P_33_zwolniony + this.P_34_zwolniony + this.P_36_zwolniony + this.P_37_zwolniony + this.P_38_zwolniony + this.P_39_zwolniony + this.P_40_zwolniony + this.P_41_zwolniony + this.P_42_zwolniony + this.P_43_zwolniony + this.P_44_zwolniony - this.P_21 - this.P_23)))
+                if (this._p_25 != new NullableDecimal(FieldType.Currency, APit.IIF(this.P_24, this.P_26_zwolniony + this.P_27_zwolniony + this.P_28_zwolniony + this.P_29_zwolniony + this.P_30_zwolniony + this.P_31_zwolniony + this.P_32_zwolniony + this.P_33_zwolniony + this.P_34_zwolniony + this.P_36_zwolniony + this.P_37_zwolniony + this.P_38_zwolniony + this.P_39_zwolniony + this.P_40_zwolniony + this.P_41_zwolniony + this.P_42_zwolniony + this.P_43_zwolniony + this.P_44_zwolniony - this.P_21 - this.P_23)))
 				    yield return "Pole 25 liczy się samo w oparciu o dane wpisane w pola 21, 23, 24, 26.44.udzial. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 

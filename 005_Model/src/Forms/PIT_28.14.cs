@@ -25,7 +25,7 @@ namespace Model.Forms
 			// The value is box 107 times the percentage in box 83, capped at what is left of box
 			// 59 after box 116. For example, 1000 × 25 / 100 = 250, but if box 59 − box 116 = 200
 			// the expected value is 200. Boxes 127 to 129 follow the same rule for the next rows.
-			if (_p_126.hasValue && _p_126 != new NullableDecimal(FieldType.Number, MIN(P_107 * P_83 / 100, P_59 - P_116)))
+			if (_p_126.hasValue && _p_126 != new NullableDecimal(FieldType.GenericNumber, MIN(P_107 * P_83 / 100, P_59 - P_116)))
 				yield return "Pole 126 liczy się samo w oparciu o dane wpisane w pola 59, 83, 107, 116. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -36,7 +36,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_127.hasValue && _p_127 != new NullableDecimal(FieldType.Number, MIN(P_107 * P_84 / 100, P_60 - P_117)))
+			if (_p_127.hasValue && _p_127 != new NullableDecimal(FieldType.GenericNumber, MIN(P_107 * P_84 / 100, P_60 - P_117)))
 				yield return "Pole 127 liczy się samo w oparciu o dane wpisane w pola 60, 84, 107, 117. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -47,7 +47,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_128.hasValue && _p_128 != new NullableDecimal(FieldType.Number, MIN(P_107 * P_85 / 100, P_61 - P_118)))
+			if (_p_128.hasValue && _p_128 != new NullableDecimal(FieldType.GenericNumber, MIN(P_107 * P_85 / 100, P_61 - P_118)))
 				yield return "Pole 128 liczy się samo w oparciu o dane wpisane w pola 61, 85, 107, 118. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -58,7 +58,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_129.hasValue && _p_129 != new NullableDecimal(FieldType.Number, MIN(P_107 * P_86 / 100, P_62 - P_119)))
+			if (_p_129.hasValue && _p_129 != new NullableDecimal(FieldType.GenericNumber, MIN(P_107 * P_86 / 100, P_62 - P_119)))
 				yield return "Pole 129 liczy się samo w oparciu o dane wpisane w pola 62, 86, 107, 119. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -71,7 +71,7 @@ namespace Model.Forms
 			}
 			// Unlike boxes 126 to 129, these ten shares of box 107 are not capped by any row
 			// amount. Each term is divided by 100 on its own before the terms are added.
-			if (_p_130.hasValue && _p_130 != new NullableDecimal(FieldType.Number, 
+			if (_p_130.hasValue && _p_130 != new NullableDecimal(FieldType.GenericNumber, 
 P_107 * P_87 / 100 + 
 P_107 * P_88 / 100 + 
 P_107 * P_89 / 100 + 
@@ -96,7 +96,7 @@ P_107 * P_96 / 100
 			// The income rows 131 to 142 subtract from each source box the matching boxes from the
 			// 108 to 125 range. Some rows subtract one box and others subtract two, as each
 			// formula shows.
-			if (_p_131.hasValue && _p_131 != new NullableDecimal(FieldType.Number, P_51 - P_108))
+			if (_p_131.hasValue && _p_131 != new NullableDecimal(FieldType.GenericNumber, P_51 - P_108))
 				yield return "Pole 131 liczy się samo w oparciu o dane wpisane w pola 51, 108. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -109,7 +109,7 @@ P_107 * P_96 / 100
 			}
 			// This row subtracts two deductions, boxes 109 and 121. Rows 131, 134 and 138 subtract
 			// only one.
-			if (_p_132.hasValue && _p_132 != new NullableDecimal(FieldType.Number, P_52 - P_109 - P_121))
+			if (_p_132.hasValue && _p_132 != new NullableDecimal(FieldType.GenericNumber, P_52 - P_109 - P_121))
 				yield return "Pole 132 liczy się samo w oparciu o dane wpisane w pola 52, 109, 121. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -120,7 +120,7 @@ P_107 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_133.hasValue && _p_133 != new NullableDecimal(FieldType.Number, P_53 - P_110 - P_122))
+			if (_p_133.hasValue && _p_133 != new NullableDecimal(FieldType.GenericNumber, P_53 - P_110 - P_122))
 				yield return "Pole 133 liczy się samo w oparciu o dane wpisane w pola 53, 110, 122. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -131,7 +131,7 @@ P_107 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_134.hasValue && _p_134 != new NullableDecimal(FieldType.Number, P_54 - P_111))
+			if (_p_134.hasValue && _p_134 != new NullableDecimal(FieldType.GenericNumber, P_54 - P_111))
 				yield return "Pole 134 liczy się samo w oparciu o dane wpisane w pola 54, 111. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -142,7 +142,7 @@ P_107 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_135.hasValue && _p_135 != new NullableDecimal(FieldType.Number, P_55 - P_112 - P_123))
+			if (_p_135.hasValue && _p_135 != new NullableDecimal(FieldType.GenericNumber, P_55 - P_112 - P_123))
 				yield return "Pole 135 liczy się samo w oparciu o dane wpisane w pola 55, 112, 123. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -153,7 +153,7 @@ P_107 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_136.hasValue && _p_136 != new NullableDecimal(FieldType.Number, P_56 - P_113 - P_124))
+			if (_p_136.hasValue && _p_136 != new NullableDecimal(FieldType.GenericNumber, P_56 - P_113 - P_124))
 				yield return "Pole 136 liczy się samo w oparciu o dane wpisane w pola 56, 113, 124. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -164,7 +164,7 @@ P_107 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_137.hasValue && _p_137 != new NullableDecimal(FieldType.Number, P_57 - P_114 - P_125))
+			if (_p_137.hasValue && _p_137 != new NullableDecimal(FieldType.GenericNumber, P_57 - P_114 - P_125))
 				yield return "Pole 137 liczy się samo w oparciu o dane wpisane w pola 57, 114, 125. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -175,7 +175,7 @@ P_107 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_138.hasValue && _p_138 != new NullableDecimal(FieldType.Number, P_58 - P_115))
+			if (_p_138.hasValue && _p_138 != new NullableDecimal(FieldType.GenericNumber, P_58 - P_115))
 				yield return "Pole 138 liczy się samo w oparciu o dane wpisane w pola 58, 115. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -189,7 +189,7 @@ P_107 * P_96 / 100
 			// Box 126 is read as it stands, so this check only agrees with the form once box 126
 			// holds its own calculated value. Boxes 140 to 142 depend on boxes 127 to 129 in the
 			// same way.
-			if (_p_139.hasValue && _p_139 != new NullableDecimal(FieldType.Number, P_59 - P_116 - P_126))
+			if (_p_139.hasValue && _p_139 != new NullableDecimal(FieldType.GenericNumber, P_59 - P_116 - P_126))
 				yield return "Pole 139 liczy się samo w oparciu o dane wpisane w pola 59, 116, 126. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -200,7 +200,7 @@ P_107 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_140.hasValue && _p_140 != new NullableDecimal(FieldType.Number, P_60 - P_117 - P_127))
+			if (_p_140.hasValue && _p_140 != new NullableDecimal(FieldType.GenericNumber, P_60 - P_117 - P_127))
 				yield return "Pole 140 liczy się samo w oparciu o dane wpisane w pola 60, 117, 127. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -211,7 +211,7 @@ P_107 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_141.hasValue && _p_141 != new NullableDecimal(FieldType.Number, P_61 - P_118 - P_128))
+			if (_p_141.hasValue && _p_141 != new NullableDecimal(FieldType.GenericNumber, P_61 - P_118 - P_128))
 				yield return "Pole 141 liczy się samo w oparciu o dane wpisane w pola 61, 118, 128. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -222,7 +222,7 @@ P_107 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_142.hasValue && _p_142 != new NullableDecimal(FieldType.Number, P_62 - P_119 - P_129))
+			if (_p_142.hasValue && _p_142 != new NullableDecimal(FieldType.GenericNumber, P_62 - P_119 - P_129))
 				yield return "Pole 142 liczy się samo w oparciu o dane wpisane w pola 62, 119, 129. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -236,7 +236,7 @@ P_107 * P_96 / 100
 			// Each of the ten rows is rounded to 2 decimal places on its own before the rows are
 			// added, so the total can differ by a few grosze from rounding the sum once. Keep the
 			// per-row ROUND if the formula changes.
-			if (_p_143.hasValue && _p_143 != new NullableDecimal(FieldType.Number, 
+			if (_p_143.hasValue && _p_143 != new NullableDecimal(FieldType.GenericNumber, 
 ROUND(P_64 - MIN(P_104 * P_87 / 100, P_64) - P_107 * P_87 / 100, 2) + 
 ROUND(P_65 - MIN(P_104 * P_88 / 100, P_65) - P_107 * P_88 / 100, 2) + 
 ROUND(P_66 - MIN(P_104 * P_89 / 100, P_66) - P_107 * P_89 / 100, 2) + 
@@ -261,7 +261,7 @@ ROUND(P_73 - MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2)
 			// Negative rows, such as box 143 or rows where the deductions exceed the income,
 			// reduce the other rows first. Only the final total is raised to zero, so 300 + (−500)
 			// gives 0, not 300.
-			if (_p_144.hasValue && _p_144 != new NullableDecimal(FieldType.Number, MAX(0, P_131 + P_132 + P_133 + P_134 + P_135 + P_136 + P_137 + P_138 + P_139 + P_140 + P_141 + P_142 + P_143)))
+			if (_p_144.hasValue && _p_144 != new NullableDecimal(FieldType.GenericNumber, MAX(0, P_131 + P_132 + P_133 + P_134 + P_135 + P_136 + P_137 + P_138 + P_139 + P_140 + P_141 + P_142 + P_143)))
 				yield return "Pole 144 liczy się samo w oparciu o dane wpisane w pola 131, 132, 133, 134, 135, 136, 137, 138, 139, 140, 141, 142, 143. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -287,7 +287,7 @@ ROUND(P_73 - MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2)
 			// Boxes 146 to 155 each apply one percentage box to box 145. The percentage boxes used
 			// are 75, 76, 77, 79, 80, 81, 83, 84, 85 and 86, in that order. For example, 2000 × 17
 			// / 100 = 340.
-			if (_p_146.hasValue && _p_146 != new NullableDecimal(FieldType.Number, P_145 * P_75 / 100))
+			if (_p_146.hasValue && _p_146 != new NullableDecimal(FieldType.GenericNumber, P_145 * P_75 / 100))
 				yield return "Pole 146 liczy się samo w oparciu o dane wpisane w pola 75, 145. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -298,7 +298,7 @@ ROUND(P_73 - MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2)
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_147.hasValue && _p_147 != new NullableDecimal(FieldType.Number, P_145 * P_76 / 100))
+			if (_p_147.hasValue && _p_147 != new NullableDecimal(FieldType.GenericNumber, P_145 * P_76 / 100))
 				yield return "Pole 147 liczy się samo w oparciu o dane wpisane w pola 76, 145. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -309,7 +309,7 @@ ROUND(P_73 - MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2)
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_148.hasValue && _p_148 != new NullableDecimal(FieldType.Number, P_145 * P_77 / 100))
+			if (_p_148.hasValue && _p_148 != new NullableDecimal(FieldType.GenericNumber, P_145 * P_77 / 100))
 				yield return "Pole 148 liczy się samo w oparciu o dane wpisane w pola 77, 145. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -320,7 +320,7 @@ ROUND(P_73 - MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2)
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_149.hasValue && _p_149 != new NullableDecimal(FieldType.Number, P_145 * P_79 / 100))
+			if (_p_149.hasValue && _p_149 != new NullableDecimal(FieldType.GenericNumber, P_145 * P_79 / 100))
 				yield return "Pole 149 liczy się samo w oparciu o dane wpisane w pola 79, 145. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -331,7 +331,7 @@ ROUND(P_73 - MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2)
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_150.hasValue && _p_150 != new NullableDecimal(FieldType.Number, P_145 * P_80 / 100))
+			if (_p_150.hasValue && _p_150 != new NullableDecimal(FieldType.GenericNumber, P_145 * P_80 / 100))
 				yield return "Pole 150 liczy się samo w oparciu o dane wpisane w pola 80, 145. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -342,7 +342,7 @@ ROUND(P_73 - MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2)
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_151.hasValue && _p_151 != new NullableDecimal(FieldType.Number, P_145 * P_81 / 100))
+			if (_p_151.hasValue && _p_151 != new NullableDecimal(FieldType.GenericNumber, P_145 * P_81 / 100))
 				yield return "Pole 151 liczy się samo w oparciu o dane wpisane w pola 81, 145. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -353,7 +353,7 @@ ROUND(P_73 - MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2)
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_152.hasValue && _p_152 != new NullableDecimal(FieldType.Number, P_145 * P_83 / 100))
+			if (_p_152.hasValue && _p_152 != new NullableDecimal(FieldType.GenericNumber, P_145 * P_83 / 100))
 				yield return "Pole 152 liczy się samo w oparciu o dane wpisane w pola 83, 145. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -364,7 +364,7 @@ ROUND(P_73 - MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2)
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_153.hasValue && _p_153 != new NullableDecimal(FieldType.Number, P_145 * P_84 / 100))
+			if (_p_153.hasValue && _p_153 != new NullableDecimal(FieldType.GenericNumber, P_145 * P_84 / 100))
 				yield return "Pole 153 liczy się samo w oparciu o dane wpisane w pola 84, 145. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -375,7 +375,7 @@ ROUND(P_73 - MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2)
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_154.hasValue && _p_154 != new NullableDecimal(FieldType.Number, P_145 * P_85 / 100))
+			if (_p_154.hasValue && _p_154 != new NullableDecimal(FieldType.GenericNumber, P_145 * P_85 / 100))
 				yield return "Pole 154 liczy się samo w oparciu o dane wpisane w pola 85, 145. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -386,7 +386,7 @@ ROUND(P_73 - MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2)
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_155.hasValue && _p_155 != new NullableDecimal(FieldType.Number, P_145 * P_86 / 100))
+			if (_p_155.hasValue && _p_155 != new NullableDecimal(FieldType.GenericNumber, P_145 * P_86 / 100))
 				yield return "Pole 155 liczy się samo w oparciu o dane wpisane w pola 86, 145. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -399,7 +399,7 @@ ROUND(P_73 - MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2)
 			}
 			// This is the box 145 counterpart of box 130: the same ten percentage boxes, 87 to 96,
 			// with each term computed separately and none of them capped.
-			if (_p_156.hasValue && _p_156 != new NullableDecimal(FieldType.Number, 
+			if (_p_156.hasValue && _p_156 != new NullableDecimal(FieldType.GenericNumber, 
 P_145 * P_87 / 100 + 
 P_145 * P_88 / 100 + 
 P_145 * P_89 / 100 + 
@@ -423,7 +423,7 @@ P_145 * P_96 / 100
 			}
 			// Box 156, which is already the sum of ten shares, is added here as one term. The
 			// result is only correct if box 156 itself matches its own formula.
-			if (_p_157.hasValue && _p_157 != new NullableDecimal(FieldType.Number, P_146 + P_147 + P_148 + P_149 + P_150 + P_151 + P_152 + P_153 + P_154 + P_155 + P_156))
+			if (_p_157.hasValue && _p_157 != new NullableDecimal(FieldType.GenericNumber, P_146 + P_147 + P_148 + P_149 + P_150 + P_151 + P_152 + P_153 + P_154 + P_155 + P_156))
 				yield return "Pole 157 liczy się samo w oparciu o dane wpisane w pola 146, 147, 148, 149, 150, 151, 152, 153, 154, 155, 156. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -439,7 +439,7 @@ P_145 * P_96 / 100
 			// test whether box 158 has a value, so it runs on every call once the entered text has
 			// parsed.
 			if (!(P_158 <= P_144 + P_145 - (P_134 + P_138)))
-				yield return "Wartość wierzytelności i zobowiązań zmniejszających przychody nie może przekroczyć sumy kwot z poz. 144 i 145 pomniejszonej o sumę kwot z poz. 134 i 138 (" + (P_144 + P_145 - (P_134 + P_138)).ToString(FieldType.Number) + " zł)";
+				yield return "Wartość wierzytelności i zobowiązań zmniejszających przychody nie może przekroczyć sumy kwot z poz. 144 i 145 pomniejszonej o sumę kwot z poz. 134 i 138 (" + (P_144 + P_145 - (P_134 + P_138)).ToString(FieldType.GenericNumber) + " zł)";
 			yield break;
 		}
 		public IEnumerable<string> P_159_Validate()
@@ -451,7 +451,7 @@ P_145 * P_96 / 100
 			}
 			// Boxes 159 to 166 split box 158 using the same percentage boxes, in the same order,
 			// as boxes 146 to 155 use for box 145.
-			if (_p_159.hasValue && _p_159 != new NullableDecimal(FieldType.Number, P_158 * P_75 / 100))
+			if (_p_159.hasValue && _p_159 != new NullableDecimal(FieldType.GenericNumber, P_158 * P_75 / 100))
 				yield return "Pole 159 liczy się samo w oparciu o dane wpisane w pola 75, 158. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -462,7 +462,7 @@ P_145 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_160.hasValue && _p_160 != new NullableDecimal(FieldType.Number, P_158 * P_76 / 100))
+			if (_p_160.hasValue && _p_160 != new NullableDecimal(FieldType.GenericNumber, P_158 * P_76 / 100))
 				yield return "Pole 160 liczy się samo w oparciu o dane wpisane w pola 76, 158. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -473,7 +473,7 @@ P_145 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_161.hasValue && _p_161 != new NullableDecimal(FieldType.Number, P_158 * P_77 / 100))
+			if (_p_161.hasValue && _p_161 != new NullableDecimal(FieldType.GenericNumber, P_158 * P_77 / 100))
 				yield return "Pole 161 liczy się samo w oparciu o dane wpisane w pola 77, 158. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -484,7 +484,7 @@ P_145 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_162.hasValue && _p_162 != new NullableDecimal(FieldType.Number, P_158 * P_79 / 100))
+			if (_p_162.hasValue && _p_162 != new NullableDecimal(FieldType.GenericNumber, P_158 * P_79 / 100))
 				yield return "Pole 162 liczy się samo w oparciu o dane wpisane w pola 79, 158. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -495,7 +495,7 @@ P_145 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_163.hasValue && _p_163 != new NullableDecimal(FieldType.Number, P_158 * P_80 / 100))
+			if (_p_163.hasValue && _p_163 != new NullableDecimal(FieldType.GenericNumber, P_158 * P_80 / 100))
 				yield return "Pole 163 liczy się samo w oparciu o dane wpisane w pola 80, 158. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -506,7 +506,7 @@ P_145 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_164.hasValue && _p_164 != new NullableDecimal(FieldType.Number, P_158 * P_81 / 100))
+			if (_p_164.hasValue && _p_164 != new NullableDecimal(FieldType.GenericNumber, P_158 * P_81 / 100))
 				yield return "Pole 164 liczy się samo w oparciu o dane wpisane w pola 81, 158. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -517,7 +517,7 @@ P_145 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_165.hasValue && _p_165 != new NullableDecimal(FieldType.Number, P_158 * P_83 / 100))
+			if (_p_165.hasValue && _p_165 != new NullableDecimal(FieldType.GenericNumber, P_158 * P_83 / 100))
 				yield return "Pole 165 liczy się samo w oparciu o dane wpisane w pola 83, 158. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}
@@ -528,7 +528,7 @@ P_145 * P_96 / 100
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if (_p_166.hasValue && _p_166 != new NullableDecimal(FieldType.Number, P_158 * P_84 / 100))
+			if (_p_166.hasValue && _p_166 != new NullableDecimal(FieldType.GenericNumber, P_158 * P_84 / 100))
 				yield return "Pole 166 liczy się samo w oparciu o dane wpisane w pola 84, 158. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			yield break;
 		}

@@ -24,7 +24,7 @@ namespace Model.Forms
 			// The check runs only when the field has a value, and the expected amount is built as
 			// a NullableDecimal of type Kwota. A blank P_167 therefore never reports a mismatch,
 			// even when P_158 and P_85 are filled.
-			if (_p_167.hasValue && _p_167 != new NullableDecimal(FieldType.Kwota, P_158 * P_85 / 100)) {
+			if (_p_167.hasValue && _p_167 != new NullableDecimal(FieldType.Currency, P_158 * P_85 / 100)) {
 				yield return ("Pole 167 liczy się samo w oparciu o dane wpisane w pola 85, 158. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_167_Validate
@@ -38,7 +38,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_168.hasValue && _p_168 != new NullableDecimal(FieldType.Kwota, P_158 * P_86 / 100)) {
+			if (_p_168.hasValue && _p_168 != new NullableDecimal(FieldType.Currency, P_158 * P_86 / 100)) {
 				yield return ("Pole 168 liczy się samo w oparciu o dane wpisane w pola 86, 158. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_168_Validate
@@ -52,7 +52,7 @@ namespace Model.Forms
 			// then summed. With P_158 = 10000 and rates of 3 and 5.5 (the rest 0), the expected
 			// value is 300 + 550 = 850. Adding a rate field means adding both a term here and its
 			// number to the message.
-			if (_p_169.hasValue && _p_169 != new NullableDecimal(FieldType.Kwota, P_158 * P_87 / 100 + P_158 * P_88 / 100 + P_158 * P_89 / 100 + P_158 * P_90 / 100 + P_158 * P_91 / 100 + P_158 * P_92 / 100 + P_158 * P_93 / 100 + P_158 * P_94 / 100 + P_158 * P_95 / 100 + P_158 * P_96 / 100)) {
+			if (_p_169.hasValue && _p_169 != new NullableDecimal(FieldType.Currency, P_158 * P_87 / 100 + P_158 * P_88 / 100 + P_158 * P_89 / 100 + P_158 * P_90 / 100 + P_158 * P_91 / 100 + P_158 * P_92 / 100 + P_158 * P_93 / 100 + P_158 * P_94 / 100 + P_158 * P_95 / 100 + P_158 * P_96 / 100)) {
 				yield return ("Pole 169 liczy się samo w oparciu o dane wpisane w pola 87, 88, 89, 90, 91, 92, 93, 94, 95, 96, 158. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_169_Validate
@@ -68,7 +68,7 @@ namespace Model.Forms
 			// Field 170 must equal the plain sum of 159 to 169, which includes the computed shares
 			// 167, 168 and 169. If any of those holds a stale value, this total stays consistent
 			// with the stale value, not with the formula.
-			if (_p_170.hasValue && _p_170 != new NullableDecimal(FieldType.Kwota, P_159 + P_160 + P_161 + P_162 + P_163 + P_164 + P_165 + P_166 + P_167 + P_168 + P_169)) {
+			if (_p_170.hasValue && _p_170 != new NullableDecimal(FieldType.Currency, P_159 + P_160 + P_161 + P_162 + P_163 + P_164 + P_165 + P_166 + P_167 + P_168 + P_169)) {
 				yield return ("Pole 170 liczy się samo w oparciu o dane wpisane w pola 159, 160, 161, 162, 163, 164, 165, 166, 167, 168, 169. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_170_Validate
@@ -91,7 +91,7 @@ namespace Model.Forms
 			// Expected value is P_131 + P_146 - P_159: 5000 + 2000 - 1000 = 6000. The result may
 			// be negative. Fields 173 to 182 follow the same pattern, each with its own pair of
 			// source fields and the deduction field at the same offset.
-			if (_p_172.hasValue && _p_172 != new NullableDecimal(FieldType.Kwota, P_131 + P_146 - P_159)) {
+			if (_p_172.hasValue && _p_172 != new NullableDecimal(FieldType.Currency, P_131 + P_146 - P_159)) {
 				yield return ("Pole 172 liczy się samo w oparciu o dane wpisane w pola 131, 146, 159. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_172_Validate
@@ -101,7 +101,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_173.hasValue && _p_173 != new NullableDecimal(FieldType.Kwota, P_132 + P_147 - P_160)) {
+			if (_p_173.hasValue && _p_173 != new NullableDecimal(FieldType.Currency, P_132 + P_147 - P_160)) {
 				yield return ("Pole 173 liczy się samo w oparciu o dane wpisane w pola 132, 147, 160. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_173_Validate
@@ -111,7 +111,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_174.hasValue && _p_174 != new NullableDecimal(FieldType.Kwota, P_133 + P_148 - P_161)) {
+			if (_p_174.hasValue && _p_174 != new NullableDecimal(FieldType.Currency, P_133 + P_148 - P_161)) {
 				yield return ("Pole 174 liczy się samo w oparciu o dane wpisane w pola 133, 148, 161. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_174_Validate
@@ -121,7 +121,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_175.hasValue && _p_175 != new NullableDecimal(FieldType.Kwota, P_135 + P_149 - P_162)) {
+			if (_p_175.hasValue && _p_175 != new NullableDecimal(FieldType.Currency, P_135 + P_149 - P_162)) {
 				yield return ("Pole 175 liczy się samo w oparciu o dane wpisane w pola 135, 149, 162. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_175_Validate
@@ -131,7 +131,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_176.hasValue && _p_176 != new NullableDecimal(FieldType.Kwota, P_136 + P_150 - P_163)) {
+			if (_p_176.hasValue && _p_176 != new NullableDecimal(FieldType.Currency, P_136 + P_150 - P_163)) {
 				yield return ("Pole 176 liczy się samo w oparciu o dane wpisane w pola 136, 150, 163. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_176_Validate
@@ -141,7 +141,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_177.hasValue && _p_177 != new NullableDecimal(FieldType.Kwota, P_137 + P_151 - P_164)) {
+			if (_p_177.hasValue && _p_177 != new NullableDecimal(FieldType.Currency, P_137 + P_151 - P_164)) {
 				yield return ("Pole 177 liczy się samo w oparciu o dane wpisane w pola 137, 151, 164. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_177_Validate
@@ -151,7 +151,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_178.hasValue && _p_178 != new NullableDecimal(FieldType.Kwota, P_139 + P_152 - P_165)) {
+			if (_p_178.hasValue && _p_178 != new NullableDecimal(FieldType.Currency, P_139 + P_152 - P_165)) {
 				yield return ("Pole 178 liczy się samo w oparciu o dane wpisane w pola 139, 152, 165. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_178_Validate
@@ -161,7 +161,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_179.hasValue && _p_179 != new NullableDecimal(FieldType.Kwota, P_140 + P_153 - P_166)) {
+			if (_p_179.hasValue && _p_179 != new NullableDecimal(FieldType.Currency, P_140 + P_153 - P_166)) {
 				yield return ("Pole 179 liczy się samo w oparciu o dane wpisane w pola 140, 153, 166. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_179_Validate
@@ -171,7 +171,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_180.hasValue && _p_180 != new NullableDecimal(FieldType.Kwota, P_141 + P_154 - P_167)) {
+			if (_p_180.hasValue && _p_180 != new NullableDecimal(FieldType.Currency, P_141 + P_154 - P_167)) {
 				yield return ("Pole 180 liczy się samo w oparciu o dane wpisane w pola 141, 154, 167. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_180_Validate
@@ -181,7 +181,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_181.hasValue && _p_181 != new NullableDecimal(FieldType.Kwota, P_142 + P_155 - P_168)) {
+			if (_p_181.hasValue && _p_181 != new NullableDecimal(FieldType.Currency, P_142 + P_155 - P_168)) {
 				yield return ("Pole 181 liczy się samo w oparciu o dane wpisane w pola 142, 155, 168. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_181_Validate
@@ -191,7 +191,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_182.hasValue && _p_182 != new NullableDecimal(FieldType.Kwota, P_143 + P_156 - P_169)) {
+			if (_p_182.hasValue && _p_182 != new NullableDecimal(FieldType.Currency, P_143 + P_156 - P_169)) {
 				yield return ("Pole 182 liczy się samo w oparciu o dane wpisane w pola 143, 156, 169. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_182_Validate
@@ -203,7 +203,7 @@ namespace Model.Forms
             }
 			// Field 183 sums the differences 172 to 182, so a negative difference lowers the
 			// total.
-			if (_p_183.hasValue && _p_183 != new NullableDecimal(FieldType.Kwota, P_172 + P_173 + P_174 + P_175 + P_176 + P_177 + P_178 + P_179 + P_180 + P_181 + P_182)) {
+			if (_p_183.hasValue && _p_183 != new NullableDecimal(FieldType.Currency, P_172 + P_173 + P_174 + P_175 + P_176 + P_177 + P_178 + P_179 + P_180 + P_181 + P_182)) {
 				yield return ("Pole 183 liczy się samo w oparciu o dane wpisane w pola 172, 173, 174, 175, 176, 177, 178, 179, 180, 181, 182. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_183_Validate
@@ -231,7 +231,7 @@ namespace Model.Forms
             }
 			// Same share formula as 167, but based on P_184 instead of P_158. Fields 185 to 195
 			// mirror 167 to 169 on that base: P_184 = 8000 and P_75 = 12 give 960.
-			if (_p_185.hasValue && _p_185 != new NullableDecimal(FieldType.Kwota, P_184 * P_75 / 100)) {
+			if (_p_185.hasValue && _p_185 != new NullableDecimal(FieldType.Currency, P_184 * P_75 / 100)) {
 				yield return ("Pole 185 liczy się samo w oparciu o dane wpisane w pola 75, 184. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_185_Validate
@@ -241,7 +241,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_186.hasValue && _p_186 != new NullableDecimal(FieldType.Kwota, P_184 * P_76 / 100)) {
+			if (_p_186.hasValue && _p_186 != new NullableDecimal(FieldType.Currency, P_184 * P_76 / 100)) {
 				yield return ("Pole 186 liczy się samo w oparciu o dane wpisane w pola 76, 184. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_186_Validate
@@ -251,7 +251,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_187.hasValue && _p_187 != new NullableDecimal(FieldType.Kwota, P_184 * P_77 / 100)) {
+			if (_p_187.hasValue && _p_187 != new NullableDecimal(FieldType.Currency, P_184 * P_77 / 100)) {
 				yield return ("Pole 187 liczy się samo w oparciu o dane wpisane w pola 77, 184. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_187_Validate
@@ -261,7 +261,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_188.hasValue && _p_188 != new NullableDecimal(FieldType.Kwota, P_184 * P_79 / 100)) {
+			if (_p_188.hasValue && _p_188 != new NullableDecimal(FieldType.Currency, P_184 * P_79 / 100)) {
 				yield return ("Pole 188 liczy się samo w oparciu o dane wpisane w pola 79, 184. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_188_Validate
@@ -271,7 +271,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_189.hasValue && _p_189 != new NullableDecimal(FieldType.Kwota, P_184 * P_80 / 100)) {
+			if (_p_189.hasValue && _p_189 != new NullableDecimal(FieldType.Currency, P_184 * P_80 / 100)) {
 				yield return ("Pole 189 liczy się samo w oparciu o dane wpisane w pola 80, 184. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_189_Validate
@@ -281,7 +281,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_190.hasValue && _p_190 != new NullableDecimal(FieldType.Kwota, P_184 * P_81 / 100)) {
+			if (_p_190.hasValue && _p_190 != new NullableDecimal(FieldType.Currency, P_184 * P_81 / 100)) {
 				yield return ("Pole 190 liczy się samo w oparciu o dane wpisane w pola 81, 184. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_190_Validate
@@ -291,7 +291,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_191.hasValue && _p_191 != new NullableDecimal(FieldType.Kwota, P_184 * P_83 / 100)) {
+			if (_p_191.hasValue && _p_191 != new NullableDecimal(FieldType.Currency, P_184 * P_83 / 100)) {
 				yield return ("Pole 191 liczy się samo w oparciu o dane wpisane w pola 83, 184. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_191_Validate
@@ -301,7 +301,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_192.hasValue && _p_192 != new NullableDecimal(FieldType.Kwota, P_184 * P_84 / 100)) {
+			if (_p_192.hasValue && _p_192 != new NullableDecimal(FieldType.Currency, P_184 * P_84 / 100)) {
 				yield return ("Pole 192 liczy się samo w oparciu o dane wpisane w pola 84, 184. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_192_Validate
@@ -311,7 +311,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_193.hasValue && _p_193 != new NullableDecimal(FieldType.Kwota, P_184 * P_85 / 100)) {
+			if (_p_193.hasValue && _p_193 != new NullableDecimal(FieldType.Currency, P_184 * P_85 / 100)) {
 				yield return ("Pole 193 liczy się samo w oparciu o dane wpisane w pola 85, 184. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_193_Validate
@@ -321,7 +321,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_194.hasValue && _p_194 != new NullableDecimal(FieldType.Kwota, P_184 * P_86 / 100)) {
+			if (_p_194.hasValue && _p_194 != new NullableDecimal(FieldType.Currency, P_184 * P_86 / 100)) {
 				yield return ("Pole 194 liczy się samo w oparciu o dane wpisane w pola 86, 184. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_194_Validate
@@ -333,7 +333,7 @@ namespace Model.Forms
             }
 			// Mirrors the field 169 sum, with P_184 as the base: rates of 3 and 5.5 on 8000 give
 			// 240 + 440 = 680.
-			if (_p_195.hasValue && _p_195 != new NullableDecimal(FieldType.Kwota, P_184 * P_87 / 100 + P_184 * P_88 / 100 + P_184 * P_89 / 100 + P_184 * P_90 / 100 + P_184 * P_91 / 100 + P_184 * P_92 / 100 + P_184 * P_93 / 100 + P_184 * P_94 / 100 + P_184 * P_95 / 100 + P_184 * P_96 / 100)) {
+			if (_p_195.hasValue && _p_195 != new NullableDecimal(FieldType.Currency, P_184 * P_87 / 100 + P_184 * P_88 / 100 + P_184 * P_89 / 100 + P_184 * P_90 / 100 + P_184 * P_91 / 100 + P_184 * P_92 / 100 + P_184 * P_93 / 100 + P_184 * P_94 / 100 + P_184 * P_95 / 100 + P_184 * P_96 / 100)) {
 				yield return ("Pole 195 liczy się samo w oparciu o dane wpisane w pola 87, 88, 89, 90, 91, 92, 93, 94, 95, 96, 184. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_195_Validate
@@ -348,7 +348,7 @@ namespace Model.Forms
 			// result is rounded to 0 decimal places and typed KwotaCalkowita, so 5040.40 is
 			// expected as 5040. The zero test is on the sum, so amounts that cancel out, such as
 			// 100 and -100, also select P_131.
-			if (_p_196.hasValue && _p_196 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(APit.IIF(P_146 + P_159 + P_172 + P_185 == 0, P_131, P_172 - P_185), 0))) {
+			if (_p_196.hasValue && _p_196 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.IIF(P_146 + P_159 + P_172 + P_185 == 0, P_131, P_172 - P_185), 0))) {
 				yield return ("Pole 196 liczy się samo w oparciu o dane wpisane w pola 131, 146, 159, 172, 185. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_196_Validate
@@ -359,7 +359,7 @@ namespace Model.Forms
                 yield break;
             }
 			// Same rule as field 196, using 132, 147, 160, 173 and 186.
-			if (_p_197.hasValue && _p_197 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(APit.IIF(P_147 + P_160 + P_173 + P_186 == 0, P_132, P_173 - P_186), 0))) {
+			if (_p_197.hasValue && _p_197 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.IIF(P_147 + P_160 + P_173 + P_186 == 0, P_132, P_173 - P_186), 0))) {
 				yield return ("Pole 197 liczy się samo w oparciu o dane wpisane w pola 132, 147, 160, 173, 186. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_197_Validate
@@ -369,7 +369,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_198.hasValue && _p_198 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(APit.IIF(P_148 + P_161 + P_174 + P_187 == 0, P_133, P_174 - P_187), 0))) {
+			if (_p_198.hasValue && _p_198 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.IIF(P_148 + P_161 + P_174 + P_187 == 0, P_133, P_174 - P_187), 0))) {
 				yield return ("Pole 198 liczy się samo w oparciu o dane wpisane w pola 133, 148, 161, 174, 187. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_198_Validate
@@ -381,7 +381,7 @@ namespace Model.Forms
             }
 			// There is no conditional branch here. Field 199 is just P_134 rounded to a whole
 			// number, and it is the only source listed in the message.
-			if (_p_199.hasValue && _p_199 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(P_134, 0))) {
+			if (_p_199.hasValue && _p_199 != new NullableDecimal(FieldType.Integer, APit.ROUND(P_134, 0))) {
 				yield return ("Pole 199 liczy się samo w oparciu o dane wpisane w pole 134. Proszę w pierwszej kolejności uzupełnić wskazane pole.");
 			}
         } // P_199_Validate
@@ -393,7 +393,7 @@ namespace Model.Forms
             }
 			// Same rule as field 196, using 135, 149, 162, 175 and 188. The index jumps from 134
 			// to 135 because field 199 takes P_134 directly.
-			if (_p_200.hasValue && _p_200 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(APit.IIF(P_149 + P_162 + P_175 + P_188 == 0, P_135, P_175 - P_188), 0))) {
+			if (_p_200.hasValue && _p_200 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.IIF(P_149 + P_162 + P_175 + P_188 == 0, P_135, P_175 - P_188), 0))) {
 				yield return ("Pole 200 liczy się samo w oparciu o dane wpisane w pola 135, 149, 162, 175, 188. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_200_Validate
@@ -403,7 +403,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_201.hasValue && _p_201 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(APit.IIF(P_150 + P_163 + P_176 + P_189 == 0, P_136, P_176 - P_189), 0))) {
+			if (_p_201.hasValue && _p_201 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.IIF(P_150 + P_163 + P_176 + P_189 == 0, P_136, P_176 - P_189), 0))) {
 				yield return ("Pole 201 liczy się samo w oparciu o dane wpisane w pola 136, 150, 163, 176, 189. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_201_Validate
@@ -413,7 +413,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_202.hasValue && _p_202 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(APit.IIF(P_151 + P_164 + P_177 + P_190 == 0, P_137, P_177 - P_190), 0))) {
+			if (_p_202.hasValue && _p_202 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.IIF(P_151 + P_164 + P_177 + P_190 == 0, P_137, P_177 - P_190), 0))) {
 				yield return ("Pole 202 liczy się samo w oparciu o dane wpisane w pola 137, 151, 164, 177, 190. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_202_Validate
@@ -425,7 +425,7 @@ namespace Model.Forms
             }
 			// Like field 199, this is a plain rounding of P_138, which sits between the
 			// conditional fields 202 and 204.
-			if (_p_203.hasValue && _p_203 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(P_138, 0))) {
+			if (_p_203.hasValue && _p_203 != new NullableDecimal(FieldType.Integer, APit.ROUND(P_138, 0))) {
 				yield return ("Pole 203 liczy się samo w oparciu o dane wpisane w pole 138. Proszę w pierwszej kolejności uzupełnić wskazane pole.");
 			}
         } // P_203_Validate
@@ -436,7 +436,7 @@ namespace Model.Forms
                 yield break;
             }
 			// Same rule as field 196, using 139, 152, 165, 178 and 191.
-			if (_p_204.hasValue && _p_204 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(APit.IIF(P_152 + P_165 + P_178 + P_191 == 0, P_139, P_178 - P_191), 0))) {
+			if (_p_204.hasValue && _p_204 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.IIF(P_152 + P_165 + P_178 + P_191 == 0, P_139, P_178 - P_191), 0))) {
 				yield return ("Pole 204 liczy się samo w oparciu o dane wpisane w pola 139, 152, 165, 178, 191. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_204_Validate
@@ -446,7 +446,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_205.hasValue && _p_205 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(APit.IIF(P_153 + P_166 + P_179 + P_192 == 0, P_140, P_179 - P_192), 0))) {
+			if (_p_205.hasValue && _p_205 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.IIF(P_153 + P_166 + P_179 + P_192 == 0, P_140, P_179 - P_192), 0))) {
 				yield return ("Pole 205 liczy się samo w oparciu o dane wpisane w pola 140, 153, 166, 179, 192. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_205_Validate
@@ -456,7 +456,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_206.hasValue && _p_206 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(APit.IIF(P_154 + P_167 + P_180 + P_193 == 0, P_141, P_180 - P_193), 0))) {
+			if (_p_206.hasValue && _p_206 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.IIF(P_154 + P_167 + P_180 + P_193 == 0, P_141, P_180 - P_193), 0))) {
 				yield return ("Pole 206 liczy się samo w oparciu o dane wpisane w pola 141, 154, 167, 180, 193. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_206_Validate
@@ -466,7 +466,7 @@ namespace Model.Forms
                 yield return ("Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.");
                 yield break;
             }
-			if (_p_207.hasValue && _p_207 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(APit.IIF(P_155 + P_168 + P_181 + P_194 == 0, P_142, P_181 - P_194), 0))) {
+			if (_p_207.hasValue && _p_207 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.IIF(P_155 + P_168 + P_181 + P_194 == 0, P_142, P_181 - P_194), 0))) {
 				yield return ("Pole 207 liczy się samo w oparciu o dane wpisane w pola 142, 155, 168, 181, 194. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_207_Validate
@@ -478,7 +478,7 @@ namespace Model.Forms
             }
 			// Same rule as field 196, using 143, 156, 169, 182 and 195. Here the subtracted value
 			// is itself a sum of ten rate shares.
-			if (_p_208.hasValue && _p_208 != new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(APit.IIF(P_156 + P_169 + P_182 + P_195 == 0, P_143, P_182 - P_195), 0))) {
+			if (_p_208.hasValue && _p_208 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.IIF(P_156 + P_169 + P_182 + P_195 == 0, P_143, P_182 - P_195), 0))) {
 				yield return ("Pole 208 liczy się samo w oparciu o dane wpisane w pola 143, 156, 169, 182, 195. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
 			}
         } // P_208_Validate

@@ -23,7 +23,7 @@ namespace Model.Forms
 				yield return "Kwota powinna być większa od 0";
 
 			if (!(P_231 <= P_230))
-				yield return "Kwota odliczenia mieszkaniowego nie może przekroczyć kwoty z poz. 230 (czyli " + ((NullableDecimal)0 + P_230).ToString(FieldType.STRING_0) + " zł)";
+				yield return "Kwota odliczenia mieszkaniowego nie może przekroczyć kwoty z poz. 230 (czyli " + ((NullableDecimal)0 + P_230).ToString(FieldType.GenericText) + " zł)";
 
             // The recalculation check runs only when 231 holds a parsed value, so an empty field
             // never gets the "liczy się samo" message.
@@ -35,7 +35,7 @@ namespace Model.Forms
                 // amount is added, then the spouse amount of each PIT_28 whose P_rodzaj differs
                 // from this one, then the spouse amount from field 265 when P_263_MalzonekInne is
                 // set. Example: shares of 300, 200 and 100 with field 230 at 500 give 500.
-                if (_p_231 != new NullableDecimal(FieldType.STRING_0, APit.MIN(APit.IIF((P_rodzaj == Rodzaj.STRING_1), _form._PIT_37._PIT_D.P_C2_DoPit28melsarela + _form._PIT_36._PIT_D.P_C2_DoPit28melsarela, _form._PIT_37._PIT_D.P_C2_DoPit28malzonka + _form._PIT_36._PIT_D.P_C2_DoPit28malzonka) + _PIT_D.P_C2_DoPit28melsarela + APit.IIF(!(_form._PIT_28[0].P_rodzaj == P_rodzaj), _form._PIT_28[0]._PIT_D.P_C2_DoPit28malzonka) + APit.IIF(!(_form._PIT_28[1].P_rodzaj == P_rodzaj), _form._PIT_28[1]._PIT_D.P_C2_DoPit28malzonka) + APit.IIF(P_263_MalzonekInne, P_265_KwotaC2malzonka), P_230)))
+                if (_p_231 != new NullableDecimal(FieldType.GenericText, APit.MIN(APit.IIF((P_rodzaj == Rodzaj.STRING_1), _form._PIT_37._PIT_D.P_C2_DoPit28melsarela + _form._PIT_36._PIT_D.P_C2_DoPit28melsarela, _form._PIT_37._PIT_D.P_C2_DoPit28malzonka + _form._PIT_36._PIT_D.P_C2_DoPit28malzonka) + _PIT_D.P_C2_DoPit28melsarela + APit.IIF(!(_form._PIT_28[0].P_rodzaj == P_rodzaj), _form._PIT_28[0]._PIT_D.P_C2_DoPit28malzonka) + APit.IIF(!(_form._PIT_28[1].P_rodzaj == P_rodzaj), _form._PIT_28[1]._PIT_D.P_C2_DoPit28malzonka) + APit.IIF(P_263_MalzonekInne, P_265_KwotaC2malzonka), P_230)))
                     yield return "Pole 231 liczy się samo w oparciu o dane wpisane w pole 230 oraz formularz PIT/D (pola 30, 32, 33). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
             }
 		}
@@ -51,7 +51,7 @@ public partial IEnumerable<string> P_232_Validate()
             // Field 232 must equal 230 minus 231, floored at zero and rounded to whole units.
             // Example: 230 = 1000.40 and 231 = 200 give 800; if 231 is larger than 230, the result
             // is 0 and not a negative number.
-            if (_p_232.hasValue && _p_232 != new NullableDecimal(FieldType.STRING_13, APit.ROUND(APit.MAX(P_230 - P_231, 0), 0)))
+            if (_p_232.hasValue && _p_232 != new NullableDecimal(FieldType.GenericText, APit.ROUND(APit.MAX(P_230 - P_231, 0), 0)))
                 yield return "Pole 232 liczy się samo w oparciu o dane wpisane w pola 230, 231. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 public partial IEnumerable<string> P_233_Validate()
@@ -126,7 +126,7 @@ public partial IEnumerable<string> P_237_Validate()
 			// When P_237_3 is positive, 237 must be filled, and the message offers P_237_3 as the
 			// hint.
 			if (!APit.IIF(P_237_3 > 0, !APit.EMPTY(P_237), true))
-				yield return "Należy uzupełnić to pole. Sugerowana kwota to " + ((NullableDecimal)0 + P_237_3).ToString(FieldType.STRING_13) + " zł";
+				yield return "Należy uzupełnić to pole. Sugerowana kwota to " + ((NullableDecimal)0 + P_237_3).ToString(FieldType.GenericText) + " zł";
 
 			// Tax due (237) and overpayment (238) are mutually exclusive; at most one of them may
 			// be filled.
@@ -143,7 +143,7 @@ public partial IEnumerable<string> P_237_Validate()
 				// When P_237_SamOblicze is set, the expected value is the self-computed
 				// P_237_DoZaplaty. Otherwise, it is P_237_3, but only for option 3 of field 235.
 				// MAX with null acts as the pick of the one defined operand.
-				if (_p_237 != new NullableDecimal(FieldType.STRING_13, APit.MAX(null, APit.IIF(P_237_SamOblicze, P_237_DoZaplaty, APit.IIF((P_235 == P_235_radio.Option_3), P_237_3)))))
+				if (_p_237 != new NullableDecimal(FieldType.GenericText, APit.MAX(null, APit.IIF(P_237_SamOblicze, P_237_DoZaplaty, APit.IIF((P_235 == P_235_radio.Option_3), P_237_3)))))
 					yield return "Pole 237 liczy się samo w oparciu o dane wpisane w pola 232, 234, 235, 236. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			}
 		}
@@ -171,7 +171,7 @@ public partial IEnumerable<string> P_238_Validate()
 			// The suggested amount is demanded only for option 2 of field 235 with a positive
 			// P_238_3.
 			if (!APit.IIF(P_235 == P_235_radio.Option_2 && P_238_3 > 0, !APit.EMPTY(P_238), true))
-				yield return "Należy uzupełnić to pole. Sugerowana kwota to " + ((NullableDecimal)0 + P_238_3).ToString(FieldType.STRING_13) + " zł";
+				yield return "Należy uzupełnić to pole. Sugerowana kwota to " + ((NullableDecimal)0 + P_238_3).ToString(FieldType.GenericText) + " zł";
 
 			// A zero in 238 is flagged only when 237 is also filled. A zero next to an empty 237
 			// matches the expected value computed below and passes.
@@ -183,7 +183,7 @@ public partial IEnumerable<string> P_238_Validate()
 				// The expected overpayment is 0 while 237 is empty, raised to P_238_Nadplata or,
 				// for option 3, to P_238_3. So an empty 237 with nothing computed still expects
 				// 238 to be 0.
-				if (_p_238 != new NullableDecimal(FieldType.STRING_13, APit.MAX(APit.IIF(APit.EMPTY(P_237), 0), APit.IIF(P_237_SamOblicze, P_238_Nadplata, APit.IIF((P_235 == P_235_radio.Option_3), P_238_3)))))
+				if (_p_238 != new NullableDecimal(FieldType.GenericText, APit.MAX(APit.IIF(APit.EMPTY(P_237), 0), APit.IIF(P_237_SamOblicze, P_238_Nadplata, APit.IIF((P_235 == P_235_radio.Option_3), P_238_3)))))
 					yield return "Pole 238 liczy się samo w oparciu o dane wpisane w pola 232, 234, 235, 236, 237. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			}
 		}

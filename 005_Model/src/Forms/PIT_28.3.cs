@@ -457,7 +457,7 @@ namespace Model.Forms
 		/// text. Otherwise the sum of all exempt amounts is computed and cached in slot 1, and it
 		/// is 0 when P_20 is off.
 		/// </summary>
-		public override NullableDecimal P_21 { get => _internalCache.TryGet(1) ?? (_p_21.hasValue || !string.IsNullOrEmpty(_p_21.text) ? _p_21 : _internalCache[1] = new NullableDecimal(FieldType.Money, IIF(P_20, P_26_zwolniony + P_27_zwolniony + P_28_zwolniony + P_29_zwolniony + P_30_zwolniony + P_31_zwolniony + P_32_zwolniony + P_33_zwolniony + P_34_zwolniony + P_36_zwolniony + P_37_zwolniony + P_38_zwolniony + P_39_zwolniony + P_40_zwolniony + P_41_zwolniony + P_42_zwolniony + P_43_zwolniony + P_44_zwolniony))); set { _p_21 = value; } }
+		public override NullableDecimal P_21 { get => _internalCache.TryGet(1) ?? (_p_21.hasValue || !string.IsNullOrEmpty(_p_21.text) ? _p_21 : _internalCache[1] = new NullableDecimal(FieldType.Currency, IIF(P_20, P_26_zwolniony + P_27_zwolniony + P_28_zwolniony + P_29_zwolniony + P_30_zwolniony + P_31_zwolniony + P_32_zwolniony + P_33_zwolniony + P_34_zwolniony + P_36_zwolniony + P_37_zwolniony + P_38_zwolniony + P_39_zwolniony + P_40_zwolniony + P_41_zwolniony + P_42_zwolniony + P_43_zwolniony + P_44_zwolniony))); set { _p_21 = value; } }
 
 		public override bool P_22 { get { return _p_22; } set { _p_22 = value; } }
 
@@ -466,7 +466,7 @@ namespace Model.Forms
 		/// 50,000 exempt and P_21 at 30,000, this is 20,000. It reads P_21, so P_21's cache is
 		/// filled first.
 		/// </summary>
-		public override NullableDecimal P_23 { get => _internalCache.TryGet(2) ?? (_p_23.hasValue || !string.IsNullOrEmpty(_p_23.text) ? _p_23 : _internalCache[2] = new NullableDecimal(FieldType.Money, IIF(P_22, P_26_zwolniony + P_27_zwolniony + P_28_zwolniony + P_29_zwolniony + P_30_zwolniony + P_31_zwolniony + P_32_zwolniony + P_33_zwolniony + P_34_zwolniony + P_36_zwolniony + P_37_zwolniony + P_38_zwolniony + P_39_zwolniony + P_40_zwolniony + P_41_zwolniony + P_42_zwolniony + P_43_zwolniony + P_44_zwolniony - P_21))); set { _p_23 = value; } }
+		public override NullableDecimal P_23 { get => _internalCache.TryGet(2) ?? (_p_23.hasValue || !string.IsNullOrEmpty(_p_23.text) ? _p_23 : _internalCache[2] = new NullableDecimal(FieldType.Currency, IIF(P_22, P_26_zwolniony + P_27_zwolniony + P_28_zwolniony + P_29_zwolniony + P_30_zwolniony + P_31_zwolniony + P_32_zwolniony + P_33_zwolniony + P_34_zwolniony + P_36_zwolniony + P_37_zwolniony + P_38_zwolniony + P_39_zwolniony + P_40_zwolniony + P_41_zwolniony + P_42_zwolniony + P_43_zwolniony + P_44_zwolniony - P_21))); set { _p_23 = value; } }
 
 		public override bool P_24 { get { return _p_24; } set { _p_24 = value; } }
 
@@ -474,7 +474,7 @@ namespace Model.Forms
 		/// The P_24 exemption is the remainder after P_21 and P_23, so the three fields together
 		/// never exceed the total exempt amount.
 		/// </summary>
-		public override NullableDecimal P_25 { get => _internalCache.TryGet(3) ?? (_p_25.hasValue || !string.IsNullOrEmpty(_p_25.text) ? _p_25 : _internalCache[3] = new NullableDecimal(FieldType.Money, IIF(P_24, P_26_zwolniony + P_27_zwolniony + P_28_zwolniony + P_29_zwolniony + P_30_zwolniony + P_31_zwolniony + P_32_zwolniony + P_33_zwolniony + P_34_zwolniony + P_36_zwolniony + P_37_zwolniony + P_38_zwolniony + P_39_zwolniony + P_40_zwolniony + P_41_zwolniony + P_42_zwolniony + P_43_zwolniony + P_44_zwolniony - P_21 - P_23))); set { _p_25 = value; } }
+		public override NullableDecimal P_25 { get => _internalCache.TryGet(3) ?? (_p_25.hasValue || !string.IsNullOrEmpty(_p_25.text) ? _p_25 : _internalCache[3] = new NullableDecimal(FieldType.Currency, IIF(P_24, P_26_zwolniony + P_27_zwolniony + P_28_zwolniony + P_29_zwolniony + P_30_zwolniony + P_31_zwolniony + P_32_zwolniony + P_33_zwolniony + P_34_zwolniony + P_36_zwolniony + P_37_zwolniony + P_38_zwolniony + P_39_zwolniony + P_40_zwolniony + P_41_zwolniony + P_42_zwolniony + P_43_zwolniony + P_44_zwolniony - P_21 - P_23))); set { _p_25 = value; } }
 		#endregion
 		#endregion
 
@@ -504,7 +504,7 @@ namespace Model.Forms
 		/// The yearly exemption limit that all per-rate exempt amounts share. It is cached in slot
 		/// 4 like the computed fields, so ClearCache rebuilds it with the same value.
 		/// </summary>
-		public override NullableDecimal P_21_24_zwolnienie_limit => _internalCache.TryGet(4) ?? (_internalCache[4] = new NullableDecimal(FieldType.Money, 85_528m));
+		public override NullableDecimal P_21_24_zwolnienie_limit => _internalCache.TryGet(4) ?? (_internalCache[4] = new NullableDecimal(FieldType.Currency, 85_528m));
 		#endregion
 
 		#region P_26
@@ -514,7 +514,7 @@ namespace Model.Forms
 		/// </summary>
 		public override NullableDecimal P_26
 		{
-			get => _internalCache.TryGet(5) ?? (_p_26.hasValue || !string.IsNullOrEmpty(_p_26.text) ? _p_26 : _internalCache[5] = new NullableDecimal(FieldType.Money, P_26_kwota - P_26_zwolniony));
+			get => _internalCache.TryGet(5) ?? (_p_26.hasValue || !string.IsNullOrEmpty(_p_26.text) ? _p_26 : _internalCache[5] = new NullableDecimal(FieldType.Currency, P_26_kwota - P_26_zwolniony));
 			set { _p_26 = value; }
 		}
 
@@ -534,13 +534,13 @@ namespace Model.Forms
 		/// exempt at other rates and 40,000 requested here, only 25,528 is exempt. P_36 is not
 		/// subtracted here.
 		/// </summary>
-		public override NullableDecimal P_26_zwolniony => _internalCache.TryGet(6) ?? (_internalCache[6] = new NullableDecimal(FieldType.Money, MIN(IIF(P_26_recznie, MIN(P_26_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt3)), P_26_44_udzial.Przychod(Przychod.Ryczalt3)), P_21_24_zwolnienie_limit - P_27_zwolniony - P_28_zwolniony - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_37_zwolniony - P_38_zwolniony - P_39_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony)));
+		public override NullableDecimal P_26_zwolniony => _internalCache.TryGet(6) ?? (_internalCache[6] = new NullableDecimal(FieldType.Currency, MIN(IIF(P_26_recznie, MIN(P_26_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt3)), P_26_44_udzial.Przychod(Przychod.Ryczalt3)), P_21_24_zwolnienie_limit - P_27_zwolniony - P_28_zwolniony - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_37_zwolniony - P_38_zwolniony - P_39_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony)));
 		#endregion
 
 		#region P_27
 		public override NullableDecimal P_27
 		{
-			get => _internalCache.TryGet(7) ?? (_p_27.hasValue || !string.IsNullOrEmpty(_p_27.text) ? _p_27 : _internalCache[7] = new NullableDecimal(FieldType.Money, P_27_kwota - P_27_zwolniony));
+			get => _internalCache.TryGet(7) ?? (_p_27.hasValue || !string.IsNullOrEmpty(_p_27.text) ? _p_27 : _internalCache[7] = new NullableDecimal(FieldType.Currency, P_27_kwota - P_27_zwolniony));
 			set { _p_27 = value; }
 		}
 
@@ -556,13 +556,13 @@ namespace Model.Forms
 		/// rates are capped against the later ones, so reordering these subtractions changes which
 		/// rate absorbs the limit.
 		/// </summary>
-		public override NullableDecimal P_27_zwolniony => _internalCache.TryGet(8) ?? (_internalCache[8] = new NullableDecimal(FieldType.Money, MIN(IIF(P_27_recznie, MIN(P_27_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt55)), P_26_44_udzial.Przychod(Przychod.Ryczalt55)), P_21_24_zwolnienie_limit - P_28_zwolniony - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_38_zwolniony - P_39_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony)));
+		public override NullableDecimal P_27_zwolniony => _internalCache.TryGet(8) ?? (_internalCache[8] = new NullableDecimal(FieldType.Currency, MIN(IIF(P_27_recznie, MIN(P_27_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt55)), P_26_44_udzial.Przychod(Przychod.Ryczalt55)), P_21_24_zwolnienie_limit - P_28_zwolniony - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_38_zwolniony - P_39_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony)));
 		#endregion
 
 		#region P_28
 		public override NullableDecimal P_28
 		{
-			get => _internalCache.TryGet(9) ?? (_p_28.hasValue || !string.IsNullOrEmpty(_p_28.text) ? _p_28 : _internalCache[9] = new NullableDecimal(FieldType.Money, P_28_kwota - P_28_zwolniony));
+			get => _internalCache.TryGet(9) ?? (_p_28.hasValue || !string.IsNullOrEmpty(_p_28.text) ? _p_28 : _internalCache[9] = new NullableDecimal(FieldType.Currency, P_28_kwota - P_28_zwolniony));
 			set { _p_28 = value; }
 		}
 

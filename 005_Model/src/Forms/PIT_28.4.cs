@@ -22,7 +22,7 @@ public partial class PIT_28 : PIT_28_dummy
 			// 39–44. Those lines are computed first and take the limit before this one. For
 			// example, with a limit of 100, earlier lines taking 70 and revenue of 50, the result
 			// is min(50, 30) = 30.
-			return _internalCache[10] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_28_recznie, APit.MIN(P_28_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt85)), P_26_44_udzial.Przychod(Przychod.Ryczalt85)), P_21_24_zwolnienie_limit - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_39_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
+			return _internalCache[10] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_28_recznie, APit.MIN(P_28_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt85)), P_26_44_udzial.Przychod(Przychod.Ryczalt85)), P_21_24_zwolnienie_limit - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_39_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
 		}
 	}
 	public override NullableDecimal P_29
@@ -43,7 +43,7 @@ public partial class PIT_28 : PIT_28_dummy
 			}
 			// Net amount is revenue minus the exempt part. It stays at zero or above as long as
 			// the exempt part never exceeds the revenue, which the MIN in P_29_zwolniony ensures.
-			return _internalCache[11] = new NullableDecimal(FieldType.Automat, P_29_kwota - P_29_zwolniony);
+			return _internalCache[11] = new NullableDecimal(FieldType.Currency, P_29_kwota - P_29_zwolniony);
 		}
 		set
 		{
@@ -95,7 +95,7 @@ public partial class PIT_28 : PIT_28_dummy
 			// The same rule as line 28 at its own rate. It subtracts only lines 30–34 and 40–44,
 			// so line 28 never reduces this line's share of the limit. Adding a lower-priority
 			// line here would make two getters depend on each other and recurse without end.
-			return _internalCache[12] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_29_recznie, APit.MIN(P_29_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt10)), P_26_44_udzial.Przychod(Przychod.Ryczalt10)), P_21_24_zwolnienie_limit - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
+			return _internalCache[12] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_29_recznie, APit.MIN(P_29_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt10)), P_26_44_udzial.Przychod(Przychod.Ryczalt10)), P_21_24_zwolnienie_limit - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
 		}
 	}
 	public override NullableDecimal P_30
@@ -110,7 +110,7 @@ public partial class PIT_28 : PIT_28_dummy
 			{
 				return _p_30;
 			}
-			return _internalCache[13] = new NullableDecimal(FieldType.Automat, P_30_kwota - P_30_zwolniony);
+			return _internalCache[13] = new NullableDecimal(FieldType.Currency, P_30_kwota - P_30_zwolniony);
 		}
 		set
 		{
@@ -159,7 +159,7 @@ public partial class PIT_28 : PIT_28_dummy
 				return _internalCache[14];
 			}
 			// The limit left after lines 31–34 and 41–44 is capped by this line's own revenue.
-			return _internalCache[14] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_30_recznie, APit.MIN(P_30_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt12)), P_26_44_udzial.Przychod(Przychod.Ryczalt12)), P_21_24_zwolnienie_limit - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
+			return _internalCache[14] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_30_recznie, APit.MIN(P_30_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt12)), P_26_44_udzial.Przychod(Przychod.Ryczalt12)), P_21_24_zwolnienie_limit - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
 		}
 	}
 	public override NullableDecimal P_31
@@ -174,7 +174,7 @@ public partial class PIT_28 : PIT_28_dummy
 			{
 				return _p_31;
 			}
-			return _internalCache[15] = new NullableDecimal(FieldType.Automat, P_31_kwota - P_31_zwolniony);
+			return _internalCache[15] = new NullableDecimal(FieldType.Currency, P_31_kwota - P_31_zwolniony);
 		}
 		set
 		{
@@ -223,7 +223,7 @@ public partial class PIT_28 : PIT_28_dummy
 				return _internalCache[16];
 			}
 			// The limit left after lines 32–34 and 42–44 is capped by this line's own revenue.
-			return _internalCache[16] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_31_recznie, APit.MIN(P_31_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt125)), P_26_44_udzial.Przychod(Przychod.Ryczalt125)), P_21_24_zwolnienie_limit - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
+			return _internalCache[16] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_31_recznie, APit.MIN(P_31_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt125)), P_26_44_udzial.Przychod(Przychod.Ryczalt125)), P_21_24_zwolnienie_limit - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
 		}
 	}
 	public override NullableDecimal P_32
@@ -238,7 +238,7 @@ public partial class PIT_28 : PIT_28_dummy
 			{
 				return _p_32;
 			}
-			return _internalCache[17] = new NullableDecimal(FieldType.Automat, P_32_kwota - P_32_zwolniony);
+			return _internalCache[17] = new NullableDecimal(FieldType.Currency, P_32_kwota - P_32_zwolniony);
 		}
 		set
 		{
@@ -287,7 +287,7 @@ public partial class PIT_28 : PIT_28_dummy
 				return _internalCache[18];
 			}
 			// The limit left after lines 33, 34, 43 and 44 is capped by this line's own revenue.
-			return _internalCache[18] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_32_recznie, APit.MIN(P_32_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt14)), P_26_44_udzial.Przychod(Przychod.Ryczalt14)), P_21_24_zwolnienie_limit - P_33_zwolniony - P_34_zwolniony - P_43_zwolniony - P_44_zwolniony));
+			return _internalCache[18] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_32_recznie, APit.MIN(P_32_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt14)), P_26_44_udzial.Przychod(Przychod.Ryczalt14)), P_21_24_zwolnienie_limit - P_33_zwolniony - P_34_zwolniony - P_43_zwolniony - P_44_zwolniony));
 		}
 	}
 	public override NullableDecimal P_33
@@ -302,7 +302,7 @@ public partial class PIT_28 : PIT_28_dummy
 			{
 				return _p_33;
 			}
-			return _internalCache[19] = new NullableDecimal(FieldType.Automat, P_33_kwota - P_33_zwolniony);
+			return _internalCache[19] = new NullableDecimal(FieldType.Currency, P_33_kwota - P_33_zwolniony);
 		}
 		set
 		{
@@ -353,7 +353,7 @@ public partial class PIT_28 : PIT_28_dummy
 			// This line subtracts only lines 34 and 44, so it is among the first to use the limit.
 			// For example, with a limit of 100, P_34_zwolniony of 30, P_44_zwolniony of 0 and
 			// revenue of 90, the result is min(90, 70) = 70.
-			return _internalCache[20] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_33_recznie, APit.MIN(P_33_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt15)), P_26_44_udzial.Przychod(Przychod.Ryczalt15)), P_21_24_zwolnienie_limit - P_34_zwolniony - P_44_zwolniony));
+			return _internalCache[20] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_33_recznie, APit.MIN(P_33_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt15)), P_26_44_udzial.Przychod(Przychod.Ryczalt15)), P_21_24_zwolnienie_limit - P_34_zwolniony - P_44_zwolniony));
 		}
 	}
 	public override NullableDecimal P_34
@@ -368,7 +368,7 @@ public partial class PIT_28 : PIT_28_dummy
 			{
 				return _p_34;
 			}
-			return _internalCache[21] = new NullableDecimal(FieldType.Automat, P_34_kwota - P_34_zwolniony);
+			return _internalCache[21] = new NullableDecimal(FieldType.Currency, P_34_kwota - P_34_zwolniony);
 		}
 		set
 		{
@@ -419,7 +419,7 @@ public partial class PIT_28 : PIT_28_dummy
 			// This is the head of the chain: it takes the whole limit with nothing subtracted.
 			// Every other exempt getter eventually reads this one, so it must never read any of
 			// them.
-			return _internalCache[22] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_34_recznie, APit.MIN(P_34_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt17)), P_26_44_udzial.Przychod(Przychod.Ryczalt17)), P_21_24_zwolnienie_limit));
+			return _internalCache[22] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_34_recznie, APit.MIN(P_34_recznieKwota, P_26_44_udzial.Przychod(Przychod.Ryczalt17)), P_26_44_udzial.Przychod(Przychod.Ryczalt17)), P_21_24_zwolnienie_limit));
 		}
 	}
 	public override NullableDecimal P_35
@@ -436,7 +436,7 @@ public partial class PIT_28 : PIT_28_dummy
 			}
 			// The total adds the net lines 26–34 only; lines 36 onward are not part of it. A user
 			// value in any line enters the sum instead of the computed one.
-			return _internalCache[23] = new NullableDecimal(FieldType.Automat, P_26 + P_27 + P_28 + P_29 + P_30 + P_31 + P_32 + P_33 + P_34);
+			return _internalCache[23] = new NullableDecimal(FieldType.Currency, P_26 + P_27 + P_28 + P_29 + P_30 + P_31 + P_32 + P_33 + P_34);
 		}
 		set
 		{
@@ -457,7 +457,7 @@ public partial class PIT_28 : PIT_28_dummy
 			}
 			// Same pattern as P_29: a typed value wins, otherwise revenue from the annexes minus
 			// the exempt part.
-			return _internalCache[24] = new NullableDecimal(FieldType.Automat, P_36_kwota - P_36_zwolniony);
+			return _internalCache[24] = new NullableDecimal(FieldType.Currency, P_36_kwota - P_36_zwolniony);
 		}
 		set
 		{
@@ -475,7 +475,7 @@ public partial class PIT_28 : PIT_28_dummy
 			// Revenue for this line is the sum of P_48 over all attached PIT_28B annexes. With no
 			// annexes the result is whatever APit.SUMA gives for an empty set. It is read-only and
 			// cached, so adding an annex later is not reflected while key 25 stays cached.
-			return _internalCache[25] = new NullableDecimal(FieldType.Automat, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_48));
+			return _internalCache[25] = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_48));
 		}
 	}
 	public override bool P_36_recznie
@@ -511,7 +511,7 @@ public partial class PIT_28 : PIT_28_dummy
 			// This line is last in the chain. It subtracts every other exempt part, lines 26–34
 			// and 37–44, so it only gets what they leave of the limit. Its revenue combines the
 			// Dzialalnosc and Ryczalt3 flags.
-			return _internalCache[26] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_36_recznie, APit.MIN(P_36_recznieKwota, P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt3)), P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt3)), P_21_24_zwolnienie_limit - P_26_zwolniony - P_27_zwolniony - P_28_zwolniony - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_37_zwolniony - P_38_zwolniony - P_39_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
+			return _internalCache[26] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_36_recznie, APit.MIN(P_36_recznieKwota, P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt3)), P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt3)), P_21_24_zwolnienie_limit - P_26_zwolniony - P_27_zwolniony - P_28_zwolniony - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_37_zwolniony - P_38_zwolniony - P_39_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
 		}
 	}
 	public override NullableDecimal P_37
@@ -526,7 +526,7 @@ public partial class PIT_28 : PIT_28_dummy
 			{
 				return _p_37;
 			}
-			return _internalCache[27] = new NullableDecimal(FieldType.Automat, P_37_kwota - P_37_zwolniony);
+			return _internalCache[27] = new NullableDecimal(FieldType.Currency, P_37_kwota - P_37_zwolniony);
 		}
 		set
 		{
@@ -542,7 +542,7 @@ public partial class PIT_28 : PIT_28_dummy
 				return _internalCache[28];
 			}
 			// The sum of P_49 over the PIT_28B annexes, cached under key 28.
-			return _internalCache[28] = new NullableDecimal(FieldType.Automat, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_49));
+			return _internalCache[28] = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_49));
 		}
 	}
 	public override bool P_37_recznie
@@ -577,7 +577,7 @@ public partial class PIT_28 : PIT_28_dummy
 			}
 			// This line subtracts lines 27–34 and 38–44 but not 26 or 36. Making line 36 or 37
 			// read each other would create a recursive loop.
-			return _internalCache[29] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_37_recznie, APit.MIN(P_37_recznieKwota, P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt55)), P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt55)), P_21_24_zwolnienie_limit - P_27_zwolniony - P_28_zwolniony - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_38_zwolniony - P_39_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
+			return _internalCache[29] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_37_recznie, APit.MIN(P_37_recznieKwota, P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt55)), P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt55)), P_21_24_zwolnienie_limit - P_27_zwolniony - P_28_zwolniony - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_38_zwolniony - P_39_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
 		}
 	}
 	public override NullableDecimal P_38
@@ -592,7 +592,7 @@ public partial class PIT_28 : PIT_28_dummy
 			{
 				return _p_38;
 			}
-			return _internalCache[30] = new NullableDecimal(FieldType.Automat, P_38_kwota - P_38_zwolniony);
+			return _internalCache[30] = new NullableDecimal(FieldType.Currency, P_38_kwota - P_38_zwolniony);
 		}
 		set
 		{
@@ -608,7 +608,7 @@ public partial class PIT_28 : PIT_28_dummy
 				return _internalCache[31];
 			}
 			// The sum of P_50 over the PIT_28B annexes, cached under key 31.
-			return _internalCache[31] = new NullableDecimal(FieldType.Automat, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_50));
+			return _internalCache[31] = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_50));
 		}
 	}
 	public override bool P_38_recznie
@@ -643,7 +643,7 @@ public partial class PIT_28 : PIT_28_dummy
 			}
 			// This line leaves out lines 26, 27, 36 and 37 from the limit it subtracts, and takes
 			// what lines 28–34 and 39–44 leave.
-			return _internalCache[32] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_38_recznie, APit.MIN(P_38_recznieKwota, P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt85)), P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt85)), P_21_24_zwolnienie_limit - P_28_zwolniony - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_39_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
+			return _internalCache[32] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_38_recznie, APit.MIN(P_38_recznieKwota, P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt85)), P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt85)), P_21_24_zwolnienie_limit - P_28_zwolniony - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_39_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
 		}
 	}
 	public override NullableDecimal P_39
@@ -658,7 +658,7 @@ public partial class PIT_28 : PIT_28_dummy
 			{
 				return _p_39;
 			}
-			return _internalCache[33] = new NullableDecimal(FieldType.Automat, P_39_kwota - P_39_zwolniony);
+			return _internalCache[33] = new NullableDecimal(FieldType.Currency, P_39_kwota - P_39_zwolniony);
 		}
 		set
 		{
@@ -674,7 +674,7 @@ public partial class PIT_28 : PIT_28_dummy
 				return _internalCache[34];
 			}
 			// The sum of P_51 over the PIT_28B annexes, cached under key 34.
-			return _internalCache[34] = new NullableDecimal(FieldType.Automat, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_51));
+			return _internalCache[34] = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_51));
 		}
 	}
 	public override bool P_39_recznie
@@ -709,7 +709,7 @@ public partial class PIT_28 : PIT_28_dummy
 			}
 			// This line takes what lines 29–34 and 40–44 leave of the limit, for revenue flagged
 			// Dzialalnosc with Ryczalt10.
-			return _internalCache[35] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_39_recznie, APit.MIN(P_39_recznieKwota, P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt10)), P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt10)), P_21_24_zwolnienie_limit - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
+			return _internalCache[35] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_39_recznie, APit.MIN(P_39_recznieKwota, P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt10)), P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt10)), P_21_24_zwolnienie_limit - P_29_zwolniony - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_40_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
 		}
 	}
 	public override NullableDecimal P_40
@@ -724,7 +724,7 @@ public partial class PIT_28 : PIT_28_dummy
 			{
 				return _p_40;
 			}
-			return _internalCache[36] = new NullableDecimal(FieldType.Automat, P_40_kwota - P_40_zwolniony);
+			return _internalCache[36] = new NullableDecimal(FieldType.Currency, P_40_kwota - P_40_zwolniony);
 		}
 		set
 		{
@@ -740,7 +740,7 @@ public partial class PIT_28 : PIT_28_dummy
 				return _internalCache[37];
 			}
 			// The sum of P_52 over the PIT_28B annexes, cached under key 37.
-			return _internalCache[37] = new NullableDecimal(FieldType.Automat, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_52));
+			return _internalCache[37] = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_52));
 		}
 	}
 	public override bool P_40_recznie
@@ -774,7 +774,7 @@ public partial class PIT_28 : PIT_28_dummy
 				return _internalCache[38];
 			}
 			// This line takes what lines 30–34 and 41–44 leave of the limit.
-			return _internalCache[38] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_40_recznie, APit.MIN(P_40_recznieKwota, P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt12)), P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt12)), P_21_24_zwolnienie_limit - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
+			return _internalCache[38] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_40_recznie, APit.MIN(P_40_recznieKwota, P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt12)), P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt12)), P_21_24_zwolnienie_limit - P_30_zwolniony - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_41_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
 		}
 	}
 	public override NullableDecimal P_41
@@ -789,7 +789,7 @@ public partial class PIT_28 : PIT_28_dummy
 			{
 				return _p_41;
 			}
-			return _internalCache[39] = new NullableDecimal(FieldType.Automat, P_41_kwota - P_41_zwolniony);
+			return _internalCache[39] = new NullableDecimal(FieldType.Currency, P_41_kwota - P_41_zwolniony);
 		}
 		set
 		{
@@ -805,7 +805,7 @@ public partial class PIT_28 : PIT_28_dummy
 				return _internalCache[40];
 			}
 			// The sum of P_53 over the PIT_28B annexes, cached under key 40.
-			return _internalCache[40] = new NullableDecimal(FieldType.Automat, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_53));
+			return _internalCache[40] = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_53));
 		}
 	}
 	public override bool P_41_recznie
@@ -839,7 +839,7 @@ public partial class PIT_28 : PIT_28_dummy
 				return _internalCache[41];
 			}
 			// This line takes what lines 31–34 and 42–44 leave of the limit.
-			return _internalCache[41] = new NullableDecimal(FieldType.Automat, APit.MIN(APit.IIF(P_41_recznie, APit.MIN(P_41_recznieKwota, P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt125)), P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt125)), P_21_24_zwolnienie_limit - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
+			return _internalCache[41] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_41_recznie, APit.MIN(P_41_recznieKwota, P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt125)), P_26_44_udzial.Przychod(Przychod.Dzialalnosc | Przychod.Ryczalt125)), P_21_24_zwolnienie_limit - P_31_zwolniony - P_32_zwolniony - P_33_zwolniony - P_34_zwolniony - P_42_zwolniony - P_43_zwolniony - P_44_zwolniony));
 		}
 	}
 	public override NullableDecimal P_42
@@ -854,7 +854,7 @@ public partial class PIT_28 : PIT_28_dummy
 			{
 				return _p_42;
 			}
-			return _internalCache[42] = new NullableDecimal(FieldType.Automat, P_42_kwota - P_42_zwolniony);
+			return _internalCache[42] = new NullableDecimal(FieldType.Currency, P_42_kwota - P_42_zwolniony);
 		}
 		set
 		{
@@ -870,7 +870,7 @@ public partial class PIT_28 : PIT_28_dummy
 				return _internalCache[43];
 			}
 			// The sum of P_54 over the PIT_28B annexes, cached under key 43.
-			return _internalCache[43] = new NullableDecimal(FieldType.Automat, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_54));
+			return _internalCache[43] = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_28B, (PIT_28B_dummy _PIT_28B) => _PIT_28B.P_54));
 		}
 	}
 	public override bool P_42_recznie

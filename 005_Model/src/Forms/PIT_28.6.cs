@@ -24,7 +24,7 @@ namespace Model.Forms {
 				// Sums, across ten rates, the deduction for each rate (P_104 times that rate's
 				// share P_87..P_96, as a percent), capped by that rate's revenue P_64..P_73.
 				// Example: P_104=1000, share 30, revenue 200 gives MIN(300, 200) = 200.
-				return _internalCache[133] = new NullableDecimal(FieldType.Int, APit.MIN(P_104 * P_87 / 100, P_64) + APit.MIN(P_104 * P_88 / 100, P_65) + APit.MIN(P_104 * P_89 / 100, P_66) + APit.MIN(P_104 * P_90 / 100, P_67) + APit.MIN(P_104 * P_91 / 100, P_68) + APit.MIN(P_104 * P_92 / 100, P_69) + APit.MIN(P_104 * P_93 / 100, P_70) + APit.MIN(P_104 * P_94 / 100, P_71) + APit.MIN(P_104 * P_95 / 100, P_72) + APit.MIN(P_104 * P_96 / 100, P_73));
+				return _internalCache[133] = new NullableDecimal(FieldType.Integer, APit.MIN(P_104 * P_87 / 100, P_64) + APit.MIN(P_104 * P_88 / 100, P_65) + APit.MIN(P_104 * P_89 / 100, P_66) + APit.MIN(P_104 * P_90 / 100, P_67) + APit.MIN(P_104 * P_91 / 100, P_68) + APit.MIN(P_104 * P_92 / 100, P_69) + APit.MIN(P_104 * P_93 / 100, P_70) + APit.MIN(P_104 * P_94 / 100, P_71) + APit.MIN(P_104 * P_95 / 100, P_72) + APit.MIN(P_104 * P_96 / 100, P_73));
 			}
 			set {
 				// Stores only the user's entry. It does not clear _internalCache[133], so a value
@@ -50,7 +50,7 @@ namespace Model.Forms {
 				// The deduction share for this rate is capped by the revenue still left after
 				// P_109, so it cannot exceed what remains. Example: P_107=1000, P_76=30, P_52=500,
 				// P_109=350 gives MIN(300, 150) = 150.
-				return _internalCache[134] = new NullableDecimal(FieldType.Int, APit.MIN(P_107 * P_76 / 100, P_52 - P_109));
+				return _internalCache[134] = new NullableDecimal(FieldType.Integer, APit.MIN(P_107 * P_76 / 100, P_52 - P_109));
 			}
 			set {
 				_p_121 = value;
@@ -69,7 +69,7 @@ namespace Model.Forms {
 
 				// Same rule as P_121, for the next rate: share P_77, revenue P_53, earlier
 				// deduction P_110.
-				return _internalCache[135] = new NullableDecimal(FieldType.Int, APit.MIN(P_107 * P_77 / 100, P_53 - P_110));
+				return _internalCache[135] = new NullableDecimal(FieldType.Integer, APit.MIN(P_107 * P_77 / 100, P_53 - P_110));
 			}
 			set {
 				_p_122 = value;
@@ -88,7 +88,7 @@ namespace Model.Forms {
 
 				// Share P_79 pairs with revenue P_55. Share P_78 and revenue P_54 have no
 				// deduction here; P_134 takes only P_111 for that rate.
-				return _internalCache[136] = new NullableDecimal(FieldType.Int, APit.MIN(P_107 * P_79 / 100, P_55 - P_112));
+				return _internalCache[136] = new NullableDecimal(FieldType.Integer, APit.MIN(P_107 * P_79 / 100, P_55 - P_112));
 			}
 			set {
 				_p_123 = value;
@@ -105,7 +105,7 @@ namespace Model.Forms {
 					return _p_124;
 				}
 
-				return _internalCache[137] = new NullableDecimal(FieldType.Int, APit.MIN(P_107 * P_80 / 100, P_56 - P_113));
+				return _internalCache[137] = new NullableDecimal(FieldType.Integer, APit.MIN(P_107 * P_80 / 100, P_56 - P_113));
 			}
 			set {
 				_p_124 = value;
@@ -122,7 +122,7 @@ namespace Model.Forms {
 					return _p_125;
 				}
 
-				return _internalCache[138] = new NullableDecimal(FieldType.Int, APit.MIN(P_107 * P_81 / 100, P_57 - P_114));
+				return _internalCache[138] = new NullableDecimal(FieldType.Integer, APit.MIN(P_107 * P_81 / 100, P_57 - P_114));
 			}
 			set {
 				_p_125 = value;
@@ -141,7 +141,7 @@ namespace Model.Forms {
 
 				// Share P_83 pairs with revenue P_59. Share P_82 and revenue P_58 are left out, as
 				// with P_54 (see P_138).
-				return _internalCache[139] = new NullableDecimal(FieldType.Int, APit.MIN(P_107 * P_83 / 100, P_59 - P_116));
+				return _internalCache[139] = new NullableDecimal(FieldType.Integer, APit.MIN(P_107 * P_83 / 100, P_59 - P_116));
 			}
 			set {
 				_p_126 = value;
@@ -158,7 +158,7 @@ namespace Model.Forms {
 					return _p_127;
 				}
 
-				return _internalCache[140] = new NullableDecimal(FieldType.Int, APit.MIN(P_107 * P_84 / 100, P_60 - P_117));
+				return _internalCache[140] = new NullableDecimal(FieldType.Integer, APit.MIN(P_107 * P_84 / 100, P_60 - P_117));
 			}
 			set {
 				_p_127 = value;
@@ -175,7 +175,7 @@ namespace Model.Forms {
 					return _p_128;
 				}
 
-				return _internalCache[141] = new NullableDecimal(FieldType.Int, APit.MIN(P_107 * P_85 / 100, P_61 - P_118));
+				return _internalCache[141] = new NullableDecimal(FieldType.Integer, APit.MIN(P_107 * P_85 / 100, P_61 - P_118));
 			}
 			set {
 				_p_128 = value;
@@ -192,7 +192,7 @@ namespace Model.Forms {
 					return _p_129;
 				}
 
-				return _internalCache[142] = new NullableDecimal(FieldType.Int, APit.MIN(P_107 * P_86 / 100, P_62 - P_119));
+				return _internalCache[142] = new NullableDecimal(FieldType.Integer, APit.MIN(P_107 * P_86 / 100, P_62 - P_119));
 			}
 			set {
 				_p_129 = value;
@@ -211,7 +211,7 @@ namespace Model.Forms {
 
 				// Unlike P_120, these ten P_107 shares are not capped by revenue. They are the
 				// uncapped part that P_143 subtracts per rate.
-				return _internalCache[143] = new NullableDecimal(FieldType.Int, P_107 * P_87 / 100 + P_107 * P_88 / 100 + P_107 * P_89 / 100 + P_107 * P_90 / 100 + P_107 * P_91 / 100 + P_107 * P_92 / 100 + P_107 * P_93 / 100 + P_107 * P_94 / 100 + P_107 * P_95 / 100 + P_107 * P_96 / 100);
+				return _internalCache[143] = new NullableDecimal(FieldType.Integer, P_107 * P_87 / 100 + P_107 * P_88 / 100 + P_107 * P_89 / 100 + P_107 * P_90 / 100 + P_107 * P_91 / 100 + P_107 * P_92 / 100 + P_107 * P_93 / 100 + P_107 * P_94 / 100 + P_107 * P_95 / 100 + P_107 * P_96 / 100);
 			}
 			set {
 				_p_130 = value;
@@ -230,7 +230,7 @@ namespace Model.Forms {
 
 				// Revenue left for the first rate after P_108 only; there is no P_107 share to
 				// subtract for it. The result can be negative; only the total in P_144 is clamped.
-				return _internalCache[144] = new NullableDecimal(FieldType.Int, P_51 - P_108);
+				return _internalCache[144] = new NullableDecimal(FieldType.Integer, P_51 - P_108);
 			}
 			set {
 				_p_131 = value;
@@ -249,7 +249,7 @@ namespace Model.Forms {
 
 				// Uses P_121, so the cap there keeps this at zero or more whenever P_52 - P_109 is
 				// not negative.
-				return _internalCache[145] = new NullableDecimal(FieldType.Int, P_52 - P_109 - P_121);
+				return _internalCache[145] = new NullableDecimal(FieldType.Integer, P_52 - P_109 - P_121);
 			}
 			set {
 				_p_132 = value;
@@ -266,7 +266,7 @@ namespace Model.Forms {
 					return _p_133;
 				}
 
-				return _internalCache[146] = new NullableDecimal(FieldType.Int, P_53 - P_110 - P_122);
+				return _internalCache[146] = new NullableDecimal(FieldType.Integer, P_53 - P_110 - P_122);
 			}
 			set {
 				_p_133 = value;
@@ -284,7 +284,7 @@ namespace Model.Forms {
 				}
 
 				// This rate takes no P_107 share, so only P_111 is subtracted.
-				return _internalCache[147] = new NullableDecimal(FieldType.Int, P_54 - P_111);
+				return _internalCache[147] = new NullableDecimal(FieldType.Integer, P_54 - P_111);
 			}
 			set {
 				_p_134 = value;
@@ -301,7 +301,7 @@ namespace Model.Forms {
 					return _p_135;
 				}
 
-				return _internalCache[148] = new NullableDecimal(FieldType.Int, P_55 - P_112 - P_123);
+				return _internalCache[148] = new NullableDecimal(FieldType.Integer, P_55 - P_112 - P_123);
 			}
 			set {
 				_p_135 = value;
@@ -318,7 +318,7 @@ namespace Model.Forms {
 					return _p_136;
 				}
 
-				return _internalCache[149] = new NullableDecimal(FieldType.Int, P_56 - P_113 - P_124);
+				return _internalCache[149] = new NullableDecimal(FieldType.Integer, P_56 - P_113 - P_124);
 			}
 			set {
 				_p_136 = value;
@@ -335,7 +335,7 @@ namespace Model.Forms {
 					return _p_137;
 				}
 
-				return _internalCache[150] = new NullableDecimal(FieldType.Int, P_57 - P_114 - P_125);
+				return _internalCache[150] = new NullableDecimal(FieldType.Integer, P_57 - P_114 - P_125);
 			}
 			set {
 				_p_137 = value;
@@ -353,7 +353,7 @@ namespace Model.Forms {
 				}
 
 				// This rate also takes no P_107 share, so only P_115 is subtracted.
-				return _internalCache[151] = new NullableDecimal(FieldType.Int, P_58 - P_115);
+				return _internalCache[151] = new NullableDecimal(FieldType.Integer, P_58 - P_115);
 			}
 			set {
 				_p_138 = value;
@@ -370,7 +370,7 @@ namespace Model.Forms {
 					return _p_139;
 				}
 
-				return _internalCache[152] = new NullableDecimal(FieldType.Int, P_59 - P_116 - P_126);
+				return _internalCache[152] = new NullableDecimal(FieldType.Integer, P_59 - P_116 - P_126);
 			}
 			set {
 				_p_139 = value;
@@ -387,7 +387,7 @@ namespace Model.Forms {
 					return _p_140;
 				}
 
-				return _internalCache[153] = new NullableDecimal(FieldType.Int, P_60 - P_117 - P_127);
+				return _internalCache[153] = new NullableDecimal(FieldType.Integer, P_60 - P_117 - P_127);
 			}
 			set {
 				_p_140 = value;
@@ -404,7 +404,7 @@ namespace Model.Forms {
 					return _p_141;
 				}
 
-				return _internalCache[154] = new NullableDecimal(FieldType.Int, P_61 - P_118 - P_128);
+				return _internalCache[154] = new NullableDecimal(FieldType.Integer, P_61 - P_118 - P_128);
 			}
 			set {
 				_p_141 = value;
@@ -421,7 +421,7 @@ namespace Model.Forms {
 					return _p_142;
 				}
 
-				return _internalCache[155] = new NullableDecimal(FieldType.Int, P_62 - P_119 - P_129);
+				return _internalCache[155] = new NullableDecimal(FieldType.Integer, P_62 - P_119 - P_129);
 			}
 			set {
 				_p_142 = value;
@@ -442,7 +442,7 @@ namespace Model.Forms {
 				// P_120) minus its uncapped P_107 share (as in P_130), rounded to 2 places before
 				// summing. Example: revenue 200, P_104 share 300 capped to 200, P_107 share 50
 				// gives -50.00. Terms can go negative because the P_107 part is not capped.
-				return _internalCache[156] = new NullableDecimal(FieldType.Int, APit.ROUND(P_64 - APit.MIN(P_104 * P_87 / 100, P_64) - P_107 * P_87 / 100, 2) + APit.ROUND(P_65 - APit.MIN(P_104 * P_88 / 100, P_65) - P_107 * P_88 / 100, 2) + APit.ROUND(P_66 - APit.MIN(P_104 * P_89 / 100, P_66) - P_107 * P_89 / 100, 2) + APit.ROUND(P_67 - APit.MIN(P_104 * P_90 / 100, P_67) - P_107 * P_90 / 100, 2) + APit.ROUND(P_68 - APit.MIN(P_104 * P_91 / 100, P_68) - P_107 * P_91 / 100, 2) + APit.ROUND(P_69 - APit.MIN(P_104 * P_92 / 100, P_69) - P_107 * P_92 / 100, 2) + APit.ROUND(P_70 - APit.MIN(P_104 * P_93 / 100, P_70) - P_107 * P_93 / 100, 2) + APit.ROUND(P_71 - APit.MIN(P_104 * P_94 / 100, P_71) - P_107 * P_94 / 100, 2) + APit.ROUND(P_72 - APit.MIN(P_104 * P_95 / 100, P_72) - P_107 * P_95 / 100, 2) + APit.ROUND(P_73 - APit.MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2));
+				return _internalCache[156] = new NullableDecimal(FieldType.Integer, APit.ROUND(P_64 - APit.MIN(P_104 * P_87 / 100, P_64) - P_107 * P_87 / 100, 2) + APit.ROUND(P_65 - APit.MIN(P_104 * P_88 / 100, P_65) - P_107 * P_88 / 100, 2) + APit.ROUND(P_66 - APit.MIN(P_104 * P_89 / 100, P_66) - P_107 * P_89 / 100, 2) + APit.ROUND(P_67 - APit.MIN(P_104 * P_90 / 100, P_67) - P_107 * P_90 / 100, 2) + APit.ROUND(P_68 - APit.MIN(P_104 * P_91 / 100, P_68) - P_107 * P_91 / 100, 2) + APit.ROUND(P_69 - APit.MIN(P_104 * P_92 / 100, P_69) - P_107 * P_92 / 100, 2) + APit.ROUND(P_70 - APit.MIN(P_104 * P_93 / 100, P_70) - P_107 * P_93 / 100, 2) + APit.ROUND(P_71 - APit.MIN(P_104 * P_94 / 100, P_71) - P_107 * P_94 / 100, 2) + APit.ROUND(P_72 - APit.MIN(P_104 * P_95 / 100, P_72) - P_107 * P_95 / 100, 2) + APit.ROUND(P_73 - APit.MIN(P_104 * P_96 / 100, P_73) - P_107 * P_96 / 100, 2));
 			}
 			set {
 				_p_143 = value;
@@ -461,7 +461,7 @@ namespace Model.Forms {
 
 				// Negative rate remainders offset positive ones before the floor. Only the total
 				// is clamped at 0, not each term.
-				return _internalCache[157] = new NullableDecimal(FieldType.Int, APit.MAX(0, P_131 + P_132 + P_133 + P_134 + P_135 + P_136 + P_137 + P_138 + P_139 + P_140 + P_141 + P_142 + P_143));
+				return _internalCache[157] = new NullableDecimal(FieldType.Integer, APit.MAX(0, P_131 + P_132 + P_133 + P_134 + P_135 + P_136 + P_137 + P_138 + P_139 + P_140 + P_141 + P_142 + P_143));
 			}
 			set {
 				_p_144 = value;
@@ -492,7 +492,7 @@ namespace Model.Forms {
 				// Splits P_145 by this rate's share, as a percent. Example: P_145=1000, P_75=40
 				// gives 400. A null or empty P_145 flows through the arithmetic unchanged, as
 				// NullableDecimal handles it.
-				return _internalCache[158] = new NullableDecimal(FieldType.Int, P_145 * P_75 / 100);
+				return _internalCache[158] = new NullableDecimal(FieldType.Integer, P_145 * P_75 / 100);
 			}
 			set {
 				_p_146 = value;
@@ -511,7 +511,7 @@ namespace Model.Forms {
 
 				// Each share split uses the same percent field as the matching deduction line
 				// (P_76 as in P_121, and so on). Shares P_78 and P_82 get no split line.
-				return _internalCache[159] = new NullableDecimal(FieldType.Int, P_145 * P_76 / 100);
+				return _internalCache[159] = new NullableDecimal(FieldType.Integer, P_145 * P_76 / 100);
 			}
 			set {
 				_p_147 = value;
@@ -528,7 +528,7 @@ namespace Model.Forms {
 					return _p_148;
 				}
 
-				return _internalCache[160] = new NullableDecimal(FieldType.Int, P_145 * P_77 / 100);
+				return _internalCache[160] = new NullableDecimal(FieldType.Integer, P_145 * P_77 / 100);
 			}
 			set {
 				_p_148 = value;
@@ -545,7 +545,7 @@ namespace Model.Forms {
 					return _p_149;
 				}
 
-				return _internalCache[161] = new NullableDecimal(FieldType.Int, P_145 * P_79 / 100);
+				return _internalCache[161] = new NullableDecimal(FieldType.Integer, P_145 * P_79 / 100);
 			}
 			set {
 				_p_149 = value;
@@ -562,7 +562,7 @@ namespace Model.Forms {
 					return _p_150;
 				}
 
-				return _internalCache[162] = new NullableDecimal(FieldType.Int, P_145 * P_80 / 100);
+				return _internalCache[162] = new NullableDecimal(FieldType.Integer, P_145 * P_80 / 100);
 			}
 			set {
 				_p_150 = value;
@@ -579,7 +579,7 @@ namespace Model.Forms {
 					return _p_151;
 				}
 
-				return _internalCache[163] = new NullableDecimal(FieldType.Int, P_145 * P_81 / 100);
+				return _internalCache[163] = new NullableDecimal(FieldType.Integer, P_145 * P_81 / 100);
 			}
 			set {
 				_p_151 = value;
@@ -596,7 +596,7 @@ namespace Model.Forms {
 					return _p_152;
 				}
 
-				return _internalCache[164] = new NullableDecimal(FieldType.Int, P_145 * P_83 / 100);
+				return _internalCache[164] = new NullableDecimal(FieldType.Integer, P_145 * P_83 / 100);
 			}
 			set {
 				_p_152 = value;
@@ -613,7 +613,7 @@ namespace Model.Forms {
 					return _p_153;
 				}
 
-				return _internalCache[165] = new NullableDecimal(FieldType.Int, P_145 * P_84 / 100);
+				return _internalCache[165] = new NullableDecimal(FieldType.Integer, P_145 * P_84 / 100);
 			}
 			set {
 				_p_153 = value;
@@ -630,7 +630,7 @@ namespace Model.Forms {
 					return _p_154;
 				}
 
-				return _internalCache[166] = new NullableDecimal(FieldType.Int, P_145 * P_85 / 100);
+				return _internalCache[166] = new NullableDecimal(FieldType.Integer, P_145 * P_85 / 100);
 			}
 			set {
 				_p_154 = value;
@@ -647,7 +647,7 @@ namespace Model.Forms {
 					return _p_155;
 				}
 
-				return _internalCache[167] = new NullableDecimal(FieldType.Int, P_145 * P_86 / 100);
+				return _internalCache[167] = new NullableDecimal(FieldType.Integer, P_145 * P_86 / 100);
 			}
 			set {
 				_p_155 = value;
@@ -666,7 +666,7 @@ namespace Model.Forms {
 
 				// Splits P_145 across the ten rates P_87..P_96 as one total, each part divided
 				// separately before summing.
-				return _internalCache[168] = new NullableDecimal(FieldType.Int, P_145 * P_87 / 100 + P_145 * P_88 / 100 + P_145 * P_89 / 100 + P_145 * P_90 / 100 + P_145 * P_91 / 100 + P_145 * P_92 / 100 + P_145 * P_93 / 100 + P_145 * P_94 / 100 + P_145 * P_95 / 100 + P_145 * P_96 / 100);
+				return _internalCache[168] = new NullableDecimal(FieldType.Integer, P_145 * P_87 / 100 + P_145 * P_88 / 100 + P_145 * P_89 / 100 + P_145 * P_90 / 100 + P_145 * P_91 / 100 + P_145 * P_92 / 100 + P_145 * P_93 / 100 + P_145 * P_94 / 100 + P_145 * P_95 / 100 + P_145 * P_96 / 100);
 			}
 			set {
 				_p_156 = value;
@@ -685,7 +685,7 @@ namespace Model.Forms {
 
 				// Adds the split lines back up. If the entered shares total 100, this returns
 				// about P_145, give or take per-term division.
-				return _internalCache[169] = new NullableDecimal(FieldType.Int, P_146 + P_147 + P_148 + P_149 + P_150 + P_151 + P_152 + P_153 + P_154 + P_155 + P_156);
+				return _internalCache[169] = new NullableDecimal(FieldType.Integer, P_146 + P_147 + P_148 + P_149 + P_150 + P_151 + P_152 + P_153 + P_154 + P_155 + P_156);
 			}
 			set {
 				_p_157 = value;
@@ -713,7 +713,7 @@ namespace Model.Forms {
 				}
 
 				// Same split as P_146, applied to P_158.
-				return _internalCache[170] = new NullableDecimal(FieldType.Int, P_158 * P_75 / 100);
+				return _internalCache[170] = new NullableDecimal(FieldType.Integer, P_158 * P_75 / 100);
 			}
 			set {
 				_p_159 = value;
@@ -730,7 +730,7 @@ namespace Model.Forms {
 					return _p_160;
 				}
 
-				return _internalCache[171] = new NullableDecimal(FieldType.Int, P_158 * P_76 / 100);
+				return _internalCache[171] = new NullableDecimal(FieldType.Integer, P_158 * P_76 / 100);
 			}
 			set {
 				_p_160 = value;
@@ -747,7 +747,7 @@ namespace Model.Forms {
 					return _p_161;
 				}
 
-				return _internalCache[172] = new NullableDecimal(FieldType.Int, P_158 * P_77 / 100);
+				return _internalCache[172] = new NullableDecimal(FieldType.Integer, P_158 * P_77 / 100);
 			}
 			set {
 				_p_161 = value;

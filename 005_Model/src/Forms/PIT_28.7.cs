@@ -29,7 +29,7 @@ namespace Model.Forms
 				// and stored under this property's own cache key.
 				if (_internalCache.ContainsKey(218)) return _internalCache[218]; if (this._p_211.hasValue || !String.IsNullOrEmpty(this._p_211.text)) return this._p_211;
 				// With P_196 = 12345.67, this gives ROUND(246.9134, 2) = 246.91.
-				return (_internalCache[218]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.ROUND(this.P_196*0.02M,2)));
+				return (_internalCache[218]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.ROUND(this.P_196*0.02M,2)));
 			}
 			set
 			{
@@ -44,7 +44,7 @@ namespace Model.Forms
 				// The lines from P_212 to P_222 repeat the same pattern with a different source
 				// line and rate. Two lines can share a rate, as 0.085 and 0.125 do, so match them
 				// by source line, not by rate.
-				return (_internalCache[219]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.ROUND(this.P_197*0.03M,2)));
+				return (_internalCache[219]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.ROUND(this.P_197*0.03M,2)));
 			}
 			set
 			{
@@ -56,7 +56,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(220)) return _internalCache[220]; if (this._p_213.hasValue || !String.IsNullOrEmpty(this._p_213.text)) return this._p_213;
-				return (_internalCache[220]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.ROUND(this.P_198*0.055M,2)));
+				return (_internalCache[220]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.ROUND(this.P_198*0.055M,2)));
 			}
 			set
 			{
@@ -68,7 +68,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(221)) return _internalCache[221]; if (this._p_214.hasValue || !String.IsNullOrEmpty(this._p_214.text)) return this._p_214;
-				return (_internalCache[221]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.ROUND(this.P_199*0.085M,2)));
+				return (_internalCache[221]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.ROUND(this.P_199*0.085M,2)));
 			}
 			set
 			{
@@ -80,7 +80,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(222)) return _internalCache[222]; if (this._p_215.hasValue || !String.IsNullOrEmpty(this._p_215.text)) return this._p_215;
-				return (_internalCache[222]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.ROUND(this.P_200*0.085M,2)));
+				return (_internalCache[222]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.ROUND(this.P_200*0.085M,2)));
 			}
 			set
 			{
@@ -92,7 +92,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(223)) return _internalCache[223]; if (this._p_216.hasValue || !String.IsNullOrEmpty(this._p_216.text)) return this._p_216;
-				return (_internalCache[223]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.ROUND(this.P_201*0.1M,2)));
+				return (_internalCache[223]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.ROUND(this.P_201*0.1M,2)));
 			}
 			set
 			{
@@ -104,7 +104,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(224)) return _internalCache[224]; if (this._p_217.hasValue || !String.IsNullOrEmpty(this._p_217.text)) return this._p_217;
-				return (_internalCache[224]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.ROUND(this.P_202*0.12M,2)));
+				return (_internalCache[224]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.ROUND(this.P_202*0.12M,2)));
 			}
 			set
 			{
@@ -116,7 +116,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(225)) return _internalCache[225]; if (this._p_218.hasValue || !String.IsNullOrEmpty(this._p_218.text)) return this._p_218;
-				return (_internalCache[225]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.ROUND(this.P_203*0.125M,2)));
+				return (_internalCache[225]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.ROUND(this.P_203*0.125M,2)));
 			}
 			set
 			{
@@ -128,7 +128,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(226)) return _internalCache[226]; if (this._p_219.hasValue || !String.IsNullOrEmpty(this._p_219.text)) return this._p_219;
-				return (_internalCache[226]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.ROUND(this.P_204*0.125M,2)));
+				return (_internalCache[226]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.ROUND(this.P_204*0.125M,2)));
 			}
 			set
 			{
@@ -140,7 +140,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(227)) return _internalCache[227]; if (this._p_220.hasValue || !String.IsNullOrEmpty(this._p_220.text)) return this._p_220;
-				return (_internalCache[227]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.ROUND(this.P_205*0.14M,2)));
+				return (_internalCache[227]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.ROUND(this.P_205*0.14M,2)));
 			}
 			set
 			{
@@ -152,7 +152,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(228)) return _internalCache[228]; if (this._p_221.hasValue || !String.IsNullOrEmpty(this._p_221.text)) return this._p_221;
-				return (_internalCache[228]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.ROUND(this.P_206*0.15M,2)));
+				return (_internalCache[228]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.ROUND(this.P_206*0.15M,2)));
 			}
 			set
 			{
@@ -164,7 +164,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(229)) return _internalCache[229]; if (this._p_222.hasValue || !String.IsNullOrEmpty(this._p_222.text)) return this._p_222;
-				return (_internalCache[229]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.ROUND(this.P_207*0.17M,2)));
+				return (_internalCache[229]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.ROUND(this.P_207*0.17M,2)));
 			}
 			set
 			{
@@ -180,7 +180,7 @@ namespace Model.Forms
 				// pairing P_64..P_73 with shares P_87..P_96 and fixed factors 0.100 to 0.850. Each
 				// row's factor passes through MIN with 0.75, so the last row uses 0.75, not 0.850.
 				// The total is floored at zero.
-				return (_internalCache[230]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.MAX(APit.ROUND(APit.IIF(this.P_145*this.P_87/100.00M+this.P_158*this.P_87/100.00M+APit.ROUND(this.P_64-APit.MIN(this.P_104*this.P_87/100.00M,this.P_64)-this.P_107*this.P_87/100.00M,2)+this.P_145*this.P_87/100.00M-this.P_158*this.P_87/100.00M+this.P_184*this.P_87/100.00M==0,APit.ROUND(this.P_64-APit.MIN(this.P_104*this.P_87/100.00M,this.P_64)-this.P_107*this.P_87/100.00M,2),APit.ROUND(this.P_64-APit.MIN(this.P_104*this.P_87/100.00M,this.P_64)-this.P_107*this.P_87/100.00M,2)+this.P_145*this.P_87/100.00M-this.P_158*this.P_87/100.00M-this.P_184*this.P_87/100.00M)*APit.MIN(0.100M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_88/100.00M+this.P_158*this.P_88/100.00M+APit.ROUND(this.P_65-APit.MIN(this.P_104*this.P_88/100.00M,this.P_65)-this.P_107*this.P_88/100.00M,2)+this.P_145*this.P_88/100.00M-this.P_158*this.P_88/100.00M+this.P_184*this.P_88/100.00M==0,APit.ROUND(this.P_65-APit.MIN(this.P_104*this.P_88/100.00M,this.P_65)-this.P_107*this.P_88/100.00M,2),APit.ROUND(this.P_65-APit.MIN(this.P_104*this.P_88/100.00M,this.P_65)-this.P_107*this.P_88/100.00M,2)+this.P_145*this.P_88/100.00M-this.P_158*this.P_88/100.00M-this.P_184*this.P_88/100.00M)*APit.MIN(0.150M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_89/100.00M+this.P_158*this.P_89/100.00M+APit.ROUND(this.P_66-APit.MIN(this.P_104*this.P_89/100.00M,this.P_66)-this.P_107*this.P_89/100.00M,2)+this.P_145*this.P_89/100.00M-this.P_158*this.P_89/100.00M+this.P_184*this.P_89/100.00M==0,APit.ROUND(this.P_66-APit.MIN(this.P_104*this.P_89/100.00M,this.P_66)-this.P_107*this.P_89/100.00M,2),APit.ROUND(this.P_66-APit.MIN(this.P_104*this.P_89/100.00M,this.P_66)-this.P_107*this.P_89/100.00M,2)+this.P_145*this.P_89/100.00M-this.P_158*this.P_89/100.00M-this.P_184*this.P_89/100.00M)*APit.MIN(0.275M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_90/100.00M+this.P_158*this.P_90/100.00M+APit.ROUND(this.P_67-APit.MIN(this.P_104*this.P_90/100.00M,this.P_67)-this.P_107*this.P_90/100.00M,2)+this.P_145*this.P_90/100.00M-this.P_158*this.P_90/100.00M+this.P_184*this.P_90/100.00M==0,APit.ROUND(this.P_67-APit.MIN(this.P_104*this.P_90/100.00M,this.P_67)-this.P_107*this.P_90/100.00M,2),APit.ROUND(this.P_67-APit.MIN(this.P_104*this.P_90/100.00M,this.P_67)-this.P_107*this.P_90/100.00M,2)+this.P_145*this.P_90/100.00M-this.P_158*this.P_90/100.00M-this.P_184*this.P_90/100.00M)*APit.MIN(0.425M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_91/100.00M+this.P_158*this.P_91/100.00M+APit.ROUND(this.P_68-APit.MIN(this.P_104*this.P_91/100.00M,this.P_68)-this.P_107*this.P_91/100.00M,2)+this.P_145*this.P_91/100.00M-this.P_158*this.P_91/100.00M+this.P_184*this.P_91/100.00M==0,APit.ROUND(this.P_68-APit.MIN(this.P_104*this.P_91/100.00M,this.P_68)-this.P_107*this.P_91/100.00M,2),APit.ROUND(this.P_68-APit.MIN(this.P_104*this.P_91/100.00M,this.P_68)-this.P_107*this.P_91/100.00M,2)+this.P_145*this.P_91/100.00M-this.P_158*this.P_91/100.00M-this.P_184*this.P_91/100.00M)*APit.MIN(0.500M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_92/100.00M+this.P_158*this.P_92/100.00M+APit.ROUND(this.P_69-APit.MIN(this.P_104*this.P_92/100.00M,this.P_69)-this.P_107*this.P_92/100.00M,2)+this.P_145*this.P_92/100.00M-this.P_158*this.P_92/100.00M+this.P_184*this.P_92/100.00M==0,APit.ROUND(this.P_69-APit.MIN(this.P_104*this.P_92/100.00M,this.P_69)-this.P_107*this.P_92/100.00M,2),APit.ROUND(this.P_69-APit.MIN(this.P_104*this.P_92/100.00M,this.P_69)-this.P_107*this.P_92/100.00M,2)+this.P_145*this.P_92/100.00M-this.P_158*this.P_92/100.00M-this.P_184*this.P_92/100.00M)*APit.MIN(0.600M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_93/100.00M+this.P_158*this.P_93/100.00M+APit.ROUND(this.P_70-APit.MIN(this.P_104*this.P_93/100.00M,this.P_70)-this.P_107*this.P_93/100.00M,2)+this.P_145*this.P_93/100.00M-this.P_158*this.P_93/100.00M+this.P_184*this.P_93/100.00M==0,APit.ROUND(this.P_70-APit.MIN(this.P_104*this.P_93/100.00M,this.P_70)-this.P_107*this.P_93/100.00M,2),APit.ROUND(this.P_70-APit.MIN(this.P_104*this.P_93/100.00M,this.P_70)-this.P_107*this.P_93/100.00M,2)+this.P_145*this.P_93/100.00M-this.P_158*this.P_93/100.00M-this.P_184*this.P_93/100.00M)*APit.MIN(0.625M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_94/100.00M+this.P_158*this.P_94/100.00M+APit.ROUND(this.P_71-APit.MIN(this.P_104*this.P_94/100.00M,this.P_71)-this.P_107*this.P_94/100.00M,2)+this.P_145*this.P_94/100.00M-this.P_158*this.P_94/100.00M+this.P_184*this.P_94/100.00M==0,APit.ROUND(this.P_71-APit.MIN(this.P_104*this.P_94/100.00M,this.P_71)-this.P_107*this.P_94/100.00M,2),APit.ROUND(this.P_71-APit.MIN(this.P_104*this.P_94/100.00M,this.P_71)-this.P_107*this.P_94/100.00M,2)+this.P_145*this.P_94/100.00M-this.P_158*this.P_94/100.00M-this.P_184*this.P_94/100.00M)*APit.MIN(0.700M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_95/100.00M+this.P_158*this.P_95/100.00M+APit.ROUND(this.P_72-APit.MIN(this.P_104*this.P_95/100.00M,this.P_72)-this.P_107*this.P_95/100.00M,2)+this.P_145*this.P_95/100.00M-this.P_158*this.P_95/100.00M+this.P_184*this.P_95/100.00M==0,APit.ROUND(this.P_72-APit.MIN(this.P_104*this.P_95/100.00M,this.P_72)-this.P_107*this.P_95/100.00M,2),APit.ROUND(this.P_72-APit.MIN(this.P_104*this.P_95/100.00M,this.P_72)-this.P_107*this.P_95/100.00M,2)+this.P_145*this.P_95/100.00M-this.P_158*this.P_95/100.00M-this.P_184*this.P_95/100.00M)*APit.MIN(0.750M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_96/100.00M+this.P_158*this.P_96/100.00M+APit.ROUND(this.P_73-APit.MIN(this.P_104*this.P_96/100.00M,this.P_73)-this.P_107*this.P_96/100.00M,2)+this.P_145*this.P_96/100.00M-this.P_158*this.P_96/100.00M+this.P_184*this.P_96/100.00M==0,APit.ROUND(this.P_73-APit.MIN(this.P_104*this.P_96/100.00M,this.P_73)-this.P_107*this.P_96/100.00M,2),APit.ROUND(this.P_73-APit.MIN(this.P_104*this.P_96/100.00M,this.P_73)-this.P_107*this.P_96/100.00M,2)+this.P_145*this.P_96/100.00M-this.P_158*this.P_96/100.00M-this.P_184*this.P_96/100.00M)*APit.MIN(0.850M,0.75M),2),0.00M)));
+				return (_internalCache[230]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.MAX(APit.ROUND(APit.IIF(this.P_145*this.P_87/100.00M+this.P_158*this.P_87/100.00M+APit.ROUND(this.P_64-APit.MIN(this.P_104*this.P_87/100.00M,this.P_64)-this.P_107*this.P_87/100.00M,2)+this.P_145*this.P_87/100.00M-this.P_158*this.P_87/100.00M+this.P_184*this.P_87/100.00M==0,APit.ROUND(this.P_64-APit.MIN(this.P_104*this.P_87/100.00M,this.P_64)-this.P_107*this.P_87/100.00M,2),APit.ROUND(this.P_64-APit.MIN(this.P_104*this.P_87/100.00M,this.P_64)-this.P_107*this.P_87/100.00M,2)+this.P_145*this.P_87/100.00M-this.P_158*this.P_87/100.00M-this.P_184*this.P_87/100.00M)*APit.MIN(0.100M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_88/100.00M+this.P_158*this.P_88/100.00M+APit.ROUND(this.P_65-APit.MIN(this.P_104*this.P_88/100.00M,this.P_65)-this.P_107*this.P_88/100.00M,2)+this.P_145*this.P_88/100.00M-this.P_158*this.P_88/100.00M+this.P_184*this.P_88/100.00M==0,APit.ROUND(this.P_65-APit.MIN(this.P_104*this.P_88/100.00M,this.P_65)-this.P_107*this.P_88/100.00M,2),APit.ROUND(this.P_65-APit.MIN(this.P_104*this.P_88/100.00M,this.P_65)-this.P_107*this.P_88/100.00M,2)+this.P_145*this.P_88/100.00M-this.P_158*this.P_88/100.00M-this.P_184*this.P_88/100.00M)*APit.MIN(0.150M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_89/100.00M+this.P_158*this.P_89/100.00M+APit.ROUND(this.P_66-APit.MIN(this.P_104*this.P_89/100.00M,this.P_66)-this.P_107*this.P_89/100.00M,2)+this.P_145*this.P_89/100.00M-this.P_158*this.P_89/100.00M+this.P_184*this.P_89/100.00M==0,APit.ROUND(this.P_66-APit.MIN(this.P_104*this.P_89/100.00M,this.P_66)-this.P_107*this.P_89/100.00M,2),APit.ROUND(this.P_66-APit.MIN(this.P_104*this.P_89/100.00M,this.P_66)-this.P_107*this.P_89/100.00M,2)+this.P_145*this.P_89/100.00M-this.P_158*this.P_89/100.00M-this.P_184*this.P_89/100.00M)*APit.MIN(0.275M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_90/100.00M+this.P_158*this.P_90/100.00M+APit.ROUND(this.P_67-APit.MIN(this.P_104*this.P_90/100.00M,this.P_67)-this.P_107*this.P_90/100.00M,2)+this.P_145*this.P_90/100.00M-this.P_158*this.P_90/100.00M+this.P_184*this.P_90/100.00M==0,APit.ROUND(this.P_67-APit.MIN(this.P_104*this.P_90/100.00M,this.P_67)-this.P_107*this.P_90/100.00M,2),APit.ROUND(this.P_67-APit.MIN(this.P_104*this.P_90/100.00M,this.P_67)-this.P_107*this.P_90/100.00M,2)+this.P_145*this.P_90/100.00M-this.P_158*this.P_90/100.00M-this.P_184*this.P_90/100.00M)*APit.MIN(0.425M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_91/100.00M+this.P_158*this.P_91/100.00M+APit.ROUND(this.P_68-APit.MIN(this.P_104*this.P_91/100.00M,this.P_68)-this.P_107*this.P_91/100.00M,2)+this.P_145*this.P_91/100.00M-this.P_158*this.P_91/100.00M+this.P_184*this.P_91/100.00M==0,APit.ROUND(this.P_68-APit.MIN(this.P_104*this.P_91/100.00M,this.P_68)-this.P_107*this.P_91/100.00M,2),APit.ROUND(this.P_68-APit.MIN(this.P_104*this.P_91/100.00M,this.P_68)-this.P_107*this.P_91/100.00M,2)+this.P_145*this.P_91/100.00M-this.P_158*this.P_91/100.00M-this.P_184*this.P_91/100.00M)*APit.MIN(0.500M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_92/100.00M+this.P_158*this.P_92/100.00M+APit.ROUND(this.P_69-APit.MIN(this.P_104*this.P_92/100.00M,this.P_69)-this.P_107*this.P_92/100.00M,2)+this.P_145*this.P_92/100.00M-this.P_158*this.P_92/100.00M+this.P_184*this.P_92/100.00M==0,APit.ROUND(this.P_69-APit.MIN(this.P_104*this.P_92/100.00M,this.P_69)-this.P_107*this.P_92/100.00M,2),APit.ROUND(this.P_69-APit.MIN(this.P_104*this.P_92/100.00M,this.P_69)-this.P_107*this.P_92/100.00M,2)+this.P_145*this.P_92/100.00M-this.P_158*this.P_92/100.00M-this.P_184*this.P_92/100.00M)*APit.MIN(0.600M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_93/100.00M+this.P_158*this.P_93/100.00M+APit.ROUND(this.P_70-APit.MIN(this.P_104*this.P_93/100.00M,this.P_70)-this.P_107*this.P_93/100.00M,2)+this.P_145*this.P_93/100.00M-this.P_158*this.P_93/100.00M+this.P_184*this.P_93/100.00M==0,APit.ROUND(this.P_70-APit.MIN(this.P_104*this.P_93/100.00M,this.P_70)-this.P_107*this.P_93/100.00M,2),APit.ROUND(this.P_70-APit.MIN(this.P_104*this.P_93/100.00M,this.P_70)-this.P_107*this.P_93/100.00M,2)+this.P_145*this.P_93/100.00M-this.P_158*this.P_93/100.00M-this.P_184*this.P_93/100.00M)*APit.MIN(0.625M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_94/100.00M+this.P_158*this.P_94/100.00M+APit.ROUND(this.P_71-APit.MIN(this.P_104*this.P_94/100.00M,this.P_71)-this.P_107*this.P_94/100.00M,2)+this.P_145*this.P_94/100.00M-this.P_158*this.P_94/100.00M+this.P_184*this.P_94/100.00M==0,APit.ROUND(this.P_71-APit.MIN(this.P_104*this.P_94/100.00M,this.P_71)-this.P_107*this.P_94/100.00M,2),APit.ROUND(this.P_71-APit.MIN(this.P_104*this.P_94/100.00M,this.P_71)-this.P_107*this.P_94/100.00M,2)+this.P_145*this.P_94/100.00M-this.P_158*this.P_94/100.00M-this.P_184*this.P_94/100.00M)*APit.MIN(0.700M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_95/100.00M+this.P_158*this.P_95/100.00M+APit.ROUND(this.P_72-APit.MIN(this.P_104*this.P_95/100.00M,this.P_72)-this.P_107*this.P_95/100.00M,2)+this.P_145*this.P_95/100.00M-this.P_158*this.P_95/100.00M+this.P_184*this.P_95/100.00M==0,APit.ROUND(this.P_72-APit.MIN(this.P_104*this.P_95/100.00M,this.P_72)-this.P_107*this.P_95/100.00M,2),APit.ROUND(this.P_72-APit.MIN(this.P_104*this.P_95/100.00M,this.P_72)-this.P_107*this.P_95/100.00M,2)+this.P_145*this.P_95/100.00M-this.P_158*this.P_95/100.00M-this.P_184*this.P_95/100.00M)*APit.MIN(0.750M,0.75M),2)+APit.ROUND(APit.IIF(this.P_145*this.P_96/100.00M+this.P_158*this.P_96/100.00M+APit.ROUND(this.P_73-APit.MIN(this.P_104*this.P_96/100.00M,this.P_73)-this.P_107*this.P_96/100.00M,2)+this.P_145*this.P_96/100.00M-this.P_158*this.P_96/100.00M+this.P_184*this.P_96/100.00M==0,APit.ROUND(this.P_73-APit.MIN(this.P_104*this.P_96/100.00M,this.P_73)-this.P_107*this.P_96/100.00M,2),APit.ROUND(this.P_73-APit.MIN(this.P_104*this.P_96/100.00M,this.P_73)-this.P_107*this.P_96/100.00M,2)+this.P_145*this.P_96/100.00M-this.P_158*this.P_96/100.00M-this.P_184*this.P_96/100.00M)*APit.MIN(0.850M,0.75M),2),0.00M)));
 			}
 			set
 			{
@@ -194,7 +194,7 @@ namespace Model.Forms
 				if (_internalCache.ContainsKey(231)) return _internalCache[231]; if (this._p_224.hasValue || !String.IsNullOrEmpty(this._p_224.text)) return this._p_224;
 				// This is the total of all rate lines plus the business contribution, floored at
 				// zero. A user-entered value in any addend is used as typed.
-				return (_internalCache[231]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.MAX(0.00M,this.P_211+this.P_212+this.P_213+this.P_214+this.P_215+this.P_216+this.P_217+this.P_218+this.P_219+this.P_220+this.P_221+this.P_222+this.P_223)));
+				return (_internalCache[231]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.MAX(0.00M,this.P_211+this.P_212+this.P_213+this.P_214+this.P_215+this.P_216+this.P_217+this.P_218+this.P_219+this.P_220+this.P_221+this.P_222+this.P_223)));
 			}
 			set
 			{
@@ -243,7 +243,7 @@ namespace Model.Forms
 				if (_internalCache.ContainsKey(232)) return _internalCache[232]; if (this._p_228.hasValue || !String.IsNullOrEmpty(this._p_228.text)) return this._p_228;
 				// P_225 increases the amount and P_227 decreases it. The result never goes below
 				// zero.
-				return (_internalCache[232]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.MAX(this.P_224+this.P_225-this.P_227,0.00M)));
+				return (_internalCache[232]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.MAX(this.P_224+this.P_225-this.P_227,0.00M)));
 			}
 			set
 			{
@@ -257,7 +257,7 @@ namespace Model.Forms
 				if (_internalCache.ContainsKey(233)) return _internalCache[233]; if (this._p_229.hasValue || !String.IsNullOrEmpty(this._p_229.text)) return this._p_229;
 				// This always reads the first element of _PIT_O. The collection must hold at least
 				// one entry, or indexing throws.
-				return (_internalCache[233]=new NullableDecimal(Common.Forms.FieldType.Integral,this._PIT_O[0].P_57));
+				return (_internalCache[233]=new NullableDecimal(Common.Forms.FieldType.Integer,this._PIT_O[0].P_57));
 			}
 			set
 			{
@@ -271,7 +271,7 @@ namespace Model.Forms
 				if (_internalCache.ContainsKey(234)) return _internalCache[234]; if (this._p_230.hasValue || !String.IsNullOrEmpty(this._p_230.text)) return this._p_230;
 				// Prepayments are subtracted and the result is floored at zero, so an overpayment
 				// is not carried here as a negative amount.
-				return (_internalCache[234]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.MAX(this.P_228-this.P_229,0.00M)));
+				return (_internalCache[234]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.MAX(this.P_228-this.P_229,0.00M)));
 			}
 			set
 			{
@@ -285,7 +285,7 @@ namespace Model.Forms
 				if (_internalCache.ContainsKey(235)) return _internalCache[235]; if (this._p_231.hasValue || !String.IsNullOrEmpty(this._p_231.text)) return this._p_231;
 				// The carried amount is the lower of the gathered related-return amounts and
 				// P_230, so it can never exceed the tax remaining after prepayments.
-				return (_internalCache[235]=new NullableDecimal(Common.Forms.FieldType.Integral,APit.MIN(APit.IIF(this.P_rodzaj==Common.Forms.Rodzaj.Melsarela,this._form._PIT_37._PIT_D.P_C2_DoPit28melsarela+this._form._PIT_36._PIT_D.P_C2_DoPit28melsarela,this._form._PIT_37._PIT_D.P_C2_DoPit28malzonka+this._form._PIT_36._PIT_D.P_C2_DoPit28malzonka)+this._PIT_D.P_C2_DoPit28melsarela+APit.IIF(this._form._PIT_28[0].P_rodzaj!=this.P_rodzaj,this._form._PIT_28[0]._PIT_D.P_C2_DoPit28malzonka)+APit.IIF(this._form._PIT_28[1].P_rodzaj!=this.P_rodzaj,this._form._PIT_28[1]._PIT_D.P_C2_DoPit28malzonka)+APit.IIF(this.P_263_MalzonekInne,this.P_265_KwotaC2malzonka),this.P_230)));
+				return (_internalCache[235]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.MIN(APit.IIF(this.P_rodzaj==Common.Forms.Rodzaj.Melsarela,this._form._PIT_37._PIT_D.P_C2_DoPit28melsarela+this._form._PIT_36._PIT_D.P_C2_DoPit28melsarela,this._form._PIT_37._PIT_D.P_C2_DoPit28malzonka+this._form._PIT_36._PIT_D.P_C2_DoPit28malzonka)+this._PIT_D.P_C2_DoPit28melsarela+APit.IIF(this._form._PIT_28[0].P_rodzaj!=this.P_rodzaj,this._form._PIT_28[0]._PIT_D.P_C2_DoPit28malzonka)+APit.IIF(this._form._PIT_28[1].P_rodzaj!=this.P_rodzaj,this._form._PIT_28[1]._PIT_D.P_C2_DoPit28malzonka)+APit.IIF(this.P_263_MalzonekInne,this.P_265_KwotaC2malzonka),this.P_230)));
 			}
 			set
 			{

@@ -31,7 +31,7 @@ namespace Model.Forms
                     // Each share of P_158 is P_158 times a percentage, divided by 100. For
                     // example, 20000 * 8.5 / 100 = 1700. The result is stored under key 173, so
                     // the formula runs at most once while the key stays.
-                    return _internalCache[173] = new NullableDecimal(FieldType.Number, P_158*P_79/(decimal)100);
+                    return _internalCache[173] = new NullableDecimal(FieldType.GenericNumber, P_158*P_79/(decimal)100);
                 }
             }
             set
@@ -64,7 +64,7 @@ namespace Model.Forms
 
                     // This uses the same P_158 base as P_162 with the next rate column. No share
                     // is computed here from P_82.
-                    return _internalCache[174] = new NullableDecimal(FieldType.Number, P_158*P_80/(decimal)100);
+                    return _internalCache[174] = new NullableDecimal(FieldType.GenericNumber, P_158*P_80/(decimal)100);
                 }
             }
             set
@@ -89,7 +89,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[175] = new NullableDecimal(FieldType.Number, P_158*P_81/(decimal)100);
+                    return _internalCache[175] = new NullableDecimal(FieldType.GenericNumber, P_158*P_81/(decimal)100);
                 }
             }
             set
@@ -116,7 +116,7 @@ namespace Model.Forms
 
                     // Rate P_82 is skipped, so P_165 takes P_83 and the columns shift by one from
                     // here on.
-                    return _internalCache[176] = new NullableDecimal(FieldType.Number, P_158*P_83/(decimal)100);
+                    return _internalCache[176] = new NullableDecimal(FieldType.GenericNumber, P_158*P_83/(decimal)100);
                 }
             }
             set
@@ -141,7 +141,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[177] = new NullableDecimal(FieldType.Number, P_158*P_84/(decimal)100);
+                    return _internalCache[177] = new NullableDecimal(FieldType.GenericNumber, P_158*P_84/(decimal)100);
                 }
             }
             set
@@ -166,7 +166,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[178] = new NullableDecimal(FieldType.Number, P_158*P_85/(decimal)100);
+                    return _internalCache[178] = new NullableDecimal(FieldType.GenericNumber, P_158*P_85/(decimal)100);
                 }
             }
             set
@@ -191,7 +191,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[179] = new NullableDecimal(FieldType.Number, P_158*P_86/(decimal)100);
+                    return _internalCache[179] = new NullableDecimal(FieldType.GenericNumber, P_158*P_86/(decimal)100);
                 }
             }
             set
@@ -220,7 +220,7 @@ namespace Model.Forms
                     // summed. With P_158 = 1000 and rates 2 and 3, that gives 20 + 30 = 50, the
                     // same as applying the summed rate of 5. Order matters only for decimal
                     // rounding of each term.
-                    return _internalCache[180] = new NullableDecimal(FieldType.Number, P_158*P_87/(decimal)100 + P_158*P_88/(decimal)100 + P_158*P_89/(decimal)100 + P_158*P_90/(decimal)100 + P_158*P_91/(decimal)100 + P_158*P_92/(decimal)100 + P_158*P_93/(decimal)100 + P_158*P_94/(decimal)100 + P_158*P_95/(decimal)100 + P_158*P_96/(decimal)100);
+                    return _internalCache[180] = new NullableDecimal(FieldType.GenericNumber, P_158*P_87/(decimal)100 + P_158*P_88/(decimal)100 + P_158*P_89/(decimal)100 + P_158*P_90/(decimal)100 + P_158*P_91/(decimal)100 + P_158*P_92/(decimal)100 + P_158*P_93/(decimal)100 + P_158*P_94/(decimal)100 + P_158*P_95/(decimal)100 + P_158*P_96/(decimal)100);
                 }
             }
             set
@@ -248,7 +248,7 @@ namespace Model.Forms
                     // This is the total of the split column. Reading it also computes and caches
                     // every uncomputed share P_162 to P_169 it depends on. P_159 to P_161 come
                     // from their own getters.
-                    return _internalCache[181] = new NullableDecimal(FieldType.Number, P_159 + P_160 + P_161 + P_162 + P_163 + P_164 + P_165 + P_166 + P_167 + P_168 + P_169);
+                    return _internalCache[181] = new NullableDecimal(FieldType.GenericNumber, P_159 + P_160 + P_161 + P_162 + P_163 + P_164 + P_165 + P_166 + P_167 + P_168 + P_169);
                 }
             }
             set
@@ -290,7 +290,7 @@ namespace Model.Forms
                     // Each row adds a P_131-series amount and a P_146-series amount, then
                     // subtracts the matching share. For example, 5000 + 1000 - 700 = 5300.
                     // Negative results are kept as they are, not clamped to zero.
-                    return _internalCache[182] = new NullableDecimal(FieldType.Number, P_131 + P_146 - P_159);
+                    return _internalCache[182] = new NullableDecimal(FieldType.GenericNumber, P_131 + P_146 - P_159);
                 }
             }
             set
@@ -313,7 +313,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[183] = new NullableDecimal(FieldType.Number, P_132 + P_147 - P_160);
+                    return _internalCache[183] = new NullableDecimal(FieldType.GenericNumber, P_132 + P_147 - P_160);
                 }
             }
             set
@@ -336,7 +336,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[184] = new NullableDecimal(FieldType.Number, P_133 + P_148 - P_161);
+                    return _internalCache[184] = new NullableDecimal(FieldType.GenericNumber, P_133 + P_148 - P_161);
                 }
             }
             set
@@ -360,7 +360,7 @@ namespace Model.Forms
                 else
                 {
                     // P_134 is not used in this series, so P_175 pairs P_135 with P_149 and P_162.
-                    return _internalCache[185] = new NullableDecimal(FieldType.Number, P_135 + P_149 - P_162);
+                    return _internalCache[185] = new NullableDecimal(FieldType.GenericNumber, P_135 + P_149 - P_162);
                 }
             }
             set
@@ -383,7 +383,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[186] = new NullableDecimal(FieldType.Number, P_136 + P_150 - P_163);
+                    return _internalCache[186] = new NullableDecimal(FieldType.GenericNumber, P_136 + P_150 - P_163);
                 }
             }
             set
@@ -406,7 +406,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[187] = new NullableDecimal(FieldType.Number, P_137 + P_151 - P_164);
+                    return _internalCache[187] = new NullableDecimal(FieldType.GenericNumber, P_137 + P_151 - P_164);
                 }
             }
             set
@@ -430,7 +430,7 @@ namespace Model.Forms
                 else
                 {
                     // P_138 is skipped as well, so this row uses P_139.
-                    return _internalCache[188] = new NullableDecimal(FieldType.Number, P_139 + P_152 - P_165);
+                    return _internalCache[188] = new NullableDecimal(FieldType.GenericNumber, P_139 + P_152 - P_165);
                 }
             }
             set
@@ -453,7 +453,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[189] = new NullableDecimal(FieldType.Number, P_140 + P_153 - P_166);
+                    return _internalCache[189] = new NullableDecimal(FieldType.GenericNumber, P_140 + P_153 - P_166);
                 }
             }
             set
@@ -476,7 +476,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[190] = new NullableDecimal(FieldType.Number, P_141 + P_154 - P_167);
+                    return _internalCache[190] = new NullableDecimal(FieldType.GenericNumber, P_141 + P_154 - P_167);
                 }
             }
             set
@@ -499,7 +499,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[191] = new NullableDecimal(FieldType.Number, P_142 + P_155 - P_168);
+                    return _internalCache[191] = new NullableDecimal(FieldType.GenericNumber, P_142 + P_155 - P_168);
                 }
             }
             set
@@ -522,7 +522,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[192] = new NullableDecimal(FieldType.Number, P_143 + P_156 - P_169);
+                    return _internalCache[192] = new NullableDecimal(FieldType.GenericNumber, P_143 + P_156 - P_169);
                 }
             }
             set
@@ -548,7 +548,7 @@ namespace Model.Forms
                     // This sums the eleven rows P_172 to P_182. The getter chain reaches down to
                     // P_158 and the rate fields, so none of those getters may read P_183 without
                     // causing endless recursion.
-                    return _internalCache[193] = new NullableDecimal(FieldType.Number, P_172 + P_173 + P_174 + P_175 + P_176 + P_177 + P_178 + P_179 + P_180 + P_181 + P_182);
+                    return _internalCache[193] = new NullableDecimal(FieldType.GenericNumber, P_172 + P_173 + P_174 + P_175 + P_176 + P_177 + P_178 + P_179 + P_180 + P_181 + P_182);
                 }
             }
             set
@@ -592,7 +592,7 @@ namespace Model.Forms
                     // The second split mirrors the first one on P_184, with rates P_75 to P_77 and
                     // then P_79 onward. Keys run 9 above the field number here because P_184 takes
                     // no key.
-                    return _internalCache[194] = new NullableDecimal(FieldType.Number, P_184*P_75/(decimal)100);
+                    return _internalCache[194] = new NullableDecimal(FieldType.GenericNumber, P_184*P_75/(decimal)100);
                 }
             }
             set
@@ -617,7 +617,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[195] = new NullableDecimal(FieldType.Number, P_184*P_76/(decimal)100);
+                    return _internalCache[195] = new NullableDecimal(FieldType.GenericNumber, P_184*P_76/(decimal)100);
                 }
             }
             set
@@ -642,7 +642,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[196] = new NullableDecimal(FieldType.Number, P_184*P_77/(decimal)100);
+                    return _internalCache[196] = new NullableDecimal(FieldType.GenericNumber, P_184*P_77/(decimal)100);
                 }
             }
             set
@@ -667,7 +667,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[197] = new NullableDecimal(FieldType.Number, P_184*P_79/(decimal)100);
+                    return _internalCache[197] = new NullableDecimal(FieldType.GenericNumber, P_184*P_79/(decimal)100);
                 }
             }
             set
@@ -692,7 +692,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[198] = new NullableDecimal(FieldType.Number, P_184*P_80/(decimal)100);
+                    return _internalCache[198] = new NullableDecimal(FieldType.GenericNumber, P_184*P_80/(decimal)100);
                 }
             }
             set
@@ -717,7 +717,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[199] = new NullableDecimal(FieldType.Number, P_184*P_81/(decimal)100);
+                    return _internalCache[199] = new NullableDecimal(FieldType.GenericNumber, P_184*P_81/(decimal)100);
                 }
             }
             set
@@ -742,7 +742,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[200] = new NullableDecimal(FieldType.Number, P_184*P_83/(decimal)100);
+                    return _internalCache[200] = new NullableDecimal(FieldType.GenericNumber, P_184*P_83/(decimal)100);
                 }
             }
             set
@@ -767,7 +767,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[201] = new NullableDecimal(FieldType.Number, P_184*P_84/(decimal)100);
+                    return _internalCache[201] = new NullableDecimal(FieldType.GenericNumber, P_184*P_84/(decimal)100);
                 }
             }
             set
@@ -792,7 +792,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[202] = new NullableDecimal(FieldType.Number, P_184*P_85/(decimal)100);
+                    return _internalCache[202] = new NullableDecimal(FieldType.GenericNumber, P_184*P_85/(decimal)100);
                 }
             }
             set
@@ -817,7 +817,7 @@ namespace Model.Forms
                 {
 
 
-                    return _internalCache[203] = new NullableDecimal(FieldType.Number, P_184*P_86/(decimal)100);
+                    return _internalCache[203] = new NullableDecimal(FieldType.GenericNumber, P_184*P_86/(decimal)100);
                 }
             }
             set
@@ -844,7 +844,7 @@ namespace Model.Forms
 
                     // This applies each of the ten rates P_87 to P_96 to P_184 separately and sums
                     // them, in the same way as P_169 does for P_158.
-                    return _internalCache[204] = new NullableDecimal(FieldType.Number, P_184*P_87/(decimal)100 + P_184*P_88/(decimal)100 + P_184*P_89/(decimal)100 + P_184*P_90/(decimal)100 + P_184*P_91/(decimal)100 + P_184*P_92/(decimal)100 + P_184*P_93/(decimal)100 + P_184*P_94/(decimal)100 + P_184*P_95/(decimal)100 + P_184*P_96/(decimal)100);
+                    return _internalCache[204] = new NullableDecimal(FieldType.GenericNumber, P_184*P_87/(decimal)100 + P_184*P_88/(decimal)100 + P_184*P_89/(decimal)100 + P_184*P_90/(decimal)100 + P_184*P_91/(decimal)100 + P_184*P_92/(decimal)100 + P_184*P_93/(decimal)100 + P_184*P_94/(decimal)100 + P_184*P_95/(decimal)100 + P_184*P_96/(decimal)100);
                 }
             }
             set

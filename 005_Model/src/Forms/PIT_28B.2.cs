@@ -417,7 +417,7 @@ namespace Model.Forms
         // never overwritten by the sum. Only when both value and text are empty is C.10 derived
         // and cached under key 1.
         if (_p_C_1_10.hasValue || !string.IsNullOrEmpty(_p_C_1_10.text)) return _p_C_1_10;
-        else return _internalCache[1] = new NullableDecimal(FieldType.Money, P_C_1_11 + P_C_1_12 + P_C_1_13 + P_C_1_14 + P_C_1_15 + P_C_1_16 + P_C_1_17 + P_C_1_18 + P_C_1_19 + P_C_1_20 + P_C_1_21 + P_C_1_22 + P_C_1_23 + P_C_1_24 + P_C_1_25 + P_C_1_26 + P_C_1_27 + P_C_1_28);
+        else return _internalCache[1] = new NullableDecimal(FieldType.Currency, P_C_1_11 + P_C_1_12 + P_C_1_13 + P_C_1_14 + P_C_1_15 + P_C_1_16 + P_C_1_17 + P_C_1_18 + P_C_1_19 + P_C_1_20 + P_C_1_21 + P_C_1_22 + P_C_1_23 + P_C_1_24 + P_C_1_25 + P_C_1_26 + P_C_1_27 + P_C_1_28);
       }
       set { _p_C_1_10 = value; }
     }

@@ -27,7 +27,7 @@ namespace Model.Forms
                 // above 1, IIF yields null and the field is stored empty. On the first copy, SUMA
                 // runs over every copy under the parent, so with two copies holding 100 and 50 in
                 // P_C_1_37 and 0 and 20 in P_C_2_37, P_55 comes to 170.
-                return _internalCache[30] = new NullableDecimal(FieldType.Kwota, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_37) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_37)));
+                return _internalCache[30] = new NullableDecimal(FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_37) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_37)));
             }
             set { _p_55 = value; }
         }
@@ -43,7 +43,7 @@ namespace Model.Forms
                 if (_p_56.hasValue || !string.IsNullOrEmpty(_p_56.text)) {
                     return _p_56;
                 }
-                return _internalCache[31] = new NullableDecimal(FieldType.Kwota, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_38) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_38)));
+                return _internalCache[31] = new NullableDecimal(FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_38) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_38)));
             }
             set { _p_56 = value; }
         }
@@ -59,7 +59,7 @@ namespace Model.Forms
                 if (_p_57.hasValue || !string.IsNullOrEmpty(_p_57.text)) {
                     return _p_57;
                 }
-                return _internalCache[32] = new NullableDecimal(FieldType.Kwota, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_39) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_39)));
+                return _internalCache[32] = new NullableDecimal(FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_39) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_39)));
             }
             set { _p_57 = value; }
         }
@@ -71,7 +71,7 @@ namespace Model.Forms
                 if (_p_58.hasValue || !string.IsNullOrEmpty(_p_58.text)) {
                     return _p_58;
                 }
-                return _internalCache[33] = new NullableDecimal(FieldType.Kwota, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_40) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_40)));
+                return _internalCache[33] = new NullableDecimal(FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_40) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_40)));
             }
             set { _p_58 = value; }
         }
@@ -83,7 +83,7 @@ namespace Model.Forms
                 if (_p_59.hasValue || !string.IsNullOrEmpty(_p_59.text)) {
                     return _p_59;
                 }
-                return _internalCache[34] = new NullableDecimal(FieldType.Kwota, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_41) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_41)));
+                return _internalCache[34] = new NullableDecimal(FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_41) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_41)));
             }
             set { _p_59 = value; }
         }
@@ -95,7 +95,7 @@ namespace Model.Forms
                 if (_p_60.hasValue || !string.IsNullOrEmpty(_p_60.text)) {
                     return _p_60;
                 }
-                return _internalCache[35] = new NullableDecimal(FieldType.Kwota, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_42) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_42)));
+                return _internalCache[35] = new NullableDecimal(FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_42) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_42)));
             }
             set { _p_60 = value; }
         }
@@ -107,7 +107,7 @@ namespace Model.Forms
                 if (_p_61.hasValue || !string.IsNullOrEmpty(_p_61.text)) {
                     return _p_61;
                 }
-                return _internalCache[36] = new NullableDecimal(FieldType.Kwota, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_43) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_43)));
+                return _internalCache[36] = new NullableDecimal(FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_43) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_43)));
             }
             set { _p_61 = value; }
         }
@@ -119,7 +119,7 @@ namespace Model.Forms
                 if (_p_62.hasValue || !string.IsNullOrEmpty(_p_62.text)) {
                     return _p_62;
                 }
-                return _internalCache[37] = new NullableDecimal(FieldType.Kwota, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_44) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_44)));
+                return _internalCache[37] = new NullableDecimal(FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_44) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_44)));
             }
             set { _p_62 = value; }
         }
@@ -131,7 +131,7 @@ namespace Model.Forms
                 if (_p_63.hasValue || !string.IsNullOrEmpty(_p_63.text)) {
                     return _p_63;
                 }
-                return _internalCache[38] = new NullableDecimal(FieldType.Kwota, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_45) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_45)));
+                return _internalCache[38] = new NullableDecimal(FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_45) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_45)));
             }
             set { _p_63 = value; }
         }
@@ -143,7 +143,7 @@ namespace Model.Forms
                 if (_p_64.hasValue || !string.IsNullOrEmpty(_p_64.text)) {
                     return _p_64;
                 }
-                return _internalCache[39] = new NullableDecimal(FieldType.Kwota, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_46) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_46)));
+                return _internalCache[39] = new NullableDecimal(FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_46) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_46)));
             }
             set { _p_64 = value; }
         }
@@ -155,7 +155,7 @@ namespace Model.Forms
                 if (_p_65.hasValue || !string.IsNullOrEmpty(_p_65.text)) {
                     return _p_65;
                 }
-                return _internalCache[40] = new NullableDecimal(FieldType.Kwota, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_47) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_47)));
+                return _internalCache[40] = new NullableDecimal(FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) > (NullableDecimal)1, null, Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_1_47) + Common.Forms.APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B), _PIT_28B => _PIT_28B.P_C_2_47)));
             }
             set { _p_65 = value; }
         }
@@ -183,7 +183,7 @@ namespace Model.Forms
                 // an amount of 2000 with P_C_2_9 at 15 gives 2000 * 15 / 100 = 300. If either
                 // operand is empty, the outcome depends on how NullableDecimal handles a missing
                 // value, and whatever that is gets cached.
-                return _internalCache[41] = new NullableDecimal(FieldType.Kwota, P_C_2_11 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[41] = new NullableDecimal(FieldType.Currency, P_C_2_11 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_30 = value; }
         }
@@ -195,7 +195,7 @@ namespace Model.Forms
                 if (_p_C_2_31.hasValue || !string.IsNullOrEmpty(_p_C_2_31.text)) {
                     return _p_C_2_31;
                 }
-                return _internalCache[42] = new NullableDecimal(FieldType.Kwota, P_C_2_12 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[42] = new NullableDecimal(FieldType.Currency, P_C_2_12 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_31 = value; }
         }
@@ -207,7 +207,7 @@ namespace Model.Forms
                 if (_p_C_2_32.hasValue || !string.IsNullOrEmpty(_p_C_2_32.text)) {
                     return _p_C_2_32;
                 }
-                return _internalCache[43] = new NullableDecimal(FieldType.Kwota, P_C_2_13 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[43] = new NullableDecimal(FieldType.Currency, P_C_2_13 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_32 = value; }
         }
@@ -219,7 +219,7 @@ namespace Model.Forms
                 if (_p_C_2_33.hasValue || !string.IsNullOrEmpty(_p_C_2_33.text)) {
                     return _p_C_2_33;
                 }
-                return _internalCache[44] = new NullableDecimal(FieldType.Kwota, P_C_2_14 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[44] = new NullableDecimal(FieldType.Currency, P_C_2_14 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_33 = value; }
         }
@@ -231,7 +231,7 @@ namespace Model.Forms
                 if (_p_C_2_34.hasValue || !string.IsNullOrEmpty(_p_C_2_34.text)) {
                     return _p_C_2_34;
                 }
-                return _internalCache[45] = new NullableDecimal(FieldType.Kwota, P_C_2_15 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[45] = new NullableDecimal(FieldType.Currency, P_C_2_15 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_34 = value; }
         }
@@ -243,7 +243,7 @@ namespace Model.Forms
                 if (_p_C_2_35.hasValue || !string.IsNullOrEmpty(_p_C_2_35.text)) {
                     return _p_C_2_35;
                 }
-                return _internalCache[46] = new NullableDecimal(FieldType.Kwota, P_C_2_16 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[46] = new NullableDecimal(FieldType.Currency, P_C_2_16 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_35 = value; }
         }
@@ -255,7 +255,7 @@ namespace Model.Forms
                 if (_p_C_2_36.hasValue || !string.IsNullOrEmpty(_p_C_2_36.text)) {
                     return _p_C_2_36;
                 }
-                return _internalCache[47] = new NullableDecimal(FieldType.Kwota, P_C_2_17 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[47] = new NullableDecimal(FieldType.Currency, P_C_2_17 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_36 = value; }
         }
@@ -274,7 +274,7 @@ namespace Model.Forms
                 }
                 // The result follows the same rule as the other section-2 shares: P_C_2_18 scaled
                 // by P_C_2_9 percent, unless the user entered a value.
-                return _internalCache[48] = new NullableDecimal(FieldType.Kwota, P_C_2_18 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[48] = new NullableDecimal(FieldType.Currency, P_C_2_18 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_37 = value; }
         }
@@ -286,7 +286,7 @@ namespace Model.Forms
                 if (_p_C_2_38.hasValue || !string.IsNullOrEmpty(_p_C_2_38.text)) {
                     return _p_C_2_38;
                 }
-                return _internalCache[49] = new NullableDecimal(FieldType.Kwota, P_C_2_19 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[49] = new NullableDecimal(FieldType.Currency, P_C_2_19 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_38 = value; }
         }
@@ -298,7 +298,7 @@ namespace Model.Forms
                 if (_p_C_2_39.hasValue || !string.IsNullOrEmpty(_p_C_2_39.text)) {
                     return _p_C_2_39;
                 }
-                return _internalCache[50] = new NullableDecimal(FieldType.Kwota, P_C_2_20 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[50] = new NullableDecimal(FieldType.Currency, P_C_2_20 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_39 = value; }
         }
@@ -310,7 +310,7 @@ namespace Model.Forms
                 if (_p_C_2_40.hasValue || !string.IsNullOrEmpty(_p_C_2_40.text)) {
                     return _p_C_2_40;
                 }
-                return _internalCache[51] = new NullableDecimal(FieldType.Kwota, P_C_2_21 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[51] = new NullableDecimal(FieldType.Currency, P_C_2_21 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_40 = value; }
         }
@@ -322,7 +322,7 @@ namespace Model.Forms
                 if (_p_C_2_41.hasValue || !string.IsNullOrEmpty(_p_C_2_41.text)) {
                     return _p_C_2_41;
                 }
-                return _internalCache[52] = new NullableDecimal(FieldType.Kwota, P_C_2_22 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[52] = new NullableDecimal(FieldType.Currency, P_C_2_22 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_41 = value; }
         }
@@ -334,7 +334,7 @@ namespace Model.Forms
                 if (_p_C_2_42.hasValue || !string.IsNullOrEmpty(_p_C_2_42.text)) {
                     return _p_C_2_42;
                 }
-                return _internalCache[53] = new NullableDecimal(FieldType.Kwota, P_C_2_23 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[53] = new NullableDecimal(FieldType.Currency, P_C_2_23 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_42 = value; }
         }
@@ -346,7 +346,7 @@ namespace Model.Forms
                 if (_p_C_2_43.hasValue || !string.IsNullOrEmpty(_p_C_2_43.text)) {
                     return _p_C_2_43;
                 }
-                return _internalCache[54] = new NullableDecimal(FieldType.Kwota, P_C_2_24 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[54] = new NullableDecimal(FieldType.Currency, P_C_2_24 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_43 = value; }
         }
@@ -358,7 +358,7 @@ namespace Model.Forms
                 if (_p_C_2_44.hasValue || !string.IsNullOrEmpty(_p_C_2_44.text)) {
                     return _p_C_2_44;
                 }
-                return _internalCache[55] = new NullableDecimal(FieldType.Kwota, P_C_2_25 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[55] = new NullableDecimal(FieldType.Currency, P_C_2_25 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_44 = value; }
         }
@@ -370,7 +370,7 @@ namespace Model.Forms
                 if (_p_C_2_45.hasValue || !string.IsNullOrEmpty(_p_C_2_45.text)) {
                     return _p_C_2_45;
                 }
-                return _internalCache[56] = new NullableDecimal(FieldType.Kwota, P_C_2_26 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[56] = new NullableDecimal(FieldType.Currency, P_C_2_26 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_45 = value; }
         }
@@ -382,7 +382,7 @@ namespace Model.Forms
                 if (_p_C_2_46.hasValue || !string.IsNullOrEmpty(_p_C_2_46.text)) {
                     return _p_C_2_46;
                 }
-                return _internalCache[57] = new NullableDecimal(FieldType.Kwota, P_C_2_27 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[57] = new NullableDecimal(FieldType.Currency, P_C_2_27 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_46 = value; }
         }
@@ -394,7 +394,7 @@ namespace Model.Forms
                 if (_p_C_2_47.hasValue || !string.IsNullOrEmpty(_p_C_2_47.text)) {
                     return _p_C_2_47;
                 }
-                return _internalCache[58] = new NullableDecimal(FieldType.Kwota, P_C_2_28 * P_C_2_9 / (NullableDecimal)100);
+                return _internalCache[58] = new NullableDecimal(FieldType.Currency, P_C_2_28 * P_C_2_9 / (NullableDecimal)100);
             }
             set { _p_C_2_47 = value; }
         }

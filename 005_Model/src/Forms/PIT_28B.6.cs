@@ -46,120 +46,120 @@ namespace Model.Forms
 						_p_C_1_9 = new NullableDecimal(FieldType.Date_dd_mm_yyyy, _p_C_1_9_user = reader.ReadString());
 						break;
 					case "P_C_1_10":
-						// Amount fields use FieldType.Amount, while P_6 uses FieldType.Integer.
+						// Amount fields use FieldType.Currency, while P_6 uses FieldType.Integer.
 						// The type passed here decides how the typed text is parsed.
-						_p_C_1_10 = new NullableDecimal(FieldType.Amount, _p_C_1_10_user = reader.ReadString());
+						_p_C_1_10 = new NullableDecimal(FieldType.Currency, _p_C_1_10_user = reader.ReadString());
 						break;
 					case "P_C_1_11":
-						_p_C_1_11 = new NullableDecimal(FieldType.Amount, _p_C_1_11_user = reader.ReadString());
+						_p_C_1_11 = new NullableDecimal(FieldType.Currency, _p_C_1_11_user = reader.ReadString());
 						break;
 					case "P_C_1_12":
-						_p_C_1_12 = new NullableDecimal(FieldType.Amount, _p_C_1_12_user = reader.ReadString());
+						_p_C_1_12 = new NullableDecimal(FieldType.Currency, _p_C_1_12_user = reader.ReadString());
 						break;
 					case "P_C_1_13":
-						_p_C_1_13 = new NullableDecimal(FieldType.Amount, _p_C_1_13_user = reader.ReadString());
+						_p_C_1_13 = new NullableDecimal(FieldType.Currency, _p_C_1_13_user = reader.ReadString());
 						break;
 					case "P_C_1_14":
-						_p_C_1_14 = new NullableDecimal(FieldType.Amount, _p_C_1_14_user = reader.ReadString());
+						_p_C_1_14 = new NullableDecimal(FieldType.Currency, _p_C_1_14_user = reader.ReadString());
 						break;
 					case "P_C_1_15":
-						_p_C_1_15 = new NullableDecimal(FieldType.Amount, _p_C_1_15_user = reader.ReadString());
+						_p_C_1_15 = new NullableDecimal(FieldType.Currency, _p_C_1_15_user = reader.ReadString());
 						break;
 					case "P_C_1_16":
-						_p_C_1_16 = new NullableDecimal(FieldType.Amount, _p_C_1_16_user = reader.ReadString());
+						_p_C_1_16 = new NullableDecimal(FieldType.Currency, _p_C_1_16_user = reader.ReadString());
 						break;
 					case "P_C_1_17":
-						_p_C_1_17 = new NullableDecimal(FieldType.Amount, _p_C_1_17_user = reader.ReadString());
+						_p_C_1_17 = new NullableDecimal(FieldType.Currency, _p_C_1_17_user = reader.ReadString());
 						break;
 					case "P_C_1_18":
-						_p_C_1_18 = new NullableDecimal(FieldType.Amount, _p_C_1_18_user = reader.ReadString());
+						_p_C_1_18 = new NullableDecimal(FieldType.Currency, _p_C_1_18_user = reader.ReadString());
 						break;
 					case "P_C_1_19":
-						_p_C_1_19 = new NullableDecimal(FieldType.Amount, _p_C_1_19_user = reader.ReadString());
+						_p_C_1_19 = new NullableDecimal(FieldType.Currency, _p_C_1_19_user = reader.ReadString());
 						break;
 					case "P_C_1_20":
-						_p_C_1_20 = new NullableDecimal(FieldType.Amount, _p_C_1_20_user = reader.ReadString());
+						_p_C_1_20 = new NullableDecimal(FieldType.Currency, _p_C_1_20_user = reader.ReadString());
 						break;
 					case "P_C_1_21":
-						_p_C_1_21 = new NullableDecimal(FieldType.Amount, _p_C_1_21_user = reader.ReadString());
+						_p_C_1_21 = new NullableDecimal(FieldType.Currency, _p_C_1_21_user = reader.ReadString());
 						break;
 					case "P_C_1_22":
-						_p_C_1_22 = new NullableDecimal(FieldType.Amount, _p_C_1_22_user = reader.ReadString());
+						_p_C_1_22 = new NullableDecimal(FieldType.Currency, _p_C_1_22_user = reader.ReadString());
 						break;
 					case "P_C_1_23":
-						_p_C_1_23 = new NullableDecimal(FieldType.Amount, _p_C_1_23_user = reader.ReadString());
+						_p_C_1_23 = new NullableDecimal(FieldType.Currency, _p_C_1_23_user = reader.ReadString());
 						break;
 					case "P_C_1_24":
-						_p_C_1_24 = new NullableDecimal(FieldType.Amount, _p_C_1_24_user = reader.ReadString());
+						_p_C_1_24 = new NullableDecimal(FieldType.Currency, _p_C_1_24_user = reader.ReadString());
 						break;
 					case "P_C_1_25":
-						_p_C_1_25 = new NullableDecimal(FieldType.Amount, _p_C_1_25_user = reader.ReadString());
+						_p_C_1_25 = new NullableDecimal(FieldType.Currency, _p_C_1_25_user = reader.ReadString());
 						break;
 					case "P_C_1_26":
-						_p_C_1_26 = new NullableDecimal(FieldType.Amount, _p_C_1_26_user = reader.ReadString());
+						_p_C_1_26 = new NullableDecimal(FieldType.Currency, _p_C_1_26_user = reader.ReadString());
 						break;
 					case "P_C_1_27":
-						_p_C_1_27 = new NullableDecimal(FieldType.Amount, _p_C_1_27_user = reader.ReadString());
+						_p_C_1_27 = new NullableDecimal(FieldType.Currency, _p_C_1_27_user = reader.ReadString());
 						break;
 					case "P_C_1_28":
-						_p_C_1_28 = new NullableDecimal(FieldType.Amount, _p_C_1_28_user = reader.ReadString());
+						_p_C_1_28 = new NullableDecimal(FieldType.Currency, _p_C_1_28_user = reader.ReadString());
 						break;
 					case "P_C_1_29":
-						_p_C_1_29 = new NullableDecimal(FieldType.Amount, _p_C_1_29_user = reader.ReadString());
+						_p_C_1_29 = new NullableDecimal(FieldType.Currency, _p_C_1_29_user = reader.ReadString());
 						break;
 					case "P_C_1_30":
-						_p_C_1_30 = new NullableDecimal(FieldType.Amount, _p_C_1_30_user = reader.ReadString());
+						_p_C_1_30 = new NullableDecimal(FieldType.Currency, _p_C_1_30_user = reader.ReadString());
 						break;
 					case "P_C_1_31":
-						_p_C_1_31 = new NullableDecimal(FieldType.Amount, _p_C_1_31_user = reader.ReadString());
+						_p_C_1_31 = new NullableDecimal(FieldType.Currency, _p_C_1_31_user = reader.ReadString());
 						break;
 					case "P_C_1_32":
-						_p_C_1_32 = new NullableDecimal(FieldType.Amount, _p_C_1_32_user = reader.ReadString());
+						_p_C_1_32 = new NullableDecimal(FieldType.Currency, _p_C_1_32_user = reader.ReadString());
 						break;
 					case "P_C_1_33":
-						_p_C_1_33 = new NullableDecimal(FieldType.Amount, _p_C_1_33_user = reader.ReadString());
+						_p_C_1_33 = new NullableDecimal(FieldType.Currency, _p_C_1_33_user = reader.ReadString());
 						break;
 					case "P_C_1_34":
-						_p_C_1_34 = new NullableDecimal(FieldType.Amount, _p_C_1_34_user = reader.ReadString());
+						_p_C_1_34 = new NullableDecimal(FieldType.Currency, _p_C_1_34_user = reader.ReadString());
 						break;
 					case "P_C_1_35":
-						_p_C_1_35 = new NullableDecimal(FieldType.Amount, _p_C_1_35_user = reader.ReadString());
+						_p_C_1_35 = new NullableDecimal(FieldType.Currency, _p_C_1_35_user = reader.ReadString());
 						break;
 					case "P_C_1_36":
-						_p_C_1_36 = new NullableDecimal(FieldType.Amount, _p_C_1_36_user = reader.ReadString());
+						_p_C_1_36 = new NullableDecimal(FieldType.Currency, _p_C_1_36_user = reader.ReadString());
 						break;
 					case "P_C_1_37":
-						_p_C_1_37 = new NullableDecimal(FieldType.Amount, _p_C_1_37_user = reader.ReadString());
+						_p_C_1_37 = new NullableDecimal(FieldType.Currency, _p_C_1_37_user = reader.ReadString());
 						break;
 					case "P_C_1_38":
-						_p_C_1_38 = new NullableDecimal(FieldType.Amount, _p_C_1_38_user = reader.ReadString());
+						_p_C_1_38 = new NullableDecimal(FieldType.Currency, _p_C_1_38_user = reader.ReadString());
 						break;
 					case "P_C_1_39":
-						_p_C_1_39 = new NullableDecimal(FieldType.Amount, _p_C_1_39_user = reader.ReadString());
+						_p_C_1_39 = new NullableDecimal(FieldType.Currency, _p_C_1_39_user = reader.ReadString());
 						break;
 					case "P_C_1_40":
-						_p_C_1_40 = new NullableDecimal(FieldType.Amount, _p_C_1_40_user = reader.ReadString());
+						_p_C_1_40 = new NullableDecimal(FieldType.Currency, _p_C_1_40_user = reader.ReadString());
 						break;
 					case "P_C_1_41":
-						_p_C_1_41 = new NullableDecimal(FieldType.Amount, _p_C_1_41_user = reader.ReadString());
+						_p_C_1_41 = new NullableDecimal(FieldType.Currency, _p_C_1_41_user = reader.ReadString());
 						break;
 					case "P_C_1_42":
-						_p_C_1_42 = new NullableDecimal(FieldType.Amount, _p_C_1_42_user = reader.ReadString());
+						_p_C_1_42 = new NullableDecimal(FieldType.Currency, _p_C_1_42_user = reader.ReadString());
 						break;
 					case "P_C_1_43":
-						_p_C_1_43 = new NullableDecimal(FieldType.Amount, _p_C_1_43_user = reader.ReadString());
+						_p_C_1_43 = new NullableDecimal(FieldType.Currency, _p_C_1_43_user = reader.ReadString());
 						break;
 					case "P_C_1_44":
-						_p_C_1_44 = new NullableDecimal(FieldType.Amount, _p_C_1_44_user = reader.ReadString());
+						_p_C_1_44 = new NullableDecimal(FieldType.Currency, _p_C_1_44_user = reader.ReadString());
 						break;
 					case "P_C_1_45":
-						_p_C_1_45 = new NullableDecimal(FieldType.Amount, _p_C_1_45_user = reader.ReadString());
+						_p_C_1_45 = new NullableDecimal(FieldType.Currency, _p_C_1_45_user = reader.ReadString());
 						break;
 					case "P_C_1_46":
-						_p_C_1_46 = new NullableDecimal(FieldType.Amount, _p_C_1_46_user = reader.ReadString());
+						_p_C_1_46 = new NullableDecimal(FieldType.Currency, _p_C_1_46_user = reader.ReadString());
 						break;
 					case "P_C_1_47":
-						_p_C_1_47 = new NullableDecimal(FieldType.Amount, _p_C_1_47_user = reader.ReadString());
+						_p_C_1_47 = new NullableDecimal(FieldType.Currency, _p_C_1_47_user = reader.ReadString());
 						break;
 					case "P_C_2_7":
 						_p_C_2_7 = reader.ReadString();
@@ -171,118 +171,118 @@ namespace Model.Forms
 						_p_C_2_9 = new NullableDecimal(FieldType.Date_dd_mm_yyyy, _p_C_2_9_user = reader.ReadString());
 						break;
 					case "P_C_2_10":
-						_p_C_2_10 = new NullableDecimal(FieldType.Amount, _p_C_2_10_user = reader.ReadString());
+						_p_C_2_10 = new NullableDecimal(FieldType.Currency, _p_C_2_10_user = reader.ReadString());
 						break;
 					case "P_C_2_11":
-						_p_C_2_11 = new NullableDecimal(FieldType.Amount, _p_C_2_11_user = reader.ReadString());
+						_p_C_2_11 = new NullableDecimal(FieldType.Currency, _p_C_2_11_user = reader.ReadString());
 						break;
 					case "P_C_2_12":
-						_p_C_2_12 = new NullableDecimal(FieldType.Amount, _p_C_2_12_user = reader.ReadString());
+						_p_C_2_12 = new NullableDecimal(FieldType.Currency, _p_C_2_12_user = reader.ReadString());
 						break;
 					case "P_C_2_13":
-						_p_C_2_13 = new NullableDecimal(FieldType.Amount, _p_C_2_13_user = reader.ReadString());
+						_p_C_2_13 = new NullableDecimal(FieldType.Currency, _p_C_2_13_user = reader.ReadString());
 						break;
 					case "P_C_2_14":
-						_p_C_2_14 = new NullableDecimal(FieldType.Amount, _p_C_2_14_user = reader.ReadString());
+						_p_C_2_14 = new NullableDecimal(FieldType.Currency, _p_C_2_14_user = reader.ReadString());
 						break;
 					case "P_C_2_15":
-						_p_C_2_15 = new NullableDecimal(FieldType.Amount, _p_C_2_15_user = reader.ReadString());
+						_p_C_2_15 = new NullableDecimal(FieldType.Currency, _p_C_2_15_user = reader.ReadString());
 						break;
 					case "P_C_2_16":
-						_p_C_2_16 = new NullableDecimal(FieldType.Amount, _p_C_2_16_user = reader.ReadString());
+						_p_C_2_16 = new NullableDecimal(FieldType.Currency, _p_C_2_16_user = reader.ReadString());
 						break;
 					case "P_C_2_17":
-						_p_C_2_17 = new NullableDecimal(FieldType.Amount, _p_C_2_17_user = reader.ReadString());
+						_p_C_2_17 = new NullableDecimal(FieldType.Currency, _p_C_2_17_user = reader.ReadString());
 						break;
 					case "P_C_2_18":
-						_p_C_2_18 = new NullableDecimal(FieldType.Amount, _p_C_2_18_user = reader.ReadString());
+						_p_C_2_18 = new NullableDecimal(FieldType.Currency, _p_C_2_18_user = reader.ReadString());
 						break;
 					case "P_C_2_19":
-						_p_C_2_19 = new NullableDecimal(FieldType.Amount, _p_C_2_19_user = reader.ReadString());
+						_p_C_2_19 = new NullableDecimal(FieldType.Currency, _p_C_2_19_user = reader.ReadString());
 						break;
 					case "P_C_2_20":
-						_p_C_2_20 = new NullableDecimal(FieldType.Amount, _p_C_2_20_user = reader.ReadString());
+						_p_C_2_20 = new NullableDecimal(FieldType.Currency, _p_C_2_20_user = reader.ReadString());
 						break;
 					case "P_C_2_21":
-						_p_C_2_21 = new NullableDecimal(FieldType.Amount, _p_C_2_21_user = reader.ReadString());
+						_p_C_2_21 = new NullableDecimal(FieldType.Currency, _p_C_2_21_user = reader.ReadString());
 						break;
 					case "P_C_2_22":
-						_p_C_2_22 = new NullableDecimal(FieldType.Amount, _p_C_2_22_user = reader.ReadString());
+						_p_C_2_22 = new NullableDecimal(FieldType.Currency, _p_C_2_22_user = reader.ReadString());
 						break;
 					case "P_C_2_23":
-						_p_C_2_23 = new NullableDecimal(FieldType.Amount, _p_C_2_23_user = reader.ReadString());
+						_p_C_2_23 = new NullableDecimal(FieldType.Currency, _p_C_2_23_user = reader.ReadString());
 						break;
 					case "P_C_2_24":
-						_p_C_2_24 = new NullableDecimal(FieldType.Amount, _p_C_2_24_user = reader.ReadString());
+						_p_C_2_24 = new NullableDecimal(FieldType.Currency, _p_C_2_24_user = reader.ReadString());
 						break;
 					case "P_C_2_25":
-						_p_C_2_25 = new NullableDecimal(FieldType.Amount, _p_C_2_25_user = reader.ReadString());
+						_p_C_2_25 = new NullableDecimal(FieldType.Currency, _p_C_2_25_user = reader.ReadString());
 						break;
 					case "P_C_2_26":
-						_p_C_2_26 = new NullableDecimal(FieldType.Amount, _p_C_2_26_user = reader.ReadString());
+						_p_C_2_26 = new NullableDecimal(FieldType.Currency, _p_C_2_26_user = reader.ReadString());
 						break;
 					case "P_C_2_27":
-						_p_C_2_27 = new NullableDecimal(FieldType.Amount, _p_C_2_27_user = reader.ReadString());
+						_p_C_2_27 = new NullableDecimal(FieldType.Currency, _p_C_2_27_user = reader.ReadString());
 						break;
 					case "P_C_2_28":
-						_p_C_2_28 = new NullableDecimal(FieldType.Amount, _p_C_2_28_user = reader.ReadString());
+						_p_C_2_28 = new NullableDecimal(FieldType.Currency, _p_C_2_28_user = reader.ReadString());
 						break;
 					case "P_C_2_29":
-						_p_C_2_29 = new NullableDecimal(FieldType.Amount, _p_C_2_29_user = reader.ReadString());
+						_p_C_2_29 = new NullableDecimal(FieldType.Currency, _p_C_2_29_user = reader.ReadString());
 						break;
 					case "P_48":
-						_p_48 = new NullableDecimal(FieldType.Amount, _p_48_user = reader.ReadString());
+						_p_48 = new NullableDecimal(FieldType.Currency, _p_48_user = reader.ReadString());
 						break;
 					case "P_49":
-						_p_49 = new NullableDecimal(FieldType.Amount, _p_49_user = reader.ReadString());
+						_p_49 = new NullableDecimal(FieldType.Currency, _p_49_user = reader.ReadString());
 						break;
 					case "P_50":
-						_p_50 = new NullableDecimal(FieldType.Amount, _p_50_user = reader.ReadString());
+						_p_50 = new NullableDecimal(FieldType.Currency, _p_50_user = reader.ReadString());
 						break;
 					case "P_51":
-						_p_51 = new NullableDecimal(FieldType.Amount, _p_51_user = reader.ReadString());
+						_p_51 = new NullableDecimal(FieldType.Currency, _p_51_user = reader.ReadString());
 						break;
 					case "P_52":
-						_p_52 = new NullableDecimal(FieldType.Amount, _p_52_user = reader.ReadString());
+						_p_52 = new NullableDecimal(FieldType.Currency, _p_52_user = reader.ReadString());
 						break;
 					case "P_53":
-						_p_53 = new NullableDecimal(FieldType.Amount, _p_53_user = reader.ReadString());
+						_p_53 = new NullableDecimal(FieldType.Currency, _p_53_user = reader.ReadString());
 						break;
 					case "P_54":
-						_p_54 = new NullableDecimal(FieldType.Amount, _p_54_user = reader.ReadString());
+						_p_54 = new NullableDecimal(FieldType.Currency, _p_54_user = reader.ReadString());
 						break;
 					case "P_55":
-						_p_55 = new NullableDecimal(FieldType.Amount, _p_55_user = reader.ReadString());
+						_p_55 = new NullableDecimal(FieldType.Currency, _p_55_user = reader.ReadString());
 						break;
 					case "P_56":
-						_p_56 = new NullableDecimal(FieldType.Amount, _p_56_user = reader.ReadString());
+						_p_56 = new NullableDecimal(FieldType.Currency, _p_56_user = reader.ReadString());
 						break;
 					case "P_57":
-						_p_57 = new NullableDecimal(FieldType.Amount, _p_57_user = reader.ReadString());
+						_p_57 = new NullableDecimal(FieldType.Currency, _p_57_user = reader.ReadString());
 						break;
 					case "P_58":
-						_p_58 = new NullableDecimal(FieldType.Amount, _p_58_user = reader.ReadString());
+						_p_58 = new NullableDecimal(FieldType.Currency, _p_58_user = reader.ReadString());
 						break;
 					case "P_59":
-						_p_59 = new NullableDecimal(FieldType.Amount, _p_59_user = reader.ReadString());
+						_p_59 = new NullableDecimal(FieldType.Currency, _p_59_user = reader.ReadString());
 						break;
 					case "P_60":
-						_p_60 = new NullableDecimal(FieldType.Amount, _p_60_user = reader.ReadString());
+						_p_60 = new NullableDecimal(FieldType.Currency, _p_60_user = reader.ReadString());
 						break;
 					case "P_61":
-						_p_61 = new NullableDecimal(FieldType.Amount, _p_61_user = reader.ReadString());
+						_p_61 = new NullableDecimal(FieldType.Currency, _p_61_user = reader.ReadString());
 						break;
 					case "P_62":
-						_p_62 = new NullableDecimal(FieldType.Amount, _p_62_user = reader.ReadString());
+						_p_62 = new NullableDecimal(FieldType.Currency, _p_62_user = reader.ReadString());
 						break;
 					case "P_63":
-						_p_63 = new NullableDecimal(FieldType.Amount, _p_63_user = reader.ReadString());
+						_p_63 = new NullableDecimal(FieldType.Currency, _p_63_user = reader.ReadString());
 						break;
 					case "P_64":
-						_p_64 = new NullableDecimal(FieldType.Amount, _p_64_user = reader.ReadString());
+						_p_64 = new NullableDecimal(FieldType.Currency, _p_64_user = reader.ReadString());
 						break;
 					case "P_65":
-						_p_65 = new NullableDecimal(FieldType.Amount, _p_65_user = reader.ReadString());
+						_p_65 = new NullableDecimal(FieldType.Currency, _p_65_user = reader.ReadString());
 						break;
 					case "P_66":
 						// P_66 is plain text even though the numbered fields around it are
@@ -290,58 +290,58 @@ namespace Model.Forms
 						_p_66 = reader.ReadString();
 						break;
 					case "P_C_2_30":
-						_p_C_2_30 = new NullableDecimal(FieldType.Amount, _p_C_2_30_user = reader.ReadString());
+						_p_C_2_30 = new NullableDecimal(FieldType.Currency, _p_C_2_30_user = reader.ReadString());
 						break;
 					case "P_C_2_31":
-						_p_C_2_31 = new NullableDecimal(FieldType.Amount, _p_C_2_31_user = reader.ReadString());
+						_p_C_2_31 = new NullableDecimal(FieldType.Currency, _p_C_2_31_user = reader.ReadString());
 						break;
 					case "P_C_2_32":
-						_p_C_2_32 = new NullableDecimal(FieldType.Amount, _p_C_2_32_user = reader.ReadString());
+						_p_C_2_32 = new NullableDecimal(FieldType.Currency, _p_C_2_32_user = reader.ReadString());
 						break;
 					case "P_C_2_33":
-						_p_C_2_33 = new NullableDecimal(FieldType.Amount, _p_C_2_33_user = reader.ReadString());
+						_p_C_2_33 = new NullableDecimal(FieldType.Currency, _p_C_2_33_user = reader.ReadString());
 						break;
 					case "P_C_2_34":
-						_p_C_2_34 = new NullableDecimal(FieldType.Amount, _p_C_2_34_user = reader.ReadString());
+						_p_C_2_34 = new NullableDecimal(FieldType.Currency, _p_C_2_34_user = reader.ReadString());
 						break;
 					case "P_C_2_35":
-						_p_C_2_35 = new NullableDecimal(FieldType.Amount, _p_C_2_35_user = reader.ReadString());
+						_p_C_2_35 = new NullableDecimal(FieldType.Currency, _p_C_2_35_user = reader.ReadString());
 						break;
 					case "P_C_2_36":
-						_p_C_2_36 = new NullableDecimal(FieldType.Amount, _p_C_2_36_user = reader.ReadString());
+						_p_C_2_36 = new NullableDecimal(FieldType.Currency, _p_C_2_36_user = reader.ReadString());
 						break;
 					case "P_C_2_37":
-						_p_C_2_37 = new NullableDecimal(FieldType.Amount, _p_C_2_37_user = reader.ReadString());
+						_p_C_2_37 = new NullableDecimal(FieldType.Currency, _p_C_2_37_user = reader.ReadString());
 						break;
 					case "P_C_2_38":
-						_p_C_2_38 = new NullableDecimal(FieldType.Amount, _p_C_2_38_user = reader.ReadString());
+						_p_C_2_38 = new NullableDecimal(FieldType.Currency, _p_C_2_38_user = reader.ReadString());
 						break;
 					case "P_C_2_39":
-						_p_C_2_39 = new NullableDecimal(FieldType.Amount, _p_C_2_39_user = reader.ReadString());
+						_p_C_2_39 = new NullableDecimal(FieldType.Currency, _p_C_2_39_user = reader.ReadString());
 						break;
 					case "P_C_2_40":
-						_p_C_2_40 = new NullableDecimal(FieldType.Amount, _p_C_2_40_user = reader.ReadString());
+						_p_C_2_40 = new NullableDecimal(FieldType.Currency, _p_C_2_40_user = reader.ReadString());
 						break;
 					case "P_C_2_41":
-						_p_C_2_41 = new NullableDecimal(FieldType.Amount, _p_C_2_41_user = reader.ReadString());
+						_p_C_2_41 = new NullableDecimal(FieldType.Currency, _p_C_2_41_user = reader.ReadString());
 						break;
 					case "P_C_2_42":
-						_p_C_2_42 = new NullableDecimal(FieldType.Amount, _p_C_2_42_user = reader.ReadString());
+						_p_C_2_42 = new NullableDecimal(FieldType.Currency, _p_C_2_42_user = reader.ReadString());
 						break;
 					case "P_C_2_43":
-						_p_C_2_43 = new NullableDecimal(FieldType.Amount, _p_C_2_43_user = reader.ReadString());
+						_p_C_2_43 = new NullableDecimal(FieldType.Currency, _p_C_2_43_user = reader.ReadString());
 						break;
 					case "P_C_2_44":
-						_p_C_2_44 = new NullableDecimal(FieldType.Amount, _p_C_2_44_user = reader.ReadString());
+						_p_C_2_44 = new NullableDecimal(FieldType.Currency, _p_C_2_44_user = reader.ReadString());
 						break;
 					case "P_C_2_45":
-						_p_C_2_45 = new NullableDecimal(FieldType.Amount, _p_C_2_45_user = reader.ReadString());
+						_p_C_2_45 = new NullableDecimal(FieldType.Currency, _p_C_2_45_user = reader.ReadString());
 						break;
 					case "P_C_2_46":
-						_p_C_2_46 = new NullableDecimal(FieldType.Amount, _p_C_2_46_user = reader.ReadString());
+						_p_C_2_46 = new NullableDecimal(FieldType.Currency, _p_C_2_46_user = reader.ReadString());
 						break;
 					case "P_C_2_47":
-						_p_C_2_47 = new NullableDecimal(FieldType.Amount, _p_C_2_47_user = reader.ReadString());
+						_p_C_2_47 = new NullableDecimal(FieldType.Currency, _p_C_2_47_user = reader.ReadString());
 						break;
 					// Reaching this node ends the read and leaves the reader on the closing tag
 					// for the caller.

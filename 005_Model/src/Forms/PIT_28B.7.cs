@@ -68,7 +68,7 @@ yield return "Uzupełniając pola C.1.7, C.1.8 lub C.1.9 należy uzupełnić ró
 // fields give 1250.50. The sum is wrapped as a Money NullableDecimal so both sides are compared as
 // the same field type. An empty C.1.10 skips this check, and the group rule above reports it
 // instead.
-if (_p_C_1_10.hasValue && _p_C_1_10 != new NullableDecimal(FieldType.Money, P_C_1_11 + P_C_1_12 + P_C_1_13 + P_C_1_14 + P_C_1_15 + P_C_1_16 + P_C_1_17 + P_C_1_18 + P_C_1_19 + P_C_1_20 + P_C_1_21 + P_C_1_22 + P_C_1_23 + P_C_1_24 + P_C_1_25 + P_C_1_26 + P_C_1_27 + P_C_1_28)) { yield return "Pole C.1.10 liczy się samo w oparciu o dane wpisane w pola C.1.11, C.1.12, C.1.13, C.1.14, C.1.15, C.1.16, C.1.17, C.1.18, C.1.19, C.1.20, C.1.21, C.1.22, C.1.23, C.1.24, C.1.25, C.1.26, C.1.27, C.1.28. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_10.hasValue && _p_C_1_10 != new NullableDecimal(FieldType.Currency, P_C_1_11 + P_C_1_12 + P_C_1_13 + P_C_1_14 + P_C_1_15 + P_C_1_16 + P_C_1_17 + P_C_1_18 + P_C_1_19 + P_C_1_20 + P_C_1_21 + P_C_1_22 + P_C_1_23 + P_C_1_24 + P_C_1_25 + P_C_1_26 + P_C_1_27 + P_C_1_28)) { yield return "Pole C.1.10 liczy się samo w oparciu o dane wpisane w pola C.1.11, C.1.12, C.1.13, C.1.14, C.1.15, C.1.16, C.1.17, C.1.18, C.1.19, C.1.20, C.1.21, C.1.22, C.1.23, C.1.24, C.1.25, C.1.26, C.1.27, C.1.28. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_11_Validate()
 {
@@ -169,97 +169,97 @@ if (!string.IsNullOrEmpty(_p_C_1_29_user) && !_p_C_1_29.hasValue) { yield return
 // it as a Money NullableDecimal before comparing lets the comparison follow whatever normalisation
 // that type applies to money values. The check runs only when C.1.29 holds a value, so an empty
 // field is never reported as a mismatch.
-if (_p_C_1_29.hasValue && _p_C_1_29 != new NullableDecimal(FieldType.Money, P_C_1_10 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.29 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.10. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_29.hasValue && _p_C_1_29 != new NullableDecimal(FieldType.Currency, P_C_1_10 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.29 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.10. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_30_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_30_user) && !_p_C_1_30.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_30.hasValue && _p_C_1_30 != new NullableDecimal(FieldType.Money, P_C_1_11 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.30 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.11. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_30.hasValue && _p_C_1_30 != new NullableDecimal(FieldType.Currency, P_C_1_11 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.30 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.11. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_31_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_31_user) && !_p_C_1_31.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_31.hasValue && _p_C_1_31 != new NullableDecimal(FieldType.Money, P_C_1_12 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.31 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.12. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_31.hasValue && _p_C_1_31 != new NullableDecimal(FieldType.Currency, P_C_1_12 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.31 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.12. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_32_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_32_user) && !_p_C_1_32.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_32.hasValue && _p_C_1_32 != new NullableDecimal(FieldType.Money, P_C_1_13 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.32 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.13. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_32.hasValue && _p_C_1_32 != new NullableDecimal(FieldType.Currency, P_C_1_13 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.32 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.13. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_33_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_33_user) && !_p_C_1_33.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_33.hasValue && _p_C_1_33 != new NullableDecimal(FieldType.Money, P_C_1_14 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.33 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.14. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_33.hasValue && _p_C_1_33 != new NullableDecimal(FieldType.Currency, P_C_1_14 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.33 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.14. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_34_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_34_user) && !_p_C_1_34.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_34.hasValue && _p_C_1_34 != new NullableDecimal(FieldType.Money, P_C_1_15 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.34 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.15. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_34.hasValue && _p_C_1_34 != new NullableDecimal(FieldType.Currency, P_C_1_15 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.34 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.15. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_35_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_35_user) && !_p_C_1_35.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_35.hasValue && _p_C_1_35 != new NullableDecimal(FieldType.Money, P_C_1_16 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.35 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.16. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_35.hasValue && _p_C_1_35 != new NullableDecimal(FieldType.Currency, P_C_1_16 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.35 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.16. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_36_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_36_user) && !_p_C_1_36.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_36.hasValue && _p_C_1_36 != new NullableDecimal(FieldType.Money, P_C_1_17 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.36 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.17. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_36.hasValue && _p_C_1_36 != new NullableDecimal(FieldType.Currency, P_C_1_17 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.36 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.17. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_37_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_37_user) && !_p_C_1_37.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_37.hasValue && _p_C_1_37 != new NullableDecimal(FieldType.Money, P_C_1_18 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.37 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.18. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_37.hasValue && _p_C_1_37 != new NullableDecimal(FieldType.Currency, P_C_1_18 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.37 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.18. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_38_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_38_user) && !_p_C_1_38.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_38.hasValue && _p_C_1_38 != new NullableDecimal(FieldType.Money, P_C_1_19 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.38 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.19. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_38.hasValue && _p_C_1_38 != new NullableDecimal(FieldType.Currency, P_C_1_19 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.38 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.19. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_39_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_39_user) && !_p_C_1_39.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_39.hasValue && _p_C_1_39 != new NullableDecimal(FieldType.Money, P_C_1_20 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.39 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.20. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_39.hasValue && _p_C_1_39 != new NullableDecimal(FieldType.Currency, P_C_1_20 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.39 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.20. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_40_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_40_user) && !_p_C_1_40.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_40.hasValue && _p_C_1_40 != new NullableDecimal(FieldType.Money, P_C_1_21 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.40 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.21. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_40.hasValue && _p_C_1_40 != new NullableDecimal(FieldType.Currency, P_C_1_21 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.40 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.21. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_41_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_41_user) && !_p_C_1_41.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_41.hasValue && _p_C_1_41 != new NullableDecimal(FieldType.Money, P_C_1_22 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.41 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.22. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_41.hasValue && _p_C_1_41 != new NullableDecimal(FieldType.Currency, P_C_1_22 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.41 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.22. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_42_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_42_user) && !_p_C_1_42.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_42.hasValue && _p_C_1_42 != new NullableDecimal(FieldType.Money, P_C_1_23 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.42 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.23. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_42.hasValue && _p_C_1_42 != new NullableDecimal(FieldType.Currency, P_C_1_23 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.42 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.23. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_43_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_43_user) && !_p_C_1_43.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_43.hasValue && _p_C_1_43 != new NullableDecimal(FieldType.Money, P_C_1_24 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.43 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.24. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_43.hasValue && _p_C_1_43 != new NullableDecimal(FieldType.Currency, P_C_1_24 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.43 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.24. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_44_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_44_user) && !_p_C_1_44.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_44.hasValue && _p_C_1_44 != new NullableDecimal(FieldType.Money, P_C_1_25 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.44 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.25. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_44.hasValue && _p_C_1_44 != new NullableDecimal(FieldType.Currency, P_C_1_25 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.44 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.25. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_45_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_45_user) && !_p_C_1_45.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_45.hasValue && _p_C_1_45 != new NullableDecimal(FieldType.Money, P_C_1_26 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.45 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.26. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_45.hasValue && _p_C_1_45 != new NullableDecimal(FieldType.Currency, P_C_1_26 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.45 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.26. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_46_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_46_user) && !_p_C_1_46.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_46.hasValue && _p_C_1_46 != new NullableDecimal(FieldType.Money, P_C_1_27 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.46 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.27. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_46.hasValue && _p_C_1_46 != new NullableDecimal(FieldType.Currency, P_C_1_27 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.46 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.27. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_1_47_Validate()
 {
 if (!string.IsNullOrEmpty(_p_C_1_47_user) && !_p_C_1_47.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-if (_p_C_1_47.hasValue && _p_C_1_47 != new NullableDecimal(FieldType.Money, P_C_1_28 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.47 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.28. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+if (_p_C_1_47.hasValue && _p_C_1_47 != new NullableDecimal(FieldType.Currency, P_C_1_28 * P_C_1_9 / new decimal(100))) { yield return "Pole C.1.47 liczy się samo w oparciu o dane wpisane w pola C.1.9, C.1.28. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 }
 public IEnumerable<string> P_C_2_7_Validate()
 {

@@ -35,7 +35,7 @@ namespace Model.Forms
                 // On copies after the first the expected value is null, so any entered value
                 // differs from it and the sum message follows the copy message. Both sums read
                 // every copy in the parent array, this one included.
-                if (_p_58 != new NullableDecimal(FieldType.Kwota,
+                if (_p_58 != new NullableDecimal(FieldType.Currency,
                     IIF(NUMER(this) > 1, null, ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_1_40) + ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_2_40))))
                     yield return "Pole 58 liczy się samo w oparciu o dane wpisane w pola C.1.40, C.2.40. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -57,7 +57,7 @@ namespace Model.Forms
             if (_p_59.hasValue)
             {
                 // A null expected value on later copies makes any entered amount a mismatch.
-                if (_p_59 != new NullableDecimal(FieldType.Kwota,
+                if (_p_59 != new NullableDecimal(FieldType.Currency,
                     IIF(NUMER(this) > 1, null, ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_1_41) + ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_2_41))))
                  yield return "Pole 59 liczy się samo w oparciu o dane wpisane w pola C.1.41, C.2.41. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -78,7 +78,7 @@ namespace Model.Forms
                 yield return "To pole uzupełnić można tylko w pierwszej kopii formularza PIT-28/B";
             if (_p_60.hasValue)
             {
-                if (_p_60 != new NullableDecimal(FieldType.Kwota,
+                if (_p_60 != new NullableDecimal(FieldType.Currency,
                     IIF(NUMER(this) > 1, null, ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_1_42) + ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_2_42))))
                  yield return "Pole 60 liczy się samo w oparciu o dane wpisane w pola C.1.42, C.2.42. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -99,7 +99,7 @@ namespace Model.Forms
                 yield return "To pole uzupełnić można tylko w pierwszej kopii formularza PIT-28/B";
             if (_p_61.hasValue)
             {
-                if (_p_61 != new NullableDecimal(FieldType.Kwota,
+                if (_p_61 != new NullableDecimal(FieldType.Currency,
                     IIF(NUMER(this) > 1, null, ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_1_43) + ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_2_43))))
                  yield return "Pole 61 liczy się samo w oparciu o dane wpisane w pola C.1.43, C.2.43. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -120,7 +120,7 @@ namespace Model.Forms
                 yield return "To pole uzupełnić można tylko w pierwszej kopii formularza PIT-28/B";
             if (_p_62.hasValue)
             {
-                if (_p_62 != new NullableDecimal(FieldType.Kwota,
+                if (_p_62 != new NullableDecimal(FieldType.Currency,
                     IIF(NUMER(this) > 1, null, ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_1_44) + ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_2_44))))
                  yield return "Pole 62 liczy się samo w oparciu o dane wpisane w pola C.1.44, C.2.44. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -141,7 +141,7 @@ namespace Model.Forms
                 yield return "To pole uzupełnić można tylko w pierwszej kopii formularza PIT-28/B";
             if (_p_63.hasValue)
             {
-                if (_p_63 != new NullableDecimal(FieldType.Kwota,
+                if (_p_63 != new NullableDecimal(FieldType.Currency,
                     IIF(NUMER(this) > 1, null, ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_1_45) + ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_2_45))))
                  yield return "Pole 63 liczy się samo w oparciu o dane wpisane w pola C.1.45, C.2.45. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -162,7 +162,7 @@ namespace Model.Forms
                 yield return "To pole uzupełnić można tylko w pierwszej kopii formularza PIT-28/B";
             if (_p_64.hasValue)
             {
-                if (_p_64 != new NullableDecimal(FieldType.Kwota,
+                if (_p_64 != new NullableDecimal(FieldType.Currency,
                     IIF(NUMER(this) > 1, null, ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_1_46) + ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_2_46))))
                  yield return "Pole 64 liczy się samo w oparciu o dane wpisane w pola C.1.46, C.2.46. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -183,7 +183,7 @@ namespace Model.Forms
                 yield return "To pole uzupełnić można tylko w pierwszej kopii formularza PIT-28/B";
             if (_p_65.hasValue)
             {
-                if (_p_65 != new NullableDecimal(FieldType.Kwota,
+                if (_p_65 != new NullableDecimal(FieldType.Currency,
                     IIF(NUMER(this) > 1, null, ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_1_47) + ParentAs<PIT_28_dummy, PIT_28B_dummy[]>(p => p._PIT_28B).SUMA(_PIT_28B => _PIT_28B.P_C_2_47))))
                  yield return "Pole 65 liczy się samo w oparciu o dane wpisane w pola C.1.47, C.2.47. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -211,7 +211,7 @@ namespace Model.Forms
         }
         /// <summary>
         /// Result field: C.2.11 times the percentage in C.2.9, divided by 100. For example, a base
-        /// of 2000 at 19 gives 380. Any rounding is left to NullableDecimal with FieldType.Kwota,
+        /// of 2000 at 19 gives 380. Any rounding is left to NullableDecimal with FieldType.Currency,
         /// and the entered value must match that converted result.
         /// </summary>
         public IEnumerable<string> P_C_2_30_Validate()
@@ -224,7 +224,7 @@ namespace Model.Forms
             }
             // An empty result is never checked. If C.2.11 or C.2.9 is missing, the product's value
             // decides the outcome, not a rule in this method.
-            if (_p_C_2_30.hasValue && _p_C_2_30 != new NullableDecimal(FieldType.Kwota, P_C_2_11 * P_C_2_9 / 100))
+            if (_p_C_2_30.hasValue && _p_C_2_30 != new NullableDecimal(FieldType.Currency, P_C_2_11 * P_C_2_9 / 100))
                 yield return "Pole C.2.30 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.11. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -237,7 +237,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_31.hasValue && _p_C_2_31 != new NullableDecimal(FieldType.Kwota, P_C_2_12 * P_C_2_9 / 100))
+            if (_p_C_2_31.hasValue && _p_C_2_31 != new NullableDecimal(FieldType.Currency, P_C_2_12 * P_C_2_9 / 100))
                 yield return "Pole C.2.31 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.12. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -250,7 +250,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_32.hasValue && _p_C_2_32 != new NullableDecimal(FieldType.Kwota, P_C_2_13 * P_C_2_9 / 100))
+            if (_p_C_2_32.hasValue && _p_C_2_32 != new NullableDecimal(FieldType.Currency, P_C_2_13 * P_C_2_9 / 100))
                 yield return "Pole C.2.32 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.13. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -263,7 +263,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_33.hasValue && _p_C_2_33 != new NullableDecimal(FieldType.Kwota, P_C_2_14 * P_C_2_9 / 100))
+            if (_p_C_2_33.hasValue && _p_C_2_33 != new NullableDecimal(FieldType.Currency, P_C_2_14 * P_C_2_9 / 100))
                 yield return "Pole C.2.33 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.14. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -276,7 +276,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_34.hasValue && _p_C_2_34 != new NullableDecimal(FieldType.Kwota, P_C_2_15 * P_C_2_9 / 100))
+            if (_p_C_2_34.hasValue && _p_C_2_34 != new NullableDecimal(FieldType.Currency, P_C_2_15 * P_C_2_9 / 100))
                 yield return "Pole C.2.34 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.15. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -289,7 +289,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_35.hasValue && _p_C_2_35 != new NullableDecimal(FieldType.Kwota, P_C_2_16 * P_C_2_9 / 100))
+            if (_p_C_2_35.hasValue && _p_C_2_35 != new NullableDecimal(FieldType.Currency, P_C_2_16 * P_C_2_9 / 100))
                 yield return "Pole C.2.35 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.16. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -302,7 +302,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_36.hasValue && _p_C_2_36 != new NullableDecimal(FieldType.Kwota, P_C_2_17 * P_C_2_9 / 100))
+            if (_p_C_2_36.hasValue && _p_C_2_36 != new NullableDecimal(FieldType.Currency, P_C_2_17 * P_C_2_9 / 100))
                 yield return "Pole C.2.36 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.17. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -315,7 +315,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_37.hasValue && _p_C_2_37 != new NullableDecimal(FieldType.Kwota, P_C_2_18 * P_C_2_9 / 100))
+            if (_p_C_2_37.hasValue && _p_C_2_37 != new NullableDecimal(FieldType.Currency, P_C_2_18 * P_C_2_9 / 100))
                 yield return "Pole C.2.37 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.18. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -328,7 +328,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_38.hasValue && _p_C_2_38 != new NullableDecimal(FieldType.Kwota, P_C_2_19 * P_C_2_9 / 100))
+            if (_p_C_2_38.hasValue && _p_C_2_38 != new NullableDecimal(FieldType.Currency, P_C_2_19 * P_C_2_9 / 100))
                 yield return "Pole C.2.38 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.19. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -341,7 +341,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_39.hasValue && _p_C_2_39 != new NullableDecimal(FieldType.Kwota, P_C_2_20 * P_C_2_9 / 100))
+            if (_p_C_2_39.hasValue && _p_C_2_39 != new NullableDecimal(FieldType.Currency, P_C_2_20 * P_C_2_9 / 100))
                 yield return "Pole C.2.39 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.20. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -355,7 +355,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_40.hasValue && _p_C_2_40 != new NullableDecimal(FieldType.Kwota, P_C_2_21 * P_C_2_9 / 100))
+            if (_p_C_2_40.hasValue && _p_C_2_40 != new NullableDecimal(FieldType.Currency, P_C_2_21 * P_C_2_9 / 100))
                 yield return "Pole C.2.40 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.21. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -368,7 +368,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_41.hasValue && _p_C_2_41 != new NullableDecimal(FieldType.Kwota, P_C_2_22 * P_C_2_9 / 100))
+            if (_p_C_2_41.hasValue && _p_C_2_41 != new NullableDecimal(FieldType.Currency, P_C_2_22 * P_C_2_9 / 100))
                 yield return "Pole C.2.41 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.22. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -381,7 +381,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_42.hasValue && _p_C_2_42 != new NullableDecimal(FieldType.Kwota, P_C_2_23 * P_C_2_9 / 100))
+            if (_p_C_2_42.hasValue && _p_C_2_42 != new NullableDecimal(FieldType.Currency, P_C_2_23 * P_C_2_9 / 100))
                 yield return "Pole C.2.42 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.23. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -394,7 +394,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_43.hasValue && _p_C_2_43 != new NullableDecimal(FieldType.Kwota, P_C_2_24 * P_C_2_9 / 100))
+            if (_p_C_2_43.hasValue && _p_C_2_43 != new NullableDecimal(FieldType.Currency, P_C_2_24 * P_C_2_9 / 100))
                 yield return "Pole C.2.43 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.24. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -407,7 +407,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_44.hasValue && _p_C_2_44 != new NullableDecimal(FieldType.Kwota, P_C_2_25 * P_C_2_9 / 100))
+            if (_p_C_2_44.hasValue && _p_C_2_44 != new NullableDecimal(FieldType.Currency, P_C_2_25 * P_C_2_9 / 100))
                 yield return "Pole C.2.44 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.25. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -420,7 +420,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_45.hasValue && _p_C_2_45 != new NullableDecimal(FieldType.Kwota, P_C_2_26 * P_C_2_9 / 100))
+            if (_p_C_2_45.hasValue && _p_C_2_45 != new NullableDecimal(FieldType.Currency, P_C_2_26 * P_C_2_9 / 100))
                 yield return "Pole C.2.45 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.26. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -433,7 +433,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_46.hasValue && _p_C_2_46 != new NullableDecimal(FieldType.Kwota, P_C_2_27 * P_C_2_9 / 100))
+            if (_p_C_2_46.hasValue && _p_C_2_46 != new NullableDecimal(FieldType.Currency, P_C_2_27 * P_C_2_9 / 100))
                 yield return "Pole C.2.46 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.27. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         /// <summary>
@@ -446,7 +446,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_C_2_47.hasValue && _p_C_2_47 != new NullableDecimal(FieldType.Kwota, P_C_2_28 * P_C_2_9 / 100))
+            if (_p_C_2_47.hasValue && _p_C_2_47 != new NullableDecimal(FieldType.Currency, P_C_2_28 * P_C_2_9 / 100))
                 yield return "Pole C.2.47 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.28. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
 

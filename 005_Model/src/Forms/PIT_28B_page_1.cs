@@ -39,75 +39,75 @@ public class PIT_28B_page_1 : APage
 		return new List<FieldDefinition>(70)
 		{
 			new FieldDefinition(PIT_28B._field_p_1, _parent.P_1),
-			new FieldDefinition(PIT_28B._field_p_2, _parent.P_2.ToString(FieldType.String)),
+			new FieldDefinition(PIT_28B._field_p_2, _parent.P_2.ToString(FieldType.GenericText)),
 			new FieldDefinition(PIT_28B._field_p_3, _parent.P_3),
 			new FieldDefinition(PIT_28B._field_p_4, _parent.P_4),
 			new FieldDefinition(PIT_28B._field_p_5, _parent.P_5.ToString(FieldType.Date_dd_mm_yyyy)),
-			new FieldDefinition(PIT_28B._field_p_6, _parent.P_6.ToString(FieldType.Numeric), _parent.P_6_Validate()),
+			new FieldDefinition(PIT_28B._field_p_6, _parent.P_6.ToString(FieldType.GenericNumber), _parent.P_6_Validate()),
 			new FieldDefinition(PIT_28B._field_p_C_1_7, _parent.P_C_1_7, _parent.P_C_1_7_Validate()),
 			new FieldDefinition(PIT_28B._field_p_C_1_8, _parent.P_C_1_8, _parent.P_C_1_8_Validate()),
 			new FieldDefinition(PIT_28B._field_p_C_1_9, _parent.P_C_1_9.ToString(FieldType.Integer), _parent.P_C_1_9_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_10, _parent.P_C_1_10.ToString(FieldType.Money), _parent.P_C_1_10_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_11, _parent.P_C_1_11.ToString(FieldType.Money), _parent.P_C_1_11_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_12, _parent.P_C_1_12.ToString(FieldType.Money), _parent.P_C_1_12_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_13, _parent.P_C_1_13.ToString(FieldType.Money), _parent.P_C_1_13_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_14, _parent.P_C_1_14.ToString(FieldType.Money), _parent.P_C_1_14_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_15, _parent.P_C_1_15.ToString(FieldType.Money), _parent.P_C_1_15_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_16, _parent.P_C_1_16.ToString(FieldType.Money), _parent.P_C_1_16_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Money), _parent.P_C_1_17_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_18, _parent.P_C_1_18.ToString(FieldType.Money), _parent.P_C_1_18_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_19, _parent.P_C_1_19.ToString(FieldType.Money), _parent.P_C_1_19_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_20, _parent.P_C_1_20.ToString(FieldType.Money), _parent.P_C_1_20_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_21, _parent.P_C_1_21.ToString(FieldType.Money), _parent.P_C_1_21_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_22, _parent.P_C_1_22.ToString(FieldType.Money), _parent.P_C_1_22_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_23, _parent.P_C_1_23.ToString(FieldType.Money), _parent.P_C_1_23_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_24, _parent.P_C_1_24.ToString(FieldType.Money), _parent.P_C_1_24_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_25, _parent.P_C_1_25.ToString(FieldType.Money), _parent.P_C_1_25_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_26, _parent.P_C_1_26.ToString(FieldType.Money), _parent.P_C_1_26_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_27, _parent.P_C_1_27.ToString(FieldType.Money), _parent.P_C_1_27_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_28, _parent.P_C_1_28.ToString(FieldType.Money), _parent.P_C_1_28_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_29, _parent.P_C_1_29.ToString(FieldType.Money), _parent.P_C_1_29_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_30, _parent.P_C_1_30.ToString(FieldType.Money), _parent.P_C_1_30_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_31, _parent.P_C_1_31.ToString(FieldType.Money), _parent.P_C_1_31_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_32, _parent.P_C_1_32.ToString(FieldType.Money), _parent.P_C_1_32_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_33, _parent.P_C_1_33.ToString(FieldType.Money), _parent.P_C_1_33_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_34, _parent.P_C_1_34.ToString(FieldType.Money), _parent.P_C_1_34_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_35, _parent.P_C_1_35.ToString(FieldType.Money), _parent.P_C_1_35_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_36, _parent.P_C_1_36.ToString(FieldType.Money), _parent.P_C_1_36_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_37, _parent.P_C_1_37.ToString(FieldType.Money), _parent.P_C_1_37_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_38, _parent.P_C_1_38.ToString(FieldType.Money), _parent.P_C_1_38_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_39, _parent.P_C_1_39.ToString(FieldType.Money), _parent.P_C_1_39_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_40, _parent.P_C_1_40.ToString(FieldType.Money), _parent.P_C_1_40_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_41, _parent.P_C_1_41.ToString(FieldType.Money), _parent.P_C_1_41_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_42, _parent.P_C_1_42.ToString(FieldType.Money), _parent.P_C_1_42_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_43, _parent.P_C_1_43.ToString(FieldType.Money), _parent.P_C_1_43_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_44, _parent.P_C_1_44.ToString(FieldType.Money), _parent.P_C_1_44_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_45, _parent.P_C_1_45.ToString(FieldType.Money), _parent.P_C_1_45_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_46, _parent.P_C_1_46.ToString(FieldType.Money), _parent.P_C_1_46_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_1_47, _parent.P_C_1_47.ToString(FieldType.Money), _parent.P_C_1_47_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_10, _parent.P_C_1_10.ToString(FieldType.Currency), _parent.P_C_1_10_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_11, _parent.P_C_1_11.ToString(FieldType.Currency), _parent.P_C_1_11_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_12, _parent.P_C_1_12.ToString(FieldType.Currency), _parent.P_C_1_12_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_13, _parent.P_C_1_13.ToString(FieldType.Currency), _parent.P_C_1_13_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_14, _parent.P_C_1_14.ToString(FieldType.Currency), _parent.P_C_1_14_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_15, _parent.P_C_1_15.ToString(FieldType.Currency), _parent.P_C_1_15_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_16, _parent.P_C_1_16.ToString(FieldType.Currency), _parent.P_C_1_16_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Currency), _parent.P_C_1_17_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_18, _parent.P_C_1_18.ToString(FieldType.Currency), _parent.P_C_1_18_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_19, _parent.P_C_1_19.ToString(FieldType.Currency), _parent.P_C_1_19_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_20, _parent.P_C_1_20.ToString(FieldType.Currency), _parent.P_C_1_20_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_21, _parent.P_C_1_21.ToString(FieldType.Currency), _parent.P_C_1_21_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_22, _parent.P_C_1_22.ToString(FieldType.Currency), _parent.P_C_1_22_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_23, _parent.P_C_1_23.ToString(FieldType.Currency), _parent.P_C_1_23_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_24, _parent.P_C_1_24.ToString(FieldType.Currency), _parent.P_C_1_24_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_25, _parent.P_C_1_25.ToString(FieldType.Currency), _parent.P_C_1_25_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_26, _parent.P_C_1_26.ToString(FieldType.Currency), _parent.P_C_1_26_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_27, _parent.P_C_1_27.ToString(FieldType.Currency), _parent.P_C_1_27_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_28, _parent.P_C_1_28.ToString(FieldType.Currency), _parent.P_C_1_28_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_29, _parent.P_C_1_29.ToString(FieldType.Currency), _parent.P_C_1_29_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_30, _parent.P_C_1_30.ToString(FieldType.Currency), _parent.P_C_1_30_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_31, _parent.P_C_1_31.ToString(FieldType.Currency), _parent.P_C_1_31_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_32, _parent.P_C_1_32.ToString(FieldType.Currency), _parent.P_C_1_32_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_33, _parent.P_C_1_33.ToString(FieldType.Currency), _parent.P_C_1_33_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_34, _parent.P_C_1_34.ToString(FieldType.Currency), _parent.P_C_1_34_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_35, _parent.P_C_1_35.ToString(FieldType.Currency), _parent.P_C_1_35_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_36, _parent.P_C_1_36.ToString(FieldType.Currency), _parent.P_C_1_36_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_37, _parent.P_C_1_37.ToString(FieldType.Currency), _parent.P_C_1_37_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_38, _parent.P_C_1_38.ToString(FieldType.Currency), _parent.P_C_1_38_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_39, _parent.P_C_1_39.ToString(FieldType.Currency), _parent.P_C_1_39_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_40, _parent.P_C_1_40.ToString(FieldType.Currency), _parent.P_C_1_40_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_41, _parent.P_C_1_41.ToString(FieldType.Currency), _parent.P_C_1_41_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_42, _parent.P_C_1_42.ToString(FieldType.Currency), _parent.P_C_1_42_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_43, _parent.P_C_1_43.ToString(FieldType.Currency), _parent.P_C_1_43_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_44, _parent.P_C_1_44.ToString(FieldType.Currency), _parent.P_C_1_44_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_45, _parent.P_C_1_45.ToString(FieldType.Currency), _parent.P_C_1_45_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_46, _parent.P_C_1_46.ToString(FieldType.Currency), _parent.P_C_1_46_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_1_47, _parent.P_C_1_47.ToString(FieldType.Currency), _parent.P_C_1_47_Validate()),
 			new FieldDefinition(PIT_28B._field_p_C_2_7, _parent.P_C_2_7, _parent.P_C_2_7_Validate()),
 			new FieldDefinition(PIT_28B._field_p_C_2_8, _parent.P_C_2_8, _parent.P_C_2_8_Validate()),
 			new FieldDefinition(PIT_28B._field_p_C_2_9, _parent.P_C_2_9.ToString(FieldType.Integer), _parent.P_C_2_9_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_10, _parent.P_C_2_10.ToString(FieldType.Money), _parent.P_C_2_10_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_11, _parent.P_C_2_11.ToString(FieldType.Money), _parent.P_C_2_11_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_12, _parent.P_C_2_12.ToString(FieldType.Money), _parent.P_C_2_12_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_13, _parent.P_C_2_13.ToString(FieldType.Money), _parent.P_C_2_13_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_14, _parent.P_C_2_14.ToString(FieldType.Money), _parent.P_C_2_14_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_15, _parent.P_C_2_15.ToString(FieldType.Money), _parent.P_C_2_15_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_16, _parent.P_C_2_16.ToString(FieldType.Money), _parent.P_C_2_16_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Money), _parent.P_C_2_17_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_18, _parent.P_C_2_18.ToString(FieldType.Money), _parent.P_C_2_18_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_19, _parent.P_C_2_19.ToString(FieldType.Money), _parent.P_C_2_19_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_20, _parent.P_C_2_20.ToString(FieldType.Money), _parent.P_C_2_20_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_21, _parent.P_C_2_21.ToString(FieldType.Money), _parent.P_C_2_21_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_22, _parent.P_C_2_22.ToString(FieldType.Money), _parent.P_C_2_22_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_23, _parent.P_C_2_23.ToString(FieldType.Money), _parent.P_C_2_23_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_24, _parent.P_C_2_24.ToString(FieldType.Money), _parent.P_C_2_24_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_25, _parent.P_C_2_25.ToString(FieldType.Money), _parent.P_C_2_25_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_26, _parent.P_C_2_26.ToString(FieldType.Money), _parent.P_C_2_26_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_27, _parent.P_C_2_27.ToString(FieldType.Money), _parent.P_C_2_27_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_28, _parent.P_C_2_28.ToString(FieldType.Money), _parent.P_C_2_28_Validate()),
-			new FieldDefinition(PIT_28B._field_p_C_2_29, _parent.P_C_2_29.ToString(FieldType.Money), _parent.P_C_2_29_Validate())
+			new FieldDefinition(PIT_28B._field_p_C_2_10, _parent.P_C_2_10.ToString(FieldType.Currency), _parent.P_C_2_10_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_11, _parent.P_C_2_11.ToString(FieldType.Currency), _parent.P_C_2_11_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_12, _parent.P_C_2_12.ToString(FieldType.Currency), _parent.P_C_2_12_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_13, _parent.P_C_2_13.ToString(FieldType.Currency), _parent.P_C_2_13_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_14, _parent.P_C_2_14.ToString(FieldType.Currency), _parent.P_C_2_14_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_15, _parent.P_C_2_15.ToString(FieldType.Currency), _parent.P_C_2_15_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_16, _parent.P_C_2_16.ToString(FieldType.Currency), _parent.P_C_2_16_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Currency), _parent.P_C_2_17_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_18, _parent.P_C_2_18.ToString(FieldType.Currency), _parent.P_C_2_18_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_19, _parent.P_C_2_19.ToString(FieldType.Currency), _parent.P_C_2_19_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_20, _parent.P_C_2_20.ToString(FieldType.Currency), _parent.P_C_2_20_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_21, _parent.P_C_2_21.ToString(FieldType.Currency), _parent.P_C_2_21_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_22, _parent.P_C_2_22.ToString(FieldType.Currency), _parent.P_C_2_22_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_23, _parent.P_C_2_23.ToString(FieldType.Currency), _parent.P_C_2_23_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_24, _parent.P_C_2_24.ToString(FieldType.Currency), _parent.P_C_2_24_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_25, _parent.P_C_2_25.ToString(FieldType.Currency), _parent.P_C_2_25_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_26, _parent.P_C_2_26.ToString(FieldType.Currency), _parent.P_C_2_26_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_27, _parent.P_C_2_27.ToString(FieldType.Currency), _parent.P_C_2_27_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_28, _parent.P_C_2_28.ToString(FieldType.Currency), _parent.P_C_2_28_Validate()),
+			new FieldDefinition(PIT_28B._field_p_C_2_29, _parent.P_C_2_29.ToString(FieldType.Currency), _parent.P_C_2_29_Validate())
 		};
 	}
 
@@ -211,7 +211,7 @@ public class PIT_28B_page_1 : APage
 		case "6":
 			// The parsed value is set first and the raw text second. Both must always be written
 			// together, or the formatted value and the edit text would disagree.
-			_parent.P_6 = new NullableDecimal(FieldType.Numeric, value);
+			_parent.P_6 = new NullableDecimal(FieldType.GenericNumber, value);
 			_parent._p_6_user = value;
 			break;
 		// Text fields store the normalised string as is. They have no separate "_user" copy.
@@ -227,155 +227,155 @@ public class PIT_28B_page_1 : APage
 			_parent._p_C_1_9_user = value;
 			break;
 		case "C_1_10":
-			_parent.P_C_1_10 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_10 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_10_user = value;
 			break;
 		case "C_1_11":
-			_parent.P_C_1_11 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_11 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_11_user = value;
 			break;
 		case "C_1_12":
-			_parent.P_C_1_12 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_12 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_12_user = value;
 			break;
 		case "C_1_13":
-			_parent.P_C_1_13 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_13 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_13_user = value;
 			break;
 		case "C_1_14":
-			_parent.P_C_1_14 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_14 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_14_user = value;
 			break;
 		case "C_1_15":
-			_parent.P_C_1_15 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_15 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_15_user = value;
 			break;
 		case "C_1_16":
-			_parent.P_C_1_16 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_16 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_16_user = value;
 			break;
 		case "C_1_17":
-			_parent.P_C_1_17 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_17 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_17_user = value;
 			break;
 		case "C_1_18":
-			_parent.P_C_1_18 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_18 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_18_user = value;
 			break;
 		case "C_1_19":
-			_parent.P_C_1_19 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_19 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_19_user = value;
 			break;
 		case "C_1_20":
-			_parent.P_C_1_20 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_20 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_20_user = value;
 			break;
 		case "C_1_21":
-			_parent.P_C_1_21 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_21 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_21_user = value;
 			break;
 		case "C_1_22":
-			_parent.P_C_1_22 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_22 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_22_user = value;
 			break;
 		case "C_1_23":
-			_parent.P_C_1_23 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_23 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_23_user = value;
 			break;
 		case "C_1_24":
-			_parent.P_C_1_24 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_24 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_24_user = value;
 			break;
 		case "C_1_25":
-			_parent.P_C_1_25 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_25 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_25_user = value;
 			break;
 		case "C_1_26":
-			_parent.P_C_1_26 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_26 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_26_user = value;
 			break;
 		case "C_1_27":
-			_parent.P_C_1_27 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_27 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_27_user = value;
 			break;
 		case "C_1_28":
-			_parent.P_C_1_28 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_28 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_28_user = value;
 			break;
 		case "C_1_29":
-			_parent.P_C_1_29 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_29 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_29_user = value;
 			break;
 		case "C_1_30":
-			_parent.P_C_1_30 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_30 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_30_user = value;
 			break;
 		case "C_1_31":
-			_parent.P_C_1_31 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_31 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_31_user = value;
 			break;
 		case "C_1_32":
-			_parent.P_C_1_32 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_32 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_32_user = value;
 			break;
 		case "C_1_33":
-			_parent.P_C_1_33 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_33 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_33_user = value;
 			break;
 		case "C_1_34":
-			_parent.P_C_1_34 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_34 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_34_user = value;
 			break;
 		case "C_1_35":
-			_parent.P_C_1_35 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_35 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_35_user = value;
 			break;
 		case "C_1_36":
-			_parent.P_C_1_36 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_36 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_36_user = value;
 			break;
 		case "C_1_37":
-			_parent.P_C_1_37 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_37 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_37_user = value;
 			break;
 		case "C_1_38":
-			_parent.P_C_1_38 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_38 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_38_user = value;
 			break;
 		case "C_1_39":
-			_parent.P_C_1_39 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_39 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_39_user = value;
 			break;
 		case "C_1_40":
-			_parent.P_C_1_40 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_40 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_40_user = value;
 			break;
 		case "C_1_41":
-			_parent.P_C_1_41 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_41 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_41_user = value;
 			break;
 		case "C_1_42":
-			_parent.P_C_1_42 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_42 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_42_user = value;
 			break;
 		case "C_1_43":
-			_parent.P_C_1_43 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_43 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_43_user = value;
 			break;
 		case "C_1_44":
-			_parent.P_C_1_44 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_44 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_44_user = value;
 			break;
 		case "C_1_45":
-			_parent.P_C_1_45 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_45 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_45_user = value;
 			break;
 		case "C_1_46":
-			_parent.P_C_1_46 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_46 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_46_user = value;
 			break;
 		case "C_1_47":
-			_parent.P_C_1_47 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_1_47 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_1_47_user = value;
 			break;
 		case "C_2_7":
@@ -389,83 +389,83 @@ public class PIT_28B_page_1 : APage
 			_parent._p_C_2_9_user = value;
 			break;
 		case "C_2_10":
-			_parent.P_C_2_10 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_10 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_10_user = value;
 			break;
 		case "C_2_11":
-			_parent.P_C_2_11 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_11 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_11_user = value;
 			break;
 		case "C_2_12":
-			_parent.P_C_2_12 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_12 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_12_user = value;
 			break;
 		case "C_2_13":
-			_parent.P_C_2_13 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_13 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_13_user = value;
 			break;
 		case "C_2_14":
-			_parent.P_C_2_14 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_14 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_14_user = value;
 			break;
 		case "C_2_15":
-			_parent.P_C_2_15 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_15 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_15_user = value;
 			break;
 		case "C_2_16":
-			_parent.P_C_2_16 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_16 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_16_user = value;
 			break;
 		case "C_2_17":
-			_parent.P_C_2_17 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_17 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_17_user = value;
 			break;
 		case "C_2_18":
-			_parent.P_C_2_18 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_18 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_18_user = value;
 			break;
 		case "C_2_19":
-			_parent.P_C_2_19 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_19 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_19_user = value;
 			break;
 		case "C_2_20":
-			_parent.P_C_2_20 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_20 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_20_user = value;
 			break;
 		case "C_2_21":
-			_parent.P_C_2_21 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_21 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_21_user = value;
 			break;
 		case "C_2_22":
-			_parent.P_C_2_22 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_22 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_22_user = value;
 			break;
 		case "C_2_23":
-			_parent.P_C_2_23 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_23 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_23_user = value;
 			break;
 		case "C_2_24":
-			_parent.P_C_2_24 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_24 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_24_user = value;
 			break;
 		case "C_2_25":
-			_parent.P_C_2_25 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_25 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_25_user = value;
 			break;
 		case "C_2_26":
-			_parent.P_C_2_26 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_26 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_26_user = value;
 			break;
 		case "C_2_27":
-			_parent.P_C_2_27 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_27 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_27_user = value;
 			break;
 		case "C_2_28":
-			_parent.P_C_2_28 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_28 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_28_user = value;
 			break;
 		case "C_2_29":
-			_parent.P_C_2_29 = new NullableDecimal(FieldType.Money, value);
+			_parent.P_C_2_29 = new NullableDecimal(FieldType.Currency, value);
 			_parent._p_C_2_29_user = value;
 			break;
 		// An unknown key throws before any value is stored and before the cache is cleared, so a
@@ -482,75 +482,75 @@ public class PIT_28B_page_1 : APage
 		return new List<FieldUpdate>(70)
 		{
 			new FieldUpdate("1", _parent.P_1),
-			new FieldUpdate("2", _parent.P_2.ToString(FieldType.String)),
+			new FieldUpdate("2", _parent.P_2.ToString(FieldType.GenericText)),
 			new FieldUpdate("3", _parent.P_3),
 			new FieldUpdate("4", _parent.P_4),
 			new FieldUpdate("5", _parent.P_5.ToString(FieldType.Date_dd_mm_yyyy)),
-			new FieldUpdate("6", _parent.P_6.ToString(FieldType.Numeric), _parent.P_6_Validate()),
+			new FieldUpdate("6", _parent.P_6.ToString(FieldType.GenericNumber), _parent.P_6_Validate()),
 			new FieldUpdate("C_1_7", _parent.P_C_1_7, _parent.P_C_1_7_Validate()),
 			new FieldUpdate("C_1_8", _parent.P_C_1_8, _parent.P_C_1_8_Validate()),
 			new FieldUpdate("C_1_9", _parent.P_C_1_9.ToString(FieldType.Integer), _parent.P_C_1_9_Validate()),
-			new FieldUpdate("C_1_10", _parent.P_C_1_10.ToString(FieldType.Money), _parent.P_C_1_10_Validate()),
-			new FieldUpdate("C_1_11", _parent.P_C_1_11.ToString(FieldType.Money), _parent.P_C_1_11_Validate()),
-			new FieldUpdate("C_1_12", _parent.P_C_1_12.ToString(FieldType.Money), _parent.P_C_1_12_Validate()),
-			new FieldUpdate("C_1_13", _parent.P_C_1_13.ToString(FieldType.Money), _parent.P_C_1_13_Validate()),
-			new FieldUpdate("C_1_14", _parent.P_C_1_14.ToString(FieldType.Money), _parent.P_C_1_14_Validate()),
-			new FieldUpdate("C_1_15", _parent.P_C_1_15.ToString(FieldType.Money), _parent.P_C_1_15_Validate()),
-			new FieldUpdate("C_1_16", _parent.P_C_1_16.ToString(FieldType.Money), _parent.P_C_1_16_Validate()),
-			new FieldUpdate("C_1_17", _parent.P_C_1_17.ToString(FieldType.Money), _parent.P_C_1_17_Validate()),
-			new FieldUpdate("C_1_18", _parent.P_C_1_18.ToString(FieldType.Money), _parent.P_C_1_18_Validate()),
-			new FieldUpdate("C_1_19", _parent.P_C_1_19.ToString(FieldType.Money), _parent.P_C_1_19_Validate()),
-			new FieldUpdate("C_1_20", _parent.P_C_1_20.ToString(FieldType.Money), _parent.P_C_1_20_Validate()),
-			new FieldUpdate("C_1_21", _parent.P_C_1_21.ToString(FieldType.Money), _parent.P_C_1_21_Validate()),
-			new FieldUpdate("C_1_22", _parent.P_C_1_22.ToString(FieldType.Money), _parent.P_C_1_22_Validate()),
-			new FieldUpdate("C_1_23", _parent.P_C_1_23.ToString(FieldType.Money), _parent.P_C_1_23_Validate()),
-			new FieldUpdate("C_1_24", _parent.P_C_1_24.ToString(FieldType.Money), _parent.P_C_1_24_Validate()),
-			new FieldUpdate("C_1_25", _parent.P_C_1_25.ToString(FieldType.Money), _parent.P_C_1_25_Validate()),
-			new FieldUpdate("C_1_26", _parent.P_C_1_26.ToString(FieldType.Money), _parent.P_C_1_26_Validate()),
-			new FieldUpdate("C_1_27", _parent.P_C_1_27.ToString(FieldType.Money), _parent.P_C_1_27_Validate()),
-			new FieldUpdate("C_1_28", _parent.P_C_1_28.ToString(FieldType.Money), _parent.P_C_1_28_Validate()),
-			new FieldUpdate("C_1_29", _parent.P_C_1_29.ToString(FieldType.Money), _parent.P_C_1_29_Validate()),
-			new FieldUpdate("C_1_30", _parent.P_C_1_30.ToString(FieldType.Money), _parent.P_C_1_30_Validate()),
-			new FieldUpdate("C_1_31", _parent.P_C_1_31.ToString(FieldType.Money), _parent.P_C_1_31_Validate()),
-			new FieldUpdate("C_1_32", _parent.P_C_1_32.ToString(FieldType.Money), _parent.P_C_1_32_Validate()),
-			new FieldUpdate("C_1_33", _parent.P_C_1_33.ToString(FieldType.Money), _parent.P_C_1_33_Validate()),
-			new FieldUpdate("C_1_34", _parent.P_C_1_34.ToString(FieldType.Money), _parent.P_C_1_34_Validate()),
-			new FieldUpdate("C_1_35", _parent.P_C_1_35.ToString(FieldType.Money), _parent.P_C_1_35_Validate()),
-			new FieldUpdate("C_1_36", _parent.P_C_1_36.ToString(FieldType.Money), _parent.P_C_1_36_Validate()),
-			new FieldUpdate("C_1_37", _parent.P_C_1_37.ToString(FieldType.Money), _parent.P_C_1_37_Validate()),
-			new FieldUpdate("C_1_38", _parent.P_C_1_38.ToString(FieldType.Money), _parent.P_C_1_38_Validate()),
-			new FieldUpdate("C_1_39", _parent.P_C_1_39.ToString(FieldType.Money), _parent.P_C_1_39_Validate()),
-			new FieldUpdate("C_1_40", _parent.P_C_1_40.ToString(FieldType.Money), _parent.P_C_1_40_Validate()),
-			new FieldUpdate("C_1_41", _parent.P_C_1_41.ToString(FieldType.Money), _parent.P_C_1_41_Validate()),
-			new FieldUpdate("C_1_42", _parent.P_C_1_42.ToString(FieldType.Money), _parent.P_C_1_42_Validate()),
-			new FieldUpdate("C_1_43", _parent.P_C_1_43.ToString(FieldType.Money), _parent.P_C_1_43_Validate()),
-			new FieldUpdate("C_1_44", _parent.P_C_1_44.ToString(FieldType.Money), _parent.P_C_1_44_Validate()),
-			new FieldUpdate("C_1_45", _parent.P_C_1_45.ToString(FieldType.Money), _parent.P_C_1_45_Validate()),
-			new FieldUpdate("C_1_46", _parent.P_C_1_46.ToString(FieldType.Money), _parent.P_C_1_46_Validate()),
-			new FieldUpdate("C_1_47", _parent.P_C_1_47.ToString(FieldType.Money), _parent.P_C_1_47_Validate()),
+			new FieldUpdate("C_1_10", _parent.P_C_1_10.ToString(FieldType.Currency), _parent.P_C_1_10_Validate()),
+			new FieldUpdate("C_1_11", _parent.P_C_1_11.ToString(FieldType.Currency), _parent.P_C_1_11_Validate()),
+			new FieldUpdate("C_1_12", _parent.P_C_1_12.ToString(FieldType.Currency), _parent.P_C_1_12_Validate()),
+			new FieldUpdate("C_1_13", _parent.P_C_1_13.ToString(FieldType.Currency), _parent.P_C_1_13_Validate()),
+			new FieldUpdate("C_1_14", _parent.P_C_1_14.ToString(FieldType.Currency), _parent.P_C_1_14_Validate()),
+			new FieldUpdate("C_1_15", _parent.P_C_1_15.ToString(FieldType.Currency), _parent.P_C_1_15_Validate()),
+			new FieldUpdate("C_1_16", _parent.P_C_1_16.ToString(FieldType.Currency), _parent.P_C_1_16_Validate()),
+			new FieldUpdate("C_1_17", _parent.P_C_1_17.ToString(FieldType.Currency), _parent.P_C_1_17_Validate()),
+			new FieldUpdate("C_1_18", _parent.P_C_1_18.ToString(FieldType.Currency), _parent.P_C_1_18_Validate()),
+			new FieldUpdate("C_1_19", _parent.P_C_1_19.ToString(FieldType.Currency), _parent.P_C_1_19_Validate()),
+			new FieldUpdate("C_1_20", _parent.P_C_1_20.ToString(FieldType.Currency), _parent.P_C_1_20_Validate()),
+			new FieldUpdate("C_1_21", _parent.P_C_1_21.ToString(FieldType.Currency), _parent.P_C_1_21_Validate()),
+			new FieldUpdate("C_1_22", _parent.P_C_1_22.ToString(FieldType.Currency), _parent.P_C_1_22_Validate()),
+			new FieldUpdate("C_1_23", _parent.P_C_1_23.ToString(FieldType.Currency), _parent.P_C_1_23_Validate()),
+			new FieldUpdate("C_1_24", _parent.P_C_1_24.ToString(FieldType.Currency), _parent.P_C_1_24_Validate()),
+			new FieldUpdate("C_1_25", _parent.P_C_1_25.ToString(FieldType.Currency), _parent.P_C_1_25_Validate()),
+			new FieldUpdate("C_1_26", _parent.P_C_1_26.ToString(FieldType.Currency), _parent.P_C_1_26_Validate()),
+			new FieldUpdate("C_1_27", _parent.P_C_1_27.ToString(FieldType.Currency), _parent.P_C_1_27_Validate()),
+			new FieldUpdate("C_1_28", _parent.P_C_1_28.ToString(FieldType.Currency), _parent.P_C_1_28_Validate()),
+			new FieldUpdate("C_1_29", _parent.P_C_1_29.ToString(FieldType.Currency), _parent.P_C_1_29_Validate()),
+			new FieldUpdate("C_1_30", _parent.P_C_1_30.ToString(FieldType.Currency), _parent.P_C_1_30_Validate()),
+			new FieldUpdate("C_1_31", _parent.P_C_1_31.ToString(FieldType.Currency), _parent.P_C_1_31_Validate()),
+			new FieldUpdate("C_1_32", _parent.P_C_1_32.ToString(FieldType.Currency), _parent.P_C_1_32_Validate()),
+			new FieldUpdate("C_1_33", _parent.P_C_1_33.ToString(FieldType.Currency), _parent.P_C_1_33_Validate()),
+			new FieldUpdate("C_1_34", _parent.P_C_1_34.ToString(FieldType.Currency), _parent.P_C_1_34_Validate()),
+			new FieldUpdate("C_1_35", _parent.P_C_1_35.ToString(FieldType.Currency), _parent.P_C_1_35_Validate()),
+			new FieldUpdate("C_1_36", _parent.P_C_1_36.ToString(FieldType.Currency), _parent.P_C_1_36_Validate()),
+			new FieldUpdate("C_1_37", _parent.P_C_1_37.ToString(FieldType.Currency), _parent.P_C_1_37_Validate()),
+			new FieldUpdate("C_1_38", _parent.P_C_1_38.ToString(FieldType.Currency), _parent.P_C_1_38_Validate()),
+			new FieldUpdate("C_1_39", _parent.P_C_1_39.ToString(FieldType.Currency), _parent.P_C_1_39_Validate()),
+			new FieldUpdate("C_1_40", _parent.P_C_1_40.ToString(FieldType.Currency), _parent.P_C_1_40_Validate()),
+			new FieldUpdate("C_1_41", _parent.P_C_1_41.ToString(FieldType.Currency), _parent.P_C_1_41_Validate()),
+			new FieldUpdate("C_1_42", _parent.P_C_1_42.ToString(FieldType.Currency), _parent.P_C_1_42_Validate()),
+			new FieldUpdate("C_1_43", _parent.P_C_1_43.ToString(FieldType.Currency), _parent.P_C_1_43_Validate()),
+			new FieldUpdate("C_1_44", _parent.P_C_1_44.ToString(FieldType.Currency), _parent.P_C_1_44_Validate()),
+			new FieldUpdate("C_1_45", _parent.P_C_1_45.ToString(FieldType.Currency), _parent.P_C_1_45_Validate()),
+			new FieldUpdate("C_1_46", _parent.P_C_1_46.ToString(FieldType.Currency), _parent.P_C_1_46_Validate()),
+			new FieldUpdate("C_1_47", _parent.P_C_1_47.ToString(FieldType.Currency), _parent.P_C_1_47_Validate()),
 			new FieldUpdate("C_2_7", _parent.P_C_2_7, _parent.P_C_2_7_Validate()),
 			new FieldUpdate("C_2_8", _parent.P_C_2_8, _parent.P_C_2_8_Validate()),
 			new FieldUpdate("C_2_9", _parent.P_C_2_9.ToString(FieldType.Integer), _parent.P_C_2_9_Validate()),
-			new FieldUpdate("C_2_10", _parent.P_C_2_10.ToString(FieldType.Money), _parent.P_C_2_10_Validate()),
-			new FieldUpdate("C_2_11", _parent.P_C_2_11.ToString(FieldType.Money), _parent.P_C_2_11_Validate()),
-			new FieldUpdate("C_2_12", _parent.P_C_2_12.ToString(FieldType.Money), _parent.P_C_2_12_Validate()),
-			new FieldUpdate("C_2_13", _parent.P_C_2_13.ToString(FieldType.Money), _parent.P_C_2_13_Validate()),
-			new FieldUpdate("C_2_14", _parent.P_C_2_14.ToString(FieldType.Money), _parent.P_C_2_14_Validate()),
-			new FieldUpdate("C_2_15", _parent.P_C_2_15.ToString(FieldType.Money), _parent.P_C_2_15_Validate()),
-			new FieldUpdate("C_2_16", _parent.P_C_2_16.ToString(FieldType.Money), _parent.P_C_2_16_Validate()),
-			new FieldUpdate("C_2_17", _parent.P_C_2_17.ToString(FieldType.Money), _parent.P_C_2_17_Validate()),
-			new FieldUpdate("C_2_18", _parent.P_C_2_18.ToString(FieldType.Money), _parent.P_C_2_18_Validate()),
-			new FieldUpdate("C_2_19", _parent.P_C_2_19.ToString(FieldType.Money), _parent.P_C_2_19_Validate()),
-			new FieldUpdate("C_2_20", _parent.P_C_2_20.ToString(FieldType.Money), _parent.P_C_2_20_Validate()),
-			new FieldUpdate("C_2_21", _parent.P_C_2_21.ToString(FieldType.Money), _parent.P_C_2_21_Validate()),
-			new FieldUpdate("C_2_22", _parent.P_C_2_22.ToString(FieldType.Money), _parent.P_C_2_22_Validate()),
-			new FieldUpdate("C_2_23", _parent.P_C_2_23.ToString(FieldType.Money), _parent.P_C_2_23_Validate()),
-			new FieldUpdate("C_2_24", _parent.P_C_2_24.ToString(FieldType.Money), _parent.P_C_2_24_Validate()),
-			new FieldUpdate("C_2_25", _parent.P_C_2_25.ToString(FieldType.Money), _parent.P_C_2_25_Validate()),
-			new FieldUpdate("C_2_26", _parent.P_C_2_26.ToString(FieldType.Money), _parent.P_C_2_26_Validate()),
-			new FieldUpdate("C_2_27", _parent.P_C_2_27.ToString(FieldType.Money), _parent.P_C_2_27_Validate()),
-			new FieldUpdate("C_2_28", _parent.P_C_2_28.ToString(FieldType.Money), _parent.P_C_2_28_Validate()),
-			new FieldUpdate("C_2_29", _parent.P_C_2_29.ToString(FieldType.Money), _parent.P_C_2_29_Validate())
+			new FieldUpdate("C_2_10", _parent.P_C_2_10.ToString(FieldType.Currency), _parent.P_C_2_10_Validate()),
+			new FieldUpdate("C_2_11", _parent.P_C_2_11.ToString(FieldType.Currency), _parent.P_C_2_11_Validate()),
+			new FieldUpdate("C_2_12", _parent.P_C_2_12.ToString(FieldType.Currency), _parent.P_C_2_12_Validate()),
+			new FieldUpdate("C_2_13", _parent.P_C_2_13.ToString(FieldType.Currency), _parent.P_C_2_13_Validate()),
+			new FieldUpdate("C_2_14", _parent.P_C_2_14.ToString(FieldType.Currency), _parent.P_C_2_14_Validate()),
+			new FieldUpdate("C_2_15", _parent.P_C_2_15.ToString(FieldType.Currency), _parent.P_C_2_15_Validate()),
+			new FieldUpdate("C_2_16", _parent.P_C_2_16.ToString(FieldType.Currency), _parent.P_C_2_16_Validate()),
+			new FieldUpdate("C_2_17", _parent.P_C_2_17.ToString(FieldType.Currency), _parent.P_C_2_17_Validate()),
+			new FieldUpdate("C_2_18", _parent.P_C_2_18.ToString(FieldType.Currency), _parent.P_C_2_18_Validate()),
+			new FieldUpdate("C_2_19", _parent.P_C_2_19.ToString(FieldType.Currency), _parent.P_C_2_19_Validate()),
+			new FieldUpdate("C_2_20", _parent.P_C_2_20.ToString(FieldType.Currency), _parent.P_C_2_20_Validate()),
+			new FieldUpdate("C_2_21", _parent.P_C_2_21.ToString(FieldType.Currency), _parent.P_C_2_21_Validate()),
+			new FieldUpdate("C_2_22", _parent.P_C_2_22.ToString(FieldType.Currency), _parent.P_C_2_22_Validate()),
+			new FieldUpdate("C_2_23", _parent.P_C_2_23.ToString(FieldType.Currency), _parent.P_C_2_23_Validate()),
+			new FieldUpdate("C_2_24", _parent.P_C_2_24.ToString(FieldType.Currency), _parent.P_C_2_24_Validate()),
+			new FieldUpdate("C_2_25", _parent.P_C_2_25.ToString(FieldType.Currency), _parent.P_C_2_25_Validate()),
+			new FieldUpdate("C_2_26", _parent.P_C_2_26.ToString(FieldType.Currency), _parent.P_C_2_26_Validate()),
+			new FieldUpdate("C_2_27", _parent.P_C_2_27.ToString(FieldType.Currency), _parent.P_C_2_27_Validate()),
+			new FieldUpdate("C_2_28", _parent.P_C_2_28.ToString(FieldType.Currency), _parent.P_C_2_28_Validate()),
+			new FieldUpdate("C_2_29", _parent.P_C_2_29.ToString(FieldType.Currency), _parent.P_C_2_29_Validate())
 		};
 	}
 

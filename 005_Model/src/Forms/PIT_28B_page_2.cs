@@ -34,49 +34,49 @@ namespace Model.Forms
         /// </summary>
         public override IReadOnlyList<FieldDefinition> GetPage()
         {
-            // Money fields are formatted with FieldType.Money. Field 66 is passed as its stored
+            // Money fields are formatted with FieldType.Currency. Field 66 is passed as its stored
             // string with no formatting. The order here matches the update list in SetValue, so
             // the two lists stay aligned.
             return
             [
-                new(PIT_28B._field_p_48, _parent.P_48.ToString(FieldType.Money), _parent.P_48_Validate()),
-                new(PIT_28B._field_p_49, _parent.P_49.ToString(FieldType.Money), _parent.P_49_Validate()),
-                new(PIT_28B._field_p_50, _parent.P_50.ToString(FieldType.Money), _parent.P_50_Validate()),
-                new(PIT_28B._field_p_51, _parent.P_51.ToString(FieldType.Money), _parent.P_51_Validate()),
-                new(PIT_28B._field_p_52, _parent.P_52.ToString(FieldType.Money), _parent.P_52_Validate()),
-                new(PIT_28B._field_p_53, _parent.P_53.ToString(FieldType.Money), _parent.P_53_Validate()),
-                new(PIT_28B._field_p_54, _parent.P_54.ToString(FieldType.Money), _parent.P_54_Validate()),
-                new(PIT_28B._field_p_55, _parent.P_55.ToString(FieldType.Money), _parent.P_55_Validate()),
-                new(PIT_28B._field_p_56, _parent.P_56.ToString(FieldType.Money), _parent.P_56_Validate()),
-                new(PIT_28B._field_p_57, _parent.P_57.ToString(FieldType.Money), _parent.P_57_Validate()),
-                new(PIT_28B._field_p_58, _parent.P_58.ToString(FieldType.Money), _parent.P_58_Validate()),
-                new(PIT_28B._field_p_59, _parent.P_59.ToString(FieldType.Money), _parent.P_59_Validate()),
-                new(PIT_28B._field_p_60, _parent.P_60.ToString(FieldType.Money), _parent.P_60_Validate()),
-                new(PIT_28B._field_p_61, _parent.P_61.ToString(FieldType.Money), _parent.P_61_Validate()),
-                new(PIT_28B._field_p_62, _parent.P_62.ToString(FieldType.Money), _parent.P_62_Validate()),
-                new(PIT_28B._field_p_63, _parent.P_63.ToString(FieldType.Money), _parent.P_63_Validate()),
-                new(PIT_28B._field_p_64, _parent.P_64.ToString(FieldType.Money), _parent.P_64_Validate()),
-                new(PIT_28B._field_p_65, _parent.P_65.ToString(FieldType.Money), _parent.P_65_Validate()),
+                new(PIT_28B._field_p_48, _parent.P_48.ToString(FieldType.Currency), _parent.P_48_Validate()),
+                new(PIT_28B._field_p_49, _parent.P_49.ToString(FieldType.Currency), _parent.P_49_Validate()),
+                new(PIT_28B._field_p_50, _parent.P_50.ToString(FieldType.Currency), _parent.P_50_Validate()),
+                new(PIT_28B._field_p_51, _parent.P_51.ToString(FieldType.Currency), _parent.P_51_Validate()),
+                new(PIT_28B._field_p_52, _parent.P_52.ToString(FieldType.Currency), _parent.P_52_Validate()),
+                new(PIT_28B._field_p_53, _parent.P_53.ToString(FieldType.Currency), _parent.P_53_Validate()),
+                new(PIT_28B._field_p_54, _parent.P_54.ToString(FieldType.Currency), _parent.P_54_Validate()),
+                new(PIT_28B._field_p_55, _parent.P_55.ToString(FieldType.Currency), _parent.P_55_Validate()),
+                new(PIT_28B._field_p_56, _parent.P_56.ToString(FieldType.Currency), _parent.P_56_Validate()),
+                new(PIT_28B._field_p_57, _parent.P_57.ToString(FieldType.Currency), _parent.P_57_Validate()),
+                new(PIT_28B._field_p_58, _parent.P_58.ToString(FieldType.Currency), _parent.P_58_Validate()),
+                new(PIT_28B._field_p_59, _parent.P_59.ToString(FieldType.Currency), _parent.P_59_Validate()),
+                new(PIT_28B._field_p_60, _parent.P_60.ToString(FieldType.Currency), _parent.P_60_Validate()),
+                new(PIT_28B._field_p_61, _parent.P_61.ToString(FieldType.Currency), _parent.P_61_Validate()),
+                new(PIT_28B._field_p_62, _parent.P_62.ToString(FieldType.Currency), _parent.P_62_Validate()),
+                new(PIT_28B._field_p_63, _parent.P_63.ToString(FieldType.Currency), _parent.P_63_Validate()),
+                new(PIT_28B._field_p_64, _parent.P_64.ToString(FieldType.Currency), _parent.P_64_Validate()),
+                new(PIT_28B._field_p_65, _parent.P_65.ToString(FieldType.Currency), _parent.P_65_Validate()),
                 new(PIT_28B._field_p_66, _parent.P_66, _parent.P_66_Validate()),
 
-                new(PIT_28B._field_p_C_2_30 , _parent.P_C_2_30.ToString(FieldType.Money), _parent.P_C_2_30_Validate()),
-                new(PIT_28B._field_p_C_2_31 , _parent.P_C_2_31.ToString(FieldType.Money), _parent.P_C_2_31_Validate()),
-                new(PIT_28B._field_p_C_2_32 , _parent.P_C_2_32.ToString(FieldType.Money), _parent.P_C_2_32_Validate()),
-                new(PIT_28B._field_p_C_2_33 , _parent.P_C_2_33.ToString(FieldType.Money), _parent.P_C_2_33_Validate()),
-                new(PIT_28B._field_p_C_2_34 , _parent.P_C_2_34.ToString(FieldType.Money), _parent.P_C_2_34_Validate()),
-                new(PIT_28B._field_p_C_2_35 , _parent.P_C_2_35.ToString(FieldType.Money), _parent.P_C_2_35_Validate()),
-                new(PIT_28B._field_p_C_2_36 , _parent.P_C_2_36.ToString(FieldType.Money), _parent.P_C_2_36_Validate()),
-                new(PIT_28B._field_p_C_2_37 , _parent.P_C_2_37.ToString(FieldType.Money), _parent.P_C_2_37_Validate()),
-                new(PIT_28B._field_p_C_2_38 , _parent.P_C_2_38.ToString(FieldType.Money), _parent.P_C_2_38_Validate()),
-                new(PIT_28B._field_p_C_2_39 , _parent.P_C_2_39.ToString(FieldType.Money), _parent.P_C_2_39_Validate()),
-                new(PIT_28B._field_p_C_2_40 , _parent.P_C_2_40.ToString(FieldType.Money), _parent.P_C_2_40_Validate()),
-                new(PIT_28B._field_p_C_2_41 , _parent.P_C_2_41.ToString(FieldType.Money), _parent.P_C_2_41_Validate()),
-                new(PIT_28B._field_p_C_2_42 , _parent.P_C_2_42.ToString(FieldType.Money), _parent.P_C_2_42_Validate()),
-                new(PIT_28B._field_p_C_2_43 , _parent.P_C_2_43.ToString(FieldType.Money), _parent.P_C_2_43_Validate()),
-                new(PIT_28B._field_p_C_2_44 , _parent.P_C_2_44.ToString(FieldType.Money), _parent.P_C_2_44_Validate()),
-                new(PIT_28B._field_p_C_2_45 , _parent.P_C_2_45.ToString(FieldType.Money), _parent.P_C_2_45_Validate()),
-                new(PIT_28B._field_p_C_2_46 , _parent.P_C_2_46.ToString(FieldType.Money), _parent.P_C_2_46_Validate()),
-                new(PIT_28B._field_p_C_2_47 , _parent.P_C_2_47.ToString(FieldType.Money), _parent.P_C_2_47_Validate()),
+                new(PIT_28B._field_p_C_2_30 , _parent.P_C_2_30.ToString(FieldType.Currency), _parent.P_C_2_30_Validate()),
+                new(PIT_28B._field_p_C_2_31 , _parent.P_C_2_31.ToString(FieldType.Currency), _parent.P_C_2_31_Validate()),
+                new(PIT_28B._field_p_C_2_32 , _parent.P_C_2_32.ToString(FieldType.Currency), _parent.P_C_2_32_Validate()),
+                new(PIT_28B._field_p_C_2_33 , _parent.P_C_2_33.ToString(FieldType.Currency), _parent.P_C_2_33_Validate()),
+                new(PIT_28B._field_p_C_2_34 , _parent.P_C_2_34.ToString(FieldType.Currency), _parent.P_C_2_34_Validate()),
+                new(PIT_28B._field_p_C_2_35 , _parent.P_C_2_35.ToString(FieldType.Currency), _parent.P_C_2_35_Validate()),
+                new(PIT_28B._field_p_C_2_36 , _parent.P_C_2_36.ToString(FieldType.Currency), _parent.P_C_2_36_Validate()),
+                new(PIT_28B._field_p_C_2_37 , _parent.P_C_2_37.ToString(FieldType.Currency), _parent.P_C_2_37_Validate()),
+                new(PIT_28B._field_p_C_2_38 , _parent.P_C_2_38.ToString(FieldType.Currency), _parent.P_C_2_38_Validate()),
+                new(PIT_28B._field_p_C_2_39 , _parent.P_C_2_39.ToString(FieldType.Currency), _parent.P_C_2_39_Validate()),
+                new(PIT_28B._field_p_C_2_40 , _parent.P_C_2_40.ToString(FieldType.Currency), _parent.P_C_2_40_Validate()),
+                new(PIT_28B._field_p_C_2_41 , _parent.P_C_2_41.ToString(FieldType.Currency), _parent.P_C_2_41_Validate()),
+                new(PIT_28B._field_p_C_2_42 , _parent.P_C_2_42.ToString(FieldType.Currency), _parent.P_C_2_42_Validate()),
+                new(PIT_28B._field_p_C_2_43 , _parent.P_C_2_43.ToString(FieldType.Currency), _parent.P_C_2_43_Validate()),
+                new(PIT_28B._field_p_C_2_44 , _parent.P_C_2_44.ToString(FieldType.Currency), _parent.P_C_2_44_Validate()),
+                new(PIT_28B._field_p_C_2_45 , _parent.P_C_2_45.ToString(FieldType.Currency), _parent.P_C_2_45_Validate()),
+                new(PIT_28B._field_p_C_2_46 , _parent.P_C_2_46.ToString(FieldType.Currency), _parent.P_C_2_46_Validate()),
+                new(PIT_28B._field_p_C_2_47 , _parent.P_C_2_47.ToString(FieldType.Currency), _parent.P_C_2_47_Validate()),
             ];
         }
 
@@ -160,94 +160,94 @@ namespace Model.Forms
 
                 // Each money case first parses the value into the typed property and then keeps
                 // the normalised text. What happens to unparseable text depends on the
-                // FieldType.Money constructor.
+                // FieldType.Currency constructor.
                 case "48":
-                    _parent.P_48 = new(FieldType.Money, value);
+                    _parent.P_48 = new(FieldType.Currency, value);
                     _parent._p_48_user = value;
                     break;
 
                 case "49":
-                    _parent.P_49 = new(FieldType.Money, value);
+                    _parent.P_49 = new(FieldType.Currency, value);
                     _parent._p_49_user = value;
                     break;
 
                 case "50":
-                    _parent.P_50 = new(FieldType.Money, value);
+                    _parent.P_50 = new(FieldType.Currency, value);
                     _parent._p_50_user = value;
                     break;
 
                 case "51":
-                    _parent.P_51 = new(FieldType.Money, value);
+                    _parent.P_51 = new(FieldType.Currency, value);
                     _parent._p_51_user = value;
                     break;
 
                 case "52":
-                    _parent.P_52 = new(FieldType.Money, value);
+                    _parent.P_52 = new(FieldType.Currency, value);
                     _parent._p_52_user = value;
                     break;
 
                 case "53":
-                    _parent.P_53 = new(FieldType.Money, value);
+                    _parent.P_53 = new(FieldType.Currency, value);
                     _parent._p_53_user = value;
                     break;
 
                 case "54":
-                    _parent.P_54 = new(FieldType.Money, value);
+                    _parent.P_54 = new(FieldType.Currency, value);
                     _parent._p_54_user = value;
                     break;
 
                 case "55":
-                    _parent.P_55 = new(FieldType.Money, value);
+                    _parent.P_55 = new(FieldType.Currency, value);
                     _parent._p_55_user = value;
                     break;
 
                 case "56":
-                    _parent.P_56 = new(FieldType.Money, value);
+                    _parent.P_56 = new(FieldType.Currency, value);
                     _parent._p_56_user = value;
                     break;
 
                 case "57":
-                    _parent.P_57 = new(FieldType.Money, value);
+                    _parent.P_57 = new(FieldType.Currency, value);
                     _parent._p_57_user = value;
                     break;
 
                 case "58":
-                    _parent.P_58 = new(FieldType.Money, value);
+                    _parent.P_58 = new(FieldType.Currency, value);
                     _parent._p_58_user = value;
                     break;
 
                 case "59":
-                    _parent.P_59 = new(FieldType.Money, value);
+                    _parent.P_59 = new(FieldType.Currency, value);
                     _parent._p_59_user = value;
                     break;
 
                 case "60":
-                    _parent.P_60 = new(FieldType.Money, value);
+                    _parent.P_60 = new(FieldType.Currency, value);
                     _parent._p_60_user = value;
                     break;
 
                 case "61":
-                    _parent.P_61 = new(FieldType.Money, value);
+                    _parent.P_61 = new(FieldType.Currency, value);
                     _parent._p_61_user = value;
                     break;
 
                 case "62":
-                    _parent.P_62 = new(FieldType.Money, value);
+                    _parent.P_62 = new(FieldType.Currency, value);
                     _parent._p_62_user = value;
                     break;
 
                 case "63":
-                    _parent.P_63 = new(FieldType.Money, value);
+                    _parent.P_63 = new(FieldType.Currency, value);
                     _parent._p_63_user = value;
                     break;
 
                 case "64":
-                    _parent.P_64 = new(FieldType.Money, value);
+                    _parent.P_64 = new(FieldType.Currency, value);
                     _parent._p_64_user = value;
                     break;
 
                 case "65":
-                    _parent.P_65 = new(FieldType.Money, value);
+                    _parent.P_65 = new(FieldType.Currency, value);
                     _parent._p_65_user = value;
                     break;
 
@@ -262,92 +262,92 @@ namespace Model.Forms
                 #region Informacje o dochodach uzyskanych za granicą
 
                 case "C_2_30":
-                    _parent.P_C_2_30 = new(FieldType.Money, value);
+                    _parent.P_C_2_30 = new(FieldType.Currency, value);
                     _parent._p_C_2_30_user = value;
                     break;
 
                 case "C_2_31":
-                    _parent.P_C_2_31 = new(FieldType.Money, value);
+                    _parent.P_C_2_31 = new(FieldType.Currency, value);
                     _parent._p_C_2_31_user = value;
                     break;
 
                 case "C_2_32":
-                    _parent.P_C_2_32 = new(FieldType.Money, value);
+                    _parent.P_C_2_32 = new(FieldType.Currency, value);
                     _parent._p_C_2_32_user = value;
                     break;
 
                 case "C_2_33":
-                    _parent.P_C_2_33 = new(FieldType.Money, value);
+                    _parent.P_C_2_33 = new(FieldType.Currency, value);
                     _parent._p_C_2_33_user = value;
                     break;
 
                 case "C_2_34":
-                    _parent.P_C_2_34 = new(FieldType.Money, value);
+                    _parent.P_C_2_34 = new(FieldType.Currency, value);
                     _parent._p_C_2_34_user = value;
                     break;
 
                 case "C_2_35":
-                    _parent.P_C_2_35 = new(FieldType.Money, value);
+                    _parent.P_C_2_35 = new(FieldType.Currency, value);
                     _parent._p_C_2_35_user = value;
                     break;
 
                 case "C_2_36":
-                    _parent.P_C_2_36 = new(FieldType.Money, value);
+                    _parent.P_C_2_36 = new(FieldType.Currency, value);
                     _parent._p_C_2_36_user = value;
                     break;
 
                 case "C_2_37":
-                    _parent.P_C_2_37 = new(FieldType.Money, value);
+                    _parent.P_C_2_37 = new(FieldType.Currency, value);
                     _parent._p_C_2_37_user = value;
                     break;
 
                 case "C_2_38":
-                    _parent.P_C_2_38 = new(FieldType.Money, value);
+                    _parent.P_C_2_38 = new(FieldType.Currency, value);
                     _parent._p_C_2_38_user = value;
                     break;
 
                 case "C_2_39":
-                    _parent.P_C_2_39 = new(FieldType.Money, value);
+                    _parent.P_C_2_39 = new(FieldType.Currency, value);
                     _parent._p_C_2_39_user = value;
                     break;
 
                 case "C_2_40":
-                    _parent.P_C_2_40 = new(FieldType.Money, value);
+                    _parent.P_C_2_40 = new(FieldType.Currency, value);
                     _parent._p_C_2_40_user = value;
                     break;
 
                 case "C_2_41":
-                    _parent.P_C_2_41 = new(FieldType.Money, value);
+                    _parent.P_C_2_41 = new(FieldType.Currency, value);
                     _parent._p_C_2_41_user = value;
                     break;
 
                 case "C_2_42":
-                    _parent.P_C_2_42 = new(FieldType.Money, value);
+                    _parent.P_C_2_42 = new(FieldType.Currency, value);
                     _parent._p_C_2_42_user = value;
                     break;
 
                 case "C_2_43":
-                    _parent.P_C_2_43 = new(FieldType.Money, value);
+                    _parent.P_C_2_43 = new(FieldType.Currency, value);
                     _parent._p_C_2_43_user = value;
                     break;
 
                 case "C_2_44":
-                    _parent.P_C_2_44 = new(FieldType.Money, value);
+                    _parent.P_C_2_44 = new(FieldType.Currency, value);
                     _parent._p_C_2_44_user = value;
                     break;
 
                 case "C_2_45":
-                    _parent.P_C_2_45 = new(FieldType.Money, value);
+                    _parent.P_C_2_45 = new(FieldType.Currency, value);
                     _parent._p_C_2_45_user = value;
                     break;
 
                 case "C_2_46":
-                    _parent.P_C_2_46 = new(FieldType.Money, value);
+                    _parent.P_C_2_46 = new(FieldType.Currency, value);
                     _parent._p_C_2_46_user = value;
                     break;
 
                 case "C_2_47":
-                    _parent.P_C_2_47 = new(FieldType.Money, value);
+                    _parent.P_C_2_47 = new(FieldType.Currency, value);
                     _parent._p_C_2_47_user = value;
                     break;
 
@@ -363,44 +363,44 @@ namespace Model.Forms
             // by GetUserValue and SetValue.
             return
             [
-                new("48", _parent.P_48.ToString(FieldType.Money), _parent.P_48_Validate()),
-                new("49", _parent.P_49.ToString(FieldType.Money), _parent.P_49_Validate()),
-                new("50", _parent.P_50.ToString(FieldType.Money), _parent.P_50_Validate()),
-                new("51", _parent.P_51.ToString(FieldType.Money), _parent.P_51_Validate()),
-                new("52", _parent.P_52.ToString(FieldType.Money), _parent.P_52_Validate()),
-                new("53", _parent.P_53.ToString(FieldType.Money), _parent.P_53_Validate()),
-                new("54", _parent.P_54.ToString(FieldType.Money), _parent.P_54_Validate()),
-                new("55", _parent.P_55.ToString(FieldType.Money), _parent.P_55_Validate()),
-                new("56", _parent.P_56.ToString(FieldType.Money), _parent.P_56_Validate()),
-                new("57", _parent.P_57.ToString(FieldType.Money), _parent.P_57_Validate()),
-                new("58", _parent.P_58.ToString(FieldType.Money), _parent.P_58_Validate()),
-                new("59", _parent.P_59.ToString(FieldType.Money), _parent.P_59_Validate()),
-                new("60", _parent.P_60.ToString(FieldType.Money), _parent.P_60_Validate()),
-                new("61", _parent.P_61.ToString(FieldType.Money), _parent.P_61_Validate()),
-                new("62", _parent.P_62.ToString(FieldType.Money), _parent.P_62_Validate()),
-                new("63", _parent.P_63.ToString(FieldType.Money), _parent.P_63_Validate()),
-                new("64", _parent.P_64.ToString(FieldType.Money), _parent.P_64_Validate()),
-                new("65", _parent.P_65.ToString(FieldType.Money), _parent.P_65_Validate()),
+                new("48", _parent.P_48.ToString(FieldType.Currency), _parent.P_48_Validate()),
+                new("49", _parent.P_49.ToString(FieldType.Currency), _parent.P_49_Validate()),
+                new("50", _parent.P_50.ToString(FieldType.Currency), _parent.P_50_Validate()),
+                new("51", _parent.P_51.ToString(FieldType.Currency), _parent.P_51_Validate()),
+                new("52", _parent.P_52.ToString(FieldType.Currency), _parent.P_52_Validate()),
+                new("53", _parent.P_53.ToString(FieldType.Currency), _parent.P_53_Validate()),
+                new("54", _parent.P_54.ToString(FieldType.Currency), _parent.P_54_Validate()),
+                new("55", _parent.P_55.ToString(FieldType.Currency), _parent.P_55_Validate()),
+                new("56", _parent.P_56.ToString(FieldType.Currency), _parent.P_56_Validate()),
+                new("57", _parent.P_57.ToString(FieldType.Currency), _parent.P_57_Validate()),
+                new("58", _parent.P_58.ToString(FieldType.Currency), _parent.P_58_Validate()),
+                new("59", _parent.P_59.ToString(FieldType.Currency), _parent.P_59_Validate()),
+                new("60", _parent.P_60.ToString(FieldType.Currency), _parent.P_60_Validate()),
+                new("61", _parent.P_61.ToString(FieldType.Currency), _parent.P_61_Validate()),
+                new("62", _parent.P_62.ToString(FieldType.Currency), _parent.P_62_Validate()),
+                new("63", _parent.P_63.ToString(FieldType.Currency), _parent.P_63_Validate()),
+                new("64", _parent.P_64.ToString(FieldType.Currency), _parent.P_64_Validate()),
+                new("65", _parent.P_65.ToString(FieldType.Currency), _parent.P_65_Validate()),
                 new("66", _parent.P_66, _parent.P_66_Validate()),
 
-                new("C_2_30" , _parent.P_C_2_30.ToString(FieldType.Money), _parent.P_C_2_30_Validate()),
-                new("C_2_31" , _parent.P_C_2_31.ToString(FieldType.Money), _parent.P_C_2_31_Validate()),
-                new("C_2_32" , _parent.P_C_2_32.ToString(FieldType.Money), _parent.P_C_2_32_Validate()),
-                new("C_2_33" , _parent.P_C_2_33.ToString(FieldType.Money), _parent.P_C_2_33_Validate()),
-                new("C_2_34" , _parent.P_C_2_34.ToString(FieldType.Money), _parent.P_C_2_34_Validate()),
-                new("C_2_35" , _parent.P_C_2_35.ToString(FieldType.Money), _parent.P_C_2_35_Validate()),
-                new("C_2_36" , _parent.P_C_2_36.ToString(FieldType.Money), _parent.P_C_2_36_Validate()),
-                new("C_2_37" , _parent.P_C_2_37.ToString(FieldType.Money), _parent.P_C_2_37_Validate()),
-                new("C_2_38" , _parent.P_C_2_38.ToString(FieldType.Money), _parent.P_C_2_38_Validate()),
-                new("C_2_39" , _parent.P_C_2_39.ToString(FieldType.Money), _parent.P_C_2_39_Validate()),
-                new("C_2_40" , _parent.P_C_2_40.ToString(FieldType.Money), _parent.P_C_2_40_Validate()),
-                new("C_2_41" , _parent.P_C_2_41.ToString(FieldType.Money), _parent.P_C_2_41_Validate()),
-                new("C_2_42" , _parent.P_C_2_42.ToString(FieldType.Money), _parent.P_C_2_42_Validate()),
-                new("C_2_43" , _parent.P_C_2_43.ToString(FieldType.Money), _parent.P_C_2_43_Validate()),
-                new("C_2_44" , _parent.P_C_2_44.ToString(FieldType.Money), _parent.P_C_2_44_Validate()),
-                new("C_2_45" , _parent.P_C_2_45.ToString(FieldType.Money), _parent.P_C_2_45_Validate()),
-                new("C_2_46" , _parent.P_C_2_46.ToString(FieldType.Money), _parent.P_C_2_46_Validate()),
-                new("C_2_47" , _parent.P_C_2_47.ToString(FieldType.Money), _parent.P_C_2_47_Validate()),
+                new("C_2_30" , _parent.P_C_2_30.ToString(FieldType.Currency), _parent.P_C_2_30_Validate()),
+                new("C_2_31" , _parent.P_C_2_31.ToString(FieldType.Currency), _parent.P_C_2_31_Validate()),
+                new("C_2_32" , _parent.P_C_2_32.ToString(FieldType.Currency), _parent.P_C_2_32_Validate()),
+                new("C_2_33" , _parent.P_C_2_33.ToString(FieldType.Currency), _parent.P_C_2_33_Validate()),
+                new("C_2_34" , _parent.P_C_2_34.ToString(FieldType.Currency), _parent.P_C_2_34_Validate()),
+                new("C_2_35" , _parent.P_C_2_35.ToString(FieldType.Currency), _parent.P_C_2_35_Validate()),
+                new("C_2_36" , _parent.P_C_2_36.ToString(FieldType.Currency), _parent.P_C_2_36_Validate()),
+                new("C_2_37" , _parent.P_C_2_37.ToString(FieldType.Currency), _parent.P_C_2_37_Validate()),
+                new("C_2_38" , _parent.P_C_2_38.ToString(FieldType.Currency), _parent.P_C_2_38_Validate()),
+                new("C_2_39" , _parent.P_C_2_39.ToString(FieldType.Currency), _parent.P_C_2_39_Validate()),
+                new("C_2_40" , _parent.P_C_2_40.ToString(FieldType.Currency), _parent.P_C_2_40_Validate()),
+                new("C_2_41" , _parent.P_C_2_41.ToString(FieldType.Currency), _parent.P_C_2_41_Validate()),
+                new("C_2_42" , _parent.P_C_2_42.ToString(FieldType.Currency), _parent.P_C_2_42_Validate()),
+                new("C_2_43" , _parent.P_C_2_43.ToString(FieldType.Currency), _parent.P_C_2_43_Validate()),
+                new("C_2_44" , _parent.P_C_2_44.ToString(FieldType.Currency), _parent.P_C_2_44_Validate()),
+                new("C_2_45" , _parent.P_C_2_45.ToString(FieldType.Currency), _parent.P_C_2_45_Validate()),
+                new("C_2_46" , _parent.P_C_2_46.ToString(FieldType.Currency), _parent.P_C_2_46_Validate()),
+                new("C_2_47" , _parent.P_C_2_47.ToString(FieldType.Currency), _parent.P_C_2_47_Validate()),
             ];
         }
 

@@ -33,11 +33,11 @@ namespace Model.Forms
             }
 
             // p_50 = p_49
-            if (_p_50.hasValue && _p_50 != new NullableDecimal(FieldType.Money, P_49))
+            if (_p_50.hasValue && _p_50 != new NullableDecimal(FieldType.Currency, P_49))
             {
                 // The derived-value check runs only when the field holds a parsed value, so an
                 // empty field never gets this message. The expected value goes through
-                // NullableDecimal with FieldType.Money, so both sides are compared after the same
+                // NullableDecimal with FieldType.Currency, so both sides are compared after the same
                 // money handling. Example: P_49 = 1200 means P_50 must read 1200.
                 yield return "Pole 50 liczy się samo w oparciu o dane wpisane w pole 49. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
             }
@@ -63,7 +63,7 @@ namespace Model.Forms
             }
 
             // p_51 = p_49
-            if (_p_51.hasValue && _p_51 != new NullableDecimal(FieldType.Money, P_49))
+            if (_p_51.hasValue && _p_51 != new NullableDecimal(FieldType.Currency, P_49))
             {
                 // P_51 is derived from P_49 in the same way as P_50. Both must equal P_49, so
                 // editing one of them without P_49 shows this message.
@@ -89,7 +89,7 @@ namespace Model.Forms
             }
 
             // p_52 = p_26 + p_36
-            if (_p_52.hasValue && _p_52 != new NullableDecimal(FieldType.Money, P_26 + P_36))
+            if (_p_52.hasValue && _p_52 != new NullableDecimal(FieldType.Currency, P_26 + P_36))
             {
                 // The expected value is the sum of the two source fields. Example: P_26 = 300 and
                 // P_36 = 200 make 500. The message names both fields, so keep it in step if the
@@ -116,7 +116,7 @@ namespace Model.Forms
             }
 
             // p_53 = p_27 + p_37
-            if (_p_53.hasValue && _p_53 != new NullableDecimal(FieldType.Money, P_27 + P_37))
+            if (_p_53.hasValue && _p_53 != new NullableDecimal(FieldType.Currency, P_27 + P_37))
             {
                 // Same rule as P_52, with fields 27 and 37. Example: 1000 + 0 = 1000.
                 yield return "Pole 53 liczy się samo w oparciu o dane wpisane w pola 27, 37. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -141,7 +141,7 @@ namespace Model.Forms
             }
 
             // p_54 = p_46
-            if (_p_54.hasValue && _p_54 != new NullableDecimal(FieldType.Money, P_46))
+            if (_p_54.hasValue && _p_54 != new NullableDecimal(FieldType.Currency, P_46))
             {
                 // A single-source copy of P_46, like P_50 and P_51 are of P_49.
                 yield return "Pole 54 liczy się samo w oparciu o dane wpisane w pole 46. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
@@ -166,7 +166,7 @@ namespace Model.Forms
             }
 
             // p_55 = p_28 + p_38
-            if (_p_55.hasValue && _p_55 != new NullableDecimal(FieldType.Money, P_28 + P_38))
+            if (_p_55.hasValue && _p_55 != new NullableDecimal(FieldType.Currency, P_28 + P_38))
             {
                 // Sum of fields 28 and 38. The message text lists the same fields as the formula.
                 yield return "Pole 55 liczy się samo w oparciu o dane wpisane w pola 28, 38. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -191,7 +191,7 @@ namespace Model.Forms
             }
 
             // p_56 = p_29 + p_39
-            if (_p_56.hasValue && _p_56 != new NullableDecimal(FieldType.Money, P_29 + P_39))
+            if (_p_56.hasValue && _p_56 != new NullableDecimal(FieldType.Currency, P_29 + P_39))
             {
                 yield return "Pole 56 liczy się samo w oparciu o dane wpisane w pola 29, 39. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
@@ -215,7 +215,7 @@ namespace Model.Forms
             }
 
             // p_57 = p_30 + p_40
-            if (_p_57.hasValue && _p_57 != new NullableDecimal(FieldType.Money, P_30 + P_40))
+            if (_p_57.hasValue && _p_57 != new NullableDecimal(FieldType.Currency, P_30 + P_40))
             {
                 // Sum of fields 30 and 40.
                 yield return "Pole 57 liczy się samo w oparciu o dane wpisane w pola 30, 40. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -240,7 +240,7 @@ namespace Model.Forms
             }
 
             // p_58 = p_47
-            if (_p_58.hasValue && _p_58 != new NullableDecimal(FieldType.Money, P_47))
+            if (_p_58.hasValue && _p_58 != new NullableDecimal(FieldType.Currency, P_47))
             {
                 // A single-source copy of P_47.
                 yield return "Pole 58 liczy się samo w oparciu o dane wpisane w pole 47. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
@@ -265,7 +265,7 @@ namespace Model.Forms
             }
 
             // p_59 = p_31 + p_41
-            if (_p_59.hasValue && _p_59 != new NullableDecimal(FieldType.Money, P_31 + P_41))
+            if (_p_59.hasValue && _p_59 != new NullableDecimal(FieldType.Currency, P_31 + P_41))
             {
                 // Sum of fields 31 and 41.
                 yield return "Pole 59 liczy się samo w oparciu o dane wpisane w pola 31, 41. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -290,7 +290,7 @@ namespace Model.Forms
             }
 
             // p_60 = p_32 + p_42
-            if (_p_60.hasValue && _p_60 != new NullableDecimal(FieldType.Money, P_32 + P_42))
+            if (_p_60.hasValue && _p_60 != new NullableDecimal(FieldType.Currency, P_32 + P_42))
             {
                 // Sum of fields 32 and 42.
                 yield return "Pole 60 liczy się samo w oparciu o dane wpisane w pola 32, 42. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -315,7 +315,7 @@ namespace Model.Forms
             }
 
             // p_61 = p_33 + p_43
-            if (_p_61.hasValue && _p_61 != new NullableDecimal(FieldType.Money, P_33 + P_43))
+            if (_p_61.hasValue && _p_61 != new NullableDecimal(FieldType.Currency, P_33 + P_43))
             {
                 // Sum of fields 33 and 43.
                 yield return "Pole 61 liczy się samo w oparciu o dane wpisane w pola 33, 43. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -340,7 +340,7 @@ namespace Model.Forms
             }
 
             // p_62 = p_34 + p_44
-            if (_p_62.hasValue && _p_62 != new NullableDecimal(FieldType.Money, P_34 + P_44))
+            if (_p_62.hasValue && _p_62 != new NullableDecimal(FieldType.Currency, P_34 + P_44))
             {
                 // Sum of fields 34 and 44.
                 yield return "Pole 62 liczy się samo w oparciu o dane wpisane w pola 34, 44. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -365,7 +365,7 @@ namespace Model.Forms
             }
 
             // p_63 = p_35 + p_45 + p_48 + p_50
-            if (_p_63.hasValue && _p_63 != new NullableDecimal(FieldType.Money, P_35 + P_45 + P_48 + P_50))
+            if (_p_63.hasValue && _p_63 != new NullableDecimal(FieldType.Currency, P_35 + P_45 + P_48 + P_50))
             {
                 // P_63 is the sum of four fields, and one of them, P_50, is itself derived. So
                 // P_63 only matches once P_50 is consistent. Example: 100 + 200 + 0 + 50 = 350.
@@ -411,7 +411,7 @@ namespace Model.Forms
             }
 
             // p_65 = p_65_zA + p_65_zB
-            if (_p_65.hasValue && _p_65 != new NullableDecimal(FieldType.Money, P_65_zA + P_65_zB))
+            if (_p_65.hasValue && _p_65 != new NullableDecimal(FieldType.Currency, P_65_zA + P_65_zB))
             {
                 // P_65 adds the values carried from the attachments (P_65_zA, P_65_zB). The
                 // message points to attachment PIT-28/B field 57, not to fields on this form.
@@ -457,7 +457,7 @@ namespace Model.Forms
             }
 
             // p_66 = p_66_zA + p_66_zB
-            if (_p_66.hasValue && _p_66 != new NullableDecimal(FieldType.Money, P_66_zA + P_66_zB))
+            if (_p_66.hasValue && _p_66 != new NullableDecimal(FieldType.Currency, P_66_zA + P_66_zB))
             {
                 // Same attachment sum pattern: P_66 = P_66_zA + P_66_zB, pointing to PIT-28/B
                 // field 58.
@@ -500,7 +500,7 @@ namespace Model.Forms
             }
 
             // p_67 = p_67_zA + p_67_zB
-            if (_p_67.hasValue && _p_67 != new NullableDecimal(FieldType.Money, P_67_zA + P_67_zB))
+            if (_p_67.hasValue && _p_67 != new NullableDecimal(FieldType.Currency, P_67_zA + P_67_zB))
             {
                 // The attachment field number in the message is the form field minus 8: field 67
                 // maps to PIT-28/B field 59.
@@ -543,7 +543,7 @@ namespace Model.Forms
             }
 
             // p_68 = p_68_zA + p_68_zB
-            if (_p_68.hasValue && _p_68 != new NullableDecimal(FieldType.Money, P_68_zA + P_68_zB))
+            if (_p_68.hasValue && _p_68 != new NullableDecimal(FieldType.Currency, P_68_zA + P_68_zB))
             {
                 // Same pattern: field 68 maps to PIT-28/B field 60.
                 yield return "Pole 68 liczy się samo w oparciu o dane wpisane w PIT-28/B (pola 60). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
@@ -585,7 +585,7 @@ namespace Model.Forms
             }
 
             // p_69 = p_69_zA + p_69_zB
-            if (_p_69.hasValue && _p_69 != new NullableDecimal(FieldType.Money, P_69_zA + P_69_zB))
+            if (_p_69.hasValue && _p_69 != new NullableDecimal(FieldType.Currency, P_69_zA + P_69_zB))
             {
                 // Same pattern: field 69 maps to PIT-28/B field 61.
                 yield return "Pole 69 liczy się samo w oparciu o dane wpisane w PIT-28/B (pola 61). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
@@ -627,7 +627,7 @@ namespace Model.Forms
             }
 
             // p_70 = p_70_zA + p_70_zB
-            if (_p_70.hasValue && _p_70 != new NullableDecimal(FieldType.Money, P_70_zA + P_70_zB))
+            if (_p_70.hasValue && _p_70 != new NullableDecimal(FieldType.Currency, P_70_zA + P_70_zB))
             {
                 // Same pattern: field 70 maps to PIT-28/B field 62.
                 yield return "Pole 70 liczy się samo w oparciu o dane wpisane w PIT-28/B (pola 62). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
@@ -669,7 +669,7 @@ namespace Model.Forms
             }
 
             // p_71 = p_71_zA + p_71_zB
-            if (_p_71.hasValue && _p_71 != new NullableDecimal(FieldType.Money, P_71_zA + P_71_zB))
+            if (_p_71.hasValue && _p_71 != new NullableDecimal(FieldType.Currency, P_71_zA + P_71_zB))
             {
                 // Same pattern: field 71 maps to PIT-28/B field 63.
                 yield return "Pole 71 liczy się samo w oparciu o dane wpisane w PIT-28/B (pola 63). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
@@ -711,7 +711,7 @@ namespace Model.Forms
             }
 
             // p_72 = p_72_zA + p_72_zB
-            if (_p_72.hasValue && _p_72 != new NullableDecimal(FieldType.Money, P_72_zA + P_72_zB))
+            if (_p_72.hasValue && _p_72 != new NullableDecimal(FieldType.Currency, P_72_zA + P_72_zB))
             {
                 // Same pattern: field 72 maps to PIT-28/B field 64.
                 yield return "Pole 72 liczy się samo w oparciu o dane wpisane w PIT-28/B (pola 64). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
@@ -753,7 +753,7 @@ namespace Model.Forms
             }
 
             // p_73 = p_73_zA + p_73_zB
-            if (_p_73.hasValue && _p_73 != new NullableDecimal(FieldType.Money, P_73_zA + P_73_zB))
+            if (_p_73.hasValue && _p_73 != new NullableDecimal(FieldType.Currency, P_73_zA + P_73_zB))
             {
                 // Same pattern: field 73 maps to PIT-28/B field 65.
                 yield return "Pole 73 liczy się samo w oparciu o dane wpisane w PIT-28/B (pola 65). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
@@ -797,7 +797,7 @@ namespace Model.Forms
 
 
             // p_74 = p_64 + p_65 + p_66 + p_67 + p_68 + p_69 + p_70 + p_71 + p_72 + p_73
-            if (_p_74.hasValue && _p_74 != new NullableDecimal(FieldType.Money, P_64 + P_65 + P_66 + P_67 + P_68 + P_69 + P_70 + P_71 + P_72 + P_73))
+            if (_p_74.hasValue && _p_74 != new NullableDecimal(FieldType.Currency, P_64 + P_65 + P_66 + P_67 + P_68 + P_69 + P_70 + P_71 + P_72 + P_73))
             {
                 // P_74 totals fields 64 to 73. Fields 65 to 73 are themselves attachment sums, so
                 // P_74 only matches after they are consistent. Example: ten values of 10 give 100.

@@ -35,8 +35,8 @@ namespace Model.Forms
                 new FieldDefinition(PIT_28._field_p_1_s_NIP, _parent.P_1_s == MelsarelCheck.NIP ? "true" : "false"),
                 new FieldDefinition(PIT_28._field_p_1_s_Pesel, _parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
                 new FieldDefinition(PIT_28._field_p_2, _parent.P_2),
-                new FieldDefinition(PIT_28._field_p_3, _parent.P_3.ToString(FieldType.Status)),
-                new FieldDefinition(PIT_28._field_p_4, _parent.P_4.ToString(FieldType.Year), _parent.P_4_Validate()),
+                new FieldDefinition(PIT_28._field_p_3, _parent.P_3.ToString(FieldType.GenericText)),
+                new FieldDefinition(PIT_28._field_p_4, _parent.P_4.ToString(FieldType.Date_yyyy), _parent.P_4_Validate()),
                 new FieldDefinition(PIT_28._field_p_5, _parent.P_5),
                 new FieldDefinition(PIT_28._field_p_6_Korekta, _parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
                 new FieldDefinition(PIT_28._field_p_6_Zlozenie, _parent.P_6 == CelZlozenia.Zlozenie ? "true" : "false"),
@@ -55,11 +55,11 @@ namespace Model.Forms
                 new FieldDefinition(PIT_28._field_p_18, _parent.P_18),
                 new FieldDefinition(PIT_28._field_p_19, _parent.P_19),
                 new FieldDefinition(PIT_28._field_p_20.AppendHelp(_parent._field_p_20_Help), _parent.P_20.ToString(), _parent.P_20_Validate()),
-                new FieldDefinition(PIT_28._field_p_21, _parent.P_21.ToString(FieldType.Money), _parent.P_21_Validate()),
+                new FieldDefinition(PIT_28._field_p_21, _parent.P_21.ToString(FieldType.Currency), _parent.P_21_Validate()),
                 new FieldDefinition(PIT_28._field_p_22.AppendHelp(_parent._field_p_22_Help), _parent.P_22.ToString(), _parent.P_22_Validate()),
-                new FieldDefinition(PIT_28._field_p_23, _parent.P_23.ToString(FieldType.Money), _parent.P_23_Validate()),
+                new FieldDefinition(PIT_28._field_p_23, _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
                 new FieldDefinition(PIT_28._field_p_24.AppendHelp(_parent._field_p_24_Help), _parent.P_24.ToString(), _parent.P_24_Validate()),
-                new FieldDefinition(PIT_28._field_p_25, _parent.P_25.ToString(FieldType.Money), _parent.P_25_Validate()),
+                new FieldDefinition(PIT_28._field_p_25, _parent.P_25.ToString(FieldType.Currency), _parent.P_25_Validate()),
             };
             return ret;
         }
@@ -75,7 +75,7 @@ namespace Model.Forms
             {
                 "1_s:NIP" => _parent._p_1_s == MelsarelCheck.NIP ? "true" : "false",
                 "1_s:Pesel" => _parent._p_1_s == MelsarelCheck.Pesel ? "true" : "false",
-                "4" => _parent._p_4.ToString(FieldType.Year),
+                "4" => _parent._p_4.ToString(FieldType.Date_yyyy),
                 "5" => _parent._p_5,
                 "6:Korekta" => _parent._p_6 == CelZlozenia.Korekta ? "true" : "false",
                 "6:Zlozenie" => _parent._p_6 == CelZlozenia.Zlozenie ? "true" : "false",
@@ -126,7 +126,7 @@ namespace Model.Forms
                     _parent.P_1_s = (value == "TRUE") ? MelsarelCheck.Pesel : MelsarelCheck.NIP;
                     break;
                 case "4":
-                    _parent.P_4 = new NullableDateTime(value, FieldType.Year);
+                    _parent.P_4 = new NullableDateTime(value, FieldType.Date_yyyy);
                     break;
                 case "5":
                     _parent.P_5 = value;
@@ -193,21 +193,21 @@ namespace Model.Forms
                     // The raw text is kept in _p_21_user next to the parsed amount, so
                     // GetUserValue returns exactly what was typed, even when it does not parse as
                     // money.
-                    _parent.P_21 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_21 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_21_user = value;
                     break;
                 case "22":
                     _parent.P_22 = bool.Parse(value);
                     break;
                 case "23":
-                    _parent.P_23 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_23 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_23_user = value;
                     break;
                 case "24":
                     _parent.P_24 = bool.Parse(value);
                     break;
                 case "25":
-                    _parent.P_25 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_25 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_25_user = value;
                     break;
                 default:
@@ -228,8 +228,8 @@ namespace Model.Forms
                 new FieldUpdate("1_s:NIP", _parent.P_1_s == MelsarelCheck.NIP ? "true" : "false"),
                 new FieldUpdate("1_s:Pesel", _parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
                 new FieldUpdate("2", _parent.P_2),
-                new FieldUpdate("3", _parent.P_3.ToString(FieldType.Status)),
-                new FieldUpdate("4", _parent.P_4.ToString(FieldType.Year), _parent.P_4_Validate()),
+                new FieldUpdate("3", _parent.P_3.ToString(FieldType.GenericText)),
+                new FieldUpdate("4", _parent.P_4.ToString(FieldType.Date_yyyy), _parent.P_4_Validate()),
                 new FieldUpdate("5", _parent.P_5),
                 new FieldUpdate("6:Korekta", _parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
                 new FieldUpdate("6:Zlozenie", _parent.P_6 == CelZlozenia.Zlozenie ? "true" : "false"),
@@ -248,11 +248,11 @@ namespace Model.Forms
                 new FieldUpdate("18", _parent.P_18),
                 new FieldUpdate("19", _parent.P_19),
                 new FieldUpdate("20", _parent.P_20.ToString(), _parent.P_20_Validate()),
-                new FieldUpdate("21", _parent.P_21.ToString(FieldType.Money), _parent.P_21_Validate()),
+                new FieldUpdate("21", _parent.P_21.ToString(FieldType.Currency), _parent.P_21_Validate()),
                 new FieldUpdate("22", _parent.P_22.ToString(), _parent.P_22_Validate()),
-                new FieldUpdate("23", _parent.P_23.ToString(FieldType.Money), _parent.P_23_Validate()),
+                new FieldUpdate("23", _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
                 new FieldUpdate("24", _parent.P_24.ToString(), _parent.P_24_Validate()),
-                new FieldUpdate("25", _parent.P_25.ToString(FieldType.Money), _parent.P_25_Validate()),
+                new FieldUpdate("25", _parent.P_25.ToString(FieldType.Currency), _parent.P_25_Validate()),
             };
         }
 

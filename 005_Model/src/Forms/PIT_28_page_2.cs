@@ -37,77 +37,77 @@ public class PIT_28_page_2 : APage
 	{
 		return new List<FieldDefinition>
 		{
-			new FieldDefinition(PIT_28._field_p_26, _parent.P_26.ToString(FieldType.Int), _parent.P_26_Validate()),
-			new FieldDefinition(PIT_28._field_p_27, _parent.P_27.ToString(FieldType.Int), _parent.P_27_Validate()),
-			new FieldDefinition(PIT_28._field_p_28, _parent.P_28.ToString(FieldType.Int), _parent.P_28_Validate()),
-			new FieldDefinition(PIT_28._field_p_29, _parent.P_29.ToString(FieldType.Int), _parent.P_29_Validate()),
-			new FieldDefinition(PIT_28._field_p_30, _parent.P_30.ToString(FieldType.Int), _parent.P_30_Validate()),
-			new FieldDefinition(PIT_28._field_p_31, _parent.P_31.ToString(FieldType.Int), _parent.P_31_Validate()),
-			new FieldDefinition(PIT_28._field_p_32, _parent.P_32.ToString(FieldType.Int), _parent.P_32_Validate()),
-			new FieldDefinition(PIT_28._field_p_33, _parent.P_33.ToString(FieldType.Int), _parent.P_33_Validate()),
-			new FieldDefinition(PIT_28._field_p_34, _parent.P_34.ToString(FieldType.Int), _parent.P_34_Validate()),
-			new FieldDefinition(PIT_28._field_p_35, _parent.P_35.ToString(FieldType.Int), _parent.P_35_Validate()),
-			new FieldDefinition(PIT_28._field_p_36, _parent.P_36.ToString(FieldType.Int), _parent.P_36_Validate()),
-			new FieldDefinition(PIT_28._field_p_37, _parent.P_37.ToString(FieldType.Int), _parent.P_37_Validate()),
-			new FieldDefinition(PIT_28._field_p_38, _parent.P_38.ToString(FieldType.Int), _parent.P_38_Validate()),
-			new FieldDefinition(PIT_28._field_p_39, _parent.P_39.ToString(FieldType.Int), _parent.P_39_Validate()),
-			new FieldDefinition(PIT_28._field_p_40, _parent.P_40.ToString(FieldType.Int), _parent.P_40_Validate()),
-			new FieldDefinition(PIT_28._field_p_41, _parent.P_41.ToString(FieldType.Int), _parent.P_41_Validate()),
-			new FieldDefinition(PIT_28._field_p_42, _parent.P_42.ToString(FieldType.Int), _parent.P_42_Validate()),
-			new FieldDefinition(PIT_28._field_p_43, _parent.P_43.ToString(FieldType.Int), _parent.P_43_Validate()),
-			new FieldDefinition(PIT_28._field_p_44, _parent.P_44.ToString(FieldType.Int), _parent.P_44_Validate()),
-			new FieldDefinition(PIT_28._field_p_45, _parent.P_45.ToString(FieldType.Int), _parent.P_45_Validate()),
-			new FieldDefinition(PIT_28._field_p_46, _parent.P_46.ToString(FieldType.Int), _parent.P_46_Validate()),
-			new FieldDefinition(PIT_28._field_p_47, _parent.P_47.ToString(FieldType.Int), _parent.P_47_Validate()),
-			new FieldDefinition(PIT_28._field_p_48, _parent.P_48.ToString(FieldType.Int), _parent.P_48_Validate()),
-			new FieldDefinition(PIT_28._field_p_49, _parent.P_49.ToString(FieldType.Int), _parent.P_49_Validate()),
-			new FieldDefinition(PIT_28._field_p_50, _parent.P_50.ToString(FieldType.Int), _parent.P_50_Validate()),
-			new FieldDefinition(PIT_28._field_p_51, _parent.P_51.ToString(FieldType.Int), _parent.P_51_Validate()),
-			new FieldDefinition(PIT_28._field_p_52, _parent.P_52.ToString(FieldType.Int), _parent.P_52_Validate()),
-			new FieldDefinition(PIT_28._field_p_53, _parent.P_53.ToString(FieldType.Int), _parent.P_53_Validate()),
-			new FieldDefinition(PIT_28._field_p_54, _parent.P_54.ToString(FieldType.Int), _parent.P_54_Validate()),
-			new FieldDefinition(PIT_28._field_p_55, _parent.P_55.ToString(FieldType.Int), _parent.P_55_Validate()),
-			new FieldDefinition(PIT_28._field_p_56, _parent.P_56.ToString(FieldType.Int), _parent.P_56_Validate()),
-			new FieldDefinition(PIT_28._field_p_57, _parent.P_57.ToString(FieldType.Int), _parent.P_57_Validate()),
-			new FieldDefinition(PIT_28._field_p_58, _parent.P_58.ToString(FieldType.Int), _parent.P_58_Validate()),
-			new FieldDefinition(PIT_28._field_p_59, _parent.P_59.ToString(FieldType.Int), _parent.P_59_Validate()),
-			new FieldDefinition(PIT_28._field_p_60, _parent.P_60.ToString(FieldType.Int), _parent.P_60_Validate()),
-			new FieldDefinition(PIT_28._field_p_61, _parent.P_61.ToString(FieldType.Int), _parent.P_61_Validate()),
-			new FieldDefinition(PIT_28._field_p_62, _parent.P_62.ToString(FieldType.Int), _parent.P_62_Validate()),
-			new FieldDefinition(PIT_28._field_p_63, _parent.P_63.ToString(FieldType.Int), _parent.P_63_Validate()),
-			new FieldDefinition(PIT_28._field_p_64, _parent.P_64.ToString(FieldType.Int), _parent.P_64_Validate()),
-			new FieldDefinition(PIT_28._field_p_65, _parent.P_65.ToString(FieldType.Int), _parent.P_65_Validate()),
-			new FieldDefinition(PIT_28._field_p_66, _parent.P_66.ToString(FieldType.Int), _parent.P_66_Validate()),
-			new FieldDefinition(PIT_28._field_p_67, _parent.P_67.ToString(FieldType.Int), _parent.P_67_Validate()),
-			new FieldDefinition(PIT_28._field_p_68, _parent.P_68.ToString(FieldType.Int), _parent.P_68_Validate()),
-			new FieldDefinition(PIT_28._field_p_69, _parent.P_69.ToString(FieldType.Int), _parent.P_69_Validate()),
-			new FieldDefinition(PIT_28._field_p_70, _parent.P_70.ToString(FieldType.Int), _parent.P_70_Validate()),
-			new FieldDefinition(PIT_28._field_p_71, _parent.P_71.ToString(FieldType.Int), _parent.P_71_Validate()),
-			new FieldDefinition(PIT_28._field_p_72, _parent.P_72.ToString(FieldType.Int), _parent.P_72_Validate()),
-			new FieldDefinition(PIT_28._field_p_73, _parent.P_73.ToString(FieldType.Int), _parent.P_73_Validate()),
-			new FieldDefinition(PIT_28._field_p_74, _parent.P_74.ToString(FieldType.Int), _parent.P_74_Validate()),
-			new FieldDefinition(PIT_28._field_p_75, _parent.P_75.ToString(FieldType.Decimal), _parent.P_75_Validate()),
-			new FieldDefinition(PIT_28._field_p_76, _parent.P_76.ToString(FieldType.Decimal), _parent.P_76_Validate()),
-			new FieldDefinition(PIT_28._field_p_77, _parent.P_77.ToString(FieldType.Decimal), _parent.P_77_Validate()),
-			new FieldDefinition(PIT_28._field_p_78, _parent.P_78.ToString(FieldType.Decimal), _parent.P_78_Validate()),
-			new FieldDefinition(PIT_28._field_p_79, _parent.P_79.ToString(FieldType.Decimal), _parent.P_79_Validate()),
-			new FieldDefinition(PIT_28._field_p_80, _parent.P_80.ToString(FieldType.Decimal), _parent.P_80_Validate()),
-			new FieldDefinition(PIT_28._field_p_81, _parent.P_81.ToString(FieldType.Decimal), _parent.P_81_Validate()),
-			new FieldDefinition(PIT_28._field_p_82, _parent.P_82.ToString(FieldType.Decimal), _parent.P_82_Validate()),
-			new FieldDefinition(PIT_28._field_p_83, _parent.P_83.ToString(FieldType.Decimal), _parent.P_83_Validate()),
-			new FieldDefinition(PIT_28._field_p_84, _parent.P_84.ToString(FieldType.Decimal), _parent.P_84_Validate()),
-			new FieldDefinition(PIT_28._field_p_85, _parent.P_85.ToString(FieldType.Decimal), _parent.P_85_Validate()),
-			new FieldDefinition(PIT_28._field_p_86, _parent.P_86.ToString(FieldType.Decimal), _parent.P_86_Validate()),
-			new FieldDefinition(PIT_28._field_p_87, _parent.P_87.ToString(FieldType.Decimal), _parent.P_87_Validate()),
-			new FieldDefinition(PIT_28._field_p_88, _parent.P_88.ToString(FieldType.Decimal), _parent.P_88_Validate()),
-			new FieldDefinition(PIT_28._field_p_89, _parent.P_89.ToString(FieldType.Decimal), _parent.P_89_Validate()),
-			new FieldDefinition(PIT_28._field_p_90, _parent.P_90.ToString(FieldType.Decimal), _parent.P_90_Validate()),
-			new FieldDefinition(PIT_28._field_p_91, _parent.P_91.ToString(FieldType.Decimal), _parent.P_91_Validate()),
-			new FieldDefinition(PIT_28._field_p_92, _parent.P_92.ToString(FieldType.Decimal), _parent.P_92_Validate()),
-			new FieldDefinition(PIT_28._field_p_93, _parent.P_93.ToString(FieldType.Decimal), _parent.P_93_Validate()),
-			new FieldDefinition(PIT_28._field_p_94, _parent.P_94.ToString(FieldType.Decimal), _parent.P_94_Validate()),
-			new FieldDefinition(PIT_28._field_p_95, _parent.P_95.ToString(FieldType.Decimal), _parent.P_95_Validate()),
-			new FieldDefinition(PIT_28._field_p_96, _parent.P_96.ToString(FieldType.Decimal), _parent.P_96_Validate())
+			new FieldDefinition(PIT_28._field_p_26, _parent.P_26.ToString(FieldType.Integer), _parent.P_26_Validate()),
+			new FieldDefinition(PIT_28._field_p_27, _parent.P_27.ToString(FieldType.Integer), _parent.P_27_Validate()),
+			new FieldDefinition(PIT_28._field_p_28, _parent.P_28.ToString(FieldType.Integer), _parent.P_28_Validate()),
+			new FieldDefinition(PIT_28._field_p_29, _parent.P_29.ToString(FieldType.Integer), _parent.P_29_Validate()),
+			new FieldDefinition(PIT_28._field_p_30, _parent.P_30.ToString(FieldType.Integer), _parent.P_30_Validate()),
+			new FieldDefinition(PIT_28._field_p_31, _parent.P_31.ToString(FieldType.Integer), _parent.P_31_Validate()),
+			new FieldDefinition(PIT_28._field_p_32, _parent.P_32.ToString(FieldType.Integer), _parent.P_32_Validate()),
+			new FieldDefinition(PIT_28._field_p_33, _parent.P_33.ToString(FieldType.Integer), _parent.P_33_Validate()),
+			new FieldDefinition(PIT_28._field_p_34, _parent.P_34.ToString(FieldType.Integer), _parent.P_34_Validate()),
+			new FieldDefinition(PIT_28._field_p_35, _parent.P_35.ToString(FieldType.Integer), _parent.P_35_Validate()),
+			new FieldDefinition(PIT_28._field_p_36, _parent.P_36.ToString(FieldType.Integer), _parent.P_36_Validate()),
+			new FieldDefinition(PIT_28._field_p_37, _parent.P_37.ToString(FieldType.Integer), _parent.P_37_Validate()),
+			new FieldDefinition(PIT_28._field_p_38, _parent.P_38.ToString(FieldType.Integer), _parent.P_38_Validate()),
+			new FieldDefinition(PIT_28._field_p_39, _parent.P_39.ToString(FieldType.Integer), _parent.P_39_Validate()),
+			new FieldDefinition(PIT_28._field_p_40, _parent.P_40.ToString(FieldType.Integer), _parent.P_40_Validate()),
+			new FieldDefinition(PIT_28._field_p_41, _parent.P_41.ToString(FieldType.Integer), _parent.P_41_Validate()),
+			new FieldDefinition(PIT_28._field_p_42, _parent.P_42.ToString(FieldType.Integer), _parent.P_42_Validate()),
+			new FieldDefinition(PIT_28._field_p_43, _parent.P_43.ToString(FieldType.Integer), _parent.P_43_Validate()),
+			new FieldDefinition(PIT_28._field_p_44, _parent.P_44.ToString(FieldType.Integer), _parent.P_44_Validate()),
+			new FieldDefinition(PIT_28._field_p_45, _parent.P_45.ToString(FieldType.Integer), _parent.P_45_Validate()),
+			new FieldDefinition(PIT_28._field_p_46, _parent.P_46.ToString(FieldType.Integer), _parent.P_46_Validate()),
+			new FieldDefinition(PIT_28._field_p_47, _parent.P_47.ToString(FieldType.Integer), _parent.P_47_Validate()),
+			new FieldDefinition(PIT_28._field_p_48, _parent.P_48.ToString(FieldType.Integer), _parent.P_48_Validate()),
+			new FieldDefinition(PIT_28._field_p_49, _parent.P_49.ToString(FieldType.Integer), _parent.P_49_Validate()),
+			new FieldDefinition(PIT_28._field_p_50, _parent.P_50.ToString(FieldType.Integer), _parent.P_50_Validate()),
+			new FieldDefinition(PIT_28._field_p_51, _parent.P_51.ToString(FieldType.Integer), _parent.P_51_Validate()),
+			new FieldDefinition(PIT_28._field_p_52, _parent.P_52.ToString(FieldType.Integer), _parent.P_52_Validate()),
+			new FieldDefinition(PIT_28._field_p_53, _parent.P_53.ToString(FieldType.Integer), _parent.P_53_Validate()),
+			new FieldDefinition(PIT_28._field_p_54, _parent.P_54.ToString(FieldType.Integer), _parent.P_54_Validate()),
+			new FieldDefinition(PIT_28._field_p_55, _parent.P_55.ToString(FieldType.Integer), _parent.P_55_Validate()),
+			new FieldDefinition(PIT_28._field_p_56, _parent.P_56.ToString(FieldType.Integer), _parent.P_56_Validate()),
+			new FieldDefinition(PIT_28._field_p_57, _parent.P_57.ToString(FieldType.Integer), _parent.P_57_Validate()),
+			new FieldDefinition(PIT_28._field_p_58, _parent.P_58.ToString(FieldType.Integer), _parent.P_58_Validate()),
+			new FieldDefinition(PIT_28._field_p_59, _parent.P_59.ToString(FieldType.Integer), _parent.P_59_Validate()),
+			new FieldDefinition(PIT_28._field_p_60, _parent.P_60.ToString(FieldType.Integer), _parent.P_60_Validate()),
+			new FieldDefinition(PIT_28._field_p_61, _parent.P_61.ToString(FieldType.Integer), _parent.P_61_Validate()),
+			new FieldDefinition(PIT_28._field_p_62, _parent.P_62.ToString(FieldType.Integer), _parent.P_62_Validate()),
+			new FieldDefinition(PIT_28._field_p_63, _parent.P_63.ToString(FieldType.Integer), _parent.P_63_Validate()),
+			new FieldDefinition(PIT_28._field_p_64, _parent.P_64.ToString(FieldType.Integer), _parent.P_64_Validate()),
+			new FieldDefinition(PIT_28._field_p_65, _parent.P_65.ToString(FieldType.Integer), _parent.P_65_Validate()),
+			new FieldDefinition(PIT_28._field_p_66, _parent.P_66.ToString(FieldType.Integer), _parent.P_66_Validate()),
+			new FieldDefinition(PIT_28._field_p_67, _parent.P_67.ToString(FieldType.Integer), _parent.P_67_Validate()),
+			new FieldDefinition(PIT_28._field_p_68, _parent.P_68.ToString(FieldType.Integer), _parent.P_68_Validate()),
+			new FieldDefinition(PIT_28._field_p_69, _parent.P_69.ToString(FieldType.Integer), _parent.P_69_Validate()),
+			new FieldDefinition(PIT_28._field_p_70, _parent.P_70.ToString(FieldType.Integer), _parent.P_70_Validate()),
+			new FieldDefinition(PIT_28._field_p_71, _parent.P_71.ToString(FieldType.Integer), _parent.P_71_Validate()),
+			new FieldDefinition(PIT_28._field_p_72, _parent.P_72.ToString(FieldType.Integer), _parent.P_72_Validate()),
+			new FieldDefinition(PIT_28._field_p_73, _parent.P_73.ToString(FieldType.Integer), _parent.P_73_Validate()),
+			new FieldDefinition(PIT_28._field_p_74, _parent.P_74.ToString(FieldType.Integer), _parent.P_74_Validate()),
+			new FieldDefinition(PIT_28._field_p_75, _parent.P_75.ToString(FieldType.Currency), _parent.P_75_Validate()),
+			new FieldDefinition(PIT_28._field_p_76, _parent.P_76.ToString(FieldType.Currency), _parent.P_76_Validate()),
+			new FieldDefinition(PIT_28._field_p_77, _parent.P_77.ToString(FieldType.Currency), _parent.P_77_Validate()),
+			new FieldDefinition(PIT_28._field_p_78, _parent.P_78.ToString(FieldType.Currency), _parent.P_78_Validate()),
+			new FieldDefinition(PIT_28._field_p_79, _parent.P_79.ToString(FieldType.Currency), _parent.P_79_Validate()),
+			new FieldDefinition(PIT_28._field_p_80, _parent.P_80.ToString(FieldType.Currency), _parent.P_80_Validate()),
+			new FieldDefinition(PIT_28._field_p_81, _parent.P_81.ToString(FieldType.Currency), _parent.P_81_Validate()),
+			new FieldDefinition(PIT_28._field_p_82, _parent.P_82.ToString(FieldType.Currency), _parent.P_82_Validate()),
+			new FieldDefinition(PIT_28._field_p_83, _parent.P_83.ToString(FieldType.Currency), _parent.P_83_Validate()),
+			new FieldDefinition(PIT_28._field_p_84, _parent.P_84.ToString(FieldType.Currency), _parent.P_84_Validate()),
+			new FieldDefinition(PIT_28._field_p_85, _parent.P_85.ToString(FieldType.Currency), _parent.P_85_Validate()),
+			new FieldDefinition(PIT_28._field_p_86, _parent.P_86.ToString(FieldType.Currency), _parent.P_86_Validate()),
+			new FieldDefinition(PIT_28._field_p_87, _parent.P_87.ToString(FieldType.Currency), _parent.P_87_Validate()),
+			new FieldDefinition(PIT_28._field_p_88, _parent.P_88.ToString(FieldType.Currency), _parent.P_88_Validate()),
+			new FieldDefinition(PIT_28._field_p_89, _parent.P_89.ToString(FieldType.Currency), _parent.P_89_Validate()),
+			new FieldDefinition(PIT_28._field_p_90, _parent.P_90.ToString(FieldType.Currency), _parent.P_90_Validate()),
+			new FieldDefinition(PIT_28._field_p_91, _parent.P_91.ToString(FieldType.Currency), _parent.P_91_Validate()),
+			new FieldDefinition(PIT_28._field_p_92, _parent.P_92.ToString(FieldType.Currency), _parent.P_92_Validate()),
+			new FieldDefinition(PIT_28._field_p_93, _parent.P_93.ToString(FieldType.Currency), _parent.P_93_Validate()),
+			new FieldDefinition(PIT_28._field_p_94, _parent.P_94.ToString(FieldType.Currency), _parent.P_94_Validate()),
+			new FieldDefinition(PIT_28._field_p_95, _parent.P_95.ToString(FieldType.Currency), _parent.P_95_Validate()),
+			new FieldDefinition(PIT_28._field_p_96, _parent.P_96.ToString(FieldType.Currency), _parent.P_96_Validate())
 		};
 	}
 
@@ -206,289 +206,289 @@ public class PIT_28_page_2 : APage
 			// text is kept even if it does not parse, so the user's entry can be shown again next
 			// to the validation message.
 			case "26":
-				_parent.P_26 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_26 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_26_user = value;
 				break;
 			case "27":
-				_parent.P_27 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_27 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_27_user = value;
 				break;
 			case "28":
-				_parent.P_28 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_28 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_28_user = value;
 				break;
 			case "29":
-				_parent.P_29 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_29 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_29_user = value;
 				break;
 			case "30":
-				_parent.P_30 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_30 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_30_user = value;
 				break;
 			case "31":
-				_parent.P_31 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_31 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_31_user = value;
 				break;
 			case "32":
-				_parent.P_32 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_32 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_32_user = value;
 				break;
 			case "33":
-				_parent.P_33 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_33 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_33_user = value;
 				break;
 			case "34":
-				_parent.P_34 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_34 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_34_user = value;
 				break;
 			case "35":
-				_parent.P_35 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_35 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_35_user = value;
 				break;
 			case "36":
-				_parent.P_36 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_36 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_36_user = value;
 				break;
 			case "37":
-				_parent.P_37 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_37 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_37_user = value;
 				break;
 			case "38":
-				_parent.P_38 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_38 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_38_user = value;
 				break;
 			case "39":
-				_parent.P_39 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_39 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_39_user = value;
 				break;
 			case "40":
-				_parent.P_40 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_40 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_40_user = value;
 				break;
 			case "41":
-				_parent.P_41 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_41 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_41_user = value;
 				break;
 			case "42":
-				_parent.P_42 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_42 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_42_user = value;
 				break;
 			case "43":
-				_parent.P_43 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_43 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_43_user = value;
 				break;
 			case "44":
-				_parent.P_44 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_44 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_44_user = value;
 				break;
 			case "45":
-				_parent.P_45 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_45 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_45_user = value;
 				break;
 			case "46":
-				_parent.P_46 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_46 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_46_user = value;
 				break;
 			case "47":
-				_parent.P_47 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_47 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_47_user = value;
 				break;
 			case "48":
-				_parent.P_48 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_48 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_48_user = value;
 				break;
 			case "49":
-				_parent.P_49 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_49 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_49_user = value;
 				break;
 			case "50":
-				_parent.P_50 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_50 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_50_user = value;
 				break;
 			case "51":
-				_parent.P_51 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_51 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_51_user = value;
 				break;
 			case "52":
-				_parent.P_52 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_52 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_52_user = value;
 				break;
 			case "53":
-				_parent.P_53 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_53 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_53_user = value;
 				break;
 			case "54":
-				_parent.P_54 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_54 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_54_user = value;
 				break;
 			case "55":
-				_parent.P_55 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_55 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_55_user = value;
 				break;
 			case "56":
-				_parent.P_56 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_56 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_56_user = value;
 				break;
 			case "57":
-				_parent.P_57 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_57 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_57_user = value;
 				break;
 			case "58":
-				_parent.P_58 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_58 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_58_user = value;
 				break;
 			case "59":
-				_parent.P_59 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_59 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_59_user = value;
 				break;
 			case "60":
-				_parent.P_60 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_60 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_60_user = value;
 				break;
 			case "61":
-				_parent.P_61 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_61 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_61_user = value;
 				break;
 			case "62":
-				_parent.P_62 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_62 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_62_user = value;
 				break;
 			case "63":
-				_parent.P_63 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_63 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_63_user = value;
 				break;
 			case "64":
-				_parent.P_64 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_64 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_64_user = value;
 				break;
 			case "65":
-				_parent.P_65 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_65 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_65_user = value;
 				break;
 			case "66":
-				_parent.P_66 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_66 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_66_user = value;
 				break;
 			case "67":
-				_parent.P_67 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_67 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_67_user = value;
 				break;
 			case "68":
-				_parent.P_68 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_68 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_68_user = value;
 				break;
 			case "69":
-				_parent.P_69 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_69 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_69_user = value;
 				break;
 			case "70":
-				_parent.P_70 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_70 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_70_user = value;
 				break;
 			case "71":
-				_parent.P_71 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_71 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_71_user = value;
 				break;
 			case "72":
-				_parent.P_72 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_72 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_72_user = value;
 				break;
 			case "73":
-				_parent.P_73 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_73 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_73_user = value;
 				break;
 			case "74":
-				_parent.P_74 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_74 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_74_user = value;
 				break;
 			// From box 75 onward, input is parsed as Decimal instead of Int. This must match the
 			// format used in GetPage and in the update list.
 			case "75":
-				_parent.P_75 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_75 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_75_user = value;
 				break;
 			case "76":
-				_parent.P_76 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_76 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_76_user = value;
 				break;
 			case "77":
-				_parent.P_77 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_77 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_77_user = value;
 				break;
 			case "78":
-				_parent.P_78 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_78 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_78_user = value;
 				break;
 			case "79":
-				_parent.P_79 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_79 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_79_user = value;
 				break;
 			case "80":
-				_parent.P_80 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_80 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_80_user = value;
 				break;
 			case "81":
-				_parent.P_81 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_81 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_81_user = value;
 				break;
 			case "82":
-				_parent.P_82 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_82 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_82_user = value;
 				break;
 			case "83":
-				_parent.P_83 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_83 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_83_user = value;
 				break;
 			case "84":
-				_parent.P_84 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_84 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_84_user = value;
 				break;
 			case "85":
-				_parent.P_85 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_85 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_85_user = value;
 				break;
 			case "86":
-				_parent.P_86 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_86 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_86_user = value;
 				break;
 			case "87":
-				_parent.P_87 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_87 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_87_user = value;
 				break;
 			case "88":
-				_parent.P_88 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_88 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_88_user = value;
 				break;
 			case "89":
-				_parent.P_89 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_89 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_89_user = value;
 				break;
 			case "90":
-				_parent.P_90 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_90 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_90_user = value;
 				break;
 			case "91":
-				_parent.P_91 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_91 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_91_user = value;
 				break;
 			case "92":
-				_parent.P_92 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_92 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_92_user = value;
 				break;
 			case "93":
-				_parent.P_93 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_93 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_93_user = value;
 				break;
 			case "94":
-				_parent.P_94 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_94 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_94_user = value;
 				break;
 			case "95":
-				_parent.P_95 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_95 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_95_user = value;
 				break;
 			case "96":
-				_parent.P_96 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_96 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_96_user = value;
 				break;
 			// An unknown key throws before the cache is cleared, so a bad field name leaves the
@@ -507,77 +507,77 @@ public class PIT_28_page_2 : APage
 		// current state in one list.
 		return new List<FieldUpdate>
 		{
-			new FieldUpdate("26", _parent.P_26.ToString(FieldType.Int), _parent.P_26_Validate()),
-			new FieldUpdate("27", _parent.P_27.ToString(FieldType.Int), _parent.P_27_Validate()),
-			new FieldUpdate("28", _parent.P_28.ToString(FieldType.Int), _parent.P_28_Validate()),
-			new FieldUpdate("29", _parent.P_29.ToString(FieldType.Int), _parent.P_29_Validate()),
-			new FieldUpdate("30", _parent.P_30.ToString(FieldType.Int), _parent.P_30_Validate()),
-			new FieldUpdate("31", _parent.P_31.ToString(FieldType.Int), _parent.P_31_Validate()),
-			new FieldUpdate("32", _parent.P_32.ToString(FieldType.Int), _parent.P_32_Validate()),
-			new FieldUpdate("33", _parent.P_33.ToString(FieldType.Int), _parent.P_33_Validate()),
-			new FieldUpdate("34", _parent.P_34.ToString(FieldType.Int), _parent.P_34_Validate()),
-			new FieldUpdate("35", _parent.P_35.ToString(FieldType.Int), _parent.P_35_Validate()),
-			new FieldUpdate("36", _parent.P_36.ToString(FieldType.Int), _parent.P_36_Validate()),
-			new FieldUpdate("37", _parent.P_37.ToString(FieldType.Int), _parent.P_37_Validate()),
-			new FieldUpdate("38", _parent.P_38.ToString(FieldType.Int), _parent.P_38_Validate()),
-			new FieldUpdate("39", _parent.P_39.ToString(FieldType.Int), _parent.P_39_Validate()),
-			new FieldUpdate("40", _parent.P_40.ToString(FieldType.Int), _parent.P_40_Validate()),
-			new FieldUpdate("41", _parent.P_41.ToString(FieldType.Int), _parent.P_41_Validate()),
-			new FieldUpdate("42", _parent.P_42.ToString(FieldType.Int), _parent.P_42_Validate()),
-			new FieldUpdate("43", _parent.P_43.ToString(FieldType.Int), _parent.P_43_Validate()),
-			new FieldUpdate("44", _parent.P_44.ToString(FieldType.Int), _parent.P_44_Validate()),
-			new FieldUpdate("45", _parent.P_45.ToString(FieldType.Int), _parent.P_45_Validate()),
-			new FieldUpdate("46", _parent.P_46.ToString(FieldType.Int), _parent.P_46_Validate()),
-			new FieldUpdate("47", _parent.P_47.ToString(FieldType.Int), _parent.P_47_Validate()),
-			new FieldUpdate("48", _parent.P_48.ToString(FieldType.Int), _parent.P_48_Validate()),
-			new FieldUpdate("49", _parent.P_49.ToString(FieldType.Int), _parent.P_49_Validate()),
-			new FieldUpdate("50", _parent.P_50.ToString(FieldType.Int), _parent.P_50_Validate()),
-			new FieldUpdate("51", _parent.P_51.ToString(FieldType.Int), _parent.P_51_Validate()),
-			new FieldUpdate("52", _parent.P_52.ToString(FieldType.Int), _parent.P_52_Validate()),
-			new FieldUpdate("53", _parent.P_53.ToString(FieldType.Int), _parent.P_53_Validate()),
-			new FieldUpdate("54", _parent.P_54.ToString(FieldType.Int), _parent.P_54_Validate()),
-			new FieldUpdate("55", _parent.P_55.ToString(FieldType.Int), _parent.P_55_Validate()),
-			new FieldUpdate("56", _parent.P_56.ToString(FieldType.Int), _parent.P_56_Validate()),
-			new FieldUpdate("57", _parent.P_57.ToString(FieldType.Int), _parent.P_57_Validate()),
-			new FieldUpdate("58", _parent.P_58.ToString(FieldType.Int), _parent.P_58_Validate()),
-			new FieldUpdate("59", _parent.P_59.ToString(FieldType.Int), _parent.P_59_Validate()),
-			new FieldUpdate("60", _parent.P_60.ToString(FieldType.Int), _parent.P_60_Validate()),
-			new FieldUpdate("61", _parent.P_61.ToString(FieldType.Int), _parent.P_61_Validate()),
-			new FieldUpdate("62", _parent.P_62.ToString(FieldType.Int), _parent.P_62_Validate()),
-			new FieldUpdate("63", _parent.P_63.ToString(FieldType.Int), _parent.P_63_Validate()),
-			new FieldUpdate("64", _parent.P_64.ToString(FieldType.Int), _parent.P_64_Validate()),
-			new FieldUpdate("65", _parent.P_65.ToString(FieldType.Int), _parent.P_65_Validate()),
-			new FieldUpdate("66", _parent.P_66.ToString(FieldType.Int), _parent.P_66_Validate()),
-			new FieldUpdate("67", _parent.P_67.ToString(FieldType.Int), _parent.P_67_Validate()),
-			new FieldUpdate("68", _parent.P_68.ToString(FieldType.Int), _parent.P_68_Validate()),
-			new FieldUpdate("69", _parent.P_69.ToString(FieldType.Int), _parent.P_69_Validate()),
-			new FieldUpdate("70", _parent.P_70.ToString(FieldType.Int), _parent.P_70_Validate()),
-			new FieldUpdate("71", _parent.P_71.ToString(FieldType.Int), _parent.P_71_Validate()),
-			new FieldUpdate("72", _parent.P_72.ToString(FieldType.Int), _parent.P_72_Validate()),
-			new FieldUpdate("73", _parent.P_73.ToString(FieldType.Int), _parent.P_73_Validate()),
-			new FieldUpdate("74", _parent.P_74.ToString(FieldType.Int), _parent.P_74_Validate()),
-			new FieldUpdate("75", _parent.P_75.ToString(FieldType.Decimal), _parent.P_75_Validate()),
-			new FieldUpdate("76", _parent.P_76.ToString(FieldType.Decimal), _parent.P_76_Validate()),
-			new FieldUpdate("77", _parent.P_77.ToString(FieldType.Decimal), _parent.P_77_Validate()),
-			new FieldUpdate("78", _parent.P_78.ToString(FieldType.Decimal), _parent.P_78_Validate()),
-			new FieldUpdate("79", _parent.P_79.ToString(FieldType.Decimal), _parent.P_79_Validate()),
-			new FieldUpdate("80", _parent.P_80.ToString(FieldType.Decimal), _parent.P_80_Validate()),
-			new FieldUpdate("81", _parent.P_81.ToString(FieldType.Decimal), _parent.P_81_Validate()),
-			new FieldUpdate("82", _parent.P_82.ToString(FieldType.Decimal), _parent.P_82_Validate()),
-			new FieldUpdate("83", _parent.P_83.ToString(FieldType.Decimal), _parent.P_83_Validate()),
-			new FieldUpdate("84", _parent.P_84.ToString(FieldType.Decimal), _parent.P_84_Validate()),
-			new FieldUpdate("85", _parent.P_85.ToString(FieldType.Decimal), _parent.P_85_Validate()),
-			new FieldUpdate("86", _parent.P_86.ToString(FieldType.Decimal), _parent.P_86_Validate()),
-			new FieldUpdate("87", _parent.P_87.ToString(FieldType.Decimal), _parent.P_87_Validate()),
-			new FieldUpdate("88", _parent.P_88.ToString(FieldType.Decimal), _parent.P_88_Validate()),
-			new FieldUpdate("89", _parent.P_89.ToString(FieldType.Decimal), _parent.P_89_Validate()),
-			new FieldUpdate("90", _parent.P_90.ToString(FieldType.Decimal), _parent.P_90_Validate()),
-			new FieldUpdate("91", _parent.P_91.ToString(FieldType.Decimal), _parent.P_91_Validate()),
-			new FieldUpdate("92", _parent.P_92.ToString(FieldType.Decimal), _parent.P_92_Validate()),
-			new FieldUpdate("93", _parent.P_93.ToString(FieldType.Decimal), _parent.P_93_Validate()),
-			new FieldUpdate("94", _parent.P_94.ToString(FieldType.Decimal), _parent.P_94_Validate()),
-			new FieldUpdate("95", _parent.P_95.ToString(FieldType.Decimal), _parent.P_95_Validate()),
-			new FieldUpdate("96", _parent.P_96.ToString(FieldType.Decimal), _parent.P_96_Validate())
+			new FieldUpdate("26", _parent.P_26.ToString(FieldType.Integer), _parent.P_26_Validate()),
+			new FieldUpdate("27", _parent.P_27.ToString(FieldType.Integer), _parent.P_27_Validate()),
+			new FieldUpdate("28", _parent.P_28.ToString(FieldType.Integer), _parent.P_28_Validate()),
+			new FieldUpdate("29", _parent.P_29.ToString(FieldType.Integer), _parent.P_29_Validate()),
+			new FieldUpdate("30", _parent.P_30.ToString(FieldType.Integer), _parent.P_30_Validate()),
+			new FieldUpdate("31", _parent.P_31.ToString(FieldType.Integer), _parent.P_31_Validate()),
+			new FieldUpdate("32", _parent.P_32.ToString(FieldType.Integer), _parent.P_32_Validate()),
+			new FieldUpdate("33", _parent.P_33.ToString(FieldType.Integer), _parent.P_33_Validate()),
+			new FieldUpdate("34", _parent.P_34.ToString(FieldType.Integer), _parent.P_34_Validate()),
+			new FieldUpdate("35", _parent.P_35.ToString(FieldType.Integer), _parent.P_35_Validate()),
+			new FieldUpdate("36", _parent.P_36.ToString(FieldType.Integer), _parent.P_36_Validate()),
+			new FieldUpdate("37", _parent.P_37.ToString(FieldType.Integer), _parent.P_37_Validate()),
+			new FieldUpdate("38", _parent.P_38.ToString(FieldType.Integer), _parent.P_38_Validate()),
+			new FieldUpdate("39", _parent.P_39.ToString(FieldType.Integer), _parent.P_39_Validate()),
+			new FieldUpdate("40", _parent.P_40.ToString(FieldType.Integer), _parent.P_40_Validate()),
+			new FieldUpdate("41", _parent.P_41.ToString(FieldType.Integer), _parent.P_41_Validate()),
+			new FieldUpdate("42", _parent.P_42.ToString(FieldType.Integer), _parent.P_42_Validate()),
+			new FieldUpdate("43", _parent.P_43.ToString(FieldType.Integer), _parent.P_43_Validate()),
+			new FieldUpdate("44", _parent.P_44.ToString(FieldType.Integer), _parent.P_44_Validate()),
+			new FieldUpdate("45", _parent.P_45.ToString(FieldType.Integer), _parent.P_45_Validate()),
+			new FieldUpdate("46", _parent.P_46.ToString(FieldType.Integer), _parent.P_46_Validate()),
+			new FieldUpdate("47", _parent.P_47.ToString(FieldType.Integer), _parent.P_47_Validate()),
+			new FieldUpdate("48", _parent.P_48.ToString(FieldType.Integer), _parent.P_48_Validate()),
+			new FieldUpdate("49", _parent.P_49.ToString(FieldType.Integer), _parent.P_49_Validate()),
+			new FieldUpdate("50", _parent.P_50.ToString(FieldType.Integer), _parent.P_50_Validate()),
+			new FieldUpdate("51", _parent.P_51.ToString(FieldType.Integer), _parent.P_51_Validate()),
+			new FieldUpdate("52", _parent.P_52.ToString(FieldType.Integer), _parent.P_52_Validate()),
+			new FieldUpdate("53", _parent.P_53.ToString(FieldType.Integer), _parent.P_53_Validate()),
+			new FieldUpdate("54", _parent.P_54.ToString(FieldType.Integer), _parent.P_54_Validate()),
+			new FieldUpdate("55", _parent.P_55.ToString(FieldType.Integer), _parent.P_55_Validate()),
+			new FieldUpdate("56", _parent.P_56.ToString(FieldType.Integer), _parent.P_56_Validate()),
+			new FieldUpdate("57", _parent.P_57.ToString(FieldType.Integer), _parent.P_57_Validate()),
+			new FieldUpdate("58", _parent.P_58.ToString(FieldType.Integer), _parent.P_58_Validate()),
+			new FieldUpdate("59", _parent.P_59.ToString(FieldType.Integer), _parent.P_59_Validate()),
+			new FieldUpdate("60", _parent.P_60.ToString(FieldType.Integer), _parent.P_60_Validate()),
+			new FieldUpdate("61", _parent.P_61.ToString(FieldType.Integer), _parent.P_61_Validate()),
+			new FieldUpdate("62", _parent.P_62.ToString(FieldType.Integer), _parent.P_62_Validate()),
+			new FieldUpdate("63", _parent.P_63.ToString(FieldType.Integer), _parent.P_63_Validate()),
+			new FieldUpdate("64", _parent.P_64.ToString(FieldType.Integer), _parent.P_64_Validate()),
+			new FieldUpdate("65", _parent.P_65.ToString(FieldType.Integer), _parent.P_65_Validate()),
+			new FieldUpdate("66", _parent.P_66.ToString(FieldType.Integer), _parent.P_66_Validate()),
+			new FieldUpdate("67", _parent.P_67.ToString(FieldType.Integer), _parent.P_67_Validate()),
+			new FieldUpdate("68", _parent.P_68.ToString(FieldType.Integer), _parent.P_68_Validate()),
+			new FieldUpdate("69", _parent.P_69.ToString(FieldType.Integer), _parent.P_69_Validate()),
+			new FieldUpdate("70", _parent.P_70.ToString(FieldType.Integer), _parent.P_70_Validate()),
+			new FieldUpdate("71", _parent.P_71.ToString(FieldType.Integer), _parent.P_71_Validate()),
+			new FieldUpdate("72", _parent.P_72.ToString(FieldType.Integer), _parent.P_72_Validate()),
+			new FieldUpdate("73", _parent.P_73.ToString(FieldType.Integer), _parent.P_73_Validate()),
+			new FieldUpdate("74", _parent.P_74.ToString(FieldType.Integer), _parent.P_74_Validate()),
+			new FieldUpdate("75", _parent.P_75.ToString(FieldType.Currency), _parent.P_75_Validate()),
+			new FieldUpdate("76", _parent.P_76.ToString(FieldType.Currency), _parent.P_76_Validate()),
+			new FieldUpdate("77", _parent.P_77.ToString(FieldType.Currency), _parent.P_77_Validate()),
+			new FieldUpdate("78", _parent.P_78.ToString(FieldType.Currency), _parent.P_78_Validate()),
+			new FieldUpdate("79", _parent.P_79.ToString(FieldType.Currency), _parent.P_79_Validate()),
+			new FieldUpdate("80", _parent.P_80.ToString(FieldType.Currency), _parent.P_80_Validate()),
+			new FieldUpdate("81", _parent.P_81.ToString(FieldType.Currency), _parent.P_81_Validate()),
+			new FieldUpdate("82", _parent.P_82.ToString(FieldType.Currency), _parent.P_82_Validate()),
+			new FieldUpdate("83", _parent.P_83.ToString(FieldType.Currency), _parent.P_83_Validate()),
+			new FieldUpdate("84", _parent.P_84.ToString(FieldType.Currency), _parent.P_84_Validate()),
+			new FieldUpdate("85", _parent.P_85.ToString(FieldType.Currency), _parent.P_85_Validate()),
+			new FieldUpdate("86", _parent.P_86.ToString(FieldType.Currency), _parent.P_86_Validate()),
+			new FieldUpdate("87", _parent.P_87.ToString(FieldType.Currency), _parent.P_87_Validate()),
+			new FieldUpdate("88", _parent.P_88.ToString(FieldType.Currency), _parent.P_88_Validate()),
+			new FieldUpdate("89", _parent.P_89.ToString(FieldType.Currency), _parent.P_89_Validate()),
+			new FieldUpdate("90", _parent.P_90.ToString(FieldType.Currency), _parent.P_90_Validate()),
+			new FieldUpdate("91", _parent.P_91.ToString(FieldType.Currency), _parent.P_91_Validate()),
+			new FieldUpdate("92", _parent.P_92.ToString(FieldType.Currency), _parent.P_92_Validate()),
+			new FieldUpdate("93", _parent.P_93.ToString(FieldType.Currency), _parent.P_93_Validate()),
+			new FieldUpdate("94", _parent.P_94.ToString(FieldType.Currency), _parent.P_94_Validate()),
+			new FieldUpdate("95", _parent.P_95.ToString(FieldType.Currency), _parent.P_95_Validate()),
+			new FieldUpdate("96", _parent.P_96.ToString(FieldType.Currency), _parent.P_96_Validate())
 		};
 	}
 

@@ -26,28 +26,28 @@ public class PIT_28_page_3 : APage
     /// </summary>
     public override IReadOnlyList<FieldDefinition> GetPage() => new List<FieldDefinition>
     {
-        new(PIT_28._field_p_97, _parent.P_97.ToString(FieldType.Kwota)           , _parent.P_97_Validate()),
-        new(PIT_28._field_p_98, _parent.P_98.ToString(FieldType.Kwota)         ),
-        new(PIT_28._field_p_99, _parent.P_99.ToString(FieldType.Kwota)           , _parent.P_99_Validate()),
-        new(PIT_28._field_p_100, _parent.P_100.ToString(FieldType.Kwota)           , _parent.P_100_Validate()),
-        new(PIT_28._field_p_101, _parent.P_101.ToString(FieldType.Kwota)           , _parent.P_101_Validate()),
-        new(PIT_28._field_p_102, _parent.P_102.ToString(FieldType.Kwota)           , _parent.P_102_Validate()),
-        new(PIT_28._field_p_103, _parent.P_103.ToString(FieldType.Kwota)           , _parent.P_103_Validate()),
-        new(PIT_28._field_p_104, _parent.P_104.ToString(FieldType.Kwota)           , _parent.P_104_Validate()),
-        new(PIT_28._field_p_105, _parent.P_105.ToString(FieldType.Kwota)         ),
-        new(PIT_28._field_p_106, _parent.P_106.ToString(FieldType.Kwota)         ),
-        new(PIT_28._field_p_107, _parent.P_107.ToString(FieldType.Kwota)           , _parent.P_107_Validate()),
-        new(PIT_28._field_p_108, _parent.P_108.ToString(FieldType.Kwota)           , _parent.P_108_Validate()),
-        new(PIT_28._field_p_109, _parent.P_109.ToString(FieldType.Kwota)           , _parent.P_109_Validate()),
-        new(PIT_28._field_p_110, _parent.P_110.ToString(FieldType.Kwota)           , _parent.P_110_Validate()),
-        new(PIT_28._field_p_111, _parent.P_111.ToString(FieldType.Kwota)           , _parent.P_111_Validate()),
-        new(PIT_28._field_p_112, _parent.P_112.ToString(FieldType.Kwota)           , _parent.P_112_Validate()),
-        new(PIT_28._field_p_113, _parent.P_113.ToString(FieldType.Kwota)           , _parent.P_113_Validate()),
-        new(PIT_28._field_p_114, _parent.P_114.ToString(FieldType.Kwota)           , _parent.P_114_Validate()),
-        new(PIT_28._field_p_115, _parent.P_115.ToString(FieldType.Kwota)           , _parent.P_115_Validate()),
-        new(PIT_28._field_p_116, _parent.P_116.ToString(FieldType.Kwota)           , _parent.P_116_Validate()),
-        new(PIT_28._field_p_117, _parent.P_117.ToString(FieldType.Kwota)           , _parent.P_117_Validate()),
-        new(PIT_28._field_p_118, _parent.P_118.ToString(FieldType.Kwota)           , _parent.P_118_Validate()),
+        new(PIT_28._field_p_97, _parent.P_97.ToString(FieldType.Currency)           , _parent.P_97_Validate()),
+        new(PIT_28._field_p_98, _parent.P_98.ToString(FieldType.Currency)         ),
+        new(PIT_28._field_p_99, _parent.P_99.ToString(FieldType.Currency)           , _parent.P_99_Validate()),
+        new(PIT_28._field_p_100, _parent.P_100.ToString(FieldType.Currency)           , _parent.P_100_Validate()),
+        new(PIT_28._field_p_101, _parent.P_101.ToString(FieldType.Currency)           , _parent.P_101_Validate()),
+        new(PIT_28._field_p_102, _parent.P_102.ToString(FieldType.Currency)           , _parent.P_102_Validate()),
+        new(PIT_28._field_p_103, _parent.P_103.ToString(FieldType.Currency)           , _parent.P_103_Validate()),
+        new(PIT_28._field_p_104, _parent.P_104.ToString(FieldType.Currency)           , _parent.P_104_Validate()),
+        new(PIT_28._field_p_105, _parent.P_105.ToString(FieldType.Currency)         ),
+        new(PIT_28._field_p_106, _parent.P_106.ToString(FieldType.Currency)         ),
+        new(PIT_28._field_p_107, _parent.P_107.ToString(FieldType.Currency)           , _parent.P_107_Validate()),
+        new(PIT_28._field_p_108, _parent.P_108.ToString(FieldType.Currency)           , _parent.P_108_Validate()),
+        new(PIT_28._field_p_109, _parent.P_109.ToString(FieldType.Currency)           , _parent.P_109_Validate()),
+        new(PIT_28._field_p_110, _parent.P_110.ToString(FieldType.Currency)           , _parent.P_110_Validate()),
+        new(PIT_28._field_p_111, _parent.P_111.ToString(FieldType.Currency)           , _parent.P_111_Validate()),
+        new(PIT_28._field_p_112, _parent.P_112.ToString(FieldType.Currency)           , _parent.P_112_Validate()),
+        new(PIT_28._field_p_113, _parent.P_113.ToString(FieldType.Currency)           , _parent.P_113_Validate()),
+        new(PIT_28._field_p_114, _parent.P_114.ToString(FieldType.Currency)           , _parent.P_114_Validate()),
+        new(PIT_28._field_p_115, _parent.P_115.ToString(FieldType.Currency)           , _parent.P_115_Validate()),
+        new(PIT_28._field_p_116, _parent.P_116.ToString(FieldType.Currency)           , _parent.P_116_Validate()),
+        new(PIT_28._field_p_117, _parent.P_117.ToString(FieldType.Currency)           , _parent.P_117_Validate()),
+        new(PIT_28._field_p_118, _parent.P_118.ToString(FieldType.Currency)           , _parent.P_118_Validate()),
     };
 
     #region Get/Set Values
@@ -89,61 +89,61 @@ public class PIT_28_page_3 : APage
         switch (field)
         {
             case "99":
-                _parent.P_99 = new(FieldType.Kwota, value); _parent._p_99_user = value;
+                _parent.P_99 = new(FieldType.Currency, value); _parent._p_99_user = value;
                 break;
             case "100":
-                _parent.P_100 = new(FieldType.Kwota, value); _parent._p_100_user = value;
+                _parent.P_100 = new(FieldType.Currency, value); _parent._p_100_user = value;
                 break;
             case "101":
-                _parent.P_101 = new(FieldType.Kwota, value); _parent._p_101_user = value;
+                _parent.P_101 = new(FieldType.Currency, value); _parent._p_101_user = value;
                 break;
             case "102":
                 // Each case stores the parsed amount and the normalised text in pairs, so
                 // GetUserValue for the same field returns exactly what was typed after
                 // upper-casing and trimming, even when the parsed amount differs.
-                _parent.P_102 = new(FieldType.Kwota, value); _parent._p_102_user = value;
+                _parent.P_102 = new(FieldType.Currency, value); _parent._p_102_user = value;
                 break;
             case "103":
-                _parent.P_103 = new(FieldType.Kwota, value); _parent._p_103_user = value;
+                _parent.P_103 = new(FieldType.Currency, value); _parent._p_103_user = value;
                 break;
             case "104":
-                _parent.P_104 = new(FieldType.Kwota, value); _parent._p_104_user = value;
+                _parent.P_104 = new(FieldType.Currency, value); _parent._p_104_user = value;
                 break;
             case "107":
-                _parent.P_107 = new(FieldType.Kwota, value); _parent._p_107_user = value;
+                _parent.P_107 = new(FieldType.Currency, value); _parent._p_107_user = value;
                 break;
             case "108":
-                _parent.P_108 = new(FieldType.Kwota, value); _parent._p_108_user = value;
+                _parent.P_108 = new(FieldType.Currency, value); _parent._p_108_user = value;
                 break;
             case "109":
-                _parent.P_109 = new(FieldType.Kwota, value); _parent._p_109_user = value;
+                _parent.P_109 = new(FieldType.Currency, value); _parent._p_109_user = value;
                 break;
             case "110":
-                _parent.P_110 = new(FieldType.Kwota, value); _parent._p_110_user = value;
+                _parent.P_110 = new(FieldType.Currency, value); _parent._p_110_user = value;
                 break;
             case "111":
-                _parent.P_111 = new(FieldType.Kwota, value); _parent._p_111_user = value;
+                _parent.P_111 = new(FieldType.Currency, value); _parent._p_111_user = value;
                 break;
             case "112":
-                _parent.P_112 = new(FieldType.Kwota, value); _parent._p_112_user = value;
+                _parent.P_112 = new(FieldType.Currency, value); _parent._p_112_user = value;
                 break;
             case "113":
-                _parent.P_113 = new(FieldType.Kwota, value); _parent._p_113_user = value;
+                _parent.P_113 = new(FieldType.Currency, value); _parent._p_113_user = value;
                 break;
             case "114":
-                _parent.P_114 = new(FieldType.Kwota, value); _parent._p_114_user = value;
+                _parent.P_114 = new(FieldType.Currency, value); _parent._p_114_user = value;
                 break;
             case "115":
-                _parent.P_115 = new(FieldType.Kwota, value); _parent._p_115_user = value;
+                _parent.P_115 = new(FieldType.Currency, value); _parent._p_115_user = value;
                 break;
             case "116":
-                _parent.P_116 = new(FieldType.Kwota, value); _parent._p_116_user = value;
+                _parent.P_116 = new(FieldType.Currency, value); _parent._p_116_user = value;
                 break;
             case "117":
-                _parent.P_117 = new(FieldType.Kwota, value); _parent._p_117_user = value;
+                _parent.P_117 = new(FieldType.Currency, value); _parent._p_117_user = value;
                 break;
             case "118":
-                _parent.P_118 = new(FieldType.Kwota, value); _parent._p_118_user = value;
+                _parent.P_118 = new(FieldType.Currency, value); _parent._p_118_user = value;
                 break;
             default:
                 throw new FieldNotFoundException(field, this);
@@ -159,28 +159,28 @@ public class PIT_28_page_3 : APage
         // carry no validation result, matching GetPage.
         return new List<FieldUpdate>
         {
-        new("97", _parent.P_97.ToString(FieldType.Kwota)           , _parent.P_97_Validate()),
-        new("98", _parent.P_98.ToString(FieldType.Kwota)         ),
-        new("99", _parent.P_99.ToString(FieldType.Kwota)           , _parent.P_99_Validate()),
-        new("100", _parent.P_100.ToString(FieldType.Kwota)           , _parent.P_100_Validate()),
-        new("101", _parent.P_101.ToString(FieldType.Kwota)           , _parent.P_101_Validate()),
-        new("102", _parent.P_102.ToString(FieldType.Kwota)           , _parent.P_102_Validate()),
-        new("103", _parent.P_103.ToString(FieldType.Kwota)           , _parent.P_103_Validate()),
-        new("104", _parent.P_104.ToString(FieldType.Kwota)           , _parent.P_104_Validate()),
-        new("105", _parent.P_105.ToString(FieldType.Kwota)         ),
-        new("106", _parent.P_106.ToString(FieldType.Kwota)         ),
-        new("107", _parent.P_107.ToString(FieldType.Kwota)           , _parent.P_107_Validate()),
-        new("108", _parent.P_108.ToString(FieldType.Kwota)           , _parent.P_108_Validate()),
-        new("109", _parent.P_109.ToString(FieldType.Kwota)           , _parent.P_109_Validate()),
-        new("110", _parent.P_110.ToString(FieldType.Kwota)           , _parent.P_110_Validate()),
-        new("111", _parent.P_111.ToString(FieldType.Kwota)           , _parent.P_111_Validate()),
-        new("112", _parent.P_112.ToString(FieldType.Kwota)           , _parent.P_112_Validate()),
-        new("113", _parent.P_113.ToString(FieldType.Kwota)           , _parent.P_113_Validate()),
-        new("114", _parent.P_114.ToString(FieldType.Kwota)           , _parent.P_114_Validate()),
-        new("115", _parent.P_115.ToString(FieldType.Kwota)           , _parent.P_115_Validate()),
-        new("116", _parent.P_116.ToString(FieldType.Kwota)           , _parent.P_116_Validate()),
-        new("117", _parent.P_117.ToString(FieldType.Kwota)           , _parent.P_117_Validate()),
-        new("118", _parent.P_118.ToString(FieldType.Kwota)           , _parent.P_118_Validate()),
+        new("97", _parent.P_97.ToString(FieldType.Currency)           , _parent.P_97_Validate()),
+        new("98", _parent.P_98.ToString(FieldType.Currency)         ),
+        new("99", _parent.P_99.ToString(FieldType.Currency)           , _parent.P_99_Validate()),
+        new("100", _parent.P_100.ToString(FieldType.Currency)           , _parent.P_100_Validate()),
+        new("101", _parent.P_101.ToString(FieldType.Currency)           , _parent.P_101_Validate()),
+        new("102", _parent.P_102.ToString(FieldType.Currency)           , _parent.P_102_Validate()),
+        new("103", _parent.P_103.ToString(FieldType.Currency)           , _parent.P_103_Validate()),
+        new("104", _parent.P_104.ToString(FieldType.Currency)           , _parent.P_104_Validate()),
+        new("105", _parent.P_105.ToString(FieldType.Currency)         ),
+        new("106", _parent.P_106.ToString(FieldType.Currency)         ),
+        new("107", _parent.P_107.ToString(FieldType.Currency)           , _parent.P_107_Validate()),
+        new("108", _parent.P_108.ToString(FieldType.Currency)           , _parent.P_108_Validate()),
+        new("109", _parent.P_109.ToString(FieldType.Currency)           , _parent.P_109_Validate()),
+        new("110", _parent.P_110.ToString(FieldType.Currency)           , _parent.P_110_Validate()),
+        new("111", _parent.P_111.ToString(FieldType.Currency)           , _parent.P_111_Validate()),
+        new("112", _parent.P_112.ToString(FieldType.Currency)           , _parent.P_112_Validate()),
+        new("113", _parent.P_113.ToString(FieldType.Currency)           , _parent.P_113_Validate()),
+        new("114", _parent.P_114.ToString(FieldType.Currency)           , _parent.P_114_Validate()),
+        new("115", _parent.P_115.ToString(FieldType.Currency)           , _parent.P_115_Validate()),
+        new("116", _parent.P_116.ToString(FieldType.Currency)           , _parent.P_116_Validate()),
+        new("117", _parent.P_117.ToString(FieldType.Currency)           , _parent.P_117_Validate()),
+        new("118", _parent.P_118.ToString(FieldType.Currency)           , _parent.P_118_Validate()),
         };
     }
     #endregion

@@ -30,31 +30,31 @@ public class PIT_28_page_4 : APage
 	/// </summary>
 	public override IReadOnlyList<FieldDefinition> GetPage() => new List<FieldDefinition>(25)
 	{
-		new(PIT_28._field_p_119, _parent.P_119.ToString(FieldType.Money), _parent.P_119_Validate()),
-		new(PIT_28._field_p_120, _parent.P_120.ToString(FieldType.Money), _parent.P_120_Validate()),
-		new(PIT_28._field_p_121, _parent.P_121.ToString(FieldType.Money), _parent.P_121_Validate()),
-		new(PIT_28._field_p_122, _parent.P_122.ToString(FieldType.Money), _parent.P_122_Validate()),
-		new(PIT_28._field_p_123, _parent.P_123.ToString(FieldType.Money), _parent.P_123_Validate()),
-		new(PIT_28._field_p_124, _parent.P_124.ToString(FieldType.Money), _parent.P_124_Validate()),
-		new(PIT_28._field_p_125, _parent.P_125.ToString(FieldType.Money), _parent.P_125_Validate()),
-		new(PIT_28._field_p_126, _parent.P_126.ToString(FieldType.Money), _parent.P_126_Validate()),
-		new(PIT_28._field_p_127, _parent.P_127.ToString(FieldType.Money), _parent.P_127_Validate()),
-		new(PIT_28._field_p_128, _parent.P_128.ToString(FieldType.Money), _parent.P_128_Validate()),
-		new(PIT_28._field_p_129, _parent.P_129.ToString(FieldType.Money), _parent.P_129_Validate()),
-		new(PIT_28._field_p_130, _parent.P_130.ToString(FieldType.Money), _parent.P_130_Validate()),
-		new(PIT_28._field_p_131, _parent.P_131.ToString(FieldType.Money), _parent.P_131_Validate()),
-		new(PIT_28._field_p_132, _parent.P_132.ToString(FieldType.Money), _parent.P_132_Validate()),
-		new(PIT_28._field_p_133, _parent.P_133.ToString(FieldType.Money), _parent.P_133_Validate()),
-		new(PIT_28._field_p_134, _parent.P_134.ToString(FieldType.Money), _parent.P_134_Validate()),
-		new(PIT_28._field_p_135, _parent.P_135.ToString(FieldType.Money), _parent.P_135_Validate()),
-		new(PIT_28._field_p_136, _parent.P_136.ToString(FieldType.Money), _parent.P_136_Validate()),
-		new(PIT_28._field_p_137, _parent.P_137.ToString(FieldType.Money), _parent.P_137_Validate()),
-		new(PIT_28._field_p_138, _parent.P_138.ToString(FieldType.Money), _parent.P_138_Validate()),
-		new(PIT_28._field_p_139, _parent.P_139.ToString(FieldType.Money), _parent.P_139_Validate()),
-		new(PIT_28._field_p_140, _parent.P_140.ToString(FieldType.Money), _parent.P_140_Validate()),
-		new(PIT_28._field_p_141, _parent.P_141.ToString(FieldType.Money), _parent.P_141_Validate()),
-		new(PIT_28._field_p_142, _parent.P_142.ToString(FieldType.Money), _parent.P_142_Validate()),
-		new(PIT_28._field_p_143, _parent.P_143.ToString(FieldType.Money), _parent.P_143_Validate())
+		new(PIT_28._field_p_119, _parent.P_119.ToString(FieldType.Currency), _parent.P_119_Validate()),
+		new(PIT_28._field_p_120, _parent.P_120.ToString(FieldType.Currency), _parent.P_120_Validate()),
+		new(PIT_28._field_p_121, _parent.P_121.ToString(FieldType.Currency), _parent.P_121_Validate()),
+		new(PIT_28._field_p_122, _parent.P_122.ToString(FieldType.Currency), _parent.P_122_Validate()),
+		new(PIT_28._field_p_123, _parent.P_123.ToString(FieldType.Currency), _parent.P_123_Validate()),
+		new(PIT_28._field_p_124, _parent.P_124.ToString(FieldType.Currency), _parent.P_124_Validate()),
+		new(PIT_28._field_p_125, _parent.P_125.ToString(FieldType.Currency), _parent.P_125_Validate()),
+		new(PIT_28._field_p_126, _parent.P_126.ToString(FieldType.Currency), _parent.P_126_Validate()),
+		new(PIT_28._field_p_127, _parent.P_127.ToString(FieldType.Currency), _parent.P_127_Validate()),
+		new(PIT_28._field_p_128, _parent.P_128.ToString(FieldType.Currency), _parent.P_128_Validate()),
+		new(PIT_28._field_p_129, _parent.P_129.ToString(FieldType.Currency), _parent.P_129_Validate()),
+		new(PIT_28._field_p_130, _parent.P_130.ToString(FieldType.Currency), _parent.P_130_Validate()),
+		new(PIT_28._field_p_131, _parent.P_131.ToString(FieldType.Currency), _parent.P_131_Validate()),
+		new(PIT_28._field_p_132, _parent.P_132.ToString(FieldType.Currency), _parent.P_132_Validate()),
+		new(PIT_28._field_p_133, _parent.P_133.ToString(FieldType.Currency), _parent.P_133_Validate()),
+		new(PIT_28._field_p_134, _parent.P_134.ToString(FieldType.Currency), _parent.P_134_Validate()),
+		new(PIT_28._field_p_135, _parent.P_135.ToString(FieldType.Currency), _parent.P_135_Validate()),
+		new(PIT_28._field_p_136, _parent.P_136.ToString(FieldType.Currency), _parent.P_136_Validate()),
+		new(PIT_28._field_p_137, _parent.P_137.ToString(FieldType.Currency), _parent.P_137_Validate()),
+		new(PIT_28._field_p_138, _parent.P_138.ToString(FieldType.Currency), _parent.P_138_Validate()),
+		new(PIT_28._field_p_139, _parent.P_139.ToString(FieldType.Currency), _parent.P_139_Validate()),
+		new(PIT_28._field_p_140, _parent.P_140.ToString(FieldType.Currency), _parent.P_140_Validate()),
+		new(PIT_28._field_p_141, _parent.P_141.ToString(FieldType.Currency), _parent.P_141_Validate()),
+		new(PIT_28._field_p_142, _parent.P_142.ToString(FieldType.Currency), _parent.P_142_Validate()),
+		new(PIT_28._field_p_143, _parent.P_143.ToString(FieldType.Currency), _parent.P_143_Validate())
 	};
 
 	/// <summary>
@@ -105,127 +105,127 @@ public class PIT_28_page_4 : APage
 				// The parsed value is stored before the raw text. If the NullableDecimal
 				// constructor throws on bad input, the earlier raw text is left unchanged as well,
 				// so the pair stays consistent.
-				_parent.P_119 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_119 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_119_user = value;
 				break;
 
 			case "120":
-				_parent.P_120 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_120 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_120_user = value;
 				break;
 
 			case "121":
-				_parent.P_121 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_121 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_121_user = value;
 				break;
 
 			case "122":
-				_parent.P_122 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_122 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_122_user = value;
 				break;
 
 			case "123":
-				_parent.P_123 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_123 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_123_user = value;
 				break;
 
 			case "124":
-				_parent.P_124 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_124 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_124_user = value;
 				break;
 
 			case "125":
-				_parent.P_125 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_125 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_125_user = value;
 				break;
 
 			case "126":
-				_parent.P_126 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_126 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_126_user = value;
 				break;
 
 			case "127":
-				_parent.P_127 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_127 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_127_user = value;
 				break;
 
 			case "128":
-				_parent.P_128 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_128 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_128_user = value;
 				break;
 
 			case "129":
-				_parent.P_129 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_129 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_129_user = value;
 				break;
 
 			case "130":
-				_parent.P_130 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_130 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_130_user = value;
 				break;
 
 			case "131":
-				_parent.P_131 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_131 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_131_user = value;
 				break;
 
 			case "132":
-				_parent.P_132 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_132 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_132_user = value;
 				break;
 
 			case "133":
-				_parent.P_133 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_133 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_133_user = value;
 				break;
 
 			case "134":
-				_parent.P_134 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_134 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_134_user = value;
 				break;
 
 			case "135":
-				_parent.P_135 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_135 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_135_user = value;
 				break;
 
 			case "136":
-				_parent.P_136 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_136 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_136_user = value;
 				break;
 
 			case "137":
-				_parent.P_137 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_137 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_137_user = value;
 				break;
 
 			case "138":
-				_parent.P_138 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_138 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_138_user = value;
 				break;
 
 			case "139":
-				_parent.P_139 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_139 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_139_user = value;
 				break;
 
 			case "140":
-				_parent.P_140 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_140 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_140_user = value;
 				break;
 
 			case "141":
-				_parent.P_141 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_141 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_141_user = value;
 				break;
 
 			case "142":
-				_parent.P_142 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_142 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_142_user = value;
 				break;
 
 			case "143":
-				_parent.P_143 = new NullableDecimal(FieldType.Money, value);
+				_parent.P_143 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_143_user = value;
 				break;
 
@@ -242,31 +242,31 @@ public class PIT_28_page_4 : APage
 		// result for 143.
 		return new List<FieldUpdate>(25)
 		{
-			new("119", _parent.P_119.ToString(FieldType.Money), _parent.P_119_Validate()),
-			new("120", _parent.P_120.ToString(FieldType.Money), _parent.P_120_Validate()),
-			new("121", _parent.P_121.ToString(FieldType.Money), _parent.P_121_Validate()),
-			new("122", _parent.P_122.ToString(FieldType.Money), _parent.P_122_Validate()),
-			new("123", _parent.P_123.ToString(FieldType.Money), _parent.P_123_Validate()),
-			new("124", _parent.P_124.ToString(FieldType.Money), _parent.P_124_Validate()),
-			new("125", _parent.P_125.ToString(FieldType.Money), _parent.P_125_Validate()),
-			new("126", _parent.P_126.ToString(FieldType.Money), _parent.P_126_Validate()),
-			new("127", _parent.P_127.ToString(FieldType.Money), _parent.P_127_Validate()),
-			new("128", _parent.P_128.ToString(FieldType.Money), _parent.P_128_Validate()),
-			new("129", _parent.P_129.ToString(FieldType.Money), _parent.P_129_Validate()),
-			new("130", _parent.P_130.ToString(FieldType.Money), _parent.P_130_Validate()),
-			new("131", _parent.P_131.ToString(FieldType.Money), _parent.P_131_Validate()),
-			new("132", _parent.P_132.ToString(FieldType.Money), _parent.P_132_Validate()),
-			new("133", _parent.P_133.ToString(FieldType.Money), _parent.P_133_Validate()),
-			new("134", _parent.P_134.ToString(FieldType.Money), _parent.P_134_Validate()),
-			new("135", _parent.P_135.ToString(FieldType.Money), _parent.P_135_Validate()),
-			new("136", _parent.P_136.ToString(FieldType.Money), _parent.P_136_Validate()),
-			new("137", _parent.P_137.ToString(FieldType.Money), _parent.P_137_Validate()),
-			new("138", _parent.P_138.ToString(FieldType.Money), _parent.P_138_Validate()),
-			new("139", _parent.P_139.ToString(FieldType.Money), _parent.P_139_Validate()),
-			new("140", _parent.P_140.ToString(FieldType.Money), _parent.P_140_Validate()),
-			new("141", _parent.P_141.ToString(FieldType.Money), _parent.P_141_Validate()),
-			new("142", _parent.P_142.ToString(FieldType.Money), _parent.P_142_Validate()),
-			new("143", _parent.P_143.ToString(FieldType.Money), _parent.P_143_Validate()),
+			new("119", _parent.P_119.ToString(FieldType.Currency), _parent.P_119_Validate()),
+			new("120", _parent.P_120.ToString(FieldType.Currency), _parent.P_120_Validate()),
+			new("121", _parent.P_121.ToString(FieldType.Currency), _parent.P_121_Validate()),
+			new("122", _parent.P_122.ToString(FieldType.Currency), _parent.P_122_Validate()),
+			new("123", _parent.P_123.ToString(FieldType.Currency), _parent.P_123_Validate()),
+			new("124", _parent.P_124.ToString(FieldType.Currency), _parent.P_124_Validate()),
+			new("125", _parent.P_125.ToString(FieldType.Currency), _parent.P_125_Validate()),
+			new("126", _parent.P_126.ToString(FieldType.Currency), _parent.P_126_Validate()),
+			new("127", _parent.P_127.ToString(FieldType.Currency), _parent.P_127_Validate()),
+			new("128", _parent.P_128.ToString(FieldType.Currency), _parent.P_128_Validate()),
+			new("129", _parent.P_129.ToString(FieldType.Currency), _parent.P_129_Validate()),
+			new("130", _parent.P_130.ToString(FieldType.Currency), _parent.P_130_Validate()),
+			new("131", _parent.P_131.ToString(FieldType.Currency), _parent.P_131_Validate()),
+			new("132", _parent.P_132.ToString(FieldType.Currency), _parent.P_132_Validate()),
+			new("133", _parent.P_133.ToString(FieldType.Currency), _parent.P_133_Validate()),
+			new("134", _parent.P_134.ToString(FieldType.Currency), _parent.P_134_Validate()),
+			new("135", _parent.P_135.ToString(FieldType.Currency), _parent.P_135_Validate()),
+			new("136", _parent.P_136.ToString(FieldType.Currency), _parent.P_136_Validate()),
+			new("137", _parent.P_137.ToString(FieldType.Currency), _parent.P_137_Validate()),
+			new("138", _parent.P_138.ToString(FieldType.Currency), _parent.P_138_Validate()),
+			new("139", _parent.P_139.ToString(FieldType.Currency), _parent.P_139_Validate()),
+			new("140", _parent.P_140.ToString(FieldType.Currency), _parent.P_140_Validate()),
+			new("141", _parent.P_141.ToString(FieldType.Currency), _parent.P_141_Validate()),
+			new("142", _parent.P_142.ToString(FieldType.Currency), _parent.P_142_Validate()),
+			new("143", _parent.P_143.ToString(FieldType.Currency), _parent.P_143_Validate()),
 		};
 	}
 	

@@ -52,16 +52,16 @@ public class PIT_28_page_7 : APage
             new FieldDefinition(PIT_28._field_p_193, _parent.P_193.ToString(FieldType.Currency), _parent.P_193_Validate()),
             new FieldDefinition(PIT_28._field_p_194, _parent.P_194.ToString(FieldType.Currency), _parent.P_194_Validate()),
             new FieldDefinition(PIT_28._field_p_195, _parent.P_195.ToString(FieldType.Currency), _parent.P_195_Validate()),
-            new FieldDefinition(PIT_28._field_p_196, _parent.P_196.ToString(FieldType.CurrencyNoPennies), _parent.P_196_Validate()),
-            new FieldDefinition(PIT_28._field_p_197, _parent.P_197.ToString(FieldType.CurrencyNoPennies), _parent.P_197_Validate()),
-            new FieldDefinition(PIT_28._field_p_198, _parent.P_198.ToString(FieldType.CurrencyNoPennies), _parent.P_198_Validate()),
-            new FieldDefinition(PIT_28._field_p_199, _parent.P_199.ToString(FieldType.CurrencyNoPennies), _parent.P_199_Validate()),
-            new FieldDefinition(PIT_28._field_p_200, _parent.P_200.ToString(FieldType.CurrencyNoPennies), _parent.P_200_Validate()),
-            new FieldDefinition(PIT_28._field_p_201, _parent.P_201.ToString(FieldType.CurrencyNoPennies), _parent.P_201_Validate()),
-            new FieldDefinition(PIT_28._field_p_202, _parent.P_202.ToString(FieldType.CurrencyNoPennies), _parent.P_202_Validate()),
-            new FieldDefinition(PIT_28._field_p_203, _parent.P_203.ToString(FieldType.CurrencyNoPennies), _parent.P_203_Validate()),
-            new FieldDefinition(PIT_28._field_p_204, _parent.P_204.ToString(FieldType.CurrencyNoPennies), _parent.P_204_Validate()),
-            new FieldDefinition(PIT_28._field_p_205, _parent.P_205.ToString(FieldType.CurrencyNoPennies), _parent.P_205_Validate()),
+            new FieldDefinition(PIT_28._field_p_196, _parent.P_196.ToString(FieldType.Integer), _parent.P_196_Validate()),
+            new FieldDefinition(PIT_28._field_p_197, _parent.P_197.ToString(FieldType.Integer), _parent.P_197_Validate()),
+            new FieldDefinition(PIT_28._field_p_198, _parent.P_198.ToString(FieldType.Integer), _parent.P_198_Validate()),
+            new FieldDefinition(PIT_28._field_p_199, _parent.P_199.ToString(FieldType.Integer), _parent.P_199_Validate()),
+            new FieldDefinition(PIT_28._field_p_200, _parent.P_200.ToString(FieldType.Integer), _parent.P_200_Validate()),
+            new FieldDefinition(PIT_28._field_p_201, _parent.P_201.ToString(FieldType.Integer), _parent.P_201_Validate()),
+            new FieldDefinition(PIT_28._field_p_202, _parent.P_202.ToString(FieldType.Integer), _parent.P_202_Validate()),
+            new FieldDefinition(PIT_28._field_p_203, _parent.P_203.ToString(FieldType.Integer), _parent.P_203_Validate()),
+            new FieldDefinition(PIT_28._field_p_204, _parent.P_204.ToString(FieldType.Integer), _parent.P_204_Validate()),
+            new FieldDefinition(PIT_28._field_p_205, _parent.P_205.ToString(FieldType.Integer), _parent.P_205_Validate()),
         ];
     }
 
@@ -168,43 +168,43 @@ public class PIT_28_page_7 : APage
             // formatted in GetPage and in the update list. Changing the type in only one of those
             // places makes the parsed value and the shown value disagree.
             case PIT_28._field_p_196:
-                _parent.P_196 = new NullableDecimal(FieldType.CurrencyNoPennies, value);
+                _parent.P_196 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_196_user = value;
                 break;
             case PIT_28._field_p_197:
-                _parent.P_197 = new NullableDecimal(FieldType.CurrencyNoPennies, value);
+                _parent.P_197 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_197_user = value;
                 break;
             case PIT_28._field_p_198:
-                _parent.P_198 = new NullableDecimal(FieldType.CurrencyNoPennies, value);
+                _parent.P_198 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_198_user = value;
                 break;
             case PIT_28._field_p_199:
-                _parent.P_199 = new NullableDecimal(FieldType.CurrencyNoPennies, value);
+                _parent.P_199 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_199_user = value;
                 break;
             case PIT_28._field_p_200:
-                _parent.P_200 = new NullableDecimal(FieldType.CurrencyNoPennies, value);
+                _parent.P_200 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_200_user = value;
                 break;
             case PIT_28._field_p_201:
-                _parent.P_201 = new NullableDecimal(FieldType.CurrencyNoPennies, value);
+                _parent.P_201 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_201_user = value;
                 break;
             case PIT_28._field_p_202:
-                _parent.P_202 = new NullableDecimal(FieldType.CurrencyNoPennies, value);
+                _parent.P_202 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_202_user = value;
                 break;
             case PIT_28._field_p_203:
-                _parent.P_203 = new NullableDecimal(FieldType.CurrencyNoPennies, value);
+                _parent.P_203 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_203_user = value;
                 break;
             case PIT_28._field_p_204:
-                _parent.P_204 = new NullableDecimal(FieldType.CurrencyNoPennies, value);
+                _parent.P_204 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_204_user = value;
                 break;
             case PIT_28._field_p_205:
-                _parent.P_205 = new NullableDecimal(FieldType.CurrencyNoPennies, value);
+                _parent.P_205 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_205_user = value;
                 break;
             // An unknown name throws before the cache is cleared, so nothing on the form changes.
@@ -230,16 +230,16 @@ public class PIT_28_page_7 : APage
             new FieldUpdate(PIT_28._field_p_193, _parent.P_193.ToString(FieldType.Currency), _parent.P_193_Validate()),
             new FieldUpdate(PIT_28._field_p_194, _parent.P_194.ToString(FieldType.Currency), _parent.P_194_Validate()),
             new FieldUpdate(PIT_28._field_p_195, _parent.P_195.ToString(FieldType.Currency), _parent.P_195_Validate()),
-            new FieldUpdate(PIT_28._field_p_196, _parent.P_196.ToString(FieldType.CurrencyNoPennies), _parent.P_196_Validate()),
-            new FieldUpdate(PIT_28._field_p_197, _parent.P_197.ToString(FieldType.CurrencyNoPennies), _parent.P_197_Validate()),
-            new FieldUpdate(PIT_28._field_p_198, _parent.P_198.ToString(FieldType.CurrencyNoPennies), _parent.P_198_Validate()),
-            new FieldUpdate(PIT_28._field_p_199, _parent.P_199.ToString(FieldType.CurrencyNoPennies), _parent.P_199_Validate()),
-            new FieldUpdate(PIT_28._field_p_200, _parent.P_200.ToString(FieldType.CurrencyNoPennies), _parent.P_200_Validate()),
-            new FieldUpdate(PIT_28._field_p_201, _parent.P_201.ToString(FieldType.CurrencyNoPennies), _parent.P_201_Validate()),
-            new FieldUpdate(PIT_28._field_p_202, _parent.P_202.ToString(FieldType.CurrencyNoPennies), _parent.P_202_Validate()),
-            new FieldUpdate(PIT_28._field_p_203, _parent.P_203.ToString(FieldType.CurrencyNoPennies), _parent.P_203_Validate()),
-            new FieldUpdate(PIT_28._field_p_204, _parent.P_204.ToString(FieldType.CurrencyNoPennies), _parent.P_204_Validate()),
-            new FieldUpdate(PIT_28._field_p_205, _parent.P_205.ToString(FieldType.CurrencyNoPennies), _parent.P_205_Validate()),
+            new FieldUpdate(PIT_28._field_p_196, _parent.P_196.ToString(FieldType.Integer), _parent.P_196_Validate()),
+            new FieldUpdate(PIT_28._field_p_197, _parent.P_197.ToString(FieldType.Integer), _parent.P_197_Validate()),
+            new FieldUpdate(PIT_28._field_p_198, _parent.P_198.ToString(FieldType.Integer), _parent.P_198_Validate()),
+            new FieldUpdate(PIT_28._field_p_199, _parent.P_199.ToString(FieldType.Integer), _parent.P_199_Validate()),
+            new FieldUpdate(PIT_28._field_p_200, _parent.P_200.ToString(FieldType.Integer), _parent.P_200_Validate()),
+            new FieldUpdate(PIT_28._field_p_201, _parent.P_201.ToString(FieldType.Integer), _parent.P_201_Validate()),
+            new FieldUpdate(PIT_28._field_p_202, _parent.P_202.ToString(FieldType.Integer), _parent.P_202_Validate()),
+            new FieldUpdate(PIT_28._field_p_203, _parent.P_203.ToString(FieldType.Integer), _parent.P_203_Validate()),
+            new FieldUpdate(PIT_28._field_p_204, _parent.P_204.ToString(FieldType.Integer), _parent.P_204_Validate()),
+            new FieldUpdate(PIT_28._field_p_205, _parent.P_205.ToString(FieldType.Integer), _parent.P_205_Validate()),
         ];
     }
 

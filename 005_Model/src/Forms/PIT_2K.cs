@@ -188,28 +188,28 @@ namespace Model.Forms
 		/// </summary>
 		static PIT_2K()
 		{
-			_field_p_1 = new FieldDisplay("1", FieldType.Alfanumeric).Position(36, 64, 364, 21).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-			_field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.Text).Position(49, 54, 130, 10).SetSubWizardField(true);
-			_field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.Text).Position(184, 54, 65, 10).SetSubWizardField(true);
-			_field_p_2 = new FieldDisplay("2", FieldType.Alfanumeric).Position(399, 64, 364, 21).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-			_field_p_2_s_NIP = new FieldDisplay("2_s:NIP", FieldType.Text).Position(411, 54, 131, 10).SetSubWizardField(true);
-			_field_p_2_s_Pesel = new FieldDisplay("2_s:Pesel", FieldType.Text).Position(548, 54, 65, 10).SetSubWizardField(true);
-			_field_p_3 = new FieldDisplay("3", FieldType.Alfanumeric).Position(65, 270, 232, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
-			_field_p_4 = new FieldDisplay("4", FieldType.Alfanumeric).Position(299, 270, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
+			_field_p_1 = new FieldDisplay("1", FieldType.GenericText).Position(36, 64, 364, 21).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+			_field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.GenericText).Position(49, 54, 130, 10).SetSubWizardField(true);
+			_field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.GenericText).Position(184, 54, 65, 10).SetSubWizardField(true);
+			_field_p_2 = new FieldDisplay("2", FieldType.GenericText).Position(399, 64, 364, 21).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+			_field_p_2_s_NIP = new FieldDisplay("2_s:NIP", FieldType.GenericText).Position(411, 54, 131, 10).SetSubWizardField(true);
+			_field_p_2_s_Pesel = new FieldDisplay("2_s:Pesel", FieldType.GenericText).Position(548, 54, 65, 10).SetSubWizardField(true);
+			_field_p_3 = new FieldDisplay("3", FieldType.GenericText).Position(65, 270, 232, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
+			_field_p_4 = new FieldDisplay("4", FieldType.GenericText).Position(299, 270, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
 			_field_p_5 = new FieldDisplay("5", FieldType.Date_dd_mm_yyyy).Position(531, 270, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
-			_field_p_6 = new FieldDisplay("6", FieldType.Alfanumeric).Position(65, 335, 232, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
-			_field_p_7 = new FieldDisplay("7", FieldType.Alfanumeric).Position(299, 335, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
+			_field_p_6 = new FieldDisplay("6", FieldType.GenericText).Position(65, 335, 232, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
+			_field_p_7 = new FieldDisplay("7", FieldType.GenericText).Position(299, 335, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
 			_field_p_8 = new FieldDisplay("8", FieldType.Date_dd_mm_yyyy).Position(531, 335, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
 			_field_p_9_1 = new FieldDisplay("9_1", FieldType.Checkbox).Position(83, 419, 11, 11).SetSubWizardField(true);
 			_field_p_9_2 = new FieldDisplay("9_2", FieldType.Checkbox).Position(83, 445, 11, 11).SetSubWizardField(true);
 			_field_p_9_3 = new FieldDisplay("9_3", FieldType.Checkbox).Position(83, 483, 11, 11).SetSubWizardField(true);
 			_field_p_9_4 = new FieldDisplay("9_4", FieldType.Checkbox).Position(83, 524, 11, 11).SetSubWizardField(true);
-			_field_p_10 = new FieldDisplay("10", FieldType.Zl48).Position(561, 560, 201, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Auto).SetSubWizardField(true);
-			_field_p_11 = new FieldDisplay("11", FieldType.Zl48).Position(561, 594, 201, 34).Alignment(VerticalAlignment.Center, HorizontalAlignment.Auto).SetSubWizardField(true);
-			_field_p_12 = new FieldDisplay("12", FieldType.RokKalendarzowy).Position(66, 629, 347, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
-			_field_p_13 = new FieldDisplay("13", FieldType.RokKalendarzowy).Position(415, 629, 347, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
-			_field_p_14 = new FieldDisplay("14", FieldType.RokKalendarzowy).Position(66, 664, 347, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
-			_field_p_15 = new FieldDisplay("15", FieldType.Zl48).Position(415, 664, 347, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Auto).SetSubWizardField(true);
+			_field_p_10 = new FieldDisplay("10", FieldType.Currency).Position(561, 560, 201, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
+			_field_p_11 = new FieldDisplay("11", FieldType.Currency).Position(561, 594, 201, 34).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
+			_field_p_12 = new FieldDisplay("12", FieldType.Date_yyyy).Position(66, 629, 347, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
+			_field_p_13 = new FieldDisplay("13", FieldType.Date_yyyy).Position(415, 629, 347, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
+			_field_p_14 = new FieldDisplay("14", FieldType.Date_yyyy).Position(66, 664, 347, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
+			_field_p_15 = new FieldDisplay("15", FieldType.Currency).Position(415, 664, 347, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
 
 			ApplyXsdConstraints();
 		}
@@ -283,7 +283,7 @@ namespace Model.Forms
 		/// ClearCache runs, so a change on the parent is not seen before that.
 		/// </summary>
 		public override NullableDecimal P_9 =>
-			_internalCache.ContainsKey(0) ? _internalCache[0] : _internalCache[0] = new NullableDecimal(FieldType.Number, IIF(ParentAs<PIT_36_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_1 || ParentAs<PIT_37_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_1 || ParentAs<PIT_28_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_1, 1m, IIF(ParentAs<PIT_36_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_2 || ParentAs<PIT_37_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_2 || ParentAs<PIT_28_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_2, 2m, IIF(ParentAs<PIT_36_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_3 || ParentAs<PIT_37_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_3 || ParentAs<PIT_28_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_3, 3m, IIF(ParentAs<PIT_36_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_4 || ParentAs<PIT_37_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_4 || ParentAs<PIT_28_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_4, 4m, 0m)))));
+			_internalCache.ContainsKey(0) ? _internalCache[0] : _internalCache[0] = new NullableDecimal(FieldType.GenericNumber, IIF(ParentAs<PIT_36_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_1 || ParentAs<PIT_37_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_1 || ParentAs<PIT_28_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_1, 1m, IIF(ParentAs<PIT_36_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_2 || ParentAs<PIT_37_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_2 || ParentAs<PIT_28_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_2, 2m, IIF(ParentAs<PIT_36_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_3 || ParentAs<PIT_37_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_3 || ParentAs<PIT_28_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_3, 3m, IIF(ParentAs<PIT_36_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_4 || ParentAs<PIT_37_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_4 || ParentAs<PIT_28_dummy, PIT_D.P_10_RodzajInwestycji_radio>(p => p._PIT_D.P_10_RodzajInwestycji) == PIT_D.P_10_RodzajInwestycji_radio.Option_4, 4m, 0m)))));
 
 		public override bool P_9_1 =>
 			P_9 == 1;
@@ -302,10 +302,10 @@ namespace Model.Forms
 		/// carries a value. The result is cached under key 1 until ClearCache.
 		/// </summary>
 		public override NullableDecimal P_10 =>
-			_internalCache.ContainsKey(1) ? _internalCache[1] : _internalCache[1] = new NullableDecimal(FieldType.Zl48, ParentAs<PIT_36_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaInwestycji) + ParentAs<PIT_37_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaInwestycji) + ParentAs<PIT_28_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaInwestycji));
+			_internalCache.ContainsKey(1) ? _internalCache[1] : _internalCache[1] = new NullableDecimal(FieldType.Currency, ParentAs<PIT_36_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaInwestycji) + ParentAs<PIT_37_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaInwestycji) + ParentAs<PIT_28_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaInwestycji));
 
 		public override NullableDecimal P_11 =>
-			_internalCache.ContainsKey(2) ? _internalCache[2] : _internalCache[2] = new NullableDecimal(FieldType.Zl48, ParentAs<PIT_36_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaFaktur) + ParentAs<PIT_37_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaFaktur) + ParentAs<PIT_28_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaFaktur));
+			_internalCache.ContainsKey(2) ? _internalCache[2] : _internalCache[2] = new NullableDecimal(FieldType.Currency, ParentAs<PIT_36_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaFaktur) + ParentAs<PIT_37_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaFaktur) + ParentAs<PIT_28_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaFaktur));
 
 		/// <summary>
 		/// Here PIT_28 is tested first and PIT_37 is the fallback. P_13 and P_14 follow the same
@@ -325,7 +325,7 @@ namespace Model.Forms
 		/// sum differs from P_10 and P_11.
 		/// </summary>
 		public override NullableDecimal P_15 =>
-			_internalCache.ContainsKey(3) ? _internalCache[3] : _internalCache[3] = new NullableDecimal(FieldType.Zl48, ParentAs<PIT_28_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaKredytu) + ParentAs<PIT_36_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaKredytu) + ParentAs<PIT_37_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaKredytu));
+			_internalCache.ContainsKey(3) ? _internalCache[3] : _internalCache[3] = new NullableDecimal(FieldType.Currency, ParentAs<PIT_28_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaKredytu) + ParentAs<PIT_36_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaKredytu) + ParentAs<PIT_37_dummy, NullableDecimal>(p => p._PIT_D.P_10_KwotaKredytu));
 
 		/// <summary>
 		/// Only an empty element is written, because every value is derived from the parent return.

@@ -43,12 +43,12 @@ namespace Model.Forms
                 new(PIT_2K._field_p_9_2, _parent.P_9_2.ToString()),
                 new(PIT_2K._field_p_9_3, _parent.P_9_3.ToString()),
                 new(PIT_2K._field_p_9_4, _parent.P_9_4.ToString()),
-                new(PIT_2K._field_p_10, _parent.P_10.ToString(FieldType.Money), _parent.P_10_Validate()),
-                new(PIT_2K._field_p_11, _parent.P_11.ToString(FieldType.Money), _parent.P_11_Validate()),
-                new(PIT_2K._field_p_12, _parent.P_12.ToString(FieldType.Year), _parent.P_12_Validate()),
-                new(PIT_2K._field_p_13, _parent.P_13.ToString(FieldType.Year), _parent.P_13_Validate()),
-                new(PIT_2K._field_p_14, _parent.P_14.ToString(FieldType.Year)),
-                new(PIT_2K._field_p_15, _parent.P_15.ToString(FieldType.Money), _parent.P_15_Validate())
+                new(PIT_2K._field_p_10, _parent.P_10.ToString(FieldType.Currency), _parent.P_10_Validate()),
+                new(PIT_2K._field_p_11, _parent.P_11.ToString(FieldType.Currency), _parent.P_11_Validate()),
+                new(PIT_2K._field_p_12, _parent.P_12.ToString(FieldType.Date_yyyy), _parent.P_12_Validate()),
+                new(PIT_2K._field_p_13, _parent.P_13.ToString(FieldType.Date_yyyy), _parent.P_13_Validate()),
+                new(PIT_2K._field_p_14, _parent.P_14.ToString(FieldType.Date_yyyy)),
+                new(PIT_2K._field_p_15, _parent.P_15.ToString(FieldType.Currency), _parent.P_15_Validate())
             ];
         }
 

@@ -22,7 +22,7 @@ namespace Model.Forms {
                     return this._p_422;
 
                 // jeżeli nie wpisano danych ręcznie - wyliczyc sumę
-                var _ret = new NullableDecimal(FieldType.Numeric, (this.P_422_zGroszami + this.P_422_Calkowity));
+                var _ret = new NullableDecimal(FieldType.GenericNumber, (this.P_422_zGroszami + this.P_422_Calkowity));
                 // Only the computed sum is cached. An entered value is returned straight from the
                 // backing field on every call and is never stored here.
                 _internalCache[(int)PIT_36Enums.Fields.P_422] = _ret;
@@ -80,7 +80,7 @@ namespace Model.Forms {
                     return this._p_423;
 
                 // jeżeli nie wpisano danych ręcznie - wyliczyc sumę
-                var _ret = new NullableDecimal(FieldType.Numeric, (this.P_423_zGroszami + this.P_423_Calkowity));
+                var _ret = new NullableDecimal(FieldType.GenericNumber, (this.P_423_zGroszami + this.P_423_Calkowity));
                 // Cached under P_423's own key, so P_427 reuses this sum until the entry is
                 // dropped.
                 _internalCache[(int)PIT_36Enums.Fields.P_423] = _ret;
@@ -135,7 +135,7 @@ namespace Model.Forms {
                     return this._p_424;
 
                 // jeżeli nie wpisano danych ręcznie - wyliczyc sumę
-                var _ret = new NullableDecimal(FieldType.Numeric, (this.P_424_zGroszami + this.P_424_Calkowity));
+                var _ret = new NullableDecimal(FieldType.GenericNumber, (this.P_424_zGroszami + this.P_424_Calkowity));
                 // P_428 reads the cached sum through this property.
                 _internalCache[(int)PIT_36Enums.Fields.P_424] = _ret;
 
@@ -217,7 +217,7 @@ namespace Model.Forms {
                     return this._p_427;
 
                 // jeżeli nie wpisano danych ręcznie - wyliczyc sumę
-                var _ret = new NullableDecimal(FieldType.Numeric, APit.IIF(P_427_CzyZGroszami, APit.MAX(P_423 - P_425, 0), APit.ROUND(APit.MAX(P_423 - P_425, 0), 0)));
+                var _ret = new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_427_CzyZGroszami, APit.MAX(P_423 - P_425, 0), APit.ROUND(APit.MAX(P_423 - P_425, 0), 0)));
                 // P_433 and P_435 both add this cached value, so they need it cleared together
                 // with them after P_423 or P_425 change.
                 _internalCache[(int)PIT_36Enums.Fields.P_427] = _ret;
@@ -257,7 +257,7 @@ namespace Model.Forms {
                     return this._p_428;
 
                 // jeżeli nie wpisano danych ręcznie - wyliczyc sumę
-                var _ret = new NullableDecimal(FieldType.Numeric, APit.IIF(P_427_CzyZGroszami, APit.MAX(P_424 - P_426, 0), APit.ROUND(APit.MAX(P_424 - P_426, 0), 0)));
+                var _ret = new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_427_CzyZGroszami, APit.MAX(P_424 - P_426, 0), APit.ROUND(APit.MAX(P_424 - P_426, 0), 0)));
                 // P_433 and P_435 add this cached value.
                 _internalCache[(int)PIT_36Enums.Fields.P_428] = _ret;
 
@@ -334,7 +334,7 @@ namespace Model.Forms {
                     return this._p_433;
 
                 // jeżeli nie wpisano danych ręcznie - wyliczyc sumę
-                var _ret = new NullableDecimal(FieldType.Numeric, APit.MAX(P_306 + (P_420 + P_421 + P_422 + P_427 + P_428 + P_429 + P_430 + P_431 + P_432) - P_419, (decimal?)null));
+                var _ret = new NullableDecimal(FieldType.GenericNumber, APit.MAX(P_306 + (P_420 + P_421 + P_422 + P_427 + P_428 + P_429 + P_430 + P_431 + P_432) - P_419, (decimal?)null));
                 // P_434 and P_436 read this cached value.
                 _internalCache[(int)PIT_36Enums.Fields.P_433] = _ret;
 
@@ -370,7 +370,7 @@ namespace Model.Forms {
                     return this._p_434;
 
                 // jeżeli nie wpisano danych ręcznie - wyliczyc sumę
-                var _ret = new NullableDecimal(FieldType.Numeric, APit.MAX(P_433 - P_418, 0));
+                var _ret = new NullableDecimal(FieldType.GenericNumber, APit.MAX(P_433 - P_418, 0));
                 // Doplata reads through this property and gets the same cached value.
                 _internalCache[(int)PIT_36Enums.Fields.P_434] = _ret;
 
@@ -397,7 +397,7 @@ namespace Model.Forms {
                     return this._p_435;
 
                 // jeżeli nie wpisano danych ręcznie - wyliczyc sumę
-                var _ret = new NullableDecimal(FieldType.Numeric, APit.MAX((decimal?)null, P_419 - (P_306 + P_420 + P_421 + P_422 + P_427 + P_428 + P_429 + P_430 + P_431 + P_432)));
+                var _ret = new NullableDecimal(FieldType.GenericNumber, APit.MAX((decimal?)null, P_419 - (P_306 + P_420 + P_421 + P_422 + P_427 + P_428 + P_429 + P_430 + P_431 + P_432)));
                 // P_436 adds this cached value.
                 _internalCache[(int)PIT_36Enums.Fields.P_435] = _ret;
 
@@ -433,7 +433,7 @@ namespace Model.Forms {
                     return this._p_436;
 
                 // jeżeli nie wpisano danych ręcznie - wyliczyc sumę
-                var _ret = new NullableDecimal(FieldType.Numeric, APit.MAX(P_418 + P_435 - P_433, 0));
+                var _ret = new NullableDecimal(FieldType.GenericNumber, APit.MAX(P_418 + P_435 - P_433, 0));
                 // Zwrot reads this cached value.
                 _internalCache[(int)PIT_36Enums.Fields.P_436] = _ret;
 
@@ -1379,7 +1379,7 @@ namespace Model.Forms {
                 // with null. Example: P_306 of 10 000 gives 150. The second term adds 0 only when
                 // taxpayer or spouse income is non-empty. P_510, P_512 and P_513 are all blanked
                 // whenever this result is empty.
-                var _ret = new NullableDecimal(FieldType.Numeric, APit.MAX(null, APit.FLOOR(P_306 * 0.015m, 1)) + APit.IIF(!APit.EMPTY(MelsarelPrzychod) || !APit.EMPTY(MalzonekPrzychod), 0, null));
+                var _ret = new NullableDecimal(FieldType.GenericNumber, APit.MAX(null, APit.FLOOR(P_306 * 0.015m, 1)) + APit.IIF(!APit.EMPTY(MelsarelPrzychod) || !APit.EMPTY(MalzonekPrzychod), 0, null));
                 // Cached with no setter for this field, so only clearing the cache entry brings a
                 // change of P_306 or income into effect.
                 _internalCache[(int)PIT_36Enums.Fields.P_511] = _ret;

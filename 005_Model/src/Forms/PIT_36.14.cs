@@ -21,7 +21,7 @@ namespace Model.Forms {
 					// Cached under key 341 on first read; the value is the count of attached ZG
 					// schedules, with MAX against null so the field stays set even when no
 					// schedule is attached.
-					return _internalCache[341] = new NullableDecimal(FieldType.Amount, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_ZG_dummy>(_PIT_ZG)));
+					return _internalCache[341] = new NullableDecimal(FieldType.Currency, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_ZG_dummy>(_PIT_ZG)));
 				}
 			}
 		}
@@ -34,7 +34,7 @@ namespace Model.Forms {
 				} else {
 					// Sums P_ILE_M over all ZG schedules; cached under key 342, so later changes
 					// to the schedules are not reflected until the cache entry is removed.
-					return _internalCache[342] = new NullableDecimal(FieldType.Amount, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_ILE_M));
+					return _internalCache[342] = new NullableDecimal(FieldType.Currency, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_ILE_M));
 				}
 			}
 		}
@@ -45,7 +45,7 @@ namespace Model.Forms {
 				if(_internalCache.ContainsKey(343)) {
 					return _internalCache[343];
 				} else {
-					return _internalCache[343] = new NullableDecimal(FieldType.Amount, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_ILE_P));
+					return _internalCache[343] = new NullableDecimal(FieldType.Currency, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_ILE_P));
 				}
 			}
 		}
@@ -58,7 +58,7 @@ namespace Model.Forms {
 				} else {
 					// Same pattern as P_526 but counting Z schedules; cache key 344 must stay
 					// distinct from every other field's key in this class.
-					return _internalCache[344] = new NullableDecimal(FieldType.Amount, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_Z_dummy>(_PIT_Z)));
+					return _internalCache[344] = new NullableDecimal(FieldType.Currency, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_Z_dummy>(_PIT_Z)));
 				}
 			}
 		}
@@ -69,7 +69,7 @@ namespace Model.Forms {
 				if(_internalCache.ContainsKey(345)) {
 					return _internalCache[345];
 				} else {
-					return _internalCache[345] = new NullableDecimal(FieldType.Amount, APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_ILE_M));
+					return _internalCache[345] = new NullableDecimal(FieldType.Currency, APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_ILE_M));
 				}
 			}
 		}
@@ -80,7 +80,7 @@ namespace Model.Forms {
 				if(_internalCache.ContainsKey(346)) {
 					return _internalCache[346];
 				} else {
-					return _internalCache[346] = new NullableDecimal(FieldType.Amount, APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_ILE_P));
+					return _internalCache[346] = new NullableDecimal(FieldType.Currency, APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_ILE_P));
 				}
 			}
 		}
@@ -103,7 +103,7 @@ namespace Model.Forms {
 				} else {
 					// Counts how many spouses have a non-zero WOT total: 0, 1 or 2. For example,
 					// P_529_WOTp of 3 and P_529_WOTm of 0 give 1.
-					return _internalCache[347] = new NullableDecimal(FieldType.Amount, APit.IIF(
+					return _internalCache[347] = new NullableDecimal(FieldType.Currency, APit.IIF(
 						this.P_529_WOTp > 0,
 						1
 					) + APit.IIF(
@@ -122,7 +122,7 @@ namespace Model.Forms {
 				} else {
 					// Sums P_ILE_M of the WOT schedules, even though the comment above names the
 					// wife; P_529_WOTp below sums P_ILE_P.
-					return _internalCache[348] = new NullableDecimal(FieldType.Amount, APit.SUMA<PIT_WOT_dummy>(this._PIT_WOT, (_PIT_WOT) => _PIT_WOT.P_ILE_M));
+					return _internalCache[348] = new NullableDecimal(FieldType.Currency, APit.SUMA<PIT_WOT_dummy>(this._PIT_WOT, (_PIT_WOT) => _PIT_WOT.P_ILE_M));
 				}
 			}
 		}
@@ -133,7 +133,7 @@ namespace Model.Forms {
 				if(_internalCache.ContainsKey(349)) {
 					return _internalCache[349];
 				} else {
-					return _internalCache[349] = new NullableDecimal(FieldType.Amount, APit.SUMA<PIT_WOT_dummy>(this._PIT_WOT, (_PIT_WOT) => _PIT_WOT.P_ILE_P));
+					return _internalCache[349] = new NullableDecimal(FieldType.Currency, APit.SUMA<PIT_WOT_dummy>(this._PIT_WOT, (_PIT_WOT) => _PIT_WOT.P_ILE_P));
 				}
 			}
 		}
@@ -144,7 +144,7 @@ namespace Model.Forms {
 				if(_internalCache.ContainsKey(350)) {
 					return _internalCache[350];
 				} else {
-					return _internalCache[350] = new NullableDecimal(FieldType.Amount, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_WOT_dummy>(_PIT_WOT)));
+					return _internalCache[350] = new NullableDecimal(FieldType.Currency, APit.MAX((NullableDecimal?)null, APit.ILE<PIT_WOT_dummy>(_PIT_WOT)));
 				}
 			}
 		}
@@ -187,7 +187,7 @@ namespace Model.Forms {
 				} else {
 					// Maps the two flags to a single number: 1 when P_533_1 holds, else 2 when
 					// P_533_2 holds, else null. When both are true the result is 1.
-					return _internalCache[351] = new NullableDecimal(FieldType.Amount, APit.IIF(
+					return _internalCache[351] = new NullableDecimal(FieldType.Currency, APit.IIF(
 						this.P_533_1,
 						1,
 						APit.IIF(
@@ -255,7 +255,7 @@ namespace Model.Forms {
 				} else {
 					// Picks the first true option among P_534_1, P_534_2 and P_534_3 and yields 1,
 					// 2 or 3; null when none is set.
-					return _internalCache[352] = new NullableDecimal(FieldType.Amount, APit.IIF(
+					return _internalCache[352] = new NullableDecimal(FieldType.Currency, APit.IIF(
 						this.P_534_1,
 						1,
 						APit.IIF(

@@ -17,7 +17,7 @@ public partial class PIT_36 : PIT_36_dummy
 
 	/// <summary>
 	/// Spouse counterpart of _field_p_59_Help; keep the two texts in step. The amount uses the
-	/// parameterless ToString(), not ToString(FieldType.Float) as in the p_67 to p_76 texts. If the
+	/// parameterless ToString(), not ToString(FieldType.GenericNumber) as in the p_67 to p_76 texts. If the
 	/// two overloads format differently, the same limit will look different across these help
 	/// texts.
 	/// </summary>
@@ -70,79 +70,79 @@ public partial class PIT_36 : PIT_36_dummy
 
 	/// <summary>
 	/// The fields p_67 to p_76 all share this same sentence. Each one formats the shared limit with
-	/// ToString(FieldType.Float) after adding it to a NullableDecimal zero. Editing the wording
+	/// ToString(FieldType.GenericNumber) after adding it to a NullableDecimal zero. Editing the wording
 	/// means editing all ten properties.
 	/// </summary>
 	internal string _field_p_67_Help =>
 		"Suma przychodów zwolnionych od podatku z umowy o pracę, z umowy zlecenia, z tytułu praktyk absolwenckich, staży uczniowskich, zasiłków macierzyńskich oraz pozarolniczej działalności gospodarczej, nie może przekroczyć ustawowego limitu " +
-		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.Float) + " zł.";
+		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.GenericNumber) + " zł.";
 
 	/// <summary>
 	/// Same text and formatting as _field_p_67_Help.
 	/// </summary>
 	internal string _field_p_68_Help =>
 		"Suma przychodów zwolnionych od podatku z umowy o pracę, z umowy zlecenia, z tytułu praktyk absolwenckich, staży uczniowskich, zasiłków macierzyńskich oraz pozarolniczej działalności gospodarczej, nie może przekroczyć ustawowego limitu " +
-		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.Float) + " zł.";
+		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.GenericNumber) + " zł.";
 
 	/// <summary>
 	/// Same text and formatting as _field_p_67_Help.
 	/// </summary>
 	internal string _field_p_69_Help =>
 		"Suma przychodów zwolnionych od podatku z umowy o pracę, z umowy zlecenia, z tytułu praktyk absolwenckich, staży uczniowskich, zasiłków macierzyńskich oraz pozarolniczej działalności gospodarczej, nie może przekroczyć ustawowego limitu " +
-		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.Float) + " zł.";
+		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.GenericNumber) + " zł.";
 
 	/// <summary>
 	/// Same text and formatting as _field_p_67_Help.
 	/// </summary>
 	internal string _field_p_70_Help =>
 		"Suma przychodów zwolnionych od podatku z umowy o pracę, z umowy zlecenia, z tytułu praktyk absolwenckich, staży uczniowskich, zasiłków macierzyńskich oraz pozarolniczej działalności gospodarczej, nie może przekroczyć ustawowego limitu " +
-		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.Float) + " zł.";
+		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.GenericNumber) + " zł.";
 
 	/// <summary>
 	/// Same text and formatting as _field_p_67_Help.
 	/// </summary>
 	internal string _field_p_71_Help =>
 		"Suma przychodów zwolnionych od podatku z umowy o pracę, z umowy zlecenia, z tytułu praktyk absolwenckich, staży uczniowskich, zasiłków macierzyńskich oraz pozarolniczej działalności gospodarczej, nie może przekroczyć ustawowego limitu " +
-		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.Float) + " zł.";
+		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.GenericNumber) + " zł.";
 
 	/// <summary>
 	/// Same text and formatting as _field_p_67_Help.
 	/// </summary>
 	internal string _field_p_72_Help =>
 		"Suma przychodów zwolnionych od podatku z umowy o pracę, z umowy zlecenia, z tytułu praktyk absolwenckich, staży uczniowskich, zasiłków macierzyńskich oraz pozarolniczej działalności gospodarczej, nie może przekroczyć ustawowego limitu " +
-		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.Float) + " zł.";
+		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.GenericNumber) + " zł.";
 
 	/// <summary>
 	/// Same text and formatting as _field_p_67_Help.
 	/// </summary>
 	internal string _field_p_73_Help =>
 		"Suma przychodów zwolnionych od podatku z umowy o pracę, z umowy zlecenia, z tytułu praktyk absolwenckich, staży uczniowskich, zasiłków macierzyńskich oraz pozarolniczej działalności gospodarczej, nie może przekroczyć ustawowego limitu " +
-		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.Float) + " zł.";
+		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.GenericNumber) + " zł.";
 
 	/// <summary>
 	/// Same text and formatting as _field_p_67_Help.
 	/// </summary>
 	internal string _field_p_74_Help =>
 		"Suma przychodów zwolnionych od podatku z umowy o pracę, z umowy zlecenia, z tytułu praktyk absolwenckich, staży uczniowskich, zasiłków macierzyńskich oraz pozarolniczej działalności gospodarczej, nie może przekroczyć ustawowego limitu " +
-		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.Float) + " zł.";
+		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.GenericNumber) + " zł.";
 
 	/// <summary>
 	/// Same text and formatting as _field_p_67_Help.
 	/// </summary>
 	internal string _field_p_75_Help =>
 		"Suma przychodów zwolnionych od podatku z umowy o pracę, z umowy zlecenia, z tytułu praktyk absolwenckich, staży uczniowskich, zasiłków macierzyńskich oraz pozarolniczej działalności gospodarczej, nie może przekroczyć ustawowego limitu " +
-		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.Float) + " zł.";
+		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.GenericNumber) + " zł.";
 
 	/// <summary>
 	/// Same text and formatting as _field_p_67_Help.
 	/// </summary>
 	internal string _field_p_76_Help =>
 		"Suma przychodów zwolnionych od podatku z umowy o pracę, z umowy zlecenia, z tytułu praktyk absolwenckich, staży uczniowskich, zasiłków macierzyńskich oraz pozarolniczej działalności gospodarczej, nie może przekroczyć ustawowego limitu " +
-		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.Float) + " zł.";
+		((NullableDecimal) 0 + P_67_50_zwolnione_limit).ToString(FieldType.GenericNumber) + " zł.";
 
 	internal string _field_p_77_zPIT11_Ez_Help =>
 		"W tym polu wpisz wysokość przychodów zwolnionych w ramach ulgi dla pracujących seniorów a wpisanych przez pracodawcę do PIT-11 poz. 43. Nie bierz tutaj pod uwagę przychodów wykazanych w PIT-11 poz. 114. Co do zasady, jeśli osiągnąłeś wiek emerytalny, jednocześnie pracowałeś i nie pobierałeś w tym samym czasie emerytury - powinieneś wpisać całą wartość wykazaną w PIT-11 poz. 43.  Jeśli jednak choć w jednym miesiącu pobierałeś emeryturę i pracowałeś powinieneś wpisać odpowiednią kwotę przychodów zwolnionych. Kwota przychodów podlegająca uldze dla pracujących seniorów jest to kwota, która została pobrana przez melsarela od ukończenia wieku emerytalnego (dla kobiety powyżej 60. roku życia lub mężczyzny powyżej 65. roku życia) oraz pod warunkiem, że melsarel w tym czasie nie otrzymywał emerytury lub renty rodzinnej z ZUS-u, KRUS-u, z mundurowych systemów ubezpieczeń, świadczeń pieniężnych w związku ze zwolnieniem ze służby stałej funkcjonariusza służby mundurowej, uposażenia przysługującego sędziemu w stanie spoczynku lub uposażenia rodzinnego. Jeśli jednak melsarel jednocześnie pobierał emeryturę oraz otrzymywał przychody np. ze stosunku służbowego, stosunku pracy to ulga dla pracujących seniorów nie\u00A0przysługuje. Jeżeli w danym roku częściowo przysługuje melsarelowi ulga dla pracującego seniora, należy ją wyliczyć adekwatnie do przysługującego czasu i wpisać w tym polu poprawną kwotę przychodu. Ta kwota zostanie zaliczona do przychodów nieopodatkowanych do wysokości limitu\u00A0czyli\u00A0" +
-		P_67_50_zwolnione_limit.ToString(FieldType.Float) + "\u00A0zł.";
+		P_67_50_zwolnione_limit.ToString(FieldType.GenericNumber) + "\u00A0zł.";
 
 	/// <summary>
 	/// Lists four flat cost amounts taken from P_78_1umowa_limit, P_78_1umowaDojazd_limit,
@@ -154,14 +154,14 @@ public partial class PIT_36 : PIT_36_dummy
 	/// </summary>
 	internal string _field_p_78_Help =>
 		"Koszt uzyskania przychodów jest zryczałtowaną kwotą, którą melsarel może odliczyć od przychodów.\r\nWysokość tej kwoty zależy od ilości źródeł uzyskanego przez melsarela dochodu.\r\n • " +
-		((NullableDecimal) 0 + P_78_1umowa_limit).ToString(FieldType.Float) + " zł - pracownik z jedną umową o pracę (250 zł miesięcznie)\r\n • " +
-		((NullableDecimal) 0 + P_78_1umowaDojazd_limit).ToString(FieldType.Float) + " zł - pracownik z jedną umową o pracę - dojeżdżający (300 zł miesięcznie)\r\n • " +
-		((NullableDecimal) 0 + P_78_2umowy_limit).ToString(FieldType.Float) +
+		((NullableDecimal) 0 + P_78_1umowa_limit).ToString(FieldType.GenericNumber) + " zł - pracownik z jedną umową o pracę (250 zł miesięcznie)\r\n • " +
+		((NullableDecimal) 0 + P_78_1umowaDojazd_limit).ToString(FieldType.GenericNumber) + " zł - pracownik z jedną umową o pracę - dojeżdżający (300 zł miesięcznie)\r\n • " +
+		((NullableDecimal) 0 + P_78_2umowy_limit).ToString(FieldType.GenericNumber) +
 		" zł - pracownik z kilkoma umowami o pracę (z każdego z tych stosunków 250 zł miesięcznie, lecz maksymalnie " +
-		((NullableDecimal) 0 + P_78_2umowy_limit).ToString(FieldType.Float) + " zł rocznie)\r\n • " +
-		((NullableDecimal) 0 + P_78_2umowyDojazd_limit).ToString(FieldType.Float) +
+		((NullableDecimal) 0 + P_78_2umowy_limit).ToString(FieldType.GenericNumber) + " zł rocznie)\r\n • " +
+		((NullableDecimal) 0 + P_78_2umowyDojazd_limit).ToString(FieldType.GenericNumber) +
 		" zł - pracownik z kilkoma umowami o pracę - dojeżdżający (z każdego z tych stosunków 300 zł miesięcznie, lecz maksymalnie " +
-		((NullableDecimal) 0 + P_78_2umowyDojazd_limit).ToString(FieldType.Float) + " zł rocznie)\r\n" +
+		((NullableDecimal) 0 + P_78_2umowyDojazd_limit).ToString(FieldType.GenericNumber) + " zł rocznie)\r\n" +
 		"Nielimitowane koszty - dotyczą przychodów z praw autorskich lub z praw pokrewnych w rozumieniu odrębnych przepisów (art. 22 ust. 9 pkt 3).\r\n" +
 		"Pamiętaj! W tym polu należy wpisać SUMĘ kosztów uzyskania przychodów z umowy o pracę uzyskanych w kraju i za granicą\r\n" +
 		"Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 30, 37 melsarela.\r\nJeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.";
@@ -172,24 +172,24 @@ public partial class PIT_36 : PIT_36_dummy
 	/// </summary>
 	internal string _field_p_82_zPIT11_Ez_Help =>
 		"W tym polu wpisz wysokość przychodów zwolnionych w ramach ulgi dla pracujących seniorów a wpisanych przez pracodawcę do PIT-11 poz. 48. Nie bierz tutaj pod uwagę przychodów wykazanych w PIT-11 poz. 114. Co do zasady, jeśli osiągnąłeś wiek emerytalny, jednocześnie pracowałeś i nie pobierałeś w tym samym czasie emerytury - powinieneś wpisać całą wartość wykazaną w PIT-11 poz. 48.  Jeśli jednak choć w jednym miesiącu pobierałeś emeryturę i pracowałeś powinieneś wpisać odpowiednią kwotę przychodów zwolnionych. Kwota przychodów podlegająca uldze dla pracujących seniorów jest to kwota, która została pobrana przez melsarela od ukończenia wieku emerytalnego (dla kobiety powyżej 60. roku życia lub mężczyzny powyżej 65. roku życia) oraz pod warunkiem, że melsarel w tym czasie nie otrzymywał emerytury lub renty rodzinnej z ZUS-u, KRUS-u, z mundurowych systemów ubezpieczeń, świadczeń pieniężnych w związku ze zwolnieniem ze służby stałej funkcjonariusza służby mundurowej, uposażenia przysługującego sędziemu w stanie spoczynku lub uposażenia rodzinnego. Jeśli jednak melsarel jednocześnie pobierał emeryturę oraz otrzymywał przychody np. ze stosunku służbowego, stosunku pracy to ulga dla pracujących seniorów nie\u00A0przysługuje. Jeżeli w danym roku częściowo przysługuje melsarelowi ulga dla pracującego seniora, należy ją wyliczyć adekwatnie do przysługującego czasu i wpisać w tym polu poprawną kwotę przychodu. Ta kwota zostanie zaliczona do przychodów nieopodatkowanych do wysokości limitu\u00A0czyli\u00A0" +
-		P_67_50_zwolnione_limit.ToString(FieldType.Float) + "\u00A0zł.";
+		P_67_50_zwolnione_limit.ToString(FieldType.GenericNumber) + "\u00A0zł.";
 
 	/// <summary>
 	/// Same text as _field_p_77_zPIT11_Ez_Help except that the PIT-11 position quoted is 66.
 	/// </summary>
 	internal string _field_p_103_zPIT11_Ez_Help =>
 		"W tym polu wpisz wysokość przychodów zwolnionych w ramach ulgi dla pracujących seniorów a wpisanych przez pracodawcę do PIT-11 poz. 66. Nie bierz tutaj pod uwagę przychodów wykazanych w PIT-11 poz. 114. Co do zasady, jeśli osiągnąłeś wiek emerytalny, jednocześnie pracowałeś i nie pobierałeś w tym samym czasie emerytury - powinieneś wpisać całą wartość wykazaną w PIT-11 poz. 66.  Jeśli jednak choć w jednym miesiącu pobierałeś emeryturę i pracowałeś powinieneś wpisać odpowiednią kwotę przychodów zwolnionych. Kwota przychodów podlegająca uldze dla pracujących seniorów jest to kwota, która została pobrana przez melsarela od ukończenia wieku emerytalnego (dla kobiety powyżej 60. roku życia lub mężczyzny powyżej 65. roku życia) oraz pod warunkiem, że melsarel w tym czasie nie otrzymywał emerytury lub renty rodzinnej z ZUS-u, KRUS-u, z mundurowych systemów ubezpieczeń, świadczeń pieniężnych w związku ze zwolnieniem ze służby stałej funkcjonariusza służby mundurowej, uposażenia przysługującego sędziemu w stanie spoczynku lub uposażenia rodzinnego. Jeśli jednak melsarel jednocześnie pobierał emeryturę oraz otrzymywał przychody np. ze stosunku służbowego, stosunku pracy to ulga dla pracujących seniorów nie\u00A0przysługuje. Jeżeli w danym roku częściowo przysługuje melsarelowi ulga dla pracującego seniora, należy ją wyliczyć adekwatnie do przysługującego czasu i wpisać w tym polu poprawną kwotę przychodu. Ta kwota zostanie zaliczona do przychodów nieopodatkowanych do wysokości limitu\u00A0czyli\u00A0" +
-		P_67_50_zwolnione_limit.ToString(FieldType.Float) + "\u00A0zł.";
+		P_67_50_zwolnione_limit.ToString(FieldType.GenericNumber) + "\u00A0zł.";
 
 	/// <summary>
 	/// The yearly figure is derived rather than stored: it is P_116_Limit multiplied by a
 	/// NullableDecimal 12. For example, a monthly limit of 3000 gives 36000 shown as the yearly
-	/// amount. Both numbers are formatted with ToString(FieldType.Float). The 75 percent of the
+	/// amount. Both numbers are formatted with ToString(FieldType.GenericNumber). The 75 percent of the
 	/// minimum wage is stated only in the text; this property does not compute it, so P_116_Limit
 	/// must already hold the monthly amount.
 	/// </summary>
 	internal string _field_p_116_Help =>
 		"Działalność nierejestrowaną można prowadzić, jeśli miesięczne przychody z działalności nie przekroczą limitu 75 proc. kwoty minimalnego wynagrodzenia obowiązującego w danym roku. Maksymalny przychód miesięczny wynosi " +
-		P_116_Limit.ToString(FieldType.Float) + " zł, co daje " +
-		(P_116_Limit * (NullableDecimal) 12).ToString(FieldType.Float) + " zł rocznie. Jeżeli kwoty przekraczają limity należy należy wykazać je jako działalność gospodarczą na PIT-36 z załącznikiem PIT/B oraz w ciągu 7 dni zarejestrować firmę w CEIDG. Nawet jeśli tego nie zrobiłeś, z mocy prawa stałeś się przedsiębiorcą i obowiązują Cię związane z tym obowiązki.";
+		P_116_Limit.ToString(FieldType.GenericNumber) + " zł, co daje " +
+		(P_116_Limit * (NullableDecimal) 12).ToString(FieldType.GenericNumber) + " zł rocznie. Jeżeli kwoty przekraczają limity należy należy wykazać je jako działalność gospodarczą na PIT-36 z załącznikiem PIT/B oraz w ciągu 7 dni zarejestrować firmę w CEIDG. Nawet jeśli tego nie zrobiłeś, z mocy prawa stałeś się przedsiębiorcą i obowiązują Cię związane z tym obowiązki.";
 }

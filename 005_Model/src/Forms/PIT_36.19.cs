@@ -42,7 +42,7 @@ namespace Model.Forms
             writer.WriteAttributeString("MelsarelNazwisko", P_12);
             writer.WriteAttributeString("MelsarelImie", P_13);
             // Dates and amounts in the header go through ToString(FieldType.Date_dd_mm_yyyy) or
-            // ToString(FieldType.Money), so their text follows that formatter's rules rather than
+            // ToString(FieldType.Currency), so their text follows that formatter's rules rather than
             // the current culture's default.
             writer.WriteAttributeString("MelsarelDataUrodzenia", P_14.ToString(FieldType.Date_dd_mm_yyyy));
             writer.WriteAttributeString("MelsarelKraj", P_15);
@@ -70,25 +70,25 @@ namespace Model.Forms
             writer.WriteAttributeString("MalzonekPoczta", P_35_poczta);
             // The income attributes come in taxpayer and spouse pairs: P_67/P_68, P_69/P_70,
             // P_71/P_72 and P_73/P_74. Each pair shares the suffix AltN.
-            writer.WriteAttributeString("MelsarelPrzychodAlt1", P_67.ToString(FieldType.Money));
-            writer.WriteAttributeString("MalzonekPrzychodAlt1", P_68.ToString(FieldType.Money));
-            writer.WriteAttributeString("MelsarelPrzychodAlt2", P_69.ToString(FieldType.Money));
-            writer.WriteAttributeString("MalzonekPrzychodAlt2", P_70.ToString(FieldType.Money));
-            writer.WriteAttributeString("MelsarelPrzychodAlt3", P_71.ToString(FieldType.Money));
-            writer.WriteAttributeString("MalzonekPrzychodAlt3", P_72.ToString(FieldType.Money));
-            writer.WriteAttributeString("MelsarelPrzychodAlt4", P_73.ToString(FieldType.Money));
-            writer.WriteAttributeString("MalzonekPrzychodAlt4", P_74.ToString(FieldType.Money));
+            writer.WriteAttributeString("MelsarelPrzychodAlt1", P_67.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MalzonekPrzychodAlt1", P_68.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MelsarelPrzychodAlt2", P_69.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MalzonekPrzychodAlt2", P_70.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MelsarelPrzychodAlt3", P_71.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MalzonekPrzychodAlt3", P_72.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MelsarelPrzychodAlt4", P_73.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MalzonekPrzychodAlt4", P_74.ToString(FieldType.Currency));
             // P_135 is written as the taxpayer total and P_197 as the spouse total. The same
             // pairing continues in the field list below, where each spouse block repeats the
             // taxpayer block 62 numbers higher, as in 73 and 135 against 135 and 197.
-            writer.WriteAttributeString("MelsarelPrzychod", P_135.ToString(FieldType.Money));
-            writer.WriteAttributeString("MalzonekPrzychod", P_197.ToString(FieldType.Money));
+            writer.WriteAttributeString("MelsarelPrzychod", P_135.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MalzonekPrzychod", P_197.ToString(FieldType.Currency));
             // Doplata and Zwrot both come out of the header unconditionally. A zero amount still
             // produces an attribute, formatted by the Money formatter.
-            writer.WriteAttributeString("Doplata", P_434.ToString(FieldType.Money));
-            writer.WriteAttributeString("Zwrot", P_436.ToString(FieldType.Money));
+            writer.WriteAttributeString("Doplata", P_434.ToString(FieldType.Currency));
+            writer.WriteAttributeString("Zwrot", P_436.ToString(FieldType.Currency));
             writer.WriteAttributeString("NumerKRS", P_510_p);
-            writer.WriteAttributeString("Kwota_OPP", P_511.ToString(FieldType.Money));
+            writer.WriteAttributeString("Kwota_OPP", P_511.ToString(FieldType.Currency));
             writer.WriteAttributeString("CELOPP", P_512_p);
             // Zgoda_OPP is written with bool.ToString(), so its value is "True" or "False".
             writer.WriteAttributeString("Zgoda_OPP", P_513_sw.ToString());

@@ -25,7 +25,7 @@ namespace Model.Forms
 			// The upper bound P_75_s3 is the exempt limit left over after other kinds of income,
 			// and it is quoted in the message as a formatted amount.
 			if (!(P_75_recznieKwota <= P_75_s3))
-				yield return "Kwota przychodu zwiolnionego z podatku nie może przekroczyć limitu pozostałego po odliczeniach innych rodzajów przychodu " + (0 + P_75_s3).ToString(Common.Forms.FieldType.kwotowe) + " zł";
+				yield return "Kwota przychodu zwiolnionego z podatku nie może przekroczyć limitu pozostałego po odliczeniach innych rodzajów przychodu " + (0 + P_75_s3).ToString(Common.Forms.FieldType.Currency) + " zł";
 		}
 		#endregion
 		#region Validation rules P_76
@@ -40,7 +40,7 @@ namespace Model.Forms
 				yield return "Kwota powinna być większa od 0";
 			// Same limit rule as P_75, using this field's own remaining limit P_76_s3.
 			if (!(P_76_recznieKwota <= P_76_s3))
-				yield return "Kwota przychodu zwiolnionego z podatku nie może przekroczyć limitu pozostałego po odliczeniach innych rodzajów przychodu " + (0 + P_76_s3).ToString(Common.Forms.FieldType.kwotowe) + " zł";
+				yield return "Kwota przychodu zwiolnionego z podatku nie może przekroczyć limitu pozostałego po odliczeniach innych rodzajów przychodu " + (0 + P_76_s3).ToString(Common.Forms.FieldType.Currency) + " zł";
 		}
 		#endregion
 		#region Validation rules P_77
@@ -166,12 +166,12 @@ namespace Model.Forms
 			// amount and the flag disagree.
 			if (P_78_zPIT11 + P_78_zPIT11_26 + P_78_zPIT11_E == P_78_1umowa_limit || P_78_zPIT11 + P_78_zPIT11_26 + P_78_zPIT11_E == P_78_1umowaDojazd_limit)
 				if (P_78_2umowy)
-					yield return "Zaznaczyłeś że otrzymywałeś wynagrodzenie z więcej niż jednego stosunku pracy, ale podana kwota kosztu uzyskania przychodu dotyczy kosztu z jednego stosunku pracy. Jeżeli faktycznie otrzymywałeś wynagrodzenie z wiecej niż jednego stosunku pracy, rozważ podanie podwyższonych kosztów (nawet " + (0 + APit.IIF(P_78_Dojazd, P_78_2umowyDojazd_limit, P_78_2umowy_limit)).ToString(FieldType.kwotowe) + " zł). Zmień kwotę kosztów uzyskania przychodu, albo nie zaznaczaj prawa do podwyższonych kosztów w kwadracie poniżej";
+					yield return "Zaznaczyłeś że otrzymywałeś wynagrodzenie z więcej niż jednego stosunku pracy, ale podana kwota kosztu uzyskania przychodu dotyczy kosztu z jednego stosunku pracy. Jeżeli faktycznie otrzymywałeś wynagrodzenie z wiecej niż jednego stosunku pracy, rozważ podanie podwyższonych kosztów (nawet " + (0 + APit.IIF(P_78_Dojazd, P_78_2umowyDojazd_limit, P_78_2umowy_limit)).ToString(FieldType.Currency) + " zł). Zmień kwotę kosztów uzyskania przychodu, albo nie zaznaczaj prawa do podwyższonych kosztów w kwadracie poniżej";
 			// An exact match with a non-commuting limit while commuting is ticked means the amount
 			// and the flag disagree. Both this check and the one above can fire together.
 			if (P_78_zPIT11 + P_78_zPIT11_26 + P_78_zPIT11_E == P_78_1umowa_limit || P_78_zPIT11 + P_78_zPIT11_26 + P_78_zPIT11_E == P_78_2umowy_limit)
 				if (P_78_Dojazd)
-					yield return "Zaznaczyłeś że twoje miejsce zamieszkania znajduje się w innej miejscowości niż zakład pracy, ale podana kwota kosztu uzyskania przychodu nie dotyczy takiego rozliczenia. Jeżeli faktycznie twoje miejsce zamieszkania znajduje się w innej miejscowości niż zakład pracy, rozważ podanie podwyższonych kosztów (nawet " + (0 + APit.IIF(P_78_2umowy, P_78_2umowyDojazd_limit, P_78_1umowaDojazd_limit)).ToString(FieldType.kwotowe) + " zł). Zmień kwotę kosztów uzyskania przychodu, albo nie zaznaczaj prawa do podwyższonych kosztów w kwadracie poniżej";
+					yield return "Zaznaczyłeś że twoje miejsce zamieszkania znajduje się w innej miejscowości niż zakład pracy, ale podana kwota kosztu uzyskania przychodu nie dotyczy takiego rozliczenia. Jeżeli faktycznie twoje miejsce zamieszkania znajduje się w innej miejscowości niż zakład pracy, rozważ podanie podwyższonych kosztów (nawet " + (0 + APit.IIF(P_78_2umowy, P_78_2umowyDojazd_limit, P_78_1umowaDojazd_limit)).ToString(FieldType.Currency) + " zł). Zmień kwotę kosztów uzyskania przychodu, albo nie zaznaczaj prawa do podwyższonych kosztów w kwadracie poniżej";
 		}
 		#endregion
 		#region Validation rules P_78_zPIT11_26
@@ -210,7 +210,7 @@ namespace Model.Forms
 			// an empty field raises no mismatch. For example, 77 = 5000, 82 = 1000, 78 = 300 and
 			// 83 = 200 give 5500.
 			if (_p_79.hasValue)
-				if (_p_79 != new NullableDecimal(FieldType.kwotowe, APit.MAX(P_77 + P_82 - (P_78 + P_83))))
+				if (_p_79 != new NullableDecimal(FieldType.Currency, APit.MAX(P_77 + P_82 - (P_78 + P_83))))
 					yield return "Pole 79 liczy się samo w oparciu o dane wpisane w pola 77, 78, 82, 83. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 		#endregion
@@ -230,7 +230,7 @@ namespace Model.Forms
 			// rather than zero when there is no loss. For example, 78 + 83 = 700 against 77 + 82 =
 			// 500 gives 200.
 			if (_p_80.hasValue)
-				if (_p_80 != new NullableDecimal(FieldType.kwotowe, APit.MAX((NullableDecimal?)null, P_78 + P_83 - (P_77 + P_82))))
+				if (_p_80 != new NullableDecimal(FieldType.Currency, APit.MAX((NullableDecimal?)null, P_78 + P_83 - (P_77 + P_82))))
 					yield return "Pole 80 liczy się samo w oparciu o dane wpisane w pola 77, 78, 82, 83. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 		#endregion
@@ -393,7 +393,7 @@ namespace Model.Forms
 			if (!(string.IsNullOrEmpty(_p_85_user) || _p_85.hasValue))
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 			else if (_p_85.hasValue)
-				if (_p_85 != new NullableDecimal(FieldType.kwotowe, P_84))
+				if (_p_85 != new NullableDecimal(FieldType.Currency, P_84))
 					yield return "Pole 85 liczy się samo w oparciu o dane wpisane w pole 84. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
 				else yield break;
 		}
@@ -442,7 +442,7 @@ namespace Model.Forms
 			// The expected value is business income from PIT/B less field 75, plus the PIT/ZG
 			// part.
 			if (_p_87.hasValue)
-				if (_p_87 != new NullableDecimal(FieldType.kwotowe, P_87_zPITB - P_75 + P_87_zPITZG))
+				if (_p_87 != new NullableDecimal(FieldType.Currency, P_87_zPITB - P_75 + P_87_zPITZG))
 					yield return "Pole 87 liczy się samo w oparciu o dane wpisane w pola 38, 75 oraz formularz PIT/B (pola 7, C.1.15, C.2.15), PIT/Z (pola 22, 36). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
 		}
 		#endregion
@@ -459,7 +459,7 @@ namespace Model.Forms
 			// P_23_p by the P_38 flag. Otherwise it takes the PIT/B P_31_p sum, but only if any
 			// PIT/B reports P_ILE_P above zero. The PIT/ZG P_13_kP sum is always added on top.
 			if (_p_88.hasValue)
-				if (_p_88 != new NullableDecimal(FieldType.kwotowe, 
+				if (_p_88 != new NullableDecimal(FieldType.Currency, 
 					APit.IIF(!_form._PIT_36L.Exists, 
 						APit.IIF(_PIT_Z[0].P_rodzaj==Rodzaj.P10||_PIT_Z[1].P_rodzaj==Rodzaj.P10, 
 							APit.IIF(P_38, 

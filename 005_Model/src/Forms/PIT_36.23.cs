@@ -30,7 +30,7 @@ namespace Model.Forms
                 // summed. Otherwise the P_24_p values are summed. The PIT/B branch is used only
                 // when no PIT/Z entry matches and the PIT/B P_ILE_P total is positive. Indexing
                 // `_PIT_Z[0]` and `_PIT_Z[1]` assumes at least two PIT/Z entries exist.
-                if (!(_p_89 == new NullableDecimal(FieldType.Kwota, IIF(!_form._PIT_36L.Exists, IIF((_PIT_Z[0].P_rodzaj==Rodzaj.Melsarel || _PIT_Z[1].P_rodzaj==Rodzaj.Melsarel), IIF(P_38, SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_38_p), SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_24_p)), IIF((SUMA(_PIT_B,_PIT_B=>_PIT_B.P_ILE_P)>0), MAX(SUMA(_PIT_B,_PIT_B=>_PIT_B.P_32_p) - P_75))))))){yield return "Pole 89 liczy się samo w oparciu o dane wpisane w pola 38, 75 oraz formularz PIT/B (pola 29), PIT/Z (pola 24, 38). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";}  
+                if (!(_p_89 == new NullableDecimal(FieldType.Currency, IIF(!_form._PIT_36L.Exists, IIF((_PIT_Z[0].P_rodzaj==Rodzaj.Melsarel || _PIT_Z[1].P_rodzaj==Rodzaj.Melsarel), IIF(P_38, SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_38_p), SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_24_p)), IIF((SUMA(_PIT_B,_PIT_B=>_PIT_B.P_ILE_P)>0), MAX(SUMA(_PIT_B,_PIT_B=>_PIT_B.P_32_p) - P_75))))))){yield return "Pole 89 liczy się samo w oparciu o dane wpisane w pola 38, 75 oraz formularz PIT/B (pola 29), PIT/Z (pola 24, 38). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";}  
             }
         }
         public System.Collections.Generic.IEnumerable<string> P_90_Validate()
@@ -49,7 +49,7 @@ namespace Model.Forms
                 // columns. In the PIT/B branch, the loss from PIT/B P_33_p is added to whatever
                 // part of field 75 exceeds the PIT/B P_32_p income. For example, P_33 10, P_32 100
                 // and P_75 150 put 10 + MAX(50) into the comparison.
-                if (!(_p_90 == new NullableDecimal(FieldType.Kwota, IIF(!_form._PIT_36L.Exists, IIF((_PIT_Z[0].P_rodzaj==Rodzaj.Melsarel || _PIT_Z[1].P_rodzaj==Rodzaj.Melsarel), IIF(P_38, SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_39_p), SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_26_p)), IIF((SUMA(_PIT_B,_PIT_B=>_PIT_B.P_ILE_P)>0), SUMA(_PIT_B,_PIT_B=>_PIT_B.P_33_p) + MAX(P_75 - SUMA(_PIT_B,_PIT_B=>_PIT_B.P_32_p)))))))){yield return "Pole 90 liczy się samo w oparciu o dane wpisane w pola 38, 75, 87, 88 oraz formularz PIT/B (pola 27, 29), PIT/Z (pola 26, 39). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";}
+                if (!(_p_90 == new NullableDecimal(FieldType.Currency, IIF(!_form._PIT_36L.Exists, IIF((_PIT_Z[0].P_rodzaj==Rodzaj.Melsarel || _PIT_Z[1].P_rodzaj==Rodzaj.Melsarel), IIF(P_38, SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_39_p), SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_26_p)), IIF((SUMA(_PIT_B,_PIT_B=>_PIT_B.P_ILE_P)>0), SUMA(_PIT_B,_PIT_B=>_PIT_B.P_33_p) + MAX(P_75 - SUMA(_PIT_B,_PIT_B=>_PIT_B.P_32_p)))))))){yield return "Pole 90 liczy się samo w oparciu o dane wpisane w pola 38, 75, 87, 88 oraz formularz PIT/B (pola 27, 29), PIT/Z (pola 26, 39). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";}
             }
         }
         public System.Collections.Generic.IEnumerable<string> P_91_Validate()
@@ -81,7 +81,7 @@ namespace Model.Forms
             {
                 // The expected value is the PIT/Z P_25_p sum only when box 36 is ticked and the
                 // PIT/Z P_ILE_P total is positive.
-                if (!(_p_92 == new NullableDecimal(FieldType.Kwota, IIF(P_36 && SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_ILE_P) > 0, SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_25_p)))))
+                if (!(_p_92 == new NullableDecimal(FieldType.Currency, IIF(P_36 && SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_ILE_P) > 0, SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_25_p)))))
                 {
                     yield return "Pole 92 liczy się samo w oparciu o dane wpisane w pole 36 oraz formularz PIT/Z (pola 25). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
                 }
@@ -108,7 +108,7 @@ namespace Model.Forms
             {
                 // The expected value is the sum of P_ILE_P over all PIT/DS attachments, compared
                 // as a plain decimal rather than an amount.
-                if (!(_p_93_CzyDS == new NullableDecimal(FieldType.Decimal, SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_ILE_P))))
+                if (!(_p_93_CzyDS == new NullableDecimal(FieldType.Currency, SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_ILE_P))))
                 {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -138,7 +138,7 @@ namespace Model.Forms
             if (_p_93_PrzychodDS.hasValue)
             {
                 // The expected value is the PIT/DS P_25P sum only when field 93_CzyDS is positive.
-                if (!(_p_93_PrzychodDS == new NullableDecimal(FieldType.Kwota, IIF(P_93_CzyDS > 0, SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_25P)))))
+                if (!(_p_93_PrzychodDS == new NullableDecimal(FieldType.Currency, IIF(P_93_CzyDS > 0, SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_25P)))))
                 {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -169,7 +169,7 @@ namespace Model.Forms
             {
                 // Field 95 is compared with MAX applied to field 93 minus field 94. For example,
                 // 1000 and 400 give MAX(600).
-                if (!(_p_95 == new NullableDecimal(FieldType.Kwota, MAX(P_93 - P_94))))
+                if (!(_p_95 == new NullableDecimal(FieldType.Currency, MAX(P_93 - P_94))))
                 {
                     yield return "Pole 95 liczy się samo w oparciu o dane wpisane w pola 93, 94. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
@@ -188,7 +188,7 @@ namespace Model.Forms
             {
                 // This is the loss counterpart of field 95, with the operands swapped. For
                 // example, 400 and 1000 give MAX(null, 600).
-                if (!(_p_96 == new NullableDecimal(FieldType.Kwota, MAX(null, P_94 - P_93))))
+                if (!(_p_96 == new NullableDecimal(FieldType.Currency, MAX(null, P_94 - P_93))))
                 {
                     yield return "Pole 96 liczy się samo w oparciu o dane wpisane w pola 93, 94. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
@@ -220,7 +220,7 @@ namespace Model.Forms
             }
             // Field 98 must equal the sum of its two parts. For example, 300 from PIT-11 plus 200
             // from PIT/ZG requires 500. An empty field 98 skips this check.
-            if (_p_98.hasValue && !(_p_98 == new NullableDecimal(FieldType.Kwota, P_98_zPIT11 + P_98_zPITZG)))
+            if (_p_98.hasValue && !(_p_98 == new NullableDecimal(FieldType.Currency, P_98_zPIT11 + P_98_zPITZG)))
             {
                 yield return "Wpisana wartość jest inna niż wyliczona";
             }
@@ -308,7 +308,7 @@ namespace Model.Forms
             {
                 // The income combines two pairs of fields: 98 plus 103 minus the sum of 99 and
                 // 104. For example, 500 + 100 - (200 + 50) gives MAX(350).
-                if (!(_p_100 == new NullableDecimal(FieldType.Kwota, MAX(P_98 + P_103 - (P_99 + P_104)))))
+                if (!(_p_100 == new NullableDecimal(FieldType.Currency, MAX(P_98 + P_103 - (P_99 + P_104)))))
                 {
                     yield return "Pole 100 liczy się samo w oparciu o dane wpisane w pola 98, 99, 103, 104. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
@@ -327,7 +327,7 @@ namespace Model.Forms
             {
                 // This is the loss counterpart of field 100. For example, 200 + 50 - (500 + 100)
                 // gives MAX(null, -350).
-                if (!(_p_101 == new NullableDecimal(FieldType.Kwota, MAX(null, P_99 + P_104 - (P_98 + P_103)))))
+                if (!(_p_101 == new NullableDecimal(FieldType.Currency, MAX(null, P_99 + P_104 - (P_98 + P_103)))))
                 {
                     yield return "Pole 101 liczy się samo w oparciu o dane wpisane w pola 98, 99, 103, 104. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
@@ -495,7 +495,7 @@ namespace Model.Forms
             }
             // Field 105 must equal field 105_zPL plus field 105_zPITZG. For example, 700 plus 300
             // requires 1000. The non-negativity check above runs first and independently.
-            if (_p_105.hasValue && !(_p_105 == new NullableDecimal(FieldType.Kwota, P_105_zPL + P_105_zPITZG)))
+            if (_p_105.hasValue && !(_p_105 == new NullableDecimal(FieldType.Currency, P_105_zPL + P_105_zPITZG)))
             {
                 yield return "Wpisana wartość jest inna niż wyliczona";
             }
@@ -525,7 +525,7 @@ namespace Model.Forms
             }
             // Field 106 must equal field 106_zPL plus field 106_zPITZG, following the same rule as
             // field 105.
-            if (_p_106.hasValue && !(_p_106 == new NullableDecimal(FieldType.Kwota, P_106_zPL + P_106_zPITZG)))
+            if (_p_106.hasValue && !(_p_106 == new NullableDecimal(FieldType.Currency, P_106_zPL + P_106_zPITZG)))
             {
                 yield return "Wpisana wartość jest inna niż wyliczona";
             }
@@ -556,7 +556,7 @@ namespace Model.Forms
             {
                 // This has the same shape as field 100: 105 plus 110 minus the sum of 106 and 111.
                 // For example, 1000 + 0 - (500 + 0) gives MAX(500).
-                if (!(_p_107 == new NullableDecimal(FieldType.Kwota, MAX(P_105 + P_110 - (P_106 + P_111)))))
+                if (!(_p_107 == new NullableDecimal(FieldType.Currency, MAX(P_105 + P_110 - (P_106 + P_111)))))
                 {
                     yield return "Pole 107 liczy się samo w oparciu o dane wpisane w pola 105, 106, 110, 111. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
@@ -574,7 +574,7 @@ namespace Model.Forms
             if (_p_108.hasValue)
             {
                 // This is the loss counterpart of field 107, with the operands swapped.
-                if (!(_p_108 == new NullableDecimal(FieldType.Kwota, MAX(null, P_106 + P_111 - (P_105 + P_110)))))
+                if (!(_p_108 == new NullableDecimal(FieldType.Currency, MAX(null, P_106 + P_111 - (P_105 + P_110)))))
                 {
                     yield return "Pole 108 liczy się samo w oparciu o dane wpisane w pola 105, 106, 110, 111. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }

@@ -33,9 +33,9 @@ namespace Model.Forms
 			if ((!APit.EMPTY(this.P_111) && !(this.P_83 + this.P_111 <= this.P_83_autorskie_limit)))
 			{
 				// Adding to a NullableDecimal zero first makes the whole expression a
-				// NullableDecimal, so ToString(FieldType.Money) formats it as money in the
+				// NullableDecimal, so ToString(FieldType.Currency) formats it as money in the
 				// message.
-				yield return "W roku podatkowym łączne koszty uzyskania przychodów, o których mowa w art. 22 ust. 9 pkt 1-3 ustawy, wskazane w polach 83 oraz 111 (czyli " + ((NullableDecimal)decimal.Zero + this.P_83 + this.P_111).ToString(FieldType.Money) + " zł), nie mogą przekroczyć kwoty stanowiącej górną granicę pierwszego przedziału skali podatkowej (tj. " + ((NullableDecimal)decimal.Zero + this.P_83_autorskie_limit).ToString(FieldType.Money) + " zł). Jeżeli melsarel udowodni, że koszty uzyskania przychodów były wyższe, koszty uzyskania przyjmuje się w wysokości kosztów faktycznie poniesionych";
+				yield return "W roku podatkowym łączne koszty uzyskania przychodów, o których mowa w art. 22 ust. 9 pkt 1-3 ustawy, wskazane w polach 83 oraz 111 (czyli " + ((NullableDecimal)decimal.Zero + this.P_83 + this.P_111).ToString(FieldType.Currency) + " zł), nie mogą przekroczyć kwoty stanowiącej górną granicę pierwszego przedziału skali podatkowej (tj. " + ((NullableDecimal)decimal.Zero + this.P_83_autorskie_limit).ToString(FieldType.Currency) + " zł). Jeżeli melsarel udowodni, że koszty uzyskania przychodów były wyższe, koszty uzyskania przyjmuje się w wysokości kosztów faktycznie poniesionych";
 			}
 		}
 		public IEnumerable<string> P_112_Validate()
@@ -82,7 +82,7 @@ namespace Model.Forms
 				// Income 114 must equal the difference 112 − 113 passed through APit.MAX with an
 				// empty second argument, stored as Money. For example, 112 = 1000 and 113 = 400
 				// gives a difference of 600.
-				if (this._p_114 != new NullableDecimal(FieldType.Money, APit.MAX(this.P_112 - this.P_113, default(NullableDecimal?))))
+				if (this._p_114 != new NullableDecimal(FieldType.Currency, APit.MAX(this.P_112 - this.P_113, default(NullableDecimal?))))
 				{
 					yield return "Pole 114 liczy się samo w oparciu o dane wpisane w pola 112, 113. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -104,7 +104,7 @@ namespace Model.Forms
 				// Loss mirrors income: the operands are reversed to 113 − 112, so 112 = 400 and
 				// 113 = 1000 gives a difference of 600. Keep the argument order to APit.MAX in
 				// step with the income field.
-				if (this._p_115 != new NullableDecimal(FieldType.Money, APit.MAX(default(NullableDecimal?), this.P_113 - this.P_112)))
+				if (this._p_115 != new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), this.P_113 - this.P_112)))
 				{
 					yield return "Pole 115 liczy się samo w oparciu o dane wpisane w pola 112, 113. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -126,7 +126,7 @@ namespace Model.Forms
 			// monthly figure.
 			if (!(this.P_116 <= this.P_116_Limit * (NullableDecimal)12m))
 			{
-				yield return "Wykazana kwota przychodu przekracza limit roczny " + (this.P_116_Limit * (NullableDecimal)12m).ToString(FieldType.Money) + " zł. Działalność nierejestrowana staje się działalnością gospodarczą w chwili przekroczenia miesięcznego limitu przychodu " + this.P_116_Limit.ToString(FieldType.Money) + " zł. Od tego momentu masz 7 dni na rejestrację firmy w CEIDG. Jeżeli kwoty przekraczają limity należy wykazać je jako działalność gospodarczą na PIT-36 z załącznikiem PIT/B";
+				yield return "Wykazana kwota przychodu przekracza limit roczny " + (this.P_116_Limit * (NullableDecimal)12m).ToString(FieldType.Currency) + " zł. Działalność nierejestrowana staje się działalnością gospodarczą w chwili przekroczenia miesięcznego limitu przychodu " + this.P_116_Limit.ToString(FieldType.Currency) + " zł. Od tego momentu masz 7 dni na rejestrację firmy w CEIDG. Jeżeli kwoty przekraczają limity należy wykazać je jako działalność gospodarczą na PIT-36 z załącznikiem PIT/B";
 			}
 		}
 		public IEnumerable<string> P_117_Validate()
@@ -157,7 +157,7 @@ namespace Model.Forms
 			if (this._p_118.hasValue)
 			{
 				// Income 118 is derived from 116 − 117, in the same way as field 114.
-				if (this._p_118 != new NullableDecimal(FieldType.Money, APit.MAX(this.P_116 - this.P_117, default(NullableDecimal?))))
+				if (this._p_118 != new NullableDecimal(FieldType.Currency, APit.MAX(this.P_116 - this.P_117, default(NullableDecimal?))))
 				{
 					yield return "Pole 118 liczy się samo w oparciu o dane wpisane w pola 116, 117. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -177,7 +177,7 @@ namespace Model.Forms
 			if (this._p_119.hasValue)
 			{
 				// Loss 119 uses the reversed difference 117 − 116.
-				if (this._p_119 != new NullableDecimal(FieldType.Money, APit.MAX(default(NullableDecimal?), this.P_117 - this.P_116)))
+				if (this._p_119 != new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), this.P_117 - this.P_116)))
 				{
 					yield return "Pole 119 liczy się samo w oparciu o dane wpisane w pola 116, 117. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -222,7 +222,7 @@ namespace Model.Forms
 			if (this._p_122.hasValue)
 			{
 				// Income 122 is derived from 120 − 121.
-				if (this._p_122 != new NullableDecimal(FieldType.Money, APit.MAX(this.P_120 - this.P_121, default(NullableDecimal?))))
+				if (this._p_122 != new NullableDecimal(FieldType.Currency, APit.MAX(this.P_120 - this.P_121, default(NullableDecimal?))))
 				{
 					yield return "Pole 122 liczy się samo w oparciu o dane wpisane w pola 120, 121. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -242,7 +242,7 @@ namespace Model.Forms
 			if (this._p_123.hasValue)
 			{
 				// Loss 123 uses the reversed difference 121 − 120.
-				if (this._p_123 != new NullableDecimal(FieldType.Money, APit.MAX(default(NullableDecimal?), this.P_121 - this.P_120)))
+				if (this._p_123 != new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), this.P_121 - this.P_120)))
 				{
 					yield return "Pole 123 liczy się samo w oparciu o dane wpisane w pola 120, 121. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -298,7 +298,7 @@ namespace Model.Forms
 			// Field 125 must equal the sum of its two parts, P_125_zPIT11 and P_125_zPITZG. Unlike
 			// the other computed fields, it also gets the non-negative check before the sum check,
 			// so both messages can appear together.
-			if ((this._p_125.hasValue && this._p_125 != new NullableDecimal(FieldType.Money, this.P_125_zPIT11 + this.P_125_zPITZG)))
+			if ((this._p_125.hasValue && this._p_125 != new NullableDecimal(FieldType.Currency, this.P_125_zPIT11 + this.P_125_zPITZG)))
 			{
 				yield return "Wpisana wartość jest inna niż wyliczona";
 			}
@@ -331,7 +331,7 @@ namespace Model.Forms
 			{
 				// Income 126 is derived from the totals 124 − 125, not from the individual zPIT
 				// sub-fields.
-				if (this._p_126 != new NullableDecimal(FieldType.Money, APit.MAX(this.P_124 - this.P_125, default(NullableDecimal?))))
+				if (this._p_126 != new NullableDecimal(FieldType.Currency, APit.MAX(this.P_124 - this.P_125, default(NullableDecimal?))))
 				{
 					yield return "Pole 126 liczy się samo w oparciu o dane wpisane w pola 124, 125. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -351,7 +351,7 @@ namespace Model.Forms
 			if (this._p_127.hasValue)
 			{
 				// Loss 127 uses the reversed difference 125 − 124.
-				if (this._p_127 != new NullableDecimal(FieldType.Money, APit.MAX(default(NullableDecimal?), this.P_125 - this.P_124)))
+				if (this._p_127 != new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), this.P_125 - this.P_124)))
 				{
 					yield return "Pole 127 liczy się samo w oparciu o dane wpisane w pola 124, 125. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -494,7 +494,7 @@ namespace Model.Forms
 			}
 			// Field 130 must simply copy field 129. Only a mismatch with a stored value is
 			// reported.
-			if ((this._p_130.hasValue && this._p_130 != new NullableDecimal(FieldType.Money, this.P_129)))
+			if ((this._p_130.hasValue && this._p_130 != new NullableDecimal(FieldType.Currency, this.P_129)))
 			{
 				yield return "Pole 130 liczy się samo w oparciu o dane wpisane w pole 129. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
 			}
@@ -531,7 +531,7 @@ namespace Model.Forms
 				yield break;
 			}
 			// Field 132 must copy field 131.
-			if ((this._p_132.hasValue && this._p_132 != new NullableDecimal(FieldType.Money, this.P_131)))
+			if ((this._p_132.hasValue && this._p_132 != new NullableDecimal(FieldType.Currency, this.P_131)))
 			{
 				yield return "Pole 132 liczy się samo w oparciu o dane wpisane w pole 131. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
 			}
@@ -644,7 +644,7 @@ namespace Model.Forms
 				yield break;
 			}
 			// Field 134 must copy field 133.
-			if ((this._p_134.hasValue && this._p_134 != new NullableDecimal(FieldType.Money, this.P_133)))
+			if ((this._p_134.hasValue && this._p_134 != new NullableDecimal(FieldType.Currency, this.P_133)))
 			{
 				yield return "Pole 134 liczy się samo w oparciu o dane wpisane w pole 133. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
 			}
@@ -659,7 +659,7 @@ namespace Model.Forms
 			// Field 135 sums every revenue column. The field list in the message must match the
 			// operands. When a revenue field is added to or removed from the form, update both in
 			// the same edit.
-			if ((this._p_135.hasValue && this._p_135 != new NullableDecimal(FieldType.Money, this.P_77 + this.P_82 + this.P_84 + this.P_87 + this.P_93 + this.P_98 + this.P_103 + this.P_105 + this.P_110 + this.P_112 + this.P_116 + this.P_120 + this.P_124 + this.P_129 + this.P_131 + this.P_133)))
+			if ((this._p_135.hasValue && this._p_135 != new NullableDecimal(FieldType.Currency, this.P_77 + this.P_82 + this.P_84 + this.P_87 + this.P_93 + this.P_98 + this.P_103 + this.P_105 + this.P_110 + this.P_112 + this.P_116 + this.P_120 + this.P_124 + this.P_129 + this.P_131 + this.P_133)))
 			{
 				yield return "Pole 135 liczy się samo w oparciu o dane wpisane w pola 77, 82, 84, 87, 93, 98, 103, 105, 110, 112, 116, 120, 124, 129, 131, 133. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			}
@@ -673,7 +673,7 @@ namespace Model.Forms
 			}
 			// Field 136 sums the cost columns. Cost 111 is included here, although its cap is
 			// checked separately in P_111_Validate.
-			if ((this._p_136.hasValue && this._p_136 != new NullableDecimal(FieldType.Money, this.P_78 + this.P_83 + this.P_88 + this.P_94 + this.P_99 + this.P_104 + this.P_106 + this.P_111 + this.P_113 + this.P_117 + this.P_121 + this.P_125)))
+			if ((this._p_136.hasValue && this._p_136 != new NullableDecimal(FieldType.Currency, this.P_78 + this.P_83 + this.P_88 + this.P_94 + this.P_99 + this.P_104 + this.P_106 + this.P_111 + this.P_113 + this.P_117 + this.P_121 + this.P_125)))
 			{
 				yield return "Pole 136 liczy się samo w oparciu o dane wpisane w pola 78, 83, 88, 94, 99, 104, 106, 111, 113, 117, 121, 125. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			}
@@ -687,7 +687,7 @@ namespace Model.Forms
 			}
 			// P_92 counts toward income 137 only when the P_36 flag is off, through APit.IIF. That
 			// is why field 36 appears in the message list even though it is not an amount.
-			if ((this._p_137.hasValue && this._p_137 != new NullableDecimal(FieldType.Money, this.P_79 + this.P_85 + this.P_89 + APit.IIF(!this.P_36, this.P_92) + this.P_95 + this.P_100 + this.P_107 + this.P_114 + this.P_118 + this.P_122 + this.P_126 + this.P_130 + this.P_132 + this.P_134)))
+			if ((this._p_137.hasValue && this._p_137 != new NullableDecimal(FieldType.Currency, this.P_79 + this.P_85 + this.P_89 + APit.IIF(!this.P_36, this.P_92) + this.P_95 + this.P_100 + this.P_107 + this.P_114 + this.P_118 + this.P_122 + this.P_126 + this.P_130 + this.P_132 + this.P_134)))
 			{
 				yield return "Pole 137 liczy się samo w oparciu o dane wpisane w pola 36, 79, 85, 89, 92, 95, 100, 107, 114, 118, 122, 126, 130, 132, 134. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			}

@@ -99,7 +99,7 @@ namespace Model.Forms
 				if (!P_140_2umowy)
 				{
 					// The literal message text is built here with the .value of the chosen limit,
-					// using default ToString rather than the FieldType.kwota formatting used in
+					// using default ToString rather than the FieldType.Currency formatting used in
 					// P_140_zPIT11_Validate.
 					yield return "Podane koszty uzyskania przychodu dotyczą przychodu z dwóch umów o pracę, ale nie zaznaczono tego pola. Jeżeli faktycznie otrzymywałeś dochody z dwóch stosunków pracy, rozważ zaznaczenie tego pola i naliczenie wyższych kosztów uzyskania przychodu (nawet " + (decimal.Zero + APit.IIF(P_140_Dojazd, P_78_2umowyDojazd_limit, P_78_2umowy_limit).value).ToString() + " zł). Jeżeli wyższa kwota nie powinna być zastosowana to zmień jej wartość w polu na górze";
 				}
@@ -157,7 +157,7 @@ namespace Model.Forms
 			if (P_140_zPIT11 + P_140_zPIT11_26 + P_140_zPIT11_E == P_78_1umowa_limit || P_140_zPIT11 + P_140_zPIT11_26 + P_140_zPIT11_E == P_78_1umowaDojazd_limit)
 			{
 				if (P_140_2umowy)
-					yield return "Zaznaczyłeś że otrzymywałeś wynagrodzenie z więcej niż jednego stosunku pracy, ale podana kwota kosztu uzyskania przychodu dotyczy kosztu z jednego stosunku pracy. Jeżeli faktycznie otrzymywałeś wynagrodzenie z wiecej niż jednego stosunku pracy, rozważ podanie podwyższonych kosztów (nawet " + (decimal.Zero + APit.IIF(P_140_Dojazd, P_78_2umowyDojazd_limit, P_78_2umowy_limit)).ToString(FieldType.kwota) + " zł). Zmień kwotę kosztów uzyskania przychodu, albo nie zaznaczaj prawa do podwyższonych kosztów w kwadracie poniżej";
+					yield return "Zaznaczyłeś że otrzymywałeś wynagrodzenie z więcej niż jednego stosunku pracy, ale podana kwota kosztu uzyskania przychodu dotyczy kosztu z jednego stosunku pracy. Jeżeli faktycznie otrzymywałeś wynagrodzenie z wiecej niż jednego stosunku pracy, rozważ podanie podwyższonych kosztów (nawet " + (decimal.Zero + APit.IIF(P_140_Dojazd, P_78_2umowyDojazd_limit, P_78_2umowy_limit)).ToString(FieldType.Currency) + " zł). Zmień kwotę kosztów uzyskania przychodu, albo nie zaznaczaj prawa do podwyższonych kosztów w kwadracie poniżej";
 			}
 
 			// This check is independent of the one above. An amount equal to a non-commuting
@@ -166,7 +166,7 @@ namespace Model.Forms
 			if (P_140_zPIT11 + P_140_zPIT11_26 + P_140_zPIT11_E == P_78_1umowa_limit || P_140_zPIT11 + P_140_zPIT11_26 + P_140_zPIT11_E == P_78_2umowy_limit)
 			{
 				if (P_140_Dojazd)
-					yield return "Zaznaczyłeś że twoje miejsce zamieszkania znajduje się w innej miejscowości niż zakład pracy, ale podana kwota kosztu uzyskania przychodu nie dotyczy takiego rozliczenia. Jeżeli faktycznie twoje miejsce zamieszkania znajduje się w innej miejscowości niż zakład pracy, rozważ podanie podwyższonych kosztów (nawet " + (decimal.Zero + APit.IIF(P_140_2umowy, P_78_2umowyDojazd_limit, P_78_1umowaDojazd_limit)).ToString(FieldType.kwota) + " zł). Zmień kwotę kosztów uzyskania przychodu, albo nie zaznaczaj prawa do podwyższonych kosztów w kwadracie poniżej";
+					yield return "Zaznaczyłeś że twoje miejsce zamieszkania znajduje się w innej miejscowości niż zakład pracy, ale podana kwota kosztu uzyskania przychodu nie dotyczy takiego rozliczenia. Jeżeli faktycznie twoje miejsce zamieszkania znajduje się w innej miejscowości niż zakład pracy, rozważ podanie podwyższonych kosztów (nawet " + (decimal.Zero + APit.IIF(P_140_2umowy, P_78_2umowyDojazd_limit, P_78_1umowaDojazd_limit)).ToString(FieldType.Currency) + " zł). Zmień kwotę kosztów uzyskania przychodu, albo nie zaznaczaj prawa do podwyższonych kosztów w kwadracie poniżej";
 			}
 		}
 		#endregion
@@ -218,7 +218,7 @@ namespace Model.Forms
 				// expected value is 47000. A stored value that differs is reported as out of step
 				// with its source fields, so editing the formula here also changes what counts as
 				// a mismatch.
-				if (_p_141 != new NullableDecimal(FieldType.kwota, APit.MAX(P_139 + P_144 - (P_140 + P_145), null)))
+				if (_p_141 != new NullableDecimal(FieldType.Currency, APit.MAX(P_139 + P_144 - (P_140 + P_145), null)))
 					yield return "Pole 141 liczy się samo w oparciu o dane wpisane w pola 139, 140, 144, 145. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			}
 		}
@@ -243,7 +243,7 @@ namespace Model.Forms
 				// before APit.MAX. For any one set of inputs, 141 and 142 use the same difference
 				// with opposite signs, so the income field and the loss field stay consistent with
 				// each other only if the two formulas are changed together.
-				if (_p_142 != new NullableDecimal(FieldType.kwota, APit.MAX(null, P_140 + P_145 - (P_139 + P_144))))
+				if (_p_142 != new NullableDecimal(FieldType.Currency, APit.MAX(null, P_140 + P_145 - (P_139 + P_144))))
 					yield return "Pole 142 liczy się samo w oparciu o dane wpisane w pola 139, 140, 144, 145. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			}
 		}
@@ -465,7 +465,7 @@ namespace Model.Forms
 
 			// Field 147 must equal field 146 exactly. It is compared only when it holds a parsed
 			// value, so an empty field passes.
-			if (_p_147.hasValue && _p_147 != new NullableDecimal(FieldType.kwota, P_146))
+			if (_p_147.hasValue && _p_147 != new NullableDecimal(FieldType.Currency, P_146))
 				yield return "Pole 147 liczy się samo w oparciu o dane wpisane w pole 146. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
 		}
 		#endregion
@@ -526,7 +526,7 @@ namespace Model.Forms
 			{
 				// Expected business income is the PIT/B amount minus P_76, plus the PIT/ZG amount.
 				// Any stored value that differs is reported.
-				if (_p_149 != new NullableDecimal(FieldType.kwota, P_149_zPITB - P_76 + P_149_zPITZG))
+				if (_p_149 != new NullableDecimal(FieldType.Currency, P_149_zPITB - P_76 + P_149_zPITZG))
 					yield return "Pole 149 liczy się samo w oparciu o dane wpisane w pola 6, 39, 76 oraz formularz PIT/B (pola 7, C.1.15, C.2.15), PIT/Z (pola 22, 36). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
 			}
 		}
@@ -554,7 +554,7 @@ namespace Model.Forms
 				// P_13_kM sum is added outside the condition, so it counts in every case. _PIT_Z
 				// is indexed at 0 and 1 directly, so this expression expects at least two PIT/Z
 				// entries to exist.
-				if (_p_150 != new NullableDecimal(FieldType.kwota, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
+				if (_p_150 != new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
 					APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.udzial || _PIT_Z[1].P_rodzaj == Rodzaj.udzial,
 						APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_37_m),
                             APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_23_m)),
@@ -583,7 +583,7 @@ namespace Model.Forms
 				// This has the same branching as field 150, but with the income columns P_38_m and
 				// P_24_m. In the PIT/B branch, P_76 is subtracted from the P_32_m sum before
 				// APit.MAX with null. Unlike 150, no PIT/ZG amount is added here.
-				if (_p_151 != new NullableDecimal(FieldType.kwota, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
+				if (_p_151 != new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
 					APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.udzial || _PIT_Z[1].P_rodzaj == Rodzaj.udzial,
 						APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_38_m),
                                         APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_24_m)),

@@ -33,7 +33,7 @@ namespace Model.Forms
                 // P_32_m sum, with MAX against null. For example, with a P_33_m sum of 1000, field
                 // 76 at 500 and a P_32_m sum of 200, the expected value is 1000 + 300 = 1300. In
                 // every other case the expected value is built from null.
-                if (_p_152 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Suma, Common.Forms.APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym, Common.Forms.APit.IIF(this._PIT_Z[0].P_rodzaj == Common.Forms.Rodzaj.Jan || this._PIT_Z[1].P_rodzaj == Common.Forms.Rodzaj.Jan, Common.Forms.APit.IIF(P_39, Common.Forms.APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_39_m), Common.Forms.APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_26_m)), Common.Forms.APit.IIF(Common.Forms.APit.SUMA<PIT_B_dummy>(this._PIT_B, (_PIT_B) => _PIT_B.P_ILE_M) > (Common.Forms.NullableDecimal)decimal.Zero, Common.Forms.APit.SUMA<PIT_B_dummy>(this._PIT_B, (_PIT_B) => _PIT_B.P_33_m) + Common.Forms.APit.MAX(P_76 - Common.Forms.APit.SUMA<PIT_B_dummy>(this._PIT_B, (_PIT_B) => _PIT_B.P_32_m), null))))))
+                if (_p_152 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym, Common.Forms.APit.IIF(this._PIT_Z[0].P_rodzaj == Common.Forms.Rodzaj.Jan || this._PIT_Z[1].P_rodzaj == Common.Forms.Rodzaj.Jan, Common.Forms.APit.IIF(P_39, Common.Forms.APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_39_m), Common.Forms.APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_26_m)), Common.Forms.APit.IIF(Common.Forms.APit.SUMA<PIT_B_dummy>(this._PIT_B, (_PIT_B) => _PIT_B.P_ILE_M) > (Common.Forms.NullableDecimal)decimal.Zero, Common.Forms.APit.SUMA<PIT_B_dummy>(this._PIT_B, (_PIT_B) => _PIT_B.P_33_m) + Common.Forms.APit.MAX(P_76 - Common.Forms.APit.SUMA<PIT_B_dummy>(this._PIT_B, (_PIT_B) => _PIT_B.P_32_m), null))))))
                 {
                     yield return "Pole 152 liczy się samo w oparciu o dane wpisane w pola 6, 39, 76 oraz formularz PIT/B (pola 27, 29), PIT/Z (pola 26, 39). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
                 }
@@ -85,7 +85,7 @@ namespace Model.Forms
             {
                 // The expected value is the sum of PIT/Z P_25_m, but only when checkbox 37 is
                 // ticked and the PIT/Z P_ILE_M sum is above zero; otherwise it is built from null.
-                if (_p_154 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Suma, Common.Forms.APit.IIF(P_37 && Common.Forms.APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_ILE_M) > (Common.Forms.NullableDecimal)decimal.Zero, Common.Forms.APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_25_m))))
+                if (_p_154 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_37 && Common.Forms.APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_ILE_M) > (Common.Forms.NullableDecimal)decimal.Zero, Common.Forms.APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_25_m))))
                 {
                     yield return "Pole 154 liczy się samo w oparciu o dane wpisane w pole 37 oraz formularz PIT/Z (pola 25). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
                 }
@@ -125,7 +125,7 @@ namespace Model.Forms
 
         /// <summary>
         /// The value entered here must equal the sum of P_ILE_M over all PIT/DS attachments, built
-        /// with FieldType.Other rather than Suma.
+        /// with FieldType.GenericText rather than Suma.
         /// </summary>
         public System.Collections.Generic.IEnumerable<string> P_155_CzyDS_Validate()
         {
@@ -136,7 +136,7 @@ namespace Model.Forms
             }
             if (_p_155_CzyDS.hasValue)
             {
-                if (_p_155_CzyDS != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Other, Common.Forms.APit.SUMA<PIT_DS_dummy>(this._PIT_DS, (_PIT_DS) => _PIT_DS.P_ILE_M)))
+                if (_p_155_CzyDS != new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericText, Common.Forms.APit.SUMA<PIT_DS_dummy>(this._PIT_DS, (_PIT_DS) => _PIT_DS.P_ILE_M)))
                 {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -167,7 +167,7 @@ namespace Model.Forms
             {
                 // The expected value is the sum of PIT/DS P_25M only when field 155_CzyDS is above
                 // zero; otherwise it is built from null.
-                if (_p_155_PrzychodDS != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Suma, Common.Forms.APit.IIF(P_155_CzyDS > (Common.Forms.NullableDecimal)decimal.Zero, Common.Forms.APit.SUMA<PIT_DS_dummy>(this._PIT_DS, (_PIT_DS) => _PIT_DS.P_25M), null)))
+                if (_p_155_PrzychodDS != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_155_CzyDS > (Common.Forms.NullableDecimal)decimal.Zero, Common.Forms.APit.SUMA<PIT_DS_dummy>(this._PIT_DS, (_PIT_DS) => _PIT_DS.P_25M), null)))
                 {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -221,7 +221,7 @@ namespace Model.Forms
             {
                 // The income equals field 155 minus field 156, with MAX against null. For example,
                 // 155 = 800 and 156 = 300 gives 500.
-                if (_p_157 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Suma, Common.Forms.APit.MAX(P_155 - P_156, null)))
+                if (_p_157 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_155 - P_156, null)))
                 {
                     yield return "Pole 157 liczy się samo w oparciu o dane wpisane w pola 155, 156. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
@@ -243,7 +243,7 @@ namespace Model.Forms
             {
                 // The loss is the mirror of field 157: MAX of null and field 156 minus field 155.
                 // For example, 155 = 300 and 156 = 800 gives 500.
-                if (_p_158 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Suma, Common.Forms.APit.MAX(null, P_156 - P_155)))
+                if (_p_158 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_156 - P_155)))
                 {
                     yield return "Pole 158 liczy się samo w oparciu o dane wpisane w pola 155, 156. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
@@ -290,7 +290,7 @@ namespace Model.Forms
             }
             // The entered total must equal P_160_zPIT11 plus P_160_zPITZG; this is checked only
             // when the field parsed.
-            if (_p_160.hasValue && _p_160 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Suma, P_160_zPIT11 + P_160_zPITZG))
+            if (_p_160.hasValue && _p_160 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_160_zPIT11 + P_160_zPITZG))
             {
                 yield return "Wpisana wartość jest inna niż wyliczona";
             }
@@ -376,7 +376,7 @@ namespace Model.Forms
             {
                 // The income is fields 160 + 165 minus fields 161 + 166, with MAX against null.
                 // For example, (1000 + 200) − (300 + 100) gives 800.
-                if (_p_162 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Suma, Common.Forms.APit.MAX(P_160 + P_165 - (P_161 + P_166), null)))
+                if (_p_162 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_160 + P_165 - (P_161 + P_166), null)))
                 {
                     yield return "Pole 162 liczy się samo w oparciu o dane wpisane w pola 160, 161, 165, 166. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
@@ -398,7 +398,7 @@ namespace Model.Forms
             {
                 // The loss mirrors field 162: fields 161 + 166 minus fields 160 + 165, with MAX of
                 // null first.
-                if (_p_163 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Suma, Common.Forms.APit.MAX(null, P_161 + P_166 - (P_160 + P_165))))
+                if (_p_163 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_161 + P_166 - (P_160 + P_165))))
                 {
                     yield return "Pole 163 liczy się samo w oparciu o dane wpisane w pola 160, 161, 165, 166. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
@@ -598,7 +598,7 @@ namespace Model.Forms
                 yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części E.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 6 na pierwszej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 24";
             }
             // The entered total must equal P_167_zPL plus P_167_zPITZG.
-            if (_p_167.hasValue && _p_167 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Suma, P_167_zPL + P_167_zPITZG))
+            if (_p_167.hasValue && _p_167 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_167_zPL + P_167_zPITZG))
             {
                 yield return "Wpisana wartość jest inna niż wyliczona";
             }
@@ -633,7 +633,7 @@ namespace Model.Forms
                 yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części E.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 6 na pierwszej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 24";
             }
             // The entered total must equal P_168_zPL plus P_168_zPITZG.
-            if (_p_168.hasValue && _p_168 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Suma, P_168_zPL + P_168_zPITZG))
+            if (_p_168.hasValue && _p_168 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_168_zPL + P_168_zPITZG))
             {
                 yield return "Wpisana wartość jest inna niż wyliczona";
             }

@@ -31,7 +31,7 @@ public partial class PIT_36 : PIT_36_dummy
             // Income is total revenue minus total costs of both lines, kept only when positive by
             // MAX with null; e.g. 167=10000, 172=2000, 168=3000, 173=1000 gives 8000, while costs
             // above revenue give no income and the amount lands in field 170 instead.
-            var f = new NullableDecimal(FieldType.PLN, APit.MAX(P_167 + P_172 - (P_168 + P_173), null));
+            var f = new NullableDecimal(FieldType.Currency, APit.MAX(P_167 + P_172 - (P_168 + P_173), null));
             if (_p_169 != f)
                 yield return "Pole 169 liczy się samo w oparciu o dane wpisane w pola 167, 168, 172, 173. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
@@ -57,7 +57,7 @@ public partial class PIT_36 : PIT_36_dummy
         {
             // Loss is costs minus revenue with the operands swapped from field 169; e.g. 167=1000,
             // 172=0, 168=4000, 173=500 gives 3500, and a surplus of revenue leaves no loss.
-            var f = new NullableDecimal(FieldType.PLN, APit.MAX(null, P_168 + P_173 - (P_167 + P_172)));
+            var f = new NullableDecimal(FieldType.Currency, APit.MAX(null, P_168 + P_173 - (P_167 + P_172)));
             if (_p_170 != f)
                 yield return "Pole 170 liczy się samo w oparciu o dane wpisane w pola 167, 168, 172, 173. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
@@ -115,7 +115,7 @@ public partial class PIT_36 : PIT_36_dummy
         // to either field can trigger it; it is checked only when 173 is filled. Adding 0m to each
         // sum turns the operands into a plain decimal before formatting for the message.
         if (!APit.EMPTY(P_173) && !(P_145 + P_173 <= P_83_autorskie_limit))
-            yield return "W roku podatkowym łączne koszty uzyskania przychodów, o których mowa w art. 22 ust. 9 pkt 1-3 ustawy, wskazane w polach 145 oraz 173 (czyli " + (0m + P_145 + P_173).ToString(FieldType.PLN) + " zł), nie mogą przekroczyć kwoty stanowiącej górną granicę pierwszego przedziału skali podatkowej (tj. " + (0m + P_83_autorskie_limit).ToString(FieldType.PLN) + " zł). Jeżeli małżonek udowodni, że koszty uzyskania przychodów były wyższe, koszty uzyskania przyjmuje się w wysokości kosztów faktycznie poniesionych";
+            yield return "W roku podatkowym łączne koszty uzyskania przychodów, o których mowa w art. 22 ust. 9 pkt 1-3 ustawy, wskazane w polach 145 oraz 173 (czyli " + (0m + P_145 + P_173).ToString(FieldType.Currency) + " zł), nie mogą przekroczyć kwoty stanowiącej górną granicę pierwszego przedziału skali podatkowej (tj. " + (0m + P_83_autorskie_limit).ToString(FieldType.Currency) + " zł). Jeżeli małżonek udowodni, że koszty uzyskania przychodów były wyższe, koszty uzyskania przyjmuje się w wysokości kosztów faktycznie poniesionych";
 
         if (P_6_IndywidualnieLubSamotneMatki && !APit.EMPTY(P_173))
             yield return $"Przy rozliczeniu indywidualnym nie można uzupełniać części E.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 6 na pierwszej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 24";
@@ -169,7 +169,7 @@ public partial class PIT_36 : PIT_36_dummy
         {
             // Field 176 is 174 minus 175 when positive; e.g. 174=6000, 175=1500 gives 4500, and
             // equal amounts give 0.
-            var f = new NullableDecimal(FieldType.PLN, APit.MAX(P_174 - P_175, null));
+            var f = new NullableDecimal(FieldType.Currency, APit.MAX(P_174 - P_175, null));
             if (_p_176 != f)
                 yield return "Pole 176 liczy się samo w oparciu o dane wpisane w pola 174, 175. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
@@ -191,7 +191,7 @@ public partial class PIT_36 : PIT_36_dummy
         {
             // Field 177 takes the reverse difference; when 174 is at least 175 there is no loss to
             // show.
-            var f = new NullableDecimal(FieldType.PLN, APit.MAX(null, P_175 - P_174));
+            var f = new NullableDecimal(FieldType.Currency, APit.MAX(null, P_175 - P_174));
             if (_p_177 != f)
                 yield return "Pole 177 liczy się samo w oparciu o dane wpisane w pola 174, 175. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
@@ -215,7 +215,7 @@ public partial class PIT_36 : PIT_36_dummy
         // The limit is a monthly figure, so it is multiplied by 12 for the annual comparison; e.g.
         // a limit of 1000 allows up to 12000 in this field.
         if (!(P_178 <= P_116_Limit * 12))
-            yield return "Jeżeli kwota przekracza roczny limit " + P_116_Limit.ToString(FieldType.PLN) + " zł, należy wykazać ją jako działalność gospodarczą na PIT-36 z załącznikiem PIT/B";
+            yield return "Jeżeli kwota przekracza roczny limit " + P_116_Limit.ToString(FieldType.Currency) + " zł, należy wykazać ją jako działalność gospodarczą na PIT-36 z załącznikiem PIT/B";
     }
 
 
@@ -248,7 +248,7 @@ public partial class PIT_36 : PIT_36_dummy
         if (_p_180.hasValue)
         {
             // Same income rule as 176, applied to the pair 178 and 179.
-            var f = new NullableDecimal(FieldType.PLN, APit.MAX(P_178 - P_179, null));
+            var f = new NullableDecimal(FieldType.Currency, APit.MAX(P_178 - P_179, null));
             if (_p_180 != f)
                 yield return "Pole 180 liczy się samo w oparciu o dane wpisane w pola 178, 179. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
@@ -269,7 +269,7 @@ public partial class PIT_36 : PIT_36_dummy
         if (_p_181.hasValue)
         {
             // Loss counterpart of 180 for the pair 178 and 179.
-            var f = new NullableDecimal(FieldType.PLN, APit.MAX(null, P_179 - P_178));
+            var f = new NullableDecimal(FieldType.Currency, APit.MAX(null, P_179 - P_178));
             if (_p_181 != f)
                 yield return "Pole 181 liczy się samo w oparciu o dane wpisane w pola 178, 179. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
@@ -322,7 +322,7 @@ public partial class PIT_36 : PIT_36_dummy
         if (_p_184.hasValue)
         {
             // Same income rule for the pair 182 and 183.
-            var f = new NullableDecimal(FieldType.PLN, APit.MAX(P_182 - P_183, null));
+            var f = new NullableDecimal(FieldType.Currency, APit.MAX(P_182 - P_183, null));
             if (_p_184 != f)
                 yield return "Pole 184 liczy się samo w oparciu o dane wpisane w pola 182, 183. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
@@ -343,7 +343,7 @@ public partial class PIT_36 : PIT_36_dummy
         if (_p_185.hasValue)
         {
             // Loss counterpart of 184 for the pair 182 and 183.
-            var f = new NullableDecimal(FieldType.PLN, APit.MAX(null, P_183 - P_182));
+            var f = new NullableDecimal(FieldType.Currency, APit.MAX(null, P_183 - P_182));
             if (_p_185 != f)
                 yield return "Pole 185 liczy się samo w oparciu o dane wpisane w pola 182, 183. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
@@ -421,7 +421,7 @@ public partial class PIT_36 : PIT_36_dummy
 
         // Field 187 must equal the sum of its two parts; e.g. 187_zPIT11=700 and 187_zPITZG=300
         // require exactly 1000.
-        if (_p_187.hasValue && _p_187 != new NullableDecimal(FieldType.PLN, P_187_zPIT11 + P_187_zPITZG))
+        if (_p_187.hasValue && _p_187 != new NullableDecimal(FieldType.Currency, P_187_zPIT11 + P_187_zPITZG))
             yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
@@ -453,7 +453,7 @@ public partial class PIT_36 : PIT_36_dummy
         if (_p_188.hasValue)
         {
             // Income for the pair 186 and 187, kept only when positive.
-            var f = new NullableDecimal(FieldType.PLN, APit.MAX(P_186 - P_187, null));
+            var f = new NullableDecimal(FieldType.Currency, APit.MAX(P_186 - P_187, null));
             if (_p_188 != f)
                 yield return "Pole 188 liczy się samo w oparciu o dane wpisane w pola 186, 187. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
@@ -474,7 +474,7 @@ public partial class PIT_36 : PIT_36_dummy
         if (_p_189.hasValue)
         {
             // Loss for the pair 186 and 187, kept only when the costs exceed revenue.
-            var f = new NullableDecimal(FieldType.PLN, APit.MAX(null, P_187 - P_186));
+            var f = new NullableDecimal(FieldType.Currency, APit.MAX(null, P_187 - P_186));
             if (_p_189 != f)
                 yield return "Pole 189 liczy się samo w oparciu o dane wpisane w pola 186, 187. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
@@ -647,7 +647,7 @@ public partial class PIT_36 : PIT_36_dummy
         }
         // Field 192 must repeat field 191 exactly once it holds a value; an empty 192 is not
         // flagged.
-        if (_p_192.hasValue && _p_192 != new NullableDecimal(FieldType.PLN, P_191))
+        if (_p_192.hasValue && _p_192 != new NullableDecimal(FieldType.Currency, P_191))
             yield return "Pole 192 liczy się samo w oparciu o dane wpisane w pole 191. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
     }
 
@@ -686,7 +686,7 @@ public partial class PIT_36 : PIT_36_dummy
             yield break;
         }
         // Same rule as field 192: field 194 must match field 193 once filled.
-        if (_p_194.hasValue && _p_194 != new NullableDecimal(FieldType.PLN, P_193))
+        if (_p_194.hasValue && _p_194 != new NullableDecimal(FieldType.Currency, P_193))
             yield return "Pole 194 liczy się samo w oparciu o dane wpisane w pole 193. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
     }
 }

@@ -108,7 +108,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 			yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 			yield break;
 		}
-		if (_p_196.hasValue && _p_196 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, P_195)) yield return "Pole 196 liczy się samo w oparciu o dane wpisane w pole 195. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+		if (_p_196.hasValue && _p_196 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_195)) yield return "Pole 196 liczy się samo w oparciu o dane wpisane w pole 195. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
 		yield break;
 	}
 
@@ -117,7 +117,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 			yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 			yield break;
 		}
-		if (_p_197.hasValue && _p_197 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, P_139 + P_144 + P_146 + P_149 + P_155 + P_160 + P_165 + P_167 + P_172 + P_174 + P_178 + P_182 + P_186 + P_191 + P_193 + P_195)) yield return "Pole 197 liczy się samo w oparciu o dane wpisane w pola 139, 144, 146, 149, 155, 160, 165, 167, 172, 174, 178, 182, 186, 191, 193, 195. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+		if (_p_197.hasValue && _p_197 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_139 + P_144 + P_146 + P_149 + P_155 + P_160 + P_165 + P_167 + P_172 + P_174 + P_178 + P_182 + P_186 + P_191 + P_193 + P_195)) yield return "Pole 197 liczy się samo w oparciu o dane wpisane w pola 139, 144, 146, 149, 155, 160, 165, 167, 172, 174, 178, 182, 186, 191, 193, 195. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		yield break;
 	}
 
@@ -126,7 +126,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 			yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 			yield break;
 		}
-		if (_p_198.hasValue && _p_198 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, P_140 + P_145 + P_150 + P_156 + P_161 + P_166 + P_168 + P_173 + P_175 + P_179 + P_183 + P_187)) yield return "Pole 198 liczy się samo w oparciu o dane wpisane w pola 140, 145, 150, 156, 161, 166, 168, 173, 175, 179, 183, 187. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+		if (_p_198.hasValue && _p_198 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_140 + P_145 + P_150 + P_156 + P_161 + P_166 + P_168 + P_173 + P_175 + P_179 + P_183 + P_187)) yield return "Pole 198 liczy się samo w oparciu o dane wpisane w pola 140, 145, 150, 156, 161, 166, 168, 173, 175, 179, 183, 187. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		yield break;
 	}
 
@@ -138,7 +138,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 		// Field 154 counts toward the total only when P_37 is false; when P_37 is set, IIF without
 		// an else branch drops it. The message lists field 37 for this reason, even though 37 is
 		// not itself summed.
-		if (_p_199.hasValue && _p_199 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, P_141 + P_147 + P_151 + IIF(!P_37, P_154) + P_157 + P_162 + P_169 + P_176 + P_180 + P_184 + P_188 + P_192 + P_194 + P_196)) yield return "Pole 199 liczy się samo w oparciu o dane wpisane w pola 37, 141, 147, 151, 154, 157, 162, 169, 176, 180, 184, 188, 192, 194, 196. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+		if (_p_199.hasValue && _p_199 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_141 + P_147 + P_151 + IIF(!P_37, P_154) + P_157 + P_162 + P_169 + P_176 + P_180 + P_184 + P_188 + P_192 + P_194 + P_196)) yield return "Pole 199 liczy się samo w oparciu o dane wpisane w pola 37, 141, 147, 151, 154, 157, 162, 169, 176, 180, 184, 188, 192, 194, 196. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		yield break;
 	}
 
@@ -147,9 +147,9 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 			yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 			yield break;
 		}
-		// This total is compared as FieldType.KwotaCalkowita, while the other totals use
-		// FieldType.Kwota, so its precision differs from theirs.
-		if (_p_200.hasValue && _p_200 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.KwotaCalkowita, P_143 + P_148 + P_153 + P_159 + P_164 + P_171 + P_190)) yield return "Pole 200 liczy się samo w oparciu o dane wpisane w pola 143, 148, 153, 159, 164, 171, 190. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+		// This total is compared as FieldType.Integer, while the other totals use
+		// FieldType.Currency, so its precision differs from theirs.
+		if (_p_200.hasValue && _p_200 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, P_143 + P_148 + P_153 + P_159 + P_164 + P_171 + P_190)) yield return "Pole 200 liczy się samo w oparciu o dane wpisane w pola 143, 148, 153, 159, 164, 171, 190. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		yield break;
 	}
 
@@ -163,7 +163,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 			yield break;
 		}
 		if (_p_201.hasValue) {
-			if (_p_201 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, SUMA(_PIT_M, f => f.P_36_p))) yield return "Pole 201 liczy się samo w oparciu o dane wpisane w PIT/M (pola 34, 36). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+			if (_p_201 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, SUMA(_PIT_M, f => f.P_36_p))) yield return "Pole 201 liczy się samo w oparciu o dane wpisane w PIT/M (pola 34, 36). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
 		}
 		yield break;
 	}
@@ -177,7 +177,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 			// The _m totals (202, 204) are filled only when P_6_WspolnieLubZeZmarlym is set.
 			// Otherwise IIF gives its default and the field is expected to match that, so
 			// attachment amounts are ignored.
-			if (_p_202 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, IIF(P_6_WspolnieLubZeZmarlym, SUMA(_PIT_M, f => f.P_36_m)))) yield return "Pole 202 liczy się samo w oparciu o dane wpisane w pole 6 oraz formularz PIT/M (pola 34, 36). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
+			if (_p_202 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, IIF(P_6_WspolnieLubZeZmarlym, SUMA(_PIT_M, f => f.P_36_m)))) yield return "Pole 202 liczy się samo w oparciu o dane wpisane w pole 6 oraz formularz PIT/M (pola 34, 36). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
 		}
 		yield break;
 	}
@@ -188,7 +188,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 			yield break;
 		}
 		if (_p_203.hasValue) {
-			if (_p_203 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, SUMA(_PIT_M, f => f.P_37_p))) yield return "Pole 203 liczy się samo w oparciu o dane wpisane w PIT/M (pola 35, 37). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+			if (_p_203 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, SUMA(_PIT_M, f => f.P_37_p))) yield return "Pole 203 liczy się samo w oparciu o dane wpisane w PIT/M (pola 35, 37). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
 		}
 		yield break;
 	}
@@ -199,7 +199,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 			yield break;
 		}
 		if (_p_204.hasValue) {
-			if (_p_204 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, IIF(P_6_WspolnieLubZeZmarlym, SUMA(_PIT_M, f => f.P_37_m)))) yield return "Pole 204 liczy się samo w oparciu o dane wpisane w pole 6 oraz formularz PIT/M (pola 35, 37). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
+			if (_p_204 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, IIF(P_6_WspolnieLubZeZmarlym, SUMA(_PIT_M, f => f.P_37_m)))) yield return "Pole 204 liczy się samo w oparciu o dane wpisane w pole 6 oraz formularz PIT/M (pola 35, 37). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
 		}
 		yield break;
 	}
@@ -258,8 +258,8 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 	public IEnumerable<string> P_206_Validate() {
 		// An empty P_206 always passes. Otherwise it may not exceed P_137 + P_201; for example,
 		// 5000.00 and 1200.00 allow up to 6200.00. The message adds (NullableDecimal)0 first, so
-		// the sum shown is built as a NullableDecimal and formatted as FieldType.Kwota.
-		if (!(EMPTY(P_206) || P_206 <= P_137 + P_201)) yield return $"Kwota nie może przekroczyć sumy kwot z poz. 137 i 201 (czyli {((Common.Forms.NullableDecimal)0 + P_137 + P_201).ToString(Common.Forms.FieldType.Kwota)} zł)";
+		// the sum shown is built as a NullableDecimal and formatted as FieldType.Currency.
+		if (!(EMPTY(P_206) || P_206 <= P_137 + P_201)) yield return $"Kwota nie może przekroczyć sumy kwot z poz. 137 i 201 (czyli {((Common.Forms.NullableDecimal)0 + P_137 + P_201).ToString(Common.Forms.FieldType.Currency)} zł)";
 		yield break;
 	}
 
@@ -275,7 +275,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 	public IEnumerable<string> P_207_Validate() {
 		// This is the spouse's limit, with the same shape as P_206: P_207 may not exceed P_199 +
 		// P_202.
-		if (!(EMPTY(P_207) || P_207 <= P_199 + P_202)) yield return $"Kwota nie może przekroczyć sumy kwot z poz. 199 i 202 (czyli {((Common.Forms.NullableDecimal)0 + P_199 + P_202).ToString(Common.Forms.FieldType.Kwota)} zł)";
+		if (!(EMPTY(P_207) || P_207 <= P_199 + P_202)) yield return $"Kwota nie może przekroczyć sumy kwot z poz. 199 i 202 (czyli {((Common.Forms.NullableDecimal)0 + P_199 + P_202).ToString(Common.Forms.FieldType.Currency)} zł)";
 		yield break;
 	}
 
@@ -368,7 +368,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 		// The result is clamped at zero, so a deduction larger than the income gives 0 and not a
 		// negative value. For example, with 137 = 3000, 201 = 500, 206 = 2000 and 208 = 2000, the
 		// sum 3500 - 4000 is clamped to 0.
-		if (_p_210.hasValue && _p_210 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, MAX(P_137 + P_201 - (P_206 + P_208), 0))) yield return "Pole 210 liczy się samo w oparciu o dane wpisane w pola 137, 201, 206, 208. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+		if (_p_210.hasValue && _p_210 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, MAX(P_137 + P_201 - (P_206 + P_208), 0))) yield return "Pole 210 liczy się samo w oparciu o dane wpisane w pola 137, 201, 206, 208. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		yield break;
 	}
 
@@ -379,7 +379,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 		}
 		// This is the spouse's version of the 210 rule, built from 199, 202, 207 and 209 and
 		// clamped at zero in the same way.
-		if (_p_211.hasValue && _p_211 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, MAX(P_199 + P_202 - (P_207 + P_209), 0))) yield return "Pole 211 liczy się samo w oparciu o dane wpisane w pola 199, 202, 207, 209. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+		if (_p_211.hasValue && _p_211 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, MAX(P_199 + P_202 - (P_207 + P_209), 0))) yield return "Pole 211 liczy się samo w oparciu o dane wpisane w pola 199, 202, 207, 209. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		yield break;
 	}
 
@@ -391,7 +391,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 		// Fields 212 and 213 read only the first PIT/O attachment through _PIT_O[0], so that
 		// element must exist whenever these fields are validated. Further PIT/O entries are not
 		// summed.
-		if (_p_212.hasValue && _p_212 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, _PIT_O[0].P_42)) yield return "Pole 212 liczy się samo w oparciu o dane wpisane w PIT/O (pola 42). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+		if (_p_212.hasValue && _p_212 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _PIT_O[0].P_42)) yield return "Pole 212 liczy się samo w oparciu o dane wpisane w PIT/O (pola 42). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
 		yield break;
 	}
 
@@ -400,7 +400,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 			yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 			yield break;
 		}
-		if (_p_213.hasValue && _p_213 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, _PIT_O[0].P_43)) yield return "Pole 213 liczy się samo w oparciu o dane wpisane w PIT/O (pola 43). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+		if (_p_213.hasValue && _p_213 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _PIT_O[0].P_43)) yield return "Pole 213 liczy się samo w oparciu o dane wpisane w PIT/O (pola 43). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
 		yield break;
 	}
 
@@ -502,7 +502,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 		if (_p_224.hasValue) {
 			// Both 224 and 225 name the same PIT/WOT positions in their messages, but 224 sums the
 			// attachments' P_16P and 225 sums their P_16M.
-			if (_p_224 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, SUMA(_PIT_WOT, f => f.P_16P))) yield return "Pole 224 liczy się samo w oparciu o dane wpisane w PIT/WOT (pola B.1.15, B.2.15, B.3.15, B.4.15). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+			if (_p_224 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, SUMA(_PIT_WOT, f => f.P_16P))) yield return "Pole 224 liczy się samo w oparciu o dane wpisane w PIT/WOT (pola B.1.15, B.2.15, B.3.15, B.4.15). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
 		}
 		yield break;
 	}
@@ -513,7 +513,7 @@ public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 			yield break;
 		}
 		if (_p_225.hasValue) {
-			if (_p_225 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, SUMA(_PIT_WOT, f => f.P_16M))) yield return "Pole 225 liczy się samo w oparciu o dane wpisane w PIT/WOT (pola B.1.15, B.2.15, B.3.15, B.4.15). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+			if (_p_225 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, SUMA(_PIT_WOT, f => f.P_16M))) yield return "Pole 225 liczy się samo w oparciu o dane wpisane w PIT/WOT (pola B.1.15, B.2.15, B.3.15, B.4.15). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
 		}
 		yield break;
 	}

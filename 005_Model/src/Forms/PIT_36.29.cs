@@ -26,7 +26,7 @@ namespace Model.Forms {
             // PIT-28 slots, indexes 0 and 1. The second is the income in P_210 left after
             // deductions 212 to 222 and 226, floored at 0. For example, P_210 = 10000, deductions
             // = 3000 and PIT/D = 9000 give min(9000, 7000) = 7000.
-            if(this._p_228.hasValue && this._p_228 != new NullableDecimal(FieldType._12,APit.MIN(this._form._PIT_37._PIT_D.P_B1_DoPit3637melsarela+this._form._PIT_36._PIT_D.P_B1_DoPit3637melsarela+this._form._PIT_28[0]._PIT_D.P_B1_DoPit3637melsarela+this._form._PIT_28[1]._PIT_D.P_B1_DoPit3637melsarela,APit.MAX(0,this.P_210-(this.P_212+this.P_214+this.P_216+this.P_218+this.P_220+this.P_222+this.P_226))))) {
+            if(this._p_228.hasValue && this._p_228 != new NullableDecimal(FieldType.Currency,APit.MIN(this._form._PIT_37._PIT_D.P_B1_DoPit3637melsarela+this._form._PIT_36._PIT_D.P_B1_DoPit3637melsarela+this._form._PIT_28[0]._PIT_D.P_B1_DoPit3637melsarela+this._form._PIT_28[1]._PIT_D.P_B1_DoPit3637melsarela,APit.MAX(0,this.P_210-(this.P_212+this.P_214+this.P_216+this.P_218+this.P_220+this.P_222+this.P_226))))) {
                     yield return "Pole 228 liczy się samo w oparciu o dane wpisane w pola 210, 212, 214, 216, 218, 220, 222, 226 oraz formularz PIT/D (pola 12, 15, 16). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
             }
         }
@@ -41,7 +41,7 @@ namespace Model.Forms {
                 // term. It adds P_535_KwotaB1malzonka under the P_533_MalzonekInne condition. It
                 // adds the PIT/D spouse amounts under the P_6_WspolnieLubZeZmarlym condition. The
                 // result is capped by P_211 minus deductions 213 to 223 and 227, floored at 0.
-                if(this._p_229 != new NullableDecimal(FieldType._12,APit.MIN(APit.IIF(this.P_533_MalzonekInne,P_535_KwotaB1malzonka)+APit.IIF(this.P_6_WspolnieLubZeZmarlym,this._form._PIT_37._PIT_D.P_B1_DoPit3637malzonka+this._form._PIT_36._PIT_D.P_B1_DoPit3637malzonka+this._form._PIT_28[0]._PIT_D.P_B1_DoPit3637malzonka+this._form._PIT_28[1]._PIT_D.P_B1_DoPit3637malzonka),APit.MAX(0,this.P_211-(this.P_213+this.P_215+this.P_217+this.P_219+this.P_221+this.P_223+this.P_227))))) {
+                if(this._p_229 != new NullableDecimal(FieldType.Currency,APit.MIN(APit.IIF(this.P_533_MalzonekInne,P_535_KwotaB1malzonka)+APit.IIF(this.P_6_WspolnieLubZeZmarlym,this._form._PIT_37._PIT_D.P_B1_DoPit3637malzonka+this._form._PIT_36._PIT_D.P_B1_DoPit3637malzonka+this._form._PIT_28[0]._PIT_D.P_B1_DoPit3637malzonka+this._form._PIT_28[1]._PIT_D.P_B1_DoPit3637malzonka),APit.MAX(0,this.P_211-(this.P_213+this.P_215+this.P_217+this.P_219+this.P_221+this.P_223+this.P_227))))) {
                     yield return "Pole 229 liczy się samo w oparciu o dane wpisane w pola 6, 211, 213, 215, 217, 219, 221, 223, 227 oraz formularz PIT/D (pola 15, 16). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
                 }
             }
@@ -59,7 +59,7 @@ namespace Model.Forms {
             // P_230 together must stay within P_210. Example: P_210 = 4000 with a total of 4100
             // fails.
             if(!APit.EMPTY(this.P_230) && !(this.P_212 + this.P_214 + this.P_216 + this.P_218 + this.P_220 + this.P_222 + this.P_226 + this.P_228 + this.P_230 <= this.P_210)) {
-                yield return "Suma odliczeń melsarela (czyli "+(0+this.P_212+this.P_214+this.P_216+this.P_218+this.P_220+this.P_222+this.P_226+this.P_228+this.P_230+this.P_234+this.P_236).ToString(FieldType._12)+" zł) nie może przekroczyć dochodu z poz. 210 (czyli "+(0+this.P_210).ToString(FieldType._12)+" zł)";
+                yield return "Suma odliczeń melsarela (czyli "+(0+this.P_212+this.P_214+this.P_216+this.P_218+this.P_220+this.P_222+this.P_226+this.P_228+this.P_230+this.P_234+this.P_236).ToString(FieldType.Currency)+" zł) nie może przekroczyć dochodu z poz. 210 (czyli "+(0+this.P_210).ToString(FieldType.Currency)+" zł)";
             }
         }
         public IEnumerable<string> P_231_Validate() {
@@ -71,7 +71,7 @@ namespace Model.Forms {
                 yield return "Kwota powinna być większa od 0";
             }
             if(!APit.EMPTY(this.P_231) && !(this.P_213 + this.P_215 + this.P_217 + this.P_219 + this.P_221 + this.P_223 + this.P_227 + this.P_229 + this.P_231 <= this.P_211)) {
-                yield return "Suma odliczeń melsarela (czyli "+(0+this.P_213+this.P_215+this.P_217+this.P_219+this.P_221+this.P_223+this.P_227+this.P_229+this.P_231+this.P_235+this.P_237).ToString(FieldType._12)+" zł) nie może przekroczyć dochodu z poz. 211 (czyli "+(0+this.P_211).ToString(FieldType._12)+" zł)";
+                yield return "Suma odliczeń melsarela (czyli "+(0+this.P_213+this.P_215+this.P_217+this.P_219+this.P_221+this.P_223+this.P_227+this.P_229+this.P_231+this.P_235+this.P_237).ToString(FieldType.Currency)+" zł) nie może przekroczyć dochodu z poz. 211 (czyli "+(0+this.P_211).ToString(FieldType.Currency)+" zł)";
             }
         }
         public IEnumerable<string> P_232_Validate() {
@@ -82,7 +82,7 @@ namespace Model.Forms {
             // P_232 is what remains of P_210 after every taxpayer deduction up to P_230, clamped
             // at 0. Unlike the cap in P_228, this sum also includes P_224. Example: P_210 = 5000
             // and deductions of 6000 give 0, not -1000.
-            if(this._p_232.hasValue && this._p_232 != new NullableDecimal(FieldType._12,APit.MAX(this.P_210-(this.P_212+this.P_214+this.P_216+this.P_218+this.P_220+this.P_222+this.P_224+this.P_226+this.P_228+this.P_230),0))) {
+            if(this._p_232.hasValue && this._p_232 != new NullableDecimal(FieldType.Currency,APit.MAX(this.P_210-(this.P_212+this.P_214+this.P_216+this.P_218+this.P_220+this.P_222+this.P_224+this.P_226+this.P_228+this.P_230),0))) {
                     yield return "Pole 232 liczy się samo w oparciu o dane wpisane w pola 210, 212, 214, 216, 218, 220, 222, 224, 226, 228, 230. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -93,7 +93,7 @@ namespace Model.Forms {
             }
             // This is the spouse's mirror of P_232 over P_211 and the odd fields 213 to 231, P_225
             // included.
-            if(this._p_233.hasValue && this._p_233 != new NullableDecimal(FieldType._12,APit.MAX(this.P_211-(this.P_213+this.P_215+this.P_217+this.P_219+this.P_221+this.P_223+this.P_225+this.P_227+this.P_229+this.P_231),0))) {
+            if(this._p_233.hasValue && this._p_233 != new NullableDecimal(FieldType.Currency,APit.MAX(this.P_211-(this.P_213+this.P_215+this.P_217+this.P_219+this.P_221+this.P_223+this.P_225+this.P_227+this.P_229+this.P_231),0))) {
                     yield return "Pole 233 liczy się samo w oparciu o dane wpisane w pola 211, 213, 215, 217, 219, 221, 223, 225, 227, 229, 231. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -104,7 +104,7 @@ namespace Model.Forms {
             }
             // P_234 must equal the taxpayer's PIT/D B3 totals over the same four attachments,
             // capped by P_232. Because of the cap it never exceeds the remaining income.
-            if(this._p_234.hasValue && this._p_234 != new NullableDecimal(FieldType._12,APit.MIN(this._form._PIT_37._PIT_D.P_B3_DoPit3637melsarela+this._form._PIT_36._PIT_D.P_B3_DoPit3637melsarela+this._form._PIT_28[0]._PIT_D.P_B3_DoPit3637melsarela+this._form._PIT_28[1]._PIT_D.P_B3_DoPit3637melsarela,this.P_232))) {
+            if(this._p_234.hasValue && this._p_234 != new NullableDecimal(FieldType.Currency,APit.MIN(this._form._PIT_37._PIT_D.P_B3_DoPit3637melsarela+this._form._PIT_36._PIT_D.P_B3_DoPit3637melsarela+this._form._PIT_28[0]._PIT_D.P_B3_DoPit3637melsarela+this._form._PIT_28[1]._PIT_D.P_B3_DoPit3637melsarela,this.P_232))) {
                     yield return "Pole 234 liczy się samo w oparciu o dane wpisane w pole 232 oraz formularz PIT/D (pola 22, 25, 26). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
             }
         }
@@ -117,7 +117,7 @@ namespace Model.Forms {
             if(this._p_235.hasValue) {
                 // The spouse's B3 amount is built the same way as P_229, with
                 // P_535_KwotaB3malzonka and the PIT/D B3 spouse amounts. It is capped by P_233.
-                if(this._p_235 != new NullableDecimal(FieldType._12,APit.MIN(APit.IIF(this.P_533_MalzonekInne,P_535_KwotaB3malzonka)+APit.IIF(this.P_6_WspolnieLubZeZmarlym,this._form._PIT_37._PIT_D.P_B3_DoPit3637malzonka+this._form._PIT_36._PIT_D.P_B3_DoPit3637malzonka+this._form._PIT_28[0]._PIT_D.P_B3_DoPit3637malzonka+this._form._PIT_28[1]._PIT_D.P_B3_DoPit3637malzonka),P_233))) {
+                if(this._p_235 != new NullableDecimal(FieldType.Currency,APit.MIN(APit.IIF(this.P_533_MalzonekInne,P_535_KwotaB3malzonka)+APit.IIF(this.P_6_WspolnieLubZeZmarlym,this._form._PIT_37._PIT_D.P_B3_DoPit3637malzonka+this._form._PIT_36._PIT_D.P_B3_DoPit3637malzonka+this._form._PIT_28[0]._PIT_D.P_B3_DoPit3637malzonka+this._form._PIT_28[1]._PIT_D.P_B3_DoPit3637malzonka),P_233))) {
                     yield return "Pole 235 liczy się samo w oparciu o dane wpisane w pola 6, 233 oraz formularz PIT/D (pola 25, 26). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
                 }
             }
@@ -133,7 +133,7 @@ namespace Model.Forms {
             // This widens the P_230 limit with P_234 and P_236. The whole taxpayer deduction
             // chain, through P_236, must fit within P_210.
             if(!APit.EMPTY(this.P_236) && !(this.P_212 + this.P_214 + this.P_216 + this.P_218 + this.P_220 + this.P_222 + this.P_226 + this.P_228 + this.P_230 + this.P_234 + this.P_236 <= this.P_210)) {
-                yield return "Suma odliczeń melsarela (czyli "+(0+this.P_212+this.P_214+this.P_216+this.P_218+this.P_220+this.P_222+this.P_226+this.P_228+this.P_230+this.P_234+this.P_236).ToString(FieldType._12)+" zł) nie może przekroczyć dochodu z poz. 210 (czyli "+(0+this.P_210).ToString(FieldType._12)+" zł)";
+                yield return "Suma odliczeń melsarela (czyli "+(0+this.P_212+this.P_214+this.P_216+this.P_218+this.P_220+this.P_222+this.P_226+this.P_228+this.P_230+this.P_234+this.P_236).ToString(FieldType.Currency)+" zł) nie może przekroczyć dochodu z poz. 210 (czyli "+(0+this.P_210).ToString(FieldType.Currency)+" zł)";
             }
         }
         public IEnumerable<string> P_237_Validate() {
@@ -147,7 +147,7 @@ namespace Model.Forms {
             // This is the spouse's version of the P_236 limit. It checks the odd fields through
             // P_237 against P_211.
             if(!APit.EMPTY(this.P_237) && !(this.P_213+this.P_215+this.P_217+this.P_219+this.P_221+this.P_223+this.P_227+this.P_229+this.P_231+this.P_235+this.P_237 <= this.P_211)) {
-                yield return "Suma odliczeń melsarela (czyli "+(0+this.P_213+this.P_215+this.P_217+this.P_219+this.P_221+this.P_223+this.P_227+this.P_229+this.P_231+this.P_235+this.P_237).ToString(FieldType._12)+" zł) nie może przekroczyć dochodu z poz. 211 (czyli "+(0+this.P_211).ToString(FieldType._12)+" zł)";
+                yield return "Suma odliczeń melsarela (czyli "+(0+this.P_213+this.P_215+this.P_217+this.P_219+this.P_221+this.P_223+this.P_227+this.P_229+this.P_231+this.P_235+this.P_237).ToString(FieldType.Currency)+" zł) nie może przekroczyć dochodu z poz. 211 (czyli "+(0+this.P_211).ToString(FieldType.Currency)+" zł)";
             }
         }
         public IEnumerable<string> P_238_Validate() {
@@ -234,7 +234,7 @@ namespace Model.Forms {
             }
             // P_246 must equal P_90 minus P_242. The difference has no floor, so a negative result
             // is caught only by the >= 0 check above.
-            if(this._p_246.hasValue && this._p_246 != new NullableDecimal(FieldType._12,this.P_90-this.P_242)) {
+            if(this._p_246.hasValue && this._p_246 != new NullableDecimal(FieldType.Currency,this.P_90-this.P_242)) {
                 yield return "Pole 246 liczy się samo w oparciu o dane wpisane w pola 90, 242. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -247,7 +247,7 @@ namespace Model.Forms {
                 yield return "Kwota powinna być większa od 0";
             }
             // This is the spouse's pair of P_246, computed from P_152 and P_243.
-            if(this._p_247.hasValue && this._p_247 != new NullableDecimal(FieldType._12,this.P_152-this.P_243)) {
+            if(this._p_247.hasValue && this._p_247 != new NullableDecimal(FieldType.Currency,this.P_152-this.P_243)) {
                 yield return "Pole 247 liczy się samo w oparciu o dane wpisane w pola 152, 243. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -260,7 +260,7 @@ namespace Model.Forms {
                 yield return "Kwota powinna być większa od 0";
             }
             // This is the second taxpayer pair: P_96 minus P_244.
-            if(this._p_248.hasValue && this._p_248 != new NullableDecimal(FieldType._12,this.P_96-this.P_244)) {
+            if(this._p_248.hasValue && this._p_248 != new NullableDecimal(FieldType.Currency,this.P_96-this.P_244)) {
                 yield return "Pole 248 liczy się samo w oparciu o dane wpisane w pola 96, 244. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -273,7 +273,7 @@ namespace Model.Forms {
                 yield return "Kwota powinna być większa od 0";
             }
             // This is the second spouse pair: P_158 minus P_245.
-            if(this._p_249.hasValue && this._p_249 != new NullableDecimal(FieldType._12,this.P_158-this.P_245)) {
+            if(this._p_249.hasValue && this._p_249 != new NullableDecimal(FieldType.Currency,this.P_158-this.P_245)) {
                 yield return "Pole 249 liczy się samo w oparciu o dane wpisane w pola 158, 245. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -304,7 +304,7 @@ namespace Model.Forms {
                 yield break;
             }
             // P_252 is the loss in P_246 plus the increase in P_250.
-            if(this._p_252.hasValue && this._p_252 != new NullableDecimal(FieldType._12,this.P_246+this.P_250)) {
+            if(this._p_252.hasValue && this._p_252 != new NullableDecimal(FieldType.Currency,this.P_246+this.P_250)) {
                     yield return "Pole 252 liczy się samo w oparciu o dane wpisane w pola 246, 250. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -314,7 +314,7 @@ namespace Model.Forms {
                 yield break;
             }
             // P_253 is P_247 plus P_251.
-            if(this._p_253.hasValue && this._p_253 != new NullableDecimal(FieldType._12,this.P_247+this.P_251)) {
+            if(this._p_253.hasValue && this._p_253 != new NullableDecimal(FieldType.Currency,this.P_247+this.P_251)) {
                     yield return "Pole 253 liczy się samo w oparciu o dane wpisane w pola 247, 251. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -346,7 +346,7 @@ namespace Model.Forms {
             // Fields 256 and 258 split the difference between P_252 and P_254, and each is clamped
             // at 0. At most one of them is positive. Example: 252 = 500 and 254 = 800 give 256 = 0
             // and 258 = 300.
-            if(this._p_256.hasValue && this._p_256 != new NullableDecimal(FieldType._12,APit.MAX(this.P_252-this.P_254,0))) {
+            if(this._p_256.hasValue && this._p_256 != new NullableDecimal(FieldType.Currency,APit.MAX(this.P_252-this.P_254,0))) {
                     yield return "Pole 256 liczy się samo w oparciu o dane wpisane w pola 252, 254. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -356,7 +356,7 @@ namespace Model.Forms {
                 yield break;
             }
             // This is the spouse's pair of P_256, taken from P_253 and P_255.
-            if(this._p_257.hasValue && this._p_257 != new NullableDecimal(FieldType._12,APit.MAX(this.P_253-this.P_255,0))) {
+            if(this._p_257.hasValue && this._p_257 != new NullableDecimal(FieldType.Currency,APit.MAX(this.P_253-this.P_255,0))) {
                     yield return "Pole 257 liczy się samo w oparciu o dane wpisane w pola 253, 255. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -366,7 +366,7 @@ namespace Model.Forms {
                 yield break;
             }
             // This is the reverse direction of P_256, the excess of P_254 over P_252.
-            if(this._p_258.hasValue && this._p_258 != new NullableDecimal(FieldType._12,APit.MAX(this.P_254-this.P_252,0))) {
+            if(this._p_258.hasValue && this._p_258 != new NullableDecimal(FieldType.Currency,APit.MAX(this.P_254-this.P_252,0))) {
                     yield return "Pole 258 liczy się samo w oparciu o dane wpisane w pola 252, 254. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -377,7 +377,7 @@ namespace Model.Forms {
             }
             // This is the reverse of P_257. Together they cover the case where the decrease in
             // P_255 exceeds P_253.
-            if(this._p_259.hasValue && this._p_259 != new NullableDecimal(FieldType._12,APit.MAX(this.P_255-this.P_253,0))) {
+            if(this._p_259.hasValue && this._p_259 != new NullableDecimal(FieldType.Currency,APit.MAX(this.P_255-this.P_253,0))) {
                     yield return "Pole 259 liczy się samo w oparciu o dane wpisane w pola 253, 255. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -407,7 +407,7 @@ namespace Model.Forms {
                 yield break;
             }
             // P_262 is P_248 plus P_260.
-            if(this._p_262.hasValue && this._p_262 != new NullableDecimal(FieldType._12,this.P_248+this.P_260)) {
+            if(this._p_262.hasValue && this._p_262 != new NullableDecimal(FieldType.Currency,this.P_248+this.P_260)) {
                     yield return "Pole 262 liczy się samo w oparciu o dane wpisane w pola 248, 260. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -416,7 +416,7 @@ namespace Model.Forms {
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if(this._p_263.hasValue && this._p_263 != new NullableDecimal(FieldType._12,this.P_249+this.P_261)) {
+            if(this._p_263.hasValue && this._p_263 != new NullableDecimal(FieldType.Currency,this.P_249+this.P_261)) {
                     yield return "Pole 263 liczy się samo w oparciu o dane wpisane w pola 249, 261. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -446,7 +446,7 @@ namespace Model.Forms {
             }
             // Fields 266 and 268 split the difference between P_262 and P_264, as 256 and 258 do.
             // Example: 262 = 900 and 264 = 400 give 266 = 500 and 268 = 0.
-            if(this._p_266.hasValue && this._p_266 != new NullableDecimal(FieldType._12,APit.MAX(this.P_262-this.P_264,0))) {
+            if(this._p_266.hasValue && this._p_266 != new NullableDecimal(FieldType.Currency,APit.MAX(this.P_262-this.P_264,0))) {
                     yield return "Pole 266 liczy się samo w oparciu o dane wpisane w pola 262, 264. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -456,7 +456,7 @@ namespace Model.Forms {
                 yield break;
             }
             // This is the spouse's pair of P_266, computed from P_263 and P_265.
-            if(this._p_267.hasValue && this._p_267 != new NullableDecimal(FieldType._12,APit.MAX(this.P_263-this.P_265,0))) {
+            if(this._p_267.hasValue && this._p_267 != new NullableDecimal(FieldType.Currency,APit.MAX(this.P_263-this.P_265,0))) {
                     yield return "Pole 267 liczy się samo w oparciu o dane wpisane w pola 263, 265. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -466,7 +466,7 @@ namespace Model.Forms {
                 yield break;
             }
             // This is the excess of P_264 over P_262, floored at 0.
-            if(this._p_268.hasValue && this._p_268 != new NullableDecimal(FieldType._12,APit.MAX(this.P_264-this.P_262,0))) {
+            if(this._p_268.hasValue && this._p_268 != new NullableDecimal(FieldType.Currency,APit.MAX(this.P_264-this.P_262,0))) {
                     yield return "Pole 268 liczy się samo w oparciu o dane wpisane w pola 262, 264. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }
@@ -476,7 +476,7 @@ namespace Model.Forms {
                 yield break;
             }
             // This is the excess of P_265 over P_263, floored at 0.
-            if(this._p_269.hasValue && this._p_269 != new NullableDecimal(FieldType._12,APit.MAX(this.P_265-this.P_263,0))) {
+            if(this._p_269.hasValue && this._p_269 != new NullableDecimal(FieldType.Currency,APit.MAX(this.P_265-this.P_263,0))) {
                     yield return "Pole 269 liczy się samo w oparciu o dane wpisane w pola 263, 265. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }
         }

@@ -113,7 +113,7 @@ namespace Model.Forms
 		/// return the stored value even if an input changes; each key must stay unique across all
 		/// these properties.
 		/// </summary>
-		public override NullableDecimal P_67 => _internalCache.ContainsKey(1)?_internalCache[1]:(_internalCache[1]=new NullableDecimal(FieldType.Wyliczane, P_67_s1 + P_67_s3z + P_67_s3a));
+		public override NullableDecimal P_67 => _internalCache.ContainsKey(1)?_internalCache[1]:(_internalCache[1]=new NullableDecimal(FieldType.Currency, P_67_s1 + P_67_s3z + P_67_s3a));
 		/// <summary>
 		/// True when any flag that lets taxpayer income into the first-stage share is set.
 		/// </summary>
@@ -122,12 +122,12 @@ namespace Model.Forms
 		/// What is still free after every second-stage amount and P_75 are taken off, floored at
 		/// the first argument of MAX.
 		/// </summary>
-		public override NullableDecimal P_67_50_pozostalo => _internalCache.ContainsKey(2)?_internalCache[2]:(_internalCache[2]=new NullableDecimal(FieldType.Wyliczane, MAX(null, P_67_50_pozostalo_s3 - P_67_s3z - P_67_s3a - P_69_s3 - P_71_s3 - P_73_s3 - P_75)));
+		public override NullableDecimal P_67_50_pozostalo => _internalCache.ContainsKey(2)?_internalCache[2]:(_internalCache[2]=new NullableDecimal(FieldType.Currency, MAX(null, P_67_50_pozostalo_s3 - P_67_s3z - P_67_s3a - P_69_s3 - P_71_s3 - P_73_s3 - P_75)));
 		/// <summary>
 		/// What the first stage leaves of the cap, floored at the first argument of MAX. This value
 		/// is the ceiling for every second-stage amount.
 		/// </summary>
-		public override NullableDecimal P_67_50_pozostalo_s3 => _internalCache.ContainsKey(3)?_internalCache[3]:(_internalCache[3]=new NullableDecimal(FieldType.Wyliczane, MAX(null, P_67_50_zwolnione_limit - P_67_s1 - P_69_s1 - P_71_s1 - P_73_s1)));
+		public override NullableDecimal P_67_50_pozostalo_s3 => _internalCache.ContainsKey(3)?_internalCache[3]:(_internalCache[3]=new NullableDecimal(FieldType.Currency, MAX(null, P_67_50_zwolnione_limit - P_67_s1 - P_69_s1 - P_71_s1 - P_73_s1)));
 		/// <summary>
 		/// Share of the cap per unit of income. The cap is divided by the total first-stage income
 		/// that the P_59/P_61/P_63/P_65 flags switch on, but never by less than the cap itself, so
@@ -135,86 +135,86 @@ namespace Model.Forms
 		/// with 50000 it is 85528 / 85528 = 1, and all income stays exempt. The fallback of 1 only
 		/// applies when the cap is not positive, so the division never meets zero.
 		/// </summary>
-		public override NullableDecimal P_67_50_udzial_s1 => _internalCache.ContainsKey(4)?_internalCache[4]:(_internalCache[4]=new NullableDecimal(FieldType.Wyliczany, P_67_50_zwolnione_limit / MAX(IIF(P_59, P_67_zPIT11 + P_69_zPIT11 + P_71_zPIT11 + P_73_zPIT11) + IIF(P_61 || P_63 || P_65, P_67_zPIT11_2 + P_69_zPIT11_2 + P_73_zPIT11_2) + IIF(P_59, P_73_zPIT40A11A_26) + IIF(P_61, P_73_zPIT40A11A_P) + IIF(P_63, P_73_zPIT40A11A_4) + IIF(P_65, P_73_zPIT40A11A_E) + IIF(P_59, P_133_zPIT40A11A_mac_26) + IIF(P_61 || P_63, P_133_zPIT40A11A_mac) + IIF(P_65, P_133_zPIT40A11A_mac_E), IIF(P_67_50_zwolnione_limit > 0, P_67_50_zwolnione_limit, 1))));
+		public override NullableDecimal P_67_50_udzial_s1 => _internalCache.ContainsKey(4)?_internalCache[4]:(_internalCache[4]=new NullableDecimal(FieldType.Currency, P_67_50_zwolnione_limit / MAX(IIF(P_59, P_67_zPIT11 + P_69_zPIT11 + P_71_zPIT11 + P_73_zPIT11) + IIF(P_61 || P_63 || P_65, P_67_zPIT11_2 + P_69_zPIT11_2 + P_73_zPIT11_2) + IIF(P_59, P_73_zPIT40A11A_26) + IIF(P_61, P_73_zPIT40A11A_P) + IIF(P_63, P_73_zPIT40A11A_4) + IIF(P_65, P_73_zPIT40A11A_E) + IIF(P_59, P_133_zPIT40A11A_mac_26) + IIF(P_61 || P_63, P_133_zPIT40A11A_mac) + IIF(P_65, P_133_zPIT40A11A_mac_E), IIF(P_67_50_zwolnione_limit > 0, P_67_50_zwolnione_limit, 1))));
 		public override PrzychodZwolniony<PIT_36> P_67_50_udzial_s3 => _p_67_50_udzial_s3;
 		/// <summary>
 		/// Fixed cap on exempt income, shared by all the calculations below. It is built anew on
 		/// each read and is not cached.
 		/// </summary>
-		public override NullableDecimal P_67_50_zwolnione_limit => new NullableDecimal(FieldType.Wyliczane, 85528);
+		public override NullableDecimal P_67_50_zwolnione_limit => new NullableDecimal(FieldType.Currency, 85528);
 		/// <summary>
 		/// Each flagged income is scaled by the share and rounded up to two decimals, and the sum
 		/// is then clamped to the cap. This clamp absorbs the rounding: 50000.005 at a share of 1
 		/// rounds up to 50000.01, and several such amounts could otherwise add up to slightly more
 		/// than the cap.
 		/// </summary>
-		public override NullableDecimal P_67_s1 => _internalCache.ContainsKey(5)?_internalCache[5]:(_internalCache[5]=new NullableDecimal(FieldType.Wyliczane, MIN(IIF(P_59, CEILING(P_67_zPIT11 * P_67_50_udzial_s1, 2)) + IIF(P_61 || P_63 || P_65, CEILING(P_67_zPIT11_2 * P_67_50_udzial_s1, 2)), P_67_50_zwolnione_limit)));
+		public override NullableDecimal P_67_s1 => _internalCache.ContainsKey(5)?_internalCache[5]:(_internalCache[5]=new NullableDecimal(FieldType.Currency, MIN(IIF(P_59, CEILING(P_67_zPIT11 * P_67_50_udzial_s1, 2)) + IIF(P_61 || P_63 || P_65, CEILING(P_67_zPIT11_2 * P_67_50_udzial_s1, 2)), P_67_50_zwolnione_limit)));
 		/// <summary>
 		/// Author-rights employment counts only when P_83_Autorskie is set, and only out of what
 		/// P_67_s3z left. Ordinary employment therefore takes the remaining cap before author
 		/// income.
 		/// </summary>
-		public override NullableDecimal P_67_s3a => _internalCache.ContainsKey(6)?_internalCache[6]:(_internalCache[6]=new NullableDecimal(FieldType.Wyliczane, MIN(IIF(P_83_Autorskie, P_67_50_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Do26) + P_67_50_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor) + P_67_50_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Emer)), P_67_50_pozostalo_s3 - P_67_s3z)));
+		public override NullableDecimal P_67_s3a => _internalCache.ContainsKey(6)?_internalCache[6]:(_internalCache[6]=new NullableDecimal(FieldType.Currency, MIN(IIF(P_83_Autorskie, P_67_50_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Do26) + P_67_50_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor) + P_67_50_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Emer)), P_67_50_pozostalo_s3 - P_67_s3z)));
 		/// <summary>
 		/// Second stage for employment: the sum of the plain, Do26 and Emer employment incomes
 		/// reported through P_67_50_udzial_s3, clamped to what the first stage left.
 		/// </summary>
-		public override NullableDecimal P_67_s3z => _internalCache.ContainsKey(7)?_internalCache[7]:(_internalCache[7]=new NullableDecimal(FieldType.Wyliczane, MIN(P_67_50_udzial_s3.Przychod(Przychod.Praca | Przychod.Do26) + P_67_50_udzial_s3.Przychod(Przychod.Praca) + P_67_50_udzial_s3.Przychod(Przychod.Praca | Przychod.Emer), P_67_50_pozostalo_s3)));
+		public override NullableDecimal P_67_s3z => _internalCache.ContainsKey(7)?_internalCache[7]:(_internalCache[7]=new NullableDecimal(FieldType.Currency, MIN(P_67_50_udzial_s3.Przychod(Przychod.Praca | Przychod.Do26) + P_67_50_udzial_s3.Przychod(Przychod.Praca) + P_67_50_udzial_s3.Przychod(Przychod.Praca | Przychod.Emer), P_67_50_pozostalo_s3)));
 		public override NullableDecimal P_67_zPIT11 { get => _p_67_zPIT11; set => _p_67_zPIT11 = value; }
 		public override NullableDecimal P_67_zPIT11_2 { get => _p_67_zPIT11_2; set => _p_67_zPIT11_2 = value; }
 		public override NullableDecimal MalzonekPrzychodAlt1 => P_68;
-		public override NullableDecimal P_68 => _internalCache.ContainsKey(8)?_internalCache[8]:(_internalCache[8]=new NullableDecimal(FieldType.Wyliczane, P_68_s1 + P_68_s3z + P_68_s3a));
+		public override NullableDecimal P_68 => _internalCache.ContainsKey(8)?_internalCache[8]:(_internalCache[8]=new NullableDecimal(FieldType.Currency, P_68_s1 + P_68_s3z + P_68_s3a));
 		public override bool P_68_51_Zwolnienie => P_60 || P_62 || P_64 || P_66;
 		/// <summary>
 		/// Spouse counterpart of P_67_50_pozostalo, but it starts from the taxpayer's
 		/// P_67_50_pozostalo_s3 and not from P_68_51_pozostalo_s3, which every other spouse amount
 		/// uses.
 		/// </summary>
-		public override NullableDecimal P_68_51_pozostalo => _internalCache.ContainsKey(9)?_internalCache[9]:(_internalCache[9]=new NullableDecimal(FieldType.Wyliczane, MAX(null, P_67_50_pozostalo_s3 - P_68_s3z - P_68_s3a - P_70_s3 - P_72_s3 - P_74_s3 - P_76)));
+		public override NullableDecimal P_68_51_pozostalo => _internalCache.ContainsKey(9)?_internalCache[9]:(_internalCache[9]=new NullableDecimal(FieldType.Currency, MAX(null, P_67_50_pozostalo_s3 - P_68_s3z - P_68_s3a - P_70_s3 - P_72_s3 - P_74_s3 - P_76)));
 		/// <summary>
 		/// Spouse first-stage remainder. It is measured against the same fixed cap as the
 		/// taxpayer's, so each spouse has a separate cap.
 		/// </summary>
-		public override NullableDecimal P_68_51_pozostalo_s3 => _internalCache.ContainsKey(10)?_internalCache[10]:(_internalCache[10]=new NullableDecimal(FieldType.Wyliczane, MAX(null, P_67_50_zwolnione_limit - P_68_s1 - P_70_s1 - P_72_s1 - P_74_s1)));
+		public override NullableDecimal P_68_51_pozostalo_s3 => _internalCache.ContainsKey(10)?_internalCache[10]:(_internalCache[10]=new NullableDecimal(FieldType.Currency, MAX(null, P_67_50_zwolnione_limit - P_68_s1 - P_70_s1 - P_72_s1 - P_74_s1)));
 		/// <summary>
 		/// Spouse share, built like P_67_50_udzial_s1 but with the P_60/P_62/P_64/P_66 flags and
 		/// the spouse income fields.
 		/// </summary>
-		public override NullableDecimal P_68_51_udzial_s1 => _internalCache.ContainsKey(11)?_internalCache[11]:(_internalCache[11]=new NullableDecimal(FieldType.Wyliczany, P_67_50_zwolnione_limit / MAX(IIF(P_60, P_68_zPIT11 + P_70_zPIT11 + P_72_zPIT11 + P_74_zPIT11) + IIF(P_62 || P_64 || P_66, P_68_zPIT11_2 + P_70_zPIT11_2 + P_74_zPIT11_2) + IIF(P_60, P_74_zPIT40A11A_26) + IIF(P_62, P_74_zPIT40A11A_P) + IIF(P_64, P_74_zPIT40A11A_4) + IIF(P_66, P_74_zPIT40A11A_E) + IIF(P_60, P_195_zPIT40A11A_mac_26) + IIF(P_62 || P_64, P_195_zPIT40A11A_mac) + IIF(P_66, P_195_zPIT40A11A_mac_E), IIF(P_67_50_zwolnione_limit > 0, P_67_50_zwolnione_limit, 1))));
+		public override NullableDecimal P_68_51_udzial_s1 => _internalCache.ContainsKey(11)?_internalCache[11]:(_internalCache[11]=new NullableDecimal(FieldType.Currency, P_67_50_zwolnione_limit / MAX(IIF(P_60, P_68_zPIT11 + P_70_zPIT11 + P_72_zPIT11 + P_74_zPIT11) + IIF(P_62 || P_64 || P_66, P_68_zPIT11_2 + P_70_zPIT11_2 + P_74_zPIT11_2) + IIF(P_60, P_74_zPIT40A11A_26) + IIF(P_62, P_74_zPIT40A11A_P) + IIF(P_64, P_74_zPIT40A11A_4) + IIF(P_66, P_74_zPIT40A11A_E) + IIF(P_60, P_195_zPIT40A11A_mac_26) + IIF(P_62 || P_64, P_195_zPIT40A11A_mac) + IIF(P_66, P_195_zPIT40A11A_mac_E), IIF(P_67_50_zwolnione_limit > 0, P_67_50_zwolnione_limit, 1))));
 		public override PrzychodZwolniony<PIT_36> P_68_51_udzial_s3 => _p_68_51_udzial_s3;
-		public override NullableDecimal P_68_s1 => _internalCache.ContainsKey(12)?_internalCache[12]:(_internalCache[12]=new NullableDecimal(FieldType.Wyliczane, MIN(IIF(P_60, CEILING(P_68_zPIT11 * P_68_51_udzial_s1, 2)) + IIF(P_62 || P_64 || P_66, CEILING(P_68_zPIT11_2 * P_68_51_udzial_s1, 2)), P_67_50_zwolnione_limit)));
-		public override NullableDecimal P_68_s3a => _internalCache.ContainsKey(13)?_internalCache[13]:(_internalCache[13]=new NullableDecimal(FieldType.Wyliczane, MIN(IIF(P_145_Autorskie, P_68_51_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Do26) + P_68_51_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor) + P_68_51_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Emer)), P_68_51_pozostalo_s3 - P_68_s3z)));
-		public override NullableDecimal P_68_s3z => _internalCache.ContainsKey(14)?_internalCache[14]:(_internalCache[14]=new NullableDecimal(FieldType.Wyliczane, MIN(P_68_51_udzial_s3.Przychod(Przychod.Praca | Przychod.Do26) + P_68_51_udzial_s3.Przychod(Przychod.Praca) + P_68_51_udzial_s3.Przychod(Przychod.Praca | Przychod.Emer), P_68_51_pozostalo_s3)));
+		public override NullableDecimal P_68_s1 => _internalCache.ContainsKey(12)?_internalCache[12]:(_internalCache[12]=new NullableDecimal(FieldType.Currency, MIN(IIF(P_60, CEILING(P_68_zPIT11 * P_68_51_udzial_s1, 2)) + IIF(P_62 || P_64 || P_66, CEILING(P_68_zPIT11_2 * P_68_51_udzial_s1, 2)), P_67_50_zwolnione_limit)));
+		public override NullableDecimal P_68_s3a => _internalCache.ContainsKey(13)?_internalCache[13]:(_internalCache[13]=new NullableDecimal(FieldType.Currency, MIN(IIF(P_145_Autorskie, P_68_51_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Do26) + P_68_51_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor) + P_68_51_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Emer)), P_68_51_pozostalo_s3 - P_68_s3z)));
+		public override NullableDecimal P_68_s3z => _internalCache.ContainsKey(14)?_internalCache[14]:(_internalCache[14]=new NullableDecimal(FieldType.Currency, MIN(P_68_51_udzial_s3.Przychod(Przychod.Praca | Przychod.Do26) + P_68_51_udzial_s3.Przychod(Przychod.Praca) + P_68_51_udzial_s3.Przychod(Przychod.Praca | Przychod.Emer), P_68_51_pozostalo_s3)));
 		public override NullableDecimal P_68_zPIT11 { get => _p_68_zPIT11; set => _p_68_zPIT11 = value; }
 		public override NullableDecimal P_68_zPIT11_2 { get => _p_68_zPIT11_2; set => _p_68_zPIT11_2 = value; }
 		public override NullableDecimal MelsarelPrzychodAlt2 => P_69;
-		public override NullableDecimal P_69 => _internalCache.ContainsKey(15)?_internalCache[15]:(_internalCache[15]=new NullableDecimal(FieldType.Wyliczane, P_69_s1 + P_69_s3));
+		public override NullableDecimal P_69 => _internalCache.ContainsKey(15)?_internalCache[15]:(_internalCache[15]=new NullableDecimal(FieldType.Currency, P_69_s1 + P_69_s3));
 		/// <summary>
 		/// Contract income takes the same share but may only use what P_67_s1 left of the cap. So
 		/// P_67_s1 must be worked out first, and the first-stage amounts use up the cap in the
 		/// order 67, 69, 71, 73.
 		/// </summary>
-		public override NullableDecimal P_69_s1 => _internalCache.ContainsKey(16)?_internalCache[16]:(_internalCache[16]=new NullableDecimal(FieldType.Wyliczane, MIN(IIF(P_59, CEILING(P_69_zPIT11 * P_67_50_udzial_s1, 2)) + IIF(P_61 || P_63 || P_65, CEILING(P_69_zPIT11_2 * P_67_50_udzial_s1, 2)), P_67_50_zwolnione_limit - P_67_s1)));
+		public override NullableDecimal P_69_s1 => _internalCache.ContainsKey(16)?_internalCache[16]:(_internalCache[16]=new NullableDecimal(FieldType.Currency, MIN(IIF(P_59, CEILING(P_69_zPIT11 * P_67_50_udzial_s1, 2)) + IIF(P_61 || P_63 || P_65, CEILING(P_69_zPIT11_2 * P_67_50_udzial_s1, 2)), P_67_50_zwolnione_limit - P_67_s1)));
 		/// <summary>
 		/// Contract income in the second stage comes after both employment parts, so it gets only
 		/// the remainder after P_67_s3z and P_67_s3a.
 		/// </summary>
-		public override NullableDecimal P_69_s3 => _internalCache.ContainsKey(17)?_internalCache[17]:(_internalCache[17]=new NullableDecimal(FieldType.Wyliczane, MIN(P_67_50_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Do26) + P_67_50_udzial_s3.Przychod(Przychod.Zlecenie) + P_67_50_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Emer), P_67_50_pozostalo_s3 - P_67_s3z - P_67_s3a)));
+		public override NullableDecimal P_69_s3 => _internalCache.ContainsKey(17)?_internalCache[17]:(_internalCache[17]=new NullableDecimal(FieldType.Currency, MIN(P_67_50_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Do26) + P_67_50_udzial_s3.Przychod(Przychod.Zlecenie) + P_67_50_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Emer), P_67_50_pozostalo_s3 - P_67_s3z - P_67_s3a)));
 		public override NullableDecimal P_69_zPIT11 { get => _p_69_zPIT11; set => _p_69_zPIT11 = value; }
 		public override NullableDecimal P_69_zPIT11_2 { get => _p_69_zPIT11_2; set => _p_69_zPIT11_2 = value; }
 		public override NullableDecimal MalzonekPrzychodAlt2 => P_70;
-		public override NullableDecimal P_70 => _internalCache.ContainsKey(18)?_internalCache[18]:(_internalCache[18]=new NullableDecimal(FieldType.Wyliczane, P_70_s1 + P_70_s3));
-		public override NullableDecimal P_70_s1 => _internalCache.ContainsKey(19)?_internalCache[19]:(_internalCache[19]=new NullableDecimal(FieldType.Wyliczane, MIN(IIF(P_60, CEILING(P_70_zPIT11 * P_68_51_udzial_s1, 2)) + IIF(P_62 || P_64 || P_66, CEILING(P_70_zPIT11_2 * P_68_51_udzial_s1, 2)), P_67_50_zwolnione_limit - P_68_s1)));
-		public override NullableDecimal P_70_s3 => _internalCache.ContainsKey(20)?_internalCache[20]:(_internalCache[20]=new NullableDecimal(FieldType.Wyliczane, MIN(P_68_51_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Do26) + P_68_51_udzial_s3.Przychod(Przychod.Zlecenie) + P_68_51_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Emer), P_68_51_pozostalo_s3 - P_68_s3z - P_68_s3a)));
+		public override NullableDecimal P_70 => _internalCache.ContainsKey(18)?_internalCache[18]:(_internalCache[18]=new NullableDecimal(FieldType.Currency, P_70_s1 + P_70_s3));
+		public override NullableDecimal P_70_s1 => _internalCache.ContainsKey(19)?_internalCache[19]:(_internalCache[19]=new NullableDecimal(FieldType.Currency, MIN(IIF(P_60, CEILING(P_70_zPIT11 * P_68_51_udzial_s1, 2)) + IIF(P_62 || P_64 || P_66, CEILING(P_70_zPIT11_2 * P_68_51_udzial_s1, 2)), P_67_50_zwolnione_limit - P_68_s1)));
+		public override NullableDecimal P_70_s3 => _internalCache.ContainsKey(20)?_internalCache[20]:(_internalCache[20]=new NullableDecimal(FieldType.Currency, MIN(P_68_51_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Do26) + P_68_51_udzial_s3.Przychod(Przychod.Zlecenie) + P_68_51_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Emer), P_68_51_pozostalo_s3 - P_68_s3z - P_68_s3a)));
 		public override NullableDecimal P_70_zPIT11 { get => _p_70_zPIT11; set => _p_70_zPIT11 = value; }
 		public override NullableDecimal P_70_zPIT11_2 { get => _p_70_zPIT11_2; set => _p_70_zPIT11_2 = value; }
 		public override NullableDecimal MelsarelPrzychodAlt3 => P_71;
-		public override NullableDecimal P_71 => _internalCache.ContainsKey(21)?_internalCache[21]:(_internalCache[21]=new NullableDecimal(FieldType.Wyliczane, P_71_s1 + P_71_s3));
+		public override NullableDecimal P_71 => _internalCache.ContainsKey(21)?_internalCache[21]:(_internalCache[21]=new NullableDecimal(FieldType.Currency, P_71_s1 + P_71_s3));
 		/// <summary>
 		/// Only the P_59 flag feeds this amount, unlike P_67_s1 and P_69_s1, which also read the
 		/// second income field under P_61/P_63/P_65. The limit here is the cap less both earlier
 		/// first-stage amounts.
 		/// </summary>
-		public override NullableDecimal P_71_s1 => _internalCache.ContainsKey(22)?_internalCache[22]:(_internalCache[22]=new NullableDecimal(FieldType.Wyliczane, MIN(IIF(P_59, CEILING(P_71_zPIT11 * P_67_50_udzial_s1, 2)), P_67_50_zwolnione_limit - P_67_s1 - P_69_s1)));
+		public override NullableDecimal P_71_s1 => _internalCache.ContainsKey(22)?_internalCache[22]:(_internalCache[22]=new NullableDecimal(FieldType.Currency, MIN(IIF(P_59, CEILING(P_71_zPIT11 * P_67_50_udzial_s1, 2)), P_67_50_zwolnione_limit - P_67_s1 - P_69_s1)));
 	}
 }

@@ -20,7 +20,7 @@ namespace Model.Forms
 			{
 				// Computed fields are checked only when they hold a value, so an empty 272 passes.
 				// A filled one must equal 123 + 270 exactly, compared as a Kwota amount.
-				if (_p_272.hasValue && _p_272 != new NullableDecimal(FieldType.Kwota, P_123 + P_270))
+				if (_p_272.hasValue && _p_272 != new NullableDecimal(FieldType.Currency, P_123 + P_270))
 				{
 					yield return "Pole 272 liczy się samo w oparciu o dane wpisane w pola 123, 270. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -35,7 +35,7 @@ namespace Model.Forms
 			}
 			else
 			{
-				if (_p_273.hasValue && _p_273 != new NullableDecimal(FieldType.Kwota, P_185 + P_271))
+				if (_p_273.hasValue && _p_273 != new NullableDecimal(FieldType.Currency, P_185 + P_271))
 				{
 					yield return "Pole 273 liczy się samo w oparciu o dane wpisane w pola 185, 271. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -87,7 +87,7 @@ namespace Model.Forms
 				// 276 and 278 split the difference between 272 and 274 by sign, so at most one of
 				// them is above zero. For example, 272 = 1000 and 274 = 1500 give 276 = 0 and 278
 				// = 500.
-				if (_p_276.hasValue && _p_276 != new NullableDecimal(FieldType.Kwota, MAX(P_272 - P_274, 0)))
+				if (_p_276.hasValue && _p_276 != new NullableDecimal(FieldType.Currency, MAX(P_272 - P_274, 0)))
 				{
 					yield return "Pole 276 liczy się samo w oparciu o dane wpisane w pola 272, 274. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -102,7 +102,7 @@ namespace Model.Forms
 			}
 			else
 			{
-				if (_p_277.hasValue && _p_277 != new NullableDecimal(FieldType.Kwota, MAX(P_273 - P_275, 0)))
+				if (_p_277.hasValue && _p_277 != new NullableDecimal(FieldType.Currency, MAX(P_273 - P_275, 0)))
 				{
 					yield return "Pole 277 liczy się samo w oparciu o dane wpisane w pola 273, 275. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -119,7 +119,7 @@ namespace Model.Forms
 			{
 				// 278 is the mirror of 276. Keep the two MAX expressions swapped, or both fields
 				// would show the same side of the difference.
-				if (_p_278.hasValue && _p_278 != new NullableDecimal(FieldType.Kwota, MAX(P_274 - P_272, 0)))
+				if (_p_278.hasValue && _p_278 != new NullableDecimal(FieldType.Currency, MAX(P_274 - P_272, 0)))
 				{
 					yield return "Pole 278 liczy się samo w oparciu o dane wpisane w pola 272, 274. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -134,7 +134,7 @@ namespace Model.Forms
 			}
 			else
 			{
-				if (_p_279.hasValue && _p_279 != new NullableDecimal(FieldType.Kwota, MAX(P_275 - P_273, 0)))
+				if (_p_279.hasValue && _p_279 != new NullableDecimal(FieldType.Currency, MAX(P_275 - P_273, 0)))
 				{
 					yield return "Pole 279 liczy się samo w oparciu o dane wpisane w pola 273, 275. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -152,7 +152,7 @@ namespace Model.Forms
 				// The result is floored at zero. For example, 232 = 10000, 234 + 236 = 3000 and
 				// the four added fields = 500 give 7500; with 234 + 236 = 12000 the result is 0,
 				// not -1500.
-				if (_p_280.hasValue && _p_280 != new NullableDecimal(FieldType.Kwota, MAX(P_232 - (P_234 + P_236) + (P_240 + P_258 + P_268 + P_278), 0)))
+				if (_p_280.hasValue && _p_280 != new NullableDecimal(FieldType.Currency, MAX(P_232 - (P_234 + P_236) + (P_240 + P_258 + P_268 + P_278), 0)))
 				{
 					yield return "Pole 280 liczy się samo w oparciu o dane wpisane w pola 232, 234, 236, 240, 258, 268, 278. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -167,7 +167,7 @@ namespace Model.Forms
 			}
 			else
 			{
-				if (_p_281.hasValue && _p_281 != new NullableDecimal(FieldType.Kwota, MAX(P_233 - (P_235 + P_237) + (P_241 + P_259 + P_269 + P_279), 0)))
+				if (_p_281.hasValue && _p_281 != new NullableDecimal(FieldType.Currency, MAX(P_233 - (P_235 + P_237) + (P_241 + P_259 + P_269 + P_279), 0)))
 				{
 					yield return "Pole 281 liczy się samo w oparciu o dane wpisane w pola 233, 235, 237, 241, 259, 269, 279. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -246,7 +246,7 @@ namespace Model.Forms
 			{
 				// The result is floored at zero. For example, 280 = 1000, 282 = 200 and 284 = 1500
 				// give 0.
-				if (_p_286.hasValue && _p_286 != new NullableDecimal(FieldType.Kwota, MAX(P_280 + P_282 - P_284, 0)))
+				if (_p_286.hasValue && _p_286 != new NullableDecimal(FieldType.Currency, MAX(P_280 + P_282 - P_284, 0)))
 				{
 					yield return "Pole 286 liczy się samo w oparciu o dane wpisane w pola 280, 282, 284. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -261,7 +261,7 @@ namespace Model.Forms
 			}
 			else
 			{
-				if (_p_287.hasValue && _p_287 != new NullableDecimal(FieldType.Kwota, MAX(P_281 + P_283 - P_285, 0)))
+				if (_p_287.hasValue && _p_287 != new NullableDecimal(FieldType.Currency, MAX(P_281 + P_283 - P_285, 0)))
 				{
 					yield return "Pole 287 liczy się samo w oparciu o dane wpisane w pola 281, 283, 285. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -280,7 +280,7 @@ namespace Model.Forms
 				// go negative unless this rule is already failing.
 				if (!(P_288 <= P_286))
 				{
-					yield return "Kwota odliczenia nie może być wyższa od kwoty z poz. 286 (czyli " + (0+P_286).ToString(FieldType.Kwota) + " zł)";
+					yield return "Kwota odliczenia nie może być wyższa od kwoty z poz. 286 (czyli " + (0+P_286).ToString(FieldType.Currency) + " zł)";
 				}
 			}
 		}
@@ -295,7 +295,7 @@ namespace Model.Forms
 			{
 				if (!(P_289 <= P_287))
 				{
-					yield return "Kwota odliczenia nie może być wyższa od kwoty z poz. 287 (czyli " + (0+P_287).ToString(FieldType.Kwota) + " zł)";
+					yield return "Kwota odliczenia nie może być wyższa od kwoty z poz. 287 (czyli " + (0+P_287).ToString(FieldType.Currency) + " zł)";
 				}
 			}
 		}
@@ -309,7 +309,7 @@ namespace Model.Forms
 			else
 			{
 				// This has no MAX floor and relies on the 288 <= 286 rule above.
-				if (_p_290.hasValue && _p_290 != new NullableDecimal(FieldType.Kwota, P_286 - P_288))
+				if (_p_290.hasValue && _p_290 != new NullableDecimal(FieldType.Currency, P_286 - P_288))
 				{
 					yield return "Pole 290 liczy się samo w oparciu o dane wpisane w pola 286, 288. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -324,7 +324,7 @@ namespace Model.Forms
 			}
 			else
 			{
-				if (_p_291.hasValue && _p_291 != new NullableDecimal(FieldType.Kwota, P_287 - P_289))
+				if (_p_291.hasValue && _p_291 != new NullableDecimal(FieldType.Currency, P_287 - P_289))
 				{
 					yield return "Pole 291 liczy się samo w oparciu o dane wpisane w pola 287, 289. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -339,7 +339,7 @@ namespace Model.Forms
 			}
 			else
 			{
-				if (_p_292.hasValue && _p_292 != new NullableDecimal(FieldType.Kwota, P_290 + P_291))
+				if (_p_292.hasValue && _p_292 != new NullableDecimal(FieldType.Currency, P_290 + P_291))
 				{
 					yield return "Pole 292 liczy się samo w oparciu o dane wpisane w pola 290, 291. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -358,7 +358,7 @@ namespace Model.Forms
 				{
 					// The sum covers every PIT/ZG attachment's P_24_P and is floored at zero. With
 					// no attachments the expected value comes from SUMA over an empty collection.
-					if (_p_293 != new NullableDecimal(FieldType.Kwota, MAX(SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_24_P), 0)))
+					if (_p_293 != new NullableDecimal(FieldType.Currency, MAX(SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_24_P), 0)))
 					{
 						yield return "Pole 293 liczy się samo w oparciu o dane wpisane w PIT/ZG (pola 24). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
 					}
@@ -376,7 +376,7 @@ namespace Model.Forms
 			{
 				if (_p_294.hasValue)
 				{
-					if (_p_294 != new NullableDecimal(FieldType.Kwota, MAX(SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_24_M), 0)))
+					if (_p_294 != new NullableDecimal(FieldType.Currency, MAX(SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_24_M), 0)))
 					{
 						yield return "Pole 294 liczy się samo w oparciu o dane wpisane w PIT/ZG (pola 24). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
 					}
@@ -395,7 +395,7 @@ namespace Model.Forms
 				// 295 is a whole-number amount (KwotaCalkowita). When field 6 is Z_47_lub_49 the
 				// factor is 1, otherwise 0.5. For example, 292 = 10000 gives 10000 in the first
 				// case and 5000 in the second.
-				if (_p_295.hasValue && _p_295 != new NullableDecimal(FieldType.KwotaCalkowita, ROUND(P_292 * IIF(P_6 == SposobZlozenia.Z_47_lub_49, 1, (decimal)0.5), 0)))
+				if (_p_295.hasValue && _p_295 != new NullableDecimal(FieldType.Integer, ROUND(P_292 * IIF(P_6 == SposobZlozenia.Z_47_lub_49, 1, (decimal)0.5), 0)))
 				{
 					yield return "Pole 295 liczy się samo w oparciu o dane wpisane w pola 6, 292. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -413,7 +413,7 @@ namespace Model.Forms
 				// Any foreign income in 293 or 294 switches the expected tax from P_296_PodatekPL
 				// to P_296_PodatekZG. The message lists 6, 292, 293, 294 and 295 because those
 				// feed the two values.
-				if (_p_296.hasValue && _p_296 != new NullableDecimal(FieldType.Kwota, IIF(P_293 + P_294 > 0, P_296_PodatekZG, P_296_PodatekPL)))
+				if (_p_296.hasValue && _p_296 != new NullableDecimal(FieldType.Currency, IIF(P_293 + P_294 > 0, P_296_PodatekZG, P_296_PodatekPL)))
 				{
 					yield return "Pole 296 liczy się samo w oparciu o dane wpisane w pola 6, 292, 293, 294, 295. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -545,7 +545,7 @@ namespace Model.Forms
 					// capped twice. For example, 296 = 2000, summed P_25_P = 10000 and 137 + 199 =
 					// 40000 give 500. That 500 is then capped by 296 and by the summed P_26_P, so
 					// P_26_P = 300 gives 300.
-					if (_p_299 != new NullableDecimal(FieldType.Kwota, MIN(MIN(P_296 * SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_25_P) / (P_137 + P_199), P_296), SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_26_P))))
+					if (_p_299 != new NullableDecimal(FieldType.Currency, MIN(MIN(P_296 * SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_25_P) / (P_137 + P_199), P_296), SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_26_P))))
 					{
 						yield return "Pole 299 liczy się samo w oparciu o dane wpisane w pola 137, 199, 296 oraz formularz PIT/ZG (pola 25, 26). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
 					}
@@ -565,7 +565,7 @@ namespace Model.Forms
 				{
 					// This is the same proportion as 299, but it uses the P_25_M and P_26_M
 					// attachment fields.
-					if (_p_300 != new NullableDecimal(FieldType.Kwota, MIN(MIN(P_296 * SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_25_M) / (P_137 + P_199), P_296), SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_26_M))))
+					if (_p_300 != new NullableDecimal(FieldType.Currency, MIN(MIN(P_296 * SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_25_M) / (P_137 + P_199), P_296), SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_26_M))))
 					{
 						yield return "Pole 300 liczy się samo w oparciu o dane wpisane w pola 137, 199, 296 oraz formularz PIT/ZG (pola 25, 26). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
 					}
@@ -584,7 +584,7 @@ namespace Model.Forms
 				// The foreign credits in 299 and 300 can exceed 296 + 298, and the MAX keeps 301
 				// from going negative. For example, 296 = 1000, 298 = 0 and a credit total of 1200
 				// give 0.
-				if (_p_301.hasValue && _p_301 != new NullableDecimal(FieldType.Kwota, MAX(P_296 + P_298 - (P_299 + P_300), 0)))
+				if (_p_301.hasValue && _p_301 != new NullableDecimal(FieldType.Currency, MAX(P_296 + P_298 - (P_299 + P_300), 0)))
 				{
 					yield return "Pole 301 liczy się samo w oparciu o dane wpisane w pola 296, 298, 299, 300. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -600,7 +600,7 @@ namespace Model.Forms
 			else
 			{
 				// Only the first PIT/O entry is read. 302 is capped at 301.
-				if (_p_302.hasValue && _p_302 != new NullableDecimal(FieldType.Kwota, MIN(_PIT_O[0].P_57, P_301)))
+				if (_p_302.hasValue && _p_302 != new NullableDecimal(FieldType.Currency, MIN(_PIT_O[0].P_57, P_301)))
 				{
 					yield return "Pole 302 liczy się samo w oparciu o dane wpisane w pole 301 oraz formularz PIT/O (pola 57). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
 				}
@@ -617,7 +617,7 @@ namespace Model.Forms
 			{
 				// 303 is capped by what remains after 302, so 302 + 303 never exceeds 301. For
 				// example, 301 = 1000, P_57 = 700 and P_58 = 500 give 302 = 700 and 303 = 300.
-				if (_p_303.hasValue && _p_303 != new NullableDecimal(FieldType.Kwota, MIN(_PIT_O[0].P_58, P_301 - P_302)))
+				if (_p_303.hasValue && _p_303 != new NullableDecimal(FieldType.Currency, MIN(_PIT_O[0].P_58, P_301 - P_302)))
 				{
 					yield return "Pole 303 liczy się samo w oparciu o dane wpisane w pola 301, 302 oraz formularz PIT/O (pola 58). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
 				}
@@ -634,7 +634,7 @@ namespace Model.Forms
 			{
 				// Given the caps on 302 and 303, this difference is zero or more. For example,
 				// 1000 - (700 + 300) = 0.
-				if (_p_304.hasValue && _p_304 != new NullableDecimal(FieldType.Kwota, P_301 - (P_302 + P_303)))
+				if (_p_304.hasValue && _p_304 != new NullableDecimal(FieldType.Currency, P_301 - (P_302 + P_303)))
 				{
 					yield return "Pole 304 liczy się samo w oparciu o dane wpisane w pola 301, 302, 303. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -655,7 +655,7 @@ namespace Model.Forms
 					// PIT/28 entries. 535 is added only when P_533_MalzonekInne is set, and the
 					// spouse's four C2 amounts only when P_6_WspolnieLubZeZmarlym is set. The
 					// total is capped at 304.
-					if (_p_305 != new NullableDecimal(FieldType.Kwota, MIN(_form._PIT_37._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_36._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637melsarela +
+					if (_p_305 != new NullableDecimal(FieldType.Currency, MIN(_form._PIT_37._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_36._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637melsarela +
 					IIF(P_533_MalzonekInne, P_535_KwotaC2malzonka) +
 					IIF(P_6_WspolnieLubZeZmarlym,
 					_form._PIT_37._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_36._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637malzonka), P_304)))
@@ -676,7 +676,7 @@ namespace Model.Forms
 			{
 				// 306 is a whole-number amount. The difference is rounded to zero decimal places
 				// before the comparison.
-				if (_p_306.hasValue && _p_306 != new NullableDecimal(FieldType.KwotaCalkowita, ROUND(P_304 - P_305, 0)))
+				if (_p_306.hasValue && _p_306 != new NullableDecimal(FieldType.Integer, ROUND(P_304 - P_305, 0)))
 				{
 					yield return "Pole 306 liczy się samo w oparciu o dane wpisane w pola 304, 305. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}
@@ -692,7 +692,7 @@ namespace Model.Forms
 			else
 			{
 				// This is a plain sum with no floor.
-				if (_p_307.hasValue && _p_307 != new NullableDecimal(FieldType.Kwota, P_138 + P_200 + P_203 + P_204))
+				if (_p_307.hasValue && _p_307 != new NullableDecimal(FieldType.Currency, P_138 + P_200 + P_203 + P_204))
 				{
 					yield return "Pole 307 liczy się samo w oparciu o dane wpisane w pola 138, 200, 203, 204. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}

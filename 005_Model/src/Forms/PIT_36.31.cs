@@ -37,7 +37,7 @@ namespace Model.Forms
 
             // 308 = max(306 - 307, 0)
             if (_p_308.hasValue)
-                if (_p_308 != new NullableDecimal(FieldType.KwotaCalkowita, APit.MAX(P_306 - P_307)))
+                if (_p_308 != new NullableDecimal(FieldType.Integer, APit.MAX(P_306 - P_307)))
                     yield return "Pole 308 liczy się samo w oparciu o dane wpisane w pola 306, 307. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
 
@@ -65,7 +65,7 @@ namespace Model.Forms
 
             // 309 = max(307 - 306, 0)
             if (_p_309.hasValue)
-                if (_p_309 != new NullableDecimal(FieldType.KwotaCalkowita, APit.MAX(null, P_307 - P_306)))
+                if (_p_309 != new NullableDecimal(FieldType.Integer, APit.MAX(null, P_307 - P_306)))
                     yield return "Pole 309 liczy się samo w oparciu o dane wpisane w pola 306, 307. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
 
@@ -87,7 +87,7 @@ namespace Model.Forms
 
             // 310 = 310dg (gdy 91sposob miesiecznie) + 310dspr (gdy 97sposob miesiecznie)
             if (_p_310.hasValue)
-                if (_p_310 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_310dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_310dspr)))
+                if (_p_310 != new NullableDecimal(FieldType.Currency, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_310dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_310dspr)))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -149,7 +149,7 @@ namespace Model.Forms
 
             // 311 = 311dg (gdy 91sposob miesiecznie) + 311dspr (gdy 97sposob miesiecznie)
             if (_p_311.hasValue)
-                if (_p_311 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_311dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_311dspr)))
+                if (_p_311 != new NullableDecimal(FieldType.Currency, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_311dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_311dspr)))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -204,7 +204,7 @@ namespace Model.Forms
 
             // 312 = 312dg + 312dspr
             if (_p_312.hasValue)
-                if (_p_312 != new NullableDecimal(FieldType.Kwota, P_312dg + P_312dspr))
+                if (_p_312 != new NullableDecimal(FieldType.Currency, P_312dg + P_312dspr))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -257,7 +257,7 @@ namespace Model.Forms
 
             // 313 = 313dg (gdy 91sposob miesiecznie) + 313dspr (gdy 97sposob miesiecznie)
             if (_p_313.hasValue)
-                if (_p_313 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_313dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_313dspr)))
+                if (_p_313 != new NullableDecimal(FieldType.Currency, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_313dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_313dspr)))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -309,7 +309,7 @@ namespace Model.Forms
 
             // 314 = 314dg (gdy 91sposob miesiecznie) + 314dspr (gdy 97sposob miesiecznie)
             if (_p_314.hasValue)
-                if (_p_314 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_314dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_314dspr)))
+                if (_p_314 != new NullableDecimal(FieldType.Currency, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_314dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_314dspr)))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -361,7 +361,7 @@ namespace Model.Forms
 
             // 315 = 315dg + 315dspr
             if (_p_315.hasValue)
-                if (_p_315 != new NullableDecimal(FieldType.Kwota, P_315dg + P_315dspr))
+                if (_p_315 != new NullableDecimal(FieldType.Currency, P_315dg + P_315dspr))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -618,7 +618,7 @@ namespace Model.Forms
 
             // 328 = 328dg (gdy 91sposob miesiecznie) + 328dspr (gdy 97sposob miesiecznie)
             if (_p_328.hasValue)
-                if (_p_328 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_328dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_328dspr)))
+                if (_p_328 != new NullableDecimal(FieldType.Currency, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_328dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_328dspr)))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -670,7 +670,7 @@ namespace Model.Forms
 
             // 329 = 329dg (gdy 91sposob miesiecznie) + 329dspr (gdy 97sposob miesiecznie)
             if (_p_329.hasValue)
-                if (_p_329 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_329dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_329dspr)))
+                if (_p_329 != new NullableDecimal(FieldType.Currency, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_329dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_329dspr)))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -722,7 +722,7 @@ namespace Model.Forms
 
             // 330 = 330dg + 330dspr
             if (_p_330.hasValue)
-                if (_p_330 != new NullableDecimal(FieldType.Kwota, P_330dg + P_330dspr))
+                if (_p_330 != new NullableDecimal(FieldType.Currency, P_330dg + P_330dspr))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -774,7 +774,7 @@ namespace Model.Forms
 
             // 331 = 331dg (gdy 91sposob miesiecznie) + 331dspr (gdy 97sposob miesiecznie)
             if (_p_331.hasValue)
-                if (_p_331 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_331dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_331dspr)))
+                if (_p_331 != new NullableDecimal(FieldType.Currency, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_331dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_331dspr)))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -826,7 +826,7 @@ namespace Model.Forms
 
             // 332 = 332dg (gdy 91sposob miesiecznie) + 332dspr (gdy 97sposob miesiecznie)
             if (_p_332.hasValue)
-                if (_p_332 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_332dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_332dspr)))
+                if (_p_332 != new NullableDecimal(FieldType.Currency, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_332dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_332dspr)))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -878,7 +878,7 @@ namespace Model.Forms
 
             // 333 = 333dg + 333dspr
             if (_p_333.hasValue)
-                if (_p_333 != new NullableDecimal(FieldType.Kwota, P_333dg + P_333dspr))
+                if (_p_333 != new NullableDecimal(FieldType.Currency, P_333dg + P_333dspr))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -930,7 +930,7 @@ namespace Model.Forms
 
             // 334 = 334dg (gdy 91sposob miesiecznie) + 334dspr (gdy 97sposob miesiecznie)
             if (_p_334.hasValue)
-                if (_p_334 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_334dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_334dspr)))
+                if (_p_334 != new NullableDecimal(FieldType.Currency, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_334dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_334dspr)))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -982,7 +982,7 @@ namespace Model.Forms
 
             // 335 = 335dg (gdy 91sposob miesiecznie) + 335dspr (gdy 97sposob miesiecznie)
             if (_p_335.hasValue)
-                if (_p_335 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_335dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_335dspr)))
+                if (_p_335 != new NullableDecimal(FieldType.Currency, APit.IIF(P_91sposob == MiesKwC.Miesięczne, P_335dg) + APit.IIF(P_97sposob == MiesKwC.Miesięczne, P_335dspr)))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 
@@ -1035,7 +1035,7 @@ namespace Model.Forms
 
             // 336 = 336dg + 336dspr
             if (_p_336.hasValue)
-                if (_p_336 != new NullableDecimal(FieldType.Kwota, P_336dg + P_336dspr))
+                if (_p_336 != new NullableDecimal(FieldType.Currency, P_336dg + P_336dspr))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
 

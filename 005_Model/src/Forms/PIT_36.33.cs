@@ -26,10 +26,10 @@ public partial class PIT_36 : PIT_36_dummy
         }
         // The total is checked only when it holds a value, so an empty P_365 never gets this
         // message. Each part is added through APit.IIF, and only when its own payment-method
-        // choice equals MiesięczneKwartalneOptional._1. P_153sposob controls the business-activity
+        // choice equals MiesięczneKwartalneOptional.Miesięczne. P_153sposob controls the business-activity
         // part P_365dg, and P_159sposob controls the special-branch part P_365dspr. The two
         // choices are independent, so either part can count on its own.
-        if (_p_365.hasValue && _p_365 != new NullableDecimal(FieldType.Numeric, APit.IIF(P_153sposob== MiesięczneKwartalneOptional._1, P_365dg) + APit.IIF(P_159sposob== MiesięczneKwartalneOptional._1, P_365dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_365.hasValue && _p_365 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_153sposob== MiesięczneKwartalneOptional.Miesięczne, P_365dg) + APit.IIF(P_159sposob== MiesięczneKwartalneOptional.Miesięczne, P_365dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -37,7 +37,7 @@ public partial class PIT_36 : PIT_36_dummy
     #region P_365dg validations
     /// <summary>
     /// The business-activity part of P_365. It feeds the P_365 total only when P_153sposob equals
-    /// MiesięczneKwartalneOptional._1, but the non-negative rule applies to it regardless of that
+    /// MiesięczneKwartalneOptional.Miesięczne, but the non-negative rule applies to it regardless of that
     /// choice.
     /// </summary>
     public IEnumerable<string?> P_365dg_Validate()
@@ -63,7 +63,7 @@ public partial class PIT_36 : PIT_36_dummy
     #region P_365dspr validations
     /// <summary>
     /// The special-branch part of P_365. It feeds the total only when P_159sposob equals
-    /// MiesięczneKwartalneOptional._1, and the non-negative rule applies regardless of that choice.
+    /// MiesięczneKwartalneOptional.Miesięczne, and the non-negative rule applies regardless of that choice.
     /// </summary>
     public IEnumerable<string?> P_365dspr_Validate()
     {
@@ -94,9 +94,9 @@ public partial class PIT_36 : PIT_36_dummy
         }
         // This is the same rule as P_365, applied to the P_366 pair. P_366dg is tied to
         // P_153sposob and P_366dspr to P_159sposob, and each counts only when its choice equals
-        // MiesięczneKwartalneOptional._1. If a choice is changed after the total was entered, this
+        // MiesięczneKwartalneOptional.Miesięczne. If a choice is changed after the total was entered, this
         // check can start failing even though no amount was edited.
-        if (_p_366.hasValue && _p_366 != new NullableDecimal(FieldType.Numeric, APit.IIF(P_153sposob == MiesięczneKwartalneOptional._1, P_366dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional._1, P_366dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_366.hasValue && _p_366 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_366dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_366dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -149,7 +149,7 @@ public partial class PIT_36 : PIT_36_dummy
         // Unlike P_365 and P_366, this total adds both parts unconditionally, so no payment-method
         // choice affects it. For example, with P_367dg = 1200.50 and P_367dspr = 300, P_367 must
         // be 1500.50 or the message is returned. An empty P_367 is not compared.
-        if (_p_367.hasValue && _p_367 != new NullableDecimal(FieldType.Numeric, P_367dg + P_367dspr)) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_367.hasValue && _p_367 != new NullableDecimal(FieldType.GenericNumber, P_367dg + P_367dspr)) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -414,7 +414,7 @@ public partial class PIT_36 : PIT_36_dummy
         }
         // A conditional total built like P_365. P_380dg counts under P_153sposob and P_380dspr
         // counts under P_159sposob.
-        if (_p_380.hasValue && _p_380 != new NullableDecimal(FieldType.Numeric, APit.IIF(P_153sposob == MiesięczneKwartalneOptional._1, P_380dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional._1, P_380dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_380.hasValue && _p_380 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_380dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_380dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -463,7 +463,7 @@ public partial class PIT_36 : PIT_36_dummy
         }
         // A conditional total built like P_365. P_381dg counts under P_153sposob and P_381dspr
         // counts under P_159sposob.
-        if (_p_381.hasValue && _p_381 != new NullableDecimal(FieldType.Numeric, APit.IIF(P_153sposob == MiesięczneKwartalneOptional._1, P_381dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional._1, P_381dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_381.hasValue && _p_381 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_381dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_381dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -511,7 +511,7 @@ public partial class PIT_36 : PIT_36_dummy
             yield break;
         }
         // An unconditional sum of P_382dg and P_382dspr, with the same pattern as P_367.
-        if (_p_382.hasValue && _p_382 != new NullableDecimal(FieldType.Numeric, P_382dg + P_382dspr)) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_382.hasValue && _p_382 != new NullableDecimal(FieldType.GenericNumber, P_382dg + P_382dspr)) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -560,7 +560,7 @@ public partial class PIT_36 : PIT_36_dummy
         }
         // A conditional total built like P_365. P_383dg counts under P_153sposob and P_383dspr
         // counts under P_159sposob.
-        if (_p_383.hasValue && _p_383 != new NullableDecimal(FieldType.Numeric, APit.IIF(P_153sposob == MiesięczneKwartalneOptional._1, P_383dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional._1, P_383dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_383.hasValue && _p_383 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_383dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_383dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -609,7 +609,7 @@ public partial class PIT_36 : PIT_36_dummy
         }
         // A conditional total built like P_365. P_384dg counts under P_153sposob and P_384dspr
         // counts under P_159sposob.
-        if (_p_384.hasValue && _p_384 != new NullableDecimal(FieldType.Numeric, APit.IIF(P_153sposob == MiesięczneKwartalneOptional._1, P_384dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional._1, P_384dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_384.hasValue && _p_384 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_384dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_384dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -657,7 +657,7 @@ public partial class PIT_36 : PIT_36_dummy
             yield break;
         }
         // An unconditional sum of P_385dg and P_385dspr, with the same pattern as P_367.
-        if (_p_385.hasValue && _p_385 != new NullableDecimal(FieldType.Numeric, P_385dg + P_385dspr)) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_385.hasValue && _p_385 != new NullableDecimal(FieldType.GenericNumber, P_385dg + P_385dspr)) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -706,7 +706,7 @@ public partial class PIT_36 : PIT_36_dummy
         }
         // A conditional total built like P_365. P_386dg counts under P_153sposob and P_386dspr
         // counts under P_159sposob.
-        if (_p_386.hasValue && _p_386 != new NullableDecimal(FieldType.Numeric, APit.IIF(P_153sposob == MiesięczneKwartalneOptional._1, P_386dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional._1, P_386dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_386.hasValue && _p_386 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_386dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_386dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -755,7 +755,7 @@ public partial class PIT_36 : PIT_36_dummy
         }
         // A conditional total built like P_365. P_387dg counts under P_153sposob and P_387dspr
         // counts under P_159sposob.
-        if (_p_387.hasValue && _p_387 != new NullableDecimal(FieldType.Numeric, APit.IIF(P_153sposob == MiesięczneKwartalneOptional._1, P_387dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional._1, P_387dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_387.hasValue && _p_387 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_387dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_387dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -803,7 +803,7 @@ public partial class PIT_36 : PIT_36_dummy
             yield break;
         }
         // An unconditional sum of P_388dg and P_388dspr, with the same pattern as P_367.
-        if (_p_388.hasValue && _p_388 != new NullableDecimal(FieldType.Numeric, P_388dg + P_388dspr)) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_388.hasValue && _p_388 != new NullableDecimal(FieldType.GenericNumber, P_388dg + P_388dspr)) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -852,7 +852,7 @@ public partial class PIT_36 : PIT_36_dummy
         }
         // A conditional total built like P_365. P_389dg counts under P_153sposob and P_389dspr
         // counts under P_159sposob.
-        if (_p_389.hasValue && _p_389 != new NullableDecimal(FieldType.Numeric, APit.IIF(P_153sposob == MiesięczneKwartalneOptional._1, P_389dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional._1, P_389dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_389.hasValue && _p_389 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_389dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_389dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -901,7 +901,7 @@ public partial class PIT_36 : PIT_36_dummy
         }
         // A conditional total built like P_365. P_390dg counts under P_153sposob and P_390dspr
         // counts under P_159sposob.
-        if (_p_390.hasValue && _p_390 != new NullableDecimal(FieldType.Numeric, APit.IIF(P_153sposob == MiesięczneKwartalneOptional._1, P_390dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional._1, P_390dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_390.hasValue && _p_390 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_390dg) + APit.IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_390dspr))) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -949,7 +949,7 @@ public partial class PIT_36 : PIT_36_dummy
             yield break;
         }
         // An unconditional sum of P_391dg and P_391dspr, with the same pattern as P_367.
-        if (_p_391.hasValue && _p_391 != new NullableDecimal(FieldType.Numeric, P_391dg + P_391dspr)) yield return "Wpisana wartość jest inna niż wyliczona";
+        if (_p_391.hasValue && _p_391 != new NullableDecimal(FieldType.GenericNumber, P_391dg + P_391dspr)) yield return "Wpisana wartość jest inna niż wyliczona";
 
     }
     #endregion
@@ -1004,7 +1004,7 @@ public partial class PIT_36 : PIT_36_dummy
         // example, with P_153 = 800 and P_159 = 200, P_392 must be 1000. The message tells the
         // user to fill fields 153 and 159 first, because a mismatch here usually means those
         // fields are incomplete rather than that P_392 was mistyped.
-        if (_p_392.hasValue && _p_392 != new NullableDecimal(FieldType.Numeric, P_153 + P_159)) yield return "Pole 392 liczy się samo w oparciu o dane wpisane w pola 153, 159. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+        if (_p_392.hasValue && _p_392 != new NullableDecimal(FieldType.GenericNumber, P_153 + P_159)) yield return "Pole 392 liczy się samo w oparciu o dane wpisane w pola 153, 159. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 
     }
     #endregion

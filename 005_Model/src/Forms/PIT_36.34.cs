@@ -23,10 +23,10 @@ public partial class PIT_36 : PIT_36_dummy
 		// when it is plainly false. The text says "greater than 0", yet zero passes this check.
 		if (!(this.P_421 >= 0m)) { yield return "Kwota powinna być większa od 0"; }
 		// The stored amount must equal the sum of its two part fields, P_421_zGroszami plus
-		// P_421_Calkowity. The comparison wraps that sum in NullableDecimal with FieldType.Kwota,
+		// P_421_Calkowity. The comparison wraps that sum in NullableDecimal with FieldType.Currency,
 		// so equality follows that type's rules rather than raw decimal equality. It runs only
 		// when _p_421 holds a parsed value.
-		if (_p_421.hasValue && this._p_421 != new NullableDecimal(FieldType.Kwota, this.P_421_zGroszami + this.P_421_Calkowity)) { yield return "Wpisana wartość jest inna niż wyliczona"; }
+		if (_p_421.hasValue && this._p_421 != new NullableDecimal(FieldType.Currency, this.P_421_zGroszami + this.P_421_Calkowity)) { yield return "Wpisana wartość jest inna niż wyliczona"; }
 	}
 
 	public IEnumerable<string> P_421_Calkowity_Validate()
@@ -47,7 +47,7 @@ public partial class PIT_36 : PIT_36_dummy
 		if (!(this.P_422 >= 0m)) { yield return "Kwota powinna być większa od 0"; }
 		// This has the same rule as the P_421 sum check: the whole-units part plus the grosze part
 		// must reproduce the stored amount.
-		if (_p_422.hasValue && this._p_422 != new NullableDecimal(FieldType.Kwota, this.P_422_zGroszami + this.P_422_Calkowity)) { yield return "Wpisana wartość jest inna niż wyliczona"; }
+		if (_p_422.hasValue && this._p_422 != new NullableDecimal(FieldType.Currency, this.P_422_zGroszami + this.P_422_Calkowity)) { yield return "Wpisana wartość jest inna niż wyliczona"; }
 	}
 
 	public IEnumerable<string> P_422_Calkowity_Validate()
@@ -68,7 +68,7 @@ public partial class PIT_36 : PIT_36_dummy
 		if (!(this.P_423 >= 0m)) { yield return "Kwota powinna być większa od 0"; }
 		// P_423 must equal its two parts. It is also the upper bound for P_425 and the starting
 		// value for the P_427 difference.
-		if (_p_423.hasValue && this._p_423 != new NullableDecimal(FieldType.Kwota, this.P_423_zGroszami + this.P_423_Calkowity)) { yield return "Wpisana wartość jest inna niż wyliczona"; }
+		if (_p_423.hasValue && this._p_423 != new NullableDecimal(FieldType.Currency, this.P_423_zGroszami + this.P_423_Calkowity)) { yield return "Wpisana wartość jest inna niż wyliczona"; }
 	}
 
 	public IEnumerable<string> P_423_Calkowity_Validate()
@@ -89,7 +89,7 @@ public partial class PIT_36 : PIT_36_dummy
 		if (!(this.P_424 >= 0m)) { yield return "Kwota powinna być większa od 0"; }
 		// P_424 must equal its two parts. It is also the upper bound for P_426 and the starting
 		// value for the P_428 difference.
-		if (_p_424.hasValue && this._p_424 != new NullableDecimal(FieldType.Kwota, this.P_424_zGroszami + this.P_424_Calkowity)) { yield return "Wpisana wartość jest inna niż wyliczona"; }
+		if (_p_424.hasValue && this._p_424 != new NullableDecimal(FieldType.Currency, this.P_424_zGroszami + this.P_424_Calkowity)) { yield return "Wpisana wartość jest inna niż wyliczona"; }
 	}
 
 	public IEnumerable<string> P_424_Calkowity_Validate()
@@ -109,8 +109,8 @@ public partial class PIT_36 : PIT_36_dummy
 		if (!string.IsNullOrEmpty(_p_425_user) && !_p_425.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
 		if (!(this.P_425 >= 0m)) { yield return "Kwota powinna być większa od 0"; }
 		// P_425 may not exceed P_423. The message shows P_423 formatted as an amount, and adding
-		// 0m makes it a number before ToString(FieldType.Kwota) is called.
-		if (!(this.P_425 <= this.P_423)) { yield return "Wpisana kwota nie może przekroczyć kwoty z poz. 423 (czyli " + (0m + this.P_423).ToString(FieldType.Kwota) + " zł)"; }
+		// 0m makes it a number before ToString(FieldType.Currency) is called.
+		if (!(this.P_425 <= this.P_423)) { yield return "Wpisana kwota nie może przekroczyć kwoty z poz. 423 (czyli " + (0m + this.P_423).ToString(FieldType.Currency) + " zł)"; }
 	}
 
 	public IEnumerable<string> P_426_Validate()
@@ -119,7 +119,7 @@ public partial class PIT_36 : PIT_36_dummy
 		if (!(this.P_426 >= 0m)) { yield return "Kwota powinna być większa od 0"; }
 		// This is the same cap as the P_425 rule, applied to P_426 against P_424. It feeds the
 		// difference checked in P_428_Validate.
-		if (!(this.P_426 <= this.P_424)) { yield return "Wpisana kwota nie może przekroczyć kwoty z poz. 424 (czyli " + (0m + this.P_424).ToString(FieldType.Kwota) + " zł)"; }
+		if (!(this.P_426 <= this.P_424)) { yield return "Wpisana kwota nie może przekroczyć kwoty z poz. 424 (czyli " + (0m + this.P_424).ToString(FieldType.Currency) + " zł)"; }
 	}
 
 	public IEnumerable<string> P_427_Validate()
@@ -129,7 +129,7 @@ public partial class PIT_36 : PIT_36_dummy
 		// P_427_CzyZGroszami is set. Example: 1234.56 minus 200.00 gives 1034.56 with the flag and
 		// 1035 without it. P_425_Validate already caps P_425 at P_423, so the floor only matters
 		// while that rule is broken.
-		if (_p_427.hasValue && this._p_427 != new NullableDecimal(FieldType.Kwota, IIF(P_427_CzyZGroszami, MAX(this.P_423 - this.P_425, 0), ROUND(MAX(this.P_423 - this.P_425, 0), 0)))) { yield return "Pole 427 liczy się samo w oparciu o dane wpisane w pola 423, 425. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+		if (_p_427.hasValue && this._p_427 != new NullableDecimal(FieldType.Currency, IIF(P_427_CzyZGroszami, MAX(this.P_423 - this.P_425, 0), ROUND(MAX(this.P_423 - this.P_425, 0), 0)))) { yield return "Pole 427 liczy się samo w oparciu o dane wpisane w pola 423, 425. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 	}
 
 	public IEnumerable<string> P_428_Validate()
@@ -138,7 +138,7 @@ public partial class PIT_36 : PIT_36_dummy
 		// The P_427_CzyZGroszami flag also controls rounding here, so positions 427 and 428 always
 		// share one rounding mode. Example: P_424 = 800.40 and P_426 = 0 gives 800 without the
 		// flag and 800.40 with it.
-		if (_p_428.hasValue && this._p_428 != new NullableDecimal(FieldType.Kwota, IIF(P_427_CzyZGroszami, MAX(this.P_424 - this.P_426, 0), ROUND(MAX(this.P_424 - this.P_426, 0), 0)))) { yield return "Pole 428 liczy się samo w oparciu o dane wpisane w pola 424, 426. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+		if (_p_428.hasValue && this._p_428 != new NullableDecimal(FieldType.Currency, IIF(P_427_CzyZGroszami, MAX(this.P_424 - this.P_426, 0), ROUND(MAX(this.P_424 - this.P_426, 0), 0)))) { yield return "Pole 428 liczy się samo w oparciu o dane wpisane w pola 424, 426. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 	}
 
 	public IEnumerable<string> P_429_Validate()
@@ -181,7 +181,7 @@ public partial class PIT_36 : PIT_36_dummy
 			// amount instead of zero. Example: sum 3200 and P_419 = 5000 gives -1800, and a stored
 			// P_433 is then compared with that result. The term list here must stay identical to
 			// the one in P_435_Validate.
-			if (_p_433 != new NullableDecimal(FieldType.Kwota, MAX(this.P_306 + this.P_420 + this.P_421 + this.P_422 + this.P_427 + this.P_428 + this.P_429 + this.P_430 + this.P_431 + this.P_432 - this.P_419, (NullableDecimal?)null))) { yield return "Pole 433 liczy się samo w oparciu o dane wpisane w pola 306, 419, 420, 421, 422, 427, 428, 429, 430, 431, 432. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+			if (_p_433 != new NullableDecimal(FieldType.Currency, MAX(this.P_306 + this.P_420 + this.P_421 + this.P_422 + this.P_427 + this.P_428 + this.P_429 + this.P_430 + this.P_431 + this.P_432 - this.P_419, (NullableDecimal?)null))) { yield return "Pole 433 liczy się samo w oparciu o dane wpisane w pola 306, 419, 420, 421, 422, 427, 428, 429, 430, 431, 432. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 		}
 	}
 
@@ -190,7 +190,7 @@ public partial class PIT_36 : PIT_36_dummy
 		if (!string.IsNullOrEmpty(_p_434_user) && !_p_434.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
 		// This is P_433 minus P_418, never below zero. Example: P_433 = 1500 and P_418 = 2000
 		// gives 0, and P_418 = 1000 gives 500.
-		if (_p_434.hasValue && this._p_434 != new NullableDecimal(FieldType.Kwota, MAX(this.P_433 - this.P_418, 0))) { yield return "Pole 434 liczy się samo w oparciu o dane wpisane w pola 418, 433. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+		if (_p_434.hasValue && this._p_434 != new NullableDecimal(FieldType.Currency, MAX(this.P_433 - this.P_418, 0))) { yield return "Pole 434 liczy się samo w oparciu o dane wpisane w pola 418, 433. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 	}
 
 	public IEnumerable<string> P_435_Validate()
@@ -206,7 +206,7 @@ public partial class PIT_36 : PIT_36_dummy
 			// Example: P_419 = 5000 and the sum is 3200, so P_435 is expected to be 1800 while the
 			// P_433 check expects 0 or null for that case. Change both formulas together or the
 			// pair drifts apart.
-			if (_p_435 != new NullableDecimal(FieldType.Kwota, MAX((NullableDecimal?)null, this.P_419 - (this.P_306 + this.P_420 + this.P_421 + this.P_422 + this.P_427 + this.P_428 + this.P_429 + this.P_430 + this.P_431 + this.P_432)))) { yield return "Pole 435 liczy się samo w oparciu o dane wpisane w pola 306, 419, 420, 421, 422, 427, 428, 429, 430, 431, 432. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+			if (_p_435 != new NullableDecimal(FieldType.Currency, MAX((NullableDecimal?)null, this.P_419 - (this.P_306 + this.P_420 + this.P_421 + this.P_422 + this.P_427 + this.P_428 + this.P_429 + this.P_430 + this.P_431 + this.P_432)))) { yield return "Pole 435 liczy się samo w oparciu o dane wpisane w pola 306, 419, 420, 421, 422, 427, 428, 429, 430, 431, 432. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 		}
 	}
 
@@ -216,7 +216,7 @@ public partial class PIT_36 : PIT_36_dummy
 		// This is P_418 plus P_435 minus P_433, floored at zero. Example: 300 + 1800 - 0 = 2100.
 		// Because only one of P_433 and P_435 should be filled, one of those two terms is normally
 		// empty.
-		if (_p_436.hasValue && this._p_436 != new NullableDecimal(FieldType.Kwota, MAX(this.P_418 + this.P_435 - this.P_433, 0))) { yield return "Pole 436 liczy się samo w oparciu o dane wpisane w pola 418, 433, 435. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+		if (_p_436.hasValue && this._p_436 != new NullableDecimal(FieldType.Currency, MAX(this.P_418 + this.P_435 - this.P_433, 0))) { yield return "Pole 436 liczy się samo w oparciu o dane wpisane w pola 418, 433, 435. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 	}
 
 	public IEnumerable<string> P_437_Validate()

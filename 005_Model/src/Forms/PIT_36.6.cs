@@ -34,7 +34,7 @@ public class PIT_36 : PIT_36_dummy
             // Key 108 belongs to this field only; reusing it in another getter would make one
             // field return the other's value.
             if (_internalCache.ContainsKey(108)) return _internalCache[108];
-            var result = new NullableDecimal(FieldType.Auto, APit.IIF(P_145_Autorskie, P_144_zPIT11 + P_144_zPIT11_26 + P_144_zPIT11_E - P_68_s3a));
+            var result = new NullableDecimal(FieldType.Currency, APit.IIF(P_145_Autorskie, P_144_zPIT11 + P_144_zPIT11_26 + P_144_zPIT11_E - P_68_s3a));
             _internalCache[108] = result;
             return result;
         }
@@ -76,7 +76,7 @@ public class PIT_36 : PIT_36_dummy
             // P_83_autorskie_limit. The outer MAX then lifts the result to at least the documented
             // costs. For example, bounds 9000, 6000 and 8000 give 6000, and documented costs of
             // 7000 raise it to 7000.
-            var result = new NullableDecimal(FieldType.Auto, APit.IIF(P_145_Autorskie, APit.MAX(APit.MIN(P_145_zPIT11_26 - P_68_51_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor | Przychod.Do26) + P_145_zPIT11 - P_68_51_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor) + P_145_zPIT11_E - P_68_51_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor | Przychod.Emer), (P_144 - P_145_UbezpSpol) / 2, P_83_autorskie_limit), P_145_Udokumentowane)));
+            var result = new NullableDecimal(FieldType.Currency, APit.IIF(P_145_Autorskie, APit.MAX(APit.MIN(P_145_zPIT11_26 - P_68_51_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor | Przychod.Do26) + P_145_zPIT11 - P_68_51_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor) + P_145_zPIT11_E - P_68_51_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor | Przychod.Emer), (P_144 - P_145_UbezpSpol) / 2, P_83_autorskie_limit), P_145_Udokumentowane)));
             _internalCache[109] = result;
             return result;
         }
@@ -135,7 +135,7 @@ public class PIT_36 : PIT_36_dummy
             // one.
             if (_p_147.hasValue || !string.IsNullOrEmpty(_p_147.text))
                 return _p_147;
-            var result = new NullableDecimal(FieldType.Auto, P_146);
+            var result = new NullableDecimal(FieldType.Currency, P_146);
             _internalCache[110] = result;
             return result;
         }
@@ -149,7 +149,7 @@ public class PIT_36 : PIT_36_dummy
             if (_internalCache.ContainsKey(111)) return _internalCache[111];
             // Marked ManuallyCounted rather than Auto; each of the two amounts counts only when
             // its own settle flag is set, so clearing a flag drops that amount without erasing it.
-            var result = new NullableDecimal(FieldType.ManuallyCounted, APit.IIF(P_148_rozlicza_PIT40A, P_148_zPIT40A) + APit.IIF(P_148_rozlicza_PIT11A, P_148_zPIT11A));
+            var result = new NullableDecimal(FieldType.Currency, APit.IIF(P_148_rozlicza_PIT40A, P_148_zPIT40A) + APit.IIF(P_148_rozlicza_PIT11A, P_148_zPIT11A));
             _internalCache[111] = result;
             return result;
         }
@@ -188,7 +188,7 @@ public class PIT_36 : PIT_36_dummy
                 return _p_149;
             // Joint-settlement carry-over less P_76 plus the per-ZG amounts; no floor, so it can
             // go negative when P_76 is larger.
-            var result = new NullableDecimal(FieldType.Auto, P_149_zPITB - P_76 + P_149_zPITZG);
+            var result = new NullableDecimal(FieldType.Currency, P_149_zPITB - P_76 + P_149_zPITZG);
             _internalCache[112] = result;
             return result;
         }
@@ -204,7 +204,7 @@ public class PIT_36 : PIT_36_dummy
             // first two PIT_Z entries is forecast, PIT_Z sums are used, chosen by P_39. Otherwise
             // the PIT_B sum counts only when some PIT_B month count is positive. _PIT_Z must hold
             // at least two entries, or the indexer fails.
-            var result = new NullableDecimal(FieldType.Auto, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
+            var result = new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
                                                                 APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Prognozowane || _PIT_Z[1].P_rodzaj == Rodzaj.Prognozowane,
                                                                     APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_36_m), APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_22_m)),
                                                                     APit.IIF(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_ILE_M) > 0, APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_30_m))
@@ -220,7 +220,7 @@ public class PIT_36 : PIT_36_dummy
         get
         {
             if (_internalCache.ContainsKey(114)) return _internalCache[114];
-            var result = new NullableDecimal(FieldType.Auto, APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_13_pM));
+            var result = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_13_pM));
             _internalCache[114] = result;
             return result;
         }
@@ -236,7 +236,7 @@ public class PIT_36 : PIT_36_dummy
             // Same branch rules as P_149_zPITB, using the next column of each source. The PIT_ZG
             // sum is added outside the condition, so it counts even when the joint-settlement
             // branch is empty.
-            var result = new NullableDecimal(FieldType.Auto, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
+            var result = new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
                                                             APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Prognozowane || _PIT_Z[1].P_rodzaj == Rodzaj.Prognozowane,
                                                                 APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_37_m), APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_23_m)),
                                                                 APit.IIF(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_ILE_M) > 0, APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_31_m))
@@ -258,7 +258,7 @@ public class PIT_36 : PIT_36_dummy
             // In the PIT_B branch the part above P_76 is kept and floored at zero by MAX. P_152
             // adds the part of P_76 above the same sum, so the two fields split it without double
             // counting. For example, a sum of 500 with P_76 of 800 gives 0 here and 300 there.
-            var result = new NullableDecimal(FieldType.Auto, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
+            var result = new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
                                                             APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Prognozowane || _PIT_Z[1].P_rodzaj == Rodzaj.Prognozowane,
                                                                 APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_38_m), APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_24_m)),
                                                                 APit.IIF(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_ILE_M) > 0, APit.MAX(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_32_m) - P_76))
@@ -279,7 +279,7 @@ public class PIT_36 : PIT_36_dummy
                 return _p_152;
             // Same branch rules as P_151; the shortfall MAX(P_76 - sum) complements the floor
             // applied there.
-            var result = new NullableDecimal(FieldType.Auto, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
+            var result = new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
                                                             APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Prognozowane || _PIT_Z[1].P_rodzaj == Rodzaj.Prognozowane,
                                                                 APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_39_m), APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_26_m)),
                                                                 APit.IIF(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_ILE_M) > 0, APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_33_m) + APit.MAX(P_76 - APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_32_m)))
@@ -299,7 +299,7 @@ public class PIT_36 : PIT_36_dummy
             // Under quarterly settlement all twelve amounts are summed. Otherwise only P_364dg,
             // P_367dg, P_388dg and P_391dg count, so the eight quarterly-only amounts are ignored
             // even when filled in.
-            var result = new NullableDecimal(FieldType.ManuallyCounted,
+            var result = new NullableDecimal(FieldType.Currency,
                                             APit.IIF(P_153sposob == MiesięczneKwartalneOptional.Kwartalne, P_362dg) +
                                             APit.IIF(P_153sposob == MiesięczneKwartalneOptional.Kwartalne, P_363dg) +
                                             P_364dg +
@@ -327,7 +327,7 @@ public class PIT_36 : PIT_36_dummy
                 return _p_154;
             // Applies only when P_37 is set and the PIT_Z month counts sum to more than zero;
             // otherwise the field stays empty unless the user enters a value.
-            var result = new NullableDecimal(FieldType.Auto, APit.IIF(P_37 && APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_ILE_M) > 0,
+            var result = new NullableDecimal(FieldType.Currency, APit.IIF(P_37 && APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_ILE_M) > 0,
                                                             APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_25_m)
                                                         )
             );
@@ -354,7 +354,7 @@ public class PIT_36 : PIT_36_dummy
         get
         {
             if (_internalCache.ContainsKey(120)) return _internalCache[120];
-            var result = new NullableDecimal(FieldType.Auto, P_155_PrzychodDS + P_155_Przychod);
+            var result = new NullableDecimal(FieldType.Currency, P_155_PrzychodDS + P_155_Przychod);
             _internalCache[120] = result;
             return result;
         }
@@ -369,7 +369,7 @@ public class PIT_36 : PIT_36_dummy
                 return _p_155_CzyDS;
             // Defaults to the total month count from the PIT_DS entries; a positive value switches
             // PIT_DS income and costs into P_155_PrzychodDS and P_156.
-            var result = new NullableDecimal(FieldType.ManuallyCounted, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_ILE_M));
+            var result = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_ILE_M));
             _internalCache[121] = result;
             return result;
         }
@@ -390,7 +390,7 @@ public class PIT_36 : PIT_36_dummy
             if (_p_155_PrzychodDS.hasValue || !string.IsNullOrEmpty(_p_155_PrzychodDS.text))
                 return _p_155_PrzychodDS;
             // Reads P_155_CzyDS, so a user-entered count there also controls this branch.
-            var result = new NullableDecimal(FieldType.Auto, APit.IIF((P_155_CzyDS > 0), APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_25M)));
+            var result = new NullableDecimal(FieldType.Currency, APit.IIF((P_155_CzyDS > 0), APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_25M)));
             _internalCache[122] = result;
             return result;
         }
@@ -404,7 +404,7 @@ public class PIT_36 : PIT_36_dummy
             if (_internalCache.ContainsKey(123)) return _internalCache[123];
             // PIT_DS costs count only when P_155_CzyDS is positive, while P_156_KUP always counts.
             // This mirrors P_155_PrzychodDS, so income and costs switch together.
-            var result = new NullableDecimal(FieldType.Auto, APit.IIF((P_155_CzyDS > 0), P_156_KupDS) + P_156_KUP);
+            var result = new NullableDecimal(FieldType.Currency, APit.IIF((P_155_CzyDS > 0), P_156_KupDS) + P_156_KUP);
             _internalCache[123] = result;
             return result;
         }
@@ -421,7 +421,7 @@ public class PIT_36 : PIT_36_dummy
         get
         {
             if (_internalCache.ContainsKey(124)) return _internalCache[124];
-            var result = new NullableDecimal(FieldType.Auto, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_26M));
+            var result = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_26M));
             _internalCache[124] = result;
             return result;
         }
@@ -436,7 +436,7 @@ public class PIT_36 : PIT_36_dummy
                 return _p_157;
             // Income over costs floored at zero. P_158 holds the opposite difference, so at most
             // one of the two is positive: income 10000 and costs 12000 give 0 here and 2000 there.
-            var result = new NullableDecimal(FieldType.Auto, APit.MAX(P_155 - P_156));
+            var result = new NullableDecimal(FieldType.Currency, APit.MAX(P_155 - P_156));
             _internalCache[125] = result;
             return result;
         }
@@ -452,7 +452,7 @@ public class PIT_36 : PIT_36_dummy
                 return _p_158;
             // Null as the first argument, where P_157 passes none, which is how this loss field
             // stays empty rather than zero when there is no loss.
-            var result = new NullableDecimal(FieldType.Auto, APit.MAX(null, P_156 - P_155));
+            var result = new NullableDecimal(FieldType.Currency, APit.MAX(null, P_156 - P_155));
             _internalCache[126] = result;
             return result;
         }
@@ -466,7 +466,7 @@ public class PIT_36 : PIT_36_dummy
             if (_internalCache.ContainsKey(127)) return _internalCache[127];
             // Same monthly or quarterly selection as P_153, driven by P_159sposob instead of
             // P_153sposob.
-            var result = new NullableDecimal(FieldType.ManuallyCounted,
+            var result = new NullableDecimal(FieldType.Currency,
                                             APit.IIF(P_159sposob == MiesięczneKwartalneOptional.Kwartalne, P_362dspr) +
                                             APit.IIF(P_159sposob == MiesięczneKwartalneOptional.Kwartalne, P_363dspr) +
                                             P_364dspr +
@@ -498,7 +498,7 @@ public class PIT_36 : PIT_36_dummy
             if (_internalCache.ContainsKey(128)) return _internalCache[128];
             if (_p_160.hasValue || !string.IsNullOrEmpty(_p_160.text))
                 return _p_160;
-            var result = new NullableDecimal(FieldType.Auto, P_160_zPIT11 + P_160_zPITZG);
+            var result = new NullableDecimal(FieldType.Currency, P_160_zPIT11 + P_160_zPITZG);
             _internalCache[128] = result;
             return result;
         }
@@ -516,7 +516,7 @@ public class PIT_36 : PIT_36_dummy
         get
         {
             if (_internalCache.ContainsKey(129)) return _internalCache[129];
-            var result = new NullableDecimal(FieldType.Auto, APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_16_pM));
+            var result = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_16_pM));
             _internalCache[129] = result;
             return result;
         }
@@ -531,7 +531,7 @@ public class PIT_36 : PIT_36_dummy
             // flag is set, otherwise 1335. For example, 2500 with the flag set counts as 2002.05,
             // and without it as 1335. The employer-reported and PIT_ZG amounts are added with no
             // cap.
-            var result = new NullableDecimal(FieldType.Auto, APit.MIN(P_161_Spoleczne, APit.IIF(P_161_SpoleczneLimit, 2002.05m, 1335)) +
+            var result = new NullableDecimal(FieldType.Currency, APit.MIN(P_161_Spoleczne, APit.IIF(P_161_SpoleczneLimit, 2002.05m, 1335)) +
                                                         APit.MIN(P_161_Zarzady, APit.IIF(P_161_ZarzadyLimit, 2002.05m, 1335)) +
                                                         APit.MIN(P_161_Kontrakty, APit.IIF(P_161_KontraktyLimit, 2002.05m, 1335)) +
                                                         P_161_zPIT11 + P_161_zPITZG
@@ -582,7 +582,7 @@ public class PIT_36 : PIT_36_dummy
         get
         {
             if (_internalCache.ContainsKey(131)) return _internalCache[131];
-            var result = new NullableDecimal(FieldType.Auto, APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_16_kM));
+            var result = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_16_kM));
             _internalCache[131] = result;
             return result;
         }

@@ -22,7 +22,7 @@ namespace Model.Forms
                 // Spouse sum over all _PIT_M attachments, taken only for joint filing; otherwise
                 // the field stays empty rather than zero.
                 return _internalCache[166] =
-                    new NullableDecimal(FieldType.calculation, IIF(P_6_WspolnieLubZeZmarlym, SUMA(_PIT_M, _PIT_M => _PIT_M.P_36_m), null));
+                    new NullableDecimal(FieldType.Currency, IIF(P_6_WspolnieLubZeZmarlym, SUMA(_PIT_M, _PIT_M => _PIT_M.P_36_m), null));
             }
             set { _p_202 = value; }
         }
@@ -38,7 +38,7 @@ namespace Model.Forms
                 // The taxpayer sum is always taken, unlike the spouse fields, which depend on
                 // P_6_WspolnieLubZeZmarlym.
                 return _internalCache[167] =
-                    new NullableDecimal(FieldType.calculation, SUMA(_PIT_M, _PIT_M => _PIT_M.P_37_p));
+                    new NullableDecimal(FieldType.Currency, SUMA(_PIT_M, _PIT_M => _PIT_M.P_37_p));
             }
             set { _p_203 = value; }
         }
@@ -52,7 +52,7 @@ namespace Model.Forms
                 if (_p_204.hasValue || !string.IsNullOrEmpty(_p_204.text))
                     return _p_204;
                 return _internalCache[168] =
-                    new NullableDecimal(FieldType.calculation, IIF(P_6_WspolnieLubZeZmarlym, SUMA(_PIT_M, _PIT_M => _PIT_M.P_37_m), null));
+                    new NullableDecimal(FieldType.Currency, IIF(P_6_WspolnieLubZeZmarlym, SUMA(_PIT_M, _PIT_M => _PIT_M.P_37_m), null));
             }
             set { _p_204 = value; }
         }
@@ -90,7 +90,7 @@ namespace Model.Forms
                 // negative. For example, an amount of 5000 with P_137 + P_201 = 3000 gives 3000,
                 // and a negative income sum gives 0.
                 return _internalCache[169] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         IIF(P_206_Kwota > 0, P_206_Kwota) +          
                         IIF(!EMPTY(P_205_1), 0),
                         MAX(0, P_137 + P_201)));
@@ -111,7 +111,7 @@ namespace Model.Forms
                     return _internalCache[170];
                 // Spouse counterpart of P_206, driven by P_205_2 and capped by P_199 + P_202.
                 return _internalCache[170] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         IIF(P_207_Kwota > 0, P_207_Kwota) +
                         IIF(!EMPTY(P_205_2), 0),
                         MAX(0, P_199 + P_202)));
@@ -135,7 +135,7 @@ namespace Model.Forms
                 // after P_206 and floored at 0; when all three inputs are empty the field stays
                 // empty.
                 return _internalCache[171] =
-                    new NullableDecimal(FieldType.calculation, IIF(!EMPTY(P_208_zPIT11 + P_208_zPIT11_26E + P_208_zDG),
+                    new NullableDecimal(FieldType.Currency, IIF(!EMPTY(P_208_zPIT11 + P_208_zPIT11_26E + P_208_zDG),
                         MAX(0,
                             MIN(
                                 P_208_zPIT11 * P_67_50_udzial_s3.UdzialPrzychodZwolniony +
@@ -185,7 +185,7 @@ namespace Model.Forms
                 // Spouse counterpart of P_208, using the P_68_51_udzial_s3 shares and the income
                 // left after P_207.
                 return _internalCache[172] =
-                    new NullableDecimal(FieldType.calculation, IIF(!EMPTY(P_209_zPIT11 + P_209_zPIT11_26E + P_209_zDG),
+                    new NullableDecimal(FieldType.Currency, IIF(!EMPTY(P_209_zPIT11 + P_209_zPIT11_26E + P_209_zDG),
                         MAX(0,
                             MIN(
                                 P_209_zPIT11 * P_68_51_udzial_s3.UdzialPrzychodZwolniony +
@@ -236,7 +236,7 @@ namespace Model.Forms
                 // Taxpayer income after P_206 and P_208, floored at 0. For example, 50000 + 2000 -
                 // (1000 + 3000) gives 48000.
                 return _internalCache[173] =
-                    new NullableDecimal(FieldType.calculation, MAX(P_137 + P_201 - (P_206 + P_208), 0));
+                    new NullableDecimal(FieldType.Currency, MAX(P_137 + P_201 - (P_206 + P_208), 0));
             }
             set
             {
@@ -254,7 +254,7 @@ namespace Model.Forms
                     return _p_211;
                 // Spouse counterpart of P_210.
                 return _internalCache[174] =
-                    new NullableDecimal(FieldType.calculation, MAX(P_199 + P_202 - (P_207 + P_209), 0));
+                    new NullableDecimal(FieldType.Currency, MAX(P_199 + P_202 - (P_207 + P_209), 0));
             }
             set
             {
@@ -273,7 +273,7 @@ namespace Model.Forms
                 // Only the first _PIT_O attachment is read, so that entry must exist whenever this
                 // field is not typed in.
                 return _internalCache[175] =
-                    new NullableDecimal(FieldType.calculation, _PIT_O[0].P_42);
+                    new NullableDecimal(FieldType.Currency, _PIT_O[0].P_42);
             }
             set
             {
@@ -290,7 +290,7 @@ namespace Model.Forms
                 if (_p_213.hasValue || !string.IsNullOrEmpty(_p_213.text))
                     return _p_213;
                 return _internalCache[176] =
-                    new NullableDecimal(FieldType.calculation, _PIT_O[0].P_43);
+                    new NullableDecimal(FieldType.Currency, _PIT_O[0].P_43);
             }
             set
             {
@@ -311,7 +311,7 @@ namespace Model.Forms
                 // example, a claim of 4000 with P_210 = 10000, P_212 = 7000 and P_89 = 5000 gives
                 // 3000.
                 return _internalCache[177] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         P_214_Kwota,
                         MAX(0, P_210 - P_212),
                         P_89));
@@ -331,7 +331,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(178))
                     return _internalCache[178];
                 return _internalCache[178] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         P_215_Kwota,
                         MAX(0, P_211 - P_213),
                         P_151));
@@ -353,7 +353,7 @@ namespace Model.Forms
                 // The third cap is what is left of P_89 after P_214. It is not floored at 0, and
                 // the two deductions together never exceed P_89.
                 return _internalCache[179] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         P_216_Kwota,
                         MAX(0, P_210 - (P_212 + P_214)),
                         P_89 - P_214));
@@ -373,7 +373,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(180))
                     return _internalCache[180];
                 return _internalCache[180] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         P_217_Kwota,
                         MAX(0, P_211 - (P_213 + P_215)),
                         P_151 - P_215));
@@ -394,7 +394,7 @@ namespace Model.Forms
                     return _internalCache[181];
                 // Shares a fixed limit with P_219, which is applied to each spouse on its own.
                 return _internalCache[181] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         P_218_Kwota,
                         MAX(0, P_210 - (P_212 + P_214 + P_216)),
                         P_89 - (P_214 + P_216),
@@ -411,7 +411,7 @@ namespace Model.Forms
         public override NullableDecimal P_218_Limit
         {
             // The limit is rebuilt on every read and is not cached.
-            get { return new NullableDecimal(FieldType.calculation, 1000000); }
+            get { return new NullableDecimal(FieldType.Currency, 1000000); }
         }
 
         public override NullableDecimal P_219
@@ -421,7 +421,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(182))
                     return _internalCache[182];
                 return _internalCache[182] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         P_219_Kwota,
                         MAX(0, P_211 - (P_213 + P_215 + P_217)),
                         P_151 - (P_215 + P_217),
@@ -444,7 +444,7 @@ namespace Model.Forms
                 // P_218 is also subtracted from P_89 here, so the three deductions draw together
                 // on the same P_89.
                 return _internalCache[183] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         P_220_Kwota,
                         MAX(0, P_210 - (P_212 + P_214 + P_216 + P_218)),
                         P_89 - (P_214 + P_216 + P_218)));
@@ -464,7 +464,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(184))
                     return _internalCache[184];
                 return _internalCache[184] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         P_221_Kwota,
                         MAX(0, P_211 - (P_213 + P_215 + P_217 + P_219)),
                         P_151 - (P_215 + P_217 + P_219)));
@@ -485,7 +485,7 @@ namespace Model.Forms
                     return _internalCache[185];
                 // The limit of 2500 applies to each spouse on its own; P_223 reuses it.
                 return _internalCache[185] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         P_222_Kwota,
                         MAX(0, P_210 - (P_212 + P_214 + P_216 + P_218 + P_220)),
                         P_89 - (P_214 + P_216 + P_218 + P_220),
@@ -502,7 +502,7 @@ namespace Model.Forms
         public override NullableDecimal P_222_Limit
         {
             // Written as 2000 + 500; the value is 2500.
-            get { return new NullableDecimal(FieldType.calculation, 2000 + 500); }
+            get { return new NullableDecimal(FieldType.Currency, 2000 + 500); }
         }
 
         public override NullableDecimal P_223
@@ -512,7 +512,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(186))
                     return _internalCache[186];
                 return _internalCache[186] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         P_223_Kwota,
                         MAX(0, P_211 - (P_213 + P_215 + P_217 + P_219 + P_221)),
                         P_151 - (P_215 + P_217 + P_219 + P_221),
@@ -537,7 +537,7 @@ namespace Model.Forms
                 if (_p_224.hasValue || !string.IsNullOrEmpty(_p_224.text))
                     return _p_224;
                 return _internalCache[187] =
-                    new NullableDecimal(FieldType.calculation, SUMA(_PIT_WOT, _PIT_WOT => _PIT_WOT.P_16P));
+                    new NullableDecimal(FieldType.Currency, SUMA(_PIT_WOT, _PIT_WOT => _PIT_WOT.P_16P));
             }
             set
             {
@@ -554,7 +554,7 @@ namespace Model.Forms
                 if (_p_225.hasValue || !string.IsNullOrEmpty(_p_225.text))
                     return _p_225;
                 return _internalCache[188] =
-                    new NullableDecimal(FieldType.calculation, SUMA(_PIT_WOT, _PIT_WOT => _PIT_WOT.P_16M));
+                    new NullableDecimal(FieldType.Currency, SUMA(_PIT_WOT, _PIT_WOT => _PIT_WOT.P_16M));
             }
             set
             {
@@ -570,7 +570,7 @@ namespace Model.Forms
                     return _internalCache[189];
                 // P_222 is the last amount subtracted from P_89; P_224 is left out of both caps.
                 return _internalCache[189] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         P_226_Kwota,
                         MAX(0, P_210 - (P_212 + P_214 + P_216 + P_218 + P_220 + P_222)),
                         P_89 - (P_214 + P_216 + P_218 + P_220 + P_222)));
@@ -590,7 +590,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(190))
                     return _internalCache[190];
                 return _internalCache[190] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         P_227_Kwota,
                         MAX(0, P_211 - (P_213 + P_215 + P_217 + P_219 + P_221 + P_223)),
                         P_151 - (P_215 + P_217 + P_219 + P_221 + P_223)));
@@ -615,7 +615,7 @@ namespace Model.Forms
                 if (_p_228.hasValue || !string.IsNullOrEmpty(_p_228.text))
                     return _p_228;
                 return _internalCache[191] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         _form._PIT_37._PIT_D.P_B1_DoPit3637melsarela +
                         _form._PIT_36._PIT_D.P_B1_DoPit3637melsarela +
                         _form._PIT_28[0]._PIT_D.P_B1_DoPit3637melsarela +
@@ -640,7 +640,7 @@ namespace Model.Forms
                 // with the spouse B1 amounts when filing jointly, capped by the spouse's remaining
                 // income.
                 return _internalCache[192] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         IIF(P_533_MalzonekInne, P_535_KwotaB1malzonka, null) +
                         IIF(P_6_WspolnieLubZeZmarlym, _form._PIT_37._PIT_D.P_B1_DoPit3637malzonka +
                         _form._PIT_36._PIT_D.P_B1_DoPit3637malzonka +
@@ -677,7 +677,7 @@ namespace Model.Forms
                 // Income left after every deduction, floored at 0; unlike the caps above, this one
                 // includes P_224 and P_230.
                 return _internalCache[193] =
-                    new NullableDecimal(FieldType.calculation, MAX(P_210 - (P_212 + P_214 + P_216 + P_218 + P_220 + P_222 + P_224 + P_226 + P_228 + P_230),
+                    new NullableDecimal(FieldType.Currency, MAX(P_210 - (P_212 + P_214 + P_216 + P_218 + P_220 + P_222 + P_224 + P_226 + P_228 + P_230),
                         0));
             }
             set
@@ -696,7 +696,7 @@ namespace Model.Forms
                     return _p_233;
                 // Spouse counterpart of P_232, including P_225 and P_231.
                 return _internalCache[194] =
-                    new NullableDecimal(FieldType.calculation, MAX(P_211 - (P_213 + P_215 + P_217 + P_219 + P_221 + P_223 + P_225 + P_227 + P_229 + P_231),
+                    new NullableDecimal(FieldType.Currency, MAX(P_211 - (P_213 + P_215 + P_217 + P_219 + P_221 + P_223 + P_225 + P_227 + P_229 + P_231),
                         0));
             }
             set
@@ -716,7 +716,7 @@ namespace Model.Forms
                 // The B3 amounts from the same four forms, capped by the remaining income in
                 // P_232, which P_232 keeps at 0 or above.
                 return _internalCache[195] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         _form._PIT_37._PIT_D.P_B3_DoPit3637melsarela +
                         _form._PIT_36._PIT_D.P_B3_DoPit3637melsarela +
                         _form._PIT_28[0]._PIT_D.P_B3_DoPit3637melsarela +
@@ -738,7 +738,7 @@ namespace Model.Forms
                     return _p_235;
                 // Spouse B3 amounts, built like P_229 and capped by P_233.
                 return _internalCache[196] =
-                    new NullableDecimal(FieldType.calculation, MIN(
+                    new NullableDecimal(FieldType.Currency, MIN(
                         IIF(P_533_MalzonekInne, P_535_KwotaB3malzonka, null) +
                         IIF(P_6_WspolnieLubZeZmarlym, _form._PIT_37._PIT_D.P_B3_DoPit3637malzonka +
                         _form._PIT_36._PIT_D.P_B3_DoPit3637malzonka +
@@ -822,7 +822,7 @@ namespace Model.Forms
                     return _p_246;
                 // Not floored at 0, so a value of P_242 above P_90 gives a negative result.
                 return _internalCache[197] =
-                    new NullableDecimal(FieldType.calculation, P_90 - P_242);
+                    new NullableDecimal(FieldType.Currency, P_90 - P_242);
             }
             set
             {

@@ -27,7 +27,7 @@ namespace Model.Forms
                 {
 					// Not clamped, so the result goes negative when P_243 exceeds P_152. The next
 					// two fields follow the same rule.
-					result = (_p_247.hasValue || !string.IsNullOrEmpty(_p_247.text)) ? _p_247 : (NullableDecimal)(_internalCache[198] = new NullableDecimal(FieldType.Kwota, (P_152 - P_243)));
+					result = (_p_247.hasValue || !string.IsNullOrEmpty(_p_247.text)) ? _p_247 : (NullableDecimal)(_internalCache[198] = new NullableDecimal(FieldType.Currency, (P_152 - P_243)));
 				}
 				return result;
 			}
@@ -47,7 +47,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_248.hasValue || !string.IsNullOrEmpty(_p_248.text)) ? _p_248 : (NullableDecimal)(_internalCache[199] = new NullableDecimal(FieldType.Kwota, (P_96 - P_244)));
+					result = (_p_248.hasValue || !string.IsNullOrEmpty(_p_248.text)) ? _p_248 : (NullableDecimal)(_internalCache[199] = new NullableDecimal(FieldType.Currency, (P_96 - P_244)));
 				}
 				return result;
 			}
@@ -67,7 +67,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_249.hasValue || !string.IsNullOrEmpty(_p_249.text)) ? _p_249 : (NullableDecimal)(_internalCache[200] = new NullableDecimal(FieldType.Kwota, (P_158 - P_245)));
+					result = (_p_249.hasValue || !string.IsNullOrEmpty(_p_249.text)) ? _p_249 : (NullableDecimal)(_internalCache[200] = new NullableDecimal(FieldType.Currency, (P_158 - P_245)));
 				}
 				return result;
 			}
@@ -107,7 +107,7 @@ namespace Model.Forms
 				{
 					// The loss from the earlier section is added as stated, with no sign check.
 					// P_253 follows the same rule for the spouse.
-					result = (_p_252.hasValue || !string.IsNullOrEmpty(_p_252.text)) ? _p_252 : (NullableDecimal)(_internalCache[201] = new NullableDecimal(FieldType.Kwota, (P_246 + P_250)));
+					result = (_p_252.hasValue || !string.IsNullOrEmpty(_p_252.text)) ? _p_252 : (NullableDecimal)(_internalCache[201] = new NullableDecimal(FieldType.Currency, (P_246 + P_250)));
 				}
 				return result;
 			}
@@ -127,7 +127,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_253.hasValue || !string.IsNullOrEmpty(_p_253.text)) ? _p_253 : (NullableDecimal)(_internalCache[202] = new NullableDecimal(FieldType.Kwota, (P_247 + P_251)));
+					result = (_p_253.hasValue || !string.IsNullOrEmpty(_p_253.text)) ? _p_253 : (NullableDecimal)(_internalCache[202] = new NullableDecimal(FieldType.Currency, (P_247 + P_251)));
 				}
 				return result;
 			}
@@ -167,7 +167,7 @@ namespace Model.Forms
 					// P_258 keeps the excess the other way. In P_280 only the excess of P_254 is
 					// added back. The same pairing holds for P_257/P_259, P_266/P_268,
 					// P_267/P_269, P_276/P_278 and P_277/P_279.
-					result = (_p_256.hasValue || !string.IsNullOrEmpty(_p_256.text)) ? _p_256 : (NullableDecimal)(_internalCache[203] = new NullableDecimal(FieldType.Kwota, MAX((P_252 - P_254))));
+					result = (_p_256.hasValue || !string.IsNullOrEmpty(_p_256.text)) ? _p_256 : (NullableDecimal)(_internalCache[203] = new NullableDecimal(FieldType.Currency, MAX((P_252 - P_254))));
 				}
 				return result;
 			}
@@ -187,7 +187,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_257.hasValue || !string.IsNullOrEmpty(_p_257.text)) ? _p_257 : (NullableDecimal)(_internalCache[204] = new NullableDecimal(FieldType.Kwota, MAX((P_253 - P_255))));
+					result = (_p_257.hasValue || !string.IsNullOrEmpty(_p_257.text)) ? _p_257 : (NullableDecimal)(_internalCache[204] = new NullableDecimal(FieldType.Currency, MAX((P_253 - P_255))));
 				}
 				return result;
 			}
@@ -207,7 +207,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_258.hasValue || !string.IsNullOrEmpty(_p_258.text)) ? _p_258 : (NullableDecimal)(_internalCache[205] = new NullableDecimal(FieldType.Kwota, MAX((P_254 - P_252))));
+					result = (_p_258.hasValue || !string.IsNullOrEmpty(_p_258.text)) ? _p_258 : (NullableDecimal)(_internalCache[205] = new NullableDecimal(FieldType.Currency, MAX((P_254 - P_252))));
 				}
 				return result;
 			}
@@ -227,7 +227,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_259.hasValue || !string.IsNullOrEmpty(_p_259.text)) ? _p_259 : (NullableDecimal)(_internalCache[206] = new NullableDecimal(FieldType.Kwota, MAX((P_255 - P_253))));
+					result = (_p_259.hasValue || !string.IsNullOrEmpty(_p_259.text)) ? _p_259 : (NullableDecimal)(_internalCache[206] = new NullableDecimal(FieldType.Currency, MAX((P_255 - P_253))));
 				}
 				return result;
 			}
@@ -264,7 +264,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_262.hasValue || !string.IsNullOrEmpty(_p_262.text)) ? _p_262 : (NullableDecimal)(_internalCache[207] = new NullableDecimal(FieldType.Kwota, (P_248 + P_260)));
+					result = (_p_262.hasValue || !string.IsNullOrEmpty(_p_262.text)) ? _p_262 : (NullableDecimal)(_internalCache[207] = new NullableDecimal(FieldType.Currency, (P_248 + P_260)));
 				}
 				return result;
 			}
@@ -284,7 +284,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_263.hasValue || !string.IsNullOrEmpty(_p_263.text)) ? _p_263 : (NullableDecimal)(_internalCache[208] = new NullableDecimal(FieldType.Kwota, (P_249 + P_261)));
+					result = (_p_263.hasValue || !string.IsNullOrEmpty(_p_263.text)) ? _p_263 : (NullableDecimal)(_internalCache[208] = new NullableDecimal(FieldType.Currency, (P_249 + P_261)));
 				}
 				return result;
 			}
@@ -320,7 +320,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_266.hasValue || !string.IsNullOrEmpty(_p_266.text)) ? _p_266 : (NullableDecimal)(_internalCache[209] = new NullableDecimal(FieldType.Kwota, MAX((P_262 - P_264))));
+					result = (_p_266.hasValue || !string.IsNullOrEmpty(_p_266.text)) ? _p_266 : (NullableDecimal)(_internalCache[209] = new NullableDecimal(FieldType.Currency, MAX((P_262 - P_264))));
 				}
 				return result;
 			}
@@ -340,7 +340,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_267.hasValue || !string.IsNullOrEmpty(_p_267.text)) ? _p_267 : (NullableDecimal)(_internalCache[210] = new NullableDecimal(FieldType.Kwota, MAX((P_263 - P_265))));
+					result = (_p_267.hasValue || !string.IsNullOrEmpty(_p_267.text)) ? _p_267 : (NullableDecimal)(_internalCache[210] = new NullableDecimal(FieldType.Currency, MAX((P_263 - P_265))));
 				}
 				return result;
 			}
@@ -360,7 +360,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_268.hasValue || !string.IsNullOrEmpty(_p_268.text)) ? _p_268 : (NullableDecimal)(_internalCache[211] = new NullableDecimal(FieldType.Kwota, MAX((P_264 - P_262))));
+					result = (_p_268.hasValue || !string.IsNullOrEmpty(_p_268.text)) ? _p_268 : (NullableDecimal)(_internalCache[211] = new NullableDecimal(FieldType.Currency, MAX((P_264 - P_262))));
 				}
 				return result;
 			}
@@ -380,7 +380,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_269.hasValue || !string.IsNullOrEmpty(_p_269.text)) ? _p_269 : (NullableDecimal)(_internalCache[212] = new NullableDecimal(FieldType.Kwota, MAX((P_265 - P_263))));
+					result = (_p_269.hasValue || !string.IsNullOrEmpty(_p_269.text)) ? _p_269 : (NullableDecimal)(_internalCache[212] = new NullableDecimal(FieldType.Currency, MAX((P_265 - P_263))));
 				}
 				return result;
 			}
@@ -419,7 +419,7 @@ namespace Model.Forms
 				{
 					// P_123 and P_185 are added to the EEA amounts without clamping. Only the
 					// later excess fields are clamped.
-					result = (_p_272.hasValue || !string.IsNullOrEmpty(_p_272.text)) ? _p_272 : (NullableDecimal)(_internalCache[213] = new NullableDecimal(FieldType.Kwota, (P_123 + P_270)));
+					result = (_p_272.hasValue || !string.IsNullOrEmpty(_p_272.text)) ? _p_272 : (NullableDecimal)(_internalCache[213] = new NullableDecimal(FieldType.Currency, (P_123 + P_270)));
 				}
 				return result;
 			}
@@ -439,7 +439,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_273.hasValue || !string.IsNullOrEmpty(_p_273.text)) ? _p_273 : (NullableDecimal)(_internalCache[214] = new NullableDecimal(FieldType.Kwota, (P_185 + P_271)));
+					result = (_p_273.hasValue || !string.IsNullOrEmpty(_p_273.text)) ? _p_273 : (NullableDecimal)(_internalCache[214] = new NullableDecimal(FieldType.Currency, (P_185 + P_271)));
 				}
 				return result;
 			}
@@ -475,7 +475,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_276.hasValue || !string.IsNullOrEmpty(_p_276.text)) ? _p_276 : (NullableDecimal)(_internalCache[215] = new NullableDecimal(FieldType.Kwota, MAX((P_272 - P_274))));
+					result = (_p_276.hasValue || !string.IsNullOrEmpty(_p_276.text)) ? _p_276 : (NullableDecimal)(_internalCache[215] = new NullableDecimal(FieldType.Currency, MAX((P_272 - P_274))));
 				}
 				return result;
 			}
@@ -495,7 +495,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_277.hasValue || !string.IsNullOrEmpty(_p_277.text)) ? _p_277 : (NullableDecimal)(_internalCache[216] = new NullableDecimal(FieldType.Kwota, MAX((P_273 - P_275))));
+					result = (_p_277.hasValue || !string.IsNullOrEmpty(_p_277.text)) ? _p_277 : (NullableDecimal)(_internalCache[216] = new NullableDecimal(FieldType.Currency, MAX((P_273 - P_275))));
 				}
 				return result;
 			}
@@ -515,7 +515,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_278.hasValue || !string.IsNullOrEmpty(_p_278.text)) ? _p_278 : (NullableDecimal)(_internalCache[217] = new NullableDecimal(FieldType.Kwota, MAX((P_274 - P_272))));
+					result = (_p_278.hasValue || !string.IsNullOrEmpty(_p_278.text)) ? _p_278 : (NullableDecimal)(_internalCache[217] = new NullableDecimal(FieldType.Currency, MAX((P_274 - P_272))));
 				}
 				return result;
 			}
@@ -535,7 +535,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_279.hasValue || !string.IsNullOrEmpty(_p_279.text)) ? _p_279 : (NullableDecimal)(_internalCache[218] = new NullableDecimal(FieldType.Kwota, MAX((P_275 - P_273))));
+					result = (_p_279.hasValue || !string.IsNullOrEmpty(_p_279.text)) ? _p_279 : (NullableDecimal)(_internalCache[218] = new NullableDecimal(FieldType.Currency, MAX((P_275 - P_273))));
 				}
 				return result;
 			}
@@ -557,7 +557,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_280.hasValue || !string.IsNullOrEmpty(_p_280.text)) ? _p_280 : (NullableDecimal)(_internalCache[219] = new NullableDecimal(FieldType.Kwota, MAX(P_232 - (P_234 + P_236) + (P_240 + P_258 + P_268 + P_278))));
+					result = (_p_280.hasValue || !string.IsNullOrEmpty(_p_280.text)) ? _p_280 : (NullableDecimal)(_internalCache[219] = new NullableDecimal(FieldType.Currency, MAX(P_232 - (P_234 + P_236) + (P_240 + P_258 + P_268 + P_278))));
 				}
 				return result;
 			}
@@ -577,7 +577,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_281.hasValue || !string.IsNullOrEmpty(_p_281.text)) ? _p_281 : (NullableDecimal)(_internalCache[220] = new NullableDecimal(FieldType.Kwota, MAX(P_233 - (P_235 + P_237) + (P_241 + P_259 + P_269 + P_279))));
+					result = (_p_281.hasValue || !string.IsNullOrEmpty(_p_281.text)) ? _p_281 : (NullableDecimal)(_internalCache[220] = new NullableDecimal(FieldType.Currency, MAX(P_233 - (P_235 + P_237) + (P_241 + P_259 + P_269 + P_279))));
 				}
 				return result;
 			}
@@ -631,7 +631,7 @@ namespace Model.Forms
 				{
 					// Adds P_282 and subtracts P_284 before clamping, so the two deductions cannot
 					// push the base below the clamp.
-					result = (_p_286.hasValue || !string.IsNullOrEmpty(_p_286.text)) ? _p_286 : (NullableDecimal)(_internalCache[221] = new NullableDecimal(FieldType.Kwota, MAX(((P_280 + P_282) - P_284))));
+					result = (_p_286.hasValue || !string.IsNullOrEmpty(_p_286.text)) ? _p_286 : (NullableDecimal)(_internalCache[221] = new NullableDecimal(FieldType.Currency, MAX(((P_280 + P_282) - P_284))));
 				}
 				return result;
 			}
@@ -651,7 +651,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_287.hasValue || !string.IsNullOrEmpty(_p_287.text)) ? _p_287 : (NullableDecimal)(_internalCache[222] = new NullableDecimal(FieldType.Kwota, MAX(((P_281 + P_283) - P_285))));
+					result = (_p_287.hasValue || !string.IsNullOrEmpty(_p_287.text)) ? _p_287 : (NullableDecimal)(_internalCache[222] = new NullableDecimal(FieldType.Currency, MAX(((P_281 + P_283) - P_285))));
 				}
 				return result;
 			}
@@ -689,7 +689,7 @@ namespace Model.Forms
 				{
 					// Not clamped, so it can go negative if P_288 exceeds P_286. That negative
 					// value then carries into P_292.
-					result = (_p_290.hasValue || !string.IsNullOrEmpty(_p_290.text)) ? _p_290 : (NullableDecimal)(_internalCache[223] = new NullableDecimal(FieldType.Kwota, (P_286 - P_288)));
+					result = (_p_290.hasValue || !string.IsNullOrEmpty(_p_290.text)) ? _p_290 : (NullableDecimal)(_internalCache[223] = new NullableDecimal(FieldType.Currency, (P_286 - P_288)));
 				}
 				return result;
 			}
@@ -709,7 +709,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_291.hasValue || !string.IsNullOrEmpty(_p_291.text)) ? _p_291 : (NullableDecimal)(_internalCache[224] = new NullableDecimal(FieldType.Kwota, (P_287 - P_289)));
+					result = (_p_291.hasValue || !string.IsNullOrEmpty(_p_291.text)) ? _p_291 : (NullableDecimal)(_internalCache[224] = new NullableDecimal(FieldType.Currency, (P_287 - P_289)));
 				}
 				return result;
 			}
@@ -729,7 +729,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_292.hasValue || !string.IsNullOrEmpty(_p_292.text)) ? _p_292 : (NullableDecimal)(_internalCache[225] = new NullableDecimal(FieldType.Kwota, (P_290 + P_291)));
+					result = (_p_292.hasValue || !string.IsNullOrEmpty(_p_292.text)) ? _p_292 : (NullableDecimal)(_internalCache[225] = new NullableDecimal(FieldType.Currency, (P_290 + P_291)));
 				}
 				return result;
 			}
@@ -749,7 +749,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_293.hasValue || !string.IsNullOrEmpty(_p_293.text)) ? _p_293 : (NullableDecimal)(_internalCache[226] = new NullableDecimal(FieldType.Kwota, MAX(SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_24_P))));
+					result = (_p_293.hasValue || !string.IsNullOrEmpty(_p_293.text)) ? _p_293 : (NullableDecimal)(_internalCache[226] = new NullableDecimal(FieldType.Currency, MAX(SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_24_P))));
 				}
 				return result;
 			}
@@ -769,7 +769,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_294.hasValue || !string.IsNullOrEmpty(_p_294.text)) ? _p_294 : (NullableDecimal)(_internalCache[227] = new NullableDecimal(FieldType.Kwota, MAX(SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_24_M))));
+					result = (_p_294.hasValue || !string.IsNullOrEmpty(_p_294.text)) ? _p_294 : (NullableDecimal)(_internalCache[227] = new NullableDecimal(FieldType.Currency, MAX(SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_24_M))));
 				}
 				return result;
 			}
@@ -789,7 +789,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_295.hasValue || !string.IsNullOrEmpty(_p_295.text)) ? _p_295 : (NullableDecimal)(_internalCache[228] = new NullableDecimal(FieldType.KwotaCalkowita, ROUND(P_292 * IIF(P_6 == SposobZlozenia._1, 1m, 0.5M), 0)));
+					result = (_p_295.hasValue || !string.IsNullOrEmpty(_p_295.text)) ? _p_295 : (NullableDecimal)(_internalCache[228] = new NullableDecimal(FieldType.Integer, ROUND(P_292 * IIF(P_6 == SposobZlozenia._1, 1m, 0.5M), 0)));
 				}
 				return result;
 			}
@@ -810,7 +810,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (NullableDecimal)(_internalCache[229] = new NullableDecimal(FieldType.KwotaCalkowita, ROUND(IIF(P_6 == SposobZlozenia._1, (P_292 + P_293), ((P_292 + P_293 + P_294) / (NullableDecimal)2)), 0)));
+					result = (NullableDecimal)(_internalCache[229] = new NullableDecimal(FieldType.Integer, ROUND(IIF(P_6 == SposobZlozenia._1, (P_292 + P_293), ((P_292 + P_293 + P_294) / (NullableDecimal)2)), 0)));
 				}
 				return result;
 			}
@@ -830,7 +830,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_296.hasValue || !string.IsNullOrEmpty(_p_296.text)) ? _p_296 : (NullableDecimal)(_internalCache[230] = new NullableDecimal(FieldType.Kwota, IIF((P_293 + P_294 > 0m), P_296_PodatekZG, P_296_PodatekPL)));
+					result = (_p_296.hasValue || !string.IsNullOrEmpty(_p_296.text)) ? _p_296 : (NullableDecimal)(_internalCache[230] = new NullableDecimal(FieldType.Currency, IIF((P_293 + P_294 > 0m), P_296_PodatekZG, P_296_PodatekPL)));
 				}
 				return result;
 			}
@@ -850,7 +850,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (NullableDecimal)(_internalCache[231] = new NullableDecimal(FieldType.Kwota, ROUND((IIF(P_295 <= (NullableDecimal)30000, 0m) + IIF(P_295 > (NullableDecimal)30000 && P_295 <= (NullableDecimal)120000, 0.12M * P_295 - 3600) + IIF((P_295 > (NullableDecimal)120000), 10800 + 0.32M * (P_295 - 120000))), 2) * IIF(P_6 == SposobZlozenia._1, 1m, 2)));
+					result = (NullableDecimal)(_internalCache[231] = new NullableDecimal(FieldType.Currency, ROUND((IIF(P_295 <= (NullableDecimal)30000, 0m) + IIF(P_295 > (NullableDecimal)30000 && P_295 <= (NullableDecimal)120000, 0.12M * P_295 - 3600) + IIF((P_295 > (NullableDecimal)120000), 10800 + 0.32M * (P_295 - 120000))), 2) * IIF(P_6 == SposobZlozenia._1, 1m, 2)));
 				}
 				return result;
 			}
@@ -869,7 +869,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (NullableDecimal)(_internalCache[232] = new NullableDecimal(FieldType.Kwota, P_295 * (ROUND(((IIF(P_295_ZG <= (NullableDecimal)30000, 0m) + IIF(P_295_ZG > (NullableDecimal)30000 && P_295_ZG <= (NullableDecimal)120000, 0.12M * P_295_ZG - 3600) + IIF((P_295_ZG > (NullableDecimal)120000), 10800 + 0.32M * (P_295_ZG - 120000))) / P_295_ZG), 4)) * IIF(P_6 == SposobZlozenia._1, 1m, 2)));
+					result = (NullableDecimal)(_internalCache[232] = new NullableDecimal(FieldType.Currency, P_295 * (ROUND(((IIF(P_295_ZG <= (NullableDecimal)30000, 0m) + IIF(P_295_ZG > (NullableDecimal)30000 && P_295_ZG <= (NullableDecimal)120000, 0.12M * P_295_ZG - 3600) + IIF((P_295_ZG > (NullableDecimal)120000), 10800 + 0.32M * (P_295_ZG - 120000))) / P_295_ZG), 4)) * IIF(P_6 == SposobZlozenia._1, 1m, 2)));
 				}
 				return result;
 			}
@@ -915,7 +915,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (NullableDecimal)(_internalCache[233] = new NullableDecimal(FieldType.Kwota, IIF((P_298_zPIT40A11A_P > 0m), P_298_zPIT40A11A_P) + IIF((P_298_zPIT40A11A_M > 0m), P_298_zPIT40A11A_M) + IIF((P_298_inne > 0m), P_298_inne) + IIF(!EMPTY(P_297), 0m)));
+					result = (NullableDecimal)(_internalCache[233] = new NullableDecimal(FieldType.Currency, IIF((P_298_zPIT40A11A_P > 0m), P_298_zPIT40A11A_P) + IIF((P_298_zPIT40A11A_M > 0m), P_298_zPIT40A11A_M) + IIF((P_298_inne > 0m), P_298_inne) + IIF(!EMPTY(P_297), 0m)));
 				}
 				return result;
 			}
@@ -960,7 +960,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_299.hasValue || !string.IsNullOrEmpty(_p_299.text)) ? _p_299 : (NullableDecimal)(_internalCache[234] = new NullableDecimal(FieldType.Kwota, MIN(MIN(P_296 * SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_25_P) / (P_137 + P_199), P_296), SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_26_P))));
+					result = (_p_299.hasValue || !string.IsNullOrEmpty(_p_299.text)) ? _p_299 : (NullableDecimal)(_internalCache[234] = new NullableDecimal(FieldType.Currency, MIN(MIN(P_296 * SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_25_P) / (P_137 + P_199), P_296), SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_26_P))));
 				}
 				return result;
 			}
@@ -980,7 +980,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_300.hasValue || !string.IsNullOrEmpty(_p_300.text)) ? _p_300 : (NullableDecimal)(_internalCache[235] = new NullableDecimal(FieldType.Kwota, MIN(MIN(P_296 * SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_25_M) / (P_137 + P_199), P_296), SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_26_M))));
+					result = (_p_300.hasValue || !string.IsNullOrEmpty(_p_300.text)) ? _p_300 : (NullableDecimal)(_internalCache[235] = new NullableDecimal(FieldType.Currency, MIN(MIN(P_296 * SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_25_M) / (P_137 + P_199), P_296), SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_26_M))));
 				}
 				return result;
 			}

@@ -49,12 +49,12 @@ namespace Model.Forms {
       writer.WriteAttributeString("MelsarelWojewodztwo", this.P_10_MelsarelWojewodztwo);
       // Amount attributes come from the properties formatted as Money. The matching elements
       // further down store the raw _user text instead, so the two can differ in form.
-      writer.WriteAttributeString("MelsarelPrzychod", this.P_28.ToString(FieldType.Money));
-      writer.WriteAttributeString("MelsarelPrzychodAlt", this.P_33.ToString(FieldType.Money));
-      writer.WriteAttributeString("Doplata", this.P_145.ToString(FieldType.Money));
-      writer.WriteAttributeString("Zwrot", this.P_146.ToString(FieldType.Money));
+      writer.WriteAttributeString("MelsarelPrzychod", this.P_28.ToString(FieldType.Currency));
+      writer.WriteAttributeString("MelsarelPrzychodAlt", this.P_33.ToString(FieldType.Currency));
+      writer.WriteAttributeString("Doplata", this.P_145.ToString(FieldType.Currency));
+      writer.WriteAttributeString("Zwrot", this.P_146.ToString(FieldType.Currency));
       writer.WriteAttributeString("NumerKRS", this.P_172_p);
-      writer.WriteAttributeString("Kwota_OPP", this.P_173.ToString(FieldType.Money));
+      writer.WriteAttributeString("Kwota_OPP", this.P_173.ToString(FieldType.Currency));
       writer.WriteAttributeString("CELOPP", this.P_174_p);
       // bool.ToString gives "True" or "False", and that exact casing goes into the attribute.
       writer.WriteAttributeString("Zgoda_OPP", this.P_175_sw.ToString());
@@ -72,8 +72,8 @@ namespace Model.Forms {
       if (!string.IsNullOrEmpty(this._p_1)) { writer.WriteElementString("P_1", this._p_1); }
       if (!string.IsNullOrEmpty(this._p_1_Pesel)) { writer.WriteElementString("P_1_Pesel", this._p_1_Pesel); }
       // The year is kept when it parsed or when only text was typed, so unparsed input survives a
-      // save. It is formatted as FieldType.Year.
-      if (this._p_4.hasValue || !string.IsNullOrEmpty(this._p_4.text)) { writer.WriteElementString("P_4", this._p_4.ToString(FieldType.Year)); }
+      // save. It is formatted as FieldType.Date_yyyy.
+      if (this._p_4.hasValue || !string.IsNullOrEmpty(this._p_4.text)) { writer.WriteElementString("P_4", this._p_4.ToString(FieldType.Date_yyyy)); }
       if (!string.IsNullOrEmpty(this._p_5)) { writer.WriteElementString("P_5", this._p_5); }
       // P_6 is the only field element written unconditionally, so it is present in every saved
       // return.
@@ -124,13 +124,13 @@ namespace Model.Forms {
       if (!string.IsNullOrEmpty(_p_31_user)) { writer.WriteElementString("P_31", _p_31_user); }
       // Nieustawiono is omitted here as well, so the absence of P_32sposob stands for the unset
       // choice.
-      if (this._p_32sposob != MiesięczneKwartalneOptional.Nieustawiono) { writer.WriteElementString("P_32sposob", _p_32sposob.ToString()); }
+      if (this._p_32sposob != MiesięczneKwartalneOptional.None) { writer.WriteElementString("P_32sposob", _p_32sposob.ToString()); }
       if (!string.IsNullOrEmpty(_p_33_user)) { writer.WriteElementString("P_33", _p_33_user); }
       if (!string.IsNullOrEmpty(_p_34_user)) { writer.WriteElementString("P_34", _p_34_user); }
       if (!string.IsNullOrEmpty(_p_35_user)) { writer.WriteElementString("P_35", _p_35_user); }
       if (!string.IsNullOrEmpty(_p_36_user)) { writer.WriteElementString("P_36", _p_36_user); }
       // This uses the same unset rule as P_32sposob.
-      if (this._p_37sposob != MiesięczneKwartalneOptional.Nieustawiono) { writer.WriteElementString("P_37sposob", _p_37sposob.ToString()); }
+      if (this._p_37sposob != MiesięczneKwartalneOptional.None) { writer.WriteElementString("P_37sposob", _p_37sposob.ToString()); }
       if (!string.IsNullOrEmpty(this._p_38)) { writer.WriteElementString("P_38", this._p_38); }
       if (!string.IsNullOrEmpty(_p_39_Kwota_user)) { writer.WriteElementString("P_39_Kwota", _p_39_Kwota_user); }
       if (!string.IsNullOrEmpty(_p_40_Spoleczne_user)) { writer.WriteElementString("P_40_Spoleczne", _p_40_Spoleczne_user); }

@@ -263,12 +263,12 @@ namespace Model.Forms
             {
                 // Adding the value to a zero NullableDecimal gives the message a printable figure
                 // even when the limit is empty.
-                yield return "Podana kwota przychodu zwolnionego nie może przekroczyć pozostałego limitu zwolnienia (" + ((NullableDecimal)0M + P_23_27_zwolnienie_limit).ToString(FieldType.Money) + " zł)";
+                yield return "Podana kwota przychodu zwolnionego nie może przekroczyć pozostałego limitu zwolnienia (" + ((NullableDecimal)0M + P_23_27_zwolnienie_limit).ToString(FieldType.Currency) + " zł)";
             }
 
             if (!(P_22_recznieKwota <= P_28_zPITB))
             {
-                yield return "Podana kwota przychodu zwolnionego nie może przekroczyć przychodu z działalności gospodarczej, wykazanego w załaczniku PIT/B (" + ((NullableDecimal)0M + P_28_zPITB).ToString(FieldType.Money) + " zł)";
+                yield return "Podana kwota przychodu zwolnionego nie może przekroczyć przychodu z działalności gospodarczej, wykazanego w załaczniku PIT/B (" + ((NullableDecimal)0M + P_28_zPITB).ToString(FieldType.Currency) + " zł)";
             }
         }
         public IEnumerable<string> P_23_Validate()
@@ -316,12 +316,12 @@ namespace Model.Forms
             // negative figure. Example: limit 85 528, field 23 = 60 000, leaves 25 528.
             if (!(P_24_recznieKwota <= APit.MAX(P_23_27_zwolnienie_limit - P_23, 0M)))
             {
-                yield return "Podana kwota przychodu zwolnionego nie może przekroczyć pozostałego limitu zwolnienia (" + ((NullableDecimal)0M + APit.MAX(P_23_27_zwolnienie_limit - P_23, 0M)).ToString(FieldType.Money) + " zł)";
+                yield return "Podana kwota przychodu zwolnionego nie może przekroczyć pozostałego limitu zwolnienia (" + ((NullableDecimal)0M + APit.MAX(P_23_27_zwolnienie_limit - P_23, 0M)).ToString(FieldType.Currency) + " zł)";
             }
 
             if (!(P_24_recznieKwota <= P_28_zPITB))
             {
-                yield return "Podana kwota przychodu zwolnionego nie może przekroczyć przychodu z działalności gospodarczej, wykazanego w załaczniku PIT/B (" + ((NullableDecimal)0M + P_28_zPITB).ToString(FieldType.Money) + " zł)";
+                yield return "Podana kwota przychodu zwolnionego nie może przekroczyć przychodu z działalności gospodarczej, wykazanego w załaczniku PIT/B (" + ((NullableDecimal)0M + P_28_zPITB).ToString(FieldType.Currency) + " zł)";
             }
         }
         public IEnumerable<string> P_25_Validate()
@@ -354,12 +354,12 @@ namespace Model.Forms
             // Same running limit as for field 24, now reduced by both field 23 and field 25.
             if (!(P_26_recznieKwota <= APit.MAX(P_23_27_zwolnienie_limit - P_23 - P_25, 0M)))
             {
-                yield return "Podana kwota przychodu zwolnionego nie może przekroczyć pozostałego limitu zwolnienia (" + ((NullableDecimal)0M + APit.MAX(P_23_27_zwolnienie_limit - P_23 - P_25, 0M)).ToString(FieldType.Money) + " zł)";
+                yield return "Podana kwota przychodu zwolnionego nie może przekroczyć pozostałego limitu zwolnienia (" + ((NullableDecimal)0M + APit.MAX(P_23_27_zwolnienie_limit - P_23 - P_25, 0M)).ToString(FieldType.Currency) + " zł)";
             }
 
             if (!(P_26_recznieKwota <= P_28_zPITB))
             {
-                yield return "Podana kwota przychodu zwolnionego nie może przekroczyć przychodu z działalności gospodarczej, wykazanego w załaczniku PIT/B (" + ((NullableDecimal)0M + P_28_zPITB).ToString(FieldType.Money) + " zł)";
+                yield return "Podana kwota przychodu zwolnionego nie może przekroczyć przychodu z działalności gospodarczej, wykazanego w załaczniku PIT/B (" + ((NullableDecimal)0M + P_28_zPITB).ToString(FieldType.Currency) + " zł)";
             }
         }
         public IEnumerable<string> P_27_Validate()
@@ -380,7 +380,7 @@ namespace Model.Forms
             // Field 28 must equal PIT/B income minus the three exemptions plus PIT/ZG income; a
             // hand-typed value that differs is flagged, not replaced. Example: 100 000 - (30 000 +
             // 0 + 10 000) + 5 000 = 75 000.
-            if (_p_28.hasValue && _p_28 != new NullableDecimal(FieldType.Money, P_28_zPITB - (P_23 + P_25 + P_27) + P_28_zPITZG))
+            if (_p_28.hasValue && _p_28 != new NullableDecimal(FieldType.Currency, P_28_zPITB - (P_23 + P_25 + P_27) + P_28_zPITZG))
             {
                 yield return "Pole 28 liczy się samo w oparciu o dane wpisane w pola 23, 25, 27 oraz formularz PIT/B (pola 30), PIT/Z (pola 36). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
             }
@@ -395,7 +395,7 @@ namespace Model.Forms
 
             // PIT/Z takes priority over PIT/B; the PIT/B sum is used only when at least one PIT/B
             // is attached, and the PIT/ZG costs are always added.
-            if (_p_29.hasValue && _p_29 != new NullableDecimal(FieldType.Money, APit.IIF(_PIT_Z.Exists, _PIT_Z.P_37, APit.IIF(APit.ILE(_PIT_B) > 0M, APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_31))) + P_29_zPITZG))
+            if (_p_29.hasValue && _p_29 != new NullableDecimal(FieldType.Currency, APit.IIF(_PIT_Z.Exists, _PIT_Z.P_37, APit.IIF(APit.ILE(_PIT_B) > 0M, APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_31))) + P_29_zPITZG))
             {
                 yield return "Pole 29 liczy się samo w oparciu o dane wpisane w PIT/B (pola 31), PIT/Z (pola 37). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
             }
@@ -419,7 +419,7 @@ namespace Model.Forms
             // exemptions in fields 23, 25 and 27, and the rest of PIT/ZG income over costs is
             // added. MAX with a null argument is used as the floor, so this expects APit.MAX to
             // ignore null. Example: PIT/B field 32 = 50 000, exemptions = 20 000, gives 30 000.
-            if (_p_30.hasValue && _p_30 != new NullableDecimal(FieldType.Money, APit.IIF(_PIT_Z.Exists, _PIT_Z.P_38, APit.IIF(APit.ILE(_PIT_B) > 0M, APit.MAX(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_32) - (P_23 + P_25 + P_27), default(NullableDecimal?)))) + APit.MAX(default(NullableDecimal?), P_28_zPITZG - P_29_zPITZG)))
+            if (_p_30.hasValue && _p_30 != new NullableDecimal(FieldType.Currency, APit.IIF(_PIT_Z.Exists, _PIT_Z.P_38, APit.IIF(APit.ILE(_PIT_B) > 0M, APit.MAX(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_32) - (P_23 + P_25 + P_27), default(NullableDecimal?)))) + APit.MAX(default(NullableDecimal?), P_28_zPITZG - P_29_zPITZG)))
             {
                 yield return "Pole 30 liczy się samo w oparciu o dane wpisane w pola 23, 25, 27 oraz formularz PIT/B (pola 32), PIT/Z (pola 38). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
             }
@@ -442,7 +442,7 @@ namespace Model.Forms
             // 27 that exceeds PIT/B income, then any PIT/ZG costs over income. Example: PIT/B
             // field 32 = 10 000, exemptions = 15 000, field 33 = 0, gives a loss of 5 000 here and
             // nothing in field 30.
-            if (_p_31.hasValue && _p_31 != new NullableDecimal(FieldType.Money, APit.IIF(_PIT_Z.Exists, _PIT_Z.P_39, APit.IIF(APit.ILE(_PIT_B) > 0M, APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_33) + APit.MAX(P_23 + P_25 + P_27 - APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_32), default(NullableDecimal?)))) + APit.MAX(default(NullableDecimal?), P_29_zPITZG - P_28_zPITZG)))
+            if (_p_31.hasValue && _p_31 != new NullableDecimal(FieldType.Currency, APit.IIF(_PIT_Z.Exists, _PIT_Z.P_39, APit.IIF(APit.ILE(_PIT_B) > 0M, APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_33) + APit.MAX(P_23 + P_25 + P_27 - APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_32), default(NullableDecimal?)))) + APit.MAX(default(NullableDecimal?), P_29_zPITZG - P_28_zPITZG)))
             {
                 yield return "Pole 31 liczy się samo w oparciu o dane wpisane w pola 23, 25, 27 oraz formularz PIT/B (pola 32, 33), PIT/Z (pola 39). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
             }
@@ -475,7 +475,7 @@ namespace Model.Forms
 
             // Field 33 must match the total of field 25 over all PIT/DS attachments, or be empty
             // when none is attached.
-            if (_p_33.hasValue && _p_33 != new NullableDecimal(FieldType.Money, APit.IIF(APit.ILE<PIT_DS_dummy>(_PIT_DS) > 0M, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_25))))
+            if (_p_33.hasValue && _p_33 != new NullableDecimal(FieldType.Currency, APit.IIF(APit.ILE<PIT_DS_dummy>(_PIT_DS) > 0M, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_25))))
             {
                 yield return "Pole 33 liczy się samo w oparciu o dane wpisane w PIT/DS (pola 25). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
             }

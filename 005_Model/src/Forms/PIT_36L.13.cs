@@ -23,7 +23,7 @@ namespace Model.Forms {
                 // The expected value is the sum of field 26 over all attached PIT/DS forms, and
                 // that sum is used only when at least one PIT/DS is attached. The check runs only
                 // when the field parsed, so an empty field never produces a mismatch.
-                if ((_p_34.hasValue) && _p_34 != new NullableDecimal(FieldType.Kwota, IIF((ILE(_PIT_DS) > 0), SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_26)))) {
+                if ((_p_34.hasValue) && _p_34 != new NullableDecimal(FieldType.Currency, IIF((ILE(_PIT_DS) > 0), SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_26)))) {
                     yield return "Pole 34 liczy się samo w oparciu o dane wpisane w PIT/DS (pola 26). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
                 }
             }
@@ -42,7 +42,7 @@ namespace Model.Forms {
                 }
                 // This is the same rule as field 34, but summing PIT/DS field 27. Every attached
                 // PIT/DS contributes, so duplicate attachments are counted twice.
-                if ((_p_35.hasValue) && _p_35 != new NullableDecimal(FieldType.Kwota, IIF((ILE(_PIT_DS) > 0), SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_27)))) {
+                if ((_p_35.hasValue) && _p_35 != new NullableDecimal(FieldType.Currency, IIF((ILE(_PIT_DS) > 0), SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_27)))) {
                     yield return "Pole 35 liczy się samo w oparciu o dane wpisane w PIT/DS (pola 27). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
                 }
             }
@@ -58,7 +58,7 @@ namespace Model.Forms {
                     yield return "Nie uzupełniaj pola straty, kiedy wykazywany jest dochód. Pozostaw to pole puste";
                 }
                 // This is the same rule as field 34, but summing PIT/DS field 28.
-                if ((_p_36.hasValue) && _p_36 != new NullableDecimal(FieldType.Kwota, IIF((ILE(_PIT_DS) > 0), SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_28)))) {
+                if ((_p_36.hasValue) && _p_36 != new NullableDecimal(FieldType.Currency, IIF((ILE(_PIT_DS) > 0), SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_28)))) {
                     yield return "Pole 36 liczy się samo w oparciu o dane wpisane w PIT/DS (pola 28). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
                 }
             }
@@ -134,7 +134,7 @@ namespace Model.Forms {
                     yield break; 
                 }
                 // The expected value is copied from field 42 of the PIT/O attachment.
-                if ((_p_42.hasValue) && _p_42 != new NullableDecimal(FieldType.Kwota, _PIT_O.P_42)) {
+                if ((_p_42.hasValue) && _p_42 != new NullableDecimal(FieldType.Currency, _PIT_O.P_42)) {
                     yield return "Pole 42 liczy się samo w oparciu o dane wpisane w PIT/O (pola 42). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
                 }
             }
@@ -189,7 +189,7 @@ namespace Model.Forms {
                     yield break; 
                 }
                 // The sum covers field P_16P over every attached PIT/WOT form.
-                if ((_p_48.hasValue) && _p_48 != new NullableDecimal(FieldType.Kwota, SUMA(_PIT_WOT, _PIT_WOT => _PIT_WOT.P_16P))) {
+                if ((_p_48.hasValue) && _p_48 != new NullableDecimal(FieldType.Currency, SUMA(_PIT_WOT, _PIT_WOT => _PIT_WOT.P_16P))) {
                     yield return "Pole 48 liczy się samo w oparciu o dane wpisane w PIT/WOT (pola B.1.15, B.2.15, B.3.15, B.4.15). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
                 }
             }
@@ -210,7 +210,7 @@ namespace Model.Forms {
                 // Field 50 is the income after deductions, floored at zero. For example, P_30 =
                 // 100000, P_35 = 0 and the ten deductions summing to 120000 give MAX(-20000, 0) =
                 // 0, not a negative base.
-                if ((_p_50.hasValue) && _p_50 != new NullableDecimal(FieldType.Kwota, MAX(P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43 + P_44 + P_45 + P_46 + P_47 + P_49), 0))) {
+                if ((_p_50.hasValue) && _p_50 != new NullableDecimal(FieldType.Currency, MAX(P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43 + P_44 + P_45 + P_46 + P_47 + P_49), 0))) {
                     yield return "Pole 50 liczy się samo w oparciu o dane wpisane w pola 30, 35, 39, 40, 41, 42, 43, 44, 45, 46, 47, 49. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -263,7 +263,7 @@ namespace Model.Forms {
                 // Field 55 is P_31 - P_53 with no floor here. A result below zero is therefore
                 // reported by both the range check and the mismatch check, giving two messages for
                 // one entry.
-                if ((_p_55.hasValue) && _p_55 != new NullableDecimal(FieldType.Kwota, P_31 - P_53)) {
+                if ((_p_55.hasValue) && _p_55 != new NullableDecimal(FieldType.Currency, P_31 - P_53)) {
                     yield return "Pole 55 liczy się samo w oparciu o dane wpisane w pola 31, 53. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -277,7 +277,7 @@ namespace Model.Forms {
                 }
                 // Field 56 is P_36 - P_54, with the same double reporting as field 55 when the
                 // result is negative.
-                if ((_p_56.hasValue) && _p_56 != new NullableDecimal(FieldType.Kwota, P_36 - P_54)) {
+                if ((_p_56.hasValue) && _p_56 != new NullableDecimal(FieldType.Currency, P_36 - P_54)) {
                     yield return "Pole 56 liczy się samo w oparciu o dane wpisane w pola 36, 54. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -297,7 +297,7 @@ namespace Model.Forms {
                     yield break; 
                 }
                 // For example, P_55 = 4000 and P_57 = 1000 give 5000.
-                if ((_p_58.hasValue) && _p_58 != new NullableDecimal(FieldType.Kwota, P_55 + P_57)) {
+                if ((_p_58.hasValue) && _p_58 != new NullableDecimal(FieldType.Currency, P_55 + P_57)) {
                     yield return "Pole 58 liczy się samo w oparciu o dane wpisane w pola 55, 57. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -319,7 +319,7 @@ namespace Model.Forms {
                 // Fields 60 and 61 split the difference of 58 and 59 by sign, so at most one of
                 // them is non-zero. For example, P_58 = 5000 and P_59 = 8000 give P_60 = 0 and
                 // P_61 = 3000.
-                if ((_p_60.hasValue) && _p_60 != new NullableDecimal(FieldType.Kwota, MAX(P_58 - P_59, 0))) {
+                if ((_p_60.hasValue) && _p_60 != new NullableDecimal(FieldType.Currency, MAX(P_58 - P_59, 0))) {
                     yield return "Pole 60 liczy się samo w oparciu o dane wpisane w pola 58, 59. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -329,7 +329,7 @@ namespace Model.Forms {
                     yield break; 
                 }
                 // This is the mirror of field 60: the part by which field 59 exceeds field 58.
-                if ((_p_61.hasValue) && _p_61 != new NullableDecimal(FieldType.Kwota, MAX(P_59 - P_58, 0))) {
+                if ((_p_61.hasValue) && _p_61 != new NullableDecimal(FieldType.Currency, MAX(P_59 - P_58, 0))) {
                     yield return "Pole 61 liczy się samo w oparciu o dane wpisane w pola 58, 59. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -348,7 +348,7 @@ namespace Model.Forms {
                     yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                     yield break; 
                 }
-                if ((_p_63.hasValue) && _p_63 != new NullableDecimal(FieldType.Kwota, P_56 + P_62)) {
+                if ((_p_63.hasValue) && _p_63 != new NullableDecimal(FieldType.Currency, P_56 + P_62)) {
                     yield return "Pole 63 liczy się samo w oparciu o dane wpisane w pola 56, 62. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -368,7 +368,7 @@ namespace Model.Forms {
                 }
                 // Fields 65 and 66 are the same sign split as 60 and 61, applied to fields 63 and
                 // 64.
-                if ((_p_65.hasValue) && _p_65 != new NullableDecimal(FieldType.Kwota, MAX(P_63 - P_64, 0))) {
+                if ((_p_65.hasValue) && _p_65 != new NullableDecimal(FieldType.Currency, MAX(P_63 - P_64, 0))) {
                     yield return "Pole 65 liczy się samo w oparciu o dane wpisane w pola 63, 64. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -377,7 +377,7 @@ namespace Model.Forms {
                     yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                     yield break; 
                 }
-                if ((_p_66.hasValue) && _p_66 != new NullableDecimal(FieldType.Kwota, MAX(P_64 - P_63, 0))) {
+                if ((_p_66.hasValue) && _p_66 != new NullableDecimal(FieldType.Currency, MAX(P_64 - P_63, 0))) {
                     yield return "Pole 66 liczy się samo w oparciu o dane wpisane w pola 63, 64. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -388,7 +388,7 @@ namespace Model.Forms {
                 }
                 // The tax base before adjustments is the business income (50) plus fields 52, 61
                 // and 66.
-                if ((_p_67.hasValue) && _p_67 != new NullableDecimal(FieldType.Kwota, P_50 + (P_52 + P_61 + P_66))) {
+                if ((_p_67.hasValue) && _p_67 != new NullableDecimal(FieldType.Currency, P_50 + (P_52 + P_61 + P_66))) {
                     yield return "Pole 67 liczy się samo w oparciu o dane wpisane w pola 50, 52, 61, 66. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -417,7 +417,7 @@ namespace Model.Forms {
                 }
                 // The adjusted base is floored at zero. For example, P_67 = 10000, P_68 = 0 and
                 // P_69 = 15000 give 0.
-                if ((_p_70.hasValue) && _p_70 != new NullableDecimal(FieldType.Kwota, MAX(P_67 + P_68 - P_69, 0))) {
+                if ((_p_70.hasValue) && _p_70 != new NullableDecimal(FieldType.Currency, MAX(P_67 + P_68 - P_69, 0))) {
                     yield return "Pole 70 liczy się samo w oparciu o dane wpisane w pola 67, 68, 69. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -429,7 +429,7 @@ namespace Model.Forms {
                 // The deduction in field 71 may not exceed field 70. Field 72 below relies on this
                 // and is not floored.
                 if (!(P_71 <= P_70)) {
-                    yield return string.Format("Kwota odliczenia nie może być wyższa od kwoty z poz. 70 (czyli {0} zł)", (0 + P_70).ToString(FieldType.Kwota));
+                    yield return string.Format("Kwota odliczenia nie może być wyższa od kwoty z poz. 70 (czyli {0} zł)", (0 + P_70).ToString(FieldType.Currency));
                 }
             }
             public IEnumerable<string> P_72_Validate() {
@@ -438,7 +438,7 @@ namespace Model.Forms {
                     yield break; 
                 }
                 // Given the field 71 limit, 72 = 70 - 71 is never negative when both checks pass.
-                if ((_p_72.hasValue) && _p_72 != new NullableDecimal(FieldType.Kwota, P_70 - P_71)) {
+                if ((_p_72.hasValue) && _p_72 != new NullableDecimal(FieldType.Currency, P_70 - P_71)) {
                     yield return "Pole 72 liczy się samo w oparciu o dane wpisane w pola 70, 71. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -449,7 +449,7 @@ namespace Model.Forms {
                 }
                 // Field 73 is field 72 rounded to whole units and typed as KwotaCalkowita, so it
                 // compares without decimals. For example, 12345.67 becomes 12346.
-                if ((_p_73.hasValue) && _p_73 != new NullableDecimal(FieldType.KwotaCalkowita, ROUND(P_72, 0))) {
+                if ((_p_73.hasValue) && _p_73 != new NullableDecimal(FieldType.Integer, ROUND(P_72, 0))) {
                     yield return "Pole 73 liczy się samo w oparciu o dane wpisane w pole 72. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
                 }
             }
@@ -460,7 +460,7 @@ namespace Model.Forms {
                 }
                 // The tax is 19% of the rounded base in field 73, not of field 72. For example,
                 // 12346 × 0.19 = 2345.74.
-                if ((_p_74.hasValue) && _p_74 != new NullableDecimal(FieldType.Kwota, P_73 * (decimal)(0.19M))) {
+                if ((_p_74.hasValue) && _p_74 != new NullableDecimal(FieldType.Currency, P_73 * (decimal)(0.19M))) {
                     yield return "Pole 74 liczy się samo w oparciu o dane wpisane w pole 73. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
                 }
             }
@@ -498,7 +498,7 @@ namespace Model.Forms {
                 }
                 // The expected value is the sum of field 28 over all PIT/ZG attachments, capped by
                 // P_77_Limit. For example, a sum of 3000 with a limit of 2000 expects 2000.
-                if ((_p_77.hasValue) && _p_77 != new NullableDecimal(FieldType.Kwota, MIN(P_77_Limit, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_28)))) {
+                if ((_p_77.hasValue) && _p_77 != new NullableDecimal(FieldType.Currency, MIN(P_77_Limit, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_28)))) {
                     yield return "Pole 77 liczy się samo w oparciu o dane wpisane w pola 30, 35, 74 oraz formularz PIT/ZG (pola 27, 28). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
                 }
             }
@@ -509,7 +509,7 @@ namespace Model.Forms {
                 }
                 // The tax due is floored at zero, so a credit in field 77 larger than fields 74 +
                 // 76 gives 0 rather than a refund.
-                if ((_p_78.hasValue) && _p_78 != new NullableDecimal(FieldType.Kwota, MAX(P_74 + P_76 - P_77, 0))) {
+                if ((_p_78.hasValue) && _p_78 != new NullableDecimal(FieldType.Currency, MAX(P_74 + P_76 - P_77, 0))) {
                     yield return "Pole 78 liczy się samo w oparciu o dane wpisane w pola 74, 76, 77. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }

@@ -32,7 +32,7 @@ namespace Model.Forms
                 // a Decimal field from P_57 of the attachment and compared through the
                 // NullableDecimal inequality operator.
                 if (((this._p_79.hasValue 
-                            && (this._p_79 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Decimal, _PIT_O.P_57))))) {
+                            && (this._p_79 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _PIT_O.P_57))))) {
                     yield return "Pole 79 liczy się samo w oparciu o dane wpisane w PIT/O (pola 57). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
                 }
             }
@@ -49,7 +49,7 @@ namespace Model.Forms
                 // properties, any change to how those fields are derived also changes what field
                 // 80 must hold.
                 if ((this._p_80.hasValue 
-                            && (this._p_80 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Decimal, Common.Forms.APit.MAX((P_78 - P_79), default(Common.Forms.@NullableDecimal?)))))) {
+                            && (this._p_80 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX((P_78 - P_79), default(Common.Forms.@NullableDecimal?)))))) {
                     yield return "Pole 80 liczy się samo w oparciu o dane wpisane w pola 78, 79. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -66,7 +66,7 @@ namespace Model.Forms
                 // valid while 81 must carry the rounded whole number. For example, 80 = 1200.00
                 // requires 81 = 1200.
                 if (((this._p_81.hasValue 
-                            && (this._p_81 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, Common.Forms.APit.ROUND(P_80, 0m)))))) {
+                            && (this._p_81 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, Common.Forms.APit.ROUND(P_80, 0m)))))) {
                     yield return "Pole 81 liczy się samo w oparciu o dane wpisane w pole 80. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
                 }
             }
@@ -80,7 +80,7 @@ namespace Model.Forms
             else {
                 // The expected value is the sum P_32 + P_37, wrapped as an Int field.
                 if (((this._p_82.hasValue 
-                            && (this._p_82 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (P_32 + P_37)))))) {
+                            && (this._p_82 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (P_32 + P_37)))))) {
                     yield return "Pole 82 liczy się samo w oparciu o dane wpisane w pola 32, 37. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -104,7 +104,7 @@ namespace Model.Forms
                 // as an Int field. Fields 83 and 84 are derived from the same two inputs with
                 // their operands swapped, so both share a dependency on 81 and 82.
                 if (((this._p_83.hasValue 
-                            && (this._p_83 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, Common.Forms.APit.MAX((P_81 - P_82), default(Common.Forms.@NullableDecimal?))))))) {
+                            && (this._p_83 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, Common.Forms.APit.MAX((P_81 - P_82), default(Common.Forms.@NullableDecimal?))))))) {
                     yield return "Pole 83 liczy się samo w oparciu o dane wpisane w pola 81, 82. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -120,7 +120,7 @@ namespace Model.Forms
                 // reverse of field 83. This method does not repeat the check that 83 and 84 are
                 // both filled; that message comes only from P_83_Validate.
                 if ((this._p_84.hasValue 
-                            && (this._p_84 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, Common.Forms.APit.MAX(default(Common.Forms.@NullableDecimal?), (P_82 - P_81)))))) {
+                            && (this._p_84 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, Common.Forms.APit.MAX(default(Common.Forms.@NullableDecimal?), (P_82 - P_81)))))) {
                     yield return "Pole 84 liczy się samo w oparciu o dane wpisane w pola 81, 82. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 }
             }
@@ -138,7 +138,7 @@ namespace Model.Forms
                 // otherwise, the dg amount is included and the dspr amount is not. The expected
                 // total is wrapped as an Int field.
                 if ((this._p_85.hasValue 
-                            && (this._p_85 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_85dg) 
+                            && (this._p_85 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_85dg) 
                                     + Common.Forms.APit.IIF((this.P_37sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_85dspr)))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -174,7 +174,7 @@ namespace Model.Forms
                 // This uses the same rule as field 85: each part counts only when its own method
                 // is Miesięczne.
                 if ((this._p_86.hasValue 
-                            && (this._p_86 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_86dg) 
+                            && (this._p_86 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_86dg) 
                                     + Common.Forms.APit.IIF((this.P_37sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_86dspr)))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -211,7 +211,7 @@ namespace Model.Forms
                 // checking P_32sposob or P_37sposob. Both parts count whatever payment method is
                 // selected.
                 if ((this._p_87.hasValue 
-                            && (this._p_87 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (this.P_87dg + this.P_87dspr))))) {
+                            && (this._p_87 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (this.P_87dg + this.P_87dspr))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
             }
@@ -246,7 +246,7 @@ namespace Model.Forms
                 // This uses the same rule as field 85: the dg and dspr parts each count only when
                 // P_32sposob or P_37sposob, respectively, equals Miesięczne.
                 if ((this._p_88.hasValue 
-                            && (this._p_88 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_88dg) 
+                            && (this._p_88 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_88dg) 
                                     + Common.Forms.APit.IIF((this.P_37sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_88dspr)))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -282,7 +282,7 @@ namespace Model.Forms
                 // This uses the same rule as field 85: each part is included only under the
                 // monthly method.
                 if ((this._p_89.hasValue 
-                            && (this._p_89 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_89dg) 
+                            && (this._p_89 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_89dg) 
                                     + Common.Forms.APit.IIF((this.P_37sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_89dspr)))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -317,7 +317,7 @@ namespace Model.Forms
             else {
                 // As with field 87, both parts are summed with no condition on the payment method.
                 if ((this._p_90.hasValue 
-                            && (this._p_90 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (this.P_90dg + this.P_90dspr))))) {
+                            && (this._p_90 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (this.P_90dg + this.P_90dspr))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
             }
@@ -484,7 +484,7 @@ namespace Model.Forms
                 // This uses the same rule as field 85: the dg and dspr parts count only when their
                 // method is Miesięczne.
                 if ((this._p_103.hasValue 
-                            && (this._p_103 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_103dg) 
+                            && (this._p_103 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_103dg) 
                                     + Common.Forms.APit.IIF((this.P_37sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_103dspr)))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -520,7 +520,7 @@ namespace Model.Forms
                 // This uses the same rule as field 85: each part counts only when its method is
                 // Miesięczne.
                 if ((this._p_104.hasValue 
-                            && (this._p_104 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_104dg) 
+                            && (this._p_104 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_104dg) 
                                     + Common.Forms.APit.IIF((this.P_37sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_104dspr)))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -555,7 +555,7 @@ namespace Model.Forms
             else {
                 // As with field 87, both parts are summed with no condition on the payment method.
                 if ((this._p_105.hasValue 
-                            && (this._p_105 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (this.P_105dg + this.P_105dspr))))) {
+                            && (this._p_105 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (this.P_105dg + this.P_105dspr))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
             }
@@ -590,7 +590,7 @@ namespace Model.Forms
                 // This uses the same rule as field 85: each part counts only when its method is
                 // Miesięczne.
                 if ((this._p_106.hasValue 
-                            && (this._p_106 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_106dg) 
+                            && (this._p_106 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_106dg) 
                                     + Common.Forms.APit.IIF((this.P_37sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_106dspr)))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -626,7 +626,7 @@ namespace Model.Forms
                 // This uses the same rule as field 85: each part counts only when its method is
                 // Miesięczne.
                 if ((this._p_107.hasValue 
-                            && (this._p_107 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_107dg) 
+                            && (this._p_107 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_107dg) 
                                     + Common.Forms.APit.IIF((this.P_37sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_107dspr)))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -661,7 +661,7 @@ namespace Model.Forms
             else {
                 // As with field 87, both parts are summed with no condition on the payment method.
                 if ((this._p_108.hasValue 
-                            && (this._p_108 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (this.P_108dg + this.P_108dspr))))) {
+                            && (this._p_108 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (this.P_108dg + this.P_108dspr))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
             }
@@ -696,7 +696,7 @@ namespace Model.Forms
                 // This uses the same rule as field 85: each part counts only when its method is
                 // Miesięczne.
                 if ((this._p_109.hasValue 
-                            && (this._p_109 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_109dg) 
+                            && (this._p_109 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_109dg) 
                                     + Common.Forms.APit.IIF((this.P_37sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_109dspr)))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }
@@ -732,7 +732,7 @@ namespace Model.Forms
                 // This uses the same rule as field 85: each part counts only when its method is
                 // Miesięczne.
                 if ((this._p_110.hasValue 
-                            && (this._p_110 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Int, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_110dg) 
+                            && (this._p_110 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, (Common.Forms.APit.IIF((this.P_32sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_110dg) 
                                     + Common.Forms.APit.IIF((this.P_37sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne), this.P_110dspr)))))) {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }

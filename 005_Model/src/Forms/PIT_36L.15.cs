@@ -89,7 +89,7 @@ namespace Model.Forms
 			// The dg term enters through APit.IIF gated on P_32sposob, and the dspr term is gated
 			// on P_37sposob. Each side depends on its own payment choice being _1, so the two
 			// sides are not tied to a single switch.
-			if (_p_112.hasValue && _p_112 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_112dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_112dspr)))
+			if (_p_112.hasValue && _p_112 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_112dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_112dspr)))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -140,7 +140,7 @@ namespace Model.Forms
 			}
 			// Same gating as P_112: the dg part follows P_32sposob and the dspr part follows
 			// P_37sposob.
-			if (_p_113.hasValue && _p_113 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_113dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_113dspr)))
+			if (_p_113.hasValue && _p_113 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_113dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_113dspr)))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -482,7 +482,7 @@ namespace Model.Forms
 			}
 			// Same gating as P_112: the dg part follows P_32sposob and the dspr part follows
 			// P_37sposob.
-			if (_p_130.hasValue && _p_130 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_130dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_130dspr)))
+			if (_p_130.hasValue && _p_130 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dspr)))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -529,7 +529,7 @@ namespace Model.Forms
 			}
 			// Same gating as P_112: the dg part follows P_32sposob and the dspr part follows
 			// P_37sposob.
-			if (_p_131.hasValue && _p_131 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_131dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_131dspr)))
+			if (_p_131.hasValue && _p_131 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dspr)))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -625,7 +625,7 @@ namespace Model.Forms
 			}
 			// Same gating as P_112: the dg part follows P_32sposob and the dspr part follows
 			// P_37sposob.
-			if (_p_133.hasValue && _p_133 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_133dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_133dspr)))
+			if (_p_133.hasValue && _p_133 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dspr)))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -672,7 +672,7 @@ namespace Model.Forms
 			}
 			// Same gating as P_112: the dg part follows P_32sposob and the dspr part follows
 			// P_37sposob.
-			if (_p_134.hasValue && _p_134 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_134dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_134dspr)))
+			if (_p_134.hasValue && _p_134 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dspr)))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -786,7 +786,7 @@ namespace Model.Forms
 			// Only six of the twelve terms go through APit.IIF gated on P_32sposob being _1.
 			// P_105dg, P_108dg, P_132dg and P_135dg are always added whatever that choice is. Keep
 			// this split when fields are added or moved.
-			if (_p_136dg.hasValue && _p_136dg != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_103dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_104dg) + P_105dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_106dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_107dg) + P_108dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_130dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_131dg) + P_132dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_133dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_134dg) + P_135dg))
+			if (_p_136dg.hasValue && _p_136dg != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_103dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_104dg) + P_105dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_106dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_107dg) + P_108dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dg) + P_132dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dg) + P_135dg))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -803,7 +803,7 @@ namespace Model.Forms
 			}
 			// Mirrors the check above for the dspr side, gated on P_37sposob instead of
 			// P_32sposob. P_105dspr, P_108dspr, P_132dspr and P_135dspr are added without a gate.
-			if (_p_136dspr.hasValue && _p_136dspr != new NullableDecimal(FieldType.@decimal, APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_103dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_104dspr) + P_105dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_106dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_107dspr) + P_108dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_130dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_131dspr) + P_132dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_133dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_134dspr) + P_135dspr))
+			if (_p_136dspr.hasValue && _p_136dspr != new NullableDecimal(FieldType.@decimal, APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_103dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_104dspr) + P_105dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_106dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_107dspr) + P_108dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dspr) + P_132dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dspr) + P_135dspr))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";

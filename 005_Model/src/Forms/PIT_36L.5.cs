@@ -15,10 +15,10 @@ namespace Model.Forms
                 // until the cache is cleared, so a new key must not reuse an existing number.
                 if (_internalCache.ContainsKey(18)) return _internalCache[18];
                 // Only the P_90, P_87, P_111 and P_114 terms count regardless of P_32sposob; the
-                // other eight terms are included only when it is MiesięczneKwartalneOptional._1,
+                // other eight terms are included only when it is MiesięczneKwartalneOptional.Miesięczne,
                 // so switching the option drops them from the sum rather than zeroing the whole
                 // total.
-                return (_internalCache[18] = new NullableDecimal(FieldType.KwotaCalkowita, APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_85dg, null) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_86dg, null) + P_87dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_88dg, null) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_89dg, null) + P_90dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_109dg, null) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_110dg, null) + P_111dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_112dg, null) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_113dg, null) + P_114dg));
+                return (_internalCache[18] = new NullableDecimal(FieldType.Integer, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_85dg, null) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_86dg, null) + P_87dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_88dg, null) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_89dg, null) + P_90dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_109dg, null) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_110dg, null) + P_111dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_112dg, null) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_113dg, null) + P_114dg));
             }
         }
         public override MiesięczneKwartalneOptional P_32sposob
@@ -50,7 +50,7 @@ namespace Model.Forms
                 if (_p_33.hasValue || !string.IsNullOrEmpty(_p_33.text)) return _p_33;
                 // The sum is taken only when at least one PIT_DS attachment exists; otherwise IIF
                 // gets no else value.
-                return (_internalCache[19] = new NullableDecimal(FieldType.Kwota, APit.IIF(APit.ILE(_PIT_DS) > 0, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_25))));
+                return (_internalCache[19] = new NullableDecimal(FieldType.Currency, APit.IIF(APit.ILE(_PIT_DS) > 0, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_25))));
             }
             set
             {
@@ -63,7 +63,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(20)) return _internalCache[20];
                 if (_p_34.hasValue || !string.IsNullOrEmpty(_p_34.text)) return _p_34;
-                return (_internalCache[20] = new NullableDecimal(FieldType.Kwota, APit.IIF(APit.ILE(_PIT_DS) > 0, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_26))));
+                return (_internalCache[20] = new NullableDecimal(FieldType.Currency, APit.IIF(APit.ILE(_PIT_DS) > 0, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_26))));
             }
             set
             {
@@ -76,7 +76,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(21)) return _internalCache[21];
                 if (_p_35.hasValue || !string.IsNullOrEmpty(_p_35.text)) return _p_35;
-                return (_internalCache[21] = new NullableDecimal(FieldType.Kwota, APit.IIF(APit.ILE(_PIT_DS) > 0, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_27))));
+                return (_internalCache[21] = new NullableDecimal(FieldType.Currency, APit.IIF(APit.ILE(_PIT_DS) > 0, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_27))));
             }
             set
             {
@@ -89,7 +89,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(22)) return _internalCache[22];
                 if (_p_36.hasValue || !string.IsNullOrEmpty(_p_36.text)) return _p_36;
-                return (_internalCache[22] = new NullableDecimal(FieldType.Kwota, APit.IIF(APit.ILE(_PIT_DS) > 0, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_28))));
+                return (_internalCache[22] = new NullableDecimal(FieldType.Currency, APit.IIF(APit.ILE(_PIT_DS) > 0, APit.SUMA(_PIT_DS, _PIT_DS => _PIT_DS.P_28))));
             }
             set
             {
@@ -103,7 +103,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(23)) return _internalCache[23];
                 // Same shape as P_32 but over the dspr fields and gated by P_37sposob; keep both
                 // formulas aligned if the set of summed fields changes.
-                return (_internalCache[23] = new NullableDecimal(FieldType.KwotaCalkowita, APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_85dspr, null) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_86dspr, null) + P_87dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_88dspr, null) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_89dspr, null) + P_90dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_109dspr, null) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_110dspr, null) + P_111dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_112dspr, null) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_113dspr, null) + P_114dspr));
+                return (_internalCache[23] = new NullableDecimal(FieldType.Integer, APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_85dspr, null) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_86dspr, null) + P_87dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_88dspr, null) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_89dspr, null) + P_90dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_109dspr, null) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_110dspr, null) + P_111dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_112dspr, null) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_113dspr, null) + P_114dspr));
             }
         }
         public override MiesięczneKwartalneOptional P_37sposob
@@ -136,7 +136,7 @@ namespace Model.Forms
                 // A nonempty P_38 adds 0 to the amount so that the sum is defined even when
                 // P_39_Kwota is not positive; the result never exceeds the non-negative income
                 // P_30 + P_35.
-                return (_internalCache[24] = new NullableDecimal(FieldType.Kwota, APit.MIN(APit.IIF(P_39_Kwota > 0, P_39_Kwota) + APit.IIF(!APit.EMPTY(P_38), 0), APit.MAX(0, P_30 + P_35))));
+                return (_internalCache[24] = new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF(P_39_Kwota > 0, P_39_Kwota) + APit.IIF(!APit.EMPTY(P_38), 0), APit.MAX(0, P_30 + P_35))));
             }
         }
         public override NullableDecimal P_39_Kwota
@@ -157,7 +157,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(25)) return _internalCache[25];
                 // Each deduction is capped by what remains of P_30 + P_35 after the earlier ones,
                 // so their order matters: P_40 can only use what P_39 left.
-                return (_internalCache[25] = new NullableDecimal(FieldType.Kwota, APit.MIN(P_40_Spoleczne, APit.MAX(0, P_30 + P_35 - P_39))));
+                return (_internalCache[25] = new NullableDecimal(FieldType.Currency, APit.MIN(P_40_Spoleczne, APit.MAX(0, P_30 + P_35 - P_39))));
             }
         }
         public override NullableDecimal P_40_Spoleczne
@@ -178,7 +178,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(26)) return _internalCache[26];
                 // Capped three ways: the amount entered, the fixed P_41_limit of 12900, and the
                 // income still left after P_39 and P_40.
-                return (_internalCache[26] = new NullableDecimal(FieldType.Kwota, APit.MIN(P_41_Zdrowotne, P_41_limit, APit.MAX(0, P_30 + P_35 - (P_39 + P_40)))));
+                return (_internalCache[26] = new NullableDecimal(FieldType.Currency, APit.MIN(P_41_Zdrowotne, P_41_limit, APit.MAX(0, P_30 + P_35 - (P_39 + P_40)))));
             }
         }
         public override NullableDecimal P_41_Zdrowotne
@@ -197,7 +197,7 @@ namespace Model.Forms
             get
             {
                 // Fixed annual cap, returned fresh each call and not cached.
-                return new NullableDecimal(FieldType.Kwota, 12900M);
+                return new NullableDecimal(FieldType.Currency, 12900M);
             }
         }
         public override NullableDecimal P_42
@@ -207,7 +207,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(27)) return _internalCache[27];
                 if (_p_42.hasValue || !string.IsNullOrEmpty(_p_42.text)) return _p_42;
                 // Carried over from the PIT_O schedule unless overridden.
-                return (_internalCache[27] = new NullableDecimal(FieldType.Kwota, _PIT_O.P_42));
+                return (_internalCache[27] = new NullableDecimal(FieldType.Currency, _PIT_O.P_42));
             }
             set
             {
@@ -222,7 +222,7 @@ namespace Model.Forms
                 // Besides the remaining income, P_43 through P_49 are also capped by P_30 less the
                 // earlier ones in this group, so P_35 alone can never absorb them. For example,
                 // with P_30 = 100 and P_43 = 60, P_44 can use at most 40.
-                return (_internalCache[28] = new NullableDecimal(FieldType.Kwota, APit.MIN(P_43_Kwota, APit.MAX(0, P_30 + P_35 - (P_39 + P_40 + P_41 + P_42)), P_30)));
+                return (_internalCache[28] = new NullableDecimal(FieldType.Currency, APit.MIN(P_43_Kwota, APit.MAX(0, P_30 + P_35 - (P_39 + P_40 + P_41 + P_42)), P_30)));
             }
         }
         public override NullableDecimal P_43_Kwota
@@ -241,7 +241,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(29)) return _internalCache[29];
-                return (_internalCache[29] = new NullableDecimal(FieldType.Kwota, APit.MIN(P_44_Kwota, APit.MAX(0, P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43)), P_30 - P_43)));
+                return (_internalCache[29] = new NullableDecimal(FieldType.Currency, APit.MIN(P_44_Kwota, APit.MAX(0, P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43)), P_30 - P_43)));
             }
         }
         public override NullableDecimal P_44_Kwota
@@ -262,7 +262,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(30)) return _internalCache[30];
                 // Adds the fixed P_45_Limit of 1,000,000 as a fourth cap on top of the remaining
                 // income caps.
-                return (_internalCache[30] = new NullableDecimal(FieldType.Kwota, APit.MIN(P_45_Kwota, APit.MAX(0, P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43 + P_44)), P_30 - (P_43 + P_44), P_45_Limit)));
+                return (_internalCache[30] = new NullableDecimal(FieldType.Currency, APit.MIN(P_45_Kwota, APit.MAX(0, P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43 + P_44)), P_30 - (P_43 + P_44), P_45_Limit)));
             }
         }
         public override NullableDecimal P_45_Kwota
@@ -280,7 +280,7 @@ namespace Model.Forms
         {
             get
             {
-                return new NullableDecimal(FieldType.Kwota, 1000000M);
+                return new NullableDecimal(FieldType.Currency, 1000000M);
             }
         }
         public override NullableDecimal P_46
@@ -288,7 +288,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(31)) return _internalCache[31];
-                return (_internalCache[31] = new NullableDecimal(FieldType.Kwota, APit.MIN(P_46_Kwota, APit.MAX(0, P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43 + P_44 + P_45)), P_30 - (P_43 + P_44 + P_45))));
+                return (_internalCache[31] = new NullableDecimal(FieldType.Currency, APit.MIN(P_46_Kwota, APit.MAX(0, P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43 + P_44 + P_45)), P_30 - (P_43 + P_44 + P_45))));
             }
         }
         public override NullableDecimal P_46_Kwota
@@ -308,7 +308,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(32)) return _internalCache[32];
                 // Adds the fixed P_47_Limit of 2500 as a further cap.
-                return (_internalCache[32] = new NullableDecimal(FieldType.Kwota, APit.MIN(P_47_Kwota, APit.MAX(0, P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43 + P_44 + P_45 + P_46)), P_30 - (P_43 + P_44 + P_45 + P_46), P_47_Limit)));
+                return (_internalCache[32] = new NullableDecimal(FieldType.Currency, APit.MIN(P_47_Kwota, APit.MAX(0, P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43 + P_44 + P_45 + P_46)), P_30 - (P_43 + P_44 + P_45 + P_46), P_47_Limit)));
             }
         }
         public override NullableDecimal P_47_Kwota
@@ -326,7 +326,7 @@ namespace Model.Forms
         {
             get
             {
-                return new NullableDecimal(FieldType.Kwota, 2500M);
+                return new NullableDecimal(FieldType.Currency, 2500M);
             }
         }
         public override NullableDecimal P_48
@@ -336,7 +336,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(33)) return _internalCache[33];
                 if (_p_48.hasValue || !string.IsNullOrEmpty(_p_48.text)) return _p_48;
                 // Sums P_16P over all PIT_WOT attachments.
-                return (_internalCache[33] = new NullableDecimal(FieldType.Kwota, APit.SUMA(_PIT_WOT, _PIT_WOT => _PIT_WOT.P_16P)));
+                return (_internalCache[33] = new NullableDecimal(FieldType.Currency, APit.SUMA(_PIT_WOT, _PIT_WOT => _PIT_WOT.P_16P)));
             }
             set
             {
@@ -350,7 +350,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(34)) return _internalCache[34];
                 // P_48 is not subtracted here or in P_50, so its amount does not reduce the
                 // remaining income available to P_49.
-                return (_internalCache[34] = new NullableDecimal(FieldType.Kwota, APit.MIN(P_49_Kwota, APit.MAX(0, P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43 + P_44 + P_45 + P_46 + P_47)), P_30 - (P_43 + P_44 + P_45 + P_46 + P_47))));
+                return (_internalCache[34] = new NullableDecimal(FieldType.Currency, APit.MIN(P_49_Kwota, APit.MAX(0, P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43 + P_44 + P_45 + P_46 + P_47)), P_30 - (P_43 + P_44 + P_45 + P_46 + P_47))));
             }
         }
         public override NullableDecimal P_49_Kwota
@@ -372,7 +372,7 @@ namespace Model.Forms
                 if (_p_50.hasValue || !string.IsNullOrEmpty(_p_50.text)) return _p_50;
                 // Base after deductions, floored at 0. For example, with P_30 + P_35 = 50000 and
                 // deductions of 8000, the result is 42000.
-                return (_internalCache[35] = new NullableDecimal(FieldType.Kwota, APit.MAX(P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43 + P_44 + P_45 + P_46 + P_47 + P_49), 0)));
+                return (_internalCache[35] = new NullableDecimal(FieldType.Currency, APit.MAX(P_30 + P_35 - (P_39 + P_40 + P_41 + P_42 + P_43 + P_44 + P_45 + P_46 + P_47 + P_49), 0)));
             }
             set
             {
@@ -431,7 +431,7 @@ namespace Model.Forms
                 if (_p_55.hasValue || !string.IsNullOrEmpty(_p_55.text)) return _p_55;
                 // P_55 and P_56 can be negative; the sign is resolved later in P_60/P_61 and
                 // P_65/P_66.
-                return (_internalCache[36] = new NullableDecimal(FieldType.Kwota, P_31 - P_53));
+                return (_internalCache[36] = new NullableDecimal(FieldType.Currency, P_31 - P_53));
             }
             set
             {
@@ -444,7 +444,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(37)) return _internalCache[37];
                 if (_p_56.hasValue || !string.IsNullOrEmpty(_p_56.text)) return _p_56;
-                return (_internalCache[37] = new NullableDecimal(FieldType.Kwota, P_36 - P_54));
+                return (_internalCache[37] = new NullableDecimal(FieldType.Currency, P_36 - P_54));
             }
             set
             {
@@ -468,7 +468,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(38)) return _internalCache[38];
                 if (_p_58.hasValue || !string.IsNullOrEmpty(_p_58.text)) return _p_58;
-                return (_internalCache[38] = new NullableDecimal(FieldType.Kwota, P_55 + P_57));
+                return (_internalCache[38] = new NullableDecimal(FieldType.Currency, P_55 + P_57));
             }
             set
             {
@@ -494,7 +494,7 @@ namespace Model.Forms
                 if (_p_60.hasValue || !string.IsNullOrEmpty(_p_60.text)) return _p_60;
                 // P_60 and P_61 split one signed difference, so at most one of them is nonzero.
                 // For example, with P_58 = 300 and P_59 = 500, P_60 is 0 and P_61 is 200.
-                return (_internalCache[39] = new NullableDecimal(FieldType.Kwota, APit.MAX(P_58 - P_59, 0)));
+                return (_internalCache[39] = new NullableDecimal(FieldType.Currency, APit.MAX(P_58 - P_59, 0)));
             }
             set
             {
@@ -507,7 +507,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(40)) return _internalCache[40];
                 if (_p_61.hasValue || !string.IsNullOrEmpty(_p_61.text)) return _p_61;
-                return (_internalCache[40] = new NullableDecimal(FieldType.Kwota, APit.MAX(P_59 - P_58, 0)));
+                return (_internalCache[40] = new NullableDecimal(FieldType.Currency, APit.MAX(P_59 - P_58, 0)));
             }
             set
             {
@@ -531,7 +531,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(41)) return _internalCache[41];
                 if (_p_63.hasValue || !string.IsNullOrEmpty(_p_63.text)) return _p_63;
-                return (_internalCache[41] = new NullableDecimal(FieldType.Kwota, P_56 + P_62));
+                return (_internalCache[41] = new NullableDecimal(FieldType.Currency, P_56 + P_62));
             }
             set
             {
@@ -555,7 +555,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(42)) return _internalCache[42];
                 if (_p_65.hasValue || !string.IsNullOrEmpty(_p_65.text)) return _p_65;
-                return (_internalCache[42] = new NullableDecimal(FieldType.Kwota, APit.MAX(P_63 - P_64, 0)));
+                return (_internalCache[42] = new NullableDecimal(FieldType.Currency, APit.MAX(P_63 - P_64, 0)));
             }
             set
             {
@@ -568,7 +568,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(43)) return _internalCache[43];
                 if (_p_66.hasValue || !string.IsNullOrEmpty(_p_66.text)) return _p_66;
-                return (_internalCache[43] = new NullableDecimal(FieldType.Kwota, APit.MAX(P_64 - P_63, 0)));
+                return (_internalCache[43] = new NullableDecimal(FieldType.Currency, APit.MAX(P_64 - P_63, 0)));
             }
             set
             {
@@ -582,7 +582,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(44)) return _internalCache[44];
                 if (_p_67.hasValue || !string.IsNullOrEmpty(_p_67.text)) return _p_67;
                 // Adds P_61 and P_66, the excess side of each split, to the base from P_50.
-                return (_internalCache[44] = new NullableDecimal(FieldType.Kwota, P_50 + (P_52 + P_61 + P_66)));
+                return (_internalCache[44] = new NullableDecimal(FieldType.Currency, P_50 + (P_52 + P_61 + P_66)));
             }
             set
             {
@@ -618,7 +618,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(45)) return _internalCache[45];
                 if (_p_70.hasValue || !string.IsNullOrEmpty(_p_70.text)) return _p_70;
                 // Floored at 0, so P_69 cannot make the base negative.
-                return (_internalCache[45] = new NullableDecimal(FieldType.Kwota, APit.MAX(P_67 + P_68 - P_69, 0)));
+                return (_internalCache[45] = new NullableDecimal(FieldType.Currency, APit.MAX(P_67 + P_68 - P_69, 0)));
             }
             set
             {
@@ -643,7 +643,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(46)) return _internalCache[46];
                 if (_p_72.hasValue || !string.IsNullOrEmpty(_p_72.text)) return _p_72;
                 // Not floored, so P_71 larger than P_70 gives a negative amount before rounding.
-                return (_internalCache[46] = new NullableDecimal(FieldType.Kwota, P_70 - P_71));
+                return (_internalCache[46] = new NullableDecimal(FieldType.Currency, P_70 - P_71));
             }
             set
             {
@@ -658,7 +658,7 @@ namespace Model.Forms
                 if (_p_73.hasValue || !string.IsNullOrEmpty(_p_73.text)) return _p_73;
                 // The base is rounded to whole units before the rate is applied, and it is stored
                 // as an integer amount type.
-                return (_internalCache[47] = new NullableDecimal(FieldType.KwotaCalkowita, APit.ROUND(P_72, 0)));
+                return (_internalCache[47] = new NullableDecimal(FieldType.Integer, APit.ROUND(P_72, 0)));
             }
             set
             {
@@ -672,7 +672,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(48)) return _internalCache[48];
                 if (_p_74.hasValue || !string.IsNullOrEmpty(_p_74.text)) return _p_74;
                 // Flat 19% rate. For example, a rounded base of 42000 gives 7980.
-                return (_internalCache[48] = new NullableDecimal(FieldType.Kwota, P_73 * 0.19M));
+                return (_internalCache[48] = new NullableDecimal(FieldType.Currency, P_73 * 0.19M));
             }
             set
             {
@@ -709,7 +709,7 @@ namespace Model.Forms
                 if (_p_77.hasValue || !string.IsNullOrEmpty(_p_77.text)) return _p_77;
                 // The credit for tax paid abroad is the PIT_ZG P_28 total capped at the
                 // proportional limit.
-                return (_internalCache[49] = new NullableDecimal(FieldType.Kwota, APit.MIN(P_77_Limit, APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_28))));
+                return (_internalCache[49] = new NullableDecimal(FieldType.Currency, APit.MIN(P_77_Limit, APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_28))));
             }
             set
             {
@@ -724,7 +724,7 @@ namespace Model.Forms
                 // Limit = P_74 × share of P_30_zPITZG in P_30 + P_35. For example, 20000 / 100000
                 // × 19000 = 3800. A zero denominator depends on how NullableDecimal division
                 // handles it.
-                return (_internalCache[50] = new NullableDecimal(FieldType.Kwota, P_30_zPITZG / (P_30 + P_35) * P_74));
+                return (_internalCache[50] = new NullableDecimal(FieldType.Currency, P_30_zPITZG / (P_30 + P_35) * P_74));
             }
         }
         public override NullableDecimal P_78
@@ -734,7 +734,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(51)) return _internalCache[51];
                 if (_p_78.hasValue || !string.IsNullOrEmpty(_p_78.text)) return _p_78;
                 // Tax due, floored at 0 after subtracting the foreign credit.
-                return (_internalCache[51] = new NullableDecimal(FieldType.Kwota, APit.MAX(P_74 + P_76 - P_77, 0)));
+                return (_internalCache[51] = new NullableDecimal(FieldType.Currency, APit.MAX(P_74 + P_76 - P_77, 0)));
             }
             set
             {
@@ -748,7 +748,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(52)) return _internalCache[52];
                 if (_p_79.hasValue || !string.IsNullOrEmpty(_p_79.text)) return _p_79;
                 // Carried over from PIT_O field P_57 unless overridden.
-                return (_internalCache[52] = new NullableDecimal(FieldType.Kwota, _PIT_O.P_57));
+                return (_internalCache[52] = new NullableDecimal(FieldType.Currency, _PIT_O.P_57));
             }
             set
             {

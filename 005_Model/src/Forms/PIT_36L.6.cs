@@ -27,8 +27,8 @@ namespace Model.Forms
 				// stands.
 				if (_p_80.hasValue || !String.IsNullOrEmpty(_p_80.text)) return _p_80;
 				// The difference P_78 - P_79 is passed through APit.MAX and stored with
-				// FieldType._12. P_81 then takes it as FieldType._14.
-				return _internalCache[53] = new NullableDecimal(FieldType._12, APit.MAX(P_78 - P_79));
+				// FieldType.Currency. P_81 then takes it as FieldType.Currency.
+				return _internalCache[53] = new NullableDecimal(FieldType.Currency, APit.MAX(P_78 - P_79));
 			}
 			set
 			{
@@ -41,7 +41,7 @@ namespace Model.Forms
 			{
 				// P_81 is the rounded form of P_80. P_83 and P_84 subtract from it, so they depend
 				// on the rounded amount, not the raw difference.
-				if (_internalCache.ContainsKey(54)) { return _internalCache[54]; } if (_p_81.hasValue || !String.IsNullOrEmpty(_p_81.text)) return _p_81; return _internalCache[54] = new NullableDecimal(FieldType._14, APit.ROUND(P_80)); 
+				if (_internalCache.ContainsKey(54)) { return _internalCache[54]; } if (_p_81.hasValue || !String.IsNullOrEmpty(_p_81.text)) return _p_81; return _internalCache[54] = new NullableDecimal(FieldType.Currency, APit.ROUND(P_80)); 
 			}
 			set
 			{
@@ -54,7 +54,7 @@ namespace Model.Forms
 			{
 				// Same formula as P_115 (P_32 + P_37), cached under its own key, so an entry in
 				// one line never changes the other.
-				if (_internalCache.ContainsKey(55)) { return _internalCache[55]; } if (_p_82.hasValue || !String.IsNullOrEmpty(_p_82.text)) return _p_82; return _internalCache[55] = new NullableDecimal(FieldType._14, P_32 + P_37); 
+				if (_internalCache.ContainsKey(55)) { return _internalCache[55]; } if (_p_82.hasValue || !String.IsNullOrEmpty(_p_82.text)) return _p_82; return _internalCache[55] = new NullableDecimal(FieldType.Currency, P_32 + P_37); 
 			}
 			set
 			{
@@ -70,7 +70,7 @@ namespace Model.Forms
 				// P_83 and P_84 are the two directions of one difference. With P_81 = 1000 and
 				// P_82 = 1200, P_83 is built from -200 and P_84 from 200. At most one of them
 				// normally ends up holding an amount.
-				return _internalCache[56] = new NullableDecimal(FieldType._14, APit.MAX(P_81 - P_82));
+				return _internalCache[56] = new NullableDecimal(FieldType.Currency, APit.MAX(P_81 - P_82));
 			}
 			set
 			{
@@ -85,7 +85,7 @@ namespace Model.Forms
 				if (_p_84.hasValue || !String.IsNullOrEmpty(_p_84.text)) return _p_84;
 				// P_84 passes null as the first argument of MAX, unlike P_83, which passes the
 				// difference alone.
-				return _internalCache[57] = new NullableDecimal(FieldType._14, APit.MAX(null, P_82 - P_81));
+				return _internalCache[57] = new NullableDecimal(FieldType.Currency, APit.MAX(null, P_82 - P_81));
 			}
 
 			set
@@ -98,12 +98,12 @@ namespace Model.Forms
 			get
 			{
 				// A column is added only when its method, P_32sposob for business and P_37sposob
-				// for special production, equals MiesięczneKwartalneOptional._1. Otherwise the IIF
+				// for special production, equals MiesięczneKwartalneOptional.Miesięczne. Otherwise the IIF
 				// contributes nothing for that column. With dg = 300, dspr = 50 and only
 				// P_32sposob set to _1, the total is built from 300 alone.
-				if (_internalCache.ContainsKey(58)) { return _internalCache[58]; } if (_p_85.hasValue || !String.IsNullOrEmpty(_p_85.text)) return _p_85; return _internalCache[58] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_85dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_85dspr)); }
+				if (_internalCache.ContainsKey(58)) { return _internalCache[58]; } if (_p_85.hasValue || !String.IsNullOrEmpty(_p_85.text)) return _p_85; return _internalCache[58] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_85dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_85dspr)); }
 			set
 			{
 				_p_85 = value;
@@ -139,9 +139,9 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(59)) { return _internalCache[59]; } if (_p_86.hasValue || !String.IsNullOrEmpty(_p_86.text)) return _p_86; return _internalCache[59] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_86dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_86dspr)); }
+				if (_internalCache.ContainsKey(59)) { return _internalCache[59]; } if (_p_86.hasValue || !String.IsNullOrEmpty(_p_86.text)) return _p_86; return _internalCache[59] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_86dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_86dspr)); }
 			set
 			{
 				_p_86 = value;
@@ -175,7 +175,7 @@ namespace Model.Forms
 			{
 				// Unlike P_85, P_86, P_88 and P_89, this total adds both columns whatever the
 				// method. P_90, P_105, P_108, P_111 and P_114 follow the same rule.
-				if (_internalCache.ContainsKey(60)) { return _internalCache[60]; } if (_p_87.hasValue || !String.IsNullOrEmpty(_p_87.text)) return _p_87; return _internalCache[60] = new NullableDecimal(FieldType._14,
+				if (_internalCache.ContainsKey(60)) { return _internalCache[60]; } if (_p_87.hasValue || !String.IsNullOrEmpty(_p_87.text)) return _p_87; return _internalCache[60] = new NullableDecimal(FieldType.Currency,
 				P_87dg + P_87dspr); }
 			set
 			{
@@ -208,9 +208,9 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(61)) { return _internalCache[61]; } if (_p_88.hasValue || !String.IsNullOrEmpty(_p_88.text)) return _p_88; return _internalCache[61] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_88dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_88dspr)); }
+				if (_internalCache.ContainsKey(61)) { return _internalCache[61]; } if (_p_88.hasValue || !String.IsNullOrEmpty(_p_88.text)) return _p_88; return _internalCache[61] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_88dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_88dspr)); }
 			set
 			{
 				_p_88 = value;
@@ -242,9 +242,9 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(62)) { return _internalCache[62]; } if (_p_89.hasValue || !String.IsNullOrEmpty(_p_89.text)) return _p_89; return _internalCache[62] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_89dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_89dspr)); }
+				if (_internalCache.ContainsKey(62)) { return _internalCache[62]; } if (_p_89.hasValue || !String.IsNullOrEmpty(_p_89.text)) return _p_89; return _internalCache[62] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_89dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_89dspr)); }
 			set
 			{
 				_p_89 = value;
@@ -276,7 +276,7 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(63)) { return _internalCache[63]; } if (_p_90.hasValue || !String.IsNullOrEmpty(_p_90.text)) return _p_90; return _internalCache[63] = new NullableDecimal(FieldType._14,
+				if (_internalCache.ContainsKey(63)) { return _internalCache[63]; } if (_p_90.hasValue || !String.IsNullOrEmpty(_p_90.text)) return _p_90; return _internalCache[63] = new NullableDecimal(FieldType.Currency,
 				P_90dg + P_90dspr); }
 			set
 			{
@@ -447,9 +447,9 @@ namespace Model.Forms
 				// P_103 to P_114 and P_130 mirror the P_85 pattern. Lines that depend on the
 				// method use IIF, and P_105, P_108, P_111 and P_114 add both columns
 				// unconditionally.
-				if (_internalCache.ContainsKey(64)) { return _internalCache[64]; } if (_p_103.hasValue || !String.IsNullOrEmpty(_p_103.text)) return _p_103; return _internalCache[64] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_103dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_103dspr)); }
+				if (_internalCache.ContainsKey(64)) { return _internalCache[64]; } if (_p_103.hasValue || !String.IsNullOrEmpty(_p_103.text)) return _p_103; return _internalCache[64] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_103dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_103dspr)); }
 			set
 			{
 				_p_103 = value;
@@ -571,9 +571,9 @@ namespace Model.Forms
 				// The condition is split over two lines but matches the other getters. Non-empty
 				// text alone is enough to return the entered value.
 				if (_internalCache.ContainsKey(65)) { return _internalCache[65]; } if (_p_104.hasValue || !String.IsNullOrEmpty(_p_104.text)
-				) return _p_104; return _internalCache[65] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_104dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_104dspr)); }
+				) return _p_104; return _internalCache[65] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_104dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_104dspr)); }
 			set
 			{
 				_p_104 = value;
@@ -605,7 +605,7 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(66)) { return _internalCache[66]; } if (_p_105.hasValue || !String.IsNullOrEmpty(_p_105.text)) return _p_105; return _internalCache[66] = new NullableDecimal(FieldType._14,
+				if (_internalCache.ContainsKey(66)) { return _internalCache[66]; } if (_p_105.hasValue || !String.IsNullOrEmpty(_p_105.text)) return _p_105; return _internalCache[66] = new NullableDecimal(FieldType.Currency,
 				P_105dg + P_105dspr); }
 			set
 			{
@@ -638,9 +638,9 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(67)) { return _internalCache[67]; } if (_p_106.hasValue || !String.IsNullOrEmpty(_p_106.text)) return _p_106; return _internalCache[67] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_106dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_106dspr)); }
+				if (_internalCache.ContainsKey(67)) { return _internalCache[67]; } if (_p_106.hasValue || !String.IsNullOrEmpty(_p_106.text)) return _p_106; return _internalCache[67] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_106dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_106dspr)); }
 			set
 			{
 				_p_106 = value;
@@ -673,9 +673,9 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(68)) { return _internalCache[68]; } if (_p_107.hasValue || !String.IsNullOrEmpty(_p_107.text)) return _p_107; return _internalCache[68] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_107dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_107dspr)); }
+				if (_internalCache.ContainsKey(68)) { return _internalCache[68]; } if (_p_107.hasValue || !String.IsNullOrEmpty(_p_107.text)) return _p_107; return _internalCache[68] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_107dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_107dspr)); }
 			set
 			{
 				_p_107 = value;
@@ -707,7 +707,7 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(69)) { return _internalCache[69]; } if (_p_108.hasValue || !String.IsNullOrEmpty(_p_108.text)) return _p_108; return _internalCache[69] = new NullableDecimal(FieldType._14,
+				if (_internalCache.ContainsKey(69)) { return _internalCache[69]; } if (_p_108.hasValue || !String.IsNullOrEmpty(_p_108.text)) return _p_108; return _internalCache[69] = new NullableDecimal(FieldType.Currency,
 				P_108dg + P_108dspr); }
 			set
 			{
@@ -740,9 +740,9 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(70)) { return _internalCache[70]; } if (_p_109.hasValue || !String.IsNullOrEmpty(_p_109.text)) return _p_109; return _internalCache[70] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_109dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_109dspr)); }
+				if (_internalCache.ContainsKey(70)) { return _internalCache[70]; } if (_p_109.hasValue || !String.IsNullOrEmpty(_p_109.text)) return _p_109; return _internalCache[70] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_109dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_109dspr)); }
 			set
 			{
 				_p_109 = value;
@@ -774,9 +774,9 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(71)) { return _internalCache[71]; } if (_p_110.hasValue || !String.IsNullOrEmpty(_p_110.text)) return _p_110; return _internalCache[71] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_110dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_110dspr)); }
+				if (_internalCache.ContainsKey(71)) { return _internalCache[71]; } if (_p_110.hasValue || !String.IsNullOrEmpty(_p_110.text)) return _p_110; return _internalCache[71] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_110dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_110dspr)); }
 			set
 			{
 				_p_110 = value;
@@ -808,7 +808,7 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(72)) { return _internalCache[72]; } if (_p_111.hasValue || !String.IsNullOrEmpty(_p_111.text)) return _p_111; return _internalCache[72] = new NullableDecimal(FieldType._14,
+				if (_internalCache.ContainsKey(72)) { return _internalCache[72]; } if (_p_111.hasValue || !String.IsNullOrEmpty(_p_111.text)) return _p_111; return _internalCache[72] = new NullableDecimal(FieldType.Currency,
 				P_111dg + P_111dspr); }
 			set
 			{
@@ -841,9 +841,9 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(73)) { return _internalCache[73]; } if (_p_112.hasValue || !String.IsNullOrEmpty(_p_112.text)) return _p_112; return _internalCache[73] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_112dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_112dspr)); }
+				if (_internalCache.ContainsKey(73)) { return _internalCache[73]; } if (_p_112.hasValue || !String.IsNullOrEmpty(_p_112.text)) return _p_112; return _internalCache[73] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_112dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_112dspr)); }
 			set
 			{
 				_p_112 = value;
@@ -877,9 +877,9 @@ namespace Model.Forms
 			{
 				if (_internalCache.ContainsKey(74)) { return _internalCache[74]; }
 				if (_p_113.hasValue || !String.IsNullOrEmpty(_p_113.text)) return _p_113;
-				return _internalCache[74] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_113dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_113dspr));
+				return _internalCache[74] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_113dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_113dspr));
 			}
 			set
 			{
@@ -912,7 +912,7 @@ namespace Model.Forms
 		{
 			get
 			{
-				if (_internalCache.ContainsKey(75)) { return _internalCache[75]; } if (_p_114.hasValue || !String.IsNullOrEmpty(_p_114.text)) return _p_114; return _internalCache[75] = new NullableDecimal(FieldType._14,
+				if (_internalCache.ContainsKey(75)) { return _internalCache[75]; } if (_p_114.hasValue || !String.IsNullOrEmpty(_p_114.text)) return _p_114; return _internalCache[75] = new NullableDecimal(FieldType.Currency,
 				P_114dg + P_114dspr); }
 			set
 			{
@@ -948,7 +948,7 @@ namespace Model.Forms
 				if (_internalCache.ContainsKey(76)) { return _internalCache[76]; }
 				if (_p_115.hasValue || !String.IsNullOrEmpty(_p_115.text)) return _p_115;
 				// Same formula as P_82, under a separate key.
-				return _internalCache[76] = new NullableDecimal(FieldType._14, P_32 + P_37);
+				return _internalCache[76] = new NullableDecimal(FieldType.Currency, P_32 + P_37);
 			}
 			set
 			{
@@ -1028,7 +1028,7 @@ namespace Model.Forms
 			{
 				// Sums twelve entered lines: P_91 to P_96 and P_116 to P_121. Adding a line to
 				// this group requires adding it here as well.
-				if (_internalCache.ContainsKey(77)) { return _internalCache[77]; } if (_p_122.hasValue || !String.IsNullOrEmpty(_p_122.text)) return _p_122; return _internalCache[77] = new NullableDecimal(FieldType._14,
+				if (_internalCache.ContainsKey(77)) { return _internalCache[77]; } if (_p_122.hasValue || !String.IsNullOrEmpty(_p_122.text)) return _p_122; return _internalCache[77] = new NullableDecimal(FieldType.Currency,
 				(P_91 + P_92 + P_93 + P_94 + P_95 + P_96 + P_116 + P_117 + P_118 + P_119 + P_120 + P_121)); }
 			set
 			{
@@ -1110,7 +1110,7 @@ namespace Model.Forms
 				if (_p_129.hasValue || !String.IsNullOrEmpty(_p_129.text)) return _p_129;
 				// Counterpart of P_122 for the other set of lines: P_97 to P_102 and P_123 to
 				// P_128.
-				return _internalCache[78] = new NullableDecimal(FieldType._14,
+				return _internalCache[78] = new NullableDecimal(FieldType.Currency,
 				(P_97 + P_98 + P_99 + P_100 + P_101 + P_102 + P_123 + P_124 + P_125 + P_126 + P_127 + P_128));
 			}
 			set
@@ -1126,9 +1126,9 @@ namespace Model.Forms
 				if (_p_130.hasValue || !String.IsNullOrEmpty(_p_130.text)) return _p_130;
 				// P_130 to P_135 are targets of the copy switches. An amount copied into P_130dg
 				// or P_130dspr reaches P_130 only while that column's method equals _1.
-				return _internalCache[79] = new NullableDecimal(FieldType._14,
-				APit.IIF(P_32sposob == MiesięczneKwartalneOptional._1, P_130dg) +
-				APit.IIF(P_37sposob == MiesięczneKwartalneOptional._1, P_130dspr));
+				return _internalCache[79] = new NullableDecimal(FieldType.Currency,
+				APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dg) +
+				APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dspr));
 			}
 			set
 			{

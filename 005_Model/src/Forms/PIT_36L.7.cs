@@ -22,7 +22,7 @@ namespace Model.Forms
                 // An entered value, or non-empty entered text, overrides the calculation and is
                 // returned without being cached.
                 if (_p_131.hasValue || !string.IsNullOrEmpty(_p_131.text)) return _p_131; else 
-                return _internalCache[80] = new NullableDecimal(FieldType.KwotaCalkowita, IIF(P_32sposob == MiesięczneKwartalneOptional.miesięczna, P_131dg) + IIF(P_37sposob == MiesięczneKwartalneOptional.miesięczna, P_131dspr));
+                return _internalCache[80] = new NullableDecimal(FieldType.Integer, IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dg) + IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dspr));
             }
             set { _p_131 = value; }
         } 
@@ -37,7 +37,7 @@ namespace Model.Forms
             {
             	if (_internalCache.ContainsKey(81)) return _internalCache[81];
                 if (_p_132.hasValue || !string.IsNullOrEmpty(_p_132.text)) return _p_132; else 
-                return _internalCache[81] = new NullableDecimal(FieldType.KwotaCalkowita, P_132dg + P_132dspr);
+                return _internalCache[81] = new NullableDecimal(FieldType.Integer, P_132dg + P_132dspr);
             }
             set { _p_132 = value; }
         } 
@@ -49,7 +49,7 @@ namespace Model.Forms
             {
             	if (_internalCache.ContainsKey(82)) return _internalCache[82];
                 if (_p_133.hasValue || !string.IsNullOrEmpty(_p_133.text)) return _p_133; else 
-                return _internalCache[82] = new NullableDecimal(FieldType.KwotaCalkowita, IIF(P_32sposob == MiesięczneKwartalneOptional.miesięczna, P_133dg) + IIF(P_37sposob == MiesięczneKwartalneOptional.miesięczna, P_133dspr));
+                return _internalCache[82] = new NullableDecimal(FieldType.Integer, IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dg) + IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dspr));
             }
             set { _p_133 = value; }
         } 
@@ -61,7 +61,7 @@ namespace Model.Forms
             {
             	if (_internalCache.ContainsKey(83)) return _internalCache[83];
                 if (_p_134.hasValue || !string.IsNullOrEmpty(_p_134.text)) return _p_134; else 
-                return _internalCache[83] = new NullableDecimal(FieldType.KwotaCalkowita, IIF(P_32sposob == MiesięczneKwartalneOptional.miesięczna, P_134dg) + IIF(P_37sposob == MiesięczneKwartalneOptional.miesięczna, P_134dspr));
+                return _internalCache[83] = new NullableDecimal(FieldType.Integer, IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dg) + IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dspr));
             }
             set { _p_134 = value; }
         } 
@@ -73,7 +73,7 @@ namespace Model.Forms
             {
             	if (_internalCache.ContainsKey(84)) return _internalCache[84];
                 if (_p_135.hasValue || !string.IsNullOrEmpty(_p_135.text)) return _p_135; else 
-                return _internalCache[84] = new NullableDecimal(FieldType.KwotaCalkowita, P_135dg + P_135dspr);
+                return _internalCache[84] = new NullableDecimal(FieldType.Integer, P_135dg + P_135dspr);
             }
             set { _p_135 = value; }
         } 
@@ -85,7 +85,7 @@ namespace Model.Forms
             {
             	if (_internalCache.ContainsKey(85)) return _internalCache[85];
                 if (_p_136.hasValue || !string.IsNullOrEmpty(_p_136.text)) return _p_136; else 
-                return _internalCache[85] = new NullableDecimal(FieldType.KwotaCalkowita, P_136dg + P_136dspr);
+                return _internalCache[85] = new NullableDecimal(FieldType.Integer, P_136dg + P_136dspr);
             }
             set { _p_136 = value; }
         } 
@@ -99,7 +99,7 @@ namespace Model.Forms
             {
             	if (_internalCache.ContainsKey(86)) return _internalCache[86];
                 if (_p_136dg.hasValue || !string.IsNullOrEmpty(_p_136dg.text)) return _p_136dg; else 
-                return _internalCache[86] = new NullableDecimal(FieldType.KwotaCalkowita, IIF(P_32sposob == MiesięczneKwartalneOptional.miesięczna, P_103dg) + IIF(P_32sposob == MiesięczneKwartalneOptional.miesięczna, P_104dg) + P_105dg + IIF(P_32sposob == MiesięczneKwartalneOptional.miesięczna, P_106dg) + IIF(P_32sposob == MiesięczneKwartalneOptional.miesięczna, P_107dg) + P_108dg + IIF(P_32sposob == MiesięczneKwartalneOptional.miesięczna, P_130dg) + IIF(P_32sposob == MiesięczneKwartalneOptional.miesięczna, P_131dg) + P_132dg + IIF(P_32sposob == MiesięczneKwartalneOptional.miesięczna, P_133dg) + IIF(P_32sposob == MiesięczneKwartalneOptional.miesięczna, P_134dg) + P_135dg);
+                return _internalCache[86] = new NullableDecimal(FieldType.Integer, IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_103dg) + IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_104dg) + P_105dg + IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_106dg) + IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_107dg) + P_108dg + IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dg) + IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dg) + P_132dg + IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dg) + IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dg) + P_135dg);
             }
             set { _p_136dg = value; }
         } 
@@ -113,7 +113,7 @@ namespace Model.Forms
             {
             	if (_internalCache.ContainsKey(87)) return _internalCache[87];
                 if (_p_136dspr.hasValue || !string.IsNullOrEmpty(_p_136dspr.text)) return _p_136dspr; else 
-                return _internalCache[87] = new NullableDecimal(FieldType.KwotaCalkowita, IIF(P_37sposob == MiesięczneKwartalneOptional.miesięczna, P_103dspr) + IIF(P_37sposob == MiesięczneKwartalneOptional.miesięczna, P_104dspr) + P_105dspr + IIF(P_37sposob == MiesięczneKwartalneOptional.miesięczna, P_106dspr) + IIF(P_37sposob == MiesięczneKwartalneOptional.miesięczna, P_107dspr) + P_108dspr + IIF(P_37sposob == MiesięczneKwartalneOptional.miesięczna, P_130dspr) + IIF(P_37sposob == MiesięczneKwartalneOptional.miesięczna, P_131dspr) + P_132dspr + IIF(P_37sposob == MiesięczneKwartalneOptional.miesięczna, P_133dspr) + IIF(P_37sposob == MiesięczneKwartalneOptional.miesięczna, P_134dspr) + P_135dspr);
+                return _internalCache[87] = new NullableDecimal(FieldType.Integer, IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_103dspr) + IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_104dspr) + P_105dspr + IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_106dspr) + IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_107dspr) + P_108dspr + IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dspr) + IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dspr) + P_132dspr + IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dspr) + IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dspr) + P_135dspr);
             }
             set { _p_136dspr = value; }
         } 
@@ -125,7 +125,7 @@ namespace Model.Forms
                 // P_137 depends on P_136, which reads P_136dg and P_136dspr. All of them are
                 // cached, so an earlier cached value flows into this total.
                 if (_p_137.hasValue || !string.IsNullOrEmpty(_p_137.text)) return _p_137; else 
-                return _internalCache[88] = new NullableDecimal(FieldType.KwotaCalkowita, P_129 + P_136);
+                return _internalCache[88] = new NullableDecimal(FieldType.Integer, P_129 + P_136);
             }
             set { _p_137 = value; }
         } 
@@ -137,7 +137,7 @@ namespace Model.Forms
                 // The shortfall of P_81 against P_122 is never negative. For example, 1200 - 1000
                 // gives 200, and 900 - 1000 gives 0.
                 if (_p_138.hasValue || !string.IsNullOrEmpty(_p_138.text)) return _p_138; else 
-                return _internalCache[89] = new NullableDecimal(FieldType.KwotaCalkowita, MAX(P_122 - P_81, 0.00M));
+                return _internalCache[89] = new NullableDecimal(FieldType.Integer, MAX(P_122 - P_81, 0.00M));
             }
             set { _p_138 = value; }
         } 
@@ -149,7 +149,7 @@ namespace Model.Forms
                 // Built from the whole-unit part plus the grosz part. It is stored as an amount
                 // with grosze, so fractions survive.
                 if (_p_139.hasValue || !string.IsNullOrEmpty(_p_139.text)) return _p_139; else 
-                return _internalCache[90] = new NullableDecimal(FieldType.KwotaZGroszami, P_139_zGroszami + P_139_Calkowity);
+                return _internalCache[90] = new NullableDecimal(FieldType.Currency, P_139_zGroszami + P_139_Calkowity);
             }
             set { _p_139 = value; }
         } 
@@ -161,7 +161,7 @@ namespace Model.Forms
             {
             	if (_internalCache.ContainsKey(91)) return _internalCache[91];
                 if (_p_140.hasValue || !string.IsNullOrEmpty(_p_140.text)) return _p_140; else 
-                return _internalCache[91] = new NullableDecimal(FieldType.KwotaZGroszami, P_140_zGroszami + P_140_Calkowity);
+                return _internalCache[91] = new NullableDecimal(FieldType.Currency, P_140_zGroszami + P_140_Calkowity);
             }
             set { _p_140 = value; }
         } 
@@ -177,7 +177,7 @@ namespace Model.Forms
                 // otherwise the result is rounded to whole units. For example, P_140 = 500 and
                 // P_141 = 620 gives 0.
                 if (_p_142.hasValue || !string.IsNullOrEmpty(_p_142.text)) return _p_142; else 
-                return _internalCache[92] = new NullableDecimal(FieldType.KwotaZGroszami, IIF(P_142_CzyZGroszami, MAX(0.00M, P_140 - P_141), ROUND(MAX(0.00M, P_140 - P_141), 0.00M)));
+                return _internalCache[92] = new NullableDecimal(FieldType.Currency, IIF(P_142_CzyZGroszami, MAX(0.00M, P_140 - P_141), ROUND(MAX(0.00M, P_140 - P_141), 0.00M)));
             }
             set { _p_142 = value; }
         } 
@@ -206,7 +206,7 @@ namespace Model.Forms
                 // the credits in P_137. P_146 subtracts the same terms in the opposite order, so
                 // the two move in opposite directions.
                 if (_p_145.hasValue || !string.IsNullOrEmpty(_p_145.text)) return _p_145; else 
-                return _internalCache[93] = new NullableDecimal(FieldType.KwotaZGroszami, MAX(P_81 + P_138 + P_139 + P_142 + P_143 + P_144 - P_137));
+                return _internalCache[93] = new NullableDecimal(FieldType.Currency, MAX(P_81 + P_138 + P_139 + P_142 + P_143 + P_144 - P_137));
             }
             set { _p_145 = value; }
         } 
@@ -226,7 +226,7 @@ namespace Model.Forms
                 // The refund is P_137 minus the same charges summed for P_145. For example,
                 // charges of 1000 against P_137 of 1200 give 200.
                 if (_p_146.hasValue || !string.IsNullOrEmpty(_p_146.text)) return _p_146; else 
-                return _internalCache[94] = new NullableDecimal(FieldType.KwotaZGroszami, MAX(default(NullableDecimal?), P_137 - (P_81 + P_138 + P_139 + P_142 + P_143 + P_144)));
+                return _internalCache[94] = new NullableDecimal(FieldType.Currency, MAX(default(NullableDecimal?), P_137 - (P_81 + P_138 + P_139 + P_142 + P_143 + P_144)));
             }
             set { _p_146 = value; }
         } 
@@ -287,7 +287,7 @@ namespace Model.Forms
             	if (_internalCache.ContainsKey(95)) return _internalCache[95];
                 // The second term is added only when one of the taxpayer income fields is
                 // non-empty.
-                return _internalCache[95] = new NullableDecimal(FieldType.KwotaZGroszami, MAX(default(NullableDecimal?), FLOOR(P_81 * 0.015M, 1.00M)) + IIF(!EMPTY(MelsarelPrzychod) || !EMPTY(MelsarelPrzychodAlt), 0.00M));
+                return _internalCache[95] = new NullableDecimal(FieldType.Currency, MAX(default(NullableDecimal?), FLOOR(P_81 * 0.015M, 1.00M)) + IIF(!EMPTY(MelsarelPrzychod) || !EMPTY(MelsarelPrzychodAlt), 0.00M));
             }
         } 
         /// <summary>
@@ -341,7 +341,7 @@ namespace Model.Forms
             get
             {
             	if (_internalCache.ContainsKey(96)) return _internalCache[96];
-                return _internalCache[96] = new NullableDecimal(FieldType.KwotaCalkowita, MAX(default(NullableDecimal?), ILE(_PIT_B)));
+                return _internalCache[96] = new NullableDecimal(FieldType.Integer, MAX(default(NullableDecimal?), ILE(_PIT_B)));
             }
         } 
         public override NullableDecimal P_179 { get { return _p_179; } set { _p_179 = value; } }
@@ -350,7 +350,7 @@ namespace Model.Forms
             get
             {
             	if (_internalCache.ContainsKey(97)) return _internalCache[97];
-                return _internalCache[97] = new NullableDecimal(FieldType.KwotaCalkowita, MAX(default(NullableDecimal?), ILE(_PIT_ZG)));
+                return _internalCache[97] = new NullableDecimal(FieldType.Integer, MAX(default(NullableDecimal?), ILE(_PIT_ZG)));
             }
         } 
         public override NullableDecimal P_181 { get { return _p_181; } set { _p_181 = value; } }
@@ -359,7 +359,7 @@ namespace Model.Forms
             get
             {
             	if (_internalCache.ContainsKey(98)) return _internalCache[98];
-                return _internalCache[98] = new NullableDecimal(FieldType.KwotaCalkowita, MAX(default(NullableDecimal?), ILE(_PIT_DS)));
+                return _internalCache[98] = new NullableDecimal(FieldType.Integer, MAX(default(NullableDecimal?), ILE(_PIT_DS)));
             }
         } 
         public override NullableDecimal P_183
@@ -367,7 +367,7 @@ namespace Model.Forms
             get
             {
             	if (_internalCache.ContainsKey(99)) return _internalCache[99];
-                return _internalCache[99] = new NullableDecimal(FieldType.KwotaCalkowita, MAX(default(NullableDecimal?), ILE(_PIT_Z)));
+                return _internalCache[99] = new NullableDecimal(FieldType.Integer, MAX(default(NullableDecimal?), ILE(_PIT_Z)));
             }
         } 
         public override NullableDecimal P_184 { get { return _p_184; } set { _p_184 = value; } }
@@ -376,7 +376,7 @@ namespace Model.Forms
             get
             {
             	if (_internalCache.ContainsKey(100)) return _internalCache[100];
-                return _internalCache[100] = new NullableDecimal(FieldType.KwotaCalkowita, MAX(default(NullableDecimal?), ILE(_PIT_O)));
+                return _internalCache[100] = new NullableDecimal(FieldType.Integer, MAX(default(NullableDecimal?), ILE(_PIT_O)));
             }
         } 
         public override NullableDecimal P_186 { get { return _p_186; } set { _p_186 = value; } }
@@ -387,7 +387,7 @@ namespace Model.Forms
             get
             {
             	if (_internalCache.ContainsKey(101)) return _internalCache[101];
-                return _internalCache[101] = new NullableDecimal(FieldType.KwotaCalkowita, MAX(default(NullableDecimal?), ILE(_PIT_WOT)));
+                return _internalCache[101] = new NullableDecimal(FieldType.Integer, MAX(default(NullableDecimal?), ILE(_PIT_WOT)));
             }
         } 
         /// <summary>

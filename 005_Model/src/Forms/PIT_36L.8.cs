@@ -36,13 +36,13 @@ namespace Model.Forms
 			// No Position call, so this field is never drawn on the page. It only carries the
 			// MelsarelPESEL tag value beside box 1, which holds the NIP, with up to 100
 			// characters.
-			_field_p_1_Pesel = new FieldDisplay("1_Pesel", FieldType.Text)
+			_field_p_1_Pesel = new FieldDisplay("1_Pesel", FieldType.GenericText)
 				.SetTagName("MelsarelPESEL")
 				.SetMaxLength(100);
 
 			// Box 2 is read-only and bound to Refid, so its value comes from the tag and not from
 			// typing.
-			_field_p_2 = new FieldDisplay("2", FieldType.Text)
+			_field_p_2 = new FieldDisplay("2", FieldType.GenericText)
 				.Position(284, 63, 243, 38)
 				.Alignment(VerticalAlignment.Center)
 				.SetReadOnly()
@@ -56,13 +56,13 @@ namespace Model.Forms
 				.SetReadOnly();
 
 			// Bound to the Rok tag and typed as Year.
-			_field_p_4 = new FieldDisplay("4", FieldType.Year)
+			_field_p_4 = new FieldDisplay("4", FieldType.Date_yyyy)
 				.Position(344, 176, 123, 31)
 				.Alignment(VerticalAlignment.Center)
 				.SetSubWizardField()
 				.SetTagName("Rok");
 
-			_field_p_5 = new FieldDisplay("5", FieldType.TextBox)
+			_field_p_5 = new FieldDisplay("5", FieldType.GenericText)
 				.Position(29, 318, 742, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Left)
 				.SetSubWizardField()
@@ -70,38 +70,38 @@ namespace Model.Forms
 
 			// The two "6:" radio buttons share the tag CelZlozenia, so together they hold one
 			// value. Keep both tags identical, or each button would write a separate value.
-			_field_p_6_Korekta = new FieldDisplay("6:Korekta", FieldType.RadioButton)
+			_field_p_6_Korekta = new FieldDisplay("6:Korekta", FieldType.Radio)
 				.Position(241, 375, 11, 11)
 				.SetSubWizardField()
 				.SetTagName("CelZlozenia");
 
 			// The other option of the CelZlozenia pair. It sits to the left of "6:Korekta" (x 132
 			// against 241) but is declared after it.
-			_field_p_6_Zlozenie = new FieldDisplay("6:Zlozenie", FieldType.RadioButton)
+			_field_p_6_Zlozenie = new FieldDisplay("6:Zlozenie", FieldType.Radio)
 				.Position(132, 375, 11, 11)
 				.SetSubWizardField()
 				.SetTagName("CelZlozenia");
 
 			// The two "7:" radio buttons are bound to RodzajKorekty in the same way as box 6. They
 			// stack vertically, at y 366 and 385, in one column.
-			_field_p_7_Normalna = new FieldDisplay("7:Normalna", FieldType.RadioButton)
+			_field_p_7_Normalna = new FieldDisplay("7:Normalna", FieldType.Radio)
 				.Position(447, 366, 11, 11)
 				.SetSubWizardField()
 				.SetTagName("RodzajKorekty");
 
-			_field_p_7_UnikanieOpodatkowania = new FieldDisplay("7:UnikanieOpodatkowania", FieldType.RadioButton)
+			_field_p_7_UnikanieOpodatkowania = new FieldDisplay("7:UnikanieOpodatkowania", FieldType.Radio)
 				.Position(447, 385, 11, 11)
 				.SetSubWizardField()
 				.SetTagName("RodzajKorekty");
 
-			_field_p_8 = new FieldDisplay("8", FieldType.Text)
+			_field_p_8 = new FieldDisplay("8", FieldType.GenericText)
 				.Position(29, 437, 342, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Left)
 				.SetSubWizardField()
 				.SetTagName("MelsarelNazwisko")
 				.SetMaxLength(50);
 
-			_field_p_9 = new FieldDisplay("9", FieldType.Text)
+			_field_p_9 = new FieldDisplay("9", FieldType.GenericText)
 				.Position(373, 437, 199, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Left)
 				.SetSubWizardField()
@@ -117,111 +117,111 @@ namespace Model.Forms
 			// This and the following "10_" fields have no Position, so they are not placed on the
 			// page. They only carry the taxpayer's address tags. Each has its own length cap: 15
 			// for the postal code, 100 for country and voivodeship, and 50 for the rest.
-			_field_p_10_MelsarelGmina = new FieldDisplay("10_MelsarelGmina", FieldType.Text)
+			_field_p_10_MelsarelGmina = new FieldDisplay("10_MelsarelGmina", FieldType.GenericText)
 				.SetTagName("MelsarelGmina")
 				.SetMaxLength(50);
-			_field_p_10_MelsarelKodPocztowy = new FieldDisplay("10_MelsarelKodPocztowy", FieldType.Text)
+			_field_p_10_MelsarelKodPocztowy = new FieldDisplay("10_MelsarelKodPocztowy", FieldType.GenericText)
 				.SetTagName("MelsarelKodPocztowy")
 				.SetMaxLength(15);
 			// The country is a ListItem rather than free text, unlike the other address fields.
-			_field_p_10_MelsarelKraj = new FieldDisplay("10_MelsarelKraj", FieldType.ListItem)
+			_field_p_10_MelsarelKraj = new FieldDisplay("10_MelsarelKraj", FieldType.GenericText)
 				.SetTagName("MelsarelKraj")
 				.SetMaxLength(100);
-			_field_p_10_MelsarelMiejscowosc = new FieldDisplay("10_MelsarelMiejscowosc", FieldType.Text)
+			_field_p_10_MelsarelMiejscowosc = new FieldDisplay("10_MelsarelMiejscowosc", FieldType.GenericText)
 				.SetTagName("MelsarelMiejscowosc")
 				.SetMaxLength(50);
-			_field_p_10_MelsarelNrDomu = new FieldDisplay("10_MelsarelNrDomu", FieldType.Text)
+			_field_p_10_MelsarelNrDomu = new FieldDisplay("10_MelsarelNrDomu", FieldType.GenericText)
 				.SetTagName("MelsarelNrDomu")
 				.SetMaxLength(50);
-			_field_p_10_MelsarelNrLokalu = new FieldDisplay("10_MelsarelNrLokalu", FieldType.Text)
+			_field_p_10_MelsarelNrLokalu = new FieldDisplay("10_MelsarelNrLokalu", FieldType.GenericText)
 				.SetTagName("MelsarelNrLokalu")
 				.SetMaxLength(50);
-			_field_p_10_MelsarelPoczta = new FieldDisplay("10_MelsarelPoczta", FieldType.Text)
+			_field_p_10_MelsarelPoczta = new FieldDisplay("10_MelsarelPoczta", FieldType.GenericText)
 				.SetTagName("MelsarelPoczta")
 				.SetMaxLength(50);
-			_field_p_10_MelsarelPowiat = new FieldDisplay("10_MelsarelPowiat", FieldType.Text)
+			_field_p_10_MelsarelPowiat = new FieldDisplay("10_MelsarelPowiat", FieldType.GenericText)
 				.SetTagName("MelsarelPowiat")
 				.SetMaxLength(50);
-			_field_p_10_MelsarelUlica = new FieldDisplay("10_MelsarelUlica", FieldType.Text)
+			_field_p_10_MelsarelUlica = new FieldDisplay("10_MelsarelUlica", FieldType.GenericText)
 				.SetTagName("MelsarelUlica")
 				.SetMaxLength(50);
-			_field_p_10_MelsarelWojewodztwo = new FieldDisplay("10_MelsarelWojewodztwo", FieldType.Text)
+			_field_p_10_MelsarelWojewodztwo = new FieldDisplay("10_MelsarelWojewodztwo", FieldType.GenericText)
 				.SetTagName("MelsarelWojewodztwo")
 				.SetMaxLength(100);
 
 
 
 			// Załączniki
-			_field_p_11 = new FieldDisplay("11", FieldType.CheckBox)
+			_field_p_11 = new FieldDisplay("11", FieldType.Checkbox)
 				.Position(54, 509, 11, 11)
 				.SetReadOnly();
-			_field_p_12 = new FieldDisplay("12", FieldType.CheckBox)
+			_field_p_12 = new FieldDisplay("12", FieldType.Checkbox)
 				.Position(53, 549, 11, 11);
-			_field_p_13 = new FieldDisplay("13", FieldType.CheckBox)
+			_field_p_13 = new FieldDisplay("13", FieldType.Checkbox)
 				.Position(54, 573, 11, 11);
-			_field_p_14 = new FieldDisplay("14", FieldType.CheckBox)
+			_field_p_14 = new FieldDisplay("14", FieldType.Checkbox)
 				.Position(54, 597, 11, 11);
-			_field_p_15 = new FieldDisplay("15", FieldType.CheckBox)
+			_field_p_15 = new FieldDisplay("15", FieldType.Checkbox)
 				.Position(54, 622, 11, 11);
-			_field_p_16 = new FieldDisplay("16", FieldType.CheckBox)
+			_field_p_16 = new FieldDisplay("16", FieldType.Checkbox)
 				.Position(54, 646, 11, 11);
-			_field_p_17 = new FieldDisplay("17", FieldType.CheckBox)
+			_field_p_17 = new FieldDisplay("17", FieldType.Checkbox)
 				.Position(53, 670, 11, 11);
-			_field_p_18 = new FieldDisplay("18", FieldType.CheckBox)
+			_field_p_18 = new FieldDisplay("18", FieldType.Checkbox)
 				.Position(54, 694, 11, 11);
-			_field_p_19 = new FieldDisplay("19", FieldType.CheckBox)
+			_field_p_19 = new FieldDisplay("19", FieldType.Checkbox)
 				.Position(54, 718, 11, 11);
-			_field_p_20 = new FieldDisplay("20", FieldType.CheckBox)
+			_field_p_20 = new FieldDisplay("20", FieldType.Checkbox)
 				.Position(54, 743, 11, 11);
 			// A read-only year box placed among the attachment checkboxes.
-			_field_p_21 = new FieldDisplay("21", FieldType.Year)
+			_field_p_21 = new FieldDisplay("21", FieldType.Date_yyyy)
 				.Position(647, 760, 97, 22)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Center)
 				.SetReadOnly();
 			// Boxes 22 to 27 form three checkbox-and-amount pairs. Each checkbox sits at x 564,
 			// and its Money box sits at x 638, 14 units higher (908 against 894), so the two share
 			// a row.
-			_field_p_22 = new FieldDisplay("22", FieldType.CheckBox)
+			_field_p_22 = new FieldDisplay("22", FieldType.Checkbox)
 				.Position(564, 908, 11, 11)
 				.SetSubWizardField();
-			_field_p_23 = new FieldDisplay("23", FieldType.Money)
+			_field_p_23 = new FieldDisplay("23", FieldType.Currency)
 				.Position(638, 894, 133, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
-			_field_p_24 = new FieldDisplay("24", FieldType.CheckBox)
+			_field_p_24 = new FieldDisplay("24", FieldType.Checkbox)
 				.Position(564, 942, 11, 11)
 				.SetSubWizardField();
-			_field_p_25 = new FieldDisplay("25", FieldType.Money)
+			_field_p_25 = new FieldDisplay("25", FieldType.Currency)
 				.Position(638, 928, 133, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
-			_field_p_26 = new FieldDisplay("26", FieldType.CheckBox)
+			_field_p_26 = new FieldDisplay("26", FieldType.Checkbox)
 				.Position(564, 976, 11, 11)
 				.SetSubWizardField();
-			_field_p_27 = new FieldDisplay("27", FieldType.Money)
+			_field_p_27 = new FieldDisplay("27", FieldType.Currency)
 				.Position(638, 962, 133, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
 
 
 			// I
-			_field_p_28 = new FieldDisplay("28", FieldType.Money)
+			_field_p_28 = new FieldDisplay("28", FieldType.Currency)
 				.Position(152, 148, 123, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField()
 				.SetTagName("MelsarelPrzychod");
 			// The help text asks for the sum of costs from activity in Poland and abroad in one
 			// box.
-			_field_p_29 = new FieldDisplay("29", FieldType.Money)
+			_field_p_29 = new FieldDisplay("29", FieldType.Currency)
 				.Position(276, 148, 123, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField()
 				.SetHelp("Pamiętaj! W tym polu należy wpisać SUMĘ kosztów uzyskania przychodów z działalności gospodarczej uzyskanych w kraju i za granicą!");
-			_field_p_30 = new FieldDisplay("30", FieldType.Money)
+			_field_p_30 = new FieldDisplay("30", FieldType.Currency)
 				.Position(400, 148, 123, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_31 = new FieldDisplay("31", FieldType.Money)
+			_field_p_31 = new FieldDisplay("31", FieldType.Currency)
 				.Position(524, 148, 123, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
@@ -233,20 +233,20 @@ namespace Model.Forms
 
 			// The second row repeats the column layout of row one, 34 units lower (182 against
 			// 148). Its first box is bound to MelsarelPrzychodAlt instead of MelsarelPrzychod.
-			_field_p_33 = new FieldDisplay("33", FieldType.Money)
+			_field_p_33 = new FieldDisplay("33", FieldType.Currency)
 				.Position(152, 182, 123, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField()
 				.SetTagName("MelsarelPrzychodAlt");
-			_field_p_34 = new FieldDisplay("34", FieldType.Money)
+			_field_p_34 = new FieldDisplay("34", FieldType.Currency)
 				.Position(276, 182, 123, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_35 = new FieldDisplay("35", FieldType.Money)
+			_field_p_35 = new FieldDisplay("35", FieldType.Currency)
 				.Position(400, 182, 123, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_36 = new FieldDisplay("36", FieldType.Money)
+			_field_p_36 = new FieldDisplay("36", FieldType.Currency)
 				.Position(524, 182, 123, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
@@ -259,90 +259,90 @@ namespace Model.Forms
 
 
 			// II
-			_field_p_38 = new FieldDisplay("38", FieldType.Text)
+			_field_p_38 = new FieldDisplay("38", FieldType.GenericText)
 				.Position(28, 258, 560, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Left)
 				.SetSubWizardField();
-			_field_p_39 = new FieldDisplay("39", FieldType.Money)
+			_field_p_39 = new FieldDisplay("39", FieldType.Currency)
 				.Position(590, 258, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
 
 			// The help text limits this deduction to contributions paid in the tax year.
-			_field_p_40 = new FieldDisplay("40", FieldType.Money)
+			_field_p_40 = new FieldDisplay("40", FieldType.Currency)
 				.Position(590, 293, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField()
 				.SetHelp("Pole to uzupełniają podatnicy dokonujący odliczeń z tytułu składek na ubezpieczenie społeczne. Odliczeniu podlegają składki zapłacone w roku podatkowym bezpośrednio na własne ubezpieczenia emerytalne, rentowe, chorobowe oraz wypadkowe melsarela oraz osób z nim współpracujących.");
 
-			_field_p_41 = new FieldDisplay("41", FieldType.Money)
+			_field_p_41 = new FieldDisplay("41", FieldType.Currency)
 				.Position(590, 327, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
-			_field_p_42 = new FieldDisplay("42", FieldType.Money)
+			_field_p_42 = new FieldDisplay("42", FieldType.Currency)
 				.Position(590, 361, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_43 = new FieldDisplay("43", FieldType.Money)
+			_field_p_43 = new FieldDisplay("43", FieldType.Currency)
 				.Position(590, 395, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
-			_field_p_44 = new FieldDisplay("44", FieldType.Money)
+			_field_p_44 = new FieldDisplay("44", FieldType.Currency)
 				.Position(590, 430, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
-			_field_p_45 = new FieldDisplay("45", FieldType.Money)
+			_field_p_45 = new FieldDisplay("45", FieldType.Currency)
 				.Position(590, 464, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
-			_field_p_46 = new FieldDisplay("46", FieldType.Money)
+			_field_p_46 = new FieldDisplay("46", FieldType.Currency)
 				.Position(590, 498, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
-			_field_p_47 = new FieldDisplay("47", FieldType.Money)
+			_field_p_47 = new FieldDisplay("47", FieldType.Currency)
 				.Position(590, 533, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
 			// This field has no position, type or tag.
 			_field_p_47_Kwota = new FieldDisplay("Ulga jest limitowana w następujący sposób:\r\n - Melsarel zobowiązany do używania kasy fiskalnej ma limit ulgi wynoszący 1000 zł.\r\n - Mały melsarel z prawem do zwrotu VAT w ciągu 15 dni może skorzystać z limitu ulgi podwyższonego do 2000 zł, ale maksymalnie 200% poniesionych wydatków na zakup.\r\n - Podatnicy zwolnieni z obowiązku prowadzenia ewidencji sprzedaży mogą korzystać z limitu ulgi ustalonego na 2500 zł.");
-			_field_p_48 = new FieldDisplay("48", FieldType.Money)
+			_field_p_48 = new FieldDisplay("48", FieldType.Currency)
 				.Position(590, 567, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_49 = new FieldDisplay("49", FieldType.Money)
+			_field_p_49 = new FieldDisplay("49", FieldType.Currency)
 				.Position(590, 601, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
-			_field_p_50 = new FieldDisplay("50", FieldType.Money)
+			_field_p_50 = new FieldDisplay("50", FieldType.Currency)
 				.Position(590, 635, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
 
 			// Bez limitu kwotowego
-			_field_p_51 = new FieldDisplay("51", FieldType.Money)
+			_field_p_51 = new FieldDisplay("51", FieldType.Currency)
 				.Position(590, 738, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_52 = new FieldDisplay("52", FieldType.Money)
+			_field_p_52 = new FieldDisplay("52", FieldType.Currency)
 				.Position(590, 772, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_53 = new FieldDisplay("53", FieldType.Money)
+			_field_p_53 = new FieldDisplay("53", FieldType.Currency)
 				.Position(590, 807, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_54 = new FieldDisplay("54", FieldType.Money)
+			_field_p_54 = new FieldDisplay("54", FieldType.Currency)
 				.Position(590, 841, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_55 = new FieldDisplay("55", FieldType.Money)
+			_field_p_55 = new FieldDisplay("55", FieldType.Currency)
 				.Position(590, 875, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_56 = new FieldDisplay("56", FieldType.Money)
+			_field_p_56 = new FieldDisplay("56", FieldType.Currency)
 				.Position(590, 909, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_57 = new FieldDisplay("57", FieldType.Money)
+			_field_p_57 = new FieldDisplay("57", FieldType.Currency)
 				.Position(590, 986, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_58 = new FieldDisplay("58", FieldType.Money)
+			_field_p_58 = new FieldDisplay("58", FieldType.Currency)
 				.Position(590, 1020, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
@@ -350,55 +350,55 @@ namespace Model.Forms
 
 			// III
 
-			_field_p_59 = new FieldDisplay("59", FieldType.Money)
+			_field_p_59 = new FieldDisplay("59", FieldType.Currency)
 				.Position(591, 61, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_60 = new FieldDisplay("60", FieldType.Money)
+			_field_p_60 = new FieldDisplay("60", FieldType.Currency)
 				.Position(591, 95, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_61 = new FieldDisplay("61", FieldType.Money)
+			_field_p_61 = new FieldDisplay("61", FieldType.Currency)
 				.Position(591, 130, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_62 = new FieldDisplay("62", FieldType.Money)
+			_field_p_62 = new FieldDisplay("62", FieldType.Currency)
 				.Position(591, 205, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_63 = new FieldDisplay("63", FieldType.Money)
+			_field_p_63 = new FieldDisplay("63", FieldType.Currency)
 				.Position(591, 239, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_64 = new FieldDisplay("64", FieldType.Money)
+			_field_p_64 = new FieldDisplay("64", FieldType.Currency)
 				.Position(591, 273, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_65 = new FieldDisplay("65", FieldType.Money)
+			_field_p_65 = new FieldDisplay("65", FieldType.Currency)
 				.Position(591, 307, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_66 = new FieldDisplay("66", FieldType.Money)
+			_field_p_66 = new FieldDisplay("66", FieldType.Currency)
 				.Position(591, 342, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
 			// Bez ograniczenia kwotowego
-			_field_p_67 = new FieldDisplay("67", FieldType.Money)
+			_field_p_67 = new FieldDisplay("67", FieldType.Currency)
 				.Position(591, 410, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
 			// Boxes 68 and 69 are about 56 units tall instead of 33, to match taller printed rows.
-			_field_p_68 = new FieldDisplay("68", FieldType.Money)
+			_field_p_68 = new FieldDisplay("68", FieldType.Currency)
 				.Position(591, 513, 180, 56)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_69 = new FieldDisplay("69", FieldType.Money)
+			_field_p_69 = new FieldDisplay("69", FieldType.Currency)
 				.Position(591, 605, 180, 55)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_70 = new FieldDisplay("70", FieldType.Money)
+			_field_p_70 = new FieldDisplay("70", FieldType.Currency)
 				.Position(591, 695, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_71 = new FieldDisplay("71", FieldType.Money)
+			_field_p_71 = new FieldDisplay("71", FieldType.Currency)
 				.Position(591, 729, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_72 = new FieldDisplay("72", FieldType.Money)
+			_field_p_72 = new FieldDisplay("72", FieldType.Currency)
 				.Position(591, 763, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
@@ -406,24 +406,24 @@ namespace Model.Forms
 				.Position(591, 830, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_74 = new FieldDisplay("74", FieldType.Money)
+			_field_p_74 = new FieldDisplay("74", FieldType.Currency)
 				.Position(591, 864, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
 			// A Text box, yet right-aligned like the amounts. It sits to the left of box 76 on the
 			// same row (y 898).
-			_field_p_75 = new FieldDisplay("75", FieldType.Text)
+			_field_p_75 = new FieldDisplay("75", FieldType.GenericText)
 				.Position(143, 898, 446, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_76 = new FieldDisplay("76", FieldType.Money)
+			_field_p_76 = new FieldDisplay("76", FieldType.Currency)
 				.Position(591, 898, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_77 = new FieldDisplay("77", FieldType.Money)
+			_field_p_77 = new FieldDisplay("77", FieldType.Currency)
 				.Position(591, 933, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField()
 				.SetHelp("W przypadku przekroczenia dozwolonego limitu, kwota ta zostaje pomniejszona do jego wysokości.");
-			_field_p_78 = new FieldDisplay("78", FieldType.Money)
+			_field_p_78 = new FieldDisplay("78", FieldType.Currency)
 				.Position(591, 967, 180, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
@@ -431,11 +431,11 @@ namespace Model.Forms
 
 			// The y coordinates restart at 95 on another page. This column is at x 586 and 186
 			// wide, wider than the 180 used in sections II and III.
-			_field_p_79 = new FieldDisplay("79", FieldType.Money)
+			_field_p_79 = new FieldDisplay("79", FieldType.Currency)
 				.Position(586, 95, 186, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_80 = new FieldDisplay("80", FieldType.Money)
+			_field_p_80 = new FieldDisplay("80", FieldType.Currency)
 				.Position(586, 164, 186, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
@@ -662,35 +662,35 @@ namespace Model.Forms
 				.Position(586, 743, 186, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
-			_field_p_139 = new FieldDisplay("139", FieldType.Money)
+			_field_p_139 = new FieldDisplay("139", FieldType.Currency)
 				.Position(586, 777, 186, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
-			_field_p_140 = new FieldDisplay("140", FieldType.Money)
+			_field_p_140 = new FieldDisplay("140", FieldType.Currency)
 				.Position(586, 811, 186, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField();
-			_field_p_141 = new FieldDisplay("141", FieldType.Money)
+			_field_p_141 = new FieldDisplay("141", FieldType.Currency)
 				.Position(586, 845, 186, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
 
-			_field_p_142 = new FieldDisplay("142", FieldType.Money)
+			_field_p_142 = new FieldDisplay("142", FieldType.Currency)
 				.Position(586, 880, 186, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField();
 			_field_p_143 = new FieldDisplay("143", FieldType.Integer)
 				.Position(586, 914, 186, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
-			_field_p_144 = new FieldDisplay("144", FieldType.Money)
+			_field_p_144 = new FieldDisplay("144", FieldType.Currency)
 				.Position(586, 948, 186, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
 			// Bound to Doplata. The next box, 146, is bound to Zwrot.
-			_field_p_145 = new FieldDisplay("145", FieldType.Money)
+			_field_p_145 = new FieldDisplay("145", FieldType.Currency)
 				.Position(586, 983, 186, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField()
 				.SetTagName("Doplata");
-			_field_p_146 = new FieldDisplay("146", FieldType.Money)
+			_field_p_146 = new FieldDisplay("146", FieldType.Currency)
 				.Position(586, 1017, 186, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetGreenField()
@@ -778,23 +778,23 @@ namespace Model.Forms
 
 			// A full-width Money box spanning 742 units. The stray semicolon only ends the
 			// statement.
-			_field_p_171 = new FieldDisplay("171", FieldType.Money)
+			_field_p_171 = new FieldDisplay("171", FieldType.Currency)
 				.Position(29, 351, 742, 32)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				;
 			// Box 172 is drawn and filled by the wizard. The NumerKRS value itself is carried by
 			// the unplaced field 172_p.
-			_field_p_172 = new FieldDisplay("172", FieldType.KrsNumber)
+			_field_p_172 = new FieldDisplay("172", FieldType.Krs)
 				.Position(29, 443, 355, 40)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Left)
 				.SetSubWizardField();
-			_field_p_172_p = new FieldDisplay("172_p", FieldType.Text)
+			_field_p_172_p = new FieldDisplay("172_p", FieldType.GenericText)
 				.SetTagName("NumerKRS")
 				.SetMaxLength(50);
 
 			// Per its help text, this is 1.5% of the tax. For example, 2000 zł of tax gives 30 zł
 			// here.
-			_field_p_173 = new FieldDisplay("173", FieldType.Money)
+			_field_p_173 = new FieldDisplay("173", FieldType.Currency)
 				.Position(585, 443, 185, 40)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Right)
 				.SetSubWizardField()
@@ -803,21 +803,21 @@ namespace Model.Forms
 
 			// This box is drawn. The CELOPP text, up to 200 characters, is carried by the unplaced
 			// field 174_p.
-			_field_p_174 = new FieldDisplay("174", FieldType.Text)
+			_field_p_174 = new FieldDisplay("174", FieldType.GenericText)
 				.Position(29, 485, 637, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Left)
 				.SetSubWizardField();
-			_field_p_174_p = new FieldDisplay("174_p", FieldType.Text)
+			_field_p_174_p = new FieldDisplay("174_p", FieldType.GenericText)
 				.SetTagName("CELOPP")
 				.SetMaxLength(200);
 
-			_field_p_175 = new FieldDisplay("175", FieldType.CheckBox)
+			_field_p_175 = new FieldDisplay("175", FieldType.Checkbox)
 				.Position(713, 499, 11, 11)
 				.SetSubWizardField();
 
 			// V. Pouczenia
 
-			_field_p_176 = new FieldDisplay("176", FieldType.Text)
+			_field_p_176 = new FieldDisplay("176", FieldType.GenericText)
 				.Position(29, 557, 370, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Left)
 				.SetTagName("MelsarelTelefon");
@@ -879,7 +879,7 @@ namespace Model.Forms
 				.SetSubWizardField();
 
 			// 190
-			_field_p_190 = new FieldDisplay("190", FieldType.ListItem)
+			_field_p_190 = new FieldDisplay("190", FieldType.GenericText)
 				.Position(29, 755, 742, 34)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Center)
 				.SetSubWizardField()
@@ -887,34 +887,34 @@ namespace Model.Forms
 				.SetHelp("To pole uzupełnia się automatycznie na podstawie kodu kraju wpisanego w numer IBAN. \r\nAby uzupełnić Kraj siedziby banku należy w polu 192.1 wpisać odpowiadający kod kraju przed numerem IBAN np. Wielka Brytania to 'GB + NUMER RACHUNKU'.\r\nTylko w przypadku kodu kraju 'PL' (czyli Polski) te pole powinno zostać puste!");
 
 			// No position, so it is not drawn.
-			_field_p_190A = new FieldDisplay("190A", FieldType.Text);
+			_field_p_190A = new FieldDisplay("190A", FieldType.GenericText);
 
 			// 191
-			_field_p_191 = new FieldDisplay("191", FieldType.Text)
+			_field_p_191 = new FieldDisplay("191", FieldType.GenericText)
 				.Position(29, 790, 742, 33)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Center)
 				.SetSubWizardField();
 			// No position. It stores the currency next to box 191 without drawing it.
-			_field_p_191_Waluta = new FieldDisplay("191_Waluta", FieldType.Text);
+			_field_p_191_Waluta = new FieldDisplay("191_Waluta", FieldType.GenericText);
 
 			// 192
-			_field_p_192_1 = new FieldDisplay("192_1", FieldType.AccountNumber)
+			_field_p_192_1 = new FieldDisplay("192_1", FieldType.Nrb)
 				.Position(109, 843, 395, 20)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Center)
 				.SetSubWizardField()
 				.SetTagName("FullAccNumber"); //Numer Rachunku do zwrotu podatku
 			// The SWIFT code box sits on the same line as the account number, one unit lower (844
 			// against 843).
-			_field_p_192_2 = new FieldDisplay("192_2", FieldType.Text)
+			_field_p_192_2 = new FieldDisplay("192_2", FieldType.GenericText)
 				.Position(561, 844, 145, 20)
 				.Alignment(VerticalAlignment.Center, HorizontalAlignment.Center)
 				.SetSubWizardField()
 				.SetTagName("SwiftCode");
 			// An unplaced companion to 192_2.
-			_field_p_192_SWIFT = new FieldDisplay("192_SWIFT", FieldType.Text);
+			_field_p_192_SWIFT = new FieldDisplay("192_SWIFT", FieldType.GenericText);
 
 			// zgoda
-			_field_p_193 = new FieldDisplay("193", FieldType.CheckBox)
+			_field_p_193 = new FieldDisplay("193", FieldType.Checkbox)
 				.Position(381, 910, 11, 11);
 
 			// Runs last, after every field in this constructor has been assigned, so the schema

@@ -32,26 +32,26 @@ namespace Model.Forms
         public override IReadOnlyList<FieldDefinition> GetPage()
         {
             return new List<FieldDefinition>{
-                new FieldDefinition(PIT_36L._field_p_59, _parent.P_59.ToString(FieldType.I0), _parent.P_59_Validate()),
-                new FieldDefinition(PIT_36L._field_p_60, _parent.P_60.ToString(FieldType.I0), _parent.P_60_Validate()),
-                new FieldDefinition(PIT_36L._field_p_61, _parent.P_61.ToString(FieldType.I0), _parent.P_61_Validate()),
-                new FieldDefinition(PIT_36L._field_p_62, _parent.P_62.ToString(FieldType.I0), _parent.P_62_Validate()),
-                new FieldDefinition(PIT_36L._field_p_63, _parent.P_63.ToString(FieldType.I0), _parent.P_63_Validate()),
-                new FieldDefinition(PIT_36L._field_p_64, _parent.P_64.ToString(FieldType.I0), _parent.P_64_Validate()),
-                new FieldDefinition(PIT_36L._field_p_65, _parent.P_65.ToString(FieldType.I0), _parent.P_65_Validate()),
-                new FieldDefinition(PIT_36L._field_p_66, _parent.P_66.ToString(FieldType.I0), _parent.P_66_Validate()),
-                new FieldDefinition(PIT_36L._field_p_67, _parent.P_67.ToString(FieldType.I0), _parent.P_67_Validate()),
-                new FieldDefinition(PIT_36L._field_p_68, _parent.P_68.ToString(FieldType.I0), _parent.P_68_Validate()),
-                new FieldDefinition(PIT_36L._field_p_69, _parent.P_69.ToString(FieldType.I0), _parent.P_69_Validate()),
-                new FieldDefinition(PIT_36L._field_p_70, _parent.P_70.ToString(FieldType.I0), _parent.P_70_Validate()),
-                new FieldDefinition(PIT_36L._field_p_71, _parent.P_71.ToString(FieldType.I0), _parent.P_71_Validate()),
-                new FieldDefinition(PIT_36L._field_p_72, _parent.P_72.ToString(FieldType.I0), _parent.P_72_Validate()),
-                new FieldDefinition(PIT_36L._field_p_73, _parent.P_73.ToString(FieldType.I14), _parent.P_73_Validate()),
-                new FieldDefinition(PIT_36L._field_p_74, _parent.P_74.ToString(FieldType.I0), _parent.P_74_Validate()),
+                new FieldDefinition(PIT_36L._field_p_59, _parent.P_59.ToString(FieldType.Integer), _parent.P_59_Validate()),
+                new FieldDefinition(PIT_36L._field_p_60, _parent.P_60.ToString(FieldType.Integer), _parent.P_60_Validate()),
+                new FieldDefinition(PIT_36L._field_p_61, _parent.P_61.ToString(FieldType.Integer), _parent.P_61_Validate()),
+                new FieldDefinition(PIT_36L._field_p_62, _parent.P_62.ToString(FieldType.Integer), _parent.P_62_Validate()),
+                new FieldDefinition(PIT_36L._field_p_63, _parent.P_63.ToString(FieldType.Integer), _parent.P_63_Validate()),
+                new FieldDefinition(PIT_36L._field_p_64, _parent.P_64.ToString(FieldType.Integer), _parent.P_64_Validate()),
+                new FieldDefinition(PIT_36L._field_p_65, _parent.P_65.ToString(FieldType.Integer), _parent.P_65_Validate()),
+                new FieldDefinition(PIT_36L._field_p_66, _parent.P_66.ToString(FieldType.Integer), _parent.P_66_Validate()),
+                new FieldDefinition(PIT_36L._field_p_67, _parent.P_67.ToString(FieldType.Integer), _parent.P_67_Validate()),
+                new FieldDefinition(PIT_36L._field_p_68, _parent.P_68.ToString(FieldType.Integer), _parent.P_68_Validate()),
+                new FieldDefinition(PIT_36L._field_p_69, _parent.P_69.ToString(FieldType.Integer), _parent.P_69_Validate()),
+                new FieldDefinition(PIT_36L._field_p_70, _parent.P_70.ToString(FieldType.Integer), _parent.P_70_Validate()),
+                new FieldDefinition(PIT_36L._field_p_71, _parent.P_71.ToString(FieldType.Integer), _parent.P_71_Validate()),
+                new FieldDefinition(PIT_36L._field_p_72, _parent.P_72.ToString(FieldType.Integer), _parent.P_72_Validate()),
+                new FieldDefinition(PIT_36L._field_p_73, _parent.P_73.ToString(FieldType.Integer), _parent.P_73_Validate()),
+                new FieldDefinition(PIT_36L._field_p_74, _parent.P_74.ToString(FieldType.Integer), _parent.P_74_Validate()),
                 new FieldDefinition(PIT_36L._field_p_75, _parent.P_75, _parent.P_75_Validate()),
-                new FieldDefinition(PIT_36L._field_p_76, _parent.P_76.ToString(FieldType.I0), _parent.P_76_Validate()),
-                new FieldDefinition(PIT_36L._field_p_77, _parent.P_77.ToString(FieldType.I0), _parent.P_77_Validate()),
-                new FieldDefinition(PIT_36L._field_p_78, _parent.P_78.ToString(FieldType.I0), _parent.P_78_Validate()),
+                new FieldDefinition(PIT_36L._field_p_76, _parent.P_76.ToString(FieldType.Integer), _parent.P_76_Validate()),
+                new FieldDefinition(PIT_36L._field_p_77, _parent.P_77.ToString(FieldType.Integer), _parent.P_77_Validate()),
+                new FieldDefinition(PIT_36L._field_p_78, _parent.P_78.ToString(FieldType.Integer), _parent.P_78_Validate()),
             };
         }
 
@@ -102,28 +102,28 @@ namespace Model.Forms
             {
                 // Both the parsed amount and the normalised text are kept. The text is what
                 // GetUserValue returns later.
-                case PIT_36L._field_p_59: _parent.P_59 = new NullableDecimal(FieldType.I0, value); _parent._p_59_user = value; break;
-                case PIT_36L._field_p_60: _parent.P_60 = new NullableDecimal(FieldType.I0, value); _parent._p_60_user = value; break;
-                case PIT_36L._field_p_61: _parent.P_61 = new NullableDecimal(FieldType.I0, value); _parent._p_61_user = value; break;
-                case PIT_36L._field_p_62: _parent.P_62 = new NullableDecimal(FieldType.I0, value); _parent._p_62_user = value; break;
-                case PIT_36L._field_p_63: _parent.P_63 = new NullableDecimal(FieldType.I0, value); _parent._p_63_user = value; break;
-                case PIT_36L._field_p_64: _parent.P_64 = new NullableDecimal(FieldType.I0, value); _parent._p_64_user = value; break;
-                case PIT_36L._field_p_65: _parent.P_65 = new NullableDecimal(FieldType.I0, value); _parent._p_65_user = value; break;
-                case PIT_36L._field_p_66: _parent.P_66 = new NullableDecimal(FieldType.I0, value); _parent._p_66_user = value; break;
-                case PIT_36L._field_p_67: _parent.P_67 = new NullableDecimal(FieldType.I0, value); _parent._p_67_user = value; break;
-                case PIT_36L._field_p_68: _parent.P_68 = new NullableDecimal(FieldType.I0, value); _parent._p_68_user = value; break;
-                case PIT_36L._field_p_69: _parent.P_69 = new NullableDecimal(FieldType.I0, value); _parent._p_69_user = value; break;
-                case PIT_36L._field_p_70: _parent.P_70 = new NullableDecimal(FieldType.I0, value); _parent._p_70_user = value; break;
-                case PIT_36L._field_p_71: _parent.P_71 = new NullableDecimal(FieldType.I0, value); _parent._p_71_user = value; break;
-                case PIT_36L._field_p_72: _parent.P_72 = new NullableDecimal(FieldType.I0, value); _parent._p_72_user = value; break;
-                // Box 73 is parsed as FieldType.I14, not I0, matching how GetPage formats it.
-                case PIT_36L._field_p_73: _parent.P_73 = new NullableDecimal(FieldType.I14, value); _parent._p_73_user = value; break;
-                case PIT_36L._field_p_74: _parent.P_74 = new NullableDecimal(FieldType.I0, value); _parent._p_74_user = value; break;
+                case PIT_36L._field_p_59: _parent.P_59 = new NullableDecimal(FieldType.Integer, value); _parent._p_59_user = value; break;
+                case PIT_36L._field_p_60: _parent.P_60 = new NullableDecimal(FieldType.Integer, value); _parent._p_60_user = value; break;
+                case PIT_36L._field_p_61: _parent.P_61 = new NullableDecimal(FieldType.Integer, value); _parent._p_61_user = value; break;
+                case PIT_36L._field_p_62: _parent.P_62 = new NullableDecimal(FieldType.Integer, value); _parent._p_62_user = value; break;
+                case PIT_36L._field_p_63: _parent.P_63 = new NullableDecimal(FieldType.Integer, value); _parent._p_63_user = value; break;
+                case PIT_36L._field_p_64: _parent.P_64 = new NullableDecimal(FieldType.Integer, value); _parent._p_64_user = value; break;
+                case PIT_36L._field_p_65: _parent.P_65 = new NullableDecimal(FieldType.Integer, value); _parent._p_65_user = value; break;
+                case PIT_36L._field_p_66: _parent.P_66 = new NullableDecimal(FieldType.Integer, value); _parent._p_66_user = value; break;
+                case PIT_36L._field_p_67: _parent.P_67 = new NullableDecimal(FieldType.Integer, value); _parent._p_67_user = value; break;
+                case PIT_36L._field_p_68: _parent.P_68 = new NullableDecimal(FieldType.Integer, value); _parent._p_68_user = value; break;
+                case PIT_36L._field_p_69: _parent.P_69 = new NullableDecimal(FieldType.Integer, value); _parent._p_69_user = value; break;
+                case PIT_36L._field_p_70: _parent.P_70 = new NullableDecimal(FieldType.Integer, value); _parent._p_70_user = value; break;
+                case PIT_36L._field_p_71: _parent.P_71 = new NullableDecimal(FieldType.Integer, value); _parent._p_71_user = value; break;
+                case PIT_36L._field_p_72: _parent.P_72 = new NullableDecimal(FieldType.Integer, value); _parent._p_72_user = value; break;
+                // Box 73 is parsed as FieldType.Integer, not I0, matching how GetPage formats it.
+                case PIT_36L._field_p_73: _parent.P_73 = new NullableDecimal(FieldType.Integer, value); _parent._p_73_user = value; break;
+                case PIT_36L._field_p_74: _parent.P_74 = new NullableDecimal(FieldType.Integer, value); _parent._p_74_user = value; break;
                 // Box 75 stores the normalised text directly, with no numeric parsing.
                 case PIT_36L._field_p_75: _parent.P_75 = value; break;
-                case PIT_36L._field_p_76: _parent.P_76 = new NullableDecimal(FieldType.I0, value); _parent._p_76_user = value; break;
-                case PIT_36L._field_p_77: _parent.P_77 = new NullableDecimal(FieldType.I0, value); _parent._p_77_user = value; break;
-                case PIT_36L._field_p_78: _parent.P_78 = new NullableDecimal(FieldType.I0, value); _parent._p_78_user = value; break;
+                case PIT_36L._field_p_76: _parent.P_76 = new NullableDecimal(FieldType.Integer, value); _parent._p_76_user = value; break;
+                case PIT_36L._field_p_77: _parent.P_77 = new NullableDecimal(FieldType.Integer, value); _parent._p_77_user = value; break;
+                case PIT_36L._field_p_78: _parent.P_78 = new NullableDecimal(FieldType.Integer, value); _parent._p_78_user = value; break;
                 default:
                     throw new FieldNotFoundException(field, this);
             }
@@ -133,26 +133,26 @@ namespace Model.Forms
             // Every box is returned, not only the edited one, so the caller receives all current
             // values and validation results after each change.
             return new List<FieldUpdate>{
-                new FieldUpdate(PIT_36L._field_p_59, _parent.P_59.ToString(FieldType.I0), _parent.P_59_Validate()),
-                new FieldUpdate(PIT_36L._field_p_60, _parent.P_60.ToString(FieldType.I0), _parent.P_60_Validate()),
-                new FieldUpdate(PIT_36L._field_p_61, _parent.P_61.ToString(FieldType.I0), _parent.P_61_Validate()),
-                new FieldUpdate(PIT_36L._field_p_62, _parent.P_62.ToString(FieldType.I0), _parent.P_62_Validate()),
-                new FieldUpdate(PIT_36L._field_p_63, _parent.P_63.ToString(FieldType.I0), _parent.P_63_Validate()),
-                new FieldUpdate(PIT_36L._field_p_64, _parent.P_64.ToString(FieldType.I0), _parent.P_64_Validate()),
-                new FieldUpdate(PIT_36L._field_p_65, _parent.P_65.ToString(FieldType.I0), _parent.P_65_Validate()),
-                new FieldUpdate(PIT_36L._field_p_66, _parent.P_66.ToString(FieldType.I0), _parent.P_66_Validate()),
-                new FieldUpdate(PIT_36L._field_p_67, _parent.P_67.ToString(FieldType.I0), _parent.P_67_Validate()),
-                new FieldUpdate(PIT_36L._field_p_68, _parent.P_68.ToString(FieldType.I0), _parent.P_68_Validate()),
-                new FieldUpdate(PIT_36L._field_p_69, _parent.P_69.ToString(FieldType.I0), _parent.P_69_Validate()),
-                new FieldUpdate(PIT_36L._field_p_70, _parent.P_70.ToString(FieldType.I0), _parent.P_70_Validate()),
-                new FieldUpdate(PIT_36L._field_p_71, _parent.P_71.ToString(FieldType.I0), _parent.P_71_Validate()),
-                new FieldUpdate(PIT_36L._field_p_72, _parent.P_72.ToString(FieldType.I0), _parent.P_72_Validate()),
-                new FieldUpdate(PIT_36L._field_p_73, _parent.P_73.ToString(FieldType.I14), _parent.P_73_Validate()),
-                new FieldUpdate(PIT_36L._field_p_74, _parent.P_74.ToString(FieldType.I0), _parent.P_74_Validate()),
+                new FieldUpdate(PIT_36L._field_p_59, _parent.P_59.ToString(FieldType.Integer), _parent.P_59_Validate()),
+                new FieldUpdate(PIT_36L._field_p_60, _parent.P_60.ToString(FieldType.Integer), _parent.P_60_Validate()),
+                new FieldUpdate(PIT_36L._field_p_61, _parent.P_61.ToString(FieldType.Integer), _parent.P_61_Validate()),
+                new FieldUpdate(PIT_36L._field_p_62, _parent.P_62.ToString(FieldType.Integer), _parent.P_62_Validate()),
+                new FieldUpdate(PIT_36L._field_p_63, _parent.P_63.ToString(FieldType.Integer), _parent.P_63_Validate()),
+                new FieldUpdate(PIT_36L._field_p_64, _parent.P_64.ToString(FieldType.Integer), _parent.P_64_Validate()),
+                new FieldUpdate(PIT_36L._field_p_65, _parent.P_65.ToString(FieldType.Integer), _parent.P_65_Validate()),
+                new FieldUpdate(PIT_36L._field_p_66, _parent.P_66.ToString(FieldType.Integer), _parent.P_66_Validate()),
+                new FieldUpdate(PIT_36L._field_p_67, _parent.P_67.ToString(FieldType.Integer), _parent.P_67_Validate()),
+                new FieldUpdate(PIT_36L._field_p_68, _parent.P_68.ToString(FieldType.Integer), _parent.P_68_Validate()),
+                new FieldUpdate(PIT_36L._field_p_69, _parent.P_69.ToString(FieldType.Integer), _parent.P_69_Validate()),
+                new FieldUpdate(PIT_36L._field_p_70, _parent.P_70.ToString(FieldType.Integer), _parent.P_70_Validate()),
+                new FieldUpdate(PIT_36L._field_p_71, _parent.P_71.ToString(FieldType.Integer), _parent.P_71_Validate()),
+                new FieldUpdate(PIT_36L._field_p_72, _parent.P_72.ToString(FieldType.Integer), _parent.P_72_Validate()),
+                new FieldUpdate(PIT_36L._field_p_73, _parent.P_73.ToString(FieldType.Integer), _parent.P_73_Validate()),
+                new FieldUpdate(PIT_36L._field_p_74, _parent.P_74.ToString(FieldType.Integer), _parent.P_74_Validate()),
                 new FieldUpdate(PIT_36L._field_p_75, _parent.P_75, _parent.P_75_Validate()),
-                new FieldUpdate(PIT_36L._field_p_76, _parent.P_76.ToString(FieldType.I0), _parent.P_76_Validate()),
-                new FieldUpdate(PIT_36L._field_p_77, _parent.P_77.ToString(FieldType.I0), _parent.P_77_Validate()),
-                new FieldUpdate(PIT_36L._field_p_78, _parent.P_78.ToString(FieldType.I0), _parent.P_78_Validate()),
+                new FieldUpdate(PIT_36L._field_p_76, _parent.P_76.ToString(FieldType.Integer), _parent.P_76_Validate()),
+                new FieldUpdate(PIT_36L._field_p_77, _parent.P_77.ToString(FieldType.Integer), _parent.P_77_Validate()),
+                new FieldUpdate(PIT_36L._field_p_78, _parent.P_78.ToString(FieldType.Integer), _parent.P_78_Validate()),
             };
         }
 

@@ -42,74 +42,74 @@ namespace Model.Forms
         {
             return new List<FieldDefinition>
             {
-                new FieldDefinition(PIT_36L._field_p_79, _parent.P_79.ToString(FieldType.Nullable_Money), _parent.P_79_Validate()),
-                new FieldDefinition(PIT_36L._field_p_80, _parent.P_80.ToString(FieldType.Nullable_Money), _parent.P_80_Validate()),
-                new FieldDefinition(PIT_36L._field_p_81, _parent.P_81.ToString(FieldType.Money), _parent.P_81_Validate()),
-                new FieldDefinition(PIT_36L._field_p_82, _parent.P_82.ToString(FieldType.Money), _parent.P_82_Validate()),
-                new FieldDefinition(PIT_36L._field_p_83, _parent.P_83.ToString(FieldType.Money), _parent.P_83_Validate()),
-                new FieldDefinition(PIT_36L._field_p_84, _parent.P_84.ToString(FieldType.Money), _parent.P_84_Validate()),
-                new FieldDefinition(PIT_36L._field_p_85, _parent.P_85.ToString(FieldType.Money), _parent.P_85_Validate()),
-                new FieldDefinition(PIT_36L._field_p_86, _parent.P_86.ToString(FieldType.Money), _parent.P_86_Validate()),
-                new FieldDefinition(PIT_36L._field_p_87, _parent.P_87.ToString(FieldType.Money), _parent.P_87_Validate()),
-                new FieldDefinition(PIT_36L._field_p_88, _parent.P_88.ToString(FieldType.Money), _parent.P_88_Validate()),
-                new FieldDefinition(PIT_36L._field_p_89, _parent.P_89.ToString(FieldType.Money), _parent.P_89_Validate()),
-                new FieldDefinition(PIT_36L._field_p_90, _parent.P_90.ToString(FieldType.Money), _parent.P_90_Validate()),
-                new FieldDefinition(PIT_36L._field_p_91, _parent.P_91.ToString(FieldType.Money), _parent.P_91_Validate()),
-                new FieldDefinition(PIT_36L._field_p_92, _parent.P_92.ToString(FieldType.Money), _parent.P_92_Validate()),
-                new FieldDefinition(PIT_36L._field_p_93, _parent.P_93.ToString(FieldType.Money), _parent.P_93_Validate()),
-                new FieldDefinition(PIT_36L._field_p_94, _parent.P_94.ToString(FieldType.Money), _parent.P_94_Validate()),
-                new FieldDefinition(PIT_36L._field_p_95, _parent.P_95.ToString(FieldType.Money), _parent.P_95_Validate()),
-                new FieldDefinition(PIT_36L._field_p_96, _parent.P_96.ToString(FieldType.Money), _parent.P_96_Validate()),
-                new FieldDefinition(PIT_36L._field_p_97, _parent.P_97.ToString(FieldType.Money), _parent.P_97_Validate()),
-                new FieldDefinition(PIT_36L._field_p_98, _parent.P_98.ToString(FieldType.Money), _parent.P_98_Validate()),
-                new FieldDefinition(PIT_36L._field_p_99, _parent.P_99.ToString(FieldType.Money), _parent.P_99_Validate()),
-                new FieldDefinition(PIT_36L._field_p_100, _parent.P_100.ToString(FieldType.Money), _parent.P_100_Validate()),
-                new FieldDefinition(PIT_36L._field_p_101, _parent.P_101.ToString(FieldType.Money), _parent.P_101_Validate()),
-                new FieldDefinition(PIT_36L._field_p_102, _parent.P_102.ToString(FieldType.Money), _parent.P_102_Validate()),
-                new FieldDefinition(PIT_36L._field_p_103, _parent.P_103.ToString(FieldType.Money), _parent.P_103_Validate()),
-                new FieldDefinition(PIT_36L._field_p_104, _parent.P_104.ToString(FieldType.Money), _parent.P_104_Validate()),
-                new FieldDefinition(PIT_36L._field_p_105, _parent.P_105.ToString(FieldType.Money), _parent.P_105_Validate()),
-                new FieldDefinition(PIT_36L._field_p_106, _parent.P_106.ToString(FieldType.Money), _parent.P_106_Validate()),
-                new FieldDefinition(PIT_36L._field_p_107, _parent.P_107.ToString(FieldType.Money), _parent.P_107_Validate()),
-                new FieldDefinition(PIT_36L._field_p_108, _parent.P_108.ToString(FieldType.Money), _parent.P_108_Validate()),
-                new FieldDefinition(PIT_36L._field_p_109, _parent.P_109.ToString(FieldType.Money), _parent.P_109_Validate()),
-                new FieldDefinition(PIT_36L._field_p_110, _parent.P_110.ToString(FieldType.Money), _parent.P_110_Validate()),
-                new FieldDefinition(PIT_36L._field_p_111, _parent.P_111.ToString(FieldType.Money), _parent.P_111_Validate()),
-                new FieldDefinition(PIT_36L._field_p_112, _parent.P_112.ToString(FieldType.Money), _parent.P_112_Validate()),
-                new FieldDefinition(PIT_36L._field_p_113, _parent.P_113.ToString(FieldType.Money), _parent.P_113_Validate()),
-                new FieldDefinition(PIT_36L._field_p_114, _parent.P_114.ToString(FieldType.Money), _parent.P_114_Validate()),
-                new FieldDefinition(PIT_36L._field_p_115, _parent.P_115.ToString(FieldType.Money), _parent.P_115_Validate()),
-                new FieldDefinition(PIT_36L._field_p_116, _parent.P_116.ToString(FieldType.Money), _parent.P_116_Validate()),
-                new FieldDefinition(PIT_36L._field_p_117, _parent.P_117.ToString(FieldType.Money), _parent.P_117_Validate()),
-                new FieldDefinition(PIT_36L._field_p_118, _parent.P_118.ToString(FieldType.Money), _parent.P_118_Validate()),
-                new FieldDefinition(PIT_36L._field_p_119, _parent.P_119.ToString(FieldType.Money), _parent.P_119_Validate()),
-                new FieldDefinition(PIT_36L._field_p_120, _parent.P_120.ToString(FieldType.Money), _parent.P_120_Validate()),
-                new FieldDefinition(PIT_36L._field_p_121, _parent.P_121.ToString(FieldType.Money), _parent.P_121_Validate()),
-                new FieldDefinition(PIT_36L._field_p_122, _parent.P_122.ToString(FieldType.Money), _parent.P_122_Validate()),
-                new FieldDefinition(PIT_36L._field_p_123, _parent.P_123.ToString(FieldType.Money), _parent.P_123_Validate()),
-                new FieldDefinition(PIT_36L._field_p_124, _parent.P_124.ToString(FieldType.Money), _parent.P_124_Validate()),
-                new FieldDefinition(PIT_36L._field_p_125, _parent.P_125.ToString(FieldType.Money), _parent.P_125_Validate()),
-                new FieldDefinition(PIT_36L._field_p_126, _parent.P_126.ToString(FieldType.Money), _parent.P_126_Validate()),
-                new FieldDefinition(PIT_36L._field_p_127, _parent.P_127.ToString(FieldType.Money), _parent.P_127_Validate()),
-                new FieldDefinition(PIT_36L._field_p_128, _parent.P_128.ToString(FieldType.Money), _parent.P_128_Validate()),
-                new FieldDefinition(PIT_36L._field_p_129, _parent.P_129.ToString(FieldType.Money), _parent.P_129_Validate()),
-                new FieldDefinition(PIT_36L._field_p_130, _parent.P_130.ToString(FieldType.Money), _parent.P_130_Validate()),
-                new FieldDefinition(PIT_36L._field_p_131, _parent.P_131.ToString(FieldType.Money), _parent.P_131_Validate()),
-                new FieldDefinition(PIT_36L._field_p_132, _parent.P_132.ToString(FieldType.Money), _parent.P_132_Validate()),
-                new FieldDefinition(PIT_36L._field_p_133, _parent.P_133.ToString(FieldType.Money), _parent.P_133_Validate()),
-                new FieldDefinition(PIT_36L._field_p_134, _parent.P_134.ToString(FieldType.Money), _parent.P_134_Validate()),
-                new FieldDefinition(PIT_36L._field_p_135, _parent.P_135.ToString(FieldType.Money), _parent.P_135_Validate()),
-                new FieldDefinition(PIT_36L._field_p_136, _parent.P_136.ToString(FieldType.Money), _parent.P_136_Validate()),
-                new FieldDefinition(PIT_36L._field_p_137, _parent.P_137.ToString(FieldType.Money), _parent.P_137_Validate()),
-                new FieldDefinition(PIT_36L._field_p_138, _parent.P_138.ToString(FieldType.Money), _parent.P_138_Validate()),
-                new FieldDefinition(PIT_36L._field_p_139, _parent.P_139.ToString(FieldType.Nullable_Money), _parent.P_139_Validate()),
-                new FieldDefinition(PIT_36L._field_p_140, _parent.P_140.ToString(FieldType.Nullable_Money), _parent.P_140_Validate()),
-                new FieldDefinition(PIT_36L._field_p_141, _parent.P_141.ToString(FieldType.Nullable_Money), _parent.P_141_Validate()),
-                new FieldDefinition(PIT_36L._field_p_142, _parent.P_142.ToString(FieldType.Nullable_Money), _parent.P_142_Validate()),
-                new FieldDefinition(PIT_36L._field_p_143, _parent.P_143.ToString(FieldType.Money), _parent.P_143_Validate()),
-                new FieldDefinition(PIT_36L._field_p_144, _parent.P_144.ToString(FieldType.Nullable_Money), _parent.P_144_Validate()),
-                new FieldDefinition(PIT_36L._field_p_145, _parent.P_145.ToString(FieldType.Nullable_Money), _parent.P_145_Validate()),
-                new FieldDefinition(PIT_36L._field_p_146, _parent.P_146.ToString(FieldType.Nullable_Money), _parent.P_146_Validate()),
+                new FieldDefinition(PIT_36L._field_p_79, _parent.P_79.ToString(FieldType.Currency), _parent.P_79_Validate()),
+                new FieldDefinition(PIT_36L._field_p_80, _parent.P_80.ToString(FieldType.Currency), _parent.P_80_Validate()),
+                new FieldDefinition(PIT_36L._field_p_81, _parent.P_81.ToString(FieldType.Currency), _parent.P_81_Validate()),
+                new FieldDefinition(PIT_36L._field_p_82, _parent.P_82.ToString(FieldType.Currency), _parent.P_82_Validate()),
+                new FieldDefinition(PIT_36L._field_p_83, _parent.P_83.ToString(FieldType.Currency), _parent.P_83_Validate()),
+                new FieldDefinition(PIT_36L._field_p_84, _parent.P_84.ToString(FieldType.Currency), _parent.P_84_Validate()),
+                new FieldDefinition(PIT_36L._field_p_85, _parent.P_85.ToString(FieldType.Currency), _parent.P_85_Validate()),
+                new FieldDefinition(PIT_36L._field_p_86, _parent.P_86.ToString(FieldType.Currency), _parent.P_86_Validate()),
+                new FieldDefinition(PIT_36L._field_p_87, _parent.P_87.ToString(FieldType.Currency), _parent.P_87_Validate()),
+                new FieldDefinition(PIT_36L._field_p_88, _parent.P_88.ToString(FieldType.Currency), _parent.P_88_Validate()),
+                new FieldDefinition(PIT_36L._field_p_89, _parent.P_89.ToString(FieldType.Currency), _parent.P_89_Validate()),
+                new FieldDefinition(PIT_36L._field_p_90, _parent.P_90.ToString(FieldType.Currency), _parent.P_90_Validate()),
+                new FieldDefinition(PIT_36L._field_p_91, _parent.P_91.ToString(FieldType.Currency), _parent.P_91_Validate()),
+                new FieldDefinition(PIT_36L._field_p_92, _parent.P_92.ToString(FieldType.Currency), _parent.P_92_Validate()),
+                new FieldDefinition(PIT_36L._field_p_93, _parent.P_93.ToString(FieldType.Currency), _parent.P_93_Validate()),
+                new FieldDefinition(PIT_36L._field_p_94, _parent.P_94.ToString(FieldType.Currency), _parent.P_94_Validate()),
+                new FieldDefinition(PIT_36L._field_p_95, _parent.P_95.ToString(FieldType.Currency), _parent.P_95_Validate()),
+                new FieldDefinition(PIT_36L._field_p_96, _parent.P_96.ToString(FieldType.Currency), _parent.P_96_Validate()),
+                new FieldDefinition(PIT_36L._field_p_97, _parent.P_97.ToString(FieldType.Currency), _parent.P_97_Validate()),
+                new FieldDefinition(PIT_36L._field_p_98, _parent.P_98.ToString(FieldType.Currency), _parent.P_98_Validate()),
+                new FieldDefinition(PIT_36L._field_p_99, _parent.P_99.ToString(FieldType.Currency), _parent.P_99_Validate()),
+                new FieldDefinition(PIT_36L._field_p_100, _parent.P_100.ToString(FieldType.Currency), _parent.P_100_Validate()),
+                new FieldDefinition(PIT_36L._field_p_101, _parent.P_101.ToString(FieldType.Currency), _parent.P_101_Validate()),
+                new FieldDefinition(PIT_36L._field_p_102, _parent.P_102.ToString(FieldType.Currency), _parent.P_102_Validate()),
+                new FieldDefinition(PIT_36L._field_p_103, _parent.P_103.ToString(FieldType.Currency), _parent.P_103_Validate()),
+                new FieldDefinition(PIT_36L._field_p_104, _parent.P_104.ToString(FieldType.Currency), _parent.P_104_Validate()),
+                new FieldDefinition(PIT_36L._field_p_105, _parent.P_105.ToString(FieldType.Currency), _parent.P_105_Validate()),
+                new FieldDefinition(PIT_36L._field_p_106, _parent.P_106.ToString(FieldType.Currency), _parent.P_106_Validate()),
+                new FieldDefinition(PIT_36L._field_p_107, _parent.P_107.ToString(FieldType.Currency), _parent.P_107_Validate()),
+                new FieldDefinition(PIT_36L._field_p_108, _parent.P_108.ToString(FieldType.Currency), _parent.P_108_Validate()),
+                new FieldDefinition(PIT_36L._field_p_109, _parent.P_109.ToString(FieldType.Currency), _parent.P_109_Validate()),
+                new FieldDefinition(PIT_36L._field_p_110, _parent.P_110.ToString(FieldType.Currency), _parent.P_110_Validate()),
+                new FieldDefinition(PIT_36L._field_p_111, _parent.P_111.ToString(FieldType.Currency), _parent.P_111_Validate()),
+                new FieldDefinition(PIT_36L._field_p_112, _parent.P_112.ToString(FieldType.Currency), _parent.P_112_Validate()),
+                new FieldDefinition(PIT_36L._field_p_113, _parent.P_113.ToString(FieldType.Currency), _parent.P_113_Validate()),
+                new FieldDefinition(PIT_36L._field_p_114, _parent.P_114.ToString(FieldType.Currency), _parent.P_114_Validate()),
+                new FieldDefinition(PIT_36L._field_p_115, _parent.P_115.ToString(FieldType.Currency), _parent.P_115_Validate()),
+                new FieldDefinition(PIT_36L._field_p_116, _parent.P_116.ToString(FieldType.Currency), _parent.P_116_Validate()),
+                new FieldDefinition(PIT_36L._field_p_117, _parent.P_117.ToString(FieldType.Currency), _parent.P_117_Validate()),
+                new FieldDefinition(PIT_36L._field_p_118, _parent.P_118.ToString(FieldType.Currency), _parent.P_118_Validate()),
+                new FieldDefinition(PIT_36L._field_p_119, _parent.P_119.ToString(FieldType.Currency), _parent.P_119_Validate()),
+                new FieldDefinition(PIT_36L._field_p_120, _parent.P_120.ToString(FieldType.Currency), _parent.P_120_Validate()),
+                new FieldDefinition(PIT_36L._field_p_121, _parent.P_121.ToString(FieldType.Currency), _parent.P_121_Validate()),
+                new FieldDefinition(PIT_36L._field_p_122, _parent.P_122.ToString(FieldType.Currency), _parent.P_122_Validate()),
+                new FieldDefinition(PIT_36L._field_p_123, _parent.P_123.ToString(FieldType.Currency), _parent.P_123_Validate()),
+                new FieldDefinition(PIT_36L._field_p_124, _parent.P_124.ToString(FieldType.Currency), _parent.P_124_Validate()),
+                new FieldDefinition(PIT_36L._field_p_125, _parent.P_125.ToString(FieldType.Currency), _parent.P_125_Validate()),
+                new FieldDefinition(PIT_36L._field_p_126, _parent.P_126.ToString(FieldType.Currency), _parent.P_126_Validate()),
+                new FieldDefinition(PIT_36L._field_p_127, _parent.P_127.ToString(FieldType.Currency), _parent.P_127_Validate()),
+                new FieldDefinition(PIT_36L._field_p_128, _parent.P_128.ToString(FieldType.Currency), _parent.P_128_Validate()),
+                new FieldDefinition(PIT_36L._field_p_129, _parent.P_129.ToString(FieldType.Currency), _parent.P_129_Validate()),
+                new FieldDefinition(PIT_36L._field_p_130, _parent.P_130.ToString(FieldType.Currency), _parent.P_130_Validate()),
+                new FieldDefinition(PIT_36L._field_p_131, _parent.P_131.ToString(FieldType.Currency), _parent.P_131_Validate()),
+                new FieldDefinition(PIT_36L._field_p_132, _parent.P_132.ToString(FieldType.Currency), _parent.P_132_Validate()),
+                new FieldDefinition(PIT_36L._field_p_133, _parent.P_133.ToString(FieldType.Currency), _parent.P_133_Validate()),
+                new FieldDefinition(PIT_36L._field_p_134, _parent.P_134.ToString(FieldType.Currency), _parent.P_134_Validate()),
+                new FieldDefinition(PIT_36L._field_p_135, _parent.P_135.ToString(FieldType.Currency), _parent.P_135_Validate()),
+                new FieldDefinition(PIT_36L._field_p_136, _parent.P_136.ToString(FieldType.Currency), _parent.P_136_Validate()),
+                new FieldDefinition(PIT_36L._field_p_137, _parent.P_137.ToString(FieldType.Currency), _parent.P_137_Validate()),
+                new FieldDefinition(PIT_36L._field_p_138, _parent.P_138.ToString(FieldType.Currency), _parent.P_138_Validate()),
+                new FieldDefinition(PIT_36L._field_p_139, _parent.P_139.ToString(FieldType.Currency), _parent.P_139_Validate()),
+                new FieldDefinition(PIT_36L._field_p_140, _parent.P_140.ToString(FieldType.Currency), _parent.P_140_Validate()),
+                new FieldDefinition(PIT_36L._field_p_141, _parent.P_141.ToString(FieldType.Currency), _parent.P_141_Validate()),
+                new FieldDefinition(PIT_36L._field_p_142, _parent.P_142.ToString(FieldType.Currency), _parent.P_142_Validate()),
+                new FieldDefinition(PIT_36L._field_p_143, _parent.P_143.ToString(FieldType.Currency), _parent.P_143_Validate()),
+                new FieldDefinition(PIT_36L._field_p_144, _parent.P_144.ToString(FieldType.Currency), _parent.P_144_Validate()),
+                new FieldDefinition(PIT_36L._field_p_145, _parent.P_145.ToString(FieldType.Currency), _parent.P_145_Validate()),
+                new FieldDefinition(PIT_36L._field_p_146, _parent.P_146.ToString(FieldType.Currency), _parent.P_146_Validate()),
             };
         }
 
@@ -211,275 +211,275 @@ namespace Model.Forms
             switch (field)
             {
                 case "79":
-                    _parent.P_79 = new NullableDecimal(FieldType.Nullable_Money, value);
+                    _parent.P_79 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_79_user = value;
                     break;
                 case "80":
-                    _parent.P_80 = new NullableDecimal(FieldType.Nullable_Money, value);
+                    _parent.P_80 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_80_user = value;
                     break;
                 case "81":
-                    _parent.P_81 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_81 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_81_user = value;
                     break;
                 case "82":
-                    _parent.P_82 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_82 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_82_user = value;
                     break;
                 case "83":
-                    _parent.P_83 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_83 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_83_user = value;
                     break;
                 case "84":
-                    _parent.P_84 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_84 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_84_user = value;
                     break;
                 case "85":
-                    _parent.P_85 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_85 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_85_user = value;
                     break;
                 case "86":
-                    _parent.P_86 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_86 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_86_user = value;
                     break;
                 case "87":
-                    _parent.P_87 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_87 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_87_user = value;
                     break;
                 case "88":
-                    _parent.P_88 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_88 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_88_user = value;
                     break;
                 case "89":
-                    _parent.P_89 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_89 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_89_user = value;
                     break;
                 case "90":
-                    _parent.P_90 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_90 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_90_user = value;
                     break;
                 case "91":
-                    _parent.P_91 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_91 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_91_user = value;
                     break;
                 case "92":
-                    _parent.P_92 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_92 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_92_user = value;
                     break;
                 case "93":
-                    _parent.P_93 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_93 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_93_user = value;
                     break;
                 case "94":
-                    _parent.P_94 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_94 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_94_user = value;
                     break;
                 case "95":
-                    _parent.P_95 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_95 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_95_user = value;
                     break;
                 case "96":
-                    _parent.P_96 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_96 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_96_user = value;
                     break;
                 case "97":
-                    _parent.P_97 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_97 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_97_user = value;
                     break;
                 case "98":
-                    _parent.P_98 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_98 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_98_user = value;
                     break;
                 case "99":
-                    _parent.P_99 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_99 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_99_user = value;
                     break;
                 case "100":
-                    _parent.P_100 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_100 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_100_user = value;
                     break;
                 case "101":
-                    _parent.P_101 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_101 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_101_user = value;
                     break;
                 case "102":
-                    _parent.P_102 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_102 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_102_user = value;
                     break;
                 case "103":
-                    _parent.P_103 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_103 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_103_user = value;
                     break;
                 case "104":
-                    _parent.P_104 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_104 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_104_user = value;
                     break;
                 case "105":
-                    _parent.P_105 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_105 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_105_user = value;
                     break;
                 case "106":
-                    _parent.P_106 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_106 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_106_user = value;
                     break;
                 case "107":
-                    _parent.P_107 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_107 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_107_user = value;
                     break;
                 case "108":
-                    _parent.P_108 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_108 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_108_user = value;
                     break;
                 case "109":
-                    _parent.P_109 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_109 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_109_user = value;
                     break;
                 case "110":
-                    _parent.P_110 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_110 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_110_user = value;
                     break;
                 case "111":
-                    _parent.P_111 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_111 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_111_user = value;
                     break;
                 case "112":
-                    _parent.P_112 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_112 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_112_user = value;
                     break;
                 case "113":
-                    _parent.P_113 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_113 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_113_user = value;
                     break;
                 case "114":
-                    _parent.P_114 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_114 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_114_user = value;
                     break;
                 case "115":
-                    _parent.P_115 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_115 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_115_user = value;
                     break;
                 case "116":
-                    _parent.P_116 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_116 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_116_user = value;
                     break;
                 case "117":
-                    _parent.P_117 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_117 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_117_user = value;
                     break;
                 case "118":
-                    _parent.P_118 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_118 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_118_user = value;
                     break;
                 case "119":
-                    _parent.P_119 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_119 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_119_user = value;
                     break;
                 case "120":
-                    _parent.P_120 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_120 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_120_user = value;
                     break;
                 case "121":
-                    _parent.P_121 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_121 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_121_user = value;
                     break;
                 case "122":
-                    _parent.P_122 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_122 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_122_user = value;
                     break;
                 case "123":
-                    _parent.P_123 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_123 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_123_user = value;
                     break;
                 case "124":
-                    _parent.P_124 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_124 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_124_user = value;
                     break;
                 case "125":
-                    _parent.P_125 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_125 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_125_user = value;
                     break;
                 case "126":
-                    _parent.P_126 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_126 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_126_user = value;
                     break;
                 case "127":
-                    _parent.P_127 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_127 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_127_user = value;
                     break;
                 case "128":
-                    _parent.P_128 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_128 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_128_user = value;
                     break;
                 case "129":
-                    _parent.P_129 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_129 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_129_user = value;
                     break;
                 case "130":
-                    _parent.P_130 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_130 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_130_user = value;
                     break;
                 case "131":
-                    _parent.P_131 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_131 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_131_user = value;
                     break;
                 case "132":
-                    _parent.P_132 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_132 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_132_user = value;
                     break;
                 case "133":
-                    _parent.P_133 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_133 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_133_user = value;
                     break;
                 case "134":
-                    _parent.P_134 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_134 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_134_user = value;
                     break;
                 case "135":
-                    _parent.P_135 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_135 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_135_user = value;
                     break;
                 case "136":
-                    _parent.P_136 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_136 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_136_user = value;
                     break;
                 case "137":
-                    _parent.P_137 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_137 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_137_user = value;
                     break;
                 case "138":
-                    _parent.P_138 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_138 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_138_user = value;
                     break;
                 case "139":
-                    _parent.P_139 = new NullableDecimal(FieldType.Nullable_Money, value);
+                    _parent.P_139 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_139_user = value;
                     break;
                 case "140":
-                    _parent.P_140 = new NullableDecimal(FieldType.Nullable_Money, value);
+                    _parent.P_140 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_140_user = value;
                     break;
                 case "141":
-                    _parent.P_141 = new NullableDecimal(FieldType.Nullable_Money, value);
+                    _parent.P_141 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_141_user = value;
                     break;
                 case "142":
-                    _parent.P_142 = new NullableDecimal(FieldType.Nullable_Money, value);
+                    _parent.P_142 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_142_user = value;
                     break;
                 case "143":
-                    _parent.P_143 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_143 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_143_user = value;
                     break;
                 case "144":
-                    _parent.P_144 = new NullableDecimal(FieldType.Nullable_Money, value);
+                    _parent.P_144 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_144_user = value;
                     break;
                 case "145":
-                    _parent.P_145 = new NullableDecimal(FieldType.Nullable_Money, value);
+                    _parent.P_145 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_145_user = value;
                     break;
                 case "146":
-                    _parent.P_146 = new NullableDecimal(FieldType.Nullable_Money, value);
+                    _parent.P_146 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_146_user = value;
                     break;
                 // An unknown field throws before the cache is cleared, so a bad name leaves the
@@ -498,74 +498,74 @@ namespace Model.Forms
             // together.
             return new List<FieldUpdate>
             {
-                new FieldUpdate("79", _parent.P_79.ToString(FieldType.Nullable_Money), _parent.P_79_Validate()),
-                new FieldUpdate("80", _parent.P_80.ToString(FieldType.Nullable_Money), _parent.P_80_Validate()),
-                new FieldUpdate("81", _parent.P_81.ToString(FieldType.Money), _parent.P_81_Validate()),
-                new FieldUpdate("82", _parent.P_82.ToString(FieldType.Money), _parent.P_82_Validate()),
-                new FieldUpdate("83", _parent.P_83.ToString(FieldType.Money), _parent.P_83_Validate()),
-                new FieldUpdate("84", _parent.P_84.ToString(FieldType.Money), _parent.P_84_Validate()),
-                new FieldUpdate("85", _parent.P_85.ToString(FieldType.Money), _parent.P_85_Validate()),
-                new FieldUpdate("86", _parent.P_86.ToString(FieldType.Money), _parent.P_86_Validate()),
-                new FieldUpdate("87", _parent.P_87.ToString(FieldType.Money), _parent.P_87_Validate()),
-                new FieldUpdate("88", _parent.P_88.ToString(FieldType.Money), _parent.P_88_Validate()),
-                new FieldUpdate("89", _parent.P_89.ToString(FieldType.Money), _parent.P_89_Validate()),
-                new FieldUpdate("90", _parent.P_90.ToString(FieldType.Money), _parent.P_90_Validate()),
-                new FieldUpdate("91", _parent.P_91.ToString(FieldType.Money), _parent.P_91_Validate()),
-                new FieldUpdate("92", _parent.P_92.ToString(FieldType.Money), _parent.P_92_Validate()),
-                new FieldUpdate("93", _parent.P_93.ToString(FieldType.Money), _parent.P_93_Validate()),
-                new FieldUpdate("94", _parent.P_94.ToString(FieldType.Money), _parent.P_94_Validate()),
-                new FieldUpdate("95", _parent.P_95.ToString(FieldType.Money), _parent.P_95_Validate()),
-                new FieldUpdate("96", _parent.P_96.ToString(FieldType.Money), _parent.P_96_Validate()),
-                new FieldUpdate("97", _parent.P_97.ToString(FieldType.Money), _parent.P_97_Validate()),
-                new FieldUpdate("98", _parent.P_98.ToString(FieldType.Money), _parent.P_98_Validate()),
-                new FieldUpdate("99", _parent.P_99.ToString(FieldType.Money), _parent.P_99_Validate()),
-                new FieldUpdate("100", _parent.P_100.ToString(FieldType.Money), _parent.P_100_Validate()),
-                new FieldUpdate("101", _parent.P_101.ToString(FieldType.Money), _parent.P_101_Validate()),
-                new FieldUpdate("102", _parent.P_102.ToString(FieldType.Money), _parent.P_102_Validate()),
-                new FieldUpdate("103", _parent.P_103.ToString(FieldType.Money), _parent.P_103_Validate()),
-                new FieldUpdate("104", _parent.P_104.ToString(FieldType.Money), _parent.P_104_Validate()),
-                new FieldUpdate("105", _parent.P_105.ToString(FieldType.Money), _parent.P_105_Validate()),
-                new FieldUpdate("106", _parent.P_106.ToString(FieldType.Money), _parent.P_106_Validate()),
-                new FieldUpdate("107", _parent.P_107.ToString(FieldType.Money), _parent.P_107_Validate()),
-                new FieldUpdate("108", _parent.P_108.ToString(FieldType.Money), _parent.P_108_Validate()),
-                new FieldUpdate("109", _parent.P_109.ToString(FieldType.Money), _parent.P_109_Validate()),
-                new FieldUpdate("110", _parent.P_110.ToString(FieldType.Money), _parent.P_110_Validate()),
-                new FieldUpdate("111", _parent.P_111.ToString(FieldType.Money), _parent.P_111_Validate()),
-                new FieldUpdate("112", _parent.P_112.ToString(FieldType.Money), _parent.P_112_Validate()),
-                new FieldUpdate("113", _parent.P_113.ToString(FieldType.Money), _parent.P_113_Validate()),
-                new FieldUpdate("114", _parent.P_114.ToString(FieldType.Money), _parent.P_114_Validate()),
-                new FieldUpdate("115", _parent.P_115.ToString(FieldType.Money), _parent.P_115_Validate()),
-                new FieldUpdate("116", _parent.P_116.ToString(FieldType.Money), _parent.P_116_Validate()),
-                new FieldUpdate("117", _parent.P_117.ToString(FieldType.Money), _parent.P_117_Validate()),
-                new FieldUpdate("118", _parent.P_118.ToString(FieldType.Money), _parent.P_118_Validate()),
-                new FieldUpdate("119", _parent.P_119.ToString(FieldType.Money), _parent.P_119_Validate()),
-                new FieldUpdate("120", _parent.P_120.ToString(FieldType.Money), _parent.P_120_Validate()),
-                new FieldUpdate("121", _parent.P_121.ToString(FieldType.Money), _parent.P_121_Validate()),
-                new FieldUpdate("122", _parent.P_122.ToString(FieldType.Money), _parent.P_122_Validate()),
-                new FieldUpdate("123", _parent.P_123.ToString(FieldType.Money), _parent.P_123_Validate()),
-                new FieldUpdate("124", _parent.P_124.ToString(FieldType.Money), _parent.P_124_Validate()),
-                new FieldUpdate("125", _parent.P_125.ToString(FieldType.Money), _parent.P_125_Validate()),
-                new FieldUpdate("126", _parent.P_126.ToString(FieldType.Money), _parent.P_126_Validate()),
-                new FieldUpdate("127", _parent.P_127.ToString(FieldType.Money), _parent.P_127_Validate()),
-                new FieldUpdate("128", _parent.P_128.ToString(FieldType.Money), _parent.P_128_Validate()),
-                new FieldUpdate("129", _parent.P_129.ToString(FieldType.Money), _parent.P_129_Validate()),
-                new FieldUpdate("130", _parent.P_130.ToString(FieldType.Money), _parent.P_130_Validate()),
-                new FieldUpdate("131", _parent.P_131.ToString(FieldType.Money), _parent.P_131_Validate()),
-                new FieldUpdate("132", _parent.P_132.ToString(FieldType.Money), _parent.P_132_Validate()),
-                new FieldUpdate("133", _parent.P_133.ToString(FieldType.Money), _parent.P_133_Validate()),
-                new FieldUpdate("134", _parent.P_134.ToString(FieldType.Money), _parent.P_134_Validate()),
-                new FieldUpdate("135", _parent.P_135.ToString(FieldType.Money), _parent.P_135_Validate()),
-                new FieldUpdate("136", _parent.P_136.ToString(FieldType.Money), _parent.P_136_Validate()),
-                new FieldUpdate("137", _parent.P_137.ToString(FieldType.Money), _parent.P_137_Validate()),
-                new FieldUpdate("138", _parent.P_138.ToString(FieldType.Money), _parent.P_138_Validate()),
-                new FieldUpdate("139", _parent.P_139.ToString(FieldType.Nullable_Money), _parent.P_139_Validate()),
-                new FieldUpdate("140", _parent.P_140.ToString(FieldType.Nullable_Money), _parent.P_140_Validate()),
-                new FieldUpdate("141", _parent.P_141.ToString(FieldType.Nullable_Money), _parent.P_141_Validate()),
-                new FieldUpdate("142", _parent.P_142.ToString(FieldType.Nullable_Money), _parent.P_142_Validate()),
-                new FieldUpdate("143", _parent.P_143.ToString(FieldType.Money), _parent.P_143_Validate()),
-                new FieldUpdate("144", _parent.P_144.ToString(FieldType.Nullable_Money), _parent.P_144_Validate()),
-                new FieldUpdate("145", _parent.P_145.ToString(FieldType.Nullable_Money), _parent.P_145_Validate()),
-                new FieldUpdate("146", _parent.P_146.ToString(FieldType.Nullable_Money), _parent.P_146_Validate()),
+                new FieldUpdate("79", _parent.P_79.ToString(FieldType.Currency), _parent.P_79_Validate()),
+                new FieldUpdate("80", _parent.P_80.ToString(FieldType.Currency), _parent.P_80_Validate()),
+                new FieldUpdate("81", _parent.P_81.ToString(FieldType.Currency), _parent.P_81_Validate()),
+                new FieldUpdate("82", _parent.P_82.ToString(FieldType.Currency), _parent.P_82_Validate()),
+                new FieldUpdate("83", _parent.P_83.ToString(FieldType.Currency), _parent.P_83_Validate()),
+                new FieldUpdate("84", _parent.P_84.ToString(FieldType.Currency), _parent.P_84_Validate()),
+                new FieldUpdate("85", _parent.P_85.ToString(FieldType.Currency), _parent.P_85_Validate()),
+                new FieldUpdate("86", _parent.P_86.ToString(FieldType.Currency), _parent.P_86_Validate()),
+                new FieldUpdate("87", _parent.P_87.ToString(FieldType.Currency), _parent.P_87_Validate()),
+                new FieldUpdate("88", _parent.P_88.ToString(FieldType.Currency), _parent.P_88_Validate()),
+                new FieldUpdate("89", _parent.P_89.ToString(FieldType.Currency), _parent.P_89_Validate()),
+                new FieldUpdate("90", _parent.P_90.ToString(FieldType.Currency), _parent.P_90_Validate()),
+                new FieldUpdate("91", _parent.P_91.ToString(FieldType.Currency), _parent.P_91_Validate()),
+                new FieldUpdate("92", _parent.P_92.ToString(FieldType.Currency), _parent.P_92_Validate()),
+                new FieldUpdate("93", _parent.P_93.ToString(FieldType.Currency), _parent.P_93_Validate()),
+                new FieldUpdate("94", _parent.P_94.ToString(FieldType.Currency), _parent.P_94_Validate()),
+                new FieldUpdate("95", _parent.P_95.ToString(FieldType.Currency), _parent.P_95_Validate()),
+                new FieldUpdate("96", _parent.P_96.ToString(FieldType.Currency), _parent.P_96_Validate()),
+                new FieldUpdate("97", _parent.P_97.ToString(FieldType.Currency), _parent.P_97_Validate()),
+                new FieldUpdate("98", _parent.P_98.ToString(FieldType.Currency), _parent.P_98_Validate()),
+                new FieldUpdate("99", _parent.P_99.ToString(FieldType.Currency), _parent.P_99_Validate()),
+                new FieldUpdate("100", _parent.P_100.ToString(FieldType.Currency), _parent.P_100_Validate()),
+                new FieldUpdate("101", _parent.P_101.ToString(FieldType.Currency), _parent.P_101_Validate()),
+                new FieldUpdate("102", _parent.P_102.ToString(FieldType.Currency), _parent.P_102_Validate()),
+                new FieldUpdate("103", _parent.P_103.ToString(FieldType.Currency), _parent.P_103_Validate()),
+                new FieldUpdate("104", _parent.P_104.ToString(FieldType.Currency), _parent.P_104_Validate()),
+                new FieldUpdate("105", _parent.P_105.ToString(FieldType.Currency), _parent.P_105_Validate()),
+                new FieldUpdate("106", _parent.P_106.ToString(FieldType.Currency), _parent.P_106_Validate()),
+                new FieldUpdate("107", _parent.P_107.ToString(FieldType.Currency), _parent.P_107_Validate()),
+                new FieldUpdate("108", _parent.P_108.ToString(FieldType.Currency), _parent.P_108_Validate()),
+                new FieldUpdate("109", _parent.P_109.ToString(FieldType.Currency), _parent.P_109_Validate()),
+                new FieldUpdate("110", _parent.P_110.ToString(FieldType.Currency), _parent.P_110_Validate()),
+                new FieldUpdate("111", _parent.P_111.ToString(FieldType.Currency), _parent.P_111_Validate()),
+                new FieldUpdate("112", _parent.P_112.ToString(FieldType.Currency), _parent.P_112_Validate()),
+                new FieldUpdate("113", _parent.P_113.ToString(FieldType.Currency), _parent.P_113_Validate()),
+                new FieldUpdate("114", _parent.P_114.ToString(FieldType.Currency), _parent.P_114_Validate()),
+                new FieldUpdate("115", _parent.P_115.ToString(FieldType.Currency), _parent.P_115_Validate()),
+                new FieldUpdate("116", _parent.P_116.ToString(FieldType.Currency), _parent.P_116_Validate()),
+                new FieldUpdate("117", _parent.P_117.ToString(FieldType.Currency), _parent.P_117_Validate()),
+                new FieldUpdate("118", _parent.P_118.ToString(FieldType.Currency), _parent.P_118_Validate()),
+                new FieldUpdate("119", _parent.P_119.ToString(FieldType.Currency), _parent.P_119_Validate()),
+                new FieldUpdate("120", _parent.P_120.ToString(FieldType.Currency), _parent.P_120_Validate()),
+                new FieldUpdate("121", _parent.P_121.ToString(FieldType.Currency), _parent.P_121_Validate()),
+                new FieldUpdate("122", _parent.P_122.ToString(FieldType.Currency), _parent.P_122_Validate()),
+                new FieldUpdate("123", _parent.P_123.ToString(FieldType.Currency), _parent.P_123_Validate()),
+                new FieldUpdate("124", _parent.P_124.ToString(FieldType.Currency), _parent.P_124_Validate()),
+                new FieldUpdate("125", _parent.P_125.ToString(FieldType.Currency), _parent.P_125_Validate()),
+                new FieldUpdate("126", _parent.P_126.ToString(FieldType.Currency), _parent.P_126_Validate()),
+                new FieldUpdate("127", _parent.P_127.ToString(FieldType.Currency), _parent.P_127_Validate()),
+                new FieldUpdate("128", _parent.P_128.ToString(FieldType.Currency), _parent.P_128_Validate()),
+                new FieldUpdate("129", _parent.P_129.ToString(FieldType.Currency), _parent.P_129_Validate()),
+                new FieldUpdate("130", _parent.P_130.ToString(FieldType.Currency), _parent.P_130_Validate()),
+                new FieldUpdate("131", _parent.P_131.ToString(FieldType.Currency), _parent.P_131_Validate()),
+                new FieldUpdate("132", _parent.P_132.ToString(FieldType.Currency), _parent.P_132_Validate()),
+                new FieldUpdate("133", _parent.P_133.ToString(FieldType.Currency), _parent.P_133_Validate()),
+                new FieldUpdate("134", _parent.P_134.ToString(FieldType.Currency), _parent.P_134_Validate()),
+                new FieldUpdate("135", _parent.P_135.ToString(FieldType.Currency), _parent.P_135_Validate()),
+                new FieldUpdate("136", _parent.P_136.ToString(FieldType.Currency), _parent.P_136_Validate()),
+                new FieldUpdate("137", _parent.P_137.ToString(FieldType.Currency), _parent.P_137_Validate()),
+                new FieldUpdate("138", _parent.P_138.ToString(FieldType.Currency), _parent.P_138_Validate()),
+                new FieldUpdate("139", _parent.P_139.ToString(FieldType.Currency), _parent.P_139_Validate()),
+                new FieldUpdate("140", _parent.P_140.ToString(FieldType.Currency), _parent.P_140_Validate()),
+                new FieldUpdate("141", _parent.P_141.ToString(FieldType.Currency), _parent.P_141_Validate()),
+                new FieldUpdate("142", _parent.P_142.ToString(FieldType.Currency), _parent.P_142_Validate()),
+                new FieldUpdate("143", _parent.P_143.ToString(FieldType.Currency), _parent.P_143_Validate()),
+                new FieldUpdate("144", _parent.P_144.ToString(FieldType.Currency), _parent.P_144_Validate()),
+                new FieldUpdate("145", _parent.P_145.ToString(FieldType.Currency), _parent.P_145_Validate()),
+                new FieldUpdate("146", _parent.P_146.ToString(FieldType.Currency), _parent.P_146_Validate()),
             };
         }
 

@@ -47,54 +47,54 @@ namespace Model.Forms
 		{
 			return new List<FieldDefinition>(48)
 			{
-				new FieldDefinition(PIT_36L._field_p_147, _parent.P_147.ToString(FieldType.Kwota), _parent.P_147_Validate()),
-				new FieldDefinition(PIT_36L._field_p_148, _parent.P_148.ToString(FieldType.Kwota), _parent.P_148_Validate()),
-				new FieldDefinition(PIT_36L._field_p_149, _parent.P_149.ToString(FieldType.Kwota), _parent.P_149_Validate()),
-				new FieldDefinition(PIT_36L._field_p_150, _parent.P_150.ToString(FieldType.Kwota), _parent.P_150_Validate()),
-				new FieldDefinition(PIT_36L._field_p_151, _parent.P_151.ToString(FieldType.Kwota), _parent.P_151_Validate()),
-				new FieldDefinition(PIT_36L._field_p_152, _parent.P_152.ToString(FieldType.Kwota), _parent.P_152_Validate()),
-				new FieldDefinition(PIT_36L._field_p_153, _parent.P_153.ToString(FieldType.Kwota), _parent.P_153_Validate()),
-				new FieldDefinition(PIT_36L._field_p_154, _parent.P_154.ToString(FieldType.Kwota), _parent.P_154_Validate()),
+				new FieldDefinition(PIT_36L._field_p_147, _parent.P_147.ToString(FieldType.Currency), _parent.P_147_Validate()),
+				new FieldDefinition(PIT_36L._field_p_148, _parent.P_148.ToString(FieldType.Currency), _parent.P_148_Validate()),
+				new FieldDefinition(PIT_36L._field_p_149, _parent.P_149.ToString(FieldType.Currency), _parent.P_149_Validate()),
+				new FieldDefinition(PIT_36L._field_p_150, _parent.P_150.ToString(FieldType.Currency), _parent.P_150_Validate()),
+				new FieldDefinition(PIT_36L._field_p_151, _parent.P_151.ToString(FieldType.Currency), _parent.P_151_Validate()),
+				new FieldDefinition(PIT_36L._field_p_152, _parent.P_152.ToString(FieldType.Currency), _parent.P_152_Validate()),
+				new FieldDefinition(PIT_36L._field_p_153, _parent.P_153.ToString(FieldType.Currency), _parent.P_153_Validate()),
+				new FieldDefinition(PIT_36L._field_p_154, _parent.P_154.ToString(FieldType.Currency), _parent.P_154_Validate()),
 
-				new FieldDefinition(PIT_36L._field_p_155, _parent.P_155.ToString(FieldType.Kwota), _parent.P_155_Validate()),
-				new FieldDefinition(PIT_36L._field_p_156, _parent.P_156.ToString(FieldType.Kwota), _parent.P_156_Validate()),
-				new FieldDefinition(PIT_36L._field_p_157, _parent.P_157.ToString(FieldType.Kwota), _parent.P_157_Validate()),
-				new FieldDefinition(PIT_36L._field_p_158, _parent.P_158.ToString(FieldType.Kwota), _parent.P_158_Validate()),
-				new FieldDefinition(PIT_36L._field_p_159, _parent.P_159.ToString(FieldType.Kwota), _parent.P_159_Validate()),
-				new FieldDefinition(PIT_36L._field_p_160, _parent.P_160.ToString(FieldType.Kwota), _parent.P_160_Validate()),
-				new FieldDefinition(PIT_36L._field_p_161, _parent.P_161.ToString(FieldType.Kwota), _parent.P_161_Validate()),
-				new FieldDefinition(PIT_36L._field_p_162, _parent.P_162.ToString(FieldType.Kwota), _parent.P_162_Validate()),
+				new FieldDefinition(PIT_36L._field_p_155, _parent.P_155.ToString(FieldType.Currency), _parent.P_155_Validate()),
+				new FieldDefinition(PIT_36L._field_p_156, _parent.P_156.ToString(FieldType.Currency), _parent.P_156_Validate()),
+				new FieldDefinition(PIT_36L._field_p_157, _parent.P_157.ToString(FieldType.Currency), _parent.P_157_Validate()),
+				new FieldDefinition(PIT_36L._field_p_158, _parent.P_158.ToString(FieldType.Currency), _parent.P_158_Validate()),
+				new FieldDefinition(PIT_36L._field_p_159, _parent.P_159.ToString(FieldType.Currency), _parent.P_159_Validate()),
+				new FieldDefinition(PIT_36L._field_p_160, _parent.P_160.ToString(FieldType.Currency), _parent.P_160_Validate()),
+				new FieldDefinition(PIT_36L._field_p_161, _parent.P_161.ToString(FieldType.Currency), _parent.P_161_Validate()),
+				new FieldDefinition(PIT_36L._field_p_162, _parent.P_162.ToString(FieldType.Currency), _parent.P_162_Validate()),
 
-				new FieldDefinition(PIT_36L._field_p_163, _parent.P_163.ToString(FieldType.Kwota), _parent.P_163_Validate()),
-				new FieldDefinition(PIT_36L._field_p_164, _parent.P_164.ToString(FieldType.Kwota), _parent.P_164_Validate()),
-				new FieldDefinition(PIT_36L._field_p_165, _parent.P_165.ToString(FieldType.Kwota), _parent.P_165_Validate()),
-				new FieldDefinition(PIT_36L._field_p_166, _parent.P_166.ToString(FieldType.Kwota), _parent.P_166_Validate()),
-				new FieldDefinition(PIT_36L._field_p_167, _parent.P_167.ToString(FieldType.Kwota), _parent.P_167_Validate()),
-				new FieldDefinition(PIT_36L._field_p_168, _parent.P_168.ToString(FieldType.Kwota), _parent.P_168_Validate()),
-				new FieldDefinition(PIT_36L._field_p_169, _parent.P_169.ToString(FieldType.Kwota), _parent.P_169_Validate()),
-				new FieldDefinition(PIT_36L._field_p_170, _parent.P_170.ToString(FieldType.Kwota), _parent.P_170_Validate()),
+				new FieldDefinition(PIT_36L._field_p_163, _parent.P_163.ToString(FieldType.Currency), _parent.P_163_Validate()),
+				new FieldDefinition(PIT_36L._field_p_164, _parent.P_164.ToString(FieldType.Currency), _parent.P_164_Validate()),
+				new FieldDefinition(PIT_36L._field_p_165, _parent.P_165.ToString(FieldType.Currency), _parent.P_165_Validate()),
+				new FieldDefinition(PIT_36L._field_p_166, _parent.P_166.ToString(FieldType.Currency), _parent.P_166_Validate()),
+				new FieldDefinition(PIT_36L._field_p_167, _parent.P_167.ToString(FieldType.Currency), _parent.P_167_Validate()),
+				new FieldDefinition(PIT_36L._field_p_168, _parent.P_168.ToString(FieldType.Currency), _parent.P_168_Validate()),
+				new FieldDefinition(PIT_36L._field_p_169, _parent.P_169.ToString(FieldType.Currency), _parent.P_169_Validate()),
+				new FieldDefinition(PIT_36L._field_p_170, _parent.P_170.ToString(FieldType.Currency), _parent.P_170_Validate()),
 
-				new FieldDefinition(PIT_36L._field_p_171, _parent.P_171.ToString(FieldType.Procent), _parent.P_171_Validate()),
+				new FieldDefinition(PIT_36L._field_p_171, _parent.P_171.ToString(FieldType.Percent), _parent.P_171_Validate()),
 				new FieldDefinition(PIT_36L._field_p_172, _parent.P_172, _parent.P_172_Validate()),
-				new FieldDefinition(PIT_36L._field_p_173, _parent.P_173.ToString(FieldType.Procent)),
+				new FieldDefinition(PIT_36L._field_p_173, _parent.P_173.ToString(FieldType.Percent)),
 				new FieldDefinition(PIT_36L._field_p_174, _parent.P_174, _parent.P_174_Validate()),
 				new FieldDefinition(PIT_36L._field_p_175, _parent.P_175.ToString()),
 				new FieldDefinition(PIT_36L._field_p_176, _parent.P_176, _parent.P_176_Validate()),
 				new FieldDefinition(PIT_36L._field_p_177, _parent.P_177, _parent.P_177_Validate()),
 
 				// attachments
-				new FieldDefinition(PIT_36L._field_p_178, _parent.P_178.ToString(FieldType.Kwota)), // placeholder
-				new FieldDefinition(PIT_36L._field_p_179, _parent.P_179.ToString(FieldType.Kwota), _parent.P_179_Validate()), // kwota
-				new FieldDefinition(PIT_36L._field_p_180, _parent.P_180.ToString(FieldType.Kwota)), // placeholder
-				new FieldDefinition(PIT_36L._field_p_181, _parent.P_181.ToString(FieldType.Kwota), _parent.P_181_Validate()), // kwota
-				new FieldDefinition(PIT_36L._field_p_182, _parent.P_182.ToString(FieldType.Kwota)), // placeholder
-				new FieldDefinition(PIT_36L._field_p_183, _parent.P_183.ToString(FieldType.Kwota)), // placeholder
-				new FieldDefinition(PIT_36L._field_p_184, _parent.P_184.ToString(FieldType.Kwota), _parent.P_184_Validate()), // kwota
-				new FieldDefinition(PIT_36L._field_p_185, _parent.P_185.ToString(FieldType.Kwota)), // placeholder
-				new FieldDefinition(PIT_36L._field_p_186, _parent.P_186.ToString(FieldType.Kwota), _parent.P_186_Validate()), // kwota
-				new FieldDefinition(PIT_36L._field_p_187, _parent.P_187.ToString(FieldType.Kwota), _parent.P_187_Validate()), // kwota
-				new FieldDefinition(PIT_36L._field_p_188, _parent.P_188.ToString(FieldType.Kwota), _parent.P_188_Validate()), // kwota
-				new FieldDefinition(PIT_36L._field_p_189, _parent.P_189.ToString(FieldType.Kwota)), // placeholder
+				new FieldDefinition(PIT_36L._field_p_178, _parent.P_178.ToString(FieldType.Currency)), // placeholder
+				new FieldDefinition(PIT_36L._field_p_179, _parent.P_179.ToString(FieldType.Currency), _parent.P_179_Validate()), // kwota
+				new FieldDefinition(PIT_36L._field_p_180, _parent.P_180.ToString(FieldType.Currency)), // placeholder
+				new FieldDefinition(PIT_36L._field_p_181, _parent.P_181.ToString(FieldType.Currency), _parent.P_181_Validate()), // kwota
+				new FieldDefinition(PIT_36L._field_p_182, _parent.P_182.ToString(FieldType.Currency)), // placeholder
+				new FieldDefinition(PIT_36L._field_p_183, _parent.P_183.ToString(FieldType.Currency)), // placeholder
+				new FieldDefinition(PIT_36L._field_p_184, _parent.P_184.ToString(FieldType.Currency), _parent.P_184_Validate()), // kwota
+				new FieldDefinition(PIT_36L._field_p_185, _parent.P_185.ToString(FieldType.Currency)), // placeholder
+				new FieldDefinition(PIT_36L._field_p_186, _parent.P_186.ToString(FieldType.Currency), _parent.P_186_Validate()), // kwota
+				new FieldDefinition(PIT_36L._field_p_187, _parent.P_187.ToString(FieldType.Currency), _parent.P_187_Validate()), // kwota
+				new FieldDefinition(PIT_36L._field_p_188, _parent.P_188.ToString(FieldType.Currency), _parent.P_188_Validate()), // kwota
+				new FieldDefinition(PIT_36L._field_p_189, _parent.P_189.ToString(FieldType.Currency)), // placeholder
 
 				// zwrot
 				new FieldDefinition(PIT_36L._field_p_190, _parent.P_190),
@@ -173,104 +173,104 @@ namespace Model.Forms
 				case "147":
 					// The parsed value is set first and the raw text kept after it. An unparsable
 					// amount still keeps its text for GetUserValue to return.
-					_parent.P_147 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_147 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_147_user = value;
 					break;
 				case "148":
-					_parent.P_148 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_148 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_148_user = value;
 					break;
 				case "149":
-					_parent.P_149 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_149 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_149_user = value;
 					break;
 				case "150":
-					_parent.P_150 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_150 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_150_user = value;
 					break;
 				case "151":
-					_parent.P_151 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_151 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_151_user = value;
 					break;
 				case "152":
-					_parent.P_152 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_152 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_152_user = value;
 					break;
 				case "153":
-					_parent.P_153 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_153 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_153_user = value;
 					break;
 				case "154":
-					_parent.P_154 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_154 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_154_user = value;
 					break;
 				case "155":
-					_parent.P_155 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_155 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_155_user = value;
 					break;
 				case "156":
-					_parent.P_156 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_156 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_156_user = value;
 					break;
 				case "157":
-					_parent.P_157 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_157 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_157_user = value;
 					break;
 				case "158":
-					_parent.P_158 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_158 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_158_user = value;
 					break;
 				case "159":
-					_parent.P_159 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_159 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_159_user = value;
 					break;
 				case "160":
-					_parent.P_160 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_160 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_160_user = value;
 					break;
 				case "161":
-					_parent.P_161 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_161 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_161_user = value;
 					break;
 				case "162":
-					_parent.P_162 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_162 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_162_user = value;
 					break;
 				case "163":
-					_parent.P_163 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_163 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_163_user = value;
 					break;
 				case "164":
-					_parent.P_164 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_164 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_164_user = value;
 					break;
 				case "165":
-					_parent.P_165 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_165 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_165_user = value;
 					break;
 				case "166":
-					_parent.P_166 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_166 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_166_user = value;
 					break;
 				case "167":
-					_parent.P_167 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_167 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_167_user = value;
 					break;
 				case "168":
-					_parent.P_168 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_168 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_168_user = value;
 					break;
 				case "169":
-					_parent.P_169 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_169 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_169_user = value;
 					break;
 				case "170":
-					_parent.P_170 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_170 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_170_user = value;
 					break;
 				case "171":
 					// 171 is a percentage, so it is parsed as Procent rather than Kwota.
-					_parent.P_171 = new NullableDecimal(FieldType.Procent, value);
+					_parent.P_171 = new NullableDecimal(FieldType.Percent, value);
 					_parent._p_171_user = value;
 					break;
 				case "176":
@@ -281,27 +281,27 @@ namespace Model.Forms
 					_parent.P_177 = value;
 					break;
 				case "179":
-					_parent.P_179 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_179 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_179_user = value;
 					break;
 				case "181":
-					_parent.P_181 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_181 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_181_user = value;
 					break;
 				case "184":
-					_parent.P_184 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_184 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_184_user = value;
 					break;
 				case "186":
-					_parent.P_186 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_186 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_186_user = value;
 					break;
 				case "187":
-					_parent.P_187 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_187 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_187_user = value;
 					break;
 				case "188":
-					_parent.P_188 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_188 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_188_user = value;
 					break;
 				case "193":
@@ -321,54 +321,54 @@ namespace Model.Forms
 			// Same fields and formatting as GetPage, keyed by field number.
 			return new List<FieldUpdate>(48)
 			{
-				new FieldUpdate("147", _parent.P_147.ToString(FieldType.Kwota), _parent.P_147_Validate()),
-				new FieldUpdate("148", _parent.P_148.ToString(FieldType.Kwota), _parent.P_148_Validate()),
-				new FieldUpdate("149", _parent.P_149.ToString(FieldType.Kwota), _parent.P_149_Validate()),
-				new FieldUpdate("150", _parent.P_150.ToString(FieldType.Kwota), _parent.P_150_Validate()),
-				new FieldUpdate("151", _parent.P_151.ToString(FieldType.Kwota), _parent.P_151_Validate()),
-				new FieldUpdate("152", _parent.P_152.ToString(FieldType.Kwota), _parent.P_152_Validate()),
-				new FieldUpdate("153", _parent.P_153.ToString(FieldType.Kwota), _parent.P_153_Validate()),
-				new FieldUpdate("154", _parent.P_154.ToString(FieldType.Kwota), _parent.P_154_Validate()),
+				new FieldUpdate("147", _parent.P_147.ToString(FieldType.Currency), _parent.P_147_Validate()),
+				new FieldUpdate("148", _parent.P_148.ToString(FieldType.Currency), _parent.P_148_Validate()),
+				new FieldUpdate("149", _parent.P_149.ToString(FieldType.Currency), _parent.P_149_Validate()),
+				new FieldUpdate("150", _parent.P_150.ToString(FieldType.Currency), _parent.P_150_Validate()),
+				new FieldUpdate("151", _parent.P_151.ToString(FieldType.Currency), _parent.P_151_Validate()),
+				new FieldUpdate("152", _parent.P_152.ToString(FieldType.Currency), _parent.P_152_Validate()),
+				new FieldUpdate("153", _parent.P_153.ToString(FieldType.Currency), _parent.P_153_Validate()),
+				new FieldUpdate("154", _parent.P_154.ToString(FieldType.Currency), _parent.P_154_Validate()),
 
-				new FieldUpdate("155", _parent.P_155.ToString(FieldType.Kwota), _parent.P_155_Validate()),
-				new FieldUpdate("156", _parent.P_156.ToString(FieldType.Kwota), _parent.P_156_Validate()),
-				new FieldUpdate("157", _parent.P_157.ToString(FieldType.Kwota), _parent.P_157_Validate()),
-				new FieldUpdate("158", _parent.P_158.ToString(FieldType.Kwota), _parent.P_158_Validate()),
-				new FieldUpdate("159", _parent.P_159.ToString(FieldType.Kwota), _parent.P_159_Validate()),
-				new FieldUpdate("160", _parent.P_160.ToString(FieldType.Kwota), _parent.P_160_Validate()),
-				new FieldUpdate("161", _parent.P_161.ToString(FieldType.Kwota), _parent.P_161_Validate()),
-				new FieldUpdate("162", _parent.P_162.ToString(FieldType.Kwota), _parent.P_162_Validate()),
+				new FieldUpdate("155", _parent.P_155.ToString(FieldType.Currency), _parent.P_155_Validate()),
+				new FieldUpdate("156", _parent.P_156.ToString(FieldType.Currency), _parent.P_156_Validate()),
+				new FieldUpdate("157", _parent.P_157.ToString(FieldType.Currency), _parent.P_157_Validate()),
+				new FieldUpdate("158", _parent.P_158.ToString(FieldType.Currency), _parent.P_158_Validate()),
+				new FieldUpdate("159", _parent.P_159.ToString(FieldType.Currency), _parent.P_159_Validate()),
+				new FieldUpdate("160", _parent.P_160.ToString(FieldType.Currency), _parent.P_160_Validate()),
+				new FieldUpdate("161", _parent.P_161.ToString(FieldType.Currency), _parent.P_161_Validate()),
+				new FieldUpdate("162", _parent.P_162.ToString(FieldType.Currency), _parent.P_162_Validate()),
 
-				new FieldUpdate("163", _parent.P_163.ToString(FieldType.Kwota), _parent.P_163_Validate()),
-				new FieldUpdate("164", _parent.P_164.ToString(FieldType.Kwota), _parent.P_164_Validate()),
-				new FieldUpdate("165", _parent.P_165.ToString(FieldType.Kwota), _parent.P_165_Validate()),
-				new FieldUpdate("166", _parent.P_166.ToString(FieldType.Kwota), _parent.P_166_Validate()),
-				new FieldUpdate("167", _parent.P_167.ToString(FieldType.Kwota), _parent.P_167_Validate()),
-				new FieldUpdate("168", _parent.P_168.ToString(FieldType.Kwota), _parent.P_168_Validate()),
-				new FieldUpdate("169", _parent.P_169.ToString(FieldType.Kwota), _parent.P_169_Validate()),
-				new FieldUpdate("170", _parent.P_170.ToString(FieldType.Kwota), _parent.P_170_Validate()),
+				new FieldUpdate("163", _parent.P_163.ToString(FieldType.Currency), _parent.P_163_Validate()),
+				new FieldUpdate("164", _parent.P_164.ToString(FieldType.Currency), _parent.P_164_Validate()),
+				new FieldUpdate("165", _parent.P_165.ToString(FieldType.Currency), _parent.P_165_Validate()),
+				new FieldUpdate("166", _parent.P_166.ToString(FieldType.Currency), _parent.P_166_Validate()),
+				new FieldUpdate("167", _parent.P_167.ToString(FieldType.Currency), _parent.P_167_Validate()),
+				new FieldUpdate("168", _parent.P_168.ToString(FieldType.Currency), _parent.P_168_Validate()),
+				new FieldUpdate("169", _parent.P_169.ToString(FieldType.Currency), _parent.P_169_Validate()),
+				new FieldUpdate("170", _parent.P_170.ToString(FieldType.Currency), _parent.P_170_Validate()),
 
-				new FieldUpdate("171", _parent.P_171.ToString(FieldType.Procent), _parent.P_171_Validate()),
+				new FieldUpdate("171", _parent.P_171.ToString(FieldType.Percent), _parent.P_171_Validate()),
 				new FieldUpdate("172", _parent.P_172, _parent.P_172_Validate()),
-				new FieldUpdate("173", _parent.P_173.ToString(FieldType.Procent)),
+				new FieldUpdate("173", _parent.P_173.ToString(FieldType.Percent)),
 				new FieldUpdate("174", _parent.P_174, _parent.P_174_Validate()),
 				new FieldUpdate("175", _parent.P_175.ToString()),
 				new FieldUpdate("176", _parent.P_176, _parent.P_176_Validate()),
 				new FieldUpdate("177", _parent.P_177, _parent.P_177_Validate()),
 
 				// attachments
-				new FieldUpdate("178", _parent.P_178.ToString(FieldType.Kwota)), // placeholder
-				new FieldUpdate("179", _parent.P_179.ToString(FieldType.Kwota), _parent.P_179_Validate()), // kwota
-				new FieldUpdate("180", _parent.P_180.ToString(FieldType.Kwota)), // placeholder
-				new FieldUpdate("181", _parent.P_181.ToString(FieldType.Kwota), _parent.P_181_Validate()), // kwota
-				new FieldUpdate("182", _parent.P_182.ToString(FieldType.Kwota)), // placeholder
-				new FieldUpdate("183", _parent.P_183.ToString(FieldType.Kwota)), // placeholder
-				new FieldUpdate("184", _parent.P_184.ToString(FieldType.Kwota), _parent.P_184_Validate()), // kwota
-				new FieldUpdate("185", _parent.P_185.ToString(FieldType.Kwota)), // placeholder
-				new FieldUpdate("186", _parent.P_186.ToString(FieldType.Kwota), _parent.P_186_Validate()), // kwota
-				new FieldUpdate("187", _parent.P_187.ToString(FieldType.Kwota), _parent.P_187_Validate()), // kwota
-				new FieldUpdate("188", _parent.P_188.ToString(FieldType.Kwota), _parent.P_188_Validate()), // kwota
-				new FieldUpdate("189", _parent.P_189.ToString(FieldType.Kwota)), // placeholder
+				new FieldUpdate("178", _parent.P_178.ToString(FieldType.Currency)), // placeholder
+				new FieldUpdate("179", _parent.P_179.ToString(FieldType.Currency), _parent.P_179_Validate()), // kwota
+				new FieldUpdate("180", _parent.P_180.ToString(FieldType.Currency)), // placeholder
+				new FieldUpdate("181", _parent.P_181.ToString(FieldType.Currency), _parent.P_181_Validate()), // kwota
+				new FieldUpdate("182", _parent.P_182.ToString(FieldType.Currency)), // placeholder
+				new FieldUpdate("183", _parent.P_183.ToString(FieldType.Currency)), // placeholder
+				new FieldUpdate("184", _parent.P_184.ToString(FieldType.Currency), _parent.P_184_Validate()), // kwota
+				new FieldUpdate("185", _parent.P_185.ToString(FieldType.Currency)), // placeholder
+				new FieldUpdate("186", _parent.P_186.ToString(FieldType.Currency), _parent.P_186_Validate()), // kwota
+				new FieldUpdate("187", _parent.P_187.ToString(FieldType.Currency), _parent.P_187_Validate()), // kwota
+				new FieldUpdate("188", _parent.P_188.ToString(FieldType.Currency), _parent.P_188_Validate()), // kwota
+				new FieldUpdate("189", _parent.P_189.ToString(FieldType.Currency)), // placeholder
 
 				// zwrot
 				new FieldUpdate("190", _parent.P_190),

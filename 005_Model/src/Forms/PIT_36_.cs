@@ -424,7 +424,7 @@ namespace Model.Forms
         /// <para>Zawartość tego pola określa drugi identyfikator.</para>
         /// </summary>
         [XmlIgnore]
-        public override string P_2 => IIF(P_2_s == MalzonekCheck.PESEL, P_2_Pesel, IIF(P_2_s == MalzonekCheck.NIP, P_2_NIP, null));
+        public override string P_2 => IIF(P_2_s == MalzonekCheck.Pesel, P_2_Pesel, IIF(P_2_s == MalzonekCheck.NIP, P_2_NIP, null));
 
         [XmlIgnore]
         public override string MalzonekNIP
@@ -487,7 +487,7 @@ namespace Model.Forms
                 // ClearCache runs; any other value cached under key 0 would collide with it.
                 if (_internalCache.ContainsKey(0))
                     return _internalCache[0];
-                return _internalCache[0] = new NullableDecimal(FieldType.A, _UPO.P_Status);
+                return _internalCache[0] = new NullableDecimal(FieldType.Currency, _UPO.P_Status);
             }
         }
 

@@ -22,7 +22,7 @@ namespace Model.Forms{
                 // Cache keys are plain integers that this class shares across all fields, 75 to
                 // 107 here. A new computed field needs a key no other field uses, or it will read
                 // another field's value.
-                return _internalCache[75] = new NullableDecimal(FieldType.Subject, P_106_zPL + P_106_zPITZG);
+                return _internalCache[75] = new NullableDecimal(FieldType.Currency, P_106_zPL + P_106_zPITZG);
             }
             set { _p_106 = value; }
         }
@@ -34,7 +34,7 @@ namespace Model.Forms{
                 if (_internalCache.ContainsKey(76))
                     return _internalCache[76];
 
-                return _internalCache[76] = new NullableDecimal(FieldType.Subject, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_19_kP));
+                return _internalCache[76] = new NullableDecimal(FieldType.Currency, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_19_kP));
             }
         }
 
@@ -57,7 +57,7 @@ namespace Model.Forms{
                 // from (P_105 + P_110) - (P_106 + P_111) and P_108 from the reverse. Example: 1000
                 // + 200 - (300 + 100) = 800 for P_107 and -800 before MAX for P_108. Both read the
                 // combined totals, so changing P_110 or P_111 moves both fields.
-                return _internalCache[77] = new NullableDecimal(FieldType.Subject, MAX((P_105 + P_110 - (P_106 + P_111)), null));
+                return _internalCache[77] = new NullableDecimal(FieldType.Currency, MAX((P_105 + P_110 - (P_106 + P_111)), null));
             }
             set { _p_107 = value; }
         }
@@ -73,7 +73,7 @@ namespace Model.Forms{
 
                 // This is the mirror of P_107. Keep the two operand lists identical when editing
                 // either one.
-                return _internalCache[78] = new NullableDecimal(FieldType.Subject, MAX(null, (P_106 + P_111 - (P_105 + P_110))));
+                return _internalCache[78] = new NullableDecimal(FieldType.Currency, MAX(null, (P_106 + P_111 - (P_105 + P_110))));
             }
             set { _p_108 = value; }
         }
@@ -119,7 +119,7 @@ namespace Model.Forms{
 
                 // Same pair rule as P_107 and P_108: P_112 - P_113 here, and P_113 - P_112 in
                 // P_115.
-                return _internalCache[79] = new NullableDecimal(FieldType.Subject, MAX((P_112 - P_113), null));
+                return _internalCache[79] = new NullableDecimal(FieldType.Currency, MAX((P_112 - P_113), null));
             }
             set { _p_114 = value; }
         }
@@ -134,7 +134,7 @@ namespace Model.Forms{
                 if (_p_115.hasValue || !string.IsNullOrEmpty(_p_115.text)) return _p_115;
 
                 // This is the mirror of P_114.
-                return _internalCache[80] = new NullableDecimal(FieldType.Subject, MAX(null, (P_113 - P_112)));
+                return _internalCache[80] = new NullableDecimal(FieldType.Currency, MAX(null, (P_113 - P_112)));
             }
             set { _p_115 = value; }
         }
@@ -151,7 +151,7 @@ namespace Model.Forms{
             {
                 // This value is shown on the form only; no shown calculation reads it. It is the
                 // monthly counterpart of P_116_LimitRok, since 3499.50 × 12 = 41994.00.
-                return new NullableDecimal(FieldType.Subject, 3499.50M); // do wyświetlenia w formularzu
+                return new NullableDecimal(FieldType.Currency, 3499.50M); // do wyświetlenia w formularzu
             }
         }
 
@@ -160,7 +160,7 @@ namespace Model.Forms{
             get
             {
                 // This is the yearly figure, twelve times P_116_Limit. Change both together.
-                return new NullableDecimal(FieldType.Subject, 41994.00M); // do wyświetlenia w formularzu
+                return new NullableDecimal(FieldType.Currency, 41994.00M); // do wyświetlenia w formularzu
             }
         }
 
@@ -180,7 +180,7 @@ namespace Model.Forms{
                 if (_p_118.hasValue || !string.IsNullOrEmpty(_p_118.text)) return _p_118;
 
                 // This is the same pair rule as P_107 and P_108, with the mirror in P_119.
-                return _internalCache[81] = new NullableDecimal(FieldType.Subject, MAX((P_116 - P_117), null));
+                return _internalCache[81] = new NullableDecimal(FieldType.Currency, MAX((P_116 - P_117), null));
             }
             set { _p_118 = value; }
         }
@@ -194,7 +194,7 @@ namespace Model.Forms{
 
                 if (_p_119.hasValue || !string.IsNullOrEmpty(_p_119.text)) return _p_119;
 
-                return _internalCache[82] = new NullableDecimal(FieldType.Subject, MAX(null, (P_117 - P_116)));
+                return _internalCache[82] = new NullableDecimal(FieldType.Currency, MAX(null, (P_117 - P_116)));
             }
             set { _p_119 = value; }
         }
@@ -221,7 +221,7 @@ namespace Model.Forms{
                 if (_p_122.hasValue || !string.IsNullOrEmpty(_p_122.text)) return _p_122;
 
                 // This is the same pair rule, with the mirror in P_123.
-                return _internalCache[83] = new NullableDecimal(FieldType.Subject, MAX((P_120 - P_121), null));
+                return _internalCache[83] = new NullableDecimal(FieldType.Currency, MAX((P_120 - P_121), null));
             }
             set { _p_122 = value; }
         }
@@ -235,7 +235,7 @@ namespace Model.Forms{
 
                 if (_p_123.hasValue || !string.IsNullOrEmpty(_p_123.text)) return _p_123;
 
-                return _internalCache[84] = new NullableDecimal(FieldType.Subject, MAX(null, (P_121 - P_120)));
+                return _internalCache[84] = new NullableDecimal(FieldType.Currency, MAX(null, (P_121 - P_120)));
             }
             set { _p_123 = value; }
         }
@@ -249,7 +249,7 @@ namespace Model.Forms{
 
                 // P_124 has no setter, so it is always the sum of the PIT-11, PIT-40A/11A and
                 // foreign parts and cannot be overridden.
-                return _internalCache[85] = new NullableDecimal(FieldType.Subject, P_124_zPIT11_inne + P_124_zPIT11_czescF + P_124_zPIT40A11A + P_124_zPITZG);
+                return _internalCache[85] = new NullableDecimal(FieldType.Currency, P_124_zPIT11_inne + P_124_zPIT11_czescF + P_124_zPIT40A11A + P_124_zPITZG);
             }
         }
 
@@ -278,7 +278,7 @@ namespace Model.Forms{
                 if (_internalCache.ContainsKey(86))
                     return _internalCache[86];
 
-                return _internalCache[86] = new NullableDecimal(FieldType.Subject, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_22_pP));
+                return _internalCache[86] = new NullableDecimal(FieldType.Currency, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_22_pP));
             }
         }
 
@@ -293,7 +293,7 @@ namespace Model.Forms{
 
                 // P_125 can be overridden as a whole, but the part P_125_zPITZG taken from the
                 // foreign schedules cannot.
-                return _internalCache[87] = new NullableDecimal(FieldType.Subject, P_125_zPIT11 + P_125_zPITZG);
+                return _internalCache[87] = new NullableDecimal(FieldType.Currency, P_125_zPIT11 + P_125_zPITZG);
             }
             set { _p_125 = value; }
         }
@@ -311,7 +311,7 @@ namespace Model.Forms{
                 if (_internalCache.ContainsKey(88))
                     return _internalCache[88];
 
-                return _internalCache[88] = new NullableDecimal(FieldType.Subject, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_22_kP));
+                return _internalCache[88] = new NullableDecimal(FieldType.Currency, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_22_kP));
             }
         }
 
@@ -326,7 +326,7 @@ namespace Model.Forms{
 
                 // This is the same pair rule, with P_127 as the mirror. Both read P_124, which is
                 // computed only.
-                return _internalCache[89] = new NullableDecimal(FieldType.Subject, MAX((P_124 - P_125), null));
+                return _internalCache[89] = new NullableDecimal(FieldType.Currency, MAX((P_124 - P_125), null));
             }
             set { _p_126 = value; }
         }
@@ -340,7 +340,7 @@ namespace Model.Forms{
 
                 if (_p_127.hasValue || !string.IsNullOrEmpty(_p_127.text)) return _p_127;
 
-                return _internalCache[90] = new NullableDecimal(FieldType.Subject, MAX(null, (P_125 - P_124)));
+                return _internalCache[90] = new NullableDecimal(FieldType.Currency, MAX(null, (P_125 - P_124)));
             }
             set { _p_127 = value; }
         }
@@ -352,9 +352,9 @@ namespace Model.Forms{
                 if (_internalCache.ContainsKey(91))
                     return _internalCache[91];
 
-                // This one is tagged FieldType.Object, unlike the Subject amounts around it. It
+                // This one is tagged FieldType.GenericNumber, unlike the Subject amounts around it. It
                 // adds together every PIT-11 and PIT-40A/11A variant entered separately below.
-                return _internalCache[91] = new NullableDecimal(FieldType.Object, P_128_zPIT11_prakt + P_128_zPIT11_prakt_26 + P_128_zPIT11_mac + P_128_zPIT11_mac_26 + P_128_zPIT11_mac_E + P_128_zPIT40A11A_mac_26 + P_128_zPIT40A11A_mac_E + P_128_zPIT40A11A_mac + P_128_zPIT11_inne + P_128_zPIT40A11A);
+                return _internalCache[91] = new NullableDecimal(FieldType.GenericNumber, P_128_zPIT11_prakt + P_128_zPIT11_prakt_26 + P_128_zPIT11_mac + P_128_zPIT11_mac_26 + P_128_zPIT11_mac_E + P_128_zPIT40A11A_mac_26 + P_128_zPIT40A11A_mac_E + P_128_zPIT40A11A_mac + P_128_zPIT11_inne + P_128_zPIT40A11A);
             }
         }
 
@@ -434,7 +434,7 @@ namespace Model.Forms{
                 if (_p_130.hasValue || !string.IsNullOrEmpty(_p_130.text)) return _p_130;
 
                 // P_130 follows P_129 unless the user enters it directly.
-                return _internalCache[92] = new NullableDecimal(FieldType.Subject, P_129);
+                return _internalCache[92] = new NullableDecimal(FieldType.Currency, P_129);
             }
             set { _p_130 = value; }
         }
@@ -448,7 +448,7 @@ namespace Model.Forms{
 
                 // The two s-fields are subtracted from the PIT-11 sum. P_131 has no setter, so
                 // P_132 is the field the user edits.
-                return _internalCache[93] = new NullableDecimal(FieldType.Subject, P_131_zPIT11_prakt + P_131_zPIT11_prakt_26 + P_71_zPIT11 - P_71_s1 - P_71_s3);
+                return _internalCache[93] = new NullableDecimal(FieldType.Currency, P_131_zPIT11_prakt + P_131_zPIT11_prakt_26 + P_71_zPIT11 - P_71_s1 - P_71_s3);
             }
         }
 
@@ -474,7 +474,7 @@ namespace Model.Forms{
                 if (_p_132.hasValue || !string.IsNullOrEmpty(_p_132.text)) return _p_132;
 
                 // P_132 copies P_131 until it is overridden.
-                return _internalCache[94] = new NullableDecimal(FieldType.Subject, P_131);
+                return _internalCache[94] = new NullableDecimal(FieldType.Currency, P_131);
             }
             set { _p_132 = value; }
         }
@@ -488,7 +488,7 @@ namespace Model.Forms{
 
                 // The four P_73 inputs from PIT-40A/11A are added, and P_73_s1 and P_73_s3 are
                 // subtracted at the end.
-                return _internalCache[95] = new NullableDecimal(FieldType.Subject, P_133_zPIT11_mac + P_133_zPIT11_mac_26 + P_133_zPIT11_mac_E + P_73_zPIT11 + P_73_zPIT11_2 + P_133_zPIT40A11A_mac_26 + P_133_zPIT40A11A_mac + P_133_zPIT40A11A_mac_E + P_73_zPIT40A11A_26 + P_73_zPIT40A11A_P + P_73_zPIT40A11A_4 + P_73_zPIT40A11A_E - P_73_s1 - P_73_s3);
+                return _internalCache[95] = new NullableDecimal(FieldType.Currency, P_133_zPIT11_mac + P_133_zPIT11_mac_26 + P_133_zPIT11_mac_E + P_73_zPIT11 + P_73_zPIT11_2 + P_133_zPIT40A11A_mac_26 + P_133_zPIT40A11A_mac + P_133_zPIT40A11A_mac_E + P_73_zPIT40A11A_26 + P_73_zPIT40A11A_P + P_73_zPIT40A11A_4 + P_73_zPIT40A11A_E - P_73_s1 - P_73_s3);
             }
         }
 
@@ -544,7 +544,7 @@ namespace Model.Forms{
                 if (_p_134.hasValue || !string.IsNullOrEmpty(_p_134.text)) return _p_134;
 
                 // P_134 copies P_133 until it is overridden. P_137 reads P_134, not P_133.
-                return _internalCache[96] = new NullableDecimal(FieldType.Subject, P_133);
+                return _internalCache[96] = new NullableDecimal(FieldType.Currency, P_133);
             }
             set { _p_134 = value; }
         }
@@ -566,7 +566,7 @@ namespace Model.Forms{
 
                 // This adds the income columns of every row from P_77 to P_133. A new income row
                 // has to be added here as well as to P_136 and P_137.
-                return _internalCache[97] = new NullableDecimal(FieldType.Subject, P_77 + P_82 + P_84 + P_87 + P_93 + P_98 + P_103 + P_105 + P_110 + P_112 + P_116 + P_120 + P_124 + P_129 + P_131 + P_133);
+                return _internalCache[97] = new NullableDecimal(FieldType.Currency, P_77 + P_82 + P_84 + P_87 + P_93 + P_98 + P_103 + P_105 + P_110 + P_112 + P_116 + P_120 + P_124 + P_129 + P_131 + P_133);
             }
             set { _p_135 = value; }
         }
@@ -582,7 +582,7 @@ namespace Model.Forms{
 
                 // This adds the cost columns of the same rows. Rows that have no cost column are
                 // absent here by design of the sum.
-                return _internalCache[98] = new NullableDecimal(FieldType.Subject, P_78 + P_83 + P_88 + P_94 + P_99 + P_104 + P_106 + P_111 + P_113 + P_117 + P_121 + P_125);
+                return _internalCache[98] = new NullableDecimal(FieldType.Currency, P_78 + P_83 + P_88 + P_94 + P_99 + P_104 + P_106 + P_111 + P_113 + P_117 + P_121 + P_125);
             }
             set { _p_136 = value; }
         }
@@ -598,7 +598,7 @@ namespace Model.Forms{
 
                 // P_92 counts toward the total only when P_36 is false. The per-row results used
                 // here are the overridable ones: P_130, P_132 and P_134.
-                return _internalCache[99] = new NullableDecimal(FieldType.Subject, P_79 + P_85 + P_89 + APit.IIF((!P_36), P_92) + P_95 + P_100 + P_107 + P_114 + P_118 + P_122 + P_126 + P_130 + P_132 + P_134);
+                return _internalCache[99] = new NullableDecimal(FieldType.Currency, P_79 + P_85 + P_89 + APit.IIF((!P_36), P_92) + P_95 + P_100 + P_107 + P_114 + P_118 + P_122 + P_126 + P_130 + P_132 + P_134);
             }
             set { _p_137 = value; }
         }
@@ -612,8 +612,8 @@ namespace Model.Forms{
 
                 if (_p_138.hasValue || !string.IsNullOrEmpty(_p_138.text)) return _p_138;
 
-                // This is tagged FieldType.Object, like P_128, which it includes.
-                return _internalCache[100] = new NullableDecimal(FieldType.Object, P_81 + P_86 + P_91 + P_97 + P_102 + P_109 + P_128);
+                // This is tagged FieldType.GenericNumber, like P_128, which it includes.
+                return _internalCache[100] = new NullableDecimal(FieldType.GenericNumber, P_81 + P_86 + P_91 + P_97 + P_102 + P_109 + P_128);
             }
             set { _p_138 = value; }
         }
@@ -627,7 +627,7 @@ namespace Model.Forms{
 
                 // This adds the PIT-11 incomes and the foreign P_9_pM amounts, minus the two
                 // s-amounts. P_139 has no setter, so it cannot be overridden.
-                return _internalCache[101] = new NullableDecimal(FieldType.Subject, P_139_zPIT11 + P_139_zPIT11_26 + P_139_zPIT11_E + P_68_zPIT11 + P_68_zPIT11_2 - P_68_s1 - P_68_s3z+ P_139_zPITZG);
+                return _internalCache[101] = new NullableDecimal(FieldType.Currency, P_139_zPIT11 + P_139_zPIT11_26 + P_139_zPIT11_E + P_68_zPIT11 + P_68_zPIT11_2 - P_68_s1 - P_68_s3z+ P_139_zPITZG);
             }
         }
 
@@ -663,7 +663,7 @@ namespace Model.Forms{
                     return _internalCache[102];
 
                 // This takes the sum of P_9_pM over every attached foreign schedule.
-                return _internalCache[102] = new NullableDecimal(FieldType.Subject, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_9_pM));
+                return _internalCache[102] = new NullableDecimal(FieldType.Currency, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_9_pM));
             }
         }
 
@@ -682,7 +682,7 @@ namespace Model.Forms{
                 // all the caps, so they are never limited. Example: costs of 4000 under a limit of
                 // 3000 give 3000; named tickets of 3500 raise it to 3500; an income of 2000 brings
                 // it down to 2000.
-                return _internalCache[103] = new NullableDecimal(FieldType.Subject, MIN(MAX(MIN((P_140_zPIT11_26 + P_140_zPIT11 + P_140_zPIT11_E), APit.IIF(P_140_2umowy, APit.IIF(P_140_Dojazd, P_78_2umowyDojazd_limit, P_78_2umowy_limit), APit.IIF(P_140_Dojazd, P_78_1umowaDojazd_limit, P_78_1umowa_limit))), APit.IIF(P_140_BiletyImienne, P_140_Bilety))
+                return _internalCache[103] = new NullableDecimal(FieldType.Currency, MIN(MAX(MIN((P_140_zPIT11_26 + P_140_zPIT11 + P_140_zPIT11_E), APit.IIF(P_140_2umowy, APit.IIF(P_140_Dojazd, P_78_2umowyDojazd_limit, P_78_2umowy_limit), APit.IIF(P_140_Dojazd, P_78_1umowaDojazd_limit, P_78_1umowa_limit))), APit.IIF(P_140_BiletyImienne, P_140_Bilety))
                                             ,P_139) + P_140_zPITZG);
             }
         }
@@ -751,7 +751,7 @@ namespace Model.Forms{
 
                 // This takes the sum of P_9_kM over every foreign schedule and is added in P_140
                 // after the cap.
-                return _internalCache[104] = new NullableDecimal(FieldType.Subject, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_9_kM));
+                return _internalCache[104] = new NullableDecimal(FieldType.Currency, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_9_kM));
             }
         }
 
@@ -767,7 +767,7 @@ namespace Model.Forms{
                 // This is the same pair rule, over (P_139 + P_144) against (P_140 + P_145), with
                 // the mirror in P_142. P_140 is already capped at P_139 before it reaches this
                 // line.
-                return _internalCache[105] = new NullableDecimal(FieldType.Subject, MAX((P_139 + P_144 - (P_140 + P_145)), null));
+                return _internalCache[105] = new NullableDecimal(FieldType.Currency, MAX((P_139 + P_144 - (P_140 + P_145)), null));
             }
             set { _p_141 = value; }
         }
@@ -782,7 +782,7 @@ namespace Model.Forms{
                 if (_p_142.hasValue || !string.IsNullOrEmpty(_p_142.text)) return _p_142;
 
                 // This is the mirror of P_141.
-                return _internalCache[106] = new NullableDecimal(FieldType.Subject, MAX(null, (P_140 + P_145 - (P_139 + P_144))));
+                return _internalCache[106] = new NullableDecimal(FieldType.Currency, MAX(null, (P_140 + P_145 - (P_139 + P_144))));
             }
             set { _p_142 = value; }
         }
@@ -794,9 +794,9 @@ namespace Model.Forms{
                 if (_internalCache.ContainsKey(107))
                     return _internalCache[107];
 
-                // This is tagged FieldType.Object and cannot be overridden; it always sums the
+                // This is tagged FieldType.GenericNumber and cannot be overridden; it always sums the
                 // three PIT-11 parts.
-                return _internalCache[107] = new NullableDecimal(FieldType.Object, P_143_zPIT11 + P_143_zPIT11_26 + P_143_zPIT11_E);
+                return _internalCache[107] = new NullableDecimal(FieldType.GenericNumber, P_143_zPIT11 + P_143_zPIT11_26 + P_143_zPIT11_E);
             }
         }
     }

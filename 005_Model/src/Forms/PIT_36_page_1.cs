@@ -42,20 +42,20 @@ namespace Model.Forms
                 new FieldDefinition(PIT_36._field_p_1_s_NIP, _parent.P_1_s == MelsarelCheck.Nip ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_1_s_Pesel, _parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_2, _parent.P_2, _parent.P_2_Validate()),
-                new FieldDefinition(PIT_36._field_p_2_s_NIP, _parent.P_2_s == MalzonekCheck.Nip ? "true" : "false"),
+                new FieldDefinition(PIT_36._field_p_2_s_NIP, _parent.P_2_s == MalzonekCheck.NIP ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_2_s_Pesel, _parent.P_2_s == MalzonekCheck.Pesel ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_3, _parent.P_3),
-                new FieldDefinition(PIT_36._field_p_4, _parent.P_4.ToString(FieldType.Number)),
-                new FieldDefinition(PIT_36._field_p_5, _parent.P_5.ToString(FieldType.Check), _parent.P_5_Validate()),
-                new FieldDefinition(PIT_36._field_p_6_Indywidualnie, _parent.P_6 == SposobZlozenia.indywidualne ? "true" : "false"),
-                new FieldDefinition(PIT_36._field_p_6_SamotneMatki, _parent.P_6 == SposobZlozenia.samotna_matka ? "true" : "false"),
-                new FieldDefinition(PIT_36._field_p_6_Wspolnie, _parent.P_6 == SposobZlozenia.wspólnie_z_małżonkiem ? "true" : "false"),
-                new FieldDefinition(PIT_36._field_p_6_ZeZmarlym, _parent.P_6 == SposobZlozenia.ze_zmarłym_małżonkiem ? "true" : "false"),
+                new FieldDefinition(PIT_36._field_p_4, _parent.P_4.ToString(FieldType.GenericNumber)),
+                new FieldDefinition(PIT_36._field_p_5, _parent.P_5.ToString(FieldType.Checkbox), _parent.P_5_Validate()),
+                new FieldDefinition(PIT_36._field_p_6_Indywidualnie, _parent.P_6 == SposobZlozenia.Indywidualnie ? "true" : "false"),
+                new FieldDefinition(PIT_36._field_p_6_SamotneMatki, _parent.P_6 == SposobZlozenia.SamotneMatki ? "true" : "false"),
+                new FieldDefinition(PIT_36._field_p_6_Wspolnie, _parent.P_6 == SposobZlozenia.Wspolnie ? "true" : "false"),
+                new FieldDefinition(PIT_36._field_p_6_ZeZmarlym, _parent.P_6 == SposobZlozenia.ZeZmarlym ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_7, _parent.P_7.ToString()),
                 new FieldDefinition(PIT_36._field_p_8, _parent.P_8.ToString()),
                 new FieldDefinition(PIT_36._field_p_9, _parent.P_9),
-                new FieldDefinition(PIT_36._field_p_10_Korekta, _parent.P_10 == CelZlozenia.correction ? "true" : "false"),
-                new FieldDefinition(PIT_36._field_p_10_Zlozenie, _parent.P_10 == CelZlozenia.declaration ? "true" : "false"),
+                new FieldDefinition(PIT_36._field_p_10_Korekta, _parent.P_10 == CelZlozenia.Korekta ? "true" : "false"),
+                new FieldDefinition(PIT_36._field_p_10_Zlozenie, _parent.P_10 == CelZlozenia.Zlozenie ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_11_Normalna, _parent.P_11 == RodzajKorekty.Normalna ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_11_UnikanieOpodatkowania, _parent.P_11 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_12,  _parent.P_12),
@@ -96,18 +96,18 @@ namespace Model.Forms
             {
                 case "1_s:NIP": return _parent._p_1_s == MelsarelCheck.Nip ? "true" : "false";
                 case "1_s:Pesel": return _parent._p_1_s == MelsarelCheck.Pesel ? "true" : "false";
-                case "2_s:NIP": return _parent._p_2_s == MalzonekCheck.Nip ? "true" : "false";
+                case "2_s:NIP": return _parent._p_2_s == MalzonekCheck.NIP ? "true" : "false";
                 case "2_s:Pesel": return _parent._p_2_s == MalzonekCheck.Pesel ? "true" : "false";
-                case "5": return _parent._p_5.ToString(FieldType.Check);
-                case "6:Indywidualnie": return _parent._p_6 == SposobZlozenia.indywidualne ? "true" : "false";
-                case "6:SamotneMatki": return _parent._p_6 == SposobZlozenia.samotna_matka ? "true" : "false";
-                case "6:Wspolnie": return _parent._p_6 == SposobZlozenia.wspólnie_z_małżonkiem ? "true" : "false";
-                case "6:ZeZmarlym": return _parent._p_6 == SposobZlozenia.ze_zmarłym_małżonkiem ? "true" : "false";
+                case "5": return _parent._p_5.ToString(FieldType.Checkbox);
+                case "6:Indywidualnie": return _parent._p_6 == SposobZlozenia.Indywidualnie ? "true" : "false";
+                case "6:SamotneMatki": return _parent._p_6 == SposobZlozenia.SamotneMatki ? "true" : "false";
+                case "6:Wspolnie": return _parent._p_6 == SposobZlozenia.Wspolnie ? "true" : "false";
+                case "6:ZeZmarlym": return _parent._p_6 == SposobZlozenia.ZeZmarlym ? "true" : "false";
                 case "7": return _parent._p_7.ToString();
                 case "8": return _parent._p_8.ToString();
                 case "9": return _parent._p_9;
-                case "10:Korekta": return _parent._p_10 == CelZlozenia.correction ? "true" : "false";
-                case "10:Zlozenie": return _parent._p_10 == CelZlozenia.declaration ? "true" : "false";
+                case "10:Korekta": return _parent._p_10 == CelZlozenia.Korekta ? "true" : "false";
+                case "10:Zlozenie": return _parent._p_10 == CelZlozenia.Zlozenie ? "true" : "false";
                 case "11:Normalna": return _parent._p_11 == RodzajKorekty.Normalna ? "true" : "false";
                 case "11:UnikanieOpodatkowania": return _parent._p_11 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false";
                 case "12": return _parent._p_12;
@@ -157,19 +157,19 @@ namespace Model.Forms
                 case "1_s:NIP": _parent.P_1_s = value == "TRUE" ? MelsarelCheck.Nip : MelsarelCheck.Pesel; break;
                 case "1_s:Pesel": _parent.P_1_s = value == "TRUE" ? MelsarelCheck.Pesel : MelsarelCheck.Nip; break;
                 // Unlike the taxpayer, the spouse identifier can be cleared: unchecking either box
-                // sets MalzonekCheck.Unchecked, so the spouse may have neither NIP nor PESEL
+                // sets MalzonekCheck.None, so the spouse may have neither NIP nor PESEL
                 // marked.
-                case "2_s:NIP": _parent.P_2_s = value == "TRUE" ? MalzonekCheck.Nip : MalzonekCheck.Unchecked; break;
-                case "2_s:Pesel": _parent.P_2_s = value == "TRUE" ? MalzonekCheck.Pesel : MalzonekCheck.Unchecked; break;
-                case "5": _parent.P_5 = new NullableDateTime(value, FieldType.Check); break;
+                case "2_s:NIP": _parent.P_2_s = value == "TRUE" ? MalzonekCheck.NIP : MalzonekCheck.None; break;
+                case "2_s:Pesel": _parent.P_2_s = value == "TRUE" ? MalzonekCheck.Pesel : MalzonekCheck.None; break;
+                case "5": _parent.P_5 = new NullableDateTime(value, FieldType.Checkbox); break;
                 // Unchecking one filing-method box never leaves P_6 empty; it moves the selection
                 // to the next method in the cycle indywidualne, samotna_matka,
                 // wspólnie_z_małżonkiem, ze_zmarłym_małżonkiem and back to indywidualne. For
                 // example, unchecking "6:Wspolnie" selects ze_zmarłym_małżonkiem.
-                case "6:Indywidualnie": _parent.P_6 = value == "TRUE" ? SposobZlozenia.indywidualne : SposobZlozenia.samotna_matka; break;
-                case "6:SamotneMatki": _parent.P_6 = value == "TRUE" ? SposobZlozenia.samotna_matka : SposobZlozenia.wspólnie_z_małżonkiem; break;
-                case "6:Wspolnie": _parent.P_6 = value == "TRUE" ? SposobZlozenia.wspólnie_z_małżonkiem : SposobZlozenia.ze_zmarłym_małżonkiem; break;
-                case "6:ZeZmarlym": _parent.P_6 = value == "TRUE" ? SposobZlozenia.ze_zmarłym_małżonkiem : SposobZlozenia.indywidualne; break;
+                case "6:Indywidualnie": _parent.P_6 = value == "TRUE" ? SposobZlozenia.Indywidualnie : SposobZlozenia.SamotneMatki; break;
+                case "6:SamotneMatki": _parent.P_6 = value == "TRUE" ? SposobZlozenia.SamotneMatki : SposobZlozenia.Wspolnie; break;
+                case "6:Wspolnie": _parent.P_6 = value == "TRUE" ? SposobZlozenia.Wspolnie : SposobZlozenia.ZeZmarlym; break;
+                case "6:ZeZmarlym": _parent.P_6 = value == "TRUE" ? SposobZlozenia.ZeZmarlym : SposobZlozenia.Indywidualnie; break;
                 // bool.Parse accepts "TRUE" and "FALSE" without regard to case, so the
                 // upper-casing above does not break it; any other text, including empty input,
                 // throws FormatException before the cache is cleared.
@@ -178,12 +178,12 @@ namespace Model.Forms
                 case "9": _parent.P_9 = value; break;
                 // The return purpose always has exactly one of its two boxes checked: unchecking
                 // correction selects declaration and unchecking declaration selects correction.
-                case "10:Korekta": _parent.P_10 = value == "TRUE" ? CelZlozenia.correction : CelZlozenia.declaration; break;
-                case "10:Zlozenie": _parent.P_10 = value == "TRUE" ? CelZlozenia.declaration : CelZlozenia.correction; break;
+                case "10:Korekta": _parent.P_10 = value == "TRUE" ? CelZlozenia.Korekta : CelZlozenia.Zlozenie; break;
+                case "10:Zlozenie": _parent.P_10 = value == "TRUE" ? CelZlozenia.Zlozenie : CelZlozenia.Korekta; break;
                 // The correction kind may be left blank: unchecking either box sets
-                // RodzajKorekty.Unchecked.
-                case "11:Normalna": _parent.P_11 = value == "TRUE" ? RodzajKorekty.Normalna : RodzajKorekty.Unchecked; break;
-                case "11:UnikanieOpodatkowania": _parent.P_11 = value == "TRUE" ? RodzajKorekty.UnikanieOpodatkowania : RodzajKorekty.Unchecked; break;
+                // RodzajKorekty.None.
+                case "11:Normalna": _parent.P_11 = value == "TRUE" ? RodzajKorekty.Normalna : RodzajKorekty.None; break;
+                case "11:UnikanieOpodatkowania": _parent.P_11 = value == "TRUE" ? RodzajKorekty.UnikanieOpodatkowania : RodzajKorekty.None; break;
                 case "12": _parent.P_12 = value; break;
                 case "13": _parent.P_13 = value; break;
                 case "14": _parent.P_14 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy); break;
@@ -227,20 +227,20 @@ namespace Model.Forms
                 new FieldUpdate("1_s:NIP", _parent.P_1_s == MelsarelCheck.Nip ? "true" : "false"),
                 new FieldUpdate("1_s:Pesel", _parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
                 new FieldUpdate("2", _parent.P_2, _parent.P_2_Validate()),
-                new FieldUpdate("2_s:NIP", _parent.P_2_s == MalzonekCheck.Nip ? "true" : "false"),
+                new FieldUpdate("2_s:NIP", _parent.P_2_s == MalzonekCheck.NIP ? "true" : "false"),
                 new FieldUpdate("2_s:Pesel", _parent.P_2_s == MalzonekCheck.Pesel ? "true" : "false"),
                 new FieldUpdate("3", _parent.P_3),
-                new FieldUpdate("4", _parent.P_4.ToString(FieldType.Number)),
-                new FieldUpdate("5", _parent.P_5.ToString(FieldType.Check), _parent.P_5_Validate()),
-                new FieldUpdate("6:Indywidualnie", _parent.P_6 == SposobZlozenia.indywidualne ? "true" : "false"),
-                new FieldUpdate("6:SamotneMatki", _parent.P_6 == SposobZlozenia.samotna_matka ? "true" : "false"),
-                new FieldUpdate("6:Wspolnie", _parent.P_6 == SposobZlozenia.wspólnie_z_małżonkiem ? "true" : "false"),
-                new FieldUpdate("6:ZeZmarlym", _parent.P_6 == SposobZlozenia.ze_zmarłym_małżonkiem ? "true" : "false"),
+                new FieldUpdate("4", _parent.P_4.ToString(FieldType.GenericNumber)),
+                new FieldUpdate("5", _parent.P_5.ToString(FieldType.Checkbox), _parent.P_5_Validate()),
+                new FieldUpdate("6:Indywidualnie", _parent.P_6 == SposobZlozenia.Indywidualnie ? "true" : "false"),
+                new FieldUpdate("6:SamotneMatki", _parent.P_6 == SposobZlozenia.SamotneMatki ? "true" : "false"),
+                new FieldUpdate("6:Wspolnie", _parent.P_6 == SposobZlozenia.Wspolnie ? "true" : "false"),
+                new FieldUpdate("6:ZeZmarlym", _parent.P_6 == SposobZlozenia.ZeZmarlym ? "true" : "false"),
                 new FieldUpdate("7", _parent.P_7.ToString()),
                 new FieldUpdate("8", _parent.P_8.ToString()),
                 new FieldUpdate("9", _parent.P_9),
-                new FieldUpdate("10:Korekta", _parent.P_10 == CelZlozenia.correction ? "true" : "false"),
-                new FieldUpdate("10:Zlozenie", _parent.P_10 == CelZlozenia.declaration ? "true" : "false"),
+                new FieldUpdate("10:Korekta", _parent.P_10 == CelZlozenia.Korekta ? "true" : "false"),
+                new FieldUpdate("10:Zlozenie", _parent.P_10 == CelZlozenia.Zlozenie ? "true" : "false"),
                 new FieldUpdate("11:Normalna", _parent.P_11 == RodzajKorekty.Normalna ? "true" : "false"),
                 new FieldUpdate("11:UnikanieOpodatkowania", _parent.P_11 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
                 new FieldUpdate("12", _parent.P_12),

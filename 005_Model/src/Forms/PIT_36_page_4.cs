@@ -43,75 +43,75 @@ public class PIT_36_page_4 : APage
     {
         return new List<FieldDefinition>(69)
         {
-            new(PIT_36._field_p_155, _parent.P_155.ToString(FieldType.Money), _parent.P_155_Validate()),
-            new(PIT_36._field_p_156, _parent.P_156.ToString(FieldType.Money), _parent.P_156_Validate()),
-            new(PIT_36._field_p_157, _parent.P_157.ToString(FieldType.Money), _parent.P_157_Validate()),
-            new(PIT_36._field_p_158, _parent.P_158.ToString(FieldType.Money), _parent.P_158_Validate()),
-            new(PIT_36._field_p_159, _parent.P_159.ToString(FieldType.MoneyTax), _parent.P_159_Validate()),
-            new(PIT_36._field_p_160, _parent.P_160.ToString(FieldType.Money), _parent.P_160_Validate()),
-            new(PIT_36._field_p_161, _parent.P_161.ToString(FieldType.Money), _parent.P_161_Validate()),
-            new(PIT_36._field_p_162, _parent.P_162.ToString(FieldType.Money), _parent.P_162_Validate()),
-            new(PIT_36._field_p_163, _parent.P_163.ToString(FieldType.Money), _parent.P_163_Validate()),
-            new(PIT_36._field_p_164, _parent.P_164.ToString(FieldType.MoneyTax), _parent.P_164_Validate()),
-            new(PIT_36._field_p_165, _parent.P_165.ToString(FieldType.Money), _parent.P_165_Validate()),
-            new(PIT_36._field_p_166, _parent.P_166.ToString(FieldType.Money), _parent.P_166_Validate()),
-            new(PIT_36._field_p_167, _parent.P_167.ToString(FieldType.Money), _parent.P_167_Validate()),
-            new(PIT_36._field_p_168, _parent.P_168.ToString(FieldType.Money), _parent.P_168_Validate()),
-            new(PIT_36._field_p_169, _parent.P_169.ToString(FieldType.Money), _parent.P_169_Validate()),
-            new(PIT_36._field_p_170, _parent.P_170.ToString(FieldType.Money), _parent.P_170_Validate()),
-            new(PIT_36._field_p_171, _parent.P_171.ToString(FieldType.MoneyTax), _parent.P_171_Validate()),
-            new(PIT_36._field_p_172, _parent.P_172.ToString(FieldType.Money), _parent.P_172_Validate()),
-            new(PIT_36._field_p_173, _parent.P_173.ToString(FieldType.Money), _parent.P_173_Validate()),
-            new(PIT_36._field_p_174, _parent.P_174.ToString(FieldType.Money), _parent.P_174_Validate()),
-            new(PIT_36._field_p_175, _parent.P_175.ToString(FieldType.Money), _parent.P_175_Validate()),
-            new(PIT_36._field_p_176, _parent.P_176.ToString(FieldType.Money), _parent.P_176_Validate()),
-            new(PIT_36._field_p_177, _parent.P_177.ToString(FieldType.Money), _parent.P_177_Validate()),
-            new(PIT_36._field_p_178.AppendHelp(_parent._field_p_178_Help), _parent.P_178.ToString(FieldType.Money), _parent.P_178_Validate()),
-            new(PIT_36._field_p_179, _parent.P_179.ToString(FieldType.Money), _parent.P_179_Validate()),
-            new(PIT_36._field_p_180, _parent.P_180.ToString(FieldType.Money), _parent.P_180_Validate()),
-            new(PIT_36._field_p_181, _parent.P_181.ToString(FieldType.Money), _parent.P_181_Validate()),
-            new(PIT_36._field_p_182, _parent.P_182.ToString(FieldType.Money), _parent.P_182_Validate()),
-            new(PIT_36._field_p_183, _parent.P_183.ToString(FieldType.Money), _parent.P_183_Validate()),
-            new(PIT_36._field_p_184, _parent.P_184.ToString(FieldType.Money), _parent.P_184_Validate()),
-            new(PIT_36._field_p_185, _parent.P_185.ToString(FieldType.Money), _parent.P_185_Validate()),
-            new(PIT_36._field_p_186, _parent.P_186.ToString(FieldType.Money), _parent.P_186_Validate()),
-            new(PIT_36._field_p_187, _parent.P_187.ToString(FieldType.Money), _parent.P_187_Validate()),
-            new(PIT_36._field_p_188, _parent.P_188.ToString(FieldType.Money), _parent.P_188_Validate()),
-            new(PIT_36._field_p_189, _parent.P_189.ToString(FieldType.Money), _parent.P_189_Validate()),
-            new(PIT_36._field_p_190, _parent.P_190.ToString(FieldType.MoneyTax), _parent.P_190_Validate()),
-            new(PIT_36._field_p_191, _parent.P_191.ToString(FieldType.Money), _parent.P_191_Validate()),
-            new(PIT_36._field_p_192, _parent.P_192.ToString(FieldType.Money), _parent.P_192_Validate()),
-            new(PIT_36._field_p_193, _parent.P_193.ToString(FieldType.Money)),
-            new(PIT_36._field_p_194, _parent.P_194.ToString(FieldType.Money), _parent.P_194_Validate()),
-            new(PIT_36._field_p_195, _parent.P_195.ToString(FieldType.Money), _parent.P_195_Validate()),
-            new(PIT_36._field_p_196, _parent.P_196.ToString(FieldType.Money), _parent.P_196_Validate()),
-            new(PIT_36._field_p_197, _parent.P_197.ToString(FieldType.Money), _parent.P_197_Validate()),
-            new(PIT_36._field_p_198, _parent.P_198.ToString(FieldType.Money), _parent.P_198_Validate()),
-            new(PIT_36._field_p_199, _parent.P_199.ToString(FieldType.Money), _parent.P_199_Validate()),
-            new(PIT_36._field_p_200, _parent.P_200.ToString(FieldType.MoneyTax), _parent.P_200_Validate()),
-            new(PIT_36._field_p_201, _parent.P_201.ToString(FieldType.Money), _parent.P_201_Validate()),
-            new(PIT_36._field_p_202, _parent.P_202.ToString(FieldType.Money), _parent.P_202_Validate()),
-            new(PIT_36._field_p_203, _parent.P_203.ToString(FieldType.Money), _parent.P_203_Validate()),
-            new(PIT_36._field_p_204, _parent.P_204.ToString(FieldType.Money), _parent.P_204_Validate()),
+            new(PIT_36._field_p_155, _parent.P_155.ToString(FieldType.Currency), _parent.P_155_Validate()),
+            new(PIT_36._field_p_156, _parent.P_156.ToString(FieldType.Currency), _parent.P_156_Validate()),
+            new(PIT_36._field_p_157, _parent.P_157.ToString(FieldType.Currency), _parent.P_157_Validate()),
+            new(PIT_36._field_p_158, _parent.P_158.ToString(FieldType.Currency), _parent.P_158_Validate()),
+            new(PIT_36._field_p_159, _parent.P_159.ToString(FieldType.Currency), _parent.P_159_Validate()),
+            new(PIT_36._field_p_160, _parent.P_160.ToString(FieldType.Currency), _parent.P_160_Validate()),
+            new(PIT_36._field_p_161, _parent.P_161.ToString(FieldType.Currency), _parent.P_161_Validate()),
+            new(PIT_36._field_p_162, _parent.P_162.ToString(FieldType.Currency), _parent.P_162_Validate()),
+            new(PIT_36._field_p_163, _parent.P_163.ToString(FieldType.Currency), _parent.P_163_Validate()),
+            new(PIT_36._field_p_164, _parent.P_164.ToString(FieldType.Currency), _parent.P_164_Validate()),
+            new(PIT_36._field_p_165, _parent.P_165.ToString(FieldType.Currency), _parent.P_165_Validate()),
+            new(PIT_36._field_p_166, _parent.P_166.ToString(FieldType.Currency), _parent.P_166_Validate()),
+            new(PIT_36._field_p_167, _parent.P_167.ToString(FieldType.Currency), _parent.P_167_Validate()),
+            new(PIT_36._field_p_168, _parent.P_168.ToString(FieldType.Currency), _parent.P_168_Validate()),
+            new(PIT_36._field_p_169, _parent.P_169.ToString(FieldType.Currency), _parent.P_169_Validate()),
+            new(PIT_36._field_p_170, _parent.P_170.ToString(FieldType.Currency), _parent.P_170_Validate()),
+            new(PIT_36._field_p_171, _parent.P_171.ToString(FieldType.Currency), _parent.P_171_Validate()),
+            new(PIT_36._field_p_172, _parent.P_172.ToString(FieldType.Currency), _parent.P_172_Validate()),
+            new(PIT_36._field_p_173, _parent.P_173.ToString(FieldType.Currency), _parent.P_173_Validate()),
+            new(PIT_36._field_p_174, _parent.P_174.ToString(FieldType.Currency), _parent.P_174_Validate()),
+            new(PIT_36._field_p_175, _parent.P_175.ToString(FieldType.Currency), _parent.P_175_Validate()),
+            new(PIT_36._field_p_176, _parent.P_176.ToString(FieldType.Currency), _parent.P_176_Validate()),
+            new(PIT_36._field_p_177, _parent.P_177.ToString(FieldType.Currency), _parent.P_177_Validate()),
+            new(PIT_36._field_p_178.AppendHelp(_parent._field_p_178_Help), _parent.P_178.ToString(FieldType.Currency), _parent.P_178_Validate()),
+            new(PIT_36._field_p_179, _parent.P_179.ToString(FieldType.Currency), _parent.P_179_Validate()),
+            new(PIT_36._field_p_180, _parent.P_180.ToString(FieldType.Currency), _parent.P_180_Validate()),
+            new(PIT_36._field_p_181, _parent.P_181.ToString(FieldType.Currency), _parent.P_181_Validate()),
+            new(PIT_36._field_p_182, _parent.P_182.ToString(FieldType.Currency), _parent.P_182_Validate()),
+            new(PIT_36._field_p_183, _parent.P_183.ToString(FieldType.Currency), _parent.P_183_Validate()),
+            new(PIT_36._field_p_184, _parent.P_184.ToString(FieldType.Currency), _parent.P_184_Validate()),
+            new(PIT_36._field_p_185, _parent.P_185.ToString(FieldType.Currency), _parent.P_185_Validate()),
+            new(PIT_36._field_p_186, _parent.P_186.ToString(FieldType.Currency), _parent.P_186_Validate()),
+            new(PIT_36._field_p_187, _parent.P_187.ToString(FieldType.Currency), _parent.P_187_Validate()),
+            new(PIT_36._field_p_188, _parent.P_188.ToString(FieldType.Currency), _parent.P_188_Validate()),
+            new(PIT_36._field_p_189, _parent.P_189.ToString(FieldType.Currency), _parent.P_189_Validate()),
+            new(PIT_36._field_p_190, _parent.P_190.ToString(FieldType.Currency), _parent.P_190_Validate()),
+            new(PIT_36._field_p_191, _parent.P_191.ToString(FieldType.Currency), _parent.P_191_Validate()),
+            new(PIT_36._field_p_192, _parent.P_192.ToString(FieldType.Currency), _parent.P_192_Validate()),
+            new(PIT_36._field_p_193, _parent.P_193.ToString(FieldType.Currency)),
+            new(PIT_36._field_p_194, _parent.P_194.ToString(FieldType.Currency), _parent.P_194_Validate()),
+            new(PIT_36._field_p_195, _parent.P_195.ToString(FieldType.Currency), _parent.P_195_Validate()),
+            new(PIT_36._field_p_196, _parent.P_196.ToString(FieldType.Currency), _parent.P_196_Validate()),
+            new(PIT_36._field_p_197, _parent.P_197.ToString(FieldType.Currency), _parent.P_197_Validate()),
+            new(PIT_36._field_p_198, _parent.P_198.ToString(FieldType.Currency), _parent.P_198_Validate()),
+            new(PIT_36._field_p_199, _parent.P_199.ToString(FieldType.Currency), _parent.P_199_Validate()),
+            new(PIT_36._field_p_200, _parent.P_200.ToString(FieldType.Currency), _parent.P_200_Validate()),
+            new(PIT_36._field_p_201, _parent.P_201.ToString(FieldType.Currency), _parent.P_201_Validate()),
+            new(PIT_36._field_p_202, _parent.P_202.ToString(FieldType.Currency), _parent.P_202_Validate()),
+            new(PIT_36._field_p_203, _parent.P_203.ToString(FieldType.Currency), _parent.P_203_Validate()),
+            new(PIT_36._field_p_204, _parent.P_204.ToString(FieldType.Currency), _parent.P_204_Validate()),
             new(PIT_36._field_p_205, _parent.P_205, _parent.P_205_Validate()),
-            new(PIT_36._field_p_206, _parent.P_206.ToString(FieldType.Money), _parent.P_206_Validate()),
-            new(PIT_36._field_p_207, _parent.P_207.ToString(FieldType.Money), _parent.P_207_Validate()),
-            new(PIT_36._field_p_208, _parent.P_208.ToString(FieldType.Money)),
-            new(PIT_36._field_p_209, _parent.P_209.ToString(FieldType.Money)),
-            new(PIT_36._field_p_210, _parent.P_210.ToString(FieldType.Money), _parent.P_210_Validate()),
-            new(PIT_36._field_p_211, _parent.P_211.ToString(FieldType.Money), _parent.P_211_Validate()),
-            new(PIT_36._field_p_212, _parent.P_212.ToString(FieldType.Money), _parent.P_212_Validate()),
-            new(PIT_36._field_p_213, _parent.P_213.ToString(FieldType.Money), _parent.P_213_Validate()),
-            new(PIT_36._field_p_214, _parent.P_214.ToString(FieldType.Money)),
-            new(PIT_36._field_p_215, _parent.P_215.ToString(FieldType.Money)),
-            new(PIT_36._field_p_216, _parent.P_216.ToString(FieldType.Money)),
-            new(PIT_36._field_p_217, _parent.P_217.ToString(FieldType.Money)),
-            new(PIT_36._field_p_218, _parent.P_218.ToString(FieldType.Money)),
-            new(PIT_36._field_p_219, _parent.P_219.ToString(FieldType.Money)),
-            new(PIT_36._field_p_220, _parent.P_220.ToString(FieldType.Money)),
-            new(PIT_36._field_p_221, _parent.P_221.ToString(FieldType.Money)),
-            new(PIT_36._field_p_222, _parent.P_222.ToString(FieldType.Money)),
-            new(PIT_36._field_p_223, _parent.P_223.ToString(FieldType.Money))
+            new(PIT_36._field_p_206, _parent.P_206.ToString(FieldType.Currency), _parent.P_206_Validate()),
+            new(PIT_36._field_p_207, _parent.P_207.ToString(FieldType.Currency), _parent.P_207_Validate()),
+            new(PIT_36._field_p_208, _parent.P_208.ToString(FieldType.Currency)),
+            new(PIT_36._field_p_209, _parent.P_209.ToString(FieldType.Currency)),
+            new(PIT_36._field_p_210, _parent.P_210.ToString(FieldType.Currency), _parent.P_210_Validate()),
+            new(PIT_36._field_p_211, _parent.P_211.ToString(FieldType.Currency), _parent.P_211_Validate()),
+            new(PIT_36._field_p_212, _parent.P_212.ToString(FieldType.Currency), _parent.P_212_Validate()),
+            new(PIT_36._field_p_213, _parent.P_213.ToString(FieldType.Currency), _parent.P_213_Validate()),
+            new(PIT_36._field_p_214, _parent.P_214.ToString(FieldType.Currency)),
+            new(PIT_36._field_p_215, _parent.P_215.ToString(FieldType.Currency)),
+            new(PIT_36._field_p_216, _parent.P_216.ToString(FieldType.Currency)),
+            new(PIT_36._field_p_217, _parent.P_217.ToString(FieldType.Currency)),
+            new(PIT_36._field_p_218, _parent.P_218.ToString(FieldType.Currency)),
+            new(PIT_36._field_p_219, _parent.P_219.ToString(FieldType.Currency)),
+            new(PIT_36._field_p_220, _parent.P_220.ToString(FieldType.Currency)),
+            new(PIT_36._field_p_221, _parent.P_221.ToString(FieldType.Currency)),
+            new(PIT_36._field_p_222, _parent.P_222.ToString(FieldType.Currency)),
+            new(PIT_36._field_p_223, _parent.P_223.ToString(FieldType.Currency))
         };
     }
 
@@ -234,179 +234,179 @@ public class PIT_36_page_4 : APage
                 // the text as entered, which GetUserValue hands back for redisplay. Both must be
                 // written together. Otherwise the field can show text that no longer matches the
                 // amount behind it.
-                _parent.P_157 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_157 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_157_user = value;
                 break;
             case "158":
-                _parent.P_158 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_158 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_158_user = value;
                 break;
             case "160":
-                _parent.P_160 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_160 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_160_user = value;
                 break;
             case "162":
-                _parent.P_162 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_162 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_162_user = value;
                 break;
             case "163":
-                _parent.P_163 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_163 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_163_user = value;
                 break;
             case "167":
-                _parent.P_167 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_167 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_167_user = value;
                 break;
             case "168":
-                _parent.P_168 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_168 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_168_user = value;
                 break;
             case "169":
-                _parent.P_169 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_169 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_169_user = value;
                 break;
             case "170":
-                _parent.P_170 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_170 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_170_user = value;
                 break;
             case "171":
                 // Field 171 is parsed with the MoneyTax type, unlike its neighbours, to match the
                 // MoneyTax format it is shown with. The parse and display types must agree per
                 // field. The same holds for 200 below.
-                _parent.P_171 = new NullableDecimal(FieldType.MoneyTax, value);
+                _parent.P_171 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_171_user = value;
                 break;
             case "172":
-                _parent.P_172 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_172 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_172_user = value;
                 break;
             case "173":
-                _parent.P_173 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_173 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_173_user = value;
                 break;
             case "174":
-                _parent.P_174 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_174 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_174_user = value;
                 break;
             case "175":
-                _parent.P_175 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_175 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_175_user = value;
                 break;
             case "176":
-                _parent.P_176 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_176 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_176_user = value;
                 break;
             case "177":
-                _parent.P_177 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_177 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_177_user = value;
                 break;
             case "178":
-                _parent.P_178 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_178 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_178_user = value;
                 break;
             case "179":
-                _parent.P_179 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_179 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_179_user = value;
                 break;
             case "180":
-                _parent.P_180 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_180 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_180_user = value;
                 break;
             case "181":
-                _parent.P_181 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_181 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_181_user = value;
                 break;
             case "182":
-                _parent.P_182 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_182 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_182_user = value;
                 break;
             case "183":
-                _parent.P_183 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_183 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_183_user = value;
                 break;
             case "184":
-                _parent.P_184 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_184 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_184_user = value;
                 break;
             case "185":
-                _parent.P_185 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_185 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_185_user = value;
                 break;
             case "187":
-                _parent.P_187 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_187 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_187_user = value;
                 break;
             case "188":
-                _parent.P_188 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_188 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_188_user = value;
                 break;
             case "189":
-                _parent.P_189 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_189 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_189_user = value;
                 break;
             case "191":
-                _parent.P_191 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_191 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_191_user = value;
                 break;
             case "192":
-                _parent.P_192 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_192 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_192_user = value;
                 break;
             case "194":
-                _parent.P_194 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_194 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_194_user = value;
                 break;
             case "196":
-                _parent.P_196 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_196 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_196_user = value;
                 break;
             case "197":
-                _parent.P_197 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_197 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_197_user = value;
                 break;
             case "198":
-                _parent.P_198 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_198 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_198_user = value;
                 break;
             case "199":
-                _parent.P_199 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_199 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_199_user = value;
                 break;
             case "200":
                 // Parsed as MoneyTax, like its display in GetPage and in the update list.
-                _parent.P_200 = new NullableDecimal(FieldType.MoneyTax, value);
+                _parent.P_200 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_200_user = value;
                 break;
             case "201":
-                _parent.P_201 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_201 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_201_user = value;
                 break;
             case "202":
-                _parent.P_202 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_202 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_202_user = value;
                 break;
             case "203":
-                _parent.P_203 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_203 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_203_user = value;
                 break;
             case "204":
-                _parent.P_204 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_204 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_204_user = value;
                 break;
             case "210":
-                _parent.P_210 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_210 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_210_user = value;
                 break;
             case "211":
-                _parent.P_211 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_211 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_211_user = value;
                 break;
             case "212":
-                _parent.P_212 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_212 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_212_user = value;
                 break;
             case "213":
-                _parent.P_213 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_213 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_213_user = value;
                 break;
             default:
@@ -423,75 +423,75 @@ public class PIT_36_page_4 : APage
         // must stay in step with GetPage, so the screen and the first load show the same thing.
         return new List<FieldUpdate>(69)
         {
-            new("155", _parent.P_155.ToString(FieldType.Money), _parent.P_155_Validate()),
-            new("156", _parent.P_156.ToString(FieldType.Money), _parent.P_156_Validate()),
-            new("157", _parent.P_157.ToString(FieldType.Money), _parent.P_157_Validate()),
-            new("158", _parent.P_158.ToString(FieldType.Money), _parent.P_158_Validate()),
-            new("159", _parent.P_159.ToString(FieldType.MoneyTax), _parent.P_159_Validate()),
-            new("160", _parent.P_160.ToString(FieldType.Money), _parent.P_160_Validate()),
-            new("161", _parent.P_161.ToString(FieldType.Money), _parent.P_161_Validate()),
-            new("162", _parent.P_162.ToString(FieldType.Money), _parent.P_162_Validate()),
-            new("163", _parent.P_163.ToString(FieldType.Money), _parent.P_163_Validate()),
-            new("164", _parent.P_164.ToString(FieldType.MoneyTax), _parent.P_164_Validate()),
-            new("165", _parent.P_165.ToString(FieldType.Money), _parent.P_165_Validate()),
-            new("166", _parent.P_166.ToString(FieldType.Money), _parent.P_166_Validate()),
-            new("167", _parent.P_167.ToString(FieldType.Money), _parent.P_167_Validate()),
-            new("168", _parent.P_168.ToString(FieldType.Money), _parent.P_168_Validate()),
-            new("169", _parent.P_169.ToString(FieldType.Money), _parent.P_169_Validate()),
-            new("170", _parent.P_170.ToString(FieldType.Money), _parent.P_170_Validate()),
-            new("171", _parent.P_171.ToString(FieldType.MoneyTax), _parent.P_171_Validate()),
-            new("172", _parent.P_172.ToString(FieldType.Money), _parent.P_172_Validate()),
-            new("173", _parent.P_173.ToString(FieldType.Money), _parent.P_173_Validate()),
-            new("174", _parent.P_174.ToString(FieldType.Money), _parent.P_174_Validate()),
-            new("175", _parent.P_175.ToString(FieldType.Money), _parent.P_175_Validate()),
-            new("176", _parent.P_176.ToString(FieldType.Money), _parent.P_176_Validate()),
-            new("177", _parent.P_177.ToString(FieldType.Money), _parent.P_177_Validate()),
-            new("178", _parent.P_178.ToString(FieldType.Money), _parent.P_178_Validate()),
-            new("179", _parent.P_179.ToString(FieldType.Money), _parent.P_179_Validate()),
-            new("180", _parent.P_180.ToString(FieldType.Money), _parent.P_180_Validate()),
-            new("181", _parent.P_181.ToString(FieldType.Money), _parent.P_181_Validate()),
-            new("182", _parent.P_182.ToString(FieldType.Money), _parent.P_182_Validate()),
-            new("183", _parent.P_183.ToString(FieldType.Money), _parent.P_183_Validate()),
-            new("184", _parent.P_184.ToString(FieldType.Money), _parent.P_184_Validate()),
-            new("185", _parent.P_185.ToString(FieldType.Money), _parent.P_185_Validate()),
-            new("186", _parent.P_186.ToString(FieldType.Money), _parent.P_186_Validate()),
-            new("187", _parent.P_187.ToString(FieldType.Money), _parent.P_187_Validate()),
-            new("188", _parent.P_188.ToString(FieldType.Money), _parent.P_188_Validate()),
-            new("189", _parent.P_189.ToString(FieldType.Money), _parent.P_189_Validate()),
-            new("190", _parent.P_190.ToString(FieldType.MoneyTax), _parent.P_190_Validate()),
-            new("191", _parent.P_191.ToString(FieldType.Money), _parent.P_191_Validate()),
-            new("192", _parent.P_192.ToString(FieldType.Money), _parent.P_192_Validate()),
-            new("193", _parent.P_193.ToString(FieldType.Money)),
-            new("194", _parent.P_194.ToString(FieldType.Money), _parent.P_194_Validate()),
-            new("195", _parent.P_195.ToString(FieldType.Money), _parent.P_195_Validate()),
-            new("196", _parent.P_196.ToString(FieldType.Money), _parent.P_196_Validate()),
-            new("197", _parent.P_197.ToString(FieldType.Money), _parent.P_197_Validate()),
-            new("198", _parent.P_198.ToString(FieldType.Money), _parent.P_198_Validate()),
-            new("199", _parent.P_199.ToString(FieldType.Money), _parent.P_199_Validate()),
-            new("200", _parent.P_200.ToString(FieldType.MoneyTax), _parent.P_200_Validate()),
-            new("201", _parent.P_201.ToString(FieldType.Money), _parent.P_201_Validate()),
-            new("202", _parent.P_202.ToString(FieldType.Money), _parent.P_202_Validate()),
-            new("203", _parent.P_203.ToString(FieldType.Money), _parent.P_203_Validate()),
-            new("204", _parent.P_204.ToString(FieldType.Money), _parent.P_204_Validate()),
+            new("155", _parent.P_155.ToString(FieldType.Currency), _parent.P_155_Validate()),
+            new("156", _parent.P_156.ToString(FieldType.Currency), _parent.P_156_Validate()),
+            new("157", _parent.P_157.ToString(FieldType.Currency), _parent.P_157_Validate()),
+            new("158", _parent.P_158.ToString(FieldType.Currency), _parent.P_158_Validate()),
+            new("159", _parent.P_159.ToString(FieldType.Currency), _parent.P_159_Validate()),
+            new("160", _parent.P_160.ToString(FieldType.Currency), _parent.P_160_Validate()),
+            new("161", _parent.P_161.ToString(FieldType.Currency), _parent.P_161_Validate()),
+            new("162", _parent.P_162.ToString(FieldType.Currency), _parent.P_162_Validate()),
+            new("163", _parent.P_163.ToString(FieldType.Currency), _parent.P_163_Validate()),
+            new("164", _parent.P_164.ToString(FieldType.Currency), _parent.P_164_Validate()),
+            new("165", _parent.P_165.ToString(FieldType.Currency), _parent.P_165_Validate()),
+            new("166", _parent.P_166.ToString(FieldType.Currency), _parent.P_166_Validate()),
+            new("167", _parent.P_167.ToString(FieldType.Currency), _parent.P_167_Validate()),
+            new("168", _parent.P_168.ToString(FieldType.Currency), _parent.P_168_Validate()),
+            new("169", _parent.P_169.ToString(FieldType.Currency), _parent.P_169_Validate()),
+            new("170", _parent.P_170.ToString(FieldType.Currency), _parent.P_170_Validate()),
+            new("171", _parent.P_171.ToString(FieldType.Currency), _parent.P_171_Validate()),
+            new("172", _parent.P_172.ToString(FieldType.Currency), _parent.P_172_Validate()),
+            new("173", _parent.P_173.ToString(FieldType.Currency), _parent.P_173_Validate()),
+            new("174", _parent.P_174.ToString(FieldType.Currency), _parent.P_174_Validate()),
+            new("175", _parent.P_175.ToString(FieldType.Currency), _parent.P_175_Validate()),
+            new("176", _parent.P_176.ToString(FieldType.Currency), _parent.P_176_Validate()),
+            new("177", _parent.P_177.ToString(FieldType.Currency), _parent.P_177_Validate()),
+            new("178", _parent.P_178.ToString(FieldType.Currency), _parent.P_178_Validate()),
+            new("179", _parent.P_179.ToString(FieldType.Currency), _parent.P_179_Validate()),
+            new("180", _parent.P_180.ToString(FieldType.Currency), _parent.P_180_Validate()),
+            new("181", _parent.P_181.ToString(FieldType.Currency), _parent.P_181_Validate()),
+            new("182", _parent.P_182.ToString(FieldType.Currency), _parent.P_182_Validate()),
+            new("183", _parent.P_183.ToString(FieldType.Currency), _parent.P_183_Validate()),
+            new("184", _parent.P_184.ToString(FieldType.Currency), _parent.P_184_Validate()),
+            new("185", _parent.P_185.ToString(FieldType.Currency), _parent.P_185_Validate()),
+            new("186", _parent.P_186.ToString(FieldType.Currency), _parent.P_186_Validate()),
+            new("187", _parent.P_187.ToString(FieldType.Currency), _parent.P_187_Validate()),
+            new("188", _parent.P_188.ToString(FieldType.Currency), _parent.P_188_Validate()),
+            new("189", _parent.P_189.ToString(FieldType.Currency), _parent.P_189_Validate()),
+            new("190", _parent.P_190.ToString(FieldType.Currency), _parent.P_190_Validate()),
+            new("191", _parent.P_191.ToString(FieldType.Currency), _parent.P_191_Validate()),
+            new("192", _parent.P_192.ToString(FieldType.Currency), _parent.P_192_Validate()),
+            new("193", _parent.P_193.ToString(FieldType.Currency)),
+            new("194", _parent.P_194.ToString(FieldType.Currency), _parent.P_194_Validate()),
+            new("195", _parent.P_195.ToString(FieldType.Currency), _parent.P_195_Validate()),
+            new("196", _parent.P_196.ToString(FieldType.Currency), _parent.P_196_Validate()),
+            new("197", _parent.P_197.ToString(FieldType.Currency), _parent.P_197_Validate()),
+            new("198", _parent.P_198.ToString(FieldType.Currency), _parent.P_198_Validate()),
+            new("199", _parent.P_199.ToString(FieldType.Currency), _parent.P_199_Validate()),
+            new("200", _parent.P_200.ToString(FieldType.Currency), _parent.P_200_Validate()),
+            new("201", _parent.P_201.ToString(FieldType.Currency), _parent.P_201_Validate()),
+            new("202", _parent.P_202.ToString(FieldType.Currency), _parent.P_202_Validate()),
+            new("203", _parent.P_203.ToString(FieldType.Currency), _parent.P_203_Validate()),
+            new("204", _parent.P_204.ToString(FieldType.Currency), _parent.P_204_Validate()),
             new("205", _parent.P_205, _parent.P_205_Validate()),
-            new("206", _parent.P_206.ToString(FieldType.Money), _parent.P_206_Validate()),
-            new("207", _parent.P_207.ToString(FieldType.Money), _parent.P_207_Validate()),
-            new("208", _parent.P_208.ToString(FieldType.Money)),
-            new("209", _parent.P_209.ToString(FieldType.Money)),
-            new("210", _parent.P_210.ToString(FieldType.Money), _parent.P_210_Validate()),
-            new("211", _parent.P_211.ToString(FieldType.Money), _parent.P_211_Validate()),
-            new("212", _parent.P_212.ToString(FieldType.Money), _parent.P_212_Validate()),
-            new("213", _parent.P_213.ToString(FieldType.Money), _parent.P_213_Validate()),
-            new("214", _parent.P_214.ToString(FieldType.Money)),
-            new("215", _parent.P_215.ToString(FieldType.Money)),
-            new("216", _parent.P_216.ToString(FieldType.Money)),
-            new("217", _parent.P_217.ToString(FieldType.Money)),
-            new("218", _parent.P_218.ToString(FieldType.Money)),
-            new("219", _parent.P_219.ToString(FieldType.Money)),
-            new("220", _parent.P_220.ToString(FieldType.Money)),
-            new("221", _parent.P_221.ToString(FieldType.Money)),
-            new("222", _parent.P_222.ToString(FieldType.Money)),
-            new("223", _parent.P_223.ToString(FieldType.Money))
+            new("206", _parent.P_206.ToString(FieldType.Currency), _parent.P_206_Validate()),
+            new("207", _parent.P_207.ToString(FieldType.Currency), _parent.P_207_Validate()),
+            new("208", _parent.P_208.ToString(FieldType.Currency)),
+            new("209", _parent.P_209.ToString(FieldType.Currency)),
+            new("210", _parent.P_210.ToString(FieldType.Currency), _parent.P_210_Validate()),
+            new("211", _parent.P_211.ToString(FieldType.Currency), _parent.P_211_Validate()),
+            new("212", _parent.P_212.ToString(FieldType.Currency), _parent.P_212_Validate()),
+            new("213", _parent.P_213.ToString(FieldType.Currency), _parent.P_213_Validate()),
+            new("214", _parent.P_214.ToString(FieldType.Currency)),
+            new("215", _parent.P_215.ToString(FieldType.Currency)),
+            new("216", _parent.P_216.ToString(FieldType.Currency)),
+            new("217", _parent.P_217.ToString(FieldType.Currency)),
+            new("218", _parent.P_218.ToString(FieldType.Currency)),
+            new("219", _parent.P_219.ToString(FieldType.Currency)),
+            new("220", _parent.P_220.ToString(FieldType.Currency)),
+            new("221", _parent.P_221.ToString(FieldType.Currency)),
+            new("222", _parent.P_222.ToString(FieldType.Currency)),
+            new("223", _parent.P_223.ToString(FieldType.Currency))
         };
     }
 

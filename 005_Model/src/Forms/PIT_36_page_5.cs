@@ -27,52 +27,52 @@ namespace Model.Forms
     public override IReadOnlyList<Common.Forms.FieldDefinition> GetPage()
     {
       return [
-        new(PIT_36._field_p_224, _parent.P_224.ToString(Common.Forms.FieldType.Money), _parent.P_224_Validate()),
-        new(PIT_36._field_p_225, _parent.P_225.ToString(Common.Forms.FieldType.Money), _parent.P_225_Validate()),
-        new(PIT_36._field_p_226, _parent.P_226.ToString(Common.Forms.FieldType.Money)),
-        new(PIT_36._field_p_227, _parent.P_227.ToString(Common.Forms.FieldType.Money)),
-        new(PIT_36._field_p_228, _parent.P_228.ToString(Common.Forms.FieldType.Money), _parent.P_228_Validate()),
-        new(PIT_36._field_p_229, _parent.P_229.ToString(Common.Forms.FieldType.Money), _parent.P_229_Validate()),
-        new(PIT_36._field_p_230, _parent.P_230.ToString(Common.Forms.FieldType.Money), _parent.P_230_Validate()),
-        new(PIT_36._field_p_231, _parent.P_231.ToString(Common.Forms.FieldType.Money), _parent.P_231_Validate()),
-        new(PIT_36._field_p_232, _parent.P_232.ToString(Common.Forms.FieldType.Money), _parent.P_232_Validate()),
-        new(PIT_36._field_p_233, _parent.P_233.ToString(Common.Forms.FieldType.Money), _parent.P_233_Validate()),
-        new(PIT_36._field_p_234, _parent.P_234.ToString(Common.Forms.FieldType.Money), _parent.P_234_Validate()),
-        new(PIT_36._field_p_235, _parent.P_235.ToString(Common.Forms.FieldType.Money), _parent.P_235_Validate()),
-        new(PIT_36._field_p_236, _parent.P_236.ToString(Common.Forms.FieldType.Money), _parent.P_236_Validate()),
-        new(PIT_36._field_p_237, _parent.P_237.ToString(Common.Forms.FieldType.Money), _parent.P_237_Validate()),
-        new(PIT_36._field_p_238, _parent.P_238.ToString(Common.Forms.FieldType.Money), _parent.P_238_Validate()),
-        new(PIT_36._field_p_239, _parent.P_239.ToString(Common.Forms.FieldType.Money), _parent.P_239_Validate()),
-        new(PIT_36._field_p_240, _parent.P_240.ToString(Common.Forms.FieldType.Money), _parent.P_240_Validate()),
-        new(PIT_36._field_p_241, _parent.P_241.ToString(Common.Forms.FieldType.Money), _parent.P_241_Validate()),
-        new(PIT_36._field_p_242, _parent.P_242.ToString(Common.Forms.FieldType.Money), _parent.P_242_Validate()),
-        new(PIT_36._field_p_243, _parent.P_243.ToString(Common.Forms.FieldType.Money), _parent.P_243_Validate()),
-        new(PIT_36._field_p_244, _parent.P_244.ToString(Common.Forms.FieldType.Money), _parent.P_244_Validate()),
-        new(PIT_36._field_p_245, _parent.P_245.ToString(Common.Forms.FieldType.Money), _parent.P_245_Validate()),
-        new(PIT_36._field_p_246, _parent.P_246.ToString(Common.Forms.FieldType.Money), _parent.P_246_Validate()),
-        new(PIT_36._field_p_247, _parent.P_247.ToString(Common.Forms.FieldType.Money), _parent.P_247_Validate()),
-        new(PIT_36._field_p_248, _parent.P_248.ToString(Common.Forms.FieldType.Money), _parent.P_248_Validate()),
-        new(PIT_36._field_p_249, _parent.P_249.ToString(Common.Forms.FieldType.Money), _parent.P_249_Validate()),
-        new(PIT_36._field_p_250, _parent.P_250.ToString(Common.Forms.FieldType.Money), _parent.P_250_Validate()),
-        new(PIT_36._field_p_251, _parent.P_251.ToString(Common.Forms.FieldType.Money), _parent.P_251_Validate()),
-        new(PIT_36._field_p_252, _parent.P_252.ToString(Common.Forms.FieldType.Money), _parent.P_252_Validate()),
-        new(PIT_36._field_p_253, _parent.P_253.ToString(Common.Forms.FieldType.Money), _parent.P_253_Validate()),
-        new(PIT_36._field_p_254, _parent.P_254.ToString(Common.Forms.FieldType.Money), _parent.P_254_Validate()),
-        new(PIT_36._field_p_255, _parent.P_255.ToString(Common.Forms.FieldType.Money), _parent.P_255_Validate()),
-        new(PIT_36._field_p_256, _parent.P_256.ToString(Common.Forms.FieldType.Money), _parent.P_256_Validate()),
-        new(PIT_36._field_p_257, _parent.P_257.ToString(Common.Forms.FieldType.Money), _parent.P_257_Validate()),
-        new(PIT_36._field_p_258, _parent.P_258.ToString(Common.Forms.FieldType.Money), _parent.P_258_Validate()),
-        new(PIT_36._field_p_259, _parent.P_259.ToString(Common.Forms.FieldType.Money), _parent.P_259_Validate()),
-        new(PIT_36._field_p_260, _parent.P_260.ToString(Common.Forms.FieldType.Money), _parent.P_260_Validate()),
-        new(PIT_36._field_p_261, _parent.P_261.ToString(Common.Forms.FieldType.Money), _parent.P_261_Validate()),
-        new(PIT_36._field_p_262, _parent.P_262.ToString(Common.Forms.FieldType.Money), _parent.P_262_Validate()),
-        new(PIT_36._field_p_263, _parent.P_263.ToString(Common.Forms.FieldType.Money), _parent.P_263_Validate()),
-        new(PIT_36._field_p_264, _parent.P_264.ToString(Common.Forms.FieldType.Money), _parent.P_264_Validate()),
-        new(PIT_36._field_p_265, _parent.P_265.ToString(Common.Forms.FieldType.Money), _parent.P_265_Validate()),
-        new(PIT_36._field_p_266, _parent.P_266.ToString(Common.Forms.FieldType.Money), _parent.P_266_Validate()),
-        new(PIT_36._field_p_267, _parent.P_267.ToString(Common.Forms.FieldType.Money), _parent.P_267_Validate()),
-        new(PIT_36._field_p_268, _parent.P_268.ToString(Common.Forms.FieldType.Money), _parent.P_268_Validate()),
-        new(PIT_36._field_p_269, _parent.P_269.ToString(Common.Forms.FieldType.Money), _parent.P_269_Validate()),
+        new(PIT_36._field_p_224, _parent.P_224.ToString(Common.Forms.FieldType.Currency), _parent.P_224_Validate()),
+        new(PIT_36._field_p_225, _parent.P_225.ToString(Common.Forms.FieldType.Currency), _parent.P_225_Validate()),
+        new(PIT_36._field_p_226, _parent.P_226.ToString(Common.Forms.FieldType.Currency)),
+        new(PIT_36._field_p_227, _parent.P_227.ToString(Common.Forms.FieldType.Currency)),
+        new(PIT_36._field_p_228, _parent.P_228.ToString(Common.Forms.FieldType.Currency), _parent.P_228_Validate()),
+        new(PIT_36._field_p_229, _parent.P_229.ToString(Common.Forms.FieldType.Currency), _parent.P_229_Validate()),
+        new(PIT_36._field_p_230, _parent.P_230.ToString(Common.Forms.FieldType.Currency), _parent.P_230_Validate()),
+        new(PIT_36._field_p_231, _parent.P_231.ToString(Common.Forms.FieldType.Currency), _parent.P_231_Validate()),
+        new(PIT_36._field_p_232, _parent.P_232.ToString(Common.Forms.FieldType.Currency), _parent.P_232_Validate()),
+        new(PIT_36._field_p_233, _parent.P_233.ToString(Common.Forms.FieldType.Currency), _parent.P_233_Validate()),
+        new(PIT_36._field_p_234, _parent.P_234.ToString(Common.Forms.FieldType.Currency), _parent.P_234_Validate()),
+        new(PIT_36._field_p_235, _parent.P_235.ToString(Common.Forms.FieldType.Currency), _parent.P_235_Validate()),
+        new(PIT_36._field_p_236, _parent.P_236.ToString(Common.Forms.FieldType.Currency), _parent.P_236_Validate()),
+        new(PIT_36._field_p_237, _parent.P_237.ToString(Common.Forms.FieldType.Currency), _parent.P_237_Validate()),
+        new(PIT_36._field_p_238, _parent.P_238.ToString(Common.Forms.FieldType.Currency), _parent.P_238_Validate()),
+        new(PIT_36._field_p_239, _parent.P_239.ToString(Common.Forms.FieldType.Currency), _parent.P_239_Validate()),
+        new(PIT_36._field_p_240, _parent.P_240.ToString(Common.Forms.FieldType.Currency), _parent.P_240_Validate()),
+        new(PIT_36._field_p_241, _parent.P_241.ToString(Common.Forms.FieldType.Currency), _parent.P_241_Validate()),
+        new(PIT_36._field_p_242, _parent.P_242.ToString(Common.Forms.FieldType.Currency), _parent.P_242_Validate()),
+        new(PIT_36._field_p_243, _parent.P_243.ToString(Common.Forms.FieldType.Currency), _parent.P_243_Validate()),
+        new(PIT_36._field_p_244, _parent.P_244.ToString(Common.Forms.FieldType.Currency), _parent.P_244_Validate()),
+        new(PIT_36._field_p_245, _parent.P_245.ToString(Common.Forms.FieldType.Currency), _parent.P_245_Validate()),
+        new(PIT_36._field_p_246, _parent.P_246.ToString(Common.Forms.FieldType.Currency), _parent.P_246_Validate()),
+        new(PIT_36._field_p_247, _parent.P_247.ToString(Common.Forms.FieldType.Currency), _parent.P_247_Validate()),
+        new(PIT_36._field_p_248, _parent.P_248.ToString(Common.Forms.FieldType.Currency), _parent.P_248_Validate()),
+        new(PIT_36._field_p_249, _parent.P_249.ToString(Common.Forms.FieldType.Currency), _parent.P_249_Validate()),
+        new(PIT_36._field_p_250, _parent.P_250.ToString(Common.Forms.FieldType.Currency), _parent.P_250_Validate()),
+        new(PIT_36._field_p_251, _parent.P_251.ToString(Common.Forms.FieldType.Currency), _parent.P_251_Validate()),
+        new(PIT_36._field_p_252, _parent.P_252.ToString(Common.Forms.FieldType.Currency), _parent.P_252_Validate()),
+        new(PIT_36._field_p_253, _parent.P_253.ToString(Common.Forms.FieldType.Currency), _parent.P_253_Validate()),
+        new(PIT_36._field_p_254, _parent.P_254.ToString(Common.Forms.FieldType.Currency), _parent.P_254_Validate()),
+        new(PIT_36._field_p_255, _parent.P_255.ToString(Common.Forms.FieldType.Currency), _parent.P_255_Validate()),
+        new(PIT_36._field_p_256, _parent.P_256.ToString(Common.Forms.FieldType.Currency), _parent.P_256_Validate()),
+        new(PIT_36._field_p_257, _parent.P_257.ToString(Common.Forms.FieldType.Currency), _parent.P_257_Validate()),
+        new(PIT_36._field_p_258, _parent.P_258.ToString(Common.Forms.FieldType.Currency), _parent.P_258_Validate()),
+        new(PIT_36._field_p_259, _parent.P_259.ToString(Common.Forms.FieldType.Currency), _parent.P_259_Validate()),
+        new(PIT_36._field_p_260, _parent.P_260.ToString(Common.Forms.FieldType.Currency), _parent.P_260_Validate()),
+        new(PIT_36._field_p_261, _parent.P_261.ToString(Common.Forms.FieldType.Currency), _parent.P_261_Validate()),
+        new(PIT_36._field_p_262, _parent.P_262.ToString(Common.Forms.FieldType.Currency), _parent.P_262_Validate()),
+        new(PIT_36._field_p_263, _parent.P_263.ToString(Common.Forms.FieldType.Currency), _parent.P_263_Validate()),
+        new(PIT_36._field_p_264, _parent.P_264.ToString(Common.Forms.FieldType.Currency), _parent.P_264_Validate()),
+        new(PIT_36._field_p_265, _parent.P_265.ToString(Common.Forms.FieldType.Currency), _parent.P_265_Validate()),
+        new(PIT_36._field_p_266, _parent.P_266.ToString(Common.Forms.FieldType.Currency), _parent.P_266_Validate()),
+        new(PIT_36._field_p_267, _parent.P_267.ToString(Common.Forms.FieldType.Currency), _parent.P_267_Validate()),
+        new(PIT_36._field_p_268, _parent.P_268.ToString(Common.Forms.FieldType.Currency), _parent.P_268_Validate()),
+        new(PIT_36._field_p_269, _parent.P_269.ToString(Common.Forms.FieldType.Currency), _parent.P_269_Validate()),
       ];
     }
     /// <summary>
@@ -149,222 +149,222 @@ namespace Model.Forms
         // The parsed amount is assigned first and the user text second. Both are kept so the page
         // can show the typed text again, while the parsed amount is what gets displayed and
         // validated.
-        _parent.P_224 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_224 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_224_user = value;
       }
       break;
       case "225": {
-        _parent.P_225 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_225 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_225_user = value;
       }
       break;
       case "228": {
-        _parent.P_228 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_228 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_228_user = value;
       }
       break;
       case "229": {
-        _parent.P_229 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_229 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_229_user = value;
       }
       break;
       case "230": {
-        _parent.P_230 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_230 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_230_user = value;
       }
       break;
       case "231": {
-        _parent.P_231 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_231 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_231_user = value;
       }
       break;
       case "232": {
-        _parent.P_232 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_232 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_232_user = value;
       }
       break;
       case "233": {
-        _parent.P_233 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_233 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_233_user = value;
       }
       break;
       case "234": {
-        _parent.P_234 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_234 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_234_user = value;
       }
       break;
       case "235": {
-        _parent.P_235 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_235 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_235_user = value;
       }
       break;
       case "236": {
-        _parent.P_236 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_236 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_236_user = value;
       }
       break;
       case "237": {
-        _parent.P_237 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_237 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_237_user = value;
       }
       break;
       case "238": {
-        _parent.P_238 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_238 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_238_user = value;
       }
       break;
       case "239": {
-        _parent.P_239 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_239 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_239_user = value;
       }
       break;
       case "240": {
-        _parent.P_240 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_240 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_240_user = value;
       }
       break;
       case "241": {
-        _parent.P_241 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_241 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_241_user = value;
       }
       break;
       case "242": {
-        _parent.P_242 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_242 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_242_user = value;
       }
       break;
       case "243": {
-        _parent.P_243 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_243 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_243_user = value;
       }
       break;
       case "244": {
-        _parent.P_244 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_244 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_244_user = value;
       }
       break;
       case "245": {
-        _parent.P_245 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_245 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_245_user = value;
       }
       break;
       case "246": {
-        _parent.P_246 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_246 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_246_user = value;
       }
       break;
       case "247": {
-        _parent.P_247 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_247 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_247_user = value;
       }
       break;
       case "248": {
-        _parent.P_248 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_248 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_248_user = value;
       }
       break;
       case "249": {
-        _parent.P_249 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_249 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_249_user = value;
       }
       break;
       case "250": {
-        _parent.P_250 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_250 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_250_user = value;
       }
       break;
       case "251": {
-        _parent.P_251 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_251 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_251_user = value;
       }
       break;
       case "252": {
-        _parent.P_252 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_252 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_252_user = value;
       }
       break;
       case "253": {
-        _parent.P_253 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_253 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_253_user = value;
       }
       break;
       case "254": {
-        _parent.P_254 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_254 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_254_user = value;
       }
       break;
       case "255": {
-        _parent.P_255 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_255 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_255_user = value;
       }
       break;
       case "256": {
-        _parent.P_256 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_256 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_256_user = value;
       }
       break;
       case "257": {
-        _parent.P_257 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_257 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_257_user = value;
       }
       break;
       case "258": {
-        _parent.P_258 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_258 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_258_user = value;
       }
       break;
       case "259": {
-        _parent.P_259 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_259 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_259_user = value;
       }
       break;
       case "260": {
-        _parent.P_260 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_260 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_260_user = value;
       }
       break;
       case "261": {
-        _parent.P_261 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_261 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_261_user = value;
       }
       break;
       case "262": {
-        _parent.P_262 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_262 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_262_user = value;
       }
       break;
       case "263": {
-        _parent.P_263 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_263 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_263_user = value;
       }
       break;
       case "264": {
-        _parent.P_264 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_264 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_264_user = value;
       }
       break;
       case "265": {
-        _parent.P_265 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_265 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_265_user = value;
       }
       break;
       case "266": {
-        _parent.P_266 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_266 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_266_user = value;
       }
       break;
       case "267": {
-        _parent.P_267 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_267 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_267_user = value;
       }
       break;
       case "268": {
-        _parent.P_268 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_268 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_268_user = value;
       }
       break;
       case "269": {
-        _parent.P_269 = new(Common.Forms.FieldType.Money, value);
+        _parent.P_269 = new(Common.Forms.FieldType.Currency, value);
         _parent._p_269_user = value;
       }
       break;
@@ -380,52 +380,52 @@ namespace Model.Forms
       // validation result must match GetPage, or the redrawn page will differ from the first
       // drawing.
       return [
-        new("224", _parent.P_224.ToString(Common.Forms.FieldType.Money), _parent.P_224_Validate()),
-        new("225", _parent.P_225.ToString(Common.Forms.FieldType.Money), _parent.P_225_Validate()),
-        new("226", _parent.P_226.ToString(Common.Forms.FieldType.Money)),
-        new("227", _parent.P_227.ToString(Common.Forms.FieldType.Money)),
-        new("228", _parent.P_228.ToString(Common.Forms.FieldType.Money), _parent.P_228_Validate()),
-        new("229", _parent.P_229.ToString(Common.Forms.FieldType.Money), _parent.P_229_Validate()),
-        new("230", _parent.P_230.ToString(Common.Forms.FieldType.Money), _parent.P_230_Validate()),
-        new("231", _parent.P_231.ToString(Common.Forms.FieldType.Money), _parent.P_231_Validate()),
-        new("232", _parent.P_232.ToString(Common.Forms.FieldType.Money), _parent.P_232_Validate()),
-        new("233", _parent.P_233.ToString(Common.Forms.FieldType.Money), _parent.P_233_Validate()),
-        new("234", _parent.P_234.ToString(Common.Forms.FieldType.Money), _parent.P_234_Validate()),
-        new("235", _parent.P_235.ToString(Common.Forms.FieldType.Money), _parent.P_235_Validate()),
-        new("236", _parent.P_236.ToString(Common.Forms.FieldType.Money), _parent.P_236_Validate()),
-        new("237", _parent.P_237.ToString(Common.Forms.FieldType.Money), _parent.P_237_Validate()),
-        new("238", _parent.P_238.ToString(Common.Forms.FieldType.Money), _parent.P_238_Validate()),
-        new("239", _parent.P_239.ToString(Common.Forms.FieldType.Money), _parent.P_239_Validate()),
-        new("240", _parent.P_240.ToString(Common.Forms.FieldType.Money), _parent.P_240_Validate()),
-        new("241", _parent.P_241.ToString(Common.Forms.FieldType.Money), _parent.P_241_Validate()),
-        new("242", _parent.P_242.ToString(Common.Forms.FieldType.Money), _parent.P_242_Validate()),
-        new("243", _parent.P_243.ToString(Common.Forms.FieldType.Money), _parent.P_243_Validate()),
-        new("244", _parent.P_244.ToString(Common.Forms.FieldType.Money), _parent.P_244_Validate()),
-        new("245", _parent.P_245.ToString(Common.Forms.FieldType.Money), _parent.P_245_Validate()),
-        new("246", _parent.P_246.ToString(Common.Forms.FieldType.Money), _parent.P_246_Validate()),
-        new("247", _parent.P_247.ToString(Common.Forms.FieldType.Money), _parent.P_247_Validate()),
-        new("248", _parent.P_248.ToString(Common.Forms.FieldType.Money), _parent.P_248_Validate()),
-        new("249", _parent.P_249.ToString(Common.Forms.FieldType.Money), _parent.P_249_Validate()),
-        new("250", _parent.P_250.ToString(Common.Forms.FieldType.Money), _parent.P_250_Validate()),
-        new("251", _parent.P_251.ToString(Common.Forms.FieldType.Money), _parent.P_251_Validate()),
-        new("252", _parent.P_252.ToString(Common.Forms.FieldType.Money), _parent.P_252_Validate()),
-        new("253", _parent.P_253.ToString(Common.Forms.FieldType.Money), _parent.P_253_Validate()),
-        new("254", _parent.P_254.ToString(Common.Forms.FieldType.Money), _parent.P_254_Validate()),
-        new("255", _parent.P_255.ToString(Common.Forms.FieldType.Money), _parent.P_255_Validate()),
-        new("256", _parent.P_256.ToString(Common.Forms.FieldType.Money), _parent.P_256_Validate()),
-        new("257", _parent.P_257.ToString(Common.Forms.FieldType.Money), _parent.P_257_Validate()),
-        new("258", _parent.P_258.ToString(Common.Forms.FieldType.Money), _parent.P_258_Validate()),
-        new("259", _parent.P_259.ToString(Common.Forms.FieldType.Money), _parent.P_259_Validate()),
-        new("260", _parent.P_260.ToString(Common.Forms.FieldType.Money), _parent.P_260_Validate()),
-        new("261", _parent.P_261.ToString(Common.Forms.FieldType.Money), _parent.P_261_Validate()),
-        new("262", _parent.P_262.ToString(Common.Forms.FieldType.Money), _parent.P_262_Validate()),
-        new("263", _parent.P_263.ToString(Common.Forms.FieldType.Money), _parent.P_263_Validate()),
-        new("264", _parent.P_264.ToString(Common.Forms.FieldType.Money), _parent.P_264_Validate()),
-        new("265", _parent.P_265.ToString(Common.Forms.FieldType.Money), _parent.P_265_Validate()),
-        new("266", _parent.P_266.ToString(Common.Forms.FieldType.Money), _parent.P_266_Validate()),
-        new("267", _parent.P_267.ToString(Common.Forms.FieldType.Money), _parent.P_267_Validate()),
-        new("268", _parent.P_268.ToString(Common.Forms.FieldType.Money), _parent.P_268_Validate()),
-        new("269", _parent.P_269.ToString(Common.Forms.FieldType.Money), _parent.P_269_Validate()),
+        new("224", _parent.P_224.ToString(Common.Forms.FieldType.Currency), _parent.P_224_Validate()),
+        new("225", _parent.P_225.ToString(Common.Forms.FieldType.Currency), _parent.P_225_Validate()),
+        new("226", _parent.P_226.ToString(Common.Forms.FieldType.Currency)),
+        new("227", _parent.P_227.ToString(Common.Forms.FieldType.Currency)),
+        new("228", _parent.P_228.ToString(Common.Forms.FieldType.Currency), _parent.P_228_Validate()),
+        new("229", _parent.P_229.ToString(Common.Forms.FieldType.Currency), _parent.P_229_Validate()),
+        new("230", _parent.P_230.ToString(Common.Forms.FieldType.Currency), _parent.P_230_Validate()),
+        new("231", _parent.P_231.ToString(Common.Forms.FieldType.Currency), _parent.P_231_Validate()),
+        new("232", _parent.P_232.ToString(Common.Forms.FieldType.Currency), _parent.P_232_Validate()),
+        new("233", _parent.P_233.ToString(Common.Forms.FieldType.Currency), _parent.P_233_Validate()),
+        new("234", _parent.P_234.ToString(Common.Forms.FieldType.Currency), _parent.P_234_Validate()),
+        new("235", _parent.P_235.ToString(Common.Forms.FieldType.Currency), _parent.P_235_Validate()),
+        new("236", _parent.P_236.ToString(Common.Forms.FieldType.Currency), _parent.P_236_Validate()),
+        new("237", _parent.P_237.ToString(Common.Forms.FieldType.Currency), _parent.P_237_Validate()),
+        new("238", _parent.P_238.ToString(Common.Forms.FieldType.Currency), _parent.P_238_Validate()),
+        new("239", _parent.P_239.ToString(Common.Forms.FieldType.Currency), _parent.P_239_Validate()),
+        new("240", _parent.P_240.ToString(Common.Forms.FieldType.Currency), _parent.P_240_Validate()),
+        new("241", _parent.P_241.ToString(Common.Forms.FieldType.Currency), _parent.P_241_Validate()),
+        new("242", _parent.P_242.ToString(Common.Forms.FieldType.Currency), _parent.P_242_Validate()),
+        new("243", _parent.P_243.ToString(Common.Forms.FieldType.Currency), _parent.P_243_Validate()),
+        new("244", _parent.P_244.ToString(Common.Forms.FieldType.Currency), _parent.P_244_Validate()),
+        new("245", _parent.P_245.ToString(Common.Forms.FieldType.Currency), _parent.P_245_Validate()),
+        new("246", _parent.P_246.ToString(Common.Forms.FieldType.Currency), _parent.P_246_Validate()),
+        new("247", _parent.P_247.ToString(Common.Forms.FieldType.Currency), _parent.P_247_Validate()),
+        new("248", _parent.P_248.ToString(Common.Forms.FieldType.Currency), _parent.P_248_Validate()),
+        new("249", _parent.P_249.ToString(Common.Forms.FieldType.Currency), _parent.P_249_Validate()),
+        new("250", _parent.P_250.ToString(Common.Forms.FieldType.Currency), _parent.P_250_Validate()),
+        new("251", _parent.P_251.ToString(Common.Forms.FieldType.Currency), _parent.P_251_Validate()),
+        new("252", _parent.P_252.ToString(Common.Forms.FieldType.Currency), _parent.P_252_Validate()),
+        new("253", _parent.P_253.ToString(Common.Forms.FieldType.Currency), _parent.P_253_Validate()),
+        new("254", _parent.P_254.ToString(Common.Forms.FieldType.Currency), _parent.P_254_Validate()),
+        new("255", _parent.P_255.ToString(Common.Forms.FieldType.Currency), _parent.P_255_Validate()),
+        new("256", _parent.P_256.ToString(Common.Forms.FieldType.Currency), _parent.P_256_Validate()),
+        new("257", _parent.P_257.ToString(Common.Forms.FieldType.Currency), _parent.P_257_Validate()),
+        new("258", _parent.P_258.ToString(Common.Forms.FieldType.Currency), _parent.P_258_Validate()),
+        new("259", _parent.P_259.ToString(Common.Forms.FieldType.Currency), _parent.P_259_Validate()),
+        new("260", _parent.P_260.ToString(Common.Forms.FieldType.Currency), _parent.P_260_Validate()),
+        new("261", _parent.P_261.ToString(Common.Forms.FieldType.Currency), _parent.P_261_Validate()),
+        new("262", _parent.P_262.ToString(Common.Forms.FieldType.Currency), _parent.P_262_Validate()),
+        new("263", _parent.P_263.ToString(Common.Forms.FieldType.Currency), _parent.P_263_Validate()),
+        new("264", _parent.P_264.ToString(Common.Forms.FieldType.Currency), _parent.P_264_Validate()),
+        new("265", _parent.P_265.ToString(Common.Forms.FieldType.Currency), _parent.P_265_Validate()),
+        new("266", _parent.P_266.ToString(Common.Forms.FieldType.Currency), _parent.P_266_Validate()),
+        new("267", _parent.P_267.ToString(Common.Forms.FieldType.Currency), _parent.P_267_Validate()),
+        new("268", _parent.P_268.ToString(Common.Forms.FieldType.Currency), _parent.P_268_Validate()),
+        new("269", _parent.P_269.ToString(Common.Forms.FieldType.Currency), _parent.P_269_Validate()),
       ];
     }
     /// <summary>

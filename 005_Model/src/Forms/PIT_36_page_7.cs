@@ -51,15 +51,15 @@ public class PIT_36_page_7 : APage
     /// <returns>Lista pol formularza.</returns>
     public override IReadOnlyList<FieldDefinition> GetPage() => new List<FieldDefinition>(113)
     {
-        new (PIT_36._field_p_301, _parent.P_301.ToString(FieldType.Money), _parent.P_301_Validate()),
-        new (PIT_36._field_p_302, _parent.P_302.ToString(FieldType.Money), _parent.P_302_Validate()),
-        new (PIT_36._field_p_303, _parent.P_303.ToString(FieldType.Money), _parent.P_303_Validate()),
-        new (PIT_36._field_p_304, _parent.P_304.ToString(FieldType.Money), _parent.P_304_Validate()),
-        new (PIT_36._field_p_305, _parent.P_305.ToString(FieldType.Money), _parent.P_305_Validate()),
+        new (PIT_36._field_p_301, _parent.P_301.ToString(FieldType.Currency), _parent.P_301_Validate()),
+        new (PIT_36._field_p_302, _parent.P_302.ToString(FieldType.Currency), _parent.P_302_Validate()),
+        new (PIT_36._field_p_303, _parent.P_303.ToString(FieldType.Currency), _parent.P_303_Validate()),
+        new (PIT_36._field_p_304, _parent.P_304.ToString(FieldType.Currency), _parent.P_304_Validate()),
+        new (PIT_36._field_p_305, _parent.P_305.ToString(FieldType.Currency), _parent.P_305_Validate()),
         new (PIT_36._field_p_306, _parent.P_306.ToString(FieldType.Percent), _parent.P_306_Validate()),
-        new (PIT_36._field_p_307, _parent.P_307.ToString(FieldType.Money), _parent.P_307_Validate()),
-        new (PIT_36._field_p_308, _parent.P_308.ToString(FieldType.Money), _parent.P_308_Validate()),
-        new (PIT_36._field_p_309, _parent.P_309.ToString(FieldType.Money), _parent.P_309_Validate()),
+        new (PIT_36._field_p_307, _parent.P_307.ToString(FieldType.Currency), _parent.P_307_Validate()),
+        new (PIT_36._field_p_308, _parent.P_308.ToString(FieldType.Currency), _parent.P_308_Validate()),
+        new (PIT_36._field_p_309, _parent.P_309.ToString(FieldType.Currency), _parent.P_309_Validate()),
         new (PIT_36._field_p_310, _parent.P_310.ToString(FieldType.Percent), _parent.P_310_Validate()),
         new (PIT_36._field_p_311, _parent.P_311.ToString(FieldType.Percent), _parent.P_311_Validate()),
         new (PIT_36._field_p_312, _parent.P_312.ToString(FieldType.Percent), _parent.P_312_Validate()),
@@ -309,7 +309,7 @@ public class PIT_36_page_7 : APage
                 // The text is parsed into an amount before the user text is saved. If the
                 // NullableDecimal constructor throws, the previous user text stays in place,
                 // because the next line never runs. Field 301 is parsed as money.
-                _parent.P_301 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_301 = new NullableDecimal(FieldType.Currency, value);
                 // The user text and the parsed amount must always be updated as a pair.
                 // GetUserValue returns this text, and GetPage shows the amount.
                 _parent._p_301_user = value;
@@ -317,25 +317,25 @@ public class PIT_36_page_7 : APage
             }
             case "302":
             {
-                _parent.P_302 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_302 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_302_user = value;
                 break;
             }
             case "303":
             {
-                _parent.P_303 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_303 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_303_user = value;
                 break;
             }
             case "304":
             {
-                _parent.P_304 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_304 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_304_user = value;
                 break;
             }
             case "305":
             {
-                _parent.P_305 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_305 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_305_user = value;
                 break;
             }
@@ -350,19 +350,19 @@ public class PIT_36_page_7 : APage
             }
             case "307":
             {
-                _parent.P_307 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_307 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_307_user = value;
                 break;
             }
             case "308":
             {
-                _parent.P_308 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_308 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_308_user = value;
                 break;
             }
             case "309":
             {
-                _parent.P_309 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_309 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_309_user = value;
                 break;
             }
@@ -1009,15 +1009,15 @@ public class PIT_36_page_7 : APage
         // load and another way after an edit.
         return new List<FieldUpdate>(113)
         {
-            new ("301", _parent.P_301.ToString(FieldType.Money), _parent.P_301_Validate()),
-            new ("302", _parent.P_302.ToString(FieldType.Money), _parent.P_302_Validate()),
-            new ("303", _parent.P_303.ToString(FieldType.Money), _parent.P_303_Validate()),
-            new ("304", _parent.P_304.ToString(FieldType.Money), _parent.P_304_Validate()),
-            new ("305", _parent.P_305.ToString(FieldType.Money), _parent.P_305_Validate()),
+            new ("301", _parent.P_301.ToString(FieldType.Currency), _parent.P_301_Validate()),
+            new ("302", _parent.P_302.ToString(FieldType.Currency), _parent.P_302_Validate()),
+            new ("303", _parent.P_303.ToString(FieldType.Currency), _parent.P_303_Validate()),
+            new ("304", _parent.P_304.ToString(FieldType.Currency), _parent.P_304_Validate()),
+            new ("305", _parent.P_305.ToString(FieldType.Currency), _parent.P_305_Validate()),
             new ("306", _parent.P_306.ToString(FieldType.Percent), _parent.P_306_Validate()),
-            new ("307", _parent.P_307.ToString(FieldType.Money), _parent.P_307_Validate()),
-            new ("308", _parent.P_308.ToString(FieldType.Money), _parent.P_308_Validate()),
-            new ("309", _parent.P_309.ToString(FieldType.Money), _parent.P_309_Validate()),
+            new ("307", _parent.P_307.ToString(FieldType.Currency), _parent.P_307_Validate()),
+            new ("308", _parent.P_308.ToString(FieldType.Currency), _parent.P_308_Validate()),
+            new ("309", _parent.P_309.ToString(FieldType.Currency), _parent.P_309_Validate()),
             new ("310", _parent.P_310.ToString(FieldType.Percent), _parent.P_310_Validate()),
             new ("311", _parent.P_311.ToString(FieldType.Percent), _parent.P_311_Validate()),
             new ("312", _parent.P_312.ToString(FieldType.Percent), _parent.P_312_Validate()),

@@ -38,29 +38,29 @@ public class PIT_36_page_8 : APage
 		// The order of this list sets the order of the fields on the page. General and Integer
 		// formatting is chosen per field and has to match SetValue.
 		return [
-			new FieldDefinition(PIT_36._field_p_414, _parent.P_414.ToString(FieldType.General), _parent.P_414_Validate()),
-			new FieldDefinition(PIT_36._field_p_415, _parent.P_415.ToString(FieldType.General), _parent.P_415_Validate()),
-			new FieldDefinition(PIT_36._field_p_416, _parent.P_416.ToString(FieldType.General), _parent.P_416_Validate()),
-			new FieldDefinition(PIT_36._field_p_417, _parent.P_417.ToString(FieldType.General), _parent.P_417_Validate()),
-			new FieldDefinition(PIT_36._field_p_418, _parent.P_418.ToString(FieldType.General), _parent.P_418_Validate()),
+			new FieldDefinition(PIT_36._field_p_414, _parent.P_414.ToString(FieldType.GenericNumber), _parent.P_414_Validate()),
+			new FieldDefinition(PIT_36._field_p_415, _parent.P_415.ToString(FieldType.GenericNumber), _parent.P_415_Validate()),
+			new FieldDefinition(PIT_36._field_p_416, _parent.P_416.ToString(FieldType.GenericNumber), _parent.P_416_Validate()),
+			new FieldDefinition(PIT_36._field_p_417, _parent.P_417.ToString(FieldType.GenericNumber), _parent.P_417_Validate()),
+			new FieldDefinition(PIT_36._field_p_418, _parent.P_418.ToString(FieldType.GenericNumber), _parent.P_418_Validate()),
 			new FieldDefinition(PIT_36._field_p_419, _parent.P_419.ToString(FieldType.Integer), _parent.P_419_Validate()),
 			new FieldDefinition(PIT_36._field_p_420, _parent.P_420.ToString(FieldType.Integer), _parent.P_420_Validate()),
-			new FieldDefinition(PIT_36._field_p_421, _parent.P_421.ToString(FieldType.General), _parent.P_421_Validate()),
-			new FieldDefinition(PIT_36._field_p_422, _parent.P_422.ToString(FieldType.General), _parent.P_422_Validate()),
-			new FieldDefinition(PIT_36._field_p_423, _parent.P_423.ToString(FieldType.General), _parent.P_423_Validate()),
-			new FieldDefinition(PIT_36._field_p_424, _parent.P_424.ToString(FieldType.General), _parent.P_424_Validate()),
-			new FieldDefinition(PIT_36._field_p_425, _parent.P_425.ToString(FieldType.General), _parent.P_425_Validate()),
-			new FieldDefinition(PIT_36._field_p_426, _parent.P_426.ToString(FieldType.General), _parent.P_426_Validate()),
-			new FieldDefinition(PIT_36._field_p_427, _parent.P_427.ToString(FieldType.General), _parent.P_427_Validate()),
-			new FieldDefinition(PIT_36._field_p_428, _parent.P_428.ToString(FieldType.General), _parent.P_428_Validate()),
+			new FieldDefinition(PIT_36._field_p_421, _parent.P_421.ToString(FieldType.GenericNumber), _parent.P_421_Validate()),
+			new FieldDefinition(PIT_36._field_p_422, _parent.P_422.ToString(FieldType.GenericNumber), _parent.P_422_Validate()),
+			new FieldDefinition(PIT_36._field_p_423, _parent.P_423.ToString(FieldType.GenericNumber), _parent.P_423_Validate()),
+			new FieldDefinition(PIT_36._field_p_424, _parent.P_424.ToString(FieldType.GenericNumber), _parent.P_424_Validate()),
+			new FieldDefinition(PIT_36._field_p_425, _parent.P_425.ToString(FieldType.GenericNumber), _parent.P_425_Validate()),
+			new FieldDefinition(PIT_36._field_p_426, _parent.P_426.ToString(FieldType.GenericNumber), _parent.P_426_Validate()),
+			new FieldDefinition(PIT_36._field_p_427, _parent.P_427.ToString(FieldType.GenericNumber), _parent.P_427_Validate()),
+			new FieldDefinition(PIT_36._field_p_428, _parent.P_428.ToString(FieldType.GenericNumber), _parent.P_428_Validate()),
 			new FieldDefinition(PIT_36._field_p_429, _parent.P_429.ToString(FieldType.Integer), _parent.P_429_Validate()),
 			new FieldDefinition(PIT_36._field_p_430, _parent.P_430.ToString(FieldType.Integer), _parent.P_430_Validate()),
-			new FieldDefinition(PIT_36._field_p_431, _parent.P_431.ToString(FieldType.General), _parent.P_431_Validate()),
-			new FieldDefinition(PIT_36._field_p_432, _parent.P_432.ToString(FieldType.General), _parent.P_432_Validate()),
-			new FieldDefinition(PIT_36._field_p_433, _parent.P_433.ToString(FieldType.General), _parent.P_433_Validate()),
-			new FieldDefinition(PIT_36._field_p_434, _parent.P_434.ToString(FieldType.General), _parent.P_434_Validate()),
-			new FieldDefinition(PIT_36._field_p_435, _parent.P_435.ToString(FieldType.General), _parent.P_435_Validate()),
-			new FieldDefinition(PIT_36._field_p_436, _parent.P_436.ToString(FieldType.General), _parent.P_436_Validate()),
+			new FieldDefinition(PIT_36._field_p_431, _parent.P_431.ToString(FieldType.GenericNumber), _parent.P_431_Validate()),
+			new FieldDefinition(PIT_36._field_p_432, _parent.P_432.ToString(FieldType.GenericNumber), _parent.P_432_Validate()),
+			new FieldDefinition(PIT_36._field_p_433, _parent.P_433.ToString(FieldType.GenericNumber), _parent.P_433_Validate()),
+			new FieldDefinition(PIT_36._field_p_434, _parent.P_434.ToString(FieldType.GenericNumber), _parent.P_434_Validate()),
+			new FieldDefinition(PIT_36._field_p_435, _parent.P_435.ToString(FieldType.GenericNumber), _parent.P_435_Validate()),
+			new FieldDefinition(PIT_36._field_p_436, _parent.P_436.ToString(FieldType.GenericNumber), _parent.P_436_Validate()),
 			new FieldDefinition(PIT_36._field_p_437, _parent.P_437.ToString(FieldType.Integer), _parent.P_437_Validate()),
 			new FieldDefinition(PIT_36._field_p_438, _parent.P_438.ToString(FieldType.Integer), _parent.P_438_Validate()),
 			new FieldDefinition(PIT_36._field_p_439, _parent.P_439.ToString(FieldType.Integer), _parent.P_439_Validate()),
@@ -189,23 +189,23 @@ public class PIT_36_page_8 : APage
 			// NullableDecimal treats it. The FieldType chosen here must match the one used for the
 			// same field in GetPage and the returned list.
 			case "414":
-				_parent.P_414 = new NullableDecimal(FieldType.General, value);
+				_parent.P_414 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_414_user = value;
 				break;
 			case "415":
-				_parent.P_415 = new NullableDecimal(FieldType.General, value);
+				_parent.P_415 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_415_user = value;
 				break;
 			case "416":
-				_parent.P_416 = new NullableDecimal(FieldType.General, value);
+				_parent.P_416 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_416_user = value;
 				break;
 			case "417":
-				_parent.P_417 = new NullableDecimal(FieldType.General, value);
+				_parent.P_417 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_417_user = value;
 				break;
 			case "418":
-				_parent.P_418 = new NullableDecimal(FieldType.General, value);
+				_parent.P_418 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_418_user = value;
 				break;
 			case "419":
@@ -217,35 +217,35 @@ public class PIT_36_page_8 : APage
 				_parent._p_420_user = value;
 				break;
 			case "421":
-				_parent.P_421 = new NullableDecimal(FieldType.General, value);
+				_parent.P_421 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_421_user = value;
 				break;
 			case "422":
-				_parent.P_422 = new NullableDecimal(FieldType.General, value);
+				_parent.P_422 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_422_user = value;
 				break;
 			case "423":
-				_parent.P_423 = new NullableDecimal(FieldType.General, value);
+				_parent.P_423 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_423_user = value;
 				break;
 			case "424":
-				_parent.P_424 = new NullableDecimal(FieldType.General, value);
+				_parent.P_424 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_424_user = value;
 				break;
 			case "425":
-				_parent.P_425 = new NullableDecimal(FieldType.General, value);
+				_parent.P_425 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_425_user = value;
 				break;
 			case "426":
-				_parent.P_426 = new NullableDecimal(FieldType.General, value);
+				_parent.P_426 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_426_user = value;
 				break;
 			case "427":
-				_parent.P_427 = new NullableDecimal(FieldType.General, value);
+				_parent.P_427 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_427_user = value;
 				break;
 			case "428":
-				_parent.P_428 = new NullableDecimal(FieldType.General, value);
+				_parent.P_428 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_428_user = value;
 				break;
 			case "429":
@@ -257,27 +257,27 @@ public class PIT_36_page_8 : APage
 				_parent._p_430_user = value;
 				break;
 			case "431":
-				_parent.P_431 = new NullableDecimal(FieldType.General, value);
+				_parent.P_431 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_431_user = value;
 				break;
 			case "432":
-				_parent.P_432 = new NullableDecimal(FieldType.General, value);
+				_parent.P_432 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_432_user = value;
 				break;
 			case "433":
-				_parent.P_433 = new NullableDecimal(FieldType.General, value);
+				_parent.P_433 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_433_user = value;
 				break;
 			case "434":
-				_parent.P_434 = new NullableDecimal(FieldType.General, value);
+				_parent.P_434 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_434_user = value;
 				break;
 			case "435":
-				_parent.P_435 = new NullableDecimal(FieldType.General, value);
+				_parent.P_435 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_435_user = value;
 				break;
 			case "436":
-				_parent.P_436 = new NullableDecimal(FieldType.General, value);
+				_parent.P_436 = new NullableDecimal(FieldType.GenericNumber, value);
 				_parent._p_436_user = value;
 				break;
 			case "437":
@@ -438,29 +438,29 @@ public class PIT_36_page_8 : APage
 		// GetPage and SetValue for that number, or the shown text would differ from what the user
 		// typed.
 		return [
-			new FieldUpdate("414", _parent.P_414.ToString(FieldType.General), _parent.P_414_Validate()),
-			new FieldUpdate("415", _parent.P_415.ToString(FieldType.General), _parent.P_415_Validate()),
-			new FieldUpdate("416", _parent.P_416.ToString(FieldType.General), _parent.P_416_Validate()),
-			new FieldUpdate("417", _parent.P_417.ToString(FieldType.General), _parent.P_417_Validate()),
-			new FieldUpdate("418", _parent.P_418.ToString(FieldType.General), _parent.P_418_Validate()),
+			new FieldUpdate("414", _parent.P_414.ToString(FieldType.GenericNumber), _parent.P_414_Validate()),
+			new FieldUpdate("415", _parent.P_415.ToString(FieldType.GenericNumber), _parent.P_415_Validate()),
+			new FieldUpdate("416", _parent.P_416.ToString(FieldType.GenericNumber), _parent.P_416_Validate()),
+			new FieldUpdate("417", _parent.P_417.ToString(FieldType.GenericNumber), _parent.P_417_Validate()),
+			new FieldUpdate("418", _parent.P_418.ToString(FieldType.GenericNumber), _parent.P_418_Validate()),
 			new FieldUpdate("419", _parent.P_419.ToString(FieldType.Integer), _parent.P_419_Validate()),
 			new FieldUpdate("420", _parent.P_420.ToString(FieldType.Integer), _parent.P_420_Validate()),
-			new FieldUpdate("421", _parent.P_421.ToString(FieldType.General), _parent.P_421_Validate()),
-			new FieldUpdate("422", _parent.P_422.ToString(FieldType.General), _parent.P_422_Validate()),
-			new FieldUpdate("423", _parent.P_423.ToString(FieldType.General), _parent.P_423_Validate()),
-			new FieldUpdate("424", _parent.P_424.ToString(FieldType.General), _parent.P_424_Validate()),
-			new FieldUpdate("425", _parent.P_425.ToString(FieldType.General), _parent.P_425_Validate()),
-			new FieldUpdate("426", _parent.P_426.ToString(FieldType.General), _parent.P_426_Validate()),
-			new FieldUpdate("427", _parent.P_427.ToString(FieldType.General), _parent.P_427_Validate()),
-			new FieldUpdate("428", _parent.P_428.ToString(FieldType.General), _parent.P_428_Validate()),
+			new FieldUpdate("421", _parent.P_421.ToString(FieldType.GenericNumber), _parent.P_421_Validate()),
+			new FieldUpdate("422", _parent.P_422.ToString(FieldType.GenericNumber), _parent.P_422_Validate()),
+			new FieldUpdate("423", _parent.P_423.ToString(FieldType.GenericNumber), _parent.P_423_Validate()),
+			new FieldUpdate("424", _parent.P_424.ToString(FieldType.GenericNumber), _parent.P_424_Validate()),
+			new FieldUpdate("425", _parent.P_425.ToString(FieldType.GenericNumber), _parent.P_425_Validate()),
+			new FieldUpdate("426", _parent.P_426.ToString(FieldType.GenericNumber), _parent.P_426_Validate()),
+			new FieldUpdate("427", _parent.P_427.ToString(FieldType.GenericNumber), _parent.P_427_Validate()),
+			new FieldUpdate("428", _parent.P_428.ToString(FieldType.GenericNumber), _parent.P_428_Validate()),
 			new FieldUpdate("429", _parent.P_429.ToString(FieldType.Integer), _parent.P_429_Validate()),
 			new FieldUpdate("430", _parent.P_430.ToString(FieldType.Integer), _parent.P_430_Validate()),
-			new FieldUpdate("431", _parent.P_431.ToString(FieldType.General), _parent.P_431_Validate()),
-			new FieldUpdate("432", _parent.P_432.ToString(FieldType.General), _parent.P_432_Validate()),
-			new FieldUpdate("433", _parent.P_433.ToString(FieldType.General), _parent.P_433_Validate()),
-			new FieldUpdate("434", _parent.P_434.ToString(FieldType.General), _parent.P_434_Validate()),
-			new FieldUpdate("435", _parent.P_435.ToString(FieldType.General), _parent.P_435_Validate()),
-			new FieldUpdate("436", _parent.P_436.ToString(FieldType.General), _parent.P_436_Validate()),
+			new FieldUpdate("431", _parent.P_431.ToString(FieldType.GenericNumber), _parent.P_431_Validate()),
+			new FieldUpdate("432", _parent.P_432.ToString(FieldType.GenericNumber), _parent.P_432_Validate()),
+			new FieldUpdate("433", _parent.P_433.ToString(FieldType.GenericNumber), _parent.P_433_Validate()),
+			new FieldUpdate("434", _parent.P_434.ToString(FieldType.GenericNumber), _parent.P_434_Validate()),
+			new FieldUpdate("435", _parent.P_435.ToString(FieldType.GenericNumber), _parent.P_435_Validate()),
+			new FieldUpdate("436", _parent.P_436.ToString(FieldType.GenericNumber), _parent.P_436_Validate()),
 			new FieldUpdate("437", _parent.P_437.ToString(FieldType.Integer), _parent.P_437_Validate()),
 			new FieldUpdate("438", _parent.P_438.ToString(FieldType.Integer), _parent.P_438_Validate()),
 			new FieldUpdate("439", _parent.P_439.ToString(FieldType.Integer), _parent.P_439_Validate()),

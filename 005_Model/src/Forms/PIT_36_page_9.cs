@@ -39,83 +39,83 @@ public class PIT_36_page_9 : APage
 	/// </summary>
 	public override IReadOnlyList<FieldDefinition> GetPage() =>
 		[
-			new (PIT_36._field_p_473, _parent.P_473.ToString(FieldType.Int), _parent.P_473_Validate()),
+			new (PIT_36._field_p_473, _parent.P_473.ToString(FieldType.Integer), _parent.P_473_Validate()),
 
-			new (PIT_36._field_p_474, _parent.P_474.ToString(FieldType.Int), _parent.P_474_Validate()),
+			new (PIT_36._field_p_474, _parent.P_474.ToString(FieldType.Integer), _parent.P_474_Validate()),
 
-			new (PIT_36._field_p_475, _parent.P_475.ToString(FieldType.Int), _parent.P_475_Validate()),
+			new (PIT_36._field_p_475, _parent.P_475.ToString(FieldType.Integer), _parent.P_475_Validate()),
 
-			new (PIT_36._field_p_476, _parent.P_476.ToString(FieldType.Int), _parent.P_476_Validate()),
+			new (PIT_36._field_p_476, _parent.P_476.ToString(FieldType.Integer), _parent.P_476_Validate()),
 
-			new (PIT_36._field_p_477, _parent.P_477.ToString(FieldType.Int), _parent.P_477_Validate()),
+			new (PIT_36._field_p_477, _parent.P_477.ToString(FieldType.Integer), _parent.P_477_Validate()),
 
-			new (PIT_36._field_p_478, _parent.P_478.ToString(FieldType.Int), _parent.P_478_Validate()),
+			new (PIT_36._field_p_478, _parent.P_478.ToString(FieldType.Integer), _parent.P_478_Validate()),
 
-			new (PIT_36._field_p_479, _parent.P_479.ToString(FieldType.Int), _parent.P_479_Validate()),
+			new (PIT_36._field_p_479, _parent.P_479.ToString(FieldType.Integer), _parent.P_479_Validate()),
 
-			new (PIT_36._field_p_480, _parent.P_480.ToString(FieldType.Int), _parent.P_480_Validate()),
+			new (PIT_36._field_p_480, _parent.P_480.ToString(FieldType.Integer), _parent.P_480_Validate()),
 
-			new (PIT_36._field_p_481, _parent.P_481.ToString(FieldType.Int), _parent.P_481_Validate()),
+			new (PIT_36._field_p_481, _parent.P_481.ToString(FieldType.Integer), _parent.P_481_Validate()),
 
-			new (PIT_36._field_p_482, _parent.P_482.ToString(FieldType.Int), _parent.P_482_Validate()),
+			new (PIT_36._field_p_482, _parent.P_482.ToString(FieldType.Integer), _parent.P_482_Validate()),
 
-			new (PIT_36._field_p_483, _parent.P_483.ToString(FieldType.Int), _parent.P_483_Validate()),
+			new (PIT_36._field_p_483, _parent.P_483.ToString(FieldType.Integer), _parent.P_483_Validate()),
 
-			new (PIT_36._field_p_484, _parent.P_484.ToString(FieldType.Int), _parent.P_484_Validate()),
+			new (PIT_36._field_p_484, _parent.P_484.ToString(FieldType.Integer), _parent.P_484_Validate()),
 
-			new (PIT_36._field_p_485, _parent.P_485.ToString(FieldType.Int), _parent.P_485_Validate()),
+			new (PIT_36._field_p_485, _parent.P_485.ToString(FieldType.Integer), _parent.P_485_Validate()),
 
-			new (PIT_36._field_p_486, _parent.P_486.ToString(FieldType.Int), _parent.P_486_Validate()),
+			new (PIT_36._field_p_486, _parent.P_486.ToString(FieldType.Integer), _parent.P_486_Validate()),
 
-			new (PIT_36._field_p_487, _parent.P_487.ToString(FieldType.Int), _parent.P_487_Validate()),
+			new (PIT_36._field_p_487, _parent.P_487.ToString(FieldType.Integer), _parent.P_487_Validate()),
 
-			new (PIT_36._field_p_488, _parent.P_488.ToString(FieldType.Int), _parent.P_488_Validate()),
+			new (PIT_36._field_p_488, _parent.P_488.ToString(FieldType.Integer), _parent.P_488_Validate()),
 
-			new (PIT_36._field_p_489, _parent.P_489.ToString(FieldType.Int), _parent.P_489_Validate()),
+			new (PIT_36._field_p_489, _parent.P_489.ToString(FieldType.Integer), _parent.P_489_Validate()),
 
-			new (PIT_36._field_p_490, _parent.P_490.ToString(FieldType.Int), _parent.P_490_Validate()),
+			new (PIT_36._field_p_490, _parent.P_490.ToString(FieldType.Integer), _parent.P_490_Validate()),
 
-			new (PIT_36._field_p_491, _parent.P_491.ToString(FieldType.Int), _parent.P_491_Validate()),
+			new (PIT_36._field_p_491, _parent.P_491.ToString(FieldType.Integer), _parent.P_491_Validate()),
 
-			new (PIT_36._field_p_492, _parent.P_492.ToString(FieldType.Int), _parent.P_492_Validate()),
+			new (PIT_36._field_p_492, _parent.P_492.ToString(FieldType.Integer), _parent.P_492_Validate()),
 
-			new (PIT_36._field_p_493, _parent.P_493.ToString(FieldType.Int), _parent.P_493_Validate()),
+			new (PIT_36._field_p_493, _parent.P_493.ToString(FieldType.Integer), _parent.P_493_Validate()),
 
-			new (PIT_36._field_p_494, _parent.P_494.ToString(FieldType.Int), _parent.P_494_Validate()),
+			new (PIT_36._field_p_494, _parent.P_494.ToString(FieldType.Integer), _parent.P_494_Validate()),
 
-			new (PIT_36._field_p_495, _parent.P_495.ToString(FieldType.Int), _parent.P_495_Validate()),
+			new (PIT_36._field_p_495, _parent.P_495.ToString(FieldType.Integer), _parent.P_495_Validate()),
 
-			new (PIT_36._field_p_496, _parent.P_496.ToString(FieldType.Int), _parent.P_496_Validate()),
+			new (PIT_36._field_p_496, _parent.P_496.ToString(FieldType.Integer), _parent.P_496_Validate()),
 
-			new (PIT_36._field_p_497, _parent.P_497.ToString(FieldType.Int), _parent.P_497_Validate()),
+			new (PIT_36._field_p_497, _parent.P_497.ToString(FieldType.Integer), _parent.P_497_Validate()),
 
-			new (PIT_36._field_p_498, _parent.P_498.ToString(FieldType.Int), _parent.P_498_Validate()),
+			new (PIT_36._field_p_498, _parent.P_498.ToString(FieldType.Integer), _parent.P_498_Validate()),
 
-			new (PIT_36._field_p_499, _parent.P_499.ToString(FieldType.Int), _parent.P_499_Validate()),
+			new (PIT_36._field_p_499, _parent.P_499.ToString(FieldType.Integer), _parent.P_499_Validate()),
 
-			new (PIT_36._field_p_500, _parent.P_500.ToString(FieldType.Int), _parent.P_500_Validate()),
+			new (PIT_36._field_p_500, _parent.P_500.ToString(FieldType.Integer), _parent.P_500_Validate()),
 
-			new (PIT_36._field_p_501, _parent.P_501.ToString(FieldType.Int), _parent.P_501_Validate()),
+			new (PIT_36._field_p_501, _parent.P_501.ToString(FieldType.Integer), _parent.P_501_Validate()),
 
-			new (PIT_36._field_p_502, _parent.P_502.ToString(FieldType.Int), _parent.P_502_Validate()),
+			new (PIT_36._field_p_502, _parent.P_502.ToString(FieldType.Integer), _parent.P_502_Validate()),
 
-			new (PIT_36._field_p_503, _parent.P_503.ToString(FieldType.Int), _parent.P_503_Validate()),
+			new (PIT_36._field_p_503, _parent.P_503.ToString(FieldType.Integer), _parent.P_503_Validate()),
 
-			new (PIT_36._field_p_504, _parent.P_504.ToString(FieldType.Int), _parent.P_504_Validate()),
+			new (PIT_36._field_p_504, _parent.P_504.ToString(FieldType.Integer), _parent.P_504_Validate()),
 
-			new (PIT_36._field_p_505, _parent.P_505.ToString(FieldType.Int), _parent.P_505_Validate()),
+			new (PIT_36._field_p_505, _parent.P_505.ToString(FieldType.Integer), _parent.P_505_Validate()),
 
-			new (PIT_36._field_p_506, _parent.P_506.ToString(FieldType.Int), _parent.P_506_Validate()),
+			new (PIT_36._field_p_506, _parent.P_506.ToString(FieldType.Integer), _parent.P_506_Validate()),
 
-			new (PIT_36._field_p_507, _parent.P_507.ToString(FieldType.Int), _parent.P_507_Validate()),
+			new (PIT_36._field_p_507, _parent.P_507.ToString(FieldType.Integer), _parent.P_507_Validate()),
 
-			new (PIT_36._field_p_508, _parent.P_508.ToString(FieldType.Int), _parent.P_508_Validate()),
+			new (PIT_36._field_p_508, _parent.P_508.ToString(FieldType.Integer), _parent.P_508_Validate()),
 
-			new (PIT_36._field_p_509, _parent.P_509.ToString(FieldType.Decimal), _parent.P_509_Validate()),
+			new (PIT_36._field_p_509, _parent.P_509.ToString(FieldType.Currency), _parent.P_509_Validate()),
 
 			new (PIT_36._field_p_510, _parent.P_510, _parent.P_510_Validate()),
 
-			new (PIT_36._field_p_511, _parent.P_511.ToString(FieldType.Decimal)),
+			new (PIT_36._field_p_511, _parent.P_511.ToString(FieldType.Currency)),
 
 			new (PIT_36._field_p_512, _parent.P_512, _parent.P_512_Validate()),
 
@@ -125,39 +125,39 @@ public class PIT_36_page_9 : APage
 
 			new (PIT_36._field_p_515, _parent.P_515, _parent.P_515_Validate()),
 
-			new (PIT_36._field_p_516x, _parent.P_516x.ToString(FieldType.Int)),
+			new (PIT_36._field_p_516x, _parent.P_516x.ToString(FieldType.Integer)),
 
-			new (PIT_36._field_p_517, _parent.P_517.ToString(FieldType.Int), _parent.P_517_Validate()),
+			new (PIT_36._field_p_517, _parent.P_517.ToString(FieldType.Integer), _parent.P_517_Validate()),
 
-			new (PIT_36._field_p_518x, _parent.P_518x.ToString(FieldType.Int)),
+			new (PIT_36._field_p_518x, _parent.P_518x.ToString(FieldType.Integer)),
 
-			new (PIT_36._field_p_519, _parent.P_519.ToString(FieldType.Int), _parent.P_519_Validate()),
+			new (PIT_36._field_p_519, _parent.P_519.ToString(FieldType.Integer), _parent.P_519_Validate()),
 
-			new (PIT_36._field_p_520, _parent.P_520.ToString(FieldType.Int), _parent.P_520_Validate()),
+			new (PIT_36._field_p_520, _parent.P_520.ToString(FieldType.Integer), _parent.P_520_Validate()),
 
-			new (PIT_36._field_p_521, _parent.P_521.ToString(FieldType.Int), _parent.P_521_Validate()),
+			new (PIT_36._field_p_521, _parent.P_521.ToString(FieldType.Integer), _parent.P_521_Validate()),
 
-			new (PIT_36._field_p_522, _parent.P_522.ToString(FieldType.Int)),
+			new (PIT_36._field_p_522, _parent.P_522.ToString(FieldType.Integer)),
 
-			new (PIT_36._field_p_523, _parent.P_523.ToString(FieldType.Int)),
+			new (PIT_36._field_p_523, _parent.P_523.ToString(FieldType.Integer)),
 
-			new (PIT_36._field_p_524, _parent.P_524.ToString(FieldType.Int)),
+			new (PIT_36._field_p_524, _parent.P_524.ToString(FieldType.Integer)),
 
-			new (PIT_36._field_p_525, _parent.P_525.ToString(FieldType.Int)),
+			new (PIT_36._field_p_525, _parent.P_525.ToString(FieldType.Integer)),
 
-			new (PIT_36._field_p_526, _parent.P_526.ToString(FieldType.Int)),
+			new (PIT_36._field_p_526, _parent.P_526.ToString(FieldType.Integer)),
 
-			new (PIT_36._field_p_527, _parent.P_527.ToString(FieldType.Int)),
+			new (PIT_36._field_p_527, _parent.P_527.ToString(FieldType.Integer)),
 
-			new (PIT_36._field_p_528, _parent.P_528.ToString(FieldType.Int), _parent.P_528_Validate()),
+			new (PIT_36._field_p_528, _parent.P_528.ToString(FieldType.Integer), _parent.P_528_Validate()),
 
-			new (PIT_36._field_p_529x, _parent.P_529x.ToString(FieldType.Int)),
+			new (PIT_36._field_p_529x, _parent.P_529x.ToString(FieldType.Integer)),
 
-			new (PIT_36._field_p_530, _parent.P_530.ToString(FieldType.Int), _parent.P_530_Validate()),
+			new (PIT_36._field_p_530, _parent.P_530.ToString(FieldType.Integer), _parent.P_530_Validate()),
 
-			new (PIT_36._field_p_531, _parent.P_531.ToString(FieldType.Int), _parent.P_531_Validate()),
+			new (PIT_36._field_p_531, _parent.P_531.ToString(FieldType.Integer), _parent.P_531_Validate()),
 
-			new (PIT_36._field_p_532, _parent.P_532.ToString(FieldType.Decimal), _parent.P_532_Validate()),
+			new (PIT_36._field_p_532, _parent.P_532.ToString(FieldType.Currency), _parent.P_532_Validate()),
 
 			new (PIT_36._field_p_533_1, _parent.P_533_1.ToString(), _parent.P_533_1_Validate()),
 
@@ -295,189 +295,189 @@ public class PIT_36_page_9 : APage
 			// returns that text, so a value that does not parse can still be shown back to the
 			// user as typed. Both steps are needed for each case.
 			case PIT_36._field_p_473:
-				_parent.P_473 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_473 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_473_user = value;
 				break;
 
 			case PIT_36._field_p_474:
-				_parent.P_474 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_474 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_474_user = value;
 				break;
 
 			case PIT_36._field_p_475:
-				_parent.P_475 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_475 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_475_user = value;
 				break;
 
 			case PIT_36._field_p_476:
-				_parent.P_476 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_476 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_476_user = value;
 				break;
 
 			case PIT_36._field_p_477:
-				_parent.P_477 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_477 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_477_user = value;
 				break;
 
 			case PIT_36._field_p_478:
-				_parent.P_478 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_478 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_478_user = value;
 				break;
 
 			case PIT_36._field_p_479:
-				_parent.P_479 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_479 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_479_user = value;
 				break;
 
 			case PIT_36._field_p_480:
-				_parent.P_480 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_480 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_480_user = value;
 				break;
 
 			case PIT_36._field_p_481:
-				_parent.P_481 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_481 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_481_user = value;
 				break;
 
 			case PIT_36._field_p_482:
-				_parent.P_482 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_482 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_482_user = value;
 				break;
 
 			case PIT_36._field_p_483:
-				_parent.P_483 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_483 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_483_user = value;
 				break;
 
 			case PIT_36._field_p_484:
-				_parent.P_484 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_484 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_484_user = value;
 				break;
 
 			case PIT_36._field_p_485:
-				_parent.P_485 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_485 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_485_user = value;
 				break;
 
 			case PIT_36._field_p_486:
-				_parent.P_486 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_486 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_486_user = value;
 				break;
 
 			case PIT_36._field_p_487:
-				_parent.P_487 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_487 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_487_user = value;
 				break;
 
 			case PIT_36._field_p_488:
-				_parent.P_488 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_488 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_488_user = value;
 				break;
 
 			case PIT_36._field_p_489:
-				_parent.P_489 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_489 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_489_user = value;
 				break;
 
 			case PIT_36._field_p_490:
-				_parent.P_490 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_490 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_490_user = value;
 				break;
 
 			case PIT_36._field_p_491:
-				_parent.P_491 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_491 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_491_user = value;
 				break;
 
 			case PIT_36._field_p_492:
-				_parent.P_492 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_492 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_492_user = value;
 				break;
 
 			case PIT_36._field_p_493:
-				_parent.P_493 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_493 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_493_user = value;
 				break;
 
 			case PIT_36._field_p_494:
-				_parent.P_494 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_494 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_494_user = value;
 				break;
 
 			case PIT_36._field_p_495:
-				_parent.P_495 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_495 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_495_user = value;
 				break;
 
 			case PIT_36._field_p_496:
-				_parent.P_496 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_496 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_496_user = value;
 				break;
 
 			case PIT_36._field_p_497:
-				_parent.P_497 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_497 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_497_user = value;
 				break;
 
 			case PIT_36._field_p_498:
-				_parent.P_498 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_498 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_498_user = value;
 				break;
 
 			case PIT_36._field_p_499:
-				_parent.P_499 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_499 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_499_user = value;
 				break;
 
 			case PIT_36._field_p_500:
-				_parent.P_500 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_500 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_500_user = value;
 				break;
 
 			case PIT_36._field_p_501:
-				_parent.P_501 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_501 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_501_user = value;
 				break;
 
 			case PIT_36._field_p_502:
-				_parent.P_502 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_502 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_502_user = value;
 				break;
 
 			case PIT_36._field_p_503:
-				_parent.P_503 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_503 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_503_user = value;
 				break;
 
 			case PIT_36._field_p_504:
-				_parent.P_504 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_504 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_504_user = value;
 				break;
 
 			case PIT_36._field_p_505:
-				_parent.P_505 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_505 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_505_user = value;
 				break;
 
 			case PIT_36._field_p_506:
-				_parent.P_506 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_506 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_506_user = value;
 				break;
 
 			case PIT_36._field_p_507:
-				_parent.P_507 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_507 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_507_user = value;
 				break;
 
 			case PIT_36._field_p_508:
-				_parent.P_508 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_508 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_508_user = value;
 				break;
 
-			// P_509 is parsed as FieldType.Decimal while its neighbours use Int. The parse type
+			// P_509 is parsed as FieldType.Currency while its neighbours use Int. The parse type
 			// here must match the format type used for P_509 in GetPage and in the update list.
 			case PIT_36._field_p_509:
-				_parent.P_509 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_509 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_509_user = value;
 				break;
 
@@ -492,44 +492,44 @@ public class PIT_36_page_9 : APage
 				break;
 
 			case PIT_36._field_p_517:
-				_parent.P_517 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_517 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_517_user = value;
 				break;
 
 			case PIT_36._field_p_519:
-				_parent.P_519 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_519 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_519_user = value;
 				break;
 
 			case PIT_36._field_p_520:
-				_parent.P_520 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_520 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_520_user = value;
 				break;
 
 			case PIT_36._field_p_521:
-				_parent.P_521 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_521 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_521_user = value;
 				break;
 
 			case PIT_36._field_p_528:
-				_parent.P_528 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_528 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_528_user = value;
 				break;
 
 			case PIT_36._field_p_530:
-				_parent.P_530 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_530 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_530_user = value;
 				break;
 
 			case PIT_36._field_p_531:
-				_parent.P_531 = new NullableDecimal(FieldType.Int, value);
+				_parent.P_531 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_531_user = value;
 				break;
 
 			// P_532 is the other Decimal field in this method. Its parse type must match the
-			// FieldType.Decimal formatting used for it in GetPage.
+			// FieldType.Currency formatting used for it in GetPage.
 			case PIT_36._field_p_532:
-				_parent.P_532 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_532 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_532_user = value;
 				break;
 			// Any field without a case here throws, including the derived fields listed in the
@@ -550,83 +550,83 @@ public class PIT_36_page_9 : APage
 		// edit.
 		return
 		[
-			new FieldUpdate(PIT_36._field_p_473, _parent.P_473.ToString(FieldType.Int), _parent.P_473_Validate()),
+			new FieldUpdate(PIT_36._field_p_473, _parent.P_473.ToString(FieldType.Integer), _parent.P_473_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_474, _parent.P_474.ToString(FieldType.Int), _parent.P_474_Validate()),
+			new FieldUpdate(PIT_36._field_p_474, _parent.P_474.ToString(FieldType.Integer), _parent.P_474_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_475, _parent.P_475.ToString(FieldType.Int), _parent.P_475_Validate()),
+			new FieldUpdate(PIT_36._field_p_475, _parent.P_475.ToString(FieldType.Integer), _parent.P_475_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_476, _parent.P_476.ToString(FieldType.Int), _parent.P_476_Validate()),
+			new FieldUpdate(PIT_36._field_p_476, _parent.P_476.ToString(FieldType.Integer), _parent.P_476_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_477, _parent.P_477.ToString(FieldType.Int), _parent.P_477_Validate()),
+			new FieldUpdate(PIT_36._field_p_477, _parent.P_477.ToString(FieldType.Integer), _parent.P_477_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_478, _parent.P_478.ToString(FieldType.Int), _parent.P_478_Validate()),
+			new FieldUpdate(PIT_36._field_p_478, _parent.P_478.ToString(FieldType.Integer), _parent.P_478_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_479, _parent.P_479.ToString(FieldType.Int), _parent.P_479_Validate()),
+			new FieldUpdate(PIT_36._field_p_479, _parent.P_479.ToString(FieldType.Integer), _parent.P_479_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_480, _parent.P_480.ToString(FieldType.Int), _parent.P_480_Validate()),
+			new FieldUpdate(PIT_36._field_p_480, _parent.P_480.ToString(FieldType.Integer), _parent.P_480_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_481, _parent.P_481.ToString(FieldType.Int), _parent.P_481_Validate()),
+			new FieldUpdate(PIT_36._field_p_481, _parent.P_481.ToString(FieldType.Integer), _parent.P_481_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_482, _parent.P_482.ToString(FieldType.Int), _parent.P_482_Validate()),
+			new FieldUpdate(PIT_36._field_p_482, _parent.P_482.ToString(FieldType.Integer), _parent.P_482_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_483, _parent.P_483.ToString(FieldType.Int), _parent.P_483_Validate()),
+			new FieldUpdate(PIT_36._field_p_483, _parent.P_483.ToString(FieldType.Integer), _parent.P_483_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_484, _parent.P_484.ToString(FieldType.Int), _parent.P_484_Validate()),
+			new FieldUpdate(PIT_36._field_p_484, _parent.P_484.ToString(FieldType.Integer), _parent.P_484_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_485, _parent.P_485.ToString(FieldType.Int), _parent.P_485_Validate()),
+			new FieldUpdate(PIT_36._field_p_485, _parent.P_485.ToString(FieldType.Integer), _parent.P_485_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_486, _parent.P_486.ToString(FieldType.Int), _parent.P_486_Validate()),
+			new FieldUpdate(PIT_36._field_p_486, _parent.P_486.ToString(FieldType.Integer), _parent.P_486_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_487, _parent.P_487.ToString(FieldType.Int), _parent.P_487_Validate()),
+			new FieldUpdate(PIT_36._field_p_487, _parent.P_487.ToString(FieldType.Integer), _parent.P_487_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_488, _parent.P_488.ToString(FieldType.Int), _parent.P_488_Validate()),
+			new FieldUpdate(PIT_36._field_p_488, _parent.P_488.ToString(FieldType.Integer), _parent.P_488_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_489, _parent.P_489.ToString(FieldType.Int), _parent.P_489_Validate()),
+			new FieldUpdate(PIT_36._field_p_489, _parent.P_489.ToString(FieldType.Integer), _parent.P_489_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_490, _parent.P_490.ToString(FieldType.Int), _parent.P_490_Validate()),
+			new FieldUpdate(PIT_36._field_p_490, _parent.P_490.ToString(FieldType.Integer), _parent.P_490_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_491, _parent.P_491.ToString(FieldType.Int), _parent.P_491_Validate()),
+			new FieldUpdate(PIT_36._field_p_491, _parent.P_491.ToString(FieldType.Integer), _parent.P_491_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_492, _parent.P_492.ToString(FieldType.Int), _parent.P_492_Validate()),
+			new FieldUpdate(PIT_36._field_p_492, _parent.P_492.ToString(FieldType.Integer), _parent.P_492_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_493, _parent.P_493.ToString(FieldType.Int), _parent.P_493_Validate()),
+			new FieldUpdate(PIT_36._field_p_493, _parent.P_493.ToString(FieldType.Integer), _parent.P_493_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_494, _parent.P_494.ToString(FieldType.Int), _parent.P_494_Validate()),
+			new FieldUpdate(PIT_36._field_p_494, _parent.P_494.ToString(FieldType.Integer), _parent.P_494_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_495, _parent.P_495.ToString(FieldType.Int), _parent.P_495_Validate()),
+			new FieldUpdate(PIT_36._field_p_495, _parent.P_495.ToString(FieldType.Integer), _parent.P_495_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_496, _parent.P_496.ToString(FieldType.Int), _parent.P_496_Validate()),
+			new FieldUpdate(PIT_36._field_p_496, _parent.P_496.ToString(FieldType.Integer), _parent.P_496_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_497, _parent.P_497.ToString(FieldType.Int), _parent.P_497_Validate()),
+			new FieldUpdate(PIT_36._field_p_497, _parent.P_497.ToString(FieldType.Integer), _parent.P_497_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_498, _parent.P_498.ToString(FieldType.Int), _parent.P_498_Validate()),
+			new FieldUpdate(PIT_36._field_p_498, _parent.P_498.ToString(FieldType.Integer), _parent.P_498_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_499, _parent.P_499.ToString(FieldType.Int), _parent.P_499_Validate()),
+			new FieldUpdate(PIT_36._field_p_499, _parent.P_499.ToString(FieldType.Integer), _parent.P_499_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_500, _parent.P_500.ToString(FieldType.Int), _parent.P_500_Validate()),
+			new FieldUpdate(PIT_36._field_p_500, _parent.P_500.ToString(FieldType.Integer), _parent.P_500_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_501, _parent.P_501.ToString(FieldType.Int), _parent.P_501_Validate()),
+			new FieldUpdate(PIT_36._field_p_501, _parent.P_501.ToString(FieldType.Integer), _parent.P_501_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_502, _parent.P_502.ToString(FieldType.Int), _parent.P_502_Validate()),
+			new FieldUpdate(PIT_36._field_p_502, _parent.P_502.ToString(FieldType.Integer), _parent.P_502_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_503, _parent.P_503.ToString(FieldType.Int), _parent.P_503_Validate()),
+			new FieldUpdate(PIT_36._field_p_503, _parent.P_503.ToString(FieldType.Integer), _parent.P_503_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_504, _parent.P_504.ToString(FieldType.Int), _parent.P_504_Validate()),
+			new FieldUpdate(PIT_36._field_p_504, _parent.P_504.ToString(FieldType.Integer), _parent.P_504_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_505, _parent.P_505.ToString(FieldType.Int), _parent.P_505_Validate()),
+			new FieldUpdate(PIT_36._field_p_505, _parent.P_505.ToString(FieldType.Integer), _parent.P_505_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_506, _parent.P_506.ToString(FieldType.Int), _parent.P_506_Validate()),
+			new FieldUpdate(PIT_36._field_p_506, _parent.P_506.ToString(FieldType.Integer), _parent.P_506_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_507, _parent.P_507.ToString(FieldType.Int), _parent.P_507_Validate()),
+			new FieldUpdate(PIT_36._field_p_507, _parent.P_507.ToString(FieldType.Integer), _parent.P_507_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_508, _parent.P_508.ToString(FieldType.Int), _parent.P_508_Validate()),
+			new FieldUpdate(PIT_36._field_p_508, _parent.P_508.ToString(FieldType.Integer), _parent.P_508_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_509, _parent.P_509.ToString(FieldType.Decimal), _parent.P_509_Validate()),
+			new FieldUpdate(PIT_36._field_p_509, _parent.P_509.ToString(FieldType.Currency), _parent.P_509_Validate()),
 
 			new FieldUpdate(PIT_36._field_p_510, _parent.P_510, _parent.P_510_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_511, _parent.P_511.ToString(FieldType.Decimal)),
+			new FieldUpdate(PIT_36._field_p_511, _parent.P_511.ToString(FieldType.Currency)),
 
 			new FieldUpdate(PIT_36._field_p_512, _parent.P_512, _parent.P_512_Validate()),
 
@@ -636,39 +636,39 @@ public class PIT_36_page_9 : APage
 
 			new FieldUpdate(PIT_36._field_p_515, _parent.P_515, _parent.P_515_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_516x, _parent.P_516x.ToString(FieldType.Int)),
+			new FieldUpdate(PIT_36._field_p_516x, _parent.P_516x.ToString(FieldType.Integer)),
 
-			new FieldUpdate(PIT_36._field_p_517, _parent.P_517.ToString(FieldType.Int), _parent.P_517_Validate()),
+			new FieldUpdate(PIT_36._field_p_517, _parent.P_517.ToString(FieldType.Integer), _parent.P_517_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_518x, _parent.P_518x.ToString(FieldType.Int)),
+			new FieldUpdate(PIT_36._field_p_518x, _parent.P_518x.ToString(FieldType.Integer)),
 
-			new FieldUpdate(PIT_36._field_p_519, _parent.P_519.ToString(FieldType.Int), _parent.P_519_Validate()),
+			new FieldUpdate(PIT_36._field_p_519, _parent.P_519.ToString(FieldType.Integer), _parent.P_519_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_520, _parent.P_520.ToString(FieldType.Int), _parent.P_520_Validate()),
+			new FieldUpdate(PIT_36._field_p_520, _parent.P_520.ToString(FieldType.Integer), _parent.P_520_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_521, _parent.P_521.ToString(FieldType.Int), _parent.P_521_Validate()),
+			new FieldUpdate(PIT_36._field_p_521, _parent.P_521.ToString(FieldType.Integer), _parent.P_521_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_522, _parent.P_522.ToString(FieldType.Int)),
+			new FieldUpdate(PIT_36._field_p_522, _parent.P_522.ToString(FieldType.Integer)),
 
-			new FieldUpdate(PIT_36._field_p_523, _parent.P_523.ToString(FieldType.Int)),
+			new FieldUpdate(PIT_36._field_p_523, _parent.P_523.ToString(FieldType.Integer)),
 
-			new FieldUpdate(PIT_36._field_p_524, _parent.P_524.ToString(FieldType.Int)),
+			new FieldUpdate(PIT_36._field_p_524, _parent.P_524.ToString(FieldType.Integer)),
 
-			new FieldUpdate(PIT_36._field_p_525, _parent.P_525.ToString(FieldType.Int)),
+			new FieldUpdate(PIT_36._field_p_525, _parent.P_525.ToString(FieldType.Integer)),
 
-			new FieldUpdate(PIT_36._field_p_526, _parent.P_526.ToString(FieldType.Int)),
+			new FieldUpdate(PIT_36._field_p_526, _parent.P_526.ToString(FieldType.Integer)),
 
-			new FieldUpdate(PIT_36._field_p_527, _parent.P_527.ToString(FieldType.Int)),
+			new FieldUpdate(PIT_36._field_p_527, _parent.P_527.ToString(FieldType.Integer)),
 
-			new FieldUpdate(PIT_36._field_p_528, _parent.P_528.ToString(FieldType.Int), _parent.P_528_Validate()),
+			new FieldUpdate(PIT_36._field_p_528, _parent.P_528.ToString(FieldType.Integer), _parent.P_528_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_529x, _parent.P_529x.ToString(FieldType.Int)),
+			new FieldUpdate(PIT_36._field_p_529x, _parent.P_529x.ToString(FieldType.Integer)),
 
-			new FieldUpdate(PIT_36._field_p_530, _parent.P_530.ToString(FieldType.Int), _parent.P_530_Validate()),
+			new FieldUpdate(PIT_36._field_p_530, _parent.P_530.ToString(FieldType.Integer), _parent.P_530_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_531, _parent.P_531.ToString(FieldType.Int), _parent.P_531_Validate()),
+			new FieldUpdate(PIT_36._field_p_531, _parent.P_531.ToString(FieldType.Integer), _parent.P_531_Validate()),
 
-			new FieldUpdate(PIT_36._field_p_532, _parent.P_532.ToString(FieldType.Decimal), _parent.P_532_Validate()),
+			new FieldUpdate(PIT_36._field_p_532, _parent.P_532.ToString(FieldType.Currency), _parent.P_532_Validate()),
 
 			new FieldUpdate(PIT_36._field_p_533_1, _parent.P_533_1.ToString(), _parent.P_533_1_Validate()),
 

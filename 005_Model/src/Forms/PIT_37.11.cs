@@ -81,25 +81,25 @@ namespace Model.Forms
 
             // Amount summaries pair taxpayer and spouse per column in the same order as the form:
             // each Melsarel attribute is directly followed by its Malzonek counterpart.
-            writer.WriteAttributeString("MelsarelPrzychodAlt1", P_42.ToString(FieldType.TwoInt));
-            writer.WriteAttributeString("MalzonekPrzychodAlt1", P_43.ToString(FieldType.TwoInt));
-            writer.WriteAttributeString("MelsarelPrzychodAlt2", P_44.ToString(FieldType.TwoInt));
-            writer.WriteAttributeString("MalzonekPrzychodAlt2", P_45.ToString(FieldType.TwoInt));
-            writer.WriteAttributeString("MelsarelPrzychodAlt3", P_46.ToString(FieldType.TwoInt));
-            writer.WriteAttributeString("MalzonekPrzychodAlt3", P_47.ToString(FieldType.TwoInt));
-            writer.WriteAttributeString("MelsarelPrzychodAlt4", P_48.ToString(FieldType.TwoInt));
-            writer.WriteAttributeString("MalzonekPrzychodAlt4", P_49.ToString(FieldType.TwoInt));
-            writer.WriteAttributeString("MelsarelPrzychod", P_85.ToString(FieldType.TwoInt));
-            writer.WriteAttributeString("MalzonekPrzychod", P_122.ToString(FieldType.TwoInt));
+            writer.WriteAttributeString("MelsarelPrzychodAlt1", P_42.ToString(FieldType.Integer));
+            writer.WriteAttributeString("MalzonekPrzychodAlt1", P_43.ToString(FieldType.Integer));
+            writer.WriteAttributeString("MelsarelPrzychodAlt2", P_44.ToString(FieldType.Integer));
+            writer.WriteAttributeString("MalzonekPrzychodAlt2", P_45.ToString(FieldType.Integer));
+            writer.WriteAttributeString("MelsarelPrzychodAlt3", P_46.ToString(FieldType.Integer));
+            writer.WriteAttributeString("MalzonekPrzychodAlt3", P_47.ToString(FieldType.Integer));
+            writer.WriteAttributeString("MelsarelPrzychodAlt4", P_48.ToString(FieldType.Integer));
+            writer.WriteAttributeString("MalzonekPrzychodAlt4", P_49.ToString(FieldType.Integer));
+            writer.WriteAttributeString("MelsarelPrzychod", P_85.ToString(FieldType.Integer));
+            writer.WriteAttributeString("MalzonekPrzychod", P_122.ToString(FieldType.Integer));
 
             // Tax due and the amount to pay use the Int format while the refund uses TwoInt, so
             // these three are not formatted alike.
-            writer.WriteAttributeString("PodatekNalezny", P_141.ToString(FieldType.Int));
-            writer.WriteAttributeString("Doplata", P_142.ToString(FieldType.Int));
-            writer.WriteAttributeString("Zwrot", P_149.ToString(FieldType.TwoInt));
+            writer.WriteAttributeString("PodatekNalezny", P_141.ToString(FieldType.Integer));
+            writer.WriteAttributeString("Doplata", P_142.ToString(FieldType.Integer));
+            writer.WriteAttributeString("Zwrot", P_149.ToString(FieldType.Integer));
 
             writer.WriteAttributeString("NumerKRS", P_151_p);
-            writer.WriteAttributeString("Kwota_OPP", P_152.ToString(FieldType.TwoInt));
+            writer.WriteAttributeString("Kwota_OPP", P_152.ToString(FieldType.Integer));
             writer.WriteAttributeString("CELOPP", P_153_p);
             // The consent flag is written here as its bool text, while the P_154_sw element below
             // is written only when the flag is false, so the two carry the flag in opposite
@@ -132,7 +132,7 @@ namespace Model.Forms
             if (_p_2_s != MalzonekCheck.Rozny) writer.WriteElementString("P_2_s", _p_2_s.ToString()); // 0,1
             // Date-like fields are written when they hold either a parsed value or raw text, so
             // unparsed input the user typed is still kept.
-            if (_p_5.hasValue || !String.IsNullOrEmpty(_p_5.text)) writer.WriteElementString("P_5", _p_5.ToString(FieldType.Year)); // 0,1
+            if (_p_5.hasValue || !String.IsNullOrEmpty(_p_5.text)) writer.WriteElementString("P_5", _p_5.ToString(FieldType.Date_yyyy)); // 0,1
             if (!String.IsNullOrEmpty(_p_6)) writer.WriteElementString("P_6", _p_6); // 1
             writer.WriteElementString("P_7", _p_7.ToString()); // 1
             // Calosc is the value left implicit, so the correction kind appears only when it

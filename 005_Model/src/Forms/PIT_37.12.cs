@@ -54,10 +54,10 @@ namespace Model.Forms
               _p_2_s = MalzonekCheckExtension.Parse(MalzonekCheck.byl_, reader.ReadString());
               break;
             case "P_5":
-              // P_5 is read with FieldType.Corrective, while the other dates (P_12, P_24) use
-              // FieldType.D. The field type decides how NullableDateTime treats the text, so keep
+              // P_5 is read with FieldType.GenericText, while the other dates (P_12, P_24) use
+              // FieldType.GenericText. The field type decides how NullableDateTime treats the text, so keep
               // each field's type as it is.
-              _p_5 = new Common.Forms.NullableDateTime(reader.ReadString(), FieldType.Corrective);
+              _p_5 = new Common.Forms.NullableDateTime(reader.ReadString(), FieldType.GenericText);
               break;
             case "P_6":
               _p_6 = reader.ReadString();
@@ -86,7 +86,7 @@ namespace Model.Forms
               _p_11 = reader.ReadString();
               break;
             case "P_12":
-              _p_12 = new NullableDateTime(reader.ReadString(), FieldType.D);
+              _p_12 = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
               break;
             case "P_13":
               _p_13 = reader.ReadString();
@@ -125,7 +125,7 @@ namespace Model.Forms
               _p_23 = reader.ReadString();
               break;
             case "P_24":
-              _p_24 = new NullableDateTime(reader.ReadString(), FieldType.D);
+              _p_24 = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
               break;
             case "P_25":
               _p_25 = reader.ReadString();
@@ -218,121 +218,121 @@ namespace Model.Forms
               // the raw string lets the entered text survive even when parsing does not give a
               // number.
               _p_42_zPIT11_user = reader.ReadString();
-              // Most amounts use FieldType.Amount. Selected fields, for example P_56, P_61, P_66,
+              // Most amounts use FieldType.Currency. Selected fields, for example P_56, P_61, P_66,
               // P_73 and P_80, use FieldType.Currency instead. The type chosen for each field
               // affects how NullableDecimal treats the text, so it must stay with that field.
-              _p_42_zPIT11 = new NullableDecimal(FieldType.Amount, _p_42_zPIT11_user);
+              _p_42_zPIT11 = new NullableDecimal(FieldType.Currency, _p_42_zPIT11_user);
               break;
             case "P_42_zPIT11_2":
               _p_42_zPIT11_2_user = reader.ReadString();
-              _p_42_zPIT11_2 = new NullableDecimal(FieldType.Amount, _p_42_zPIT11_2_user);
+              _p_42_zPIT11_2 = new NullableDecimal(FieldType.Currency, _p_42_zPIT11_2_user);
               break;
             case "P_43_49_udzial_s3":
               _p_43_49_udzial_s3.Deserialize(reader, "P_43_49_udzial_s3");
               break;
             case "P_43_zPIT11":
               _p_43_zPIT11_user = reader.ReadString();
-              _p_43_zPIT11 = new NullableDecimal(FieldType.Amount, _p_43_zPIT11_user);
+              _p_43_zPIT11 = new NullableDecimal(FieldType.Currency, _p_43_zPIT11_user);
               break;
             case "P_43_zPIT11_2":
               _p_43_zPIT11_2_user = reader.ReadString();
-              _p_43_zPIT11_2 = new NullableDecimal(FieldType.Amount, _p_43_zPIT11_2_user);
+              _p_43_zPIT11_2 = new NullableDecimal(FieldType.Currency, _p_43_zPIT11_2_user);
               break;
             case "P_44_zPIT11":
               _p_44_zPIT11_user = reader.ReadString();
-              _p_44_zPIT11 = new NullableDecimal(FieldType.Amount, _p_44_zPIT11_user);
+              _p_44_zPIT11 = new NullableDecimal(FieldType.Currency, _p_44_zPIT11_user);
               break;
             case "P_44_zPIT11_2":
               _p_44_zPIT11_2_user = reader.ReadString();
-              _p_44_zPIT11_2 = new NullableDecimal(FieldType.Amount, _p_44_zPIT11_2_user);
+              _p_44_zPIT11_2 = new NullableDecimal(FieldType.Currency, _p_44_zPIT11_2_user);
               break;
             case "P_45_zPIT11":
               _p_45_zPIT11_user = reader.ReadString();
-              _p_45_zPIT11 = new NullableDecimal(FieldType.Amount, _p_45_zPIT11_user);
+              _p_45_zPIT11 = new NullableDecimal(FieldType.Currency, _p_45_zPIT11_user);
               break;
             case "P_45_zPIT11_2":
               _p_45_zPIT11_2_user = reader.ReadString();
-              _p_45_zPIT11_2 = new NullableDecimal(FieldType.Amount, _p_45_zPIT11_2_user);
+              _p_45_zPIT11_2 = new NullableDecimal(FieldType.Currency, _p_45_zPIT11_2_user);
               break;
             case "P_46_zPIT11":
               _p_46_zPIT11_user = reader.ReadString();
-              _p_46_zPIT11 = new NullableDecimal(FieldType.Amount, _p_46_zPIT11_user);
+              _p_46_zPIT11 = new NullableDecimal(FieldType.Currency, _p_46_zPIT11_user);
               break;
             case "P_47_zPIT11":
               _p_47_zPIT11_user = reader.ReadString();
-              _p_47_zPIT11 = new NullableDecimal(FieldType.Amount, _p_47_zPIT11_user);
+              _p_47_zPIT11 = new NullableDecimal(FieldType.Currency, _p_47_zPIT11_user);
               break;
             case "P_48_zPIT11":
               _p_48_zPIT11_user = reader.ReadString();
-              _p_48_zPIT11 = new NullableDecimal(FieldType.Amount, _p_48_zPIT11_user);
+              _p_48_zPIT11 = new NullableDecimal(FieldType.Currency, _p_48_zPIT11_user);
               break;
             case "P_48_zPIT11_2":
               _p_48_zPIT11_2_user = reader.ReadString();
-              _p_48_zPIT11_2 = new NullableDecimal(FieldType.Amount, _p_48_zPIT11_2_user);
+              _p_48_zPIT11_2 = new NullableDecimal(FieldType.Currency, _p_48_zPIT11_2_user);
               break;
             case "P_48_zPIT40A11A_4":
               _p_48_zPIT40A11A_4_user = reader.ReadString();
-              _p_48_zPIT40A11A_4 = new NullableDecimal(FieldType.Amount, _p_48_zPIT40A11A_4_user);
+              _p_48_zPIT40A11A_4 = new NullableDecimal(FieldType.Currency, _p_48_zPIT40A11A_4_user);
               break;
             case "P_48_zPIT40A11A_26":
               _p_48_zPIT40A11A_26_user = reader.ReadString();
-              _p_48_zPIT40A11A_26 = new NullableDecimal(FieldType.Amount, _p_48_zPIT40A11A_26_user);
+              _p_48_zPIT40A11A_26 = new NullableDecimal(FieldType.Currency, _p_48_zPIT40A11A_26_user);
               break;
             case "P_48_zPIT40A11A_E":
               _p_48_zPIT40A11A_E_user = reader.ReadString();
-              _p_48_zPIT40A11A_E = new NullableDecimal(FieldType.Amount, _p_48_zPIT40A11A_E_user);
+              _p_48_zPIT40A11A_E = new NullableDecimal(FieldType.Currency, _p_48_zPIT40A11A_E_user);
               break;
             case "P_48_zPIT40A11A_P":
               _p_48_zPIT40A11A_P_user = reader.ReadString();
-              _p_48_zPIT40A11A_P = new NullableDecimal(FieldType.Amount, _p_48_zPIT40A11A_P_user);
+              _p_48_zPIT40A11A_P = new NullableDecimal(FieldType.Currency, _p_48_zPIT40A11A_P_user);
               break;
             case "P_49_zPIT11":
               _p_49_zPIT11_user = reader.ReadString();
-              _p_49_zPIT11 = new NullableDecimal(FieldType.Amount, _p_49_zPIT11_user);
+              _p_49_zPIT11 = new NullableDecimal(FieldType.Currency, _p_49_zPIT11_user);
               break;
             case "P_49_zPIT11_2":
               _p_49_zPIT11_2_user = reader.ReadString();
-              _p_49_zPIT11_2 = new NullableDecimal(FieldType.Amount, _p_49_zPIT11_2_user);
+              _p_49_zPIT11_2 = new NullableDecimal(FieldType.Currency, _p_49_zPIT11_2_user);
               break;
             case "P_49_zPIT40A11A_4":
               _p_49_zPIT40A11A_4_user = reader.ReadString();
-              _p_49_zPIT40A11A_4 = new NullableDecimal(FieldType.Amount, _p_49_zPIT40A11A_4_user);
+              _p_49_zPIT40A11A_4 = new NullableDecimal(FieldType.Currency, _p_49_zPIT40A11A_4_user);
               break;
             case "P_49_zPIT40A11A_26":
               _p_49_zPIT40A11A_26_user = reader.ReadString();
-              _p_49_zPIT40A11A_26 = new NullableDecimal(FieldType.Amount, _p_49_zPIT40A11A_26_user);
+              _p_49_zPIT40A11A_26 = new NullableDecimal(FieldType.Currency, _p_49_zPIT40A11A_26_user);
               break;
             case "P_49_zPIT40A11A_E":
               _p_49_zPIT40A11A_E_user = reader.ReadString();
-              _p_49_zPIT40A11A_E = new NullableDecimal(FieldType.Amount, _p_49_zPIT40A11A_E_user);
+              _p_49_zPIT40A11A_E = new NullableDecimal(FieldType.Currency, _p_49_zPIT40A11A_E_user);
               break;
             case "P_49_zPIT40A11A_P":
               _p_49_zPIT40A11A_P_user = reader.ReadString();
-              _p_49_zPIT40A11A_P = new NullableDecimal(FieldType.Amount, _p_49_zPIT40A11A_P_user);
+              _p_49_zPIT40A11A_P = new NullableDecimal(FieldType.Currency, _p_49_zPIT40A11A_P_user);
               break;
             case "P_50":
               _p_50_user = reader.ReadString();
-              _p_50 = new NullableDecimal(FieldType.Amount, _p_50_user);
+              _p_50 = new NullableDecimal(FieldType.Currency, _p_50_user);
               break;
             case "P_51":
               _p_51_user = reader.ReadString();
-              _p_51 = new NullableDecimal(FieldType.Amount, _p_51_user);
+              _p_51 = new NullableDecimal(FieldType.Currency, _p_51_user);
               break;
             case "P_52_zPIT11":
               _p_52_zPIT11_user = reader.ReadString();
-              _p_52_zPIT11 = new NullableDecimal(FieldType.Amount, _p_52_zPIT11_user);
+              _p_52_zPIT11 = new NullableDecimal(FieldType.Currency, _p_52_zPIT11_user);
               break;
             case "P_52_zPIT11_26":
               _p_52_zPIT11_26_user = reader.ReadString();
-              _p_52_zPIT11_26 = new NullableDecimal(FieldType.Amount, _p_52_zPIT11_26_user);
+              _p_52_zPIT11_26 = new NullableDecimal(FieldType.Currency, _p_52_zPIT11_26_user);
               break;
             case "P_52_zPIT11_E":
               _p_52_zPIT11_E_user = reader.ReadString();
-              _p_52_zPIT11_E = new NullableDecimal(FieldType.Amount, _p_52_zPIT11_E_user);
+              _p_52_zPIT11_E = new NullableDecimal(FieldType.Currency, _p_52_zPIT11_E_user);
               break;
             case "P_52_zPIT11_Ez":
               _p_52_zPIT11_Ez_user = reader.ReadString();
-              _p_52_zPIT11_Ez = new NullableDecimal(FieldType.Amount, _p_52_zPIT11_Ez_user);
+              _p_52_zPIT11_Ez = new NullableDecimal(FieldType.Currency, _p_52_zPIT11_Ez_user);
               break;
             case "P_53_2umowy":
               // P_53_2umowy, P_53_BiletyImienne, P_53_Dojazd and P_53_Rozlaka are presence flags.
@@ -341,7 +341,7 @@ namespace Model.Forms
               break;
             case "P_53_Bilety":
               _p_53_Bilety_user = reader.ReadString();
-              _p_53_Bilety = new NullableDecimal(FieldType.Amount, _p_53_Bilety_user);
+              _p_53_Bilety = new NullableDecimal(FieldType.Currency, _p_53_Bilety_user);
               break;
             case "P_53_BiletyImienne":
               _p_53_BiletyImienne = true;
@@ -354,23 +354,23 @@ namespace Model.Forms
               break;
             case "P_53_zPIT11":
               _p_53_zPIT11_user = reader.ReadString();
-              _p_53_zPIT11 = new NullableDecimal(FieldType.Amount, _p_53_zPIT11_user);
+              _p_53_zPIT11 = new NullableDecimal(FieldType.Currency, _p_53_zPIT11_user);
               break;
             case "P_53_zPIT11_26":
               _p_53_zPIT11_26_user = reader.ReadString();
-              _p_53_zPIT11_26 = new NullableDecimal(FieldType.Amount, _p_53_zPIT11_26_user);
+              _p_53_zPIT11_26 = new NullableDecimal(FieldType.Currency, _p_53_zPIT11_26_user);
               break;
             case "P_53_zPIT11_E":
               _p_53_zPIT11_E_user = reader.ReadString();
-              _p_53_zPIT11_E = new NullableDecimal(FieldType.Amount, _p_53_zPIT11_E_user);
+              _p_53_zPIT11_E = new NullableDecimal(FieldType.Currency, _p_53_zPIT11_E_user);
               break;
             case "P_54":
               _p_54_user = reader.ReadString();
-              _p_54 = new NullableDecimal(FieldType.Amount, _p_54_user);
+              _p_54 = new NullableDecimal(FieldType.Currency, _p_54_user);
               break;
             case "P_55":
               _p_55_user = reader.ReadString();
-              _p_55 = new NullableDecimal(FieldType.Amount, _p_55_user);
+              _p_55 = new NullableDecimal(FieldType.Currency, _p_55_user);
               break;
             case "P_56_zPIT11":
               _p_56_zPIT11_user = reader.ReadString();
@@ -387,50 +387,50 @@ namespace Model.Forms
               break;
             case "P_57_zPIT11":
               _p_57_zPIT11_user = reader.ReadString();
-              _p_57_zPIT11 = new NullableDecimal(FieldType.Amount, _p_57_zPIT11_user);
+              _p_57_zPIT11 = new NullableDecimal(FieldType.Currency, _p_57_zPIT11_user);
               break;
             case "P_57_zPIT11_26":
               _p_57_zPIT11_26_user = reader.ReadString();
-              _p_57_zPIT11_26 = new NullableDecimal(FieldType.Amount, _p_57_zPIT11_26_user);
+              _p_57_zPIT11_26 = new NullableDecimal(FieldType.Currency, _p_57_zPIT11_26_user);
               break;
             case "P_57_zPIT11_E":
               _p_57_zPIT11_E_user = reader.ReadString();
-              _p_57_zPIT11_E = new NullableDecimal(FieldType.Amount, _p_57_zPIT11_E_user);
+              _p_57_zPIT11_E = new NullableDecimal(FieldType.Currency, _p_57_zPIT11_E_user);
               break;
             case "P_57_zPIT11_Ez":
               _p_57_zPIT11_Ez_user = reader.ReadString();
-              _p_57_zPIT11_Ez = new NullableDecimal(FieldType.Amount, _p_57_zPIT11_Ez_user);
+              _p_57_zPIT11_Ez = new NullableDecimal(FieldType.Currency, _p_57_zPIT11_Ez_user);
               break;
             case "P_58_Autorskie":
               _p_58_Autorskie = true;
               break;
             case "P_58_UbezpSpol":
               _p_58_UbezpSpol_user = reader.ReadString();
-              _p_58_UbezpSpol = new NullableDecimal(FieldType.Amount, _p_58_UbezpSpol_user);
+              _p_58_UbezpSpol = new NullableDecimal(FieldType.Currency, _p_58_UbezpSpol_user);
               break;
             case "P_58_Udokumentowane":
               _p_58_Udokumentowane_user = reader.ReadString();
-              _p_58_Udokumentowane = new NullableDecimal(FieldType.Amount, _p_58_Udokumentowane_user);
+              _p_58_Udokumentowane = new NullableDecimal(FieldType.Currency, _p_58_Udokumentowane_user);
               break;
             case "P_58_zPIT11":
               _p_58_zPIT11_user = reader.ReadString();
-              _p_58_zPIT11 = new NullableDecimal(FieldType.Amount, _p_58_zPIT11_user);
+              _p_58_zPIT11 = new NullableDecimal(FieldType.Currency, _p_58_zPIT11_user);
               break;
             case "P_58_zPIT11_26":
               _p_58_zPIT11_26_user = reader.ReadString();
-              _p_58_zPIT11_26 = new NullableDecimal(FieldType.Amount, _p_58_zPIT11_26_user);
+              _p_58_zPIT11_26 = new NullableDecimal(FieldType.Currency, _p_58_zPIT11_26_user);
               break;
             case "P_58_zPIT11_E":
               _p_58_zPIT11_E_user = reader.ReadString();
-              _p_58_zPIT11_E = new NullableDecimal(FieldType.Amount, _p_58_zPIT11_E_user);
+              _p_58_zPIT11_E = new NullableDecimal(FieldType.Currency, _p_58_zPIT11_E_user);
               break;
             case "P_59":
               _p_59_user = reader.ReadString();
-              _p_59 = new NullableDecimal(FieldType.Amount, _p_59_user);
+              _p_59 = new NullableDecimal(FieldType.Currency, _p_59_user);
               break;
             case "P_60":
               _p_60_user = reader.ReadString();
-              _p_60 = new NullableDecimal(FieldType.Amount, _p_60_user);
+              _p_60 = new NullableDecimal(FieldType.Currency, _p_60_user);
               break;
             case "P_61_rozlicza_PIT11A":
               // The rozlicza flags are set only by presence. The matching zPIT11A and zPIT40A
@@ -450,11 +450,11 @@ namespace Model.Forms
               break;
             case "P_62":
               _p_62_user = reader.ReadString();
-              _p_62 = new NullableDecimal(FieldType.Amount, _p_62_user);
+              _p_62 = new NullableDecimal(FieldType.Currency, _p_62_user);
               break;
             case "P_63_Kontrakty":
               _p_63_Kontrakty_user = reader.ReadString();
-              _p_63_Kontrakty = new NullableDecimal(FieldType.Amount, _p_63_Kontrakty_user);
+              _p_63_Kontrakty = new NullableDecimal(FieldType.Currency, _p_63_Kontrakty_user);
               break;
             case "P_63_KontraktyLimit":
               // The Limit flags are presence-only and are read independently of the amount of the
@@ -463,29 +463,29 @@ namespace Model.Forms
               break;
             case "P_63_Spoleczne":
               _p_63_Spoleczne_user = reader.ReadString();
-              _p_63_Spoleczne = new NullableDecimal(FieldType.Amount, _p_63_Spoleczne_user);
+              _p_63_Spoleczne = new NullableDecimal(FieldType.Currency, _p_63_Spoleczne_user);
               break;
             case "P_63_SpoleczneLimit":
               _p_63_SpoleczneLimit = true;
               break;
             case "P_63_Zarzady":
               _p_63_Zarzady_user = reader.ReadString();
-              _p_63_Zarzady = new NullableDecimal(FieldType.Amount, _p_63_Zarzady_user);
+              _p_63_Zarzady = new NullableDecimal(FieldType.Currency, _p_63_Zarzady_user);
               break;
             case "P_63_ZarzadyLimit":
               _p_63_ZarzadyLimit = true;
               break;
             case "P_63_zPIT11":
               _p_63_zPIT11_user = reader.ReadString();
-              _p_63_zPIT11 = new NullableDecimal(FieldType.Amount, _p_63_zPIT11_user);
+              _p_63_zPIT11 = new NullableDecimal(FieldType.Currency, _p_63_zPIT11_user);
               break;
             case "P_64":
               _p_64_user = reader.ReadString();
-              _p_64 = new NullableDecimal(FieldType.Amount, _p_64_user);
+              _p_64 = new NullableDecimal(FieldType.Currency, _p_64_user);
               break;
             case "P_65":
               _p_65_user = reader.ReadString();
-              _p_65 = new NullableDecimal(FieldType.Amount, _p_65_user);
+              _p_65 = new NullableDecimal(FieldType.Currency, _p_65_user);
               break;
             case "P_66_zPIT11":
               _p_66_zPIT11_user = reader.ReadString();
@@ -505,47 +505,47 @@ namespace Model.Forms
               break;
             case "P_67_zPIT11":
               _p_67_zPIT11_user = reader.ReadString();
-              _p_67_zPIT11 = new NullableDecimal(FieldType.Amount, _p_67_zPIT11_user);
+              _p_67_zPIT11 = new NullableDecimal(FieldType.Currency, _p_67_zPIT11_user);
               break;
             case "P_67_zPIT11_26":
               _p_67_zPIT11_26_user = reader.ReadString();
-              _p_67_zPIT11_26 = new NullableDecimal(FieldType.Amount, _p_67_zPIT11_26_user);
+              _p_67_zPIT11_26 = new NullableDecimal(FieldType.Currency, _p_67_zPIT11_26_user);
               break;
             case "P_67_zPIT11_E":
               _p_67_zPIT11_E_user = reader.ReadString();
-              _p_67_zPIT11_E = new NullableDecimal(FieldType.Amount, _p_67_zPIT11_E_user);
+              _p_67_zPIT11_E = new NullableDecimal(FieldType.Currency, _p_67_zPIT11_E_user);
               break;
             case "P_67_zPIT11_Ez":
               _p_67_zPIT11_Ez_user = reader.ReadString();
-              _p_67_zPIT11_Ez = new NullableDecimal(FieldType.Amount, _p_67_zPIT11_Ez_user);
+              _p_67_zPIT11_Ez = new NullableDecimal(FieldType.Currency, _p_67_zPIT11_Ez_user);
               break;
             case "P_68_zPIT11":
               _p_68_zPIT11_user = reader.ReadString();
-              _p_68_zPIT11 = new NullableDecimal(FieldType.Amount, _p_68_zPIT11_user);
+              _p_68_zPIT11 = new NullableDecimal(FieldType.Currency, _p_68_zPIT11_user);
               break;
             case "P_68_zPIT11_26":
               _p_68_zPIT11_26_user = reader.ReadString();
-              _p_68_zPIT11_26 = new NullableDecimal(FieldType.Amount, _p_68_zPIT11_26_user);
+              _p_68_zPIT11_26 = new NullableDecimal(FieldType.Currency, _p_68_zPIT11_26_user);
               break;
             case "P_68_zPIT11_E":
               _p_68_zPIT11_E_user = reader.ReadString();
-              _p_68_zPIT11_E = new NullableDecimal(FieldType.Amount, _p_68_zPIT11_E_user);
+              _p_68_zPIT11_E = new NullableDecimal(FieldType.Currency, _p_68_zPIT11_E_user);
               break;
             case "P_69":
               _p_69_user = reader.ReadString();
-              _p_69 = new NullableDecimal(FieldType.Amount, _p_69_user);
+              _p_69 = new NullableDecimal(FieldType.Currency, _p_69_user);
               break;
             case "P_70":
               _p_70_user = reader.ReadString();
-              _p_70 = new NullableDecimal(FieldType.Amount, _p_70_user);
+              _p_70 = new NullableDecimal(FieldType.Currency, _p_70_user);
               break;
             case "P_71":
               _p_71_user = reader.ReadString();
-              _p_71 = new NullableDecimal(FieldType.Amount, _p_71_user);
+              _p_71 = new NullableDecimal(FieldType.Currency, _p_71_user);
               break;
             case "P_72":
               _p_72_user = reader.ReadString();
-              _p_72 = new NullableDecimal(FieldType.Amount, _p_72_user);
+              _p_72 = new NullableDecimal(FieldType.Currency, _p_72_user);
               break;
             case "P_73":
               _p_73_user = reader.ReadString();
@@ -553,35 +553,35 @@ namespace Model.Forms
               break;
             case "P_74":
               _p_74_user = reader.ReadString();
-              _p_74 = new NullableDecimal(FieldType.Amount, _p_74_user);
+              _p_74 = new NullableDecimal(FieldType.Currency, _p_74_user);
               break;
             case "P_75":
               _p_75_user = reader.ReadString();
-              _p_75 = new NullableDecimal(FieldType.Amount, _p_75_user);
+              _p_75 = new NullableDecimal(FieldType.Currency, _p_75_user);
               break;
             case "P_76_zPIT11_czescF":
               _p_76_zPIT11_czescF_user = reader.ReadString();
-              _p_76_zPIT11_czescF = new NullableDecimal(FieldType.Amount, _p_76_zPIT11_czescF_user);
+              _p_76_zPIT11_czescF = new NullableDecimal(FieldType.Currency, _p_76_zPIT11_czescF_user);
               break;
             case "P_76_zPIT11_inne":
               _p_76_zPIT11_inne_user = reader.ReadString();
-              _p_76_zPIT11_inne = new NullableDecimal(FieldType.Amount, _p_76_zPIT11_inne_user);
+              _p_76_zPIT11_inne = new NullableDecimal(FieldType.Currency, _p_76_zPIT11_inne_user);
               break;
             case "P_76_zPIT40A11A":
               _p_76_zPIT40A11A_user = reader.ReadString();
-              _p_76_zPIT40A11A = new NullableDecimal(FieldType.Amount, _p_76_zPIT40A11A_user);
+              _p_76_zPIT40A11A = new NullableDecimal(FieldType.Currency, _p_76_zPIT40A11A_user);
               break;
             case "P_77":
               _p_77_user = reader.ReadString();
-              _p_77 = new NullableDecimal(FieldType.Amount, _p_77_user);
+              _p_77 = new NullableDecimal(FieldType.Currency, _p_77_user);
               break;
             case "P_78":
               _p_78_user = reader.ReadString();
-              _p_78 = new NullableDecimal(FieldType.Amount, _p_78_user);
+              _p_78 = new NullableDecimal(FieldType.Currency, _p_78_user);
               break;
             case "P_79":
               _p_79_user = reader.ReadString();
-              _p_79 = new NullableDecimal(FieldType.Amount, _p_79_user);
+              _p_79 = new NullableDecimal(FieldType.Currency, _p_79_user);
               break;
             case "P_80_zPIT11_inne":
               _p_80_zPIT11_inne_user = reader.ReadString();
@@ -625,59 +625,59 @@ namespace Model.Forms
               break;
             case "P_81_zPIT11_prakt":
               _p_81_zPIT11_prakt_user = reader.ReadString();
-              _p_81_zPIT11_prakt = new NullableDecimal(FieldType.Amount, _p_81_zPIT11_prakt_user);
+              _p_81_zPIT11_prakt = new NullableDecimal(FieldType.Currency, _p_81_zPIT11_prakt_user);
               break;
             case "P_81_zPIT11_prakt_26":
               _p_81_zPIT11_prakt_26_user = reader.ReadString();
-              _p_81_zPIT11_prakt_26 = new NullableDecimal(FieldType.Amount, _p_81_zPIT11_prakt_26_user);
+              _p_81_zPIT11_prakt_26 = new NullableDecimal(FieldType.Currency, _p_81_zPIT11_prakt_26_user);
               break;
             case "P_82":
               _p_82_user = reader.ReadString();
-              _p_82 = new NullableDecimal(FieldType.Amount, _p_82_user);
+              _p_82 = new NullableDecimal(FieldType.Currency, _p_82_user);
               break;
             case "P_82_zPIT11_mac":
               _p_82_zPIT11_mac_user = reader.ReadString();
-              _p_82_zPIT11_mac = new NullableDecimal(FieldType.Amount, _p_82_zPIT11_mac_user);
+              _p_82_zPIT11_mac = new NullableDecimal(FieldType.Currency, _p_82_zPIT11_mac_user);
               break;
             case "P_82_zPIT11_mac_26":
               _p_82_zPIT11_mac_26_user = reader.ReadString();
-              _p_82_zPIT11_mac_26 = new NullableDecimal(FieldType.Amount, _p_82_zPIT11_mac_26_user);
+              _p_82_zPIT11_mac_26 = new NullableDecimal(FieldType.Currency, _p_82_zPIT11_mac_26_user);
               break;
             case "P_82_zPIT11_mac_E":
               _p_82_zPIT11_mac_E_user = reader.ReadString();
-              _p_82_zPIT11_mac_E = new NullableDecimal(FieldType.Amount, _p_82_zPIT11_mac_E_user);
+              _p_82_zPIT11_mac_E = new NullableDecimal(FieldType.Currency, _p_82_zPIT11_mac_E_user);
               break;
             case "P_82_zPIT11_mac_Ez":
               _p_82_zPIT11_mac_Ez_user = reader.ReadString();
-              _p_82_zPIT11_mac_Ez = new NullableDecimal(FieldType.Amount, _p_82_zPIT11_mac_Ez_user);
+              _p_82_zPIT11_mac_Ez = new NullableDecimal(FieldType.Currency, _p_82_zPIT11_mac_Ez_user);
               break;
             case "P_82_zPIT40A11A_mac":
               _p_82_zPIT40A11A_mac_user = reader.ReadString();
-              _p_82_zPIT40A11A_mac = new NullableDecimal(FieldType.Amount, _p_82_zPIT40A11A_mac_user);
+              _p_82_zPIT40A11A_mac = new NullableDecimal(FieldType.Currency, _p_82_zPIT40A11A_mac_user);
               break;
             case "P_82_zPIT40A11A_mac_26":
               _p_82_zPIT40A11A_mac_26_user = reader.ReadString();
-              _p_82_zPIT40A11A_mac_26 = new NullableDecimal(FieldType.Amount, _p_82_zPIT40A11A_mac_26_user);
+              _p_82_zPIT40A11A_mac_26 = new NullableDecimal(FieldType.Currency, _p_82_zPIT40A11A_mac_26_user);
               break;
             case "P_82_zPIT40A11A_mac_E":
               _p_82_zPIT40A11A_mac_E_user = reader.ReadString();
-              _p_82_zPIT40A11A_mac_E = new NullableDecimal(FieldType.Amount, _p_82_zPIT40A11A_mac_E_user);
+              _p_82_zPIT40A11A_mac_E = new NullableDecimal(FieldType.Currency, _p_82_zPIT40A11A_mac_E_user);
               break;
             case "P_84":
               _p_84_user = reader.ReadString();
-              _p_84 = new NullableDecimal(FieldType.Amount, _p_84_user);
+              _p_84 = new NullableDecimal(FieldType.Currency, _p_84_user);
               break;
             case "P_85":
               _p_85_user = reader.ReadString();
-              _p_85 = new NullableDecimal(FieldType.Amount, _p_85_user);
+              _p_85 = new NullableDecimal(FieldType.Currency, _p_85_user);
               break;
             case "P_86":
               _p_86_user = reader.ReadString();
-              _p_86 = new NullableDecimal(FieldType.Amount, _p_86_user);
+              _p_86 = new NullableDecimal(FieldType.Currency, _p_86_user);
               break;
             case "P_87":
               _p_87_user = reader.ReadString();
-              _p_87 = new NullableDecimal(FieldType.Amount, _p_87_user);
+              _p_87 = new NullableDecimal(FieldType.Currency, _p_87_user);
               break;
             case "P_88":
               _p_88_user = reader.ReadString();
@@ -685,26 +685,26 @@ namespace Model.Forms
               break;
             case "P_89_zPIT11":
               _p_89_zPIT11_user = reader.ReadString();
-              _p_89_zPIT11 = new NullableDecimal(FieldType.Amount, _p_89_zPIT11_user);
+              _p_89_zPIT11 = new NullableDecimal(FieldType.Currency, _p_89_zPIT11_user);
               break;
             case "P_89_zPIT11_26":
               _p_89_zPIT11_26_user = reader.ReadString();
-              _p_89_zPIT11_26 = new NullableDecimal(FieldType.Amount, _p_89_zPIT11_26_user);
+              _p_89_zPIT11_26 = new NullableDecimal(FieldType.Currency, _p_89_zPIT11_26_user);
               break;
             case "P_89_zPIT11_E":
               _p_89_zPIT11_E_user = reader.ReadString();
-              _p_89_zPIT11_E = new NullableDecimal(FieldType.Amount, _p_89_zPIT11_E_user);
+              _p_89_zPIT11_E = new NullableDecimal(FieldType.Currency, _p_89_zPIT11_E_user);
               break;
             case "P_89_zPIT11_Ez":
               _p_89_zPIT11_Ez_user = reader.ReadString();
-              _p_89_zPIT11_Ez = new NullableDecimal(FieldType.Amount, _p_89_zPIT11_Ez_user);
+              _p_89_zPIT11_Ez = new NullableDecimal(FieldType.Currency, _p_89_zPIT11_Ez_user);
               break;
             case "P_90_2umowy":
               _p_90_2umowy = true;
               break;
             case "P_90_Bilety":
               _p_90_Bilety_user = reader.ReadString();
-              _p_90_Bilety = new NullableDecimal(FieldType.Amount, _p_90_Bilety_user);
+              _p_90_Bilety = new NullableDecimal(FieldType.Currency, _p_90_Bilety_user);
               break;
             case "P_90_BiletyImienne":
               _p_90_BiletyImienne = true;
@@ -717,23 +717,23 @@ namespace Model.Forms
               break;
             case "P_90_zPIT11":
               _p_90_zPIT11_user = reader.ReadString();
-              _p_90_zPIT11 = new NullableDecimal(FieldType.Amount, _p_90_zPIT11_user);
+              _p_90_zPIT11 = new NullableDecimal(FieldType.Currency, _p_90_zPIT11_user);
               break;
             case "P_90_zPIT11_26":
               _p_90_zPIT11_26_user = reader.ReadString();
-              _p_90_zPIT11_26 = new NullableDecimal(FieldType.Amount, _p_90_zPIT11_26_user);
+              _p_90_zPIT11_26 = new NullableDecimal(FieldType.Currency, _p_90_zPIT11_26_user);
               break;
             case "P_90_zPIT11_E":
               _p_90_zPIT11_E_user = reader.ReadString();
-              _p_90_zPIT11_E = new NullableDecimal(FieldType.Amount, _p_90_zPIT11_E_user);
+              _p_90_zPIT11_E = new NullableDecimal(FieldType.Currency, _p_90_zPIT11_E_user);
               break;
             case "P_91":
               _p_91_user = reader.ReadString();
-              _p_91 = new NullableDecimal(FieldType.Amount, _p_91_user);
+              _p_91 = new NullableDecimal(FieldType.Currency, _p_91_user);
               break;
             case "P_92":
               _p_92_user = reader.ReadString();
-              _p_92 = new NullableDecimal(FieldType.Amount, _p_92_user);
+              _p_92 = new NullableDecimal(FieldType.Currency, _p_92_user);
               break;
             case "P_93_zPIT11":
               _p_93_zPIT11_user = reader.ReadString();
@@ -749,50 +749,50 @@ namespace Model.Forms
               break;
             case "P_94_zPIT11":
               _p_94_zPIT11_user = reader.ReadString();
-              _p_94_zPIT11 = new NullableDecimal(FieldType.Amount, _p_94_zPIT11_user);
+              _p_94_zPIT11 = new NullableDecimal(FieldType.Currency, _p_94_zPIT11_user);
               break;
             case "P_94_zPIT11_26":
               _p_94_zPIT11_26_user = reader.ReadString();
-              _p_94_zPIT11_26 = new NullableDecimal(FieldType.Amount, _p_94_zPIT11_26_user);
+              _p_94_zPIT11_26 = new NullableDecimal(FieldType.Currency, _p_94_zPIT11_26_user);
               break;
             case "P_94_zPIT11_E":
               _p_94_zPIT11_E_user = reader.ReadString();
-              _p_94_zPIT11_E = new NullableDecimal(FieldType.Amount, _p_94_zPIT11_E_user);
+              _p_94_zPIT11_E = new NullableDecimal(FieldType.Currency, _p_94_zPIT11_E_user);
               break;
             case "P_94_zPIT11_Ez":
               _p_94_zPIT11_Ez_user = reader.ReadString();
-              _p_94_zPIT11_Ez = new NullableDecimal(FieldType.Amount, _p_94_zPIT11_Ez_user);
+              _p_94_zPIT11_Ez = new NullableDecimal(FieldType.Currency, _p_94_zPIT11_Ez_user);
               break;
             case "P_95_Autorskie":
               _p_95_Autorskie = true;
               break;
             case "P_95_UbezpSpol":
               _p_95_UbezpSpol_user = reader.ReadString();
-              _p_95_UbezpSpol = new NullableDecimal(FieldType.Amount, _p_95_UbezpSpol_user);
+              _p_95_UbezpSpol = new NullableDecimal(FieldType.Currency, _p_95_UbezpSpol_user);
               break;
             case "P_95_Udokumentowane":
               _p_95_Udokumentowane_user = reader.ReadString();
-              _p_95_Udokumentowane = new NullableDecimal(FieldType.Amount, _p_95_Udokumentowane_user);
+              _p_95_Udokumentowane = new NullableDecimal(FieldType.Currency, _p_95_Udokumentowane_user);
               break;
             case "P_95_zPIT11":
               _p_95_zPIT11_user = reader.ReadString();
-              _p_95_zPIT11 = new NullableDecimal(FieldType.Amount, _p_95_zPIT11_user);
+              _p_95_zPIT11 = new NullableDecimal(FieldType.Currency, _p_95_zPIT11_user);
               break;
             case "P_95_zPIT11_26":
               _p_95_zPIT11_26_user = reader.ReadString();
-              _p_95_zPIT11_26 = new NullableDecimal(FieldType.Amount, _p_95_zPIT11_26_user);
+              _p_95_zPIT11_26 = new NullableDecimal(FieldType.Currency, _p_95_zPIT11_26_user);
               break;
             case "P_95_zPIT11_E":
               _p_95_zPIT11_E_user = reader.ReadString();
-              _p_95_zPIT11_E = new NullableDecimal(FieldType.Amount, _p_95_zPIT11_E_user);
+              _p_95_zPIT11_E = new NullableDecimal(FieldType.Currency, _p_95_zPIT11_E_user);
               break;
             case "P_96":
               _p_96_user = reader.ReadString();
-              _p_96 = new NullableDecimal(FieldType.Amount, _p_96_user);
+              _p_96 = new NullableDecimal(FieldType.Currency, _p_96_user);
               break;
             case "P_97":
               _p_97_user = reader.ReadString();
-              _p_97 = new NullableDecimal(FieldType.Amount, _p_97_user);
+              _p_97 = new NullableDecimal(FieldType.Currency, _p_97_user);
               break;
             case "P_98_rozlicza_PIT11A":
               _p_98_rozlicza_PIT11A = true;
@@ -810,40 +810,40 @@ namespace Model.Forms
               break;
             case "P_99":
               _p_99_user = reader.ReadString();
-              _p_99 = new NullableDecimal(FieldType.Amount, _p_99_user);
+              _p_99 = new NullableDecimal(FieldType.Currency, _p_99_user);
               break;
             case "P_100_Kontrakty":
               _p_100_Kontrakty_user = reader.ReadString();
-              _p_100_Kontrakty = new NullableDecimal(FieldType.Amount, _p_100_Kontrakty_user);
+              _p_100_Kontrakty = new NullableDecimal(FieldType.Currency, _p_100_Kontrakty_user);
               break;
             case "P_100_KontraktyLimit":
               _p_100_KontraktyLimit = true;
               break;
             case "P_100_Spoleczne":
               _p_100_Spoleczne_user = reader.ReadString();
-              _p_100_Spoleczne = new NullableDecimal(FieldType.Amount, _p_100_Spoleczne_user);
+              _p_100_Spoleczne = new NullableDecimal(FieldType.Currency, _p_100_Spoleczne_user);
               break;
             case "P_100_SpoleczneLimit":
               _p_100_SpoleczneLimit = true;
               break;
             case "P_100_Zarzady":
               _p_100_Zarzady_user = reader.ReadString();
-              _p_100_Zarzady = new NullableDecimal(FieldType.Amount, _p_100_Zarzady_user);
+              _p_100_Zarzady = new NullableDecimal(FieldType.Currency, _p_100_Zarzady_user);
               break;
             case "P_100_ZarzadyLimit":
               _p_100_ZarzadyLimit = true;
               break;
             case "P_100_zPIT11":
               _p_100_zPIT11_user = reader.ReadString();
-              _p_100_zPIT11 = new NullableDecimal(FieldType.Amount, _p_100_zPIT11_user);
+              _p_100_zPIT11 = new NullableDecimal(FieldType.Currency, _p_100_zPIT11_user);
               break;
             case "P_101":
               _p_101_user = reader.ReadString();
-              _p_101 = new NullableDecimal(FieldType.Amount, _p_101_user);
+              _p_101 = new NullableDecimal(FieldType.Currency, _p_101_user);
               break;
             case "P_102":
               _p_102_user = reader.ReadString();
-              _p_102 = new NullableDecimal(FieldType.Amount, _p_102_user);
+              _p_102 = new NullableDecimal(FieldType.Currency, _p_102_user);
               break;
             case "P_103_zPIT11":
               _p_103_zPIT11_user = reader.ReadString();
@@ -863,47 +863,47 @@ namespace Model.Forms
               break;
             case "P_104_zPIT11":
               _p_104_zPIT11_user = reader.ReadString();
-              _p_104_zPIT11 = new NullableDecimal(FieldType.Amount, _p_104_zPIT11_user);
+              _p_104_zPIT11 = new NullableDecimal(FieldType.Currency, _p_104_zPIT11_user);
               break;
             case "P_104_zPIT11_26":
               _p_104_zPIT11_26_user = reader.ReadString();
-              _p_104_zPIT11_26 = new NullableDecimal(FieldType.Amount, _p_104_zPIT11_26_user);
+              _p_104_zPIT11_26 = new NullableDecimal(FieldType.Currency, _p_104_zPIT11_26_user);
               break;
             case "P_104_zPIT11_E":
               _p_104_zPIT11_E_user = reader.ReadString();
-              _p_104_zPIT11_E = new NullableDecimal(FieldType.Amount, _p_104_zPIT11_E_user);
+              _p_104_zPIT11_E = new NullableDecimal(FieldType.Currency, _p_104_zPIT11_E_user);
               break;
             case "P_104_zPIT11_Ez":
               _p_104_zPIT11_Ez_user = reader.ReadString();
-              _p_104_zPIT11_Ez = new NullableDecimal(FieldType.Amount, _p_104_zPIT11_Ez_user);
+              _p_104_zPIT11_Ez = new NullableDecimal(FieldType.Currency, _p_104_zPIT11_Ez_user);
               break;
             case "P_105_zPIT11":
               _p_105_zPIT11_user = reader.ReadString();
-              _p_105_zPIT11 = new NullableDecimal(FieldType.Amount, _p_105_zPIT11_user);
+              _p_105_zPIT11 = new NullableDecimal(FieldType.Currency, _p_105_zPIT11_user);
               break;
             case "P_105_zPIT11_26":
               _p_105_zPIT11_26_user = reader.ReadString();
-              _p_105_zPIT11_26 = new NullableDecimal(FieldType.Amount, _p_105_zPIT11_26_user);
+              _p_105_zPIT11_26 = new NullableDecimal(FieldType.Currency, _p_105_zPIT11_26_user);
               break;
             case "P_105_zPIT11_E":
               _p_105_zPIT11_E_user = reader.ReadString();
-              _p_105_zPIT11_E = new NullableDecimal(FieldType.Amount, _p_105_zPIT11_E_user);
+              _p_105_zPIT11_E = new NullableDecimal(FieldType.Currency, _p_105_zPIT11_E_user);
               break;
             case "P_106":
               _p_106_user = reader.ReadString();
-              _p_106 = new NullableDecimal(FieldType.Amount, _p_106_user);
+              _p_106 = new NullableDecimal(FieldType.Currency, _p_106_user);
               break;
             case "P_107":
               _p_107_user = reader.ReadString();
-              _p_107 = new NullableDecimal(FieldType.Amount, _p_107_user);
+              _p_107 = new NullableDecimal(FieldType.Currency, _p_107_user);
               break;
             case "P_108":
               _p_108_user = reader.ReadString();
-              _p_108 = new NullableDecimal(FieldType.Amount, _p_108_user);
+              _p_108 = new NullableDecimal(FieldType.Currency, _p_108_user);
               break;
             case "P_109":
               _p_109_user = reader.ReadString();
-              _p_109 = new NullableDecimal(FieldType.Amount, _p_109_user);
+              _p_109 = new NullableDecimal(FieldType.Currency, _p_109_user);
               break;
             case "P_110":
               _p_110_user = reader.ReadString();
@@ -911,35 +911,35 @@ namespace Model.Forms
               break;
             case "P_111":
               _p_111_user = reader.ReadString();
-              _p_111 = new NullableDecimal(FieldType.Amount, _p_111_user);
+              _p_111 = new NullableDecimal(FieldType.Currency, _p_111_user);
               break;
             case "P_112":
               _p_112_user = reader.ReadString();
-              _p_112 = new NullableDecimal(FieldType.Amount, _p_112_user);
+              _p_112 = new NullableDecimal(FieldType.Currency, _p_112_user);
               break;
             case "P_113_zPIT11_czescF":
               _p_113_zPIT11_czescF_user = reader.ReadString();
-              _p_113_zPIT11_czescF = new NullableDecimal(FieldType.Amount, _p_113_zPIT11_czescF_user);
+              _p_113_zPIT11_czescF = new NullableDecimal(FieldType.Currency, _p_113_zPIT11_czescF_user);
               break;
             case "P_113_zPIT11_inne":
               _p_113_zPIT11_inne_user = reader.ReadString();
-              _p_113_zPIT11_inne = new NullableDecimal(FieldType.Amount, _p_113_zPIT11_inne_user);
+              _p_113_zPIT11_inne = new NullableDecimal(FieldType.Currency, _p_113_zPIT11_inne_user);
               break;
             case "P_113_zPIT40A11A":
               _p_113_zPIT40A11A_user = reader.ReadString();
-              _p_113_zPIT40A11A = new NullableDecimal(FieldType.Amount, _p_113_zPIT40A11A_user);
+              _p_113_zPIT40A11A = new NullableDecimal(FieldType.Currency, _p_113_zPIT40A11A_user);
               break;
             case "P_114":
               _p_114_user = reader.ReadString();
-              _p_114 = new NullableDecimal(FieldType.Amount, _p_114_user);
+              _p_114 = new NullableDecimal(FieldType.Currency, _p_114_user);
               break;
             case "P_115":
               _p_115_user = reader.ReadString();
-              _p_115 = new NullableDecimal(FieldType.Amount, _p_115_user);
+              _p_115 = new NullableDecimal(FieldType.Currency, _p_115_user);
               break;
             case "P_116":
               _p_116_user = reader.ReadString();
-              _p_116 = new NullableDecimal(FieldType.Amount, _p_116_user);
+              _p_116 = new NullableDecimal(FieldType.Currency, _p_116_user);
               break;
             case "P_117_zPIT11_inne":
               _p_117_zPIT11_inne_user = reader.ReadString();
@@ -983,59 +983,59 @@ namespace Model.Forms
               break;
             case "P_118_zPIT11_prakt":
               _p_118_zPIT11_prakt_user = reader.ReadString();
-              _p_118_zPIT11_prakt = new NullableDecimal(FieldType.Amount, _p_118_zPIT11_prakt_user);
+              _p_118_zPIT11_prakt = new NullableDecimal(FieldType.Currency, _p_118_zPIT11_prakt_user);
               break;
             case "P_118_zPIT11_prakt_26":
               _p_118_zPIT11_prakt_26_user = reader.ReadString();
-              _p_118_zPIT11_prakt_26 = new NullableDecimal(FieldType.Amount, _p_118_zPIT11_prakt_26_user);
+              _p_118_zPIT11_prakt_26 = new NullableDecimal(FieldType.Currency, _p_118_zPIT11_prakt_26_user);
               break;
             case "P_119":
               _p_119_user = reader.ReadString();
-              _p_119 = new NullableDecimal(FieldType.Amount, _p_119_user);
+              _p_119 = new NullableDecimal(FieldType.Currency, _p_119_user);
               break;
             case "P_119_zPIT11_mac":
               _p_119_zPIT11_mac_user = reader.ReadString();
-              _p_119_zPIT11_mac = new NullableDecimal(FieldType.Amount, _p_119_zPIT11_mac_user);
+              _p_119_zPIT11_mac = new NullableDecimal(FieldType.Currency, _p_119_zPIT11_mac_user);
               break;
             case "P_119_zPIT11_mac_26":
               _p_119_zPIT11_mac_26_user = reader.ReadString();
-              _p_119_zPIT11_mac_26 = new NullableDecimal(FieldType.Amount, _p_119_zPIT11_mac_26_user);
+              _p_119_zPIT11_mac_26 = new NullableDecimal(FieldType.Currency, _p_119_zPIT11_mac_26_user);
               break;
             case "P_119_zPIT11_mac_E":
               _p_119_zPIT11_mac_E_user = reader.ReadString();
-              _p_119_zPIT11_mac_E = new NullableDecimal(FieldType.Amount, _p_119_zPIT11_mac_E_user);
+              _p_119_zPIT11_mac_E = new NullableDecimal(FieldType.Currency, _p_119_zPIT11_mac_E_user);
               break;
             case "P_119_zPIT11_mac_Ez":
               _p_119_zPIT11_mac_Ez_user = reader.ReadString();
-              _p_119_zPIT11_mac_Ez = new NullableDecimal(FieldType.Amount, _p_119_zPIT11_mac_Ez_user);
+              _p_119_zPIT11_mac_Ez = new NullableDecimal(FieldType.Currency, _p_119_zPIT11_mac_Ez_user);
               break;
             case "P_119_zPIT40A11A_mac":
               _p_119_zPIT40A11A_mac_user = reader.ReadString();
-              _p_119_zPIT40A11A_mac = new NullableDecimal(FieldType.Amount, _p_119_zPIT40A11A_mac_user);
+              _p_119_zPIT40A11A_mac = new NullableDecimal(FieldType.Currency, _p_119_zPIT40A11A_mac_user);
               break;
             case "P_119_zPIT40A11A_mac_26":
               _p_119_zPIT40A11A_mac_26_user = reader.ReadString();
-              _p_119_zPIT40A11A_mac_26 = new NullableDecimal(FieldType.Amount, _p_119_zPIT40A11A_mac_26_user);
+              _p_119_zPIT40A11A_mac_26 = new NullableDecimal(FieldType.Currency, _p_119_zPIT40A11A_mac_26_user);
               break;
             case "P_119_zPIT40A11A_mac_E":
               _p_119_zPIT40A11A_mac_E_user = reader.ReadString();
-              _p_119_zPIT40A11A_mac_E = new NullableDecimal(FieldType.Amount, _p_119_zPIT40A11A_mac_E_user);
+              _p_119_zPIT40A11A_mac_E = new NullableDecimal(FieldType.Currency, _p_119_zPIT40A11A_mac_E_user);
               break;
             case "P_121":
               _p_121_user = reader.ReadString();
-              _p_121 = new NullableDecimal(FieldType.Amount, _p_121_user);
+              _p_121 = new NullableDecimal(FieldType.Currency, _p_121_user);
               break;
             case "P_122":
               _p_122_user = reader.ReadString();
-              _p_122 = new NullableDecimal(FieldType.Amount, _p_122_user);
+              _p_122 = new NullableDecimal(FieldType.Currency, _p_122_user);
               break;
             case "P_123":
               _p_123_user = reader.ReadString();
-              _p_123 = new NullableDecimal(FieldType.Amount, _p_123_user);
+              _p_123 = new NullableDecimal(FieldType.Currency, _p_123_user);
               break;
             case "P_124":
               _p_124_user = reader.ReadString();
-              _p_124 = new NullableDecimal(FieldType.Amount, _p_124_user);
+              _p_124 = new NullableDecimal(FieldType.Currency, _p_124_user);
               break;
             case "P_125":
               _p_125_user = reader.ReadString();
@@ -1043,47 +1043,47 @@ namespace Model.Forms
               break;
             case "P_126_zPIT11":
               _p_126_zPIT11_user = reader.ReadString();
-              _p_126_zPIT11 = new NullableDecimal(FieldType.Amount, _p_126_zPIT11_user);
+              _p_126_zPIT11 = new NullableDecimal(FieldType.Currency, _p_126_zPIT11_user);
               break;
             case "P_126_zPIT11_26E":
               _p_126_zPIT11_26E_user = reader.ReadString();
-              _p_126_zPIT11_26E = new NullableDecimal(FieldType.Amount, _p_126_zPIT11_26E_user);
+              _p_126_zPIT11_26E = new NullableDecimal(FieldType.Currency, _p_126_zPIT11_26E_user);
               break;
             case "P_126_zPIT11_nieodliczane":
               _p_126_zPIT11_nieodliczane_user = reader.ReadString();
-              _p_126_zPIT11_nieodliczane = new NullableDecimal(FieldType.Amount, _p_126_zPIT11_nieodliczane_user);
+              _p_126_zPIT11_nieodliczane = new NullableDecimal(FieldType.Currency, _p_126_zPIT11_nieodliczane_user);
               break;
             case "P_127_zPIT11":
               _p_127_zPIT11_user = reader.ReadString();
-              _p_127_zPIT11 = new NullableDecimal(FieldType.Amount, _p_127_zPIT11_user);
+              _p_127_zPIT11 = new NullableDecimal(FieldType.Currency, _p_127_zPIT11_user);
               break;
             case "P_127_zPIT11_26E":
               _p_127_zPIT11_26E_user = reader.ReadString();
-              _p_127_zPIT11_26E = new NullableDecimal(FieldType.Amount, _p_127_zPIT11_26E_user);
+              _p_127_zPIT11_26E = new NullableDecimal(FieldType.Currency, _p_127_zPIT11_26E_user);
               break;
             case "P_127_zPIT11_nieodliczane":
               _p_127_zPIT11_nieodliczane_user = reader.ReadString();
-              _p_127_zPIT11_nieodliczane = new NullableDecimal(FieldType.Amount, _p_127_zPIT11_nieodliczane_user);
+              _p_127_zPIT11_nieodliczane = new NullableDecimal(FieldType.Currency, _p_127_zPIT11_nieodliczane_user);
               break;
             case "P_128":
               _p_128_user = reader.ReadString();
-              _p_128 = new NullableDecimal(FieldType.Amount, _p_128_user);
+              _p_128 = new NullableDecimal(FieldType.Currency, _p_128_user);
               break;
             case "P_129":
               _p_129_user = reader.ReadString();
-              _p_129 = new NullableDecimal(FieldType.Amount, _p_129_user);
+              _p_129 = new NullableDecimal(FieldType.Currency, _p_129_user);
               break;
             case "P_130":
               _p_130_user = reader.ReadString();
-              _p_130 = new NullableDecimal(FieldType.Amount, _p_130_user);
+              _p_130 = new NullableDecimal(FieldType.Currency, _p_130_user);
               break;
             case "P_131":
               _p_131_user = reader.ReadString();
-              _p_131 = new NullableDecimal(FieldType.Amount, _p_131_user);
+              _p_131 = new NullableDecimal(FieldType.Currency, _p_131_user);
               break;
             case "P_132":
               _p_132_user = reader.ReadString();
-              _p_132 = new NullableDecimal(FieldType.Amount, _p_132_user);
+              _p_132 = new NullableDecimal(FieldType.Currency, _p_132_user);
               break;
             case "P_133":
               _p_133_user = reader.ReadString();
@@ -1091,7 +1091,7 @@ namespace Model.Forms
               break;
             case "P_134":
               _p_134_user = reader.ReadString();
-              _p_134 = new NullableDecimal(FieldType.Amount, _p_134_user);
+              _p_134 = new NullableDecimal(FieldType.Currency, _p_134_user);
               break;
             case "P_135_zPIT40A11A_M":
               // P_135 values are kept as plain strings. They get no _user copy and no
@@ -1103,31 +1103,31 @@ namespace Model.Forms
               break;
             case "P_136_inne":
               _p_136_inne_user = reader.ReadString();
-              _p_136_inne = new NullableDecimal(FieldType.Amount, _p_136_inne_user);
+              _p_136_inne = new NullableDecimal(FieldType.Currency, _p_136_inne_user);
               break;
             case "P_136_zPIT40A11A_M":
               _p_136_zPIT40A11A_M_user = reader.ReadString();
-              _p_136_zPIT40A11A_M = new NullableDecimal(FieldType.Amount, _p_136_zPIT40A11A_M_user);
+              _p_136_zPIT40A11A_M = new NullableDecimal(FieldType.Currency, _p_136_zPIT40A11A_M_user);
               break;
             case "P_136_zPIT40A11A_P":
               _p_136_zPIT40A11A_P_user = reader.ReadString();
-              _p_136_zPIT40A11A_P = new NullableDecimal(FieldType.Amount, _p_136_zPIT40A11A_P_user);
+              _p_136_zPIT40A11A_P = new NullableDecimal(FieldType.Currency, _p_136_zPIT40A11A_P_user);
               break;
             case "P_137":
               _p_137_user = reader.ReadString();
-              _p_137 = new NullableDecimal(FieldType.Amount, _p_137_user);
+              _p_137 = new NullableDecimal(FieldType.Currency, _p_137_user);
               break;
             case "P_138":
               _p_138_user = reader.ReadString();
-              _p_138 = new NullableDecimal(FieldType.Amount, _p_138_user);
+              _p_138 = new NullableDecimal(FieldType.Currency, _p_138_user);
               break;
             case "P_139":
               _p_139_user = reader.ReadString();
-              _p_139 = new NullableDecimal(FieldType.Amount, _p_139_user);
+              _p_139 = new NullableDecimal(FieldType.Currency, _p_139_user);
               break;
             case "P_140":
               _p_140_user = reader.ReadString();
-              _p_140 = new NullableDecimal(FieldType.Amount, _p_140_user);
+              _p_140 = new NullableDecimal(FieldType.Currency, _p_140_user);
               break;
             case "P_141":
               _p_141_user = reader.ReadString();
@@ -1143,59 +1143,59 @@ namespace Model.Forms
               break;
             case "P_144":
               _p_144_user = reader.ReadString();
-              _p_144 = new NullableDecimal(FieldType.Amount, _p_144_user);
+              _p_144 = new NullableDecimal(FieldType.Currency, _p_144_user);
               break;
             case "P_144_SpolZdrowInne":
               _p_144_SpolZdrowInne_user = reader.ReadString();
-              _p_144_SpolZdrowInne = new NullableDecimal(FieldType.Amount, _p_144_SpolZdrowInne_user);
+              _p_144_SpolZdrowInne = new NullableDecimal(FieldType.Currency, _p_144_SpolZdrowInne_user);
               break;
             case "P_144_zPIT11":
               _p_144_zPIT11_user = reader.ReadString();
-              _p_144_zPIT11 = new NullableDecimal(FieldType.Amount, _p_144_zPIT11_user);
+              _p_144_zPIT11 = new NullableDecimal(FieldType.Currency, _p_144_zPIT11_user);
               break;
             case "P_144_zPIT40A11A":
               _p_144_zPIT40A11A_user = reader.ReadString();
-              _p_144_zPIT40A11A = new NullableDecimal(FieldType.Amount, _p_144_zPIT40A11A_user);
+              _p_144_zPIT40A11A = new NullableDecimal(FieldType.Currency, _p_144_zPIT40A11A_user);
               break;
             case "P_145":
               _p_145_user = reader.ReadString();
-              _p_145 = new NullableDecimal(FieldType.Amount, _p_145_user);
+              _p_145 = new NullableDecimal(FieldType.Currency, _p_145_user);
               break;
             case "P_145_SkladkiM":
               _p_145_SkladkiM_user = reader.ReadString();
-              _p_145_SkladkiM = new NullableDecimal(FieldType.Amount, _p_145_SkladkiM_user);
+              _p_145_SkladkiM = new NullableDecimal(FieldType.Currency, _p_145_SkladkiM_user);
               break;
             case "P_145_SpolZdrowInne":
               _p_145_SpolZdrowInne_user = reader.ReadString();
-              _p_145_SpolZdrowInne = new NullableDecimal(FieldType.Amount, _p_145_SpolZdrowInne_user);
+              _p_145_SpolZdrowInne = new NullableDecimal(FieldType.Currency, _p_145_SpolZdrowInne_user);
               break;
             case "P_145_zPIT11":
               _p_145_zPIT11_user = reader.ReadString();
-              _p_145_zPIT11 = new NullableDecimal(FieldType.Amount, _p_145_zPIT11_user);
+              _p_145_zPIT11 = new NullableDecimal(FieldType.Currency, _p_145_zPIT11_user);
               break;
             case "P_145_zPIT40A11A":
               _p_145_zPIT40A11A_user = reader.ReadString();
-              _p_145_zPIT40A11A = new NullableDecimal(FieldType.Amount, _p_145_zPIT40A11A_user);
+              _p_145_zPIT40A11A = new NullableDecimal(FieldType.Currency, _p_145_zPIT40A11A_user);
               break;
             case "P_146":
               _p_146_user = reader.ReadString();
-              _p_146 = new NullableDecimal(FieldType.Amount, _p_146_user);
+              _p_146 = new NullableDecimal(FieldType.Currency, _p_146_user);
               break;
             case "P_147":
               _p_147_user = reader.ReadString();
-              _p_147 = new NullableDecimal(FieldType.Amount, _p_147_user);
+              _p_147 = new NullableDecimal(FieldType.Currency, _p_147_user);
               break;
             case "P_148":
               _p_148_user = reader.ReadString();
-              _p_148 = new NullableDecimal(FieldType.Amount, _p_148_user);
+              _p_148 = new NullableDecimal(FieldType.Currency, _p_148_user);
               break;
             case "P_149":
               _p_149_user = reader.ReadString();
-              _p_149 = new NullableDecimal(FieldType.Amount, _p_149_user);
+              _p_149 = new NullableDecimal(FieldType.Currency, _p_149_user);
               break;
             case "P_150":
               _p_150_user = reader.ReadString();
-              _p_150 = new NullableDecimal(FieldType.Amount, _p_150_user);
+              _p_150 = new NullableDecimal(FieldType.Currency, _p_150_user);
               break;
             case "P_151_p":
               _p_151_p = reader.ReadString();
@@ -1227,15 +1227,15 @@ namespace Model.Forms
               break;
             case "P_161_KwotaB1malzonka":
               _p_161_KwotaB1malzonka_user = reader.ReadString();
-              _p_161_KwotaB1malzonka = new NullableDecimal(FieldType.Amount, _p_161_KwotaB1malzonka_user);
+              _p_161_KwotaB1malzonka = new NullableDecimal(FieldType.Currency, _p_161_KwotaB1malzonka_user);
               break;
             case "P_161_KwotaB3malzonka":
               _p_161_KwotaB3malzonka_user = reader.ReadString();
-              _p_161_KwotaB3malzonka = new NullableDecimal(FieldType.Amount, _p_161_KwotaB3malzonka_user);
+              _p_161_KwotaB3malzonka = new NullableDecimal(FieldType.Currency, _p_161_KwotaB3malzonka_user);
               break;
             case "P_161_KwotaC2malzonka":
               _p_161_KwotaC2malzonka_user = reader.ReadString();
-              _p_161_KwotaC2malzonka = new NullableDecimal(FieldType.Amount, _p_161_KwotaC2malzonka_user);
+              _p_161_KwotaC2malzonka = new NullableDecimal(FieldType.Currency, _p_161_KwotaC2malzonka_user);
               break;
             case "P_162_malzonek":
               _p_162_malzonek = true;

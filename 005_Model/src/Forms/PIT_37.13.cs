@@ -63,7 +63,7 @@ public partial class PIT_37 : PIT_37_dummy
 		}
 		// Field 60 is derived from field 59. A stored value is accepted only when it equals P_59
 		// wrapped as an amount. When field 60 holds nothing, the check is skipped.
-		if (_p_60.hasValue && _p_60 != new NullableDecimal(FieldType.Kwota, P_59)) yield return "Pole 60 liczy się samo w oparciu o dane wpisane w pole 59. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+		if (_p_60.hasValue && _p_60 != new NullableDecimal(FieldType.Currency, P_59)) yield return "Pole 60 liczy się samo w oparciu o dane wpisane w pole 59. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
 	}
 
 	public IEnumerable<string> P_61_Validate() {
@@ -148,7 +148,7 @@ public partial class PIT_37 : PIT_37_dummy
 			// P_68). For 62 = 1000, 67 = 500, 63 = 300 and 68 = 200, the difference is 1500 - 500
 			// = 1000. The operands are swapped in P_65_Validate, so the two methods must keep the
 			// same four fields.
-			if (_p_64 != new NullableDecimal(FieldType.Kwota, MAX(P_62 + P_67 - (P_63 + P_68), null))) yield return "Pole 64 liczy się samo w oparciu o dane wpisane w pola 62, 63, 67, 68. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+			if (_p_64 != new NullableDecimal(FieldType.Currency, MAX(P_62 + P_67 - (P_63 + P_68), null))) yield return "Pole 64 liczy się samo w oparciu o dane wpisane w pola 62, 63, 67, 68. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 	}
 
@@ -162,7 +162,7 @@ public partial class PIT_37 : PIT_37_dummy
 			// This is the mirror of field 64: costs minus income, passed as the second argument of
 			// MAX. Any change to the set of source fields has to be made in both methods and in
 			// both messages.
-			if (_p_65 != new NullableDecimal(FieldType.Kwota, MAX(null, P_63 + P_68 - (P_62 + P_67)))) yield return "Pole 65 liczy się samo w oparciu o dane wpisane w pola 62, 63, 67, 68. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+			if (_p_65 != new NullableDecimal(FieldType.Currency, MAX(null, P_63 + P_68 - (P_62 + P_67)))) yield return "Pole 65 liczy się samo w oparciu o dane wpisane w pola 62, 63, 67, 68. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 	}
 
@@ -299,7 +299,7 @@ public partial class PIT_37 : PIT_37_dummy
 		if (_p_71.hasValue) {
 			// Field 71 equals MAX over (P_69 + P_74) - (P_70 + P_75). For 69 = 2000, 74 = 1000, 70
 			// = 500 and 75 = 500, the difference is 3000 - 1000 = 2000.
-			if (_p_71 != new NullableDecimal(FieldType.Kwota, MAX(P_69 + P_74 - (P_70 + P_75), null))) yield return "Pole 71 liczy się samo w oparciu o dane wpisane w pola 69, 70, 74, 75. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+			if (_p_71 != new NullableDecimal(FieldType.Currency, MAX(P_69 + P_74 - (P_70 + P_75), null))) yield return "Pole 71 liczy się samo w oparciu o dane wpisane w pola 69, 70, 74, 75. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 	}
 
@@ -311,7 +311,7 @@ public partial class PIT_37 : PIT_37_dummy
 		if (!EMPTY(P_72) && !(P_71 == 0m)) yield return "Nie uzupełniaj pola straty, kiedy wykazywany jest dochód. Pozostaw to pole puste";
 		if (_p_72.hasValue) {
 			// This is the mirror of field 71 over the same four fields, with the operands swapped.
-			if (_p_72 != new NullableDecimal(FieldType.Kwota, MAX(null, P_70 + P_75 - (P_69 + P_74)))) yield return "Pole 72 liczy się samo w oparciu o dane wpisane w pola 69, 70, 74, 75. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+			if (_p_72 != new NullableDecimal(FieldType.Currency, MAX(null, P_70 + P_75 - (P_69 + P_74)))) yield return "Pole 72 liczy się samo w oparciu o dane wpisane w pola 69, 70, 74, 75. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 	}
 
@@ -340,7 +340,7 @@ public partial class PIT_37 : PIT_37_dummy
 	yield break;
 		}
 		if (!(P_75 >= 0m)) yield return "Kwota powinna być większa od 0";
-		if (!EMPTY(P_75) && !(P_58 + P_75 <= P_58_autorskie_limit)) yield return "W roku podatkowym łączne koszty uzyskania przychodów, o których mowa w art. 22 ust. 9 pkt 1-3 ustawy, wskazane w polach 58 oraz 75 (czyli " + (0m + P_58 + P_75).ToString(FieldType.Kwota) + " zł), nie mogą przekroczyć kwoty stanowiącej górną granicę pierwszego przedziału skali podatkowej (tj. " + (0m + P_58_autorskie_limit).ToString(FieldType.Kwota) + " zł). Jeżeli melsarel udowodni, że koszty uzyskania przychodów były wyższe, koszty uzyskania przyjmuje się w wysokości kosztów faktycznie poniesionych";
+		if (!EMPTY(P_75) && !(P_58 + P_75 <= P_58_autorskie_limit)) yield return "W roku podatkowym łączne koszty uzyskania przychodów, o których mowa w art. 22 ust. 9 pkt 1-3 ustawy, wskazane w polach 58 oraz 75 (czyli " + (0m + P_58 + P_75).ToString(FieldType.Currency) + " zł), nie mogą przekroczyć kwoty stanowiącej górną granicę pierwszego przedziału skali podatkowej (tj. " + (0m + P_58_autorskie_limit).ToString(FieldType.Currency) + " zł). Jeżeli melsarel udowodni, że koszty uzyskania przychodów były wyższe, koszty uzyskania przyjmuje się w wysokości kosztów faktycznie poniesionych";
 	}
 
 	public IEnumerable<string> P_76_Validate() {
@@ -389,7 +389,7 @@ public partial class PIT_37 : PIT_37_dummy
 		if (_p_78.hasValue) {
 			// Field 78 equals MAX over P_76 - P_77. For 76 = 5000 and 77 = 1200, the difference is
 			// 3800.
-			if (_p_78 != new NullableDecimal(FieldType.Kwota, MAX(P_76 - P_77, null))) yield return "Pole 78 liczy się samo w oparciu o dane wpisane w pola 76, 77. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+			if (_p_78 != new NullableDecimal(FieldType.Currency, MAX(P_76 - P_77, null))) yield return "Pole 78 liczy się samo w oparciu o dane wpisane w pola 76, 77. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 	}
 
@@ -401,7 +401,7 @@ public partial class PIT_37 : PIT_37_dummy
 		if (!EMPTY(P_79) && !(P_78 == 0m)) yield return "Nie uzupełniaj pola straty, kiedy wykazywany jest dochód. Pozostaw to pole puste";
 		if (_p_79.hasValue) {
 			// This is the mirror of field 78, with P_77 - P_76 passed as the second argument.
-			if (_p_79 != new NullableDecimal(FieldType.Kwota, MAX(null, P_77 - P_76))) yield return "Pole 79 liczy się samo w oparciu o dane wpisane w pola 76, 77. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+			if (_p_79 != new NullableDecimal(FieldType.Currency, MAX(null, P_77 - P_76))) yield return "Pole 79 liczy się samo w oparciu o dane wpisane w pola 76, 77. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 	}
 

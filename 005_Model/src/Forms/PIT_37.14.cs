@@ -74,7 +74,7 @@ partial class PIT_37
 		}
 		// A derived field may hold a value only when it equals its source. An empty P_82 passes,
 		// and a value differing from P_81 tells the user to fill the source first.
-		if(_p_82.hasValue && _p_82 != new NullableDecimal(FieldType.Price, P_81)) {
+		if(_p_82.hasValue && _p_82 != new NullableDecimal(FieldType.Currency, P_81)) {
 			yield return "Pole 82 liczy się samo w oparciu o dane wpisane w pole 81. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
 		}
 	}
@@ -184,7 +184,7 @@ partial class PIT_37
 			yield break;
 		}
 		// P_84 must equal P_83 when filled, in the same way as P_82 against P_81.
-		if(_p_84.hasValue && _p_84 != new NullableDecimal(FieldType.Price, P_83)) {
+		if(_p_84.hasValue && _p_84 != new NullableDecimal(FieldType.Currency, P_83)) {
 			yield return "Pole 84 liczy się samo w oparciu o dane wpisane w pole 83. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
 		}
 	}
@@ -198,7 +198,7 @@ partial class PIT_37
 		}
 		// P_85 must equal the sum of the ten listed fields. Example: if only P_52 = 1 000 and P_81
 		// = 200 are filled, P_85 must be 1 200.
-		if(_p_85.hasValue && _p_85 != new NullableDecimal(FieldType.Price, P_52+P_57+P_59+P_62+P_67+P_69+P_74+P_76+P_81+P_83)) {
+		if(_p_85.hasValue && _p_85 != new NullableDecimal(FieldType.Currency, P_52+P_57+P_59+P_62+P_67+P_69+P_74+P_76+P_81+P_83)) {
 			yield return "Pole 85 liczy się samo w oparciu o dane wpisane w pola 52, 57, 59, 62, 67, 69, 74, 76, 81, 83. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 	}
@@ -211,7 +211,7 @@ partial class PIT_37
 			yield break;
 		}
 		// P_86 must equal the sum of the seven listed fields when it is filled.
-		if(_p_86.hasValue && _p_86 != new NullableDecimal(FieldType.Price, P_53+P_58+P_63+P_68+P_70+P_75+P_77)) {
+		if(_p_86.hasValue && _p_86 != new NullableDecimal(FieldType.Currency, P_53+P_58+P_63+P_68+P_70+P_75+P_77)) {
 			yield return "Pole 86 liczy się samo w oparciu o dane wpisane w pola 53, 58, 63, 68, 70, 75, 77. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 	}
@@ -225,7 +225,7 @@ partial class PIT_37
 		}
 		// P_87 sums fields 54 through 84 and includes the derived P_82 and P_84, so those should
 		// already match their sources.
-		if(_p_87.hasValue && _p_87 != new NullableDecimal(FieldType.Price, P_54+P_60+P_64+P_71+P_78+P_82+P_84)) {
+		if(_p_87.hasValue && _p_87 != new NullableDecimal(FieldType.Currency, P_54+P_60+P_64+P_71+P_78+P_82+P_84)) {
 			yield return "Pole 87 liczy się samo w oparciu o dane wpisane w pola 54, 60, 64, 71, 78, 82, 84. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 	}
@@ -237,9 +237,9 @@ partial class PIT_37
 			yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 			yield break;
 		}
-		// This check alone builds the expected value with FieldType.Money instead of Price, so the
+		// This check alone builds the expected value with FieldType.Currency instead of Price, so the
 		// rounding or format used in the comparison can differ from the other sums.
-		if(_p_88.hasValue && _p_88 != new NullableDecimal(FieldType.Money, P_56+P_61+P_66+P_73+P_80)) {
+		if(_p_88.hasValue && _p_88 != new NullableDecimal(FieldType.Currency, P_56+P_61+P_66+P_73+P_80)) {
 			yield return "Pole 88 liczy się samo w oparciu o dane wpisane w pola 56, 61, 66, 73, 80. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 	}
@@ -382,17 +382,17 @@ partial class PIT_37
 		// two-contract box ticked means the box or the amount disagrees.
 		if (P_90_zPIT11+P_90_zPIT11_26+P_90_zPIT11_E == P_53_1umowa_limit || P_90_zPIT11+P_90_zPIT11_26+P_90_zPIT11_E == P_53_1umowaDojazd_limit) {
 			if (P_90_2umowy) {
-				// This message formats with FieldType.Price, while the hints on the checkbox
+				// This message formats with FieldType.Currency, while the hints on the checkbox
 				// fields use the raw decimal value; the shown amount can therefore look different
 				// between them.
-				yield return "Zaznaczyłeś że otrzymywałeś wynagrodzenie z więcej niż jednego stosunku pracy, ale podana kwota kosztu uzyskania przychodu dotyczy kosztu z jednego stosunku pracy. Jeżeli faktycznie otrzymywałeś wynagrodzenie z wiecej niż jednego stosunku pracy, rozważ podanie podwyższonych kosztów (nawet " + ((NullableDecimal)0.00m + IIF(P_90_Dojazd, P_53_2umowyDojazd_limit, P_53_2umowy_limit)).ToString(FieldType.Price) + " zł). Zmień kwotę kosztów uzyskania przychodu, albo nie zaznaczaj prawa do podwyższonych kosztów w kwadracie poniżej";
+				yield return "Zaznaczyłeś że otrzymywałeś wynagrodzenie z więcej niż jednego stosunku pracy, ale podana kwota kosztu uzyskania przychodu dotyczy kosztu z jednego stosunku pracy. Jeżeli faktycznie otrzymywałeś wynagrodzenie z wiecej niż jednego stosunku pracy, rozważ podanie podwyższonych kosztów (nawet " + ((NullableDecimal)0.00m + IIF(P_90_Dojazd, P_53_2umowyDojazd_limit, P_53_2umowy_limit)).ToString(FieldType.Currency) + " zł). Zmień kwotę kosztów uzyskania przychodu, albo nie zaznaczaj prawa do podwyższonych kosztów w kwadracie poniżej";
 			}
 		}
 		// A non-commuting amount, for one or two contracts, with the commuting box ticked is
 		// flagged the same way.
 		if (P_90_zPIT11+P_90_zPIT11_26+P_90_zPIT11_E == P_53_1umowa_limit || P_90_zPIT11+P_90_zPIT11_26+P_90_zPIT11_E == P_53_2umowy_limit) {
 			if (P_90_Dojazd) {
-				yield return "Zaznaczyłeś że twoje miejsce zamieszkania znajduje się w innej miejscowości niż zakład pracy, ale podana kwota kosztu uzyskania przychodu nie dotyczy takiego rozliczenia. Jeżeli faktycznie twoje miejsce zamieszkania znajduje się w innej miejscowości niż zakład pracy, rozważ podanie podwyższonych kosztów (nawet " + ((NullableDecimal)0.00m + IIF(P_90_2umowy, P_53_2umowyDojazd_limit, P_53_1umowaDojazd_limit)).ToString(FieldType.Price) + " zł). Zmień kwotę kosztów uzyskania przychodu, albo nie zaznaczaj prawa do podwyższonych kosztów w kwadracie poniżej";
+				yield return "Zaznaczyłeś że twoje miejsce zamieszkania znajduje się w innej miejscowości niż zakład pracy, ale podana kwota kosztu uzyskania przychodu nie dotyczy takiego rozliczenia. Jeżeli faktycznie twoje miejsce zamieszkania znajduje się w innej miejscowości niż zakład pracy, rozważ podanie podwyższonych kosztów (nawet " + ((NullableDecimal)0.00m + IIF(P_90_2umowy, P_53_2umowyDojazd_limit, P_53_1umowaDojazd_limit)).ToString(FieldType.Currency) + " zł). Zmień kwotę kosztów uzyskania przychodu, albo nie zaznaczaj prawa do podwyższonych kosztów w kwadracie poniżej";
 			}
 		}
 	}
@@ -437,7 +437,7 @@ partial class PIT_37
 		// P_91 must equal the positive part of (P_89 + P_94) − (P_90 + P_95); MAX with an empty
 		// second argument leaves it empty when the result is not positive. Example: 50 000 + 0 −
 		// (3 000 + 6 000) gives 41 000.
-		if(_p_91.hasValue && _p_91 != new NullableDecimal(FieldType.Price, MAX(P_89+P_94-(P_90+P_95), default(NullableDecimal?)))) {
+		if(_p_91.hasValue && _p_91 != new NullableDecimal(FieldType.Currency, MAX(P_89+P_94-(P_90+P_95), default(NullableDecimal?)))) {
 			yield return "Pole 91 liczy się samo w oparciu o dane wpisane w pola 89, 90, 94, 95. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 	}
@@ -457,7 +457,7 @@ partial class PIT_37
 		// P_92 mirrors P_91 with the operands swapped, so for any one set of inputs at most one of
 		// the two can be non-empty. Example: income 2 000 against costs 3 000 leaves P_91 empty
 		// and makes P_92 equal 1 000.
-		if(_p_92.hasValue && _p_92 != new NullableDecimal(FieldType.Price, MAX(default(NullableDecimal?), P_90+P_95-(P_89+P_94)))) {
+		if(_p_92.hasValue && _p_92 != new NullableDecimal(FieldType.Currency, MAX(default(NullableDecimal?), P_90+P_95-(P_89+P_94)))) {
 			yield return "Pole 92 liczy się samo w oparciu o dane wpisane w pola 89, 90, 94, 95. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
 	}

@@ -35,7 +35,7 @@ namespace Model.Forms
 
 		/// <summary>
 		/// P_97 is a computed field. It is checked only when it holds a value, and it must then
-		/// equal P_96 wrapped as a FieldType.Wyliczane value.
+		/// equal P_96 wrapped as a FieldType.Currency value.
 		/// </summary>
 		public IEnumerable<string> P_97_Validate()
 		{
@@ -52,7 +52,7 @@ namespace Model.Forms
 
 				// The comparison uses NullableDecimal's own inequality, so the FieldType tag is
 				// part of what gets compared, not just the amount.
-				if (_p_97 != new NullableDecimal(FieldType.Wyliczane, P_96)) { yield return "Pole 97 liczy się samo w oparciu o dane wpisane w pole 96. Proszę w pierwszej kolejności uzupełnić wskazane pole."; }
+				if (_p_97 != new NullableDecimal(FieldType.Currency, P_96)) { yield return "Pole 97 liczy się samo w oparciu o dane wpisane w pole 96. Proszę w pierwszej kolejności uzupełnić wskazane pole."; }
 
 
 			}
@@ -233,7 +233,7 @@ namespace Model.Forms
 				// with P_99 = 1000, P_104 = 500, P_100 = 300 and P_105 = 200, the difference is
 				// 1500 - 500 = 1000. A stored P_101 that differs from the MAX result is reported
 				// as not yet computed from its sources.
-				if (_p_101 != new NullableDecimal(FieldType.Wyliczane, MAX((P_99 + P_104) - (P_100 + P_105), null))) { yield return "Pole 101 liczy się samo w oparciu o dane wpisane w pola 99, 100, 104, 105. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+				if (_p_101 != new NullableDecimal(FieldType.Currency, MAX((P_99 + P_104) - (P_100 + P_105), null))) { yield return "Pole 101 liczy się samo w oparciu o dane wpisane w pola 99, 100, 104, 105. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 
 
 			}
@@ -257,7 +257,7 @@ namespace Model.Forms
 
 				// The operands are mirrored from P_101. With the same numbers as above, the inner
 				// difference is 500 - 1500 = -1000, and that is what goes into MAX(null, ...).
-				if (_p_102 != new NullableDecimal(FieldType.Wyliczane, MAX(null, (P_100 + P_105) - (P_99 + P_104)))) { yield return "Pole 102 liczy się samo w oparciu o dane wpisane w pola 99, 100, 104, 105. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+				if (_p_102 != new NullableDecimal(FieldType.Currency, MAX(null, (P_100 + P_105) - (P_99 + P_104)))) { yield return "Pole 102 liczy się samo w oparciu o dane wpisane w pola 99, 100, 104, 105. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 
 
 			}
@@ -535,7 +535,7 @@ namespace Model.Forms
 
 				// The expected value is MAX((P_106 + P_111) - (P_107 + P_112), null). For example,
 				// with 2000 + 0 - (400 + 100), the difference is 1500.
-				if (_p_108 != new NullableDecimal(FieldType.Wyliczane, MAX((P_106 + P_111) - (P_107 + P_112), null))) { yield return "Pole 108 liczy się samo w oparciu o dane wpisane w pola 106, 107, 111, 112. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+				if (_p_108 != new NullableDecimal(FieldType.Currency, MAX((P_106 + P_111) - (P_107 + P_112), null))) { yield return "Pole 108 liczy się samo w oparciu o dane wpisane w pola 106, 107, 111, 112. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 
 
 			}
@@ -560,7 +560,7 @@ namespace Model.Forms
 				// The expected value is MAX(null, (P_107 + P_112) - (P_106 + P_111)), the same
 				// operands swapped, so the two computed fields are built from mirror-image
 				// differences.
-				if (_p_109 != new NullableDecimal(FieldType.Wyliczane, MAX(null, (P_107 + P_112) - (P_106 + P_111)))) { yield return "Pole 109 liczy się samo w oparciu o dane wpisane w pola 106, 107, 111, 112. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+				if (_p_109 != new NullableDecimal(FieldType.Currency, MAX(null, (P_107 + P_112) - (P_106 + P_111)))) { yield return "Pole 109 liczy się samo w oparciu o dane wpisane w pola 106, 107, 111, 112. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 
 
 			}
@@ -628,7 +628,7 @@ namespace Model.Forms
 			// P_58_autorskie_limit. For example, with P_95 = 100000, P_112 = 30000 and a limit of
 			// 120000, the total of 130000 fails. The "0 +" prefix turns each amount into the type
 			// whose ToString(FieldType) is used to print it inside the message.
-			if (!(EMPTY(P_112)) && !((P_95 + P_112) <= P_58_autorskie_limit)) { yield return "W roku podatkowym łączne koszty uzyskania przychodów, o których mowa w art. 22 ust. 9 pkt 1-3 ustawy, wskazane w polach 95 oraz 112 (czyli " + ((0 + P_95 + P_112).ToString(FieldType.Wyliczane)) + " zł), nie mogą przekroczyć kwoty stanowiącej górną granicę pierwszego przedziału skali podatkowej (tj. " + ((0 + P_58_autorskie_limit).ToString(FieldType.Wyliczane)) + " zł). Jeżeli małżonek udowodni, że koszty uzyskania przychodów były wyższe, koszty uzyskania przyjmuje się w wysokości kosztów faktycznie poniesionych"; }
+			if (!(EMPTY(P_112)) && !((P_95 + P_112) <= P_58_autorskie_limit)) { yield return "W roku podatkowym łączne koszty uzyskania przychodów, o których mowa w art. 22 ust. 9 pkt 1-3 ustawy, wskazane w polach 95 oraz 112 (czyli " + ((0 + P_95 + P_112).ToString(FieldType.Currency)) + " zł), nie mogą przekroczyć kwoty stanowiącej górną granicę pierwszego przedziału skali podatkowej (tj. " + ((0 + P_58_autorskie_limit).ToString(FieldType.Currency)) + " zł). Jeżeli małżonek udowodni, że koszty uzyskania przychodów były wyższe, koszty uzyskania przyjmuje się w wysokości kosztów faktycznie poniesionych"; }
 
 
 
@@ -740,7 +740,7 @@ namespace Model.Forms
 				// The expected value is MAX(P_113 - P_114, null). For example, with P_113 = 800
 				// and P_114 = 300, the difference passed in is 500. Unlike P_101 and P_108, only
 				// two source fields are involved.
-				if (_p_115 != new NullableDecimal(FieldType.Wyliczane, MAX(P_113 - P_114, null))) { yield return "Pole 115 liczy się samo w oparciu o dane wpisane w pola 113, 114. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
+				if (_p_115 != new NullableDecimal(FieldType.Currency, MAX(P_113 - P_114, null))) { yield return "Pole 115 liczy się samo w oparciu o dane wpisane w pola 113, 114. Proszę w pierwszej kolejności uzupełnić wskazane pola."; }
 
 
 			}

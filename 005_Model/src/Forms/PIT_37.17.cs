@@ -17,7 +17,7 @@ namespace Model.Forms
             // so 150000 gives 10800 + 9600 = 20400. The rounded result is doubled for every filing
             // method except Indywidualnie. The check runs only when P_134 holds a value.
             if (_p_134.hasValue)
-            { if (_p_134 != new NullableDecimal(FieldType.Number, APit.ROUND(APit.IIF(P_133 <= 30000, 0) + APit.IIF(P_133 > 30000 && P_133 <= 120000, 0.12m * P_133 - 3600) + APit.IIF(P_133 > 120000, 10800 + 0.32m * (P_133 - 120000)), 2) * APit.IIF(P_9 == SposobZlozenia.Indywidualnie, 1, 2)))
+            { if (_p_134 != new NullableDecimal(FieldType.GenericNumber, APit.ROUND(APit.IIF(P_133 <= 30000, 0) + APit.IIF(P_133 > 30000 && P_133 <= 120000, 0.12m * P_133 - 3600) + APit.IIF(P_133 > 120000, 10800 + 0.32m * (P_133 - 120000)), 2) * APit.IIF(P_9 == SposobZlozenia.Indywidualnie, 1, 2)))
                 { yield return @"Pole 134 liczy się samo w oparciu o dane wpisane w pola 9, 133. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
         }
 
@@ -94,13 +94,13 @@ namespace Model.Forms
             // The same limit is checked again in P_138_Validate, so the message shows next to
             // whichever of the two fields is being edited.
             if (!(P_137 + P_138 <= P_134 + P_136))
-            { yield return @"Suma odliczanych kwot z poz. 137 i 138 nie może być większa niż kwota z poz. 134 i 136 (czyli " + (0 + P_134 + P_136).ToString(FieldType.Number) + @" zł)"; }
+            { yield return @"Suma odliczanych kwot z poz. 137 i 138 nie może być większa niż kwota z poz. 134 i 136 (czyli " + (0 + P_134 + P_136).ToString(FieldType.GenericNumber) + @" zł)"; }
 
             // P_137 is the smaller of PIT/O field 57 on the first PIT/O and P_134 + P_136. It
             // reads _PIT_O[0] directly, so the first PIT/O entry has to exist whenever P_137 has a
             // value.
             if (_p_137.hasValue)
-            { if (_p_137 != new NullableDecimal(FieldType.Number, APit.MIN(_PIT_O[0].P_57, P_134 + P_136)))
+            { if (_p_137 != new NullableDecimal(FieldType.GenericNumber, APit.MIN(_PIT_O[0].P_57, P_134 + P_136)))
                 { yield return @"Pole 137 liczy się samo w oparciu o dane wpisane w pola 134, 136 oraz formularz PIT/O (pola 57). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia)."; } }
         }
 
@@ -113,7 +113,7 @@ namespace Model.Forms
             { yield return @"Kwota powinna być większa od 0"; }
 
             if (!(P_137 + P_138 <= P_134 + P_136))
-            { yield return @"Suma odliczanych kwot z poz. 137 i 138 nie może być większa niż kwota z poz. 134 i 136 (czyli " + (0 + P_134 + P_136).ToString(FieldType.Number) + @" zł)"; }
+            { yield return @"Suma odliczanych kwot z poz. 137 i 138 nie może być większa niż kwota z poz. 134 i 136 (czyli " + (0 + P_134 + P_136).ToString(FieldType.GenericNumber) + @" zł)"; }
 
             // P_138 serves joint settlements only. Both individual methods, including the one tied
             // to PIT-36S, must leave it empty.
@@ -125,7 +125,7 @@ namespace Model.Forms
             // + P_136 - P_137. With 5000 available and 4000 used by P_137, at most 1000 remains
             // even if field 58 is larger.
             if (_p_138.hasValue)
-            { if (_p_138 != new NullableDecimal(FieldType.Number, APit.MIN(_PIT_O[0].P_58, P_134 + P_136 - P_137)))
+            { if (_p_138 != new NullableDecimal(FieldType.GenericNumber, APit.MIN(_PIT_O[0].P_58, P_134 + P_136 - P_137)))
                 { yield return @"Pole 138 liczy się samo w oparciu o dane wpisane w pola 134, 136, 137 oraz formularz PIT/O (pola 58). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia)."; } }
         }
 
@@ -137,7 +137,7 @@ namespace Model.Forms
             // Tax after deductions. MAX against null keeps the difference as computed. A negative
             // result is not raised to zero here; this is unlike P_148, which uses 0 as its floor.
             if (_p_139.hasValue)
-            { if (_p_139 != new NullableDecimal(FieldType.Number, APit.MAX(null, P_134 + P_136 - (P_137 + P_138))))
+            { if (_p_139 != new NullableDecimal(FieldType.GenericNumber, APit.MAX(null, P_134 + P_136 - (P_137 + P_138))))
                 { yield return @"Pole 139 liczy się samo w oparciu o dane wpisane w pola 134, 136, 137, 138. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
         }
 
@@ -156,7 +156,7 @@ namespace Model.Forms
             // gives null, so an unmet condition adds nothing. With P_139 = 1000 and PIT/D totals
             // of 1500, the expected value is 1000.
             if (_p_140.hasValue)
-            { if (_p_140 != new NullableDecimal(FieldType.Number, APit.MIN(P_139, _form._PIT_37._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_36._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637melsarela + APit.IIF(P_159_MalzonekInne, P_161_KwotaC2malzonka, null) + APit.IIF(P_9 == SposobZlozenia.Rozliczenie_malzenkow || P_9 == SposobZlozenia.Rozliczenie_malzenkow_po_stracie_meza, _form._PIT_37._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_36._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637malzonka, null))))
+            { if (_p_140 != new NullableDecimal(FieldType.GenericNumber, APit.MIN(P_139, _form._PIT_37._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_36._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637melsarela + APit.IIF(P_159_MalzonekInne, P_161_KwotaC2malzonka, null) + APit.IIF(P_9 == SposobZlozenia.Rozliczenie_malzenkow || P_9 == SposobZlozenia.Rozliczenie_malzenkow_po_stracie_meza, _form._PIT_37._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_36._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637malzonka, null))))
                 { yield return @"Pole 140 liczy się samo w oparciu o dane wpisane w pola 9, 139 oraz formularz PIT/D (pola 31, 34, 35). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia)."; } }
         }
 
@@ -165,10 +165,10 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_141_user) && !_p_141.hasValue)
             { yield return @"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
 
-            // Unlike P_134, this value is rounded to whole złoty with FieldType.Whole. For
+            // Unlike P_134, this value is rounded to whole złoty with FieldType.Integer. For
             // example, P_139 = 1234.50 and P_140 = 100 give ROUND(1134.50, 0).
             if (_p_141.hasValue)
-            { if (_p_141 != new NullableDecimal(FieldType.Whole, APit.ROUND(0 + P_139 - P_140, 0)))
+            { if (_p_141 != new NullableDecimal(FieldType.Integer, APit.ROUND(0 + P_139 - P_140, 0)))
                 { yield return @"Pole 141 liczy się samo w oparciu o dane wpisane w pola 139, 140. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
         }
 
@@ -188,7 +188,7 @@ namespace Model.Forms
             // whenever P_143 would be positive, because P_143 is the same difference with the sign
             // reversed.
             if (_p_142.hasValue)
-            { if (_p_142 != new NullableDecimal(FieldType.Whole, APit.MAX(0 + P_141 - (P_88 + P_125), null)))
+            { if (_p_142 != new NullableDecimal(FieldType.Integer, APit.MAX(0 + P_141 - (P_88 + P_125), null)))
                 { yield return @"Pole 142 liczy się samo w oparciu o dane wpisane w pola 88, 125, 141. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
         }
 
@@ -199,7 +199,7 @@ namespace Model.Forms
             // Overpayment: P_88 + P_125 - P_141, the mirror of P_142. A zero result here is
             // already rejected by the check above.
             if (_p_143.hasValue)
-            { if (_p_143 != new NullableDecimal(FieldType.Whole, APit.MAX(null, P_88 + P_125 - P_141)))
+            { if (_p_143 != new NullableDecimal(FieldType.Integer, APit.MAX(null, P_88 + P_125 - P_141)))
                 { yield return @"Pole 143 liczy się samo w oparciu o dane wpisane w pola 88, 125, 141. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
         }
 
@@ -211,7 +211,7 @@ namespace Model.Forms
             // supplements (P_146_Dodatek or P_147_Dodatek) is positive. Otherwise the IIF yields
             // null and the field is expected to be empty.
             if (_p_144.hasValue)
-            { if (_p_144 != new NullableDecimal(FieldType.Number, APit.IIF(P_146_Dodatek > 0 || P_147_Dodatek > 0, APit.MAX(null, P_144_SpolZdrow - P_144_SpolZdrowInne))))
+            { if (_p_144 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_146_Dodatek > 0 || P_147_Dodatek > 0, APit.MAX(null, P_144_SpolZdrow - P_144_SpolZdrowInne))))
                 { yield return @"Pole 144 liczy się samo w oparciu o dane wpisane w PIT/O (pola 4, 50, 51, E.1.7, E.1.8, E.2.7, E.2.8, E.3.7, E.3.8, E.4.7, E.4.8, E.5.7, E.5.8, E.6.7, E.6.8, E.7.7, E.7.8, E.8.7, E.8.8). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia)."; } }
         }
 
@@ -239,7 +239,7 @@ namespace Model.Forms
             // For joint filing, P_145 is the spouse's total less the part declared elsewhere.
             // Otherwise it is the amount the user typed into P_145_SkladkiM.
             if (_p_145.hasValue)
-            { if (_p_145 != new NullableDecimal(FieldType.Number, APit.IIF(P_146_Dodatek > 0 || P_147_Dodatek > 0, APit.MAX(null, APit.IIF(P_145_CzyWspolnie, P_145_SpolZdrow - P_145_SpolZdrowInne, P_145_SkladkiM)))))
+            { if (_p_145 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_146_Dodatek > 0 || P_147_Dodatek > 0, APit.MAX(null, APit.IIF(P_145_CzyWspolnie, P_145_SpolZdrow - P_145_SpolZdrowInne, P_145_SkladkiM)))))
                 { yield return @"Pole 145 liczy się samo w oparciu o dane wpisane w pole 9 oraz formularz PIT/O (pola 4, 50, 51, E.1.7, E.1.8, E.2.7, E.2.8, E.3.7, E.3.8, E.4.7, E.4.8, E.5.7, E.5.8, E.6.7, E.6.8, E.7.7, E.7.8, E.8.7, E.8.8). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia)."; } }
         }
 
@@ -271,7 +271,7 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(_p_146_user) && !_p_146.hasValue) { yield return @"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             if (_p_146.hasValue)
-            { if (_p_146 != new NullableDecimal(FieldType.Number, APit.IIF(P_146_Dodatek > 0, P_146_Dodatek)))
+            { if (_p_146 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_146_Dodatek > 0, P_146_Dodatek)))
                 { yield return @"Pole 146 liczy się samo w oparciu o dane wpisane w PIT/O (pola 4, 50, E.1.7, E.2.7, E.3.7, E.4.7, E.5.7, E.6.7, E.7.7, E.8.7). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia)."; } }
         }
 
@@ -281,7 +281,7 @@ namespace Model.Forms
             // The spouse's supplement counts only when P_145_CzyWspolnie holds, even if
             // P_147_Dodatek is positive.
             if (_p_147.hasValue)
-            { if (_p_147 != new NullableDecimal(FieldType.Number, APit.IIF(P_147_Dodatek > 0 && P_145_CzyWspolnie, P_147_Dodatek)))
+            { if (_p_147 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_147_Dodatek > 0 && P_145_CzyWspolnie, P_147_Dodatek)))
                 { yield return @"Pole 147 liczy się samo w oparciu o dane wpisane w pole 9 oraz formularz PIT/O (pola 4, 51, E.1.8, E.2.8, E.3.8, E.4.8, E.5.8, E.6.8, E.7.8, E.8.8). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia)."; } }
         }
 
@@ -292,7 +292,7 @@ namespace Model.Forms
             // supplements of 300 + 200 and contributions of 400, the expected value is 400. The
             // floor of 0 keeps it from going negative.
             if (_p_148.hasValue)
-            { if (_p_148 != new NullableDecimal(FieldType.Number, APit.IIF(P_146_Dodatek > 0 || P_147_Dodatek > 0, APit.MAX(0, APit.MIN(P_146 + P_147, P_144 + P_145)))))
+            { if (_p_148 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_146_Dodatek > 0 || P_147_Dodatek > 0, APit.MAX(0, APit.MIN(P_146 + P_147, P_144 + P_145)))))
                 { yield return @"Wpisana wartość jest inna niż wyliczona"; } }
         }
 
@@ -300,7 +300,7 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(_p_149_user) && !_p_149.hasValue) { yield return @"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             if (_p_149.hasValue)
-            { if (_p_149 != new NullableDecimal(FieldType.Number, APit.MAX(null, P_143 + P_148)))
+            { if (_p_149 != new NullableDecimal(FieldType.GenericNumber, APit.MAX(null, P_143 + P_148)))
                 { yield return @"Pole 149 liczy się samo w oparciu o dane wpisane w pola 143, 148. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
         }
 

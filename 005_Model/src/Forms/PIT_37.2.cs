@@ -439,7 +439,7 @@ namespace Model.Forms
         /// Unlike P_1, the spouse identifier is null when neither PESEL nor NIP is selected.
         /// MalzonekGenerate depends on that null to skip the duplicate check.
         /// </summary>
-        public override string P_2 => APit.IIF(P_2_s == MalzonekCheck.PESEL, P_2_Pesel, APit.IIF(P_2_s == MalzonekCheck.NIP, P_2_NIP, (string)null));
+        public override string P_2 => APit.IIF(P_2_s == MalzonekCheck.Pesel, P_2_Pesel, APit.IIF(P_2_s == MalzonekCheck.NIP, P_2_NIP, (string)null));
         public override string MalzonekNIP
         {
             get => P_2_NIP;
@@ -494,7 +494,7 @@ namespace Model.Forms
         {
             // Key 0 of the internal cache holds P_4. It is built once from the UPO status and
             // reused until ClearCache runs, so a later status change is not seen before then.
-            get => _internalCache.ContainsKey(0) ? _internalCache[0] : _internalCache[0] = new NullableDecimal(FieldType.Optional, _UPO.P_Status);
+            get => _internalCache.ContainsKey(0) ? _internalCache[0] : _internalCache[0] = new NullableDecimal(FieldType.GenericText, _UPO.P_Status);
         }
         public override NullableDateTime Rok
         {

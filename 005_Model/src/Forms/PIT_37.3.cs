@@ -51,7 +51,7 @@ namespace Model.Forms
                 // Each total in this file is cached under a fixed integer key that is unique per
                 // field. A new cached field needs an unused key, and inputs must not change while
                 // cached values are being read, or stale totals come back.
-                return _internalCache[1] = new NullableDecimal(FieldType.O1, P_42_s1 + P_42_s3z + P_42_s3a);
+                return _internalCache[1] = new NullableDecimal(FieldType.Currency, P_42_s1 + P_42_s3z + P_42_s3a);
             }
         }
         
@@ -68,7 +68,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(2)) { return _internalCache[2]; }
                 // Limit still unused after every manually entered source has been taken, clamped
                 // the same way so it never shows a negative value.
-                return _internalCache[2] = new NullableDecimal(FieldType.O1, MAX(null, P_42_48_pozostalo_s3 - P_42_s3z - P_42_s3a - P_44_s3 - P_46_s3 - P_48_s3));
+                return _internalCache[2] = new NullableDecimal(FieldType.Currency, MAX(null, P_42_48_pozostalo_s3 - P_42_s3z - P_42_s3a - P_44_s3 - P_46_s3 - P_48_s3));
             }
         }
 
@@ -80,7 +80,7 @@ namespace Model.Forms
                 // Limit left for the manually entered sources (udzial_s3) after the PIT-11 based
                 // amounts. Example: 85,528 - 80,000 = 5,528. MAX with null keeps the result from
                 // going negative when rounding pushes the s1 sum past the limit.
-                return _internalCache[3] = new NullableDecimal(FieldType.O1, MAX(null, P_42_48_zwolnione_limit - P_42_s1 - P_44_s1 - P_46_s1 - P_48_s1));
+                return _internalCache[3] = new NullableDecimal(FieldType.Currency, MAX(null, P_42_48_zwolnione_limit - P_42_s1 - P_44_s1 - P_46_s1 - P_48_s1));
             }
         }
 
@@ -95,7 +95,7 @@ namespace Model.Forms
                 // gives 85,528 / 100,000 = 0.85528. When the sum is at or below the limit, MAX
                 // returns the limit itself and the ratio is exactly 1, so amounts are never scaled
                 // up. The second MAX argument also keeps the divisor from ever being zero.
-                return _internalCache[4] = new NullableDecimal(FieldType.W1, P_42_48_zwolnione_limit / 
+                return _internalCache[4] = new NullableDecimal(FieldType.Currency, P_42_48_zwolnione_limit / 
                                                                MAX( IIF(P_34, P_42_zPIT11 + P_44_zPIT11 + P_46_zPIT11 + P_48_zPIT11)
                                                                   + IIF(P_36 || P_38 || P_40, P_42_zPIT11_2 + P_44_zPIT11_2 + P_48_zPIT11_2)
                                                                   + IIF(P_34, P_48_zPIT40A11A_26)
@@ -114,7 +114,7 @@ namespace Model.Forms
         /// Shared annual ceiling for exempt income. It applies separately to the taxpayer and to
         /// the spouse; each side subtracts its own fields from this same value.
         /// </summary>
-        public override NullableDecimal P_42_48_zwolnione_limit => new NullableDecimal(FieldType.O1, 85_528M);
+        public override NullableDecimal P_42_48_zwolnione_limit => new NullableDecimal(FieldType.Currency, 85_528M);
 
         public override NullableDecimal P_42_s1
         {
@@ -125,7 +125,7 @@ namespace Model.Forms
                 // part is rounded up to whole grosze after scaling, so the parts can add up to
                 // slightly more than the limit. That is why the sum is capped by MIN. Example:
                 // 50,000.01 × 0.85528 = 42,764.008... is rounded up to 42,764.01.
-                return _internalCache[5] = new NullableDecimal(FieldType.O1, MIN(  IIF(P_34, CEILING(P_42_zPIT11 * P_42_48_udzial_s1, 2))
+                return _internalCache[5] = new NullableDecimal(FieldType.Currency, MIN(  IIF(P_34, CEILING(P_42_zPIT11 * P_42_48_udzial_s1, 2))
                                                                   + IIF(P_36 || P_38 || P_40, CEILING(P_42_zPIT11_2 * P_42_48_udzial_s1, 2))
                                                                   , P_42_48_zwolnione_limit));
             }
@@ -138,7 +138,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(6)) { return _internalCache[6]; }
                 // Author's-rights employment income counts only when P_58_Autorskie is set. It is
                 // capped by what is left after the plain employment income in P_42_s3z.
-                return _internalCache[6] = new NullableDecimal(FieldType.O1, MIN( IIF(P_58_Autorskie, P_42_48_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Do26)
+                return _internalCache[6] = new NullableDecimal(FieldType.Currency, MIN( IIF(P_58_Autorskie, P_42_48_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Do26)
                                                                                      + P_42_48_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor)
                                                                                      + P_42_48_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Emer))
                                                                  , P_42_48_pozostalo_s3 - P_42_s3z));
@@ -154,7 +154,7 @@ namespace Model.Forms
                 // P_44_s3, P_46_s3 and P_48_s3 each subtract the earlier ones, so the order of
                 // draw is employment, then author's employment, then contract, internship and
                 // parental income.
-                return _internalCache[7] = new NullableDecimal(FieldType.O1, MIN( P_42_48_udzial_s3.Przychod(Przychod.Praca | Przychod.Do26)
+                return _internalCache[7] = new NullableDecimal(FieldType.Currency, MIN( P_42_48_udzial_s3.Przychod(Przychod.Praca | Przychod.Do26)
                                                                  + P_42_48_udzial_s3.Przychod(Przychod.Praca)
                                                                  + P_42_48_udzial_s3.Przychod(Przychod.Praca | Przychod.Emer), P_42_48_pozostalo_s3));
             }
@@ -169,7 +169,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(8)) { return _internalCache[8]; }
-                return _internalCache[8] = new NullableDecimal(FieldType.O1, P_43_s1 + P_43_s3z + P_43_s3a);
+                return _internalCache[8] = new NullableDecimal(FieldType.Currency, P_43_s1 + P_43_s3z + P_43_s3a);
             }
         }
 
@@ -181,7 +181,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(9)) { return _internalCache[9]; }
                 // Spouse's limit left after all manual sources, never below zero.
-                return _internalCache[9] = new NullableDecimal(FieldType.O1, MAX(null, P_43_49_pozostalo_s3 - P_43_s3z - P_43_s3a - P_45_s3 - P_47_s3 - P_49_s3));
+                return _internalCache[9] = new NullableDecimal(FieldType.Currency, MAX(null, P_43_49_pozostalo_s3 - P_43_s3z - P_43_s3a - P_45_s3 - P_47_s3 - P_49_s3));
             }
         }
 
@@ -191,7 +191,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(10)) { return _internalCache[10]; }
                 // Spouse's remainder after the PIT-11 based amounts, never below zero.
-                return _internalCache[10] = new NullableDecimal(FieldType.O1, MAX(null, P_42_48_zwolnione_limit - P_43_s1 - P_45_s1 - P_47_s1 - P_49_s1));
+                return _internalCache[10] = new NullableDecimal(FieldType.Currency, MAX(null, P_42_48_zwolnione_limit - P_43_s1 - P_45_s1 - P_47_s1 - P_49_s1));
             }
         }
 
@@ -203,7 +203,7 @@ namespace Model.Forms
                 // Spouse's counterpart of P_42_48_udzial_s1, driven by the odd checkboxes P_35 to
                 // P_41 instead of P_34 to P_40. With no ticked income the divisor falls back to
                 // the limit, giving a ratio of 1.
-                return _internalCache[11] = new NullableDecimal(FieldType.W1, P_42_48_zwolnione_limit / 
+                return _internalCache[11] = new NullableDecimal(FieldType.Currency, P_42_48_zwolnione_limit / 
                                                                MAX( IIF(P_35, P_43_zPIT11 + P_45_zPIT11 + P_47_zPIT11 + P_49_zPIT11)
                                                                   + IIF(P_37 || P_39 || P_41, P_43_zPIT11_2 + P_45_zPIT11_2 + P_49_zPIT11_2)
                                                                   + IIF(P_35, P_49_zPIT40A11A_26)
@@ -226,7 +226,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(12)) { return _internalCache[12]; }
                 // Spouse's employment income comes first in the fill order and, like the
                 // taxpayer's, is capped because rounding up can overshoot the limit.
-                return _internalCache[12] = new NullableDecimal(FieldType.O1, MIN(  IIF(P_35, CEILING(P_43_zPIT11 * P_43_49_udzial_s1, 2))
+                return _internalCache[12] = new NullableDecimal(FieldType.Currency, MIN(  IIF(P_35, CEILING(P_43_zPIT11 * P_43_49_udzial_s1, 2))
                                                                    + IIF(P_37 || P_39 || P_41, CEILING(P_43_zPIT11_2 * P_43_49_udzial_s1, 2))
                                                                    , P_42_48_zwolnione_limit));
             }
@@ -239,7 +239,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(13)) { return _internalCache[13]; }
                 // Author's-rights part for the spouse depends on P_95_Autorskie and comes after
                 // P_43_s3z.
-                return _internalCache[13] = new NullableDecimal(FieldType.O1, MIN( IIF(P_95_Autorskie, P_43_49_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Do26)
+                return _internalCache[13] = new NullableDecimal(FieldType.Currency, MIN( IIF(P_95_Autorskie, P_43_49_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Do26)
                                                                                        + P_43_49_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor)
                                                                                        + P_43_49_udzial_s3.Przychod(Przychod.Praca | Przychod.Autor | Przychod.Emer))
                                                                   , P_43_49_pozostalo_s3 - P_43_s3z));
@@ -253,7 +253,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(14)) { return _internalCache[14]; }
                 // Spouse's manual employment income is taken first from P_43_49_pozostalo_s3.
                 return _internalCache[14] =
-                   new NullableDecimal(FieldType.O1, MIN(  P_43_49_udzial_s3.Przychod(Przychod.Praca | Przychod.Do26)
+                   new NullableDecimal(FieldType.Currency, MIN(  P_43_49_udzial_s3.Przychod(Przychod.Praca | Przychod.Do26)
                                                      + P_43_49_udzial_s3.Przychod(Przychod.Praca)
                                                      + P_43_49_udzial_s3.Przychod(Przychod.Praca | Przychod.Emer), P_43_49_pozostalo_s3));
             }
@@ -268,7 +268,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(15)) { return _internalCache[15]; }
-                return _internalCache[15] = new NullableDecimal(FieldType.O1, P_44_s1 + P_44_s3);
+                return _internalCache[15] = new NullableDecimal(FieldType.Currency, P_44_s1 + P_44_s3);
             }
         }
 
@@ -280,7 +280,7 @@ namespace Model.Forms
                 // Contract income gets only what employment income in P_42_s1 left of the limit.
                 // P_46_s1 and P_48_s1 take what remains after that, in this order, so moving one
                 // of these fields changes which income loses out when the limit binds.
-                return _internalCache[16] = new NullableDecimal(FieldType.O1, MIN(  IIF(P_34, CEILING(P_44_zPIT11 * P_42_48_udzial_s1, 2))
+                return _internalCache[16] = new NullableDecimal(FieldType.Currency, MIN(  IIF(P_34, CEILING(P_44_zPIT11 * P_42_48_udzial_s1, 2))
                                                                   + IIF(P_36 || P_38 || P_40, CEILING(P_44_zPIT11_2 * P_42_48_udzial_s1, 2)) 
                                                                   , P_42_48_zwolnione_limit - P_42_s1));
             }
@@ -291,7 +291,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(17)) { return _internalCache[17]; }
-                return _internalCache[17] = new NullableDecimal(FieldType.O1, MIN( P_42_48_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Do26)
+                return _internalCache[17] = new NullableDecimal(FieldType.Currency, MIN( P_42_48_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Do26)
                                                                  + P_42_48_udzial_s3.Przychod(Przychod.Zlecenie)
                                                                  + P_42_48_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Emer)
                                                                 , P_42_48_pozostalo_s3 - P_42_s3z - P_42_s3a));
@@ -307,7 +307,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(18)) { return _internalCache[18]; }
-                return _internalCache[18] = new NullableDecimal(FieldType.O1, P_45_s1 + P_45_s3);
+                return _internalCache[18] = new NullableDecimal(FieldType.Currency, P_45_s1 + P_45_s3);
             }
         }
 
@@ -317,7 +317,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(19)) { return _internalCache[19]; }
                 // Spouse's contract income is limited to what P_43_s1 left of the limit.
-                return _internalCache[19] = new NullableDecimal(FieldType.O1, MIN( IIF(P_35, CEILING(P_45_zPIT11 * P_43_49_udzial_s1, 2))
+                return _internalCache[19] = new NullableDecimal(FieldType.Currency, MIN( IIF(P_35, CEILING(P_45_zPIT11 * P_43_49_udzial_s1, 2))
                                                                   + IIF(P_37 || P_39 || P_41, CEILING(P_45_zPIT11_2 * P_43_49_udzial_s1, 2))
                                                                   , P_42_48_zwolnione_limit - P_43_s1));
             }
@@ -328,7 +328,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(20)) { return _internalCache[20]; }
-                return _internalCache[20] = new NullableDecimal(FieldType.O1, MIN( P_43_49_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Do26)
+                return _internalCache[20] = new NullableDecimal(FieldType.Currency, MIN( P_43_49_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Do26)
                                                                  + P_43_49_udzial_s3.Przychod(Przychod.Zlecenie)
                                                                  + P_43_49_udzial_s3.Przychod(Przychod.Zlecenie | Przychod.Emer)
                                                                 , P_43_49_pozostalo_s3 - P_43_s3z - P_43_s3a));
@@ -344,7 +344,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(21)) { return _internalCache[21]; }
-                return _internalCache[21] = new NullableDecimal(FieldType.O1, P_46_s1 + P_46_s3);
+                return _internalCache[21] = new NullableDecimal(FieldType.Currency, P_46_s1 + P_46_s3);
             }
         }
 
@@ -355,7 +355,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(22)) { return _internalCache[22]; }
                 // Internship income counts only under P_34, unlike the other sources, which also
                 // accept P_36, P_38 or P_40.
-                return _internalCache[22] = new NullableDecimal(FieldType.O1, MIN(IIF(P_34, CEILING(P_46_zPIT11 * P_42_48_udzial_s1, 2)),
+                return _internalCache[22] = new NullableDecimal(FieldType.Currency, MIN(IIF(P_34, CEILING(P_46_zPIT11 * P_42_48_udzial_s1, 2)),
                                                                    P_42_48_zwolnione_limit - P_42_s1 - P_44_s1));
             }
         }
@@ -365,7 +365,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(23)) { return _internalCache[23]; }
-                return _internalCache[23] = new NullableDecimal(FieldType.O1, MIN(  P_42_48_udzial_s3.Przychod(Przychod.Praktyki | Przychod.Do26),
+                return _internalCache[23] = new NullableDecimal(FieldType.Currency, MIN(  P_42_48_udzial_s3.Przychod(Przychod.Praktyki | Przychod.Do26),
                                                                     P_42_48_pozostalo_s3 - P_42_s3z - P_42_s3a - P_44_s3));
             }
         }
@@ -378,7 +378,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(24)) { return _internalCache[24]; }
-                return _internalCache[24] = new NullableDecimal(FieldType.O1, P_47_s1 + P_47_s3);
+                return _internalCache[24] = new NullableDecimal(FieldType.Currency, P_47_s1 + P_47_s3);
             }
         }
 
@@ -388,7 +388,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(25)) { return _internalCache[25]; }
                 // Spouse's internship income counts only under P_35.
-                return _internalCache[25] = new NullableDecimal(FieldType.O1, MIN(IIF(P_35, CEILING(P_47_zPIT11 * P_43_49_udzial_s1, 2)),
+                return _internalCache[25] = new NullableDecimal(FieldType.Currency, MIN(IIF(P_35, CEILING(P_47_zPIT11 * P_43_49_udzial_s1, 2)),
                                                                    P_42_48_zwolnione_limit - P_43_s1 - P_45_s1));
             }
         }
@@ -398,7 +398,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(26)) { return _internalCache[26]; }
-                return _internalCache[26] = new NullableDecimal(FieldType.O1, MIN(P_43_49_udzial_s3.Przychod(Przychod.Praktyki | Przychod.Do26),
+                return _internalCache[26] = new NullableDecimal(FieldType.Currency, MIN(P_43_49_udzial_s3.Przychod(Przychod.Praktyki | Przychod.Do26),
                                                                  P_43_49_pozostalo_s3 - P_43_s3z - P_43_s3a - P_45_s3));
             }
         }
@@ -411,7 +411,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(27)) { return _internalCache[27]; }
-                return _internalCache[27] = new NullableDecimal(FieldType.O1, P_48_s1 + P_48_s3);
+                return _internalCache[27] = new NullableDecimal(FieldType.Currency, P_48_s1 + P_48_s3);
             }
         }
 
@@ -424,7 +424,7 @@ namespace Model.Forms
                 // ratio. Each PIT-40A/11A variant is counted only under its own checkbox. This
                 // field is last in the order, so rounding overshoot here is absorbed by the
                 // remaining limit.
-                return _internalCache[28] = new NullableDecimal(FieldType.O1, MIN(  IIF(P_34, CEILING(P_48_zPIT11 * P_42_48_udzial_s1, 2))
+                return _internalCache[28] = new NullableDecimal(FieldType.Currency, MIN(  IIF(P_34, CEILING(P_48_zPIT11 * P_42_48_udzial_s1, 2))
                                                                   + IIF(P_36 || P_38 || P_40, CEILING(P_48_zPIT11_2 * P_42_48_udzial_s1, 2))
                                                                   + IIF(P_34, CEILING(P_48_zPIT40A11A_26 * P_42_48_udzial_s1, 2))
                                                                   + IIF(P_36, CEILING(P_48_zPIT40A11A_P * P_42_48_udzial_s1, 2))
@@ -442,7 +442,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(29)) { return _internalCache[29]; }
-                return _internalCache[29] = new NullableDecimal(FieldType.O1, MIN( P_42_48_udzial_s3.Przychod(Przychod.Macierz | Przychod.Do26)
+                return _internalCache[29] = new NullableDecimal(FieldType.Currency, MIN( P_42_48_udzial_s3.Przychod(Przychod.Macierz | Przychod.Do26)
                                                                  + P_42_48_udzial_s3.Przychod(Przychod.Macierz)
                                                                  + P_42_48_udzial_s3.Przychod(Przychod.Macierz | Przychod.Emer)
                                                                 , P_42_48_pozostalo_s3 - P_42_s3z - P_42_s3a - P_44_s3 - P_46_s3));
@@ -462,7 +462,7 @@ namespace Model.Forms
             get
             {
                 if (_internalCache.ContainsKey(30)) { return _internalCache[30]; }
-                return _internalCache[30] = new NullableDecimal(FieldType.O1, P_49_s1 + P_49_s3);
+                return _internalCache[30] = new NullableDecimal(FieldType.Currency, P_49_s1 + P_49_s3);
             }
         }
     }

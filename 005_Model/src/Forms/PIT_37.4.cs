@@ -26,7 +26,7 @@ namespace Model.Forms
                 // P_39 or P_41 is set. The whole sum is then capped by whatever is left of
                 // P_42_48_zwolnione_limit after P_43_s1, P_45_s1 and P_47_s1. Those three must be
                 // calculated before this field, because they take their part of the limit first.
-                return _internalCache[31] = new(FieldType.Kwota,
+                return _internalCache[31] = new(FieldType.Currency,
                     APit.MIN(APit.IIF(P_35, APit.CEILING(P_49_zPIT11 * P_43_49_udzial_s1, 2)) + APit.IIF((P_37 || P_39 || P_41), APit.CEILING(P_49_zPIT11_2 * P_43_49_udzial_s1, 2)) + APit.IIF(P_35, APit.CEILING(P_49_zPIT40A11A_26 * P_43_49_udzial_s1, 2)) + APit.IIF(P_37, APit.CEILING(P_49_zPIT40A11A_P * P_43_49_udzial_s1, 2)) + APit.IIF(P_39, APit.CEILING(P_49_zPIT40A11A_4 * P_43_49_udzial_s1, 2)) + APit.IIF(P_41, APit.CEILING(P_49_zPIT40A11A_E * P_43_49_udzial_s1, 2)) + APit.IIF(P_35, APit.CEILING(P_119_zPIT40A11A_mac_26 * P_43_49_udzial_s1, 2)) + APit.IIF((P_37 || P_39), APit.CEILING(P_119_zPIT40A11A_mac * P_43_49_udzial_s1, 2)) + APit.IIF(P_41, APit.CEILING(P_119_zPIT40A11A_mac_E * P_43_49_udzial_s1, 2)), P_42_48_zwolnione_limit - P_43_s1 - P_45_s1 - P_47_s1));
             }
         }
@@ -42,7 +42,7 @@ namespace Model.Forms
                 // The three Przychod lookups differ only in the extra flag, Do26 or Emer, combined
                 // with Macierz. The cap is what remains of P_43_49_pozostalo_s3 after the s3
                 // amounts of the earlier columns, in the same way as P_49_s1.
-                return _internalCache[32] = new(FieldType.Kwota, APit.MIN(P_43_49_udzial_s3.Przychod(Przychod.Macierz | Przychod.Do26) + P_43_49_udzial_s3.Przychod(Przychod.Macierz) + P_43_49_udzial_s3.Przychod(Przychod.Macierz | Przychod.Emer), P_43_49_pozostalo_s3 - P_43_s3z - P_43_s3a - P_45_s3 - P_47_s3));
+                return _internalCache[32] = new(FieldType.Currency, APit.MIN(P_43_49_udzial_s3.Przychod(Przychod.Macierz | Przychod.Do26) + P_43_49_udzial_s3.Przychod(Przychod.Macierz) + P_43_49_udzial_s3.Przychod(Przychod.Macierz | Przychod.Emer), P_43_49_pozostalo_s3 - P_43_s3z - P_43_s3a - P_45_s3 - P_47_s3));
             }
         }
 
@@ -138,7 +138,7 @@ namespace Model.Forms
                     return _p_50;
                 }
                 // Sums the four income columns P_42, P_44, P_46 and P_48.
-                return _internalCache[33] = new(FieldType.Kwota, P_42 + P_44 + P_46 + P_48);
+                return _internalCache[33] = new(FieldType.Currency, P_42 + P_44 + P_46 + P_48);
             }
             set
             {
@@ -160,7 +160,7 @@ namespace Model.Forms
                 }
                 // Sums the four exempt-income columns P_43 through P_49, so it matches P_50 column
                 // for column.
-                return _internalCache[34] = new(FieldType.Kwota, P_43 + P_45 + P_47 + P_49);
+                return _internalCache[34] = new(FieldType.Currency, P_43 + P_45 + P_47 + P_49);
             }
             set
             {
@@ -179,7 +179,7 @@ namespace Model.Forms
                 // The amounts from PIT-11 are reduced by P_42_s1 and P_42_s3z, which appear to
                 // belong to the exempt side, so this total is net of them. The P_52_zPIT11_Ez
                 // field is not included here. It is only read by P_53_zPIT11_hider.
-                return _internalCache[35] = new(FieldType.Kwota, P_52_zPIT11 + P_52_zPIT11_26 + P_52_zPIT11_E + P_42_zPIT11 + P_42_zPIT11_2 - P_42_s1 - P_42_s3z);
+                return _internalCache[35] = new(FieldType.Currency, P_52_zPIT11 + P_52_zPIT11_26 + P_52_zPIT11_E + P_42_zPIT11 + P_42_zPIT11_2 - P_42_s1 - P_42_s3z);
             }
         }
 
@@ -247,7 +247,7 @@ namespace Model.Forms
                 // example, with 6000 in costs, two contracts and no commuting, the cap is 4500. A
                 // ticket amount of 5000 raises this to 5000, and an income of 4800 lowers it to
                 // 4800.
-                return _internalCache[36] = new(FieldType.Kwota, APit.MIN(APit.MAX(APit.MIN(P_53_zPIT11_26 + P_53_zPIT11 + P_53_zPIT11_E, APit.IIF(P_53_2umowy, APit.IIF(P_53_Dojazd, P_53_2umowyDojazd_limit, P_53_2umowy_limit), APit.IIF(P_53_Dojazd, P_53_1umowaDojazd_limit, P_53_1umowa_limit))), APit.IIF(P_53_BiletyImienne, P_53_Bilety)), P_52));
+                return _internalCache[36] = new(FieldType.Currency, APit.MIN(APit.MAX(APit.MIN(P_53_zPIT11_26 + P_53_zPIT11 + P_53_zPIT11_E, APit.IIF(P_53_2umowy, APit.IIF(P_53_Dojazd, P_53_2umowyDojazd_limit, P_53_2umowy_limit), APit.IIF(P_53_Dojazd, P_53_1umowaDojazd_limit, P_53_1umowa_limit))), APit.IIF(P_53_BiletyImienne, P_53_Bilety)), P_52));
             }
         }
 
@@ -259,7 +259,7 @@ namespace Model.Forms
         {
             get
             {
-                return new(FieldType.Kwota, 3600);
+                return new(FieldType.Currency, 3600);
             }
         }
 
@@ -267,7 +267,7 @@ namespace Model.Forms
         {
             get
             {
-                return new(FieldType.Kwota, 3000);
+                return new(FieldType.Currency, 3000);
             }
         }
 
@@ -287,7 +287,7 @@ namespace Model.Forms
         {
             get
             {
-                return new(FieldType.Kwota, 5400);
+                return new(FieldType.Currency, 5400);
             }
         }
 
@@ -295,7 +295,7 @@ namespace Model.Forms
         {
             get
             {
-                return new(FieldType.Kwota, 4500);
+                return new(FieldType.Currency, 4500);
             }
         }
 
@@ -412,7 +412,7 @@ namespace Model.Forms
                 // P_55. For example, with 10000 in income and 3000 in costs, P_54 is 7000 and P_55
                 // gets the negative 7000, which MAX against null does not keep as a loss. The two
                 // overrides are independent, so entering one does not clear the other.
-                return _internalCache[37] = new(FieldType.Kwota, APit.MAX(P_52 + P_57 - (P_53 + P_58), null));
+                return _internalCache[37] = new(FieldType.Currency, APit.MAX(P_52 + P_57 - (P_53 + P_58), null));
             }
             set
             {
@@ -433,7 +433,7 @@ namespace Model.Forms
                     return _p_55;
                 }
                 // Loss side of the P_54 pair, with the operands swapped.
-                return _internalCache[38] = new(FieldType.Kwota, APit.MAX(null, P_53 + P_58 - (P_52 + P_57)));
+                return _internalCache[38] = new(FieldType.Currency, APit.MAX(null, P_53 + P_58 - (P_52 + P_57)));
             }
             set
             {
@@ -449,9 +449,9 @@ namespace Model.Forms
                 {
                     return _internalCache[39];
                 }
-                // Stored as FieldType.Zaliczka instead of Kwota. This type is used by every
+                // Stored as FieldType.Currency instead of Kwota. This type is used by every
                 // withheld-advance total: P_56, P_61, P_66 and P_80.
-                return _internalCache[39] = new(FieldType.Zaliczka, P_56_zPIT11 + P_56_zPIT11_26 + P_56_zPIT11_E);
+                return _internalCache[39] = new(FieldType.Currency, P_56_zPIT11 + P_56_zPIT11_26 + P_56_zPIT11_E);
             }
         }
 
@@ -502,7 +502,7 @@ namespace Model.Forms
                 // Filled only when P_58_Autorskie is set, otherwise APit.IIF gives no value. The
                 // P_42_s3a share is taken out of the reported amounts. P_58 reads this field, so
                 // P_57 must not depend on P_58.
-                return _internalCache[40] = new(FieldType.Kwota, APit.IIF(P_58_Autorskie, P_57_zPIT11 + P_57_zPIT11_26 + P_57_zPIT11_E - P_42_s3a));
+                return _internalCache[40] = new(FieldType.Currency, APit.IIF(P_58_Autorskie, P_57_zPIT11 + P_57_zPIT11_26 + P_57_zPIT11_E - P_42_s3a));
             }
         }
 
@@ -569,7 +569,7 @@ namespace Model.Forms
                 // when they are larger. For example, with P_57 at 50000, UbezpSpol at 6000 and
                 // reported costs of 30000, the half comes to 22000, so 22000 is used unless the
                 // documented costs exceed it.
-                return _internalCache[41] = new(FieldType.Kwota, APit.IIF(P_58_Autorskie, APit.MAX(APit.MIN(P_58_zPIT11_26 - P_42_48_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor | Przychod.Do26) + P_58_zPIT11 - P_42_48_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor) + P_58_zPIT11_E - P_42_48_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor | Przychod.Emer), (P_57 - P_58_UbezpSpol) / 2, P_58_autorskie_limit), P_58_Udokumentowane)));
+                return _internalCache[41] = new(FieldType.Currency, APit.IIF(P_58_Autorskie, APit.MAX(APit.MIN(P_58_zPIT11_26 - P_42_48_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor | Przychod.Do26) + P_58_zPIT11 - P_42_48_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor) + P_58_zPIT11_E - P_42_48_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor | Przychod.Emer), (P_57 - P_58_UbezpSpol) / 2, P_58_autorskie_limit), P_58_Udokumentowane)));
             }
         }
 
@@ -614,7 +614,7 @@ namespace Model.Forms
             get
             {
                 // Not cached, the same as the P_53 limits.
-                return new(FieldType.Kwota, 120000);
+                return new(FieldType.Currency, 120000);
             }
         }
 
@@ -680,7 +680,7 @@ namespace Model.Forms
                 }
                 // Copies P_59 unless a value was entered, so it can differ from P_59 only by
                 // entry.
-                return _internalCache[42] = new(FieldType.Kwota, P_59);
+                return _internalCache[42] = new(FieldType.Currency, P_59);
             }
             set
             {
@@ -698,7 +698,7 @@ namespace Model.Forms
                 }
                 // Each advance source counts only when its own flag is set. An amount stored while
                 // its flag is off stays in the field but is left out of the total.
-                return _internalCache[43] = new(FieldType.Zaliczka, APit.IIF(P_61_rozlicza_PIT40A, P_61_zPIT40A) + APit.IIF(P_61_rozlicza_PIT11A, P_61_zPIT11A));
+                return _internalCache[43] = new(FieldType.Currency, APit.IIF(P_61_rozlicza_PIT40A, P_61_zPIT40A) + APit.IIF(P_61_rozlicza_PIT11A, P_61_zPIT11A));
             }
         }
 
@@ -774,7 +774,7 @@ namespace Model.Forms
                 // 1335, chosen by its own Limit flag. The PIT-11 amount is then added without a
                 // cap. For example, with Spoleczne at 1500, the flag off and the others empty, the
                 // result is 1335 plus P_63_zPIT11.
-                return _internalCache[44] = new(FieldType.Kwota, APit.MIN(P_63_Spoleczne, APit.IIF(P_63_SpoleczneLimit, 2002.05m, 1335m)) + APit.MIN(P_63_Zarzady, APit.IIF(P_63_ZarzadyLimit, 2002.05m, 1335m)) + APit.MIN(P_63_Kontrakty, APit.IIF(P_63_KontraktyLimit, 2002.05m, 1335m)) + P_63_zPIT11);
+                return _internalCache[44] = new(FieldType.Currency, APit.MIN(P_63_Spoleczne, APit.IIF(P_63_SpoleczneLimit, 2002.05m, 1335m)) + APit.MIN(P_63_Zarzady, APit.IIF(P_63_ZarzadyLimit, 2002.05m, 1335m)) + APit.MIN(P_63_Kontrakty, APit.IIF(P_63_KontraktyLimit, 2002.05m, 1335m)) + P_63_zPIT11);
             }
         }
 
@@ -875,7 +875,7 @@ namespace Model.Forms
                     return _p_64;
                 }
                 // Same income/loss split as P_54/P_55, using columns 62/67 against 63/68.
-                return _internalCache[45] = new(FieldType.Kwota, APit.MAX(P_62 + P_67 - (P_63 + P_68), null));
+                return _internalCache[45] = new(FieldType.Currency, APit.MAX(P_62 + P_67 - (P_63 + P_68), null));
             }
             set
             {
@@ -895,7 +895,7 @@ namespace Model.Forms
                 {
                     return _p_65;
                 }
-                return _internalCache[46] = new(FieldType.Kwota, APit.MAX(null, P_63 + P_68 - (P_62 + P_67)));
+                return _internalCache[46] = new(FieldType.Currency, APit.MAX(null, P_63 + P_68 - (P_62 + P_67)));
             }
             set
             {
@@ -913,7 +913,7 @@ namespace Model.Forms
                 }
                 // The personally entered P_66_zPIT11_Osobiscie is added along with the three
                 // PIT-11 sources.
-                return _internalCache[47] = new(FieldType.Zaliczka, P_66_zPIT11_Osobiscie + P_66_zPIT11 + P_66_zPIT11_26 + P_66_zPIT11_E);
+                return _internalCache[47] = new(FieldType.Currency, P_66_zPIT11_Osobiscie + P_66_zPIT11 + P_66_zPIT11_26 + P_66_zPIT11_E);
             }
         }
 
@@ -975,7 +975,7 @@ namespace Model.Forms
                 }
                 // Built like P_52, but it takes out the P_44_s1 and P_44_s3 shares. It leaves out
                 // P_67_zPIT11_Ez, the same as P_52 leaves out its Ez field.
-                return _internalCache[48] = new(FieldType.Kwota, P_67_zPIT11 + P_67_zPIT11_26 + P_67_zPIT11_E + P_44_zPIT11 + P_44_zPIT11_2 - P_44_s1 - P_44_s3);
+                return _internalCache[48] = new(FieldType.Currency, P_67_zPIT11 + P_67_zPIT11_26 + P_67_zPIT11_E + P_44_zPIT11 + P_44_zPIT11_2 - P_44_s1 - P_44_s3);
             }
         }
 
@@ -1037,7 +1037,7 @@ namespace Model.Forms
                 }
                 // No fixed limit here. Costs net of the s3 Zlecenie shares are capped only by
                 // P_67, so this column cannot exceed its income.
-                return _internalCache[49] = new(FieldType.Kwota, APit.MIN(P_68_zPIT11_26 - P_42_48_udzial_s3.Koszty(Przychod.Zlecenie | Przychod.Do26) + P_68_zPIT11 - P_42_48_udzial_s3.Koszty(Przychod.Zlecenie) + P_68_zPIT11_E - P_42_48_udzial_s3.Koszty(Przychod.Zlecenie | Przychod.Emer), P_67));
+                return _internalCache[49] = new(FieldType.Currency, APit.MIN(P_68_zPIT11_26 - P_42_48_udzial_s3.Koszty(Przychod.Zlecenie | Przychod.Do26) + P_68_zPIT11 - P_42_48_udzial_s3.Koszty(Przychod.Zlecenie) + P_68_zPIT11_E - P_42_48_udzial_s3.Koszty(Przychod.Zlecenie | Przychod.Emer), P_67));
             }
         }
 
@@ -1114,7 +1114,7 @@ namespace Model.Forms
                     return _p_71;
                 }
                 // Same split as P_54/P_55, using columns 69/74 against 70/75.
-                return _internalCache[50] = new(FieldType.Kwota, APit.MAX(P_69 + P_74 - (P_70 + P_75), null));
+                return _internalCache[50] = new(FieldType.Currency, APit.MAX(P_69 + P_74 - (P_70 + P_75), null));
             }
             set
             {
@@ -1134,7 +1134,7 @@ namespace Model.Forms
                 {
                     return _p_72;
                 }
-                return _internalCache[51] = new(FieldType.Kwota, APit.MAX(null, P_70 + P_75 - (P_69 + P_74)));
+                return _internalCache[51] = new(FieldType.Currency, APit.MAX(null, P_70 + P_75 - (P_69 + P_74)));
             }
             set
             {
@@ -1186,7 +1186,7 @@ namespace Model.Forms
                 {
                     return _internalCache[52];
                 }
-                return _internalCache[52] = new(FieldType.Kwota, P_76_zPIT11_inne + P_76_zPIT11_czescF + P_76_zPIT40A11A);
+                return _internalCache[52] = new(FieldType.Currency, P_76_zPIT11_inne + P_76_zPIT11_czescF + P_76_zPIT40A11A);
             }
         }
 
@@ -1252,7 +1252,7 @@ namespace Model.Forms
                 }
                 // Split across P_78 and P_79 as P_76 minus P_77. At most one of the two computed
                 // values is positive.
-                return _internalCache[53] = new(FieldType.Kwota, APit.MAX(P_76 - P_77, null));
+                return _internalCache[53] = new(FieldType.Currency, APit.MAX(P_76 - P_77, null));
             }
             set
             {
@@ -1273,7 +1273,7 @@ namespace Model.Forms
                     return _p_79;
                 }
                 // Mirror of P_78.
-                return _internalCache[54] = new(FieldType.Kwota, APit.MAX(null, P_77 - P_76));
+                return _internalCache[54] = new(FieldType.Currency, APit.MAX(null, P_77 - P_76));
             }
             set
             {
@@ -1291,7 +1291,7 @@ namespace Model.Forms
                 }
                 // Adds ten separate advance sources and stores the result as Zaliczka. A new
                 // source must be added here, or it is left out of the total.
-                return _internalCache[55] = new(FieldType.Zaliczka, P_80_zPIT11_prakt + P_80_zPIT11_prakt_26 + P_80_zPIT11_mac + P_80_zPIT11_mac_26 + P_80_zPIT11_mac_E + P_80_zPIT40A11A_mac_26 + P_80_zPIT40A11A_mac_E + P_80_zPIT40A11A_mac + P_80_zPIT11_inne + P_80_zPIT40A11A);
+                return _internalCache[55] = new(FieldType.Currency, P_80_zPIT11_prakt + P_80_zPIT11_prakt_26 + P_80_zPIT11_mac + P_80_zPIT11_mac_26 + P_80_zPIT11_mac_E + P_80_zPIT40A11A_mac_26 + P_80_zPIT40A11A_mac_E + P_80_zPIT40A11A_mac + P_80_zPIT11_inne + P_80_zPIT40A11A);
             }
         }
     }

@@ -15,7 +15,7 @@ namespace Model.Forms
                 // field would return the other's value.
                 if (_internalCache.ContainsKey(81))
                     return _internalCache[81];
-                return _internalCache[81] = new NullableDecimal(FieldType.kwota, P_113_zPIT11_inne + P_113_zPIT11_czescF + P_113_zPIT40A11A);
+                return _internalCache[81] = new NullableDecimal(FieldType.Currency, P_113_zPIT11_inne + P_113_zPIT11_czescF + P_113_zPIT40A11A);
             }
         }
 
@@ -56,7 +56,7 @@ namespace Model.Forms
                     return _p_115;
                 // P_115 and P_116 split one difference: income above costs goes to P_115, a loss
                 // goes to P_116, and the other field stays empty instead of holding 0.
-                return _internalCache[82] = new NullableDecimal(FieldType.kwota, MAX(P_113 - P_114, default(NullableDecimal?)));
+                return _internalCache[82] = new NullableDecimal(FieldType.Currency, MAX(P_113 - P_114, default(NullableDecimal?)));
             }
             set => _p_115 = value;
         }
@@ -70,7 +70,7 @@ namespace Model.Forms
                     return _internalCache[83];
                 if (_p_116.hasValue || !string.IsNullOrEmpty(_p_116.text))
                     return _p_116;
-                return _internalCache[83] = new NullableDecimal(FieldType.kwota, MAX(default(NullableDecimal?), P_114 - P_113));
+                return _internalCache[83] = new NullableDecimal(FieldType.Currency, MAX(default(NullableDecimal?), P_114 - P_113));
             }
             set => _p_116 = value;
         }
@@ -84,7 +84,7 @@ namespace Model.Forms
                     return _internalCache[84];
                 // wypelnijJesliPuste marks a field that is filled in even when the result would be
                 // empty.
-                return _internalCache[84] = new NullableDecimal(FieldType.wypelnijJesliPuste, P_117_zPIT11_prakt + P_117_zPIT11_prakt_26 + P_117_zPIT11_mac + P_117_zPIT11_mac_26 + P_117_zPIT11_mac_E + P_117_zPIT40A11A_mac_26 + P_117_zPIT40A11A_mac_E + P_117_zPIT40A11A_mac + P_117_zPIT11_inne + P_117_zPIT40A11A);
+                return _internalCache[84] = new NullableDecimal(FieldType.Currency, P_117_zPIT11_prakt + P_117_zPIT11_prakt_26 + P_117_zPIT11_mac + P_117_zPIT11_mac_26 + P_117_zPIT11_mac_E + P_117_zPIT40A11A_mac_26 + P_117_zPIT40A11A_mac_E + P_117_zPIT40A11A_mac + P_117_zPIT11_inne + P_117_zPIT40A11A);
             }
         }
 
@@ -157,7 +157,7 @@ namespace Model.Forms
                     return _internalCache[85];
                 // The amounts in P_47_s1 and P_47_s3 are taken away from the income gathered from
                 // PIT-11.
-                return _internalCache[85] = new NullableDecimal(FieldType.kwota, P_118_zPIT11_prakt + P_118_zPIT11_prakt_26 + P_47_zPIT11 - P_47_s1 - P_47_s3);
+                return _internalCache[85] = new NullableDecimal(FieldType.Currency, P_118_zPIT11_prakt + P_118_zPIT11_prakt_26 + P_47_zPIT11 - P_47_s1 - P_47_s3);
             }
         }
 
@@ -182,7 +182,7 @@ namespace Model.Forms
                     return _internalCache[86];
                 if (_p_119.hasValue || !string.IsNullOrEmpty(_p_119.text))
                     return _p_119;
-                return _internalCache[86] = new NullableDecimal(FieldType.kwota, P_118);
+                return _internalCache[86] = new NullableDecimal(FieldType.Currency, P_118);
             }
             set => _p_119 = value;
         }
@@ -238,7 +238,7 @@ namespace Model.Forms
                     return _internalCache[87];
                 // Built from separate PIT-11 and PIT-40A/11A parts. P_49_s1 and P_49_s3 are
                 // subtracted once for the whole sum, and P_119_zPIT11_mac_Ez is not added in.
-                return _internalCache[87] = new NullableDecimal(FieldType.kwota, P_119_zPIT11_mac + P_119_zPIT11_mac_26 + P_119_zPIT11_mac_E + P_49_zPIT11 + P_49_zPIT11_2 + P_119_zPIT40A11A_mac_26 + P_119_zPIT40A11A_mac + P_119_zPIT40A11A_mac_E + P_49_zPIT40A11A_26 + P_49_zPIT40A11A_P + P_49_zPIT40A11A_4 + P_49_zPIT40A11A_E - P_49_s1 - P_49_s3);
+                return _internalCache[87] = new NullableDecimal(FieldType.Currency, P_119_zPIT11_mac + P_119_zPIT11_mac_26 + P_119_zPIT11_mac_E + P_49_zPIT11 + P_49_zPIT11_2 + P_119_zPIT40A11A_mac_26 + P_119_zPIT40A11A_mac + P_119_zPIT40A11A_mac_E + P_49_zPIT40A11A_26 + P_49_zPIT40A11A_P + P_49_zPIT40A11A_4 + P_49_zPIT40A11A_E - P_49_s1 - P_49_s3);
             }
         }
 
@@ -251,7 +251,7 @@ namespace Model.Forms
                     return _internalCache[88];
                 if (_p_121.hasValue || !string.IsNullOrEmpty(_p_121.text))
                     return _p_121;
-                return _internalCache[88] = new NullableDecimal(FieldType.kwota, P_120);
+                return _internalCache[88] = new NullableDecimal(FieldType.Currency, P_120);
             }
             set => _p_121 = value;
         }
@@ -268,7 +268,7 @@ namespace Model.Forms
                 if (_p_122.hasValue || !string.IsNullOrEmpty(_p_122.text))
                     return _p_122;
                 // Total income over every income line; MalzonekPrzychod reads this same value.
-                return _internalCache[89] = new NullableDecimal(FieldType.kwota, P_89 + P_94 + P_96 + P_99 + P_104 + P_106 + P_111 + P_113 + P_118 + P_120);
+                return _internalCache[89] = new NullableDecimal(FieldType.Currency, P_89 + P_94 + P_96 + P_99 + P_104 + P_106 + P_111 + P_113 + P_118 + P_120);
             }
             set => _p_122 = value;
         }
@@ -282,7 +282,7 @@ namespace Model.Forms
                     return _internalCache[90];
                 if (_p_123.hasValue || !string.IsNullOrEmpty(_p_123.text))
                     return _p_123;
-                return _internalCache[90] = new NullableDecimal(FieldType.kwota, P_90 + P_95 + P_100 + P_105 + P_107 + P_112 + P_114);
+                return _internalCache[90] = new NullableDecimal(FieldType.Currency, P_90 + P_95 + P_100 + P_105 + P_107 + P_112 + P_114);
             }
             set => _p_123 = value;
         }
@@ -296,7 +296,7 @@ namespace Model.Forms
                     return _internalCache[91];
                 if (_p_124.hasValue || !string.IsNullOrEmpty(_p_124.text))
                     return _p_124;
-                return _internalCache[91] = new NullableDecimal(FieldType.kwota, P_91 + P_97 + P_101 + P_108 + P_115 + P_119 + P_121);
+                return _internalCache[91] = new NullableDecimal(FieldType.Currency, P_91 + P_97 + P_101 + P_108 + P_115 + P_119 + P_121);
             }
             set => _p_124 = value;
         }
@@ -310,7 +310,7 @@ namespace Model.Forms
                     return _internalCache[92];
                 if (_p_125.hasValue || !string.IsNullOrEmpty(_p_125.text))
                     return _p_125;
-                return _internalCache[92] = new NullableDecimal(FieldType.wypelnijJesliPuste, P_93 + P_98 + P_103 + P_110 + P_117);
+                return _internalCache[92] = new NullableDecimal(FieldType.Currency, P_93 + P_98 + P_103 + P_110 + P_117);
             }
             set => _p_125 = value;
         }
@@ -327,7 +327,7 @@ namespace Model.Forms
                 // result is limited to 0..P_87 so the deduction never exceeds the income. When
                 // both contribution inputs are empty, IIF with no else-branch leaves the field
                 // empty.
-                return _internalCache[93] = new NullableDecimal(FieldType.kwota, IIF(!EMPTY(P_126_zPIT11 + P_126_zPIT11_26E), MAX(decimal.Zero, MIN(P_126_zPIT11 * P_42_48_udzial_s3.UdzialPrzychodZwolniony + P_126_zPIT11_26E * P_42_48_udzial_s3.UdzialPrzychodZwolniony26E, P_87))));
+                return _internalCache[93] = new NullableDecimal(FieldType.Currency, IIF(!EMPTY(P_126_zPIT11 + P_126_zPIT11_26E), MAX(decimal.Zero, MIN(P_126_zPIT11 * P_42_48_udzial_s3.UdzialPrzychodZwolniony + P_126_zPIT11_26E * P_42_48_udzial_s3.UdzialPrzychodZwolniony26E, P_87))));
             }
         }
 
@@ -358,7 +358,7 @@ namespace Model.Forms
                     return _internalCache[94];
                 // Same rule as P_126 with the second income line P_124 as the cap and its own
                 // share factors.
-                return _internalCache[94] = new NullableDecimal(FieldType.kwota, IIF(!EMPTY(P_127_zPIT11 + P_127_zPIT11_26E), MAX(decimal.Zero, MIN(P_127_zPIT11 * P_43_49_udzial_s3.UdzialPrzychodZwolniony + P_127_zPIT11_26E * P_43_49_udzial_s3.UdzialPrzychodZwolniony26E, P_124))));
+                return _internalCache[94] = new NullableDecimal(FieldType.Currency, IIF(!EMPTY(P_127_zPIT11 + P_127_zPIT11_26E), MAX(decimal.Zero, MIN(P_127_zPIT11 * P_43_49_udzial_s3.UdzialPrzychodZwolniony + P_127_zPIT11_26E * P_43_49_udzial_s3.UdzialPrzychodZwolniony26E, P_124))));
             }
         }
 
@@ -391,7 +391,7 @@ namespace Model.Forms
                     return _p_128;
                 // Taken from the first PIT/O attachment only; the hand-entered value takes
                 // precedence, as in every editable field.
-                return _internalCache[95] = new NullableDecimal(FieldType.kwota, _PIT_O[0].P_42);
+                return _internalCache[95] = new NullableDecimal(FieldType.Currency, _PIT_O[0].P_42);
             }
             set => _p_128 = value;
         }
@@ -405,7 +405,7 @@ namespace Model.Forms
                     return _internalCache[96];
                 if (_p_129.hasValue || !string.IsNullOrEmpty(_p_129.text))
                     return _p_129;
-                return _internalCache[96] = new NullableDecimal(FieldType.kwota, _PIT_O[0].P_43);
+                return _internalCache[96] = new NullableDecimal(FieldType.Currency, _PIT_O[0].P_43);
             }
             set => _p_129 = value;
         }
@@ -423,7 +423,7 @@ namespace Model.Forms
                 // cannot go negative through them. The spouse's part of the deduction list counts
                 // only for the two joint filing modes; P_161_KwotaB1malzonka counts only when
                 // P_159_MalzonekInne is set.
-                return _internalCache[97] = new NullableDecimal(FieldType.kwota, MIN(_form._PIT_37._PIT_D.P_B1_DoPit3637melsarela + _form._PIT_36._PIT_D.P_B1_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_B1_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_B1_DoPit3637melsarela + IIF(P_159_MalzonekInne, P_161_KwotaB1malzonka, default(NullableDecimal?)) + IIF(P_9 == SposobZlozenia.wspolnieJednosobowo || P_9 == SposobZlozenia.wspolnieSam, _form._PIT_37._PIT_D.P_B1_DoPit3637malzonka + _form._PIT_36._PIT_D.P_B1_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_B1_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_B1_DoPit3637malzonka, default(NullableDecimal?)), P_87 + P_124 - (P_126 + P_127 + P_128 + P_129)));
+                return _internalCache[97] = new NullableDecimal(FieldType.Currency, MIN(_form._PIT_37._PIT_D.P_B1_DoPit3637melsarela + _form._PIT_36._PIT_D.P_B1_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_B1_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_B1_DoPit3637melsarela + IIF(P_159_MalzonekInne, P_161_KwotaB1malzonka, default(NullableDecimal?)) + IIF(P_9 == SposobZlozenia.wspolnieJednosobowo || P_9 == SposobZlozenia.wspolnieSam, _form._PIT_37._PIT_D.P_B1_DoPit3637malzonka + _form._PIT_36._PIT_D.P_B1_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_B1_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_B1_DoPit3637malzonka, default(NullableDecimal?)), P_87 + P_124 - (P_126 + P_127 + P_128 + P_129)));
             }
             set => _p_130 = value;
         }
@@ -439,7 +439,7 @@ namespace Model.Forms
                     return _p_131;
                 // The leading zero makes the result a value even when every operand is empty, so
                 // P_133 always has something to round.
-                return _internalCache[98] = new NullableDecimal(FieldType.kwota, (NullableDecimal)decimal.Zero + (P_87 + P_124) - (P_126 + P_127 + P_128 + P_129 + P_130));
+                return _internalCache[98] = new NullableDecimal(FieldType.Currency, (NullableDecimal)decimal.Zero + (P_87 + P_124) - (P_126 + P_127 + P_128 + P_129 + P_130));
             }
             set => _p_131 = value;
         }
@@ -453,7 +453,7 @@ namespace Model.Forms
                     return _internalCache[99];
                 if (_p_132.hasValue || !string.IsNullOrEmpty(_p_132.text))
                     return _p_132;
-                return _internalCache[99] = new NullableDecimal(FieldType.kwota, _form._PIT_37._PIT_D.P_B3_DoPit3637melsarela + _form._PIT_36._PIT_D.P_B3_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_B3_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_B3_DoPit3637melsarela + IIF(P_159_MalzonekInne, P_161_KwotaB3malzonka, default(NullableDecimal?)) + IIF(P_9 == SposobZlozenia.wspolnieJednosobowo || P_9 == SposobZlozenia.wspolnieSam, _form._PIT_37._PIT_D.P_B3_DoPit3637malzonka + _form._PIT_36._PIT_D.P_B3_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_B3_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_B3_DoPit3637malzonka, default(NullableDecimal?)));
+                return _internalCache[99] = new NullableDecimal(FieldType.Currency, _form._PIT_37._PIT_D.P_B3_DoPit3637melsarela + _form._PIT_36._PIT_D.P_B3_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_B3_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_B3_DoPit3637melsarela + IIF(P_159_MalzonekInne, P_161_KwotaB3malzonka, default(NullableDecimal?)) + IIF(P_9 == SposobZlozenia.wspolnieJednosobowo || P_9 == SposobZlozenia.wspolnieSam, _form._PIT_37._PIT_D.P_B3_DoPit3637malzonka + _form._PIT_36._PIT_D.P_B3_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_B3_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_B3_DoPit3637malzonka, default(NullableDecimal?)));
             }
             set => _p_132 = value;
         }
@@ -467,7 +467,7 @@ namespace Model.Forms
                     return _internalCache[100];
                 if (_p_133.hasValue || !string.IsNullOrEmpty(_p_133.text))
                     return _p_133;
-                return _internalCache[100] = new NullableDecimal(FieldType.wypelnijJesliPuste, ROUND(IIF(P_9 == SposobZlozenia.osobnyPrzedDatami, 1m, 0.5m) * (P_131 - P_132), 0m));
+                return _internalCache[100] = new NullableDecimal(FieldType.Currency, ROUND(IIF(P_9 == SposobZlozenia.osobnyPrzedDatami, 1m, 0.5m) * (P_131 - P_132), 0m));
             }
             set => _p_133 = value;
         }
@@ -485,7 +485,7 @@ namespace Model.Forms
                 // 120000, then 10800 plus 32% of the excess. The bands meet at each limit: 0.12 ×
                 // 30000 - 3600 = 0 and 0.12 × 120000 - 3600 = 10800. Example: base 50000 gives
                 // 2400, doubled to 4800 for joint filing.
-                return _internalCache[101] = new NullableDecimal(FieldType.kwota, ROUND(IIF(P_133 <= (NullableDecimal)30000m, (NullableDecimal)0m) + IIF(P_133 > (NullableDecimal)30000m && P_133 <= (NullableDecimal)120000m, (NullableDecimal)0.12m * P_133 - (NullableDecimal)3600m) + IIF(P_133 > (NullableDecimal)120000m, (NullableDecimal)10800m + (NullableDecimal)0.32m * (P_133 - (NullableDecimal)120000m)), 2m) * IIF(P_9 == SposobZlozenia.osobnyPrzedDatami, 1m, 2m));
+                return _internalCache[101] = new NullableDecimal(FieldType.Currency, ROUND(IIF(P_133 <= (NullableDecimal)30000m, (NullableDecimal)0m) + IIF(P_133 > (NullableDecimal)30000m && P_133 <= (NullableDecimal)120000m, (NullableDecimal)0.12m * P_133 - (NullableDecimal)3600m) + IIF(P_133 > (NullableDecimal)120000m, (NullableDecimal)10800m + (NullableDecimal)0.32m * (P_133 - (NullableDecimal)120000m)), 2m) * IIF(P_9 == SposobZlozenia.osobnyPrzedDatami, 1m, 2m));
             }
             set => _p_134 = value;
         }
@@ -515,7 +515,7 @@ namespace Model.Forms
                 // Each component is added only when positive, so negative or empty entries never
                 // lower the total. If P_135 has text but no amount, the trailing zero still gives
                 // the field a value of 0.
-                return _internalCache[102] = new NullableDecimal(FieldType.kwota, IIF(P_136_zPIT40A11A_P > (NullableDecimal)0m, P_136_zPIT40A11A_P) + IIF(P_136_zPIT40A11A_M > (NullableDecimal)0m, P_136_zPIT40A11A_M) + IIF(P_136_inne > (NullableDecimal)0m, P_136_inne) + IIF(!EMPTY(P_135), (NullableDecimal)0m));
+                return _internalCache[102] = new NullableDecimal(FieldType.Currency, IIF(P_136_zPIT40A11A_P > (NullableDecimal)0m, P_136_zPIT40A11A_P) + IIF(P_136_zPIT40A11A_M > (NullableDecimal)0m, P_136_zPIT40A11A_M) + IIF(P_136_inne > (NullableDecimal)0m, P_136_inne) + IIF(!EMPTY(P_135), (NullableDecimal)0m));
             }
         }
 
@@ -548,7 +548,7 @@ namespace Model.Forms
                     return _p_137;
                 // Credits from the first PIT/O are applied in order: P_137 first, then P_138 from
                 // what remains, so together they never exceed P_134 + P_136.
-                return _internalCache[103] = new NullableDecimal(FieldType.kwota, MIN(_PIT_O[0].P_57, P_134 + P_136));
+                return _internalCache[103] = new NullableDecimal(FieldType.Currency, MIN(_PIT_O[0].P_57, P_134 + P_136));
             }
             set => _p_137 = value;
         }
@@ -562,7 +562,7 @@ namespace Model.Forms
                     return _internalCache[104];
                 if (_p_138.hasValue || !string.IsNullOrEmpty(_p_138.text))
                     return _p_138;
-                return _internalCache[104] = new NullableDecimal(FieldType.kwota, MIN(_PIT_O[0].P_58, P_134 + P_136 - P_137));
+                return _internalCache[104] = new NullableDecimal(FieldType.Currency, MIN(_PIT_O[0].P_58, P_134 + P_136 - P_137));
             }
             set => _p_138 = value;
         }
@@ -577,7 +577,7 @@ namespace Model.Forms
                 if (_p_139.hasValue || !string.IsNullOrEmpty(_p_139.text))
                     return _p_139;
                 // The empty argument makes a zero or negative remainder blank rather than 0.
-                return _internalCache[105] = new NullableDecimal(FieldType.kwota, MAX(default(NullableDecimal?), P_134 + P_136 - (P_137 + P_138)));
+                return _internalCache[105] = new NullableDecimal(FieldType.Currency, MAX(default(NullableDecimal?), P_134 + P_136 - (P_137 + P_138)));
             }
             set => _p_139 = value;
         }
@@ -593,7 +593,7 @@ namespace Model.Forms
                     return _p_140;
                 // Tax reductions taken from the PIT/D parts are limited to the remaining tax
                 // P_139. The spouse's amounts count only for joint filing.
-                return _internalCache[106] = new NullableDecimal(FieldType.kwota, MIN(P_139, _form._PIT_37._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_36._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637melsarela + IIF(P_159_MalzonekInne, P_161_KwotaC2malzonka, default(NullableDecimal?)) + IIF(P_9 == SposobZlozenia.wspolnieJednosobowo || P_9 == SposobZlozenia.wspolnieSam, _form._PIT_37._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_36._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637malzonka, default(NullableDecimal?))));
+                return _internalCache[106] = new NullableDecimal(FieldType.Currency, MIN(P_139, _form._PIT_37._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_36._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637melsarela + IIF(P_159_MalzonekInne, P_161_KwotaC2malzonka, default(NullableDecimal?)) + IIF(P_9 == SposobZlozenia.wspolnieJednosobowo || P_9 == SposobZlozenia.wspolnieSam, _form._PIT_37._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_36._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637malzonka, default(NullableDecimal?))));
             }
             set => _p_140 = value;
         }
@@ -619,7 +619,7 @@ namespace Model.Forms
                 // P_140 is capped at P_139 in its own getter, so the difference stays at zero or
                 // above unless one of them was typed in by hand. Rounding to whole zloty happens
                 // only here, after credits.
-                return _internalCache[107] = new NullableDecimal(FieldType.wypelnijJesliPuste, ROUND((NullableDecimal)decimal.Zero + P_139 - P_140, 0m));
+                return _internalCache[107] = new NullableDecimal(FieldType.Currency, ROUND((NullableDecimal)decimal.Zero + P_139 - P_140, 0m));
             }
             set => _p_141 = value;
         }
@@ -639,7 +639,7 @@ namespace Model.Forms
                 // positive; when tax equals the advances, P_142 shows zero and P_143 stays empty.
                 // The empty second argument of MAX keeps the other field blank instead of writing
                 // 0.
-                return _internalCache[108] = new NullableDecimal(FieldType.wypelnijJesliPuste, MAX((NullableDecimal)decimal.Zero + P_141 - (P_88 + P_125), default(NullableDecimal?)));
+                return _internalCache[108] = new NullableDecimal(FieldType.Currency, MAX((NullableDecimal)decimal.Zero + P_141 - (P_88 + P_125), default(NullableDecimal?)));
             }
             set => _p_142 = value;
         }
@@ -655,7 +655,7 @@ namespace Model.Forms
                     return _p_143;
                 // Refund is the advances (P_88 + P_125) minus the tax due, kept only when
                 // positive; see P_142 for the reverse case.
-                return _internalCache[109] = new NullableDecimal(FieldType.wypelnijJesliPuste, MAX(default(NullableDecimal?), P_88 + P_125 - P_141));
+                return _internalCache[109] = new NullableDecimal(FieldType.Currency, MAX(default(NullableDecimal?), P_88 + P_125 - P_141));
             }
             set => _p_143 = value;
         }

@@ -19,7 +19,7 @@ namespace Model.Forms
             // when the stored value has neither a number nor text. The computed value is produced
             // only when either spouse's supplement is positive.
             return !_p_144.hasValue && string.IsNullOrEmpty(_p_144.text)
-                    ? _internalCache[110] = new NullableDecimal(FieldType.Kwota, APit.IIF(P_146_Dodatek > (decimal)0 || P_147_Dodatek > (decimal)0, APit.MAX((NullableDecimal?)null, this.P_144_SpolZdrow - this.P_144_SpolZdrowInne)))
+                    ? _internalCache[110] = new NullableDecimal(FieldType.Currency, APit.IIF(P_146_Dodatek > (decimal)0 || P_147_Dodatek > (decimal)0, APit.MAX((NullableDecimal?)null, this.P_144_SpolZdrow - this.P_144_SpolZdrowInne)))
                     : _p_144;
             } set {
                 _p_144 = value;
@@ -29,7 +29,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(111)) return _internalCache[111];
             // Field 28.1 sums every health-insurance amount reported for the taxpayer: the three
             // P_126 parts plus the two P_144 parts.
-            return _internalCache[111] = new NullableDecimal(FieldType.Kwota, P_126_zPIT11+P_126_zPIT11_26E+P_126_zPIT11_nieodliczane+P_144_zPIT11+P_144_zPIT40A11A);
+            return _internalCache[111] = new NullableDecimal(FieldType.Currency, P_126_zPIT11+P_126_zPIT11_26E+P_126_zPIT11_nieodliczane+P_144_zPIT11+P_144_zPIT40A11A);
             } }
         /// <summary>'28.2'</summary>
         public override NullableDecimal P_144_SpolZdrowInne { get {
@@ -53,7 +53,7 @@ namespace Model.Forms
             // it is the separately entered P_145_SkladkiM. Like field 28, it is produced only when
             // a supplement is positive, and a typed-in value takes precedence.
             return !_p_145.hasValue && string.IsNullOrEmpty(_p_145.text)
-                ? _internalCache[112] = new NullableDecimal(FieldType.Kwota, APit.IIF(P_146_Dodatek > (decimal)0 || P_147_Dodatek > (decimal)0,
+                ? _internalCache[112] = new NullableDecimal(FieldType.Currency, APit.IIF(P_146_Dodatek > (decimal)0 || P_147_Dodatek > (decimal)0,
                     APit.MAX((NullableDecimal?)null, APit.IIF(P_145_CzyWspolnie,
                         this.P_145_SpolZdrow - this.P_145_SpolZdrowInne,
                         this.P_145_SkladkiM)))
@@ -70,7 +70,7 @@ namespace Model.Forms
         /// <summary>'29.1'</summary>
         public override NullableDecimal P_145_SpolZdrow { get {
                 if (_internalCache.ContainsKey(113)) return _internalCache[113];
-            return _internalCache[113] = new NullableDecimal(FieldType.Kwota, P_127_zPIT11+P_127_zPIT11_26E+P_127_zPIT11_nieodliczane+P_145_zPIT11+P_145_zPIT40A11A);
+            return _internalCache[113] = new NullableDecimal(FieldType.Currency, P_127_zPIT11+P_127_zPIT11_26E+P_127_zPIT11_nieodliczane+P_145_zPIT11+P_145_zPIT40A11A);
             } }
         /// <summary>'29.2'</summary>
         public override NullableDecimal P_145_SpolZdrowInne { get {
@@ -93,7 +93,7 @@ namespace Model.Forms
             // Field 30 carries the taxpayer's supplement only when it is positive. Otherwise it is
             // left to whatever APit.IIF returns with no else branch.
             return !_p_146.hasValue && string.IsNullOrEmpty(_p_146.text)
-                    ? _internalCache[114] = new NullableDecimal(FieldType.Kwota, APit.IIF((P_146_Dodatek > (decimal)0), P_146_Dodatek))
+                    ? _internalCache[114] = new NullableDecimal(FieldType.Currency, APit.IIF((P_146_Dodatek > (decimal)0), P_146_Dodatek))
                     : _p_146;
             } set {
                 _p_146 = value; } }
@@ -101,10 +101,10 @@ namespace Model.Forms
             get {
                 if (_internalCache.ContainsKey(115)) return _internalCache[115];
                 // The supplement is the chosen base amount minus what P_50 already holds. With
-                // CzyAutomatycznie.Tak the manual amount P_50_Recznie is the base, otherwise the
+                // CzyAutomatycznie.TAK the manual amount P_50_Recznie is the base, otherwise the
                 // automatic one. For example, a base of 500 with P_50 = 200 gives 300.
-                return _internalCache[115] = new NullableDecimal(FieldType.Kwota,
-                      APit.IIF(_PIT_O[0].P_50_CzyAutomatycznie == CzyAutomatycznie.Tak,
+                return _internalCache[115] = new NullableDecimal(FieldType.Currency,
+                      APit.IIF(_PIT_O[0].P_50_CzyAutomatycznie == CzyAutomatycznie.TAK,
                          _PIT_O[0].P_50_Recznie, _PIT_O[0].P_50_Automatycznie)
                     - _PIT_O[0].P_50);
             }
@@ -115,7 +115,7 @@ namespace Model.Forms
             // The spouse's supplement reaches field 31 only on a joint return, even when
             // P_147_Dodatek is positive.
             return !_p_147.hasValue && string.IsNullOrEmpty(_p_147.text)
-                ? _internalCache[116] = new NullableDecimal(FieldType.Kwota, APit.IIF(P_147_Dodatek > (decimal)0 && P_145_CzyWspolnie, P_147_Dodatek))
+                ? _internalCache[116] = new NullableDecimal(FieldType.Currency, APit.IIF(P_147_Dodatek > (decimal)0 && P_145_CzyWspolnie, P_147_Dodatek))
                 : _p_147; } set {
                 _p_147 = value;
                 } }
@@ -123,8 +123,8 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(117)) return _internalCache[117];
                 // This mirrors P_146_Dodatek for the spouse, using the P_51 fields of the first
                 // PIT_O.
-                return _internalCache[117] = new NullableDecimal(FieldType.Kwota,
-                      APit.IIF(_PIT_O[0].P_51_CzyAutomatycznie == CzyAutomatycznie.Tak,
+                return _internalCache[117] = new NullableDecimal(FieldType.Currency,
+                      APit.IIF(_PIT_O[0].P_51_CzyAutomatycznie == CzyAutomatycznie.TAK,
                          _PIT_O[0].P_51_Recznie, _PIT_O[0].P_51_Automatycznie)
                     - _PIT_O[0].P_51);
             }
@@ -135,7 +135,7 @@ namespace Model.Forms
             // Field 32 is bounded twice. It is capped by the deductions (28 + 29) and floored at
             // zero. For example, supplements 300 + 100 against deductions 250 + 0 give 250.
             return !_p_148.hasValue && string.IsNullOrEmpty(_p_148.text)
-                ? _internalCache[118] = new NullableDecimal(FieldType.Kwota, APit.IIF(P_146_Dodatek > (decimal)0 || P_147_Dodatek > (decimal)0,
+                ? _internalCache[118] = new NullableDecimal(FieldType.Currency, APit.IIF(P_146_Dodatek > (decimal)0 || P_147_Dodatek > (decimal)0,
                     APit.MAX((decimal)0m, APit.MIN(P_146 + P_147, P_144 + P_145))))
                 : _p_148; } set {
                 _p_148 = value; } }
@@ -146,7 +146,7 @@ namespace Model.Forms
             if (_internalCache.ContainsKey(119)) return _internalCache[119];
             // The refund adds field 32 to P_143.
             return !_p_149.hasValue && string.IsNullOrEmpty(_p_149.text)
-                ? _internalCache[119] = new NullableDecimal(FieldType.Kwota, APit.MAX((NullableDecimal?)null, P_143 + P_148))
+                ? _internalCache[119] = new NullableDecimal(FieldType.Currency, APit.MAX((NullableDecimal?)null, P_143 + P_148))
                 : _p_149; } set {
                 _p_149 = value; } }
         /// <summary>'34'</summary>
@@ -181,7 +181,7 @@ namespace Model.Forms
                 // zero when either spouse has income, so it never changes the amount.
                 if (_internalCache.ContainsKey(120)) return _internalCache[120];
             //FLOOR(P_141*0.015)
-            return _internalCache[120] = new NullableDecimal(FieldType.Kwota, APit.MAX((NullableDecimal?)null, APit.FLOOR(P_141 * (NullableDecimal)0.015m, 1))
+            return _internalCache[120] = new NullableDecimal(FieldType.Currency, APit.MAX((NullableDecimal?)null, APit.FLOOR(P_141 * (NullableDecimal)0.015m, 1))
                 + APit.IIF(
                     !APit.EMPTY(MelsarelPrzychod) || !APit.EMPTY(MalzonekPrzychod),
                     (decimal)0
@@ -220,7 +220,7 @@ namespace Model.Forms
         public override NullableDecimal P_155 { get {
             if (_internalCache.ContainsKey(121)) return _internalCache[121];
             // The attachment counts 38, 40 and 41 count the PIT_O, PIT_2K and PIT_D entries.
-            return _internalCache[121] = new NullableDecimal(FieldType.Liczba, APit.MAX((NullableDecimal?)null, APit.ILE(_PIT_O)));
+            return _internalCache[121] = new NullableDecimal(FieldType.Integer, APit.MAX((NullableDecimal?)null, APit.ILE(_PIT_O)));
             } }
         /// <summary>'39'</summary>
         public override NullableDecimal P_156 { get {
@@ -230,19 +230,19 @@ namespace Model.Forms
         /// <summary>'40'</summary>
         public override NullableDecimal P_157 { get {
             if (_internalCache.ContainsKey(122)) return _internalCache[122];
-            return _internalCache[122] = new NullableDecimal(FieldType.Liczba, APit.MAX((NullableDecimal?)null, APit.ILE(_PIT_2K)));
+            return _internalCache[122] = new NullableDecimal(FieldType.Integer, APit.MAX((NullableDecimal?)null, APit.ILE(_PIT_2K)));
             } }
         /// <summary>'41'</summary>
         public override NullableDecimal P_158 { get {
             if (_internalCache.ContainsKey(123)) return _internalCache[123];
-            return _internalCache[123] = new NullableDecimal(FieldType.Liczba, APit.MAX((NullableDecimal?)null, APit.ILE(_PIT_D)));
+            return _internalCache[123] = new NullableDecimal(FieldType.Integer, APit.MAX((NullableDecimal?)null, APit.ILE(_PIT_D)));
             } }
         /// <summary>'43' jest?</summary>
         public override NullableDecimal P_159 { get {
             if (_internalCache.ContainsKey(124)) return _internalCache[124];
             // Field 43 is 1 when sw1 is set, 2 when only sw2 is set, and otherwise unset. sw1 wins
             // if both are set.
-            return _internalCache[124] = new NullableDecimal(FieldType.Liczba, APit.IIF(P_159_1, 1, APit.IIF(P_159_2, 2)));
+            return _internalCache[124] = new NullableDecimal(FieldType.Integer, APit.IIF(P_159_1, 1, APit.IIF(P_159_2, 2)));
         } }
         /// <summary>'sw1'</summary>
         public override bool P_159_1 { get {
@@ -273,7 +273,7 @@ namespace Model.Forms
         /// <summary>'44'</summary>
         public override NullableDecimal P_160 { get {
             if (_internalCache.ContainsKey(125)) return _internalCache[125];
-            return _internalCache[125] = new NullableDecimal(FieldType.Liczba, APit.IIF(P_160_1, 1, APit.IIF(P_160_2, 2, APit.IIF(P_160_3, 3))));
+            return _internalCache[125] = new NullableDecimal(FieldType.Integer, APit.IIF(P_160_1, 1, APit.IIF(P_160_2, 2, APit.IIF(P_160_3, 3))));
             } }
         /// <summary>'sw1'</summary>
         public override bool P_160_1 { get {

@@ -29,8 +29,8 @@ public class PIT_37_page_1 : Common.Forms.APage
         new(PIT_37._field_p_2_s_NIP, _parent.P_2_s == Common.Forms.MalzonekCheck.NIP ? "true" : "false"),
         new(PIT_37._field_p_2_s_Pesel, _parent.P_2_s == Common.Forms.MalzonekCheck.Pesel ? "true" : "false"),
         new(PIT_37._field_p_3, _parent.P_3),
-        new(PIT_37._field_p_4, _parent.P_4.ToString(Common.Forms.FieldType.Numeric)),
-        new(PIT_37._field_p_5, _parent.P_5.ToString(Common.Forms.FieldType.Day), _parent.P_5_Validate()),
+        new(PIT_37._field_p_4, _parent.P_4.ToString(Common.Forms.FieldType.GenericNumber)),
+        new(PIT_37._field_p_5, _parent.P_5.ToString(Common.Forms.FieldType.Date_dd_mm_yyyy), _parent.P_5_Validate()),
         new(PIT_37._field_p_6, _parent.P_6),
         new(PIT_37._field_p_7_Korekta, _parent.P_7 == Common.Forms.CelZlozenia.Korekta ? "true" : "false"),
         new(PIT_37._field_p_7_Zlozenie, _parent.P_7 == Common.Forms.CelZlozenia.Zlozenie ? "true" : "false"),
@@ -44,7 +44,7 @@ public class PIT_37_page_1 : Common.Forms.APage
         new(PIT_37._field_p_9_6, _parent.P_9_6.ToString()),
         new(PIT_37._field_p_10, _parent.P_10),
         new(PIT_37._field_p_11, _parent.P_11),
-        new(PIT_37._field_p_12, _parent.P_12.ToString(Common.Forms.FieldType.Data), _parent.P_12_Validate()),
+        new(PIT_37._field_p_12, _parent.P_12.ToString(Common.Forms.FieldType.Date_dd_mm_yyyy), _parent.P_12_Validate()),
         new(PIT_37._field_p_13, _parent.P_13),
         new(PIT_37._field_p_14, _parent.P_14),
         new(PIT_37._field_p_15, _parent.P_15),
@@ -56,7 +56,7 @@ public class PIT_37_page_1 : Common.Forms.APage
         new(PIT_37._field_p_21, _parent.P_21),
         new(PIT_37._field_p_22, _parent.P_22),
         new(PIT_37._field_p_23, _parent.P_23),
-        new(PIT_37._field_p_24, _parent.P_24.ToString(Common.Forms.FieldType.Data), _parent.P_24_Validate()),
+        new(PIT_37._field_p_24, _parent.P_24.ToString(Common.Forms.FieldType.Date_dd_mm_yyyy), _parent.P_24_Validate()),
         new(PIT_37._field_p_25, _parent.P_25),
         new(PIT_37._field_p_26, _parent.P_26),
         new(PIT_37._field_p_27, _parent.P_27),
@@ -78,7 +78,7 @@ public class PIT_37_page_1 : Common.Forms.APage
 		"1_s:Pesel" => _parent._p_1_s == Common.Forms.MelsarelCheck.Pesel ? "true" : "false",
 		"2_s:NIP" => _parent._p_2_s == Common.Forms.MalzonekCheck.NIP ? "true" : "false",
 		"2_s:Pesel" => _parent._p_2_s == Common.Forms.MalzonekCheck.Pesel ? "true" : "false",
-		"5" => _parent._p_5.ToString(Common.Forms.FieldType.Day),
+		"5" => _parent._p_5.ToString(Common.Forms.FieldType.Date_dd_mm_yyyy),
 		"6" => _parent._p_6,
 		"7:Korekta" => _parent._p_7 == Common.Forms.CelZlozenia.Korekta ? "true" : "false",
 		"7:Zlozenie" => _parent._p_7 == Common.Forms.CelZlozenia.Zlozenie ? "true" : "false",
@@ -92,7 +92,7 @@ public class PIT_37_page_1 : Common.Forms.APage
 		"9_6" => $"{_parent._p_9_6}",
 		"10" => _parent._p_10,
 		"11" => _parent._p_11,
-		"12" => _parent._p_12.ToString(Common.Forms.FieldType.Data),
+		"12" => _parent._p_12.ToString(Common.Forms.FieldType.Date_dd_mm_yyyy),
 		"13" => _parent._p_13,
 		"14" => _parent._p_14,
 		"15" => _parent._p_15,
@@ -104,7 +104,7 @@ public class PIT_37_page_1 : Common.Forms.APage
 		"21" => _parent._p_21,
 		"22" => _parent._p_22,
 		"23" => _parent._p_23,
-		"24" => _parent._p_24.ToString(Common.Forms.FieldType.Data),
+		"24" => _parent._p_24.ToString(Common.Forms.FieldType.Date_dd_mm_yyyy),
 		"25" => _parent._p_25,
 		"26" => _parent._p_26,
 		"27" => _parent._p_27,
@@ -136,13 +136,13 @@ public class PIT_37_page_1 : Common.Forms.APage
 			case "2_s:NIP":
 				// The spouse may have no identifier. Unchecking either box sets Brak, even when
 				// the other box was the one checked.
-				_parent.P_2_s = value == "TRUE" ? Common.Forms.MalzonekCheck.NIP : Common.Forms.MalzonekCheck.Brak;
+				_parent.P_2_s = value == "TRUE" ? Common.Forms.MalzonekCheck.NIP : Common.Forms.MalzonekCheck.None;
 				break;
 			case "2_s:Pesel":
-				_parent.P_2_s = value == "TRUE" ? Common.Forms.MalzonekCheck.Pesel : Common.Forms.MalzonekCheck.Brak;
+				_parent.P_2_s = value == "TRUE" ? Common.Forms.MalzonekCheck.Pesel : Common.Forms.MalzonekCheck.None;
 				break;
 			case "5":
-				_parent.P_5 = new Common.Forms.NullableDateTime(value, Common.Forms.FieldType.Day);
+				_parent.P_5 = new Common.Forms.NullableDateTime(value, Common.Forms.FieldType.Date_dd_mm_yyyy);
 				break;
 			case "6":
 				_parent.P_6 = value;
@@ -156,10 +156,10 @@ public class PIT_37_page_1 : Common.Forms.APage
 				break;
 			case "8:Normalna":
 				// Unchecking either correction kind sets Brak, so field 8 can be left empty.
-				_parent.P_8 = value == "TRUE" ? Common.Forms.RodzajKorekty.Normalna : Common.Forms.RodzajKorekty.Brak;
+				_parent.P_8 = value == "TRUE" ? Common.Forms.RodzajKorekty.Normalna : Common.Forms.RodzajKorekty.None;
 				break;
 			case "8:UnikanieOpodatkowania":
-				_parent.P_8 = value == "TRUE" ? Common.Forms.RodzajKorekty.UnikanieOpodatkowania : Common.Forms.RodzajKorekty.Brak;
+				_parent.P_8 = value == "TRUE" ? Common.Forms.RodzajKorekty.UnikanieOpodatkowania : Common.Forms.RodzajKorekty.None;
 				break;
 			case "9:Indywidualnie":
 				// Unchecking one of the four field-9 options moves the choice to the next option
@@ -192,7 +192,7 @@ public class PIT_37_page_1 : Common.Forms.APage
 				_parent.P_11 = value;
 				break;
 			case "12":
-				_parent.P_12 = new Common.Forms.NullableDateTime(value, Common.Forms.FieldType.Data);
+				_parent.P_12 = new Common.Forms.NullableDateTime(value, Common.Forms.FieldType.Date_dd_mm_yyyy);
 				break;
 			case "13":
 				_parent.P_13 = value;
@@ -228,7 +228,7 @@ public class PIT_37_page_1 : Common.Forms.APage
 				_parent.P_23 = value;
 				break;
 			case "24":
-				_parent.P_24 = new Common.Forms.NullableDateTime(value, Common.Forms.FieldType.Data);
+				_parent.P_24 = new Common.Forms.NullableDateTime(value, Common.Forms.FieldType.Date_dd_mm_yyyy);
 				break;
 			case "25":
 				_parent.P_25 = value;
@@ -278,8 +278,8 @@ public class PIT_37_page_1 : Common.Forms.APage
             new("2_s:NIP", _parent.P_2_s == Common.Forms.MalzonekCheck.NIP ? "true" : "false"),
             new("2_s:Pesel", _parent.P_2_s == Common.Forms.MalzonekCheck.Pesel ? "true" : "false"),
             new("3", _parent.P_3),
-            new("4", _parent.P_4.ToString(Common.Forms.FieldType.Numeric)),
-            new("5", _parent.P_5.ToString(Common.Forms.FieldType.Day), _parent.P_5_Validate()),
+            new("4", _parent.P_4.ToString(Common.Forms.FieldType.GenericNumber)),
+            new("5", _parent.P_5.ToString(Common.Forms.FieldType.Date_dd_mm_yyyy), _parent.P_5_Validate()),
             new("6", _parent.P_6),
             new("7:Korekta", _parent.P_7 == Common.Forms.CelZlozenia.Korekta ? "true" : "false"),
             new("7:Zlozenie", _parent.P_7 == Common.Forms.CelZlozenia.Zlozenie ? "true" : "false"),
@@ -293,7 +293,7 @@ public class PIT_37_page_1 : Common.Forms.APage
             new("9_6", $"{_parent.P_9_6}"),
             new("10", _parent.P_10),
             new("11", _parent.P_11),
-            new("12", _parent.P_12.ToString(Common.Forms.FieldType.Data), _parent.P_12_Validate()),
+            new("12", _parent.P_12.ToString(Common.Forms.FieldType.Date_dd_mm_yyyy), _parent.P_12_Validate()),
             new("13", _parent.P_13),
             new("14", _parent.P_14),
             new("15", _parent.P_15),
@@ -305,7 +305,7 @@ public class PIT_37_page_1 : Common.Forms.APage
             new("21", _parent.P_21),
             new("22", _parent.P_22),
             new("23", _parent.P_23),
-            new("24", _parent.P_24.ToString(Common.Forms.FieldType.Data), _parent.P_24_Validate()),
+            new("24", _parent.P_24.ToString(Common.Forms.FieldType.Date_dd_mm_yyyy), _parent.P_24_Validate()),
             new("25", _parent.P_25),
             new("26", _parent.P_26),
             new("27", _parent.P_27),

@@ -43,53 +43,53 @@ public class PIT_37_page_2 : APage
             new(_field_p_39.AppendHelp(_parent._field_p_39_Help), _parent.P_39.ToString(), _parent.P_39_Validate()),
             new(_field_p_40.AppendHelp(_parent._field_p_40_Help), _parent.P_40.ToString(), _parent.P_40_Validate()),
             new(_field_p_41.AppendHelp(_parent._field_p_41_Help), _parent.P_41.ToString(), _parent.P_41_Validate()),
-            new(_field_p_42.AppendHelp(_parent._field_p_42_Help), _parent.P_42.ToString(FieldType.Decimal)),
-            new(_field_p_43.AppendHelp(_parent._field_p_43_Help), _parent.P_43.ToString(FieldType.Decimal)),
-            new(_field_p_44.AppendHelp(_parent._field_p_44_Help), _parent.P_44.ToString(FieldType.Decimal)),
-            new(_field_p_45.AppendHelp(_parent._field_p_45_Help), _parent.P_45.ToString(FieldType.Decimal)),
-            new(_field_p_46.AppendHelp(_parent._field_p_46_Help), _parent.P_46.ToString(FieldType.Decimal)),
-            new(_field_p_47.AppendHelp(_parent._field_p_47_Help), _parent.P_47.ToString(FieldType.Decimal)),
-            new(_field_p_48.AppendHelp(_parent._field_p_48_Help), _parent.P_48.ToString(FieldType.Decimal)),
-            new(_field_p_49.AppendHelp(_parent._field_p_49_Help), _parent.P_49.ToString(FieldType.Decimal)),
-            new(_field_p_50, _parent.P_50.ToString(FieldType.Decimal), _parent.P_50_Validate()),
-            new(_field_p_51, _parent.P_51.ToString(FieldType.Decimal), _parent.P_51_Validate()),
-            new(_field_p_52, _parent.P_52.ToString(FieldType.Decimal), _parent.P_52_Validate()),
-            new(_field_p_53.AppendHelp(_parent._field_p_53_Help), _parent.P_53.ToString(FieldType.Decimal), _parent.P_53_Validate()),
-            new(_field_p_54, _parent.P_54.ToString(FieldType.Decimal), _parent.P_54_Validate()),
-            new(_field_p_55, _parent.P_55.ToString(FieldType.Decimal), _parent.P_55_Validate()),
-            new(_field_p_56, _parent.P_56.ToString(FieldType.DecimalRounded), _parent.P_56_Validate()),
-            new(_field_p_57, _parent.P_57.ToString(FieldType.Decimal), _parent.P_57_Validate()),
-            new(_field_p_58, _parent.P_58.ToString(FieldType.Decimal), _parent.P_58_Validate()),
-            new(_field_p_59, _parent.P_59.ToString(FieldType.Decimal), _parent.P_59_Validate()),
-            new(_field_p_60, _parent.P_60.ToString(FieldType.Decimal), _parent.P_60_Validate()),
-            new(_field_p_61, _parent.P_61.ToString(FieldType.DecimalRounded), _parent.P_61_Validate()),
-            new(_field_p_62, _parent.P_62.ToString(FieldType.Decimal), _parent.P_62_Validate()),
-            new(_field_p_63, _parent.P_63.ToString(FieldType.Decimal), _parent.P_63_Validate()),
-            new(_field_p_64, _parent.P_64.ToString(FieldType.Decimal), _parent.P_64_Validate()),
-            new(_field_p_65, _parent.P_65.ToString(FieldType.Decimal), _parent.P_65_Validate()),
-            new(_field_p_66, _parent.P_66.ToString(FieldType.DecimalRounded), _parent.P_66_Validate()),
-            new(_field_p_67, _parent.P_67.ToString(FieldType.Decimal), _parent.P_67_Validate()),
-            new(_field_p_68, _parent.P_68.ToString(FieldType.Decimal), _parent.P_68_Validate()),
-            new(_field_p_69, _parent.P_69.ToString(FieldType.Decimal), _parent.P_69_Validate()),
-            new(_field_p_70, _parent.P_70.ToString(FieldType.Decimal), _parent.P_70_Validate()),
-            new(_field_p_71, _parent.P_71.ToString(FieldType.Decimal), _parent.P_71_Validate()),
-            new(_field_p_72, _parent.P_72.ToString(FieldType.Decimal), _parent.P_72_Validate()),
-            new(_field_p_73, _parent.P_73.ToString(FieldType.DecimalRounded), _parent.P_73_Validate()),
-            new(_field_p_74, _parent.P_74.ToString(FieldType.Decimal), _parent.P_74_Validate()),
-            new(_field_p_75, _parent.P_75.ToString(FieldType.Decimal), _parent.P_75_Validate()),
-            new(_field_p_76, _parent.P_76.ToString(FieldType.Decimal), _parent.P_76_Validate()),
-            new(_field_p_77, _parent.P_77.ToString(FieldType.Decimal), _parent.P_77_Validate()),
-            new(_field_p_78, _parent.P_78.ToString(FieldType.Decimal), _parent.P_78_Validate()),
-            new(_field_p_79, _parent.P_79.ToString(FieldType.Decimal), _parent.P_79_Validate()),
-            new(_field_p_80, _parent.P_80.ToString(FieldType.DecimalRounded), _parent.P_80_Validate()),
-            new(_field_p_81, _parent.P_81.ToString(FieldType.Decimal), _parent.P_81_Validate()),
-            new(_field_p_82, _parent.P_82.ToString(FieldType.Decimal), _parent.P_82_Validate()),
-            new(_field_p_83, _parent.P_83.ToString(FieldType.Decimal), _parent.P_83_Validate()),
-            new(_field_p_84, _parent.P_84.ToString(FieldType.Decimal), _parent.P_84_Validate()),
-            new(_field_p_85, _parent.P_85.ToString(FieldType.Decimal), _parent.P_85_Validate()),
-            new(_field_p_86, _parent.P_86.ToString(FieldType.Decimal), _parent.P_86_Validate()),
-            new(_field_p_87, _parent.P_87.ToString(FieldType.Decimal), _parent.P_87_Validate()),
-            new(_field_p_88, _parent.P_88.ToString(FieldType.DecimalRounded), _parent.P_88_Validate()),
+            new(_field_p_42.AppendHelp(_parent._field_p_42_Help), _parent.P_42.ToString(FieldType.Currency)),
+            new(_field_p_43.AppendHelp(_parent._field_p_43_Help), _parent.P_43.ToString(FieldType.Currency)),
+            new(_field_p_44.AppendHelp(_parent._field_p_44_Help), _parent.P_44.ToString(FieldType.Currency)),
+            new(_field_p_45.AppendHelp(_parent._field_p_45_Help), _parent.P_45.ToString(FieldType.Currency)),
+            new(_field_p_46.AppendHelp(_parent._field_p_46_Help), _parent.P_46.ToString(FieldType.Currency)),
+            new(_field_p_47.AppendHelp(_parent._field_p_47_Help), _parent.P_47.ToString(FieldType.Currency)),
+            new(_field_p_48.AppendHelp(_parent._field_p_48_Help), _parent.P_48.ToString(FieldType.Currency)),
+            new(_field_p_49.AppendHelp(_parent._field_p_49_Help), _parent.P_49.ToString(FieldType.Currency)),
+            new(_field_p_50, _parent.P_50.ToString(FieldType.Currency), _parent.P_50_Validate()),
+            new(_field_p_51, _parent.P_51.ToString(FieldType.Currency), _parent.P_51_Validate()),
+            new(_field_p_52, _parent.P_52.ToString(FieldType.Currency), _parent.P_52_Validate()),
+            new(_field_p_53.AppendHelp(_parent._field_p_53_Help), _parent.P_53.ToString(FieldType.Currency), _parent.P_53_Validate()),
+            new(_field_p_54, _parent.P_54.ToString(FieldType.Currency), _parent.P_54_Validate()),
+            new(_field_p_55, _parent.P_55.ToString(FieldType.Currency), _parent.P_55_Validate()),
+            new(_field_p_56, _parent.P_56.ToString(FieldType.Integer), _parent.P_56_Validate()),
+            new(_field_p_57, _parent.P_57.ToString(FieldType.Currency), _parent.P_57_Validate()),
+            new(_field_p_58, _parent.P_58.ToString(FieldType.Currency), _parent.P_58_Validate()),
+            new(_field_p_59, _parent.P_59.ToString(FieldType.Currency), _parent.P_59_Validate()),
+            new(_field_p_60, _parent.P_60.ToString(FieldType.Currency), _parent.P_60_Validate()),
+            new(_field_p_61, _parent.P_61.ToString(FieldType.Integer), _parent.P_61_Validate()),
+            new(_field_p_62, _parent.P_62.ToString(FieldType.Currency), _parent.P_62_Validate()),
+            new(_field_p_63, _parent.P_63.ToString(FieldType.Currency), _parent.P_63_Validate()),
+            new(_field_p_64, _parent.P_64.ToString(FieldType.Currency), _parent.P_64_Validate()),
+            new(_field_p_65, _parent.P_65.ToString(FieldType.Currency), _parent.P_65_Validate()),
+            new(_field_p_66, _parent.P_66.ToString(FieldType.Integer), _parent.P_66_Validate()),
+            new(_field_p_67, _parent.P_67.ToString(FieldType.Currency), _parent.P_67_Validate()),
+            new(_field_p_68, _parent.P_68.ToString(FieldType.Currency), _parent.P_68_Validate()),
+            new(_field_p_69, _parent.P_69.ToString(FieldType.Currency), _parent.P_69_Validate()),
+            new(_field_p_70, _parent.P_70.ToString(FieldType.Currency), _parent.P_70_Validate()),
+            new(_field_p_71, _parent.P_71.ToString(FieldType.Currency), _parent.P_71_Validate()),
+            new(_field_p_72, _parent.P_72.ToString(FieldType.Currency), _parent.P_72_Validate()),
+            new(_field_p_73, _parent.P_73.ToString(FieldType.Integer), _parent.P_73_Validate()),
+            new(_field_p_74, _parent.P_74.ToString(FieldType.Currency), _parent.P_74_Validate()),
+            new(_field_p_75, _parent.P_75.ToString(FieldType.Currency), _parent.P_75_Validate()),
+            new(_field_p_76, _parent.P_76.ToString(FieldType.Currency), _parent.P_76_Validate()),
+            new(_field_p_77, _parent.P_77.ToString(FieldType.Currency), _parent.P_77_Validate()),
+            new(_field_p_78, _parent.P_78.ToString(FieldType.Currency), _parent.P_78_Validate()),
+            new(_field_p_79, _parent.P_79.ToString(FieldType.Currency), _parent.P_79_Validate()),
+            new(_field_p_80, _parent.P_80.ToString(FieldType.Integer), _parent.P_80_Validate()),
+            new(_field_p_81, _parent.P_81.ToString(FieldType.Currency), _parent.P_81_Validate()),
+            new(_field_p_82, _parent.P_82.ToString(FieldType.Currency), _parent.P_82_Validate()),
+            new(_field_p_83, _parent.P_83.ToString(FieldType.Currency), _parent.P_83_Validate()),
+            new(_field_p_84, _parent.P_84.ToString(FieldType.Currency), _parent.P_84_Validate()),
+            new(_field_p_85, _parent.P_85.ToString(FieldType.Currency), _parent.P_85_Validate()),
+            new(_field_p_86, _parent.P_86.ToString(FieldType.Currency), _parent.P_86_Validate()),
+            new(_field_p_87, _parent.P_87.ToString(FieldType.Currency), _parent.P_87_Validate()),
+            new(_field_p_88, _parent.P_88.ToString(FieldType.Integer), _parent.P_88_Validate()),
         };
     }
 
@@ -171,57 +171,57 @@ public class PIT_37_page_2 : APage
             // Each decimal field stores two things: the parsed value and the text as typed.
             // GetUserValue hands the text back, so both must be set together or the editor will
             // show stale input.
-            case "50": _parent.P_50 = new NullableDecimal(FieldType.Decimal, value); _parent._p_50_user = value;
+            case "50": _parent.P_50 = new NullableDecimal(FieldType.Currency, value); _parent._p_50_user = value;
             break;
-            case "51": _parent.P_51 = new NullableDecimal(FieldType.Decimal, value); _parent._p_51_user = value;
+            case "51": _parent.P_51 = new NullableDecimal(FieldType.Currency, value); _parent._p_51_user = value;
             break;
-            case "54": _parent.P_54 = new NullableDecimal(FieldType.Decimal, value); _parent._p_54_user = value;
+            case "54": _parent.P_54 = new NullableDecimal(FieldType.Currency, value); _parent._p_54_user = value;
             break;
-            case "55": _parent.P_55 = new NullableDecimal(FieldType.Decimal, value); _parent._p_55_user = value;
+            case "55": _parent.P_55 = new NullableDecimal(FieldType.Currency, value); _parent._p_55_user = value;
             break;
-            case "59": _parent.P_59 = new NullableDecimal(FieldType.Decimal, value); _parent._p_59_user = value;
+            case "59": _parent.P_59 = new NullableDecimal(FieldType.Currency, value); _parent._p_59_user = value;
             break;
-            case "60": _parent.P_60 = new NullableDecimal(FieldType.Decimal, value); _parent._p_60_user = value;
+            case "60": _parent.P_60 = new NullableDecimal(FieldType.Currency, value); _parent._p_60_user = value;
             break;
-            case "62": _parent.P_62 = new NullableDecimal(FieldType.Decimal, value); _parent._p_62_user = value;
+            case "62": _parent.P_62 = new NullableDecimal(FieldType.Currency, value); _parent._p_62_user = value;
             break;
-            case "64": _parent.P_64 = new NullableDecimal(FieldType.Decimal, value); _parent._p_64_user = value;
+            case "64": _parent.P_64 = new NullableDecimal(FieldType.Currency, value); _parent._p_64_user = value;
             break;
-            case "65": _parent.P_65 = new NullableDecimal(FieldType.Decimal, value); _parent._p_65_user = value;
+            case "65": _parent.P_65 = new NullableDecimal(FieldType.Currency, value); _parent._p_65_user = value;
             break;
-            case "69": _parent.P_69 = new NullableDecimal(FieldType.Decimal, value); _parent._p_69_user = value;
+            case "69": _parent.P_69 = new NullableDecimal(FieldType.Currency, value); _parent._p_69_user = value;
             break;
-            case "70": _parent.P_70 = new NullableDecimal(FieldType.Decimal, value); _parent._p_70_user = value;
+            case "70": _parent.P_70 = new NullableDecimal(FieldType.Currency, value); _parent._p_70_user = value;
             break;
-            case "71": _parent.P_71 = new NullableDecimal(FieldType.Decimal, value); _parent._p_71_user = value;
+            case "71": _parent.P_71 = new NullableDecimal(FieldType.Currency, value); _parent._p_71_user = value;
             break;
-            case "72": _parent.P_72 = new NullableDecimal(FieldType.Decimal, value); _parent._p_72_user = value;
+            case "72": _parent.P_72 = new NullableDecimal(FieldType.Currency, value); _parent._p_72_user = value;
             break;
             // 73 is parsed as DecimalRounded, as is 88 below, matching the rounded format these
             // fields use in GetPage and in the update list.
-            case "73": _parent.P_73 = new NullableDecimal(FieldType.DecimalRounded, value); _parent._p_73_user = value;
+            case "73": _parent.P_73 = new NullableDecimal(FieldType.Integer, value); _parent._p_73_user = value;
             break;
-            case "74": _parent.P_74 = new NullableDecimal(FieldType.Decimal, value); _parent._p_74_user = value;
+            case "74": _parent.P_74 = new NullableDecimal(FieldType.Currency, value); _parent._p_74_user = value;
             break;
-            case "75": _parent.P_75 = new NullableDecimal(FieldType.Decimal, value); _parent._p_75_user = value;
+            case "75": _parent.P_75 = new NullableDecimal(FieldType.Currency, value); _parent._p_75_user = value;
             break;
-            case "77": _parent.P_77 = new NullableDecimal(FieldType.Decimal, value); _parent._p_77_user = value;
+            case "77": _parent.P_77 = new NullableDecimal(FieldType.Currency, value); _parent._p_77_user = value;
             break;
-            case "78": _parent.P_78 = new NullableDecimal(FieldType.Decimal, value); _parent._p_78_user = value;
+            case "78": _parent.P_78 = new NullableDecimal(FieldType.Currency, value); _parent._p_78_user = value;
             break;
-            case "79": _parent.P_79 = new NullableDecimal(FieldType.Decimal, value); _parent._p_79_user = value;
+            case "79": _parent.P_79 = new NullableDecimal(FieldType.Currency, value); _parent._p_79_user = value;
             break;
-            case "82": _parent.P_82 = new NullableDecimal(FieldType.Decimal, value); _parent._p_82_user = value;
+            case "82": _parent.P_82 = new NullableDecimal(FieldType.Currency, value); _parent._p_82_user = value;
             break;
-            case "84": _parent.P_84 = new NullableDecimal(FieldType.Decimal, value); _parent._p_84_user = value;
+            case "84": _parent.P_84 = new NullableDecimal(FieldType.Currency, value); _parent._p_84_user = value;
             break;
-            case "85": _parent.P_85 = new NullableDecimal(FieldType.Decimal, value); _parent._p_85_user = value;
+            case "85": _parent.P_85 = new NullableDecimal(FieldType.Currency, value); _parent._p_85_user = value;
             break;
-            case "86": _parent.P_86 = new NullableDecimal(FieldType.Decimal, value); _parent._p_86_user = value;
+            case "86": _parent.P_86 = new NullableDecimal(FieldType.Currency, value); _parent._p_86_user = value;
             break;
-            case "87": _parent.P_87 = new NullableDecimal(FieldType.Decimal, value); _parent._p_87_user = value;
+            case "87": _parent.P_87 = new NullableDecimal(FieldType.Currency, value); _parent._p_87_user = value;
             break;
-            case "88": _parent.P_88 = new NullableDecimal(FieldType.DecimalRounded, value); _parent._p_88_user = value;
+            case "88": _parent.P_88 = new NullableDecimal(FieldType.Integer, value); _parent._p_88_user = value;
             break;
 
             // Field ids missing from this switch, such as 42–49, 52, 53, 56 and the other
@@ -248,53 +248,53 @@ public class PIT_37_page_2 : APage
             new("39", _parent.P_39.ToString(), _parent.P_39_Validate()),
             new("40", _parent.P_40.ToString(), _parent.P_40_Validate()),
             new("41", _parent.P_41.ToString(), _parent.P_41_Validate()),
-            new("42", _parent.P_42.ToString(FieldType.Decimal)),
-            new("43", _parent.P_43.ToString(FieldType.Decimal)),
-            new("44", _parent.P_44.ToString(FieldType.Decimal)),
-            new("45", _parent.P_45.ToString(FieldType.Decimal)),
-            new("46", _parent.P_46.ToString(FieldType.Decimal)),
-            new("47", _parent.P_47.ToString(FieldType.Decimal)),
-            new("48", _parent.P_48.ToString(FieldType.Decimal)),
-            new("49", _parent.P_49.ToString(FieldType.Decimal)),
-            new("50", _parent.P_50.ToString(FieldType.Decimal), _parent.P_50_Validate()),
-            new("51", _parent.P_51.ToString(FieldType.Decimal), _parent.P_51_Validate()),
-            new("52", _parent.P_52.ToString(FieldType.Decimal), _parent.P_52_Validate()),
-            new("53", _parent.P_53.ToString(FieldType.Decimal), _parent.P_53_Validate()),
-            new("54", _parent.P_54.ToString(FieldType.Decimal), _parent.P_54_Validate()),
-            new("55", _parent.P_55.ToString(FieldType.Decimal), _parent.P_55_Validate()),
-            new("56", _parent.P_56.ToString(FieldType.DecimalRounded), _parent.P_56_Validate()),
-            new("57", _parent.P_57.ToString(FieldType.Decimal), _parent.P_57_Validate()),
-            new("58", _parent.P_58.ToString(FieldType.Decimal), _parent.P_58_Validate()),
-            new("59", _parent.P_59.ToString(FieldType.Decimal), _parent.P_59_Validate()),
-            new("60", _parent.P_60.ToString(FieldType.Decimal), _parent.P_60_Validate()),
-            new("61", _parent.P_61.ToString(FieldType.DecimalRounded), _parent.P_61_Validate()),
-            new("62", _parent.P_62.ToString(FieldType.Decimal), _parent.P_62_Validate()),
-            new("63", _parent.P_63.ToString(FieldType.Decimal), _parent.P_63_Validate()),
-            new("64", _parent.P_64.ToString(FieldType.Decimal), _parent.P_64_Validate()),
-            new("65", _parent.P_65.ToString(FieldType.Decimal), _parent.P_65_Validate()),
-            new("66", _parent.P_66.ToString(FieldType.DecimalRounded), _parent.P_66_Validate()),
-            new("67", _parent.P_67.ToString(FieldType.Decimal), _parent.P_67_Validate()),
-            new("68", _parent.P_68.ToString(FieldType.Decimal), _parent.P_68_Validate()),
-            new("69", _parent.P_69.ToString(FieldType.Decimal), _parent.P_69_Validate()),
-            new("70", _parent.P_70.ToString(FieldType.Decimal), _parent.P_70_Validate()),
-            new("71", _parent.P_71.ToString(FieldType.Decimal), _parent.P_71_Validate()),
-            new("72", _parent.P_72.ToString(FieldType.Decimal), _parent.P_72_Validate()),
-            new("73", _parent.P_73.ToString(FieldType.DecimalRounded), _parent.P_73_Validate()),
-            new("74", _parent.P_74.ToString(FieldType.Decimal), _parent.P_74_Validate()),
-            new("75", _parent.P_75.ToString(FieldType.Decimal), _parent.P_75_Validate()),
-            new("76", _parent.P_76.ToString(FieldType.Decimal), _parent.P_76_Validate()),
-            new("77", _parent.P_77.ToString(FieldType.Decimal), _parent.P_77_Validate()),
-            new("78", _parent.P_78.ToString(FieldType.Decimal), _parent.P_78_Validate()),
-            new("79", _parent.P_79.ToString(FieldType.Decimal), _parent.P_79_Validate()),
-            new("80", _parent.P_80.ToString(FieldType.DecimalRounded), _parent.P_80_Validate()),
-            new("81", _parent.P_81.ToString(FieldType.Decimal), _parent.P_81_Validate()),
-            new("82", _parent.P_82.ToString(FieldType.Decimal), _parent.P_82_Validate()),
-            new("83", _parent.P_83.ToString(FieldType.Decimal), _parent.P_83_Validate()),
-            new("84", _parent.P_84.ToString(FieldType.Decimal), _parent.P_84_Validate()),
-            new("85", _parent.P_85.ToString(FieldType.Decimal), _parent.P_85_Validate()),
-            new("86", _parent.P_86.ToString(FieldType.Decimal), _parent.P_86_Validate()),
-            new("87", _parent.P_87.ToString(FieldType.Decimal), _parent.P_87_Validate()),
-            new("88", _parent.P_88.ToString(FieldType.DecimalRounded), _parent.P_88_Validate()),
+            new("42", _parent.P_42.ToString(FieldType.Currency)),
+            new("43", _parent.P_43.ToString(FieldType.Currency)),
+            new("44", _parent.P_44.ToString(FieldType.Currency)),
+            new("45", _parent.P_45.ToString(FieldType.Currency)),
+            new("46", _parent.P_46.ToString(FieldType.Currency)),
+            new("47", _parent.P_47.ToString(FieldType.Currency)),
+            new("48", _parent.P_48.ToString(FieldType.Currency)),
+            new("49", _parent.P_49.ToString(FieldType.Currency)),
+            new("50", _parent.P_50.ToString(FieldType.Currency), _parent.P_50_Validate()),
+            new("51", _parent.P_51.ToString(FieldType.Currency), _parent.P_51_Validate()),
+            new("52", _parent.P_52.ToString(FieldType.Currency), _parent.P_52_Validate()),
+            new("53", _parent.P_53.ToString(FieldType.Currency), _parent.P_53_Validate()),
+            new("54", _parent.P_54.ToString(FieldType.Currency), _parent.P_54_Validate()),
+            new("55", _parent.P_55.ToString(FieldType.Currency), _parent.P_55_Validate()),
+            new("56", _parent.P_56.ToString(FieldType.Integer), _parent.P_56_Validate()),
+            new("57", _parent.P_57.ToString(FieldType.Currency), _parent.P_57_Validate()),
+            new("58", _parent.P_58.ToString(FieldType.Currency), _parent.P_58_Validate()),
+            new("59", _parent.P_59.ToString(FieldType.Currency), _parent.P_59_Validate()),
+            new("60", _parent.P_60.ToString(FieldType.Currency), _parent.P_60_Validate()),
+            new("61", _parent.P_61.ToString(FieldType.Integer), _parent.P_61_Validate()),
+            new("62", _parent.P_62.ToString(FieldType.Currency), _parent.P_62_Validate()),
+            new("63", _parent.P_63.ToString(FieldType.Currency), _parent.P_63_Validate()),
+            new("64", _parent.P_64.ToString(FieldType.Currency), _parent.P_64_Validate()),
+            new("65", _parent.P_65.ToString(FieldType.Currency), _parent.P_65_Validate()),
+            new("66", _parent.P_66.ToString(FieldType.Integer), _parent.P_66_Validate()),
+            new("67", _parent.P_67.ToString(FieldType.Currency), _parent.P_67_Validate()),
+            new("68", _parent.P_68.ToString(FieldType.Currency), _parent.P_68_Validate()),
+            new("69", _parent.P_69.ToString(FieldType.Currency), _parent.P_69_Validate()),
+            new("70", _parent.P_70.ToString(FieldType.Currency), _parent.P_70_Validate()),
+            new("71", _parent.P_71.ToString(FieldType.Currency), _parent.P_71_Validate()),
+            new("72", _parent.P_72.ToString(FieldType.Currency), _parent.P_72_Validate()),
+            new("73", _parent.P_73.ToString(FieldType.Integer), _parent.P_73_Validate()),
+            new("74", _parent.P_74.ToString(FieldType.Currency), _parent.P_74_Validate()),
+            new("75", _parent.P_75.ToString(FieldType.Currency), _parent.P_75_Validate()),
+            new("76", _parent.P_76.ToString(FieldType.Currency), _parent.P_76_Validate()),
+            new("77", _parent.P_77.ToString(FieldType.Currency), _parent.P_77_Validate()),
+            new("78", _parent.P_78.ToString(FieldType.Currency), _parent.P_78_Validate()),
+            new("79", _parent.P_79.ToString(FieldType.Currency), _parent.P_79_Validate()),
+            new("80", _parent.P_80.ToString(FieldType.Integer), _parent.P_80_Validate()),
+            new("81", _parent.P_81.ToString(FieldType.Currency), _parent.P_81_Validate()),
+            new("82", _parent.P_82.ToString(FieldType.Currency), _parent.P_82_Validate()),
+            new("83", _parent.P_83.ToString(FieldType.Currency), _parent.P_83_Validate()),
+            new("84", _parent.P_84.ToString(FieldType.Currency), _parent.P_84_Validate()),
+            new("85", _parent.P_85.ToString(FieldType.Currency), _parent.P_85_Validate()),
+            new("86", _parent.P_86.ToString(FieldType.Currency), _parent.P_86_Validate()),
+            new("87", _parent.P_87.ToString(FieldType.Currency), _parent.P_87_Validate()),
+            new("88", _parent.P_88.ToString(FieldType.Integer), _parent.P_88_Validate()),
         };
     }
 

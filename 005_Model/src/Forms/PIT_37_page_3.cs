@@ -57,31 +57,31 @@ namespace Model.Forms
                 new FieldDefinition(PIT_37._field_p_90.AppendHelp(_parent._field_p_90_Help), _parent.P_90.ToString(FieldType.Integer), _parent.P_90_Validate()),
                 new FieldDefinition(PIT_37._field_p_91, _parent.P_91.ToString(FieldType.Integer), _parent.P_91_Validate()),
                 new FieldDefinition(PIT_37._field_p_92, _parent.P_92.ToString(FieldType.Integer), _parent.P_92_Validate()),
-                new FieldDefinition(PIT_37._field_p_93, _parent.P_93.ToString(FieldType.Decimal), _parent.P_93_Validate()),
+                new FieldDefinition(PIT_37._field_p_93, _parent.P_93.ToString(FieldType.Currency), _parent.P_93_Validate()),
                 new FieldDefinition(PIT_37._field_p_94, _parent.P_94.ToString(FieldType.Integer), _parent.P_94_Validate()),
                 new FieldDefinition(PIT_37._field_p_95, _parent.P_95.ToString(FieldType.Integer), _parent.P_95_Validate()),
                 new FieldDefinition(PIT_37._field_p_96, _parent.P_96.ToString(FieldType.Integer), _parent.P_96_Validate()),
                 new FieldDefinition(PIT_37._field_p_97, _parent.P_97.ToString(FieldType.Integer), _parent.P_97_Validate()),
-                new FieldDefinition(PIT_37._field_p_98, _parent.P_98.ToString(FieldType.Decimal), _parent.P_98_Validate()),
+                new FieldDefinition(PIT_37._field_p_98, _parent.P_98.ToString(FieldType.Currency), _parent.P_98_Validate()),
                 new FieldDefinition(PIT_37._field_p_99, _parent.P_99.ToString(FieldType.Integer), _parent.P_99_Validate()),
                 new FieldDefinition(PIT_37._field_p_100, _parent.P_100.ToString(FieldType.Integer), _parent.P_100_Validate()),
                 new FieldDefinition(PIT_37._field_p_101, _parent.P_101.ToString(FieldType.Integer), _parent.P_101_Validate()),
                 new FieldDefinition(PIT_37._field_p_102, _parent.P_102.ToString(FieldType.Integer), _parent.P_102_Validate()),
-                new FieldDefinition(PIT_37._field_p_103, _parent.P_103.ToString(FieldType.Decimal), _parent.P_103_Validate()),
+                new FieldDefinition(PIT_37._field_p_103, _parent.P_103.ToString(FieldType.Currency), _parent.P_103_Validate()),
                 new FieldDefinition(PIT_37._field_p_104, _parent.P_104.ToString(FieldType.Integer), _parent.P_104_Validate()),
                 new FieldDefinition(PIT_37._field_p_105, _parent.P_105.ToString(FieldType.Integer), _parent.P_105_Validate()),
                 new FieldDefinition(PIT_37._field_p_106, _parent.P_106.ToString(FieldType.Integer), _parent.P_106_Validate()),
                 new FieldDefinition(PIT_37._field_p_107, _parent.P_107.ToString(FieldType.Integer), _parent.P_107_Validate()),
                 new FieldDefinition(PIT_37._field_p_108, _parent.P_108.ToString(FieldType.Integer), _parent.P_108_Validate()),
                 new FieldDefinition(PIT_37._field_p_109, _parent.P_109.ToString(FieldType.Integer), _parent.P_109_Validate()),
-                new FieldDefinition(PIT_37._field_p_110, _parent.P_110.ToString(FieldType.Decimal), _parent.P_110_Validate()),
+                new FieldDefinition(PIT_37._field_p_110, _parent.P_110.ToString(FieldType.Currency), _parent.P_110_Validate()),
                 new FieldDefinition(PIT_37._field_p_111, _parent.P_111.ToString(FieldType.Integer), _parent.P_111_Validate()),
                 new FieldDefinition(PIT_37._field_p_112, _parent.P_112.ToString(FieldType.Integer), _parent.P_112_Validate()),
                 new FieldDefinition(PIT_37._field_p_113, _parent.P_113.ToString(FieldType.Integer), _parent.P_113_Validate()),
                 new FieldDefinition(PIT_37._field_p_114, _parent.P_114.ToString(FieldType.Integer), _parent.P_114_Validate()),
                 new FieldDefinition(PIT_37._field_p_115, _parent.P_115.ToString(FieldType.Integer), _parent.P_115_Validate()),
                 new FieldDefinition(PIT_37._field_p_116, _parent.P_116.ToString(FieldType.Integer), _parent.P_116_Validate()),
-                new FieldDefinition(PIT_37._field_p_117, _parent.P_117.ToString(FieldType.Decimal), _parent.P_117_Validate()),
+                new FieldDefinition(PIT_37._field_p_117, _parent.P_117.ToString(FieldType.Currency), _parent.P_117_Validate()),
                 new FieldDefinition(PIT_37._field_p_118, _parent.P_118.ToString(FieldType.Integer), _parent.P_118_Validate()),
                 new FieldDefinition(PIT_37._field_p_119, _parent.P_119.ToString(FieldType.Integer), _parent.P_119_Validate()),
                 new FieldDefinition(PIT_37._field_p_120, _parent.P_120.ToString(FieldType.Integer), _parent.P_120_Validate()),
@@ -89,7 +89,7 @@ namespace Model.Forms
                 new FieldDefinition(PIT_37._field_p_122, _parent.P_122.ToString(FieldType.Integer), _parent.P_122_Validate()),
                 new FieldDefinition(PIT_37._field_p_123, _parent.P_123.ToString(FieldType.Integer), _parent.P_123_Validate()),
                 new FieldDefinition(PIT_37._field_p_124, _parent.P_124.ToString(FieldType.Integer), _parent.P_124_Validate()),
-                new FieldDefinition(PIT_37._field_p_125, _parent.P_125.ToString(FieldType.Decimal), _parent.P_125_Validate()),
+                new FieldDefinition(PIT_37._field_p_125, _parent.P_125.ToString(FieldType.Currency), _parent.P_125_Validate()),
                 new FieldDefinition(PIT_37._field_p_126, _parent.P_126.ToString(FieldType.Integer), _parent.P_126_Validate()),
                 new FieldDefinition(PIT_37._field_p_127, _parent.P_127.ToString(FieldType.Integer), _parent.P_127_Validate()),
                 new FieldDefinition(PIT_37._field_p_128, _parent.P_128.ToString(FieldType.Integer), _parent.P_128_Validate()),
@@ -97,7 +97,7 @@ namespace Model.Forms
                 new FieldDefinition(PIT_37._field_p_130, _parent.P_130.ToString(FieldType.Integer), _parent.P_130_Validate()),
                 new FieldDefinition(PIT_37._field_p_131, _parent.P_131.ToString(FieldType.Integer), _parent.P_131_Validate()),
                 new FieldDefinition(PIT_37._field_p_132, _parent.P_132.ToString(FieldType.Integer), _parent.P_132_Validate()),
-                new FieldDefinition(PIT_37._field_p_133, _parent.P_133.ToString(FieldType.Decimal), _parent.P_133_Validate()),
+                new FieldDefinition(PIT_37._field_p_133, _parent.P_133.ToString(FieldType.Currency), _parent.P_133_Validate()),
                 new FieldDefinition(PIT_37._field_p_134, _parent.P_134.ToString(FieldType.Integer), _parent.P_134_Validate()),
                 new FieldDefinition(PIT_37._field_p_135, _parent.P_135, _parent.P_135_Validate()),
                 new FieldDefinition(PIT_37._field_p_136, _parent.P_136.ToString(FieldType.Integer), _parent.P_136_Validate()),
@@ -221,7 +221,7 @@ namespace Model.Forms
                 // Field 110 is parsed as Decimal, not Integer, matching how GetPage formats it.
                 // Parsing it as Integer would not match the format used to show it.
                 case "110":
-                    _parent.P_110 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_110 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_110_user = value;
                     break;
                 case "111":
@@ -267,7 +267,7 @@ namespace Model.Forms
                 // Field 125 is one of the few editable Decimal fields. Its parse type must stay
                 // equal to the FieldType used in GetPage and in the refresh list below.
                 case "125":
-                    _parent.P_125 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_125 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_125_user = value;
                     break;
                 case "128":
@@ -292,7 +292,7 @@ namespace Model.Forms
                     break;
                 // Field 133 is parsed as Decimal, in line with its display format.
                 case "133":
-                    _parent.P_133 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_133 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_133_user = value;
                     break;
                 case "134":
@@ -336,31 +336,31 @@ namespace Model.Forms
                 new FieldUpdate("90", _parent.P_90.ToString(FieldType.Integer), _parent.P_90_Validate()),
                 new FieldUpdate("91", _parent.P_91.ToString(FieldType.Integer), _parent.P_91_Validate()),
                 new FieldUpdate("92", _parent.P_92.ToString(FieldType.Integer), _parent.P_92_Validate()),
-                new FieldUpdate("93", _parent.P_93.ToString(FieldType.Decimal), _parent.P_93_Validate()),
+                new FieldUpdate("93", _parent.P_93.ToString(FieldType.Currency), _parent.P_93_Validate()),
                 new FieldUpdate("94", _parent.P_94.ToString(FieldType.Integer), _parent.P_94_Validate()),
                 new FieldUpdate("95", _parent.P_95.ToString(FieldType.Integer), _parent.P_95_Validate()),
                 new FieldUpdate("96", _parent.P_96.ToString(FieldType.Integer), _parent.P_96_Validate()),
                 new FieldUpdate("97", _parent.P_97.ToString(FieldType.Integer), _parent.P_97_Validate()),
-                new FieldUpdate("98", _parent.P_98.ToString(FieldType.Decimal), _parent.P_98_Validate()),
+                new FieldUpdate("98", _parent.P_98.ToString(FieldType.Currency), _parent.P_98_Validate()),
                 new FieldUpdate("99", _parent.P_99.ToString(FieldType.Integer), _parent.P_99_Validate()),
                 new FieldUpdate("100", _parent.P_100.ToString(FieldType.Integer), _parent.P_100_Validate()),
                 new FieldUpdate("101", _parent.P_101.ToString(FieldType.Integer), _parent.P_101_Validate()),
                 new FieldUpdate("102", _parent.P_102.ToString(FieldType.Integer), _parent.P_102_Validate()),
-                new FieldUpdate("103", _parent.P_103.ToString(FieldType.Decimal), _parent.P_103_Validate()),
+                new FieldUpdate("103", _parent.P_103.ToString(FieldType.Currency), _parent.P_103_Validate()),
                 new FieldUpdate("104", _parent.P_104.ToString(FieldType.Integer), _parent.P_104_Validate()),
                 new FieldUpdate("105", _parent.P_105.ToString(FieldType.Integer), _parent.P_105_Validate()),
                 new FieldUpdate("106", _parent.P_106.ToString(FieldType.Integer), _parent.P_106_Validate()),
                 new FieldUpdate("107", _parent.P_107.ToString(FieldType.Integer), _parent.P_107_Validate()),
                 new FieldUpdate("108", _parent.P_108.ToString(FieldType.Integer), _parent.P_108_Validate()),
                 new FieldUpdate("109", _parent.P_109.ToString(FieldType.Integer), _parent.P_109_Validate()),
-                new FieldUpdate("110", _parent.P_110.ToString(FieldType.Decimal), _parent.P_110_Validate()),
+                new FieldUpdate("110", _parent.P_110.ToString(FieldType.Currency), _parent.P_110_Validate()),
                 new FieldUpdate("111", _parent.P_111.ToString(FieldType.Integer), _parent.P_111_Validate()),
                 new FieldUpdate("112", _parent.P_112.ToString(FieldType.Integer), _parent.P_112_Validate()),
                 new FieldUpdate("113", _parent.P_113.ToString(FieldType.Integer), _parent.P_113_Validate()),
                 new FieldUpdate("114", _parent.P_114.ToString(FieldType.Integer), _parent.P_114_Validate()),
                 new FieldUpdate("115", _parent.P_115.ToString(FieldType.Integer), _parent.P_115_Validate()),
                 new FieldUpdate("116", _parent.P_116.ToString(FieldType.Integer), _parent.P_116_Validate()),
-                new FieldUpdate("117", _parent.P_117.ToString(FieldType.Decimal), _parent.P_117_Validate()),
+                new FieldUpdate("117", _parent.P_117.ToString(FieldType.Currency), _parent.P_117_Validate()),
                 new FieldUpdate("118", _parent.P_118.ToString(FieldType.Integer), _parent.P_118_Validate()),
                 new FieldUpdate("119", _parent.P_119.ToString(FieldType.Integer), _parent.P_119_Validate()),
                 new FieldUpdate("120", _parent.P_120.ToString(FieldType.Integer), _parent.P_120_Validate()),
@@ -368,7 +368,7 @@ namespace Model.Forms
                 new FieldUpdate("122", _parent.P_122.ToString(FieldType.Integer), _parent.P_122_Validate()),
                 new FieldUpdate("123", _parent.P_123.ToString(FieldType.Integer), _parent.P_123_Validate()),
                 new FieldUpdate("124", _parent.P_124.ToString(FieldType.Integer), _parent.P_124_Validate()),
-                new FieldUpdate("125", _parent.P_125.ToString(FieldType.Decimal), _parent.P_125_Validate()),
+                new FieldUpdate("125", _parent.P_125.ToString(FieldType.Currency), _parent.P_125_Validate()),
                 new FieldUpdate("126", _parent.P_126.ToString(FieldType.Integer), _parent.P_126_Validate()),
                 new FieldUpdate("127", _parent.P_127.ToString(FieldType.Integer), _parent.P_127_Validate()),
                 new FieldUpdate("128", _parent.P_128.ToString(FieldType.Integer), _parent.P_128_Validate()),
@@ -376,7 +376,7 @@ namespace Model.Forms
                 new FieldUpdate("130", _parent.P_130.ToString(FieldType.Integer), _parent.P_130_Validate()),
                 new FieldUpdate("131", _parent.P_131.ToString(FieldType.Integer), _parent.P_131_Validate()),
                 new FieldUpdate("132", _parent.P_132.ToString(FieldType.Integer), _parent.P_132_Validate()),
-                new FieldUpdate("133", _parent.P_133.ToString(FieldType.Decimal), _parent.P_133_Validate()),
+                new FieldUpdate("133", _parent.P_133.ToString(FieldType.Currency), _parent.P_133_Validate()),
                 new FieldUpdate("134", _parent.P_134.ToString(FieldType.Integer), _parent.P_134_Validate()),
                 new FieldUpdate("135", _parent.P_135, _parent.P_135_Validate()),
                 new FieldUpdate("136", _parent.P_136.ToString(FieldType.Integer), _parent.P_136_Validate()),

@@ -41,24 +41,24 @@ namespace Model.Forms
         {
             return
             [
-                new FieldDefinition(PIT_37._field_p_141,         _parent.P_141.ToString(FieldType.Money),              _parent.P_141_Validate()),
-                new FieldDefinition(PIT_37._field_p_142,         _parent.P_142.ToString(FieldType.Money),              _parent.P_142_Validate()),
-                new FieldDefinition(PIT_37._field_p_143,         _parent.P_143.ToString(FieldType.Money),              _parent.P_143_Validate()),
-                new FieldDefinition(PIT_37._field_p_144,         _parent.P_144.ToString(FieldType.MoneyRound),         _parent.P_144_Validate()),
-                new FieldDefinition(PIT_37._field_p_145,         _parent.P_145.ToString(FieldType.MoneyRound),         _parent.P_145_Validate()),
-                new FieldDefinition(PIT_37._field_p_146,         _parent.P_146.ToString(FieldType.MoneyRound),         _parent.P_146_Validate()),
-                new FieldDefinition(PIT_37._field_p_147,         _parent.P_147.ToString(FieldType.MoneyRound),         _parent.P_147_Validate()),
-                new FieldDefinition(PIT_37._field_p_148,         _parent.P_148.ToString(FieldType.MoneyRound),         _parent.P_148_Validate()),
-                new FieldDefinition(PIT_37._field_p_149,         _parent.P_149.ToString(FieldType.MoneyRound),         _parent.P_149_Validate()),
-                new FieldDefinition(PIT_37._field_p_150,         _parent.P_150.ToString(FieldType.MoneyRound),         _parent.P_150_Validate()),
+                new FieldDefinition(PIT_37._field_p_141,         _parent.P_141.ToString(FieldType.Currency),              _parent.P_141_Validate()),
+                new FieldDefinition(PIT_37._field_p_142,         _parent.P_142.ToString(FieldType.Currency),              _parent.P_142_Validate()),
+                new FieldDefinition(PIT_37._field_p_143,         _parent.P_143.ToString(FieldType.Currency),              _parent.P_143_Validate()),
+                new FieldDefinition(PIT_37._field_p_144,         _parent.P_144.ToString(FieldType.Integer),         _parent.P_144_Validate()),
+                new FieldDefinition(PIT_37._field_p_145,         _parent.P_145.ToString(FieldType.Integer),         _parent.P_145_Validate()),
+                new FieldDefinition(PIT_37._field_p_146,         _parent.P_146.ToString(FieldType.Integer),         _parent.P_146_Validate()),
+                new FieldDefinition(PIT_37._field_p_147,         _parent.P_147.ToString(FieldType.Integer),         _parent.P_147_Validate()),
+                new FieldDefinition(PIT_37._field_p_148,         _parent.P_148.ToString(FieldType.Integer),         _parent.P_148_Validate()),
+                new FieldDefinition(PIT_37._field_p_149,         _parent.P_149.ToString(FieldType.Integer),         _parent.P_149_Validate()),
+                new FieldDefinition(PIT_37._field_p_150,         _parent.P_150.ToString(FieldType.Integer),         _parent.P_150_Validate()),
                 new FieldDefinition(PIT_37._field_p_151,         _parent.P_151,                                        _parent.P_151_Validate()),
-                new FieldDefinition(PIT_37._field_p_152,         _parent.P_152.ToString(FieldType.MoneyRound)),
+                new FieldDefinition(PIT_37._field_p_152,         _parent.P_152.ToString(FieldType.Integer)),
                 new FieldDefinition(PIT_37._field_p_153,         _parent.P_153,                                        _parent.P_153_Validate()),
                 new FieldDefinition(PIT_37._field_p_154,         _parent.P_154.ToString()),
-                new FieldDefinition(PIT_37._field_p_155,         _parent.P_155.ToString(FieldType.Money)),
-                new FieldDefinition(PIT_37._field_p_156,         _parent.P_156.ToString(FieldType.Money),              _parent.P_156_Validate()),
-                new FieldDefinition(PIT_37._field_p_157,         _parent.P_157.ToString(FieldType.Money)),
-                new FieldDefinition(PIT_37._field_p_158,         _parent.P_158.ToString(FieldType.Money)),
+                new FieldDefinition(PIT_37._field_p_155,         _parent.P_155.ToString(FieldType.Currency)),
+                new FieldDefinition(PIT_37._field_p_156,         _parent.P_156.ToString(FieldType.Currency),              _parent.P_156_Validate()),
+                new FieldDefinition(PIT_37._field_p_157,         _parent.P_157.ToString(FieldType.Currency)),
+                new FieldDefinition(PIT_37._field_p_158,         _parent.P_158.ToString(FieldType.Currency)),
                 new FieldDefinition(PIT_37._field_p_159_1,       _parent.P_159_1.ToString(),                           _parent.P_159_1_Validate()),
                 new FieldDefinition(PIT_37._field_p_159_2,       _parent.P_159_2.ToString(),                           _parent.P_159_2_Validate()),
                 new FieldDefinition(PIT_37._field_p_160_1,       _parent.P_160_1.ToString(),                           _parent.P_160_1_Validate()),
@@ -113,19 +113,19 @@ namespace Model.Forms
                 // exactly as entered. Money keeps grosze, while MoneyRound (P_144 to P_150) is the
                 // rounded-to-whole-złoty type. Parse and display must use the same FieldType, or
                 // the value shown will differ from the value saved.
-                case PIT_37._field_p_141: _parent.P_141 = new NullableDecimal(FieldType.Money, value); _parent._p_141_user = value; break;
-                case PIT_37._field_p_142: _parent.P_142 = new NullableDecimal(FieldType.Money, value); _parent._p_142_user = value; break;
-                case PIT_37._field_p_143: _parent.P_143 = new NullableDecimal(FieldType.Money, value); _parent._p_143_user = value; break;
-                case PIT_37._field_p_144: _parent.P_144 = new NullableDecimal(FieldType.MoneyRound, value); _parent._p_144_user = value; break;
-                case PIT_37._field_p_145: _parent.P_145 = new NullableDecimal(FieldType.MoneyRound, value); _parent._p_145_user = value; break;
-                case PIT_37._field_p_146: _parent.P_146 = new NullableDecimal(FieldType.MoneyRound, value); _parent._p_146_user = value; break;
-                case PIT_37._field_p_147: _parent.P_147 = new NullableDecimal(FieldType.MoneyRound, value); _parent._p_147_user = value; break;
-                case PIT_37._field_p_148: _parent.P_148 = new NullableDecimal(FieldType.MoneyRound, value); _parent._p_148_user = value; break;
-                case PIT_37._field_p_149: _parent.P_149 = new NullableDecimal(FieldType.MoneyRound, value); _parent._p_149_user = value; break;
-                case PIT_37._field_p_150: _parent.P_150 = new NullableDecimal(FieldType.MoneyRound, value); _parent._p_150_user = value; break;
+                case PIT_37._field_p_141: _parent.P_141 = new NullableDecimal(FieldType.Currency, value); _parent._p_141_user = value; break;
+                case PIT_37._field_p_142: _parent.P_142 = new NullableDecimal(FieldType.Currency, value); _parent._p_142_user = value; break;
+                case PIT_37._field_p_143: _parent.P_143 = new NullableDecimal(FieldType.Currency, value); _parent._p_143_user = value; break;
+                case PIT_37._field_p_144: _parent.P_144 = new NullableDecimal(FieldType.Integer, value); _parent._p_144_user = value; break;
+                case PIT_37._field_p_145: _parent.P_145 = new NullableDecimal(FieldType.Integer, value); _parent._p_145_user = value; break;
+                case PIT_37._field_p_146: _parent.P_146 = new NullableDecimal(FieldType.Integer, value); _parent._p_146_user = value; break;
+                case PIT_37._field_p_147: _parent.P_147 = new NullableDecimal(FieldType.Integer, value); _parent._p_147_user = value; break;
+                case PIT_37._field_p_148: _parent.P_148 = new NullableDecimal(FieldType.Integer, value); _parent._p_148_user = value; break;
+                case PIT_37._field_p_149: _parent.P_149 = new NullableDecimal(FieldType.Integer, value); _parent._p_149_user = value; break;
+                case PIT_37._field_p_150: _parent.P_150 = new NullableDecimal(FieldType.Integer, value); _parent._p_150_user = value; break;
                 // P_156 is the only editable field below P_150. It uses Money, not MoneyRound,
                 // matching how it is formatted in GetPage.
-                case PIT_37._field_p_156: _parent.P_156 = new NullableDecimal(FieldType.Money, value); _parent._p_156_user = value; break;
+                case PIT_37._field_p_156: _parent.P_156 = new NullableDecimal(FieldType.Currency, value); _parent._p_156_user = value; break;
                 default: throw new FieldNotFoundException(field, this);
             }
             // The form cache is cleared after the new value is stored and before the field list
@@ -138,24 +138,24 @@ namespace Model.Forms
             // way.
             return
             [
-                new FieldUpdate(PIT_37._field_p_141,         _parent.P_141.ToString(FieldType.Money),              _parent.P_141_Validate()),
-                new FieldUpdate(PIT_37._field_p_142,         _parent.P_142.ToString(FieldType.Money),              _parent.P_142_Validate()),
-                new FieldUpdate(PIT_37._field_p_143,         _parent.P_143.ToString(FieldType.Money),              _parent.P_143_Validate()),
-                new FieldUpdate(PIT_37._field_p_144,         _parent.P_144.ToString(FieldType.MoneyRound),         _parent.P_144_Validate()),
-                new FieldUpdate(PIT_37._field_p_145,         _parent.P_145.ToString(FieldType.MoneyRound),         _parent.P_145_Validate()),
-                new FieldUpdate(PIT_37._field_p_146,         _parent.P_146.ToString(FieldType.MoneyRound),         _parent.P_146_Validate()),
-                new FieldUpdate(PIT_37._field_p_147,         _parent.P_147.ToString(FieldType.MoneyRound),         _parent.P_147_Validate()),
-                new FieldUpdate(PIT_37._field_p_148,         _parent.P_148.ToString(FieldType.MoneyRound),         _parent.P_148_Validate()),
-                new FieldUpdate(PIT_37._field_p_149,         _parent.P_149.ToString(FieldType.MoneyRound),         _parent.P_149_Validate()),
-                new FieldUpdate(PIT_37._field_p_150,         _parent.P_150.ToString(FieldType.MoneyRound),         _parent.P_150_Validate()),
+                new FieldUpdate(PIT_37._field_p_141,         _parent.P_141.ToString(FieldType.Currency),              _parent.P_141_Validate()),
+                new FieldUpdate(PIT_37._field_p_142,         _parent.P_142.ToString(FieldType.Currency),              _parent.P_142_Validate()),
+                new FieldUpdate(PIT_37._field_p_143,         _parent.P_143.ToString(FieldType.Currency),              _parent.P_143_Validate()),
+                new FieldUpdate(PIT_37._field_p_144,         _parent.P_144.ToString(FieldType.Integer),         _parent.P_144_Validate()),
+                new FieldUpdate(PIT_37._field_p_145,         _parent.P_145.ToString(FieldType.Integer),         _parent.P_145_Validate()),
+                new FieldUpdate(PIT_37._field_p_146,         _parent.P_146.ToString(FieldType.Integer),         _parent.P_146_Validate()),
+                new FieldUpdate(PIT_37._field_p_147,         _parent.P_147.ToString(FieldType.Integer),         _parent.P_147_Validate()),
+                new FieldUpdate(PIT_37._field_p_148,         _parent.P_148.ToString(FieldType.Integer),         _parent.P_148_Validate()),
+                new FieldUpdate(PIT_37._field_p_149,         _parent.P_149.ToString(FieldType.Integer),         _parent.P_149_Validate()),
+                new FieldUpdate(PIT_37._field_p_150,         _parent.P_150.ToString(FieldType.Integer),         _parent.P_150_Validate()),
                 new FieldUpdate(PIT_37._field_p_151,         _parent.P_151,                                        _parent.P_151_Validate()),
-                new FieldUpdate(PIT_37._field_p_152,         _parent.P_152.ToString(FieldType.MoneyRound)),
+                new FieldUpdate(PIT_37._field_p_152,         _parent.P_152.ToString(FieldType.Integer)),
                 new FieldUpdate(PIT_37._field_p_153,         _parent.P_153,                                        _parent.P_153_Validate()),
                 new FieldUpdate(PIT_37._field_p_154,         _parent.P_154.ToString()),
-                new FieldUpdate(PIT_37._field_p_155,         _parent.P_155.ToString(FieldType.Money)),
-                new FieldUpdate(PIT_37._field_p_156,         _parent.P_156.ToString(FieldType.Money),              _parent.P_156_Validate()),
-                new FieldUpdate(PIT_37._field_p_157,         _parent.P_157.ToString(FieldType.Money)),
-                new FieldUpdate(PIT_37._field_p_158,         _parent.P_158.ToString(FieldType.Money)),
+                new FieldUpdate(PIT_37._field_p_155,         _parent.P_155.ToString(FieldType.Currency)),
+                new FieldUpdate(PIT_37._field_p_156,         _parent.P_156.ToString(FieldType.Currency),              _parent.P_156_Validate()),
+                new FieldUpdate(PIT_37._field_p_157,         _parent.P_157.ToString(FieldType.Currency)),
+                new FieldUpdate(PIT_37._field_p_158,         _parent.P_158.ToString(FieldType.Currency)),
                 new FieldUpdate(PIT_37._field_p_159_1,       _parent.P_159_1.ToString(),                           _parent.P_159_1_Validate()),
                 new FieldUpdate(PIT_37._field_p_159_2,       _parent.P_159_2.ToString(),                           _parent.P_159_2_Validate()),
                 new FieldUpdate(PIT_37._field_p_160_1,       _parent.P_160_1.ToString(),                           _parent.P_160_1_Validate()),

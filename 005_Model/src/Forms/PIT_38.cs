@@ -82,7 +82,7 @@ public class PIT_38
     /// The tax rate starts at 19.00 so the tax in P_33 can be derived before the user types a rate.
     /// P_32_Validate accepts values above 0 and up to 100. The XSD conversion caps the rate at 19.
     /// </summary>
-    internal NullableDecimal _p_32 = new(FieldType.Wartosc, 19.00m);
+    internal NullableDecimal _p_32 = new(FieldType.Percent, 19.00m);
     internal string _p_33_user;
     internal NullableDecimal _p_33;
     internal string _p_34_user;
@@ -106,7 +106,7 @@ public class PIT_38
     /// <summary>
     /// The crypto tax rate also defaults to 19.00. P_42_Validate only requires it to be at least 0.
     /// </summary>
-    internal NullableDecimal _p_42 = new(FieldType.Wartosc, 19.00m);
+    internal NullableDecimal _p_42 = new(FieldType.Percent, 19.00m);
     internal string _p_43_user;
     internal NullableDecimal _p_43;
     internal string _p_44_user;
@@ -298,99 +298,99 @@ public class PIT_38
     /// </summary>
     static PIT_38()
     {
-        _field_p_1 = new FieldDisplay("1", FieldType.Tekst).Position(29, 51, 305, 21).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
+        _field_p_1 = new FieldDisplay("1", FieldType.GenericText).Position(29, 51, 305, 21).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
         _field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.Radio).Position(43, 42, 115, 10).SetTagName("MelsarelCheck");
         _field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.Radio).Position(162, 42, 55, 10).SetTagName("MelsarelCheck");
-        _field_p_2 = new FieldDisplay("2", FieldType.Tekst).Position(335, 40, 218, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetReadOnly(true).SetTagName("Refid").SetMaxLength(100);
-        _field_p_3 = new FieldDisplay("3", FieldType.Tak).Position(554, 40, 218, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetReadOnly(true);
-        _field_p_4 = new FieldDisplay("4", FieldType.Rok).Position(372, 164, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetTagName("Rok");
-        _field_p_5 = new FieldDisplay("5", FieldType.UrzadSkarbowy).Position(29, 375, 742, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelUrzadSkarbowy");
+        _field_p_2 = new FieldDisplay("2", FieldType.GenericText).Position(335, 40, 218, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetReadOnly(true).SetTagName("Refid").SetMaxLength(100);
+        _field_p_3 = new FieldDisplay("3", FieldType.Integer).Position(554, 40, 218, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetReadOnly(true);
+        _field_p_4 = new FieldDisplay("4", FieldType.Date_yyyy).Position(372, 164, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetTagName("Rok");
+        _field_p_5 = new FieldDisplay("5", FieldType.SelectUrządSkarbowy).Position(29, 375, 742, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelUrzadSkarbowy");
         _field_p_6_Korekta = new FieldDisplay("6:Korekta", FieldType.Radio).Position(209, 439, 11, 11).SetSubWizardField(true).SetTagName("CelZlozenia");
         _field_p_6_Zlozenie = new FieldDisplay("6:Zlozenie", FieldType.Radio).Position(100, 439, 11, 11).SetSubWizardField(true).SetTagName("CelZlozenia");
         _field_p_7_Normalna = new FieldDisplay("7:Normalna", FieldType.Radio).Position(388, 423, 11, 11).SetSubWizardField(true).SetTagName("RodzajKorekty");
         _field_p_7_UnikanieOpodatkowania = new FieldDisplay("7:UnikanieOpodatkowania", FieldType.Radio).Position(388, 442, 11, 11).SetSubWizardField(true).SetTagName("RodzajKorekty");
-        _field_p_8 = new FieldDisplay("8", FieldType.Tekst).Position(29, 492, 342, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelNazwisko").SetMaxLength(50);
-        _field_p_9 = new FieldDisplay("9", FieldType.Tekst).Position(373, 492, 189, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelImie").SetMaxLength(50);
-        _field_p_10 = new FieldDisplay("10", FieldType.Data).Position(563, 492, 208, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetTagName("MelsarelDataUrodzenia");
-        _field_p_11 = new FieldDisplay("11", FieldType.Kraj).Position(29, 526, 220, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelKraj").SetMaxLength(100);
-        _field_p_12 = new FieldDisplay("12", FieldType.Tekst).Position(251, 526, 225, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelWojewodztwo").SetMaxLength(100);
-        _field_p_13 = new FieldDisplay("13", FieldType.Tekst).Position(477, 526, 294, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelPowiat").SetMaxLength(50);
-        _field_p_14 = new FieldDisplay("14", FieldType.Tekst).Position(29, 561, 255, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelGmina").SetMaxLength(50);
-        _field_p_15 = new FieldDisplay("15", FieldType.Tekst).Position(286, 561, 276, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelUlica").SetMaxLength(50);
-        _field_p_16 = new FieldDisplay("16", FieldType.Tekst).Position(563, 561, 103, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelNrDomu").SetMaxLength(100);
-        _field_p_17 = new FieldDisplay("17", FieldType.Tekst).Position(668, 561, 104, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelNrLokalu").SetMaxLength(100);
-        _field_p_18 = new FieldDisplay("18", FieldType.Tekst).Position(29, 595, 533, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelMiejscowosc").SetMaxLength(50);
-        _field_p_19 = new FieldDisplay("19", FieldType.Tekst).Position(563, 595, 208, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelKodPocztowy").SetMaxLength(15);
+        _field_p_8 = new FieldDisplay("8", FieldType.GenericText).Position(29, 492, 342, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelNazwisko").SetMaxLength(50);
+        _field_p_9 = new FieldDisplay("9", FieldType.GenericText).Position(373, 492, 189, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelImie").SetMaxLength(50);
+        _field_p_10 = new FieldDisplay("10", FieldType.Date_dd_mm_yyyy).Position(563, 492, 208, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetTagName("MelsarelDataUrodzenia");
+        _field_p_11 = new FieldDisplay("11", FieldType.SelectKraj).Position(29, 526, 220, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelKraj").SetMaxLength(100);
+        _field_p_12 = new FieldDisplay("12", FieldType.GenericText).Position(251, 526, 225, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelWojewodztwo").SetMaxLength(100);
+        _field_p_13 = new FieldDisplay("13", FieldType.GenericText).Position(477, 526, 294, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelPowiat").SetMaxLength(50);
+        _field_p_14 = new FieldDisplay("14", FieldType.GenericText).Position(29, 561, 255, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelGmina").SetMaxLength(50);
+        _field_p_15 = new FieldDisplay("15", FieldType.GenericText).Position(286, 561, 276, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelUlica").SetMaxLength(50);
+        _field_p_16 = new FieldDisplay("16", FieldType.GenericText).Position(563, 561, 103, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelNrDomu").SetMaxLength(100);
+        _field_p_17 = new FieldDisplay("17", FieldType.GenericText).Position(668, 561, 104, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelNrLokalu").SetMaxLength(100);
+        _field_p_18 = new FieldDisplay("18", FieldType.GenericText).Position(29, 595, 533, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelMiejscowosc").SetMaxLength(50);
+        _field_p_19 = new FieldDisplay("19", FieldType.GenericText).Position(563, 595, 208, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelKodPocztowy").SetMaxLength(15);
         // The post-office field has no Position, so it is not drawn on the printed page. It still
         // carries a tag and a length limit.
-        _field_p_19_poczta = new FieldDisplay("19_poczta", FieldType.Tekst).SetSubWizardField(true).SetTagName("MelsarelPoczta").SetMaxLength(50);
-        _field_p_20 = new FieldDisplay("20", FieldType.Kwota).Position(182, 719, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetHelp("Z reguły kwota ta wpisana jest do PIT-8C poz. 35. Jeżeli posiadasz więcej niż jeden PIT-8C wpisz ich sumę.");
-        _field_p_21 = new FieldDisplay("21", FieldType.Kwota).Position(330, 719, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetHelp("Z reguły kwota kosztów wpisana jest do PIT-8C poz. 36 oraz innych kosztów związanych z przychodami wymienionymi w PIT-8C poz. 35. Jeżeli posiadasz więcej niż jeden PIT-8C wpisz ich sumę.");
-        _field_p_22 = new FieldDisplay("22", FieldType.Kwota).Position(182, 753, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true).SetHelp("Z reguły kwota ta wpisana jest do PIT-8C poz. 37. Jeżeli posiadasz więcej niż jeden PIT-8C wpisz ich sumę. Należy doliczyć tutaj również przychody uzyskane za granicą.");
+        _field_p_19_poczta = new FieldDisplay("19_poczta", FieldType.GenericText).SetSubWizardField(true).SetTagName("MelsarelPoczta").SetMaxLength(50);
+        _field_p_20 = new FieldDisplay("20", FieldType.Currency).Position(182, 719, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetHelp("Z reguły kwota ta wpisana jest do PIT-8C poz. 35. Jeżeli posiadasz więcej niż jeden PIT-8C wpisz ich sumę.");
+        _field_p_21 = new FieldDisplay("21", FieldType.Currency).Position(330, 719, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetHelp("Z reguły kwota kosztów wpisana jest do PIT-8C poz. 36 oraz innych kosztów związanych z przychodami wymienionymi w PIT-8C poz. 35. Jeżeli posiadasz więcej niż jeden PIT-8C wpisz ich sumę.");
+        _field_p_22 = new FieldDisplay("22", FieldType.Currency).Position(182, 753, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true).SetHelp("Z reguły kwota ta wpisana jest do PIT-8C poz. 37. Jeżeli posiadasz więcej niż jeden PIT-8C wpisz ich sumę. Należy doliczyć tutaj również przychody uzyskane za granicą.");
         // This constructor overload takes only the help text, with no field number or type.
         _field_p_22_zPIT8C = new FieldDisplay("Z reguły kwota ta wpisana jest do PIT-8C poz. 37. Jeżeli posiadasz więcej niż jeden PIT-8C wpisz ich sumę.");
-        _field_p_23 = new FieldDisplay("23", FieldType.Kwota).Position(330, 753, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true).SetHelp("Należy tutaj wpisać koszty uzyskania przychodów dotyczących przychodów z części E formularza PIT-8C oraz uzyskanych za granicą");
+        _field_p_23 = new FieldDisplay("23", FieldType.Currency).Position(330, 753, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true).SetHelp("Należy tutaj wpisać koszty uzyskania przychodów dotyczących przychodów z części E formularza PIT-8C oraz uzyskanych za granicą");
         _field_p_23_zPIT8C = new FieldDisplay("Należy tutaj wpisać koszty uzyskania przychodów dotyczących przychodów z części E formularza PIT-8C");
-        _field_p_24 = new FieldDisplay("24", FieldType.Kwota).Position(182, 787, 146, 42).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetHelp("Przychód z odpłatnego zbycia akcji (art. 21 ust 1 pkt 105a ustawy) może być zwolniony z podatku, jeśli spełnione są łącznie dane warunki:\r\n• Akcje zostały objęte lub nabyte po 31.12.2021 r. w wyniku pierwszej oferty publicznej (IPO).\r\n• Sprzedaż nastąpiła po 3 latach od dopuszczenia akcji do obrotu na rynku regulowanym lub wprowadzenia do alternatywnego systemu obrotu.\r\n• Melsarel lub jego spadkodawca nie byli podmiotami powiązanymi ze spółką w okresie 2 lat przed objęciem lub nabyciem tych akcji.");
-        _field_p_25 = new FieldDisplay("25", FieldType.Kwota).Position(330, 787, 146, 42).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_26 = new FieldDisplay("26", FieldType.Kwota).Position(182, 831, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true).SetTagName("MelsarelPrzychod");
-        _field_p_27 = new FieldDisplay("27", FieldType.Kwota).Position(330, 831, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_28 = new FieldDisplay("28", FieldType.Kwota).Position(477, 831, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_29 = new FieldDisplay("29", FieldType.Kwota).Position(625, 831, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_30 = new FieldDisplay("30", FieldType.Kwota).Position(620, 897, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_31 = new FieldDisplay("31", FieldType.Tak).Position(620, 932, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_32 = new FieldDisplay("32", FieldType.Wartosc).Position(162, 966, 132, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetHelp("Stawka podatku wynosi 19%. Jeżeli ma zastosowanie umowa o unikaniu podwójnego opodatkowania, należy podać stawkę podatku wynikającą z tej umowy.");
-        _field_p_33 = new FieldDisplay("33", FieldType.Kwota).Position(620, 966, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_34 = new FieldDisplay("34", FieldType.Kwota).Position(620, 1000, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_35 = new FieldDisplay("35", FieldType.Tak).Position(620, 1035, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_36 = new FieldDisplay("36", FieldType.Kwota).Position(153, 162, 122, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true).SetTagName("MelsarelPrzychodAlt").SetHelp("Przychody uzyskane ze zbycia walut wirtualnych t.j Bitcoin, Litecoin,Ethereum itp. Jeżeli posiadasz kilka przychodów z obrotu różnymi walutami wirtualnymi, zsumuj je i wpisz w pole");
-        _field_p_37 = new FieldDisplay("37", FieldType.Kwota).Position(277, 162, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true).SetHelp("Koszt poniesiony w wyniku nabycia kryptowalut. Jeżeli posiadasz kilka kosztów związanych z krypto walutami, wpisz ich sumę.");
-        _field_p_38 = new FieldDisplay("38", FieldType.Kwota).Position(401, 162, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_39 = new FieldDisplay("39", FieldType.Kwota).Position(525, 162, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_40 = new FieldDisplay("40", FieldType.Kwota).Position(648, 162, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_41 = new FieldDisplay("41", FieldType.Tak).Position(620, 227, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_42 = new FieldDisplay("42", FieldType.Wartosc).Position(162, 261, 132, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetHelp("Podatek od dochodów ze zbycia krypto walut wynosi 19 % uzyskanego dochodu. Jeżeli ma zastosowanie umowa o unikaniu podwójnego opodatkowania, należy podać stawkę podatku wynikającą z tej umowy");
-        _field_p_43 = new FieldDisplay("43", FieldType.Kwota).Position(620, 261, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_44 = new FieldDisplay("44", FieldType.Kwota).Position(620, 295, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true).SetHelp("W przypadku gdy melsarel osiągał dochody ze zbycia walut wirtualnych na terytorium Polski oraz poza jej granicami, dochody te łączy się i od podatku obliczonego od łącznej sumy dochodów odlicza się kwotę, która powinna być równa podatkowi dochodowemu zapłaconemu za granicą. Pamiętaj, że to odliczenie nie może przewyższyć części podatku obliczonego przed wykonaniem odliczenia, który przypada proporcjonalnie na dochód uzyskany poza granicami Polski oraz musi być przeliczony na polskie złote!");
-        _field_p_45 = new FieldDisplay("45", FieldType.Tak).Position(620, 329, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_46 = new FieldDisplay("46", FieldType.Kwota).Position(620, 398, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true);
-        _field_p_47 = new FieldDisplay("47", FieldType.Kwota).Position(620, 432, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true);
-        _field_p_48 = new FieldDisplay("48", FieldType.Kwota).Position(620, 466, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_49 = new FieldDisplay("49", FieldType.Kwota).Position(620, 501, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-        _field_p_50 = new FieldDisplay("50", FieldType.Tak).Position(620, 535, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_51 = new FieldDisplay("51", FieldType.Kwota).Position(620, 569, 151, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true).SetTagName("Doplata");
-        _field_p_52 = new FieldDisplay("52", FieldType.Kwota).Position(620, 601, 151, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true).SetTagName("Zwrot");
-        _field_p_53 = new FieldDisplay("53", FieldType.Tak).Position(154, 695, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_54 = new FieldDisplay("54", FieldType.Tak).Position(257, 695, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_55 = new FieldDisplay("55", FieldType.Tak).Position(360, 695, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_56 = new FieldDisplay("56", FieldType.Tak).Position(463, 695, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_57 = new FieldDisplay("57", FieldType.Tak).Position(566, 695, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_58 = new FieldDisplay("58", FieldType.Tak).Position(669, 695, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_59 = new FieldDisplay("59", FieldType.Tak).Position(154, 742, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_60 = new FieldDisplay("60", FieldType.Tak).Position(257, 742, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_61 = new FieldDisplay("61", FieldType.Tak).Position(360, 742, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_62 = new FieldDisplay("62", FieldType.Tak).Position(463, 742, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_63 = new FieldDisplay("63", FieldType.Tak).Position(566, 742, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_64 = new FieldDisplay("64", FieldType.Tak).Position(669, 742, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_65 = new FieldDisplay("65", FieldType.Kwota).Position(620, 777, 151, 34).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-        _field_p_66 = new FieldDisplay("66", FieldType.Opp).Position(29, 862, 275, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true);
+        _field_p_24 = new FieldDisplay("24", FieldType.Currency).Position(182, 787, 146, 42).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetHelp("Przychód z odpłatnego zbycia akcji (art. 21 ust 1 pkt 105a ustawy) może być zwolniony z podatku, jeśli spełnione są łącznie dane warunki:\r\n• Akcje zostały objęte lub nabyte po 31.12.2021 r. w wyniku pierwszej oferty publicznej (IPO).\r\n• Sprzedaż nastąpiła po 3 latach od dopuszczenia akcji do obrotu na rynku regulowanym lub wprowadzenia do alternatywnego systemu obrotu.\r\n• Melsarel lub jego spadkodawca nie byli podmiotami powiązanymi ze spółką w okresie 2 lat przed objęciem lub nabyciem tych akcji.");
+        _field_p_25 = new FieldDisplay("25", FieldType.Currency).Position(330, 787, 146, 42).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_26 = new FieldDisplay("26", FieldType.Currency).Position(182, 831, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true).SetTagName("MelsarelPrzychod");
+        _field_p_27 = new FieldDisplay("27", FieldType.Currency).Position(330, 831, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_28 = new FieldDisplay("28", FieldType.Currency).Position(477, 831, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_29 = new FieldDisplay("29", FieldType.Currency).Position(625, 831, 146, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_30 = new FieldDisplay("30", FieldType.Currency).Position(620, 897, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_31 = new FieldDisplay("31", FieldType.Integer).Position(620, 932, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_32 = new FieldDisplay("32", FieldType.Percent).Position(162, 966, 132, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetHelp("Stawka podatku wynosi 19%. Jeżeli ma zastosowanie umowa o unikaniu podwójnego opodatkowania, należy podać stawkę podatku wynikającą z tej umowy.");
+        _field_p_33 = new FieldDisplay("33", FieldType.Currency).Position(620, 966, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_34 = new FieldDisplay("34", FieldType.Currency).Position(620, 1000, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_35 = new FieldDisplay("35", FieldType.Integer).Position(620, 1035, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_36 = new FieldDisplay("36", FieldType.Currency).Position(153, 162, 122, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true).SetTagName("MelsarelPrzychodAlt").SetHelp("Przychody uzyskane ze zbycia walut wirtualnych t.j Bitcoin, Litecoin,Ethereum itp. Jeżeli posiadasz kilka przychodów z obrotu różnymi walutami wirtualnymi, zsumuj je i wpisz w pole");
+        _field_p_37 = new FieldDisplay("37", FieldType.Currency).Position(277, 162, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true).SetHelp("Koszt poniesiony w wyniku nabycia kryptowalut. Jeżeli posiadasz kilka kosztów związanych z krypto walutami, wpisz ich sumę.");
+        _field_p_38 = new FieldDisplay("38", FieldType.Currency).Position(401, 162, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_39 = new FieldDisplay("39", FieldType.Currency).Position(525, 162, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_40 = new FieldDisplay("40", FieldType.Currency).Position(648, 162, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_41 = new FieldDisplay("41", FieldType.Integer).Position(620, 227, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_42 = new FieldDisplay("42", FieldType.Percent).Position(162, 261, 132, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetHelp("Podatek od dochodów ze zbycia krypto walut wynosi 19 % uzyskanego dochodu. Jeżeli ma zastosowanie umowa o unikaniu podwójnego opodatkowania, należy podać stawkę podatku wynikającą z tej umowy");
+        _field_p_43 = new FieldDisplay("43", FieldType.Currency).Position(620, 261, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_44 = new FieldDisplay("44", FieldType.Currency).Position(620, 295, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true).SetHelp("W przypadku gdy melsarel osiągał dochody ze zbycia walut wirtualnych na terytorium Polski oraz poza jej granicami, dochody te łączy się i od podatku obliczonego od łącznej sumy dochodów odlicza się kwotę, która powinna być równa podatkowi dochodowemu zapłaconemu za granicą. Pamiętaj, że to odliczenie nie może przewyższyć części podatku obliczonego przed wykonaniem odliczenia, który przypada proporcjonalnie na dochód uzyskany poza granicami Polski oraz musi być przeliczony na polskie złote!");
+        _field_p_45 = new FieldDisplay("45", FieldType.Integer).Position(620, 329, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_46 = new FieldDisplay("46", FieldType.Currency).Position(620, 398, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true);
+        _field_p_47 = new FieldDisplay("47", FieldType.Currency).Position(620, 432, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true);
+        _field_p_48 = new FieldDisplay("48", FieldType.Currency).Position(620, 466, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_49 = new FieldDisplay("49", FieldType.Currency).Position(620, 501, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+        _field_p_50 = new FieldDisplay("50", FieldType.Integer).Position(620, 535, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_51 = new FieldDisplay("51", FieldType.Currency).Position(620, 569, 151, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true).SetTagName("Doplata");
+        _field_p_52 = new FieldDisplay("52", FieldType.Currency).Position(620, 601, 151, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true).SetTagName("Zwrot");
+        _field_p_53 = new FieldDisplay("53", FieldType.Integer).Position(154, 695, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_54 = new FieldDisplay("54", FieldType.Integer).Position(257, 695, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_55 = new FieldDisplay("55", FieldType.Integer).Position(360, 695, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_56 = new FieldDisplay("56", FieldType.Integer).Position(463, 695, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_57 = new FieldDisplay("57", FieldType.Integer).Position(566, 695, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_58 = new FieldDisplay("58", FieldType.Integer).Position(669, 695, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_59 = new FieldDisplay("59", FieldType.Integer).Position(154, 742, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_60 = new FieldDisplay("60", FieldType.Integer).Position(257, 742, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_61 = new FieldDisplay("61", FieldType.Integer).Position(360, 742, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_62 = new FieldDisplay("62", FieldType.Integer).Position(463, 742, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_63 = new FieldDisplay("63", FieldType.Integer).Position(566, 742, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_64 = new FieldDisplay("64", FieldType.Integer).Position(669, 742, 102, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_65 = new FieldDisplay("65", FieldType.Currency).Position(620, 777, 151, 34).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+        _field_p_66 = new FieldDisplay("66", FieldType.GenericText).Position(29, 862, 275, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true);
         // The raw KRS entry. The printed value is P_66, which is empty unless the OPP amount P_67
         // has a value.
-        _field_p_66_p = new FieldDisplay("66_p", FieldType.Tekst).SetTagName("NumerKRS").SetMaxLength(50);
-        _field_p_67 = new FieldDisplay("67", FieldType.Kwota).Position(620, 862, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true).SetTagName("Kwota_OPP").SetHelp("Kwota przekazana na rzecz Organizacji Pożytku Publicznego. Przekazanie 1,5% podatku nie wiąże się z żadnymi kosztami. To Urząd Skarbowy przekaże 1,5% podatku z tego, co już otrzymał od Melsarela.");
-        _field_p_68 = new FieldDisplay("68", FieldType.Tekst).Position(29, 896, 590, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true);
-        _field_p_68_p = new FieldDisplay("68_p", FieldType.Tekst).SetTagName("CELOPP").SetMaxLength(240);
+        _field_p_66_p = new FieldDisplay("66_p", FieldType.GenericText).SetTagName("NumerKRS").SetMaxLength(50);
+        _field_p_67 = new FieldDisplay("67", FieldType.Currency).Position(620, 862, 151, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true).SetTagName("Kwota_OPP").SetHelp("Kwota przekazana na rzecz Organizacji Pożytku Publicznego. Przekazanie 1,5% podatku nie wiąże się z żadnymi kosztami. To Urząd Skarbowy przekaże 1,5% podatku z tego, co już otrzymał od Melsarela.");
+        _field_p_68 = new FieldDisplay("68", FieldType.GenericText).Position(29, 896, 590, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true);
+        _field_p_68_p = new FieldDisplay("68_p", FieldType.GenericText).SetTagName("CELOPP").SetMaxLength(240);
         _field_p_69 = new FieldDisplay("69", FieldType.Checkbox).Position(690, 912, 11, 11).SetSubWizardField(true);
-        _field_p_70 = new FieldDisplay("70", FieldType.Tekst).Position(29, 74, 370, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetTagName("MelsarelTelefon");
+        _field_p_70 = new FieldDisplay("70", FieldType.GenericText).Position(29, 74, 370, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetTagName("MelsarelTelefon");
         _field_p_71 = new FieldDisplay("71", FieldType.Email).Position(401, 74, 370, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetTagName("MelsarelEmail");
-        _field_p_72 = new FieldDisplay("72", FieldType.Tak).Position(29, 141, 742, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
-        _field_p_73 = new FieldDisplay("73", FieldType.Kraj).Position(29, 250, 742, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetTagName("BankCountry").SetHelp("To pole uzupełnia się automatycznie na podstawie kodu kraju wpisanego w numer IBAN. \r\nAby uzupełnić Kraj siedziby banku należy w polu 75.1 wpisać odpowiadający kod kraju przed numerem IBAN np. Wielka Brytania to 'GB + NUMER RACHUNKU'.\r\nTylko w przypadku kodu kraju 'PL' (czyli Polski) te pole powinno zostać puste!");
-        _field_p_73A = new FieldDisplay("73A", FieldType.Tekst);
-        _field_p_74 = new FieldDisplay("74", FieldType.Tekst).Position(29, 284, 742, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
-        _field_p_74_Waluta = new FieldDisplay("74_Waluta", FieldType.Tekst);
-        _field_p_75_1 = new FieldDisplay("75_1", FieldType.Iban).Position(109, 333, 395, 20).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetTagName("FullAccNumber");
-        _field_p_75_2 = new FieldDisplay("75_2", FieldType.Tekst).Position(561, 333, 145, 20).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetTagName("SwiftCode");
-        _field_p_75_SWIFT = new FieldDisplay("75_SWIFT", FieldType.Tekst);
+        _field_p_72 = new FieldDisplay("72", FieldType.Integer).Position(29, 141, 742, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
+        _field_p_73 = new FieldDisplay("73", FieldType.SelectKraj).Position(29, 250, 742, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetTagName("BankCountry").SetHelp("To pole uzupełnia się automatycznie na podstawie kodu kraju wpisanego w numer IBAN. \r\nAby uzupełnić Kraj siedziby banku należy w polu 75.1 wpisać odpowiadający kod kraju przed numerem IBAN np. Wielka Brytania to 'GB + NUMER RACHUNKU'.\r\nTylko w przypadku kodu kraju 'PL' (czyli Polski) te pole powinno zostać puste!");
+        _field_p_73A = new FieldDisplay("73A", FieldType.GenericText);
+        _field_p_74 = new FieldDisplay("74", FieldType.GenericText).Position(29, 284, 742, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
+        _field_p_74_Waluta = new FieldDisplay("74_Waluta", FieldType.GenericText);
+        _field_p_75_1 = new FieldDisplay("75_1", FieldType.Nrb).Position(109, 333, 395, 20).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetTagName("FullAccNumber");
+        _field_p_75_2 = new FieldDisplay("75_2", FieldType.GenericText).Position(561, 333, 145, 20).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetTagName("SwiftCode");
+        _field_p_75_SWIFT = new FieldDisplay("75_SWIFT", FieldType.GenericText);
         _field_p_76 = new FieldDisplay("76", FieldType.Checkbox).Position(381, 399, 11, 11);
         // This must run after every field is constructed, because it changes the field objects
         // created above.
@@ -744,7 +744,7 @@ public class PIT_38
     {
         get
         {
-            return "Z reguły kwota ta znajduje się w poz. 40 zeznania PIT-38 złożonego za " + (((decimal)P_4.Year - 1m)).ToString(FieldType.Kwota) + " rok podatkowy.";
+            return "Z reguły kwota ta znajduje się w poz. 40 zeznania PIT-38 złożonego za " + (((decimal)P_4.Year - 1m)).ToString(FieldType.Currency) + " rok podatkowy.";
         }
     }
 
@@ -781,9 +781,9 @@ public class PIT_38
         // Each sum is stored both as user text and as a parsed value. This lets Serialize save the
         // sum and lets the validators check it like typed input. Null statements count as
         // PIT_8C_dummy.Empty through PIT_8C_NotNull.
-        P_20 = new NullableDecimal(FieldType.Kwota, _p_20_user = WizardFormSuma(dict[P_rodzaj], PIT_8C_NotNull, FieldType.Kwota, _PIT_8C => _PIT_8C.P_35));
-        P_21 = new NullableDecimal(FieldType.Kwota, _p_21_user = WizardFormSuma(dict[P_rodzaj], PIT_8C_NotNull, FieldType.Kwota, _PIT_8C => _PIT_8C.P_36));
-        P_22_zPIT8C = new NullableDecimal(FieldType.Kwota, _p_22_zPIT8C_user = WizardFormSuma(dict[P_rodzaj], PIT_8C_NotNull, FieldType.Kwota, _PIT_8C => _PIT_8C.P_37));
+        P_20 = new NullableDecimal(FieldType.Currency, _p_20_user = WizardFormSuma(dict[P_rodzaj], PIT_8C_NotNull, FieldType.Currency, _PIT_8C => _PIT_8C.P_35));
+        P_21 = new NullableDecimal(FieldType.Currency, _p_21_user = WizardFormSuma(dict[P_rodzaj], PIT_8C_NotNull, FieldType.Currency, _PIT_8C => _PIT_8C.P_36));
+        P_22_zPIT8C = new NullableDecimal(FieldType.Currency, _p_22_zPIT8C_user = WizardFormSuma(dict[P_rodzaj], PIT_8C_NotNull, FieldType.Currency, _PIT_8C => _PIT_8C.P_37));
     }
 
     /// <summary>
@@ -829,7 +829,7 @@ public class PIT_38
             // Cached getters keep their value until ClearCache runs. Because of this, a change to
             // the UPO status is not seen until the cache is cleared.
             if (this._internalCache.ContainsKey(0)) return this._internalCache[0];
-            return this._internalCache[0] = new NullableDecimal(FieldType.Tak, this._UPO.P_Status);
+            return this._internalCache[0] = new NullableDecimal(FieldType.Integer, this._UPO.P_Status);
         }
     }
     public override NullableDateTime Rok { get { return (this.P_4); } set { this.P_4 = value; } }
@@ -875,7 +875,7 @@ public class PIT_38
             if (this._internalCache.ContainsKey(1)) return this._internalCache[1];
             // Total income 22 is the PIT-8C part plus the sum of the PIT/ZG attachments. Neither
             // part can be set directly here.
-            return this._internalCache[1] = new NullableDecimal(FieldType.Kwota, this.P_22_zPIT8C + this.P_22_zPITZG);
+            return this._internalCache[1] = new NullableDecimal(FieldType.Currency, this.P_22_zPIT8C + this.P_22_zPITZG);
         }
     }
     public override NullableDecimal P_22_zPIT8C { get { return (this._p_22_zPIT8C); } set { this._p_22_zPIT8C = value; } }
@@ -885,7 +885,7 @@ public class PIT_38
         {
             if (this._internalCache.ContainsKey(2)) return this._internalCache[2];
             // Sums field P_29_przychod over all PIT/ZG attachments.
-            return this._internalCache[2] = new NullableDecimal(FieldType.Kwota, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_29_przychod));
+            return this._internalCache[2] = new NullableDecimal(FieldType.Currency, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_29_przychod));
         }
     }
     public override NullableDecimal P_23
@@ -893,7 +893,7 @@ public class PIT_38
         get
         {
             if (this._internalCache.ContainsKey(3)) return this._internalCache[3];
-            return this._internalCache[3] = new NullableDecimal(FieldType.Kwota, this.P_23_zPIT8C + this.P_23_zPITZG);
+            return this._internalCache[3] = new NullableDecimal(FieldType.Currency, this.P_23_zPIT8C + this.P_23_zPITZG);
         }
     }
     public override NullableDecimal P_23_zPIT8C { get { return (this._p_23_zPIT8C); } set { this._p_23_zPIT8C = value; } }
@@ -902,7 +902,7 @@ public class PIT_38
         get
         {
             if (this._internalCache.ContainsKey(4)) return this._internalCache[4];
-            return this._internalCache[4] = new NullableDecimal(FieldType.Kwota, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_29_koszt));
+            return this._internalCache[4] = new NullableDecimal(FieldType.Currency, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_29_koszt));
         }
     }
     public override NullableDecimal P_24 { get { return (this._p_24); } set { this._p_24 = value; } }
@@ -920,7 +920,7 @@ public class PIT_38
             if (this._p_26.hasValue || !string.IsNullOrEmpty(this._p_26.text)) return this._p_26;
             // Income is P_20 + P_22 − P_24, never below zero. For example 10 000 + 2 000 − 500
             // gives 11 500.
-            return this._internalCache[5] = new NullableDecimal(FieldType.Kwota, APit.MAX(this.P_20 + this.P_22 - this.P_24, 0.00m));
+            return this._internalCache[5] = new NullableDecimal(FieldType.Currency, APit.MAX(this.P_20 + this.P_22 - this.P_24, 0.00m));
         }
         set { this._p_26 = value; }
     }
@@ -932,7 +932,7 @@ public class PIT_38
             if (this._p_27.hasValue || !string.IsNullOrEmpty(this._p_27.text)) return this._p_27;
             // Costs are P_21 + P_23 − P_25, never below zero. For example 8 000 + 1 500 − 300
             // gives 9 200.
-            return this._internalCache[6] = new NullableDecimal(FieldType.Kwota, APit.MAX(this.P_21 + this.P_23 - this.P_25, 0.00m));
+            return this._internalCache[6] = new NullableDecimal(FieldType.Currency, APit.MAX(this.P_21 + this.P_23 - this.P_25, 0.00m));
         }
         set { this._p_27 = value; }
     }
@@ -945,7 +945,7 @@ public class PIT_38
             // Income is P_26 − P_27, with an empty value as the other argument of MAX. Adding
             // 0.00m first gives the expression a plain numeric start. For 11 500 − 9 200 this
             // gives 2 300.
-            return this._internalCache[7] = new NullableDecimal(FieldType.Kwota, APit.MAX(0.00m + this.P_26 - this.P_27, default(NullableDecimal?)));
+            return this._internalCache[7] = new NullableDecimal(FieldType.Currency, APit.MAX(0.00m + this.P_26 - this.P_27, default(NullableDecimal?)));
         }
         set { this._p_28 = value; }
     }
@@ -956,7 +956,7 @@ public class PIT_38
             if (this._internalCache.ContainsKey(8)) return this._internalCache[8];
             // This is the foreign part of the income, summed from PIT/ZG field P_29. Only
             // P_34_Limit reads it, as the numerator of the foreign share.
-            return this._internalCache[8] = new NullableDecimal(FieldType.Kwota, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_29));
+            return this._internalCache[8] = new NullableDecimal(FieldType.Currency, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_29));
         }
     }
     public override NullableDecimal P_29
@@ -967,7 +967,7 @@ public class PIT_38
             if (this._p_29.hasValue || !string.IsNullOrEmpty(this._p_29.text)) return this._p_29;
             // The loss mirrors field 28 as P_27 − P_26. For 26 = 5 000 and 27 = 6 000 this gives 1
             // 000.
-            return this._internalCache[9] = new NullableDecimal(FieldType.Kwota, APit.MAX(default(NullableDecimal?), this.P_27 - this.P_26));
+            return this._internalCache[9] = new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), this.P_27 - this.P_26));
         }
         set { this._p_29 = value; }
     }
@@ -981,7 +981,7 @@ public class PIT_38
             // The tax base is P_28 − P_30, never below zero, then rounded with APit.ROUND's
             // single-argument form. With a base of 2 300 and a loss deduction of 300 it gives 2
             // 000.
-            return this._internalCache[10] = new NullableDecimal(FieldType.Tak, APit.ROUND(APit.MAX(0.00m, this.P_28 - this.P_30)));
+            return this._internalCache[10] = new NullableDecimal(FieldType.Integer, APit.ROUND(APit.MAX(0.00m, this.P_28 - this.P_30)));
         }
         set { this._p_31 = value; }
     }
@@ -994,7 +994,7 @@ public class PIT_38
             if (this._p_33.hasValue || !string.IsNullOrEmpty(this._p_33.text)) return this._p_33;
             // The tax is base × rate ÷ 100, rounded with step 2.00m. For example 2 000 × 19 ÷ 100
             // gives 380.00.
-            return this._internalCache[11] = new NullableDecimal(FieldType.Kwota, APit.ROUND(this.P_31 * this.P_32 / 100, 2.00m));
+            return this._internalCache[11] = new NullableDecimal(FieldType.Currency, APit.ROUND(this.P_31 * this.P_32 / 100, 2.00m));
         }
         set { this._p_33 = value; }
     }
@@ -1005,7 +1005,7 @@ public class PIT_38
             if (this._internalCache.ContainsKey(12)) return this._internalCache[12];
             if (this._p_34.hasValue || !string.IsNullOrEmpty(this._p_34.text)) return this._p_34;
             // The foreign tax credited is the sum of PIT/ZG field P_30, capped by P_34_Limit.
-            return this._internalCache[12] = new NullableDecimal(FieldType.Kwota, APit.MIN(this.P_34_Limit, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_30)));
+            return this._internalCache[12] = new NullableDecimal(FieldType.Currency, APit.MIN(this.P_34_Limit, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_30)));
         }
         set { this._p_34 = value; }
     }
@@ -1017,7 +1017,7 @@ public class PIT_38
             // The cap is the foreign share of the income applied to the tax: P_28_zPITZG ÷ P_28 ×
             // P_33. For example 500 ÷ 2 000 × 380 gives 95, so a foreign tax of 120 would be
             // credited as 95.
-            return this._internalCache[13] = new NullableDecimal(FieldType.Kwota, this.P_28_zPITZG / this.P_28 * this.P_33);
+            return this._internalCache[13] = new NullableDecimal(FieldType.Currency, this.P_28_zPITZG / this.P_28 * this.P_33);
         }
     }
     public override NullableDecimal P_35
@@ -1028,7 +1028,7 @@ public class PIT_38
             if (this._p_35.hasValue || !string.IsNullOrEmpty(this._p_35.text)) return this._p_35;
             // The tax due is P_33 − P_34, never below zero, rounded. For example 380 − 95 gives
             // 285.
-            return this._internalCache[14] = new NullableDecimal(FieldType.Tak, APit.ROUND(APit.MAX(this.P_33 - this.P_34, 0.00m)));
+            return this._internalCache[14] = new NullableDecimal(FieldType.Integer, APit.ROUND(APit.MAX(this.P_33 - this.P_34, 0.00m)));
         }
         set { this._p_35 = value; }
     }
@@ -1042,7 +1042,7 @@ public class PIT_38
             if (this._internalCache.ContainsKey(15)) return this._internalCache[15];
             // Crypto income is the amount typed for Poland plus the PIT/ZG sums. It cannot be
             // typed as a total.
-            return this._internalCache[15] = new NullableDecimal(FieldType.Kwota, this.P_36_zPL + this.P_36_zPITZG);
+            return this._internalCache[15] = new NullableDecimal(FieldType.Currency, this.P_36_zPL + this.P_36_zPITZG);
         }
     }
     public override NullableDecimal P_36_zPITZG
@@ -1050,7 +1050,7 @@ public class PIT_38
         get
         {
             if (this._internalCache.ContainsKey(16)) return this._internalCache[16];
-            return this._internalCache[16] = new NullableDecimal(FieldType.Kwota, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_31_przychod));
+            return this._internalCache[16] = new NullableDecimal(FieldType.Currency, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_31_przychod));
         }
     }
     public override NullableDecimal P_36_zPL { get { return (this._p_36_zPL); } set { this._p_36_zPL = value; } }
@@ -1059,7 +1059,7 @@ public class PIT_38
         get
         {
             if (this._internalCache.ContainsKey(17)) return this._internalCache[17];
-            return this._internalCache[17] = new NullableDecimal(FieldType.Kwota, this.P_37_zPL + this.P_37_zPITZG);
+            return this._internalCache[17] = new NullableDecimal(FieldType.Currency, this.P_37_zPL + this.P_37_zPITZG);
         }
     }
     public override NullableDecimal P_37_zPITZG
@@ -1067,7 +1067,7 @@ public class PIT_38
         get
         {
             if (this._internalCache.ContainsKey(18)) return this._internalCache[18];
-            return this._internalCache[18] = new NullableDecimal(FieldType.Kwota, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_31_koszt));
+            return this._internalCache[18] = new NullableDecimal(FieldType.Currency, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_31_koszt));
         }
     }
     public override NullableDecimal P_37_zPL { get { return (this._p_37_zPL); } set { this._p_37_zPL = value; } }
@@ -1081,7 +1081,7 @@ public class PIT_38
             // Crypto income is P_36 − (P_37 + P_38). The parentheses matter: both the current-year
             // costs and the carried-over costs are subtracted. For example 10 000 − (6 000 + 1
             // 000) gives 3 000.
-            return this._internalCache[19] = new NullableDecimal(FieldType.Kwota, APit.MAX(this.P_36 - (this.P_37 + this.P_38), default(NullableDecimal?)));
+            return this._internalCache[19] = new NullableDecimal(FieldType.Currency, APit.MAX(this.P_36 - (this.P_37 + this.P_38), default(NullableDecimal?)));
         }
         set { this._p_39 = value; }
     }
@@ -1092,7 +1092,7 @@ public class PIT_38
             if (this._internalCache.ContainsKey(20)) return this._internalCache[20];
             // This is the foreign part of crypto income, from PIT/ZG field P_31. It is used only
             // as the numerator in P_44_Limit.
-            return this._internalCache[20] = new NullableDecimal(FieldType.Kwota, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_31));
+            return this._internalCache[20] = new NullableDecimal(FieldType.Currency, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_31));
         }
     }
     public override NullableDecimal P_40
@@ -1103,7 +1103,7 @@ public class PIT_38
             if (this._p_40.hasValue || !string.IsNullOrEmpty(this._p_40.text)) return this._p_40;
             // The crypto loss is the reverse difference, P_37 + P_38 − P_36. For example 6 000 + 1
             // 000 − 5 000 gives 2 000.
-            return this._internalCache[21] = new NullableDecimal(FieldType.Kwota, APit.MAX(default(NullableDecimal?), this.P_37 + this.P_38 - this.P_36));
+            return this._internalCache[21] = new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), this.P_37 + this.P_38 - this.P_36));
         }
         set { this._p_40 = value; }
     }
@@ -1114,7 +1114,7 @@ public class PIT_38
             if (this._internalCache.ContainsKey(22)) return this._internalCache[22];
             if (this._p_41.hasValue || !string.IsNullOrEmpty(this._p_41.text)) return this._p_41;
             // The base is the crypto income rounded. It has no zero floor of its own, unlike P_31.
-            return this._internalCache[22] = new NullableDecimal(FieldType.Tak, APit.ROUND(this.P_39));
+            return this._internalCache[22] = new NullableDecimal(FieldType.Integer, APit.ROUND(this.P_39));
         }
         set { this._p_41 = value; }
     }
@@ -1126,7 +1126,7 @@ public class PIT_38
             if (this._internalCache.ContainsKey(23)) return this._internalCache[23];
             if (this._p_43.hasValue || !string.IsNullOrEmpty(this._p_43.text)) return this._p_43;
             // The crypto tax is P_41 × P_42 ÷ 100. For example 3 000 × 19 ÷ 100 gives 570.00.
-            return this._internalCache[23] = new NullableDecimal(FieldType.Kwota, APit.ROUND(this.P_41 * this.P_42 / 100, 2.00m));
+            return this._internalCache[23] = new NullableDecimal(FieldType.Currency, APit.ROUND(this.P_41 * this.P_42 / 100, 2.00m));
         }
         set { this._p_43 = value; }
     }
@@ -1138,7 +1138,7 @@ public class PIT_38
             if (this._p_44.hasValue || !string.IsNullOrEmpty(this._p_44.text)) return this._p_44;
             // The credited foreign crypto tax is the sum of PIT/ZG field P_32, capped by
             // P_44_Limit.
-            return this._internalCache[24] = new NullableDecimal(FieldType.Kwota, APit.MIN(this.P_44_Limit, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_32)));
+            return this._internalCache[24] = new NullableDecimal(FieldType.Currency, APit.MIN(this.P_44_Limit, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_32)));
         }
         set { this._p_44 = value; }
     }
@@ -1149,7 +1149,7 @@ public class PIT_38
             if (this._internalCache.ContainsKey(25)) return this._internalCache[25];
             // The foreign share of crypto income applied to the crypto tax: P_39_zPITZG ÷ P_39 ×
             // P_43. For example 1 000 ÷ 3 000 × 570 gives 190.
-            return this._internalCache[25] = new NullableDecimal(FieldType.Kwota, this.P_39_zPITZG / this.P_39 * this.P_43);
+            return this._internalCache[25] = new NullableDecimal(FieldType.Currency, this.P_39_zPITZG / this.P_39 * this.P_43);
         }
     }
     public override NullableDecimal P_45
@@ -1159,7 +1159,7 @@ public class PIT_38
             if (this._internalCache.ContainsKey(26)) return this._internalCache[26];
             if (this._p_45.hasValue || !string.IsNullOrEmpty(this._p_45.text)) return this._p_45;
             // The crypto tax due is P_43 − P_44, never below zero. It is not rounded, unlike P_35.
-            return this._internalCache[26] = new NullableDecimal(FieldType.Tak, APit.MAX(this.P_43 - this.P_44, 0.00m));
+            return this._internalCache[26] = new NullableDecimal(FieldType.Integer, APit.MAX(this.P_43 - this.P_44, 0.00m));
         }
         set { this._p_45 = value; }
     }
@@ -1171,7 +1171,7 @@ public class PIT_38
             if (this._p_46.hasValue || !string.IsNullOrEmpty(this._p_46.text)) return this._p_46;
             // Field 46 is the sum of its fractional part (zGroszami) and its whole part
             // (Calkowity).
-            return this._internalCache[27] = new NullableDecimal(FieldType.Kwota, this.P_46_zGroszami + this.P_46_Calkowity);
+            return this._internalCache[27] = new NullableDecimal(FieldType.Currency, this.P_46_zGroszami + this.P_46_Calkowity);
         }
         set { this._p_46 = value; }
     }
@@ -1183,7 +1183,7 @@ public class PIT_38
         {
             if (this._internalCache.ContainsKey(28)) return this._internalCache[28];
             if (this._p_47.hasValue || !string.IsNullOrEmpty(this._p_47.text)) return this._p_47;
-            return this._internalCache[28] = new NullableDecimal(FieldType.Kwota, this.P_47_zGroszami + this.P_47_Calkowity);
+            return this._internalCache[28] = new NullableDecimal(FieldType.Currency, this.P_47_zGroszami + this.P_47_Calkowity);
         }
         set { this._p_47 = value; }
     }
@@ -1199,7 +1199,7 @@ public class PIT_38
             // Field 49 keeps grosze when field 46 or 47 has a fractional part. Otherwise it is
             // rounded. For example 47 = 100.40 and 48 = 20 give 80.40 when a fractional part is
             // present, or 80 rounded.
-            return this._internalCache[29] = new NullableDecimal(FieldType.Kwota, APit.IIF(this.P_49_CzyZGroszami, APit.MAX(default(NullableDecimal?), this.P_47 - this.P_48), APit.ROUND(APit.MAX(default(NullableDecimal?), this.P_47 - this.P_48))));
+            return this._internalCache[29] = new NullableDecimal(FieldType.Currency, APit.IIF(this.P_49_CzyZGroszami, APit.MAX(default(NullableDecimal?), this.P_47 - this.P_48), APit.ROUND(APit.MAX(default(NullableDecimal?), this.P_47 - this.P_48))));
         }
         set { this._p_49 = value; }
     }
@@ -1223,7 +1223,7 @@ public class PIT_38
             // The payment due is P_35 + P_45 + P_46 + P_49 − P_50. For example 285 + 190 + 0 + 0 −
             // 100 gives 375. P_52 holds the mirror difference, so only one of the two comes out
             // positive.
-            return this._internalCache[30] = new NullableDecimal(FieldType.Kwota, APit.MAX(this.P_35 + this.P_45 + this.P_46 + this.P_49 - this.P_50, default(NullableDecimal?)));
+            return this._internalCache[30] = new NullableDecimal(FieldType.Currency, APit.MAX(this.P_35 + this.P_45 + this.P_46 + this.P_49 - this.P_50, default(NullableDecimal?)));
         }
         set { this._p_51 = value; }
     }
@@ -1236,7 +1236,7 @@ public class PIT_38
             if (this._p_52.hasValue || !string.IsNullOrEmpty(this._p_52.text)) return this._p_52;
             // The overpayment is P_50 minus the same sum. With 50 = 500 and the sum at 475 it
             // gives 25.
-            return this._internalCache[31] = new NullableDecimal(FieldType.Kwota, APit.MAX(default(NullableDecimal?), this.P_50 - (this.P_35 + this.P_45 + this.P_46 + this.P_49)));
+            return this._internalCache[31] = new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), this.P_50 - (this.P_35 + this.P_45 + this.P_46 + this.P_49)));
         }
         set { this._p_52 = value; }
     }
@@ -1268,7 +1268,7 @@ public class PIT_38
             // The OPP amount is 1.5% of the total tax P_35 + P_45, floored to whole złoty. For
             // example 475 × 0.015 = 7.125 gives 7. The added term is 0 when field 26 or 36 has
             // income and the empty value otherwise.
-            return this._internalCache[32] = new NullableDecimal(FieldType.Kwota, APit.MAX(default(NullableDecimal?), APit.FLOOR((this.P_35 + this.P_45) * 0.015m, 1.00m)) + APit.IIF(!APit.EMPTY(this.MelsarelPrzychod) || !APit.EMPTY(this.MelsarelPrzychodAlt), 0.00m, default(NullableDecimal?)));
+            return this._internalCache[32] = new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), APit.FLOOR((this.P_35 + this.P_45) * 0.015m, 1.00m)) + APit.IIF(!APit.EMPTY(this.MelsarelPrzychod) || !APit.EMPTY(this.MelsarelPrzychodAlt), 0.00m, default(NullableDecimal?)));
         }
     }
     /// <summary>
@@ -1295,7 +1295,7 @@ public class PIT_38
         {
             if (this._internalCache.ContainsKey(33)) return this._internalCache[33];
             // Field 72 is the number of PIT/ZG attachments, as counted by APit.ILE.
-            return this._internalCache[33] = new NullableDecimal(FieldType.Tak, APit.MAX(default(NullableDecimal?), APit.ILE(this._PIT_ZG)));
+            return this._internalCache[33] = new NullableDecimal(FieldType.Integer, APit.MAX(default(NullableDecimal?), APit.ILE(this._PIT_ZG)));
         }
     }
     /// <summary>
@@ -1351,7 +1351,7 @@ public class PIT_38
         writer.WriteAttributeString("RodzajKorekty", this._p_7.ToString());
         writer.WriteAttributeString("MelsarelNazwisko", this._p_8);
         writer.WriteAttributeString("MelsarelImie", this._p_9);
-        writer.WriteAttributeString("MelsarelDataUrodzenia", this._p_10.ToString(FieldType.Data));
+        writer.WriteAttributeString("MelsarelDataUrodzenia", this._p_10.ToString(FieldType.Date_dd_mm_yyyy));
         writer.WriteAttributeString("MelsarelKraj", this._p_11);
         writer.WriteAttributeString("MelsarelWojewodztwo", this._p_12);
         writer.WriteAttributeString("MelsarelPowiat", this._p_13);
@@ -1364,13 +1364,13 @@ public class PIT_38
         writer.WriteAttributeString("MelsarelPoczta", this._p_19_poczta);
         // These attributes are written from the derived getters, so they show computed values.
         // Deserialize has no case for them.
-        writer.WriteAttributeString("MelsarelPrzychod", this.P_26.ToString(FieldType.Kwota));
+        writer.WriteAttributeString("MelsarelPrzychod", this.P_26.ToString(FieldType.Currency));
         writer.WriteAttributeString("Rodzaj", this._p_rodzaj.ToString());
-        writer.WriteAttributeString("MelsarelPrzychodAlt", this.P_36.ToString(FieldType.Kwota));
-        writer.WriteAttributeString("Doplata", this.P_51.ToString(FieldType.Kwota));
-        writer.WriteAttributeString("Zwrot", this.P_52.ToString(FieldType.Kwota));
+        writer.WriteAttributeString("MelsarelPrzychodAlt", this.P_36.ToString(FieldType.Currency));
+        writer.WriteAttributeString("Doplata", this.P_51.ToString(FieldType.Currency));
+        writer.WriteAttributeString("Zwrot", this.P_52.ToString(FieldType.Currency));
         writer.WriteAttributeString("NumerKRS", this._p_66_p);
-        writer.WriteAttributeString("Kwota_OPP", this.P_67.ToString(FieldType.Kwota));
+        writer.WriteAttributeString("Kwota_OPP", this.P_67.ToString(FieldType.Currency));
         writer.WriteAttributeString("CELOPP", this._p_68_p);
         writer.WriteAttributeString("Zgoda_OPP", this._p_69_sw.ToString());
         writer.WriteAttributeString("MelsarelTelefon", this._p_70);
@@ -1389,7 +1389,7 @@ public class PIT_38
         writer.WriteElementString("P_1_s", this._p_1_s.ToString());
         if (this._p_4.hasValue || !string.IsNullOrEmpty(this._p_4.text))
         {
-            writer.WriteElementString("P_4", this._p_4.ToString(FieldType.Rok));
+            writer.WriteElementString("P_4", this._p_4.ToString(FieldType.Date_yyyy));
         }
         if (!string.IsNullOrEmpty(this._p_5))
         {
@@ -1410,7 +1410,7 @@ public class PIT_38
         }
         if (this._p_10.hasValue || !string.IsNullOrEmpty(this._p_10.text))
         {
-            writer.WriteElementString("P_10", this._p_10.ToString(FieldType.Data));
+            writer.WriteElementString("P_10", this._p_10.ToString(FieldType.Date_dd_mm_yyyy));
         }
         if (!string.IsNullOrEmpty(this._p_11))
         {
@@ -1764,7 +1764,7 @@ public class PIT_38
                     this._p_1_s = MelsarelCheckExtension.Parse(MelsarelCheck.PESEL, reader.ReadString());
                     break;
                 case "P_4":
-                    this._p_4 = new NullableDateTime(reader.ReadString(), FieldType.Rok);
+                    this._p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
                     break;
                 case "P_5":
                     this._p_5 = reader.ReadString();
@@ -1782,7 +1782,7 @@ public class PIT_38
                     this._p_9 = reader.ReadString();
                     break;
                 case "P_10":
-                    this._p_10 = new NullableDateTime(reader.ReadString(), FieldType.Data);
+                    this._p_10 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                     break;
                 case "P_11":
                     this._p_11 = reader.ReadString();
@@ -1817,157 +1817,157 @@ public class PIT_38
                 case "P_20":
                     // The raw text is kept in _user alongside the parsed value, which is the same
                     // pairing the validators and Serialize depend on.
-                    this._p_20 = new NullableDecimal(FieldType.Kwota, this._p_20_user = reader.ReadString());
+                    this._p_20 = new NullableDecimal(FieldType.Currency, this._p_20_user = reader.ReadString());
                     break;
                 case "P_21":
-                    this._p_21 = new NullableDecimal(FieldType.Kwota, this._p_21_user = reader.ReadString());
+                    this._p_21 = new NullableDecimal(FieldType.Currency, this._p_21_user = reader.ReadString());
                     break;
                 case "P_22_zPIT8C":
-                    this._p_22_zPIT8C = new NullableDecimal(FieldType.Kwota, this._p_22_zPIT8C_user = reader.ReadString());
+                    this._p_22_zPIT8C = new NullableDecimal(FieldType.Currency, this._p_22_zPIT8C_user = reader.ReadString());
                     break;
                 case "P_23_zPIT8C":
-                    this._p_23_zPIT8C = new NullableDecimal(FieldType.Kwota, this._p_23_zPIT8C_user = reader.ReadString());
+                    this._p_23_zPIT8C = new NullableDecimal(FieldType.Currency, this._p_23_zPIT8C_user = reader.ReadString());
                     break;
                 case "P_24":
-                    this._p_24 = new NullableDecimal(FieldType.Kwota, this._p_24_user = reader.ReadString());
+                    this._p_24 = new NullableDecimal(FieldType.Currency, this._p_24_user = reader.ReadString());
                     break;
                 case "P_25":
-                    this._p_25 = new NullableDecimal(FieldType.Kwota, this._p_25_user = reader.ReadString());
+                    this._p_25 = new NullableDecimal(FieldType.Currency, this._p_25_user = reader.ReadString());
                     break;
                 case "P_26":
-                    this._p_26 = new NullableDecimal(FieldType.Kwota, this._p_26_user = reader.ReadString());
+                    this._p_26 = new NullableDecimal(FieldType.Currency, this._p_26_user = reader.ReadString());
                     break;
                 case "P_27":
-                    this._p_27 = new NullableDecimal(FieldType.Kwota, this._p_27_user = reader.ReadString());
+                    this._p_27 = new NullableDecimal(FieldType.Currency, this._p_27_user = reader.ReadString());
                     break;
                 case "P_28":
-                    this._p_28 = new NullableDecimal(FieldType.Kwota, this._p_28_user = reader.ReadString());
+                    this._p_28 = new NullableDecimal(FieldType.Currency, this._p_28_user = reader.ReadString());
                     break;
                 case "P_29":
-                    this._p_29 = new NullableDecimal(FieldType.Kwota, this._p_29_user = reader.ReadString());
+                    this._p_29 = new NullableDecimal(FieldType.Currency, this._p_29_user = reader.ReadString());
                     break;
                 case "P_30":
-                    this._p_30 = new NullableDecimal(FieldType.Kwota, this._p_30_user = reader.ReadString());
+                    this._p_30 = new NullableDecimal(FieldType.Currency, this._p_30_user = reader.ReadString());
                     break;
                 case "P_31":
-                    this._p_31 = new NullableDecimal(FieldType.Tak, this._p_31_user = reader.ReadString());
+                    this._p_31 = new NullableDecimal(FieldType.Integer, this._p_31_user = reader.ReadString());
                     break;
                 case "P_32":
-                    this._p_32 = new NullableDecimal(FieldType.Wartosc, this._p_32_user = reader.ReadString());
+                    this._p_32 = new NullableDecimal(FieldType.Percent, this._p_32_user = reader.ReadString());
                     break;
                 case "P_33":
-                    this._p_33 = new NullableDecimal(FieldType.Kwota, this._p_33_user = reader.ReadString());
+                    this._p_33 = new NullableDecimal(FieldType.Currency, this._p_33_user = reader.ReadString());
                     break;
                 case "P_34":
-                    this._p_34 = new NullableDecimal(FieldType.Kwota, this._p_34_user = reader.ReadString());
+                    this._p_34 = new NullableDecimal(FieldType.Currency, this._p_34_user = reader.ReadString());
                     break;
                 case "P_35":
-                    this._p_35 = new NullableDecimal(FieldType.Tak, this._p_35_user = reader.ReadString());
+                    this._p_35 = new NullableDecimal(FieldType.Integer, this._p_35_user = reader.ReadString());
                     break;
                 case "P_rodzaj":
                     this._p_rodzaj = RodzajExtension.Parse(Rodzaj.None, reader.ReadString());
                     break;
                 case "P_36_zPL":
-                    this._p_36_zPL = new NullableDecimal(FieldType.Kwota, this._p_36_zPL_user = reader.ReadString());
+                    this._p_36_zPL = new NullableDecimal(FieldType.Currency, this._p_36_zPL_user = reader.ReadString());
                     break;
                 case "P_37_zPL":
-                    this._p_37_zPL = new NullableDecimal(FieldType.Kwota, this._p_37_zPL_user = reader.ReadString());
+                    this._p_37_zPL = new NullableDecimal(FieldType.Currency, this._p_37_zPL_user = reader.ReadString());
                     break;
                 case "P_38":
-                    this._p_38 = new NullableDecimal(FieldType.Kwota, this._p_38_user = reader.ReadString());
+                    this._p_38 = new NullableDecimal(FieldType.Currency, this._p_38_user = reader.ReadString());
                     break;
                 case "P_39":
-                    this._p_39 = new NullableDecimal(FieldType.Kwota, this._p_39_user = reader.ReadString());
+                    this._p_39 = new NullableDecimal(FieldType.Currency, this._p_39_user = reader.ReadString());
                     break;
                 case "P_40":
-                    this._p_40 = new NullableDecimal(FieldType.Kwota, this._p_40_user = reader.ReadString());
+                    this._p_40 = new NullableDecimal(FieldType.Currency, this._p_40_user = reader.ReadString());
                     break;
                 case "P_41":
-                    this._p_41 = new NullableDecimal(FieldType.Tak, this._p_41_user = reader.ReadString());
+                    this._p_41 = new NullableDecimal(FieldType.Integer, this._p_41_user = reader.ReadString());
                     break;
                 case "P_42":
-                    this._p_42 = new NullableDecimal(FieldType.Wartosc, this._p_42_user = reader.ReadString());
+                    this._p_42 = new NullableDecimal(FieldType.Percent, this._p_42_user = reader.ReadString());
                     break;
                 case "P_43":
-                    this._p_43 = new NullableDecimal(FieldType.Kwota, this._p_43_user = reader.ReadString());
+                    this._p_43 = new NullableDecimal(FieldType.Currency, this._p_43_user = reader.ReadString());
                     break;
                 case "P_44":
-                    this._p_44 = new NullableDecimal(FieldType.Kwota, this._p_44_user = reader.ReadString());
+                    this._p_44 = new NullableDecimal(FieldType.Currency, this._p_44_user = reader.ReadString());
                     break;
                 case "P_45":
-                    this._p_45 = new NullableDecimal(FieldType.Tak, this._p_45_user = reader.ReadString());
+                    this._p_45 = new NullableDecimal(FieldType.Integer, this._p_45_user = reader.ReadString());
                     break;
                 case "P_46":
-                    this._p_46 = new NullableDecimal(FieldType.Kwota, this._p_46_user = reader.ReadString());
+                    this._p_46 = new NullableDecimal(FieldType.Currency, this._p_46_user = reader.ReadString());
                     break;
                 case "P_46_Calkowity":
-                    this._p_46_Calkowity = new NullableDecimal(FieldType.Tak, this._p_46_Calkowity_user = reader.ReadString());
+                    this._p_46_Calkowity = new NullableDecimal(FieldType.Integer, this._p_46_Calkowity_user = reader.ReadString());
                     break;
                 case "P_46_zGroszami":
-                    this._p_46_zGroszami = new NullableDecimal(FieldType.Kwota, this._p_46_zGroszami_user = reader.ReadString());
+                    this._p_46_zGroszami = new NullableDecimal(FieldType.Currency, this._p_46_zGroszami_user = reader.ReadString());
                     break;
                 case "P_47":
-                    this._p_47 = new NullableDecimal(FieldType.Kwota, this._p_47_user = reader.ReadString());
+                    this._p_47 = new NullableDecimal(FieldType.Currency, this._p_47_user = reader.ReadString());
                     break;
                 case "P_47_Calkowity":
-                    this._p_47_Calkowity = new NullableDecimal(FieldType.Tak, this._p_47_Calkowity_user = reader.ReadString());
+                    this._p_47_Calkowity = new NullableDecimal(FieldType.Integer, this._p_47_Calkowity_user = reader.ReadString());
                     break;
                 case "P_47_zGroszami":
-                    this._p_47_zGroszami = new NullableDecimal(FieldType.Kwota, this._p_47_zGroszami_user = reader.ReadString());
+                    this._p_47_zGroszami = new NullableDecimal(FieldType.Currency, this._p_47_zGroszami_user = reader.ReadString());
                     break;
                 case "P_48":
-                    this._p_48 = new NullableDecimal(FieldType.Kwota, this._p_48_user = reader.ReadString());
+                    this._p_48 = new NullableDecimal(FieldType.Currency, this._p_48_user = reader.ReadString());
                     break;
                 case "P_49":
-                    this._p_49 = new NullableDecimal(FieldType.Kwota, this._p_49_user = reader.ReadString());
+                    this._p_49 = new NullableDecimal(FieldType.Currency, this._p_49_user = reader.ReadString());
                     break;
                 case "P_50":
-                    this._p_50 = new NullableDecimal(FieldType.Tak, this._p_50_user = reader.ReadString());
+                    this._p_50 = new NullableDecimal(FieldType.Integer, this._p_50_user = reader.ReadString());
                     break;
                 case "P_51":
-                    this._p_51 = new NullableDecimal(FieldType.Kwota, this._p_51_user = reader.ReadString());
+                    this._p_51 = new NullableDecimal(FieldType.Currency, this._p_51_user = reader.ReadString());
                     break;
                 case "P_52":
-                    this._p_52 = new NullableDecimal(FieldType.Kwota, this._p_52_user = reader.ReadString());
+                    this._p_52 = new NullableDecimal(FieldType.Currency, this._p_52_user = reader.ReadString());
                     break;
                 case "P_53":
-                    this._p_53 = new NullableDecimal(FieldType.Tak, this._p_53_user = reader.ReadString());
+                    this._p_53 = new NullableDecimal(FieldType.Integer, this._p_53_user = reader.ReadString());
                     break;
                 case "P_54":
-                    this._p_54 = new NullableDecimal(FieldType.Tak, this._p_54_user = reader.ReadString());
+                    this._p_54 = new NullableDecimal(FieldType.Integer, this._p_54_user = reader.ReadString());
                     break;
                 case "P_55":
-                    this._p_55 = new NullableDecimal(FieldType.Tak, this._p_55_user = reader.ReadString());
+                    this._p_55 = new NullableDecimal(FieldType.Integer, this._p_55_user = reader.ReadString());
                     break;
                 case "P_56":
-                    this._p_56 = new NullableDecimal(FieldType.Tak, this._p_56_user = reader.ReadString());
+                    this._p_56 = new NullableDecimal(FieldType.Integer, this._p_56_user = reader.ReadString());
                     break;
                 case "P_57":
-                    this._p_57 = new NullableDecimal(FieldType.Tak, this._p_57_user = reader.ReadString());
+                    this._p_57 = new NullableDecimal(FieldType.Integer, this._p_57_user = reader.ReadString());
                     break;
                 case "P_58":
-                    this._p_58 = new NullableDecimal(FieldType.Tak, this._p_58_user = reader.ReadString());
+                    this._p_58 = new NullableDecimal(FieldType.Integer, this._p_58_user = reader.ReadString());
                     break;
                 case "P_59":
-                    this._p_59 = new NullableDecimal(FieldType.Tak, this._p_59_user = reader.ReadString());
+                    this._p_59 = new NullableDecimal(FieldType.Integer, this._p_59_user = reader.ReadString());
                     break;
                 case "P_60":
-                    this._p_60 = new NullableDecimal(FieldType.Tak, this._p_60_user = reader.ReadString());
+                    this._p_60 = new NullableDecimal(FieldType.Integer, this._p_60_user = reader.ReadString());
                     break;
                 case "P_61":
-                    this._p_61 = new NullableDecimal(FieldType.Tak, this._p_61_user = reader.ReadString());
+                    this._p_61 = new NullableDecimal(FieldType.Integer, this._p_61_user = reader.ReadString());
                     break;
                 case "P_62":
-                    this._p_62 = new NullableDecimal(FieldType.Tak, this._p_62_user = reader.ReadString());
+                    this._p_62 = new NullableDecimal(FieldType.Integer, this._p_62_user = reader.ReadString());
                     break;
                 case "P_63":
-                    this._p_63 = new NullableDecimal(FieldType.Tak, this._p_63_user = reader.ReadString());
+                    this._p_63 = new NullableDecimal(FieldType.Integer, this._p_63_user = reader.ReadString());
                     break;
                 case "P_64":
-                    this._p_64 = new NullableDecimal(FieldType.Tak, this._p_64_user = reader.ReadString());
+                    this._p_64 = new NullableDecimal(FieldType.Integer, this._p_64_user = reader.ReadString());
                     break;
                 case "P_65":
-                    this._p_65 = new NullableDecimal(FieldType.Kwota, this._p_65_user = reader.ReadString());
+                    this._p_65 = new NullableDecimal(FieldType.Currency, this._p_65_user = reader.ReadString());
                     break;
                 case "P_66_p":
                     this._p_66_p = reader.ReadString();
@@ -2278,7 +2278,7 @@ public class PIT_38
 
         // Only a typed, parsed value is compared against the formula. A derived value always
         // matches by construction.
-        if (this._p_26.hasValue && this._p_26 != new NullableDecimal(FieldType.Kwota, APit.MAX(this.P_20 + this.P_22 - this.P_24, 0.00m)))
+        if (this._p_26.hasValue && this._p_26 != new NullableDecimal(FieldType.Currency, APit.MAX(this.P_20 + this.P_22 - this.P_24, 0.00m)))
         {
             yield return ("Pole 26 liczy się samo w oparciu o dane wpisane w pola 20, 22, 24. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2293,7 +2293,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_27.hasValue && this._p_27 != new NullableDecimal(FieldType.Kwota, APit.MAX(this.P_21 + this.P_23 - this.P_25, 0.00m)))
+        if (this._p_27.hasValue && this._p_27 != new NullableDecimal(FieldType.Currency, APit.MAX(this.P_21 + this.P_23 - this.P_25, 0.00m)))
         {
             yield return ("Pole 27 liczy się samo w oparciu o dane wpisane w pola 21, 23, 25. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2312,7 +2312,7 @@ public class PIT_38
         // sequence error.
         if (!APit.EMPTY(this.P_28) && !APit.EMPTY(this.P_29)) yield return ("Nie można jednocześnie uzupełniać dochodu (pole 28) oraz straty (pole 29)");
         if (!APit.EMPTY(this.P_28) && !(this.P_29 == 0.00m)) yield return ("Nie uzupełniaj pola dochodu, kiedy wykazywana jest strata. Pozostaw to pole puste");
-        if (this._p_28.hasValue && this._p_28 != new NullableDecimal(FieldType.Kwota, APit.MAX(0.00m + this.P_26 - this.P_27, default(NullableDecimal?))))
+        if (this._p_28.hasValue && this._p_28 != new NullableDecimal(FieldType.Currency, APit.MAX(0.00m + this.P_26 - this.P_27, default(NullableDecimal?))))
         {
             yield return ("Pole 28 liczy się samo w oparciu o dane wpisane w pola 26, 27. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2328,7 +2328,7 @@ public class PIT_38
         }
 
         if (!APit.EMPTY(this.P_29) && !(this.P_28 == 0.00m)) yield return ("Nie uzupełniaj pola straty, kiedy wykazywany jest dochód. Pozostaw to pole puste");
-        if (this._p_29.hasValue && this._p_29 != new NullableDecimal(FieldType.Kwota, APit.MAX(default(NullableDecimal?), this.P_27 - this.P_26)))
+        if (this._p_29.hasValue && this._p_29 != new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), this.P_27 - this.P_26)))
         {
             yield return ("Pole 29 liczy się samo w oparciu o dane wpisane w pola 26, 27. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2352,7 +2352,7 @@ public class PIT_38
         // 0.00m added first, so it is formatted as an amount.
         if (!(this.P_30 <= this.P_28))
         {
-            yield return ("Kwota odliczanej straty nie może przekroczyć kwoty dochodu wykazanego w polu 28 (czyli " + (0.00m + this.P_28).ToString(FieldType.Kwota) + " zł)");
+            yield return ("Kwota odliczanej straty nie może przekroczyć kwoty dochodu wykazanego w polu 28 (czyli " + (0.00m + this.P_28).ToString(FieldType.Currency) + " zł)");
         }
 
     }
@@ -2365,7 +2365,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_31.hasValue && this._p_31 != new NullableDecimal(FieldType.Tak, APit.ROUND(APit.MAX(0.00m, this.P_28 - this.P_30))))
+        if (this._p_31.hasValue && this._p_31 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.MAX(0.00m, this.P_28 - this.P_30))))
         {
             yield return ("Pole 31 liczy się samo w oparciu o dane wpisane w pola 28, 30. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2401,7 +2401,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_33.hasValue && this._p_33 != new NullableDecimal(FieldType.Kwota, APit.ROUND(this.P_31 * this.P_32 / 100, 2.00m)))
+        if (this._p_33.hasValue && this._p_33 != new NullableDecimal(FieldType.Currency, APit.ROUND(this.P_31 * this.P_32 / 100, 2.00m)))
         {
             yield return ("Pole 33 liczy się samo w oparciu o dane wpisane w pola 31, 32. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2416,7 +2416,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_34.hasValue && this._p_34 != new NullableDecimal(FieldType.Kwota, APit.MIN(this.P_34_Limit, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_30))))
+        if (this._p_34.hasValue && this._p_34 != new NullableDecimal(FieldType.Currency, APit.MIN(this.P_34_Limit, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_30))))
         {
             yield return ("Pole 34 liczy się samo w oparciu o dane wpisane w pola 28, 33 oraz formularz PIT/ZG (pola 29, 30). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).");
         }
@@ -2431,7 +2431,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_35.hasValue && this._p_35 != new NullableDecimal(FieldType.Tak, APit.ROUND(APit.MAX(this.P_33 - this.P_34, 0.00m))))
+        if (this._p_35.hasValue && this._p_35 != new NullableDecimal(FieldType.Integer, APit.ROUND(APit.MAX(this.P_33 - this.P_34, 0.00m))))
         {
             yield return ("Pole 35 liczy się samo w oparciu o dane wpisane w pola 33, 34. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2500,7 +2500,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_39.hasValue && this._p_39 != new NullableDecimal(FieldType.Kwota, APit.MAX(this.P_36 - (this.P_37 + this.P_38), default(NullableDecimal?))))
+        if (this._p_39.hasValue && this._p_39 != new NullableDecimal(FieldType.Currency, APit.MAX(this.P_36 - (this.P_37 + this.P_38), default(NullableDecimal?))))
         {
             yield return ("Pole 39 liczy się samo w oparciu o dane wpisane w pola 36, 37, 38. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2515,7 +2515,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_40.hasValue && this._p_40 != new NullableDecimal(FieldType.Kwota, APit.MAX(default(NullableDecimal?), this.P_37 + this.P_38 - this.P_36)))
+        if (this._p_40.hasValue && this._p_40 != new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), this.P_37 + this.P_38 - this.P_36)))
         {
             yield return ("Pole 40 liczy się samo w oparciu o dane wpisane w pola 36, 37, 38. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2530,7 +2530,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_41.hasValue && this._p_41 != new NullableDecimal(FieldType.Tak, APit.ROUND(this.P_39)))
+        if (this._p_41.hasValue && this._p_41 != new NullableDecimal(FieldType.Integer, APit.ROUND(this.P_39)))
         {
             yield return ("Pole 41 liczy się samo w oparciu o dane wpisane w pole 39. Proszę w pierwszej kolejności uzupełnić wskazane pole.");
         }
@@ -2561,7 +2561,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_43.hasValue && this._p_43 != new NullableDecimal(FieldType.Kwota, APit.ROUND(this.P_41 * this.P_42 / 100, 2.00m)))
+        if (this._p_43.hasValue && this._p_43 != new NullableDecimal(FieldType.Currency, APit.ROUND(this.P_41 * this.P_42 / 100, 2.00m)))
         {
             yield return ("Pole 43 liczy się samo w oparciu o dane wpisane w pola 41, 42. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2576,7 +2576,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_44.hasValue && this._p_44 != new NullableDecimal(FieldType.Kwota, APit.MIN(this.P_44_Limit, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_32))))
+        if (this._p_44.hasValue && this._p_44 != new NullableDecimal(FieldType.Currency, APit.MIN(this.P_44_Limit, APit.SUMA<PIT_ZG_dummy>(this._PIT_ZG, _PIT_ZG => _PIT_ZG.P_32))))
         {
             yield return ("Pole 44 liczy się samo w oparciu o dane wpisane w pola 39, 43 oraz formularz PIT/ZG (pola 31, 32). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).");
         }
@@ -2591,7 +2591,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_45.hasValue && this._p_45 != new NullableDecimal(FieldType.Tak, APit.MAX(this.P_43 - this.P_44, 0.00m)))
+        if (this._p_45.hasValue && this._p_45 != new NullableDecimal(FieldType.Integer, APit.MAX(this.P_43 - this.P_44, 0.00m)))
         {
             yield return ("Pole 45 liczy się samo w oparciu o dane wpisane w pola 43, 44. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2611,7 +2611,7 @@ public class PIT_38
             yield return ("Kwota powinna być większa od 0");
         }
 
-        if (this._p_46.hasValue && this._p_46 != new NullableDecimal(FieldType.Kwota, this.P_46_zGroszami + this.P_46_Calkowity))
+        if (this._p_46.hasValue && this._p_46 != new NullableDecimal(FieldType.Currency, this.P_46_zGroszami + this.P_46_Calkowity))
         {
             yield return ("Wpisana wartość jest inna niż wyliczona");
         }
@@ -2659,7 +2659,7 @@ public class PIT_38
             yield return ("Kwota powinna być większa od 0");
         }
 
-        if (this._p_47.hasValue && this._p_47 != new NullableDecimal(FieldType.Kwota, this.P_47_zGroszami + this.P_47_Calkowity))
+        if (this._p_47.hasValue && this._p_47 != new NullableDecimal(FieldType.Currency, this.P_47_zGroszami + this.P_47_Calkowity))
         {
             yield return ("Wpisana wartość jest inna niż wyliczona");
         }
@@ -2710,7 +2710,7 @@ public class PIT_38
         // Field 48 may not exceed field 47, so 49 (47 − 48) stays at or above zero.
         if (!(this.P_48 <= this.P_47))
         {
-            yield return ("Kwota z poz. 48 nie może przekroczyć kwoty z poz. 47 (czyli " + (0.00m + this.P_47).ToString(FieldType.Kwota) + " zł)");
+            yield return ("Kwota z poz. 48 nie może przekroczyć kwoty z poz. 47 (czyli " + (0.00m + this.P_47).ToString(FieldType.Currency) + " zł)");
         }
 
     }
@@ -2723,7 +2723,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_49.hasValue && this._p_49 != new NullableDecimal(FieldType.Kwota, APit.IIF(this.P_49_CzyZGroszami, APit.MAX(default(NullableDecimal?), this.P_47 - this.P_48), APit.ROUND(APit.MAX(default(NullableDecimal?), this.P_47 - this.P_48)))))
+        if (this._p_49.hasValue && this._p_49 != new NullableDecimal(FieldType.Currency, APit.IIF(this.P_49_CzyZGroszami, APit.MAX(default(NullableDecimal?), this.P_47 - this.P_48), APit.ROUND(APit.MAX(default(NullableDecimal?), this.P_47 - this.P_48)))))
         {
             yield return ("Pole 49 liczy się samo w oparciu o dane wpisane w pola 47, 48. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2752,7 +2752,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_51.hasValue && this._p_51 != new NullableDecimal(FieldType.Kwota, APit.MAX(this.P_35 + this.P_45 + this.P_46 + this.P_49 - this.P_50, default(NullableDecimal?))))
+        if (this._p_51.hasValue && this._p_51 != new NullableDecimal(FieldType.Currency, APit.MAX(this.P_35 + this.P_45 + this.P_46 + this.P_49 - this.P_50, default(NullableDecimal?))))
         {
             yield return ("Pole 51 liczy się samo w oparciu o dane wpisane w pola 35, 45, 46, 49, 50. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }
@@ -2767,7 +2767,7 @@ public class PIT_38
             yield break;
         }
 
-        if (this._p_52.hasValue && this._p_52 != new NullableDecimal(FieldType.Kwota, APit.MAX(default(NullableDecimal?), this.P_50 - (this.P_35 + this.P_45 + this.P_46 + this.P_49))))
+        if (this._p_52.hasValue && this._p_52 != new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), this.P_50 - (this.P_35 + this.P_45 + this.P_46 + this.P_49))))
         {
             yield return ("Pole 52 liczy się samo w oparciu o dane wpisane w pola 35, 45, 46, 49, 50. Proszę w pierwszej kolejności uzupełnić wskazane pola.");
         }

@@ -31,8 +31,8 @@ public class PIT_38_page_1 : APage
         new FieldDefinition(PIT_38._field_p_1_s_NIP, _parent.P_1_s == MelsarelCheck.NIP ? "true" : "false"),
         new FieldDefinition(PIT_38._field_p_1_s_Pesel, _parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
         new FieldDefinition(PIT_38._field_p_2, _parent.P_2),
-        new FieldDefinition(PIT_38._field_p_3, _parent.P_3.ToString(FieldType.KwotaCalkowita)),
-        new FieldDefinition(PIT_38._field_p_4, _parent.P_4.ToString(FieldType.Rok), _parent.P_4_Validate()),
+        new FieldDefinition(PIT_38._field_p_3, _parent.P_3.ToString(FieldType.Integer)),
+        new FieldDefinition(PIT_38._field_p_4, _parent.P_4.ToString(FieldType.Date_yyyy), _parent.P_4_Validate()),
         new FieldDefinition(PIT_38._field_p_5, _parent.P_5),
         new FieldDefinition(PIT_38._field_p_6_Korekta, _parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
         new FieldDefinition(PIT_38._field_p_6_Zlozenie, _parent.P_6 == CelZlozenia.Zlozenie ? "true" : "false"),
@@ -40,7 +40,7 @@ public class PIT_38_page_1 : APage
         new FieldDefinition(PIT_38._field_p_7_UnikanieOpodatkowania, _parent.P_7 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
         new FieldDefinition(PIT_38._field_p_8, _parent.P_8),
         new FieldDefinition(PIT_38._field_p_9, _parent.P_9),
-        new FieldDefinition(PIT_38._field_p_10, _parent.P_10.ToString(FieldType.Data), _parent.P_10_Validate()),
+        new FieldDefinition(PIT_38._field_p_10, _parent.P_10.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_10_Validate()),
         new FieldDefinition(PIT_38._field_p_11, _parent.P_11),
         new FieldDefinition(PIT_38._field_p_12, _parent.P_12),
         new FieldDefinition(PIT_38._field_p_13, _parent.P_13),
@@ -50,22 +50,22 @@ public class PIT_38_page_1 : APage
         new FieldDefinition(PIT_38._field_p_17, _parent.P_17),
         new FieldDefinition(PIT_38._field_p_18, _parent.P_18),
         new FieldDefinition(PIT_38._field_p_19, _parent.P_19),
-        new FieldDefinition(PIT_38._field_p_20, _parent.P_20.ToString(FieldType.Kwota), _parent.P_20_Validate()),
-        new FieldDefinition(PIT_38._field_p_21, _parent.P_21.ToString(FieldType.Kwota), _parent.P_21_Validate()),
-        new FieldDefinition(PIT_38._field_p_22, _parent.P_22.ToString(FieldType.Kwota), _parent.P_22_Validate()),
-        new FieldDefinition(PIT_38._field_p_23, _parent.P_23.ToString(FieldType.Kwota), _parent.P_23_Validate()),
-        new FieldDefinition(PIT_38._field_p_24, _parent.P_24.ToString(FieldType.Kwota), _parent.P_24_Validate()),
-        new FieldDefinition(PIT_38._field_p_25, _parent.P_25.ToString(FieldType.Kwota), _parent.P_25_Validate()),
-        new FieldDefinition(PIT_38._field_p_26, _parent.P_26.ToString(FieldType.Kwota), _parent.P_26_Validate()),
-        new FieldDefinition(PIT_38._field_p_27, _parent.P_27.ToString(FieldType.Kwota), _parent.P_27_Validate()),
-        new FieldDefinition(PIT_38._field_p_28, _parent.P_28.ToString(FieldType.Kwota), _parent.P_28_Validate()),
-        new FieldDefinition(PIT_38._field_p_29, _parent.P_29.ToString(FieldType.Kwota), _parent.P_29_Validate()),
-        new FieldDefinition(PIT_38._field_p_30, _parent.P_30.ToString(FieldType.Kwota), _parent.P_30_Validate()),
-        new FieldDefinition(PIT_38._field_p_31, _parent.P_31.ToString(FieldType.KwotaCalkowita), _parent.P_31_Validate()),
-        new FieldDefinition(PIT_38._field_p_32, _parent.P_32.ToString(FieldType.Procent), _parent.P_32_Validate()),
-        new FieldDefinition(PIT_38._field_p_33, _parent.P_33.ToString(FieldType.Kwota), _parent.P_33_Validate()),
-        new FieldDefinition(PIT_38._field_p_34, _parent.P_34.ToString(FieldType.Kwota), _parent.P_34_Validate()),
-        new FieldDefinition(PIT_38._field_p_35, _parent.P_35.ToString(FieldType.KwotaCalkowita), _parent.P_35_Validate())
+        new FieldDefinition(PIT_38._field_p_20, _parent.P_20.ToString(FieldType.Currency), _parent.P_20_Validate()),
+        new FieldDefinition(PIT_38._field_p_21, _parent.P_21.ToString(FieldType.Currency), _parent.P_21_Validate()),
+        new FieldDefinition(PIT_38._field_p_22, _parent.P_22.ToString(FieldType.Currency), _parent.P_22_Validate()),
+        new FieldDefinition(PIT_38._field_p_23, _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
+        new FieldDefinition(PIT_38._field_p_24, _parent.P_24.ToString(FieldType.Currency), _parent.P_24_Validate()),
+        new FieldDefinition(PIT_38._field_p_25, _parent.P_25.ToString(FieldType.Currency), _parent.P_25_Validate()),
+        new FieldDefinition(PIT_38._field_p_26, _parent.P_26.ToString(FieldType.Currency), _parent.P_26_Validate()),
+        new FieldDefinition(PIT_38._field_p_27, _parent.P_27.ToString(FieldType.Currency), _parent.P_27_Validate()),
+        new FieldDefinition(PIT_38._field_p_28, _parent.P_28.ToString(FieldType.Currency), _parent.P_28_Validate()),
+        new FieldDefinition(PIT_38._field_p_29, _parent.P_29.ToString(FieldType.Currency), _parent.P_29_Validate()),
+        new FieldDefinition(PIT_38._field_p_30, _parent.P_30.ToString(FieldType.Currency), _parent.P_30_Validate()),
+        new FieldDefinition(PIT_38._field_p_31, _parent.P_31.ToString(FieldType.Integer), _parent.P_31_Validate()),
+        new FieldDefinition(PIT_38._field_p_32, _parent.P_32.ToString(FieldType.Percent), _parent.P_32_Validate()),
+        new FieldDefinition(PIT_38._field_p_33, _parent.P_33.ToString(FieldType.Currency), _parent.P_33_Validate()),
+        new FieldDefinition(PIT_38._field_p_34, _parent.P_34.ToString(FieldType.Currency), _parent.P_34_Validate()),
+        new FieldDefinition(PIT_38._field_p_35, _parent.P_35.ToString(FieldType.Integer), _parent.P_35_Validate())
     };
 
     /// <summary>
@@ -78,7 +78,7 @@ public class PIT_38_page_1 : APage
     {
         "1_s:NIP" => _parent._p_1_s == MelsarelCheck.NIP ? "true" : "false",
         "1_s:Pesel" => _parent._p_1_s == MelsarelCheck.Pesel ? "true" : "false",
-        "4" => _parent._p_4.ToString(FieldType.Rok),
+        "4" => _parent._p_4.ToString(FieldType.Date_yyyy),
         "5" => _parent._p_5,
         "6:Korekta" => _parent._p_6 == CelZlozenia.Korekta ? "true" : "false",
         "6:Zlozenie" => _parent._p_6 == CelZlozenia.Zlozenie ? "true" : "false",
@@ -86,7 +86,7 @@ public class PIT_38_page_1 : APage
         "7:UnikanieOpodatkowania" => _parent._p_7 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false",
         "8" => _parent._p_8,
         "9" => _parent._p_9,
-        "10" => _parent._p_10.ToString(FieldType.Data),
+        "10" => _parent._p_10.ToString(FieldType.Date_dd_mm_yyyy),
         "11" => _parent._p_11,
         "12" => _parent._p_12,
         "13" => _parent._p_13,
@@ -134,7 +134,7 @@ public class PIT_38_page_1 : APage
                 _parent.P_1_s = value == "TRUE" ? MelsarelCheck.Pesel : MelsarelCheck.NIP;
                 break;
             case "4":
-                _parent.P_4 = new NullableDateTime(value, FieldType.Rok);
+                _parent.P_4 = new NullableDateTime(value, FieldType.Date_yyyy);
                 break;
             case "5":
                 _parent.P_5 = value;
@@ -150,10 +150,10 @@ public class PIT_38_page_1 : APage
             // Unlike the pairs above, clearing either correction-kind box sets Nieokreslony rather
             // than the other option. The kind can therefore end up unset.
             case "7:Normalna":
-                _parent.P_7 = value == "TRUE" ? RodzajKorekty.Normalna : RodzajKorekty.Nieokreslony;
+                _parent.P_7 = value == "TRUE" ? RodzajKorekty.Normalna : RodzajKorekty.None;
                 break;
             case "7:UnikanieOpodatkowania":
-                _parent.P_7 = value == "TRUE" ? RodzajKorekty.UnikanieOpodatkowania : RodzajKorekty.Nieokreslony;
+                _parent.P_7 = value == "TRUE" ? RodzajKorekty.UnikanieOpodatkowania : RodzajKorekty.None;
                 break;
             case "8":
                 _parent.P_8 = value;
@@ -162,7 +162,7 @@ public class PIT_38_page_1 : APage
                 _parent.P_9 = value;
                 break;
             case "10":
-                _parent.P_10 = new NullableDateTime(value, FieldType.Data);
+                _parent.P_10 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy);
                 break;
             case "11":
                 _parent.P_11 = value;
@@ -195,66 +195,66 @@ public class PIT_38_page_1 : APage
             // hands back the text, so input that fails to parse reappears unchanged for editing.
             // Validation and display use the parsed value.
             case "20":
-                _parent.P_20 = new NullableDecimal(FieldType.Kwota, value);
+                _parent.P_20 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_20_user = value;
                 break;
             case "21":
-                _parent.P_21 = new NullableDecimal(FieldType.Kwota, value);
+                _parent.P_21 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_21_user = value;
                 break;
             case "24":
-                _parent.P_24 = new NullableDecimal(FieldType.Kwota, value);
+                _parent.P_24 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_24_user = value;
                 break;
             case "25":
-                _parent.P_25 = new NullableDecimal(FieldType.Kwota, value);
+                _parent.P_25 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_25_user = value;
                 break;
             case "26":
-                _parent.P_26 = new NullableDecimal(FieldType.Kwota, value);
+                _parent.P_26 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_26_user = value;
                 break;
             case "27":
-                _parent.P_27 = new NullableDecimal(FieldType.Kwota, value);
+                _parent.P_27 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_27_user = value;
                 break;
             case "28":
-                _parent.P_28 = new NullableDecimal(FieldType.Kwota, value);
+                _parent.P_28 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_28_user = value;
                 break;
             case "29":
-                _parent.P_29 = new NullableDecimal(FieldType.Kwota, value);
+                _parent.P_29 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_29_user = value;
                 break;
             case "30":
-                _parent.P_30 = new NullableDecimal(FieldType.Kwota, value);
+                _parent.P_30 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_30_user = value;
                 break;
             // Fields 31 and 35 are parsed as whole amounts (KwotaCalkowita), unlike the other
             // amounts, which use Kwota.
             case "31":
-                _parent.P_31 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                _parent.P_31 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_31_user = value;
                 break;
             case "32":
                 // An empty rate falls back to 19. The raw text kept below stays empty, so
                 // GetUserValue returns "" while the page shows 19. Any other text is parsed as
                 // typed, with no fallback if it fails to parse.
-                _parent.P_32 = string.IsNullOrEmpty(value) ? new NullableDecimal(FieldType.Procent, 19m) : new NullableDecimal(FieldType.Procent, value);
+                _parent.P_32 = string.IsNullOrEmpty(value) ? new NullableDecimal(FieldType.Percent, 19m) : new NullableDecimal(FieldType.Percent, value);
                 // The raw text is stored, not the defaulted value. This lets the field reopen
                 // blank for the user instead of echoing the fallback.
                 _parent._p_32_user = value;
                 break;
             case "33":
-                _parent.P_33 = new NullableDecimal(FieldType.Kwota, value);
+                _parent.P_33 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_33_user = value;
                 break;
             case "34":
-                _parent.P_34 = new NullableDecimal(FieldType.Kwota, value);
+                _parent.P_34 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_34_user = value;
                 break;
             case "35":
-                _parent.P_35 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                _parent.P_35 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_35_user = value;
                 break;
             // Keys 1, 2, 3, 22 and 23 also land here, so writing them directly from the page is
@@ -277,8 +277,8 @@ public class PIT_38_page_1 : APage
             new FieldUpdate("1_s:NIP", _parent.P_1_s == MelsarelCheck.NIP ? "true" : "false"),
             new FieldUpdate("1_s:Pesel", _parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
             new FieldUpdate("2", _parent.P_2),
-            new FieldUpdate("3", _parent.P_3.ToString(FieldType.KwotaCalkowita)),
-            new FieldUpdate("4", _parent.P_4.ToString(FieldType.Rok), _parent.P_4_Validate()),
+            new FieldUpdate("3", _parent.P_3.ToString(FieldType.Integer)),
+            new FieldUpdate("4", _parent.P_4.ToString(FieldType.Date_yyyy), _parent.P_4_Validate()),
             new FieldUpdate("5", _parent.P_5),
             new FieldUpdate("6:Korekta", _parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
             new FieldUpdate("6:Zlozenie", _parent.P_6 == CelZlozenia.Zlozenie ? "true" : "false"),
@@ -286,7 +286,7 @@ public class PIT_38_page_1 : APage
             new FieldUpdate("7:UnikanieOpodatkowania", _parent.P_7 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
             new FieldUpdate("8", _parent.P_8),
             new FieldUpdate("9", _parent.P_9),
-            new FieldUpdate("10", _parent.P_10.ToString(FieldType.Data), _parent.P_10_Validate()),
+            new FieldUpdate("10", _parent.P_10.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_10_Validate()),
             new FieldUpdate("11", _parent.P_11),
             new FieldUpdate("12", _parent.P_12),
             new FieldUpdate("13", _parent.P_13),
@@ -296,22 +296,22 @@ public class PIT_38_page_1 : APage
             new FieldUpdate("17", _parent.P_17),
             new FieldUpdate("18", _parent.P_18),
             new FieldUpdate("19", _parent.P_19),
-            new FieldUpdate("20", _parent.P_20.ToString(FieldType.Kwota), _parent.P_20_Validate()),
-            new FieldUpdate("21", _parent.P_21.ToString(FieldType.Kwota), _parent.P_21_Validate()),
-            new FieldUpdate("22", _parent.P_22.ToString(FieldType.Kwota), _parent.P_22_Validate()),
-            new FieldUpdate("23", _parent.P_23.ToString(FieldType.Kwota), _parent.P_23_Validate()),
-            new FieldUpdate("24", _parent.P_24.ToString(FieldType.Kwota), _parent.P_24_Validate()),
-            new FieldUpdate("25", _parent.P_25.ToString(FieldType.Kwota), _parent.P_25_Validate()),
-            new FieldUpdate("26", _parent.P_26.ToString(FieldType.Kwota), _parent.P_26_Validate()),
-            new FieldUpdate("27", _parent.P_27.ToString(FieldType.Kwota), _parent.P_27_Validate()),
-            new FieldUpdate("28", _parent.P_28.ToString(FieldType.Kwota), _parent.P_28_Validate()),
-            new FieldUpdate("29", _parent.P_29.ToString(FieldType.Kwota), _parent.P_29_Validate()),
-            new FieldUpdate("30", _parent.P_30.ToString(FieldType.Kwota), _parent.P_30_Validate()),
-            new FieldUpdate("31", _parent.P_31.ToString(FieldType.KwotaCalkowita), _parent.P_31_Validate()),
-            new FieldUpdate("32", _parent.P_32.ToString(FieldType.Procent), _parent.P_32_Validate()),
-            new FieldUpdate("33", _parent.P_33.ToString(FieldType.Kwota), _parent.P_33_Validate()),
-            new FieldUpdate("34", _parent.P_34.ToString(FieldType.Kwota), _parent.P_34_Validate()),
-            new FieldUpdate("35", _parent.P_35.ToString(FieldType.KwotaCalkowita), _parent.P_35_Validate())
+            new FieldUpdate("20", _parent.P_20.ToString(FieldType.Currency), _parent.P_20_Validate()),
+            new FieldUpdate("21", _parent.P_21.ToString(FieldType.Currency), _parent.P_21_Validate()),
+            new FieldUpdate("22", _parent.P_22.ToString(FieldType.Currency), _parent.P_22_Validate()),
+            new FieldUpdate("23", _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
+            new FieldUpdate("24", _parent.P_24.ToString(FieldType.Currency), _parent.P_24_Validate()),
+            new FieldUpdate("25", _parent.P_25.ToString(FieldType.Currency), _parent.P_25_Validate()),
+            new FieldUpdate("26", _parent.P_26.ToString(FieldType.Currency), _parent.P_26_Validate()),
+            new FieldUpdate("27", _parent.P_27.ToString(FieldType.Currency), _parent.P_27_Validate()),
+            new FieldUpdate("28", _parent.P_28.ToString(FieldType.Currency), _parent.P_28_Validate()),
+            new FieldUpdate("29", _parent.P_29.ToString(FieldType.Currency), _parent.P_29_Validate()),
+            new FieldUpdate("30", _parent.P_30.ToString(FieldType.Currency), _parent.P_30_Validate()),
+            new FieldUpdate("31", _parent.P_31.ToString(FieldType.Integer), _parent.P_31_Validate()),
+            new FieldUpdate("32", _parent.P_32.ToString(FieldType.Percent), _parent.P_32_Validate()),
+            new FieldUpdate("33", _parent.P_33.ToString(FieldType.Currency), _parent.P_33_Validate()),
+            new FieldUpdate("34", _parent.P_34.ToString(FieldType.Currency), _parent.P_34_Validate()),
+            new FieldUpdate("35", _parent.P_35.ToString(FieldType.Integer), _parent.P_35_Validate())
         };
     }
 

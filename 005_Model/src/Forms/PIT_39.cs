@@ -235,7 +235,7 @@ namespace Model.Forms
             {
                 if (this._internalCache.ContainsKey(0)) return this._internalCache[0];
                 // Status comes from the UPO and is cached under key 0.
-                return this._internalCache[0] = new NullableDecimal(FieldType.Calkowita, this._UPO.P_Status);
+                return this._internalCache[0] = new NullableDecimal(FieldType.Integer, this._UPO.P_Status);
             }
         }
         public override NullableDateTime Rok { get => P_4; set => P_4 = value; }
@@ -288,7 +288,7 @@ namespace Model.Forms
                 // computed sum. Only the computed branch is written to the cache, so after any
                 // input changes ClearCache must run, or stale sums are returned.
                 if (this._p_20.hasValue || !string.IsNullOrEmpty(this._p_20.text)) return this._p_20;
-                return this._internalCache[1] = new NullableDecimal(FieldType.Kwota, this.P_20_zPL + this.P_20_zPITZG);
+                return this._internalCache[1] = new NullableDecimal(FieldType.Currency, this.P_20_zPL + this.P_20_zPITZG);
             }
             set => this._p_20 = value;
         }
@@ -298,7 +298,7 @@ namespace Model.Forms
             {
                 if (this._internalCache.ContainsKey(2)) return this._internalCache[2];
                 // Foreign revenue is the sum of P_33_przychod over the PIT/ZG attachments.
-                return this._internalCache[2] = new NullableDecimal(FieldType.Kwota, SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_33_przychod));
+                return this._internalCache[2] = new NullableDecimal(FieldType.Currency, SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_33_przychod));
             }
         }
         public override NullableDecimal P_20_zPL { get => this._p_20_zPL; set => this._p_20_zPL = value; }
@@ -308,7 +308,7 @@ namespace Model.Forms
             {
                 if (this._internalCache.ContainsKey(3)) return this._internalCache[3];
                 if (this._p_21.hasValue || !string.IsNullOrEmpty(this._p_21.text)) return this._p_21;
-                return this._internalCache[3] = new NullableDecimal(FieldType.Kwota, this.P_21_zPL + this.P_21_zPITZG);
+                return this._internalCache[3] = new NullableDecimal(FieldType.Currency, this.P_21_zPL + this.P_21_zPITZG);
             }
             set => this._p_21 = value;
         }
@@ -318,7 +318,7 @@ namespace Model.Forms
             {
                 if (this._internalCache.ContainsKey(4)) return this._internalCache[4];
                 // Foreign costs are the sum of P_33_koszt over the PIT/ZG attachments.
-                return this._internalCache[4] = new NullableDecimal(FieldType.Kwota, SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_33_koszt));
+                return this._internalCache[4] = new NullableDecimal(FieldType.Currency, SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_33_koszt));
             }
         }
         public override NullableDecimal P_21_zPL { get => this._p_21_zPL; set => this._p_21_zPL = value; }
@@ -328,7 +328,7 @@ namespace Model.Forms
             {
                 if (this._internalCache.ContainsKey(5)) return this._internalCache[5];
                 if (this._p_22.hasValue || !string.IsNullOrEmpty(this._p_22.text)) return this._p_22;
-                return this._internalCache[5] = new NullableDecimal(FieldType.Kwota, this.P_22_zPL + this.P_22_zPITZG);
+                return this._internalCache[5] = new NullableDecimal(FieldType.Currency, this.P_22_zPL + this.P_22_zPITZG);
             }
             set => this._p_22 = value;
         }
@@ -338,7 +338,7 @@ namespace Model.Forms
             {
                 if (this._internalCache.ContainsKey(6)) return this._internalCache[6];
                 // Foreign P_22 part is the sum of P_33_amortyzacja over the PIT/ZG attachments.
-                return this._internalCache[6] = new NullableDecimal(FieldType.Kwota, SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_33_amortyzacja));
+                return this._internalCache[6] = new NullableDecimal(FieldType.Currency, SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_33_amortyzacja));
             }
         }
         public override NullableDecimal P_22_zPL { get => this._p_22_zPL; set => this._p_22_zPL = value; }
@@ -350,7 +350,7 @@ namespace Model.Forms
                 if (this._p_23.hasValue || !string.IsNullOrEmpty(this._p_23.text)) return this._p_23;
                 // Income is revenue minus costs plus P_22. The empty NullableDecimal? is passed as
                 // the other bound to MAX.
-                return this._internalCache[7] = new NullableDecimal(FieldType.Kwota, MAX(new NullableDecimal?(), this.P_20 - this.P_21 + this.P_22));
+                return this._internalCache[7] = new NullableDecimal(FieldType.Currency, MAX(new NullableDecimal?(), this.P_20 - this.P_21 + this.P_22));
             }
             set => this._p_23 = value;
         }
@@ -361,7 +361,7 @@ namespace Model.Forms
                 if (this._internalCache.ContainsKey(8)) return this._internalCache[8];
                 // Foreign income is the sum of P_33 over the PIT/ZG attachments. It feeds
                 // P_28_Limit.
-                return this._internalCache[8] = new NullableDecimal(FieldType.Kwota, SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_33));
+                return this._internalCache[8] = new NullableDecimal(FieldType.Currency, SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_33));
             }
         }
         public override NullableDecimal P_24
@@ -372,7 +372,7 @@ namespace Model.Forms
                 if (this._p_24.hasValue || !string.IsNullOrEmpty(this._p_24.text)) return this._p_24;
                 // While P_23 is positive the lower bound passed to MAX is empty, otherwise it is
                 // 0. This keeps the loss field tied to whether income is shown.
-                return this._internalCache[9] = new NullableDecimal(FieldType.Kwota, MAX(IIF(this.P_23 > 0, new NullableDecimal?(), 0m), this.P_21 - this.P_20));
+                return this._internalCache[9] = new NullableDecimal(FieldType.Currency, MAX(IIF(this.P_23 > 0, new NullableDecimal?(), 0m), this.P_21 - this.P_20));
             }
             set => this._p_24 = value;
         }
@@ -385,7 +385,7 @@ namespace Model.Forms
                 // Exempt income is scaled by the share of revenue it makes up, and the result is
                 // clamped at zero. Example: P_20 10000, P_21 4000, P_22 0 and exempt 2000 give
                 // 2000 / 10000 * 6000 = 1200.
-                return this._internalCache[10] = new NullableDecimal(FieldType.Kwota, MAX((this.P_25_DochodZwolniony / this.P_20) * (this.P_20 - this.P_21 + this.P_22), 0));
+                return this._internalCache[10] = new NullableDecimal(FieldType.Currency, MAX((this.P_25_DochodZwolniony / this.P_20) * (this.P_20 - this.P_21 + this.P_22), 0));
             }
         }
         public override NullableDecimal P_25_DochodZwolniony { get => this._p_25_DochodZwolniony; set => this._p_25_DochodZwolniony = value; }
@@ -397,7 +397,7 @@ namespace Model.Forms
                 if (this._p_26.hasValue || !string.IsNullOrEmpty(this._p_26.text)) return this._p_26;
                 // Taxable base is income minus the exempt part, clamped at zero and rounded to
                 // whole units. Example: 6000 - 1200 gives 4800.
-                return this._internalCache[11] = new NullableDecimal(FieldType.Calkowita, ROUND(MAX(this.P_23 - this.P_25, 0), 0));
+                return this._internalCache[11] = new NullableDecimal(FieldType.Integer, ROUND(MAX(this.P_23 - this.P_25, 0), 0));
             }
             set => this._p_26 = value;
         }
@@ -408,7 +408,7 @@ namespace Model.Forms
                 if (this._internalCache.ContainsKey(12)) return this._internalCache[12];
                 if (this._p_27.hasValue || !string.IsNullOrEmpty(this._p_27.text)) return this._p_27;
                 // Tax at 19% of the base. Example: 4800 * 0.19 gives 912.
-                return this._internalCache[12] = new NullableDecimal(FieldType.Kwota, this.P_26 * 0.19m);
+                return this._internalCache[12] = new NullableDecimal(FieldType.Currency, this.P_26 * 0.19m);
             }
             set => this._p_27 = value;
         }
@@ -421,7 +421,7 @@ namespace Model.Forms
                 // Credit is the foreign tax actually paid on the PIT/ZG attachments, summed from
                 // their P_34, but never more than P_28_Limit. Example: 600 paid against a limit of
                 // 456 gives 456.
-                return this._internalCache[13] = new NullableDecimal(FieldType.Kwota, MIN(this.P_28_Limit, SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_34)));
+                return this._internalCache[13] = new NullableDecimal(FieldType.Currency, MIN(this.P_28_Limit, SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_34)));
             }
             set => this._p_28 = value;
         }
@@ -433,7 +433,7 @@ namespace Model.Forms
                 // Foreign tax credit limit is the foreign share of income times the tax. Example:
                 // foreign income 3000 out of P_23 6000 with P_27 912 gives 3000 / 6000 * 912 =
                 // 456.
-                return this._internalCache[14] = new NullableDecimal(FieldType.Kwota, this.P_23_zPITZG / this.P_23 * this.P_27);
+                return this._internalCache[14] = new NullableDecimal(FieldType.Currency, this.P_23_zPITZG / this.P_23 * this.P_27);
             }
         }
         public override NullableDecimal P_29
@@ -444,7 +444,7 @@ namespace Model.Forms
                 if (this._p_29.hasValue || !string.IsNullOrEmpty(this._p_29.text)) return this._p_29;
                 // Tax due after the credit, clamped at zero and rounded to whole units. Example:
                 // 912 - 456 gives 456.
-                return this._internalCache[15] = new NullableDecimal(FieldType.Calkowita, ROUND(MAX(this.P_27 - this.P_28, 0), 0));
+                return this._internalCache[15] = new NullableDecimal(FieldType.Integer, ROUND(MAX(this.P_27 - this.P_28, 0), 0));
             }
             set => this._p_29 = value;
         }
@@ -459,7 +459,7 @@ namespace Model.Forms
                 if (this._p_30.hasValue || !string.IsNullOrEmpty(this._p_30.text)) return this._p_30;
                 // Total of P_30 is its whole-unit part plus its grosze part. Example: 100 and
                 // 12.34 give 112.34.
-                return this._internalCache[16] = new NullableDecimal(FieldType.Kwota, this.P_30_zGroszami + this.P_30_Calkowity);
+                return this._internalCache[16] = new NullableDecimal(FieldType.Currency, this.P_30_zGroszami + this.P_30_Calkowity);
             }
             set => this._p_30 = value;
         }
@@ -472,7 +472,7 @@ namespace Model.Forms
                 if (this._internalCache.ContainsKey(17)) return this._internalCache[17];
                 if (this._p_31.hasValue || !string.IsNullOrEmpty(this._p_31.text)) return this._p_31;
                 // Built the same way as P_30: the whole-unit part plus the grosze part.
-                return this._internalCache[17] = new NullableDecimal(FieldType.Kwota, this.P_31_zGroszami + this.P_31_Calkowity);
+                return this._internalCache[17] = new NullableDecimal(FieldType.Currency, this.P_31_zGroszami + this.P_31_Calkowity);
             }
             set => this._p_31 = value;
         }
@@ -487,7 +487,7 @@ namespace Model.Forms
                 if (this._p_33.hasValue || !string.IsNullOrEmpty(this._p_33.text)) return this._p_33;
                 // With no grosze entered in P_30 or P_31, the difference is rounded to whole
                 // units. Otherwise it keeps its decimals.
-                return this._internalCache[18] = new NullableDecimal(FieldType.Kwota, IIF(this.P_33_CzyZGroszami, MAX(new NullableDecimal?(), this.P_31 - this.P_32), ROUND(MAX(new NullableDecimal?(), this.P_31 - this.P_32), 0)));
+                return this._internalCache[18] = new NullableDecimal(FieldType.Currency, IIF(this.P_33_CzyZGroszami, MAX(new NullableDecimal?(), this.P_31 - this.P_32), ROUND(MAX(new NullableDecimal?(), this.P_31 - this.P_32), 0)));
 
             }
             set => this._p_33 = value;
@@ -510,7 +510,7 @@ namespace Model.Forms
                 if (this._internalCache.ContainsKey(19)) return this._internalCache[19];
                 if (this._p_34.hasValue || !string.IsNullOrEmpty(this._p_34.text)) return this._p_34;
                 // Amount to pay is the sum of P_29, P_30 and P_33, clamped at zero.
-                return this._internalCache[19] = new NullableDecimal(FieldType.Kwota, MAX(this.P_29 + this.P_30 + this.P_33, 0));
+                return this._internalCache[19] = new NullableDecimal(FieldType.Currency, MAX(this.P_29 + this.P_30 + this.P_33, 0));
             }
             set => this._p_34 = value;
         }
@@ -550,7 +550,7 @@ namespace Model.Forms
                 // * 0.015 gives 13.68 before flooring. The added IIF term is 0 when revenue is
                 // filled and empty when it is not, so the donation follows whether revenue is
                 // present.
-                return this._internalCache[20] = new NullableDecimal(FieldType.Kwota, MAX(new NullableDecimal?(), FLOOR(this.P_29 * 0.015m, 1)) + IIF(!EMPTY(this.MelsarelPrzychod), 0, new NullableDecimal?()));
+                return this._internalCache[20] = new NullableDecimal(FieldType.Currency, MAX(new NullableDecimal?(), FLOOR(this.P_29 * 0.015m, 1)) + IIF(!EMPTY(this.MelsarelPrzychod), 0, new NullableDecimal?()));
             }
         }
 
@@ -611,72 +611,72 @@ namespace Model.Forms
             {
                 if (this._internalCache.ContainsKey(21)) return this._internalCache[21];
                 // Count of PIT/ZG attachments, as returned by ILE.
-                return this._internalCache[21] = new NullableDecimal(FieldType.Calkowita, MAX(new NullableDecimal?(), ILE<PIT_ZG_dummy>(_PIT_ZG)));
+                return this._internalCache[21] = new NullableDecimal(FieldType.Integer, MAX(new NullableDecimal?(), ILE<PIT_ZG_dummy>(_PIT_ZG)));
             }
         }
 
-        internal static FieldDisplay _field_p_1 = new FieldDisplay("1", FieldType.Tekst).Position(38, 68, 361, 21).Alignment(VerticalAlignment.center, HorizontalAlignment.right).SetSubWizardField(true).SetMaxLength(100);
-        internal static FieldDisplay _field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.Check).Position(55, 58, 128, 10).SetTagName("MelsarelCheck");
-        internal static FieldDisplay _field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.Check).Position(188, 58, 65, 10).SetTagName("MelsarelCheck");
-        internal static FieldDisplay _field_p_2 = new FieldDisplay("2", FieldType.Tekst).Position(400, 57, 180, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.right).SetReadOnly(true).SetTagName("Refid").SetMaxLength(100);
-        internal static FieldDisplay _field_p_3 = new FieldDisplay("3", FieldType.Calkowita).Position(582, 57, 180, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.right).SetReadOnly(true);
-        internal static FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.Data).Position(371, 201, 144, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.right).SetSubWizardField(true).SetTagName("Rok");
-        internal static FieldDisplay _field_p_5 = new FieldDisplay("5", FieldType.UrzadSkarbowy).Position(67, 384, 695, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true).SetTagName("MelsarelUrzadSkarbowy");
-        internal static FieldDisplay _field_p_6_Korekta = new FieldDisplay("6:Korekta", FieldType.Check).Position(223, 447, 10, 10).SetSubWizardField(true).SetTagName("CelZlozenia");
-        internal static FieldDisplay _field_p_6_Zlozenie = new FieldDisplay("6:Zlozenie", FieldType.Check).Position(102, 447, 10, 10).SetSubWizardField(true).SetTagName("CelZlozenia");
-        internal static FieldDisplay _field_p_7_Normalna = new FieldDisplay("7:Normalna", FieldType.Check).Position(364, 436, 10, 10).SetSubWizardField(true).SetTagName("RodzajKorekty");
-        internal static FieldDisplay _field_p_7_UnikanieOpodatkowania = new FieldDisplay("7:UnikanieOpodatkowania", FieldType.Check).Position(364, 456, 10, 10).SetSubWizardField(true).SetTagName("RodzajKorekty");
-        internal static FieldDisplay _field_p_8 = new FieldDisplay("8", FieldType.Tekst).Position(67, 505, 293, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true).SetTagName("MelsarelNazwisko").SetMaxLength(50);
-        internal static FieldDisplay _field_p_9 = new FieldDisplay("9", FieldType.Tekst).Position(362, 505, 172, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true).SetTagName("MelsarelImie").SetMaxLength(50);
-        internal static FieldDisplay _field_p_10 = new FieldDisplay("10", FieldType.DataRok).Position(535, 505, 227, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.right).SetSubWizardField(true).SetTagName("MelsarelDataUrodzenia");
-        internal static FieldDisplay _field_p_11 = new FieldDisplay("11", FieldType.Slownik).Position(67, 538, 162, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true).SetTagName("MelsarelKraj").SetMaxLength(100);
-        internal static FieldDisplay _field_p_12 = new FieldDisplay("12", FieldType.Tekst).Position(231, 538, 302, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true).SetTagName("MelsarelWojewodztwo").SetMaxLength(100);
-        internal static FieldDisplay _field_p_13 = new FieldDisplay("13", FieldType.Tekst).Position(535, 538, 227, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true).SetTagName("MelsarelPowiat").SetMaxLength(50);
-        internal static FieldDisplay _field_p_14 = new FieldDisplay("14", FieldType.Tekst).Position(67, 570, 196, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true).SetTagName("MelsarelGmina").SetMaxLength(50);
-        internal static FieldDisplay _field_p_15 = new FieldDisplay("15", FieldType.Tekst).Position(265, 570, 268, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true).SetTagName("MelsarelUlica").SetMaxLength(50);
-        internal static FieldDisplay _field_p_16 = new FieldDisplay("16", FieldType.Tekst).Position(535, 570, 113, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true).SetTagName("MelsarelNrDomu").SetMaxLength(50);
-        internal static FieldDisplay _field_p_17 = new FieldDisplay("17", FieldType.Tekst).Position(649, 570, 113, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true).SetTagName("MelsarelNrLokalu").SetMaxLength(50);
-        internal static FieldDisplay _field_p_18 = new FieldDisplay("18", FieldType.Tekst).Position(67, 602, 466, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true).SetTagName("MelsarelMiejscowosc").SetMaxLength(50);
-        internal static FieldDisplay _field_p_19 = new FieldDisplay("19", FieldType.Tekst).Position(535, 602, 227, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true).SetTagName("MelsarelKodPocztowy").SetMaxLength(15);
-        internal static FieldDisplay _field_p_19_poczta = new FieldDisplay("19_poczta", FieldType.Tekst).SetSubWizardField(true).SetTagName("MelsarelPoczta").SetMaxLength(50);
-        internal static FieldDisplay _field_p_20 = new FieldDisplay("20", FieldType.Kwota).Position(214, 728, 109, 58).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetSubWizardField(true).SetTagName("MelsarelPrzychod");
-        internal static FieldDisplay _field_p_21 = new FieldDisplay("21", FieldType.Kwota).Position(324, 728, 109, 58).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetSubWizardField(true);
-        internal static FieldDisplay _field_p_22 = new FieldDisplay("22", FieldType.Kwota).Position(434, 728, 108, 58).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetSubWizardField(true);
-        internal static FieldDisplay _field_p_23 = new FieldDisplay("23", FieldType.Kwota).Position(543, 728, 109, 58).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetGreenField(true);
-        internal static FieldDisplay _field_p_24 = new FieldDisplay("24", FieldType.Kwota).Position(653, 728, 109, 58).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetGreenField(true);
-        internal static FieldDisplay _field_p_25 = new FieldDisplay("25", FieldType.Kwota).Position(611, 819, 151, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetSubWizardField(true);
-        internal static FieldDisplay _field_p_26 = new FieldDisplay("26", FieldType.Calkowita).Position(611, 852, 151, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetGreenField(true);
-        internal static FieldDisplay _field_p_27 = new FieldDisplay("27", FieldType.Kwota).Position(611, 884, 151, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetGreenField(true);
-        internal static FieldDisplay _field_p_28 = new FieldDisplay("28", FieldType.Kwota).Position(611, 916, 151, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetGreenField(true);
-        internal static FieldDisplay _field_p_29 = new FieldDisplay("29", FieldType.Calkowita).Position(611, 948, 151, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetGreenField(true);
-        internal static FieldDisplay _field_p_30 = new FieldDisplay("30", FieldType.Kwota).Position(610, 89, 154, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetSubWizardField(true);
-        internal static FieldDisplay _field_p_31 = new FieldDisplay("31", FieldType.Kwota).Position(610, 122, 154, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetSubWizardField(true);
-        internal static FieldDisplay _field_p_32 = new FieldDisplay("32", FieldType.Kwota).Position(610, 154, 154, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_33 = new FieldDisplay("33", FieldType.Kwota).Position(610, 186, 154, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetGreenField(true);
-        internal static FieldDisplay _field_p_34 = new FieldDisplay("34", FieldType.Kwota).Position(611, 220, 153, 30).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetGreenField(true).SetTagName("Doplata");
-        internal static FieldDisplay _field_p_35 = new FieldDisplay("35", FieldType.Calkowita).Position(185, 322, 95, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_36 = new FieldDisplay("36", FieldType.Calkowita).Position(281, 322, 95, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_37 = new FieldDisplay("37", FieldType.Calkowita).Position(378, 322, 95, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_38 = new FieldDisplay("38", FieldType.Calkowita).Position(475, 322, 96, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_39 = new FieldDisplay("39", FieldType.Calkowita).Position(572, 322, 95, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_40 = new FieldDisplay("40", FieldType.Calkowita).Position(669, 322, 95, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_41 = new FieldDisplay("41", FieldType.Calkowita).Position(185, 371, 95, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_42 = new FieldDisplay("42", FieldType.Calkowita).Position(281, 371, 95, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_43 = new FieldDisplay("43", FieldType.Calkowita).Position(378, 371, 95, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_44 = new FieldDisplay("44", FieldType.Calkowita).Position(475, 371, 96, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_45 = new FieldDisplay("45", FieldType.Calkowita).Position(572, 371, 95, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_46 = new FieldDisplay("46", FieldType.Calkowita).Position(669, 371, 95, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_47 = new FieldDisplay("47", FieldType.Kwota).Position(573, 408, 192, 40).Alignment(VerticalAlignment.center, HorizontalAlignment.center);
-        internal static FieldDisplay _field_p_48 = new FieldDisplay("48", FieldType.Select).Position(68, 508, 270, 39).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true);
-        internal static FieldDisplay _field_p_48_p = new FieldDisplay("48_p", FieldType.Tekst).SetTagName("NumerKRS").SetMaxLength(50);
-        internal static FieldDisplay _field_p_49 = new FieldDisplay("49", FieldType.Kwota).Position(630, 508, 135, 39).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetSubWizardField(true).SetTagName(nameof(Kwota_OPP)).SetHelp("Kwota przekazana na rzecz Organizacji Pożytku Publicznego. Przekazanie 1,5% podatku nie wiąże się z żadnymi kosztami. To Urząd Skarbowy przekaże 1,5% podatku z tego, co już otrzymał od Melsarela.");
-        internal static FieldDisplay _field_p_50 = new FieldDisplay("50", FieldType.Tekst).Position(68, 602, 590, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true);
-        internal static FieldDisplay _field_p_50_p = new FieldDisplay("50_p", FieldType.Tekst).SetTagName("CELOPP").SetMaxLength(240);
-        internal static FieldDisplay _field_p_51 = new FieldDisplay("51", FieldType.Bool).Position(706, 620, 10, 10).SetSubWizardField(true);
-        internal static FieldDisplay _field_p_52 = new FieldDisplay("52", FieldType.Tekst).Position(68, 635, 696, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.left).SetSubWizardField(true);
-        internal static FieldDisplay _field_p_52_dodatkowe = new FieldDisplay("52_dodatkowe", FieldType.Tekst);
-        internal static FieldDisplay _field_p_52_telefonP = new FieldDisplay("52_telefonP", FieldType.Tekst).SetTagName("MelsarelTelefon");
-        internal static FieldDisplay _field_p_53 = new FieldDisplay("53", FieldType.Calkowita).Position(68, 699, 696, 31).Alignment(VerticalAlignment.center, HorizontalAlignment.right).SetSubWizardField(true);
+        internal static FieldDisplay _field_p_1 = new FieldDisplay("1", FieldType.GenericText).Position(38, 68, 361, 21).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true).SetMaxLength(100);
+        internal static FieldDisplay _field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.Checkbox).Position(55, 58, 128, 10).SetTagName("MelsarelCheck");
+        internal static FieldDisplay _field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.Checkbox).Position(188, 58, 65, 10).SetTagName("MelsarelCheck");
+        internal static FieldDisplay _field_p_2 = new FieldDisplay("2", FieldType.GenericText).Position(400, 57, 180, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetReadOnly(true).SetTagName("Refid").SetMaxLength(100);
+        internal static FieldDisplay _field_p_3 = new FieldDisplay("3", FieldType.Integer).Position(582, 57, 180, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetReadOnly(true);
+        internal static FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.Date_dd_mm_yyyy).Position(371, 201, 144, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true).SetTagName("Rok");
+        internal static FieldDisplay _field_p_5 = new FieldDisplay("5", FieldType.SelectUrządSkarbowy).Position(67, 384, 695, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelUrzadSkarbowy");
+        internal static FieldDisplay _field_p_6_Korekta = new FieldDisplay("6:Korekta", FieldType.Checkbox).Position(223, 447, 10, 10).SetSubWizardField(true).SetTagName("CelZlozenia");
+        internal static FieldDisplay _field_p_6_Zlozenie = new FieldDisplay("6:Zlozenie", FieldType.Checkbox).Position(102, 447, 10, 10).SetSubWizardField(true).SetTagName("CelZlozenia");
+        internal static FieldDisplay _field_p_7_Normalna = new FieldDisplay("7:Normalna", FieldType.Checkbox).Position(364, 436, 10, 10).SetSubWizardField(true).SetTagName("RodzajKorekty");
+        internal static FieldDisplay _field_p_7_UnikanieOpodatkowania = new FieldDisplay("7:UnikanieOpodatkowania", FieldType.Checkbox).Position(364, 456, 10, 10).SetSubWizardField(true).SetTagName("RodzajKorekty");
+        internal static FieldDisplay _field_p_8 = new FieldDisplay("8", FieldType.GenericText).Position(67, 505, 293, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelNazwisko").SetMaxLength(50);
+        internal static FieldDisplay _field_p_9 = new FieldDisplay("9", FieldType.GenericText).Position(362, 505, 172, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelImie").SetMaxLength(50);
+        internal static FieldDisplay _field_p_10 = new FieldDisplay("10", FieldType.Date_yyyy).Position(535, 505, 227, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true).SetTagName("MelsarelDataUrodzenia");
+        internal static FieldDisplay _field_p_11 = new FieldDisplay("11", FieldType.GenericText).Position(67, 538, 162, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelKraj").SetMaxLength(100);
+        internal static FieldDisplay _field_p_12 = new FieldDisplay("12", FieldType.GenericText).Position(231, 538, 302, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelWojewodztwo").SetMaxLength(100);
+        internal static FieldDisplay _field_p_13 = new FieldDisplay("13", FieldType.GenericText).Position(535, 538, 227, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelPowiat").SetMaxLength(50);
+        internal static FieldDisplay _field_p_14 = new FieldDisplay("14", FieldType.GenericText).Position(67, 570, 196, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelGmina").SetMaxLength(50);
+        internal static FieldDisplay _field_p_15 = new FieldDisplay("15", FieldType.GenericText).Position(265, 570, 268, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelUlica").SetMaxLength(50);
+        internal static FieldDisplay _field_p_16 = new FieldDisplay("16", FieldType.GenericText).Position(535, 570, 113, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelNrDomu").SetMaxLength(50);
+        internal static FieldDisplay _field_p_17 = new FieldDisplay("17", FieldType.GenericText).Position(649, 570, 113, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelNrLokalu").SetMaxLength(50);
+        internal static FieldDisplay _field_p_18 = new FieldDisplay("18", FieldType.GenericText).Position(67, 602, 466, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelMiejscowosc").SetMaxLength(50);
+        internal static FieldDisplay _field_p_19 = new FieldDisplay("19", FieldType.GenericText).Position(535, 602, 227, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelKodPocztowy").SetMaxLength(15);
+        internal static FieldDisplay _field_p_19_poczta = new FieldDisplay("19_poczta", FieldType.GenericText).SetSubWizardField(true).SetTagName("MelsarelPoczta").SetMaxLength(50);
+        internal static FieldDisplay _field_p_20 = new FieldDisplay("20", FieldType.Currency).Position(214, 728, 109, 58).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetTagName("MelsarelPrzychod");
+        internal static FieldDisplay _field_p_21 = new FieldDisplay("21", FieldType.Currency).Position(324, 728, 109, 58).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true);
+        internal static FieldDisplay _field_p_22 = new FieldDisplay("22", FieldType.Currency).Position(434, 728, 108, 58).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true);
+        internal static FieldDisplay _field_p_23 = new FieldDisplay("23", FieldType.Currency).Position(543, 728, 109, 58).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetGreenField(true);
+        internal static FieldDisplay _field_p_24 = new FieldDisplay("24", FieldType.Currency).Position(653, 728, 109, 58).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetGreenField(true);
+        internal static FieldDisplay _field_p_25 = new FieldDisplay("25", FieldType.Currency).Position(611, 819, 151, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true);
+        internal static FieldDisplay _field_p_26 = new FieldDisplay("26", FieldType.Integer).Position(611, 852, 151, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetGreenField(true);
+        internal static FieldDisplay _field_p_27 = new FieldDisplay("27", FieldType.Currency).Position(611, 884, 151, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetGreenField(true);
+        internal static FieldDisplay _field_p_28 = new FieldDisplay("28", FieldType.Currency).Position(611, 916, 151, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetGreenField(true);
+        internal static FieldDisplay _field_p_29 = new FieldDisplay("29", FieldType.Integer).Position(611, 948, 151, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetGreenField(true);
+        internal static FieldDisplay _field_p_30 = new FieldDisplay("30", FieldType.Currency).Position(610, 89, 154, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true);
+        internal static FieldDisplay _field_p_31 = new FieldDisplay("31", FieldType.Currency).Position(610, 122, 154, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true);
+        internal static FieldDisplay _field_p_32 = new FieldDisplay("32", FieldType.Currency).Position(610, 154, 154, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_33 = new FieldDisplay("33", FieldType.Currency).Position(610, 186, 154, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetGreenField(true);
+        internal static FieldDisplay _field_p_34 = new FieldDisplay("34", FieldType.Currency).Position(611, 220, 153, 30).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetGreenField(true).SetTagName("Doplata");
+        internal static FieldDisplay _field_p_35 = new FieldDisplay("35", FieldType.Integer).Position(185, 322, 95, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_36 = new FieldDisplay("36", FieldType.Integer).Position(281, 322, 95, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_37 = new FieldDisplay("37", FieldType.Integer).Position(378, 322, 95, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_38 = new FieldDisplay("38", FieldType.Integer).Position(475, 322, 96, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_39 = new FieldDisplay("39", FieldType.Integer).Position(572, 322, 95, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_40 = new FieldDisplay("40", FieldType.Integer).Position(669, 322, 95, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_41 = new FieldDisplay("41", FieldType.Integer).Position(185, 371, 95, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_42 = new FieldDisplay("42", FieldType.Integer).Position(281, 371, 95, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_43 = new FieldDisplay("43", FieldType.Integer).Position(378, 371, 95, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_44 = new FieldDisplay("44", FieldType.Integer).Position(475, 371, 96, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_45 = new FieldDisplay("45", FieldType.Integer).Position(572, 371, 95, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_46 = new FieldDisplay("46", FieldType.Integer).Position(669, 371, 95, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_47 = new FieldDisplay("47", FieldType.Currency).Position(573, 408, 192, 40).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center);
+        internal static FieldDisplay _field_p_48 = new FieldDisplay("48", FieldType.GenericText).Position(68, 508, 270, 39).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
+        internal static FieldDisplay _field_p_48_p = new FieldDisplay("48_p", FieldType.GenericText).SetTagName("NumerKRS").SetMaxLength(50);
+        internal static FieldDisplay _field_p_49 = new FieldDisplay("49", FieldType.Currency).Position(630, 508, 135, 39).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetTagName(nameof(Kwota_OPP)).SetHelp("Kwota przekazana na rzecz Organizacji Pożytku Publicznego. Przekazanie 1,5% podatku nie wiąże się z żadnymi kosztami. To Urząd Skarbowy przekaże 1,5% podatku z tego, co już otrzymał od Melsarela.");
+        internal static FieldDisplay _field_p_50 = new FieldDisplay("50", FieldType.GenericText).Position(68, 602, 590, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
+        internal static FieldDisplay _field_p_50_p = new FieldDisplay("50_p", FieldType.GenericText).SetTagName("CELOPP").SetMaxLength(240);
+        internal static FieldDisplay _field_p_51 = new FieldDisplay("51", FieldType.Checkbox).Position(706, 620, 10, 10).SetSubWizardField(true);
+        internal static FieldDisplay _field_p_52 = new FieldDisplay("52", FieldType.GenericText).Position(68, 635, 696, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);
+        internal static FieldDisplay _field_p_52_dodatkowe = new FieldDisplay("52_dodatkowe", FieldType.GenericText);
+        internal static FieldDisplay _field_p_52_telefonP = new FieldDisplay("52_telefonP", FieldType.GenericText).SetTagName("MelsarelTelefon");
+        internal static FieldDisplay _field_p_53 = new FieldDisplay("53", FieldType.Integer).Position(68, 699, 696, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
 
         /// <summary>
         /// Static field initializers run before this body, so the FieldDisplay objects already
@@ -949,7 +949,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
             writer.WriteAttributeString("RodzajKorekty", this.P_7.ToString());
             writer.WriteAttributeString("MelsarelNazwisko", this.P_8);
             writer.WriteAttributeString("MelsarelImie", this.P_9);
-            writer.WriteAttributeString("MelsarelDataUrodzenia", this.P_10.ToString(FieldType.DataRok));
+            writer.WriteAttributeString("MelsarelDataUrodzenia", this.P_10.ToString(FieldType.Date_yyyy));
             writer.WriteAttributeString("MelsarelKraj", this.P_11);
             writer.WriteAttributeString("MelsarelWojewodztwo", this.P_12);
             writer.WriteAttributeString("MelsarelPowiat", this.P_13);
@@ -960,11 +960,11 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
             writer.WriteAttributeString("MelsarelMiejscowosc", this.P_18);
             writer.WriteAttributeString("MelsarelKodPocztowy", this.P_19);
             writer.WriteAttributeString("MelsarelPoczta", this.P_19_poczta);
-            writer.WriteAttributeString("MelsarelPrzychod", this.P_20.ToString(FieldType.Kwota));
+            writer.WriteAttributeString("MelsarelPrzychod", this.P_20.ToString(FieldType.Currency));
             writer.WriteAttributeString("Rodzaj", this.P_rodzaj.ToString());
-            writer.WriteAttributeString("Doplata", this.P_34.ToString(FieldType.Kwota));
+            writer.WriteAttributeString("Doplata", this.P_34.ToString(FieldType.Currency));
             writer.WriteAttributeString("NumerKRS", this.P_48_p);
-            writer.WriteAttributeString("Kwota_OPP", this.P_49.ToString(FieldType.Kwota));
+            writer.WriteAttributeString("Kwota_OPP", this.P_49.ToString(FieldType.Currency));
             writer.WriteAttributeString("CELOPP", this.P_50_p);
             writer.WriteAttributeString("Zgoda_OPP", this.P_51_sw.ToString());
             writer.WriteAttributeString("MelsarelEmail", this.P_52_emailP);
@@ -982,7 +982,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
             writer.WriteElementString("P_1_s", this._p_1_s.ToString());
             if (this._p_4.hasValue || !string.IsNullOrEmpty(this._p_4.text))
             {
-                writer.WriteElementString("P_4", this._p_4.ToString(FieldType.Data));
+                writer.WriteElementString("P_4", this._p_4.ToString(FieldType.Date_dd_mm_yyyy));
             }
             if (!string.IsNullOrEmpty(this._p_5))
             {
@@ -1004,7 +1004,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
             }
             if (this._p_10.hasValue || !string.IsNullOrEmpty(this._p_10.text))
             {
-                writer.WriteElementString("P_10", this._p_10.ToString(FieldType.DataRok));
+                writer.WriteElementString("P_10", this._p_10.ToString(FieldType.Date_yyyy));
             }
             if (!string.IsNullOrEmpty(this._p_11))
             {
@@ -1254,7 +1254,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
                                 this._p_1_s = MelsarelCheckExtension.Parse(MelsarelCheck.nie, reader.ReadString());
                                 break;
                             case "P_4":
-                                this._p_4 = new NullableDateTime(reader.ReadString(), FieldType.Data);
+                                this._p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                                 break;
                             case "P_5":
                                 this._p_5 = reader.ReadString();
@@ -1272,7 +1272,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
                                 this._p_9 = reader.ReadString();
                                 break;
                             case "P_10":
-                                this._p_10 = new NullableDateTime(reader.ReadString(), FieldType.DataRok);
+                                this._p_10 = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
                                 break;
                             case "P_11":
                                 this._p_11 = reader.ReadString();
@@ -1307,112 +1307,112 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
                             case "P_20":
                                 // The raw text is kept in _user and parsed into the value in one
                                 // step, so that both stay in sync.
-                                this._p_20 = new NullableDecimal(FieldType.Kwota, this._p_20_user = reader.ReadString());
+                                this._p_20 = new NullableDecimal(FieldType.Currency, this._p_20_user = reader.ReadString());
                                 break;
                             case "P_20_zPL":
-                                this._p_20_zPL = new NullableDecimal(FieldType.Kwota, this._p_20_zPL_user = reader.ReadString());
+                                this._p_20_zPL = new NullableDecimal(FieldType.Currency, this._p_20_zPL_user = reader.ReadString());
                                 break;
                             case "P_21":
-                                this._p_21 = new NullableDecimal(FieldType.Kwota, this._p_21_user = reader.ReadString());
+                                this._p_21 = new NullableDecimal(FieldType.Currency, this._p_21_user = reader.ReadString());
                                 break;
                             case "P_21_zPL":
-                                this._p_21_zPL = new NullableDecimal(FieldType.Kwota, this._p_21_zPL_user = reader.ReadString());
+                                this._p_21_zPL = new NullableDecimal(FieldType.Currency, this._p_21_zPL_user = reader.ReadString());
                                 break;
                             case "P_22":
-                                this._p_22 = new NullableDecimal(FieldType.Kwota, this._p_22_user = reader.ReadString());
+                                this._p_22 = new NullableDecimal(FieldType.Currency, this._p_22_user = reader.ReadString());
                                 break;
                             case "P_22_zPL":
-                                this._p_22_zPL = new NullableDecimal(FieldType.Kwota, this._p_22_zPL_user = reader.ReadString());
+                                this._p_22_zPL = new NullableDecimal(FieldType.Currency, this._p_22_zPL_user = reader.ReadString());
                                 break;
                             case "P_23":
-                                this._p_23 = new NullableDecimal(FieldType.Kwota, this._p_23_user = reader.ReadString());
+                                this._p_23 = new NullableDecimal(FieldType.Currency, this._p_23_user = reader.ReadString());
                                 break;
                             case "P_24":
-                                this._p_24 = new NullableDecimal(FieldType.Kwota, this._p_24_user = reader.ReadString());
+                                this._p_24 = new NullableDecimal(FieldType.Currency, this._p_24_user = reader.ReadString());
                                 break;
                             case "P_25_DochodZwolniony":
-                                this._p_25_DochodZwolniony = new NullableDecimal(FieldType.Kwota, this._p_25_DochodZwolniony_user = reader.ReadString());
+                                this._p_25_DochodZwolniony = new NullableDecimal(FieldType.Currency, this._p_25_DochodZwolniony_user = reader.ReadString());
                                 break;
                             case "P_26":
-                                this._p_26 = new NullableDecimal(FieldType.Calkowita, this._p_26_user = reader.ReadString());
+                                this._p_26 = new NullableDecimal(FieldType.Integer, this._p_26_user = reader.ReadString());
                                 break;
                             case "P_27":
-                                this._p_27 = new NullableDecimal(FieldType.Kwota, this._p_27_user = reader.ReadString());
+                                this._p_27 = new NullableDecimal(FieldType.Currency, this._p_27_user = reader.ReadString());
                                 break;
                             case "P_28":
-                                this._p_28 = new NullableDecimal(FieldType.Kwota, this._p_28_user = reader.ReadString());
+                                this._p_28 = new NullableDecimal(FieldType.Currency, this._p_28_user = reader.ReadString());
                                 break;
                             case "P_29":
-                                this._p_29 = new NullableDecimal(FieldType.Calkowita, this._p_29_user = reader.ReadString());
+                                this._p_29 = new NullableDecimal(FieldType.Integer, this._p_29_user = reader.ReadString());
                                 break;
                             case "P_rodzaj":
                                 this._p_rodzaj = RodzajExtension.Parse(Rodzaj.Melsarel, reader.ReadString());
                                 break;
                             case "P_30":
-                                this._p_30 = new NullableDecimal(FieldType.Kwota, this._p_30_user = reader.ReadString());
+                                this._p_30 = new NullableDecimal(FieldType.Currency, this._p_30_user = reader.ReadString());
                                 break;
                             case "P_30_Calkowity":
-                                this._p_30_Calkowity = new NullableDecimal(FieldType.Calkowita, this._p_30_Calkowity_user = reader.ReadString());
+                                this._p_30_Calkowity = new NullableDecimal(FieldType.Integer, this._p_30_Calkowity_user = reader.ReadString());
                                 break;
                             case "P_30_zGroszami":
-                                this._p_30_zGroszami = new NullableDecimal(FieldType.Kwota, this._p_30_zGroszami_user = reader.ReadString());
+                                this._p_30_zGroszami = new NullableDecimal(FieldType.Currency, this._p_30_zGroszami_user = reader.ReadString());
                                 break;
                             case "P_31":
-                                this._p_31 = new NullableDecimal(FieldType.Kwota, this._p_31_user = reader.ReadString());
+                                this._p_31 = new NullableDecimal(FieldType.Currency, this._p_31_user = reader.ReadString());
                                 break;
                             case "P_31_Calkowity":
-                                this._p_31_Calkowity = new NullableDecimal(FieldType.Calkowita, this._p_31_Calkowity_user = reader.ReadString());
+                                this._p_31_Calkowity = new NullableDecimal(FieldType.Integer, this._p_31_Calkowity_user = reader.ReadString());
                                 break;
                             case "P_31_zGroszami":
-                                this._p_31_zGroszami = new NullableDecimal(FieldType.Kwota, this._p_31_zGroszami_user = reader.ReadString());
+                                this._p_31_zGroszami = new NullableDecimal(FieldType.Currency, this._p_31_zGroszami_user = reader.ReadString());
                                 break;
                             case "P_32":
-                                this._p_32 = new NullableDecimal(FieldType.Kwota, this._p_32_user = reader.ReadString());
+                                this._p_32 = new NullableDecimal(FieldType.Currency, this._p_32_user = reader.ReadString());
                                 break;
                             case "P_33":
-                                this._p_33 = new NullableDecimal(FieldType.Kwota, this._p_33_user = reader.ReadString());
+                                this._p_33 = new NullableDecimal(FieldType.Currency, this._p_33_user = reader.ReadString());
                                 break;
                             case "P_34":
-                                this._p_34 = new NullableDecimal(FieldType.Kwota, this._p_34_user = reader.ReadString());
+                                this._p_34 = new NullableDecimal(FieldType.Currency, this._p_34_user = reader.ReadString());
                                 break;
                             case "P_35":
-                                this._p_35 = new NullableDecimal(FieldType.Calkowita, this._p_35_user = reader.ReadString());
+                                this._p_35 = new NullableDecimal(FieldType.Integer, this._p_35_user = reader.ReadString());
                                 break;
                             case "P_36":
-                                this._p_36 = new NullableDecimal(FieldType.Calkowita, this._p_36_user = reader.ReadString());
+                                this._p_36 = new NullableDecimal(FieldType.Integer, this._p_36_user = reader.ReadString());
                                 break;
                             case "P_37":
-                                this._p_37 = new NullableDecimal(FieldType.Calkowita, this._p_37_user = reader.ReadString());
+                                this._p_37 = new NullableDecimal(FieldType.Integer, this._p_37_user = reader.ReadString());
                                 break;
                             case "P_38":
-                                this._p_38 = new NullableDecimal(FieldType.Calkowita, this._p_38_user = reader.ReadString());
+                                this._p_38 = new NullableDecimal(FieldType.Integer, this._p_38_user = reader.ReadString());
                                 break;
                             case "P_39":
-                                this._p_39 = new NullableDecimal(FieldType.Calkowita, this._p_39_user = reader.ReadString());
+                                this._p_39 = new NullableDecimal(FieldType.Integer, this._p_39_user = reader.ReadString());
                                 break;
                             case "P_40":
-                                this._p_40 = new NullableDecimal(FieldType.Calkowita, this._p_40_user = reader.ReadString());
+                                this._p_40 = new NullableDecimal(FieldType.Integer, this._p_40_user = reader.ReadString());
                                 break;
                             case "P_41":
-                                this._p_41 = new NullableDecimal(FieldType.Calkowita, this._p_41_user = reader.ReadString());
+                                this._p_41 = new NullableDecimal(FieldType.Integer, this._p_41_user = reader.ReadString());
                                 break;
                             case "P_42":
-                                this._p_42 = new NullableDecimal(FieldType.Calkowita, this._p_42_user = reader.ReadString());
+                                this._p_42 = new NullableDecimal(FieldType.Integer, this._p_42_user = reader.ReadString());
                                 break;
                             case "P_43":
-                                this._p_43 = new NullableDecimal(FieldType.Calkowita, this._p_43_user = reader.ReadString());
+                                this._p_43 = new NullableDecimal(FieldType.Integer, this._p_43_user = reader.ReadString());
                                 break;
                             case "P_44":
-                                this._p_44 = new NullableDecimal(FieldType.Calkowita, this._p_44_user = reader.ReadString());
+                                this._p_44 = new NullableDecimal(FieldType.Integer, this._p_44_user = reader.ReadString());
                                 break;
                             case "P_45":
-                                this._p_45 = new NullableDecimal(FieldType.Calkowita, this._p_45_user = reader.ReadString());
+                                this._p_45 = new NullableDecimal(FieldType.Integer, this._p_45_user = reader.ReadString());
                                 break;
                             case "P_46":
-                                this._p_46 = new NullableDecimal(FieldType.Calkowita, this._p_46_user = reader.ReadString());
+                                this._p_46 = new NullableDecimal(FieldType.Integer, this._p_46_user = reader.ReadString());
                                 break;
                             case "P_47":
-                                this._p_47 = new NullableDecimal(FieldType.Kwota, this._p_47_user = reader.ReadString());
+                                this._p_47 = new NullableDecimal(FieldType.Currency, this._p_47_user = reader.ReadString());
                                 break;
                             case "P_48_p":
                                 this._p_48_p = reader.ReadString();
@@ -1536,7 +1536,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
             if (EMPTY(this.P_20)) yield return "Należy podać przychód w polu 20";
             // A typed value is compared with the sum that would have been computed, and any
             // difference is flagged.
-            if (this._p_20.hasValue && this._p_20 != new NullableDecimal(FieldType.Kwota, this.P_20_zPL + this.P_20_zPITZG)) yield return "Wpisana wartość jest inna niż wyliczona";
+            if (this._p_20.hasValue && this._p_20 != new NullableDecimal(FieldType.Currency, this.P_20_zPL + this.P_20_zPITZG)) yield return "Wpisana wartość jest inna niż wyliczona";
         }
         public IEnumerable<string> P_20_zPL_Validate()
         {
@@ -1547,7 +1547,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
         {
             if (!string.IsNullOrEmpty(this._p_21_user) && !this._p_21.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             if (!(this.P_21 >= 0)) yield return "Kwota powinna być większa od 0";
-            if (this._p_21.hasValue && this._p_21 != new NullableDecimal(FieldType.Kwota, this.P_21_zPL + this.P_21_zPITZG)) yield return "Wpisana wartość jest inna niż wyliczona";
+            if (this._p_21.hasValue && this._p_21 != new NullableDecimal(FieldType.Currency, this.P_21_zPL + this.P_21_zPITZG)) yield return "Wpisana wartość jest inna niż wyliczona";
         }
         public IEnumerable<string> P_21_zPL_Validate()
         {
@@ -1558,7 +1558,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
         {
             if (!string.IsNullOrEmpty(this._p_22_user) && !this._p_22.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             if (!(this.P_22 >= 0)) yield return "Kwota powinna być większa od 0";
-            if (this._p_22.hasValue && this._p_22 != new NullableDecimal(FieldType.Kwota, this.P_22_zPL + this.P_22_zPITZG)) yield return "Wpisana wartość jest inna niż wyliczona";
+            if (this._p_22.hasValue && this._p_22 != new NullableDecimal(FieldType.Currency, this.P_22_zPL + this.P_22_zPITZG)) yield return "Wpisana wartość jest inna niż wyliczona";
         }
         public IEnumerable<string> P_22_zPL_Validate()
         {
@@ -1570,14 +1570,14 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
             if (!string.IsNullOrEmpty(this._p_23_user) && !this._p_23.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             // Income and loss are exclusive. A filled P_23 needs P_24 to equal zero.
             if (!EMPTY(this.P_23) && !(this.P_24 == 0)) yield return "Nie uzupełniaj pola dochodu, kiedy wykazywana jest strata. Pozostaw to pole puste";
-            if (this._p_23.hasValue && this._p_23 != new NullableDecimal(FieldType.Kwota, MAX(new NullableDecimal?(), this.P_20 - this.P_21 + this.P_22))) yield return "Pole 23 liczy się samo w oparciu o dane wpisane w pola 20, 21, 22. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (this._p_23.hasValue && this._p_23 != new NullableDecimal(FieldType.Currency, MAX(new NullableDecimal?(), this.P_20 - this.P_21 + this.P_22))) yield return "Pole 23 liczy się samo w oparciu o dane wpisane w pola 20, 21, 22. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_24_Validate()
         {
             if (!string.IsNullOrEmpty(this._p_24_user) && !this._p_24.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             // A filled P_24 needs P_23 to equal zero.
             if (!EMPTY(this.P_24) && !(this.P_23 == 0)) yield return "Nie uzupełniaj pola straty, kiedy wykazywany jest dochód. Pozostaw to pole puste";
-            if (this._p_24.hasValue && this._p_24 != new NullableDecimal(FieldType.Kwota, MAX(IIF(this.P_23 > 0, new NullableDecimal?(), 0m), this.P_21 - this.P_20))) yield return "Pole 24 liczy się samo w oparciu o dane wpisane w pola 20, 21, 23. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (this._p_24.hasValue && this._p_24 != new NullableDecimal(FieldType.Currency, MAX(IIF(this.P_23 > 0, new NullableDecimal?(), 0m), this.P_21 - this.P_20))) yield return "Pole 24 liczy się samo w oparciu o dane wpisane w pola 20, 21, 23. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_25_DochodZwolniony_Validate()
         {
@@ -1587,28 +1587,28 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
         public IEnumerable<string> P_26_Validate()
         {
             if (!string.IsNullOrEmpty(this._p_26_user) && !this._p_26.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (this._p_26.hasValue && this._p_26 != new NullableDecimal(FieldType.Calkowita, ROUND(MAX(this.P_23 - this.P_25, 0), 0))) yield return "Pole 26 liczy się samo w oparciu o dane wpisane w pola 23, 25. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (this._p_26.hasValue && this._p_26 != new NullableDecimal(FieldType.Integer, ROUND(MAX(this.P_23 - this.P_25, 0), 0))) yield return "Pole 26 liczy się samo w oparciu o dane wpisane w pola 23, 25. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_27_Validate()
         {
             if (!string.IsNullOrEmpty(this._p_27_user) && !this._p_27.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (this._p_27.hasValue && this._p_27 != new NullableDecimal(FieldType.Kwota, this.P_26 * 0.19m)) yield return "Pole 27 liczy się samo w oparciu o dane wpisane w pole 26. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+            if (this._p_27.hasValue && this._p_27 != new NullableDecimal(FieldType.Currency, this.P_26 * 0.19m)) yield return "Pole 27 liczy się samo w oparciu o dane wpisane w pole 26. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
         }
         public IEnumerable<string> P_28_Validate()
         {
             if (!string.IsNullOrEmpty(this._p_28_user) && !this._p_28.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (this._p_28.hasValue && this._p_28 != new NullableDecimal(FieldType.Kwota, MIN(this.P_28_Limit, SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_34)))) yield return "Pole 28 liczy się samo w oparciu o dane wpisane w pola 23, 27 oraz formularz PIT/ZG (pola 33, 34). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
+            if (this._p_28.hasValue && this._p_28 != new NullableDecimal(FieldType.Currency, MIN(this.P_28_Limit, SUMA<PIT_ZG_dummy>(this._PIT_ZG, (_PIT_ZG) => _PIT_ZG.P_34)))) yield return "Pole 28 liczy się samo w oparciu o dane wpisane w pola 23, 27 oraz formularz PIT/ZG (pola 33, 34). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_29_Validate()
         {
             if (!string.IsNullOrEmpty(this._p_29_user) && !this._p_29.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (this._p_29.hasValue && this._p_29 != new NullableDecimal(FieldType.Calkowita, ROUND(MAX(this.P_27 - this.P_28, 0), 0))) yield return "Pole 29 liczy się samo w oparciu o dane wpisane w pola 27, 28. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (this._p_29.hasValue && this._p_29 != new NullableDecimal(FieldType.Integer, ROUND(MAX(this.P_27 - this.P_28, 0), 0))) yield return "Pole 29 liczy się samo w oparciu o dane wpisane w pola 27, 28. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_30_Validate()
         {
             if (!string.IsNullOrEmpty(this._p_30_user) && !this._p_30.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             if (!(this.P_30 >= 0)) yield return "Kwota powinna być większa od 0";
-            if (this._p_30.hasValue && this._p_30 != new NullableDecimal(FieldType.Kwota, this.P_30_zGroszami + this.P_30_Calkowity)) yield return "Wpisana wartość jest inna niż wyliczona";
+            if (this._p_30.hasValue && this._p_30 != new NullableDecimal(FieldType.Currency, this.P_30_zGroszami + this.P_30_Calkowity)) yield return "Wpisana wartość jest inna niż wyliczona";
         }
         public IEnumerable<string> P_30_Calkowity_Validate()
         {
@@ -1624,7 +1624,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
         {
             if (!string.IsNullOrEmpty(this._p_31_user) && !this._p_31.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             if (!(this.P_31 >= 0)) yield return "Kwota powinna być większa od 0";
-            if (this._p_31.hasValue && this._p_31 != new NullableDecimal(FieldType.Kwota, this.P_31_zGroszami + this.P_31_Calkowity)) yield return "Wpisana wartość jest inna niż wyliczona";
+            if (this._p_31.hasValue && this._p_31 != new NullableDecimal(FieldType.Currency, this.P_31_zGroszami + this.P_31_Calkowity)) yield return "Wpisana wartość jest inna niż wyliczona";
         }
         public IEnumerable<string> P_31_Calkowity_Validate()
         {
@@ -1641,17 +1641,17 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
             if (!string.IsNullOrEmpty(this._p_32_user) && !this._p_32.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             if (!(this.P_32 >= 0)) yield return "Kwota powinna być większa od 0";
             // Adding 0m turns P_31 into a value that can be formatted for the message.
-            if (!(this.P_32 <= this.P_31)) yield return "Kwota z poz. 32 nie może przekroczyć kwoty z poz. 31 (czyli " + (0m + this.P_31).ToString(FieldType.Kwota) + " zł)";
+            if (!(this.P_32 <= this.P_31)) yield return "Kwota z poz. 32 nie może przekroczyć kwoty z poz. 31 (czyli " + (0m + this.P_31).ToString(FieldType.Currency) + " zł)";
         }
         public IEnumerable<string> P_33_Validate()
         {
             if (!string.IsNullOrEmpty(this._p_33_user) && !this._p_33.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (this._p_33.hasValue && this._p_33 != new NullableDecimal(FieldType.Kwota, IIF(this.P_33_CzyZGroszami, MAX(new NullableDecimal?(), this.P_31 - this.P_32), ROUND(MAX(new NullableDecimal?(), this.P_31 - this.P_32), 0)))) yield return "Pole 33 liczy się samo w oparciu o dane wpisane w pola 31, 32. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (this._p_33.hasValue && this._p_33 != new NullableDecimal(FieldType.Currency, IIF(this.P_33_CzyZGroszami, MAX(new NullableDecimal?(), this.P_31 - this.P_32), ROUND(MAX(new NullableDecimal?(), this.P_31 - this.P_32), 0)))) yield return "Pole 33 liczy się samo w oparciu o dane wpisane w pola 31, 32. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_34_Validate()
         {
             if (!string.IsNullOrEmpty(this._p_34_user) && !this._p_34.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (this._p_34.hasValue && this._p_34 != new NullableDecimal(FieldType.Kwota, MAX(this.P_29 + this.P_30 + this.P_33, 0))) yield return "Pole 34 liczy się samo w oparciu o dane wpisane w pola 29, 30, 33. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (this._p_34.hasValue && this._p_34 != new NullableDecimal(FieldType.Currency, MAX(this.P_29 + this.P_30 + this.P_33, 0))) yield return "Pole 34 liczy się samo w oparciu o dane wpisane w pola 29, 30, 33. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_35_Validate()
         {

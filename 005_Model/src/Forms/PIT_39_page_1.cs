@@ -44,7 +44,7 @@ public class PIT_39_page_1 : APage
             new(PIT_39._field_p_1_s_NIP, parent.P_1_s == MelsarelCheck.NIP ? "true" : "false"),
             new(PIT_39._field_p_1_s_Pesel, parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
             new(PIT_39._field_p_2, parent.P_2),
-            new(PIT_39._field_p_3, parent.P_3.ToString(FieldType.Short)),
+            new(PIT_39._field_p_3, parent.P_3.ToString(FieldType.Integer)),
             new(PIT_39._field_p_4, parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), parent.P_4_Validate()),
             new(PIT_39._field_p_5, parent.P_5),
             new(PIT_39._field_p_6_Korekta, parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
@@ -54,7 +54,7 @@ public class PIT_39_page_1 : APage
                 parent.P_7 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
             new(PIT_39._field_p_8, parent.P_8),
             new(PIT_39._field_p_9, parent.P_9),
-            new(PIT_39._field_p_10, parent.P_10.ToString(FieldType.Year), parent.P_10_Validate()),
+            new(PIT_39._field_p_10, parent.P_10.ToString(FieldType.Date_yyyy), parent.P_10_Validate()),
             new(PIT_39._field_p_11, parent.P_11),
             new(PIT_39._field_p_12, parent.P_12),
             new(PIT_39._field_p_13, parent.P_13),
@@ -64,16 +64,16 @@ public class PIT_39_page_1 : APage
             new(PIT_39._field_p_17, parent.P_17),
             new(PIT_39._field_p_18, parent.P_18),
             new(PIT_39._field_p_19, parent.P_19),
-            new(PIT_39._field_p_20, parent.P_20.ToString(FieldType.Money), parent.P_20_Validate()),
-            new(PIT_39._field_p_21, parent.P_21.ToString(FieldType.Money), parent.P_21_Validate()),
-            new(PIT_39._field_p_22, parent.P_22.ToString(FieldType.Money), parent.P_22_Validate()),
-            new(PIT_39._field_p_23, parent.P_23.ToString(FieldType.Money), parent.P_23_Validate()),
-            new(PIT_39._field_p_24, parent.P_24.ToString(FieldType.Money), parent.P_24_Validate()),
-            new(PIT_39._field_p_25, parent.P_25.ToString(FieldType.Money)),
-            new(PIT_39._field_p_26, parent.P_26.ToString(FieldType.Short), parent.P_26_Validate()),
-            new(PIT_39._field_p_27, parent.P_27.ToString(FieldType.Money), parent.P_27_Validate()),
-            new(PIT_39._field_p_28, parent.P_28.ToString(FieldType.Money), parent.P_28_Validate()),
-            new(PIT_39._field_p_29, parent.P_29.ToString(FieldType.Short), parent.P_29_Validate())
+            new(PIT_39._field_p_20, parent.P_20.ToString(FieldType.Currency), parent.P_20_Validate()),
+            new(PIT_39._field_p_21, parent.P_21.ToString(FieldType.Currency), parent.P_21_Validate()),
+            new(PIT_39._field_p_22, parent.P_22.ToString(FieldType.Currency), parent.P_22_Validate()),
+            new(PIT_39._field_p_23, parent.P_23.ToString(FieldType.Currency), parent.P_23_Validate()),
+            new(PIT_39._field_p_24, parent.P_24.ToString(FieldType.Currency), parent.P_24_Validate()),
+            new(PIT_39._field_p_25, parent.P_25.ToString(FieldType.Currency)),
+            new(PIT_39._field_p_26, parent.P_26.ToString(FieldType.Integer), parent.P_26_Validate()),
+            new(PIT_39._field_p_27, parent.P_27.ToString(FieldType.Currency), parent.P_27_Validate()),
+            new(PIT_39._field_p_28, parent.P_28.ToString(FieldType.Currency), parent.P_28_Validate()),
+            new(PIT_39._field_p_29, parent.P_29.ToString(FieldType.Integer), parent.P_29_Validate())
         };
 
         return result;
@@ -109,7 +109,7 @@ public class PIT_39_page_1 : APage
             case "9":
                 return _parent._p_9;
             case "10":
-                return _parent._p_10.ToString(FieldType.Year);
+                return _parent._p_10.ToString(FieldType.Date_yyyy);
             case "11":
                 return _parent._p_11;
             case "12":
@@ -190,10 +190,10 @@ public class PIT_39_page_1 : APage
             case "7:Normalna":
                 // Unlike P_1_s and P_6, clearing either correction-type box sets Brak, so P_7 can
                 // end with neither option ticked.
-                parent.P_7 = value == "TRUE" ? RodzajKorekty.Normalna : RodzajKorekty.Brak;
+                parent.P_7 = value == "TRUE" ? RodzajKorekty.Normalna : RodzajKorekty.None;
                 break;
             case "7:UnikanieOpodatkowania":
-                parent.P_7 = value == "TRUE" ? RodzajKorekty.UnikanieOpodatkowania : RodzajKorekty.Brak;
+                parent.P_7 = value == "TRUE" ? RodzajKorekty.UnikanieOpodatkowania : RodzajKorekty.None;
                 break;
             case "8":
                 parent.P_8 = value;
@@ -202,7 +202,7 @@ public class PIT_39_page_1 : APage
                 parent.P_9 = value;
                 break;
             case "10":
-                parent.P_10 = new NullableDateTime(value, FieldType.Year);
+                parent.P_10 = new NullableDateTime(value, FieldType.Date_yyyy);
                 break;
             case "11":
                 parent.P_11 = value;
@@ -235,39 +235,39 @@ public class PIT_39_page_1 : APage
                 // The parsed amount and the raw text are kept side by side; GetUserValue returns
                 // the raw text so an entry that fails to parse is shown back to the user as typed
                 // instead of being lost.
-                parent.P_20 = new NullableDecimal(FieldType.Money, value);
+                parent.P_20 = new NullableDecimal(FieldType.Currency, value);
                 parent._p_20_user = value;
                 break;
             case "21":
-                parent.P_21 = new NullableDecimal(FieldType.Money, value);
+                parent.P_21 = new NullableDecimal(FieldType.Currency, value);
                 parent._p_21_user = value;
                 break;
             case "22":
-                parent.P_22 = new NullableDecimal(FieldType.Money, value);
+                parent.P_22 = new NullableDecimal(FieldType.Currency, value);
                 parent._p_22_user = value;
                 break;
             case "23":
-                parent.P_23 = new NullableDecimal(FieldType.Money, value);
+                parent.P_23 = new NullableDecimal(FieldType.Currency, value);
                 parent._p_23_user = value;
                 break;
             case "24":
-                parent.P_24 = new NullableDecimal(FieldType.Money, value);
+                parent.P_24 = new NullableDecimal(FieldType.Currency, value);
                 parent._p_24_user = value;
                 break;
             case "26":
-                parent.P_26 = new NullableDecimal(FieldType.Short, value);
+                parent.P_26 = new NullableDecimal(FieldType.Integer, value);
                 parent._p_26_user = value;
                 break;
             case "27":
-                parent.P_27 = new NullableDecimal(FieldType.Money, value);
+                parent.P_27 = new NullableDecimal(FieldType.Currency, value);
                 parent._p_27_user = value;
                 break;
             case "28":
-                parent.P_28 = new NullableDecimal(FieldType.Money, value);
+                parent.P_28 = new NullableDecimal(FieldType.Currency, value);
                 parent._p_28_user = value;
                 break;
             case "29":
-                parent.P_29 = new NullableDecimal(FieldType.Short, value);
+                parent.P_29 = new NullableDecimal(FieldType.Integer, value);
                 parent._p_29_user = value;
                 break;
             default:
@@ -287,7 +287,7 @@ public class PIT_39_page_1 : APage
             new("1_s:NIP", parent.P_1_s == MelsarelCheck.NIP ? "true" : "false"),
             new("1_s:Pesel", parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
             new("2", parent.P_2),
-            new("3", parent.P_3.ToString(FieldType.Short)),
+            new("3", parent.P_3.ToString(FieldType.Integer)),
             new("4", parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), parent.P_4_Validate()),
             new("5", parent.P_5),
             new("6:Korekta", parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
@@ -297,7 +297,7 @@ public class PIT_39_page_1 : APage
                 parent.P_7 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
             new("8", parent.P_8),
             new("9", parent.P_9),
-            new("10", parent.P_10.ToString(FieldType.Year), parent.P_10_Validate()),
+            new("10", parent.P_10.ToString(FieldType.Date_yyyy), parent.P_10_Validate()),
             new("11", parent.P_11),
             new("12", parent.P_12),
             new("13", parent.P_13),
@@ -307,16 +307,16 @@ public class PIT_39_page_1 : APage
             new("17", parent.P_17),
             new("18", parent.P_18),
             new("19", parent.P_19),
-            new("20", parent.P_20.ToString(FieldType.Money), parent.P_20_Validate()),
-            new("21", parent.P_21.ToString(FieldType.Money), parent.P_21_Validate()),
-            new("22", parent.P_22.ToString(FieldType.Money), parent.P_22_Validate()),
-            new("23", parent.P_23.ToString(FieldType.Money), parent.P_23_Validate()),
-            new("24", parent.P_24.ToString(FieldType.Money), parent.P_24_Validate()),
-            new("25", parent.P_25.ToString(FieldType.Money)),
-            new("26", parent.P_26.ToString(FieldType.Short), parent.P_26_Validate()),
-            new("27", parent.P_27.ToString(FieldType.Money), parent.P_27_Validate()),
-            new("28", parent.P_28.ToString(FieldType.Money), parent.P_28_Validate()),
-            new("29", parent.P_29.ToString(FieldType.Short), parent.P_29_Validate())
+            new("20", parent.P_20.ToString(FieldType.Currency), parent.P_20_Validate()),
+            new("21", parent.P_21.ToString(FieldType.Currency), parent.P_21_Validate()),
+            new("22", parent.P_22.ToString(FieldType.Currency), parent.P_22_Validate()),
+            new("23", parent.P_23.ToString(FieldType.Currency), parent.P_23_Validate()),
+            new("24", parent.P_24.ToString(FieldType.Currency), parent.P_24_Validate()),
+            new("25", parent.P_25.ToString(FieldType.Currency)),
+            new("26", parent.P_26.ToString(FieldType.Integer), parent.P_26_Validate()),
+            new("27", parent.P_27.ToString(FieldType.Currency), parent.P_27_Validate()),
+            new("28", parent.P_28.ToString(FieldType.Currency), parent.P_28_Validate()),
+            new("29", parent.P_29.ToString(FieldType.Integer), parent.P_29_Validate())
         };
 
         return result;

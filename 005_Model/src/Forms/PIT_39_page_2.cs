@@ -22,30 +22,30 @@ namespace Model.Forms
         public override IReadOnlyList<FieldDefinition> GetPage()
         {
             return [
-                new(PIT_39._field_p_30, _parent.P_30.ToString(FieldType.KwotaZGroszami), _parent.P_30_Validate()),
-                new(PIT_39._field_p_31, _parent.P_31.ToString(FieldType.KwotaZGroszami), _parent.P_31_Validate()),
-                new(PIT_39._field_p_32, _parent.P_32.ToString(FieldType.KwotaZGroszami), _parent.P_32_Validate()),
-                new(PIT_39._field_p_33, _parent.P_33.ToString(FieldType.KwotaZGroszami), _parent.P_33_Validate()),
-                new(PIT_39._field_p_34, _parent.P_34.ToString(FieldType.KwotaZGroszami), _parent.P_34_Validate()),
-                new(PIT_39._field_p_35, _parent.P_35.ToString(FieldType.KwotaCalkowita), _parent.P_35_Validate()),
-                new(PIT_39._field_p_36, _parent.P_36.ToString(FieldType.KwotaCalkowita), _parent.P_36_Validate()),
-                new(PIT_39._field_p_37, _parent.P_37.ToString(FieldType.KwotaCalkowita), _parent.P_37_Validate()),
-                new(PIT_39._field_p_38, _parent.P_38.ToString(FieldType.KwotaCalkowita), _parent.P_38_Validate()),
-                new(PIT_39._field_p_39, _parent.P_39.ToString(FieldType.KwotaCalkowita), _parent.P_39_Validate()),
-                new(PIT_39._field_p_40, _parent.P_40.ToString(FieldType.KwotaCalkowita), _parent.P_40_Validate()),
-                new(PIT_39._field_p_41, _parent.P_41.ToString(FieldType.KwotaCalkowita), _parent.P_41_Validate()),
-                new(PIT_39._field_p_42, _parent.P_42.ToString(FieldType.KwotaCalkowita), _parent.P_42_Validate()),
-                new(PIT_39._field_p_43, _parent.P_43.ToString(FieldType.KwotaCalkowita), _parent.P_43_Validate()),
-                new(PIT_39._field_p_44, _parent.P_44.ToString(FieldType.KwotaCalkowita), _parent.P_44_Validate()),
-                new(PIT_39._field_p_45, _parent.P_45.ToString(FieldType.KwotaCalkowita), _parent.P_45_Validate()),
-                new(PIT_39._field_p_46, _parent.P_46.ToString(FieldType.KwotaCalkowita), _parent.P_46_Validate()),
-                new(PIT_39._field_p_47, _parent.P_47.ToString(FieldType.KwotaZGroszami), _parent.P_47_Validate()),
+                new(PIT_39._field_p_30, _parent.P_30.ToString(FieldType.Currency), _parent.P_30_Validate()),
+                new(PIT_39._field_p_31, _parent.P_31.ToString(FieldType.Currency), _parent.P_31_Validate()),
+                new(PIT_39._field_p_32, _parent.P_32.ToString(FieldType.Currency), _parent.P_32_Validate()),
+                new(PIT_39._field_p_33, _parent.P_33.ToString(FieldType.Currency), _parent.P_33_Validate()),
+                new(PIT_39._field_p_34, _parent.P_34.ToString(FieldType.Currency), _parent.P_34_Validate()),
+                new(PIT_39._field_p_35, _parent.P_35.ToString(FieldType.Integer), _parent.P_35_Validate()),
+                new(PIT_39._field_p_36, _parent.P_36.ToString(FieldType.Integer), _parent.P_36_Validate()),
+                new(PIT_39._field_p_37, _parent.P_37.ToString(FieldType.Integer), _parent.P_37_Validate()),
+                new(PIT_39._field_p_38, _parent.P_38.ToString(FieldType.Integer), _parent.P_38_Validate()),
+                new(PIT_39._field_p_39, _parent.P_39.ToString(FieldType.Integer), _parent.P_39_Validate()),
+                new(PIT_39._field_p_40, _parent.P_40.ToString(FieldType.Integer), _parent.P_40_Validate()),
+                new(PIT_39._field_p_41, _parent.P_41.ToString(FieldType.Integer), _parent.P_41_Validate()),
+                new(PIT_39._field_p_42, _parent.P_42.ToString(FieldType.Integer), _parent.P_42_Validate()),
+                new(PIT_39._field_p_43, _parent.P_43.ToString(FieldType.Integer), _parent.P_43_Validate()),
+                new(PIT_39._field_p_44, _parent.P_44.ToString(FieldType.Integer), _parent.P_44_Validate()),
+                new(PIT_39._field_p_45, _parent.P_45.ToString(FieldType.Integer), _parent.P_45_Validate()),
+                new(PIT_39._field_p_46, _parent.P_46.ToString(FieldType.Integer), _parent.P_46_Validate()),
+                new(PIT_39._field_p_47, _parent.P_47.ToString(FieldType.Currency), _parent.P_47_Validate()),
                 new(PIT_39._field_p_48, _parent.P_48, _parent.P_48_Validate()),
-                new(PIT_39._field_p_49, _parent.P_49.ToString(FieldType.KwotaZGroszami)),
+                new(PIT_39._field_p_49, _parent.P_49.ToString(FieldType.Currency)),
                 new(PIT_39._field_p_50, _parent.P_50, _parent.P_50_Validate()),
                 new(PIT_39._field_p_51, _parent.P_51.ToString()),
                 new(PIT_39._field_p_52, _parent.P_52, _parent.P_52_Validate()),
-                new(PIT_39._field_p_53, _parent.P_53.ToString(FieldType.KwotaCalkowita)),
+                new(PIT_39._field_p_53, _parent.P_53.ToString(FieldType.Integer)),
                 ];
         }
 
@@ -90,77 +90,77 @@ namespace Model.Forms
                     // The parsed value and the normalized raw text are stored together so
                     // GetUserValue can return exactly what was typed even when parsing yields no
                     // number.
-                    _parent.P_30 = new NullableDecimal(FieldType.KwotaZGroszami, value);
+                    _parent.P_30 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_30_user = value;
                     break;
                 case "31":
-                    _parent.P_31 = new NullableDecimal(FieldType.KwotaZGroszami, value);
+                    _parent.P_31 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_31_user = value;
                     break;
                 case "32":
-                    _parent.P_32 = new NullableDecimal(FieldType.KwotaZGroszami, value);
+                    _parent.P_32 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_32_user = value;
                     break;
                 case "33":
-                    _parent.P_33 = new NullableDecimal(FieldType.KwotaZGroszami, value);
+                    _parent.P_33 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_33_user = value;
                     break;
                 case "34":
-                    _parent.P_34 = new NullableDecimal(FieldType.KwotaZGroszami, value);
+                    _parent.P_34 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_34_user = value;
                     break;
                 case "35":
                     // From field 35 on the amounts are whole numbers; this type must match the one
                     // used in GetPage and in the returned update list.
-                    _parent.P_35 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _parent.P_35 = new NullableDecimal(FieldType.Integer, value);
                     _parent._p_35_user = value;
                     break;
                 case "36":
-                    _parent.P_36 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _parent.P_36 = new NullableDecimal(FieldType.Integer, value);
                     _parent._p_36_user = value;
                     break;
                 case "37":
-                    _parent.P_37 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _parent.P_37 = new NullableDecimal(FieldType.Integer, value);
                     _parent._p_37_user = value;
                     break;
                 case "38":
-                    _parent.P_38 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _parent.P_38 = new NullableDecimal(FieldType.Integer, value);
                     _parent._p_38_user = value;
                     break;
                 case "39":
-                    _parent.P_39 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _parent.P_39 = new NullableDecimal(FieldType.Integer, value);
                     _parent._p_39_user = value;
                     break;
                 case "40":
-                    _parent.P_40 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _parent.P_40 = new NullableDecimal(FieldType.Integer, value);
                     _parent._p_40_user = value;
                     break;
                 case "41":
-                    _parent.P_41 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _parent.P_41 = new NullableDecimal(FieldType.Integer, value);
                     _parent._p_41_user = value;
                     break;
                 case "42":
-                    _parent.P_42 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _parent.P_42 = new NullableDecimal(FieldType.Integer, value);
                     _parent._p_42_user = value;
                     break;
                 case "43":
-                    _parent.P_43 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _parent.P_43 = new NullableDecimal(FieldType.Integer, value);
                     _parent._p_43_user = value;
                     break;
                 case "44":
-                    _parent.P_44 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _parent.P_44 = new NullableDecimal(FieldType.Integer, value);
                     _parent._p_44_user = value;
                     break;
                 case "45":
-                    _parent.P_45 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _parent.P_45 = new NullableDecimal(FieldType.Integer, value);
                     _parent._p_45_user = value;
                     break;
                 case "46":
-                    _parent.P_46 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _parent.P_46 = new NullableDecimal(FieldType.Integer, value);
                     _parent._p_46_user = value;
                     break;
                 case "47":
-                    _parent.P_47 = new NullableDecimal(FieldType.KwotaZGroszami, value);
+                    _parent.P_47 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_47_user = value;
                     break;
                 default:
@@ -176,30 +176,30 @@ namespace Model.Forms
             // the entries listed.
             return new List<FieldUpdate>(24)
             {
-                new("30", _parent.P_30.ToString(FieldType.KwotaZGroszami), _parent.P_30_Validate()),
-                new("31", _parent.P_31.ToString(FieldType.KwotaZGroszami), _parent.P_31_Validate()),
-                new("32", _parent.P_32.ToString(FieldType.KwotaZGroszami), _parent.P_32_Validate()),
-                new("33", _parent.P_33.ToString(FieldType.KwotaZGroszami), _parent.P_33_Validate()),
-                new("34", _parent.P_34.ToString(FieldType.KwotaZGroszami), _parent.P_34_Validate()),
-                new("35", _parent.P_35.ToString(FieldType.KwotaCalkowita), _parent.P_35_Validate()),
-                new("36", _parent.P_36.ToString(FieldType.KwotaCalkowita), _parent.P_36_Validate()),
-                new("37", _parent.P_37.ToString(FieldType.KwotaCalkowita), _parent.P_37_Validate()),
-                new("38", _parent.P_38.ToString(FieldType.KwotaCalkowita), _parent.P_38_Validate()),
-                new("39", _parent.P_39.ToString(FieldType.KwotaCalkowita), _parent.P_39_Validate()),
-                new("40", _parent.P_40.ToString(FieldType.KwotaCalkowita), _parent.P_40_Validate()),
-                new("41", _parent.P_41.ToString(FieldType.KwotaCalkowita), _parent.P_41_Validate()),
-                new("42", _parent.P_42.ToString(FieldType.KwotaCalkowita), _parent.P_42_Validate()),
-                new("43", _parent.P_43.ToString(FieldType.KwotaCalkowita), _parent.P_43_Validate()),
-                new("44", _parent.P_44.ToString(FieldType.KwotaCalkowita), _parent.P_44_Validate()),
-                new("45", _parent.P_45.ToString(FieldType.KwotaCalkowita), _parent.P_45_Validate()),
-                new("46", _parent.P_46.ToString(FieldType.KwotaCalkowita), _parent.P_46_Validate()),
-                new("47", _parent.P_47.ToString(FieldType.KwotaZGroszami), _parent.P_47_Validate()),
+                new("30", _parent.P_30.ToString(FieldType.Currency), _parent.P_30_Validate()),
+                new("31", _parent.P_31.ToString(FieldType.Currency), _parent.P_31_Validate()),
+                new("32", _parent.P_32.ToString(FieldType.Currency), _parent.P_32_Validate()),
+                new("33", _parent.P_33.ToString(FieldType.Currency), _parent.P_33_Validate()),
+                new("34", _parent.P_34.ToString(FieldType.Currency), _parent.P_34_Validate()),
+                new("35", _parent.P_35.ToString(FieldType.Integer), _parent.P_35_Validate()),
+                new("36", _parent.P_36.ToString(FieldType.Integer), _parent.P_36_Validate()),
+                new("37", _parent.P_37.ToString(FieldType.Integer), _parent.P_37_Validate()),
+                new("38", _parent.P_38.ToString(FieldType.Integer), _parent.P_38_Validate()),
+                new("39", _parent.P_39.ToString(FieldType.Integer), _parent.P_39_Validate()),
+                new("40", _parent.P_40.ToString(FieldType.Integer), _parent.P_40_Validate()),
+                new("41", _parent.P_41.ToString(FieldType.Integer), _parent.P_41_Validate()),
+                new("42", _parent.P_42.ToString(FieldType.Integer), _parent.P_42_Validate()),
+                new("43", _parent.P_43.ToString(FieldType.Integer), _parent.P_43_Validate()),
+                new("44", _parent.P_44.ToString(FieldType.Integer), _parent.P_44_Validate()),
+                new("45", _parent.P_45.ToString(FieldType.Integer), _parent.P_45_Validate()),
+                new("46", _parent.P_46.ToString(FieldType.Integer), _parent.P_46_Validate()),
+                new("47", _parent.P_47.ToString(FieldType.Currency), _parent.P_47_Validate()),
                 new("48", _parent.P_48, _parent.P_48_Validate()),
-                new("49", _parent.P_49.ToString(FieldType.KwotaZGroszami)),
+                new("49", _parent.P_49.ToString(FieldType.Currency)),
                 new("50", _parent.P_50, _parent.P_50_Validate()),
                 new("51", _parent.P_51.ToString()),
                 new("52", _parent.P_52, _parent.P_52_Validate()),
-                new("53", _parent.P_53.ToString(FieldType.KwotaCalkowita)),
+                new("53", _parent.P_53.ToString(FieldType.Integer)),
             };
 
 

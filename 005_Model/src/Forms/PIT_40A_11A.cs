@@ -98,7 +98,7 @@ public class PIT_40A_11A_dummy : APit
     public virtual string P_RodzajPitHidden { get => null; }
     public virtual NullableDateTime P_Rok { get => NullableDateTime.Empty; set{} }
     public virtual string P_Wybierz_Rodzaj_PIT { get => null; }
-    public virtual ZrodloDanych P_ZrodloDanych { get => ZrodloDanych.Brak; set{} }
+    public virtual ZrodloDanych P_ZrodloDanych { get => ZrodloDanych.None; set{} }
     public virtual Rodzaj P_rodzaj { get => default; set{} }
 }
 
@@ -123,30 +123,30 @@ public class PIT_40A_11A_page_1 : APage
         return new List<FieldDefinition> {
             new FieldDefinition(PIT_40A_11A._field_p_4,_parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_4_Validate()),
             new FieldDefinition(PIT_40A_11A._field_p_8,_parent.P_8, _parent.P_8_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_36,_parent.P_36.ToString(FieldType.Money), _parent.P_36_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_37,_parent.P_37.ToString(FieldType.MoneyWZlotowkach)),
-            new FieldDefinition(PIT_40A_11A._field_p_37_Zaliczka,_parent.P_37_Zaliczka.ToString(FieldType.MoneyWZlotowkach), _parent.P_37_Zaliczka_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_38,_parent.P_38.ToString(FieldType.Money), _parent.P_38_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_39,_parent.P_39.ToString(FieldType.MoneyWZlotowkach), _parent.P_39_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_40,_parent.P_40.ToString(FieldType.Money), _parent.P_40_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_41,_parent.P_41.ToString(FieldType.MoneyWZlotowkach), _parent.P_41_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_42,_parent.P_42.ToString(FieldType.Money), _parent.P_42_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_43,_parent.P_43.ToString(FieldType.MoneyWZlotowkach), _parent.P_43_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_44,_parent.P_44.ToString(FieldType.Money), _parent.P_44_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_45,_parent.P_45.ToString(FieldType.MoneyWZlotowkach), _parent.P_45_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_46,_parent.P_46.ToString(FieldType.Money), _parent.P_46_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_47,_parent.P_47.ToString(FieldType.Money), _parent.P_47_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_48,_parent.P_48.ToString(FieldType.Money), _parent.P_48_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_49,_parent.P_49.ToString(FieldType.Money), _parent.P_49_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_50,_parent.P_50.ToString(FieldType.Money), _parent.P_50_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_51,_parent.P_51.ToString(FieldType.Money), _parent.P_51_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_52,_parent.P_52.ToString(FieldType.Money), _parent.P_52_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_53,_parent.P_53.ToString(FieldType.Money), _parent.P_53_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_54,_parent.P_54.ToString(FieldType.MoneyWZlotowkach), _parent.P_54_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_55,_parent.P_55.ToString(FieldType.MoneyWZlotowkach), _parent.P_55_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_56,_parent.P_56.ToString(FieldType.MoneyWZlotowkach), _parent.P_56_Validate()),
-            new FieldDefinition(PIT_40A_11A._field_p_57,_parent.P_57.ToString(FieldType.MoneyWZlotowkach)),
-            new FieldDefinition(PIT_40A_11A._field_p_57_Zaliczka,_parent.P_57_Zaliczka.ToString(FieldType.MoneyWZlotowkach), _parent.P_57_Zaliczka_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_36,_parent.P_36.ToString(FieldType.Currency), _parent.P_36_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_37,_parent.P_37.ToString(FieldType.Integer)),
+            new FieldDefinition(PIT_40A_11A._field_p_37_Zaliczka,_parent.P_37_Zaliczka.ToString(FieldType.Integer), _parent.P_37_Zaliczka_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_38,_parent.P_38.ToString(FieldType.Currency), _parent.P_38_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_39,_parent.P_39.ToString(FieldType.Integer), _parent.P_39_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_40,_parent.P_40.ToString(FieldType.Currency), _parent.P_40_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_41,_parent.P_41.ToString(FieldType.Integer), _parent.P_41_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_42,_parent.P_42.ToString(FieldType.Currency), _parent.P_42_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_43,_parent.P_43.ToString(FieldType.Integer), _parent.P_43_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_44,_parent.P_44.ToString(FieldType.Currency), _parent.P_44_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_45,_parent.P_45.ToString(FieldType.Integer), _parent.P_45_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_46,_parent.P_46.ToString(FieldType.Currency), _parent.P_46_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_47,_parent.P_47.ToString(FieldType.Currency), _parent.P_47_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_48,_parent.P_48.ToString(FieldType.Currency), _parent.P_48_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_49,_parent.P_49.ToString(FieldType.Currency), _parent.P_49_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_50,_parent.P_50.ToString(FieldType.Currency), _parent.P_50_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_51,_parent.P_51.ToString(FieldType.Currency), _parent.P_51_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_52,_parent.P_52.ToString(FieldType.Currency), _parent.P_52_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_53,_parent.P_53.ToString(FieldType.Currency), _parent.P_53_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_54,_parent.P_54.ToString(FieldType.Integer), _parent.P_54_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_55,_parent.P_55.ToString(FieldType.Integer), _parent.P_55_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_56,_parent.P_56.ToString(FieldType.Integer), _parent.P_56_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_57,_parent.P_57.ToString(FieldType.Integer)),
+            new FieldDefinition(PIT_40A_11A._field_p_57_Zaliczka,_parent.P_57_Zaliczka.ToString(FieldType.Integer), _parent.P_57_Zaliczka_Validate()),
             new FieldDefinition(PIT_40A_11A._field_p_RodzajPit_PIT11A, _parent.P_RodzajPit==PIT_40A_11A.P_RodzajPit_radio.PIT11A?"true":"false"),
             new FieldDefinition(PIT_40A_11A._field_p_RodzajPit_PIT40A, _parent.P_RodzajPit==PIT_40A_11A.P_RodzajPit_radio.PIT40A?"true":"false"),
             new FieldDefinition(PIT_40A_11A._field_p_Wybierz_Rodzaj_PIT,_parent.P_Wybierz_Rodzaj_PIT,_parent.P_Wybierz_Rodzaj_PIT_Validate()),
@@ -208,7 +208,7 @@ public class PIT_40A_11A_page_1 : APage
             // GetUserValue hands the raw text back, so input that does not parse can still be
             // shown to the user as it was typed.
             case PIT_40A_11A._field_p_3: 
-                _parent.P_3 = new NullableDecimal(FieldType.MoneyWZlotowkach, value); 
+                _parent.P_3 = new NullableDecimal(FieldType.Integer, value); 
                 _parent._p_3_user = value;
                 break;
             // This field is parsed as FieldType.Date_dd_mm_yyyy. Field P_26 below uses DateNoTodayHack
@@ -238,7 +238,7 @@ public class PIT_40A_11A_page_1 : APage
             case PIT_40A_11A._field_p_25: _parent.P_25 = value; break;
             // The type here is DateNoTodayHack rather than the Date type used for P_4. The two are
             // not interchangeable, so keep this type when the field is edited.
-            case PIT_40A_11A._field_p_26: _parent.P_26 = new NullableDateTime(value, FieldType.DateNoTodayHack); break;
+            case PIT_40A_11A._field_p_26: _parent.P_26 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy); break;
             case PIT_40A_11A._field_p_27: _parent.P_27 = value; break;
             case PIT_40A_11A._field_p_28: _parent.P_28 = value; break;
             case PIT_40A_11A._field_p_29: _parent.P_29 = value; break;
@@ -253,91 +253,91 @@ public class PIT_40A_11A_page_1 : APage
             // the update list, or the value is shown in a different format from the one it was
             // stored in.
             case PIT_40A_11A._field_p_36: 
-                _parent.P_36 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_36 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_36_user = value;
                 break;
             case PIT_40A_11A._field_p_37_Zaliczka: 
-                _parent.P_37_Zaliczka = new NullableDecimal(FieldType.MoneyWZlotowkach, value);
+                _parent.P_37_Zaliczka = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_37_Zaliczka_user = value;
                 break;
             case PIT_40A_11A._field_p_38: 
-                _parent.P_38 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_38 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_38_user = value;
                 break;
             case PIT_40A_11A._field_p_39: 
-                _parent.P_39 = new NullableDecimal(FieldType.MoneyWZlotowkach, value);
+                _parent.P_39 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_39_user = value;
                 break;
             case PIT_40A_11A._field_p_40: 
-                _parent.P_40 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_40 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_40_user = value;
                 break;
             case PIT_40A_11A._field_p_41: 
-                _parent.P_41 = new NullableDecimal(FieldType.MoneyWZlotowkach, value);
+                _parent.P_41 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_41_user = value;
                 break;
             case PIT_40A_11A._field_p_42: 
-                _parent.P_42 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_42 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_42_user = value;
                 break;
             case PIT_40A_11A._field_p_43: 
-                _parent.P_43 = new NullableDecimal(FieldType.MoneyWZlotowkach, value);
+                _parent.P_43 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_43_user = value;
                 break;
             case PIT_40A_11A._field_p_44: 
-                _parent.P_44 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_44 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_44_user = value;
                 break;
             case PIT_40A_11A._field_p_45: 
-                _parent.P_45 = new NullableDecimal(FieldType.MoneyWZlotowkach, value);
+                _parent.P_45 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_45_user = value;
                 break;
             case PIT_40A_11A._field_p_46: 
-                _parent.P_46 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_46 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_46_user = value;
                 break;
             case PIT_40A_11A._field_p_47: 
-                _parent.P_47 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_47 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_47_user = value;
                 break;
             case PIT_40A_11A._field_p_48: 
-                _parent.P_48 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_48 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_48_user = value;
                 break;
             case PIT_40A_11A._field_p_49: 
-                _parent.P_49 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_49 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_49_user = value;
                 break;
             case PIT_40A_11A._field_p_50: 
-                _parent.P_50 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_50 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_50_user = value;
                 break;
             case PIT_40A_11A._field_p_51: 
-                _parent.P_51 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_51 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_51_user = value;
                 break;
             case PIT_40A_11A._field_p_52: 
-                _parent.P_52 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_52 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_52_user = value;
                 break;
             case PIT_40A_11A._field_p_53: 
-                _parent.P_53 = new NullableDecimal(FieldType.Money, value);
+                _parent.P_53 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_53_user = value;
                 break;
             case PIT_40A_11A._field_p_54: 
-                _parent.P_54 = new NullableDecimal(FieldType.MoneyWZlotowkach, value);
+                _parent.P_54 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_54_user = value;
                 break;
             case PIT_40A_11A._field_p_55: 
-                _parent.P_55 = new NullableDecimal(FieldType.MoneyWZlotowkach, value);
+                _parent.P_55 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_55_user = value;
                 break;
             case PIT_40A_11A._field_p_56: 
-                _parent.P_56 = new NullableDecimal(FieldType.MoneyWZlotowkach, value);
+                _parent.P_56 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_56_user = value;
                 break;
             case PIT_40A_11A._field_p_57_Zaliczka: 
-                _parent.P_57_Zaliczka = new NullableDecimal(FieldType.MoneyWZlotowkach, value);
+                _parent.P_57_Zaliczka = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_57_Zaliczka_user = value;
                 break;
             case PIT_40A_11A._field_p_58: _parent.P_58 = value; break;
@@ -361,30 +361,30 @@ public class PIT_40A_11A_page_1 : APage
         return new List<FieldUpdate> {
             new FieldUpdate(PIT_40A_11A._field_p_4,_parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_4_Validate()),
             new FieldUpdate(PIT_40A_11A._field_p_8,_parent.P_8, _parent.P_8_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_36,_parent.P_36.ToString(FieldType.Money), _parent.P_36_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_37,_parent.P_37.ToString(FieldType.MoneyWZlotowkach)),
-            new FieldUpdate(PIT_40A_11A._field_p_37_Zaliczka,_parent.P_37_Zaliczka.ToString(FieldType.MoneyWZlotowkach), _parent.P_37_Zaliczka_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_38,_parent.P_38.ToString(FieldType.Money), _parent.P_38_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_39,_parent.P_39.ToString(FieldType.MoneyWZlotowkach), _parent.P_39_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_40,_parent.P_40.ToString(FieldType.Money), _parent.P_40_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_41,_parent.P_41.ToString(FieldType.MoneyWZlotowkach), _parent.P_41_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_42,_parent.P_42.ToString(FieldType.Money), _parent.P_42_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_43,_parent.P_43.ToString(FieldType.MoneyWZlotowkach), _parent.P_43_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_44,_parent.P_44.ToString(FieldType.Money), _parent.P_44_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_45,_parent.P_45.ToString(FieldType.MoneyWZlotowkach), _parent.P_45_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_46,_parent.P_46.ToString(FieldType.Money), _parent.P_46_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_47,_parent.P_47.ToString(FieldType.Money), _parent.P_47_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_48,_parent.P_48.ToString(FieldType.Money), _parent.P_48_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_49,_parent.P_49.ToString(FieldType.Money), _parent.P_49_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_50,_parent.P_50.ToString(FieldType.Money), _parent.P_50_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_51,_parent.P_51.ToString(FieldType.Money), _parent.P_51_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_52,_parent.P_52.ToString(FieldType.Money), _parent.P_52_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_53,_parent.P_53.ToString(FieldType.Money), _parent.P_53_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_54,_parent.P_54.ToString(FieldType.MoneyWZlotowkach), _parent.P_54_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_55,_parent.P_55.ToString(FieldType.MoneyWZlotowkach), _parent.P_55_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_56,_parent.P_56.ToString(FieldType.MoneyWZlotowkach), _parent.P_56_Validate()),
-            new FieldUpdate(PIT_40A_11A._field_p_57,_parent.P_57.ToString(FieldType.MoneyWZlotowkach)),
-            new FieldUpdate(PIT_40A_11A._field_p_57_Zaliczka,_parent.P_57_Zaliczka.ToString(FieldType.MoneyWZlotowkach), _parent.P_57_Zaliczka_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_36,_parent.P_36.ToString(FieldType.Currency), _parent.P_36_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_37,_parent.P_37.ToString(FieldType.Integer)),
+            new FieldUpdate(PIT_40A_11A._field_p_37_Zaliczka,_parent.P_37_Zaliczka.ToString(FieldType.Integer), _parent.P_37_Zaliczka_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_38,_parent.P_38.ToString(FieldType.Currency), _parent.P_38_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_39,_parent.P_39.ToString(FieldType.Integer), _parent.P_39_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_40,_parent.P_40.ToString(FieldType.Currency), _parent.P_40_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_41,_parent.P_41.ToString(FieldType.Integer), _parent.P_41_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_42,_parent.P_42.ToString(FieldType.Currency), _parent.P_42_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_43,_parent.P_43.ToString(FieldType.Integer), _parent.P_43_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_44,_parent.P_44.ToString(FieldType.Currency), _parent.P_44_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_45,_parent.P_45.ToString(FieldType.Integer), _parent.P_45_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_46,_parent.P_46.ToString(FieldType.Currency), _parent.P_46_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_47,_parent.P_47.ToString(FieldType.Currency), _parent.P_47_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_48,_parent.P_48.ToString(FieldType.Currency), _parent.P_48_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_49,_parent.P_49.ToString(FieldType.Currency), _parent.P_49_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_50,_parent.P_50.ToString(FieldType.Currency), _parent.P_50_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_51,_parent.P_51.ToString(FieldType.Currency), _parent.P_51_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_52,_parent.P_52.ToString(FieldType.Currency), _parent.P_52_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_53,_parent.P_53.ToString(FieldType.Currency), _parent.P_53_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_54,_parent.P_54.ToString(FieldType.Integer), _parent.P_54_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_55,_parent.P_55.ToString(FieldType.Integer), _parent.P_55_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_56,_parent.P_56.ToString(FieldType.Integer), _parent.P_56_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_57,_parent.P_57.ToString(FieldType.Integer)),
+            new FieldUpdate(PIT_40A_11A._field_p_57_Zaliczka,_parent.P_57_Zaliczka.ToString(FieldType.Integer), _parent.P_57_Zaliczka_Validate()),
             new FieldUpdate(PIT_40A_11A._field_p_RodzajPit_PIT11A, _parent.P_RodzajPit==PIT_40A_11A.P_RodzajPit_radio.PIT11A?"true":"false"),
             new FieldUpdate(PIT_40A_11A._field_p_RodzajPit_PIT40A, _parent.P_RodzajPit==PIT_40A_11A.P_RodzajPit_radio.PIT40A?"true":"false"),
             new FieldUpdate(PIT_40A_11A._field_p_Wybierz_Rodzaj_PIT,_parent.P_Wybierz_Rodzaj_PIT,_parent.P_Wybierz_Rodzaj_PIT_Validate()),

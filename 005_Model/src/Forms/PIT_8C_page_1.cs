@@ -36,23 +36,23 @@ namespace Model.Forms
             // when fields are added or removed.
             return new List<FieldDefinition>(17)
             {
-                new FieldDefinition(_field_p_4, _parent.P_4.ToString(FieldType.Number), _parent.P_4_Validate()),
+                new FieldDefinition(_field_p_4, _parent.P_4.ToString(FieldType.GenericNumber), _parent.P_4_Validate()),
                 new FieldDefinition(_field_p_8, _parent.P_8, _parent.P_8_Validate()),
-                new FieldDefinition(_field_p_23, _parent.P_23.ToString(FieldType.Decimal), _parent.P_23_Validate()),
-                new FieldDefinition(_field_p_24, _parent.P_24.ToString(FieldType.Decimal), _parent.P_24_Validate()),
-                new FieldDefinition(_field_p_25, _parent.P_25.ToString(FieldType.Decimal), _parent.P_25_Validate()),
-                new FieldDefinition(_field_p_26, _parent.P_26.ToString(FieldType.Decimal), _parent.P_26_Validate()),
-                new FieldDefinition(_field_p_27, _parent.P_27.ToString(FieldType.Decimal), _parent.P_27_Validate()),
-                new FieldDefinition(_field_p_28, _parent.P_28.ToString(FieldType.Decimal), _parent.P_28_Validate()),
-                new FieldDefinition(_field_p_29, _parent.P_29.ToString(FieldType.Decimal), _parent.P_29_Validate()),
-                new FieldDefinition(_field_p_30, _parent.P_30.ToString(FieldType.Decimal), _parent.P_30_Validate()),
-                new FieldDefinition(_field_p_31, _parent.P_31.ToString(FieldType.Decimal), _parent.P_31_Validate()),
-                new FieldDefinition(_field_p_32, _parent.P_32.ToString(FieldType.Decimal), _parent.P_32_Validate()),
-                new FieldDefinition(_field_p_33, _parent.P_33.ToString(FieldType.Decimal), _parent.P_33_Validate()),
-                new FieldDefinition(_field_p_34, _parent.P_34.ToString(FieldType.Decimal), _parent.P_34_Validate()),
-                new FieldDefinition(_field_p_35, _parent.P_35.ToString(FieldType.Decimal), _parent.P_35_Validate()),
-                new FieldDefinition(_field_p_36, _parent.P_36.ToString(FieldType.Decimal), _parent.P_36_Validate()),
-                new FieldDefinition(_field_p_37, _parent.P_37.ToString(FieldType.Decimal), _parent.P_37_Validate()),
+                new FieldDefinition(_field_p_23, _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
+                new FieldDefinition(_field_p_24, _parent.P_24.ToString(FieldType.Currency), _parent.P_24_Validate()),
+                new FieldDefinition(_field_p_25, _parent.P_25.ToString(FieldType.Currency), _parent.P_25_Validate()),
+                new FieldDefinition(_field_p_26, _parent.P_26.ToString(FieldType.Currency), _parent.P_26_Validate()),
+                new FieldDefinition(_field_p_27, _parent.P_27.ToString(FieldType.Currency), _parent.P_27_Validate()),
+                new FieldDefinition(_field_p_28, _parent.P_28.ToString(FieldType.Currency), _parent.P_28_Validate()),
+                new FieldDefinition(_field_p_29, _parent.P_29.ToString(FieldType.Currency), _parent.P_29_Validate()),
+                new FieldDefinition(_field_p_30, _parent.P_30.ToString(FieldType.Currency), _parent.P_30_Validate()),
+                new FieldDefinition(_field_p_31, _parent.P_31.ToString(FieldType.Currency), _parent.P_31_Validate()),
+                new FieldDefinition(_field_p_32, _parent.P_32.ToString(FieldType.Currency), _parent.P_32_Validate()),
+                new FieldDefinition(_field_p_33, _parent.P_33.ToString(FieldType.Currency), _parent.P_33_Validate()),
+                new FieldDefinition(_field_p_34, _parent.P_34.ToString(FieldType.Currency), _parent.P_34_Validate()),
+                new FieldDefinition(_field_p_35, _parent.P_35.ToString(FieldType.Currency), _parent.P_35_Validate()),
+                new FieldDefinition(_field_p_36, _parent.P_36.ToString(FieldType.Currency), _parent.P_36_Validate()),
+                new FieldDefinition(_field_p_37, _parent.P_37.ToString(FieldType.Currency), _parent.P_37_Validate()),
             };
         }
 
@@ -65,7 +65,7 @@ namespace Model.Forms
             switch (field)
             {
                 // Field 4 has no raw-text copy, so its stored value is formatted back into text.
-                case "4": return _parent._p_4.ToString(FieldType.Number);
+                case "4": return _parent._p_4.ToString(FieldType.GenericNumber);
                 case "8": return _parent._p_8;
                 case "23": return _parent._p_23_user;
                 case "24": return _parent._p_24_user;
@@ -101,12 +101,12 @@ namespace Model.Forms
                 case "3":
                     // Field 3 is parsed as money, unlike the decimal fields below, and its raw
                     // text is kept beside the parsed value.
-                    _parent.P_3 = new NullableDecimal(FieldType.Money, value);
+                    _parent.P_3 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_3_user = value;
                     break;
                 // The second argument picks how the date text is parsed; field 4 uses Number,
                 // field 13 uses AlphaNumeric.
-                case "4": _parent.P_4 = new NullableDateTime(value, FieldType.Number); break;
+                case "4": _parent.P_4 = new NullableDateTime(value, FieldType.GenericNumber); break;
                 case "5": _parent.P_5 = value; break;
                 case "6": _parent.P_6 = value; break;
                 case "7": _parent.P_7 = value; break;
@@ -115,7 +115,7 @@ namespace Model.Forms
                 case "10": _parent.P_10 = value; break;
                 case "11": _parent.P_11 = value; break;
                 case "12": _parent.P_12 = value; break;
-                case "13": _parent.P_13 = new NullableDateTime(value, FieldType.AlphaNumeric); break;
+                case "13": _parent.P_13 = new NullableDateTime(value, FieldType.GenericText); break;
                 case "14": _parent.P_14 = value; break;
                 case "15": _parent.P_15 = value; break;
                 case "16": _parent.P_16 = value; break;
@@ -128,63 +128,63 @@ namespace Model.Forms
                 case "23":
                     // Parsed value and raw typed text are stored together; GetUserValue returns
                     // the raw one, so the two assignments must stay paired.
-                    _parent.P_23 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_23 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_23_user = value;
                     break;
                 case "24":
-                    _parent.P_24 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_24 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_24_user = value;
                     break;
                 case "25":
-                    _parent.P_25 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_25 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_25_user = value;
                     break;
                 case "26":
-                    _parent.P_26 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_26 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_26_user = value;
                     break;
                 case "27":
-                    _parent.P_27 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_27 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_27_user = value;
                     break;
                 case "28":
-                    _parent.P_28 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_28 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_28_user = value;
                     break;
                 case "29":
-                    _parent.P_29 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_29 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_29_user = value;
                     break;
                 case "30":
-                    _parent.P_30 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_30 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_30_user = value;
                     break;
                 case "31":
-                    _parent.P_31 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_31 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_31_user = value;
                     break;
                 case "32":
-                    _parent.P_32 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_32 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_32_user = value;
                     break;
                 case "33":
-                    _parent.P_33 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_33 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_33_user = value;
                     break;
                 case "34":
-                    _parent.P_34 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_34 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_34_user = value;
                     break;
                 case "35":
-                    _parent.P_35 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_35 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_35_user = value;
                     break;
                 case "36":
-                    _parent.P_36 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_36 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_36_user = value;
                     break;
                 case "37":
-                    _parent.P_37 = new NullableDecimal(FieldType.Decimal, value);
+                    _parent.P_37 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_37_user = value;
                     break;
                 // An unknown field throws before the cache is cleared or any updates are built.
@@ -200,23 +200,23 @@ namespace Model.Forms
             // one change can affect values or checks in other cells.
             return new List<FieldUpdate>(17)
             {
-                new FieldUpdate("4", _parent.P_4.ToString(FieldType.Number), _parent.P_4_Validate()),
+                new FieldUpdate("4", _parent.P_4.ToString(FieldType.GenericNumber), _parent.P_4_Validate()),
                 new FieldUpdate("8", _parent.P_8, _parent.P_8_Validate()),
-                new FieldUpdate("23", _parent.P_23.ToString(FieldType.Decimal), _parent.P_23_Validate()),
-                new FieldUpdate("24", _parent.P_24.ToString(FieldType.Decimal), _parent.P_24_Validate()),
-                new FieldUpdate("25", _parent.P_25.ToString(FieldType.Decimal), _parent.P_25_Validate()),
-                new FieldUpdate("26", _parent.P_26.ToString(FieldType.Decimal), _parent.P_26_Validate()),
-                new FieldUpdate("27", _parent.P_27.ToString(FieldType.Decimal), _parent.P_27_Validate()),
-                new FieldUpdate("28", _parent.P_28.ToString(FieldType.Decimal), _parent.P_28_Validate()),
-                new FieldUpdate("29", _parent.P_29.ToString(FieldType.Decimal), _parent.P_29_Validate()),
-                new FieldUpdate("30", _parent.P_30.ToString(FieldType.Decimal), _parent.P_30_Validate()),
-                new FieldUpdate("31", _parent.P_31.ToString(FieldType.Decimal), _parent.P_31_Validate()),
-                new FieldUpdate("32", _parent.P_32.ToString(FieldType.Decimal), _parent.P_32_Validate()),
-                new FieldUpdate("33", _parent.P_33.ToString(FieldType.Decimal), _parent.P_33_Validate()),
-                new FieldUpdate("34", _parent.P_34.ToString(FieldType.Decimal), _parent.P_34_Validate()),
-                new FieldUpdate("35", _parent.P_35.ToString(FieldType.Decimal), _parent.P_35_Validate()),
-                new FieldUpdate("36", _parent.P_36.ToString(FieldType.Decimal), _parent.P_36_Validate()),
-                new FieldUpdate("37", _parent.P_37.ToString(FieldType.Decimal), _parent.P_37_Validate()),
+                new FieldUpdate("23", _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
+                new FieldUpdate("24", _parent.P_24.ToString(FieldType.Currency), _parent.P_24_Validate()),
+                new FieldUpdate("25", _parent.P_25.ToString(FieldType.Currency), _parent.P_25_Validate()),
+                new FieldUpdate("26", _parent.P_26.ToString(FieldType.Currency), _parent.P_26_Validate()),
+                new FieldUpdate("27", _parent.P_27.ToString(FieldType.Currency), _parent.P_27_Validate()),
+                new FieldUpdate("28", _parent.P_28.ToString(FieldType.Currency), _parent.P_28_Validate()),
+                new FieldUpdate("29", _parent.P_29.ToString(FieldType.Currency), _parent.P_29_Validate()),
+                new FieldUpdate("30", _parent.P_30.ToString(FieldType.Currency), _parent.P_30_Validate()),
+                new FieldUpdate("31", _parent.P_31.ToString(FieldType.Currency), _parent.P_31_Validate()),
+                new FieldUpdate("32", _parent.P_32.ToString(FieldType.Currency), _parent.P_32_Validate()),
+                new FieldUpdate("33", _parent.P_33.ToString(FieldType.Currency), _parent.P_33_Validate()),
+                new FieldUpdate("34", _parent.P_34.ToString(FieldType.Currency), _parent.P_34_Validate()),
+                new FieldUpdate("35", _parent.P_35.ToString(FieldType.Currency), _parent.P_35_Validate()),
+                new FieldUpdate("36", _parent.P_36.ToString(FieldType.Currency), _parent.P_36_Validate()),
+                new FieldUpdate("37", _parent.P_37.ToString(FieldType.Currency), _parent.P_37_Validate()),
             };
         }
 

@@ -472,58 +472,58 @@ namespace Model.Forms
           }
       }
       #region Fields
-      internal static Common.Forms.FieldDisplay _field_p_1 = new Common.Forms.FieldDisplay("1", Common.Forms.FieldType.Text).Position(30, 49, 247, 31).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Center).SetSubWizardField(true);
-      internal static Common.Forms.FieldDisplay _field_p_2 = new Common.Forms.FieldDisplay("2", Common.Forms.FieldType.Year).Position(383, 153, 122, 31).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Center).SetSubWizardField(true);
-      internal static Common.Forms.FieldDisplay _field_p_3 = new Common.Forms.FieldDisplay("3", Common.Forms.FieldType.Number).Position(668, 202, 104, 31).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Center).SetReadOnly(true);
-      internal static Common.Forms.FieldDisplay _field_p_4 = new Common.Forms.FieldDisplay("4", Common.Forms.FieldType.String).Position(30, 300, 352, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-      internal static Common.Forms.FieldDisplay _field_p_5 = new Common.Forms.FieldDisplay("5", Common.Forms.FieldType.String).Position(383, 300, 179, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(50);
+      internal static Common.Forms.FieldDisplay _field_p_1 = new Common.Forms.FieldDisplay("1", Common.Forms.FieldType.GenericText).Position(30, 49, 247, 31).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Center).SetSubWizardField(true);
+      internal static Common.Forms.FieldDisplay _field_p_2 = new Common.Forms.FieldDisplay("2", Common.Forms.FieldType.Date_yyyy).Position(383, 153, 122, 31).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Center).SetSubWizardField(true);
+      internal static Common.Forms.FieldDisplay _field_p_3 = new Common.Forms.FieldDisplay("3", Common.Forms.FieldType.GenericNumber).Position(668, 202, 104, 31).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Center).SetReadOnly(true);
+      internal static Common.Forms.FieldDisplay _field_p_4 = new Common.Forms.FieldDisplay("4", Common.Forms.FieldType.GenericText).Position(30, 300, 352, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+      internal static Common.Forms.FieldDisplay _field_p_5 = new Common.Forms.FieldDisplay("5", Common.Forms.FieldType.GenericText).Position(383, 300, 179, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(50);
       internal static Common.Forms.FieldDisplay _field_p_6 = new Common.Forms.FieldDisplay("6", Common.Forms.FieldType.Date_dd_mm_yyyy).Position(564, 300, 208, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Center).SetSubWizardField(true);
-      internal static Common.Forms.FieldDisplay _field_p_7 = new Common.Forms.FieldDisplay("7", Common.Forms.FieldType.Money).Position(30, 409, 185, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetSubWizardField(true);
-      internal static Common.Forms.FieldDisplay _field_p_8 = new Common.Forms.FieldDisplay("8", Common.Forms.FieldType.Money).Position(215, 409, 185, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
-      internal static Common.Forms.FieldDisplay _field_p_9 = new Common.Forms.FieldDisplay("9", Common.Forms.FieldType.Money).Position(401, 409, 185, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_10 = new Common.Forms.FieldDisplay("10", Common.Forms.FieldType.Money).Position(587, 409, 185, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_22 = new Common.Forms.FieldDisplay("22", Common.Forms.FieldType.Money).Position(30, 996, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_23 = new Common.Forms.FieldDisplay("23", Common.Forms.FieldType.Money).Position(215, 996, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_24 = new Common.Forms.FieldDisplay("24", Common.Forms.FieldType.Money).Position(401, 996, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_25 = new Common.Forms.FieldDisplay("25", Common.Forms.FieldType.Money).Position(587, 996, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_C_1_11 = new Common.Forms.FieldDisplay("C_1_11", Common.Forms.FieldType.String).Position(30, 512, 637, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Left);
-      internal static Common.Forms.FieldDisplay _field_p_C_1_12 = new Common.Forms.FieldDisplay("C_1_12", Common.Forms.FieldType.Decimal).Position(668, 512, 104, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
-      internal static Common.Forms.FieldDisplay _field_p_C_1_13 = new Common.Forms.FieldDisplay("C_1_13", Common.Forms.FieldType.Text).Position(30, 547, 742, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Center);
-      internal static Common.Forms.FieldDisplay _field_p_C_1_14 = new Common.Forms.FieldDisplay("C_1_14", Common.Forms.FieldType.Money).Position(30, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
-      internal static Common.Forms.FieldDisplay _field_p_C_1_15 = new Common.Forms.FieldDisplay("C_1_15", Common.Forms.FieldType.Money).Position(123, 650, 91, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_C_1_16 = new Common.Forms.FieldDisplay("C_1_16", Common.Forms.FieldType.Money).Position(215, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
-      internal static Common.Forms.FieldDisplay _field_p_C_1_17 = new Common.Forms.FieldDisplay("C_1_17", Common.Forms.FieldType.Money).Position(308, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_C_1_18 = new Common.Forms.FieldDisplay("C_1_18", Common.Forms.FieldType.Money).Position(401, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_C_1_19 = new Common.Forms.FieldDisplay("C_1_19", Common.Forms.FieldType.Money).Position(494, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_C_1_20 = new Common.Forms.FieldDisplay("C_1_20", Common.Forms.FieldType.Money).Position(587, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_C_1_21 = new Common.Forms.FieldDisplay("C_1_21", Common.Forms.FieldType.Money).Position(680, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_C_2_11 = new Common.Forms.FieldDisplay("C_2_11", Common.Forms.FieldType.String).Position(30, 719, 637, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Left).SetMaxLength(240);
-      internal static Common.Forms.FieldDisplay _field_p_C_2_12 = new Common.Forms.FieldDisplay("C_2_12", Common.Forms.FieldType.Decimal).Position(668, 719, 104, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
-      internal static Common.Forms.FieldDisplay _field_p_C_2_13 = new Common.Forms.FieldDisplay("C_2_13", Common.Forms.FieldType.Text).Position(30, 755, 742, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Center);
-      internal static Common.Forms.FieldDisplay _field_p_C_2_14 = new Common.Forms.FieldDisplay("C_2_14", Common.Forms.FieldType.Money).Position(30, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
-      internal static Common.Forms.FieldDisplay _field_p_C_2_15 = new Common.Forms.FieldDisplay("C_2_15", Common.Forms.FieldType.Money).Position(123, 859, 91, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_C_2_16 = new Common.Forms.FieldDisplay("C_2_16", Common.Forms.FieldType.Money).Position(215, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
-      internal static Common.Forms.FieldDisplay _field_p_C_2_17 = new Common.Forms.FieldDisplay("C_2_17", Common.Forms.FieldType.Money).Position(308, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_C_2_18 = new Common.Forms.FieldDisplay("C_2_18", Common.Forms.FieldType.Money).Position(401, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_C_2_19 = new Common.Forms.FieldDisplay("C_2_19", Common.Forms.FieldType.Money).Position(494, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_C_2_20 = new Common.Forms.FieldDisplay("C_2_20", Common.Forms.FieldType.Money).Position(587, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_C_2_21 = new Common.Forms.FieldDisplay("C_2_21", Common.Forms.FieldType.Money).Position(680, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_26 = new Common.Forms.FieldDisplay("26", Common.Forms.FieldType.Money).Position(609, 85, 161, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
-      internal static Common.Forms.FieldDisplay _field_p_27 = new Common.Forms.FieldDisplay("27", Common.Forms.FieldType.Money).Position(609, 119, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_28 = new Common.Forms.FieldDisplay("28", Common.Forms.FieldType.Money).Position(609, 154, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_29 = new Common.Forms.FieldDisplay("29", Common.Forms.FieldType.Money).Position(609, 190, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_30 = new Common.Forms.FieldDisplay("30", Common.Forms.FieldType.Money).Position(28, 302, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_31 = new Common.Forms.FieldDisplay("31", Common.Forms.FieldType.Money).Position(214, 302, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_32 = new Common.Forms.FieldDisplay("32", Common.Forms.FieldType.Money).Position(400, 302, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_33 = new Common.Forms.FieldDisplay("33", Common.Forms.FieldType.Money).Position(585, 302, 184, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
-      internal static Common.Forms.FieldDisplay _field_p_34 = new Common.Forms.FieldDisplay("34", Common.Forms.FieldType.Money).Position(609, 371, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
-      internal static Common.Forms.FieldDisplay _field_p_35 = new Common.Forms.FieldDisplay("35", Common.Forms.FieldType.Money).Position(609, 406, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
-      internal static Common.Forms.FieldDisplay _field_p_36 = new Common.Forms.FieldDisplay("36", Common.Forms.FieldType.Money).Position(609, 475, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
-      internal static Common.Forms.FieldDisplay _field_p_37 = new Common.Forms.FieldDisplay("37", Common.Forms.FieldType.Money).Position(609, 511, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
-      internal static Common.Forms.FieldDisplay _field_p_38 = new Common.Forms.FieldDisplay("38", Common.Forms.FieldType.Money).Position(609, 581, 161, 33)
+      internal static Common.Forms.FieldDisplay _field_p_7 = new Common.Forms.FieldDisplay("7", Common.Forms.FieldType.Currency).Position(30, 409, 185, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetSubWizardField(true);
+      internal static Common.Forms.FieldDisplay _field_p_8 = new Common.Forms.FieldDisplay("8", Common.Forms.FieldType.Currency).Position(215, 409, 185, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
+      internal static Common.Forms.FieldDisplay _field_p_9 = new Common.Forms.FieldDisplay("9", Common.Forms.FieldType.Currency).Position(401, 409, 185, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_10 = new Common.Forms.FieldDisplay("10", Common.Forms.FieldType.Currency).Position(587, 409, 185, 32).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_22 = new Common.Forms.FieldDisplay("22", Common.Forms.FieldType.Currency).Position(30, 996, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_23 = new Common.Forms.FieldDisplay("23", Common.Forms.FieldType.Currency).Position(215, 996, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_24 = new Common.Forms.FieldDisplay("24", Common.Forms.FieldType.Currency).Position(401, 996, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_25 = new Common.Forms.FieldDisplay("25", Common.Forms.FieldType.Currency).Position(587, 996, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_C_1_11 = new Common.Forms.FieldDisplay("C_1_11", Common.Forms.FieldType.GenericText).Position(30, 512, 637, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Left);
+      internal static Common.Forms.FieldDisplay _field_p_C_1_12 = new Common.Forms.FieldDisplay("C_1_12", Common.Forms.FieldType.Currency).Position(668, 512, 104, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
+      internal static Common.Forms.FieldDisplay _field_p_C_1_13 = new Common.Forms.FieldDisplay("C_1_13", Common.Forms.FieldType.GenericText).Position(30, 547, 742, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Center);
+      internal static Common.Forms.FieldDisplay _field_p_C_1_14 = new Common.Forms.FieldDisplay("C_1_14", Common.Forms.FieldType.Currency).Position(30, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
+      internal static Common.Forms.FieldDisplay _field_p_C_1_15 = new Common.Forms.FieldDisplay("C_1_15", Common.Forms.FieldType.Currency).Position(123, 650, 91, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_C_1_16 = new Common.Forms.FieldDisplay("C_1_16", Common.Forms.FieldType.Currency).Position(215, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
+      internal static Common.Forms.FieldDisplay _field_p_C_1_17 = new Common.Forms.FieldDisplay("C_1_17", Common.Forms.FieldType.Currency).Position(308, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_C_1_18 = new Common.Forms.FieldDisplay("C_1_18", Common.Forms.FieldType.Currency).Position(401, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_C_1_19 = new Common.Forms.FieldDisplay("C_1_19", Common.Forms.FieldType.Currency).Position(494, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_C_1_20 = new Common.Forms.FieldDisplay("C_1_20", Common.Forms.FieldType.Currency).Position(587, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_C_1_21 = new Common.Forms.FieldDisplay("C_1_21", Common.Forms.FieldType.Currency).Position(680, 650, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_C_2_11 = new Common.Forms.FieldDisplay("C_2_11", Common.Forms.FieldType.GenericText).Position(30, 719, 637, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Left).SetMaxLength(240);
+      internal static Common.Forms.FieldDisplay _field_p_C_2_12 = new Common.Forms.FieldDisplay("C_2_12", Common.Forms.FieldType.Currency).Position(668, 719, 104, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
+      internal static Common.Forms.FieldDisplay _field_p_C_2_13 = new Common.Forms.FieldDisplay("C_2_13", Common.Forms.FieldType.GenericText).Position(30, 755, 742, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Center);
+      internal static Common.Forms.FieldDisplay _field_p_C_2_14 = new Common.Forms.FieldDisplay("C_2_14", Common.Forms.FieldType.Currency).Position(30, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
+      internal static Common.Forms.FieldDisplay _field_p_C_2_15 = new Common.Forms.FieldDisplay("C_2_15", Common.Forms.FieldType.Currency).Position(123, 859, 91, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_C_2_16 = new Common.Forms.FieldDisplay("C_2_16", Common.Forms.FieldType.Currency).Position(215, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
+      internal static Common.Forms.FieldDisplay _field_p_C_2_17 = new Common.Forms.FieldDisplay("C_2_17", Common.Forms.FieldType.Currency).Position(308, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_C_2_18 = new Common.Forms.FieldDisplay("C_2_18", Common.Forms.FieldType.Currency).Position(401, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_C_2_19 = new Common.Forms.FieldDisplay("C_2_19", Common.Forms.FieldType.Currency).Position(494, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_C_2_20 = new Common.Forms.FieldDisplay("C_2_20", Common.Forms.FieldType.Currency).Position(587, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_C_2_21 = new Common.Forms.FieldDisplay("C_2_21", Common.Forms.FieldType.Currency).Position(680, 859, 92, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_26 = new Common.Forms.FieldDisplay("26", Common.Forms.FieldType.Currency).Position(609, 85, 161, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
+      internal static Common.Forms.FieldDisplay _field_p_27 = new Common.Forms.FieldDisplay("27", Common.Forms.FieldType.Currency).Position(609, 119, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_28 = new Common.Forms.FieldDisplay("28", Common.Forms.FieldType.Currency).Position(609, 154, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_29 = new Common.Forms.FieldDisplay("29", Common.Forms.FieldType.Currency).Position(609, 190, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_30 = new Common.Forms.FieldDisplay("30", Common.Forms.FieldType.Currency).Position(28, 302, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_31 = new Common.Forms.FieldDisplay("31", Common.Forms.FieldType.Currency).Position(214, 302, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_32 = new Common.Forms.FieldDisplay("32", Common.Forms.FieldType.Currency).Position(400, 302, 185, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_33 = new Common.Forms.FieldDisplay("33", Common.Forms.FieldType.Currency).Position(585, 302, 184, 33).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right).SetGreenField(true);
+      internal static Common.Forms.FieldDisplay _field_p_34 = new Common.Forms.FieldDisplay("34", Common.Forms.FieldType.Currency).Position(609, 371, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
+      internal static Common.Forms.FieldDisplay _field_p_35 = new Common.Forms.FieldDisplay("35", Common.Forms.FieldType.Currency).Position(609, 406, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
+      internal static Common.Forms.FieldDisplay _field_p_36 = new Common.Forms.FieldDisplay("36", Common.Forms.FieldType.Currency).Position(609, 475, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
+      internal static Common.Forms.FieldDisplay _field_p_37 = new Common.Forms.FieldDisplay("37", Common.Forms.FieldType.Currency).Position(609, 511, 161, 34).Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right);
+      internal static Common.Forms.FieldDisplay _field_p_38 = new Common.Forms.FieldDisplay("38", Common.Forms.FieldType.Currency).Position(609, 581, 161, 33)
       .Alignment(Common.Forms.VerticalAlignment.Center, Common.Forms.HorizontalAlignment.Right)
       .SetHelp("Nieodliczone od dochodu składki na ubezpieczenia społeczne zaliczone do kosztów uzyskania przychodów uwzględniane są w 38.\r\nPoz. 38 wypełniają podatnicy prowadzący pozarolniczą działalność gospodarczą wyłącznie na podstawie przepisów ustawy z dnia 6 marca 2018 r. - Prawo przedsiębiorców (Dz. U. z 2019 r. poz.1292, z późn. zm.) lub innych przepisów szczególnych, tj. osoby, o których mowa w art. 8 ust. 6 pkt 1 ustawy z dnia 13 października 1998 r. o systemie ubezpieczeń społecznych (Dz. U. z 2020 r. poz. 266, z późn. zm.).\r\nPozycji tej nie wypełniają:\r\n1. podatnicy prowadzący działalność gospodarczą przez mniej niż 60 dni kalendarzowych,\r\n2. podatnicy będący jednocześnie wspólnikami spółki jawnej, komandytowej lub partnerskiej,\r\n3. podatnicy prowadzący publiczną lub niepubliczną szkołę, inną formę wychowania przedszkolnego, placówkę lub ich zespół, na podstawie przepisów ustawy z dnia 14 grudnia 2016 r. - Prawo oświatowe (Dz.U. z 2020 r. poz. 910, z późn. zm.).");
-      internal static Common.Forms.FieldDisplay _field_p_39 = new Common.Forms.FieldDisplay("39", Common.Forms.FieldType.Multiline).Position(28, 674, 741, 70).Alignment(Common.Forms.VerticalAlignment.Top, Common.Forms.HorizontalAlignment.Left);
+      internal static Common.Forms.FieldDisplay _field_p_39 = new Common.Forms.FieldDisplay("39", Common.Forms.FieldType.TextMultiline).Position(28, 674, 741, 70).Alignment(Common.Forms.VerticalAlignment.Top, Common.Forms.HorizontalAlignment.Left);
       /// <summary>
       /// Runs once before the first use of any static field. The length limits are then in place
       /// for both validation and display.
@@ -542,11 +542,11 @@ namespace Model.Forms
       #endregion
       /* Review region Parameters */
       public Common.Forms.NullableDecimal NUMER(PIT_B _PIT_B)
-      => new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, ParentAs((Model.Forms.PIT_36 _PIT_36) => (decimal?)_PIT_36._PIT_B.Where(pit => pit.Exists && pit.Rodzaj == _PIT_B.Rodzaj).ToList().IndexOf(_PIT_B) + 1) ?? ParentAs((Model.Forms.PIT_36L _PIT_36L) => (decimal?)_PIT_36L._PIT_B.Where(pit => pit.Exists && pit.Rodzaj == _PIT_B.Rodzaj).ToList().IndexOf(_PIT_B) + 1) ?? 0);
+      => new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, ParentAs((Model.Forms.PIT_36 _PIT_36) => (decimal?)_PIT_36._PIT_B.Where(pit => pit.Exists && pit.Rodzaj == _PIT_B.Rodzaj).ToList().IndexOf(_PIT_B) + 1) ?? ParentAs((Model.Forms.PIT_36L _PIT_36L) => (decimal?)_PIT_36L._PIT_B.Where(pit => pit.Exists && pit.Rodzaj == _PIT_B.Rodzaj).ToList().IndexOf(_PIT_B) + 1) ?? 0);
       /* End of region Parameters */
       /* Review region Functions */
       public Common.Forms.NullableDecimal ILE(PIT_B _PIT_B)
-      => new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, ParentAs((Model.Forms.PIT_36 _PIT_36) => (decimal?)_PIT_36._PIT_B.Count(pit => pit.Exists && pit.Rodzaj == _PIT_B.Rodzaj)) ?? ParentAs((Model.Forms.PIT_36L _PIT_36L) => (decimal?)_PIT_36L._PIT_B.Count(pit => pit.Exists && pit.Rodzaj == _PIT_B.Rodzaj)) ?? 0);
+      => new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, ParentAs((Model.Forms.PIT_36 _PIT_36) => (decimal?)_PIT_36._PIT_B.Count(pit => pit.Exists && pit.Rodzaj == _PIT_B.Rodzaj)) ?? ParentAs((Model.Forms.PIT_36L _PIT_36L) => (decimal?)_PIT_36L._PIT_B.Count(pit => pit.Exists && pit.Rodzaj == _PIT_B.Rodzaj)) ?? 0);
       /* End of region Functions */
       public override void ClearCache() => _internalCache.ClearCache();
       public Form _form;
@@ -571,7 +571,7 @@ namespace Model.Forms
               if (_internalCache.ContainsKey(0)) return _internalCache[0];
               // Counts existing attachments of this spouse under whichever parent type owns this
               // form. The other ParentAs branch contributes nothing.
-              return _internalCache[0] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, Common.Forms.APit.ILE(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), P_rodzaj) + Common.Forms.APit.ILE(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), P_rodzaj));
+              return _internalCache[0] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, Common.Forms.APit.ILE(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), P_rodzaj) + Common.Forms.APit.ILE(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), P_rodzaj));
           }
       }
       public override string P_4 => Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, _parent.MelsarelNazwisko, _parent.MalzonekNazwisko);
@@ -584,13 +584,13 @@ namespace Model.Forms
               // P_7 is routed to exactly one of four slots, chosen by spouse and by the credit
               // flag. The other three are null, so parent sums per spouse and per relief never
               // count the same revenue twice.
-              return _internalCache[1] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek && !P_7_CzyKredyt, P_7, null));
+              return _internalCache[1] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek && !P_7_CzyKredyt, P_7, null));
           }
       }
       public override Common.Forms.NullableDecimal P_7_BrakZwolnieniaPrzychodP {
           get {
               if (_internalCache.ContainsKey(2)) return _internalCache[2];
-              return _internalCache[2] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel && !P_7_CzyKredyt, P_7, null));
+              return _internalCache[2] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel && !P_7_CzyKredyt, P_7, null));
           }
       }
       public override bool P_7_CzyKredyt { get => _p_7_CzyKredyt; set => _p_7_CzyKredyt = value; }
@@ -603,13 +603,13 @@ namespace Model.Forms
       public override Common.Forms.NullableDecimal P_7_ZwolnieniePrzychodM {
           get {
               if (_internalCache.ContainsKey(3)) return _internalCache[3];
-              return _internalCache[3] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek && P_7_CzyKredyt, P_7, null));
+              return _internalCache[3] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek && P_7_CzyKredyt, P_7, null));
           }
       }
       public override Common.Forms.NullableDecimal P_7_ZwolnieniePrzychodP {
           get {
               if (_internalCache.ContainsKey(4)) return _internalCache[4];
-              return _internalCache[4] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel && P_7_CzyKredyt, P_7, null));
+              return _internalCache[4] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel && P_7_CzyKredyt, P_7, null));
           }
       }
       public override Common.Forms.NullableDecimal P_8 { get => _p_8; set => _p_8 = value; }
@@ -618,25 +618,25 @@ namespace Model.Forms
               if (_internalCache.ContainsKey(5)) return _internalCache[5];
               // Costs follow the same four-way routing as revenue, keyed on P_7_CzyKredyt and not
               // on a separate flag.
-              return _internalCache[5] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek && !P_7_CzyKredyt, P_8, null));
+              return _internalCache[5] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek && !P_7_CzyKredyt, P_8, null));
           }
       }
       public override Common.Forms.NullableDecimal P_8_BrakZwolnieniaKosztP {
           get {
               if (_internalCache.ContainsKey(6)) return _internalCache[6];
-              return _internalCache[6] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel && !P_7_CzyKredyt, P_8, null));
+              return _internalCache[6] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel && !P_7_CzyKredyt, P_8, null));
           }
       }
       public override Common.Forms.NullableDecimal P_8_ZwolnienieKosztM {
           get {
               if (_internalCache.ContainsKey(7)) return _internalCache[7];
-              return _internalCache[7] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek && P_7_CzyKredyt, P_8, null));
+              return _internalCache[7] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek && P_7_CzyKredyt, P_8, null));
           }
       }
       public override Common.Forms.NullableDecimal P_8_ZwolnienieKosztP {
           get {
               if (_internalCache.ContainsKey(8)) return _internalCache[8];
-              return _internalCache[8] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel && P_7_CzyKredyt, P_8, null));
+              return _internalCache[8] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel && P_7_CzyKredyt, P_8, null));
           }
       }
       public override Common.Forms.NullableDecimal P_9 {
@@ -650,7 +650,7 @@ namespace Model.Forms
               // Income is the positive part of revenue minus costs. For example, P_7 = 1000 and
               // P_8 = 400 give 600 here, while P_10 stays empty. When costs exceed revenue this is
               // null, not zero.
-              return _internalCache[9] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_7 - P_8, null));
+              return _internalCache[9] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_7 - P_8, null));
           }
           set => _p_9 = value;
       }
@@ -660,7 +660,7 @@ namespace Model.Forms
               if (_p_10.hasValue || !string.IsNullOrEmpty(_p_10.text)) return _p_10;
               // Mirror of P_9: loss is the positive part of costs minus revenue. For example, P_7
               // = 400 and P_8 = 1000 give 600 here, while P_9 stays empty.
-              return _internalCache[10] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_8 - P_7));
+              return _internalCache[10] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_8 - P_7));
           }
           set => _p_10 = value;
       }
@@ -672,7 +672,7 @@ namespace Model.Forms
               // (NUMER == 1); every other copy yields null. The first copy sums P_22_p or P_22_m
               // over all attachments of either parent kind. Each copy contributes only for its own
               // spouse, so the two spouses' totals never mix.
-              return _internalCache[11] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(NUMER(this) == 1, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_p) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_p), Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_m) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_m)), null));
+              return _internalCache[11] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) == 1, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_p) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_p), Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_m) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_m)), null));
           }
           set => _p_22 = value;
       }
@@ -681,13 +681,13 @@ namespace Model.Forms
               if (_internalCache.ContainsKey(12)) return _internalCache[12];
               // Contribution of one copy to the spouse total: own revenue plus both partnership
               // revenue shares. It is null for the other spouse, so SUMA skips it.
-              return _internalCache[12] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek, P_7 + P_C_1_15 + P_C_2_15));
+              return _internalCache[12] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek, P_7 + P_C_1_15 + P_C_2_15));
           }
       }
       public override Common.Forms.NullableDecimal P_22_p {
           get {
               if (_internalCache.ContainsKey(13)) return _internalCache[13];
-              return _internalCache[13] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, P_7 + P_C_1_15 + P_C_2_15));
+              return _internalCache[13] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, P_7 + P_C_1_15 + P_C_2_15));
           }
       }
       public override Common.Forms.NullableDecimal P_23 {
@@ -695,7 +695,7 @@ namespace Model.Forms
               if (_internalCache.ContainsKey(14)) return _internalCache[14];
               if (_p_23.hasValue || !string.IsNullOrEmpty(_p_23.text)) return _p_23;
               // Same first-copy rule as P_22, applied to costs through P_23_p and P_23_m.
-              return _internalCache[14] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(NUMER(this) == 1, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_p) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_p), Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_m) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_m)), null));
+              return _internalCache[14] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) == 1, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_p) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_p), Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_m) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_m)), null));
           }
           set => _p_23 = value;
       }
@@ -704,13 +704,13 @@ namespace Model.Forms
               if (_internalCache.ContainsKey(15)) return _internalCache[15];
               // Own costs plus both partnership cost shares, counted only when this copy belongs
               // to the spouse.
-              return _internalCache[15] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek, P_8 + P_C_1_17 + P_C_2_17));
+              return _internalCache[15] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek, P_8 + P_C_1_17 + P_C_2_17));
           }
       }
       public override Common.Forms.NullableDecimal P_23_p {
           get {
               if (_internalCache.ContainsKey(16)) return _internalCache[16];
-              return _internalCache[16] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, P_8 + P_C_1_17 + P_C_2_17));
+              return _internalCache[16] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, P_8 + P_C_1_17 + P_C_2_17));
           }
       }
       public override Common.Forms.NullableDecimal P_24 {
@@ -719,7 +719,7 @@ namespace Model.Forms
               if (_p_24.hasValue || !string.IsNullOrEmpty(_p_24.text)) return _p_24;
               // Computed from the totals, which exist only on the first copy. On later copies this
               // therefore stays empty unless typed.
-              return _internalCache[17] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_22 - P_23, null));
+              return _internalCache[17] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_22 - P_23, null));
           }
           set => _p_24 = value;
       }
@@ -727,7 +727,7 @@ namespace Model.Forms
           get {
               if (_internalCache.ContainsKey(18)) return _internalCache[18];
               if (_p_25.hasValue || !string.IsNullOrEmpty(_p_25.text)) return _p_25;
-              return _internalCache[18] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_23 - P_22));
+              return _internalCache[18] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_23 - P_22));
           }
           set => _p_25 = value;
       }
@@ -743,7 +743,7 @@ namespace Model.Forms
               if (_p_C_1_15.hasValue || !string.IsNullOrEmpty(_p_C_1_15.text)) return _p_C_1_15;
               // Revenue share of the partnership: revenue times percentage over 100. For example,
               // 10000 at 25 gives 2500. An empty percentage or revenue leaves this empty.
-              return _internalCache[19] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_C_1_14 * P_C_1_12 / 100);
+              return _internalCache[19] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_C_1_14 * P_C_1_12 / 100);
           }
           set => _p_C_1_15 = value;
       }
@@ -754,7 +754,7 @@ namespace Model.Forms
               if (_p_C_1_17.hasValue || !string.IsNullOrEmpty(_p_C_1_17.text)) return _p_C_1_17;
               // Cost share, using the same percentage as C.1.15. For example, 4000 at 25 gives
               // 1000.
-              return _internalCache[20] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_C_1_16 * P_C_1_12 / 100);
+              return _internalCache[20] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_C_1_16 * P_C_1_12 / 100);
           }
           set => _p_C_1_17 = value;
       }
@@ -764,7 +764,7 @@ namespace Model.Forms
               if (_p_C_1_18.hasValue || !string.IsNullOrEmpty(_p_C_1_18.text)) return _p_C_1_18;
               // Partnership income before the share, taken as the positive part of revenue minus
               // costs.
-              return _internalCache[21] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_C_1_14 - P_C_1_16, null));
+              return _internalCache[21] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_C_1_14 - P_C_1_16, null));
           }
           set => _p_C_1_18 = value;
       }
@@ -775,7 +775,7 @@ namespace Model.Forms
               // Income share is taken from the shared amounts C.1.15 and C.1.17, not from C.1.18
               // times the percentage. This keeps it consistent when either share was typed. For
               // example, 2500 - 1000 = 1500.
-              return _internalCache[22] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_C_1_15 - P_C_1_17, null));
+              return _internalCache[22] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_C_1_15 - P_C_1_17, null));
           }
           set => _p_C_1_19 = value;
       }
@@ -784,7 +784,7 @@ namespace Model.Forms
               if (_internalCache.ContainsKey(23)) return _internalCache[23];
               if (_p_C_1_20.hasValue || !string.IsNullOrEmpty(_p_C_1_20.text)) return _p_C_1_20;
               // Partnership loss, the mirror of C.1.18. It is null when there is income.
-              return _internalCache[23] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_C_1_16 - P_C_1_14));
+              return _internalCache[23] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_C_1_16 - P_C_1_14));
           }
           set => _p_C_1_20 = value;
       }
@@ -794,7 +794,7 @@ namespace Model.Forms
               if (_p_C_1_21.hasValue || !string.IsNullOrEmpty(_p_C_1_21.text)) return _p_C_1_21;
               // Loss share, the mirror of C.1.19. For example, shares of 1000 revenue and 2500
               // costs give 1500.
-              return _internalCache[24] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_C_1_17 - P_C_1_15));
+              return _internalCache[24] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_C_1_17 - P_C_1_15));
           }
           set => _p_C_1_21 = value;
       }
@@ -808,7 +808,7 @@ namespace Model.Forms
           get {
               if (_internalCache.ContainsKey(25)) return _internalCache[25];
               if (_p_C_2_15.hasValue || !string.IsNullOrEmpty(_p_C_2_15.text)) return _p_C_2_15;
-              return _internalCache[25] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_C_2_14 * P_C_2_12 / 100);
+              return _internalCache[25] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_C_2_14 * P_C_2_12 / 100);
           }
           set => _p_C_2_15 = value;
       }
@@ -817,7 +817,7 @@ namespace Model.Forms
           get {
               if (_internalCache.ContainsKey(26)) return _internalCache[26];
               if (_p_C_2_17.hasValue || !string.IsNullOrEmpty(_p_C_2_17.text)) return _p_C_2_17;
-              return _internalCache[26] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_C_2_16 * P_C_2_12 / 100);
+              return _internalCache[26] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_C_2_16 * P_C_2_12 / 100);
           }
           set => _p_C_2_17 = value;
       }
@@ -825,7 +825,7 @@ namespace Model.Forms
           get {
               if (_internalCache.ContainsKey(27)) return _internalCache[27];
               if (_p_C_2_18.hasValue || !string.IsNullOrEmpty(_p_C_2_18.text)) return _p_C_2_18;
-              return _internalCache[27] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_C_2_14 - P_C_2_16, null));
+              return _internalCache[27] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_C_2_14 - P_C_2_16, null));
           }
           set => _p_C_2_18 = value;
       }
@@ -833,7 +833,7 @@ namespace Model.Forms
           get {
               if (_internalCache.ContainsKey(28)) return _internalCache[28];
               if (_p_C_2_19.hasValue || !string.IsNullOrEmpty(_p_C_2_19.text)) return _p_C_2_19;
-              return _internalCache[28] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_C_2_15 - P_C_2_17, null));
+              return _internalCache[28] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_C_2_15 - P_C_2_17, null));
           }
           set => _p_C_2_19 = value;
       }
@@ -841,7 +841,7 @@ namespace Model.Forms
           get {
               if (_internalCache.ContainsKey(29)) return _internalCache[29];
               if (_p_C_2_20.hasValue || !string.IsNullOrEmpty(_p_C_2_20.text)) return _p_C_2_20;
-              return _internalCache[29] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_C_2_16 - P_C_2_14));
+              return _internalCache[29] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_C_2_16 - P_C_2_14));
           }
           set => _p_C_2_20 = value;
       }
@@ -849,20 +849,20 @@ namespace Model.Forms
           get {
               if (_internalCache.ContainsKey(30)) return _internalCache[30];
               if (_p_C_2_21.hasValue || !string.IsNullOrEmpty(_p_C_2_21.text)) return _p_C_2_21;
-              return _internalCache[30] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_C_2_17 - P_C_2_15));
+              return _internalCache[30] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_C_2_17 - P_C_2_15));
           }
           set => _p_C_2_21 = value;
       }
       public override Common.Forms.NullableDecimal P_ILE_M {
           get {
               if (_internalCache.ContainsKey(31)) return _internalCache[31];
-              return _internalCache[31] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek, 1, 0));
+              return _internalCache[31] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek, 1, 0));
           }
       }
       public override Common.Forms.NullableDecimal P_ILE_P {
           get {
               if (_internalCache.ContainsKey(32)) return _internalCache[32];
-              return _internalCache[32] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, 1, 0));
+              return _internalCache[32] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, 1, 0));
           }
       }
       /// <summary>
@@ -879,7 +879,7 @@ namespace Model.Forms
               // P_26 reduces the loss from P_25. What remains is the loss after reduction, and any
               // excess of P_26 over the loss moves to P_28. For example, a loss of 800 with a
               // reduction of 300 gives 500 here.
-              return _internalCache[33] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_25 - P_26, null));
+              return _internalCache[33] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_25 - P_26, null));
           }
           set => _p_27 = value;
       }
@@ -889,7 +889,7 @@ namespace Model.Forms
               if (_p_28.hasValue || !string.IsNullOrEmpty(_p_28.text)) return _p_28;
               // Excess of the reduction over the loss. For example, a loss of 300 with a reduction
               // of 800 gives 500 here, and P_27 stays empty.
-              return _internalCache[34] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_26 - P_25));
+              return _internalCache[34] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_26 - P_25));
           }
           set => _p_28 = value;
       }
@@ -900,7 +900,7 @@ namespace Model.Forms
               // Final income is the income of P_24 plus any excess from P_28. For example, P_24 =
               // 600 and P_28 = 0 give 600. If either side is empty the sum follows NullableDecimal
               // addition.
-              return _internalCache[35] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_24 + P_28);
+              return _internalCache[35] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_24 + P_28);
           }
           set => _p_29 = value;
       }
@@ -909,20 +909,20 @@ namespace Model.Forms
               if (_internalCache.ContainsKey(36)) return _internalCache[36];
               if (_p_30.hasValue || !string.IsNullOrEmpty(_p_30.text)) return _p_30;
               // Mirrors the revenue total from P_22, so it is likewise empty on later copies.
-              return _internalCache[36] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_22);
+              return _internalCache[36] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_22);
           }
           set => _p_30 = value;
       }
       public override Common.Forms.NullableDecimal P_30_m {
           get {
               if (_internalCache.ContainsKey(37)) return _internalCache[37];
-              return _internalCache[37] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_22_m);
+              return _internalCache[37] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_22_m);
           }
       }
       public override Common.Forms.NullableDecimal P_30_p {
           get {
               if (_internalCache.ContainsKey(38)) return _internalCache[38];
-              return _internalCache[38] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_22_p);
+              return _internalCache[38] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_22_p);
           }
       }
       public override Common.Forms.NullableDecimal P_31 {
@@ -930,20 +930,20 @@ namespace Model.Forms
               if (_internalCache.ContainsKey(39)) return _internalCache[39];
               if (_p_31.hasValue || !string.IsNullOrEmpty(_p_31.text)) return _p_31;
               // Mirrors the cost total from P_23.
-              return _internalCache[39] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_23);
+              return _internalCache[39] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_23);
           }
           set => _p_31 = value;
       }
       public override Common.Forms.NullableDecimal P_31_m {
           get {
               if (_internalCache.ContainsKey(40)) return _internalCache[40];
-              return _internalCache[40] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_23_m);
+              return _internalCache[40] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_23_m);
           }
       }
       public override Common.Forms.NullableDecimal P_31_p {
           get {
               if (_internalCache.ContainsKey(41)) return _internalCache[41];
-              return _internalCache[41] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_23_p);
+              return _internalCache[41] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_23_p);
           }
       }
       public override Common.Forms.NullableDecimal P_32 {
@@ -951,7 +951,7 @@ namespace Model.Forms
               if (_internalCache.ContainsKey(42)) return _internalCache[42];
               if (_p_32.hasValue || !string.IsNullOrEmpty(_p_32.text)) return _p_32;
               // Income to carry is P_29 clamped at zero.
-              return _internalCache[42] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_29, null));
+              return _internalCache[42] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_29, null));
           }
           set => _p_32 = value;
       }
@@ -960,13 +960,13 @@ namespace Model.Forms
               if (_internalCache.ContainsKey(43)) return _internalCache[43];
               // Split by spouse so that the parent form can sum each spouse separately. The copy
               // of the other spouse yields null.
-              return _internalCache[43] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek, P_29));
+              return _internalCache[43] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek, P_29));
           }
       }
       public override Common.Forms.NullableDecimal P_32_p {
           get {
               if (_internalCache.ContainsKey(44)) return _internalCache[44];
-              return _internalCache[44] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, P_29));
+              return _internalCache[44] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, P_29));
           }
       }
       public override Common.Forms.NullableDecimal P_33 {
@@ -974,20 +974,20 @@ namespace Model.Forms
               if (_internalCache.ContainsKey(45)) return _internalCache[45];
               if (_p_33.hasValue || !string.IsNullOrEmpty(_p_33.text)) return _p_33;
               // Loss to carry is the loss after reduction from P_27.
-              return _internalCache[45] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_27));
+              return _internalCache[45] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_27));
           }
           set => _p_33 = value;
       }
       public override Common.Forms.NullableDecimal P_33_m {
           get {
               if (_internalCache.ContainsKey(46)) return _internalCache[46];
-              return _internalCache[46] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek, P_27));
+              return _internalCache[46] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Malzonek, P_27));
           }
       }
       public override Common.Forms.NullableDecimal P_33_p {
           get {
               if (_internalCache.ContainsKey(47)) return _internalCache[47];
-              return _internalCache[47] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, P_27));
+              return _internalCache[47] = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, P_27));
           }
       }
       public override Common.Forms.NullableDecimal P_34 { get => _p_34; set => _p_34 = value; }
@@ -1208,98 +1208,98 @@ namespace Model.Forms
                       switch (reader.Name)
                       {
                           case @"P_7":
-                              _p_7 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_7_user = reader.ReadString());
+                              _p_7 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_7_user = reader.ReadString());
                               break;
                           // Presence alone sets the flag. Any content of the element is not read.
                           case @"P_7_CzyKredyt":
                               _p_7_CzyKredyt = true;
                               break;
                           case @"P_8":
-                              _p_8 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_8_user = reader.ReadString());
+                              _p_8 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_8_user = reader.ReadString());
                               break;
                           case @"P_9":
-                              _p_9 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_9_user = reader.ReadString());
+                              _p_9 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_9_user = reader.ReadString());
                               break;
                           case @"P_10":
-                              _p_10 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_10_user = reader.ReadString());
+                              _p_10 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_10_user = reader.ReadString());
                               break;
                           case @"P_22":
-                              _p_22 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_22_user = reader.ReadString());
+                              _p_22 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_22_user = reader.ReadString());
                               break;
                           case @"P_23":
-                              _p_23 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_23_user = reader.ReadString());
+                              _p_23 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_23_user = reader.ReadString());
                               break;
                           case @"P_24":
-                              _p_24 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_24_user = reader.ReadString());
+                              _p_24 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_24_user = reader.ReadString());
                               break;
                           case @"P_25":
-                              _p_25 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_25_user = reader.ReadString());
+                              _p_25 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_25_user = reader.ReadString());
                               break;
                           case @"P_C_1_11":
                               _p_C_1_11 = reader.ReadString();
                               break;
                           case @"P_C_1_12":
-                              _p_C_1_12 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Decimal, _p_C_1_12_user = reader.ReadString());
+                              _p_C_1_12 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_1_12_user = reader.ReadString());
                               break;
                           case @"P_C_1_13":
                               _p_C_1_13 = reader.ReadString();
                               break;
                           case @"P_C_1_14":
-                              _p_C_1_14 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_1_14_user = reader.ReadString());
+                              _p_C_1_14 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_1_14_user = reader.ReadString());
                               break;
                           case @"P_C_1_15":
-                              _p_C_1_15 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_1_15_user = reader.ReadString());
+                              _p_C_1_15 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_1_15_user = reader.ReadString());
                               break;
                           case @"P_C_1_16":
-                              _p_C_1_16 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_1_16_user = reader.ReadString());
+                              _p_C_1_16 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_1_16_user = reader.ReadString());
                               break;
                           case @"P_C_1_17":
-                              _p_C_1_17 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_1_17_user = reader.ReadString());
+                              _p_C_1_17 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_1_17_user = reader.ReadString());
                               break;
                           case @"P_C_1_18":
-                              _p_C_1_18 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_1_18_user = reader.ReadString());
+                              _p_C_1_18 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_1_18_user = reader.ReadString());
                               break;
                           case @"P_C_1_19":
-                              _p_C_1_19 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_1_19_user = reader.ReadString());
+                              _p_C_1_19 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_1_19_user = reader.ReadString());
                               break;
                           case @"P_C_1_20":
-                              _p_C_1_20 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_1_20_user = reader.ReadString());
+                              _p_C_1_20 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_1_20_user = reader.ReadString());
                               break;
                           case @"P_C_1_21":
-                              _p_C_1_21 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_1_21_user = reader.ReadString());
+                              _p_C_1_21 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_1_21_user = reader.ReadString());
                               break;
                           case @"P_C_2_11":
                               _p_C_2_11 = reader.ReadString();
                               break;
                           case @"P_C_2_12":
-                              _p_C_2_12 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Decimal, _p_C_2_12_user = reader.ReadString());
+                              _p_C_2_12 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_2_12_user = reader.ReadString());
                               break;
                           case @"P_C_2_13":
                               _p_C_2_13 = reader.ReadString();
                               break;
                           case @"P_C_2_14":
-                              _p_C_2_14 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_2_14_user = reader.ReadString());
+                              _p_C_2_14 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_2_14_user = reader.ReadString());
                               break;
                           case @"P_C_2_15":
-                              _p_C_2_15 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_2_15_user = reader.ReadString());
+                              _p_C_2_15 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_2_15_user = reader.ReadString());
                               break;
                           case @"P_C_2_16":
-                              _p_C_2_16 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_2_16_user = reader.ReadString());
+                              _p_C_2_16 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_2_16_user = reader.ReadString());
                               break;
                           case @"P_C_2_17":
-                              _p_C_2_17 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_2_17_user = reader.ReadString());
+                              _p_C_2_17 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_2_17_user = reader.ReadString());
                               break;
                           case @"P_C_2_18":
-                              _p_C_2_18 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_2_18_user = reader.ReadString());
+                              _p_C_2_18 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_2_18_user = reader.ReadString());
                               break;
                           case @"P_C_2_19":
-                              _p_C_2_19 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_2_19_user = reader.ReadString());
+                              _p_C_2_19 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_2_19_user = reader.ReadString());
                               break;
                           case @"P_C_2_20":
-                              _p_C_2_20 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_2_20_user = reader.ReadString());
+                              _p_C_2_20 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_2_20_user = reader.ReadString());
                               break;
                           case @"P_C_2_21":
-                              _p_C_2_21 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_C_2_21_user = reader.ReadString());
+                              _p_C_2_21 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_C_2_21_user = reader.ReadString());
                               break;
                           case @"P_rodzaj":
                               // Unparsable text falls back to the default kind through the first
@@ -1307,43 +1307,43 @@ namespace Model.Forms
                               _p_rodzaj = Common.Forms.RodzajExtension.Parse(default(Common.Forms.Rodzaj), reader.ReadString());
                               break;
                           case @"P_26":
-                              _p_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_26_user = reader.ReadString());
+                              _p_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_26_user = reader.ReadString());
                               break;
                           case @"P_27":
-                              _p_27 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_27_user = reader.ReadString());
+                              _p_27 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_27_user = reader.ReadString());
                               break;
                           case @"P_28":
-                              _p_28 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_28_user = reader.ReadString());
+                              _p_28 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_28_user = reader.ReadString());
                               break;
                           case @"P_29":
-                              _p_29 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_29_user = reader.ReadString());
+                              _p_29 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_29_user = reader.ReadString());
                               break;
                           case @"P_30":
-                              _p_30 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_30_user = reader.ReadString());
+                              _p_30 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_30_user = reader.ReadString());
                               break;
                           case @"P_31":
-                              _p_31 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_31_user = reader.ReadString());
+                              _p_31 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_31_user = reader.ReadString());
                               break;
                           case @"P_32":
-                              _p_32 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_32_user = reader.ReadString());
+                              _p_32 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_32_user = reader.ReadString());
                               break;
                           case @"P_33":
-                              _p_33 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_33_user = reader.ReadString());
+                              _p_33 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_33_user = reader.ReadString());
                               break;
                           case @"P_34":
-                              _p_34 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_34_user = reader.ReadString());
+                              _p_34 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_34_user = reader.ReadString());
                               break;
                           case @"P_35":
-                              _p_35 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_35_user = reader.ReadString());
+                              _p_35 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_35_user = reader.ReadString());
                               break;
                           case @"P_36":
-                              _p_36 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_36_user = reader.ReadString());
+                              _p_36 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_36_user = reader.ReadString());
                               break;
                           case @"P_37":
-                              _p_37 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_37_user = reader.ReadString());
+                              _p_37 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_37_user = reader.ReadString());
                               break;
                           case @"P_38":
-                              _p_38 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, _p_38_user = reader.ReadString());
+                              _p_38 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, _p_38_user = reader.ReadString());
                               break;
                           case @"P_39":
                               _p_39 = reader.ReadString();
@@ -1489,7 +1489,7 @@ namespace Model.Forms
           {
               // A typed value must equal what the formula would give. This allows an override only
               // as long as it agrees with the source fields.
-              if (_p_9 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_7 - P_8, null)))
+              if (_p_9 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_7 - P_8, null)))
               {
                   yield return "Pole 9 liczy się samo w oparciu o dane wpisane w pola 7, 8. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1504,7 +1504,7 @@ namespace Model.Forms
           }
           if (_p_10.hasValue)
           {
-              if (_p_10 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_8 - P_7)))
+              if (_p_10 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_8 - P_7)))
               {
                   yield return "Pole 10 liczy się samo w oparciu o dane wpisane w pola 7, 8. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1521,7 +1521,7 @@ namespace Model.Forms
           {
               // Same expression as the P_22 getter. Keep the two in step, or a correct value will
               // be flagged.
-              if (_p_22 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(NUMER(this) == 1, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_p) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_p), Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_m) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_m)), null)))
+              if (_p_22 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) == 1, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_p) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_p), Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_m) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_22_m)), null)))
               {
                   yield return "Pole 22 liczy się samo w oparciu o dane wpisane w pola 7, C.1.15, C.2.15. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1536,7 +1536,7 @@ namespace Model.Forms
           }
           if (_p_23.hasValue)
           {
-              if (_p_23 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.IIF(NUMER(this) == 1, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_p) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_p), Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_m) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_m)), null)))
+              if (_p_23 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(NUMER(this) == 1, Common.Forms.APit.IIF(P_rodzaj == Common.Forms.Rodzaj.Melsarel, Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_p) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_p), Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_m) + Common.Forms.APit.SUMA(ParentAs((Model.Forms.PIT_36L_dummy p) => p._PIT_B), _PIT_B => _PIT_B.P_23_m)), null)))
               {
                   yield return "Pole 23 liczy się samo w oparciu o dane wpisane w pola 8, C.1.17, C.2.17. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1555,7 +1555,7 @@ namespace Model.Forms
           }
           if (_p_24.hasValue)
           {
-              if (_p_24 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_22 - P_23, null)))
+              if (_p_24 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_22 - P_23, null)))
               {
                   yield return "Pole 24 liczy się samo w oparciu o dane wpisane w pola 22, 23. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1570,7 +1570,7 @@ namespace Model.Forms
           }
           if (_p_25.hasValue)
           {
-              if (_p_25 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_23 - P_22)))
+              if (_p_25 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_23 - P_22)))
               {
                   yield return "Pole 25 liczy się samo w oparciu o dane wpisane w pola 22, 23. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1655,7 +1655,7 @@ namespace Model.Forms
               yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
               yield break;
           }
-          if (_p_C_1_15.hasValue && _p_C_1_15 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_C_1_14 * P_C_1_12 / 100))
+          if (_p_C_1_15.hasValue && _p_C_1_15 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_C_1_14 * P_C_1_12 / 100))
           {
               yield return "Pole C.1.15 liczy się samo w oparciu o dane wpisane w pola C.1.12, C.1.14. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
           }
@@ -1683,7 +1683,7 @@ namespace Model.Forms
               yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
               yield break;
           }
-          if (_p_C_1_17.hasValue && _p_C_1_17 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_C_1_16 * P_C_1_12 / 100))
+          if (_p_C_1_17.hasValue && _p_C_1_17 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_C_1_16 * P_C_1_12 / 100))
           {
               yield return "Pole C.1.17 liczy się samo w oparciu o dane wpisane w pola C.1.12, C.1.16. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
           }
@@ -1706,7 +1706,7 @@ namespace Model.Forms
           }
           if (_p_C_1_18.hasValue)
           {
-              if (_p_C_1_18 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_C_1_14 - P_C_1_16, null)))
+              if (_p_C_1_18 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_C_1_14 - P_C_1_16, null)))
               {
                   yield return "Pole C.1.18 liczy się samo w oparciu o dane wpisane w pola C.1.14, C.1.16. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1721,7 +1721,7 @@ namespace Model.Forms
           }
           if (_p_C_1_19.hasValue)
           {
-              if (_p_C_1_19 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_C_1_15 - P_C_1_17, null)))
+              if (_p_C_1_19 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_C_1_15 - P_C_1_17, null)))
               {
                   yield return "Pole C.1.19 liczy się samo w oparciu o dane wpisane w pola C.1.15, C.1.17. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1736,7 +1736,7 @@ namespace Model.Forms
           }
           if (_p_C_1_20.hasValue)
           {
-              if (_p_C_1_20 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_C_1_16 - P_C_1_14)))
+              if (_p_C_1_20 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_C_1_16 - P_C_1_14)))
               {
                   yield return "Pole C.1.20 liczy się samo w oparciu o dane wpisane w pola C.1.14, C.1.16. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1751,7 +1751,7 @@ namespace Model.Forms
           }
           if (_p_C_1_21.hasValue)
           {
-              if (_p_C_1_21 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_C_1_17 - P_C_1_15)))
+              if (_p_C_1_21 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_C_1_17 - P_C_1_15)))
               {
                   yield return "Pole C.1.21 liczy się samo w oparciu o dane wpisane w pola C.1.15, C.1.17. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1832,7 +1832,7 @@ namespace Model.Forms
               yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
               yield break;
           }
-          if (_p_C_2_15.hasValue && _p_C_2_15 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_C_2_14 * P_C_2_12 / 100))
+          if (_p_C_2_15.hasValue && _p_C_2_15 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_C_2_14 * P_C_2_12 / 100))
           {
               yield return "Pole C.2.15 liczy się samo w oparciu o dane wpisane w pola C.2.12, C.2.14. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
           }
@@ -1860,7 +1860,7 @@ namespace Model.Forms
               yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
               yield break;
           }
-          if (_p_C_2_17.hasValue && _p_C_2_17 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_C_2_16 * P_C_2_12 / 100))
+          if (_p_C_2_17.hasValue && _p_C_2_17 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_C_2_16 * P_C_2_12 / 100))
           {
               yield return "Pole C.2.17 liczy się samo w oparciu o dane wpisane w pola C.2.12, C.2.16. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
           }
@@ -1881,7 +1881,7 @@ namespace Model.Forms
           }
           if (_p_C_2_18.hasValue)
           {
-              if (_p_C_2_18 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_C_2_14 - P_C_2_16, null)))
+              if (_p_C_2_18 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_C_2_14 - P_C_2_16, null)))
               {
                   yield return "Pole C.2.18 liczy się samo w oparciu o dane wpisane w pola C.2.14, C.2.16. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1896,7 +1896,7 @@ namespace Model.Forms
           }
           if (_p_C_2_19.hasValue)
           {
-              if (_p_C_2_19 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_C_2_15 - P_C_2_17, null)))
+              if (_p_C_2_19 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_C_2_15 - P_C_2_17, null)))
               {
                   yield return "Pole C.2.19 liczy się samo w oparciu o dane wpisane w pola C.2.15, C.2.17. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1911,7 +1911,7 @@ namespace Model.Forms
           }
           if (_p_C_2_20.hasValue)
           {
-              if (_p_C_2_20 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_C_2_16 - P_C_2_14)))
+              if (_p_C_2_20 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_C_2_16 - P_C_2_14)))
               {
                   yield return "Pole C.2.20 liczy się samo w oparciu o dane wpisane w pola C.2.14, C.2.16. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1926,7 +1926,7 @@ namespace Model.Forms
           }
           if (_p_C_2_21.hasValue)
           {
-              if (_p_C_2_21 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_C_2_17 - P_C_2_15)))
+              if (_p_C_2_21 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_C_2_17 - P_C_2_15)))
               {
                   yield return "Pole C.2.21 liczy się samo w oparciu o dane wpisane w pola C.2.15, C.2.17. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1963,7 +1963,7 @@ namespace Model.Forms
           }
           if (_p_27.hasValue)
           {
-              if (_p_27 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_25 - P_26, null)))
+              if (_p_27 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_25 - P_26, null)))
               {
                   yield return "Pole 27 liczy się samo w oparciu o dane wpisane w pola 25, 26. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1978,7 +1978,7 @@ namespace Model.Forms
           }
           if (_p_28.hasValue)
           {
-              if (_p_28 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_26 - P_25)))
+              if (_p_28 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_26 - P_25)))
               {
                   yield return "Pole 28 liczy się samo w oparciu o dane wpisane w pola 25, 26. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
               }
@@ -1991,7 +1991,7 @@ namespace Model.Forms
               yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
               yield break;
           }
-          if (_p_29.hasValue && _p_29 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_24 + P_28))
+          if (_p_29.hasValue && _p_29 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_24 + P_28))
           {
               yield return "Pole 29 liczy się samo w oparciu o dane wpisane w pola 24, 28. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
           }
@@ -2003,7 +2003,7 @@ namespace Model.Forms
               yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
               yield break;
           }
-          if (_p_30.hasValue && _p_30 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_22))
+          if (_p_30.hasValue && _p_30 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_22))
           {
               yield return "Pole 30 liczy się samo w oparciu o dane wpisane w pole 22. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
           }
@@ -2015,7 +2015,7 @@ namespace Model.Forms
               yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
               yield break;
           }
-          if (_p_31.hasValue && _p_31 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, P_23))
+          if (_p_31.hasValue && _p_31 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, P_23))
           {
               yield return "Pole 31 liczy się samo w oparciu o dane wpisane w pole 23. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
           }
@@ -2033,7 +2033,7 @@ namespace Model.Forms
           }
           if (_p_32.hasValue)
           {
-              if (_p_32 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(P_29, null)))
+              if (_p_32 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(P_29, null)))
               {
                   yield return "Pole 32 liczy się samo w oparciu o dane wpisane w pole 29. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
               }
@@ -2048,7 +2048,7 @@ namespace Model.Forms
           }
           if (_p_33.hasValue)
           {
-              if (_p_33 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Money, Common.Forms.APit.MAX(null, P_27)))
+              if (_p_33 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.MAX(null, P_27)))
               {
                   yield return "Pole 33 liczy się samo w oparciu o dane wpisane w pole 27. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
               }

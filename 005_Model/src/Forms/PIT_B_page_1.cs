@@ -38,41 +38,41 @@ namespace Model.Forms
 			return new System.Collections.Generic.List<Common.Forms.FieldDefinition>
 			{
 				new FieldDefinition(PIT_B._field_p_1, _parent.P_1, _parent.P_1_Validate()),
-				new FieldDefinition(PIT_B._field_p_2, _parent.P_2.ToString(FieldType.Rok)),
-				new FieldDefinition(PIT_B._field_p_3, _parent.P_3.ToString(FieldType.Liczba)),
+				new FieldDefinition(PIT_B._field_p_2, _parent.P_2.ToString(FieldType.Date_yyyy)),
+				new FieldDefinition(PIT_B._field_p_3, _parent.P_3.ToString(FieldType.Integer)),
 				new FieldDefinition(PIT_B._field_p_4, _parent.P_4),
 				new FieldDefinition(PIT_B._field_p_5, _parent.P_5),
-				new FieldDefinition(PIT_B._field_p_6, _parent.P_6.ToString(FieldType.Data)),
-				new FieldDefinition(PIT_B._field_p_7, _parent.P_7.ToString(FieldType.Kwota), _parent.P_7_Validate()),
-				new FieldDefinition(PIT_B._field_p_8, _parent.P_8.ToString(FieldType.Kwota), _parent.P_8_Validate()),
-				new FieldDefinition(PIT_B._field_p_9, _parent.P_9.ToString(FieldType.Kwota), _parent.P_9_Validate()),
-				new FieldDefinition(PIT_B._field_p_10, _parent.P_10.ToString(FieldType.Kwota), _parent.P_10_Validate()),
-				new FieldDefinition(PIT_B._field_p_22, _parent.P_22.ToString(FieldType.Kwota), _parent.P_22_Validate()),
-				new FieldDefinition(PIT_B._field_p_23, _parent.P_23.ToString(FieldType.Kwota), _parent.P_23_Validate()),
-				new FieldDefinition(PIT_B._field_p_24, _parent.P_24.ToString(FieldType.Kwota), _parent.P_24_Validate()),
-				new FieldDefinition(PIT_B._field_p_25, _parent.P_25.ToString(FieldType.Kwota), _parent.P_25_Validate()),
+				new FieldDefinition(PIT_B._field_p_6, _parent.P_6.ToString(FieldType.Date_dd_mm_yyyy)),
+				new FieldDefinition(PIT_B._field_p_7, _parent.P_7.ToString(FieldType.Currency), _parent.P_7_Validate()),
+				new FieldDefinition(PIT_B._field_p_8, _parent.P_8.ToString(FieldType.Currency), _parent.P_8_Validate()),
+				new FieldDefinition(PIT_B._field_p_9, _parent.P_9.ToString(FieldType.Currency), _parent.P_9_Validate()),
+				new FieldDefinition(PIT_B._field_p_10, _parent.P_10.ToString(FieldType.Currency), _parent.P_10_Validate()),
+				new FieldDefinition(PIT_B._field_p_22, _parent.P_22.ToString(FieldType.Currency), _parent.P_22_Validate()),
+				new FieldDefinition(PIT_B._field_p_23, _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
+				new FieldDefinition(PIT_B._field_p_24, _parent.P_24.ToString(FieldType.Currency), _parent.P_24_Validate()),
+				new FieldDefinition(PIT_B._field_p_25, _parent.P_25.ToString(FieldType.Currency), _parent.P_25_Validate()),
 				new FieldDefinition(PIT_B._field_p_C_1_11, _parent.P_C_1_11, _parent.P_C_1_11_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_1_12, _parent.P_C_1_12.ToString(FieldType.Procent), _parent.P_C_1_12_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_1_12, _parent.P_C_1_12.ToString(FieldType.Percent), _parent.P_C_1_12_Validate()),
 				new FieldDefinition(PIT_B._field_p_C_1_13, _parent.P_C_1_13, _parent.P_C_1_13_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_1_14, _parent.P_C_1_14.ToString(FieldType.Kwota), _parent.P_C_1_14_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_1_15, _parent.P_C_1_15.ToString(FieldType.Kwota), _parent.P_C_1_15_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_1_16, _parent.P_C_1_16.ToString(FieldType.Kwota), _parent.P_C_1_16_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Kwota), _parent.P_C_1_17_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_1_18, _parent.P_C_1_18.ToString(FieldType.Kwota), _parent.P_C_1_18_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_1_19, _parent.P_C_1_19.ToString(FieldType.Kwota), _parent.P_C_1_19_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_1_20, _parent.P_C_1_20.ToString(FieldType.Kwota), _parent.P_C_1_20_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_1_21, _parent.P_C_1_21.ToString(FieldType.Kwota), _parent.P_C_1_21_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_1_14, _parent.P_C_1_14.ToString(FieldType.Currency), _parent.P_C_1_14_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_1_15, _parent.P_C_1_15.ToString(FieldType.Currency), _parent.P_C_1_15_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_1_16, _parent.P_C_1_16.ToString(FieldType.Currency), _parent.P_C_1_16_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Currency), _parent.P_C_1_17_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_1_18, _parent.P_C_1_18.ToString(FieldType.Currency), _parent.P_C_1_18_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_1_19, _parent.P_C_1_19.ToString(FieldType.Currency), _parent.P_C_1_19_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_1_20, _parent.P_C_1_20.ToString(FieldType.Currency), _parent.P_C_1_20_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_1_21, _parent.P_C_1_21.ToString(FieldType.Currency), _parent.P_C_1_21_Validate()),
 				new FieldDefinition(PIT_B._field_p_C_2_11, _parent.P_C_2_11, _parent.P_C_2_11_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_2_12, _parent.P_C_2_12.ToString(FieldType.Procent), _parent.P_C_2_12_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_2_12, _parent.P_C_2_12.ToString(FieldType.Percent), _parent.P_C_2_12_Validate()),
 				new FieldDefinition(PIT_B._field_p_C_2_13, _parent.P_C_2_13, _parent.P_C_2_13_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_2_14, _parent.P_C_2_14.ToString(FieldType.Kwota), _parent.P_C_2_14_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_2_15, _parent.P_C_2_15.ToString(FieldType.Kwota), _parent.P_C_2_15_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_2_16, _parent.P_C_2_16.ToString(FieldType.Kwota), _parent.P_C_2_16_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Kwota), _parent.P_C_2_17_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_2_18, _parent.P_C_2_18.ToString(FieldType.Kwota), _parent.P_C_2_18_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_2_19, _parent.P_C_2_19.ToString(FieldType.Kwota), _parent.P_C_2_19_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_2_20, _parent.P_C_2_20.ToString(FieldType.Kwota), _parent.P_C_2_20_Validate()),
-				new FieldDefinition(PIT_B._field_p_C_2_21, _parent.P_C_2_21.ToString(FieldType.Kwota), _parent.P_C_2_21_Validate())
+				new FieldDefinition(PIT_B._field_p_C_2_14, _parent.P_C_2_14.ToString(FieldType.Currency), _parent.P_C_2_14_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_2_15, _parent.P_C_2_15.ToString(FieldType.Currency), _parent.P_C_2_15_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_2_16, _parent.P_C_2_16.ToString(FieldType.Currency), _parent.P_C_2_16_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Currency), _parent.P_C_2_17_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_2_18, _parent.P_C_2_18.ToString(FieldType.Currency), _parent.P_C_2_18_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_2_19, _parent.P_C_2_19.ToString(FieldType.Currency), _parent.P_C_2_19_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_2_20, _parent.P_C_2_20.ToString(FieldType.Currency), _parent.P_C_2_20_Validate()),
+				new FieldDefinition(PIT_B._field_p_C_2_21, _parent.P_C_2_21.ToString(FieldType.Currency), _parent.P_C_2_21_Validate())
 			};
 		}
 
@@ -170,35 +170,35 @@ namespace Model.Forms
 					// The parsed value is assigned first and the raw text is kept next to it. A
 					// value that fails to parse still leaves the user's text available through
 					// GetUserValue.
-					_parent.P_7 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_7 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_7_user = value;
 					break;
 				case PIT_B._field_p_8:
-					_parent.P_8 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_8 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_8_user = value;
 					break;
 				case PIT_B._field_p_9:
-					_parent.P_9 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_9 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_9_user = value;
 					break;
 				case PIT_B._field_p_10:
-					_parent.P_10 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_10 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_10_user = value;
 					break;
 				case PIT_B._field_p_22:
-					_parent.P_22 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_22 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_22_user = value;
 					break;
 				case PIT_B._field_p_23:
-					_parent.P_23 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_23 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_23_user = value;
 					break;
 				case PIT_B._field_p_24:
-					_parent.P_24 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_24 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_24_user = value;
 					break;
 				case PIT_B._field_p_25:
-					_parent.P_25 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_25 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_25_user = value;
 					break;
 				// Plain-text field. The normalized string is stored directly, with no parsing and
@@ -209,84 +209,84 @@ namespace Model.Forms
 				case PIT_B._field_p_C_1_12:
 					// Field 12 of each C block is a share and is parsed as Procent, unlike the
 					// Kwota amounts around it.
-					_parent.P_C_1_12 = new NullableDecimal(FieldType.Procent, value);
+					_parent.P_C_1_12 = new NullableDecimal(FieldType.Percent, value);
 					_parent._p_C_1_12_user = value;
 					break;
 				case PIT_B._field_p_C_1_13:
 					_parent.P_C_1_13 = value;
 					break;
 				case PIT_B._field_p_C_1_14:
-					_parent.P_C_1_14 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_1_14 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_14_user = value;
 					break;
 				case PIT_B._field_p_C_1_15:
-					_parent.P_C_1_15 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_1_15 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_15_user = value;
 					break;
 				case PIT_B._field_p_C_1_16:
-					_parent.P_C_1_16 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_1_16 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_16_user = value;
 					break;
 				case PIT_B._field_p_C_1_17:
-					_parent.P_C_1_17 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_1_17 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_17_user = value;
 					break;
 				case PIT_B._field_p_C_1_18:
-					_parent.P_C_1_18 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_1_18 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_18_user = value;
 					break;
 				case PIT_B._field_p_C_1_19:
-					_parent.P_C_1_19 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_1_19 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_19_user = value;
 					break;
 				case PIT_B._field_p_C_1_20:
-					_parent.P_C_1_20 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_1_20 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_20_user = value;
 					break;
 				case PIT_B._field_p_C_1_21:
-					_parent.P_C_1_21 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_1_21 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_21_user = value;
 					break;
 				case PIT_B._field_p_C_2_11:
 					_parent.P_C_2_11 = value;
 					break;
 				case PIT_B._field_p_C_2_12:
-					_parent.P_C_2_12 = new NullableDecimal(FieldType.Procent, value);
+					_parent.P_C_2_12 = new NullableDecimal(FieldType.Percent, value);
 					_parent._p_C_2_12_user = value;
 					break;
 				case PIT_B._field_p_C_2_13:
 					_parent.P_C_2_13 = value;
 					break;
 				case PIT_B._field_p_C_2_14:
-					_parent.P_C_2_14 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_2_14 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_14_user = value;
 					break;
 				case PIT_B._field_p_C_2_15:
-					_parent.P_C_2_15 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_2_15 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_15_user = value;
 					break;
 				case PIT_B._field_p_C_2_16:
-					_parent.P_C_2_16 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_2_16 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_16_user = value;
 					break;
 				case PIT_B._field_p_C_2_17:
-					_parent.P_C_2_17 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_2_17 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_17_user = value;
 					break;
 				case PIT_B._field_p_C_2_18:
-					_parent.P_C_2_18 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_2_18 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_18_user = value;
 					break;
 				case PIT_B._field_p_C_2_19:
-					_parent.P_C_2_19 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_2_19 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_19_user = value;
 					break;
 				case PIT_B._field_p_C_2_20:
-					_parent.P_C_2_20 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_2_20 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_20_user = value;
 					break;
 				case PIT_B._field_p_C_2_21:
-					_parent.P_C_2_21 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_C_2_21 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_21_user = value;
 					break;
 				default:
@@ -305,41 +305,41 @@ namespace Model.Forms
 			return new System.Collections.Generic.List<FieldUpdate>
 			{
 				new FieldUpdate(PIT_B._field_p_1, _parent.P_1, _parent.P_1_Validate()),
-				new FieldUpdate(PIT_B._field_p_2, _parent.P_2.ToString(FieldType.Rok)),
-				new FieldUpdate(PIT_B._field_p_3, _parent.P_3.ToString(FieldType.Liczba)),
+				new FieldUpdate(PIT_B._field_p_2, _parent.P_2.ToString(FieldType.Date_yyyy)),
+				new FieldUpdate(PIT_B._field_p_3, _parent.P_3.ToString(FieldType.Integer)),
 				new FieldUpdate(PIT_B._field_p_4, _parent.P_4),
 				new FieldUpdate(PIT_B._field_p_5, _parent.P_5),
-				new FieldUpdate(PIT_B._field_p_6, _parent.P_6.ToString(FieldType.Data)),
-				new FieldUpdate(PIT_B._field_p_7, _parent.P_7.ToString(FieldType.Kwota), _parent.P_7_Validate()),
-				new FieldUpdate(PIT_B._field_p_8, _parent.P_8.ToString(FieldType.Kwota), _parent.P_8_Validate()),
-				new FieldUpdate(PIT_B._field_p_9, _parent.P_9.ToString(FieldType.Kwota), _parent.P_9_Validate()),
-				new FieldUpdate(PIT_B._field_p_10, _parent.P_10.ToString(FieldType.Kwota), _parent.P_10_Validate()),
-				new FieldUpdate(PIT_B._field_p_22, _parent.P_22.ToString(FieldType.Kwota), _parent.P_22_Validate()),
-				new FieldUpdate(PIT_B._field_p_23, _parent.P_23.ToString(FieldType.Kwota), _parent.P_23_Validate()),
-				new FieldUpdate(PIT_B._field_p_24, _parent.P_24.ToString(FieldType.Kwota), _parent.P_24_Validate()),
-				new FieldUpdate(PIT_B._field_p_25, _parent.P_25.ToString(FieldType.Kwota), _parent.P_25_Validate()),
+				new FieldUpdate(PIT_B._field_p_6, _parent.P_6.ToString(FieldType.Date_dd_mm_yyyy)),
+				new FieldUpdate(PIT_B._field_p_7, _parent.P_7.ToString(FieldType.Currency), _parent.P_7_Validate()),
+				new FieldUpdate(PIT_B._field_p_8, _parent.P_8.ToString(FieldType.Currency), _parent.P_8_Validate()),
+				new FieldUpdate(PIT_B._field_p_9, _parent.P_9.ToString(FieldType.Currency), _parent.P_9_Validate()),
+				new FieldUpdate(PIT_B._field_p_10, _parent.P_10.ToString(FieldType.Currency), _parent.P_10_Validate()),
+				new FieldUpdate(PIT_B._field_p_22, _parent.P_22.ToString(FieldType.Currency), _parent.P_22_Validate()),
+				new FieldUpdate(PIT_B._field_p_23, _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
+				new FieldUpdate(PIT_B._field_p_24, _parent.P_24.ToString(FieldType.Currency), _parent.P_24_Validate()),
+				new FieldUpdate(PIT_B._field_p_25, _parent.P_25.ToString(FieldType.Currency), _parent.P_25_Validate()),
 				new FieldUpdate(PIT_B._field_p_C_1_11, _parent.P_C_1_11, _parent.P_C_1_11_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_1_12, _parent.P_C_1_12.ToString(FieldType.Procent), _parent.P_C_1_12_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_1_12, _parent.P_C_1_12.ToString(FieldType.Percent), _parent.P_C_1_12_Validate()),
 				new FieldUpdate(PIT_B._field_p_C_1_13, _parent.P_C_1_13, _parent.P_C_1_13_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_1_14, _parent.P_C_1_14.ToString(FieldType.Kwota), _parent.P_C_1_14_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_1_15, _parent.P_C_1_15.ToString(FieldType.Kwota), _parent.P_C_1_15_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_1_16, _parent.P_C_1_16.ToString(FieldType.Kwota), _parent.P_C_1_16_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Kwota), _parent.P_C_1_17_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_1_18, _parent.P_C_1_18.ToString(FieldType.Kwota), _parent.P_C_1_18_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_1_19, _parent.P_C_1_19.ToString(FieldType.Kwota), _parent.P_C_1_19_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_1_20, _parent.P_C_1_20.ToString(FieldType.Kwota), _parent.P_C_1_20_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_1_21, _parent.P_C_1_21.ToString(FieldType.Kwota), _parent.P_C_1_21_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_1_14, _parent.P_C_1_14.ToString(FieldType.Currency), _parent.P_C_1_14_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_1_15, _parent.P_C_1_15.ToString(FieldType.Currency), _parent.P_C_1_15_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_1_16, _parent.P_C_1_16.ToString(FieldType.Currency), _parent.P_C_1_16_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Currency), _parent.P_C_1_17_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_1_18, _parent.P_C_1_18.ToString(FieldType.Currency), _parent.P_C_1_18_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_1_19, _parent.P_C_1_19.ToString(FieldType.Currency), _parent.P_C_1_19_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_1_20, _parent.P_C_1_20.ToString(FieldType.Currency), _parent.P_C_1_20_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_1_21, _parent.P_C_1_21.ToString(FieldType.Currency), _parent.P_C_1_21_Validate()),
 				new FieldUpdate(PIT_B._field_p_C_2_11, _parent.P_C_2_11, _parent.P_C_2_11_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_2_12, _parent.P_C_2_12.ToString(FieldType.Procent), _parent.P_C_2_12_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_2_12, _parent.P_C_2_12.ToString(FieldType.Percent), _parent.P_C_2_12_Validate()),
 				new FieldUpdate(PIT_B._field_p_C_2_13, _parent.P_C_2_13, _parent.P_C_2_13_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_2_14, _parent.P_C_2_14.ToString(FieldType.Kwota), _parent.P_C_2_14_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_2_15, _parent.P_C_2_15.ToString(FieldType.Kwota), _parent.P_C_2_15_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_2_16, _parent.P_C_2_16.ToString(FieldType.Kwota), _parent.P_C_2_16_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Kwota), _parent.P_C_2_17_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_2_18, _parent.P_C_2_18.ToString(FieldType.Kwota), _parent.P_C_2_18_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_2_19, _parent.P_C_2_19.ToString(FieldType.Kwota), _parent.P_C_2_19_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_2_20, _parent.P_C_2_20.ToString(FieldType.Kwota), _parent.P_C_2_20_Validate()),
-				new FieldUpdate(PIT_B._field_p_C_2_21, _parent.P_C_2_21.ToString(FieldType.Kwota), _parent.P_C_2_21_Validate())
+				new FieldUpdate(PIT_B._field_p_C_2_14, _parent.P_C_2_14.ToString(FieldType.Currency), _parent.P_C_2_14_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_2_15, _parent.P_C_2_15.ToString(FieldType.Currency), _parent.P_C_2_15_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_2_16, _parent.P_C_2_16.ToString(FieldType.Currency), _parent.P_C_2_16_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Currency), _parent.P_C_2_17_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_2_18, _parent.P_C_2_18.ToString(FieldType.Currency), _parent.P_C_2_18_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_2_19, _parent.P_C_2_19.ToString(FieldType.Currency), _parent.P_C_2_19_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_2_20, _parent.P_C_2_20.ToString(FieldType.Currency), _parent.P_C_2_20_Validate()),
+				new FieldUpdate(PIT_B._field_p_C_2_21, _parent.P_C_2_21.ToString(FieldType.Currency), _parent.P_C_2_21_Validate())
 			};
 		}
 

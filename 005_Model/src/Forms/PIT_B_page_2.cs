@@ -30,19 +30,19 @@ namespace Model.Forms
 		{
 			return new System.Collections.Generic.List<Common.Forms.FieldDefinition>
 			{
-				new FieldDefinition(PIT_B._field_p_26, _parent.P_26.ToString(FieldType.Kwota), _parent.P_26_Validate()),
-				new FieldDefinition(PIT_B._field_p_27, _parent.P_27.ToString(FieldType.Kwota), _parent.P_27_Validate()),
-				new FieldDefinition(PIT_B._field_p_28, _parent.P_28.ToString(FieldType.Kwota), _parent.P_28_Validate()),
-				new FieldDefinition(PIT_B._field_p_29, _parent.P_29.ToString(FieldType.Kwota), _parent.P_29_Validate()),
-				new FieldDefinition(PIT_B._field_p_30, _parent.P_30.ToString(FieldType.Kwota), _parent.P_30_Validate()),
-				new FieldDefinition(PIT_B._field_p_31, _parent.P_31.ToString(FieldType.Kwota), _parent.P_31_Validate()),
-				new FieldDefinition(PIT_B._field_p_32, _parent.P_32.ToString(FieldType.Kwota), _parent.P_32_Validate()),
-				new FieldDefinition(PIT_B._field_p_33, _parent.P_33.ToString(FieldType.Kwota), _parent.P_33_Validate()),
-				new FieldDefinition(PIT_B._field_p_34, _parent.P_34.ToString(FieldType.Kwota), _parent.P_34_Validate()),
-				new FieldDefinition(PIT_B._field_p_35, _parent.P_35.ToString(FieldType.Kwota), _parent.P_35_Validate()),
-				new FieldDefinition(PIT_B._field_p_36, _parent.P_36.ToString(FieldType.Kwota), _parent.P_36_Validate()),
-				new FieldDefinition(PIT_B._field_p_37, _parent.P_37.ToString(FieldType.Kwota), _parent.P_37_Validate()),
-				new FieldDefinition(PIT_B._field_p_38, _parent.P_38.ToString(FieldType.Kwota), _parent.P_38_Validate()),
+				new FieldDefinition(PIT_B._field_p_26, _parent.P_26.ToString(FieldType.Currency), _parent.P_26_Validate()),
+				new FieldDefinition(PIT_B._field_p_27, _parent.P_27.ToString(FieldType.Currency), _parent.P_27_Validate()),
+				new FieldDefinition(PIT_B._field_p_28, _parent.P_28.ToString(FieldType.Currency), _parent.P_28_Validate()),
+				new FieldDefinition(PIT_B._field_p_29, _parent.P_29.ToString(FieldType.Currency), _parent.P_29_Validate()),
+				new FieldDefinition(PIT_B._field_p_30, _parent.P_30.ToString(FieldType.Currency), _parent.P_30_Validate()),
+				new FieldDefinition(PIT_B._field_p_31, _parent.P_31.ToString(FieldType.Currency), _parent.P_31_Validate()),
+				new FieldDefinition(PIT_B._field_p_32, _parent.P_32.ToString(FieldType.Currency), _parent.P_32_Validate()),
+				new FieldDefinition(PIT_B._field_p_33, _parent.P_33.ToString(FieldType.Currency), _parent.P_33_Validate()),
+				new FieldDefinition(PIT_B._field_p_34, _parent.P_34.ToString(FieldType.Currency), _parent.P_34_Validate()),
+				new FieldDefinition(PIT_B._field_p_35, _parent.P_35.ToString(FieldType.Currency), _parent.P_35_Validate()),
+				new FieldDefinition(PIT_B._field_p_36, _parent.P_36.ToString(FieldType.Currency), _parent.P_36_Validate()),
+				new FieldDefinition(PIT_B._field_p_37, _parent.P_37.ToString(FieldType.Currency), _parent.P_37_Validate()),
+				new FieldDefinition(PIT_B._field_p_38, _parent.P_38.ToString(FieldType.Currency), _parent.P_38_Validate()),
 				new FieldDefinition(PIT_B._field_p_39, _parent.P_39, _parent.P_39_Validate())
 			};
 		}
@@ -99,55 +99,55 @@ namespace Model.Forms
 			switch (field)
 			{
 				case PIT_B._field_p_26:
-					_parent.P_26 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_26 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_26_user = value;
 					break;
 				case PIT_B._field_p_27:
-					_parent.P_27 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_27 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_27_user = value;
 					break;
 				case PIT_B._field_p_28:
-					_parent.P_28 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_28 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_28_user = value;
 					break;
 				case PIT_B._field_p_29:
-					_parent.P_29 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_29 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_29_user = value;
 					break;
 				case PIT_B._field_p_30:
-					_parent.P_30 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_30 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_30_user = value;
 					break;
 				case PIT_B._field_p_31:
-					_parent.P_31 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_31 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_31_user = value;
 					break;
 				case PIT_B._field_p_32:
-					_parent.P_32 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_32 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_32_user = value;
 					break;
 				case PIT_B._field_p_33:
-					_parent.P_33 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_33 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_33_user = value;
 					break;
 				case PIT_B._field_p_34:
-					_parent.P_34 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_34 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_34_user = value;
 					break;
 				case PIT_B._field_p_35:
-					_parent.P_35 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_35 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_35_user = value;
 					break;
 				case PIT_B._field_p_36:
-					_parent.P_36 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_36 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_36_user = value;
 					break;
 				case PIT_B._field_p_37:
-					_parent.P_37 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_37 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_37_user = value;
 					break;
 				case PIT_B._field_p_38:
-					_parent.P_38 = new NullableDecimal(FieldType.Kwota, value);
+					_parent.P_38 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_38_user = value;
 					break;
 				case PIT_B._field_p_39:
@@ -163,19 +163,19 @@ namespace Model.Forms
 
 			return new System.Collections.Generic.List<FieldUpdate>
 			{
-				new FieldUpdate(PIT_B._field_p_26, _parent.P_26.ToString(FieldType.Kwota), _parent.P_26_Validate()),
-				new FieldUpdate(PIT_B._field_p_27, _parent.P_27.ToString(FieldType.Kwota), _parent.P_27_Validate()),
-				new FieldUpdate(PIT_B._field_p_28, _parent.P_28.ToString(FieldType.Kwota), _parent.P_28_Validate()),
-				new FieldUpdate(PIT_B._field_p_29, _parent.P_29.ToString(FieldType.Kwota), _parent.P_29_Validate()),
-				new FieldUpdate(PIT_B._field_p_30, _parent.P_30.ToString(FieldType.Kwota), _parent.P_30_Validate()),
-				new FieldUpdate(PIT_B._field_p_31, _parent.P_31.ToString(FieldType.Kwota), _parent.P_31_Validate()),
-				new FieldUpdate(PIT_B._field_p_32, _parent.P_32.ToString(FieldType.Kwota), _parent.P_32_Validate()),
-				new FieldUpdate(PIT_B._field_p_33, _parent.P_33.ToString(FieldType.Kwota), _parent.P_33_Validate()),
-				new FieldUpdate(PIT_B._field_p_34, _parent.P_34.ToString(FieldType.Kwota), _parent.P_34_Validate()),
-				new FieldUpdate(PIT_B._field_p_35, _parent.P_35.ToString(FieldType.Kwota), _parent.P_35_Validate()),
-				new FieldUpdate(PIT_B._field_p_36, _parent.P_36.ToString(FieldType.Kwota), _parent.P_36_Validate()),
-				new FieldUpdate(PIT_B._field_p_37, _parent.P_37.ToString(FieldType.Kwota), _parent.P_37_Validate()),
-				new FieldUpdate(PIT_B._field_p_38, _parent.P_38.ToString(FieldType.Kwota), _parent.P_38_Validate()),
+				new FieldUpdate(PIT_B._field_p_26, _parent.P_26.ToString(FieldType.Currency), _parent.P_26_Validate()),
+				new FieldUpdate(PIT_B._field_p_27, _parent.P_27.ToString(FieldType.Currency), _parent.P_27_Validate()),
+				new FieldUpdate(PIT_B._field_p_28, _parent.P_28.ToString(FieldType.Currency), _parent.P_28_Validate()),
+				new FieldUpdate(PIT_B._field_p_29, _parent.P_29.ToString(FieldType.Currency), _parent.P_29_Validate()),
+				new FieldUpdate(PIT_B._field_p_30, _parent.P_30.ToString(FieldType.Currency), _parent.P_30_Validate()),
+				new FieldUpdate(PIT_B._field_p_31, _parent.P_31.ToString(FieldType.Currency), _parent.P_31_Validate()),
+				new FieldUpdate(PIT_B._field_p_32, _parent.P_32.ToString(FieldType.Currency), _parent.P_32_Validate()),
+				new FieldUpdate(PIT_B._field_p_33, _parent.P_33.ToString(FieldType.Currency), _parent.P_33_Validate()),
+				new FieldUpdate(PIT_B._field_p_34, _parent.P_34.ToString(FieldType.Currency), _parent.P_34_Validate()),
+				new FieldUpdate(PIT_B._field_p_35, _parent.P_35.ToString(FieldType.Currency), _parent.P_35_Validate()),
+				new FieldUpdate(PIT_B._field_p_36, _parent.P_36.ToString(FieldType.Currency), _parent.P_36_Validate()),
+				new FieldUpdate(PIT_B._field_p_37, _parent.P_37.ToString(FieldType.Currency), _parent.P_37_Validate()),
+				new FieldUpdate(PIT_B._field_p_38, _parent.P_38.ToString(FieldType.Currency), _parent.P_38_Validate()),
 				new FieldUpdate(PIT_B._field_p_39, _parent.P_39, _parent.P_39_Validate())
 			};
 		}

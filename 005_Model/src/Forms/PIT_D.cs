@@ -196,7 +196,7 @@ namespace Model.Forms
     /// <summary>
     /// PESEL współmałżonka
     /// </summary>
-    public override string P_2 { get { return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.Nip, P_2_MalzonekNIP, P_2_MalzonekPESEL), IIF(_parent.MalzonekCheck == MalzonekCheck.Nip, _parent.MalzonekPESEL, IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, _parent.MalzonekNIP, (string)null))); } }
+    public override string P_2 { get { return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.NIP, P_2_MalzonekNIP, P_2_MalzonekPESEL), IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, _parent.MalzonekPESEL, IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, _parent.MalzonekNIP, (string)null))); } }
     /// <summary>
     /// PESEL współmałżonka
     /// </summary>
@@ -216,7 +216,7 @@ namespace Model.Forms
     /// <summary>
     /// PESEL współmałżonka
     /// </summary>
-    public override PIT_D.P_2_s_radio P_2_s { get { return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.Nip, P_2_s_radio.Pesel, P_2_s_radio.NIP), IIF(_parent.MalzonekCheck == MalzonekCheck.Nip, P_2_s_radio.NIP, IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, P_2_s_radio.Pesel, P_2_s_radio.None))); } }
+    public override PIT_D.P_2_s_radio P_2_s { get { return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.NIP, P_2_s_radio.Pesel, P_2_s_radio.NIP), IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_2_s_radio.NIP, IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, P_2_s_radio.Pesel, P_2_s_radio.None))); } }
     /// <summary>
     /// Za rok podatkowy
     /// </summary>
@@ -274,7 +274,7 @@ namespace Model.Forms
         // Memo slot 0. With P_10_SamOblicze set, the user's own amount is taken as is.
         if (_internalCache.ContainsKey(0)) return _internalCache[0];
         else if (_p_10.hasValue || !string.IsNullOrEmpty(_p_10.text)) return _p_10;
-        else return _internalCache[0] = new NullableDecimal(FieldType.Money, IIF(P_10_SamOblicze, P_10_WlasnaKwota, MAX((NullableDecimal?)null, P_10_Odsetki * MIN(1, P_10_Limit / P_10_KwotaKredytu) - P_10_Odsetki * MIN(1, P_10_Limit / P_10_KwotaKredytu) * MIN(1, P_10_WydatkiInne / P_10_KwotaInwestycji))));
+        else return _internalCache[0] = new NullableDecimal(FieldType.Currency, IIF(P_10_SamOblicze, P_10_WlasnaKwota, MAX((NullableDecimal?)null, P_10_Odsetki * MIN(1, P_10_Limit / P_10_KwotaKredytu) - P_10_Odsetki * MIN(1, P_10_Limit / P_10_KwotaKredytu) * MIN(1, P_10_WydatkiInne / P_10_KwotaInwestycji))));
       }
       // Setting the field does not clear the memo. If slot 0 already holds a computed value, the
       // getter keeps returning it until ClearCache runs.
@@ -299,7 +299,7 @@ namespace Model.Forms
         // A limit of 0 makes P_10_Limit / P_10_KwotaKredytu zero, so the computed P_10 is zero as
         // well.
         if (_internalCache.ContainsKey(1)) return _internalCache[1];
-        else return _internalCache[1] = new NullableDecimal(FieldType.Money, IIF(P_10_RokZakonczenia >= 2002 && P_10_RokZakonczenia <= 2007, 189000, 0) + IIF(P_10_RokZakonczenia == 2008, 212870, 0) + IIF(P_10_RokZakonczenia == 2009, 243460, 0) + IIF(P_10_RokZakonczenia == 2010, 264810, 0) + IIF(P_10_RokZakonczenia == 2011, 325990, 0) + IIF(P_10_RokZakonczenia == 2012, 279160, 0) + IIF(P_10_RokZakonczenia >= 2013, 325990, 0));
+        else return _internalCache[1] = new NullableDecimal(FieldType.Currency, IIF(P_10_RokZakonczenia >= 2002 && P_10_RokZakonczenia <= 2007, 189000, 0) + IIF(P_10_RokZakonczenia == 2008, 212870, 0) + IIF(P_10_RokZakonczenia == 2009, 243460, 0) + IIF(P_10_RokZakonczenia == 2010, 264810, 0) + IIF(P_10_RokZakonczenia == 2011, 325990, 0) + IIF(P_10_RokZakonczenia == 2012, 279160, 0) + IIF(P_10_RokZakonczenia >= 2013, 325990, 0));
       }
     }
     /// <summary>
@@ -344,7 +344,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(2)) return _internalCache[2];
         else if (_p_11.hasValue || !string.IsNullOrEmpty(_p_11.text)) return _p_11;
-        else return _internalCache[2] = new NullableDecimal(FieldType.Money, IIF(P_10_SamPodziele, P_11_DoPIT28, IIF(ParentIs<PIT_28>(), P_10, (NullableDecimal?)null)));
+        else return _internalCache[2] = new NullableDecimal(FieldType.Currency, IIF(P_10_SamPodziele, P_11_DoPIT28, IIF(ParentIs<PIT_28>(), P_10, (NullableDecimal?)null)));
       }
       set { _p_11 = value; }
     }
@@ -362,7 +362,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(3)) return _internalCache[3];
         else if (_p_12.hasValue || !string.IsNullOrEmpty(_p_12.text)) return _p_12;
-        else return _internalCache[3] = new NullableDecimal(FieldType.Money, IIF(P_10_SamPodziele, P_12_DoPIT3637, IIF(ParentIs<PIT_36>() || ParentIs<PIT_37>(), P_10, (NullableDecimal?)null)));
+        else return _internalCache[3] = new NullableDecimal(FieldType.Currency, IIF(P_10_SamPodziele, P_12_DoPIT3637, IIF(ParentIs<PIT_36>() || ParentIs<PIT_37>(), P_10, (NullableDecimal?)null)));
       }
       set { _p_12 = value; }
     }
@@ -385,7 +385,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(4)) return _internalCache[4];
         else if (_p_13.hasValue || !string.IsNullOrEmpty(_p_13.text)) return _p_13;
-        else return _internalCache[4] = new NullableDecimal(FieldType.Money, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_13_Pit28melsarel, (NullableDecimal?)null));
+        else return _internalCache[4] = new NullableDecimal(FieldType.Currency, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_13_Pit28melsarel, (NullableDecimal?)null));
       }
       set { _p_13 = value; }
     }
@@ -403,7 +403,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(5)) return _internalCache[5];
         else if (_p_14.hasValue || !string.IsNullOrEmpty(_p_14.text)) return _p_14;
-        else return _internalCache[5] = new NullableDecimal(FieldType.Money, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_14_Pit28malzonek, (NullableDecimal?)null));
+        else return _internalCache[5] = new NullableDecimal(FieldType.Currency, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_14_Pit28malzonek, (NullableDecimal?)null));
       }
       set { _p_14 = value; }
     }
@@ -420,7 +420,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(6)) return _internalCache[6];
         else if (_p_15.hasValue || !string.IsNullOrEmpty(_p_15.text)) return _p_15;
-        else return _internalCache[6] = new NullableDecimal(FieldType.Money, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_15_Pit3637melsarel, (NullableDecimal?)null));
+        else return _internalCache[6] = new NullableDecimal(FieldType.Currency, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_15_Pit3637melsarel, (NullableDecimal?)null));
       }
       set { _p_15 = value; }
     }
@@ -437,7 +437,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(7)) return _internalCache[7];
         else if (_p_16.hasValue || !string.IsNullOrEmpty(_p_16.text)) return _p_16;
-        else return _internalCache[7] = new NullableDecimal(FieldType.Money, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_16_Pit3637malzonek, (NullableDecimal?)null));
+        else return _internalCache[7] = new NullableDecimal(FieldType.Currency, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_16_Pit3637malzonek, (NullableDecimal?)null));
       }
       set { _p_16 = value; }
     }
@@ -464,7 +464,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(8)) return _internalCache[8];
         else if (_p_20.hasValue || !string.IsNullOrEmpty(_p_20.text)) return _p_20;
-        else return _internalCache[8] = new NullableDecimal(FieldType.Money, P_18 + P_19);
+        else return _internalCache[8] = new NullableDecimal(FieldType.Currency, P_18 + P_19);
       }
       set { _p_20 = value; }
     }
@@ -481,7 +481,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(9)) return _internalCache[9];
         else if (_p_21.hasValue || !string.IsNullOrEmpty(_p_21.text)) return _p_21;
-        else return _internalCache[9] = new NullableDecimal(FieldType.Money, IIF(P_20_SamPodziele, P_21_DoPIT28, IIF(ParentIs<PIT_28>(), P_20, (NullableDecimal?)null)));
+        else return _internalCache[9] = new NullableDecimal(FieldType.Currency, IIF(P_20_SamPodziele, P_21_DoPIT28, IIF(ParentIs<PIT_28>(), P_20, (NullableDecimal?)null)));
       }
       set { _p_21 = value; }
     }
@@ -498,7 +498,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(10)) return _internalCache[10];
         else if (_p_22.hasValue || !string.IsNullOrEmpty(_p_22.text)) return _p_22;
-        else return _internalCache[10] = new NullableDecimal(FieldType.Money, IIF(P_20_SamPodziele, P_22_DoPIT3637, IIF(ParentIs<PIT_36>() || ParentIs<PIT_37>(), P_20, (NullableDecimal?)null)));
+        else return _internalCache[10] = new NullableDecimal(FieldType.Currency, IIF(P_20_SamPodziele, P_22_DoPIT3637, IIF(ParentIs<PIT_36>() || ParentIs<PIT_37>(), P_20, (NullableDecimal?)null)));
       }
       set { _p_22 = value; }
     }
@@ -513,19 +513,19 @@ namespace Model.Forms
     /// <summary>
     /// Kwota odliczenia od przychodu w PIT-28 dla małżonka (ON)
     /// </summary>
-    public override NullableDecimal P_B1_DoPit28malzonka { get { return _internalCache.ContainsKey(11) ? _internalCache[11] : _internalCache[11] = new NullableDecimal(FieldType.Money, IIF(EMPTY(P_13) && EMPTY(P_14), (NullableDecimal?)null, P_14)); }}
+    public override NullableDecimal P_B1_DoPit28malzonka { get { return _internalCache.ContainsKey(11) ? _internalCache[11] : _internalCache[11] = new NullableDecimal(FieldType.Currency, IIF(EMPTY(P_13) && EMPTY(P_14), (NullableDecimal?)null, P_14)); }}
     /// <summary>
     /// Kwota odliczenia od przychodu w PIT-28 dla melsarela
     /// </summary>
-    public override NullableDecimal P_B1_DoPit28melsarela { get { return _internalCache.ContainsKey(12) ? _internalCache[12] : _internalCache[12] = new NullableDecimal(FieldType.Money, IIF(EMPTY(P_13) && EMPTY(P_14), P_11, P_13)); }}
+    public override NullableDecimal P_B1_DoPit28melsarela { get { return _internalCache.ContainsKey(12) ? _internalCache[12] : _internalCache[12] = new NullableDecimal(FieldType.Currency, IIF(EMPTY(P_13) && EMPTY(P_14), P_11, P_13)); }}
     /// <summary>
     /// Kwota odliczenia od przychodu w PIT-36 lub PIT-37 dla małżonka
     /// </summary>
-    public override NullableDecimal P_B1_DoPit3637malzonka { get { return _internalCache.ContainsKey(13) ? _internalCache[13] : _internalCache[13] = new NullableDecimal(FieldType.Money, IIF(EMPTY(P_15) && EMPTY(P_16), (NullableDecimal?)null, IIF(P_rodzaj == P_rodzaj_radio.Malzonek, P_15, P_16))); }}
+    public override NullableDecimal P_B1_DoPit3637malzonka { get { return _internalCache.ContainsKey(13) ? _internalCache[13] : _internalCache[13] = new NullableDecimal(FieldType.Currency, IIF(EMPTY(P_15) && EMPTY(P_16), (NullableDecimal?)null, IIF(P_rodzaj == P_rodzaj_radio.Malzonek, P_15, P_16))); }}
     /// <summary>
     /// Kwota odliczenia od przychodu w PIT-36 lub PIT-37 dla melsarela
     /// </summary>
-    public override NullableDecimal P_B1_DoPit3637melsarela { get { return _internalCache.ContainsKey(14) ? _internalCache[14] : _internalCache[14] = new NullableDecimal(FieldType.Money, IIF(EMPTY(P_15) && EMPTY(P_16), P_12, IIF(P_rodzaj == P_rodzaj_radio.Melsarel, P_15, P_16))); }}
+    public override NullableDecimal P_B1_DoPit3637melsarela { get { return _internalCache.ContainsKey(14) ? _internalCache[14] : _internalCache[14] = new NullableDecimal(FieldType.Currency, IIF(EMPTY(P_15) && EMPTY(P_16), P_12, IIF(P_rodzaj == P_rodzaj_radio.Melsarel, P_15, P_16))); }}
     /// <summary>
     /// Malzonek is the enum default, but it is chosen only when a PIT_28 parent has Rodzaj set to
     /// Malzonek. Any other parent, including PIT_36 and PIT_37, gives Melsarel. The B1, B3 and C2
@@ -543,7 +543,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(15)) return _internalCache[15];
         else if (_p_23.hasValue || !string.IsNullOrEmpty(_p_23.text)) return _p_23;
-        else return _internalCache[15] = new NullableDecimal(FieldType.Money, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_23_Pit28melsarel, (NullableDecimal?)null));
+        else return _internalCache[15] = new NullableDecimal(FieldType.Currency, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_23_Pit28melsarel, (NullableDecimal?)null));
       }
       set { _p_23 = value; }
     }
@@ -558,7 +558,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(16)) return _internalCache[16];
         else if (_p_24.hasValue || !string.IsNullOrEmpty(_p_24.text)) return _p_24;
-        else return _internalCache[16] = new NullableDecimal(FieldType.Money, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_24_Pit28malzonek, (NullableDecimal?)null));
+        else return _internalCache[16] = new NullableDecimal(FieldType.Currency, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_24_Pit28malzonek, (NullableDecimal?)null));
       }
       set { _p_24 = value; }
     }
@@ -573,7 +573,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(17)) return _internalCache[17];
         else if (_p_25.hasValue || !string.IsNullOrEmpty(_p_25.text)) return _p_25;
-        else return _internalCache[17] = new NullableDecimal(FieldType.Money, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_25_Pit3637melsarel, (NullableDecimal?)null));
+        else return _internalCache[17] = new NullableDecimal(FieldType.Currency, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_25_Pit3637melsarel, (NullableDecimal?)null));
       }
       set { _p_25 = value; }
     }
@@ -588,7 +588,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(18)) return _internalCache[18];
         else if (_p_26.hasValue || !string.IsNullOrEmpty(_p_26.text)) return _p_26;
-        else return _internalCache[18] = new NullableDecimal(FieldType.Money, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_26_Pit3637malzonek, (NullableDecimal?)null));
+        else return _internalCache[18] = new NullableDecimal(FieldType.Currency, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_26_Pit3637malzonek, (NullableDecimal?)null));
       }
       set { _p_26 = value; }
     }
@@ -606,7 +606,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(19)) return _internalCache[19];
         else if (_p_27.hasValue || !string.IsNullOrEmpty(_p_27.text)) return _p_27;
-        else return _internalCache[19] = new NullableDecimal(FieldType.Money, MIN(P_27_KwotaWydatkow * (NullableDecimal)0.30m, 11340));
+        else return _internalCache[19] = new NullableDecimal(FieldType.Currency, MIN(P_27_KwotaWydatkow * (NullableDecimal)0.30m, 11340));
       }
       set { _p_27 = value; }
     }
@@ -624,7 +624,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(20)) return _internalCache[20];
         else if (_p_29.hasValue || !string.IsNullOrEmpty(_p_29.text)) return _p_29;
-        else return _internalCache[20] = new NullableDecimal(FieldType.Money, P_27 + P_28);
+        else return _internalCache[20] = new NullableDecimal(FieldType.Currency, P_27 + P_28);
       }
       set { _p_29 = value; }
     }
@@ -641,7 +641,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(21)) return _internalCache[21];
         else if (_p_30.hasValue || !string.IsNullOrEmpty(_p_30.text)) return _p_30;
-        else return _internalCache[21] = new NullableDecimal(FieldType.Money, IIF(P_29_SamPodziele, P_30_DoPIT28, IIF(ParentIs<PIT_28>(), P_29, (NullableDecimal?)null)));
+        else return _internalCache[21] = new NullableDecimal(FieldType.Currency, IIF(P_29_SamPodziele, P_30_DoPIT28, IIF(ParentIs<PIT_28>(), P_29, (NullableDecimal?)null)));
       }
       set { _p_30 = value; }
     }
@@ -658,7 +658,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(22)) return _internalCache[22];
         else if (_p_31.hasValue || !string.IsNullOrEmpty(_p_31.text)) return _p_31;
-        else return _internalCache[22] = new NullableDecimal(FieldType.Money, IIF(P_29_SamPodziele, P_31_DoPIT3637, IIF(ParentIs<PIT_36>() || ParentIs<PIT_37>(), P_29, (NullableDecimal?)null)));
+        else return _internalCache[22] = new NullableDecimal(FieldType.Currency, IIF(P_29_SamPodziele, P_31_DoPIT3637, IIF(ParentIs<PIT_36>() || ParentIs<PIT_37>(), P_29, (NullableDecimal?)null)));
       }
       set { _p_31 = value; }
     }
@@ -680,7 +680,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(23)) return _internalCache[23];
         else if (_p_32.hasValue || !string.IsNullOrEmpty(_p_32.text)) return _p_32;
-        else return _internalCache[23] = new NullableDecimal(FieldType.Money, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_32_Pit28melsarel, (NullableDecimal?)null));
+        else return _internalCache[23] = new NullableDecimal(FieldType.Currency, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_32_Pit28melsarel, (NullableDecimal?)null));
       }
       set { _p_32 = value; }
     }
@@ -697,7 +697,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(24)) return _internalCache[24];
         else if (_p_33.hasValue || !string.IsNullOrEmpty(_p_33.text)) return _p_33;
-        else return _internalCache[24] = new NullableDecimal(FieldType.Money, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_33_Pit28malzonek, (NullableDecimal?)null));
+        else return _internalCache[24] = new NullableDecimal(FieldType.Currency, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_33_Pit28malzonek, (NullableDecimal?)null));
       }
       set { _p_33 = value; }
     }
@@ -714,7 +714,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(25)) return _internalCache[25];
         else if (_p_34.hasValue || !string.IsNullOrEmpty(_p_34.text)) return _p_34;
-        else return _internalCache[25] = new NullableDecimal(FieldType.Money, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_34_Pit3637melsarel, (NullableDecimal?)null));
+        else return _internalCache[25] = new NullableDecimal(FieldType.Currency, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_34_Pit3637melsarel, (NullableDecimal?)null));
       }
       set { _p_34 = value; }
     }
@@ -731,7 +731,7 @@ namespace Model.Forms
       {
         if (_internalCache.ContainsKey(26)) return _internalCache[26];
         else if (_p_35.hasValue || !string.IsNullOrEmpty(_p_35.text)) return _p_35;
-        else return _internalCache[26] = new NullableDecimal(FieldType.Money, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_35_Pit3637malzonek, (NullableDecimal?)null));
+        else return _internalCache[26] = new NullableDecimal(FieldType.Currency, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_35_Pit3637malzonek, (NullableDecimal?)null));
       }
       set { _p_35 = value; }
     }
@@ -742,136 +742,136 @@ namespace Model.Forms
     /// <summary>
     /// Kwota odliczenia od podatku w PIT-28 dla małżonka (ON)
     /// </summary>
-    public override NullableDecimal P_B3_DoPit28malzonka { get { return _internalCache.ContainsKey(27) ? _internalCache[27] : _internalCache[27] = new NullableDecimal(FieldType.Money, IIF(EMPTY(P_23) && EMPTY(P_24), (NullableDecimal?)null, P_24)); }}
+    public override NullableDecimal P_B3_DoPit28malzonka { get { return _internalCache.ContainsKey(27) ? _internalCache[27] : _internalCache[27] = new NullableDecimal(FieldType.Currency, IIF(EMPTY(P_23) && EMPTY(P_24), (NullableDecimal?)null, P_24)); }}
     /// <summary>
     /// Kwota odliczenia od podatku w PIT-28 dla melsarela
     /// </summary>
-    public override NullableDecimal P_B3_DoPit28melsarela { get { return _internalCache.ContainsKey(28) ? _internalCache[28] : _internalCache[28] = new NullableDecimal(FieldType.Money, IIF(EMPTY(P_23) && EMPTY(P_24), P_21, P_23)); }}
+    public override NullableDecimal P_B3_DoPit28melsarela { get { return _internalCache.ContainsKey(28) ? _internalCache[28] : _internalCache[28] = new NullableDecimal(FieldType.Currency, IIF(EMPTY(P_23) && EMPTY(P_24), P_21, P_23)); }}
     /// <summary>
     /// Kwota odliczenia od podatku w PIT-36 lub PIT-37 dla małżonka
     /// </summary>
-    public override NullableDecimal P_B3_DoPit3637malzonka { get { return _internalCache.ContainsKey(29) ? _internalCache[29] : _internalCache[29] = new NullableDecimal(FieldType.Money, IIF(EMPTY(P_25) && EMPTY(P_26), (NullableDecimal?)null, IIF(P_rodzaj == P_rodzaj_radio.Malzonek, P_25, P_26))); }}
+    public override NullableDecimal P_B3_DoPit3637malzonka { get { return _internalCache.ContainsKey(29) ? _internalCache[29] : _internalCache[29] = new NullableDecimal(FieldType.Currency, IIF(EMPTY(P_25) && EMPTY(P_26), (NullableDecimal?)null, IIF(P_rodzaj == P_rodzaj_radio.Malzonek, P_25, P_26))); }}
     /// <summary>
     /// Kwota odliczenia od podatku w PIT-36 lub PIT-37 dla melsarela
     /// </summary>
-    public override NullableDecimal P_B3_DoPit3637melsarela { get { return _internalCache.ContainsKey(30) ? _internalCache[30] : _internalCache[30] = new NullableDecimal(FieldType.Money, IIF(EMPTY(P_25) && EMPTY(P_26), P_22, IIF(P_rodzaj == P_rodzaj_radio.Melsarel, P_25, P_26))); }}
+    public override NullableDecimal P_B3_DoPit3637melsarela { get { return _internalCache.ContainsKey(30) ? _internalCache[30] : _internalCache[30] = new NullableDecimal(FieldType.Currency, IIF(EMPTY(P_25) && EMPTY(P_26), P_22, IIF(P_rodzaj == P_rodzaj_radio.Melsarel, P_25, P_26))); }}
     /// <summary>
     /// Kwota odliczenia od przychodu w PIT-28 dla małżonka (ON)
     /// </summary>
-    public override NullableDecimal P_C2_DoPit28malzonka { get { return _internalCache.ContainsKey(31) ? _internalCache[31] : _internalCache[31] = new NullableDecimal(FieldType.Money, IIF(EMPTY(P_32) && EMPTY(P_33), (NullableDecimal?)null, P_33)); }}
+    public override NullableDecimal P_C2_DoPit28malzonka { get { return _internalCache.ContainsKey(31) ? _internalCache[31] : _internalCache[31] = new NullableDecimal(FieldType.Currency, IIF(EMPTY(P_32) && EMPTY(P_33), (NullableDecimal?)null, P_33)); }}
     /// <summary>
     /// Kwota odliczenia od przychodu w PIT-28 dla melsarela
     /// </summary>
-    public override NullableDecimal P_C2_DoPit28melsarela { get { return _internalCache.ContainsKey(32) ? _internalCache[32] : _internalCache[32] = new NullableDecimal(FieldType.Money, IIF(EMPTY(P_32) && EMPTY(P_33), P_30, P_32)); }}
+    public override NullableDecimal P_C2_DoPit28melsarela { get { return _internalCache.ContainsKey(32) ? _internalCache[32] : _internalCache[32] = new NullableDecimal(FieldType.Currency, IIF(EMPTY(P_32) && EMPTY(P_33), P_30, P_32)); }}
     /// <summary>
     /// Kwota odliczenia od przychodu w PIT-36 lub PIT-37 dla małżonka
     /// </summary>
-    public override NullableDecimal P_C2_DoPit3637malzonka { get { return _internalCache.ContainsKey(33) ? _internalCache[33] : _internalCache[33] = new NullableDecimal(FieldType.Money, IIF(EMPTY(P_34) && EMPTY(P_35), (NullableDecimal?)null, IIF(P_rodzaj == P_rodzaj_radio.Malzonek, P_34, P_35))); }}
+    public override NullableDecimal P_C2_DoPit3637malzonka { get { return _internalCache.ContainsKey(33) ? _internalCache[33] : _internalCache[33] = new NullableDecimal(FieldType.Currency, IIF(EMPTY(P_34) && EMPTY(P_35), (NullableDecimal?)null, IIF(P_rodzaj == P_rodzaj_radio.Malzonek, P_34, P_35))); }}
     /// <summary>
     /// Kwota odliczenia od przychodu w PIT-36 lub PIT-37 dla melsarela
     /// </summary>
-    public override NullableDecimal P_C2_DoPit3637melsarela { get { return _internalCache.ContainsKey(34) ? _internalCache[34] : _internalCache[34] = new NullableDecimal(FieldType.Money, IIF(EMPTY(P_34) && EMPTY(P_35), P_31, IIF(P_rodzaj == P_rodzaj_radio.Melsarel, P_34, P_35))); }}
+    public override NullableDecimal P_C2_DoPit3637melsarela { get { return _internalCache.ContainsKey(34) ? _internalCache[34] : _internalCache[34] = new NullableDecimal(FieldType.Currency, IIF(EMPTY(P_34) && EMPTY(P_35), P_31, IIF(P_rodzaj == P_rodzaj_radio.Melsarel, P_34, P_35))); }}
     /// <summary>
     /// PESEL melsarela
     /// </summary>
-    static internal readonly FieldDisplay _field_p_1 = new FieldDisplay("1", FieldType.Text).Position(29, 43, 371, 20).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
+    static internal readonly FieldDisplay _field_p_1 = new FieldDisplay("1", FieldType.GenericText).Position(29, 43, 371, 20).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
     /// <summary>
     /// The radio-button positions for fields 1 and 2 only place the controls. Which option is
     /// active comes from P_1_s and P_2_s.
     /// </summary>
-    static internal readonly FieldDisplay _field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.RadioButton).Position(41, 32, 112, 12).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.RadioButton).Position(160, 31, 51, 12).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.Radio).Position(41, 32, 112, 12).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.Radio).Position(160, 31, 51, 12).SetSubWizardField(true);
     /// <summary>
     /// PESEL współmałżonka
     /// </summary>
-    static internal readonly FieldDisplay _field_p_2 = new FieldDisplay("2", FieldType.Text).Position(401, 43, 371, 20).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
-    static internal readonly FieldDisplay _field_p_2_s_NIP = new FieldDisplay("2_s:NIP", FieldType.RadioButton).Position(413, 32, 108, 12).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_2_s_Pesel = new FieldDisplay("2_s:Pesel", FieldType.RadioButton).Position(528, 32, 50, 12).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_2 = new FieldDisplay("2", FieldType.GenericText).Position(401, 43, 371, 20).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
+    static internal readonly FieldDisplay _field_p_2_s_NIP = new FieldDisplay("2_s:NIP", FieldType.Radio).Position(413, 32, 108, 12).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_2_s_Pesel = new FieldDisplay("2_s:Pesel", FieldType.Radio).Position(528, 32, 50, 12).SetSubWizardField(true);
     /// <summary>
     /// Za rok podatkowy
     /// </summary>
-    static internal readonly FieldDisplay _field_p_3 = new FieldDisplay("3", FieldType.TextNumeric).Position(358, 130, 118, 31).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Center).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_3 = new FieldDisplay("3", FieldType.GenericText).Position(358, 130, 118, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true);
     /// <summary>
     /// Nazwisko (melsarela)
     /// </summary>
-    static internal readonly FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.Text).Position(29, 313, 328, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+    static internal readonly FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.GenericText).Position(29, 313, 328, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
     /// <summary>
     /// Imię (melsarela)
     /// </summary>
-    static internal readonly FieldDisplay _field_p_5 = new FieldDisplay("5", FieldType.Text).Position(359, 313, 203, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+    static internal readonly FieldDisplay _field_p_5 = new FieldDisplay("5", FieldType.GenericText).Position(359, 313, 203, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
     /// <summary>
     /// Data urodzenia (melsarela)
     /// </summary>
-    static internal readonly FieldDisplay _field_p_6 = new FieldDisplay("6", FieldType.Date_dd_mm_yyyy).Position(563, 313, 208, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Center).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_6 = new FieldDisplay("6", FieldType.Date_dd_mm_yyyy).Position(563, 313, 208, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true);
     /// <summary>
     /// Nazwisko (małżonka)
     /// </summary>
-    static internal readonly FieldDisplay _field_p_7 = new FieldDisplay("7", FieldType.Text).Position(29, 381, 328, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+    static internal readonly FieldDisplay _field_p_7 = new FieldDisplay("7", FieldType.GenericText).Position(29, 381, 328, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
     /// <summary>
     /// These inner spouse fields have no Position, so they are not drawn on the form sheet. They
     /// feed P_7, P_8 and P_9 when a spouse is added here.
     /// </summary>
-    static internal readonly FieldDisplay _field_p_7_MalzonekNazwisko = new FieldDisplay("7_MalzonekNazwisko", FieldType.Text).SetMaxLength(100);
+    static internal readonly FieldDisplay _field_p_7_MalzonekNazwisko = new FieldDisplay("7_MalzonekNazwisko", FieldType.GenericText).SetMaxLength(100);
     /// <summary>
     /// Imię (małżonka)
     /// </summary>
-    static internal readonly FieldDisplay _field_p_8 = new FieldDisplay("8", FieldType.Text).Position(359, 381, 203, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-    static internal readonly FieldDisplay _field_p_8_MalzonekImie = new FieldDisplay("8_MalzonekImie", FieldType.Text).SetMaxLength(100);
+    static internal readonly FieldDisplay _field_p_8 = new FieldDisplay("8", FieldType.GenericText).Position(359, 381, 203, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+    static internal readonly FieldDisplay _field_p_8_MalzonekImie = new FieldDisplay("8_MalzonekImie", FieldType.GenericText).SetMaxLength(100);
     /// <summary>
     /// Data urodzenia (małżonka)
     /// </summary>
-    static internal readonly FieldDisplay _field_p_9 = new FieldDisplay("9", FieldType.Date_dd_mm_yyyy).Position(563, 381, 208, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Center).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_9 = new FieldDisplay("9", FieldType.Date_dd_mm_yyyy).Position(563, 381, 208, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true);
     /// <summary>
     /// This is the date the user typed. When it is empty, P_9 falls back to the date derived from
     /// the spouse's PESEL.
     /// </summary>
     static internal readonly FieldDisplay _field_p_9_MalzonekDataUrodzenia = new FieldDisplay("9_MalzonekDataUrodzenia", FieldType.Date_dd_mm_yyyy);
     static internal readonly FieldDisplay _field_p_9_MalzonekDataUrodzeniaPesel = new FieldDisplay("9_MalzonekDataUrodzeniaPesel", FieldType.Date_dd_mm_yyyy);
-    static internal readonly FieldDisplay _field_p_10 = new FieldDisplay("10", FieldType.Money).Position(477, 488, 294, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_10 = new FieldDisplay("10", FieldType.Currency).Position(477, 488, 294, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
     /// <summary>
     /// W jakim roku został zaciągnięty kredyt
     /// </summary>
-    static internal readonly FieldDisplay _field_p_10_RokKredytu = new FieldDisplay("10_RokKredytu", FieldType.TextNumeric);
+    static internal readonly FieldDisplay _field_p_10_RokKredytu = new FieldDisplay("10_RokKredytu", FieldType.GenericText);
     /// <summary>
     /// W jakim roku zostało zakończone opisywane zdarzenie
     /// </summary>
-    static internal readonly FieldDisplay _field_p_10_RokRozpoczecia = new FieldDisplay("10_RokRozpoczecia", FieldType.TextNumeric);
+    static internal readonly FieldDisplay _field_p_10_RokRozpoczecia = new FieldDisplay("10_RokRozpoczecia", FieldType.GenericText);
     /// <summary>
     /// W jakim roku została poniesiona pierwsza płatność
     /// </summary>
-    static internal readonly FieldDisplay _field_p_10_RokZakonczenia = new FieldDisplay("10_RokZakonczenia", FieldType.TextNumeric);
-    static internal readonly FieldDisplay _field_p_11 = new FieldDisplay("11", FieldType.Money).Position(477, 522, 294, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_12 = new FieldDisplay("12", FieldType.Money).Position(477, 556, 294, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_13 = new FieldDisplay("13", FieldType.Money).Position(477, 655, 146, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_14 = new FieldDisplay("14", FieldType.Money).Position(625, 655, 146, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_15 = new FieldDisplay("15", FieldType.Money).Position(477, 690, 146, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_16 = new FieldDisplay("16", FieldType.Money).Position(625, 690, 146, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_17 = new FieldDisplay("17", FieldType.Note).Position(258, 758, 218, 63).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Left);
-    static internal readonly FieldDisplay _field_p_18 = new FieldDisplay("18", FieldType.Money).Position(477, 758, 294, 63).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right);
-    static internal readonly FieldDisplay _field_p_19 = new FieldDisplay("19", FieldType.Money).Position(477, 823, 294, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right);
+    static internal readonly FieldDisplay _field_p_10_RokZakonczenia = new FieldDisplay("10_RokZakonczenia", FieldType.GenericText);
+    static internal readonly FieldDisplay _field_p_11 = new FieldDisplay("11", FieldType.Currency).Position(477, 522, 294, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_12 = new FieldDisplay("12", FieldType.Currency).Position(477, 556, 294, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_13 = new FieldDisplay("13", FieldType.Currency).Position(477, 655, 146, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_14 = new FieldDisplay("14", FieldType.Currency).Position(625, 655, 146, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_15 = new FieldDisplay("15", FieldType.Currency).Position(477, 690, 146, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_16 = new FieldDisplay("16", FieldType.Currency).Position(625, 690, 146, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_17 = new FieldDisplay("17", FieldType.TextMultiline).Position(258, 758, 218, 63).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left);
+    static internal readonly FieldDisplay _field_p_18 = new FieldDisplay("18", FieldType.Currency).Position(477, 758, 294, 63).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
+    static internal readonly FieldDisplay _field_p_19 = new FieldDisplay("19", FieldType.Currency).Position(477, 823, 294, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
     /// <summary>
     /// Fields 20 and 29 are marked green. Unlike the other sums, they have no SubWizard flag.
     /// </summary>
-    static internal readonly FieldDisplay _field_p_20 = new FieldDisplay("20", FieldType.Money).Position(477, 892, 294, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetGreenField(true);
-    static internal readonly FieldDisplay _field_p_21 = new FieldDisplay("21", FieldType.Money).Position(477, 926, 294, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_22 = new FieldDisplay("22", FieldType.Money).Position(477, 960, 294, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_20 = new FieldDisplay("20", FieldType.Currency).Position(477, 892, 294, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetGreenField(true);
+    static internal readonly FieldDisplay _field_p_21 = new FieldDisplay("21", FieldType.Currency).Position(477, 926, 294, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_22 = new FieldDisplay("22", FieldType.Currency).Position(477, 960, 294, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
     /// <summary>
     /// The positions of fields 23 to 35 start again near the top because they are drawn on the
     /// second page.
     /// </summary>
-    static internal readonly FieldDisplay _field_p_23 = new FieldDisplay("23", FieldType.Money).Position(477, 96, 146, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_24 = new FieldDisplay("24", FieldType.Money).Position(625, 96, 146, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_25 = new FieldDisplay("25", FieldType.Money).Position(477, 131, 146, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_26 = new FieldDisplay("26", FieldType.Money).Position(625, 131, 146, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_27 = new FieldDisplay("27", FieldType.Money).Position(477, 199, 294, 46).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_28 = new FieldDisplay("28", FieldType.Money).Position(477, 281, 294, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right);
-    static internal readonly FieldDisplay _field_p_29 = new FieldDisplay("29", FieldType.Money).Position(477, 349, 294, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetGreenField(true);
-    static internal readonly FieldDisplay _field_p_30 = new FieldDisplay("30", FieldType.Money).Position(477, 384, 294, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_31 = new FieldDisplay("31", FieldType.Money).Position(477, 418, 294, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_32 = new FieldDisplay("32", FieldType.Money).Position(477, 517, 146, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_33 = new FieldDisplay("33", FieldType.Money).Position(625, 517, 146, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_34 = new FieldDisplay("34", FieldType.Money).Position(477, 551, 146, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
-    static internal readonly FieldDisplay _field_p_35 = new FieldDisplay("35", FieldType.Money).Position(625, 551, 146, 33).Alignment(VerticalAlignment.Middle, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_23 = new FieldDisplay("23", FieldType.Currency).Position(477, 96, 146, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_24 = new FieldDisplay("24", FieldType.Currency).Position(625, 96, 146, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_25 = new FieldDisplay("25", FieldType.Currency).Position(477, 131, 146, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_26 = new FieldDisplay("26", FieldType.Currency).Position(625, 131, 146, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_27 = new FieldDisplay("27", FieldType.Currency).Position(477, 199, 294, 46).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_28 = new FieldDisplay("28", FieldType.Currency).Position(477, 281, 294, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right);
+    static internal readonly FieldDisplay _field_p_29 = new FieldDisplay("29", FieldType.Currency).Position(477, 349, 294, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetGreenField(true);
+    static internal readonly FieldDisplay _field_p_30 = new FieldDisplay("30", FieldType.Currency).Position(477, 384, 294, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_31 = new FieldDisplay("31", FieldType.Currency).Position(477, 418, 294, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_32 = new FieldDisplay("32", FieldType.Currency).Position(477, 517, 146, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_33 = new FieldDisplay("33", FieldType.Currency).Position(625, 517, 146, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_34 = new FieldDisplay("34", FieldType.Currency).Position(477, 551, 146, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_35 = new FieldDisplay("35", FieldType.Currency).Position(625, 551, 146, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true);
     /// <summary>
     /// Stored as sbyte. None is the default and is not written by Serialize, so a loaded form
     /// without the element stays None.
@@ -1246,15 +1246,15 @@ namespace Model.Forms
       }
       if(_p_10_RokKredytu.hasValue || !string.IsNullOrEmpty(_p_10_RokKredytu.text))
       {
-        writer.WriteElementString("P_10_RokKredytu",_p_10_RokKredytu.ToString(FieldType.TextNumeric));
+        writer.WriteElementString("P_10_RokKredytu",_p_10_RokKredytu.ToString(FieldType.GenericText));
       }
       if(_p_10_RokRozpoczecia.hasValue || !string.IsNullOrEmpty(_p_10_RokRozpoczecia.text))
       {
-        writer.WriteElementString("P_10_RokRozpoczecia",_p_10_RokRozpoczecia.ToString(FieldType.TextNumeric));
+        writer.WriteElementString("P_10_RokRozpoczecia",_p_10_RokRozpoczecia.ToString(FieldType.GenericText));
       }
       if(_p_10_RokZakonczenia.hasValue || !string.IsNullOrEmpty(_p_10_RokZakonczenia.text))
       {
-        writer.WriteElementString("P_10_RokZakonczenia",_p_10_RokZakonczenia.ToString(FieldType.TextNumeric));
+        writer.WriteElementString("P_10_RokZakonczenia",_p_10_RokZakonczenia.ToString(FieldType.GenericText));
       }
       if(_p_10_SamOblicze)
       {
@@ -1498,7 +1498,7 @@ namespace Model.Forms
           case "P_2_MalzonekCheck":
             // The value is parsed through an extension on the enum value, with Nip as the starting
             // value.
-            _p_2_MalzonekCheck = MalzonekDodany.Nip.Parse(reader.ReadString());
+            _p_2_MalzonekCheck = MalzonekDodany.NIP.Parse(reader.ReadString());
             break;
           case "P_2_MalzonekDodany":
             // A flag counts as true when its element is present. Its content is not read.
@@ -1522,31 +1522,31 @@ namespace Model.Forms
           case "P_10":
             // The raw text and the parsed amount are both restored, so an unparseable entry keeps
             // its text and is still flagged by P_10_Validate.
-            _p_10 = new NullableDecimal(FieldType.Money, _p_10_user=reader.ReadString());
+            _p_10 = new NullableDecimal(FieldType.Currency, _p_10_user=reader.ReadString());
             break;
           case "P_10_KwotaFaktur":
-            _p_10_KwotaFaktur = new NullableDecimal(FieldType.Money, _p_10_KwotaFaktur_user=reader.ReadString());
+            _p_10_KwotaFaktur = new NullableDecimal(FieldType.Currency, _p_10_KwotaFaktur_user=reader.ReadString());
             break;
           case "P_10_KwotaInwestycji":
-            _p_10_KwotaInwestycji = new NullableDecimal(FieldType.Money, _p_10_KwotaInwestycji_user=reader.ReadString());
+            _p_10_KwotaInwestycji = new NullableDecimal(FieldType.Currency, _p_10_KwotaInwestycji_user=reader.ReadString());
             break;
           case "P_10_KwotaKredytu":
-            _p_10_KwotaKredytu = new NullableDecimal(FieldType.Money, _p_10_KwotaKredytu_user=reader.ReadString());
+            _p_10_KwotaKredytu = new NullableDecimal(FieldType.Currency, _p_10_KwotaKredytu_user=reader.ReadString());
             break;
           case "P_10_Odsetki":
-            _p_10_Odsetki = new NullableDecimal(FieldType.Money, _p_10_Odsetki_user=reader.ReadString());
+            _p_10_Odsetki = new NullableDecimal(FieldType.Currency, _p_10_Odsetki_user=reader.ReadString());
             break;
           case "P_10_RodzajInwestycji":
             _p_10_RodzajInwestycji = PIT_D.P_10_RodzajInwestycji_radio.None.Parse(reader.ReadString());
             break;
           case "P_10_RokKredytu":
-            _p_10_RokKredytu = new NullableDateTime(reader.ReadString(), FieldType.TextNumeric);
+            _p_10_RokKredytu = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
             break;
           case "P_10_RokRozpoczecia":
-            _p_10_RokRozpoczecia = new NullableDateTime(reader.ReadString(), FieldType.TextNumeric);
+            _p_10_RokRozpoczecia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
             break;
           case "P_10_RokZakonczenia":
-            _p_10_RokZakonczenia = new NullableDateTime(reader.ReadString(), FieldType.TextNumeric);
+            _p_10_RokZakonczenia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
             break;
           case "P_10_SamOblicze":
             _p_10_SamOblicze = true;
@@ -1555,157 +1555,157 @@ namespace Model.Forms
             _p_10_SamPodziele = true;
             break;
           case "P_10_WlasnaKwota":
-            _p_10_WlasnaKwota = new NullableDecimal(FieldType.Money, _p_10_WlasnaKwota_user=reader.ReadString());
+            _p_10_WlasnaKwota = new NullableDecimal(FieldType.Currency, _p_10_WlasnaKwota_user=reader.ReadString());
             break;
           case "P_10_WydatkiInne":
-            _p_10_WydatkiInne = new NullableDecimal(FieldType.Money, _p_10_WydatkiInne_user=reader.ReadString());
+            _p_10_WydatkiInne = new NullableDecimal(FieldType.Currency, _p_10_WydatkiInne_user=reader.ReadString());
             break;
           case "P_11":
-            _p_11 = new NullableDecimal(FieldType.Money, _p_11_user=reader.ReadString());
+            _p_11 = new NullableDecimal(FieldType.Currency, _p_11_user=reader.ReadString());
             break;
           case "P_11_DoPIT28":
-            _p_11_DoPIT28 = new NullableDecimal(FieldType.Money, _p_11_DoPIT28_user=reader.ReadString());
+            _p_11_DoPIT28 = new NullableDecimal(FieldType.Currency, _p_11_DoPIT28_user=reader.ReadString());
             break;
           case "P_12":
-            _p_12 = new NullableDecimal(FieldType.Money, _p_12_user=reader.ReadString());
+            _p_12 = new NullableDecimal(FieldType.Currency, _p_12_user=reader.ReadString());
             break;
           case "P_12_DoPIT3637":
-            _p_12_DoPIT3637 = new NullableDecimal(FieldType.Money, _p_12_DoPIT3637_user=reader.ReadString());
+            _p_12_DoPIT3637 = new NullableDecimal(FieldType.Currency, _p_12_DoPIT3637_user=reader.ReadString());
             break;
           case "P_12_WspolmalzonekOsobno":
             _p_12_WspolmalzonekOsobno = true;
             break;
           case "P_13":
-            _p_13 = new NullableDecimal(FieldType.Money, _p_13_user=reader.ReadString());
+            _p_13 = new NullableDecimal(FieldType.Currency, _p_13_user=reader.ReadString());
             break;
           case "P_13_Pit28melsarel":
-            _p_13_Pit28melsarel = new NullableDecimal(FieldType.Money, _p_13_Pit28melsarel_user=reader.ReadString());
+            _p_13_Pit28melsarel = new NullableDecimal(FieldType.Currency, _p_13_Pit28melsarel_user=reader.ReadString());
             break;
           case "P_14":
-            _p_14 = new NullableDecimal(FieldType.Money, _p_14_user=reader.ReadString());
+            _p_14 = new NullableDecimal(FieldType.Currency, _p_14_user=reader.ReadString());
             break;
           case "P_14_Pit28malzonek":
-            _p_14_Pit28malzonek = new NullableDecimal(FieldType.Money, _p_14_Pit28malzonek_user=reader.ReadString());
+            _p_14_Pit28malzonek = new NullableDecimal(FieldType.Currency, _p_14_Pit28malzonek_user=reader.ReadString());
             break;
           case "P_15":
-            _p_15 = new NullableDecimal(FieldType.Money, _p_15_user=reader.ReadString());
+            _p_15 = new NullableDecimal(FieldType.Currency, _p_15_user=reader.ReadString());
             break;
           case "P_15_Pit3637melsarel":
-            _p_15_Pit3637melsarel = new NullableDecimal(FieldType.Money, _p_15_Pit3637melsarel_user=reader.ReadString());
+            _p_15_Pit3637melsarel = new NullableDecimal(FieldType.Currency, _p_15_Pit3637melsarel_user=reader.ReadString());
             break;
           case "P_16":
-            _p_16 = new NullableDecimal(FieldType.Money, _p_16_user=reader.ReadString());
+            _p_16 = new NullableDecimal(FieldType.Currency, _p_16_user=reader.ReadString());
             break;
           case "P_16_Pit3637malzonek":
-            _p_16_Pit3637malzonek = new NullableDecimal(FieldType.Money, _p_16_Pit3637malzonek_user=reader.ReadString());
+            _p_16_Pit3637malzonek = new NullableDecimal(FieldType.Currency, _p_16_Pit3637malzonek_user=reader.ReadString());
             break;
           case "P_17":
             P_17 = reader.ReadString();
             break;
           case "P_18":
-            _p_18 = new NullableDecimal(FieldType.Money, _p_18_user=reader.ReadString());
+            _p_18 = new NullableDecimal(FieldType.Currency, _p_18_user=reader.ReadString());
             break;
           case "P_19":
-            _p_19 = new NullableDecimal(FieldType.Money, _p_19_user=reader.ReadString());
+            _p_19 = new NullableDecimal(FieldType.Currency, _p_19_user=reader.ReadString());
             break;
           case "P_20":
-            _p_20 = new NullableDecimal(FieldType.Money, _p_20_user=reader.ReadString());
+            _p_20 = new NullableDecimal(FieldType.Currency, _p_20_user=reader.ReadString());
             break;
           case "P_20_SamPodziele":
             _p_20_SamPodziele = true;
             break;
           case "P_21":
-            _p_21 = new NullableDecimal(FieldType.Money, _p_21_user=reader.ReadString());
+            _p_21 = new NullableDecimal(FieldType.Currency, _p_21_user=reader.ReadString());
             break;
           case "P_21_DoPIT28":
-            _p_21_DoPIT28 = new NullableDecimal(FieldType.Money, _p_21_DoPIT28_user=reader.ReadString());
+            _p_21_DoPIT28 = new NullableDecimal(FieldType.Currency, _p_21_DoPIT28_user=reader.ReadString());
             break;
           case "P_22":
-            _p_22 = new NullableDecimal(FieldType.Money, _p_22_user=reader.ReadString());
+            _p_22 = new NullableDecimal(FieldType.Currency, _p_22_user=reader.ReadString());
             break;
           case "P_22_DoPIT3637":
-            _p_22_DoPIT3637 = new NullableDecimal(FieldType.Money, _p_22_DoPIT3637_user=reader.ReadString());
+            _p_22_DoPIT3637 = new NullableDecimal(FieldType.Currency, _p_22_DoPIT3637_user=reader.ReadString());
             break;
           case "P_22_WspolmalzonekOsobno":
             _p_22_WspolmalzonekOsobno = true;
             break;
           case "P_23":
-            _p_23 = new NullableDecimal(FieldType.Money, _p_23_user=reader.ReadString());
+            _p_23 = new NullableDecimal(FieldType.Currency, _p_23_user=reader.ReadString());
             break;
           case "P_23_Pit28melsarel":
-            _p_23_Pit28melsarel = new NullableDecimal(FieldType.Money, _p_23_Pit28melsarel_user=reader.ReadString());
+            _p_23_Pit28melsarel = new NullableDecimal(FieldType.Currency, _p_23_Pit28melsarel_user=reader.ReadString());
             break;
           case "P_24":
-            _p_24 = new NullableDecimal(FieldType.Money, _p_24_user=reader.ReadString());
+            _p_24 = new NullableDecimal(FieldType.Currency, _p_24_user=reader.ReadString());
             break;
           case "P_24_Pit28malzonek":
-            _p_24_Pit28malzonek = new NullableDecimal(FieldType.Money, _p_24_Pit28malzonek_user=reader.ReadString());
+            _p_24_Pit28malzonek = new NullableDecimal(FieldType.Currency, _p_24_Pit28malzonek_user=reader.ReadString());
             break;
           case "P_25":
-            _p_25 = new NullableDecimal(FieldType.Money, _p_25_user=reader.ReadString());
+            _p_25 = new NullableDecimal(FieldType.Currency, _p_25_user=reader.ReadString());
             break;
           case "P_25_Pit3637melsarel":
-            _p_25_Pit3637melsarel = new NullableDecimal(FieldType.Money, _p_25_Pit3637melsarel_user=reader.ReadString());
+            _p_25_Pit3637melsarel = new NullableDecimal(FieldType.Currency, _p_25_Pit3637melsarel_user=reader.ReadString());
             break;
           case "P_26":
-            _p_26 = new NullableDecimal(FieldType.Money, _p_26_user=reader.ReadString());
+            _p_26 = new NullableDecimal(FieldType.Currency, _p_26_user=reader.ReadString());
             break;
           case "P_26_Pit3637malzonek":
-            _p_26_Pit3637malzonek = new NullableDecimal(FieldType.Money, _p_26_Pit3637malzonek_user=reader.ReadString());
+            _p_26_Pit3637malzonek = new NullableDecimal(FieldType.Currency, _p_26_Pit3637malzonek_user=reader.ReadString());
             break;
           case "P_27":
-            _p_27 = new NullableDecimal(FieldType.Money, _p_27_user=reader.ReadString());
+            _p_27 = new NullableDecimal(FieldType.Currency, _p_27_user=reader.ReadString());
             break;
           case "P_27_KwotaWydatkow":
-            _p_27_KwotaWydatkow = new NullableDecimal(FieldType.Money, _p_27_KwotaWydatkow_user=reader.ReadString());
+            _p_27_KwotaWydatkow = new NullableDecimal(FieldType.Currency, _p_27_KwotaWydatkow_user=reader.ReadString());
             break;
           case "P_28":
-            _p_28 = new NullableDecimal(FieldType.Money, _p_28_user=reader.ReadString());
+            _p_28 = new NullableDecimal(FieldType.Currency, _p_28_user=reader.ReadString());
             break;
           case "P_29":
-            _p_29 = new NullableDecimal(FieldType.Money, _p_29_user=reader.ReadString());
+            _p_29 = new NullableDecimal(FieldType.Currency, _p_29_user=reader.ReadString());
             break;
           case "P_29_SamPodziele":
             _p_29_SamPodziele = true;
             break;
           case "P_30":
-            _p_30 = new NullableDecimal(FieldType.Money, _p_30_user=reader.ReadString());
+            _p_30 = new NullableDecimal(FieldType.Currency, _p_30_user=reader.ReadString());
             break;
           case "P_30_DoPIT28":
-            _p_30_DoPIT28 = new NullableDecimal(FieldType.Money, _p_30_DoPIT28_user=reader.ReadString());
+            _p_30_DoPIT28 = new NullableDecimal(FieldType.Currency, _p_30_DoPIT28_user=reader.ReadString());
             break;
           case "P_31":
-            _p_31 = new NullableDecimal(FieldType.Money, _p_31_user=reader.ReadString());
+            _p_31 = new NullableDecimal(FieldType.Currency, _p_31_user=reader.ReadString());
             break;
           case "P_31_DoPIT3637":
-            _p_31_DoPIT3637 = new NullableDecimal(FieldType.Money, _p_31_DoPIT3637_user=reader.ReadString());
+            _p_31_DoPIT3637 = new NullableDecimal(FieldType.Currency, _p_31_DoPIT3637_user=reader.ReadString());
             break;
           case "P_31_WspolmalzonekOsobno":
             _p_31_WspolmalzonekOsobno = true;
             break;
           case "P_32":
-            _p_32 = new NullableDecimal(FieldType.Money, _p_32_user=reader.ReadString());
+            _p_32 = new NullableDecimal(FieldType.Currency, _p_32_user=reader.ReadString());
             break;
           case "P_32_Pit28melsarel":
-            _p_32_Pit28melsarel = new NullableDecimal(FieldType.Money, _p_32_Pit28melsarel_user=reader.ReadString());
+            _p_32_Pit28melsarel = new NullableDecimal(FieldType.Currency, _p_32_Pit28melsarel_user=reader.ReadString());
             break;
           case "P_33":
-            _p_33 = new NullableDecimal(FieldType.Money, _p_33_user=reader.ReadString());
+            _p_33 = new NullableDecimal(FieldType.Currency, _p_33_user=reader.ReadString());
             break;
           case "P_33_Pit28malzonek":
-            _p_33_Pit28malzonek = new NullableDecimal(FieldType.Money, _p_33_Pit28malzonek_user=reader.ReadString());
+            _p_33_Pit28malzonek = new NullableDecimal(FieldType.Currency, _p_33_Pit28malzonek_user=reader.ReadString());
             break;
           case "P_34":
-            _p_34 = new NullableDecimal(FieldType.Money, _p_34_user=reader.ReadString());
+            _p_34 = new NullableDecimal(FieldType.Currency, _p_34_user=reader.ReadString());
             break;
           case "P_34_Pit3637melsarel":
-            _p_34_Pit3637melsarel = new NullableDecimal(FieldType.Money, _p_34_Pit3637melsarel_user=reader.ReadString());
+            _p_34_Pit3637melsarel = new NullableDecimal(FieldType.Currency, _p_34_Pit3637melsarel_user=reader.ReadString());
             break;
           case "P_35":
-            _p_35 = new NullableDecimal(FieldType.Money, _p_35_user=reader.ReadString());
+            _p_35 = new NullableDecimal(FieldType.Currency, _p_35_user=reader.ReadString());
             break;
           case "P_35_Pit3637malzonek":
-            _p_35_Pit3637malzonek = new NullableDecimal(FieldType.Money, _p_35_Pit3637malzonek_user=reader.ReadString());
+            _p_35_Pit3637malzonek = new NullableDecimal(FieldType.Currency, _p_35_Pit3637malzonek_user=reader.ReadString());
             break;
           // Reaching the node named PIT_D, which is the end tag after the children, ends this
           // form's data.
@@ -1823,7 +1823,7 @@ namespace Model.Forms
       }
       // Required only when a spouse is added here and NIP is the chosen type. A NIP left over
       // while PESEL is chosen is still checksum-tested above.
-      if(P_2_MalzonekDodany && P_2_MalzonekCheck == MalzonekDodany.Nip && EMPTY(P_2_MalzonekNIP))
+      if(P_2_MalzonekDodany && P_2_MalzonekCheck == MalzonekDodany.NIP && EMPTY(P_2_MalzonekNIP))
       {
         yield return "Pole wymaga uzupełnienia";
       }
@@ -2002,7 +2002,7 @@ namespace Model.Forms
       }
       // Repeats the getter's formula to find a typed P_10 that differs from the computed one. Any
       // change to the formula in the getter must be made here too.
-      if(_p_10.hasValue && _p_10 != new NullableDecimal(FieldType.Money, IIF(P_10_SamOblicze, P_10_WlasnaKwota, MAX((NullableDecimal?)null, P_10_Odsetki * MIN(1, P_10_Limit / P_10_KwotaKredytu) - P_10_Odsetki * MIN(1, P_10_Limit / P_10_KwotaKredytu) * MIN(1, P_10_WydatkiInne / P_10_KwotaInwestycji)))))
+      if(_p_10.hasValue && _p_10 != new NullableDecimal(FieldType.Currency, IIF(P_10_SamOblicze, P_10_WlasnaKwota, MAX((NullableDecimal?)null, P_10_Odsetki * MIN(1, P_10_Limit / P_10_KwotaKredytu) - P_10_Odsetki * MIN(1, P_10_Limit / P_10_KwotaKredytu) * MIN(1, P_10_WydatkiInne / P_10_KwotaInwestycji)))))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2140,10 +2140,10 @@ namespace Model.Forms
       // P_10 with 0 added, so it shows a number even when P_10 is null.
       if(!(P_11+P_12 == P_10) && !EMPTY(P_11))
       {
-        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_10).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_10).ToString(FieldType.Currency) + " zł)";
       }
       // Repeats the P_11 getter. A typed P_11 that differs from the automatic split is reported.
-      if(_p_11.hasValue && _p_11 != new NullableDecimal(FieldType.Money, IIF(P_10_SamPodziele, P_11_DoPIT28, IIF(ParentIs<PIT_28>(), P_10, (NullableDecimal?)null))))
+      if(_p_11.hasValue && _p_11 != new NullableDecimal(FieldType.Currency, IIF(P_10_SamPodziele, P_11_DoPIT28, IIF(ParentIs<PIT_28>(), P_10, (NullableDecimal?)null))))
       {
         yield return "Pole 11 liczy się samo w oparciu o dane wpisane w pole 10. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
       }
@@ -2157,7 +2157,7 @@ namespace Model.Forms
       }
       if(!(P_11+P_12 == P_10) && !EMPTY(P_11))
       {
-        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_10).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_10).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_11 >= 0))
       {
@@ -2177,9 +2177,9 @@ namespace Model.Forms
       }
       if(!(P_11+P_12 == P_10) && !EMPTY(P_12))
       {
-        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_10).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_10).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_12.hasValue && _p_12 != new NullableDecimal(FieldType.Money, IIF(P_10_SamPodziele, P_12_DoPIT3637, IIF(ParentIs<PIT_36>() || ParentIs<PIT_37>(), P_10, (NullableDecimal?)null))))
+      if(_p_12.hasValue && _p_12 != new NullableDecimal(FieldType.Currency, IIF(P_10_SamPodziele, P_12_DoPIT3637, IIF(ParentIs<PIT_36>() || ParentIs<PIT_37>(), P_10, (NullableDecimal?)null))))
       {
         yield return "Pole 12 liczy się samo w oparciu o dane wpisane w pole 10. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
       }
@@ -2193,7 +2193,7 @@ namespace Model.Forms
       }
       if(!(P_11+P_12 == P_10) && !EMPTY(P_12))
       {
-        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_10).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_10).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_12 >= 0))
       {
@@ -2215,9 +2215,9 @@ namespace Model.Forms
       // example, 4000 + 2000 must equal 6000.
       if(!(P_13+P_14 == P_11) && !EMPTY(P_13))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_11).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_11).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_13.hasValue && _p_13 != new NullableDecimal(FieldType.Money, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_13_Pit28melsarel, (NullableDecimal?)null)))
+      if(_p_13.hasValue && _p_13 != new NullableDecimal(FieldType.Currency, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_13_Pit28melsarel, (NullableDecimal?)null)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2231,7 +2231,7 @@ namespace Model.Forms
       }
       if(!(P_13+P_14 == P_11) && !EMPTY(P_13))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_11).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_11).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_13_Pit28melsarel >= 0))
       {
@@ -2251,9 +2251,9 @@ namespace Model.Forms
       }
       if(!(P_13+P_14 == P_11) && !EMPTY(P_14))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_11).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_11).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_14.hasValue && _p_14 != new NullableDecimal(FieldType.Money, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_14_Pit28malzonek, (NullableDecimal?)null)))
+      if(_p_14.hasValue && _p_14 != new NullableDecimal(FieldType.Currency, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_14_Pit28malzonek, (NullableDecimal?)null)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2267,7 +2267,7 @@ namespace Model.Forms
       }
       if(!(P_13+P_14 == P_11) && !EMPTY(P_14))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_11).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_11).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_14_Pit28malzonek >= 0))
       {
@@ -2287,9 +2287,9 @@ namespace Model.Forms
       }
       if(!(P_15+P_16 == P_12) && !EMPTY(P_15))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_12).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_12).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_15.hasValue && _p_15 != new NullableDecimal(FieldType.Money, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_15_Pit3637melsarel, (NullableDecimal?)null)))
+      if(_p_15.hasValue && _p_15 != new NullableDecimal(FieldType.Currency, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_15_Pit3637melsarel, (NullableDecimal?)null)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2303,7 +2303,7 @@ namespace Model.Forms
       }
       if(!(P_15+P_16 == P_12) && !EMPTY(P_15))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_12).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_12).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_15_Pit3637melsarel >= 0))
       {
@@ -2323,9 +2323,9 @@ namespace Model.Forms
       }
       if(!(P_15+P_16 == P_12) && !EMPTY(P_16))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_12).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_12).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_16.hasValue && _p_16 != new NullableDecimal(FieldType.Money, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_16_Pit3637malzonek, (NullableDecimal?)null)))
+      if(_p_16.hasValue && _p_16 != new NullableDecimal(FieldType.Currency, IIF(P_10_SamPodziele && P_12_WspolmalzonekOsobno, P_16_Pit3637malzonek, (NullableDecimal?)null)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2339,7 +2339,7 @@ namespace Model.Forms
       }
       if(!(P_15+P_16 == P_12) && !EMPTY(P_16))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_12).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie wydatków przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_12).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_16_Pit3637malzonek >= 0))
       {
@@ -2417,7 +2417,7 @@ namespace Model.Forms
         yield return "Nie można tego pola uzupełniać wartością zero";
       }
       // Repeats the P_20 getter: P_18 + P_19.
-      if(_p_20.hasValue && _p_20 != new NullableDecimal(FieldType.Money, P_18 + P_19))
+      if(_p_20.hasValue && _p_20 != new NullableDecimal(FieldType.Currency, P_18 + P_19))
       {
         yield return "Pole 20 liczy się samo w oparciu o dane wpisane w pola 18, 19. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
       }
@@ -2435,9 +2435,9 @@ namespace Model.Forms
       }
       if(!(P_21+P_22 == P_20) && !EMPTY(P_21))
       {
-        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_20).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_20).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_21.hasValue && _p_21 != new NullableDecimal(FieldType.Money, IIF(P_20_SamPodziele, P_21_DoPIT28, IIF(ParentIs<PIT_28>(), P_20, (NullableDecimal?)null))))
+      if(_p_21.hasValue && _p_21 != new NullableDecimal(FieldType.Currency, IIF(P_20_SamPodziele, P_21_DoPIT28, IIF(ParentIs<PIT_28>(), P_20, (NullableDecimal?)null))))
       {
         yield return "Pole 21 liczy się samo w oparciu o dane wpisane w pole 20. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
       }
@@ -2451,7 +2451,7 @@ namespace Model.Forms
       }
       if(!(P_21+P_22 == P_20) && !EMPTY(P_21))
       {
-        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_20).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_20).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_21_DoPIT28 >= 0))
       {
@@ -2467,13 +2467,13 @@ namespace Model.Forms
       }
       if(!(P_21+P_22 == P_20) && !EMPTY(P_22))
       {
-        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_20).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_20).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_22 >= 0))
       {
         yield return "Kwota powinna być większa od 0";
       }
-      if(_p_22.hasValue && _p_22 != new NullableDecimal(FieldType.Money, IIF(P_20_SamPodziele, P_22_DoPIT3637, IIF(ParentIs<PIT_36>() || ParentIs<PIT_37>(), P_20, (NullableDecimal?)null))))
+      if(_p_22.hasValue && _p_22 != new NullableDecimal(FieldType.Currency, IIF(P_20_SamPodziele, P_22_DoPIT3637, IIF(ParentIs<PIT_36>() || ParentIs<PIT_37>(), P_20, (NullableDecimal?)null))))
       {
         yield return "Pole 22 liczy się samo w oparciu o dane wpisane w pole 20. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
       }
@@ -2487,7 +2487,7 @@ namespace Model.Forms
       }
       if(!(P_21+P_22 == P_20) && !EMPTY(P_22))
       {
-        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_20).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń od przychodu w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_20).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_22_DoPIT3637 >= 0))
       {
@@ -2507,9 +2507,9 @@ namespace Model.Forms
       }
       if(!(P_23+P_24 == P_21) && !EMPTY(P_23))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_21).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_21).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_23.hasValue && _p_23 != new NullableDecimal(FieldType.Money, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_23_Pit28melsarel, (NullableDecimal?)null)))
+      if(_p_23.hasValue && _p_23 != new NullableDecimal(FieldType.Currency, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_23_Pit28melsarel, (NullableDecimal?)null)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2523,7 +2523,7 @@ namespace Model.Forms
       }
       if(!(P_23+P_24 == P_21) && !EMPTY(P_23))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_21).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_21).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_23_Pit28melsarel >= 0))
       {
@@ -2543,9 +2543,9 @@ namespace Model.Forms
       }
       if(!(P_23+P_24 == P_21) && !EMPTY(P_24))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_21).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_21).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_24.hasValue && _p_24 != new NullableDecimal(FieldType.Money, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_24_Pit28malzonek, (NullableDecimal?)null)))
+      if(_p_24.hasValue && _p_24 != new NullableDecimal(FieldType.Currency, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_24_Pit28malzonek, (NullableDecimal?)null)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2559,7 +2559,7 @@ namespace Model.Forms
       }
       if(!(P_23+P_24 == P_21) && !EMPTY(P_24))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_21).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_21).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_24_Pit28malzonek >= 0))
       {
@@ -2579,9 +2579,9 @@ namespace Model.Forms
       }
       if(!(P_25+P_26 == P_22) && !EMPTY(P_25))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_22).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_22).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_25.hasValue && _p_25 != new NullableDecimal(FieldType.Money, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_25_Pit3637melsarel, (NullableDecimal?)null)))
+      if(_p_25.hasValue && _p_25 != new NullableDecimal(FieldType.Currency, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_25_Pit3637melsarel, (NullableDecimal?)null)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2595,7 +2595,7 @@ namespace Model.Forms
       }
       if(!(P_25+P_26 == P_22) && !EMPTY(P_25))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_22).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_22).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_25_Pit3637melsarel >= 0))
       {
@@ -2615,9 +2615,9 @@ namespace Model.Forms
       }
       if(!(P_25+P_26 == P_22) && !EMPTY(P_26))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_22).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_22).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_26.hasValue && _p_26 != new NullableDecimal(FieldType.Money, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_26_Pit3637malzonek, (NullableDecimal?)null)))
+      if(_p_26.hasValue && _p_26 != new NullableDecimal(FieldType.Currency, IIF(P_20_SamPodziele && P_22_WspolmalzonekOsobno, P_26_Pit3637malzonek, (NullableDecimal?)null)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2631,7 +2631,7 @@ namespace Model.Forms
       }
       if(!(P_25+P_26 == P_22) && !EMPTY(P_26))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_22).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_22).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_26_Pit3637malzonek >= 0))
       {
@@ -2656,7 +2656,7 @@ namespace Model.Forms
         yield return "Należy podać 30% wydatków poniesionych w roku podatkowym, nie więcej niż 11 340 zł w ramach przysługującego odliczenia";
       }
       // Repeats the P_27 getter; for example, expenses of 10000 must give 3000.
-      if(_p_27.hasValue && _p_27 != new NullableDecimal(FieldType.Money, MIN(P_27_KwotaWydatkow * (NullableDecimal)0.30m, 11340)))
+      if(_p_27.hasValue && _p_27 != new NullableDecimal(FieldType.Currency, MIN(P_27_KwotaWydatkow * (NullableDecimal)0.30m, 11340)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2693,7 +2693,7 @@ namespace Model.Forms
         yield break;
       }
       // Repeats the P_29 getter: P_27 + P_28.
-      if(_p_29.hasValue && _p_29 != new NullableDecimal(FieldType.Money, P_27 + P_28))
+      if(_p_29.hasValue && _p_29 != new NullableDecimal(FieldType.Currency, P_27 + P_28))
       {
         yield return "Pole 29 liczy się samo w oparciu o dane wpisane w pola 27, 28. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
       }
@@ -2712,9 +2712,9 @@ namespace Model.Forms
       // P_30 + P_31 must equal P_29, checked only when P_30 is non-empty.
       if(!(P_30+P_31 == P_29) && !EMPTY(P_30))
       {
-        yield return "Suma odliczeń od podatku w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_29).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń od podatku w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_29).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_30.hasValue && _p_30 != new NullableDecimal(FieldType.Money, IIF(P_29_SamPodziele, P_30_DoPIT28, IIF(ParentIs<PIT_28>(), P_29, (NullableDecimal?)null))))
+      if(_p_30.hasValue && _p_30 != new NullableDecimal(FieldType.Currency, IIF(P_29_SamPodziele, P_30_DoPIT28, IIF(ParentIs<PIT_28>(), P_29, (NullableDecimal?)null))))
       {
         yield return "Pole 30 liczy się samo w oparciu o dane wpisane w pole 29. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
       }
@@ -2728,7 +2728,7 @@ namespace Model.Forms
       }
       if(!(P_30+P_31 == P_29) && !EMPTY(P_30))
       {
-        yield return "Suma odliczeń od podatku w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_29).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń od podatku w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_29).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_30_DoPIT28 >= 0))
       {
@@ -2748,9 +2748,9 @@ namespace Model.Forms
       }
       if(!(P_30+P_31 == P_29) && !EMPTY(P_31))
       {
-        yield return "Suma odliczeń od podatku w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_29).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń od podatku w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_29).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_31.hasValue && _p_31 != new NullableDecimal(FieldType.Money, IIF(P_29_SamPodziele, P_31_DoPIT3637, IIF(ParentIs<PIT_36>() || ParentIs<PIT_37>(), P_29, (NullableDecimal?)null))))
+      if(_p_31.hasValue && _p_31 != new NullableDecimal(FieldType.Currency, IIF(P_29_SamPodziele, P_31_DoPIT3637, IIF(ParentIs<PIT_36>() || ParentIs<PIT_37>(), P_29, (NullableDecimal?)null))))
       {
         yield return "Pole 31 liczy się samo w oparciu o dane wpisane w pole 29. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
       }
@@ -2764,7 +2764,7 @@ namespace Model.Forms
       }
       if(!(P_30+P_31 == P_29) && !EMPTY(P_31))
       {
-        yield return "Suma odliczeń od podatku w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_29).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń od podatku w PIT-28 i w PIT-36 lub w PIT-37 powinna być równa kwocie przypadającej do odliczenia w roku podatkowym (czyli " + ((NullableDecimal)0+P_29).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_31_DoPIT3637 >= 0))
       {
@@ -2786,9 +2786,9 @@ namespace Model.Forms
       // to P_30.
       if(!(P_32+P_33 == P_30) && !EMPTY(P_32))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_30).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_30).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_32.hasValue && _p_32 != new NullableDecimal(FieldType.Money, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_32_Pit28melsarel, (NullableDecimal?)null)))
+      if(_p_32.hasValue && _p_32 != new NullableDecimal(FieldType.Currency, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_32_Pit28melsarel, (NullableDecimal?)null)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2802,7 +2802,7 @@ namespace Model.Forms
       }
       if(!(P_32+P_33 == P_30) && !EMPTY(P_32))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_30).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_30).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_32_Pit28melsarel >= 0))
       {
@@ -2822,9 +2822,9 @@ namespace Model.Forms
       }
       if(!(P_32+P_33 == P_30) && !EMPTY(P_33))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_30).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_30).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_33.hasValue && _p_33 != new NullableDecimal(FieldType.Money, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_33_Pit28malzonek, (NullableDecimal?)null)))
+      if(_p_33.hasValue && _p_33 != new NullableDecimal(FieldType.Currency, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_33_Pit28malzonek, (NullableDecimal?)null)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2838,7 +2838,7 @@ namespace Model.Forms
       }
       if(!(P_32+P_33 == P_30) && !EMPTY(P_33))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_30).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-28 (czyli " + ((NullableDecimal)0+P_30).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_33_Pit28malzonek >= 0))
       {
@@ -2860,9 +2860,9 @@ namespace Model.Forms
       // up to P_31.
       if(!(P_34+P_35 == P_31) && !EMPTY(P_34))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_31).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_31).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_34.hasValue && _p_34 != new NullableDecimal(FieldType.Money, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_34_Pit3637melsarel, (NullableDecimal?)null)))
+      if(_p_34.hasValue && _p_34 != new NullableDecimal(FieldType.Currency, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_34_Pit3637melsarel, (NullableDecimal?)null)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2876,7 +2876,7 @@ namespace Model.Forms
       }
       if(!(P_34+P_35 == P_31) && !EMPTY(P_34))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_31).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_31).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_34_Pit3637melsarel >= 0))
       {
@@ -2896,9 +2896,9 @@ namespace Model.Forms
       }
       if(!(P_34+P_35 == P_31) && !EMPTY(P_35))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_31).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_31).ToString(FieldType.Currency) + " zł)";
       }
-      if(_p_35.hasValue && _p_35 != new NullableDecimal(FieldType.Money, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_35_Pit3637malzonek, (NullableDecimal?)null)))
+      if(_p_35.hasValue && _p_35 != new NullableDecimal(FieldType.Currency, IIF(P_29_SamPodziele && P_31_WspolmalzonekOsobno, P_35_Pit3637malzonek, (NullableDecimal?)null)))
       {
         yield return "Wpisana wartość jest inna niż wyliczona";
       }
@@ -2912,7 +2912,7 @@ namespace Model.Forms
       }
       if(!(P_34+P_35 == P_31) && !EMPTY(P_35))
       {
-        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_31).ToString(FieldType.Money) + " zł)";
+        yield return "Suma odliczeń melsarela i małżonka powinna być równa kwocie przypadającej do odliczenia od przychodu w PIT-36 lub w PIT-37 (czyli " + ((NullableDecimal)0+P_31).ToString(FieldType.Currency) + " zł)";
       }
       if(!(P_35_Pit3637malzonek >= 0))
       {

@@ -42,7 +42,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_B_2_13_user) && !_p_B_2_13.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             //B.2.13
             if (_p_B_2_13.hasValue)
-                if (_p_B_2_13 != new NullableDecimal(FieldType.Kwota, P_B_2_11 - P_B_2_12))
+                if (_p_B_2_13 != new NullableDecimal(FieldType.Currency, P_B_2_11 - P_B_2_12))
                     yield return "Pole B.2.13 liczy się samo w oparciu o dane wpisane w pola B.2.11, B.2.12. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         #endregion
@@ -116,7 +116,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_B_3_13_user) && !_p_B_3_13.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             //B.3.13
             if (_p_B_3_13.hasValue)
-                if (_p_B_3_13 != new NullableDecimal(FieldType.Kwota, P_B_3_11 - P_B_3_12))
+                if (_p_B_3_13 != new NullableDecimal(FieldType.Currency, P_B_3_11 - P_B_3_12))
                     yield return "Pole B.3.13 liczy się samo w oparciu o dane wpisane w pola B.3.11, B.3.12. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         #endregion
@@ -126,7 +126,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_25_user) && !_p_25.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             //25
             if (_p_25.hasValue)
-                if (_p_25 != new NullableDecimal(FieldType.Kwota, APit.IIF(NUMER(this) == 1m, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.SUMA(ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_25P) + APit.SUMA(ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_25P), APit.SUMA(ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_25M) + APit.SUMA(ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_25M)), null)))
+                if (_p_25 != new NullableDecimal(FieldType.Currency, APit.IIF(NUMER(this) == 1m, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.SUMA(ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_25P) + APit.SUMA(ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_25P), APit.SUMA(ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_25M) + APit.SUMA(ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_25M)), null)))
                     yield return "Pole 25 liczy się samo w oparciu o dane wpisane w pola B.1.11, B.2.11, B.3.11, C.1.20, C.2.20, C.3.20. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_26_Validate()
@@ -134,7 +134,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_26_user) && !_p_26.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             //26
             if (_p_26.hasValue)
-                if (_p_26 != new NullableDecimal(FieldType.Kwota, APit.IIF(NUMER(this) == 1m, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.SUMA(ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_26P) + APit.SUMA(ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_26P), APit.SUMA(ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_26M) + APit.SUMA(ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_26M)), null)))
+                if (_p_26 != new NullableDecimal(FieldType.Currency, APit.IIF(NUMER(this) == 1m, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.SUMA(ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_26P) + APit.SUMA(ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_26P), APit.SUMA(ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_26M) + APit.SUMA(ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(item => item._PIT_DS), _PIT_DS => _PIT_DS.P_26M)), null)))
                     yield return "Pole 26 liczy się samo w oparciu o dane wpisane w pola B.1.12, B.2.12, B.3.12, C.1.22, C.2.22, C.3.22. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_27_Validate()
@@ -142,7 +142,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_27_user) && !_p_27.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             //27
             if (_p_27.hasValue)
-                if (_p_27 != new NullableDecimal(FieldType.Kwota, APit.IIF(NUMER(this) == 1m, APit.MAX(APit.IIF(P_28 == 0, 0m, null), P_25 - P_26), null)))
+                if (_p_27 != new NullableDecimal(FieldType.Currency, APit.IIF(NUMER(this) == 1m, APit.MAX(APit.IIF(P_28 == 0, 0m, null), P_25 - P_26), null)))
                     yield return "Pole 27 liczy się samo w oparciu o dane wpisane w pola 25, 26, 28. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_28_Validate()
@@ -150,7 +150,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_28_user) && !_p_28.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             //28
             if (_p_28.hasValue)
-                if (_p_28 != new NullableDecimal(FieldType.Kwota, APit.IIF(NUMER(this) == 1m, APit.MAX(null, P_26 - P_25), null)))
+                if (_p_28 != new NullableDecimal(FieldType.Currency, APit.IIF(NUMER(this) == 1m, APit.MAX(null, P_26 - P_25), null)))
                     yield return "Pole 28 liczy się samo w oparciu o dane wpisane w pola 25, 26. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         #endregion
@@ -223,7 +223,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_C_1_20_user) && !_p_C_1_20.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             //C.1.20
             if (_p_C_1_20.hasValue)
-                if (_p_C_1_20 != new NullableDecimal(FieldType.Kwota, P_C_1_19 * P_C_1_18 / 100))
+                if (_p_C_1_20 != new NullableDecimal(FieldType.Currency, P_C_1_19 * P_C_1_18 / 100))
                     yield return "Pole C.1.20 liczy się samo w oparciu o dane wpisane w pola C.1.18, C.1.19. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_C_1_21_Validate()
@@ -240,7 +240,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_C_1_22_user) && !_p_C_1_22.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             //C.1.22
             if (_p_C_1_22.hasValue)
-                if (_p_C_1_22 != new NullableDecimal(FieldType.Kwota, P_C_1_21 * P_C_1_18 / 100))
+                if (_p_C_1_22 != new NullableDecimal(FieldType.Currency, P_C_1_21 * P_C_1_18 / 100))
                     yield return "Pole C.1.22 liczy się samo w oparciu o dane wpisane w pola C.1.18, C.1.21. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_C_1_23_Validate()
@@ -248,7 +248,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_C_1_23_user) && !_p_C_1_23.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             //C.1.23
             if (_p_C_1_23.hasValue)
-                if (_p_C_1_23 != new NullableDecimal(FieldType.Kwota, P_C_1_19 - P_C_1_21))
+                if (_p_C_1_23 != new NullableDecimal(FieldType.Currency, P_C_1_19 - P_C_1_21))
                     yield return "Pole C.1.23 liczy się samo w oparciu o dane wpisane w pola C.1.19, C.1.21. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_C_1_24_Validate()
@@ -256,7 +256,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_C_1_24_user) && !_p_C_1_24.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             //C.1.24
             if (_p_C_1_24.hasValue)
-                if (_p_C_1_24 != new NullableDecimal(FieldType.Kwota, P_C_1_20 - P_C_1_22))
+                if (_p_C_1_24 != new NullableDecimal(FieldType.Currency, P_C_1_20 - P_C_1_22))
                     yield return "Pole C.1.24 liczy się samo w oparciu o dane wpisane w pola C.1.20, C.1.22. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         #endregion

@@ -255,7 +255,7 @@ namespace Model.Forms
         public override NullableDecimal P_3 =>
             _internalCache.ContainsKey(0)
                 ? _internalCache[0]
-                : _internalCache[0] = new NullableDecimal(FieldType.CalculatedInteger,
+                : _internalCache[0] = new NullableDecimal(FieldType.Integer,
                     ILE(ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(p => p._PIT_DS), P_rodzaj)
                     + ILE(ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(p => p._PIT_DS), P_rodzaj));
 
@@ -315,7 +315,7 @@ namespace Model.Forms
                     ? _internalCache[1]
                     : _p_B_1_13.hasValue || !string.IsNullOrEmpty(_p_B_1_13.text)
                         ? _p_B_1_13
-                        : _internalCache[1] = new NullableDecimal(FieldType.Calculated, P_B_1_11 - P_B_1_12);
+                        : _internalCache[1] = new NullableDecimal(FieldType.Currency, P_B_1_11 - P_B_1_12);
             }
             set => _p_B_1_13 = value;
         }
@@ -366,7 +366,7 @@ namespace Model.Forms
                     ? _internalCache[2]
                     : _p_B_2_13.hasValue || !string.IsNullOrEmpty(_p_B_2_13.text)
                         ? _p_B_2_13
-                        : _internalCache[2] = new NullableDecimal(FieldType.Calculated, P_B_2_11 - P_B_2_12);
+                        : _internalCache[2] = new NullableDecimal(FieldType.Currency, P_B_2_11 - P_B_2_12);
             }
             set => _p_B_2_13 = value;
         }
@@ -417,7 +417,7 @@ namespace Model.Forms
                     ? _internalCache[3]
                     : _p_B_3_13.hasValue || !string.IsNullOrEmpty(_p_B_3_13.text)
                         ? _p_B_3_13
-                        : _internalCache[3] = new NullableDecimal(FieldType.Calculated, P_B_3_11 - P_B_3_12);
+                        : _internalCache[3] = new NullableDecimal(FieldType.Currency, P_B_3_11 - P_B_3_12);
             }
             set => _p_B_3_13 = value;
         }
@@ -428,13 +428,13 @@ namespace Model.Forms
         public override NullableDecimal P_ILE_M =>
             _internalCache.ContainsKey(4)
                 ? _internalCache[4]
-                : _internalCache[4] = new NullableDecimal(FieldType.CalculatedInteger,
+                : _internalCache[4] = new NullableDecimal(FieldType.Integer,
                     IIF(P_rodzaj == Rodzaj.ma, 1m, 0m));
 
         public override NullableDecimal P_ILE_P =>
             _internalCache.ContainsKey(5)
                 ? _internalCache[5]
-                : _internalCache[5] = new NullableDecimal(FieldType.CalculatedInteger,
+                : _internalCache[5] = new NullableDecimal(FieldType.Integer,
                     IIF(P_rodzaj == Rodzaj.pa, 1m, 0m));
 
         public override Rodzaj Rodzaj
@@ -461,7 +461,7 @@ namespace Model.Forms
                     ? _internalCache[6]
                     : _p_25.hasValue || !string.IsNullOrEmpty(_p_25.text)
                         ? _p_25
-                        : _internalCache[6] = new NullableDecimal(FieldType.Calculated,
+                        : _internalCache[6] = new NullableDecimal(FieldType.Currency,
                             IIF(NUMER(this) == 1m,
                                 IIF(P_rodzaj == Rodzaj.pa,
                                     SUMA<PIT_DS_dummy>(ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(p => p._PIT_DS),
@@ -484,7 +484,7 @@ namespace Model.Forms
         public override NullableDecimal P_25M =>
             _internalCache.ContainsKey(7)
                 ? _internalCache[7]
-                : _internalCache[7] = new NullableDecimal(FieldType.Calculated, IIF(P_rodzaj == Rodzaj.ma,
+                : _internalCache[7] = new NullableDecimal(FieldType.Currency, IIF(P_rodzaj == Rodzaj.ma,
                     P_B_1_11 + P_B_2_11 + P_B_3_11 + P_C_1_20 + P_C_2_20 + P_C_3_20, default));
 
         /// <summary>
@@ -494,14 +494,14 @@ namespace Model.Forms
         public override NullableDecimal P_25P =>
             _internalCache.ContainsKey(8)
                 ? _internalCache[8]
-                : _internalCache[8] = new NullableDecimal(FieldType.Calculated, IIF(P_rodzaj == Rodzaj.pa,
+                : _internalCache[8] = new NullableDecimal(FieldType.Currency, IIF(P_rodzaj == Rodzaj.pa,
                     P_B_1_11 + P_B_2_11 + P_B_3_11 + P_C_1_20 + P_C_2_20 + P_C_3_20, default));
 
         /// <summary>
         /// A 1-based position among existing attachments of the same Rodzaj; an attachment that is
         /// not in the filtered list gets 0, because IndexOf returns -1.
         /// </summary>
-        public NullableDecimal NUMER(PIT_DS _PIT_DS) => new NullableDecimal(FieldType.CalculatedInteger,
+        public NullableDecimal NUMER(PIT_DS _PIT_DS) => new NullableDecimal(FieldType.Integer,
             ParentAs<PIT_36, int?>(_PIT_36 =>
                     _PIT_36._PIT_DS.Where(pit => pit.Exists && pit.Rodzaj == _PIT_DS.Rodzaj)
                         .ToList().IndexOf(_PIT_DS) + 1)
@@ -513,7 +513,7 @@ namespace Model.Forms
         /// A count of existing attachments sharing this one's Rodzaj, for the parent of whichever
         /// type it is; 0 if neither parent type matches.
         /// </summary>
-        public NullableDecimal ILE(PIT_DS _PIT_DS) => new NullableDecimal(FieldType.CalculatedInteger,
+        public NullableDecimal ILE(PIT_DS _PIT_DS) => new NullableDecimal(FieldType.Integer,
             ParentAs<PIT_36, int?>(_PIT_36 =>
                     _PIT_36._PIT_DS.Count(pit => pit.Exists && pit.Rodzaj == _PIT_DS.Rodzaj))
             ?? ParentAs<PIT_36L, int?>(_PIT_36L =>

@@ -47,16 +47,16 @@ namespace Model.Forms
                     case "P_B_1_10":
                         // Column 10 is parsed as LICZBA, while columns 11 to 13 are parsed as
                         // NUMERIC_2.
-                        _p_B_1_10 = new NullableDecimal(FieldType.LICZBA, _p_B_1_10_user = reader.ReadString());
+                        _p_B_1_10 = new NullableDecimal(FieldType.Integer, _p_B_1_10_user = reader.ReadString());
                         break;
                     case "P_B_1_11":
-                        _p_B_1_11 = new NullableDecimal(FieldType.NUMERIC_2, _p_B_1_11_user = reader.ReadString());
+                        _p_B_1_11 = new NullableDecimal(FieldType.GenericNumber, _p_B_1_11_user = reader.ReadString());
                         break;
                     case "P_B_1_12":
-                        _p_B_1_12 = new NullableDecimal(FieldType.NUMERIC_2, _p_B_1_12_user = reader.ReadString());
+                        _p_B_1_12 = new NullableDecimal(FieldType.GenericNumber, _p_B_1_12_user = reader.ReadString());
                         break;
                     case "P_B_1_13":
-                        _p_B_1_13 = new NullableDecimal(FieldType.NUMERIC_2, _p_B_1_13_user = reader.ReadString());
+                        _p_B_1_13 = new NullableDecimal(FieldType.GenericNumber, _p_B_1_13_user = reader.ReadString());
                         break;
                     case "P_B_2_7":
                         _p_B_2_7 = reader.ReadString();
@@ -68,16 +68,16 @@ namespace Model.Forms
                         _p_B_2_9 = reader.ReadString();
                         break;
                     case "P_B_2_10":
-                        _p_B_2_10 = new NullableDecimal(FieldType.LICZBA, _p_B_2_10_user = reader.ReadString());
+                        _p_B_2_10 = new NullableDecimal(FieldType.Integer, _p_B_2_10_user = reader.ReadString());
                         break;
                     case "P_B_2_11":
-                        _p_B_2_11 = new NullableDecimal(FieldType.NUMERIC_2, _p_B_2_11_user = reader.ReadString());
+                        _p_B_2_11 = new NullableDecimal(FieldType.GenericNumber, _p_B_2_11_user = reader.ReadString());
                         break;
                     case "P_B_2_12":
-                        _p_B_2_12 = new NullableDecimal(FieldType.NUMERIC_2, _p_B_2_12_user = reader.ReadString());
+                        _p_B_2_12 = new NullableDecimal(FieldType.GenericNumber, _p_B_2_12_user = reader.ReadString());
                         break;
                     case "P_B_2_13":
-                        _p_B_2_13 = new NullableDecimal(FieldType.NUMERIC_2, _p_B_2_13_user = reader.ReadString());
+                        _p_B_2_13 = new NullableDecimal(FieldType.GenericNumber, _p_B_2_13_user = reader.ReadString());
                         break;
                     case "P_B_3_7":
                         _p_B_3_7 = reader.ReadString();
@@ -89,16 +89,16 @@ namespace Model.Forms
                         _p_B_3_9 = reader.ReadString();
                         break;
                     case "P_B_3_10":
-                        _p_B_3_10 = new NullableDecimal(FieldType.LICZBA, _p_B_3_10_user = reader.ReadString());
+                        _p_B_3_10 = new NullableDecimal(FieldType.Integer, _p_B_3_10_user = reader.ReadString());
                         break;
                     case "P_B_3_11":
-                        _p_B_3_11 = new NullableDecimal(FieldType.NUMERIC_2, _p_B_3_11_user = reader.ReadString());
+                        _p_B_3_11 = new NullableDecimal(FieldType.GenericNumber, _p_B_3_11_user = reader.ReadString());
                         break;
                     case "P_B_3_12":
-                        _p_B_3_12 = new NullableDecimal(FieldType.NUMERIC_2, _p_B_3_12_user = reader.ReadString());
+                        _p_B_3_12 = new NullableDecimal(FieldType.GenericNumber, _p_B_3_12_user = reader.ReadString());
                         break;
                     case "P_B_3_13":
-                        _p_B_3_13 = new NullableDecimal(FieldType.NUMERIC_2, _p_B_3_13_user = reader.ReadString());
+                        _p_B_3_13 = new NullableDecimal(FieldType.GenericNumber, _p_B_3_13_user = reader.ReadString());
                         break;
                     // An empty or unknown text is left to RodzajExtension.Parse, which gets
                     // default(Rodzaj) to fall back on.
@@ -106,16 +106,16 @@ namespace Model.Forms
                         _p_rodzaj = RodzajExtension.Parse(default(Rodzaj), reader.ReadString());
                         break;
                     case "P_25":
-                        _p_25 = new NullableDecimal(FieldType.NUMERIC_2, _p_25_user = reader.ReadString());
+                        _p_25 = new NullableDecimal(FieldType.GenericNumber, _p_25_user = reader.ReadString());
                         break;
                     case "P_26":
-                        _p_26 = new NullableDecimal(FieldType.NUMERIC_2, _p_26_user = reader.ReadString());
+                        _p_26 = new NullableDecimal(FieldType.GenericNumber, _p_26_user = reader.ReadString());
                         break;
                     case "P_27":
-                        _p_27 = new NullableDecimal(FieldType.NUMERIC_2, _p_27_user = reader.ReadString());
+                        _p_27 = new NullableDecimal(FieldType.GenericNumber, _p_27_user = reader.ReadString());
                         break;
                     case "P_28":
-                        _p_28 = new NullableDecimal(FieldType.NUMERIC_2, _p_28_user = reader.ReadString());
+                        _p_28 = new NullableDecimal(FieldType.GenericNumber, _p_28_user = reader.ReadString());
                         break;
                     case "P_C_1_14":
                         _p_C_1_14 = reader.ReadString();
@@ -127,29 +127,29 @@ namespace Model.Forms
                         _p_C_1_16 = reader.ReadString();
                         break;
                     case "P_C_1_17":
-                        _p_C_1_17 = new NullableDecimal(FieldType.LICZBA, _p_C_1_17_user = reader.ReadString());
+                        _p_C_1_17 = new NullableDecimal(FieldType.Integer, _p_C_1_17_user = reader.ReadString());
                         break;
                     case "P_C_1_18":
                         // Column 18 of section C is the only field parsed as NORMA.
-                        _p_C_1_18 = new NullableDecimal(FieldType.NORMA, _p_C_1_18_user = reader.ReadString());
+                        _p_C_1_18 = new NullableDecimal(FieldType.Currency, _p_C_1_18_user = reader.ReadString());
                         break;
                     case "P_C_1_19":
-                        _p_C_1_19 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_1_19_user = reader.ReadString());
+                        _p_C_1_19 = new NullableDecimal(FieldType.GenericNumber, _p_C_1_19_user = reader.ReadString());
                         break;
                     case "P_C_1_20":
-                        _p_C_1_20 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_1_20_user = reader.ReadString());
+                        _p_C_1_20 = new NullableDecimal(FieldType.GenericNumber, _p_C_1_20_user = reader.ReadString());
                         break;
                     case "P_C_1_21":
-                        _p_C_1_21 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_1_21_user = reader.ReadString());
+                        _p_C_1_21 = new NullableDecimal(FieldType.GenericNumber, _p_C_1_21_user = reader.ReadString());
                         break;
                     case "P_C_1_22":
-                        _p_C_1_22 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_1_22_user = reader.ReadString());
+                        _p_C_1_22 = new NullableDecimal(FieldType.GenericNumber, _p_C_1_22_user = reader.ReadString());
                         break;
                     case "P_C_1_23":
-                        _p_C_1_23 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_1_23_user = reader.ReadString());
+                        _p_C_1_23 = new NullableDecimal(FieldType.GenericNumber, _p_C_1_23_user = reader.ReadString());
                         break;
                     case "P_C_1_24":
-                        _p_C_1_24 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_1_24_user = reader.ReadString());
+                        _p_C_1_24 = new NullableDecimal(FieldType.GenericNumber, _p_C_1_24_user = reader.ReadString());
                         break;
                     case "P_C_2_14":
                         _p_C_2_14 = reader.ReadString();
@@ -161,28 +161,28 @@ namespace Model.Forms
                         _p_C_2_16 = reader.ReadString();
                         break;
                     case "P_C_2_17":
-                        _p_C_2_17 = new NullableDecimal(FieldType.LICZBA, _p_C_2_17_user = reader.ReadString());
+                        _p_C_2_17 = new NullableDecimal(FieldType.Integer, _p_C_2_17_user = reader.ReadString());
                         break;
                     case "P_C_2_18":
-                        _p_C_2_18 = new NullableDecimal(FieldType.NORMA, _p_C_2_18_user = reader.ReadString());
+                        _p_C_2_18 = new NullableDecimal(FieldType.Currency, _p_C_2_18_user = reader.ReadString());
                         break;
                     case "P_C_2_19":
-                        _p_C_2_19 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_2_19_user = reader.ReadString());
+                        _p_C_2_19 = new NullableDecimal(FieldType.GenericNumber, _p_C_2_19_user = reader.ReadString());
                         break;
                     case "P_C_2_20":
-                        _p_C_2_20 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_2_20_user = reader.ReadString());
+                        _p_C_2_20 = new NullableDecimal(FieldType.GenericNumber, _p_C_2_20_user = reader.ReadString());
                         break;
                     case "P_C_2_21":
-                        _p_C_2_21 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_2_21_user = reader.ReadString());
+                        _p_C_2_21 = new NullableDecimal(FieldType.GenericNumber, _p_C_2_21_user = reader.ReadString());
                         break;
                     case "P_C_2_22":
-                        _p_C_2_22 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_2_22_user = reader.ReadString());
+                        _p_C_2_22 = new NullableDecimal(FieldType.GenericNumber, _p_C_2_22_user = reader.ReadString());
                         break;
                     case "P_C_2_23":
-                        _p_C_2_23 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_2_23_user = reader.ReadString());
+                        _p_C_2_23 = new NullableDecimal(FieldType.GenericNumber, _p_C_2_23_user = reader.ReadString());
                         break;
                     case "P_C_2_24":
-                        _p_C_2_24 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_2_24_user = reader.ReadString());
+                        _p_C_2_24 = new NullableDecimal(FieldType.GenericNumber, _p_C_2_24_user = reader.ReadString());
                         break;
                     case "P_C_3_14":
                         _p_C_3_14 = reader.ReadString();
@@ -194,28 +194,28 @@ namespace Model.Forms
                         _p_C_3_16 = reader.ReadString();
                         break;
                     case "P_C_3_17":
-                        _p_C_3_17 = new NullableDecimal(FieldType.LICZBA, _p_C_3_17_user = reader.ReadString());
+                        _p_C_3_17 = new NullableDecimal(FieldType.Integer, _p_C_3_17_user = reader.ReadString());
                         break;
                     case "P_C_3_18":
-                        _p_C_3_18 = new NullableDecimal(FieldType.NORMA, _p_C_3_18_user = reader.ReadString());
+                        _p_C_3_18 = new NullableDecimal(FieldType.Currency, _p_C_3_18_user = reader.ReadString());
                         break;
                     case "P_C_3_19":
-                        _p_C_3_19 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_3_19_user = reader.ReadString());
+                        _p_C_3_19 = new NullableDecimal(FieldType.GenericNumber, _p_C_3_19_user = reader.ReadString());
                         break;
                     case "P_C_3_20":
-                        _p_C_3_20 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_3_20_user = reader.ReadString());
+                        _p_C_3_20 = new NullableDecimal(FieldType.GenericNumber, _p_C_3_20_user = reader.ReadString());
                         break;
                     case "P_C_3_21":
-                        _p_C_3_21 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_3_21_user = reader.ReadString());
+                        _p_C_3_21 = new NullableDecimal(FieldType.GenericNumber, _p_C_3_21_user = reader.ReadString());
                         break;
                     case "P_C_3_22":
-                        _p_C_3_22 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_3_22_user = reader.ReadString());
+                        _p_C_3_22 = new NullableDecimal(FieldType.GenericNumber, _p_C_3_22_user = reader.ReadString());
                         break;
                     case "P_C_3_23":
-                        _p_C_3_23 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_3_23_user = reader.ReadString());
+                        _p_C_3_23 = new NullableDecimal(FieldType.GenericNumber, _p_C_3_23_user = reader.ReadString());
                         break;
                     case "P_C_3_24":
-                        _p_C_3_24 = new NullableDecimal(FieldType.NUMERIC_2, _p_C_3_24_user = reader.ReadString());
+                        _p_C_3_24 = new NullableDecimal(FieldType.GenericNumber, _p_C_3_24_user = reader.ReadString());
                         break;
                     // Only the closing PIT_DS tag ends the loop normally. Any element name not
                     // listed above throws FieldNotFoundException, so a new XML field needs a case
@@ -492,7 +492,7 @@ namespace Model.Forms
             // The expected value is column 11 minus column 12, wrapped as NUMERIC_2 so both sides
             // are compared the same way. Example: 1500.00 - 400.50 = 1099.50, so a stored 1099.50
             // passes and 1100.00 is reported.
-            if (this._p_B_1_13.hasValue && this._p_B_1_13 != new NullableDecimal(FieldType.NUMERIC_2, P_B_1_11 - P_B_1_12))
+            if (this._p_B_1_13.hasValue && this._p_B_1_13 != new NullableDecimal(FieldType.GenericNumber, P_B_1_11 - P_B_1_12))
             {
                 yield return "Pole B.1.13 liczy się samo w oparciu o dane wpisane w pola B.1.11, B.1.12. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
             }

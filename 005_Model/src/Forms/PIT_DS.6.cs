@@ -77,9 +77,9 @@ namespace Model.Forms {
 		public IEnumerable<string> P_C_2_20_Validate() {
 			// Accepts an empty or unset input as long as the other inputs are also empty.
 			// Otherwise it must equal P_C_2_19 * P_C_2_18 / 100, compared as a NullableDecimal of
-			// FieldType.Decimal. Example: 19 = 2000 and 18 = 25 give 500.
+			// FieldType.Currency. Example: 19 = 2000 and 18 = 25 give 500.
 			if (!string.IsNullOrEmpty(_p_C_2_20_user) && !_p_C_2_20.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-			{ if (_p_C_2_20.hasValue && _p_C_2_20 != new NullableDecimal(FieldType.Decimal, P_C_2_19 * P_C_2_18 / 100)) { yield return "Pole C.2.20 liczy się samo w oparciu o dane wpisane w pola C.2.18, C.2.19. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
+			{ if (_p_C_2_20.hasValue && _p_C_2_20 != new NullableDecimal(FieldType.Currency, P_C_2_19 * P_C_2_18 / 100)) { yield return "Pole C.2.20 liczy się samo w oparciu o dane wpisane w pola C.2.18, C.2.19. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
 			yield break;
 		}
 		/// <summary>
@@ -97,7 +97,7 @@ namespace Model.Forms {
 		/// </summary>
 		public IEnumerable<string> P_C_2_22_Validate() {
 			if (!string.IsNullOrEmpty(_p_C_2_22_user) && !_p_C_2_22.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-			{ if (_p_C_2_22.hasValue && _p_C_2_22 != new NullableDecimal(FieldType.Decimal, P_C_2_21 * P_C_2_18 / 100)) { yield return "Pole C.2.22 liczy się samo w oparciu o dane wpisane w pola C.2.18, C.2.21. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
+			{ if (_p_C_2_22.hasValue && _p_C_2_22 != new NullableDecimal(FieldType.Currency, P_C_2_21 * P_C_2_18 / 100)) { yield return "Pole C.2.22 liczy się samo w oparciu o dane wpisane w pola C.2.18, C.2.21. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
 			yield break;
 		}
 		/// <summary>
@@ -107,7 +107,7 @@ namespace Model.Forms {
 		/// </summary>
 		public IEnumerable<string> P_C_2_23_Validate() {
 			if (!string.IsNullOrEmpty(_p_C_2_23_user) && !_p_C_2_23.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-			{ if (_p_C_2_23.hasValue && _p_C_2_23 != new NullableDecimal(FieldType.Decimal, P_C_2_19 - P_C_2_21)) { yield return "Pole C.2.23 liczy się samo w oparciu o dane wpisane w pola C.2.19, C.2.21. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
+			{ if (_p_C_2_23.hasValue && _p_C_2_23 != new NullableDecimal(FieldType.Currency, P_C_2_19 - P_C_2_21)) { yield return "Pole C.2.23 liczy się samo w oparciu o dane wpisane w pola C.2.19, C.2.21. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
 			yield break;
 		}
 		/// <summary>
@@ -116,7 +116,7 @@ namespace Model.Forms {
 		/// </summary>
 		public IEnumerable<string> P_C_2_24_Validate() {
 			if (!string.IsNullOrEmpty(_p_C_2_24_user) && !_p_C_2_24.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-			{ if (_p_C_2_24.hasValue && _p_C_2_24 != new NullableDecimal(FieldType.Decimal, P_C_2_20 - P_C_2_22)) { yield return "Pole C.2.24 liczy się samo w oparciu o dane wpisane w pola C.2.20, C.2.22. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
+			{ if (_p_C_2_24.hasValue && _p_C_2_24 != new NullableDecimal(FieldType.Currency, P_C_2_20 - P_C_2_22)) { yield return "Pole C.2.24 liczy się samo w oparciu o dane wpisane w pola C.2.20, C.2.22. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
 			yield break;
 		}
 		/// <summary>
@@ -190,7 +190,7 @@ namespace Model.Forms {
 		/// </summary>
 		public IEnumerable<string> P_C_3_20_Validate() {
 			if (!string.IsNullOrEmpty(_p_C_3_20_user) && !_p_C_3_20.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-			{ if (_p_C_3_20.hasValue && _p_C_3_20 != new NullableDecimal(FieldType.Decimal, P_C_3_19 * P_C_3_18 / 100)) { yield return "Pole C.3.20 liczy się samo w oparciu o dane wpisane w pola C.3.18, C.3.19. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
+			{ if (_p_C_3_20.hasValue && _p_C_3_20 != new NullableDecimal(FieldType.Currency, P_C_3_19 * P_C_3_18 / 100)) { yield return "Pole C.3.20 liczy się samo w oparciu o dane wpisane w pola C.3.18, C.3.19. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
 			yield break;
 		}
 		public IEnumerable<string> P_C_3_21_Validate() {
@@ -204,7 +204,7 @@ namespace Model.Forms {
 		/// </summary>
 		public IEnumerable<string> P_C_3_22_Validate() {
 			if (!string.IsNullOrEmpty(_p_C_3_22_user) && !_p_C_3_22.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-			{ if (_p_C_3_22.hasValue && _p_C_3_22 != new NullableDecimal(FieldType.Decimal, P_C_3_21 * P_C_3_18 / 100)) { yield return "Pole C.3.22 liczy się samo w oparciu o dane wpisane w pola C.3.18, C.3.21. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
+			{ if (_p_C_3_22.hasValue && _p_C_3_22 != new NullableDecimal(FieldType.Currency, P_C_3_21 * P_C_3_18 / 100)) { yield return "Pole C.3.22 liczy się samo w oparciu o dane wpisane w pola C.3.18, C.3.21. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
 			yield break;
 		}
 		/// <summary>
@@ -212,7 +212,7 @@ namespace Model.Forms {
 		/// </summary>
 		public IEnumerable<string> P_C_3_23_Validate() {
 			if (!string.IsNullOrEmpty(_p_C_3_23_user) && !_p_C_3_23.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-			{ if (_p_C_3_23.hasValue && _p_C_3_23 != new NullableDecimal(FieldType.Decimal, P_C_3_19 - P_C_3_21)) { yield return "Pole C.3.23 liczy się samo w oparciu o dane wpisane w pola C.3.19, C.3.21. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
+			{ if (_p_C_3_23.hasValue && _p_C_3_23 != new NullableDecimal(FieldType.Currency, P_C_3_19 - P_C_3_21)) { yield return "Pole C.3.23 liczy się samo w oparciu o dane wpisane w pola C.3.19, C.3.21. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
 			yield break;
 		}
 		/// <summary>
@@ -220,7 +220,7 @@ namespace Model.Forms {
 		/// </summary>
 		public IEnumerable<string> P_C_3_24_Validate() {
 			if (!string.IsNullOrEmpty(_p_C_3_24_user) && !_p_C_3_24.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-			{ if (_p_C_3_24.hasValue && _p_C_3_24 != new NullableDecimal(FieldType.Decimal, P_C_3_20 - P_C_3_22)) { yield return "Pole C.3.24 liczy się samo w oparciu o dane wpisane w pola C.3.20, C.3.22. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
+			{ if (_p_C_3_24.hasValue && _p_C_3_24 != new NullableDecimal(FieldType.Currency, P_C_3_20 - P_C_3_22)) { yield return "Pole C.3.24 liczy się samo w oparciu o dane wpisane w pola C.3.20, C.3.22. Proszę w pierwszej kolejności uzupełnić wskazane pola."; } }
 			yield break;
 		}
 	}

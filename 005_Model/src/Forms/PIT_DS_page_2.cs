@@ -30,46 +30,46 @@ public class PIT_DS_page_2 : APage
     /// </summary>
     public override IReadOnlyList<FieldDefinition> GetPage() =>
     [
-        new(PIT_DS._field_p_25, _parent.P_25.ToString(FieldType.Amount), _parent.P_25_Validate()),
-        new(PIT_DS._field_p_26, _parent.P_26.ToString(FieldType.Amount), _parent.P_26_Validate()),
-        new(PIT_DS._field_p_27, _parent.P_27.ToString(FieldType.Amount), _parent.P_27_Validate()),
-        new(PIT_DS._field_p_28, _parent.P_28.ToString(FieldType.Amount), _parent.P_28_Validate()),
+        new(PIT_DS._field_p_25, _parent.P_25.ToString(FieldType.Currency), _parent.P_25_Validate()),
+        new(PIT_DS._field_p_26, _parent.P_26.ToString(FieldType.Currency), _parent.P_26_Validate()),
+        new(PIT_DS._field_p_27, _parent.P_27.ToString(FieldType.Currency), _parent.P_27_Validate()),
+        new(PIT_DS._field_p_28, _parent.P_28.ToString(FieldType.Currency), _parent.P_28_Validate()),
 
         new(PIT_DS._field_p_C_1_14, _parent.P_C_1_14, _parent.P_C_1_14_Validate()),
         new(PIT_DS._field_p_C_1_15, _parent.P_C_1_15, _parent.P_C_1_15_Validate()),
         new(PIT_DS._field_p_C_1_16, _parent.P_C_1_16, _parent.P_C_1_16_Validate()),
-        new(PIT_DS._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Year), _parent.P_C_1_17_Validate()),
+        new(PIT_DS._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Date_yyyy), _parent.P_C_1_17_Validate()),
         new(PIT_DS._field_p_C_1_18, _parent.P_C_1_18.ToString(FieldType.Percent), _parent.P_C_1_18_Validate()),
-        new(PIT_DS._field_p_C_1_19, _parent.P_C_1_19.ToString(FieldType.Amount), _parent.P_C_1_19_Validate()),
-        new(PIT_DS._field_p_C_1_20, _parent.P_C_1_20.ToString(FieldType.Amount), _parent.P_C_1_20_Validate()),
-        new(PIT_DS._field_p_C_1_21, _parent.P_C_1_21.ToString(FieldType.Amount), _parent.P_C_1_21_Validate()),
-        new(PIT_DS._field_p_C_1_22, _parent.P_C_1_22.ToString(FieldType.Amount), _parent.P_C_1_22_Validate()),
-        new(PIT_DS._field_p_C_1_23, _parent.P_C_1_23.ToString(FieldType.Amount), _parent.P_C_1_23_Validate()),
-        new(PIT_DS._field_p_C_1_24, _parent.P_C_1_24.ToString(FieldType.Amount), _parent.P_C_1_24_Validate()),
+        new(PIT_DS._field_p_C_1_19, _parent.P_C_1_19.ToString(FieldType.Currency), _parent.P_C_1_19_Validate()),
+        new(PIT_DS._field_p_C_1_20, _parent.P_C_1_20.ToString(FieldType.Currency), _parent.P_C_1_20_Validate()),
+        new(PIT_DS._field_p_C_1_21, _parent.P_C_1_21.ToString(FieldType.Currency), _parent.P_C_1_21_Validate()),
+        new(PIT_DS._field_p_C_1_22, _parent.P_C_1_22.ToString(FieldType.Currency), _parent.P_C_1_22_Validate()),
+        new(PIT_DS._field_p_C_1_23, _parent.P_C_1_23.ToString(FieldType.Currency), _parent.P_C_1_23_Validate()),
+        new(PIT_DS._field_p_C_1_24, _parent.P_C_1_24.ToString(FieldType.Currency), _parent.P_C_1_24_Validate()),
 
         new(PIT_DS._field_p_C_2_14, _parent.P_C_2_14, _parent.P_C_2_14_Validate()),
         new(PIT_DS._field_p_C_2_15, _parent.P_C_2_15, _parent.P_C_2_15_Validate()),
         new(PIT_DS._field_p_C_2_16, _parent.P_C_2_16, _parent.P_C_2_16_Validate()),
-        new(PIT_DS._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Year), _parent.P_C_2_17_Validate()),
+        new(PIT_DS._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Date_yyyy), _parent.P_C_2_17_Validate()),
         new(PIT_DS._field_p_C_2_18, _parent.P_C_2_18.ToString(FieldType.Percent), _parent.P_C_2_18_Validate()),
-        new(PIT_DS._field_p_C_2_19, _parent.P_C_2_19.ToString(FieldType.Amount), _parent.P_C_2_19_Validate()),
-        new(PIT_DS._field_p_C_2_20, _parent.P_C_2_20.ToString(FieldType.Amount), _parent.P_C_2_20_Validate()),
-        new(PIT_DS._field_p_C_2_21, _parent.P_C_2_21.ToString(FieldType.Amount), _parent.P_C_2_21_Validate()),
-        new(PIT_DS._field_p_C_2_22, _parent.P_C_2_22.ToString(FieldType.Amount), _parent.P_C_2_22_Validate()),
-        new(PIT_DS._field_p_C_2_23, _parent.P_C_2_23.ToString(FieldType.Amount), _parent.P_C_2_23_Validate()),
-        new(PIT_DS._field_p_C_2_24, _parent.P_C_2_24.ToString(FieldType.Amount), _parent.P_C_2_24_Validate()),
+        new(PIT_DS._field_p_C_2_19, _parent.P_C_2_19.ToString(FieldType.Currency), _parent.P_C_2_19_Validate()),
+        new(PIT_DS._field_p_C_2_20, _parent.P_C_2_20.ToString(FieldType.Currency), _parent.P_C_2_20_Validate()),
+        new(PIT_DS._field_p_C_2_21, _parent.P_C_2_21.ToString(FieldType.Currency), _parent.P_C_2_21_Validate()),
+        new(PIT_DS._field_p_C_2_22, _parent.P_C_2_22.ToString(FieldType.Currency), _parent.P_C_2_22_Validate()),
+        new(PIT_DS._field_p_C_2_23, _parent.P_C_2_23.ToString(FieldType.Currency), _parent.P_C_2_23_Validate()),
+        new(PIT_DS._field_p_C_2_24, _parent.P_C_2_24.ToString(FieldType.Currency), _parent.P_C_2_24_Validate()),
 
         new(PIT_DS._field_p_C_3_14, _parent.P_C_3_14, _parent.P_C_3_14_Validate()),
         new(PIT_DS._field_p_C_3_15, _parent.P_C_3_15, _parent.P_C_3_15_Validate()),
         new(PIT_DS._field_p_C_3_16, _parent.P_C_3_16, _parent.P_C_3_16_Validate()),
-        new(PIT_DS._field_p_C_3_17, _parent.P_C_3_17.ToString(FieldType.Year), _parent.P_C_3_17_Validate()),
+        new(PIT_DS._field_p_C_3_17, _parent.P_C_3_17.ToString(FieldType.Date_yyyy), _parent.P_C_3_17_Validate()),
         new(PIT_DS._field_p_C_3_18, _parent.P_C_3_18.ToString(FieldType.Percent), _parent.P_C_3_18_Validate()),
-        new(PIT_DS._field_p_C_3_19, _parent.P_C_3_19.ToString(FieldType.Amount), _parent.P_C_3_19_Validate()),
-        new(PIT_DS._field_p_C_3_20, _parent.P_C_3_20.ToString(FieldType.Amount), _parent.P_C_3_20_Validate()),
-        new(PIT_DS._field_p_C_3_21, _parent.P_C_3_21.ToString(FieldType.Amount), _parent.P_C_3_21_Validate()),
-        new(PIT_DS._field_p_C_3_22, _parent.P_C_3_22.ToString(FieldType.Amount), _parent.P_C_3_22_Validate()),
-        new(PIT_DS._field_p_C_3_23, _parent.P_C_3_23.ToString(FieldType.Amount), _parent.P_C_3_23_Validate()),
-        new(PIT_DS._field_p_C_3_24, _parent.P_C_3_24.ToString(FieldType.Amount), _parent.P_C_3_24_Validate())
+        new(PIT_DS._field_p_C_3_19, _parent.P_C_3_19.ToString(FieldType.Currency), _parent.P_C_3_19_Validate()),
+        new(PIT_DS._field_p_C_3_20, _parent.P_C_3_20.ToString(FieldType.Currency), _parent.P_C_3_20_Validate()),
+        new(PIT_DS._field_p_C_3_21, _parent.P_C_3_21.ToString(FieldType.Currency), _parent.P_C_3_21_Validate()),
+        new(PIT_DS._field_p_C_3_22, _parent.P_C_3_22.ToString(FieldType.Currency), _parent.P_C_3_22_Validate()),
+        new(PIT_DS._field_p_C_3_23, _parent.P_C_3_23.ToString(FieldType.Currency), _parent.P_C_3_23_Validate()),
+        new(PIT_DS._field_p_C_3_24, _parent.P_C_3_24.ToString(FieldType.Currency), _parent.P_C_3_24_Validate())
     ];
 
     /// <summary>
@@ -140,19 +140,19 @@ public class PIT_DS_page_2 : APage
             // order. If only the parsed value were stored, GetUserValue would lose what the user
             // typed whenever parsing fails.
             case PIT_DS._field_p_25:
-                _parent.P_25 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_25 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_25_user = value;
                 break;
             case PIT_DS._field_p_26:
-                _parent.P_26 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_26 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_26_user = value;
                 break;
             case PIT_DS._field_p_27:
-                _parent.P_27 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_27 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_27_user = value;
                 break;
             case PIT_DS._field_p_28:
-                _parent.P_28 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_28 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_28_user = value;
                 break;
 
@@ -170,7 +170,7 @@ public class PIT_DS_page_2 : APage
             // rows are parsed as amounts, and the same FieldType has to be used again when
             // formatting in GetPage and in the returned list.
             case PIT_DS._field_p_C_1_17:
-                _parent.P_C_1_17 = new NullableDecimal(FieldType.Year, value);
+                _parent.P_C_1_17 = new NullableDecimal(FieldType.Date_yyyy, value);
                 _parent._p_C_1_17_user = value;
                 break;
             case PIT_DS._field_p_C_1_18:
@@ -178,27 +178,27 @@ public class PIT_DS_page_2 : APage
                 _parent._p_C_1_18_user = value;
                 break;
             case PIT_DS._field_p_C_1_19:
-                _parent.P_C_1_19 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_1_19 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_1_19_user = value;
                 break;
             case PIT_DS._field_p_C_1_20:
-                _parent.P_C_1_20 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_1_20 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_1_20_user = value;
                 break;
             case PIT_DS._field_p_C_1_21:
-                _parent.P_C_1_21 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_1_21 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_1_21_user = value;
                 break;
             case PIT_DS._field_p_C_1_22:
-                _parent.P_C_1_22 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_1_22 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_1_22_user = value;
                 break;
             case PIT_DS._field_p_C_1_23:
-                _parent.P_C_1_23 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_1_23 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_1_23_user = value;
                 break;
             case PIT_DS._field_p_C_1_24:
-                _parent.P_C_1_24 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_1_24 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_1_24_user = value;
                 break;
 
@@ -212,7 +212,7 @@ public class PIT_DS_page_2 : APage
                 _parent.P_C_2_16 = value;
                 break;
             case PIT_DS._field_p_C_2_17:
-                _parent.P_C_2_17 = new NullableDecimal(FieldType.Year, value);
+                _parent.P_C_2_17 = new NullableDecimal(FieldType.Date_yyyy, value);
                 _parent._p_C_2_17_user = value;
                 break;
             case PIT_DS._field_p_C_2_18:
@@ -220,27 +220,27 @@ public class PIT_DS_page_2 : APage
                 _parent._p_C_2_18_user = value;
                 break;
             case PIT_DS._field_p_C_2_19:
-                _parent.P_C_2_19 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_2_19 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_2_19_user = value;
                 break;
             case PIT_DS._field_p_C_2_20:
-                _parent.P_C_2_20 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_2_20 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_2_20_user = value;
                 break;
             case PIT_DS._field_p_C_2_21:
-                _parent.P_C_2_21 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_2_21 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_2_21_user = value;
                 break;
             case PIT_DS._field_p_C_2_22:
-                _parent.P_C_2_22 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_2_22 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_2_22_user = value;
                 break;
             case PIT_DS._field_p_C_2_23:
-                _parent.P_C_2_23 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_2_23 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_2_23_user = value;
                 break;
             case PIT_DS._field_p_C_2_24:
-                _parent.P_C_2_24 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_2_24 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_2_24_user = value;
                 break;
 
@@ -254,7 +254,7 @@ public class PIT_DS_page_2 : APage
                 _parent.P_C_3_16 = value;
                 break;
             case PIT_DS._field_p_C_3_17:
-                _parent.P_C_3_17 = new NullableDecimal(FieldType.Year, value);
+                _parent.P_C_3_17 = new NullableDecimal(FieldType.Date_yyyy, value);
                 _parent._p_C_3_17_user = value;
                 break;
             case PIT_DS._field_p_C_3_18:
@@ -262,27 +262,27 @@ public class PIT_DS_page_2 : APage
                 _parent._p_C_3_18_user = value;
                 break;
             case PIT_DS._field_p_C_3_19:
-                _parent.P_C_3_19 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_3_19 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_3_19_user = value;
                 break;
             case PIT_DS._field_p_C_3_20:
-                _parent.P_C_3_20 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_3_20 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_3_20_user = value;
                 break;
             case PIT_DS._field_p_C_3_21:
-                _parent.P_C_3_21 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_3_21 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_3_21_user = value;
                 break;
             case PIT_DS._field_p_C_3_22:
-                _parent.P_C_3_22 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_3_22 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_3_22_user = value;
                 break;
             case PIT_DS._field_p_C_3_23:
-                _parent.P_C_3_23 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_3_23 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_3_23_user = value;
                 break;
             case PIT_DS._field_p_C_3_24:
-                _parent.P_C_3_24 = new NullableDecimal(FieldType.Amount, value);
+                _parent.P_C_3_24 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_3_24_user = value;
                 break;
 
@@ -302,46 +302,46 @@ public class PIT_DS_page_2 : APage
         // refreshed after an edit.
         return
         [
-            new(PIT_DS._field_p_25, _parent.P_25.ToString(FieldType.Amount), _parent.P_25_Validate()),
-            new(PIT_DS._field_p_26, _parent.P_26.ToString(FieldType.Amount), _parent.P_26_Validate()),
-            new(PIT_DS._field_p_27, _parent.P_27.ToString(FieldType.Amount), _parent.P_27_Validate()),
-            new(PIT_DS._field_p_28, _parent.P_28.ToString(FieldType.Amount), _parent.P_28_Validate()),
+            new(PIT_DS._field_p_25, _parent.P_25.ToString(FieldType.Currency), _parent.P_25_Validate()),
+            new(PIT_DS._field_p_26, _parent.P_26.ToString(FieldType.Currency), _parent.P_26_Validate()),
+            new(PIT_DS._field_p_27, _parent.P_27.ToString(FieldType.Currency), _parent.P_27_Validate()),
+            new(PIT_DS._field_p_28, _parent.P_28.ToString(FieldType.Currency), _parent.P_28_Validate()),
 
             new(PIT_DS._field_p_C_1_14, _parent.P_C_1_14, _parent.P_C_1_14_Validate()),
             new(PIT_DS._field_p_C_1_15, _parent.P_C_1_15, _parent.P_C_1_15_Validate()),
             new(PIT_DS._field_p_C_1_16, _parent.P_C_1_16, _parent.P_C_1_16_Validate()),
-            new(PIT_DS._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Year), _parent.P_C_1_17_Validate()),
+            new(PIT_DS._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Date_yyyy), _parent.P_C_1_17_Validate()),
             new(PIT_DS._field_p_C_1_18, _parent.P_C_1_18.ToString(FieldType.Percent), _parent.P_C_1_18_Validate()),
-            new(PIT_DS._field_p_C_1_19, _parent.P_C_1_19.ToString(FieldType.Amount), _parent.P_C_1_19_Validate()),
-            new(PIT_DS._field_p_C_1_20, _parent.P_C_1_20.ToString(FieldType.Amount), _parent.P_C_1_20_Validate()),
-            new(PIT_DS._field_p_C_1_21, _parent.P_C_1_21.ToString(FieldType.Amount), _parent.P_C_1_21_Validate()),
-            new(PIT_DS._field_p_C_1_22, _parent.P_C_1_22.ToString(FieldType.Amount), _parent.P_C_1_22_Validate()),
-            new(PIT_DS._field_p_C_1_23, _parent.P_C_1_23.ToString(FieldType.Amount), _parent.P_C_1_23_Validate()),
-            new(PIT_DS._field_p_C_1_24, _parent.P_C_1_24.ToString(FieldType.Amount), _parent.P_C_1_24_Validate()),
+            new(PIT_DS._field_p_C_1_19, _parent.P_C_1_19.ToString(FieldType.Currency), _parent.P_C_1_19_Validate()),
+            new(PIT_DS._field_p_C_1_20, _parent.P_C_1_20.ToString(FieldType.Currency), _parent.P_C_1_20_Validate()),
+            new(PIT_DS._field_p_C_1_21, _parent.P_C_1_21.ToString(FieldType.Currency), _parent.P_C_1_21_Validate()),
+            new(PIT_DS._field_p_C_1_22, _parent.P_C_1_22.ToString(FieldType.Currency), _parent.P_C_1_22_Validate()),
+            new(PIT_DS._field_p_C_1_23, _parent.P_C_1_23.ToString(FieldType.Currency), _parent.P_C_1_23_Validate()),
+            new(PIT_DS._field_p_C_1_24, _parent.P_C_1_24.ToString(FieldType.Currency), _parent.P_C_1_24_Validate()),
 
             new(PIT_DS._field_p_C_2_14, _parent.P_C_2_14, _parent.P_C_2_14_Validate()),
             new(PIT_DS._field_p_C_2_15, _parent.P_C_2_15, _parent.P_C_2_15_Validate()),
             new(PIT_DS._field_p_C_2_16, _parent.P_C_2_16, _parent.P_C_2_16_Validate()),
-            new(PIT_DS._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Year), _parent.P_C_2_17_Validate()),
+            new(PIT_DS._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Date_yyyy), _parent.P_C_2_17_Validate()),
             new(PIT_DS._field_p_C_2_18, _parent.P_C_2_18.ToString(FieldType.Percent), _parent.P_C_2_18_Validate()),
-            new(PIT_DS._field_p_C_2_19, _parent.P_C_2_19.ToString(FieldType.Amount), _parent.P_C_2_19_Validate()),
-            new(PIT_DS._field_p_C_2_20, _parent.P_C_2_20.ToString(FieldType.Amount), _parent.P_C_2_20_Validate()),
-            new(PIT_DS._field_p_C_2_21, _parent.P_C_2_21.ToString(FieldType.Amount), _parent.P_C_2_21_Validate()),
-            new(PIT_DS._field_p_C_2_22, _parent.P_C_2_22.ToString(FieldType.Amount), _parent.P_C_2_22_Validate()),
-            new(PIT_DS._field_p_C_2_23, _parent.P_C_2_23.ToString(FieldType.Amount), _parent.P_C_2_23_Validate()),
-            new(PIT_DS._field_p_C_2_24, _parent.P_C_2_24.ToString(FieldType.Amount), _parent.P_C_2_24_Validate()),
+            new(PIT_DS._field_p_C_2_19, _parent.P_C_2_19.ToString(FieldType.Currency), _parent.P_C_2_19_Validate()),
+            new(PIT_DS._field_p_C_2_20, _parent.P_C_2_20.ToString(FieldType.Currency), _parent.P_C_2_20_Validate()),
+            new(PIT_DS._field_p_C_2_21, _parent.P_C_2_21.ToString(FieldType.Currency), _parent.P_C_2_21_Validate()),
+            new(PIT_DS._field_p_C_2_22, _parent.P_C_2_22.ToString(FieldType.Currency), _parent.P_C_2_22_Validate()),
+            new(PIT_DS._field_p_C_2_23, _parent.P_C_2_23.ToString(FieldType.Currency), _parent.P_C_2_23_Validate()),
+            new(PIT_DS._field_p_C_2_24, _parent.P_C_2_24.ToString(FieldType.Currency), _parent.P_C_2_24_Validate()),
 
             new(PIT_DS._field_p_C_3_14, _parent.P_C_3_14, _parent.P_C_3_14_Validate()),
             new(PIT_DS._field_p_C_3_15, _parent.P_C_3_15, _parent.P_C_3_15_Validate()),
             new(PIT_DS._field_p_C_3_16, _parent.P_C_3_16, _parent.P_C_3_16_Validate()),
-            new(PIT_DS._field_p_C_3_17, _parent.P_C_3_17.ToString(FieldType.Year), _parent.P_C_3_17_Validate()),
+            new(PIT_DS._field_p_C_3_17, _parent.P_C_3_17.ToString(FieldType.Date_yyyy), _parent.P_C_3_17_Validate()),
             new(PIT_DS._field_p_C_3_18, _parent.P_C_3_18.ToString(FieldType.Percent), _parent.P_C_3_18_Validate()),
-            new(PIT_DS._field_p_C_3_19, _parent.P_C_3_19.ToString(FieldType.Amount), _parent.P_C_3_19_Validate()),
-            new(PIT_DS._field_p_C_3_20, _parent.P_C_3_20.ToString(FieldType.Amount), _parent.P_C_3_20_Validate()),
-            new(PIT_DS._field_p_C_3_21, _parent.P_C_3_21.ToString(FieldType.Amount), _parent.P_C_3_21_Validate()),
-            new(PIT_DS._field_p_C_3_22, _parent.P_C_3_22.ToString(FieldType.Amount), _parent.P_C_3_22_Validate()),
-            new(PIT_DS._field_p_C_3_23, _parent.P_C_3_23.ToString(FieldType.Amount), _parent.P_C_3_23_Validate()),
-            new(PIT_DS._field_p_C_3_24, _parent.P_C_3_24.ToString(FieldType.Amount), _parent.P_C_3_24_Validate()),
+            new(PIT_DS._field_p_C_3_19, _parent.P_C_3_19.ToString(FieldType.Currency), _parent.P_C_3_19_Validate()),
+            new(PIT_DS._field_p_C_3_20, _parent.P_C_3_20.ToString(FieldType.Currency), _parent.P_C_3_20_Validate()),
+            new(PIT_DS._field_p_C_3_21, _parent.P_C_3_21.ToString(FieldType.Currency), _parent.P_C_3_21_Validate()),
+            new(PIT_DS._field_p_C_3_22, _parent.P_C_3_22.ToString(FieldType.Currency), _parent.P_C_3_22_Validate()),
+            new(PIT_DS._field_p_C_3_23, _parent.P_C_3_23.ToString(FieldType.Currency), _parent.P_C_3_23_Validate()),
+            new(PIT_DS._field_p_C_3_24, _parent.P_C_3_24.ToString(FieldType.Currency), _parent.P_C_3_24_Validate()),
         ];
     }
 

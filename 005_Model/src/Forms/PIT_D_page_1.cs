@@ -40,23 +40,23 @@ public class PIT_D_page_1 : APage
             new(PIT_D._field_p_3, _parent.P_3.ToString(FieldType.Date_dd_mm_yyyy)),
             new(PIT_D._field_p_4, _parent.P_4),
             new(PIT_D._field_p_5, _parent.P_5),
-            new(PIT_D._field_p_6, _parent.P_6.ToString(FieldType.Number)),
+            new(PIT_D._field_p_6, _parent.P_6.ToString(FieldType.GenericNumber)),
             new(PIT_D._field_p_7, _parent.P_7, _parent.P_7_Validate()),
             new(PIT_D._field_p_8, _parent.P_8, _parent.P_8_Validate()),
-            new(PIT_D._field_p_9, _parent.P_9.ToString(FieldType.Number), _parent.P_9_Validate()),
-            new(PIT_D._field_p_10, _parent.P_10.ToString(FieldType.Decimal), _parent.P_10_Validate()),
-            new(PIT_D._field_p_11, _parent.P_11.ToString(FieldType.Decimal), _parent.P_11_Validate()),
-            new(PIT_D._field_p_12, _parent.P_12.ToString(FieldType.Decimal), _parent.P_12_Validate()),
-            new(PIT_D._field_p_13, _parent.P_13.ToString(FieldType.Decimal), _parent.P_13_Validate()),
-            new(PIT_D._field_p_14, _parent.P_14.ToString(FieldType.Decimal), _parent.P_14_Validate()),
-            new(PIT_D._field_p_15, _parent.P_15.ToString(FieldType.Decimal), _parent.P_15_Validate()),
-            new(PIT_D._field_p_16, _parent.P_16.ToString(FieldType.Decimal), _parent.P_16_Validate()),
+            new(PIT_D._field_p_9, _parent.P_9.ToString(FieldType.GenericNumber), _parent.P_9_Validate()),
+            new(PIT_D._field_p_10, _parent.P_10.ToString(FieldType.Currency), _parent.P_10_Validate()),
+            new(PIT_D._field_p_11, _parent.P_11.ToString(FieldType.Currency), _parent.P_11_Validate()),
+            new(PIT_D._field_p_12, _parent.P_12.ToString(FieldType.Currency), _parent.P_12_Validate()),
+            new(PIT_D._field_p_13, _parent.P_13.ToString(FieldType.Currency), _parent.P_13_Validate()),
+            new(PIT_D._field_p_14, _parent.P_14.ToString(FieldType.Currency), _parent.P_14_Validate()),
+            new(PIT_D._field_p_15, _parent.P_15.ToString(FieldType.Currency), _parent.P_15_Validate()),
+            new(PIT_D._field_p_16, _parent.P_16.ToString(FieldType.Currency), _parent.P_16_Validate()),
             new(PIT_D._field_p_17, _parent.P_17, _parent.P_17_Validate()),
-            new(PIT_D._field_p_18, _parent.P_18.ToString(FieldType.Decimal), _parent.P_18_Validate()),
-            new(PIT_D._field_p_19, _parent.P_19.ToString(FieldType.Decimal), _parent.P_19_Validate()),
-            new(PIT_D._field_p_20, _parent.P_20.ToString(FieldType.Decimal), _parent.P_20_Validate()),
-            new(PIT_D._field_p_21, _parent.P_21.ToString(FieldType.Decimal), _parent.P_21_Validate()),
-            new(PIT_D._field_p_22, _parent.P_22.ToString(FieldType.Decimal), _parent.P_22_Validate())
+            new(PIT_D._field_p_18, _parent.P_18.ToString(FieldType.Currency), _parent.P_18_Validate()),
+            new(PIT_D._field_p_19, _parent.P_19.ToString(FieldType.Currency), _parent.P_19_Validate()),
+            new(PIT_D._field_p_20, _parent.P_20.ToString(FieldType.Currency), _parent.P_20_Validate()),
+            new(PIT_D._field_p_21, _parent.P_21.ToString(FieldType.Currency), _parent.P_21_Validate()),
+            new(PIT_D._field_p_22, _parent.P_22.ToString(FieldType.Currency), _parent.P_22_Validate())
         };
     }
 
@@ -101,31 +101,31 @@ public class PIT_D_page_1 : APage
                 // The parsed amount goes into the property and the text as typed goes into the
                 // _user field. GetUserValue reads the _user field back, so the user sees exactly
                 // what they typed even when it does not parse.
-                this._parent.P_10 = new NullableDecimal(FieldType.Decimal, value);
+                this._parent.P_10 = new NullableDecimal(FieldType.Currency, value);
                 this._parent._p_10_user = value;
                 break;
             case "11":
-                this._parent.P_11 = new NullableDecimal(FieldType.Decimal, value);
+                this._parent.P_11 = new NullableDecimal(FieldType.Currency, value);
                 this._parent._p_11_user = value;
                 break;
             case "12":
-                this._parent.P_12 = new NullableDecimal(FieldType.Decimal, value);
+                this._parent.P_12 = new NullableDecimal(FieldType.Currency, value);
                 this._parent._p_12_user = value;
                 break;
             case "13":
-                this._parent.P_13 = new NullableDecimal(FieldType.Decimal, value);
+                this._parent.P_13 = new NullableDecimal(FieldType.Currency, value);
                 this._parent._p_13_user = value;
                 break;
             case "14":
-                this._parent.P_14 = new NullableDecimal(FieldType.Decimal, value);
+                this._parent.P_14 = new NullableDecimal(FieldType.Currency, value);
                 this._parent._p_14_user = value;
                 break;
             case "15":
-                this._parent.P_15 = new NullableDecimal(FieldType.Decimal, value);
+                this._parent.P_15 = new NullableDecimal(FieldType.Currency, value);
                 this._parent._p_15_user = value;
                 break;
             case "16":
-                this._parent.P_16 = new NullableDecimal(FieldType.Decimal, value);
+                this._parent.P_16 = new NullableDecimal(FieldType.Currency, value);
                 this._parent._p_16_user = value;
                 break;
             // Field 17 is a plain string, so there is no separate parsed value and the normalised
@@ -134,23 +134,23 @@ public class PIT_D_page_1 : APage
                 this._parent.P_17 = value;
                 break;
             case "18":
-                this._parent.P_18 = new NullableDecimal(FieldType.Decimal, value);
+                this._parent.P_18 = new NullableDecimal(FieldType.Currency, value);
                 this._parent._p_18_user = value;
                 break;
             case "19":
-                this._parent.P_19 = new NullableDecimal(FieldType.Decimal, value);
+                this._parent.P_19 = new NullableDecimal(FieldType.Currency, value);
                 this._parent._p_19_user = value;
                 break;
             case "20":
-                this._parent.P_20 = new NullableDecimal(FieldType.Decimal, value);
+                this._parent.P_20 = new NullableDecimal(FieldType.Currency, value);
                 this._parent._p_20_user = value;
                 break;
             case "21":
-                this._parent.P_21 = new NullableDecimal(FieldType.Decimal, value);
+                this._parent.P_21 = new NullableDecimal(FieldType.Currency, value);
                 this._parent._p_21_user = value;
                 break;
             case "22":
-                this._parent.P_22 = new NullableDecimal(FieldType.Decimal, value);
+                this._parent.P_22 = new NullableDecimal(FieldType.Currency, value);
                 this._parent._p_22_user = value;
                 break;
             // Only fields 10 to 22 are editable on this page. Keys 1 to 9 and the radio keys reach
@@ -175,23 +175,23 @@ public class PIT_D_page_1 : APage
             new("3", _parent.P_3.ToString(FieldType.Date_dd_mm_yyyy)),
             new("4", _parent.P_4),
             new("5", _parent.P_5),
-            new("6", _parent.P_6.ToString(FieldType.Number)),
+            new("6", _parent.P_6.ToString(FieldType.GenericNumber)),
             new("7", _parent.P_7, _parent.P_7_Validate()),
             new("8", _parent.P_8, _parent.P_8_Validate()),
-            new("9", _parent.P_9.ToString(FieldType.Number), _parent.P_9_Validate()),
-            new("10", _parent.P_10.ToString(FieldType.Decimal), _parent.P_10_Validate()),
-            new("11", _parent.P_11.ToString(FieldType.Decimal), _parent.P_11_Validate()),
-            new("12", _parent.P_12.ToString(FieldType.Decimal), _parent.P_12_Validate()),
-            new("13", _parent.P_13.ToString(FieldType.Decimal), _parent.P_13_Validate()),
-            new("14", _parent.P_14.ToString(FieldType.Decimal), _parent.P_14_Validate()),
-            new("15", _parent.P_15.ToString(FieldType.Decimal), _parent.P_15_Validate()),
-            new("16", _parent.P_16.ToString(FieldType.Decimal), _parent.P_16_Validate()),
+            new("9", _parent.P_9.ToString(FieldType.GenericNumber), _parent.P_9_Validate()),
+            new("10", _parent.P_10.ToString(FieldType.Currency), _parent.P_10_Validate()),
+            new("11", _parent.P_11.ToString(FieldType.Currency), _parent.P_11_Validate()),
+            new("12", _parent.P_12.ToString(FieldType.Currency), _parent.P_12_Validate()),
+            new("13", _parent.P_13.ToString(FieldType.Currency), _parent.P_13_Validate()),
+            new("14", _parent.P_14.ToString(FieldType.Currency), _parent.P_14_Validate()),
+            new("15", _parent.P_15.ToString(FieldType.Currency), _parent.P_15_Validate()),
+            new("16", _parent.P_16.ToString(FieldType.Currency), _parent.P_16_Validate()),
             new("17", _parent.P_17, _parent.P_17_Validate()),
-            new("18", _parent.P_18.ToString(FieldType.Decimal), _parent.P_18_Validate()),
-            new("19", _parent.P_19.ToString(FieldType.Decimal), _parent.P_19_Validate()),
-            new("20", _parent.P_20.ToString(FieldType.Decimal), _parent.P_20_Validate()),
-            new("21", _parent.P_21.ToString(FieldType.Decimal), _parent.P_21_Validate()),
-            new("22", _parent.P_22.ToString(FieldType.Decimal), _parent.P_22_Validate())
+            new("18", _parent.P_18.ToString(FieldType.Currency), _parent.P_18_Validate()),
+            new("19", _parent.P_19.ToString(FieldType.Currency), _parent.P_19_Validate()),
+            new("20", _parent.P_20.ToString(FieldType.Currency), _parent.P_20_Validate()),
+            new("21", _parent.P_21.ToString(FieldType.Currency), _parent.P_21_Validate()),
+            new("22", _parent.P_22.ToString(FieldType.Currency), _parent.P_22_Validate())
         };
     }
 

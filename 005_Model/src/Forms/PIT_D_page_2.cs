@@ -33,19 +33,19 @@ public class PIT_D_page_2 : APage
         // result; the capacity of 13 matches that count.
         List<FieldDefinition> list = new(13)
         {
-            new(PIT_D._field_p_23, _parent.P_23.ToString(FieldType.Double), _parent.P_23_Validate()),
-            new(PIT_D._field_p_24, _parent.P_24.ToString(FieldType.Double), _parent.P_24_Validate()),
-            new(PIT_D._field_p_25, _parent.P_25.ToString(FieldType.Double), _parent.P_25_Validate()),
-            new(PIT_D._field_p_26, _parent.P_26.ToString(FieldType.Double), _parent.P_26_Validate()),
-            new(PIT_D._field_p_27, _parent.P_27.ToString(FieldType.Double), _parent.P_27_Validate()),
-            new(PIT_D._field_p_28, _parent.P_28.ToString(FieldType.Double), _parent.P_28_Validate()),
-            new(PIT_D._field_p_29, _parent.P_29.ToString(FieldType.Double), _parent.P_29_Validate()),
-            new(PIT_D._field_p_30, _parent.P_30.ToString(FieldType.Double), _parent.P_30_Validate()),
-            new(PIT_D._field_p_31, _parent.P_31.ToString(FieldType.Double), _parent.P_31_Validate()),
-            new(PIT_D._field_p_32, _parent.P_32.ToString(FieldType.Double), _parent.P_32_Validate()),
-            new(PIT_D._field_p_33, _parent.P_33.ToString(FieldType.Double), _parent.P_33_Validate()),
-            new(PIT_D._field_p_34, _parent.P_34.ToString(FieldType.Double), _parent.P_34_Validate()),
-            new(PIT_D._field_p_35, _parent.P_35.ToString(FieldType.Double), _parent.P_35_Validate())
+            new(PIT_D._field_p_23, _parent.P_23.ToString(FieldType.GenericNumber), _parent.P_23_Validate()),
+            new(PIT_D._field_p_24, _parent.P_24.ToString(FieldType.GenericNumber), _parent.P_24_Validate()),
+            new(PIT_D._field_p_25, _parent.P_25.ToString(FieldType.GenericNumber), _parent.P_25_Validate()),
+            new(PIT_D._field_p_26, _parent.P_26.ToString(FieldType.GenericNumber), _parent.P_26_Validate()),
+            new(PIT_D._field_p_27, _parent.P_27.ToString(FieldType.GenericNumber), _parent.P_27_Validate()),
+            new(PIT_D._field_p_28, _parent.P_28.ToString(FieldType.GenericNumber), _parent.P_28_Validate()),
+            new(PIT_D._field_p_29, _parent.P_29.ToString(FieldType.GenericNumber), _parent.P_29_Validate()),
+            new(PIT_D._field_p_30, _parent.P_30.ToString(FieldType.GenericNumber), _parent.P_30_Validate()),
+            new(PIT_D._field_p_31, _parent.P_31.ToString(FieldType.GenericNumber), _parent.P_31_Validate()),
+            new(PIT_D._field_p_32, _parent.P_32.ToString(FieldType.GenericNumber), _parent.P_32_Validate()),
+            new(PIT_D._field_p_33, _parent.P_33.ToString(FieldType.GenericNumber), _parent.P_33_Validate()),
+            new(PIT_D._field_p_34, _parent.P_34.ToString(FieldType.GenericNumber), _parent.P_34_Validate()),
+            new(PIT_D._field_p_35, _parent.P_35.ToString(FieldType.GenericNumber), _parent.P_35_Validate())
         };
 
         return list;
@@ -88,55 +88,55 @@ public class PIT_D_page_2 : APage
             case "23":
                 // The parsed amount and the raw text are always written together, so the two stay
                 // in step for every field.
-                _parent.P_23 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_23 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_23_user = value;
                 break;
             case "24":
-                _parent.P_24 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_24 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_24_user = value;
                 break;
             case "25":
-                _parent.P_25 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_25 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_25_user = value;
                 break;
             case "26":
-                _parent.P_26 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_26 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_26_user = value;
                 break;
             case "27":
-                _parent.P_27 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_27 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_27_user = value;
                 break;
             case "28":
-                _parent.P_28 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_28 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_28_user = value;
                 break;
             case "29":
-                _parent.P_29 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_29 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_29_user = value;
                 break;
             case "30":
-                _parent.P_30 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_30 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_30_user = value;
                 break;
             case "31":
-                _parent.P_31 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_31 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_31_user = value;
                 break;
             case "32":
-                _parent.P_32 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_32 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_32_user = value;
                 break;
             case "33":
-                _parent.P_33 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_33 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_33_user = value;
                 break;
             case "34":
-                _parent.P_34 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_34 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_34_user = value;
                 break;
             case "35":
-                _parent.P_35 = new NullableDecimal(FieldType.Double, value);
+                _parent.P_35 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_35_user = value;
                 break;
             default:
@@ -153,19 +153,19 @@ public class PIT_D_page_2 : APage
         // the validation of every field on the page after any edit.
         List<FieldUpdate> list = new(13)
         {
-            new("23", _parent.P_23.ToString(FieldType.Double), _parent.P_23_Validate()),
-            new("24", _parent.P_24.ToString(FieldType.Double), _parent.P_24_Validate()),
-            new("25", _parent.P_25.ToString(FieldType.Double), _parent.P_25_Validate()),
-            new("26", _parent.P_26.ToString(FieldType.Double), _parent.P_26_Validate()),
-            new("27", _parent.P_27.ToString(FieldType.Double), _parent.P_27_Validate()),
-            new("28", _parent.P_28.ToString(FieldType.Double), _parent.P_28_Validate()),
-            new("29", _parent.P_29.ToString(FieldType.Double), _parent.P_29_Validate()),
-            new("30", _parent.P_30.ToString(FieldType.Double), _parent.P_30_Validate()),
-            new("31", _parent.P_31.ToString(FieldType.Double), _parent.P_31_Validate()),
-            new("32", _parent.P_32.ToString(FieldType.Double), _parent.P_32_Validate()),
-            new("33", _parent.P_33.ToString(FieldType.Double), _parent.P_33_Validate()),
-            new("34", _parent.P_34.ToString(FieldType.Double), _parent.P_34_Validate()),
-            new("35", _parent.P_35.ToString(FieldType.Double), _parent.P_35_Validate())
+            new("23", _parent.P_23.ToString(FieldType.GenericNumber), _parent.P_23_Validate()),
+            new("24", _parent.P_24.ToString(FieldType.GenericNumber), _parent.P_24_Validate()),
+            new("25", _parent.P_25.ToString(FieldType.GenericNumber), _parent.P_25_Validate()),
+            new("26", _parent.P_26.ToString(FieldType.GenericNumber), _parent.P_26_Validate()),
+            new("27", _parent.P_27.ToString(FieldType.GenericNumber), _parent.P_27_Validate()),
+            new("28", _parent.P_28.ToString(FieldType.GenericNumber), _parent.P_28_Validate()),
+            new("29", _parent.P_29.ToString(FieldType.GenericNumber), _parent.P_29_Validate()),
+            new("30", _parent.P_30.ToString(FieldType.GenericNumber), _parent.P_30_Validate()),
+            new("31", _parent.P_31.ToString(FieldType.GenericNumber), _parent.P_31_Validate()),
+            new("32", _parent.P_32.ToString(FieldType.GenericNumber), _parent.P_32_Validate()),
+            new("33", _parent.P_33.ToString(FieldType.GenericNumber), _parent.P_33_Validate()),
+            new("34", _parent.P_34.ToString(FieldType.GenericNumber), _parent.P_34_Validate()),
+            new("35", _parent.P_35.ToString(FieldType.GenericNumber), _parent.P_35_Validate())
         };
 
         return list;

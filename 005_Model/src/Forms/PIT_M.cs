@@ -163,41 +163,41 @@ namespace Model.Forms
         /// </summary>
         static PIT_M()
         {
-            _field_p_1 = new FieldDisplay("1", FieldType.Text).Position(39, 62, 387, 20).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
+            _field_p_1 = new FieldDisplay("1", FieldType.GenericText).Position(39, 62, 387, 20).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
             _field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.Radio).Position(53, 51, 128, 10).SetSubWizardField(true);
             _field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.Radio).Position(185, 51, 65, 10).SetSubWizardField(true);
-            _field_p_2 = new FieldDisplay("2", FieldType.Year).Position(373, 163, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
-            _field_p_3 = new FieldDisplay("3", FieldType.Text).Position(68, 262, 279, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_4 = new FieldDisplay("4", FieldType.Text).Position(349, 262, 203, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+            _field_p_2 = new FieldDisplay("2", FieldType.Date_yyyy).Position(373, 163, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
+            _field_p_3 = new FieldDisplay("3", FieldType.GenericText).Position(68, 262, 279, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+            _field_p_4 = new FieldDisplay("4", FieldType.GenericText).Position(349, 262, 203, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
             _field_p_5 = new FieldDisplay("5", FieldType.Date_dd_mm_yyyy).Position(554, 262, 210, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
             _field_p_6 = new FieldDisplay("6", FieldType.Currency).Position(243, 451, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_7 = new FieldDisplay("7", FieldType.Currency).Position(349, 451, 95, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_8 = new FieldDisplay("8", FieldType.Currency).Position(446, 451, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_9 = new FieldDisplay("9", FieldType.Currency).Position(552, 451, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_10 = new FieldDisplay("10", FieldType.Value).Position(659, 451, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+            _field_p_10 = new FieldDisplay("10", FieldType.GenericNumber).Position(659, 451, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_11 = new FieldDisplay("11", FieldType.Currency).Position(243, 483, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_12 = new FieldDisplay("12", FieldType.Currency).Position(349, 483, 95, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_13 = new FieldDisplay("13", FieldType.Currency).Position(446, 483, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_14 = new FieldDisplay("14", FieldType.Currency).Position(552, 483, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_15 = new FieldDisplay("15", FieldType.Value).Position(659, 483, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+            _field_p_15 = new FieldDisplay("15", FieldType.GenericNumber).Position(659, 483, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_16 = new FieldDisplay("16", FieldType.Currency).Position(243, 515, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_17 = new FieldDisplay("17", FieldType.Currency).Position(349, 515, 95, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_18 = new FieldDisplay("18", FieldType.Currency).Position(446, 515, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_19 = new FieldDisplay("19", FieldType.Value).Position(659, 515, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_19 = new FieldDisplay("19", FieldType.GenericNumber).Position(659, 515, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_20 = new FieldDisplay("20", FieldType.Currency).Position(243, 664, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_21 = new FieldDisplay("21", FieldType.Currency).Position(349, 664, 95, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_22 = new FieldDisplay("22", FieldType.Currency).Position(446, 664, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_23 = new FieldDisplay("23", FieldType.Currency).Position(552, 664, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_24 = new FieldDisplay("24", FieldType.Value).Position(659, 664, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+            _field_p_24 = new FieldDisplay("24", FieldType.GenericNumber).Position(659, 664, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_25 = new FieldDisplay("25", FieldType.Currency).Position(243, 696, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_26 = new FieldDisplay("26", FieldType.Currency).Position(349, 696, 95, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_27 = new FieldDisplay("27", FieldType.Currency).Position(446, 696, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_28 = new FieldDisplay("28", FieldType.Currency).Position(552, 696, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_29 = new FieldDisplay("29", FieldType.Value).Position(659, 696, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+            _field_p_29 = new FieldDisplay("29", FieldType.GenericNumber).Position(659, 696, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_30 = new FieldDisplay("30", FieldType.Currency).Position(243, 729, 105, 63).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_31 = new FieldDisplay("31", FieldType.Currency).Position(349, 729, 95, 63).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_32 = new FieldDisplay("32", FieldType.Currency).Position(446, 729, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_33 = new FieldDisplay("33", FieldType.Value).Position(659, 729, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_33 = new FieldDisplay("33", FieldType.GenericNumber).Position(659, 729, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_34 = new FieldDisplay("34", FieldType.Currency).Position(446, 761, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_35 = new FieldDisplay("35", FieldType.Currency).Position(659, 761, 105, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_36 = new FieldDisplay("36", FieldType.Currency).Position(475, 825, 144, 47).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
@@ -212,14 +212,14 @@ namespace Model.Forms
             // One-based position of this attachment among the existing attachments of the same
             // Rodzaj in the parent PIT_36. Example: the second spouse attachment gives 2. An
             // attachment not in that list gives IndexOf -1 + 1 = 0.
-            return new NullableDecimal(FieldType.Value, _PIT_M.ParentAs<PIT_36, int>(_PIT_36 => (_PIT_36._PIT_M.Where(pit => pit.Exists && pit.Rodzaj == _PIT_M.Rodzaj).ToList().IndexOf(_PIT_M))) + 1);
+            return new NullableDecimal(FieldType.GenericNumber, _PIT_M.ParentAs<PIT_36, int>(_PIT_36 => (_PIT_36._PIT_M.Where(pit => pit.Exists && pit.Rodzaj == _PIT_M.Rodzaj).ToList().IndexOf(_PIT_M))) + 1);
         }
 
         public NullableDecimal ILE(PIT_M _PIT_M)
         {
             // Counts only the existing attachments with the same Rodzaj, so the taxpayer and
             // spouse attachments are numbered separately.
-            return new NullableDecimal(FieldType.Value, _PIT_M.ParentAs<PIT_36, int>(_PIT_36 => (_PIT_36._PIT_M.Where(pit => pit.Exists && pit.Rodzaj == _PIT_M.Rodzaj).Count())));
+            return new NullableDecimal(FieldType.GenericNumber, _PIT_M.ParentAs<PIT_36, int>(_PIT_36 => (_PIT_36._PIT_M.Where(pit => pit.Exists && pit.Rodzaj == _PIT_M.Rodzaj).Count())));
         }
 
         private static void ApplyXsdConstraints()
@@ -287,7 +287,7 @@ namespace Model.Forms
             {
                 // The identifier comes from the parent return, not from this attachment. For the
                 // spouse, when neither PESEL nor NIP is selected, the result is null.
-                return IIF(P_rodzaj == Rodzaj.Melsarel, IIF(_parent.MelsarelCheck == MelsarelCheck.PESEL, _parent.MelsarelPESEL, _parent.MelsarelNIP), IIF(_parent.MalzonekCheck == MalzonekCheck.PESEL, _parent.MalzonekPESEL, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, _parent.MalzonekNIP, null)));
+                return IIF(P_rodzaj == Rodzaj.Melsarel, IIF(_parent.MelsarelCheck == MelsarelCheck.PESEL, _parent.MelsarelPESEL, _parent.MelsarelNIP), IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, _parent.MalzonekPESEL, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, _parent.MalzonekNIP, null)));
             }
         }
 
@@ -515,7 +515,7 @@ namespace Model.Forms
             {
                 // Field 10 and its derivatives are of kind Value, not Currency, so this total
                 // keeps that kind. The XML writes it with the other amount converter.
-                return _internalCache.ContainsKey(7) ? _internalCache[7] : ((_p_19.hasValue || !string.IsNullOrEmpty(_p_19.text)) ? _p_19 : _internalCache[7] = new NullableDecimal(FieldType.Value, P_10 + P_15));
+                return _internalCache.ContainsKey(7) ? _internalCache[7] : ((_p_19.hasValue || !string.IsNullOrEmpty(_p_19.text)) ? _p_19 : _internalCache[7] = new NullableDecimal(FieldType.GenericNumber, P_10 + P_15));
             }
             set
             {
@@ -686,7 +686,7 @@ namespace Model.Forms
         {
             get
             {
-                return _internalCache.ContainsKey(15) ? _internalCache[15] : ((_p_33.hasValue || !string.IsNullOrEmpty(_p_33.text)) ? _p_33 : _internalCache[15] = new NullableDecimal(FieldType.Value, P_24 + P_29));
+                return _internalCache.ContainsKey(15) ? _internalCache[15] : ((_p_33.hasValue || !string.IsNullOrEmpty(_p_33.text)) ? _p_33 : _internalCache[15] = new NullableDecimal(FieldType.GenericNumber, P_24 + P_29));
             }
             set
             {
@@ -797,7 +797,7 @@ namespace Model.Forms
             {
                 // Counts this attachment as 1 for the spouse and 0 otherwise, so the parent can
                 // total attachments per person by summing.
-                return _internalCache.ContainsKey(24) ? _internalCache[24] : _internalCache[24] = new NullableDecimal(FieldType.Value, IIF(P_rodzaj == Rodzaj.Malzonek, 1, 0));
+                return _internalCache.ContainsKey(24) ? _internalCache[24] : _internalCache[24] = new NullableDecimal(FieldType.GenericNumber, IIF(P_rodzaj == Rodzaj.Malzonek, 1, 0));
             }
         }
 
@@ -808,7 +808,7 @@ namespace Model.Forms
             {
                 // Counts this attachment as 1 for the taxpayer and 0 otherwise. When P_rodzaj is
                 // neither value, both P_ILE_P and P_ILE_M are 0.
-                return _internalCache.ContainsKey(25) ? _internalCache[25] : _internalCache[25] = new NullableDecimal(FieldType.Value, IIF(P_rodzaj == Rodzaj.Melsarel, 1, 0));
+                return _internalCache.ContainsKey(25) ? _internalCache[25] : _internalCache[25] = new NullableDecimal(FieldType.GenericNumber, IIF(P_rodzaj == Rodzaj.Melsarel, 1, 0));
             }
         }
 
@@ -1115,7 +1115,7 @@ namespace Model.Forms
                     case "P_10":
                         // Fields 10, 15, 19, 24, 29 and 33 parse as Value, matching their
                         // FieldType in the static layout. The others parse as Currency.
-                        _p_10 = new NullableDecimal(FieldType.Value, _p_10_user = reader.ReadString());
+                        _p_10 = new NullableDecimal(FieldType.GenericNumber, _p_10_user = reader.ReadString());
                         break;
                     case "P_11":
                         _p_11 = new NullableDecimal(FieldType.Currency, _p_11_user = reader.ReadString());
@@ -1130,7 +1130,7 @@ namespace Model.Forms
                         _p_14 = new NullableDecimal(FieldType.Currency, _p_14_user = reader.ReadString());
                         break;
                     case "P_15":
-                        _p_15 = new NullableDecimal(FieldType.Value, _p_15_user = reader.ReadString());
+                        _p_15 = new NullableDecimal(FieldType.GenericNumber, _p_15_user = reader.ReadString());
                         break;
                     case "P_16":
                         _p_16 = new NullableDecimal(FieldType.Currency, _p_16_user = reader.ReadString());
@@ -1142,7 +1142,7 @@ namespace Model.Forms
                         _p_18 = new NullableDecimal(FieldType.Currency, _p_18_user = reader.ReadString());
                         break;
                     case "P_19":
-                        _p_19 = new NullableDecimal(FieldType.Value, _p_19_user = reader.ReadString());
+                        _p_19 = new NullableDecimal(FieldType.GenericNumber, _p_19_user = reader.ReadString());
                         break;
                     case "P_20":
                         _p_20 = new NullableDecimal(FieldType.Currency, _p_20_user = reader.ReadString());
@@ -1157,7 +1157,7 @@ namespace Model.Forms
                         _p_23 = new NullableDecimal(FieldType.Currency, _p_23_user = reader.ReadString());
                         break;
                     case "P_24":
-                        _p_24 = new NullableDecimal(FieldType.Value, _p_24_user = reader.ReadString());
+                        _p_24 = new NullableDecimal(FieldType.GenericNumber, _p_24_user = reader.ReadString());
                         break;
                     case "P_25":
                         _p_25 = new NullableDecimal(FieldType.Currency, _p_25_user = reader.ReadString());
@@ -1172,7 +1172,7 @@ namespace Model.Forms
                         _p_28 = new NullableDecimal(FieldType.Currency, _p_28_user = reader.ReadString());
                         break;
                     case "P_29":
-                        _p_29 = new NullableDecimal(FieldType.Value, _p_29_user = reader.ReadString());
+                        _p_29 = new NullableDecimal(FieldType.GenericNumber, _p_29_user = reader.ReadString());
                         break;
                     case "P_30":
                         _p_30 = new NullableDecimal(FieldType.Currency, _p_30_user = reader.ReadString());
@@ -1184,7 +1184,7 @@ namespace Model.Forms
                         _p_32 = new NullableDecimal(FieldType.Currency, _p_32_user = reader.ReadString());
                         break;
                     case "P_33":
-                        _p_33 = new NullableDecimal(FieldType.Value, _p_33_user = reader.ReadString());
+                        _p_33 = new NullableDecimal(FieldType.GenericNumber, _p_33_user = reader.ReadString());
                         break;
                     case "P_34":
                         _p_34 = new NullableDecimal(FieldType.Currency, _p_34_user = reader.ReadString());
@@ -1420,7 +1420,7 @@ namespace Model.Forms
             if (!String.IsNullOrEmpty(_p_19_user) && !_p_19.hasValue) yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
             else
             {
-                if (_p_19.hasValue && _p_19 != new NullableDecimal(FieldType.Value, P_10 + P_15)) yield return "Pole 19 liczy się samo w oparciu o dane wpisane w pola 10, 15. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+                if (_p_19.hasValue && _p_19 != new NullableDecimal(FieldType.GenericNumber, P_10 + P_15)) yield return "Pole 19 liczy się samo w oparciu o dane wpisane w pola 10, 15. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 else
                 {
                 }
@@ -1588,7 +1588,7 @@ namespace Model.Forms
             if (!String.IsNullOrEmpty(_p_33_user) && !_p_33.hasValue) yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
             else
             {
-                if (_p_33.hasValue && _p_33 != new NullableDecimal(FieldType.Value, P_24 + P_29)) yield return "Pole 33 liczy się samo w oparciu o dane wpisane w pola 24, 29. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+                if (_p_33.hasValue && _p_33 != new NullableDecimal(FieldType.GenericNumber, P_24 + P_29)) yield return "Pole 33 liczy się samo w oparciu o dane wpisane w pola 24, 29. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                 else
                 {
                 }

@@ -37,42 +37,42 @@ public class PIT_M_page_1 : APage
 		new( PIT_M._field_p_1, _parent.P_1 ),
 		new( PIT_M._field_p_1_s_NIP, _parent.P_1_s == PIT_M.P_1_s_radio.NIP ? "true" : "false" ),
 		new( PIT_M._field_p_1_s_Pesel, _parent.P_1_s == PIT_M.P_1_s_radio.Pesel ? "true" : "false" ),
-		new( PIT_M._field_p_2, _parent.P_2.ToString( FieldType.PesColected ) ),
+		new( PIT_M._field_p_2, _parent.P_2.ToString( FieldType.GenericText ) ),
 		new( PIT_M._field_p_3, _parent.P_3 ),
 		new( PIT_M._field_p_4, _parent.P_4 ),
-		new( PIT_M._field_p_5, _parent.P_5.ToString( FieldType.Text ) ),
-		new( PIT_M._field_p_6, _parent.P_6.ToString( FieldType.Zl ), _parent.P_6_Validate() ),
-		new( PIT_M._field_p_7, _parent.P_7.ToString( FieldType.Zl ), _parent.P_7_Validate() ),
-		new( PIT_M._field_p_8, _parent.P_8.ToString( FieldType.Zl ), _parent.P_8_Validate() ),
-		new( PIT_M._field_p_9, _parent.P_9.ToString( FieldType.Zl ), _parent.P_9_Validate() ),
-		new( PIT_M._field_p_10, _parent.P_10.ToString( FieldType.Number ), _parent.P_10_Validate() ),
-		new( PIT_M._field_p_11, _parent.P_11.ToString( FieldType.Zl ), _parent.P_11_Validate() ),
-		new( PIT_M._field_p_12, _parent.P_12.ToString( FieldType.Zl ), _parent.P_12_Validate() ),
-		new( PIT_M._field_p_13, _parent.P_13.ToString( FieldType.Zl ), _parent.P_13_Validate() ),
-		new( PIT_M._field_p_14, _parent.P_14.ToString( FieldType.Zl ), _parent.P_14_Validate() ),
-		new( PIT_M._field_p_15, _parent.P_15.ToString( FieldType.Number ), _parent.P_15_Validate() ),
-		new( PIT_M._field_p_16, _parent.P_16.ToString( FieldType.Zl ), _parent.P_16_Validate() ),
-		new( PIT_M._field_p_17, _parent.P_17.ToString( FieldType.Zl ), _parent.P_17_Validate() ),
-		new( PIT_M._field_p_18, _parent.P_18.ToString( FieldType.Zl ), _parent.P_18_Validate() ),
-		new( PIT_M._field_p_19, _parent.P_19.ToString( FieldType.Number ), _parent.P_19_Validate() ),
-		new( PIT_M._field_p_20, _parent.P_20.ToString( FieldType.Zl ), _parent.P_20_Validate() ),
-		new( PIT_M._field_p_21, _parent.P_21.ToString( FieldType.Zl ), _parent.P_21_Validate() ),
-		new( PIT_M._field_p_22, _parent.P_22.ToString( FieldType.Zl ), _parent.P_22_Validate() ),
-		new( PIT_M._field_p_23, _parent.P_23.ToString( FieldType.Zl ), _parent.P_23_Validate() ),
-		new( PIT_M._field_p_24, _parent.P_24.ToString( FieldType.Number ), _parent.P_24_Validate() ),
-		new( PIT_M._field_p_25, _parent.P_25.ToString( FieldType.Zl ), _parent.P_25_Validate() ),
-		new( PIT_M._field_p_26, _parent.P_26.ToString( FieldType.Zl ), _parent.P_26_Validate() ),
-		new( PIT_M._field_p_27, _parent.P_27.ToString( FieldType.Zl ), _parent.P_27_Validate() ),
-		new( PIT_M._field_p_28, _parent.P_28.ToString( FieldType.Zl ), _parent.P_28_Validate() ),
-		new( PIT_M._field_p_29, _parent.P_29.ToString( FieldType.Number ), _parent.P_29_Validate() ),
-		new( PIT_M._field_p_30, _parent.P_30.ToString( FieldType.Zl ), _parent.P_30_Validate() ),
-		new( PIT_M._field_p_31, _parent.P_31.ToString( FieldType.Zl ), _parent.P_31_Validate() ),
-		new( PIT_M._field_p_32, _parent.P_32.ToString( FieldType.Zl ), _parent.P_32_Validate() ),
-		new( PIT_M._field_p_33, _parent.P_33.ToString( FieldType.Number ), _parent.P_33_Validate() ),
-		new( PIT_M._field_p_34, _parent.P_34.ToString( FieldType.Zl ), _parent.P_34_Validate() ),
-		new( PIT_M._field_p_35, _parent.P_35.ToString( FieldType.Zl ), _parent.P_35_Validate() ),
-		new( PIT_M._field_p_36, _parent.P_36.ToString( FieldType.Zl ), _parent.P_36_Validate() ),
-		new( PIT_M._field_p_37, _parent.P_37.ToString( FieldType.Zl ), _parent.P_37_Validate() ),
+		new( PIT_M._field_p_5, _parent.P_5.ToString( FieldType.GenericText ) ),
+		new( PIT_M._field_p_6, _parent.P_6.ToString( FieldType.Integer ), _parent.P_6_Validate() ),
+		new( PIT_M._field_p_7, _parent.P_7.ToString( FieldType.Integer ), _parent.P_7_Validate() ),
+		new( PIT_M._field_p_8, _parent.P_8.ToString( FieldType.Integer ), _parent.P_8_Validate() ),
+		new( PIT_M._field_p_9, _parent.P_9.ToString( FieldType.Integer ), _parent.P_9_Validate() ),
+		new( PIT_M._field_p_10, _parent.P_10.ToString( FieldType.GenericNumber ), _parent.P_10_Validate() ),
+		new( PIT_M._field_p_11, _parent.P_11.ToString( FieldType.Integer ), _parent.P_11_Validate() ),
+		new( PIT_M._field_p_12, _parent.P_12.ToString( FieldType.Integer ), _parent.P_12_Validate() ),
+		new( PIT_M._field_p_13, _parent.P_13.ToString( FieldType.Integer ), _parent.P_13_Validate() ),
+		new( PIT_M._field_p_14, _parent.P_14.ToString( FieldType.Integer ), _parent.P_14_Validate() ),
+		new( PIT_M._field_p_15, _parent.P_15.ToString( FieldType.GenericNumber ), _parent.P_15_Validate() ),
+		new( PIT_M._field_p_16, _parent.P_16.ToString( FieldType.Integer ), _parent.P_16_Validate() ),
+		new( PIT_M._field_p_17, _parent.P_17.ToString( FieldType.Integer ), _parent.P_17_Validate() ),
+		new( PIT_M._field_p_18, _parent.P_18.ToString( FieldType.Integer ), _parent.P_18_Validate() ),
+		new( PIT_M._field_p_19, _parent.P_19.ToString( FieldType.GenericNumber ), _parent.P_19_Validate() ),
+		new( PIT_M._field_p_20, _parent.P_20.ToString( FieldType.Integer ), _parent.P_20_Validate() ),
+		new( PIT_M._field_p_21, _parent.P_21.ToString( FieldType.Integer ), _parent.P_21_Validate() ),
+		new( PIT_M._field_p_22, _parent.P_22.ToString( FieldType.Integer ), _parent.P_22_Validate() ),
+		new( PIT_M._field_p_23, _parent.P_23.ToString( FieldType.Integer ), _parent.P_23_Validate() ),
+		new( PIT_M._field_p_24, _parent.P_24.ToString( FieldType.GenericNumber ), _parent.P_24_Validate() ),
+		new( PIT_M._field_p_25, _parent.P_25.ToString( FieldType.Integer ), _parent.P_25_Validate() ),
+		new( PIT_M._field_p_26, _parent.P_26.ToString( FieldType.Integer ), _parent.P_26_Validate() ),
+		new( PIT_M._field_p_27, _parent.P_27.ToString( FieldType.Integer ), _parent.P_27_Validate() ),
+		new( PIT_M._field_p_28, _parent.P_28.ToString( FieldType.Integer ), _parent.P_28_Validate() ),
+		new( PIT_M._field_p_29, _parent.P_29.ToString( FieldType.GenericNumber ), _parent.P_29_Validate() ),
+		new( PIT_M._field_p_30, _parent.P_30.ToString( FieldType.Integer ), _parent.P_30_Validate() ),
+		new( PIT_M._field_p_31, _parent.P_31.ToString( FieldType.Integer ), _parent.P_31_Validate() ),
+		new( PIT_M._field_p_32, _parent.P_32.ToString( FieldType.Integer ), _parent.P_32_Validate() ),
+		new( PIT_M._field_p_33, _parent.P_33.ToString( FieldType.GenericNumber ), _parent.P_33_Validate() ),
+		new( PIT_M._field_p_34, _parent.P_34.ToString( FieldType.Integer ), _parent.P_34_Validate() ),
+		new( PIT_M._field_p_35, _parent.P_35.ToString( FieldType.Integer ), _parent.P_35_Validate() ),
+		new( PIT_M._field_p_36, _parent.P_36.ToString( FieldType.Integer ), _parent.P_36_Validate() ),
+		new( PIT_M._field_p_37, _parent.P_37.ToString( FieldType.Integer ), _parent.P_37_Validate() ),
 	];
 	/// <summary>
 	/// Returns the raw text the user typed for an amount field, so an entry that fails to parse can
@@ -132,166 +132,166 @@ public class PIT_M_page_1 : APage
 			case PIT_M._field_p_6:
 				// The field type used for parsing must match the one used for display in GetPage,
 				// or the value would be read with one format and shown with another.
-				_parent.P_6 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_6 = new NullableDecimal( FieldType.Integer, value );
 				// The cleaned text is kept alongside the parsed value so GetUserValue can return
 				// it even when parsing gives no number.
 				_parent._p_6_user = value;
 				break;
 
 			case PIT_M._field_p_7:
-				_parent.P_7 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_7 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_7_user = value;
 				break;
 
 			case PIT_M._field_p_8:
-				_parent.P_8 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_8 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_8_user = value;
 				break;
 
 			case PIT_M._field_p_9:
-				_parent.P_9 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_9 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_9_user = value;
 				break;
 
 			case PIT_M._field_p_10:
 				// Fields 10, 15, 19, 24, 29 and 33 are plain numbers, not amounts in złoty, so
 				// they parse with Number rather than Zl.
-				_parent.P_10 = new NullableDecimal( FieldType.Number, value );
+				_parent.P_10 = new NullableDecimal( FieldType.GenericNumber, value );
 				_parent._p_10_user = value;
 				break;
 
 			case PIT_M._field_p_11:
-				_parent.P_11 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_11 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_11_user = value;
 				break;
 
 			case PIT_M._field_p_12:
-				_parent.P_12 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_12 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_12_user = value;
 				break;
 
 			case PIT_M._field_p_13:
-				_parent.P_13 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_13 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_13_user = value;
 				break;
 
 			case PIT_M._field_p_14:
-				_parent.P_14 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_14 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_14_user = value;
 				break;
 
 			case PIT_M._field_p_15:
-				_parent.P_15 = new NullableDecimal( FieldType.Number, value );
+				_parent.P_15 = new NullableDecimal( FieldType.GenericNumber, value );
 				_parent._p_15_user = value;
 				break;
 
 			case PIT_M._field_p_16:
-				_parent.P_16 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_16 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_16_user = value;
 				break;
 
 			case PIT_M._field_p_17:
-				_parent.P_17 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_17 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_17_user = value;
 				break;
 
 			case PIT_M._field_p_18:
-				_parent.P_18 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_18 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_18_user = value;
 				break;
 
 			case PIT_M._field_p_19:
-				_parent.P_19 = new NullableDecimal( FieldType.Number, value );
+				_parent.P_19 = new NullableDecimal( FieldType.GenericNumber, value );
 				_parent._p_19_user = value;
 				break;
 
 			case PIT_M._field_p_20:
-				_parent.P_20 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_20 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_20_user = value;
 				break;
 
 			case PIT_M._field_p_21:
-				_parent.P_21 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_21 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_21_user = value;
 				break;
 
 			case PIT_M._field_p_22:
-				_parent.P_22 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_22 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_22_user = value;
 				break;
 
 			case PIT_M._field_p_23:
-				_parent.P_23 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_23 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_23_user = value;
 				break;
 
 			case PIT_M._field_p_24:
-				_parent.P_24 = new NullableDecimal( FieldType.Number, value );
+				_parent.P_24 = new NullableDecimal( FieldType.GenericNumber, value );
 				_parent._p_24_user = value;
 				break;
 
 			case PIT_M._field_p_25:
-				_parent.P_25 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_25 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_25_user = value;
 				break;
 
 			case PIT_M._field_p_26:
-				_parent.P_26 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_26 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_26_user = value;
 				break;
 
 			case PIT_M._field_p_27:
-				_parent.P_27 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_27 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_27_user = value;
 				break;
 
 			case PIT_M._field_p_28:
-				_parent.P_28 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_28 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_28_user = value;
 				break;
 
 			case PIT_M._field_p_29:
-				_parent.P_29 = new NullableDecimal( FieldType.Number, value );
+				_parent.P_29 = new NullableDecimal( FieldType.GenericNumber, value );
 				_parent._p_29_user = value;
 				break;
 
 			case PIT_M._field_p_30:
-				_parent.P_30 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_30 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_30_user = value;
 				break;
 
 			case PIT_M._field_p_31:
-				_parent.P_31 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_31 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_31_user = value;
 				break;
 
 			case PIT_M._field_p_32:
-				_parent.P_32 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_32 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_32_user = value;
 				break;
 
 			case PIT_M._field_p_33:
-				_parent.P_33 = new NullableDecimal( FieldType.Number, value );
+				_parent.P_33 = new NullableDecimal( FieldType.GenericNumber, value );
 				_parent._p_33_user = value;
 				break;
 
 			case PIT_M._field_p_34:
-				_parent.P_34 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_34 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_34_user = value;
 				break;
 
 			case PIT_M._field_p_35:
-				_parent.P_35 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_35 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_35_user = value;
 				break;
 
 			case PIT_M._field_p_36:
-				_parent.P_36 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_36 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_36_user = value;
 				break;
 
 			case PIT_M._field_p_37:
-				_parent.P_37 = new NullableDecimal( FieldType.Zl, value );
+				_parent.P_37 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_37_user = value;
 				break;
 
@@ -310,42 +310,42 @@ public class PIT_M_page_1 : APage
 			new FieldUpdate( PIT_M._field_p_1, _parent.P_1 ),
 			new FieldUpdate( PIT_M._field_p_1_s_NIP, _parent.P_1_s == PIT_M.P_1_s_radio.NIP ? "true" : "false" ),
 			new FieldUpdate( PIT_M._field_p_1_s_Pesel, _parent.P_1_s == PIT_M.P_1_s_radio.Pesel ? "true" : "false" ),
-			new FieldUpdate( PIT_M._field_p_2, _parent.P_2.ToString( FieldType.PesColected ) ),
+			new FieldUpdate( PIT_M._field_p_2, _parent.P_2.ToString( FieldType.GenericText ) ),
 			new FieldUpdate( PIT_M._field_p_3, _parent.P_3 ),
 			new FieldUpdate( PIT_M._field_p_4, _parent.P_4 ),
-			new FieldUpdate( PIT_M._field_p_5, _parent.P_5.ToString( FieldType.Text ) ),
-			new FieldUpdate( PIT_M._field_p_6, _parent.P_6.ToString( FieldType.Zl ), _parent.P_6_Validate() ),
-			new FieldUpdate( PIT_M._field_p_7, _parent.P_7.ToString( FieldType.Zl ), _parent.P_7_Validate() ),
-			new FieldUpdate( PIT_M._field_p_8, _parent.P_8.ToString( FieldType.Zl ), _parent.P_8_Validate() ),
-			new FieldUpdate( PIT_M._field_p_9, _parent.P_9.ToString( FieldType.Zl ), _parent.P_9_Validate() ),
-			new FieldUpdate( PIT_M._field_p_10, _parent.P_10.ToString( FieldType.Number ), _parent.P_10_Validate() ),
-			new FieldUpdate( PIT_M._field_p_11, _parent.P_11.ToString( FieldType.Zl ), _parent.P_11_Validate() ),
-			new FieldUpdate( PIT_M._field_p_12, _parent.P_12.ToString( FieldType.Zl ), _parent.P_12_Validate() ),
-			new FieldUpdate( PIT_M._field_p_13, _parent.P_13.ToString( FieldType.Zl ), _parent.P_13_Validate() ),
-			new FieldUpdate( PIT_M._field_p_14, _parent.P_14.ToString( FieldType.Zl ), _parent.P_14_Validate() ),
-			new FieldUpdate( PIT_M._field_p_15, _parent.P_15.ToString( FieldType.Number ), _parent.P_15_Validate() ),
-			new FieldUpdate( PIT_M._field_p_16, _parent.P_16.ToString( FieldType.Zl ), _parent.P_16_Validate() ),
-			new FieldUpdate( PIT_M._field_p_17, _parent.P_17.ToString( FieldType.Zl ), _parent.P_17_Validate() ),
-			new FieldUpdate( PIT_M._field_p_18, _parent.P_18.ToString( FieldType.Zl ), _parent.P_18_Validate() ),
-			new FieldUpdate( PIT_M._field_p_19, _parent.P_19.ToString( FieldType.Number ), _parent.P_19_Validate() ),
-			new FieldUpdate( PIT_M._field_p_20, _parent.P_20.ToString( FieldType.Zl ), _parent.P_20_Validate() ),
-			new FieldUpdate( PIT_M._field_p_21, _parent.P_21.ToString( FieldType.Zl ), _parent.P_21_Validate() ),
-			new FieldUpdate( PIT_M._field_p_22, _parent.P_22.ToString( FieldType.Zl ), _parent.P_22_Validate() ),
-			new FieldUpdate( PIT_M._field_p_23, _parent.P_23.ToString( FieldType.Zl ), _parent.P_23_Validate() ),
-			new FieldUpdate( PIT_M._field_p_24, _parent.P_24.ToString( FieldType.Number ), _parent.P_24_Validate() ),
-			new FieldUpdate( PIT_M._field_p_25, _parent.P_25.ToString( FieldType.Zl ), _parent.P_25_Validate() ),
-			new FieldUpdate( PIT_M._field_p_26, _parent.P_26.ToString( FieldType.Zl ), _parent.P_26_Validate() ),
-			new FieldUpdate( PIT_M._field_p_27, _parent.P_27.ToString( FieldType.Zl ), _parent.P_27_Validate() ),
-			new FieldUpdate( PIT_M._field_p_28, _parent.P_28.ToString( FieldType.Zl ), _parent.P_28_Validate() ),
-			new FieldUpdate( PIT_M._field_p_29, _parent.P_29.ToString( FieldType.Number ), _parent.P_29_Validate() ),
-			new FieldUpdate( PIT_M._field_p_30, _parent.P_30.ToString( FieldType.Zl ), _parent.P_30_Validate() ),
-			new FieldUpdate( PIT_M._field_p_31, _parent.P_31.ToString( FieldType.Zl ), _parent.P_31_Validate() ),
-			new FieldUpdate( PIT_M._field_p_32, _parent.P_32.ToString( FieldType.Zl ), _parent.P_32_Validate() ),
-			new FieldUpdate( PIT_M._field_p_33, _parent.P_33.ToString( FieldType.Number ), _parent.P_33_Validate() ),
-			new FieldUpdate( PIT_M._field_p_34, _parent.P_34.ToString( FieldType.Zl ), _parent.P_34_Validate() ),
-			new FieldUpdate( PIT_M._field_p_35, _parent.P_35.ToString( FieldType.Zl ), _parent.P_35_Validate() ),
-			new FieldUpdate( PIT_M._field_p_36, _parent.P_36.ToString( FieldType.Zl ), _parent.P_36_Validate() ),
-			new FieldUpdate( PIT_M._field_p_37, _parent.P_37.ToString( FieldType.Zl ), _parent.P_37_Validate() ),
+			new FieldUpdate( PIT_M._field_p_5, _parent.P_5.ToString( FieldType.GenericText ) ),
+			new FieldUpdate( PIT_M._field_p_6, _parent.P_6.ToString( FieldType.Integer ), _parent.P_6_Validate() ),
+			new FieldUpdate( PIT_M._field_p_7, _parent.P_7.ToString( FieldType.Integer ), _parent.P_7_Validate() ),
+			new FieldUpdate( PIT_M._field_p_8, _parent.P_8.ToString( FieldType.Integer ), _parent.P_8_Validate() ),
+			new FieldUpdate( PIT_M._field_p_9, _parent.P_9.ToString( FieldType.Integer ), _parent.P_9_Validate() ),
+			new FieldUpdate( PIT_M._field_p_10, _parent.P_10.ToString( FieldType.GenericNumber ), _parent.P_10_Validate() ),
+			new FieldUpdate( PIT_M._field_p_11, _parent.P_11.ToString( FieldType.Integer ), _parent.P_11_Validate() ),
+			new FieldUpdate( PIT_M._field_p_12, _parent.P_12.ToString( FieldType.Integer ), _parent.P_12_Validate() ),
+			new FieldUpdate( PIT_M._field_p_13, _parent.P_13.ToString( FieldType.Integer ), _parent.P_13_Validate() ),
+			new FieldUpdate( PIT_M._field_p_14, _parent.P_14.ToString( FieldType.Integer ), _parent.P_14_Validate() ),
+			new FieldUpdate( PIT_M._field_p_15, _parent.P_15.ToString( FieldType.GenericNumber ), _parent.P_15_Validate() ),
+			new FieldUpdate( PIT_M._field_p_16, _parent.P_16.ToString( FieldType.Integer ), _parent.P_16_Validate() ),
+			new FieldUpdate( PIT_M._field_p_17, _parent.P_17.ToString( FieldType.Integer ), _parent.P_17_Validate() ),
+			new FieldUpdate( PIT_M._field_p_18, _parent.P_18.ToString( FieldType.Integer ), _parent.P_18_Validate() ),
+			new FieldUpdate( PIT_M._field_p_19, _parent.P_19.ToString( FieldType.GenericNumber ), _parent.P_19_Validate() ),
+			new FieldUpdate( PIT_M._field_p_20, _parent.P_20.ToString( FieldType.Integer ), _parent.P_20_Validate() ),
+			new FieldUpdate( PIT_M._field_p_21, _parent.P_21.ToString( FieldType.Integer ), _parent.P_21_Validate() ),
+			new FieldUpdate( PIT_M._field_p_22, _parent.P_22.ToString( FieldType.Integer ), _parent.P_22_Validate() ),
+			new FieldUpdate( PIT_M._field_p_23, _parent.P_23.ToString( FieldType.Integer ), _parent.P_23_Validate() ),
+			new FieldUpdate( PIT_M._field_p_24, _parent.P_24.ToString( FieldType.GenericNumber ), _parent.P_24_Validate() ),
+			new FieldUpdate( PIT_M._field_p_25, _parent.P_25.ToString( FieldType.Integer ), _parent.P_25_Validate() ),
+			new FieldUpdate( PIT_M._field_p_26, _parent.P_26.ToString( FieldType.Integer ), _parent.P_26_Validate() ),
+			new FieldUpdate( PIT_M._field_p_27, _parent.P_27.ToString( FieldType.Integer ), _parent.P_27_Validate() ),
+			new FieldUpdate( PIT_M._field_p_28, _parent.P_28.ToString( FieldType.Integer ), _parent.P_28_Validate() ),
+			new FieldUpdate( PIT_M._field_p_29, _parent.P_29.ToString( FieldType.GenericNumber ), _parent.P_29_Validate() ),
+			new FieldUpdate( PIT_M._field_p_30, _parent.P_30.ToString( FieldType.Integer ), _parent.P_30_Validate() ),
+			new FieldUpdate( PIT_M._field_p_31, _parent.P_31.ToString( FieldType.Integer ), _parent.P_31_Validate() ),
+			new FieldUpdate( PIT_M._field_p_32, _parent.P_32.ToString( FieldType.Integer ), _parent.P_32_Validate() ),
+			new FieldUpdate( PIT_M._field_p_33, _parent.P_33.ToString( FieldType.GenericNumber ), _parent.P_33_Validate() ),
+			new FieldUpdate( PIT_M._field_p_34, _parent.P_34.ToString( FieldType.Integer ), _parent.P_34_Validate() ),
+			new FieldUpdate( PIT_M._field_p_35, _parent.P_35.ToString( FieldType.Integer ), _parent.P_35_Validate() ),
+			new FieldUpdate( PIT_M._field_p_36, _parent.P_36.ToString( FieldType.Integer ), _parent.P_36_Validate() ),
+			new FieldUpdate( PIT_M._field_p_37, _parent.P_37.ToString( FieldType.Integer ), _parent.P_37_Validate() ),
 		];
 	}
 

@@ -14,7 +14,7 @@ namespace Model.Forms
             {
                 // Adds the PIT-36L tax field to the combined figure; under another parent form
                 // that term is expected to contribute nothing.
-                return CacheLocal(90, () => new NullableDecimal(FieldType.Money, P_C_Podatek_28_36_37 + ParentAs<PIT_36L_dummy, NullableDecimal>(p => p.P_78)));
+                return CacheLocal(90, () => new NullableDecimal(FieldType.Currency, P_C_Podatek_28_36_37 + ParentAs<PIT_36L_dummy, NullableDecimal>(p => p.P_78)));
             }
         }
 
@@ -469,7 +469,7 @@ namespace Model.Forms
                 // below is rounded down, so the two parts never add up to more than the unrounded
                 // total rounded up; for example 1112.045 becomes 1112.05 here and 1112.04 for the
                 // spouse.
-                return CacheLocal(93, () => new NullableDecimal(FieldType.Money, IIF(P_E_RozliczProrodzinna, CEILING(P_E_1.MelsarelOdliczenie, 2))));
+                return CacheLocal(93, () => new NullableDecimal(FieldType.Currency, IIF(P_E_RozliczProrodzinna, CEILING(P_E_1.MelsarelOdliczenie, 2))));
             }
             set { _p_E_1_7 = value; }
         }
@@ -486,7 +486,7 @@ namespace Model.Forms
                     return _p_E_1_8;
                 // Rounded down, unlike the taxpayer's share above; keep the two directions as they
                 // are so the split stays consistent.
-                return CacheLocal(94, () => new NullableDecimal(FieldType.Money, IIF(P_E_RozliczProrodzinna, FLOOR(P_E_1.MalzonekOdliczenie, 2))));
+                return CacheLocal(94, () => new NullableDecimal(FieldType.Currency, IIF(P_E_RozliczProrodzinna, FLOOR(P_E_1.MalzonekOdliczenie, 2))));
             }
             set { _p_E_1_8 = value; }
         }
@@ -615,7 +615,7 @@ namespace Model.Forms
                 // when the annex hangs under only one of them the other pair is expected to
                 // contribute nothing.
                 return CacheLocal(97, () => new NullableDecimal(
-                    FieldType.Money,
+                    FieldType.Currency,
                     ParentAs<PIT_37_dummy, NullableDecimal>(p => p.P_124) - ParentAs<PIT_37_dummy, NullableDecimal>(p => p.P_127) + ParentAs<PIT_36_dummy, NullableDecimal>(p => p.P_199) - ParentAs<PIT_36_dummy, NullableDecimal>(p => p.P_209)));
             }
         }
@@ -627,7 +627,7 @@ namespace Model.Forms
                 // Taxpayer income less social contributions, built the same way as the spouse
                 // figure but from the taxpayer's fields.
                 return CacheLocal(98, () => new NullableDecimal(
-                    FieldType.Money,
+                    FieldType.Currency,
                     ParentAs<PIT_37_dummy, NullableDecimal>(p => p.P_87) - ParentAs<PIT_37_dummy, NullableDecimal>(p => p.P_126) + ParentAs<PIT_36_dummy, NullableDecimal>(p => p.P_137) - ParentAs<PIT_36_dummy, NullableDecimal>(p => p.P_208)));
             }
         }
@@ -638,7 +638,7 @@ namespace Model.Forms
             {
                 // Monthly relief for each of the first two children; this and the two amounts
                 // below are cached once per calculation, unlike the limits.
-                return CacheLocal(99, () => new NullableDecimal(FieldType.Money, 92.67m));
+                return CacheLocal(99, () => new NullableDecimal(FieldType.Currency, 92.67m));
             }
         }
 
@@ -646,7 +646,7 @@ namespace Model.Forms
         {
             get
             {
-                return CacheLocal(100, () => new NullableDecimal(FieldType.Money, 166.67m));
+                return CacheLocal(100, () => new NullableDecimal(FieldType.Currency, 166.67m));
             }
         }
 
@@ -654,7 +654,7 @@ namespace Model.Forms
         {
             get
             {
-                return CacheLocal(101, () => new NullableDecimal(FieldType.Money, 225m));
+                return CacheLocal(101, () => new NullableDecimal(FieldType.Currency, 225m));
             }
         }
 
@@ -664,7 +664,7 @@ namespace Model.Forms
             {
                 // Income limits are rebuilt on every read rather than cached; the joint limit
                 // below is exactly twice this individual one.
-                return new NullableDecimal(FieldType.Money, 56000);
+                return new NullableDecimal(FieldType.Currency, 56000);
             }
         }
 
@@ -672,7 +672,7 @@ namespace Model.Forms
         {
             get
             {
-                return new NullableDecimal(FieldType.Money, 22546.92m);
+                return new NullableDecimal(FieldType.Currency, 22546.92m);
             }
         }
 
@@ -680,7 +680,7 @@ namespace Model.Forms
         {
             get
             {
-                return new NullableDecimal(FieldType.Money, 112000);
+                return new NullableDecimal(FieldType.Currency, 112000);
             }
         }
 
@@ -759,7 +759,7 @@ namespace Model.Forms
                     return _internalCache[104];
                 if (_p_E_2_7.hasValue || !String.IsNullOrEmpty(_p_E_2_7.text))
                     return _p_E_2_7;
-                return CacheLocal(104, () => new NullableDecimal(FieldType.Money, IIF(P_E_RozliczProrodzinna, CEILING(P_E_2.MelsarelOdliczenie, 2))));
+                return CacheLocal(104, () => new NullableDecimal(FieldType.Currency, IIF(P_E_RozliczProrodzinna, CEILING(P_E_2.MelsarelOdliczenie, 2))));
             }
             set { _p_E_2_7 = value; }
         }
@@ -773,7 +773,7 @@ namespace Model.Forms
                     return _internalCache[105];
                 if (_p_E_2_8.hasValue || !String.IsNullOrEmpty(_p_E_2_8.text))
                     return _p_E_2_8;
-                return CacheLocal(105, () => new NullableDecimal(FieldType.Money, IIF(P_E_RozliczProrodzinna, FLOOR(P_E_2.MalzonekOdliczenie, 2))));
+                return CacheLocal(105, () => new NullableDecimal(FieldType.Currency, IIF(P_E_RozliczProrodzinna, FLOOR(P_E_2.MalzonekOdliczenie, 2))));
             }
             set { _p_E_2_8 = value; }
         }
@@ -923,7 +923,7 @@ namespace Model.Forms
                     return _internalCache[109];
                 if (_p_E_3_7.hasValue || !String.IsNullOrEmpty(_p_E_3_7.text))
                     return _p_E_3_7;
-                return CacheLocal(109, () => new NullableDecimal(FieldType.Money, IIF(P_E_RozliczProrodzinna, CEILING(P_E_3.MelsarelOdliczenie, 2))));
+                return CacheLocal(109, () => new NullableDecimal(FieldType.Currency, IIF(P_E_RozliczProrodzinna, CEILING(P_E_3.MelsarelOdliczenie, 2))));
             }
             set { _p_E_3_7 = value; }
         }
@@ -937,7 +937,7 @@ namespace Model.Forms
                     return _internalCache[110];
                 if (_p_E_3_8.hasValue || !String.IsNullOrEmpty(_p_E_3_8.text))
                     return _p_E_3_8;
-                return CacheLocal(110, () => new NullableDecimal(FieldType.Money, IIF(P_E_RozliczProrodzinna, FLOOR(P_E_3.MalzonekOdliczenie, 2))));
+                return CacheLocal(110, () => new NullableDecimal(FieldType.Currency, IIF(P_E_RozliczProrodzinna, FLOOR(P_E_3.MalzonekOdliczenie, 2))));
             }
             set { _p_E_3_8 = value; }
         }

@@ -20,18 +20,18 @@ namespace Model.Forms
 			writer.WriteStartElement("PIT_O");
 			// Summary attributes are written even when the amount is zero or the line is blank. A
 			// reader can rely on them being present, unlike the child elements below.
-			writer.WriteAttributeString("Z11_ZwrotSwiadczen_P", P_25_Odliczenie.ToString(FieldType.Number));
+			writer.WriteAttributeString("Z11_ZwrotSwiadczen_P", P_25_Odliczenie.ToString(FieldType.GenericNumber));
 			// This is the only attribute formatted with plain ToString rather than a FieldType.
 			// For an enum that gives the member name, so renaming a member changes the saved text.
 			writer.WriteAttributeString("Rodzaj", P_25_Rodzaj.ToString());
-			writer.WriteAttributeString("Z11_ZwrotSwiadczen_M", P_26_Odliczenie.ToString(FieldType.Number));
-			writer.WriteAttributeString("Z11_ZwiazkiZawodowe_P", P_33_Odliczenie.ToString(FieldType.Number));
-			writer.WriteAttributeString("Z11_ZwiazkiZawodowe_M", P_34_Odliczenie.ToString(FieldType.Number));
+			writer.WriteAttributeString("Z11_ZwrotSwiadczen_M", P_26_Odliczenie.ToString(FieldType.GenericNumber));
+			writer.WriteAttributeString("Z11_ZwiazkiZawodowe_P", P_33_Odliczenie.ToString(FieldType.GenericNumber));
+			writer.WriteAttributeString("Z11_ZwiazkiZawodowe_M", P_34_Odliczenie.ToString(FieldType.GenericNumber));
 			// The child count uses Integer formatting, while the taxpayer and spouse amounts next
 			// to it use Number formatting.
 			writer.WriteAttributeString("UlgaDzieci", P_48.ToString(FieldType.Integer));
-			writer.WriteAttributeString("UlgaDzieciMelsarel", P_50.ToString(FieldType.Number));
-			writer.WriteAttributeString("UlgaDzieciMalzonek", P_51.ToString(FieldType.Number));
+			writer.WriteAttributeString("UlgaDzieciMelsarel", P_50.ToString(FieldType.GenericNumber));
+			writer.WriteAttributeString("UlgaDzieciMalzonek", P_51.ToString(FieldType.GenericNumber));
 			// This flag is always written as the bool's text ("True" or "False"), so both states
 			// are stored explicitly.
 			writer.WriteElementString("P_2_MalzonekCheck", _p_2_MalzonekCheck.ToString());
@@ -199,42 +199,42 @@ namespace Model.Forms
 			if (!String.IsNullOrEmpty(_p_D_1_5_user)) writer.WriteElementString("P_D_1_5", _p_D_1_5_user);
 			// The donation type is written only when it differs from nie_wybrany. An unselected
 			// type leaves no element, so a reader must treat absence as nie_wybrany.
-			if (_p_D_1_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_1_TYP", _p_D_1_TYP.ToString());
+			if (_p_D_1_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_1_TYP", _p_D_1_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_2_1)) writer.WriteElementString("P_D_2_1", _p_D_2_1);
 			if (!String.IsNullOrEmpty(_p_D_2_2)) writer.WriteElementString("P_D_2_2", _p_D_2_2);
 			if (!String.IsNullOrEmpty(_p_D_2_4_user)) writer.WriteElementString("P_D_2_4", _p_D_2_4_user);
 			if (!String.IsNullOrEmpty(_p_D_2_5_user)) writer.WriteElementString("P_D_2_5", _p_D_2_5_user);
-			if (_p_D_2_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_2_TYP", _p_D_2_TYP.ToString());
+			if (_p_D_2_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_2_TYP", _p_D_2_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_3_1)) writer.WriteElementString("P_D_3_1", _p_D_3_1);
 			if (!String.IsNullOrEmpty(_p_D_3_2)) writer.WriteElementString("P_D_3_2", _p_D_3_2);
 			if (!String.IsNullOrEmpty(_p_D_3_4_user)) writer.WriteElementString("P_D_3_4", _p_D_3_4_user);
 			if (!String.IsNullOrEmpty(_p_D_3_5_user)) writer.WriteElementString("P_D_3_5", _p_D_3_5_user);
-			if (_p_D_3_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_3_TYP", _p_D_3_TYP.ToString());
+			if (_p_D_3_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_3_TYP", _p_D_3_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_4_1)) writer.WriteElementString("P_D_4_1", _p_D_4_1);
 			if (!String.IsNullOrEmpty(_p_D_4_2)) writer.WriteElementString("P_D_4_2", _p_D_4_2);
 			if (!String.IsNullOrEmpty(_p_D_4_4_user)) writer.WriteElementString("P_D_4_4", _p_D_4_4_user);
 			if (!String.IsNullOrEmpty(_p_D_4_5_user)) writer.WriteElementString("P_D_4_5", _p_D_4_5_user);
-			if (_p_D_4_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_4_TYP", _p_D_4_TYP.ToString());
+			if (_p_D_4_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_4_TYP", _p_D_4_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_5_1)) writer.WriteElementString("P_D_5_1", _p_D_5_1);
 			if (!String.IsNullOrEmpty(_p_D_5_2)) writer.WriteElementString("P_D_5_2", _p_D_5_2);
 			if (!String.IsNullOrEmpty(_p_D_5_4_user)) writer.WriteElementString("P_D_5_4", _p_D_5_4_user);
 			if (!String.IsNullOrEmpty(_p_D_5_5_user)) writer.WriteElementString("P_D_5_5", _p_D_5_5_user);
-			if (_p_D_5_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_5_TYP", _p_D_5_TYP.ToString());
+			if (_p_D_5_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_5_TYP", _p_D_5_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_6_1)) writer.WriteElementString("P_D_6_1", _p_D_6_1);
 			if (!String.IsNullOrEmpty(_p_D_6_2)) writer.WriteElementString("P_D_6_2", _p_D_6_2);
 			if (!String.IsNullOrEmpty(_p_D_6_4_user)) writer.WriteElementString("P_D_6_4", _p_D_6_4_user);
 			if (!String.IsNullOrEmpty(_p_D_6_5_user)) writer.WriteElementString("P_D_6_5", _p_D_6_5_user);
-			if (_p_D_6_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_6_TYP", _p_D_6_TYP.ToString());
+			if (_p_D_6_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_6_TYP", _p_D_6_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_7_1)) writer.WriteElementString("P_D_7_1", _p_D_7_1);
 			if (!String.IsNullOrEmpty(_p_D_7_2)) writer.WriteElementString("P_D_7_2", _p_D_7_2);
 			if (!String.IsNullOrEmpty(_p_D_7_4_user)) writer.WriteElementString("P_D_7_4", _p_D_7_4_user);
 			if (!String.IsNullOrEmpty(_p_D_7_5_user)) writer.WriteElementString("P_D_7_5", _p_D_7_5_user);
-			if (_p_D_7_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_7_TYP", _p_D_7_TYP.ToString());
+			if (_p_D_7_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_7_TYP", _p_D_7_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_8_1)) writer.WriteElementString("P_D_8_1", _p_D_8_1);
 			if (!String.IsNullOrEmpty(_p_D_8_2)) writer.WriteElementString("P_D_8_2", _p_D_8_2);
 			if (!String.IsNullOrEmpty(_p_D_8_4_user)) writer.WriteElementString("P_D_8_4", _p_D_8_4_user);
 			if (!String.IsNullOrEmpty(_p_D_8_5_user)) writer.WriteElementString("P_D_8_5", _p_D_8_5_user);
-			if (_p_D_8_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_8_TYP", _p_D_8_TYP.ToString());
+			if (_p_D_8_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_8_TYP", _p_D_8_TYP.ToString());
 			// Each child record begins with an optional nested P_E_n element. Its content comes
 			// from that object's own Serialize, and it is written only when that object reports
 			// ShouldSerialize.

@@ -27,7 +27,7 @@ namespace Model.Forms
             // P_11, P_13, P_15 and P_17, and the relief income minus the same fields. Example: sum
             // 5000, income 40000, relief income 30000, earlier fields 1000 gives min(5000, 2400 -
             // 1000, 29000) = 1400.
-            if (_p_19.hasValue && _p_19 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_19_Suma), (NullableDecimal?)null, APit.MAX((NullableDecimal?)null, APit.MIN(P_19_Suma, P_B_Dochod_28p36p37p36Lp * 6 / 100 - P_11 - P_13 - P_15 - P_17, P_B_DochodUlgi_28p36p37p36Lp - P_11 - P_13 - P_15 - P_17)))))
+            if (_p_19.hasValue && _p_19 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_19_Suma), (NullableDecimal?)null, APit.MAX((NullableDecimal?)null, APit.MIN(P_19_Suma, P_B_Dochod_28p36p37p36Lp * 6 / 100 - P_11 - P_13 - P_15 - P_17, P_B_DochodUlgi_28p36p37p36Lp - P_11 - P_13 - P_15 - P_17)))))
             {
                 yield return "Wpisana wartość jest inna niż wyliczona";
             }
@@ -46,7 +46,7 @@ namespace Model.Forms
             }
             // Example: sum 3000, income 20000, relief income 15000, earlier fields 500 gives
             // min(3000, 1200 - 500, 14500) = 700.
-            if (_p_20.hasValue && _p_20 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_20_Suma), (NullableDecimal?)null, APit.MAX((NullableDecimal?)null, APit.MIN(P_20_Suma, P_B_Dochod_36m37m * 6 / 100 - P_12 - P_14 - P_16 - P_18, P_B_DochodUlgi_36m37m - P_12 - P_14 - P_16 - P_18)))))
+            if (_p_20.hasValue && _p_20 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_20_Suma), (NullableDecimal?)null, APit.MAX((NullableDecimal?)null, APit.MIN(P_20_Suma, P_B_Dochod_36m37m * 6 / 100 - P_12 - P_14 - P_16 - P_18, P_B_DochodUlgi_36m37m - P_12 - P_14 - P_16 - P_18)))))
             {
                 yield return "Pole 20 liczy się samo w oparciu o dane wpisane w pola 4, 12, 14, 16, 18, D.1.5, D.2.5, D.3.5, D.4.5, D.5.5, D.6.5, D.7.5, D.8.5 oraz formularz PIT-36 (pola 199, 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
             }
@@ -65,7 +65,7 @@ namespace Model.Forms
             }
             // Example: sum 2000, relief income 10000, earlier odd fields 9500 gives min(2000, 500)
             // = 500.
-            if (_p_21.hasValue && _p_21 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_21_Suma), (NullableDecimal?)null, APit.MAX((NullableDecimal?)null, APit.MIN(P_21_Suma, P_B_DochodUlgi_28p36p37p - P_11 - P_13 - P_15 - P_17 - P_19)))))
+            if (_p_21.hasValue && _p_21 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_21_Suma), (NullableDecimal?)null, APit.MAX((NullableDecimal?)null, APit.MIN(P_21_Suma, P_B_DochodUlgi_28p36p37p - P_11 - P_13 - P_15 - P_17 - P_19)))))
             {
                 yield return "Wpisana wartość jest inna niż wyliczona";
             }
@@ -82,7 +82,7 @@ namespace Model.Forms
                 yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
                 yield break;
             }
-            if (_p_22.hasValue && _p_22 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_22_Suma), (NullableDecimal?)null, APit.MAX((NullableDecimal?)null, APit.MIN(P_22_Suma, P_B_DochodUlgi_36m37m - P_12 - P_14 - P_16 - P_18 - P_20)))))
+            if (_p_22.hasValue && _p_22 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_22_Suma), (NullableDecimal?)null, APit.MAX((NullableDecimal?)null, APit.MIN(P_22_Suma, P_B_DochodUlgi_36m37m - P_12 - P_14 - P_16 - P_18 - P_20)))))
             {
                 yield return "Pole 22 liczy się samo w oparciu o dane wpisane w pola 4, 12, 14, 16, 18, 20, D.1.5, D.2.5, D.3.5, D.4.5, D.5.5, D.6.5, D.7.5, D.8.5 oraz formularz PIT-36 (pola 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
             }
@@ -101,7 +101,7 @@ namespace Model.Forms
             }
             // Example: sum 4000, relief income 3000, earlier fields 3500 gives max(0, min(4000,
             // -500)) = 0.
-            if (_p_23.hasValue && _p_23 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_23_Suma), (NullableDecimal?)null, APit.MAX(0, APit.MIN(P_23_Suma, P_B_DochodUlgi_28p36p37p - P_11 - P_13 - P_15 - P_17 - P_19 - P_21)))))
+            if (_p_23.hasValue && _p_23 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_23_Suma), (NullableDecimal?)null, APit.MAX(0, APit.MIN(P_23_Suma, P_B_DochodUlgi_28p36p37p - P_11 - P_13 - P_15 - P_17 - P_19 - P_21)))))
             {
                 yield return "Pole 23 liczy się samo w oparciu o dane wpisane w pola 4, 11, 13, 15, 17, 19, 21 oraz formularz PIT-28 (pola 63, 74, 97, 98), PIT-36 (pola 210), PIT-37 (pola 87, 126). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
             }
@@ -213,7 +213,7 @@ namespace Model.Forms
             // the limit they exceeded.
             if (!(P_23_Pieluchomajtki <= P_23_Limit))
             {
-                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Kwota) + " zł";
+                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Currency) + " zł";
             }
         }
 
@@ -229,7 +229,7 @@ namespace Model.Forms
             // returned.
             if (!(P_23_Pies <= P_23_Limit))
             {
-                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Kwota) + " zł";
+                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Currency) + " zł";
             }
             if (!(P_23_Pies >= 0))
             {
@@ -246,7 +246,7 @@ namespace Model.Forms
             }
             if (!(P_23_Przewodnik <= P_23_Limit))
             {
-                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Kwota) + " zł";
+                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Currency) + " zł";
             }
             if (!(P_23_Przewodnik >= 0))
             {
@@ -263,7 +263,7 @@ namespace Model.Forms
             }
             if (!(P_23_Samochod <= P_23_Limit))
             {
-                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Kwota) + " zł";
+                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Currency) + " zł";
             }
             if (!(P_23_Samochod >= 0))
             {
@@ -375,7 +375,7 @@ namespace Model.Forms
             }
             // Example: sum 1500, relief income 8000, earlier even fields 7000 gives max(0,
             // min(1500, 1000)) = 1000.
-            if (_p_24.hasValue && _p_24 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_24_Suma), (NullableDecimal?)null, APit.MAX(0, APit.MIN(P_24_Suma, P_B_DochodUlgi_36m37m - P_12 - P_14 - P_16 - P_18 - P_20 - P_22)))))
+            if (_p_24.hasValue && _p_24 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_24_Suma), (NullableDecimal?)null, APit.MAX(0, APit.MIN(P_24_Suma, P_B_DochodUlgi_36m37m - P_12 - P_14 - P_16 - P_18 - P_20 - P_22)))))
             {
                 yield return "Pole 24 liczy się samo w oparciu o dane wpisane w pola 4, 12, 14, 16, 18, 20, 22 oraz formularz PIT-36 (pola 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
             }
@@ -476,7 +476,7 @@ namespace Model.Forms
             }
             if (!(P_24_Pieluchomajtki <= P_23_Limit))
             {
-                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Kwota) + " zł";
+                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Currency) + " zł";
             }
         }
 
@@ -489,7 +489,7 @@ namespace Model.Forms
             }
             if (!(P_24_Pies <= P_23_Limit))
             {
-                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Kwota) + " zł";
+                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Currency) + " zł";
             }
             if (!(P_24_Pies >= 0))
             {
@@ -506,7 +506,7 @@ namespace Model.Forms
             }
             if (!(P_24_Przewodnik <= P_23_Limit))
             {
-                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Kwota) + " zł";
+                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Currency) + " zł";
             }
             if (!(P_24_Przewodnik >= 0))
             {
@@ -523,7 +523,7 @@ namespace Model.Forms
             }
             if (!(P_24_Samochod <= P_23_Limit))
             {
-                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Kwota) + " zł";
+                yield return "Odliczenie nie może przekroczyć kwoty " + P_23_Limit.ToString(FieldType.Currency) + " zł";
             }
             if (!(P_24_Samochod >= 0))
             {
@@ -635,7 +635,7 @@ namespace Model.Forms
             }
             // Example: deduction 2000, relief income 12000, earlier fields 11000 gives max(0,
             // min(2000, 1000)) = 1000.
-            if (_p_25.hasValue && _p_25 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_25_Odliczenie), (NullableDecimal?)null, APit.MAX(0, APit.MIN(P_25_Odliczenie, P_B_DochodUlgi_28p36p37p - P_11 - P_13 - P_15 - P_17 - P_19 - P_21 - P_23)))))
+            if (_p_25.hasValue && _p_25 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_25_Odliczenie), (NullableDecimal?)null, APit.MAX(0, APit.MIN(P_25_Odliczenie, P_B_DochodUlgi_28p36p37p - P_11 - P_13 - P_15 - P_17 - P_19 - P_21 - P_23)))))
             {
                 yield return "Pole 25 liczy się samo w oparciu o dane wpisane w pola 4, 11, 13, 15, 17, 19, 21, 23 oraz formularz PIT-28 (pola 63, 74, 97, 98), PIT-36 (pola 210), PIT-37 (pola 87, 126). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
             }

@@ -38,7 +38,7 @@ namespace Model.Forms
 				// with deduction 5000, income 20000 and fields 12 to 24 summing to 18000, the
 				// expected value is 2000. If those fields sum to 21000, the remainder is negative
 				// and MAX makes it 0.
-				if (_p_26 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_26_Odliczenie),null,APit.MAX(0,APit.MIN(P_26_Odliczenie,P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24)))))
+				if (_p_26 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_26_Odliczenie),null,APit.MAX(0,APit.MIN(P_26_Odliczenie,P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24)))))
 				{
 					yield return "Pole 26 liczy się samo w oparciu o dane wpisane w pola 4, 12, 14, 16, 18, 20, 22, 24 oraz formularz PIT-36 (pola 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
 				}
@@ -73,7 +73,7 @@ namespace Model.Forms
 				// the earlier odd fields 11 to 25. Even-numbered fields use the 36m37m base and
 				// the earlier even fields. A field added to one chain must also be subtracted in
 				// every later field of that chain.
-				if (_p_27 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_27_Sposob==UlgaInternetNowa.brak,null,
+				if (_p_27 != new NullableDecimal(FieldType.Currency, APit.IIF(P_27_Sposob==UlgaInternetNowa.NieOdliczam,null,
 					
 					APit.IIF(P_27_Sposob==UlgaInternetNowa.bezterminu || P_27_Sposob==UlgaInternetNowa.terminowa,
 					APit.MAX(0,APit.MIN(P_27_Odliczenie,P_B_DochodUlgi_28p36p37p-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25,P_27_InternetLimit)),0))))
@@ -122,7 +122,7 @@ namespace Model.Forms
 				// Field 28 shares P_27_InternetLimit with field 27. Any method other than brak,
 				// bezterminu or terminowa gives an expected value of 0, not null. Brak gives null,
 				// so a stored amount is then always flagged.
-				if (_p_28 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_28_Sposob==UlgaInternetNowa.brak,null,
+				if (_p_28 != new NullableDecimal(FieldType.Currency, APit.IIF(P_28_Sposob==UlgaInternetNowa.NieOdliczam,null,
 					
 					APit.IIF(P_28_Sposob==UlgaInternetNowa.bezterminu || P_28_Sposob==UlgaInternetNowa.terminowa,
 					APit.MAX(0,APit.MIN(P_28_Odliczenie,P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26,P_27_InternetLimit)),0))))
@@ -158,7 +158,7 @@ namespace Model.Forms
 			{
 				// The odd chain switches here to the P_B_DochodUlgi_28p36p37p36Lp base, while
 				// field 27 uses the 28p36p37p base. Field 29 is also capped by P_29_TermomodLimit.
-				if (_p_29 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_29_Odliczenie),null,APit.MAX(0,APit.MIN(P_29_TermomodLimit,P_B_DochodUlgi_28p36p37p36Lp-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25-P_27,P_29_Odliczenie)))))
+				if (_p_29 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_29_Odliczenie),null,APit.MAX(0,APit.MIN(P_29_TermomodLimit,P_B_DochodUlgi_28p36p37p36Lp-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25-P_27,P_29_Odliczenie)))))
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
 				}
@@ -190,7 +190,7 @@ namespace Model.Forms
 			if (_p_30.hasValue)
 			{
 				// Field 30 reuses P_29_TermomodLimit, so one limit applies to both chains.
-				if (_p_30 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_30_Odliczenie),null,APit.MAX(0,APit.MIN(P_29_TermomodLimit,P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26-P_28,P_30_Odliczenie)))))
+				if (_p_30 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_30_Odliczenie),null,APit.MAX(0,APit.MIN(P_29_TermomodLimit,P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26-P_28,P_30_Odliczenie)))))
 				{
 					yield return "Pole 30 liczy się samo w oparciu o dane wpisane w pola 4, 12, 14, 16, 18, 20, 22, 24, 26, 28 oraz formularz PIT-36 (pola 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
 				}
@@ -221,7 +221,7 @@ namespace Model.Forms
 
 			if (_p_31.hasValue)
 			{
-				if (_p_31 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_31_Odliczenie),null,
+				if (_p_31 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_31_Odliczenie),null,
 				APit.MAX(0,APit.MIN(APit.IIF(P_31_Dzialalnosc,P_31_IkzeLimitDzialalnosc,P_31_IkzeLimit),P_B_DochodUlgi_28p36p37p36Lp-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25-P_27-P_29,P_31_Odliczenie)))))
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -255,7 +255,7 @@ namespace Model.Forms
 			{
 				// The limit choice reads the P_32_Dzialalnosc flag but takes its two limit values
 				// from the P_31 fields.
-				if (_p_32 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_32_Odliczenie),null,
+				if (_p_32 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_32_Odliczenie),null,
 				APit.MAX(0,APit.MIN(APit.IIF(P_32_Dzialalnosc,P_31_IkzeLimitDzialalnosc,P_31_IkzeLimit),P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26-P_28-P_30,P_32_Odliczenie)))))
 				{
 					yield return "Pole 32 liczy się samo w oparciu o dane wpisane w pola 4, 12, 14, 16, 18, 20, 22, 24, 26, 28, 30 oraz formularz PIT-36 (pola 149, 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
@@ -294,14 +294,14 @@ namespace Model.Forms
 			// over the limit is reported independently.
 			if (!(P_33 <= P_33_ZwiazkiZawodoweLimit))
 			{
-				yield return "Kwota wpisana w polu 33 nie może przekroczyć limitu " + (0+P_33_ZwiazkiZawodoweLimit).ToString(FieldType.Kwota) + " zł";
+				yield return "Kwota wpisana w polu 33 nie może przekroczyć limitu " + (0+P_33_ZwiazkiZawodoweLimit).ToString(FieldType.Currency) + " zł";
 			}
 
 			if (_p_33.hasValue)
 			{
 				// Inside the computed check, P_33_ZwiazkiZawodoweLimit caps the expected value as
 				// well, so an entry over the limit can produce two messages.
-				if (_p_33 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_33_Odliczenie),null,APit.MAX(0,APit.MIN(P_33_ZwiazkiZawodoweLimit,P_B_DochodUlgi_28p36p37p36Lp-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25-P_27-P_29-P_31,P_33_Odliczenie)))))
+				if (_p_33 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_33_Odliczenie),null,APit.MAX(0,APit.MIN(P_33_ZwiazkiZawodoweLimit,P_B_DochodUlgi_28p36p37p36Lp-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25-P_27-P_29-P_31,P_33_Odliczenie)))))
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
 				}
@@ -338,12 +338,12 @@ namespace Model.Forms
 			// Field 34 is checked against the same limit as field 33.
 			if (!(P_34 <= P_33_ZwiazkiZawodoweLimit))
 			{
-				yield return "Kwota wpisana w polu 34 nie może przekroczyć limitu " + (0+P_33_ZwiazkiZawodoweLimit).ToString(FieldType.Kwota) + " zł";
+				yield return "Kwota wpisana w polu 34 nie może przekroczyć limitu " + (0+P_33_ZwiazkiZawodoweLimit).ToString(FieldType.Currency) + " zł";
 			}
 
 			if (_p_34.hasValue)
 			{
-				if (_p_34 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_34_Odliczenie),null,APit.MAX(0,APit.MIN(P_33_ZwiazkiZawodoweLimit,P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26-P_28-P_30-P_32,P_34_Odliczenie)))))
+				if (_p_34 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_34_Odliczenie),null,APit.MAX(0,APit.MIN(P_33_ZwiazkiZawodoweLimit,P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26-P_28-P_30-P_32,P_34_Odliczenie)))))
 				{
 					yield return "Pole 34 liczy się samo w oparciu o dane wpisane w pola 4, 12, 14, 16, 18, 20, 22, 24, 26, 28, 30, 32 oraz formularz PIT-36 (pola 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
 				}
@@ -381,7 +381,7 @@ namespace Model.Forms
 			{
 				// Fields 35 and 36 have no statutory cap of their own. Only the remaining income
 				// and the entered deduction bound them.
-				if (_p_35 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_35_Odliczenie),null,APit.MAX(0,APit.MIN(P_B_DochodUlgi_28p36p37p36Lp-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25-P_27-P_29-P_31-P_33,P_35_Odliczenie)))))
+				if (_p_35 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_35_Odliczenie),null,APit.MAX(0,APit.MIN(P_B_DochodUlgi_28p36p37p36Lp-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25-P_27-P_29-P_31-P_33,P_35_Odliczenie)))))
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
 				}
@@ -417,7 +417,7 @@ namespace Model.Forms
 
 			if (_p_36.hasValue)
 			{
-				if (_p_36 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_36_Odliczenie),null,APit.MAX(0,APit.MIN(P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26-P_28-P_30-P_32-P_34,P_36_Odliczenie)))))
+				if (_p_36 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_36_Odliczenie),null,APit.MAX(0,APit.MIN(P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26-P_28-P_30-P_32-P_34,P_36_Odliczenie)))))
 				{
 					yield return "Pole 36 liczy się samo w oparciu o dane wpisane w pola 4, 12, 14, 16, 18, 20, 22, 24, 26, 28, 30, 32, 34 oraz formularz PIT-36 (pola 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
 				}
@@ -454,7 +454,7 @@ namespace Model.Forms
 			if (_p_37.hasValue)
 			{
 				// Fields 37 and 38 share P_37_Limit, as the third term of the MIN.
-				if (_p_37 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_37_Odliczenie),null,APit.MAX(0,APit.MIN(P_B_DochodUlgi_28p36p37p36Lp-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25-P_27-P_29-P_31-P_33-P_35,P_37_Odliczenie,P_37_Limit)))))
+				if (_p_37 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_37_Odliczenie),null,APit.MAX(0,APit.MIN(P_B_DochodUlgi_28p36p37p36Lp-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25-P_27-P_29-P_31-P_33-P_35,P_37_Odliczenie,P_37_Limit)))))
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
 				}
@@ -490,7 +490,7 @@ namespace Model.Forms
 
 			if (_p_38.hasValue)
 			{
-				if (_p_38 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || APit.EMPTY(P_38_Odliczenie),null,APit.MAX(0,APit.MIN(P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26-P_28-P_30-P_32-P_34-P_36,P_38_Odliczenie,P_37_Limit)))))
+				if (_p_38 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || APit.EMPTY(P_38_Odliczenie),null,APit.MAX(0,APit.MIN(P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26-P_28-P_30-P_32-P_34-P_36,P_38_Odliczenie,P_37_Limit)))))
 				{
 					yield return "Pole 38 liczy się samo w oparciu o dane wpisane w pola 4, 12, 14, 16, 18, 20, 22, 24, 26, 28, 30, 32, 34, 36 oraz formularz PIT-36 (pola 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
 				}
@@ -554,7 +554,7 @@ namespace Model.Forms
 				// When P_4 is above 1 or no positive deduction is entered, the expected value is 0
 				// if field 39 is filled and null otherwise. A filled field 39 therefore demands an
 				// explicit 0 here.
-				if (_p_40 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || P_40_Odliczenie <= 0,APit.IIF(!APit.EMPTY(P_39),0,null),APit.MAX(0,APit.MIN(P_40_Odliczenie,P_B_DochodUlgi_28p36p37p36Lp-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25-P_27-P_29-P_31-P_33-P_35-P_37)))))
+				if (_p_40 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || P_40_Odliczenie <= 0,APit.IIF(!APit.EMPTY(P_39),0,null),APit.MAX(0,APit.MIN(P_40_Odliczenie,P_B_DochodUlgi_28p36p37p36Lp-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25-P_27-P_29-P_31-P_33-P_35-P_37)))))
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
 				}
@@ -587,7 +587,7 @@ namespace Model.Forms
 			{
 				// Unlike field 40, the zero fallback here also requires P_39_CzyRazem. Without it
 				// the expected value is null.
-				if (_p_41 != new NullableDecimal(FieldType.Kwota, APit.IIF(P_4 > 1 || P_41_Odliczenie <= 0,APit.IIF(!APit.EMPTY(P_39) && P_39_CzyRazem,0,null),APit.MAX(0,APit.MIN(P_41_Odliczenie,P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26-P_28-P_30-P_32-P_34-P_36-P_38)))))
+				if (_p_41 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || P_41_Odliczenie <= 0,APit.IIF(!APit.EMPTY(P_39) && P_39_CzyRazem,0,null),APit.MAX(0,APit.MIN(P_41_Odliczenie,P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26-P_28-P_30-P_32-P_34-P_36-P_38)))))
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
 				}
@@ -621,7 +621,7 @@ namespace Model.Forms
 				// Only the odd chain (11 to 37) plus field 40 is summed. The even fields and field
 				// 41 are not included. With P_4 above 1 the expected value is null, so any stored
 				// amount is flagged.
-				if (_p_42 != new NullableDecimal(FieldType.Kwota, APit.IIF((P_4 > 1),null,P_11+P_13+P_15+P_17+P_19+P_21+P_23+P_25+P_27+P_29+P_31+P_33+P_35+P_37+P_40)))
+				if (_p_42 != new NullableDecimal(FieldType.Currency, APit.IIF((P_4 > 1),null,P_11+P_13+P_15+P_17+P_19+P_21+P_23+P_25+P_27+P_29+P_31+P_33+P_35+P_37+P_40)))
 				{
 					yield return "Pole 42 liczy się samo w oparciu o dane wpisane w pola 4, 11, 13, 15, 17, 19, 21, 23, 25, 27, 29, 31, 33, 35, 37, 40. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}

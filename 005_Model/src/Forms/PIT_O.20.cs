@@ -26,7 +26,7 @@ namespace Model.Forms
                 // The stored value must equal the expected one, which is rebuilt from fields 12 to
                 // 41. A manual edit that no longer matches that sum is reported. When P_4 > 1 the
                 // expected argument is null instead of the sum.
-                if (_p_43 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1, null, P_12 + P_14 + P_16 + P_18 + P_20 + P_22 + P_24 + P_26 + P_28 + P_30 + P_32 + P_34 + P_36 + P_38 + P_41)))
+                if (_p_43 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1, null, P_12 + P_14 + P_16 + P_18 + P_20 + P_22 + P_24 + P_26 + P_28 + P_30 + P_32 + P_34 + P_36 + P_38 + P_41)))
                {
                    yield return "Pole 43 liczy się samo w oparciu o dane wpisane w pola 4, 12, 14, 16, 18, 20, 22, 24, 26, 28, 30, 32, 34, 36, 38, 41. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                }
@@ -45,7 +45,7 @@ namespace Model.Forms
                 // Field 44 is the first step of a cascade. The expected value is the requested
                 // deduction capped by the tax from the attached returns, and never below 0. For
                 // example, with tax 1000 and a request of 300, field 44 is 300.
-                if (_p_44 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1 || P_44_Odliczenie.EMPTY(), null, APit.MAX(0, APit.MIN(P_44_Odliczenie, P_C_Podatek_28_36_37)))))
+                if (_p_44 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || P_44_Odliczenie.EMPTY(), null, APit.MAX(0, APit.MIN(P_44_Odliczenie, P_C_Podatek_28_36_37)))))
                {
                    yield return "Pole 44 liczy się samo w oparciu o dane wpisane w pole 4 oraz formularz PIT-28 (pola 228), PIT-36 (pola 301), PIT-37 (pola 134, 136). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
                }
@@ -79,7 +79,7 @@ namespace Model.Forms
                 // The cap is the tax left after field 44. Continuing the example, a request of 900
                 // gives min(900, 1000 - 300) = 700. This check relies on P_44 already holding its
                 // capped value, so keep this subtraction order if fields are reordered.
-                if (_p_45 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1 || P_45_Odliczenie.EMPTY(), null, APit.MAX(0, APit.MIN(P_45_Odliczenie, P_C_Podatek_28_36_37 - P_44)))))
+                if (_p_45 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || P_45_Odliczenie.EMPTY(), null, APit.MAX(0, APit.MIN(P_45_Odliczenie, P_C_Podatek_28_36_37 - P_44)))))
                {
                    yield return "Pole 45 liczy się samo w oparciu o dane wpisane w pola 4, 44 oraz formularz PIT-28 (pola 228), PIT-36 (pola 301), PIT-37 (pola 134, 136). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
                }
@@ -110,7 +110,7 @@ namespace Model.Forms
             {
                 // The cap subtracts 44 and 45. Continuing the example, 1000 - 300 - 700 = 0, so
                 // any request here is expected to be 0 because of the MAX with 0.
-                if (_p_46 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1 || P_46_Odliczenie.EMPTY(), null, APit.MAX(0, APit.MIN(P_46_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45)))))
+                if (_p_46 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || P_46_Odliczenie.EMPTY(), null, APit.MAX(0, APit.MIN(P_46_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45)))))
                {
                    yield return "Pole 46 liczy się samo w oparciu o dane wpisane w pola 4, 44, 45 oraz formularz PIT-28 (pola 228), PIT-36 (pola 301), PIT-37 (pola 134, 136). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
                }
@@ -140,7 +140,7 @@ namespace Model.Forms
             if (_p_47.hasValue)
             {
                 // The cap subtracts fields 44 to 46 in the same cascading way.
-                if (_p_47 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1 || P_47_Odliczenie.EMPTY(), null, APit.MAX(0, APit.MIN(P_47_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45 - P_46)))))
+                if (_p_47 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || P_47_Odliczenie.EMPTY(), null, APit.MAX(0, APit.MIN(P_47_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45 - P_46)))))
                {
                    yield return "Pole 47 liczy się samo w oparciu o dane wpisane w pola 4, 44, 45, 46 oraz formularz PIT-28 (pola 228), PIT-36 (pola 301), PIT-37 (pola 134, 136). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
                }
@@ -206,7 +206,7 @@ namespace Model.Forms
                 // 56, so it is applied after those reliefs. P_50_CzyAutomatycznie chooses between
                 // the value the user entered manually and the computed one. The outer MAX keeps
                 // the result at 0 or above.
-                if (_p_50 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1 || P_48.EMPTY(), null, APit.MAX(APit.MIN(P_50_CzyAutomatycznie == CzyAutomatycznie.Nie ? P_50_Recznie : P_50_Automatycznie , P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56), 0)))  )
+                if (_p_50 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || P_48.EMPTY(), null, APit.MAX(APit.MIN(P_50_CzyAutomatycznie == CzyAutomatycznie.NIE ? P_50_Recznie : P_50_Automatycznie , P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56), 0)))  )
                {
                    yield return "Wpisana wartość jest inna niż wyliczona";
                }
@@ -243,7 +243,7 @@ namespace Model.Forms
                 // This uses the same cap as field 50 and additionally subtracts P_50. So field 51
                 // only receives what remains after field 50. For example, with 400 left and field
                 // 50 at 400, field 51 is expected to be 0.
-                if (_p_51 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1 || P_48.EMPTY(), null, APit.MAX(APit.MIN(P_51_CzyAutomatycznie == CzyAutomatycznie.Nie ? P_51_Recznie : P_51_Automatycznie , P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56 - P_50), 0)))  )
+                if (_p_51 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || P_48.EMPTY(), null, APit.MAX(APit.MIN(P_51_CzyAutomatycznie == CzyAutomatycznie.NIE ? P_51_Recznie : P_51_Automatycznie , P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56 - P_50), 0)))  )
                {
                    yield return "Wpisana wartość jest inna niż wyliczona";
                }
@@ -275,7 +275,7 @@ namespace Model.Forms
                 // Unlike 44 to 47, this cap starts from the tax total whose name includes 36L. It
                 // is also limited by P_52_56_limit, so the expected value is the smallest of three
                 // amounts and never below 0.
-                if (_p_52 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1 || P_52_Odliczenie.EMPTY(), null, APit.MAX(0, APit.MIN(P_52_Odliczenie, P_C_Podatek_28_36_37_36L - P_44 - P_45 - P_46 - P_47, P_52_56_limit)))))
+                if (_p_52 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || P_52_Odliczenie.EMPTY(), null, APit.MAX(0, APit.MIN(P_52_Odliczenie, P_C_Podatek_28_36_37_36L - P_44 - P_45 - P_46 - P_47, P_52_56_limit)))))
                {
                    yield return "Pole 52 liczy się samo w oparciu o dane wpisane w pola 4, 44, 45, 46, 47 oraz formularz PIT-28 (pola 228), PIT-36 (pola 301), PIT-36L (pola 78), PIT-37 (pola 134, 136). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
                }
@@ -307,7 +307,7 @@ namespace Model.Forms
                 // This uses the tax total without 36L, while field 52 uses the one with 36L. Both
                 // are subject to the same P_52_56_limit. Field 52 is subtracted first, so a change
                 // to 52 shifts the expected value here.
-                if (_p_53 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1 || P_53_Odliczenie.EMPTY(), null, APit.MAX(0, APit.MIN(P_53_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52, P_52_56_limit)))))
+                if (_p_53 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || P_53_Odliczenie.EMPTY(), null, APit.MAX(0, APit.MIN(P_53_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52, P_52_56_limit)))))
                {
                    yield return "Pole 53 liczy się samo w oparciu o dane wpisane w pola 4, 44, 45, 46, 47, 52 oraz formularz PIT-28 (pola 228), PIT-36 (pola 301), PIT-37 (pola 134, 136). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
                }
@@ -365,7 +365,7 @@ namespace Model.Forms
                 // When the deduction is zero or less, or P_4 > 1, the expected value depends on
                 // field 54. It is 0 if field 54 is filled and null otherwise. So a filled 54 with
                 // no deduction still requires 55 to hold exactly 0.
-                if (_p_55 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1 || P_55_Odliczenie <= 0, !P_54.EMPTY() ? 0: null , APit.MAX(0, APit.MIN(P_55_Odliczenie, P_C_Podatek_28_36_37_36L - P_44 - P_45 - P_46 - P_47 - P_52 - P_53)))) )
+                if (_p_55 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || P_55_Odliczenie <= 0, !P_54.EMPTY() ? 0: null , APit.MAX(0, APit.MIN(P_55_Odliczenie, P_C_Podatek_28_36_37_36L - P_44 - P_45 - P_46 - P_47 - P_52 - P_53)))) )
                {
                    yield return "Pole 55 liczy się samo w oparciu o dane wpisane w pola 4, 44, 45, 46, 47, 52, 53, 54 oraz formularz PIT-28 (pola 228), PIT-36 (pola 301), PIT-36L (pola 78), PIT-37 (pola 134, 136). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
                }
@@ -403,7 +403,7 @@ namespace Model.Forms
                 // This follows the same pattern as field 55, except the fallback of 0 also needs
                 // P_39_CzyRazem. Without it, the expected value is null even when field 54 is
                 // filled. The cap subtracts every earlier field up to 55.
-                if (_p_56 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1 || P_56_Odliczenie <= 0, !P_54.EMPTY() && P_39_CzyRazem ? 0: null , APit.MAX(0, APit.MIN(P_56_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55)))) )
+                if (_p_56 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1 || P_56_Odliczenie <= 0, !P_54.EMPTY() && P_39_CzyRazem ? 0: null , APit.MAX(0, APit.MIN(P_56_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55)))) )
                {
                    yield return "Pole 56 liczy się samo w oparciu o dane wpisane w pola 4, 44, 45, 46, 47, 52, 53, 54, 55 oraz formularz PIT-28 (pola 228), PIT-36 (pola 6, 301), PIT-37 (pola 9, 134, 136). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
                }
@@ -435,7 +435,7 @@ namespace Model.Forms
                 // This is the sum of the first column of reliefs: 44, 46, 50, 52 and 55. Field 58
                 // sums the matching second column, so a new relief field has to go into one of
                 // these two sums.
-                if (_p_57 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1, null, P_44 + P_46 + P_50 + P_52 + P_55)))
+                if (_p_57 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1, null, P_44 + P_46 + P_50 + P_52 + P_55)))
                {
                    yield return "Pole 57 liczy się samo w oparciu o dane wpisane w pola 4, 44, 46, 50, 52, 55. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                }
@@ -452,7 +452,7 @@ namespace Model.Forms
             if (_p_58.hasValue)
             {
                 // This is the sum of the second column of reliefs: 45, 47, 51, 53 and 56.
-                if (_p_58 != new NullableDecimal(FieldType.P, APit.IIF(P_4 > 1, null, P_45 + P_47 + P_51 + P_53 + P_56)))
+                if (_p_58 != new NullableDecimal(FieldType.Currency, APit.IIF(P_4 > 1, null, P_45 + P_47 + P_51 + P_53 + P_56)))
                {
                    yield return "Pole 58 liczy się samo w oparciu o dane wpisane w pola 4, 45, 47, 51, 53, 56. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
                }

@@ -421,7 +421,7 @@ namespace Model.Forms
                 // income limit is added to zero so that an unset limit still formats as an amount.
                 if (!this.P_E_1.PominProrodzinna && !(this.P_E_1_5 + this.P_E_1_6 > (Common.Forms.NullableDecimal)0m) && !this.P_E_CzyUlgaNa1dziecko && this.P_E_RozliczProrodzinna)
                 {
-                    yield return "Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n- dziecko ma mniej niż 18 lat;\r\n- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż " + ((Common.Forms.NullableDecimal)0m + this.P_E_LimitPrzychoduUtrzymanka).ToString(Common.Forms.FieldType.Money) + " zł rocznie;\r\n- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\nJeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.1.1) i wyczyść dane dziecka";
+                    yield return "Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n- dziecko ma mniej niż 18 lat;\r\n- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż " + ((Common.Forms.NullableDecimal)0m + this.P_E_LimitPrzychoduUtrzymanka).ToString(Common.Forms.FieldType.Currency) + " zł rocznie;\r\n- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\nJeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.1.1) i wyczyść dane dziecka";
                 }
             }
             // The double negation means this block runs only when P_48 equals 1.
@@ -432,7 +432,7 @@ namespace Model.Forms
                 // of settlement applies.
                 if (!this.P_E_CzyUlgaNa1dziecko && !this.P_E_1.PominProrodzinna)
                 {
-                    yield return "Odliczenie nie przysługuje kiedy rozliczane jest wyłącznie jedno dziecko, oraz dochód przekroczył " + ((Common.Forms.NullableDecimal)0m + this.P_E_LimitIndywidualnie1dziecko).ToString(Common.Forms.FieldType.Money) + " zł (rozliczenie indywidualne) lub " + ((Common.Forms.NullableDecimal)0m + this.P_E_LimitWspolnie1dziecko).ToString(Common.Forms.FieldType.Money) + " zł (rozliczenie wspólne). Wypełnij dane kolejnego dziecka, lub kliknij w pole PESEL dziecka (E.1.1) i wyczyść dane dziecka";
+                    yield return "Odliczenie nie przysługuje kiedy rozliczane jest wyłącznie jedno dziecko, oraz dochód przekroczył " + ((Common.Forms.NullableDecimal)0m + this.P_E_LimitIndywidualnie1dziecko).ToString(Common.Forms.FieldType.Currency) + " zł (rozliczenie indywidualne) lub " + ((Common.Forms.NullableDecimal)0m + this.P_E_LimitWspolnie1dziecko).ToString(Common.Forms.FieldType.Currency) + " zł (rozliczenie wspólne). Wypełnij dane kolejnego dziecka, lub kliknij w pole PESEL dziecka (E.1.1) i wyczyść dane dziecka";
                 }
             }
         }
@@ -452,7 +452,7 @@ namespace Model.Forms
             // E.1.7 is a computed field. A value the user typed is compared with the taxpayer's
             // share of the deduction, rounded up with CEILING and stored as a two-decimal amount.
             // Any difference means the source data in E.1 needs to be completed first.
-            if (this._p_E_1_7.hasValue && this._p_E_1_7 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Decimal2, IIF(this.P_E_RozliczProrodzinna, CEILING(this.P_E_1.MelsarelOdliczenie, 2m))))
+            if (this._p_E_1_7.hasValue && this._p_E_1_7 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, IIF(this.P_E_RozliczProrodzinna, CEILING(this.P_E_1.MelsarelOdliczenie, 2m))))
             {
                 yield return "Pole E.1.7 liczy się samo w oparciu o dane wpisane w pole E.1. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
             }
@@ -471,7 +471,7 @@ namespace Model.Forms
             // The spouse's share is rounded down with FLOOR, while the taxpayer's share in E.1.7
             // is rounded up. The two sides of the split are therefore rounded in opposite
             // directions.
-            if (this._p_E_1_8.hasValue && this._p_E_1_8 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Decimal2, IIF(this.P_E_RozliczProrodzinna, FLOOR(this.P_E_1.MalzonekOdliczenie, 2m))))
+            if (this._p_E_1_8.hasValue && this._p_E_1_8 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, IIF(this.P_E_RozliczProrodzinna, FLOOR(this.P_E_1.MalzonekOdliczenie, 2m))))
             {
                 yield return "Pole E.1.8 liczy się samo w oparciu o dane wpisane w pole E.1. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
             }

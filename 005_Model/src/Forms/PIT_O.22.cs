@@ -32,7 +32,7 @@ public partial class PIT_O : PIT_O_dummy
             if (!(P_E_2.PominProrodzinna || (P_E_2_5 + P_E_2_6 > (NullableDecimal)0) || !P_E_RozliczProrodzinna))
                 yield return $"Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n" +
                     $"- dziecko ma mniej niż 18 lat;\r\n" +
-                    $"- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż {((NullableDecimal)0 + P_E_LimitPrzychoduUtrzymanka).ToString(FieldType.CurrencyDisplay)} zł rocznie;\r\n" +
+                    $"- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż {((NullableDecimal)0 + P_E_LimitPrzychoduUtrzymanka).ToString(FieldType.Currency)} zł rocznie;\r\n" +
                     $"- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\n" +
                     $"Jeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.2.1) i wyczyść dane dziecka";
         }
@@ -268,7 +268,7 @@ public partial class PIT_O : PIT_O_dummy
             if (!(P_E_3.PominProrodzinna || (P_E_3_5 + P_E_3_6 > (NullableDecimal)0) || !P_E_RozliczProrodzinna))
                 yield return $"Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n" +
                     $"- dziecko ma mniej niż 18 lat;\r\n" +
-                    $"- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż {((NullableDecimal)0 + P_E_LimitPrzychoduUtrzymanka).ToString(FieldType.CurrencyDisplay)} zł rocznie;\r\n" +
+                    $"- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż {((NullableDecimal)0 + P_E_LimitPrzychoduUtrzymanka).ToString(FieldType.Currency)} zł rocznie;\r\n" +
                     $"- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\n" +
                     $"Jeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.3.1) i wyczyść dane dziecka";
         }
@@ -473,7 +473,7 @@ public partial class PIT_O : PIT_O_dummy
             if (!(P_E_4.PominProrodzinna || (P_E_4_5 + P_E_4_6 > (NullableDecimal)0) || !P_E_RozliczProrodzinna))
                 yield return $"Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n" +
                     $"- dziecko ma mniej niż 18 lat;\r\n" +
-                    $"- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż {((NullableDecimal)0 + P_E_LimitPrzychoduUtrzymanka).ToString(FieldType.CurrencyDisplay)} zł rocznie;\r\n" +
+                    $"- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż {((NullableDecimal)0 + P_E_LimitPrzychoduUtrzymanka).ToString(FieldType.Currency)} zł rocznie;\r\n" +
                     $"- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\n" +
                     $"Jeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.4.1) i wyczyść dane dziecka";
         }

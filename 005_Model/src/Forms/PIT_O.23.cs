@@ -42,7 +42,7 @@ namespace Model.Forms
 			{
 				// This warns only when some child data is entered, the relief is being claimed and
 				// not skipped, and both shares together total zero.
-				if (!P_E_8.PominProrodzinna && !((P_E_8_5 + P_E_8_6) > 0) && P_E_RozliczProrodzinna) yield return $"Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n- dziecko ma mniej niż 18 lat;\r\n- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż {(0 + P_E_LimitPrzychoduUtrzymanka).ToString(FieldType.MoneyRounded)} zł rocznie;\r\n- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\nJeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.8.1) i wyczyść dane dziecka";
+				if (!P_E_8.PominProrodzinna && !((P_E_8_5 + P_E_8_6) > 0) && P_E_RozliczProrodzinna) yield return $"Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n- dziecko ma mniej niż 18 lat;\r\n- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż {(0 + P_E_LimitPrzychoduUtrzymanka).ToString(FieldType.Integer)} zł rocznie;\r\n- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\nJeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.8.1) i wyczyść dane dziecka";
 			}
 			yield break;
 		}
@@ -61,7 +61,7 @@ namespace Model.Forms
 			// rounds the spouse's share down, so the two shares never add up to more than the
 			// computed relief; for example, 1112.045 gives 1112.05 here and 1112.04 for the
 			// spouse.
-			if (_p_E_8_7.hasValue && _p_E_8_7 != new NullableDecimal(FieldType.Money, IIF(P_E_RozliczProrodzinna, CEILING(P_E_8.MelsarelOdliczenie, new decimal(2))))) yield return "Pole E.8.7 liczy się samo w oparciu o dane wpisane w pole E.8. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+			if (_p_E_8_7.hasValue && _p_E_8_7 != new NullableDecimal(FieldType.Currency, IIF(P_E_RozliczProrodzinna, CEILING(P_E_8.MelsarelOdliczenie, new decimal(2))))) yield return "Pole E.8.7 liczy się samo w oparciu o dane wpisane w pole E.8. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
 		}
 		#endregion
 
@@ -72,7 +72,7 @@ namespace Model.Forms
 			if (!EMPTY(P_E_8_8) && !ParentIs<PIT_36>() && !ParentIs<PIT_37>()) yield return "Ulgi na dzieci nie wypełniają podatnicy składający załacznik PIT/O wraz z zeznaniem PIT-28 lub PIT-36L";
 			// Rounding down here is the counterpart of the rounding up in E.8.7; changing either
 			// one alone breaks that pairing.
-			if (_p_E_8_8.hasValue && _p_E_8_8 != new NullableDecimal(FieldType.Money, IIF(P_E_RozliczProrodzinna, FLOOR(P_E_8.MalzonekOdliczenie, new decimal(2))))) yield return "Pole E.8.8 liczy się samo w oparciu o dane wpisane w pole E.8. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+			if (_p_E_8_8.hasValue && _p_E_8_8 != new NullableDecimal(FieldType.Currency, IIF(P_E_RozliczProrodzinna, FLOOR(P_E_8.MalzonekOdliczenie, new decimal(2))))) yield return "Pole E.8.8 liczy się samo w oparciu o dane wpisane w pole E.8. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
 		}
 		#endregion
 

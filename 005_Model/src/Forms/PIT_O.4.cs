@@ -55,10 +55,10 @@ namespace Model.Forms
                 // When the value is not set, it becomes true if the parent PIT-37 (P_9) or PIT-36
                 // (P_6) is filed in either of the two joint modes. Otherwise it follows whether a
                 // spouse was added on this attachment.
-                if (ParentAs((PIT_37_dummy p) => p.P_9) != Common.Forms.SposobZlozenia.TakJPPDz)
-                    if (ParentAs((PIT_37_dummy p) => p.P_9) != Common.Forms.SposobZlozenia.TakJPPZmarly)
-                        if (ParentAs((PIT_36_dummy p) => p.P_6) != Common.Forms.SposobZlozenia.TakJPPDz)
-                            if (ParentAs((PIT_36_dummy p) => p.P_6) != Common.Forms.SposobZlozenia.TakJPPZmarly)
+                if (ParentAs((PIT_37_dummy p) => p.P_9) != Common.Forms.SposobZlozenia.Wspolnie)
+                    if (ParentAs((PIT_37_dummy p) => p.P_9) != Common.Forms.SposobZlozenia.ZeZmarlym)
+                        if (ParentAs((PIT_36_dummy p) => p.P_6) != Common.Forms.SposobZlozenia.Wspolnie)
+                            if (ParentAs((PIT_36_dummy p) => p.P_6) != Common.Forms.SposobZlozenia.ZeZmarlym)
                                 return _p_2_MalzonekDodany;
                 return true;
             }
@@ -130,7 +130,7 @@ namespace Model.Forms
             // then PIT-36L, then PIT-28. Under PIT-36L the result is always 1. If no parent type
             // matches, the result is 0. An attachment that is not in the filtered list gets
             // IndexOf -1, so its NUMER is 0.
-            return new NullableDecimal(FieldType.Number, ParentAs<Model.Forms.PIT_37, int?>((Model.Forms.PIT_37 _PIT_37) => _PIT_37._PIT_O.Where(pit => pit.Exists && pit.Rodzaj == _PIT_O.Rodzaj).ToList().IndexOf(_PIT_O) + 1) ?? (ParentAs<Model.Forms.PIT_36, int?>((Model.Forms.PIT_36 _PIT_36) => _PIT_36._PIT_O.Where(pit => pit.Exists && pit.Rodzaj == _PIT_O.Rodzaj).ToList().IndexOf(_PIT_O) + 1) ?? (ParentAs<PIT_36L, int?>((PIT_36L _PIT_36L) => 1) ?? ParentAs<Model.Forms.PIT_28, int?>((Model.Forms.PIT_28 _PIT_28) => _PIT_28._PIT_O.Where(pit =>pit.Exists && pit.Rodzaj == _PIT_O.Rodzaj).ToList().IndexOf(_PIT_O) + 1) ?? 0)));
+            return new NullableDecimal(FieldType.GenericNumber, ParentAs<Model.Forms.PIT_37, int?>((Model.Forms.PIT_37 _PIT_37) => _PIT_37._PIT_O.Where(pit => pit.Exists && pit.Rodzaj == _PIT_O.Rodzaj).ToList().IndexOf(_PIT_O) + 1) ?? (ParentAs<Model.Forms.PIT_36, int?>((Model.Forms.PIT_36 _PIT_36) => _PIT_36._PIT_O.Where(pit => pit.Exists && pit.Rodzaj == _PIT_O.Rodzaj).ToList().IndexOf(_PIT_O) + 1) ?? (ParentAs<PIT_36L, int?>((PIT_36L _PIT_36L) => 1) ?? ParentAs<Model.Forms.PIT_28, int?>((Model.Forms.PIT_28 _PIT_28) => _PIT_28._PIT_O.Where(pit =>pit.Exists && pit.Rodzaj == _PIT_O.Rodzaj).ToList().IndexOf(_PIT_O) + 1) ?? 0)));
 
         }
 
@@ -139,7 +139,7 @@ namespace Model.Forms
             // ILE counts the existing attachments of the same Rodzaj on the parent, checking
             // parents in the same order as NUMER. Under PIT-36L it is always 1, and it is 0 when
             // no parent type matches.
-            return new NullableDecimal(FieldType.Number, ParentAs<Model.Forms.PIT_37, int?>((Model.Forms.PIT_37 _PIT_37) => _PIT_37._PIT_O.Count(pit =>pit.Exists && pit.Rodzaj == _PIT_O.Rodzaj)) ?? (ParentAs<Model.Forms.PIT_36, int?>((Model.Forms.PIT_36 _PIT_36) => _PIT_36._PIT_O.Count(pit =>pit.Exists && pit.Rodzaj == _PIT_O.Rodzaj)) ?? (ParentAs<PIT_36L, int?>((PIT_36L _PIT_36L) => 1) ?? ParentAs<Model.Forms.PIT_28, int?>((Model.Forms.PIT_28 _PIT_28) => _PIT_28._PIT_O.Count(pit =>pit.Exists && pit.Rodzaj == _PIT_O.Rodzaj)) ?? 0)));
+            return new NullableDecimal(FieldType.GenericNumber, ParentAs<Model.Forms.PIT_37, int?>((Model.Forms.PIT_37 _PIT_37) => _PIT_37._PIT_O.Count(pit =>pit.Exists && pit.Rodzaj == _PIT_O.Rodzaj)) ?? (ParentAs<Model.Forms.PIT_36, int?>((Model.Forms.PIT_36 _PIT_36) => _PIT_36._PIT_O.Count(pit =>pit.Exists && pit.Rodzaj == _PIT_O.Rodzaj)) ?? (ParentAs<PIT_36L, int?>((PIT_36L _PIT_36L) => 1) ?? ParentAs<Model.Forms.PIT_28, int?>((Model.Forms.PIT_28 _PIT_28) => _PIT_28._PIT_O.Count(pit =>pit.Exists && pit.Rodzaj == _PIT_O.Rodzaj)) ?? 0)));
 
         }
         #endregion
@@ -165,7 +165,7 @@ namespace Model.Forms
                 // A spouse added on this attachment takes priority over the parent's spouse data.
                 // If neither applies, the result is null, and in that case Podmiot2 is left out of
                 // the XML.
-                return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.NIP, P_2_MalzonekNIP, P_2_MalzonekPESEL), IIF(_parent.MalzonekCheck == MalzonekCheck.PESEL, _parent.MalzonekPESEL, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, _parent.MalzonekNIP, null)));
+                return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.NIP, P_2_MalzonekNIP, P_2_MalzonekPESEL), IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, _parent.MalzonekPESEL, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, _parent.MalzonekNIP, null)));
             }
         }
         #endregion
@@ -173,7 +173,7 @@ namespace Model.Forms
         #region P_2_s PESEL NIP
         public override P_2_s_radio P_2_s
         {
-            get { return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.NIP, P_2_s_radio.Pesel, P_2_s_radio.NIP), IIF(_parent.MalzonekCheck == MalzonekCheck.PESEL, P_2_s_radio.NIP, (IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_2_s_radio.Pesel, P_2_s_radio.None)))); }
+            get { return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.NIP, P_2_s_radio.Pesel, P_2_s_radio.NIP), IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, P_2_s_radio.NIP, (IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_2_s_radio.Pesel, P_2_s_radio.None)))); }
         }
 
         public override P_1_s_radio P_1_s

@@ -24,7 +24,7 @@ public partial class PIT_O : PIT_O_dummy
 			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 0;
 			// When no year is typed, the year part of P_3 is used.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberD, P_3.Year);
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, P_3.Year);
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -46,7 +46,7 @@ public partial class PIT_O : PIT_O_dummy
 			int key = 1;
 			// P_4 has no setter and always comes from NUMER(this). The deduction fields use it to
 			// leave every attachment but the first empty.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberD, NUMER(this));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, NUMER(this));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -67,7 +67,7 @@ public partial class PIT_O : PIT_O_dummy
 			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 2;
 			// The page field defaults to P_4 unless a page is typed.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberD, P_4);
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, P_4);
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -157,7 +157,7 @@ public partial class PIT_O : PIT_O_dummy
 			// yields null. The deduction is the smallest of the donation total, 6% of
 			// P_B_Dochod_28p36p37p and P_B_DochodUlgi_28p36p37p. For example, totals of 8000,
 			// income of 100000 and relief income of 50000 give MIN(8000, 6000, 50000) = 6000.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF((P_4 > 1m) || APit.EMPTY(P_11_Suma), null, APit.MAX(null, APit.MIN(P_11_Suma, P_B_Dochod_28p36p37p * 6m / (NullableDecimal)100m, P_B_DochodUlgi_28p36p37p))));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.IIF((P_4 > 1m) || APit.EMPTY(P_11_Suma), null, APit.MAX(null, APit.MIN(P_11_Suma, P_B_Dochod_28p36p37p * 6m / (NullableDecimal)100m, P_B_DochodUlgi_28p36p37p))));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -179,7 +179,7 @@ public partial class PIT_O : PIT_O_dummy
 			int key = 4;
 			// This sums the fourth column of the eight donation rows whose type is _1. Rows of
 			// other types add null, so they do not count here.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF(P_D_1_TYP == TypDarowiznyNowy._1, P_D_1_4, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy._1, P_D_2_4, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy._1, P_D_3_4, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy._1, P_D_4_4, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy._1, P_D_5_4, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy._1, P_D_6_4, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy._1, P_D_7_4, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy._1, P_D_8_4, null));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_D_1_TYP == TypDarowiznyNowy.OPP, P_D_1_4, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy.OPP, P_D_2_4, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy.OPP, P_D_3_4, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy.OPP, P_D_4_4, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy.OPP, P_D_5_4, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy.OPP, P_D_6_4, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy.OPP, P_D_7_4, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy.OPP, P_D_8_4, null));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -198,7 +198,7 @@ public partial class PIT_O : PIT_O_dummy
 			// This totals P_11_Darowizna over every PIT_O attached to the parent return, whichever
 			// of PIT_28, PIT_36 or PIT_37 that parent is. All attachments therefore share one
 			// limit, which is applied on the first one.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_11_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_11_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_11_Darowizna));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_11_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_11_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_11_Darowizna));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -220,7 +220,7 @@ public partial class PIT_O : PIT_O_dummy
 			int key = 6;
 			// This mirrors P_11 but uses the 36m37m income fields, so even-numbered deductions
 			// follow a separate limit from odd-numbered ones.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF((P_4 > 1m) || APit.EMPTY(P_12_Suma), null, APit.MAX(null, APit.MIN(P_12_Suma, P_B_Dochod_36m37m * 6m / (NullableDecimal)100m, P_B_DochodUlgi_36m37m))));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.IIF((P_4 > 1m) || APit.EMPTY(P_12_Suma), null, APit.MAX(null, APit.MIN(P_12_Suma, P_B_Dochod_36m37m * 6m / (NullableDecimal)100m, P_B_DochodUlgi_36m37m))));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -242,7 +242,7 @@ public partial class PIT_O : PIT_O_dummy
 			int key = 7;
 			// This is the same type-_1 selection as P_11_Darowizna, but it reads the fifth column
 			// of each row.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF(P_D_1_TYP == TypDarowiznyNowy._1, P_D_1_5, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy._1, P_D_2_5, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy._1, P_D_3_5, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy._1, P_D_4_5, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy._1, P_D_5_5, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy._1, P_D_6_5, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy._1, P_D_7_5, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy._1, P_D_8_5, null));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_D_1_TYP == TypDarowiznyNowy.OPP, P_D_1_5, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy.OPP, P_D_2_5, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy.OPP, P_D_3_5, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy.OPP, P_D_4_5, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy.OPP, P_D_5_5, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy.OPP, P_D_6_5, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy.OPP, P_D_7_5, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy.OPP, P_D_8_5, null));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -259,7 +259,7 @@ public partial class PIT_O : PIT_O_dummy
 			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 8;
 			// This is the cross-attachment total for P_12, built the same way as P_11_Suma.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_12_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_12_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_12_Darowizna));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_12_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_12_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_12_Darowizna));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -282,7 +282,7 @@ public partial class PIT_O : PIT_O_dummy
 			// P_13 shares the 6% limit and the relief income with P_11, so both bounds are reduced
 			// by P_11 first. With income 100000 and P_11 = 4000, at most 6000 - 4000 = 2000
 			// remains. This depends on P_11 being read first, including any value typed into it.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF((P_4 > 1m) || APit.EMPTY(P_13_Suma), null, APit.MAX(null, APit.MIN(P_13_Suma, P_B_Dochod_28p36p37p * 6m / (NullableDecimal)100m - P_11, P_B_DochodUlgi_28p36p37p - P_11))));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.IIF((P_4 > 1m) || APit.EMPTY(P_13_Suma), null, APit.MAX(null, APit.MIN(P_13_Suma, P_B_Dochod_28p36p37p * 6m / (NullableDecimal)100m - P_11, P_B_DochodUlgi_28p36p37p - P_11))));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -304,7 +304,7 @@ public partial class PIT_O : PIT_O_dummy
 			int key = 10;
 			// Type _2 rows, fourth column, feed P_13 and, through it, the second deduction on the
 			// 28p36p37p income.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF(P_D_1_TYP == TypDarowiznyNowy._2, P_D_1_4, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy._2, P_D_2_4, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy._2, P_D_3_4, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy._2, P_D_4_4, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy._2, P_D_5_4, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy._2, P_D_6_4, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy._2, P_D_7_4, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy._2, P_D_8_4, null));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_D_1_TYP == TypDarowiznyNowy.KultReligijny, P_D_1_4, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy.KultReligijny, P_D_2_4, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy.KultReligijny, P_D_3_4, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy.KultReligijny, P_D_4_4, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy.KultReligijny, P_D_5_4, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy.KultReligijny, P_D_6_4, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy.KultReligijny, P_D_7_4, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy.KultReligijny, P_D_8_4, null));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -321,7 +321,7 @@ public partial class PIT_O : PIT_O_dummy
 			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 11;
 			// This is the cross-attachment total for P_13.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_13_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_13_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_13_Darowizna));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_13_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_13_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_13_Darowizna));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -342,7 +342,7 @@ public partial class PIT_O : PIT_O_dummy
 			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 12;
 			// This mirrors P_13 for the 36m37m income, with both bounds reduced by P_12.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF((P_4 > 1m) || APit.EMPTY(P_14_Suma), null, APit.MAX(null, APit.MIN(P_14_Suma, P_B_Dochod_36m37m * 6m / (NullableDecimal)100m - P_12, P_B_DochodUlgi_36m37m - P_12))));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.IIF((P_4 > 1m) || APit.EMPTY(P_14_Suma), null, APit.MAX(null, APit.MIN(P_14_Suma, P_B_Dochod_36m37m * 6m / (NullableDecimal)100m - P_12, P_B_DochodUlgi_36m37m - P_12))));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -363,7 +363,7 @@ public partial class PIT_O : PIT_O_dummy
 			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 13;
 			// Type _2 rows, fifth column, feed P_14.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF(P_D_1_TYP == TypDarowiznyNowy._2, P_D_1_5, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy._2, P_D_2_5, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy._2, P_D_3_5, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy._2, P_D_4_5, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy._2, P_D_5_5, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy._2, P_D_6_5, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy._2, P_D_7_5, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy._2, P_D_8_5, null));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_D_1_TYP == TypDarowiznyNowy.KultReligijny, P_D_1_5, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy.KultReligijny, P_D_2_5, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy.KultReligijny, P_D_3_5, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy.KultReligijny, P_D_4_5, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy.KultReligijny, P_D_5_5, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy.KultReligijny, P_D_6_5, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy.KultReligijny, P_D_7_5, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy.KultReligijny, P_D_8_5, null));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -380,7 +380,7 @@ public partial class PIT_O : PIT_O_dummy
 			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 14;
 			// This is the cross-attachment total for P_14.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_14_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_14_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_14_Darowizna));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_14_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_14_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_14_Darowizna));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -402,7 +402,7 @@ public partial class PIT_O : PIT_O_dummy
 			int key = 15;
 			// This is the third deduction on the same income, so both bounds lose P_11 and P_13.
 			// With a 6000 cap, P_11 = 4000 and P_13 = 1500, at most 500 is left for P_15.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF((P_4 > 1m) || APit.EMPTY(P_15_Suma), null, APit.MAX(null, APit.MIN(P_15_Suma, P_B_Dochod_28p36p37p * 6m / (NullableDecimal)100m - P_11 - P_13, P_B_DochodUlgi_28p36p37p - P_11 - P_13))));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.IIF((P_4 > 1m) || APit.EMPTY(P_15_Suma), null, APit.MAX(null, APit.MIN(P_15_Suma, P_B_Dochod_28p36p37p * 6m / (NullableDecimal)100m - P_11 - P_13, P_B_DochodUlgi_28p36p37p - P_11 - P_13))));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -423,7 +423,7 @@ public partial class PIT_O : PIT_O_dummy
 			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 16;
 			// Type _3 rows, fourth column, feed P_15.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF(P_D_1_TYP == TypDarowiznyNowy._3, P_D_1_4, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy._3, P_D_2_4, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy._3, P_D_3_4, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy._3, P_D_4_4, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy._3, P_D_5_4, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy._3, P_D_6_4, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy._3, P_D_7_4, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy._3, P_D_8_4, null));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_D_1_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_1_4, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_2_4, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_3_4, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_4_4, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_5_4, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_6_4, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_7_4, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_8_4, null));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -440,7 +440,7 @@ public partial class PIT_O : PIT_O_dummy
 			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 17;
 			// This is the cross-attachment total for P_15.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_15_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_15_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_15_Darowizna));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.SUMA(base.ParentAs<PIT_28_dummy, PIT_O_dummy[]>((PIT_28_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_15_Darowizna) + APit.SUMA(base.ParentAs<PIT_36_dummy, PIT_O_dummy[]>((PIT_36_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_15_Darowizna) + APit.SUMA(base.ParentAs<PIT_37_dummy, PIT_O_dummy[]>((PIT_37_dummy p) => p._PIT_O), (PIT_O_dummy _PIT_O) => _PIT_O.P_15_Darowizna));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -461,7 +461,7 @@ public partial class PIT_O : PIT_O_dummy
 			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 18;
 			// This mirrors P_15 for the 36m37m income, with both bounds reduced by P_12 and P_14.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF((P_4 > 1m) || APit.EMPTY(P_16_Suma), null, APit.MAX(null, APit.MIN(P_16_Suma, P_B_Dochod_36m37m * 6m / (NullableDecimal)100m - P_12 - P_14, P_B_DochodUlgi_36m37m - P_12 - P_14))));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.IIF((P_4 > 1m) || APit.EMPTY(P_16_Suma), null, APit.MAX(null, APit.MIN(P_16_Suma, P_B_Dochod_36m37m * 6m / (NullableDecimal)100m - P_12 - P_14, P_B_DochodUlgi_36m37m - P_12 - P_14))));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}
@@ -482,7 +482,7 @@ public partial class PIT_O : PIT_O_dummy
 			ref InternalCache137 internalCache = ref _internalCache;
 			int key = 19;
 			// Type _3 rows, fifth column, feed P_16.
-			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.NumberR, APit.IIF(P_D_1_TYP == TypDarowiznyNowy._3, P_D_1_5, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy._3, P_D_2_5, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy._3, P_D_3_5, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy._3, P_D_4_5, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy._3, P_D_5_5, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy._3, P_D_6_5, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy._3, P_D_7_5, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy._3, P_D_8_5, null));
+			NullableDecimal nullableDecimal = new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_D_1_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_1_5, null) + APit.IIF(P_D_2_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_2_5, null) + APit.IIF(P_D_3_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_3_5, null) + APit.IIF(P_D_4_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_4_5, null) + APit.IIF(P_D_5_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_5_5, null) + APit.IIF(P_D_6_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_6_5, null) + APit.IIF(P_D_7_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_7_5, null) + APit.IIF(P_D_8_TYP == TypDarowiznyNowy.Krwiodawstwo, P_D_8_5, null));
 			internalCache[key] = nullableDecimal;
 			return nullableDecimal;
 		}

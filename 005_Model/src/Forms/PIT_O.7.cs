@@ -17,7 +17,7 @@ namespace Model.Forms
 				// sibling attachment are not seen until the cache is cleared.
 				return _internalCache[key] = new NullableDecimal
 					(
-						FieldType.Wote,
+						FieldType.Currency,
 						SUMA<PIT_O_dummy>(this.ParentAs<PIT_28_dummy, PIT_O_dummy[]>(p => p._PIT_O), _PIT_O => _PIT_O.P_22_Darowizna) +
 						SUMA<PIT_O_dummy>(this.ParentAs<PIT_36_dummy, PIT_O_dummy[]>(p => p._PIT_O), _PIT_O => _PIT_O.P_22_Darowizna) +
 						SUMA<PIT_O_dummy>(this.ParentAs<PIT_37_dummy, PIT_O_dummy[]>(p => p._PIT_O), _PIT_O => _PIT_O.P_22_Darowizna)
@@ -41,7 +41,7 @@ namespace Model.Forms
 				// when P_4 is above 1 or when there is nothing to deduct.
 				return _internalCache[key] =
 					new NullableDecimal(
-						FieldType.Wote,
+						FieldType.Currency,
 						IIF(
 							P_4 > 1 || EMPTY(P_23_Suma),
 							default(NullableDecimal),
@@ -98,7 +98,7 @@ namespace Model.Forms
 		/// The one cap used for each of the four capped items, for the filer and also for the
 		/// spouse in P_24_Suma.
 		/// </summary>
-		public override NullableDecimal P_23_Limit => new NullableDecimal(FieldType.Wote, 2280);
+		public override NullableDecimal P_23_Limit => new NullableDecimal(FieldType.Currency, 2280);
 		public override NullableDecimal P_23_Pieluchomajtki
 		{
 			get => _p_23_Pieluchomajtki;
@@ -134,7 +134,7 @@ namespace Model.Forms
 				// dog and the guide at 3000 they add 4560. Monthly amounts and the uncapped field
 				// are added in full.
 				return _internalCache[key] = new NullableDecimal(
-					FieldType.Wote,
+					FieldType.Currency,
 					P_23_SumaMiesiecy +
 					MIN(P_23_Pies, P_23_Limit) +
 					MIN(P_23_Przewodnik, P_23_Limit) +
@@ -157,7 +157,7 @@ namespace Model.Forms
 				// For example, 250 in one month and 80 in another give 150. MAX against an empty
 				// value keeps an all-empty year from coming out negative.
 				return _internalCache[key] = new NullableDecimal(
-					FieldType.Wote,
+					FieldType.Currency,
 					MAX(
 						default(NullableDecimal),
 						IIF(
@@ -256,7 +256,7 @@ namespace Model.Forms
 				// P_23.
 				return _internalCache[key] =
 					new NullableDecimal(
-						FieldType.Wote,
+						FieldType.Currency,
 						IIF(
 							P_4 > 1 || EMPTY(P_24_Suma),
 							default(NullableDecimal),
@@ -341,7 +341,7 @@ namespace Model.Forms
 				// Takes its caps from P_23_Limit, so changing that cap changes both people at
 				// once.
 				return _internalCache[key] = new NullableDecimal(
-					FieldType.Wote,
+					FieldType.Currency,
 					P_24_SumaMiesiecy +
 					MIN(P_24_Pies, P_23_Limit) +
 					MIN(P_24_Przewodnik, P_23_Limit) +
@@ -361,9 +361,9 @@ namespace Model.Forms
 					return _internalCache[key];
 
 				// The same 100-per-month threshold as P_23_SumaMiesiecy, but the result uses
-				// FieldType.Wote2 rather than Wote.
+				// FieldType.Currency rather than Wote.
 				return _internalCache[key] = new NullableDecimal(
-					FieldType.Wote2,
+					FieldType.Currency,
 					MAX(
 						default(NullableDecimal),
 						IIF(
@@ -462,7 +462,7 @@ namespace Model.Forms
 				// income runs short.
 				return _internalCache[key] =
 					new NullableDecimal(
-						FieldType.Wote,
+						FieldType.Currency,
 						IIF(
 							P_4 > 1 || EMPTY(P_25_Odliczenie),
 							default(NullableDecimal),
@@ -536,7 +536,7 @@ namespace Model.Forms
 				// The spouse's counterpart of P_25, working on the spouse base after P_24.
 				return _internalCache[key] =
 					new NullableDecimal(
-						FieldType.Wote,
+						FieldType.Currency,
 						IIF(
 							P_4 > 1 || EMPTY(P_26_Odliczenie),
 							default(NullableDecimal),
@@ -592,9 +592,9 @@ namespace Model.Forms
 				// by the claim, the income left after P_25 and P_27_InternetLimit.
 				return _internalCache[key] =
 					new NullableDecimal(
-						FieldType.Wote,
+						FieldType.Currency,
 						IIF(
-							P_27_Sposob == UlgaInternetNowa.None,
+							P_27_Sposob == UlgaInternetNowa.NieOdliczam,
 							default(NullableDecimal),
 							IIF(
 								P_27_Sposob == UlgaInternetNowa.N2024 || P_27_Sposob == UlgaInternetNowa.N2025,
@@ -651,9 +651,9 @@ namespace Model.Forms
 				// its cap from P_27_InternetLimit.
 				return _internalCache[key] =
 					new NullableDecimal(
-						FieldType.Wote,
+						FieldType.Currency,
 						IIF(
-							P_28_Sposob == UlgaInternetNowa.None,
+							P_28_Sposob == UlgaInternetNowa.NieOdliczam,
 							default(NullableDecimal),
 							IIF(
 								P_28_Sposob == UlgaInternetNowa.N2024 || P_28_Sposob == UlgaInternetNowa.N2025,
@@ -699,7 +699,7 @@ namespace Model.Forms
 				// comes after the internet field P_27. Each claim is held to 53000.
 				return _internalCache[key] =
 					new NullableDecimal(
-						FieldType.Wote,
+						FieldType.Currency,
 						IIF(
 							P_4 > 1 || EMPTY(P_29_Odliczenie),
 							default(NullableDecimal),
@@ -725,7 +725,7 @@ namespace Model.Forms
 			set => _p_29_Odliczenie = value;
 		}
 
-		public override NullableDecimal P_29_TermomodLimit => new NullableDecimal(FieldType.Wote, 53000);
+		public override NullableDecimal P_29_TermomodLimit => new NullableDecimal(FieldType.Currency, 53000);
 		public override NullableDecimal P_30
 		{
 			get
@@ -739,7 +739,7 @@ namespace Model.Forms
 				// stays on the _36m37m base.
 				return _internalCache[key] =
 					new NullableDecimal(
-						FieldType.Wote,
+						FieldType.Currency,
 						IIF(
 							P_4 > 1 || EMPTY(P_30_Odliczenie),
 							default(NullableDecimal),
@@ -778,7 +778,7 @@ namespace Model.Forms
 				// higher limit when P_31_Dzialalnosc is true.
 				return _internalCache[key] =
 					new NullableDecimal(
-						FieldType.Wote,
+						FieldType.Currency,
 						IIF(
 							P_4 > 1 || EMPTY(P_31_Odliczenie),
 							default(NullableDecimal),
@@ -809,8 +809,8 @@ namespace Model.Forms
 		/// <summary>
 		/// Caps for this year: the first applies without business activity, the second with it.
 		/// </summary>
-		public override NullableDecimal P_31_IkzeLimit => new NullableDecimal(FieldType.Wote, 10407.60m);
-		public override NullableDecimal P_31_IkzeLimitDzialalnosc => new NullableDecimal(FieldType.Wote, 15611.40m);
+		public override NullableDecimal P_31_IkzeLimit => new NullableDecimal(FieldType.Currency, 10407.60m);
+		public override NullableDecimal P_31_IkzeLimitDzialalnosc => new NullableDecimal(FieldType.Currency, 15611.40m);
 		public override NullableDecimal P_31_Odliczenie
 		{
 			get => _p_31_Odliczenie;
@@ -830,7 +830,7 @@ namespace Model.Forms
 				// P_32_Dzialalnosc holds.
 				return _internalCache[key] =
 					new NullableDecimal(
-						FieldType.Wote,
+						FieldType.Currency,
 						IIF(
 							P_4 > 1 || EMPTY(P_32_Odliczenie),
 							default(NullableDecimal),

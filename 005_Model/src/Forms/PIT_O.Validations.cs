@@ -48,7 +48,7 @@ namespace Model.Forms
                 {
                     // The income limit is added to decimal.Zero and formatted as a whole amount
                     // (KwotaCalkowita), so the message shows the same figure the form uses.
-                    yield return "Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n" + "- dziecko ma mniej niż 18 lat;\r\n" + "- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż " + ((decimal.Zero) + ((Common.Forms.NullableDecimal)P_E_LimitPrzychoduUtrzymanka)).ToString(Common.Forms.FieldType.KwotaCalkowita) + " zł rocznie;\r\n" + "- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\n" + "Jeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.5.1) i wyczyść dane dziecka";
+                    yield return "Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n" + "- dziecko ma mniej niż 18 lat;\r\n" + "- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż " + ((decimal.Zero) + ((Common.Forms.NullableDecimal)P_E_LimitPrzychoduUtrzymanka)).ToString(Common.Forms.FieldType.Integer) + " zł rocznie;\r\n" + "- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\n" + "Jeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.5.1) i wyczyść dane dziecka";
                 }
             }
         }
@@ -87,7 +87,7 @@ namespace Model.Forms
                 // The taxpayer's share uses CEILING and the spouse's share in E.5.8 uses FLOOR.
                 // The two sides are not rounded the same way, so keep the two functions as they
                 // are if the expected sum must hold.
-                if (_p_E_5_7 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, APit.IIF(P_E_RozliczProrodzinna, APit.CEILING(P_E_5.MelsarelOdliczenie, 2m))))
+                if (_p_E_5_7 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, APit.IIF(P_E_RozliczProrodzinna, APit.CEILING(P_E_5.MelsarelOdliczenie, 2m))))
                 {
                     yield return "Pole E.5.7 liczy się samo w oparciu o dane wpisane w pole E.5. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
                 }
@@ -117,7 +117,7 @@ namespace Model.Forms
             {
                 // The expected value comes from MalzonekOdliczenie rounded with APit.FLOOR, under
                 // the same P_E_RozliczProrodzinna switch as E.5.7.
-                if (_p_E_5_8 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, APit.IIF(P_E_RozliczProrodzinna, APit.FLOOR(P_E_5.MalzonekOdliczenie, 2m))))
+                if (_p_E_5_8 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, APit.IIF(P_E_RozliczProrodzinna, APit.FLOOR(P_E_5.MalzonekOdliczenie, 2m))))
                 {
                     yield return "Pole E.5.8 liczy się samo w oparciu o dane wpisane w pole E.5. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
                 }
@@ -326,7 +326,7 @@ namespace Model.Forms
             {
                 if (!(P_E_6.PominProrodzinna) && !((P_E_6_5 + P_E_6_6) > (decimal.Zero)) && P_E_RozliczProrodzinna)
                 {
-                    yield return "Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n" + "- dziecko ma mniej niż 18 lat;\r\n" + "- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż " + ((decimal.Zero) + ((Common.Forms.NullableDecimal)P_E_LimitPrzychoduUtrzymanka)).ToString(Common.Forms.FieldType.KwotaCalkowita) + " zł rocznie;\r\n" + "- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\n" + "Jeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.6.1) i wyczyść dane dziecka";
+                    yield return "Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n" + "- dziecko ma mniej niż 18 lat;\r\n" + "- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż " + ((decimal.Zero) + ((Common.Forms.NullableDecimal)P_E_LimitPrzychoduUtrzymanka)).ToString(Common.Forms.FieldType.Integer) + " zł rocznie;\r\n" + "- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\n" + "Jeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.6.1) i wyczyść dane dziecka";
                 }
             }
         }
@@ -355,7 +355,7 @@ namespace Model.Forms
             {
                 // The expected value is MelsarelOdliczenie of block E.6 rounded up with CEILING,
                 // paired with FLOOR for the spouse in E.6.8.
-                if (_p_E_6_7 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, APit.IIF(P_E_RozliczProrodzinna, APit.CEILING(P_E_6.MelsarelOdliczenie, 2m))))
+                if (_p_E_6_7 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, APit.IIF(P_E_RozliczProrodzinna, APit.CEILING(P_E_6.MelsarelOdliczenie, 2m))))
                 {
                     yield return "Pole E.6.7 liczy się samo w oparciu o dane wpisane w pole E.6. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
                 }
@@ -383,7 +383,7 @@ namespace Model.Forms
             }
             if (_p_E_6_8.hasValue)
             {
-                if (_p_E_6_8 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, APit.IIF(P_E_RozliczProrodzinna, APit.FLOOR(P_E_6.MalzonekOdliczenie, 2m))))
+                if (_p_E_6_8 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, APit.IIF(P_E_RozliczProrodzinna, APit.FLOOR(P_E_6.MalzonekOdliczenie, 2m))))
                 {
                     yield return "Pole E.6.8 liczy się samo w oparciu o dane wpisane w pole E.6. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
                 }
@@ -573,7 +573,7 @@ namespace Model.Forms
             {
                 if (!(P_E_7.PominProrodzinna) && !((P_E_7_5 + P_E_7_6) > (decimal.Zero)) && P_E_RozliczProrodzinna)
                 {
-                    yield return "Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n" + "- dziecko ma mniej niż 18 lat;\r\n" + "- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż " + ((decimal.Zero) + ((Common.Forms.NullableDecimal)P_E_LimitPrzychoduUtrzymanka)).ToString(Common.Forms.FieldType.KwotaCalkowita) + " zł rocznie;\r\n" + "- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\n" + "Jeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.7.1) i wyczyść dane dziecka";
+                    yield return "Odliczenie wynosi 0 zł. Możesz odliczyć ulgę na dziecko jeśli:\r\n" + "- dziecko ma mniej niż 18 lat;\r\n" + "- dziecko ma do 25 lat i uczy się lub studiuje, ale nie zarobiło więcej niż " + ((decimal.Zero) + ((Common.Forms.NullableDecimal)P_E_LimitPrzychoduUtrzymanka)).ToString(Common.Forms.FieldType.Integer) + " zł rocznie;\r\n" + "- dziecko pobiera zasiłek pielęgnacyjny lub rentę socjalną;\r\n\r\n" + "Jeśli chcesz usunąć ten komunikat, kliknij w pole PESEL dziecka (E.7.1) i wyczyść dane dziecka";
                 }
             }
         }
@@ -598,7 +598,7 @@ namespace Model.Forms
             {
                 // The taxpayer's share for E.7 is rounded up with CEILING. The spouse's share in
                 // E.7.8 is rounded down with FLOOR.
-                if (_p_E_7_7 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, APit.IIF(P_E_RozliczProrodzinna, APit.CEILING(P_E_7.MelsarelOdliczenie, 2m))))
+                if (_p_E_7_7 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, APit.IIF(P_E_RozliczProrodzinna, APit.CEILING(P_E_7.MelsarelOdliczenie, 2m))))
                 {
                     yield return "Pole E.7.7 liczy się samo w oparciu o dane wpisane w pole E.7. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
                 }
@@ -623,7 +623,7 @@ namespace Model.Forms
             }
             if (_p_E_7_8.hasValue)
             {
-                if (_p_E_7_8 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Kwota, APit.IIF(P_E_RozliczProrodzinna, APit.FLOOR(P_E_7.MalzonekOdliczenie, 2m))))
+                if (_p_E_7_8 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, APit.IIF(P_E_RozliczProrodzinna, APit.FLOOR(P_E_7.MalzonekOdliczenie, 2m))))
                 {
                     yield return "Pole E.7.8 liczy się samo w oparciu o dane wpisane w pole E.7. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
                 }

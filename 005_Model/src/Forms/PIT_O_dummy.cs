@@ -319,7 +319,7 @@ public class PIT_O_dummy : APit
     /// and P_50_Recznie picks the automatic branch, which itself is Empty. Writing Recznie has no
     /// effect.
     /// </summary>
-    public virtual CzyAutomatycznie P_50_CzyAutomatycznie { get => CzyAutomatycznie.Automatycznie; set { } }
+    public virtual CzyAutomatycznie P_50_CzyAutomatycznie { get => CzyAutomatycznie.TAK; set { } }
     public virtual NullableDecimal P_50_Recznie { get => NullableDecimal.Empty; set { } }
     public virtual NullableDecimal P_51 { get => NullableDecimal.Empty; set { } }
     public virtual NullableDecimal P_51_Automatycznie => NullableDecimal.Empty;
@@ -327,7 +327,7 @@ public class PIT_O_dummy : APit
     /// This behaves the same as P_50_CzyAutomatycznie: it is fixed at Automatycznie and any write
     /// is discarded.
     /// </summary>
-    public virtual CzyAutomatycznie P_51_CzyAutomatycznie { get => CzyAutomatycznie.Automatycznie; set { } }
+    public virtual CzyAutomatycznie P_51_CzyAutomatycznie { get => CzyAutomatycznie.TAK; set { } }
     public virtual NullableDecimal P_51_Recznie { get => NullableDecimal.Empty; set { } }
     public virtual NullableDecimal P_52 { get => NullableDecimal.Empty; set { } }
     /// <summary>

@@ -42,57 +42,57 @@ public class PIT_O_page_1 : APage
             new(PIT_O._field_p_2, _parent.P_2!, _parent.P_2_Validate()),
             new(PIT_O._field_p_2_s_NIP, _parent.P_2_s == PIT_O.P_2_s_radio.NIP ? "true" : "false"),
             new(PIT_O._field_p_2_s_Pesel, _parent.P_2_s == PIT_O.P_2_s_radio.Pesel ? "true" : "false"),
-            new(PIT_O._field_p_3, _parent.P_3.ToString(FieldType.Numeric0)),
-            new(PIT_O._field_p_4, _parent.P_4.ToString(FieldType.NrStrony)),
+            new(PIT_O._field_p_3, _parent.P_3.ToString(FieldType.Integer)),
+            new(PIT_O._field_p_4, _parent.P_4.ToString(FieldType.Integer)),
             new(PIT_O._field_p_5, _parent.P_5!),
             new(PIT_O._field_p_6, _parent.P_6!),
             new(PIT_O._field_p_7, _parent.P_7.ToString(FieldType.Date_dd_mm_yyyy)),
             new(PIT_O._field_p_8, _parent.P_8!),
             new(PIT_O._field_p_9, _parent.P_9!),
             new(PIT_O._field_p_10, _parent.P_10.ToString(FieldType.Date_dd_mm_yyyy)),
-            new(PIT_O._field_p_11, _parent.P_11.ToString(FieldType.Numeric2), _parent.P_11_Validate()),
-            new(PIT_O._field_p_12, _parent.P_12.ToString(FieldType.Numeric2), _parent.P_12_Validate()),
-            new(PIT_O._field_p_13, _parent.P_13.ToString(FieldType.Numeric2), _parent.P_13_Validate()),
-            new(PIT_O._field_p_14, _parent.P_14.ToString(FieldType.Numeric2), _parent.P_14_Validate()),
-            new(PIT_O._field_p_15, _parent.P_15.ToString(FieldType.Numeric2), _parent.P_15_Validate()),
-            new(PIT_O._field_p_16, _parent.P_16.ToString(FieldType.Numeric2), _parent.P_16_Validate()),
-            new(PIT_O._field_p_17, _parent.P_17.ToString(FieldType.Numeric2), _parent.P_17_Validate()),
-            new(PIT_O._field_p_18, _parent.P_18.ToString(FieldType.Numeric2), _parent.P_18_Validate()),
-            new(PIT_O._field_p_19, _parent.P_19.ToString(FieldType.Numeric2), _parent.P_19_Validate()),
-            new(PIT_O._field_p_20, _parent.P_20.ToString(FieldType.Numeric2), _parent.P_20_Validate()),
-            new(PIT_O._field_p_21, _parent.P_21.ToString(FieldType.Numeric2), _parent.P_21_Validate()),
-            new(PIT_O._field_p_22, _parent.P_22.ToString(FieldType.Numeric2), _parent.P_22_Validate()),
-            new(PIT_O._field_p_23.AppendHelp(_parent._field_p_23_Help), _parent.P_23.ToString(FieldType.Numeric2),
+            new(PIT_O._field_p_11, _parent.P_11.ToString(FieldType.GenericNumber), _parent.P_11_Validate()),
+            new(PIT_O._field_p_12, _parent.P_12.ToString(FieldType.GenericNumber), _parent.P_12_Validate()),
+            new(PIT_O._field_p_13, _parent.P_13.ToString(FieldType.GenericNumber), _parent.P_13_Validate()),
+            new(PIT_O._field_p_14, _parent.P_14.ToString(FieldType.GenericNumber), _parent.P_14_Validate()),
+            new(PIT_O._field_p_15, _parent.P_15.ToString(FieldType.GenericNumber), _parent.P_15_Validate()),
+            new(PIT_O._field_p_16, _parent.P_16.ToString(FieldType.GenericNumber), _parent.P_16_Validate()),
+            new(PIT_O._field_p_17, _parent.P_17.ToString(FieldType.GenericNumber), _parent.P_17_Validate()),
+            new(PIT_O._field_p_18, _parent.P_18.ToString(FieldType.GenericNumber), _parent.P_18_Validate()),
+            new(PIT_O._field_p_19, _parent.P_19.ToString(FieldType.GenericNumber), _parent.P_19_Validate()),
+            new(PIT_O._field_p_20, _parent.P_20.ToString(FieldType.GenericNumber), _parent.P_20_Validate()),
+            new(PIT_O._field_p_21, _parent.P_21.ToString(FieldType.GenericNumber), _parent.P_21_Validate()),
+            new(PIT_O._field_p_22, _parent.P_22.ToString(FieldType.GenericNumber), _parent.P_22_Validate()),
+            new(PIT_O._field_p_23.AppendHelp(_parent._field_p_23_Help), _parent.P_23.ToString(FieldType.GenericNumber),
                 _parent.P_23_Validate()),
-            new(PIT_O._field_p_24.AppendHelp(_parent._field_p_24_Help), _parent.P_24.ToString(FieldType.Numeric2),
+            new(PIT_O._field_p_24.AppendHelp(_parent._field_p_24_Help), _parent.P_24.ToString(FieldType.GenericNumber),
                 _parent.P_24_Validate()),
-            new(PIT_O._field_p_25, _parent.P_25.ToString(FieldType.Numeric2), _parent.P_25_Validate()),
-            new(PIT_O._field_p_26, _parent.P_26.ToString(FieldType.Numeric2), _parent.P_26_Validate()),
-            new(PIT_O._field_p_27, _parent.P_27.ToString(FieldType.Numeric2), _parent.P_27_Validate()),
-            new(PIT_O._field_p_28, _parent.P_28.ToString(FieldType.Numeric2), _parent.P_28_Validate()),
-            new(PIT_O._field_p_29.AppendHelp(_parent._field_p_29_Help), _parent.P_29.ToString(FieldType.Numeric2),
+            new(PIT_O._field_p_25, _parent.P_25.ToString(FieldType.GenericNumber), _parent.P_25_Validate()),
+            new(PIT_O._field_p_26, _parent.P_26.ToString(FieldType.GenericNumber), _parent.P_26_Validate()),
+            new(PIT_O._field_p_27, _parent.P_27.ToString(FieldType.GenericNumber), _parent.P_27_Validate()),
+            new(PIT_O._field_p_28, _parent.P_28.ToString(FieldType.GenericNumber), _parent.P_28_Validate()),
+            new(PIT_O._field_p_29.AppendHelp(_parent._field_p_29_Help), _parent.P_29.ToString(FieldType.GenericNumber),
                 _parent.P_29_Validate()),
-            new(PIT_O._field_p_30.AppendHelp(_parent._field_p_30_Help), _parent.P_30.ToString(FieldType.Numeric2),
+            new(PIT_O._field_p_30.AppendHelp(_parent._field_p_30_Help), _parent.P_30.ToString(FieldType.GenericNumber),
                 _parent.P_30_Validate()),
-            new(PIT_O._field_p_31.AppendHelp(_parent._field_p_31_Help), _parent.P_31.ToString(FieldType.Numeric2),
+            new(PIT_O._field_p_31.AppendHelp(_parent._field_p_31_Help), _parent.P_31.ToString(FieldType.GenericNumber),
                 _parent.P_31_Validate()),
-            new(PIT_O._field_p_32.AppendHelp(_parent._field_p_32_Help), _parent.P_32.ToString(FieldType.Numeric2),
+            new(PIT_O._field_p_32.AppendHelp(_parent._field_p_32_Help), _parent.P_32.ToString(FieldType.GenericNumber),
                 _parent.P_32_Validate()),
-            new(PIT_O._field_p_33.AppendHelp(_parent._field_p_33_Help), _parent.P_33.ToString(FieldType.Numeric2),
+            new(PIT_O._field_p_33.AppendHelp(_parent._field_p_33_Help), _parent.P_33.ToString(FieldType.GenericNumber),
                 _parent.P_33_Validate()),
-            new(PIT_O._field_p_34.AppendHelp(_parent._field_p_34_Help), _parent.P_34.ToString(FieldType.Numeric2),
+            new(PIT_O._field_p_34.AppendHelp(_parent._field_p_34_Help), _parent.P_34.ToString(FieldType.GenericNumber),
                 _parent.P_34_Validate()),
-            new(PIT_O._field_p_35, _parent.P_35.ToString(FieldType.Numeric2), _parent.P_35_Validate()),
-            new(PIT_O._field_p_36, _parent.P_36.ToString(FieldType.Numeric2), _parent.P_36_Validate()),
-            new(PIT_O._field_p_37.AppendHelp(_parent._field_p_37_Help), _parent.P_37.ToString(FieldType.Numeric2),
+            new(PIT_O._field_p_35, _parent.P_35.ToString(FieldType.GenericNumber), _parent.P_35_Validate()),
+            new(PIT_O._field_p_36, _parent.P_36.ToString(FieldType.GenericNumber), _parent.P_36_Validate()),
+            new(PIT_O._field_p_37.AppendHelp(_parent._field_p_37_Help), _parent.P_37.ToString(FieldType.GenericNumber),
                 _parent.P_37_Validate()),
-            new(PIT_O._field_p_38.AppendHelp(_parent._field_p_38_Help), _parent.P_38.ToString(FieldType.Numeric2),
+            new(PIT_O._field_p_38.AppendHelp(_parent._field_p_38_Help), _parent.P_38.ToString(FieldType.GenericNumber),
                 _parent.P_38_Validate()),
             new(PIT_O._field_p_39, _parent.P_39!, _parent.P_39_Validate()),
-            new(PIT_O._field_p_40, _parent.P_40.ToString(FieldType.Numeric2), _parent.P_40_Validate()),
-            new(PIT_O._field_p_41, _parent.P_41.ToString(FieldType.Numeric2), _parent.P_41_Validate()),
-            new(PIT_O._field_p_42, _parent.P_42.ToString(FieldType.Numeric2), _parent.P_42_Validate()),
-            new(PIT_O._field_p_43, _parent.P_43.ToString(FieldType.Numeric2), _parent.P_43_Validate())
+            new(PIT_O._field_p_40, _parent.P_40.ToString(FieldType.GenericNumber), _parent.P_40_Validate()),
+            new(PIT_O._field_p_41, _parent.P_41.ToString(FieldType.GenericNumber), _parent.P_41_Validate()),
+            new(PIT_O._field_p_42, _parent.P_42.ToString(FieldType.GenericNumber), _parent.P_42_Validate()),
+            new(PIT_O._field_p_43, _parent.P_43.ToString(FieldType.GenericNumber), _parent.P_43_Validate())
         ];
 
     /// <summary>
@@ -155,115 +155,115 @@ public class PIT_O_page_1 : APage
             // The parsed value feeds calculations and the text feeds GetUserValue. The two must
             // always be written together, or the redisplayed text will disagree with the amount.
             case "11":
-                _parent.P_11 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_11 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_11_user = value;
                 break;
             case "12":
-                _parent.P_12 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_12 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_12_user = value;
                 break;
             case "13":
-                _parent.P_13 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_13 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_13_user = value;
                 break;
             case "14":
-                _parent.P_14 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_14 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_14_user = value;
                 break;
             case "15":
-                _parent.P_15 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_15 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_15_user = value;
                 break;
             case "16":
-                _parent.P_16 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_16 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_16_user = value;
                 break;
             case "17":
-                _parent.P_17 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_17 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_17_user = value;
                 break;
             case "18":
-                _parent.P_18 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_18 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_18_user = value;
                 break;
             case "19":
-                _parent.P_19 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_19 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_19_user = value;
                 break;
             case "20":
-                _parent.P_20 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_20 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_20_user = value;
                 break;
             case "21":
-                _parent.P_21 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_21 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_21_user = value;
                 break;
             case "22":
-                _parent.P_22 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_22 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_22_user = value;
                 break;
             case "23":
-                _parent.P_23 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_23 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_23_user = value;
                 break;
             case "24":
-                _parent.P_24 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_24 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_24_user = value;
                 break;
             case "25":
-                _parent.P_25 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_25 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_25_user = value;
                 break;
             case "26":
-                _parent.P_26 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_26 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_26_user = value;
                 break;
             case "27":
-                _parent.P_27 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_27 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_27_user = value;
                 break;
             case "28":
-                _parent.P_28 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_28 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_28_user = value;
                 break;
             case "29":
-                _parent.P_29 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_29 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_29_user = value;
                 break;
             case "30":
-                _parent.P_30 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_30 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_30_user = value;
                 break;
             case "31":
-                _parent.P_31 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_31 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_31_user = value;
                 break;
             case "32":
-                _parent.P_32 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_32 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_32_user = value;
                 break;
             case "33":
-                _parent.P_33 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_33 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_33_user = value;
                 break;
             case "34":
-                _parent.P_34 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_34 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_34_user = value;
                 break;
             case "35":
-                _parent.P_35 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_35 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_35_user = value;
                 break;
             case "36":
-                _parent.P_36 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_36 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_36_user = value;
                 break;
             case "37":
-                _parent.P_37 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_37 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_37_user = value;
                 break;
             case "38":
-                _parent.P_38 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_38 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_38_user = value;
                 break;
             // Box 39 is free text, so it is stored as given with no numeric parse and no user
@@ -272,19 +272,19 @@ public class PIT_O_page_1 : APage
                 _parent.P_39 = value;
                 break;
             case "40":
-                _parent.P_40 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_40 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_40_user = value;
                 break;
             case "41":
-                _parent.P_41 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_41 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_41_user = value;
                 break;
             case "42":
-                _parent.P_42 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_42 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_42_user = value;
                 break;
             case "43":
-                _parent.P_43 = new NullableDecimal(FieldType.Numeric2, value);
+                _parent.P_43 = new NullableDecimal(FieldType.GenericNumber, value);
                 _parent._p_43_user = value;
                 break;
             // An unknown key throws before the cache is cleared, so a bad field name leaves the
@@ -306,47 +306,47 @@ public class PIT_O_page_1 : APage
             new("2", _parent.P_2!, _parent.P_2_Validate()),
             new("2_s:NIP", _parent.P_2_s == PIT_O.P_2_s_radio.NIP ? "true" : "false"),
             new("2_s:Pesel", _parent.P_2_s == PIT_O.P_2_s_radio.Pesel ? "true" : "false"),
-            new("3", _parent.P_3.ToString(FieldType.Numeric0)),
-            new("4", _parent.P_4.ToString(FieldType.NrStrony)),
+            new("3", _parent.P_3.ToString(FieldType.Integer)),
+            new("4", _parent.P_4.ToString(FieldType.Integer)),
             new("5", _parent.P_5!),
             new("6", _parent.P_6!),
             new("7", _parent.P_7.ToString(FieldType.Date_dd_mm_yyyy)),
             new("8", _parent.P_8!),
             new("9", _parent.P_9!),
             new("10", _parent.P_10.ToString(FieldType.Date_dd_mm_yyyy)),
-            new("11", _parent.P_11.ToString(FieldType.Numeric2), _parent.P_11_Validate()),
-            new("12", _parent.P_12.ToString(FieldType.Numeric2), _parent.P_12_Validate()),
-            new("13", _parent.P_13.ToString(FieldType.Numeric2), _parent.P_13_Validate()),
-            new("14", _parent.P_14.ToString(FieldType.Numeric2), _parent.P_14_Validate()),
-            new("15", _parent.P_15.ToString(FieldType.Numeric2), _parent.P_15_Validate()),
-            new("16", _parent.P_16.ToString(FieldType.Numeric2), _parent.P_16_Validate()),
-            new("17", _parent.P_17.ToString(FieldType.Numeric2), _parent.P_17_Validate()),
-            new("18", _parent.P_18.ToString(FieldType.Numeric2), _parent.P_18_Validate()),
-            new("19", _parent.P_19.ToString(FieldType.Numeric2), _parent.P_19_Validate()),
-            new("20", _parent.P_20.ToString(FieldType.Numeric2), _parent.P_20_Validate()),
-            new("21", _parent.P_21.ToString(FieldType.Numeric2), _parent.P_21_Validate()),
-            new("22", _parent.P_22.ToString(FieldType.Numeric2), _parent.P_22_Validate()),
-            new("23", _parent.P_23.ToString(FieldType.Numeric2), _parent.P_23_Validate()),
-            new("24", _parent.P_24.ToString(FieldType.Numeric2), _parent.P_24_Validate()),
-            new("25", _parent.P_25.ToString(FieldType.Numeric2), _parent.P_25_Validate()),
-            new("26", _parent.P_26.ToString(FieldType.Numeric2), _parent.P_26_Validate()),
-            new("27", _parent.P_27.ToString(FieldType.Numeric2), _parent.P_27_Validate()),
-            new("28", _parent.P_28.ToString(FieldType.Numeric2), _parent.P_28_Validate()),
-            new("29", _parent.P_29.ToString(FieldType.Numeric2), _parent.P_29_Validate()),
-            new("30", _parent.P_30.ToString(FieldType.Numeric2), _parent.P_30_Validate()),
-            new("31", _parent.P_31.ToString(FieldType.Numeric2), _parent.P_31_Validate()),
-            new("32", _parent.P_32.ToString(FieldType.Numeric2), _parent.P_32_Validate()),
-            new("33", _parent.P_33.ToString(FieldType.Numeric2), _parent.P_33_Validate()),
-            new("34", _parent.P_34.ToString(FieldType.Numeric2), _parent.P_34_Validate()),
-            new("35", _parent.P_35.ToString(FieldType.Numeric2), _parent.P_35_Validate()),
-            new("36", _parent.P_36.ToString(FieldType.Numeric2), _parent.P_36_Validate()),
-            new("37", _parent.P_37.ToString(FieldType.Numeric2), _parent.P_37_Validate()),
-            new("38", _parent.P_38.ToString(FieldType.Numeric2), _parent.P_38_Validate()),
+            new("11", _parent.P_11.ToString(FieldType.GenericNumber), _parent.P_11_Validate()),
+            new("12", _parent.P_12.ToString(FieldType.GenericNumber), _parent.P_12_Validate()),
+            new("13", _parent.P_13.ToString(FieldType.GenericNumber), _parent.P_13_Validate()),
+            new("14", _parent.P_14.ToString(FieldType.GenericNumber), _parent.P_14_Validate()),
+            new("15", _parent.P_15.ToString(FieldType.GenericNumber), _parent.P_15_Validate()),
+            new("16", _parent.P_16.ToString(FieldType.GenericNumber), _parent.P_16_Validate()),
+            new("17", _parent.P_17.ToString(FieldType.GenericNumber), _parent.P_17_Validate()),
+            new("18", _parent.P_18.ToString(FieldType.GenericNumber), _parent.P_18_Validate()),
+            new("19", _parent.P_19.ToString(FieldType.GenericNumber), _parent.P_19_Validate()),
+            new("20", _parent.P_20.ToString(FieldType.GenericNumber), _parent.P_20_Validate()),
+            new("21", _parent.P_21.ToString(FieldType.GenericNumber), _parent.P_21_Validate()),
+            new("22", _parent.P_22.ToString(FieldType.GenericNumber), _parent.P_22_Validate()),
+            new("23", _parent.P_23.ToString(FieldType.GenericNumber), _parent.P_23_Validate()),
+            new("24", _parent.P_24.ToString(FieldType.GenericNumber), _parent.P_24_Validate()),
+            new("25", _parent.P_25.ToString(FieldType.GenericNumber), _parent.P_25_Validate()),
+            new("26", _parent.P_26.ToString(FieldType.GenericNumber), _parent.P_26_Validate()),
+            new("27", _parent.P_27.ToString(FieldType.GenericNumber), _parent.P_27_Validate()),
+            new("28", _parent.P_28.ToString(FieldType.GenericNumber), _parent.P_28_Validate()),
+            new("29", _parent.P_29.ToString(FieldType.GenericNumber), _parent.P_29_Validate()),
+            new("30", _parent.P_30.ToString(FieldType.GenericNumber), _parent.P_30_Validate()),
+            new("31", _parent.P_31.ToString(FieldType.GenericNumber), _parent.P_31_Validate()),
+            new("32", _parent.P_32.ToString(FieldType.GenericNumber), _parent.P_32_Validate()),
+            new("33", _parent.P_33.ToString(FieldType.GenericNumber), _parent.P_33_Validate()),
+            new("34", _parent.P_34.ToString(FieldType.GenericNumber), _parent.P_34_Validate()),
+            new("35", _parent.P_35.ToString(FieldType.GenericNumber), _parent.P_35_Validate()),
+            new("36", _parent.P_36.ToString(FieldType.GenericNumber), _parent.P_36_Validate()),
+            new("37", _parent.P_37.ToString(FieldType.GenericNumber), _parent.P_37_Validate()),
+            new("38", _parent.P_38.ToString(FieldType.GenericNumber), _parent.P_38_Validate()),
             new("39", _parent.P_39!, _parent.P_39_Validate()),
-            new("40", _parent.P_40.ToString(FieldType.Numeric2), _parent.P_40_Validate()),
-            new("41", _parent.P_41.ToString(FieldType.Numeric2), _parent.P_41_Validate()),
-            new("42", _parent.P_42.ToString(FieldType.Numeric2), _parent.P_42_Validate()),
-            new("43", _parent.P_43.ToString(FieldType.Numeric2), _parent.P_43_Validate())
+            new("40", _parent.P_40.ToString(FieldType.GenericNumber), _parent.P_40_Validate()),
+            new("41", _parent.P_41.ToString(FieldType.GenericNumber), _parent.P_41_Validate()),
+            new("42", _parent.P_42.ToString(FieldType.GenericNumber), _parent.P_42_Validate()),
+            new("43", _parent.P_43.ToString(FieldType.GenericNumber), _parent.P_43_Validate())
         ];
     }
 

@@ -28,37 +28,37 @@ public class PIT_O_page_2 : APage
 	/// </summary>
 	public override IReadOnlyList<FieldDefinition> GetPage() =>
 	[
-		new(PIT_O._field_p_44, _parent.P_44.ToString(FieldType.DecimalWithGrosze), _parent.P_44_Validate()),
-		new(PIT_O._field_p_45, _parent.P_45.ToString(FieldType.DecimalWithGrosze), _parent.P_45_Validate()),
-		new(PIT_O._field_p_46, _parent.P_46.ToString(FieldType.DecimalWithGrosze), _parent.P_46_Validate()),
-		new(PIT_O._field_p_47, _parent.P_47.ToString(FieldType.DecimalWithGrosze), _parent.P_47_Validate()),
-		new(PIT_O._field_p_48, _parent.P_48.ToString(FieldType.Label)),
+		new(PIT_O._field_p_44, _parent.P_44.ToString(FieldType.Currency), _parent.P_44_Validate()),
+		new(PIT_O._field_p_45, _parent.P_45.ToString(FieldType.Currency), _parent.P_45_Validate()),
+		new(PIT_O._field_p_46, _parent.P_46.ToString(FieldType.Currency), _parent.P_46_Validate()),
+		new(PIT_O._field_p_47, _parent.P_47.ToString(FieldType.Currency), _parent.P_47_Validate()),
+		new(PIT_O._field_p_48, _parent.P_48.ToString(FieldType.GenericText)),
 		new(PIT_O._field_p_49.AppendHelp(_parent._field_p_49_Help), _parent.P_49.ToString(), _parent.P_49_Validate()),
-		new(PIT_O._field_p_50.AppendHelp(_parent._field_p_50_Help), _parent.P_50.ToString(FieldType.DecimalWithGrosze), _parent.P_50_Validate()),
-		new(PIT_O._field_p_51.AppendHelp(_parent._field_p_51_Help), _parent.P_51.ToString(FieldType.DecimalWithGrosze), _parent.P_51_Validate()),
-		new(PIT_O._field_p_52.AppendHelp(_parent._field_p_52_Help), _parent.P_52.ToString(FieldType.DecimalWithGrosze), _parent.P_52_Validate()),
-		new(PIT_O._field_p_53.AppendHelp(_parent._field_p_53_Help), _parent.P_53.ToString(FieldType.DecimalWithGrosze), _parent.P_53_Validate()),
+		new(PIT_O._field_p_50.AppendHelp(_parent._field_p_50_Help), _parent.P_50.ToString(FieldType.Currency), _parent.P_50_Validate()),
+		new(PIT_O._field_p_51.AppendHelp(_parent._field_p_51_Help), _parent.P_51.ToString(FieldType.Currency), _parent.P_51_Validate()),
+		new(PIT_O._field_p_52.AppendHelp(_parent._field_p_52_Help), _parent.P_52.ToString(FieldType.Currency), _parent.P_52_Validate()),
+		new(PIT_O._field_p_53.AppendHelp(_parent._field_p_53_Help), _parent.P_53.ToString(FieldType.Currency), _parent.P_53_Validate()),
 		new(PIT_O._field_p_54, _parent.P_54, _parent.P_54_Validate()),
-		new(PIT_O._field_p_55, _parent.P_55.ToString(FieldType.DecimalWithGrosze), _parent.P_55_Validate()),
-		new(PIT_O._field_p_56, _parent.P_56.ToString(FieldType.DecimalWithGrosze), _parent.P_56_Validate()),
-		new(PIT_O._field_p_57, _parent.P_57.ToString(FieldType.DecimalWithGrosze), _parent.P_57_Validate()),
-		new(PIT_O._field_p_58, _parent.P_58.ToString(FieldType.DecimalWithGrosze), _parent.P_58_Validate()),
+		new(PIT_O._field_p_55, _parent.P_55.ToString(FieldType.Currency), _parent.P_55_Validate()),
+		new(PIT_O._field_p_56, _parent.P_56.ToString(FieldType.Currency), _parent.P_56_Validate()),
+		new(PIT_O._field_p_57, _parent.P_57.ToString(FieldType.Currency), _parent.P_57_Validate()),
+		new(PIT_O._field_p_58, _parent.P_58.ToString(FieldType.Currency), _parent.P_58_Validate()),
 		new(PIT_O._field_p_D_1_1, _parent.P_D_1_1, _parent.P_D_1_1_Validate()),
 		new(PIT_O._field_p_D_1_2, _parent.P_D_1_2, _parent.P_D_1_2_Validate()),
-		new(PIT_O._field_p_D_1_4, _parent.P_D_1_4.ToString(FieldType.DecimalWithGrosze), _parent.P_D_1_4_Validate()),
-		new(PIT_O._field_p_D_1_5, _parent.P_D_1_5.ToString(FieldType.DecimalWithGrosze), _parent.P_D_1_5_Validate()),
+		new(PIT_O._field_p_D_1_4, _parent.P_D_1_4.ToString(FieldType.Currency), _parent.P_D_1_4_Validate()),
+		new(PIT_O._field_p_D_1_5, _parent.P_D_1_5.ToString(FieldType.Currency), _parent.P_D_1_5_Validate()),
 		new(PIT_O._field_p_D_2_1, _parent.P_D_2_1, _parent.P_D_2_1_Validate()),
 		new(PIT_O._field_p_D_2_2, _parent.P_D_2_2, _parent.P_D_2_2_Validate()),
-		new(PIT_O._field_p_D_2_4, _parent.P_D_2_4.ToString(FieldType.DecimalWithGrosze), _parent.P_D_2_4_Validate()),
-		new(PIT_O._field_p_D_2_5, _parent.P_D_2_5.ToString(FieldType.DecimalWithGrosze), _parent.P_D_2_5_Validate()),
+		new(PIT_O._field_p_D_2_4, _parent.P_D_2_4.ToString(FieldType.Currency), _parent.P_D_2_4_Validate()),
+		new(PIT_O._field_p_D_2_5, _parent.P_D_2_5.ToString(FieldType.Currency), _parent.P_D_2_5_Validate()),
 		new(PIT_O._field_p_D_3_1, _parent.P_D_3_1, _parent.P_D_3_1_Validate()),
 		new(PIT_O._field_p_D_3_2, _parent.P_D_3_2, _parent.P_D_3_2_Validate()),
-		new(PIT_O._field_p_D_3_4, _parent.P_D_3_4.ToString(FieldType.DecimalWithGrosze), _parent.P_D_3_4_Validate()),
-		new(PIT_O._field_p_D_3_5, _parent.P_D_3_5.ToString(FieldType.DecimalWithGrosze), _parent.P_D_3_5_Validate()),
+		new(PIT_O._field_p_D_3_4, _parent.P_D_3_4.ToString(FieldType.Currency), _parent.P_D_3_4_Validate()),
+		new(PIT_O._field_p_D_3_5, _parent.P_D_3_5.ToString(FieldType.Currency), _parent.P_D_3_5_Validate()),
 		new(PIT_O._field_p_D_4_1, _parent.P_D_4_1, _parent.P_D_4_1_Validate()),
 		new(PIT_O._field_p_D_4_2, _parent.P_D_4_2, _parent.P_D_4_2_Validate()),
-		new(PIT_O._field_p_D_4_4, _parent.P_D_4_4.ToString(FieldType.DecimalWithGrosze), _parent.P_D_4_4_Validate()),
-		new(PIT_O._field_p_D_4_5, _parent.P_D_4_5.ToString(FieldType.DecimalWithGrosze), _parent.P_D_4_5_Validate())
+		new(PIT_O._field_p_D_4_4, _parent.P_D_4_4.ToString(FieldType.Currency), _parent.P_D_4_4_Validate()),
+		new(PIT_O._field_p_D_4_5, _parent.P_D_4_5.ToString(FieldType.Currency), _parent.P_D_4_5_Validate())
 	];
 
 	/// <summary>
@@ -113,19 +113,19 @@ public class PIT_O_page_2 : APage
 			// text. GetUserValue returns the raw text, so input that does not parse can still be
 			// shown back to the user as typed, while P_44_Validate reports on the parsed value.
 			case "44":
-				_parent.P_44 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_44 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_44_user = value;
 				break;
 			case "45":
-				_parent.P_45 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_45 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_45_user = value;
 				break;
 			case "46":
-				_parent.P_46 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_46 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_46_user = value;
 				break;
 			case "47":
-				_parent.P_47 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_47 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_47_user = value;
 				break;
 			// Field 49 keeps no separate raw text; GetUserValue returns the parsed flag as text,
@@ -138,19 +138,19 @@ public class PIT_O_page_2 : APage
 				_parent.P_49 = bool.Parse(value);
 				break;
 			case "50":
-				_parent.P_50 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_50 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_50_user = value;
 				break;
 			case "51":
-				_parent.P_51 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_51 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_51_user = value;
 				break;
 			case "52":
-				_parent.P_52 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_52 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_52_user = value;
 				break;
 			case "53":
-				_parent.P_53 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_53 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_53_user = value;
 				break;
 			// Field 54 and the D_n_1 and D_n_2 fields are plain strings: the normalised text is
@@ -159,19 +159,19 @@ public class PIT_O_page_2 : APage
 				_parent.P_54 = value;
 				break;
 			case "55":
-				_parent.P_55 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_55 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_55_user = value;
 				break;
 			case "56":
-				_parent.P_56 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_56 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_56_user = value;
 				break;
 			case "57":
-				_parent.P_57 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_57 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_57_user = value;
 				break;
 			case "58":
-				_parent.P_58 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_58 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_58_user = value;
 				break;
 			case "D_1_1":
@@ -181,11 +181,11 @@ public class PIT_O_page_2 : APage
 				_parent.P_D_1_2 = value;
 				break;
 			case "D_1_4":
-				_parent.P_D_1_4 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_D_1_4 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_D_1_4_user = value;
 				break;
 			case "D_1_5":
-				_parent.P_D_1_5 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_D_1_5 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_D_1_5_user = value;
 				break;
 			case "D_2_1":
@@ -195,11 +195,11 @@ public class PIT_O_page_2 : APage
 				_parent.P_D_2_2 = value;
 				break;
 			case "D_2_4":
-				_parent.P_D_2_4 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_D_2_4 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_D_2_4_user = value;
 				break;
 			case "D_2_5":
-				_parent.P_D_2_5 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_D_2_5 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_D_2_5_user = value;
 				break;
 			case "D_3_1":
@@ -209,11 +209,11 @@ public class PIT_O_page_2 : APage
 				_parent.P_D_3_2 = value;
 				break;
 			case "D_3_4":
-				_parent.P_D_3_4 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_D_3_4 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_D_3_4_user = value;
 				break;
 			case "D_3_5":
-				_parent.P_D_3_5 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_D_3_5 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_D_3_5_user = value;
 				break;
 			case "D_4_1":
@@ -223,11 +223,11 @@ public class PIT_O_page_2 : APage
 				_parent.P_D_4_2 = value;
 				break;
 			case "D_4_4":
-				_parent.P_D_4_4 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_D_4_4 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_D_4_4_user = value;
 				break;
 			case "D_4_5":
-				_parent.P_D_4_5 = new NullableDecimal(FieldType.DecimalWithGrosze, value);
+				_parent.P_D_4_5 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_D_4_5_user = value;
 				break;
 			// An unknown field id throws before the cache is cleared or any value is written, so a
@@ -245,37 +245,37 @@ public class PIT_O_page_2 : APage
 		// matches the number of entries; keep it and this list in step with GetPage.
 		return new List<FieldUpdate>(31)
 		{
-			new("44", _parent.P_44.ToString(FieldType.DecimalWithGrosze), _parent.P_44_Validate()),
-			new("45", _parent.P_45.ToString(FieldType.DecimalWithGrosze), _parent.P_45_Validate()),
-			new("46", _parent.P_46.ToString(FieldType.DecimalWithGrosze), _parent.P_46_Validate()),
-			new("47", _parent.P_47.ToString(FieldType.DecimalWithGrosze), _parent.P_47_Validate()),
-			new("48", _parent.P_48.ToString(FieldType.Label)),
+			new("44", _parent.P_44.ToString(FieldType.Currency), _parent.P_44_Validate()),
+			new("45", _parent.P_45.ToString(FieldType.Currency), _parent.P_45_Validate()),
+			new("46", _parent.P_46.ToString(FieldType.Currency), _parent.P_46_Validate()),
+			new("47", _parent.P_47.ToString(FieldType.Currency), _parent.P_47_Validate()),
+			new("48", _parent.P_48.ToString(FieldType.GenericText)),
 			new("49", _parent.P_49.ToString(), _parent.P_49_Validate()),
-			new("50", _parent.P_50.ToString(FieldType.DecimalWithGrosze), _parent.P_50_Validate()),
-			new("51", _parent.P_51.ToString(FieldType.DecimalWithGrosze), _parent.P_51_Validate()),
-			new("52", _parent.P_52.ToString(FieldType.DecimalWithGrosze), _parent.P_52_Validate()),
-			new("53", _parent.P_53.ToString(FieldType.DecimalWithGrosze), _parent.P_53_Validate()),
+			new("50", _parent.P_50.ToString(FieldType.Currency), _parent.P_50_Validate()),
+			new("51", _parent.P_51.ToString(FieldType.Currency), _parent.P_51_Validate()),
+			new("52", _parent.P_52.ToString(FieldType.Currency), _parent.P_52_Validate()),
+			new("53", _parent.P_53.ToString(FieldType.Currency), _parent.P_53_Validate()),
 			new("54", _parent.P_54, _parent.P_54_Validate()),
-			new("55", _parent.P_55.ToString(FieldType.DecimalWithGrosze), _parent.P_55_Validate()),
-			new("56", _parent.P_56.ToString(FieldType.DecimalWithGrosze), _parent.P_56_Validate()),
-			new("57", _parent.P_57.ToString(FieldType.DecimalWithGrosze), _parent.P_57_Validate()),
-			new("58", _parent.P_58.ToString(FieldType.DecimalWithGrosze), _parent.P_58_Validate()),
+			new("55", _parent.P_55.ToString(FieldType.Currency), _parent.P_55_Validate()),
+			new("56", _parent.P_56.ToString(FieldType.Currency), _parent.P_56_Validate()),
+			new("57", _parent.P_57.ToString(FieldType.Currency), _parent.P_57_Validate()),
+			new("58", _parent.P_58.ToString(FieldType.Currency), _parent.P_58_Validate()),
 			new("D_1_1", _parent.P_D_1_1, _parent.P_D_1_1_Validate()),
 			new("D_1_2", _parent.P_D_1_2, _parent.P_D_1_2_Validate()),
-			new("D_1_4", _parent.P_D_1_4.ToString(FieldType.DecimalWithGrosze), _parent.P_D_1_4_Validate()),
-			new("D_1_5", _parent.P_D_1_5.ToString(FieldType.DecimalWithGrosze), _parent.P_D_1_5_Validate()),
+			new("D_1_4", _parent.P_D_1_4.ToString(FieldType.Currency), _parent.P_D_1_4_Validate()),
+			new("D_1_5", _parent.P_D_1_5.ToString(FieldType.Currency), _parent.P_D_1_5_Validate()),
 			new("D_2_1", _parent.P_D_2_1, _parent.P_D_2_1_Validate()),
 			new("D_2_2", _parent.P_D_2_2, _parent.P_D_2_2_Validate()),
-			new("D_2_4", _parent.P_D_2_4.ToString(FieldType.DecimalWithGrosze), _parent.P_D_2_4_Validate()),
-			new("D_2_5", _parent.P_D_2_5.ToString(FieldType.DecimalWithGrosze), _parent.P_D_2_5_Validate()),
+			new("D_2_4", _parent.P_D_2_4.ToString(FieldType.Currency), _parent.P_D_2_4_Validate()),
+			new("D_2_5", _parent.P_D_2_5.ToString(FieldType.Currency), _parent.P_D_2_5_Validate()),
 			new("D_3_1", _parent.P_D_3_1, _parent.P_D_3_1_Validate()),
 			new("D_3_2", _parent.P_D_3_2, _parent.P_D_3_2_Validate()),
-			new("D_3_4", _parent.P_D_3_4.ToString(FieldType.DecimalWithGrosze), _parent.P_D_3_4_Validate()),
-			new("D_3_5", _parent.P_D_3_5.ToString(FieldType.DecimalWithGrosze), _parent.P_D_3_5_Validate()),
+			new("D_3_4", _parent.P_D_3_4.ToString(FieldType.Currency), _parent.P_D_3_4_Validate()),
+			new("D_3_5", _parent.P_D_3_5.ToString(FieldType.Currency), _parent.P_D_3_5_Validate()),
 			new("D_4_1", _parent.P_D_4_1, _parent.P_D_4_1_Validate()),
 			new("D_4_2", _parent.P_D_4_2, _parent.P_D_4_2_Validate()),
-			new("D_4_4", _parent.P_D_4_4.ToString(FieldType.DecimalWithGrosze), _parent.P_D_4_4_Validate()),
-			new("D_4_5", _parent.P_D_4_5.ToString(FieldType.DecimalWithGrosze), _parent.P_D_4_5_Validate())
+			new("D_4_4", _parent.P_D_4_4.ToString(FieldType.Currency), _parent.P_D_4_4_Validate()),
+			new("D_4_5", _parent.P_D_4_5.ToString(FieldType.Currency), _parent.P_D_4_5_Validate())
 		};
 	}
 

@@ -33,40 +33,40 @@ public class PIT_O_page_4 : APage
         new FieldDefinition(PIT_O._field_p_E_2_2, _parent.P_E_2_2, _parent.P_E_2_2_Validate()),
         new FieldDefinition(PIT_O._field_p_E_2_3, _parent.P_E_2_3, _parent.P_E_2_3_Validate()),
         new FieldDefinition(PIT_O._field_p_E_2_4, _parent.P_E_2_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_E_2_4_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_2_5, _parent.P_E_2_5.ToString(FieldType.Money), _parent.P_E_2_5_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_2_6, _parent.P_E_2_6.ToString(FieldType.Money)),
-        new FieldDefinition(PIT_O._field_p_E_2_7.AppendHelp(_parent._field_p_E_2_7_Help), _parent.P_E_2_7.ToString(FieldType.Calculated), _parent.P_E_2_7_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_2_8.AppendHelp(_parent._field_p_E_2_8_Help), _parent.P_E_2_8.ToString(FieldType.Calculated), _parent.P_E_2_8_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_2_5, _parent.P_E_2_5.ToString(FieldType.Currency), _parent.P_E_2_5_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_2_6, _parent.P_E_2_6.ToString(FieldType.Currency)),
+        new FieldDefinition(PIT_O._field_p_E_2_7.AppendHelp(_parent._field_p_E_2_7_Help), _parent.P_E_2_7.ToString(FieldType.Currency), _parent.P_E_2_7_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_2_8.AppendHelp(_parent._field_p_E_2_8_Help), _parent.P_E_2_8.ToString(FieldType.Currency), _parent.P_E_2_8_Validate()),
         new FieldDefinition(PIT_O._field_p_E_2_9, _parent.P_E_2_9.ToString()),
         new FieldDefinition(PIT_O._field_p_E_2_10, _parent.P_E_2_10.ToString()),
         new FieldDefinition(PIT_O._field_p_E_3_1, _parent.P_E_3_1, _parent.P_E_3_1_Validate()),
         new FieldDefinition(PIT_O._field_p_E_3_2, _parent.P_E_3_2, _parent.P_E_3_2_Validate()),
         new FieldDefinition(PIT_O._field_p_E_3_3, _parent.P_E_3_3, _parent.P_E_3_3_Validate()),
         new FieldDefinition(PIT_O._field_p_E_3_4, _parent.P_E_3_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_E_3_4_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_3_5, _parent.P_E_3_5.ToString(FieldType.Money), _parent.P_E_3_5_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_3_6, _parent.P_E_3_6.ToString(FieldType.Money)),
-        new FieldDefinition(PIT_O._field_p_E_3_7.AppendHelp(_parent._field_p_E_3_7_Help), _parent.P_E_3_7.ToString(FieldType.Calculated), _parent.P_E_3_7_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_3_8.AppendHelp(_parent._field_p_E_3_8_Help), _parent.P_E_3_8.ToString(FieldType.Calculated), _parent.P_E_3_8_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_3_5, _parent.P_E_3_5.ToString(FieldType.Currency), _parent.P_E_3_5_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_3_6, _parent.P_E_3_6.ToString(FieldType.Currency)),
+        new FieldDefinition(PIT_O._field_p_E_3_7.AppendHelp(_parent._field_p_E_3_7_Help), _parent.P_E_3_7.ToString(FieldType.Currency), _parent.P_E_3_7_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_3_8.AppendHelp(_parent._field_p_E_3_8_Help), _parent.P_E_3_8.ToString(FieldType.Currency), _parent.P_E_3_8_Validate()),
         new FieldDefinition(PIT_O._field_p_E_3_9, _parent.P_E_3_9.ToString()),
         new FieldDefinition(PIT_O._field_p_E_3_10, _parent.P_E_3_10.ToString()),
         new FieldDefinition(PIT_O._field_p_E_4_1, _parent.P_E_4_1, _parent.P_E_4_1_Validate()),
         new FieldDefinition(PIT_O._field_p_E_4_2, _parent.P_E_4_2, _parent.P_E_4_2_Validate()),
         new FieldDefinition(PIT_O._field_p_E_4_3, _parent.P_E_4_3, _parent.P_E_4_3_Validate()),
         new FieldDefinition(PIT_O._field_p_E_4_4, _parent.P_E_4_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_E_4_4_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_4_5, _parent.P_E_4_5.ToString(FieldType.Money), _parent.P_E_4_5_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_4_6, _parent.P_E_4_6.ToString(FieldType.Money)),
-        new FieldDefinition(PIT_O._field_p_E_4_7.AppendHelp(_parent._field_p_E_4_7_Help), _parent.P_E_4_7.ToString(FieldType.Calculated), _parent.P_E_4_7_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_4_8.AppendHelp(_parent._field_p_E_4_8_Help), _parent.P_E_4_8.ToString(FieldType.Calculated), _parent.P_E_4_8_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_4_5, _parent.P_E_4_5.ToString(FieldType.Currency), _parent.P_E_4_5_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_4_6, _parent.P_E_4_6.ToString(FieldType.Currency)),
+        new FieldDefinition(PIT_O._field_p_E_4_7.AppendHelp(_parent._field_p_E_4_7_Help), _parent.P_E_4_7.ToString(FieldType.Currency), _parent.P_E_4_7_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_4_8.AppendHelp(_parent._field_p_E_4_8_Help), _parent.P_E_4_8.ToString(FieldType.Currency), _parent.P_E_4_8_Validate()),
         new FieldDefinition(PIT_O._field_p_E_4_9, _parent.P_E_4_9.ToString()),
         new FieldDefinition(PIT_O._field_p_E_4_10, _parent.P_E_4_10.ToString()),
         new FieldDefinition(PIT_O._field_p_E_5_1, _parent.P_E_5_1, _parent.P_E_5_1_Validate()),
         new FieldDefinition(PIT_O._field_p_E_5_2, _parent.P_E_5_2, _parent.P_E_5_2_Validate()),
         new FieldDefinition(PIT_O._field_p_E_5_3, _parent.P_E_5_3, _parent.P_E_5_3_Validate()),
         new FieldDefinition(PIT_O._field_p_E_5_4, _parent.P_E_5_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_E_5_4_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_5_5, _parent.P_E_5_5.ToString(FieldType.Money), _parent.P_E_5_5_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_5_6, _parent.P_E_5_6.ToString(FieldType.Money)),
-        new FieldDefinition(PIT_O._field_p_E_5_7.AppendHelp(_parent._field_p_E_5_7_Help), _parent.P_E_5_7.ToString(FieldType.Calculated), _parent.P_E_5_7_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_5_8.AppendHelp(_parent._field_p_E_5_8_Help), _parent.P_E_5_8.ToString(FieldType.Calculated), _parent.P_E_5_8_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_5_5, _parent.P_E_5_5.ToString(FieldType.Currency), _parent.P_E_5_5_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_5_6, _parent.P_E_5_6.ToString(FieldType.Currency)),
+        new FieldDefinition(PIT_O._field_p_E_5_7.AppendHelp(_parent._field_p_E_5_7_Help), _parent.P_E_5_7.ToString(FieldType.Currency), _parent.P_E_5_7_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_5_8.AppendHelp(_parent._field_p_E_5_8_Help), _parent.P_E_5_8.ToString(FieldType.Currency), _parent.P_E_5_8_Validate()),
         new FieldDefinition(PIT_O._field_p_E_5_9, _parent.P_E_5_9.ToString()),
         new FieldDefinition(PIT_O._field_p_E_5_10, _parent.P_E_5_10.ToString()),
     ];
@@ -115,13 +115,13 @@ public class PIT_O_page_4 : APage
             case "E_2_7":
                 // The NullableDecimal is built before the raw text is saved. If parsing throws,
                 // neither the value nor the user text changes, and the cache is not cleared.
-                _parent.P_E_2_7 = new NullableDecimal(FieldType.Calculated, value);
+                _parent.P_E_2_7 = new NullableDecimal(FieldType.Currency, value);
                 // The raw, normalised text is kept next to the parsed value. GetUserValue then
                 // returns exactly what was entered, not the value formatted back from the decimal.
                 _parent._p_E_2_7_user = value;
                 break;
             case "E_2_8":
-                _parent.P_E_2_8 = new NullableDecimal(FieldType.Calculated, value);
+                _parent.P_E_2_8 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_E_2_8_user = value;
                 break;
             case "E_2_9":
@@ -133,11 +133,11 @@ public class PIT_O_page_4 : APage
                 _parent.P_E_2_10 = bool.Parse(value);
                 break;
             case "E_3_7":
-                _parent.P_E_3_7 = new NullableDecimal(FieldType.Calculated, value);
+                _parent.P_E_3_7 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_E_3_7_user = value;
                 break;
             case "E_3_8":
-                _parent.P_E_3_8 = new NullableDecimal(FieldType.Calculated, value);
+                _parent.P_E_3_8 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_E_3_8_user = value;
                 break;
             case "E_3_9":
@@ -147,11 +147,11 @@ public class PIT_O_page_4 : APage
                 _parent.P_E_3_10 = bool.Parse(value);
                 break;
             case "E_4_7":
-                _parent.P_E_4_7 = new NullableDecimal(FieldType.Calculated, value);
+                _parent.P_E_4_7 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_E_4_7_user = value;
                 break;
             case "E_4_8":
-                _parent.P_E_4_8 = new NullableDecimal(FieldType.Calculated, value);
+                _parent.P_E_4_8 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_E_4_8_user = value;
                 break;
             case "E_4_9":
@@ -161,11 +161,11 @@ public class PIT_O_page_4 : APage
                 _parent.P_E_4_10 = bool.Parse(value);
                 break;
             case "E_5_7":
-                _parent.P_E_5_7 = new NullableDecimal(FieldType.Calculated, value);
+                _parent.P_E_5_7 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_E_5_7_user = value;
                 break;
             case "E_5_8":
-                _parent.P_E_5_8 = new NullableDecimal(FieldType.Calculated, value);
+                _parent.P_E_5_8 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_E_5_8_user = value;
                 break;
             case "E_5_9":
@@ -189,40 +189,40 @@ public class PIT_O_page_4 : APage
             new FieldUpdate("E_2_2", _parent.P_E_2_2, _parent.P_E_2_2_Validate()),
             new FieldUpdate("E_2_3", _parent.P_E_2_3, _parent.P_E_2_3_Validate()),
             new FieldUpdate("E_2_4", _parent.P_E_2_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_E_2_4_Validate()),
-            new FieldUpdate("E_2_5", _parent.P_E_2_5.ToString(FieldType.Money), _parent.P_E_2_5_Validate()),
-            new FieldUpdate("E_2_6", _parent.P_E_2_6.ToString(FieldType.Money)),
-            new FieldUpdate("E_2_7", _parent.P_E_2_7.ToString(FieldType.Calculated), _parent.P_E_2_7_Validate()),
-            new FieldUpdate("E_2_8", _parent.P_E_2_8.ToString(FieldType.Calculated), _parent.P_E_2_8_Validate()),
+            new FieldUpdate("E_2_5", _parent.P_E_2_5.ToString(FieldType.Currency), _parent.P_E_2_5_Validate()),
+            new FieldUpdate("E_2_6", _parent.P_E_2_6.ToString(FieldType.Currency)),
+            new FieldUpdate("E_2_7", _parent.P_E_2_7.ToString(FieldType.Currency), _parent.P_E_2_7_Validate()),
+            new FieldUpdate("E_2_8", _parent.P_E_2_8.ToString(FieldType.Currency), _parent.P_E_2_8_Validate()),
             new FieldUpdate("E_2_9", _parent.P_E_2_9.ToString()),
             new FieldUpdate("E_2_10", _parent.P_E_2_10.ToString()),
             new FieldUpdate("E_3_1", _parent.P_E_3_1, _parent.P_E_3_1_Validate()),
             new FieldUpdate("E_3_2", _parent.P_E_3_2, _parent.P_E_3_2_Validate()),
             new FieldUpdate("E_3_3", _parent.P_E_3_3, _parent.P_E_3_3_Validate()),
             new FieldUpdate("E_3_4", _parent.P_E_3_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_E_3_4_Validate()),
-            new FieldUpdate("E_3_5", _parent.P_E_3_5.ToString(FieldType.Money), _parent.P_E_3_5_Validate()),
-            new FieldUpdate("E_3_6", _parent.P_E_3_6.ToString(FieldType.Money)),
-            new FieldUpdate("E_3_7", _parent.P_E_3_7.ToString(FieldType.Calculated), _parent.P_E_3_7_Validate()),
-            new FieldUpdate("E_3_8", _parent.P_E_3_8.ToString(FieldType.Calculated), _parent.P_E_3_8_Validate()),
+            new FieldUpdate("E_3_5", _parent.P_E_3_5.ToString(FieldType.Currency), _parent.P_E_3_5_Validate()),
+            new FieldUpdate("E_3_6", _parent.P_E_3_6.ToString(FieldType.Currency)),
+            new FieldUpdate("E_3_7", _parent.P_E_3_7.ToString(FieldType.Currency), _parent.P_E_3_7_Validate()),
+            new FieldUpdate("E_3_8", _parent.P_E_3_8.ToString(FieldType.Currency), _parent.P_E_3_8_Validate()),
             new FieldUpdate("E_3_9", _parent.P_E_3_9.ToString()),
             new FieldUpdate("E_3_10", _parent.P_E_3_10.ToString()),
             new FieldUpdate("E_4_1", _parent.P_E_4_1, _parent.P_E_4_1_Validate()),
             new FieldUpdate("E_4_2", _parent.P_E_4_2, _parent.P_E_4_2_Validate()),
             new FieldUpdate("E_4_3", _parent.P_E_4_3, _parent.P_E_4_3_Validate()),
             new FieldUpdate("E_4_4", _parent.P_E_4_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_E_4_4_Validate()),
-            new FieldUpdate("E_4_5", _parent.P_E_4_5.ToString(FieldType.Money), _parent.P_E_4_5_Validate()),
-            new FieldUpdate("E_4_6", _parent.P_E_4_6.ToString(FieldType.Money)),
-            new FieldUpdate("E_4_7", _parent.P_E_4_7.ToString(FieldType.Calculated), _parent.P_E_4_7_Validate()),
-            new FieldUpdate("E_4_8", _parent.P_E_4_8.ToString(FieldType.Calculated), _parent.P_E_4_8_Validate()),
+            new FieldUpdate("E_4_5", _parent.P_E_4_5.ToString(FieldType.Currency), _parent.P_E_4_5_Validate()),
+            new FieldUpdate("E_4_6", _parent.P_E_4_6.ToString(FieldType.Currency)),
+            new FieldUpdate("E_4_7", _parent.P_E_4_7.ToString(FieldType.Currency), _parent.P_E_4_7_Validate()),
+            new FieldUpdate("E_4_8", _parent.P_E_4_8.ToString(FieldType.Currency), _parent.P_E_4_8_Validate()),
             new FieldUpdate("E_4_9", _parent.P_E_4_9.ToString()),
             new FieldUpdate("E_4_10", _parent.P_E_4_10.ToString()),
             new FieldUpdate("E_5_1", _parent.P_E_5_1, _parent.P_E_5_1_Validate()),
             new FieldUpdate("E_5_2", _parent.P_E_5_2, _parent.P_E_5_2_Validate()),
             new FieldUpdate("E_5_3", _parent.P_E_5_3, _parent.P_E_5_3_Validate()),
             new FieldUpdate("E_5_4", _parent.P_E_5_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_E_5_4_Validate()),
-            new FieldUpdate("E_5_5", _parent.P_E_5_5.ToString(FieldType.Money), _parent.P_E_5_5_Validate()),
-            new FieldUpdate("E_5_6", _parent.P_E_5_6.ToString(FieldType.Money)),
-            new FieldUpdate("E_5_7", _parent.P_E_5_7.ToString(FieldType.Calculated), _parent.P_E_5_7_Validate()),
-            new FieldUpdate("E_5_8", _parent.P_E_5_8.ToString(FieldType.Calculated), _parent.P_E_5_8_Validate()),
+            new FieldUpdate("E_5_5", _parent.P_E_5_5.ToString(FieldType.Currency), _parent.P_E_5_5_Validate()),
+            new FieldUpdate("E_5_6", _parent.P_E_5_6.ToString(FieldType.Currency)),
+            new FieldUpdate("E_5_7", _parent.P_E_5_7.ToString(FieldType.Currency), _parent.P_E_5_7_Validate()),
+            new FieldUpdate("E_5_8", _parent.P_E_5_8.ToString(FieldType.Currency), _parent.P_E_5_8_Validate()),
             new FieldUpdate("E_5_9", _parent.P_E_5_9.ToString()),
             new FieldUpdate("E_5_10", _parent.P_E_5_10.ToString()),
         ];

@@ -48,16 +48,16 @@ namespace Model.Forms
                     _parent.P_E_6_2_Validate()),
                 new(PIT_O._field_p_E_6_3, _parent.P_E_6_3,
                     _parent.P_E_6_3_Validate()),
-                new(PIT_O._field_p_E_6_4, _parent.P_E_6_4.ToString(FieldType.NullableDateTime),
+                new(PIT_O._field_p_E_6_4, _parent.P_E_6_4.ToString(FieldType.Date_dd_mm_yyyy),
                     _parent.P_E_6_4_Validate()),
-                new(PIT_O._field_p_E_6_5, _parent.P_E_6_5.ToString(FieldType.Choice),
+                new(PIT_O._field_p_E_6_5, _parent.P_E_6_5.ToString(FieldType.GenericText),
                     _parent.P_E_6_5_Validate()),
-                new(PIT_O._field_p_E_6_6, _parent.P_E_6_6.ToString(FieldType.Choice)),
+                new(PIT_O._field_p_E_6_6, _parent.P_E_6_6.ToString(FieldType.GenericText)),
                 new FieldDefinition(PIT_O._field_p_E_6_7.AppendHelp(_parent._field_p_E_6_7_Help),
-                    _parent.P_E_6_7.ToString(FieldType.None10),
+                    _parent.P_E_6_7.ToString(FieldType.Do10groszy),
                     _parent.P_E_6_7_Validate()),
                 new FieldDefinition(PIT_O._field_p_E_6_8.AppendHelp(_parent._field_p_E_6_8_Help),
-                    _parent.P_E_6_8.ToString(FieldType.None10),
+                    _parent.P_E_6_8.ToString(FieldType.Do10groszy),
                     _parent.P_E_6_8_Validate()),
                 new(PIT_O._field_p_E_6_9, _parent.P_E_6_9.ToString()),
                 new(PIT_O._field_p_E_6_10, _parent.P_E_6_10.ToString()),
@@ -67,16 +67,16 @@ namespace Model.Forms
                     _parent.P_E_7_2_Validate()),
                 new(PIT_O._field_p_E_7_3, _parent.P_E_7_3,
                     _parent.P_E_7_3_Validate()),
-                new(PIT_O._field_p_E_7_4, _parent.P_E_7_4.ToString(FieldType.NullableDateTime),
+                new(PIT_O._field_p_E_7_4, _parent.P_E_7_4.ToString(FieldType.Date_dd_mm_yyyy),
                     _parent.P_E_7_4_Validate()),
-                new(PIT_O._field_p_E_7_5, _parent.P_E_7_5.ToString(FieldType.Choice),
+                new(PIT_O._field_p_E_7_5, _parent.P_E_7_5.ToString(FieldType.GenericText),
                     _parent.P_E_7_5_Validate()),
-                new(PIT_O._field_p_E_7_6, _parent.P_E_7_6.ToString(FieldType.Choice)),
+                new(PIT_O._field_p_E_7_6, _parent.P_E_7_6.ToString(FieldType.GenericText)),
                 new FieldDefinition(PIT_O._field_p_E_7_7.AppendHelp(_parent._field_p_E_7_7_Help),
-                    _parent.P_E_7_7.ToString(FieldType.None10),
+                    _parent.P_E_7_7.ToString(FieldType.Do10groszy),
                     _parent.P_E_7_7_Validate()),
                 new FieldDefinition(PIT_O._field_p_E_7_8.AppendHelp(_parent._field_p_E_7_8_Help),
-                    _parent.P_E_7_8.ToString(FieldType.None10),
+                    _parent.P_E_7_8.ToString(FieldType.Do10groszy),
                     _parent.P_E_7_8_Validate()),
                 new(PIT_O._field_p_E_7_9, _parent.P_E_7_9.ToString()),
                 new(PIT_O._field_p_E_7_10, _parent.P_E_7_10.ToString()),
@@ -86,16 +86,16 @@ namespace Model.Forms
                     _parent.P_E_8_2_Validate()),
                 new(PIT_O._field_p_E_8_3, _parent.P_E_8_3,
                     _parent.P_E_8_3_Validate()),
-                new(PIT_O._field_p_E_8_4, _parent.P_E_8_4.ToString(FieldType.NullableDateTime),
+                new(PIT_O._field_p_E_8_4, _parent.P_E_8_4.ToString(FieldType.Date_dd_mm_yyyy),
                     _parent.P_E_8_4_Validate()),
-                new(PIT_O._field_p_E_8_5, _parent.P_E_8_5.ToString(FieldType.Choice),
+                new(PIT_O._field_p_E_8_5, _parent.P_E_8_5.ToString(FieldType.GenericText),
                     _parent.P_E_8_5_Validate()),
-                new(PIT_O._field_p_E_8_6, _parent.P_E_8_6.ToString(FieldType.Choice)),
+                new(PIT_O._field_p_E_8_6, _parent.P_E_8_6.ToString(FieldType.GenericText)),
                 new FieldDefinition(PIT_O._field_p_E_8_7.AppendHelp(_parent._field_p_E_8_7_Help),
-                    _parent.P_E_8_7.ToString(FieldType.None10),
+                    _parent.P_E_8_7.ToString(FieldType.Do10groszy),
                     _parent.P_E_8_7_Validate()),
                 new FieldDefinition(PIT_O._field_p_E_8_8.AppendHelp(_parent._field_p_E_8_8_Help),
-                    _parent.P_E_8_8.ToString(FieldType.None10),
+                    _parent.P_E_8_8.ToString(FieldType.Do10groszy),
                     _parent.P_E_8_8_Validate()),
                 new(PIT_O._field_p_E_8_9, _parent.P_E_8_9.ToString()),
                 new(PIT_O._field_p_E_8_10, _parent.P_E_8_10.ToString())
@@ -139,11 +139,11 @@ namespace Model.Forms
                 // assignments must stay together, or the displayed text and the stored amount will
                 // drift apart.
                 case "E_6_7":
-                    _parent.P_E_6_7 = new(FieldType.None10, value);
+                    _parent.P_E_6_7 = new(FieldType.Do10groszy, value);
                     _parent._p_E_6_7_user = value;
                     break;
                 case "E_6_8":
-                    _parent.P_E_6_8 = new(FieldType.None10, value);
+                    _parent.P_E_6_8 = new(FieldType.Do10groszy, value);
                     _parent._p_E_6_8_user = value;
                     break;
                 // The flag fields have no separate user text. GetUserValue rebuilds it with
@@ -156,11 +156,11 @@ namespace Model.Forms
                     _parent.P_E_6_10 = bool.Parse(value);
                     break;
                 case "E_7_7":
-                    _parent.P_E_7_7 = new(FieldType.None10, value);
+                    _parent.P_E_7_7 = new(FieldType.Do10groszy, value);
                     _parent._p_E_7_7_user = value;
                     break;
                 case "E_7_8":
-                    _parent.P_E_7_8 = new(FieldType.None10, value);
+                    _parent.P_E_7_8 = new(FieldType.Do10groszy, value);
                     _parent._p_E_7_8_user = value;
                     break;
                 case "E_7_9":
@@ -170,11 +170,11 @@ namespace Model.Forms
                     _parent.P_E_7_10 = bool.Parse(value);
                     break;
                 case "E_8_7":
-                    _parent.P_E_8_7 = new(FieldType.None10, value);
+                    _parent.P_E_8_7 = new(FieldType.Do10groszy, value);
                     _parent._p_E_8_7_user = value;
                     break;
                 case "E_8_8":
-                    _parent.P_E_8_8 = new(FieldType.None10, value);
+                    _parent.P_E_8_8 = new(FieldType.Do10groszy, value);
                     _parent._p_E_8_8_user = value;
                     break;
                 case "E_8_9":
@@ -201,42 +201,42 @@ namespace Model.Forms
                 new("E_6_1", _parent.P_E_6_1, _parent.P_E_6_1_Validate()),
                 new("E_6_2", _parent.P_E_6_2, _parent.P_E_6_2_Validate()),
                 new("E_6_3", _parent.P_E_6_3, _parent.P_E_6_3_Validate()),
-                new("E_6_4", _parent.P_E_6_4.ToString(FieldType.NullableDateTime),
+                new("E_6_4", _parent.P_E_6_4.ToString(FieldType.Date_dd_mm_yyyy),
                     _parent.P_E_6_4_Validate()),
-                new("E_6_5", _parent.P_E_6_5.ToString(FieldType.Choice),
+                new("E_6_5", _parent.P_E_6_5.ToString(FieldType.GenericText),
                     _parent.P_E_6_5_Validate()),
-                new("E_6_6", _parent.P_E_6_6.ToString(FieldType.Choice)),
-                new("E_6_7", _parent.P_E_6_7.ToString(FieldType.None10),
+                new("E_6_6", _parent.P_E_6_6.ToString(FieldType.GenericText)),
+                new("E_6_7", _parent.P_E_6_7.ToString(FieldType.Do10groszy),
                     _parent.P_E_6_7_Validate()),
-                new("E_6_8", _parent.P_E_6_8.ToString(FieldType.None10),
+                new("E_6_8", _parent.P_E_6_8.ToString(FieldType.Do10groszy),
                     _parent.P_E_6_8_Validate()),
                 new("E_6_9", _parent.P_E_6_9.ToString()),
                 new("E_6_10", _parent.P_E_6_10.ToString()),
                 new("E_7_1", _parent.P_E_7_1, _parent.P_E_7_1_Validate()),
                 new("E_7_2", _parent.P_E_7_2, _parent.P_E_7_2_Validate()),
                 new("E_7_3", _parent.P_E_7_3, _parent.P_E_7_3_Validate()),
-                new("E_7_4", _parent.P_E_7_4.ToString(FieldType.NullableDateTime),
+                new("E_7_4", _parent.P_E_7_4.ToString(FieldType.Date_dd_mm_yyyy),
                     _parent.P_E_7_4_Validate()),
-                new("E_7_5", _parent.P_E_7_5.ToString(FieldType.Choice),
+                new("E_7_5", _parent.P_E_7_5.ToString(FieldType.GenericText),
                     _parent.P_E_7_5_Validate()),
-                new("E_7_6", _parent.P_E_7_6.ToString(FieldType.Choice)),
-                new("E_7_7", _parent.P_E_7_7.ToString(FieldType.None10),
+                new("E_7_6", _parent.P_E_7_6.ToString(FieldType.GenericText)),
+                new("E_7_7", _parent.P_E_7_7.ToString(FieldType.Do10groszy),
                     _parent.P_E_7_7_Validate()),
-                new("E_7_8", _parent.P_E_7_8.ToString(FieldType.None10),
+                new("E_7_8", _parent.P_E_7_8.ToString(FieldType.Do10groszy),
                     _parent.P_E_7_8_Validate()),
                 new("E_7_9", _parent.P_E_7_9.ToString()),
                 new("E_7_10", _parent.P_E_7_10.ToString()),
                 new("E_8_1", _parent.P_E_8_1, _parent.P_E_8_1_Validate()),
                 new("E_8_2", _parent.P_E_8_2, _parent.P_E_8_2_Validate()),
                 new("E_8_3", _parent.P_E_8_3, _parent.P_E_8_3_Validate()),
-                new("E_8_4", _parent.P_E_8_4.ToString(FieldType.NullableDateTime),
+                new("E_8_4", _parent.P_E_8_4.ToString(FieldType.Date_dd_mm_yyyy),
                     _parent.P_E_8_4_Validate()),
-                new("E_8_5", _parent.P_E_8_5.ToString(FieldType.Choice),
+                new("E_8_5", _parent.P_E_8_5.ToString(FieldType.GenericText),
                     _parent.P_E_8_5_Validate()),
-                new("E_8_6", _parent.P_E_8_6.ToString(FieldType.Choice)),
-                new("E_8_7", _parent.P_E_8_7.ToString(FieldType.None10),
+                new("E_8_6", _parent.P_E_8_6.ToString(FieldType.GenericText)),
+                new("E_8_7", _parent.P_E_8_7.ToString(FieldType.Do10groszy),
                     _parent.P_E_8_7_Validate()),
-                new("E_8_8", _parent.P_E_8_8.ToString(FieldType.None10),
+                new("E_8_8", _parent.P_E_8_8.ToString(FieldType.Do10groszy),
                     _parent.P_E_8_8_Validate()),
                 new("E_8_9", _parent.P_E_8_9.ToString()),
                 new("E_8_10", _parent.P_E_8_10.ToString())

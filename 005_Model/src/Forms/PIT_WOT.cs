@@ -96,12 +96,12 @@ namespace Model.Forms
 		/// back to 0 when the parent is neither type, or when the attachment is not in that
 		/// filtered list (IndexOf gives -1, plus 1).
 		/// </summary>
-		public NullableDecimal NUMER(PIT_WOT _PIT_WOT) => new NullableDecimal(FieldType.Decimal, ParentAs<PIT_36, int?>(p => p._PIT_WOT.Where(pit => pit.Exists && pit.Rodzaj == _PIT_WOT.Rodzaj).ToList().IndexOf(_PIT_WOT) + 1) ?? ParentAs<PIT_36L, int?>(p => p._PIT_WOT.Where(pit => pit.Exists && pit.Rodzaj == _PIT_WOT.Rodzaj).ToList().IndexOf(_PIT_WOT) + 1) ?? 0);
+		public NullableDecimal NUMER(PIT_WOT _PIT_WOT) => new NullableDecimal(FieldType.Currency, ParentAs<PIT_36, int?>(p => p._PIT_WOT.Where(pit => pit.Exists && pit.Rodzaj == _PIT_WOT.Rodzaj).ToList().IndexOf(_PIT_WOT) + 1) ?? ParentAs<PIT_36L, int?>(p => p._PIT_WOT.Where(pit => pit.Exists && pit.Rodzaj == _PIT_WOT.Rodzaj).ToList().IndexOf(_PIT_WOT) + 1) ?? 0);
 		/// <summary>
 		/// Number of existing attachments with the same Rodzaj in the parent, using the same PIT_36
 		/// then PIT_36L fallback. It is 0 when the parent is neither type.
 		/// </summary>
-		public NullableDecimal ILE(PIT_WOT _PIT_WOT) => new NullableDecimal(FieldType.Decimal, ParentAs<PIT_36, int?>(p => p._PIT_WOT.Count(pit => pit.Exists && pit.Rodzaj == _PIT_WOT.Rodzaj)) ?? ParentAs<PIT_36L, int?>(p => p._PIT_WOT.Count(pit => pit.Exists && pit.Rodzaj == _PIT_WOT.Rodzaj)) ?? 0);
+		public NullableDecimal ILE(PIT_WOT _PIT_WOT) => new NullableDecimal(FieldType.Currency, ParentAs<PIT_36, int?>(p => p._PIT_WOT.Count(pit => pit.Exists && pit.Rodzaj == _PIT_WOT.Rodzaj)) ?? ParentAs<PIT_36L, int?>(p => p._PIT_WOT.Count(pit => pit.Exists && pit.Rodzaj == _PIT_WOT.Rodzaj)) ?? 0);
 
 		/// <summary>
 		/// Every computed getter below stores its result under a fixed slot number. Those values
@@ -152,7 +152,7 @@ namespace Model.Forms
 				if (_internalCache.ContainsKey(0))
 					return _internalCache[0];
 				else
-					return _internalCache[0] = new NullableDecimal(FieldType.Decimal, NUMER(this));
+					return _internalCache[0] = new NullableDecimal(FieldType.Currency, NUMER(this));
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace Model.Forms
 				else
 					return _internalCache[1] =
 							new NullableDecimal(
-								FieldType.Money,
+								FieldType.Currency,
 								(
 									IIF(
 										P_B_1_12_2 > 0,
@@ -458,7 +458,7 @@ namespace Model.Forms
 				else
 					return _internalCache[2] =
 							new NullableDecimal(
-								FieldType.Money,
+								FieldType.Currency,
 								(
 									IIF(
 										P_B_2_12_2 > 0,
@@ -582,7 +582,7 @@ namespace Model.Forms
 				else
 					return _internalCache[3] =
 							new NullableDecimal(
-								FieldType.Money,
+								FieldType.Currency,
 								(
 									IIF(
 										P_B_3_12_2 > 0,
@@ -641,7 +641,7 @@ namespace Model.Forms
 				if (_internalCache.ContainsKey(4))
 					return _internalCache[4];
 				else
-					return _internalCache[4] = new NullableDecimal(FieldType.Decimal, IIF(P_rodzaj == Rodzaj.Malzonek, 1m, 0m));
+					return _internalCache[4] = new NullableDecimal(FieldType.Currency, IIF(P_rodzaj == Rodzaj.Malzonek, 1m, 0m));
 			}
 		}
 
@@ -655,7 +655,7 @@ namespace Model.Forms
 				if (_internalCache.ContainsKey(5))
 					return _internalCache[5];
 				else
-					return _internalCache[5] = new NullableDecimal(FieldType.Decimal, IIF(P_rodzaj == Rodzaj.Melsarel, 1m, 0m));
+					return _internalCache[5] = new NullableDecimal(FieldType.Currency, IIF(P_rodzaj == Rodzaj.Melsarel, 1m, 0m));
 			}
 		}
 
@@ -671,7 +671,7 @@ namespace Model.Forms
 					return _internalCache[6];
 				else
 					return _internalCache[6] = new NullableDecimal(
-						FieldType.Multiplier,
+						FieldType.GenericNumber,
 						IIF(
 							P_rodzaj == Rodzaj.Malzonek && P_3 == 1,
 							IIF(
@@ -703,7 +703,7 @@ namespace Model.Forms
 					return _internalCache[7];
 				else
 					return _internalCache[7] = new NullableDecimal(
-						FieldType.Multiplier,
+						FieldType.GenericNumber,
 						IIF(
 							P_rodzaj == Rodzaj.Melsarel && P_3 == 1,
 							IIF(
@@ -769,7 +769,7 @@ namespace Model.Forms
 				else
 					return _internalCache[8] =
 							new NullableDecimal(
-								FieldType.Money,
+								FieldType.Currency,
 								IIF(
 									P_3 == 1,
 									IIF(
@@ -812,7 +812,7 @@ namespace Model.Forms
 				else
 					return _internalCache[9] =
 							new NullableDecimal(
-								FieldType.Money,
+								FieldType.Currency,
 								IIF(
 									P_rodzaj == Rodzaj.Malzonek,
 									P_B_1_15 +
@@ -844,7 +844,7 @@ namespace Model.Forms
 				else
 					return _internalCache[10] =
 							new NullableDecimal(
-								FieldType.Money,
+								FieldType.Currency,
 								IIF(
 									P_rodzaj == Rodzaj.Melsarel,
 									P_B_1_15 +
@@ -936,7 +936,7 @@ namespace Model.Forms
 				else
 					return _internalCache[11] =
 							new NullableDecimal(
-								FieldType.Money,
+								FieldType.Currency,
 								(
 									IIF(
 										P_B_4_12_2 > 0,
@@ -985,50 +985,50 @@ namespace Model.Forms
 			}
 		}
 
-		internal static FieldDisplay _field_p_1 = new FieldDisplay("1", FieldType.TextLabel).Position(30, 49, 247, 31).Alignment(VerticalAlignment.Center).SetSubWizardField(true);
-		internal static FieldDisplay _field_p_2 = new FieldDisplay("2", FieldType.Nip10).Position(383, 153, 122, 31).Alignment(VerticalAlignment.Center).SetSubWizardField(true);
-		internal static FieldDisplay _field_p_3 = new FieldDisplay("3", FieldType.Decimal).Position(687, 153, 84, 31).Alignment(VerticalAlignment.Center).SetReadOnly(true);
-		internal static FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.Text).Position(30, 271, 274, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-		internal static FieldDisplay _field_p_5 = new FieldDisplay("5", FieldType.Text).Position(305, 271, 267, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(50);
-		internal static FieldDisplay _field_p_6 = new FieldDisplay("6", FieldType.SmartDate).Position(573, 271, 199, 33).Alignment(VerticalAlignment.Center).SetSubWizardField(true);
+		internal static FieldDisplay _field_p_1 = new FieldDisplay("1", FieldType.GenericText).Position(30, 49, 247, 31).Alignment(VerticalAlignment.Center).SetSubWizardField(true);
+		internal static FieldDisplay _field_p_2 = new FieldDisplay("2", FieldType.Nip).Position(383, 153, 122, 31).Alignment(VerticalAlignment.Center).SetSubWizardField(true);
+		internal static FieldDisplay _field_p_3 = new FieldDisplay("3", FieldType.Currency).Position(687, 153, 84, 31).Alignment(VerticalAlignment.Center).SetReadOnly(true);
+		internal static FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.GenericText).Position(30, 271, 274, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+		internal static FieldDisplay _field_p_5 = new FieldDisplay("5", FieldType.GenericText).Position(305, 271, 267, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(50);
+		internal static FieldDisplay _field_p_6 = new FieldDisplay("6", FieldType.Date_dd_mm_yyyy).Position(573, 271, 199, 33).Alignment(VerticalAlignment.Center).SetSubWizardField(true);
 		internal static FieldDisplay _field_p_7 = new FieldDisplay("7", FieldType.Checkbox).Position(74, 320, 11, 11);
 		internal static FieldDisplay _field_p_8 = new FieldDisplay("8", FieldType.Checkbox).Position(214, 320, 11, 11);
 		internal static FieldDisplay _field_p_9 = new FieldDisplay("9", FieldType.Checkbox).Position(349, 320, 11, 11);
 		internal static FieldDisplay _field_p_10 = new FieldDisplay("10", FieldType.Checkbox).Position(637, 320, 11, 11);
 
-		internal static FieldDisplay _field_p_B_1_11 = new FieldDisplay("B_1_11", FieldType.TimesNewRoman10CenteredInBox).Position(30, 430, 742, 33).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_1_12_1 = new FieldDisplay("B_1_12_1", FieldType.Decimal).Position(319, 476, 48, 22).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_1_12_2 = new FieldDisplay("B_1_12_2", FieldType.Decimal).Position(418, 476, 48, 22).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_1_13_1 = new FieldDisplay("B_1_13:1", FieldType.RadioButton).Position(321, 515, 11, 11).SetTagName("OkresZatrudnienia");
-		internal static FieldDisplay _field_p_B_1_13_2 = new FieldDisplay("B_1_13:2", FieldType.RadioButton).Position(405, 515, 11, 11).SetTagName("OkresZatrudnienia");
-		internal static FieldDisplay _field_p_B_1_14 = new FieldDisplay("B_1_14", FieldType.Decimal).Position(30, 533, 742, 42).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_1_15 = new FieldDisplay("B_1_15", FieldType.Money).Position(621, 576, 150, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetGreenField(true);
+		internal static FieldDisplay _field_p_B_1_11 = new FieldDisplay("B_1_11", FieldType.GenericText).Position(30, 430, 742, 33).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_1_12_1 = new FieldDisplay("B_1_12_1", FieldType.Currency).Position(319, 476, 48, 22).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_1_12_2 = new FieldDisplay("B_1_12_2", FieldType.Currency).Position(418, 476, 48, 22).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_1_13_1 = new FieldDisplay("B_1_13:1", FieldType.Radio).Position(321, 515, 11, 11).SetTagName("OkresZatrudnienia");
+		internal static FieldDisplay _field_p_B_1_13_2 = new FieldDisplay("B_1_13:2", FieldType.Radio).Position(405, 515, 11, 11).SetTagName("OkresZatrudnienia");
+		internal static FieldDisplay _field_p_B_1_14 = new FieldDisplay("B_1_14", FieldType.Currency).Position(30, 533, 742, 42).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_1_15 = new FieldDisplay("B_1_15", FieldType.Currency).Position(621, 576, 150, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetGreenField(true);
 
-		internal static FieldDisplay _field_p_B_2_11 = new FieldDisplay("B_2_11", FieldType.TimesNewRoman10CenteredInBox).Position(30, 646, 742, 33).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_2_12_1 = new FieldDisplay("B_2_12_1", FieldType.Decimal).Position(319, 692, 48, 22).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_2_12_2 = new FieldDisplay("B_2_12_2", FieldType.Decimal).Position(418, 692, 48, 22).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_2_13_1 = new FieldDisplay("B_2_13:1", FieldType.RadioButton).Position(321, 731, 11, 11).SetTagName("OkresZatrudnienia");
-		internal static FieldDisplay _field_p_B_2_13_2 = new FieldDisplay("B_2_13:2", FieldType.RadioButton).Position(405, 731, 11, 11).SetTagName("OkresZatrudnienia");
-		internal static FieldDisplay _field_p_B_2_14 = new FieldDisplay("B_2_14", FieldType.Decimal).Position(30, 749, 742, 42).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_2_15 = new FieldDisplay("B_2_15", FieldType.Money).Position(621, 792, 150, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetGreenField(true);
+		internal static FieldDisplay _field_p_B_2_11 = new FieldDisplay("B_2_11", FieldType.GenericText).Position(30, 646, 742, 33).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_2_12_1 = new FieldDisplay("B_2_12_1", FieldType.Currency).Position(319, 692, 48, 22).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_2_12_2 = new FieldDisplay("B_2_12_2", FieldType.Currency).Position(418, 692, 48, 22).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_2_13_1 = new FieldDisplay("B_2_13:1", FieldType.Radio).Position(321, 731, 11, 11).SetTagName("OkresZatrudnienia");
+		internal static FieldDisplay _field_p_B_2_13_2 = new FieldDisplay("B_2_13:2", FieldType.Radio).Position(405, 731, 11, 11).SetTagName("OkresZatrudnienia");
+		internal static FieldDisplay _field_p_B_2_14 = new FieldDisplay("B_2_14", FieldType.Currency).Position(30, 749, 742, 42).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_2_15 = new FieldDisplay("B_2_15", FieldType.Currency).Position(621, 792, 150, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetGreenField(true);
 
-		internal static FieldDisplay _field_p_B_3_11 = new FieldDisplay("B_3_11", FieldType.TimesNewRoman10CenteredInBox).Position(30, 862, 742, 33).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_3_12_1 = new FieldDisplay("B_3_12_1", FieldType.Decimal).Position(318, 908, 48, 22).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_3_12_2 = new FieldDisplay("B_3_12_2", FieldType.Decimal).Position(417, 908, 48, 22).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_3_13_1 = new FieldDisplay("B_3_13:1", FieldType.RadioButton).Position(321, 947, 11, 11).SetTagName("OkresZatrudnienia");
-		internal static FieldDisplay _field_p_B_3_13_2 = new FieldDisplay("B_3_13:2", FieldType.RadioButton).Position(405, 947, 11, 11).SetTagName("OkresZatrudnienia");
-		internal static FieldDisplay _field_p_B_3_14 = new FieldDisplay("B_3_14", FieldType.Decimal).Position(30, 965, 742, 42).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_3_15 = new FieldDisplay("B_3_15", FieldType.Money).Position(621, 1008, 150, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetGreenField(true);
+		internal static FieldDisplay _field_p_B_3_11 = new FieldDisplay("B_3_11", FieldType.GenericText).Position(30, 862, 742, 33).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_3_12_1 = new FieldDisplay("B_3_12_1", FieldType.Currency).Position(318, 908, 48, 22).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_3_12_2 = new FieldDisplay("B_3_12_2", FieldType.Currency).Position(417, 908, 48, 22).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_3_13_1 = new FieldDisplay("B_3_13:1", FieldType.Radio).Position(321, 947, 11, 11).SetTagName("OkresZatrudnienia");
+		internal static FieldDisplay _field_p_B_3_13_2 = new FieldDisplay("B_3_13:2", FieldType.Radio).Position(405, 947, 11, 11).SetTagName("OkresZatrudnienia");
+		internal static FieldDisplay _field_p_B_3_14 = new FieldDisplay("B_3_14", FieldType.Currency).Position(30, 965, 742, 42).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_3_15 = new FieldDisplay("B_3_15", FieldType.Currency).Position(621, 1008, 150, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetGreenField(true);
 
-		internal static FieldDisplay _field_p_16 = new FieldDisplay("16", FieldType.Money).Position(600, 301, 170, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetGreenField(true);
+		internal static FieldDisplay _field_p_16 = new FieldDisplay("16", FieldType.Currency).Position(600, 301, 170, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetGreenField(true);
 
-		internal static FieldDisplay _field_p_B_4_11 = new FieldDisplay("B_4_11", FieldType.TimesNewRoman10CenteredInBox).Position(28, 85, 742, 33).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_4_12_1 = new FieldDisplay("B_4_12_1", FieldType.Decimal).Position(315, 132, 48, 22).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_4_12_2 = new FieldDisplay("B_4_12_2", FieldType.Decimal).Position(414, 132, 48, 22).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_4_13_1 = new FieldDisplay("B_4_13:1", FieldType.RadioButton).Position(319, 170, 11, 11).SetTagName("OkresZatrudnienia");
-		internal static FieldDisplay _field_p_B_4_13_2 = new FieldDisplay("B_4_13:2", FieldType.RadioButton).Position(403, 170, 11, 11).SetTagName("OkresZatrudnienia");
-		internal static FieldDisplay _field_p_B_4_14 = new FieldDisplay("B_4_14", FieldType.Decimal).Position(28, 187, 742, 43).Alignment(VerticalAlignment.Center);
-		internal static FieldDisplay _field_p_B_4_15 = new FieldDisplay("B_4_15", FieldType.Money).Position(600, 231, 170, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetGreenField(true);
+		internal static FieldDisplay _field_p_B_4_11 = new FieldDisplay("B_4_11", FieldType.GenericText).Position(28, 85, 742, 33).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_4_12_1 = new FieldDisplay("B_4_12_1", FieldType.Currency).Position(315, 132, 48, 22).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_4_12_2 = new FieldDisplay("B_4_12_2", FieldType.Currency).Position(414, 132, 48, 22).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_4_13_1 = new FieldDisplay("B_4_13:1", FieldType.Radio).Position(319, 170, 11, 11).SetTagName("OkresZatrudnienia");
+		internal static FieldDisplay _field_p_B_4_13_2 = new FieldDisplay("B_4_13:2", FieldType.Radio).Position(403, 170, 11, 11).SetTagName("OkresZatrudnienia");
+		internal static FieldDisplay _field_p_B_4_14 = new FieldDisplay("B_4_14", FieldType.Currency).Position(28, 187, 742, 43).Alignment(VerticalAlignment.Center);
+		internal static FieldDisplay _field_p_B_4_15 = new FieldDisplay("B_4_15", FieldType.Currency).Position(600, 231, 170, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetGreenField(true);
 
 		static PIT_WOT()
 		{
@@ -1354,85 +1354,85 @@ namespace Model.Forms
 							// The text is kept in the _user field and parsed separately. A
 							// non-number keeps its text but has no value, and the validator
 							// reports that mismatch.
-							this._p_B_1_12_1 = new NullableDecimal(FieldType.Decimal, _p_B_1_12_1_user = reader.ReadString());
+							this._p_B_1_12_1 = new NullableDecimal(FieldType.Currency, _p_B_1_12_1_user = reader.ReadString());
 							break;
 						case "P_B_1_12_2":
-							this._p_B_1_12_2 = new NullableDecimal(FieldType.Decimal, _p_B_1_12_2_user = reader.ReadString());
+							this._p_B_1_12_2 = new NullableDecimal(FieldType.Currency, _p_B_1_12_2_user = reader.ReadString());
 							break;
 						case "P_B_1_13":
 							this._p_B_1_13 = OkresZatrudnienia.None.Parse(reader.ReadString());
 							break;
 						case "P_B_1_14":
-							this._p_B_1_14 = new NullableDecimal(FieldType.Decimal, _p_B_1_14_user = reader.ReadString());
+							this._p_B_1_14 = new NullableDecimal(FieldType.Currency, _p_B_1_14_user = reader.ReadString());
 							break;
 						case "P_B_1_15":
-							this._p_B_1_15 = new NullableDecimal(FieldType.Money, _p_B_1_15_user = reader.ReadString());
+							this._p_B_1_15 = new NullableDecimal(FieldType.Currency, _p_B_1_15_user = reader.ReadString());
 							break;
 						case "P_B_2_11":
 							this._p_B_2_11 = reader.ReadString();
 							break;
 						case "P_B_2_12_1":
-							this._p_B_2_12_1 = new NullableDecimal(FieldType.Decimal, _p_B_2_12_1_user = reader.ReadString());
+							this._p_B_2_12_1 = new NullableDecimal(FieldType.Currency, _p_B_2_12_1_user = reader.ReadString());
 							break;
 						case "P_B_2_12_2":
-							this._p_B_2_12_2 = new NullableDecimal(FieldType.Decimal, _p_B_2_12_2_user = reader.ReadString());
+							this._p_B_2_12_2 = new NullableDecimal(FieldType.Currency, _p_B_2_12_2_user = reader.ReadString());
 							break;
 						case "P_B_2_13":
 							this._p_B_2_13 = OkresZatrudnienia.None.Parse(reader.ReadString());
 							break;
 						case "P_B_2_14":
-							this._p_B_2_14 = new NullableDecimal(FieldType.Decimal, _p_B_2_14_user = reader.ReadString());
+							this._p_B_2_14 = new NullableDecimal(FieldType.Currency, _p_B_2_14_user = reader.ReadString());
 							break;
 						case "P_B_2_15":
-							this._p_B_2_15 = new NullableDecimal(FieldType.Money, _p_B_2_15_user = reader.ReadString());
+							this._p_B_2_15 = new NullableDecimal(FieldType.Currency, _p_B_2_15_user = reader.ReadString());
 							break;
 						case "P_B_3_11":
 							this._p_B_3_11 = reader.ReadString();
 							break;
 						case "P_B_3_12_1":
-							this._p_B_3_12_1 = new NullableDecimal(FieldType.Decimal, _p_B_3_12_1_user = reader.ReadString());
+							this._p_B_3_12_1 = new NullableDecimal(FieldType.Currency, _p_B_3_12_1_user = reader.ReadString());
 							break;
 						case "P_B_3_12_2":
-							this._p_B_3_12_2 = new NullableDecimal(FieldType.Decimal, _p_B_3_12_2_user = reader.ReadString());
+							this._p_B_3_12_2 = new NullableDecimal(FieldType.Currency, _p_B_3_12_2_user = reader.ReadString());
 							break;
 						case "P_B_3_13":
 							this._p_B_3_13 = OkresZatrudnienia.None.Parse(reader.ReadString());
 							break;
 						case "P_B_3_14":
-							this._p_B_3_14 = new NullableDecimal(FieldType.Decimal, _p_B_3_14_user = reader.ReadString());
+							this._p_B_3_14 = new NullableDecimal(FieldType.Currency, _p_B_3_14_user = reader.ReadString());
 							break;
 						case "P_B_3_15":
-							this._p_B_3_15 = new NullableDecimal(FieldType.Money, _p_B_3_15_user = reader.ReadString());
+							this._p_B_3_15 = new NullableDecimal(FieldType.Currency, _p_B_3_15_user = reader.ReadString());
 							break;
 						case "P_rodzaj":
 							this._p_rodzaj = Rodzaj.None.Parse(reader.ReadString());
 							break;
 						case "P_16":
-							this._p_16 = new NullableDecimal(FieldType.Money, _p_16_user = reader.ReadString());
+							this._p_16 = new NullableDecimal(FieldType.Currency, _p_16_user = reader.ReadString());
 							break;
 						case "P_16M":
-							this._p_16M = new NullableDecimal(FieldType.Money, _p_16M_user = reader.ReadString());
+							this._p_16M = new NullableDecimal(FieldType.Currency, _p_16M_user = reader.ReadString());
 							break;
 						case "P_16P":
-							this._p_16P = new NullableDecimal(FieldType.Money, _p_16P_user = reader.ReadString());
+							this._p_16P = new NullableDecimal(FieldType.Currency, _p_16P_user = reader.ReadString());
 							break;
 						case "P_B_4_11":
 							this._p_B_4_11 = reader.ReadString();
 							break;
 						case "P_B_4_12_1":
-							this._p_B_4_12_1 = new NullableDecimal(FieldType.Decimal, _p_B_4_12_1_user = reader.ReadString());
+							this._p_B_4_12_1 = new NullableDecimal(FieldType.Currency, _p_B_4_12_1_user = reader.ReadString());
 							break;
 						case "P_B_4_12_2":
-							this._p_B_4_12_2 = new NullableDecimal(FieldType.Decimal, _p_B_4_12_2_user = reader.ReadString());
+							this._p_B_4_12_2 = new NullableDecimal(FieldType.Currency, _p_B_4_12_2_user = reader.ReadString());
 							break;
 						case "P_B_4_13":
 							this._p_B_4_13 = OkresZatrudnienia.None.Parse(reader.ReadString());
 							break;
 						case "P_B_4_14":
-							this._p_B_4_14 = new NullableDecimal(FieldType.Decimal, _p_B_4_14_user = reader.ReadString());
+							this._p_B_4_14 = new NullableDecimal(FieldType.Currency, _p_B_4_14_user = reader.ReadString());
 							break;
 						case "P_B_4_15":
-							this._p_B_4_15 = new NullableDecimal(FieldType.Money, _p_B_4_15_user = reader.ReadString());
+							this._p_B_4_15 = new NullableDecimal(FieldType.Currency, _p_B_4_15_user = reader.ReadString());
 							break;
 						case "PIT_WOT":
 							return;
@@ -1655,7 +1655,7 @@ namespace Model.Forms
 			// from validation. The formula must be kept identical to the getter's.
 			if(this._p_B_1_15.hasValue)
 			{
-				if(this._p_B_1_15 != new NullableDecimal(FieldType.Money, (IIF(
+				if(this._p_B_1_15 != new NullableDecimal(FieldType.Currency, (IIF(
 						P_B_1_12_2 > 0,
 						0
 					) +
@@ -1795,7 +1795,7 @@ namespace Model.Forms
 			}
 			if(this._p_B_2_15.hasValue)
 			{
-				if(this._p_B_2_15 != new NullableDecimal(FieldType.Money, (IIF(
+				if(this._p_B_2_15 != new NullableDecimal(FieldType.Currency, (IIF(
 						P_B_2_12_2 > 0,
 						0
 					) +
@@ -1935,7 +1935,7 @@ namespace Model.Forms
 			}
 			if(this._p_B_3_15.hasValue)
 			{
-				if(this._p_B_3_15 != new NullableDecimal(FieldType.Money, (IIF(
+				if(this._p_B_3_15 != new NullableDecimal(FieldType.Currency, (IIF(
 						P_B_3_12_2 > 0,
 						0
 					) +
@@ -1990,7 +1990,7 @@ namespace Model.Forms
 			// pass.
 			if(this._p_16.hasValue)
 			{
-				if(this._p_16 != new NullableDecimal(FieldType.Money, IIF(
+				if(this._p_16 != new NullableDecimal(FieldType.Currency, IIF(
 						P_3 == 1,
 						IIF(
 							P_rodzaj == Rodzaj.Melsarel,
@@ -2022,7 +2022,7 @@ namespace Model.Forms
 			}
 			// Unlike the soldier checks, this compares against the raw sum. That sum itself uses
 			// each soldier's effective value, typed or computed.
-			if(this._p_16M.hasValue && this._p_16M != new NullableDecimal(FieldType.Money, IIF(
+			if(this._p_16M.hasValue && this._p_16M != new NullableDecimal(FieldType.Currency, IIF(
 					P_rodzaj == Rodzaj.Malzonek,
 					P_B_1_15 +
 					P_B_2_15 +
@@ -2040,7 +2040,7 @@ namespace Model.Forms
 				yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";
 				yield break;
 			}
-			if(this._p_16P.hasValue && this._p_16P != new NullableDecimal(FieldType.Money, IIF(
+			if(this._p_16P.hasValue && this._p_16P != new NullableDecimal(FieldType.Currency, IIF(
 					P_rodzaj == Rodzaj.Melsarel,
 					P_B_1_15 +
 					P_B_2_15 +
@@ -2147,7 +2147,7 @@ namespace Model.Forms
 			}
 			if(this._p_B_4_15.hasValue)
 			{
-				if(this._p_B_4_15 != new NullableDecimal(FieldType.Money, (IIF(
+				if(this._p_B_4_15 != new NullableDecimal(FieldType.Currency, (IIF(
 						P_B_4_12_2 > 0,
 						0
 					) +

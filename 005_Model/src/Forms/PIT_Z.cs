@@ -91,44 +91,44 @@ namespace Model.Forms
         static PIT_Z()
         {
             _field_p_1 = new FieldDisplay("1", FieldType.Nip).Position(39, 50, 361, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
-            _field_p_2 = new FieldDisplay("2", FieldType.Data).Position(349, 176, 118, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
-            _field_p_3 = new FieldDisplay("3", FieldType.Text).Position(68, 277, 243, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_4 = new FieldDisplay("4", FieldType.Text).Position(312, 277, 210, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+            _field_p_2 = new FieldDisplay("2", FieldType.Date_dd_mm_yyyy).Position(349, 176, 118, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
+            _field_p_3 = new FieldDisplay("3", FieldType.GenericText).Position(68, 277, 243, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+            _field_p_4 = new FieldDisplay("4", FieldType.GenericText).Position(312, 277, 210, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
             _field_p_5 = new FieldDisplay("5", FieldType.Date_dd_mm_yyyy).Position(524, 277, 239, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
-            _field_p_6 = new FieldDisplay("6", FieldType.Decimal).Position(39, 448, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_7 = new FieldDisplay("7", FieldType.Decimal).Position(220, 448, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_8 = new FieldDisplay("8", FieldType.Decimal).Position(401, 448, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_9 = new FieldDisplay("9", FieldType.Decimal).Position(583, 448, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_10 = new FieldDisplay("10", FieldType.Decimal).Position(39, 567, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_11 = new FieldDisplay("11", FieldType.Decimal).Position(220, 567, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_12 = new FieldDisplay("12", FieldType.Decimal).Position(401, 567, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_13 = new FieldDisplay("13", FieldType.Decimal).Position(583, 567, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_14 = new FieldDisplay("14", FieldType.Decimal).Position(39, 685, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_15 = new FieldDisplay("15", FieldType.Decimal).Position(220, 685, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_16 = new FieldDisplay("16", FieldType.Decimal).Position(401, 685, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_17 = new FieldDisplay("17", FieldType.Decimal).Position(583, 685, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_18 = new FieldDisplay("18", FieldType.Decimal).Position(583, 758, 180, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-            _field_p_19 = new FieldDisplay("19", FieldType.Decimal).Position(583, 790, 180, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_20 = new FieldDisplay("20", FieldType.Decimal).Position(583, 823, 180, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_21 = new FieldDisplay("21", FieldType.Decimal).Position(583, 855, 180, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_22 = new FieldDisplay("22", FieldType.Decimal).Position(39, 991, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_23 = new FieldDisplay("23", FieldType.Decimal).Position(184, 991, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_24 = new FieldDisplay("24", FieldType.Decimal).Position(329, 991, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_25 = new FieldDisplay("25", FieldType.Decimal).Position(474, 991, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_26 = new FieldDisplay("26", FieldType.Decimal).Position(619, 991, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_27 = new FieldDisplay("27", FieldType.Decimal).Position(37, 174, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_28 = new FieldDisplay("28", FieldType.Decimal).Position(219, 174, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_29 = new FieldDisplay("29", FieldType.Decimal).Position(400, 174, 178, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_30 = new FieldDisplay("30", FieldType.Decimal).Position(580, 174, 182, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_31 = new FieldDisplay("31", FieldType.Data).Position(413, 246, 166, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center);
-            _field_p_32 = new FieldDisplay("32", FieldType.Decimal).Position(580, 246, 182, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-            _field_p_33 = new FieldDisplay("33", FieldType.Decimal).Position(413, 279, 349, 43).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_34 = new FieldDisplay("34", FieldType.Decimal).Position(413, 324, 349, 45).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_35 = new FieldDisplay("35", FieldType.Decimal).Position(413, 370, 349, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_36 = new FieldDisplay("36", FieldType.Decimal).Position(37, 502, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_37 = new FieldDisplay("37", FieldType.Decimal).Position(219, 502, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_38 = new FieldDisplay("38", FieldType.Decimal).Position(400, 502, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_39 = new FieldDisplay("39", FieldType.Decimal).Position(582, 502, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_6 = new FieldDisplay("6", FieldType.Currency).Position(39, 448, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_7 = new FieldDisplay("7", FieldType.Currency).Position(220, 448, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_8 = new FieldDisplay("8", FieldType.Currency).Position(401, 448, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_9 = new FieldDisplay("9", FieldType.Currency).Position(583, 448, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_10 = new FieldDisplay("10", FieldType.Currency).Position(39, 567, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_11 = new FieldDisplay("11", FieldType.Currency).Position(220, 567, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_12 = new FieldDisplay("12", FieldType.Currency).Position(401, 567, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_13 = new FieldDisplay("13", FieldType.Currency).Position(583, 567, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_14 = new FieldDisplay("14", FieldType.Currency).Position(39, 685, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_15 = new FieldDisplay("15", FieldType.Currency).Position(220, 685, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_16 = new FieldDisplay("16", FieldType.Currency).Position(401, 685, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_17 = new FieldDisplay("17", FieldType.Currency).Position(583, 685, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_18 = new FieldDisplay("18", FieldType.Currency).Position(583, 758, 180, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+            _field_p_19 = new FieldDisplay("19", FieldType.Currency).Position(583, 790, 180, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_20 = new FieldDisplay("20", FieldType.Currency).Position(583, 823, 180, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_21 = new FieldDisplay("21", FieldType.Currency).Position(583, 855, 180, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_22 = new FieldDisplay("22", FieldType.Currency).Position(39, 991, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_23 = new FieldDisplay("23", FieldType.Currency).Position(184, 991, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_24 = new FieldDisplay("24", FieldType.Currency).Position(329, 991, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_25 = new FieldDisplay("25", FieldType.Currency).Position(474, 991, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_26 = new FieldDisplay("26", FieldType.Currency).Position(619, 991, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_27 = new FieldDisplay("27", FieldType.Currency).Position(37, 174, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_28 = new FieldDisplay("28", FieldType.Currency).Position(219, 174, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_29 = new FieldDisplay("29", FieldType.Currency).Position(400, 174, 178, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_30 = new FieldDisplay("30", FieldType.Currency).Position(580, 174, 182, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_31 = new FieldDisplay("31", FieldType.Date_dd_mm_yyyy).Position(413, 246, 166, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center);
+            _field_p_32 = new FieldDisplay("32", FieldType.Currency).Position(580, 246, 182, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
+            _field_p_33 = new FieldDisplay("33", FieldType.Currency).Position(413, 279, 349, 43).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_34 = new FieldDisplay("34", FieldType.Currency).Position(413, 324, 349, 45).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_35 = new FieldDisplay("35", FieldType.Currency).Position(413, 370, 349, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_36 = new FieldDisplay("36", FieldType.Currency).Position(37, 502, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_37 = new FieldDisplay("37", FieldType.Currency).Position(219, 502, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_38 = new FieldDisplay("38", FieldType.Currency).Position(400, 502, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
+            _field_p_39 = new FieldDisplay("39", FieldType.Currency).Position(582, 502, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             ApplyXsdConstraints();
         }
 
@@ -234,7 +234,7 @@ namespace Model.Forms
                 if (_p_6.hasValue || !String.IsNullOrEmpty(_p_6.text)) return _p_6;
                 // The condition and the PIT/B column are repeated word for word in P_6_Validate.
                 // If one changes without the other, Validate will flag correct values.
-                return (_internalCache[0] = new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_m)))));
+                return (_internalCache[0] = new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_m)))));
             }
             set { _p_6 = value; }
         }
@@ -244,7 +244,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(1)) return _internalCache[1];
                 if (_p_7.hasValue || !String.IsNullOrEmpty(_p_7.text)) return _p_7;
-                return (_internalCache[1] = new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_m)))));
+                return (_internalCache[1] = new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_m)))));
             }
             set { _p_7 = value; }
         }
@@ -254,7 +254,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(2)) return _internalCache[2];
                 if (_p_8.hasValue || !String.IsNullOrEmpty(_p_8.text)) return _p_8;
-                return (_internalCache[2] = new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_m)))));
+                return (_internalCache[2] = new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_m)))));
             }
             set { _p_8 = value; }
         }
@@ -264,7 +264,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(3)) return _internalCache[3];
                 if (_p_9.hasValue || !String.IsNullOrEmpty(_p_9.text)) return _p_9;
-                return (_internalCache[3] = new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_m)))));
+                return (_internalCache[3] = new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_m)))));
             }
             set { _p_9 = value; }
         }
@@ -274,7 +274,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(4)) return _internalCache[4];
                 if (_p_10.hasValue || !String.IsNullOrEmpty(_p_10.text)) return _p_10;
-                return (_internalCache[4] = new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_BrakZwolnieniaPrzychodP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_BrakZwolnieniaPrzychodM)))));
+                return (_internalCache[4] = new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_BrakZwolnieniaPrzychodP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_BrakZwolnieniaPrzychodM)))));
             }
             set { _p_10 = value; }
         }
@@ -284,7 +284,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(5)) return _internalCache[5];
                 if (_p_11.hasValue || !String.IsNullOrEmpty(_p_11.text)) return _p_11;
-                return (_internalCache[5] = new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_BrakZwolnieniaKosztP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_BrakZwolnieniaKosztM)))));
+                return (_internalCache[5] = new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_BrakZwolnieniaKosztP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_BrakZwolnieniaKosztM)))));
             }
             set { _p_11 = value; }
         }
@@ -295,15 +295,15 @@ namespace Model.Forms
         /// 400, field 12 is fed 600 and field 13 is fed -600. The same pattern holds for 16/17,
         /// 19/20 and 33/34.
         /// </summary>
-        public override NullableDecimal P_12 { get { if (_internalCache.ContainsKey(6)) return _internalCache[6]; if (_p_12.hasValue || !String.IsNullOrEmpty(_p_12.text)) return _p_12; return (_internalCache[6] = new NullableDecimal(FieldType.Decimal, APit.MAX(P_10 - P_11))); } set { _p_12 = value; } }
-        public override NullableDecimal P_13 { get { if (_internalCache.ContainsKey(7)) return _internalCache[7]; if (_p_13.hasValue || !String.IsNullOrEmpty(_p_13.text)) return _p_13; return (_internalCache[7] = new NullableDecimal(FieldType.Decimal, APit.MAX(default(NullableDecimal?), P_11 - P_10))); } set { _p_13 = value; } }
+        public override NullableDecimal P_12 { get { if (_internalCache.ContainsKey(6)) return _internalCache[6]; if (_p_12.hasValue || !String.IsNullOrEmpty(_p_12.text)) return _p_12; return (_internalCache[6] = new NullableDecimal(FieldType.Currency, APit.MAX(P_10 - P_11))); } set { _p_12 = value; } }
+        public override NullableDecimal P_13 { get { if (_internalCache.ContainsKey(7)) return _internalCache[7]; if (_p_13.hasValue || !String.IsNullOrEmpty(_p_13.text)) return _p_13; return (_internalCache[7] = new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), P_11 - P_10))); } set { _p_13 = value; } }
         public override NullableDecimal P_14
         {
             get
             {
                 if (_internalCache.ContainsKey(8)) return _internalCache[8];
                 if (_p_14.hasValue || !String.IsNullOrEmpty(_p_14.text)) return _p_14;
-                return (_internalCache[8] = new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_ZwolnieniePrzychodP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_ZwolnieniePrzychodM)))));
+                return (_internalCache[8] = new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_ZwolnieniePrzychodP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_ZwolnieniePrzychodM)))));
             }
             set { _p_14 = value; }
         }
@@ -313,12 +313,12 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(9)) return _internalCache[9];
                 if (_p_15.hasValue || !String.IsNullOrEmpty(_p_15.text)) return _p_15;
-                return (_internalCache[9] = new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_ZwolnienieKosztP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_ZwolnienieKosztM)))));
+                return (_internalCache[9] = new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_ZwolnienieKosztP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_ZwolnienieKosztM)))));
             }
             set { _p_15 = value; }
         }
-        public override NullableDecimal P_16 { get { if (_internalCache.ContainsKey(10)) return _internalCache[10]; if (_p_16.hasValue || !String.IsNullOrEmpty(_p_16.text)) return _p_16; return (_internalCache[10] = new NullableDecimal(FieldType.Decimal, APit.MAX(P_14 - P_15))); } set { _p_16 = value; } }
-        public override NullableDecimal P_17 { get { if (_internalCache.ContainsKey(11)) return _internalCache[11]; if (_p_17.hasValue || !String.IsNullOrEmpty(_p_17.text)) return _p_17; return (_internalCache[11] = new NullableDecimal(FieldType.Decimal, APit.MAX(default(NullableDecimal?), P_15 - P_14))); } set { _p_17 = value; } }
+        public override NullableDecimal P_16 { get { if (_internalCache.ContainsKey(10)) return _internalCache[10]; if (_p_16.hasValue || !String.IsNullOrEmpty(_p_16.text)) return _p_16; return (_internalCache[10] = new NullableDecimal(FieldType.Currency, APit.MAX(P_14 - P_15))); } set { _p_16 = value; } }
+        public override NullableDecimal P_17 { get { if (_internalCache.ContainsKey(11)) return _internalCache[11]; if (_p_17.hasValue || !String.IsNullOrEmpty(_p_17.text)) return _p_17; return (_internalCache[11] = new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), P_15 - P_14))); } set { _p_17 = value; } }
         /// <summary>
         /// Field 18 is the only amount in this section with no formula. It is never cached and is
         /// returned exactly as entered, and fields 19 and 20 are computed from it.
@@ -328,36 +328,36 @@ namespace Model.Forms
         /// Field 19 feeds on P_17 - P_18 and field 20 on the reverse. The export refuses to write
         /// both, so at most one of them may hold a value.
         /// </summary>
-        public override NullableDecimal P_19 { get { if (_internalCache.ContainsKey(12)) return _internalCache[12]; if (_p_19.hasValue || !String.IsNullOrEmpty(_p_19.text)) return _p_19; return (_internalCache[12] = new NullableDecimal(FieldType.Decimal, APit.MAX(P_17 - P_18))); } set { _p_19 = value; } }
-        public override NullableDecimal P_20 { get { if (_internalCache.ContainsKey(13)) return _internalCache[13]; if (_p_20.hasValue || !String.IsNullOrEmpty(_p_20.text)) return _p_20; return (_internalCache[13] = new NullableDecimal(FieldType.Decimal, APit.MAX(default(NullableDecimal?), P_18 - P_17))); } set { _p_20 = value; } }
+        public override NullableDecimal P_19 { get { if (_internalCache.ContainsKey(12)) return _internalCache[12]; if (_p_19.hasValue || !String.IsNullOrEmpty(_p_19.text)) return _p_19; return (_internalCache[12] = new NullableDecimal(FieldType.Currency, APit.MAX(P_17 - P_18))); } set { _p_19 = value; } }
+        public override NullableDecimal P_20 { get { if (_internalCache.ContainsKey(13)) return _internalCache[13]; if (_p_20.hasValue || !String.IsNullOrEmpty(_p_20.text)) return _p_20; return (_internalCache[13] = new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), P_18 - P_17))); } set { _p_20 = value; } }
         /// <summary>
         /// Sum of field 16 and field 20. For example, 16 = 600 and 20 = 150 give 750.
         /// </summary>
-        public override NullableDecimal P_21 { get { if (_internalCache.ContainsKey(14)) return _internalCache[14]; if (_p_21.hasValue || !String.IsNullOrEmpty(_p_21.text)) return _p_21; return (_internalCache[14] = new NullableDecimal(FieldType.Decimal, P_16 + P_20)); } set { _p_21 = value; } }
+        public override NullableDecimal P_21 { get { if (_internalCache.ContainsKey(14)) return _internalCache[14]; if (_p_21.hasValue || !String.IsNullOrEmpty(_p_21.text)) return _p_21; return (_internalCache[14] = new NullableDecimal(FieldType.Currency, P_16 + P_20)); } set { _p_21 = value; } }
         /// <summary>
         /// Fields 22–26 copy fields 6, 7, 12 and 16, and 26 adds fields 13 and 17. For example, 13
         /// = 200 and 17 = 50 give 26 = 250.
         /// </summary>
-        public override NullableDecimal P_22 { get { if (_internalCache.ContainsKey(15)) return _internalCache[15]; if (_p_22.hasValue || !String.IsNullOrEmpty(_p_22.text)) return _p_22; return (_internalCache[15] = new NullableDecimal(FieldType.Decimal, P_6)); } set { _p_22 = value; } }
+        public override NullableDecimal P_22 { get { if (_internalCache.ContainsKey(15)) return _internalCache[15]; if (_p_22.hasValue || !String.IsNullOrEmpty(_p_22.text)) return _p_22; return (_internalCache[15] = new NullableDecimal(FieldType.Currency, P_6)); } set { _p_22 = value; } }
         /// <summary>
         /// Each _m/_p pair exposes the field only on the side that matches P_rodzaj. The other side
         /// gets IIF with no else branch, so an annex of one person never puts an amount in the
         /// other person's slot.
         /// </summary>
-        public override NullableDecimal P_22_m { get { if (_internalCache.ContainsKey(16)) return _internalCache[16]; return (_internalCache[16] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_22))); } }
-        public override NullableDecimal P_22_p { get { if (_internalCache.ContainsKey(17)) return _internalCache[17]; return (_internalCache[17] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_22))); } }
-        public override NullableDecimal P_23 { get { if (_internalCache.ContainsKey(18)) return _internalCache[18]; if (_p_23.hasValue || !String.IsNullOrEmpty(_p_23.text)) return _p_23; return (_internalCache[18] = new NullableDecimal(FieldType.Decimal, P_7)); } set { _p_23 = value; } }
-        public override NullableDecimal P_23_m { get { if (_internalCache.ContainsKey(19)) return _internalCache[19]; return (_internalCache[19] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_23))); } }
-        public override NullableDecimal P_23_p { get { if (_internalCache.ContainsKey(20)) return _internalCache[20]; return (_internalCache[20] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_23))); } }
-        public override NullableDecimal P_24 { get { if (_internalCache.ContainsKey(21)) return _internalCache[21]; if (_p_24.hasValue || !String.IsNullOrEmpty(_p_24.text)) return _p_24; return (_internalCache[21] = new NullableDecimal(FieldType.Decimal, P_12)); } set { _p_24 = value; } }
-        public override NullableDecimal P_24_m { get { if (_internalCache.ContainsKey(22)) return _internalCache[22]; return (_internalCache[22] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_24))); } }
-        public override NullableDecimal P_24_p { get { if (_internalCache.ContainsKey(23)) return _internalCache[23]; return (_internalCache[23] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_24))); } }
-        public override NullableDecimal P_25 { get { if (_internalCache.ContainsKey(24)) return _internalCache[24]; if (_p_25.hasValue || !String.IsNullOrEmpty(_p_25.text)) return _p_25; return (_internalCache[24] = new NullableDecimal(FieldType.Decimal, P_16)); } set { _p_25 = value; } }
-        public override NullableDecimal P_25_m { get { if (_internalCache.ContainsKey(25)) return _internalCache[25]; return (_internalCache[25] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_25))); } }
-        public override NullableDecimal P_25_p { get { if (_internalCache.ContainsKey(26)) return _internalCache[26]; return (_internalCache[26] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_25))); } }
-        public override NullableDecimal P_26 { get { if (_internalCache.ContainsKey(27)) return _internalCache[27]; if (_p_26.hasValue || !String.IsNullOrEmpty(_p_26.text)) return _p_26; return (_internalCache[27] = new NullableDecimal(FieldType.Decimal, P_13 + P_17)); } set { _p_26 = value; } }
-        public override NullableDecimal P_26_m { get { if (_internalCache.ContainsKey(28)) return _internalCache[28]; return (_internalCache[28] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_26))); } }
-        public override NullableDecimal P_26_p { get { if (_internalCache.ContainsKey(29)) return _internalCache[29]; return (_internalCache[29] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_26))); } }
+        public override NullableDecimal P_22_m { get { if (_internalCache.ContainsKey(16)) return _internalCache[16]; return (_internalCache[16] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_22))); } }
+        public override NullableDecimal P_22_p { get { if (_internalCache.ContainsKey(17)) return _internalCache[17]; return (_internalCache[17] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_22))); } }
+        public override NullableDecimal P_23 { get { if (_internalCache.ContainsKey(18)) return _internalCache[18]; if (_p_23.hasValue || !String.IsNullOrEmpty(_p_23.text)) return _p_23; return (_internalCache[18] = new NullableDecimal(FieldType.Currency, P_7)); } set { _p_23 = value; } }
+        public override NullableDecimal P_23_m { get { if (_internalCache.ContainsKey(19)) return _internalCache[19]; return (_internalCache[19] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_23))); } }
+        public override NullableDecimal P_23_p { get { if (_internalCache.ContainsKey(20)) return _internalCache[20]; return (_internalCache[20] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_23))); } }
+        public override NullableDecimal P_24 { get { if (_internalCache.ContainsKey(21)) return _internalCache[21]; if (_p_24.hasValue || !String.IsNullOrEmpty(_p_24.text)) return _p_24; return (_internalCache[21] = new NullableDecimal(FieldType.Currency, P_12)); } set { _p_24 = value; } }
+        public override NullableDecimal P_24_m { get { if (_internalCache.ContainsKey(22)) return _internalCache[22]; return (_internalCache[22] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_24))); } }
+        public override NullableDecimal P_24_p { get { if (_internalCache.ContainsKey(23)) return _internalCache[23]; return (_internalCache[23] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_24))); } }
+        public override NullableDecimal P_25 { get { if (_internalCache.ContainsKey(24)) return _internalCache[24]; if (_p_25.hasValue || !String.IsNullOrEmpty(_p_25.text)) return _p_25; return (_internalCache[24] = new NullableDecimal(FieldType.Currency, P_16)); } set { _p_25 = value; } }
+        public override NullableDecimal P_25_m { get { if (_internalCache.ContainsKey(25)) return _internalCache[25]; return (_internalCache[25] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_25))); } }
+        public override NullableDecimal P_25_p { get { if (_internalCache.ContainsKey(26)) return _internalCache[26]; return (_internalCache[26] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_25))); } }
+        public override NullableDecimal P_26 { get { if (_internalCache.ContainsKey(27)) return _internalCache[27]; if (_p_26.hasValue || !String.IsNullOrEmpty(_p_26.text)) return _p_26; return (_internalCache[27] = new NullableDecimal(FieldType.Currency, P_13 + P_17)); } set { _p_26 = value; } }
+        public override NullableDecimal P_26_m { get { if (_internalCache.ContainsKey(28)) return _internalCache[28]; return (_internalCache[28] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_26))); } }
+        public override NullableDecimal P_26_p { get { if (_internalCache.ContainsKey(29)) return _internalCache[29]; return (_internalCache[29] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_26))); } }
         /// <summary>
         /// Gives 1 on the side that matches P_rodzaj and 0 on the other, so each annex counts once
         /// for exactly one person.
@@ -383,7 +383,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(32)) return _internalCache[32];
                 if (_p_27.hasValue || !String.IsNullOrEmpty(_p_27.text)) return _p_27;
-                return (_internalCache[32] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_m)))));
+                return (_internalCache[32] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_m)))));
             }
             set { _p_27 = value; }
         }
@@ -393,7 +393,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(33)) return _internalCache[33];
                 if (_p_28.hasValue || !String.IsNullOrEmpty(_p_28.text)) return _p_28;
-                return (_internalCache[33] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_m)))));
+                return (_internalCache[33] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_m)))));
             }
             set { _p_28 = value; }
         }
@@ -403,7 +403,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(34)) return _internalCache[34];
                 if (_p_29.hasValue || !String.IsNullOrEmpty(_p_29.text)) return _p_29;
-                return (_internalCache[34] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_m)))));
+                return (_internalCache[34] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_m)))));
             }
             set { _p_29 = value; }
         }
@@ -413,7 +413,7 @@ namespace Model.Forms
             {
                 if (_internalCache.ContainsKey(35)) return _internalCache[35];
                 if (_p_30.hasValue || !String.IsNullOrEmpty(_p_30.text)) return _p_30;
-                return (_internalCache[35] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_m)))));
+                return (_internalCache[35] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_m)))));
             }
             set { _p_30 = value; }
         }
@@ -427,18 +427,18 @@ namespace Model.Forms
         /// Field 33 feeds on P_30 - P_32 and field 34 on the reverse. For example, 30 = 5000 and 32
         /// = 1200 give 3800 for 33 and -3800 for 34, each before MAX is applied.
         /// </summary>
-        public override NullableDecimal P_33 { get { if (_internalCache.ContainsKey(36)) return _internalCache[36]; if (_p_33.hasValue || !String.IsNullOrEmpty(_p_33.text)) return _p_33; return (_internalCache[36] = new NullableDecimal(FieldType.Decimal, APit.MAX(P_30 - P_32))); } set { _p_33 = value; } }
-        public override NullableDecimal P_34 { get { if (_internalCache.ContainsKey(37)) return _internalCache[37]; if (_p_34.hasValue || !String.IsNullOrEmpty(_p_34.text)) return _p_34; return (_internalCache[37] = new NullableDecimal(FieldType.Decimal, APit.MAX(default(NullableDecimal?), P_32 - P_30))); } set { _p_34 = value; } }
+        public override NullableDecimal P_33 { get { if (_internalCache.ContainsKey(36)) return _internalCache[36]; if (_p_33.hasValue || !String.IsNullOrEmpty(_p_33.text)) return _p_33; return (_internalCache[36] = new NullableDecimal(FieldType.Currency, APit.MAX(P_30 - P_32))); } set { _p_33 = value; } }
+        public override NullableDecimal P_34 { get { if (_internalCache.ContainsKey(37)) return _internalCache[37]; if (_p_34.hasValue || !String.IsNullOrEmpty(_p_34.text)) return _p_34; return (_internalCache[37] = new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), P_32 - P_30))); } set { _p_34 = value; } }
         /// <summary>
         /// Sum of field 29 and field 34. For example, 29 = 300 and 34 = 0 give 300.
         /// </summary>
-        public override NullableDecimal P_35 { get { if (_internalCache.ContainsKey(38)) return _internalCache[38]; if (_p_35.hasValue || !String.IsNullOrEmpty(_p_35.text)) return _p_35; return (_internalCache[38] = new NullableDecimal(FieldType.Decimal, P_29 + P_34)); } set { _p_35 = value; } }
-        public override NullableDecimal P_36 { get { if (_internalCache.ContainsKey(39)) return _internalCache[39]; if (_p_36.hasValue || !String.IsNullOrEmpty(_p_36.text)) return _p_36; return (_internalCache[39] = new NullableDecimal(FieldType.Decimal, P_27)); } set { _p_36 = value; } }
-        public override NullableDecimal P_36_m { get { if (_internalCache.ContainsKey(40)) return _internalCache[40]; return (_internalCache[40] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_36))); } }
-        public override NullableDecimal P_36_p { get { if (_internalCache.ContainsKey(41)) return _internalCache[41]; return (_internalCache[41] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_36))); } }
-        public override NullableDecimal P_37 { get { if (_internalCache.ContainsKey(42)) return _internalCache[42]; if (_p_37.hasValue || !String.IsNullOrEmpty(_p_37.text)) return _p_37; return (_internalCache[42] = new NullableDecimal(FieldType.Decimal, P_28)); } set { _p_37 = value; } }
-        public override NullableDecimal P_37_m { get { if (_internalCache.ContainsKey(43)) return _internalCache[43]; return (_internalCache[43] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_37))); } }
-        public override NullableDecimal P_37_p { get { if (_internalCache.ContainsKey(44)) return _internalCache[44]; return (_internalCache[44] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_37))); } }
+        public override NullableDecimal P_35 { get { if (_internalCache.ContainsKey(38)) return _internalCache[38]; if (_p_35.hasValue || !String.IsNullOrEmpty(_p_35.text)) return _p_35; return (_internalCache[38] = new NullableDecimal(FieldType.Currency, P_29 + P_34)); } set { _p_35 = value; } }
+        public override NullableDecimal P_36 { get { if (_internalCache.ContainsKey(39)) return _internalCache[39]; if (_p_36.hasValue || !String.IsNullOrEmpty(_p_36.text)) return _p_36; return (_internalCache[39] = new NullableDecimal(FieldType.Currency, P_27)); } set { _p_36 = value; } }
+        public override NullableDecimal P_36_m { get { if (_internalCache.ContainsKey(40)) return _internalCache[40]; return (_internalCache[40] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_36))); } }
+        public override NullableDecimal P_36_p { get { if (_internalCache.ContainsKey(41)) return _internalCache[41]; return (_internalCache[41] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_36))); } }
+        public override NullableDecimal P_37 { get { if (_internalCache.ContainsKey(42)) return _internalCache[42]; if (_p_37.hasValue || !String.IsNullOrEmpty(_p_37.text)) return _p_37; return (_internalCache[42] = new NullableDecimal(FieldType.Currency, P_28)); } set { _p_37 = value; } }
+        public override NullableDecimal P_37_m { get { if (_internalCache.ContainsKey(43)) return _internalCache[43]; return (_internalCache[43] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_37))); } }
+        public override NullableDecimal P_37_p { get { if (_internalCache.ContainsKey(44)) return _internalCache[44]; return (_internalCache[44] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_37))); } }
         public override NullableDecimal P_38
         {
             get
@@ -447,19 +447,19 @@ namespace Model.Forms
                 if (_p_38.hasValue || !String.IsNullOrEmpty(_p_38.text)) return _p_38;
                 // MAX applied to field 35 alone, which is the same single-argument form used for
                 // fields 12, 16, 19 and 33.
-                return (_internalCache[45] = new NullableDecimal(FieldType.Decimal, APit.MAX(P_35)));
+                return (_internalCache[45] = new NullableDecimal(FieldType.Currency, APit.MAX(P_35)));
             }
             set { _p_38 = value; }
         }
-        public override NullableDecimal P_38_m { get { if (_internalCache.ContainsKey(46)) return _internalCache[46]; return (_internalCache[46] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_38))); } }
-        public override NullableDecimal P_38_p { get { if (_internalCache.ContainsKey(47)) return _internalCache[47]; return (_internalCache[47] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_38))); } }
+        public override NullableDecimal P_38_m { get { if (_internalCache.ContainsKey(46)) return _internalCache[46]; return (_internalCache[46] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_38))); } }
+        public override NullableDecimal P_38_p { get { if (_internalCache.ContainsKey(47)) return _internalCache[47]; return (_internalCache[47] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_38))); } }
         /// <summary>
         /// Field 39 copies field 33 through the empty-first-argument MAX, as fields 13, 17, 20 and
         /// 34 do.
         /// </summary>
-        public override NullableDecimal P_39 { get { if (_internalCache.ContainsKey(48)) return _internalCache[48]; if (_p_39.hasValue || !String.IsNullOrEmpty(_p_39.text)) return _p_39; return (_internalCache[48] = new NullableDecimal(FieldType.Decimal, APit.MAX(default(NullableDecimal?), P_33))); } set { _p_39 = value; } }
-        public override NullableDecimal P_39_m { get { if (_internalCache.ContainsKey(49)) return _internalCache[49]; return (_internalCache[49] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_39))); } }
-        public override NullableDecimal P_39_p { get { if (_internalCache.ContainsKey(50)) return _internalCache[50]; return (_internalCache[50] = new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_39))); } }
+        public override NullableDecimal P_39 { get { if (_internalCache.ContainsKey(48)) return _internalCache[48]; if (_p_39.hasValue || !String.IsNullOrEmpty(_p_39.text)) return _p_39; return (_internalCache[48] = new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), P_33))); } set { _p_39 = value; } }
+        public override NullableDecimal P_39_m { get { if (_internalCache.ContainsKey(49)) return _internalCache[49]; return (_internalCache[49] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_39))); } }
+        public override NullableDecimal P_39_p { get { if (_internalCache.ContainsKey(50)) return _internalCache[50]; return (_internalCache[50] = new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_39))); } }
         #endregion
 
         #region ---PIT-Z---
@@ -733,7 +733,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_29_user)) writer.WriteElementString("P_29", _p_29_user);
             if (!string.IsNullOrEmpty(_p_30_user)) writer.WriteElementString("P_30", _p_30_user);
             // Field 31 is saved from its parsed value in the Data format, not from raw text.
-            if (_p_31.hasValue || !String.IsNullOrEmpty(_p_31.text)) writer.WriteElementString("P_31", _p_31.ToString(FieldType.Data));
+            if (_p_31.hasValue || !String.IsNullOrEmpty(_p_31.text)) writer.WriteElementString("P_31", _p_31.ToString(FieldType.Date_dd_mm_yyyy));
             if (!string.IsNullOrEmpty(_p_32_user)) writer.WriteElementString("P_32", _p_32_user);
             if (!string.IsNullOrEmpty(_p_33_user)) writer.WriteElementString("P_33", _p_33_user);
             if (!string.IsNullOrEmpty(_p_34_user)) writer.WriteElementString("P_34", _p_34_user);
@@ -762,43 +762,43 @@ namespace Model.Forms
                 {
                     // Loading fills both the typed text and its parsed value, so a value that does
                     // not parse is reported by Validate just as it would be after typing it.
-                    case "P_6": _p_6 = new NullableDecimal(FieldType.Decimal, _p_6_user = reader.ReadString()); break;
-                    case "P_7": _p_7 = new NullableDecimal(FieldType.Decimal, _p_7_user = reader.ReadString()); break;
-                    case "P_8": _p_8 = new NullableDecimal(FieldType.Decimal, _p_8_user = reader.ReadString()); break;
-                    case "P_9": _p_9 = new NullableDecimal(FieldType.Decimal, _p_9_user = reader.ReadString()); break;
-                    case "P_10": _p_10 = new NullableDecimal(FieldType.Decimal, _p_10_user = reader.ReadString()); break;
-                    case "P_11": _p_11 = new NullableDecimal(FieldType.Decimal, _p_11_user = reader.ReadString()); break;
-                    case "P_12": _p_12 = new NullableDecimal(FieldType.Decimal, _p_12_user = reader.ReadString()); break;
-                    case "P_13": _p_13 = new NullableDecimal(FieldType.Decimal, _p_13_user = reader.ReadString()); break;
-                    case "P_14": _p_14 = new NullableDecimal(FieldType.Decimal, _p_14_user = reader.ReadString()); break;
-                    case "P_15": _p_15 = new NullableDecimal(FieldType.Decimal, _p_15_user = reader.ReadString()); break;
-                    case "P_16": _p_16 = new NullableDecimal(FieldType.Decimal, _p_16_user = reader.ReadString()); break;
-                    case "P_17": _p_17 = new NullableDecimal(FieldType.Decimal, _p_17_user = reader.ReadString()); break;
-                    case "P_18": _p_18 = new NullableDecimal(FieldType.Decimal, _p_18_user = reader.ReadString()); break;
-                    case "P_19": _p_19 = new NullableDecimal(FieldType.Decimal, _p_19_user = reader.ReadString()); break;
-                    case "P_20": _p_20 = new NullableDecimal(FieldType.Decimal, _p_20_user = reader.ReadString()); break;
-                    case "P_21": _p_21 = new NullableDecimal(FieldType.Decimal, _p_21_user = reader.ReadString()); break;
-                    case "P_22": _p_22 = new NullableDecimal(FieldType.Decimal, _p_22_user = reader.ReadString()); break;
-                    case "P_23": _p_23 = new NullableDecimal(FieldType.Decimal, _p_23_user = reader.ReadString()); break;
-                    case "P_24": _p_24 = new NullableDecimal(FieldType.Decimal, _p_24_user = reader.ReadString()); break;
-                    case "P_25": _p_25 = new NullableDecimal(FieldType.Decimal, _p_25_user = reader.ReadString()); break;
-                    case "P_26": _p_26 = new NullableDecimal(FieldType.Decimal, _p_26_user = reader.ReadString()); break;
+                    case "P_6": _p_6 = new NullableDecimal(FieldType.Currency, _p_6_user = reader.ReadString()); break;
+                    case "P_7": _p_7 = new NullableDecimal(FieldType.Currency, _p_7_user = reader.ReadString()); break;
+                    case "P_8": _p_8 = new NullableDecimal(FieldType.Currency, _p_8_user = reader.ReadString()); break;
+                    case "P_9": _p_9 = new NullableDecimal(FieldType.Currency, _p_9_user = reader.ReadString()); break;
+                    case "P_10": _p_10 = new NullableDecimal(FieldType.Currency, _p_10_user = reader.ReadString()); break;
+                    case "P_11": _p_11 = new NullableDecimal(FieldType.Currency, _p_11_user = reader.ReadString()); break;
+                    case "P_12": _p_12 = new NullableDecimal(FieldType.Currency, _p_12_user = reader.ReadString()); break;
+                    case "P_13": _p_13 = new NullableDecimal(FieldType.Currency, _p_13_user = reader.ReadString()); break;
+                    case "P_14": _p_14 = new NullableDecimal(FieldType.Currency, _p_14_user = reader.ReadString()); break;
+                    case "P_15": _p_15 = new NullableDecimal(FieldType.Currency, _p_15_user = reader.ReadString()); break;
+                    case "P_16": _p_16 = new NullableDecimal(FieldType.Currency, _p_16_user = reader.ReadString()); break;
+                    case "P_17": _p_17 = new NullableDecimal(FieldType.Currency, _p_17_user = reader.ReadString()); break;
+                    case "P_18": _p_18 = new NullableDecimal(FieldType.Currency, _p_18_user = reader.ReadString()); break;
+                    case "P_19": _p_19 = new NullableDecimal(FieldType.Currency, _p_19_user = reader.ReadString()); break;
+                    case "P_20": _p_20 = new NullableDecimal(FieldType.Currency, _p_20_user = reader.ReadString()); break;
+                    case "P_21": _p_21 = new NullableDecimal(FieldType.Currency, _p_21_user = reader.ReadString()); break;
+                    case "P_22": _p_22 = new NullableDecimal(FieldType.Currency, _p_22_user = reader.ReadString()); break;
+                    case "P_23": _p_23 = new NullableDecimal(FieldType.Currency, _p_23_user = reader.ReadString()); break;
+                    case "P_24": _p_24 = new NullableDecimal(FieldType.Currency, _p_24_user = reader.ReadString()); break;
+                    case "P_25": _p_25 = new NullableDecimal(FieldType.Currency, _p_25_user = reader.ReadString()); break;
+                    case "P_26": _p_26 = new NullableDecimal(FieldType.Currency, _p_26_user = reader.ReadString()); break;
                     // Text that cannot be parsed gets whatever RodzajExtension.Parse gives for the
                     // default Rodzaj passed in.
                     case "P_rodzaj": _p_rodzaj = RodzajExtension.Parse(default(Rodzaj), reader.ReadString()); break;
-                    case "P_27": _p_27 = new NullableDecimal(FieldType.Decimal, _p_27_user = reader.ReadString()); break;
-                    case "P_28": _p_28 = new NullableDecimal(FieldType.Decimal, _p_28_user = reader.ReadString()); break;
-                    case "P_29": _p_29 = new NullableDecimal(FieldType.Decimal, _p_29_user = reader.ReadString()); break;
-                    case "P_30": _p_30 = new NullableDecimal(FieldType.Decimal, _p_30_user = reader.ReadString()); break;
-                    case "P_31": _p_31 = new NullableDateTime(reader.ReadString(), FieldType.Data); break;
-                    case "P_32": _p_32 = new NullableDecimal(FieldType.Decimal, _p_32_user = reader.ReadString()); break;
-                    case "P_33": _p_33 = new NullableDecimal(FieldType.Decimal, _p_33_user = reader.ReadString()); break;
-                    case "P_34": _p_34 = new NullableDecimal(FieldType.Decimal, _p_34_user = reader.ReadString()); break;
-                    case "P_35": _p_35 = new NullableDecimal(FieldType.Decimal, _p_35_user = reader.ReadString()); break;
-                    case "P_36": _p_36 = new NullableDecimal(FieldType.Decimal, _p_36_user = reader.ReadString()); break;
-                    case "P_37": _p_37 = new NullableDecimal(FieldType.Decimal, _p_37_user = reader.ReadString()); break;
-                    case "P_38": _p_38 = new NullableDecimal(FieldType.Decimal, _p_38_user = reader.ReadString()); break;
-                    case "P_39": _p_39 = new NullableDecimal(FieldType.Decimal, _p_39_user = reader.ReadString()); break;
+                    case "P_27": _p_27 = new NullableDecimal(FieldType.Currency, _p_27_user = reader.ReadString()); break;
+                    case "P_28": _p_28 = new NullableDecimal(FieldType.Currency, _p_28_user = reader.ReadString()); break;
+                    case "P_29": _p_29 = new NullableDecimal(FieldType.Currency, _p_29_user = reader.ReadString()); break;
+                    case "P_30": _p_30 = new NullableDecimal(FieldType.Currency, _p_30_user = reader.ReadString()); break;
+                    case "P_31": _p_31 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy); break;
+                    case "P_32": _p_32 = new NullableDecimal(FieldType.Currency, _p_32_user = reader.ReadString()); break;
+                    case "P_33": _p_33 = new NullableDecimal(FieldType.Currency, _p_33_user = reader.ReadString()); break;
+                    case "P_34": _p_34 = new NullableDecimal(FieldType.Currency, _p_34_user = reader.ReadString()); break;
+                    case "P_35": _p_35 = new NullableDecimal(FieldType.Currency, _p_35_user = reader.ReadString()); break;
+                    case "P_36": _p_36 = new NullableDecimal(FieldType.Currency, _p_36_user = reader.ReadString()); break;
+                    case "P_37": _p_37 = new NullableDecimal(FieldType.Currency, _p_37_user = reader.ReadString()); break;
+                    case "P_38": _p_38 = new NullableDecimal(FieldType.Currency, _p_38_user = reader.ReadString()); break;
+                    case "P_39": _p_39 = new NullableDecimal(FieldType.Currency, _p_39_user = reader.ReadString()); break;
                     // The end element of PIT_Z has the same name as the element itself, so
                     // reaching it ends the read loop.
                     case "PIT_Z": return;
@@ -849,62 +849,62 @@ namespace Model.Forms
             // This check stops validation of the field early. A value that does not parse is never
             // compared with the formula.
             if (!string.IsNullOrEmpty(_p_6_user) && !_p_6.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_6.hasValue && _p_6 != new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_m))))) yield return "Pole 6 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 7, C.1.15, C.2.15). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+            if (_p_6.hasValue && _p_6 != new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_m))))) yield return "Pole 6 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 7, C.1.15, C.2.15). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_7_Validate()
         {
             if (!string.IsNullOrEmpty(_p_7_user) && !_p_7.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_7.hasValue && _p_7 != new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_m))))) yield return "Pole 7 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 8, C.1.17, C.2.17). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+            if (_p_7.hasValue && _p_7 != new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_m))))) yield return "Pole 7 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 8, C.1.17, C.2.17). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_8_Validate()
         {
             if (!string.IsNullOrEmpty(_p_8_user) && !_p_8.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_8.hasValue && _p_8 != new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_m))))) yield return "Pole 8 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 29). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+            if (_p_8.hasValue && _p_8 != new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_m))))) yield return "Pole 8 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 29). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_9_Validate()
         {
             if (!string.IsNullOrEmpty(_p_9_user) && !_p_9.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_9.hasValue && _p_9 != new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_m))))) yield return "Pole 9 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 27). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+            if (_p_9.hasValue && _p_9 != new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_p), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_m))))) yield return "Pole 9 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 27). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_10_Validate()
         {
             if (!string.IsNullOrEmpty(_p_10_user) && !_p_10.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_10.hasValue && _p_10 != new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_BrakZwolnieniaPrzychodP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_BrakZwolnieniaPrzychodM))))) yield return "Pole 10 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 7). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+            if (_p_10.hasValue && _p_10 != new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_BrakZwolnieniaPrzychodP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_BrakZwolnieniaPrzychodM))))) yield return "Pole 10 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 7). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_11_Validate()
         {
             if (!string.IsNullOrEmpty(_p_11_user) && !_p_11.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_11.hasValue && _p_11 != new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_BrakZwolnieniaKosztP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_BrakZwolnieniaKosztM))))) yield return "Pole 11 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 8). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+            if (_p_11.hasValue && _p_11 != new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_BrakZwolnieniaKosztP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_BrakZwolnieniaKosztM))))) yield return "Pole 11 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 8). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_12_Validate()
         {
             if (!string.IsNullOrEmpty(_p_12_user) && !_p_12.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_12.hasValue && _p_12 != new NullableDecimal(FieldType.Decimal, APit.MAX(P_10 - P_11))) yield return "Pole 12 liczy się samo w oparciu o dane wpisane w pola 10, 11. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (_p_12.hasValue && _p_12 != new NullableDecimal(FieldType.Currency, APit.MAX(P_10 - P_11))) yield return "Pole 12 liczy się samo w oparciu o dane wpisane w pola 10, 11. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_13_Validate()
         {
             if (!string.IsNullOrEmpty(_p_13_user) && !_p_13.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_13.hasValue && _p_13 != new NullableDecimal(FieldType.Decimal, APit.MAX(default(NullableDecimal?), P_11 - P_10))) yield return "Pole 13 liczy się samo w oparciu o dane wpisane w pola 10, 11. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (_p_13.hasValue && _p_13 != new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), P_11 - P_10))) yield return "Pole 13 liczy się samo w oparciu o dane wpisane w pola 10, 11. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_14_Validate()
         {
             if (!string.IsNullOrEmpty(_p_14_user) && !_p_14.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_14.hasValue && _p_14 != new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_ZwolnieniePrzychodP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_ZwolnieniePrzychodM))))) yield return "Pole 14 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 7). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+            if (_p_14.hasValue && _p_14 != new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_ZwolnieniePrzychodP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_7_ZwolnieniePrzychodM))))) yield return "Pole 14 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 7). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_15_Validate()
         {
             if (!string.IsNullOrEmpty(_p_15_user) && !_p_15.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_15.hasValue && _p_15 != new NullableDecimal(FieldType.Decimal, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_ZwolnienieKosztP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_ZwolnienieKosztM))))) yield return "Pole 15 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 8). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+            if (_p_15.hasValue && _p_15 != new NullableDecimal(FieldType.Currency, APit.IIF((P_rodzaj == Rodzaj.Melsarel && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_P) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_36)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_ZwolnienieKosztP), APit.IIF((P_rodzaj == Rodzaj.Malzonek && ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_ILE_M) > 0 && ParentAs<PIT_36_dummy, bool>(p => p.P_37)), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_8_ZwolnienieKosztM))))) yield return "Pole 15 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 36, 37), PIT/B (pola 8). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_16_Validate()
         {
             if (!string.IsNullOrEmpty(_p_16_user) && !_p_16.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_16.hasValue && _p_16 != new NullableDecimal(FieldType.Decimal, APit.MAX(P_14 - P_15))) yield return "Pole 16 liczy się samo w oparciu o dane wpisane w pola 14, 15. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (_p_16.hasValue && _p_16 != new NullableDecimal(FieldType.Currency, APit.MAX(P_14 - P_15))) yield return "Pole 16 liczy się samo w oparciu o dane wpisane w pola 14, 15. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_17_Validate()
         {
             if (!string.IsNullOrEmpty(_p_17_user) && !_p_17.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_17.hasValue && _p_17 != new NullableDecimal(FieldType.Decimal, APit.MAX(default(NullableDecimal?), P_15 - P_14))) yield return "Pole 17 liczy się samo w oparciu o dane wpisane w pola 14, 15. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (_p_17.hasValue && _p_17 != new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), P_15 - P_14))) yield return "Pole 17 liczy się samo w oparciu o dane wpisane w pola 14, 15. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_18_Validate()
         {
@@ -918,62 +918,62 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_19_user) && !_p_19.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
             // This check runs before the formula check, so both messages can appear for field 19.
             if (!APit.EMPTY(P_19) && !APit.EMPTY(P_20)) yield return "Nie można jednocześnie uzupełniać straty po zmniejszeniu (pole 19) oraz dochodu (pole 20)";
-            if (_p_19.hasValue && _p_19 != new NullableDecimal(FieldType.Decimal, APit.MAX(P_17 - P_18))) yield return "Pole 19 liczy się samo w oparciu o dane wpisane w pola 17, 18. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (_p_19.hasValue && _p_19 != new NullableDecimal(FieldType.Currency, APit.MAX(P_17 - P_18))) yield return "Pole 19 liczy się samo w oparciu o dane wpisane w pola 17, 18. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_20_Validate()
         {
             if (!string.IsNullOrEmpty(_p_20_user) && !_p_20.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_20.hasValue && _p_20 != new NullableDecimal(FieldType.Decimal, APit.MAX(default(NullableDecimal?), P_18 - P_17))) yield return "Pole 20 liczy się samo w oparciu o dane wpisane w pola 17, 18. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (_p_20.hasValue && _p_20 != new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), P_18 - P_17))) yield return "Pole 20 liczy się samo w oparciu o dane wpisane w pola 17, 18. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_21_Validate()
         {
             if (!string.IsNullOrEmpty(_p_21_user) && !_p_21.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_21.hasValue && _p_21 != new NullableDecimal(FieldType.Decimal, P_16 + P_20)) yield return "Pole 21 liczy się samo w oparciu o dane wpisane w pola 16, 20. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (_p_21.hasValue && _p_21 != new NullableDecimal(FieldType.Currency, P_16 + P_20)) yield return "Pole 21 liczy się samo w oparciu o dane wpisane w pola 16, 20. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_22_Validate()
         {
             if (!string.IsNullOrEmpty(_p_22_user) && !_p_22.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_22.hasValue && _p_22 != new NullableDecimal(FieldType.Decimal, P_6)) yield return "Pole 22 liczy się samo w oparciu o dane wpisane w pole 6. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+            if (_p_22.hasValue && _p_22 != new NullableDecimal(FieldType.Currency, P_6)) yield return "Pole 22 liczy się samo w oparciu o dane wpisane w pole 6. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
         }
         public IEnumerable<string> P_23_Validate()
         {
             if (!string.IsNullOrEmpty(_p_23_user) && !_p_23.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_23.hasValue && _p_23 != new NullableDecimal(FieldType.Decimal, P_7)) yield return "Pole 23 liczy się samo w oparciu o dane wpisane w pole 7. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+            if (_p_23.hasValue && _p_23 != new NullableDecimal(FieldType.Currency, P_7)) yield return "Pole 23 liczy się samo w oparciu o dane wpisane w pole 7. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
         }
         public IEnumerable<string> P_24_Validate()
         {
             if (!string.IsNullOrEmpty(_p_24_user) && !_p_24.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_24.hasValue && _p_24 != new NullableDecimal(FieldType.Decimal, P_12)) yield return "Pole 24 liczy się samo w oparciu o dane wpisane w pole 12. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+            if (_p_24.hasValue && _p_24 != new NullableDecimal(FieldType.Currency, P_12)) yield return "Pole 24 liczy się samo w oparciu o dane wpisane w pole 12. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
         }
         public IEnumerable<string> P_25_Validate()
         {
             if (!string.IsNullOrEmpty(_p_25_user) && !_p_25.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_25.hasValue && _p_25 != new NullableDecimal(FieldType.Decimal, P_16)) yield return "Pole 25 liczy się samo w oparciu o dane wpisane w pole 16. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+            if (_p_25.hasValue && _p_25 != new NullableDecimal(FieldType.Currency, P_16)) yield return "Pole 25 liczy się samo w oparciu o dane wpisane w pole 16. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
         }
         public IEnumerable<string> P_26_Validate()
         {
             if (!string.IsNullOrEmpty(_p_26_user) && !_p_26.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_26.hasValue && _p_26 != new NullableDecimal(FieldType.Decimal, P_13 + P_17)) yield return "Pole 26 liczy się samo w oparciu o dane wpisane w pola 13, 17. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (_p_26.hasValue && _p_26 != new NullableDecimal(FieldType.Currency, P_13 + P_17)) yield return "Pole 26 liczy się samo w oparciu o dane wpisane w pola 13, 17. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_27_Validate()
         {
             if (!string.IsNullOrEmpty(_p_27_user) && !_p_27.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_27.hasValue && _p_27 != new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_m))))) yield return "Pole 27 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 38, 39), PIT-36L (pola 11), PIT/B (pola 7, C.1.15, C.2.15). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+            if (_p_27.hasValue && _p_27 != new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_30_m))))) yield return "Pole 27 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 38, 39), PIT-36L (pola 11), PIT/B (pola 7, C.1.15, C.2.15). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_28_Validate()
         {
             if (!string.IsNullOrEmpty(_p_28_user) && !_p_28.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_28.hasValue && _p_28 != new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_m))))) yield return "Pole 28 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 38, 39), PIT-36L (pola 11), PIT/B (pola 8, C.1.17, C.2.17). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+            if (_p_28.hasValue && _p_28 != new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_31_m))))) yield return "Pole 28 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 38, 39), PIT-36L (pola 11), PIT/B (pola 8, C.1.17, C.2.17). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_29_Validate()
         {
             if (!string.IsNullOrEmpty(_p_29_user) && !_p_29.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_29.hasValue && _p_29 != new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_m))))) yield return "Pole 29 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 38, 39), PIT-36L (pola 11), PIT/B (pola 29). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+            if (_p_29.hasValue && _p_29 != new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_32_m))))) yield return "Pole 29 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 38, 39), PIT-36L (pola 11), PIT/B (pola 29). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_30_Validate()
         {
             if (!string.IsNullOrEmpty(_p_30_user) && !_p_30.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_30.hasValue && _p_30 != new NullableDecimal(FieldType.Decimal, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_m))))) yield return "Pole 30 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 38, 39), PIT-36L (pola 11), PIT/B (pola 27). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
+            if (_p_30.hasValue && _p_30 != new NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_38) || ParentAs<PIT_36L_dummy, bool>(p => p.P_11), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_p) + ParentAs<PIT_36L_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_p)), APit.IIF(ParentAs<PIT_36_dummy, bool>(p => p.P_39), ParentAs<PIT_36_dummy, PIT_B_dummy[]>(p => p._PIT_B).SUMA(_PIT_B => _PIT_B.P_33_m))))) yield return "Pole 30 liczy się samo w oparciu o dane wpisane w PIT-36 (pola 38, 39), PIT-36L (pola 11), PIT/B (pola 27). Proszę w pierwszej kolejności uzupełnić wskazane załączniki (jeżeli wymagają rozliczenia).";
         }
         public IEnumerable<string> P_31_Validate()
         {
@@ -1001,37 +1001,37 @@ namespace Model.Forms
         public IEnumerable<string> P_33_Validate()
         {
             if (!string.IsNullOrEmpty(_p_33_user) && !_p_33.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_33.hasValue && _p_33 != new NullableDecimal(FieldType.Decimal, APit.MAX(P_30 - P_32))) yield return "Pole 33 liczy się samo w oparciu o dane wpisane w pola 30, 32. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (_p_33.hasValue && _p_33 != new NullableDecimal(FieldType.Currency, APit.MAX(P_30 - P_32))) yield return "Pole 33 liczy się samo w oparciu o dane wpisane w pola 30, 32. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_34_Validate()
         {
             if (!string.IsNullOrEmpty(_p_34_user) && !_p_34.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_34.hasValue && _p_34 != new NullableDecimal(FieldType.Decimal, APit.MAX(default(NullableDecimal?), P_32 - P_30))) yield return "Pole 34 liczy się samo w oparciu o dane wpisane w pola 30, 32. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (_p_34.hasValue && _p_34 != new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), P_32 - P_30))) yield return "Pole 34 liczy się samo w oparciu o dane wpisane w pola 30, 32. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_35_Validate()
         {
             if (!string.IsNullOrEmpty(_p_35_user) && !_p_35.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_35.hasValue && _p_35 != new NullableDecimal(FieldType.Decimal, P_29 + P_34)) yield return "Pole 35 liczy się samo w oparciu o dane wpisane w pola 29, 34. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+            if (_p_35.hasValue && _p_35 != new NullableDecimal(FieldType.Currency, P_29 + P_34)) yield return "Pole 35 liczy się samo w oparciu o dane wpisane w pola 29, 34. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
         public IEnumerable<string> P_36_Validate()
         {
             if (!string.IsNullOrEmpty(_p_36_user) && !_p_36.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_36.hasValue && _p_36 != new NullableDecimal(FieldType.Decimal, P_27)) yield return "Pole 36 liczy się samo w oparciu o dane wpisane w pole 27. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+            if (_p_36.hasValue && _p_36 != new NullableDecimal(FieldType.Currency, P_27)) yield return "Pole 36 liczy się samo w oparciu o dane wpisane w pole 27. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
         }
         public IEnumerable<string> P_37_Validate()
         {
             if (!string.IsNullOrEmpty(_p_37_user) && !_p_37.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_37.hasValue && _p_37 != new NullableDecimal(FieldType.Decimal, P_28)) yield return "Pole 37 liczy się samo w oparciu o dane wpisane w pole 28. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+            if (_p_37.hasValue && _p_37 != new NullableDecimal(FieldType.Currency, P_28)) yield return "Pole 37 liczy się samo w oparciu o dane wpisane w pole 28. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
         }
         public IEnumerable<string> P_38_Validate()
         {
             if (!string.IsNullOrEmpty(_p_38_user) && !_p_38.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_38.hasValue && _p_38 != new NullableDecimal(FieldType.Decimal, APit.MAX(P_35))) yield return "Pole 38 liczy się samo w oparciu o dane wpisane w pole 35. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+            if (_p_38.hasValue && _p_38 != new NullableDecimal(FieldType.Currency, APit.MAX(P_35))) yield return "Pole 38 liczy się samo w oparciu o dane wpisane w pole 35. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
         }
         public IEnumerable<string> P_39_Validate()
         {
             if (!string.IsNullOrEmpty(_p_39_user) && !_p_39.hasValue) { yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
-            if (_p_39.hasValue && _p_39 != new NullableDecimal(FieldType.Decimal, APit.MAX(default(NullableDecimal?), P_33))) yield return "Pole 39 liczy się samo w oparciu o dane wpisane w pole 33. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
+            if (_p_39.hasValue && _p_39 != new NullableDecimal(FieldType.Currency, APit.MAX(default(NullableDecimal?), P_33))) yield return "Pole 39 liczy się samo w oparciu o dane wpisane w pole 33. Proszę w pierwszej kolejności uzupełnić wskazane pole.";
         }
         #endregion
     }

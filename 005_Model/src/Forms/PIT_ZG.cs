@@ -843,22 +843,22 @@ namespace Model.Forms
         /// 3800, while 1000 - 1200 gives 0 rather than -200.
         /// </summary>
         [Field(name: "9")]
-        public override Common.Forms.NullableDecimal P_9 { get { return _internalCache.ContainsKey(1) ? _internalCache[1] : _internalCache[1] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.MAX(P_9_przychod - P_9_koszt, (decimal)0)); } }
+        public override Common.Forms.NullableDecimal P_9 { get { return _internalCache.ContainsKey(1) ? _internalCache[1] : _internalCache[1] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_9_przychod - P_9_koszt, (decimal)0)); } }
         /// <summary>
         /// The kM/kP and pM/pP fields split costs and revenue into spouse (M) and taxpayer (P)
         /// columns. Each holds the value only when Rodzaj matches its column and is empty
         /// otherwise, so parent totals can sum them without checking the owner.
         /// </summary>
         [Field(name: "9kM")]
-        public override Common.Forms.NullableDecimal P_9_kM { get { return _internalCache.ContainsKey(2) ? _internalCache[2] : _internalCache[2] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_9_koszt)); } }
+        public override Common.Forms.NullableDecimal P_9_kM { get { return _internalCache.ContainsKey(2) ? _internalCache[2] : _internalCache[2] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_9_koszt)); } }
         [Field(name: "9kP")]
-        public override Common.Forms.NullableDecimal P_9_kP { get { return _internalCache.ContainsKey(3) ? _internalCache[3] : _internalCache[3] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_9_koszt)); } }
+        public override Common.Forms.NullableDecimal P_9_kP { get { return _internalCache.ContainsKey(3) ? _internalCache[3] : _internalCache[3] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_9_koszt)); } }
         [Field(independent: true, name: "9koszt")]
         public override Common.Forms.NullableDecimal P_9_koszt { get { return _p_9_koszt; } set { _p_9_koszt = value; } }
         [Field(name: "9pM")]
-        public override Common.Forms.NullableDecimal P_9_pM { get { return _internalCache.ContainsKey(4) ? _internalCache[4] : _internalCache[4] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_9_przychod)); } }
+        public override Common.Forms.NullableDecimal P_9_pM { get { return _internalCache.ContainsKey(4) ? _internalCache[4] : _internalCache[4] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_9_przychod)); } }
         [Field(name: "9pP")]
-        public override Common.Forms.NullableDecimal P_9_pP { get { return _internalCache.ContainsKey(5) ? _internalCache[5] : _internalCache[5] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_9_przychod)); } }
+        public override Common.Forms.NullableDecimal P_9_pP { get { return _internalCache.ContainsKey(5) ? _internalCache[5] : _internalCache[5] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_9_przychod)); } }
         [Field(independent: true, name: "9przychod")]
         public override Common.Forms.NullableDecimal P_9_przychod { get { return _p_9_przychod; } set { _p_9_przychod = value; } }
         [Field(independent: true, name: "10")]
@@ -868,17 +868,17 @@ namespace Model.Forms
         [Field(independent: true, name: "12")]
         public override Common.Forms.NullableDecimal P_12 { get { return _p_12; } set { _p_12 = value; } }
         [Field(name: "13")]
-        public override Common.Forms.NullableDecimal P_13 { get { return _internalCache.ContainsKey(6) ? _internalCache[6] : _internalCache[6] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.MAX(P_13_przychod - P_13_koszt, (decimal)0)); } }
+        public override Common.Forms.NullableDecimal P_13 { get { return _internalCache.ContainsKey(6) ? _internalCache[6] : _internalCache[6] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_13_przychod - P_13_koszt, (decimal)0)); } }
         [Field(name: "13kM")]
-        public override Common.Forms.NullableDecimal P_13_kM { get { return _internalCache.ContainsKey(7) ? _internalCache[7] : _internalCache[7] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_13_koszt)); } }
+        public override Common.Forms.NullableDecimal P_13_kM { get { return _internalCache.ContainsKey(7) ? _internalCache[7] : _internalCache[7] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_13_koszt)); } }
         [Field(name: "13kP")]
-        public override Common.Forms.NullableDecimal P_13_kP { get { return _internalCache.ContainsKey(8) ? _internalCache[8] : _internalCache[8] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_13_koszt)); } }
+        public override Common.Forms.NullableDecimal P_13_kP { get { return _internalCache.ContainsKey(8) ? _internalCache[8] : _internalCache[8] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_13_koszt)); } }
         [Field(independent: true, name: "13koszt")]
         public override Common.Forms.NullableDecimal P_13_koszt { get { return _p_13_koszt; } set { _p_13_koszt = value; } }
         [Field(name: "13pM")]
-        public override Common.Forms.NullableDecimal P_13_pM { get { return _internalCache.ContainsKey(9) ? _internalCache[9] : _internalCache[9] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_13_przychod)); } }
+        public override Common.Forms.NullableDecimal P_13_pM { get { return _internalCache.ContainsKey(9) ? _internalCache[9] : _internalCache[9] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_13_przychod)); } }
         [Field(name: "13pP")]
-        public override Common.Forms.NullableDecimal P_13_pP { get { return _internalCache.ContainsKey(10) ? _internalCache[10] : _internalCache[10] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_13_przychod)); } }
+        public override Common.Forms.NullableDecimal P_13_pP { get { return _internalCache.ContainsKey(10) ? _internalCache[10] : _internalCache[10] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_13_przychod)); } }
         [Field(independent: true, name: "13przychod")]
         public override Common.Forms.NullableDecimal P_13_przychod { get { return _p_13_przychod; } set { _p_13_przychod = value; } }
         [Field(independent: true, name: "14")]
@@ -886,17 +886,17 @@ namespace Model.Forms
         [Field(independent: true, name: "15")]
         public override Common.Forms.NullableDecimal P_15 { get { return _p_15; } set { _p_15 = value; } }
         [Field(name: "16")]
-        public override Common.Forms.NullableDecimal P_16 { get { return _internalCache.ContainsKey(11) ? _internalCache[11] : _internalCache[11] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.MAX(P_16_przychod - P_16_koszt, (decimal)0)); } }
+        public override Common.Forms.NullableDecimal P_16 { get { return _internalCache.ContainsKey(11) ? _internalCache[11] : _internalCache[11] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_16_przychod - P_16_koszt, (decimal)0)); } }
         [Field(name: "16kM")]
-        public override Common.Forms.NullableDecimal P_16_kM { get { return _internalCache.ContainsKey(12) ? _internalCache[12] : _internalCache[12] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_16_koszt)); } }
+        public override Common.Forms.NullableDecimal P_16_kM { get { return _internalCache.ContainsKey(12) ? _internalCache[12] : _internalCache[12] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_16_koszt)); } }
         [Field(name: "16kP")]
-        public override Common.Forms.NullableDecimal P_16_kP { get { return _internalCache.ContainsKey(13) ? _internalCache[13] : _internalCache[13] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_16_koszt)); } }
+        public override Common.Forms.NullableDecimal P_16_kP { get { return _internalCache.ContainsKey(13) ? _internalCache[13] : _internalCache[13] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_16_koszt)); } }
         [Field(independent: true, name: "16koszt")]
         public override Common.Forms.NullableDecimal P_16_koszt { get { return _p_16_koszt; } set { _p_16_koszt = value; } }
         [Field(name: "16pM")]
-        public override Common.Forms.NullableDecimal P_16_pM { get { return _internalCache.ContainsKey(14) ? _internalCache[14] : _internalCache[14] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_16_przychod)); } }
+        public override Common.Forms.NullableDecimal P_16_pM { get { return _internalCache.ContainsKey(14) ? _internalCache[14] : _internalCache[14] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_16_przychod)); } }
         [Field(name: "16pP")]
-        public override Common.Forms.NullableDecimal P_16_pP { get { return _internalCache.ContainsKey(15) ? _internalCache[15] : _internalCache[15] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_16_przychod)); } }
+        public override Common.Forms.NullableDecimal P_16_pP { get { return _internalCache.ContainsKey(15) ? _internalCache[15] : _internalCache[15] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_16_przychod)); } }
         [Field(independent: true, name: "16przychod")]
         public override Common.Forms.NullableDecimal P_16_przychod { get { return _p_16_przychod; } set { _p_16_przychod = value; } }
         [Field(independent: true, name: "17")]
@@ -904,17 +904,17 @@ namespace Model.Forms
         [Field(independent: true, name: "18")]
         public override Common.Forms.NullableDecimal P_18 { get { return _p_18; } set { _p_18 = value; } }
         [Field(name: "19")]
-        public override Common.Forms.NullableDecimal P_19 { get { return _internalCache.ContainsKey(16) ? _internalCache[16] : _internalCache[16] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.MAX(P_19_przychod - P_19_koszt, (decimal)0)); } }
+        public override Common.Forms.NullableDecimal P_19 { get { return _internalCache.ContainsKey(16) ? _internalCache[16] : _internalCache[16] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_19_przychod - P_19_koszt, (decimal)0)); } }
         [Field(name: "19kM")]
-        public override Common.Forms.NullableDecimal P_19_kM { get { return _internalCache.ContainsKey(17) ? _internalCache[17] : _internalCache[17] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_19_koszt)); } }
+        public override Common.Forms.NullableDecimal P_19_kM { get { return _internalCache.ContainsKey(17) ? _internalCache[17] : _internalCache[17] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_19_koszt)); } }
         [Field(name: "19kP")]
-        public override Common.Forms.NullableDecimal P_19_kP { get { return _internalCache.ContainsKey(18) ? _internalCache[18] : _internalCache[18] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_19_koszt)); } }
+        public override Common.Forms.NullableDecimal P_19_kP { get { return _internalCache.ContainsKey(18) ? _internalCache[18] : _internalCache[18] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_19_koszt)); } }
         [Field(independent: true, name: "19koszt")]
         public override Common.Forms.NullableDecimal P_19_koszt { get { return _p_19_koszt; } set { _p_19_koszt = value; } }
         [Field(name: "19pM")]
-        public override Common.Forms.NullableDecimal P_19_pM { get { return _internalCache.ContainsKey(19) ? _internalCache[19] : _internalCache[19] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_19_przychod)); } }
+        public override Common.Forms.NullableDecimal P_19_pM { get { return _internalCache.ContainsKey(19) ? _internalCache[19] : _internalCache[19] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_19_przychod)); } }
         [Field(name: "19pP")]
-        public override Common.Forms.NullableDecimal P_19_pP { get { return _internalCache.ContainsKey(20) ? _internalCache[20] : _internalCache[20] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_19_przychod)); } }
+        public override Common.Forms.NullableDecimal P_19_pP { get { return _internalCache.ContainsKey(20) ? _internalCache[20] : _internalCache[20] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_19_przychod)); } }
         [Field(independent: true, name: "19przychod")]
         public override Common.Forms.NullableDecimal P_19_przychod { get { return _p_19_przychod; } set { _p_19_przychod = value; } }
         [Field(independent: true, name: "20")]
@@ -922,17 +922,17 @@ namespace Model.Forms
         [Field(independent: true, name: "21")]
         public override Common.Forms.NullableDecimal P_21 { get { return _p_21; } set { _p_21 = value; } }
         [Field(name: "22")]
-        public override Common.Forms.NullableDecimal P_22 { get { return _internalCache.ContainsKey(21) ? _internalCache[21] : _internalCache[21] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.MAX(P_22_przychod - P_22_koszt, (decimal)0)); } }
+        public override Common.Forms.NullableDecimal P_22 { get { return _internalCache.ContainsKey(21) ? _internalCache[21] : _internalCache[21] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_22_przychod - P_22_koszt, (decimal)0)); } }
         [Field(name: "22kM")]
-        public override Common.Forms.NullableDecimal P_22_kM { get { return _internalCache.ContainsKey(22) ? _internalCache[22] : _internalCache[22] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_22_koszt)); } }
+        public override Common.Forms.NullableDecimal P_22_kM { get { return _internalCache.ContainsKey(22) ? _internalCache[22] : _internalCache[22] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_22_koszt)); } }
         [Field(name: "22kP")]
-        public override Common.Forms.NullableDecimal P_22_kP { get { return _internalCache.ContainsKey(23) ? _internalCache[23] : _internalCache[23] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_22_koszt)); } }
+        public override Common.Forms.NullableDecimal P_22_kP { get { return _internalCache.ContainsKey(23) ? _internalCache[23] : _internalCache[23] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_22_koszt)); } }
         [Field(independent: true, name: "22koszt")]
         public override Common.Forms.NullableDecimal P_22_koszt { get { return _p_22_koszt; } set { _p_22_koszt = value; } }
         [Field(name: "22pM")]
-        public override Common.Forms.NullableDecimal P_22_pM { get { return _internalCache.ContainsKey(24) ? _internalCache[24] : _internalCache[24] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_22_przychod)); } }
+        public override Common.Forms.NullableDecimal P_22_pM { get { return _internalCache.ContainsKey(24) ? _internalCache[24] : _internalCache[24] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_22_przychod)); } }
         [Field(name: "22pP")]
-        public override Common.Forms.NullableDecimal P_22_pP { get { return _internalCache.ContainsKey(25) ? _internalCache[25] : _internalCache[25] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_22_przychod)); } }
+        public override Common.Forms.NullableDecimal P_22_pP { get { return _internalCache.ContainsKey(25) ? _internalCache[25] : _internalCache[25] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_22_przychod)); } }
         [Field(independent: true, name: "22przychod")]
         public override Common.Forms.NullableDecimal P_22_przychod { get { return _p_22_przychod; } set { _p_22_przychod = value; } }
         [Field(independent: true, name: "23")]
@@ -942,34 +942,34 @@ namespace Model.Forms
         /// 175. The 24M/24P fields below split this total by owner, like the row fields.
         /// </summary>
         [Field(name: "24")]
-        public override Common.Forms.NullableDecimal P_24 { get { return _internalCache.ContainsKey(26) ? _internalCache[26] : _internalCache[26] = new Common.Forms.NullableDecimal(FieldType.Decimal2, P_8 + P_12 + P_15 + P_18 + P_21); } }
+        public override Common.Forms.NullableDecimal P_24 { get { return _internalCache.ContainsKey(26) ? _internalCache[26] : _internalCache[26] = new Common.Forms.NullableDecimal(FieldType.Currency, P_8 + P_12 + P_15 + P_18 + P_21); } }
         [Field(name: "24M")]
-        public override Common.Forms.NullableDecimal P_24_M { get { return _internalCache.ContainsKey(27) ? _internalCache[27] : _internalCache[27] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_24)); } }
+        public override Common.Forms.NullableDecimal P_24_M { get { return _internalCache.ContainsKey(27) ? _internalCache[27] : _internalCache[27] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_24)); } }
         [Field(name: "24P")]
-        public override Common.Forms.NullableDecimal P_24_P { get { return _internalCache.ContainsKey(28) ? _internalCache[28] : _internalCache[28] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_24)); } }
+        public override Common.Forms.NullableDecimal P_24_P { get { return _internalCache.ContainsKey(28) ? _internalCache[28] : _internalCache[28] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_24)); } }
         /// <summary>
         /// Total of the computed income fields 9, 13, 16, 19 and 22. Each of these is already
         /// clamped at zero, so a loss in one row never reduces the total.
         /// </summary>
         [Field(name: "25")]
-        public override Common.Forms.NullableDecimal P_25 { get { return _internalCache.ContainsKey(29) ? _internalCache[29] : _internalCache[29] = new Common.Forms.NullableDecimal(FieldType.Decimal2, P_9 + P_13 + P_16 + P_19 + P_22); } }
+        public override Common.Forms.NullableDecimal P_25 { get { return _internalCache.ContainsKey(29) ? _internalCache[29] : _internalCache[29] = new Common.Forms.NullableDecimal(FieldType.Currency, P_9 + P_13 + P_16 + P_19 + P_22); } }
         [Field(name: "25M")]
-        public override Common.Forms.NullableDecimal P_25_M { get { return _internalCache.ContainsKey(30) ? _internalCache[30] : _internalCache[30] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_25)); } }
+        public override Common.Forms.NullableDecimal P_25_M { get { return _internalCache.ContainsKey(30) ? _internalCache[30] : _internalCache[30] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_25)); } }
         [Field(name: "25P")]
-        public override Common.Forms.NullableDecimal P_25_P { get { return _internalCache.ContainsKey(31) ? _internalCache[31] : _internalCache[31] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_25)); } }
+        public override Common.Forms.NullableDecimal P_25_P { get { return _internalCache.ContainsKey(31) ? _internalCache[31] : _internalCache[31] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_25)); } }
         /// <summary>
         /// Total of the tax fields 10, 14, 17, 20 and 23.
         /// </summary>
         [Field(name: "26")]
-        public override Common.Forms.NullableDecimal P_26 { get { return _internalCache.ContainsKey(32) ? _internalCache[32] : _internalCache[32] = new Common.Forms.NullableDecimal(FieldType.Decimal2, P_10 + P_14 + P_17 + P_20 + P_23); } }
+        public override Common.Forms.NullableDecimal P_26 { get { return _internalCache.ContainsKey(32) ? _internalCache[32] : _internalCache[32] = new Common.Forms.NullableDecimal(FieldType.Currency, P_10 + P_14 + P_17 + P_20 + P_23); } }
         [Field(name: "26M")]
-        public override Common.Forms.NullableDecimal P_26_M { get { return _internalCache.ContainsKey(33) ? _internalCache[33] : _internalCache[33] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_26)); } }
+        public override Common.Forms.NullableDecimal P_26_M { get { return _internalCache.ContainsKey(33) ? _internalCache[33] : _internalCache[33] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_26)); } }
         [Field(name: "26P")]
-        public override Common.Forms.NullableDecimal P_26_P { get { return _internalCache.ContainsKey(34) ? _internalCache[34] : _internalCache[34] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_26)); } }
+        public override Common.Forms.NullableDecimal P_26_P { get { return _internalCache.ContainsKey(34) ? _internalCache[34] : _internalCache[34] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_26)); } }
 
         // PIT-36
         [Field(name: "27")]
-        public override Common.Forms.NullableDecimal P_27 { get { return _internalCache.ContainsKey(35) ? _internalCache[35] : _internalCache[35] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.MAX(P_27_przychod - P_27_koszt, (decimal)0)); } }
+        public override Common.Forms.NullableDecimal P_27 { get { return _internalCache.ContainsKey(35) ? _internalCache[35] : _internalCache[35] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_27_przychod - P_27_koszt, (decimal)0)); } }
         [Field(independent: true, name: "27koszt")]
         public override Common.Forms.NullableDecimal P_27_koszt { get { return _p_27_koszt; } set { _p_27_koszt = value; } }
         [Field(independent: true, name: "27przychod")]
@@ -979,7 +979,7 @@ namespace Model.Forms
 
         // PIT-38
         [Field(name: "29")]
-        public override Common.Forms.NullableDecimal P_29 { get { return _internalCache.ContainsKey(36) ? _internalCache[36] : _internalCache[36] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.MAX(P_29_przychod - P_29_koszt, (decimal)0)); } }
+        public override Common.Forms.NullableDecimal P_29 { get { return _internalCache.ContainsKey(36) ? _internalCache[36] : _internalCache[36] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_29_przychod - P_29_koszt, (decimal)0)); } }
         [Field(independent: true, name: "29koszt")]
         public override Common.Forms.NullableDecimal P_29_koszt { get { return _p_29_koszt; } set { _p_29_koszt = value; } }
         [Field(independent: true, name: "29przychod")]
@@ -987,7 +987,7 @@ namespace Model.Forms
         [Field(independent: true, name: "30")]
         public override Common.Forms.NullableDecimal P_30 { get { return _p_30; } set { _p_30 = value; } }
         [Field(name: "31")]
-        public override Common.Forms.NullableDecimal P_31 { get { return _internalCache.ContainsKey(37) ? _internalCache[37] : _internalCache[37] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.MAX(P_31_przychod - P_31_koszt, (decimal)0)); } }
+        public override Common.Forms.NullableDecimal P_31 { get { return _internalCache.ContainsKey(37) ? _internalCache[37] : _internalCache[37] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_31_przychod - P_31_koszt, (decimal)0)); } }
         [Field(independent: true, name: "31koszt")]
         public override Common.Forms.NullableDecimal P_31_koszt { get { return _p_31_koszt; } set { _p_31_koszt = value; } }
         [Field(independent: true, name: "31przychod")]
@@ -1012,7 +1012,7 @@ namespace Model.Forms
         public override Rodzaj P_rodzaj { get { return _p_rodzaj; } set { _p_rodzaj = value; } }
 
         // PIT-39
-        public override Common.Forms.NullableDecimal P_33 { get { return _internalCache.ContainsKey(40) ? _internalCache[40] : _internalCache[40] = new Common.Forms.NullableDecimal(FieldType.Decimal2, APit.MAX(P_33_przychod - P_33_koszt + P_33_amortyzacja, (decimal)0)); } }
+        public override Common.Forms.NullableDecimal P_33 { get { return _internalCache.ContainsKey(40) ? _internalCache[40] : _internalCache[40] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_33_przychod - P_33_koszt + P_33_amortyzacja, (decimal)0)); } }
 
         [Field(independent: true, name: "33amortyzacja")]
         public override Common.Forms.NullableDecimal P_33_amortyzacja { get { return _p_33_amortyzacja; } set { _p_33_amortyzacja = value; } }
@@ -1035,16 +1035,16 @@ namespace Model.Forms
         /// </summary>
         static PIT_ZG()
         {
-            _field_p_1 = new FieldDisplay("1", FieldType.Text).Position(39, 63, 342, 20).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_1_Parent = new FieldDisplay("1_Parent", FieldType.Text);
-            _field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.CheckBox).Position(52, 53, 129, 9).SetSubWizardField(true);
-            _field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.CheckBox).Position(185, 53, 65, 9).SetSubWizardField(true);
-            _field_p_2 = new FieldDisplay("2", FieldType.Year).Position(354, 163, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
-            _field_p_3 = new FieldDisplay("3", FieldType.Text).Position(68, 306, 279, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-            _field_p_4 = new FieldDisplay("4", FieldType.Text).Position(349, 306, 194, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+            _field_p_1 = new FieldDisplay("1", FieldType.GenericText).Position(39, 63, 342, 20).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
+            _field_p_1_Parent = new FieldDisplay("1_Parent", FieldType.GenericText);
+            _field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.Checkbox).Position(52, 53, 129, 9).SetSubWizardField(true);
+            _field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.Checkbox).Position(185, 53, 65, 9).SetSubWizardField(true);
+            _field_p_2 = new FieldDisplay("2", FieldType.Date_yyyy).Position(354, 163, 123, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
+            _field_p_3 = new FieldDisplay("3", FieldType.GenericText).Position(68, 306, 279, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
+            _field_p_4 = new FieldDisplay("4", FieldType.GenericText).Position(349, 306, 194, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
             _field_p_5 = new FieldDisplay("5", FieldType.Date_dd_mm_yyyy).Position(544, 306, 220, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
-            _field_p_6 = new FieldDisplay("6", FieldType.ChoiceWithIndependentText).Position(68, 371, 550, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true);
-            _field_p_7 = new FieldDisplay("7", FieldType.Text).Position(620, 371, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetReadOnly(true);
+            _field_p_6 = new FieldDisplay("6", FieldType.GenericText).Position(68, 371, 550, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true);
+            _field_p_7 = new FieldDisplay("7", FieldType.GenericText).Position(620, 371, 144, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetReadOnly(true);
             _field_p_8 = new FieldDisplay("8", FieldType.Currency).Position(430, 535, 113, 40).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             // The help text reminds the user that the same amounts must also be entered by hand
             // into PIT-36; this attachment does not copy them there.
@@ -1072,10 +1072,10 @@ namespace Model.Forms
             _field_p_30 = new FieldDisplay("30", FieldType.Currency).Position(494, 904, 270, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true);
             _field_p_31 = new FieldDisplay("31", FieldType.Currency).Position(494, 936, 270, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true);
             _field_p_32 = new FieldDisplay("32", FieldType.Currency).Position(494, 968, 270, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true);
-            _field_p_b = new FieldDisplay("b", FieldType.Text);
-            _field_p_c = new FieldDisplay("c", FieldType.Text);
-            _field_p_d = new FieldDisplay("d", FieldType.Text);
-            _field_p_e = new FieldDisplay("e", FieldType.Text);
+            _field_p_b = new FieldDisplay("b", FieldType.GenericText);
+            _field_p_c = new FieldDisplay("c", FieldType.GenericText);
+            _field_p_d = new FieldDisplay("d", FieldType.GenericText);
+            _field_p_e = new FieldDisplay("e", FieldType.GenericText);
             _field_p_33 = new FieldDisplay("33", FieldType.Currency).Position(494, 84, 270, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true);
             _field_p_34 = new FieldDisplay("34", FieldType.Currency).Position(494, 116, 270, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField(true);
 
@@ -1162,45 +1162,45 @@ namespace Model.Forms
                     case "P_6_Ustep": _p_6_Ustep = PIT_ZG_P_6_Ustep_radio_Extension.Parse(P_6_Ustep_radio.None, reader.ReadString()); break;
                     // The raw text and the parsed value are set together, so the _user field and
                     // the NullableDecimal stay consistent.
-                    case "P_8": _p_8 = new NullableDecimal(FieldType.Decimal2, _p_8_user = reader.ReadString()); break;
-                    case "P_9_koszt": _p_9_koszt = new NullableDecimal(FieldType.Decimal2, _p_9_koszt_user = reader.ReadString()); break;
-                    case "P_9_przychod": _p_9_przychod = new NullableDecimal(FieldType.Decimal2, _p_9_przychod_user = reader.ReadString()); break;
-                    case "P_10": _p_10 = new NullableDecimal(FieldType.Decimal2, _p_10_user = reader.ReadString()); break;
-                    case "P_11": _p_11 = new NullableDecimal(FieldType.Decimal2, _p_11_user = reader.ReadString()); break;
-                    case "P_12": _p_12 = new NullableDecimal(FieldType.Decimal2, _p_12_user = reader.ReadString()); break;
-                    case "P_13_koszt": _p_13_koszt = new NullableDecimal(FieldType.Decimal2, _p_13_koszt_user = reader.ReadString()); break;
-                    case "P_13_przychod": _p_13_przychod = new NullableDecimal(FieldType.Decimal2, _p_13_przychod_user = reader.ReadString()); break;
-                    case "P_14": _p_14 = new NullableDecimal(FieldType.Decimal2, _p_14_user = reader.ReadString()); break;
-                    case "P_15": _p_15 = new NullableDecimal(FieldType.Decimal2, _p_15_user = reader.ReadString()); break;
-                    case "P_16_koszt": _p_16_koszt = new NullableDecimal(FieldType.Decimal2, _p_16_koszt_user = reader.ReadString()); break;
-                    case "P_16_przychod": _p_16_przychod = new NullableDecimal(FieldType.Decimal2, _p_16_przychod_user = reader.ReadString()); break;
-                    case "P_17": _p_17 = new NullableDecimal(FieldType.Decimal2, _p_17_user = reader.ReadString()); break;
-                    case "P_18": _p_18 = new NullableDecimal(FieldType.Decimal2, _p_18_user = reader.ReadString()); break;
-                    case "P_19_koszt": _p_19_koszt = new NullableDecimal(FieldType.Decimal2, _p_19_koszt_user = reader.ReadString()); break;
-                    case "P_19_przychod": _p_19_przychod = new NullableDecimal(FieldType.Decimal2, _p_19_przychod_user = reader.ReadString()); break;
-                    case "P_20": _p_20 = new NullableDecimal(FieldType.Decimal2, _p_20_user = reader.ReadString()); break;
-                    case "P_21": _p_21 = new NullableDecimal(FieldType.Decimal2, _p_21_user = reader.ReadString()); break;
-                    case "P_22_koszt": _p_22_koszt = new NullableDecimal(FieldType.Decimal2, _p_22_koszt_user = reader.ReadString()); break;
-                    case "P_22_przychod": _p_22_przychod = new NullableDecimal(FieldType.Decimal2, _p_22_przychod_user = reader.ReadString()); break;
-                    case "P_23": _p_23 = new NullableDecimal(FieldType.Decimal2, _p_23_user = reader.ReadString()); break;
+                    case "P_8": _p_8 = new NullableDecimal(FieldType.Currency, _p_8_user = reader.ReadString()); break;
+                    case "P_9_koszt": _p_9_koszt = new NullableDecimal(FieldType.Currency, _p_9_koszt_user = reader.ReadString()); break;
+                    case "P_9_przychod": _p_9_przychod = new NullableDecimal(FieldType.Currency, _p_9_przychod_user = reader.ReadString()); break;
+                    case "P_10": _p_10 = new NullableDecimal(FieldType.Currency, _p_10_user = reader.ReadString()); break;
+                    case "P_11": _p_11 = new NullableDecimal(FieldType.Currency, _p_11_user = reader.ReadString()); break;
+                    case "P_12": _p_12 = new NullableDecimal(FieldType.Currency, _p_12_user = reader.ReadString()); break;
+                    case "P_13_koszt": _p_13_koszt = new NullableDecimal(FieldType.Currency, _p_13_koszt_user = reader.ReadString()); break;
+                    case "P_13_przychod": _p_13_przychod = new NullableDecimal(FieldType.Currency, _p_13_przychod_user = reader.ReadString()); break;
+                    case "P_14": _p_14 = new NullableDecimal(FieldType.Currency, _p_14_user = reader.ReadString()); break;
+                    case "P_15": _p_15 = new NullableDecimal(FieldType.Currency, _p_15_user = reader.ReadString()); break;
+                    case "P_16_koszt": _p_16_koszt = new NullableDecimal(FieldType.Currency, _p_16_koszt_user = reader.ReadString()); break;
+                    case "P_16_przychod": _p_16_przychod = new NullableDecimal(FieldType.Currency, _p_16_przychod_user = reader.ReadString()); break;
+                    case "P_17": _p_17 = new NullableDecimal(FieldType.Currency, _p_17_user = reader.ReadString()); break;
+                    case "P_18": _p_18 = new NullableDecimal(FieldType.Currency, _p_18_user = reader.ReadString()); break;
+                    case "P_19_koszt": _p_19_koszt = new NullableDecimal(FieldType.Currency, _p_19_koszt_user = reader.ReadString()); break;
+                    case "P_19_przychod": _p_19_przychod = new NullableDecimal(FieldType.Currency, _p_19_przychod_user = reader.ReadString()); break;
+                    case "P_20": _p_20 = new NullableDecimal(FieldType.Currency, _p_20_user = reader.ReadString()); break;
+                    case "P_21": _p_21 = new NullableDecimal(FieldType.Currency, _p_21_user = reader.ReadString()); break;
+                    case "P_22_koszt": _p_22_koszt = new NullableDecimal(FieldType.Currency, _p_22_koszt_user = reader.ReadString()); break;
+                    case "P_22_przychod": _p_22_przychod = new NullableDecimal(FieldType.Currency, _p_22_przychod_user = reader.ReadString()); break;
+                    case "P_23": _p_23 = new NullableDecimal(FieldType.Currency, _p_23_user = reader.ReadString()); break;
 
-                    case "P_27_koszt": _p_27_koszt = new NullableDecimal(FieldType.Decimal2, _p_27_koszt_user = reader.ReadString()); break;
-                    case "P_27_przychod": _p_27_przychod = new NullableDecimal(FieldType.Decimal2, _p_27_przychod_user = reader.ReadString()); break;
-                    case "P_28": _p_28 = new NullableDecimal(FieldType.Decimal2, _p_28_user = reader.ReadString()); break;
+                    case "P_27_koszt": _p_27_koszt = new NullableDecimal(FieldType.Currency, _p_27_koszt_user = reader.ReadString()); break;
+                    case "P_27_przychod": _p_27_przychod = new NullableDecimal(FieldType.Currency, _p_27_przychod_user = reader.ReadString()); break;
+                    case "P_28": _p_28 = new NullableDecimal(FieldType.Currency, _p_28_user = reader.ReadString()); break;
 
-                    case "P_29_koszt": _p_29_koszt = new NullableDecimal(FieldType.Decimal2, _p_29_koszt_user = reader.ReadString()); break;
-                    case "P_29_przychod": _p_29_przychod = new NullableDecimal(FieldType.Decimal2, _p_29_przychod_user = reader.ReadString()); break;
-                    case "P_30": _p_30 = new NullableDecimal(FieldType.Decimal2, _p_30_user = reader.ReadString()); break;
-                    case "P_31_koszt": _p_31_koszt = new NullableDecimal(FieldType.Decimal2, _p_31_koszt_user = reader.ReadString()); break;
-                    case "P_31_przychod": _p_31_przychod = new NullableDecimal(FieldType.Decimal2, _p_31_przychod_user = reader.ReadString()); break;
-                    case "P_32": _p_32 = new NullableDecimal(FieldType.Decimal2, _p_32_user = reader.ReadString()); break;
+                    case "P_29_koszt": _p_29_koszt = new NullableDecimal(FieldType.Currency, _p_29_koszt_user = reader.ReadString()); break;
+                    case "P_29_przychod": _p_29_przychod = new NullableDecimal(FieldType.Currency, _p_29_przychod_user = reader.ReadString()); break;
+                    case "P_30": _p_30 = new NullableDecimal(FieldType.Currency, _p_30_user = reader.ReadString()); break;
+                    case "P_31_koszt": _p_31_koszt = new NullableDecimal(FieldType.Currency, _p_31_koszt_user = reader.ReadString()); break;
+                    case "P_31_przychod": _p_31_przychod = new NullableDecimal(FieldType.Currency, _p_31_przychod_user = reader.ReadString()); break;
+                    case "P_32": _p_32 = new NullableDecimal(FieldType.Currency, _p_32_user = reader.ReadString()); break;
                     // Unparseable text falls back to the default Rodzaj.
                     case "P_rodzaj": _p_rodzaj = RodzajExtension.Parse(default(Rodzaj), reader.ReadString()); break;
 
-                    case "P_33_amortyzacja": _p_33_amortyzacja = new NullableDecimal(FieldType.Decimal2, _p_33_amortyzacja_user = reader.ReadString()); break;
-                    case "P_33_koszt": _p_33_koszt = new NullableDecimal(FieldType.Decimal2, _p_33_koszt_user = reader.ReadString()); break;
-                    case "P_33_przychod": _p_33_przychod = new NullableDecimal(FieldType.Decimal2, _p_33_przychod_user = reader.ReadString()); break;
-                    case "P_34": _p_34 = new NullableDecimal(FieldType.Decimal2, _p_34_user = reader.ReadString()); break;
+                    case "P_33_amortyzacja": _p_33_amortyzacja = new NullableDecimal(FieldType.Currency, _p_33_amortyzacja_user = reader.ReadString()); break;
+                    case "P_33_koszt": _p_33_koszt = new NullableDecimal(FieldType.Currency, _p_33_koszt_user = reader.ReadString()); break;
+                    case "P_33_przychod": _p_33_przychod = new NullableDecimal(FieldType.Currency, _p_33_przychod_user = reader.ReadString()); break;
+                    case "P_34": _p_34 = new NullableDecimal(FieldType.Currency, _p_34_user = reader.ReadString()); break;
 
                     // The end tag of this element finishes reading and leaves the reader
                     // positioned on it.

@@ -38,37 +38,37 @@ public class PIT_ZG_page_1 : APage
 new FieldDefinition(PIT_ZG._field_p_1, _parent.P_1),
 new FieldDefinition(PIT_ZG._field_p_1_s_NIP, _parent.P_1_s == PIT_ZG.P_1_s_radio.NIP ? "true" : "false"),
 new FieldDefinition(PIT_ZG._field_p_1_s_Pesel, _parent.P_1_s == PIT_ZG.P_1_s_radio.Pesel ? "true" : "false"),
-new FieldDefinition(PIT_ZG._field_p_2, _parent.P_2.ToString(FieldType.Int)),
+new FieldDefinition(PIT_ZG._field_p_2, _parent.P_2.ToString(FieldType.Integer)),
 new FieldDefinition(PIT_ZG._field_p_3, _parent.P_3),
 new FieldDefinition(PIT_ZG._field_p_4, _parent.P_4),
-new FieldDefinition(PIT_ZG._field_p_5, _parent.P_5.ToString(FieldType.String)),
+new FieldDefinition(PIT_ZG._field_p_5, _parent.P_5.ToString(FieldType.GenericText)),
 new FieldDefinition(PIT_ZG._field_p_6, _parent.P_6, _parent.P_6_Validate()),
 new FieldDefinition(PIT_ZG._field_p_7, _parent.P_7, _parent.P_7_Validate()),
-new FieldDefinition(PIT_ZG._field_p_8, _parent.P_8.ToString(FieldType.Decimal), _parent.P_8_Validate()),
-new FieldDefinition(PIT_ZG._field_p_9, _parent.P_9.ToString(FieldType.Decimal), _parent.P_9_Validate()),
-new FieldDefinition(PIT_ZG._field_p_10, _parent.P_10.ToString(FieldType.Decimal), _parent.P_10_Validate()),
-new FieldDefinition(PIT_ZG._field_p_11, _parent.P_11.ToString(FieldType.Decimal), _parent.P_11_Validate()),
-new FieldDefinition(PIT_ZG._field_p_12, _parent.P_12.ToString(FieldType.Decimal), _parent.P_12_Validate()),
-new FieldDefinition(PIT_ZG._field_p_13, _parent.P_13.ToString(FieldType.Decimal), _parent.P_13_Validate()),
-new FieldDefinition(PIT_ZG._field_p_14, _parent.P_14.ToString(FieldType.Decimal), _parent.P_14_Validate()),
-new FieldDefinition(PIT_ZG._field_p_15, _parent.P_15.ToString(FieldType.Decimal), _parent.P_15_Validate()),
-new FieldDefinition(PIT_ZG._field_p_16, _parent.P_16.ToString(FieldType.Decimal), _parent.P_16_Validate()),
-new FieldDefinition(PIT_ZG._field_p_17, _parent.P_17.ToString(FieldType.Decimal), _parent.P_17_Validate()),
-new FieldDefinition(PIT_ZG._field_p_18, _parent.P_18.ToString(FieldType.Decimal), _parent.P_18_Validate()),
-new FieldDefinition(PIT_ZG._field_p_19, _parent.P_19.ToString(FieldType.Decimal), _parent.P_19_Validate()),
-new FieldDefinition(PIT_ZG._field_p_20, _parent.P_20.ToString(FieldType.Decimal), _parent.P_20_Validate()),
-new FieldDefinition(PIT_ZG._field_p_21, _parent.P_21.ToString(FieldType.Decimal), _parent.P_21_Validate()),
-new FieldDefinition(PIT_ZG._field_p_22, _parent.P_22.ToString(FieldType.Decimal), _parent.P_22_Validate()),
-new FieldDefinition(PIT_ZG._field_p_23, _parent.P_23.ToString(FieldType.Decimal), _parent.P_23_Validate()),
-new FieldDefinition(PIT_ZG._field_p_24, _parent.P_24.ToString(FieldType.Decimal), _parent.P_24_Validate()),
-new FieldDefinition(PIT_ZG._field_p_25, _parent.P_25.ToString(FieldType.Decimal)),
-new FieldDefinition(PIT_ZG._field_p_26, _parent.P_26.ToString(FieldType.Decimal)),
-new FieldDefinition(PIT_ZG._field_p_27, _parent.P_27.ToString(FieldType.Decimal), _parent.P_27_Validate()),
-new FieldDefinition(PIT_ZG._field_p_28, _parent.P_28.ToString(FieldType.Decimal), _parent.P_28_Validate()),
-new FieldDefinition(PIT_ZG._field_p_29, _parent.P_29.ToString(FieldType.Decimal), _parent.P_29_Validate()),
-new FieldDefinition(PIT_ZG._field_p_30, _parent.P_30.ToString(FieldType.Decimal), _parent.P_30_Validate()),
-new FieldDefinition(PIT_ZG._field_p_31, _parent.P_31.ToString(FieldType.Decimal)),
-new FieldDefinition(PIT_ZG._field_p_32, _parent.P_32.ToString(FieldType.Decimal), _parent.P_32_Validate()),
+new FieldDefinition(PIT_ZG._field_p_8, _parent.P_8.ToString(FieldType.Currency), _parent.P_8_Validate()),
+new FieldDefinition(PIT_ZG._field_p_9, _parent.P_9.ToString(FieldType.Currency), _parent.P_9_Validate()),
+new FieldDefinition(PIT_ZG._field_p_10, _parent.P_10.ToString(FieldType.Currency), _parent.P_10_Validate()),
+new FieldDefinition(PIT_ZG._field_p_11, _parent.P_11.ToString(FieldType.Currency), _parent.P_11_Validate()),
+new FieldDefinition(PIT_ZG._field_p_12, _parent.P_12.ToString(FieldType.Currency), _parent.P_12_Validate()),
+new FieldDefinition(PIT_ZG._field_p_13, _parent.P_13.ToString(FieldType.Currency), _parent.P_13_Validate()),
+new FieldDefinition(PIT_ZG._field_p_14, _parent.P_14.ToString(FieldType.Currency), _parent.P_14_Validate()),
+new FieldDefinition(PIT_ZG._field_p_15, _parent.P_15.ToString(FieldType.Currency), _parent.P_15_Validate()),
+new FieldDefinition(PIT_ZG._field_p_16, _parent.P_16.ToString(FieldType.Currency), _parent.P_16_Validate()),
+new FieldDefinition(PIT_ZG._field_p_17, _parent.P_17.ToString(FieldType.Currency), _parent.P_17_Validate()),
+new FieldDefinition(PIT_ZG._field_p_18, _parent.P_18.ToString(FieldType.Currency), _parent.P_18_Validate()),
+new FieldDefinition(PIT_ZG._field_p_19, _parent.P_19.ToString(FieldType.Currency), _parent.P_19_Validate()),
+new FieldDefinition(PIT_ZG._field_p_20, _parent.P_20.ToString(FieldType.Currency), _parent.P_20_Validate()),
+new FieldDefinition(PIT_ZG._field_p_21, _parent.P_21.ToString(FieldType.Currency), _parent.P_21_Validate()),
+new FieldDefinition(PIT_ZG._field_p_22, _parent.P_22.ToString(FieldType.Currency), _parent.P_22_Validate()),
+new FieldDefinition(PIT_ZG._field_p_23, _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
+new FieldDefinition(PIT_ZG._field_p_24, _parent.P_24.ToString(FieldType.Currency), _parent.P_24_Validate()),
+new FieldDefinition(PIT_ZG._field_p_25, _parent.P_25.ToString(FieldType.Currency)),
+new FieldDefinition(PIT_ZG._field_p_26, _parent.P_26.ToString(FieldType.Currency)),
+new FieldDefinition(PIT_ZG._field_p_27, _parent.P_27.ToString(FieldType.Currency), _parent.P_27_Validate()),
+new FieldDefinition(PIT_ZG._field_p_28, _parent.P_28.ToString(FieldType.Currency), _parent.P_28_Validate()),
+new FieldDefinition(PIT_ZG._field_p_29, _parent.P_29.ToString(FieldType.Currency), _parent.P_29_Validate()),
+new FieldDefinition(PIT_ZG._field_p_30, _parent.P_30.ToString(FieldType.Currency), _parent.P_30_Validate()),
+new FieldDefinition(PIT_ZG._field_p_31, _parent.P_31.ToString(FieldType.Currency)),
+new FieldDefinition(PIT_ZG._field_p_32, _parent.P_32.ToString(FieldType.Currency), _parent.P_32_Validate()),
 		};
 	}
 	/// <summary>
@@ -115,72 +115,72 @@ new FieldDefinition(PIT_ZG._field_p_32, _parent.P_32.ToString(FieldType.Decimal)
 			// and as raw text in the matching _user field for GetUserValue. Both assignments must
 			// stay together or the shown text and the computed value drift apart.
 			case "8":
-				_parent.P_8 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_8 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_8_user = value;
 				break;
 			case "10":
-				_parent.P_10 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_10 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_10_user = value;
 				break;
 			case "11":
-				_parent.P_11 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_11 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_11_user = value;
 				break;
 			case "12":
-				_parent.P_12 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_12 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_12_user = value;
 				break;
 			case "14":
-				_parent.P_14 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_14 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_14_user = value;
 				break;
 			case "15":
-				_parent.P_15 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_15 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_15_user = value;
 				break;
 			case "17":
-				_parent.P_17 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_17 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_17_user = value;
 				break;
 			case "18":
-				_parent.P_18 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_18 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_18_user = value;
 				break;
 			case "20":
-				_parent.P_20 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_20 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_20_user = value;
 				break;
 			case "21":
-				_parent.P_21 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_21 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_21_user = value;
 				break;
 			case "23":
-				_parent.P_23 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_23 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_23_user = value;
 				break;
 			case "28":
-				_parent.P_28 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_28 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_28_user = value;
 				break;
 			case "30":
-				_parent.P_30 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_30 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_30_user = value;
 				break;
 			case "32":
-				_parent.P_32 = new NullableDecimal(FieldType.Decimal, value);
+				_parent.P_32 = new NullableDecimal(FieldType.Currency, value);
 				// jawne
 				_parent._p_32_user = value;
 				break;
@@ -201,37 +201,37 @@ new FieldDefinition(PIT_ZG._field_p_32, _parent.P_32.ToString(FieldType.Decimal)
 new FieldUpdate("1", _parent.P_1),
 new FieldUpdate("1_s:NIP", _parent.P_1_s == PIT_ZG.P_1_s_radio.NIP ? "true" : "false"),
 new FieldUpdate("1_s:Pesel", _parent.P_1_s == PIT_ZG.P_1_s_radio.Pesel ? "true" : "false"),
-new FieldUpdate("2", _parent.P_2.ToString(FieldType.Int)),
+new FieldUpdate("2", _parent.P_2.ToString(FieldType.Integer)),
 new FieldUpdate("3", _parent.P_3),
 new FieldUpdate("4", _parent.P_4),
-new FieldUpdate("5", _parent.P_5.ToString(FieldType.String)),
+new FieldUpdate("5", _parent.P_5.ToString(FieldType.GenericText)),
 new FieldUpdate("6", _parent.P_6, _parent.P_6_Validate()),
 new FieldUpdate("7", _parent.P_7, _parent.P_7_Validate()),
-new FieldUpdate("8", _parent.P_8.ToString(FieldType.Decimal), _parent.P_8_Validate()),
-new FieldUpdate("9", _parent.P_9.ToString(FieldType.Decimal), _parent.P_9_Validate()),
-new FieldUpdate("10", _parent.P_10.ToString(FieldType.Decimal), _parent.P_10_Validate()),
-new FieldUpdate("11", _parent.P_11.ToString(FieldType.Decimal), _parent.P_11_Validate()),
-new FieldUpdate("12", _parent.P_12.ToString(FieldType.Decimal), _parent.P_12_Validate()),
-new FieldUpdate("13", _parent.P_13.ToString(FieldType.Decimal), _parent.P_13_Validate()),
-new FieldUpdate("14", _parent.P_14.ToString(FieldType.Decimal), _parent.P_14_Validate()),
-new FieldUpdate("15", _parent.P_15.ToString(FieldType.Decimal), _parent.P_15_Validate()),
-new FieldUpdate("16", _parent.P_16.ToString(FieldType.Decimal), _parent.P_16_Validate()),
-new FieldUpdate("17", _parent.P_17.ToString(FieldType.Decimal), _parent.P_17_Validate()),
-new FieldUpdate("18", _parent.P_18.ToString(FieldType.Decimal), _parent.P_18_Validate()),
-new FieldUpdate("19", _parent.P_19.ToString(FieldType.Decimal), _parent.P_19_Validate()),
-new FieldUpdate("20", _parent.P_20.ToString(FieldType.Decimal), _parent.P_20_Validate()),
-new FieldUpdate("21", _parent.P_21.ToString(FieldType.Decimal), _parent.P_21_Validate()),
-new FieldUpdate("22", _parent.P_22.ToString(FieldType.Decimal), _parent.P_22_Validate()),
-new FieldUpdate("23", _parent.P_23.ToString(FieldType.Decimal), _parent.P_23_Validate()),
-new FieldUpdate("24", _parent.P_24.ToString(FieldType.Decimal), _parent.P_24_Validate()),
-new FieldUpdate("25", _parent.P_25.ToString(FieldType.Decimal)),
-new FieldUpdate("26", _parent.P_26.ToString(FieldType.Decimal)),
-new FieldUpdate("27", _parent.P_27.ToString(FieldType.Decimal), _parent.P_27_Validate()),
-new FieldUpdate("28", _parent.P_28.ToString(FieldType.Decimal), _parent.P_28_Validate()),
-new FieldUpdate("29", _parent.P_29.ToString(FieldType.Decimal), _parent.P_29_Validate()),
-new FieldUpdate("30", _parent.P_30.ToString(FieldType.Decimal), _parent.P_30_Validate()),
-new FieldUpdate("31", _parent.P_31.ToString(FieldType.Decimal)),
-new FieldUpdate("32", _parent.P_32.ToString(FieldType.Decimal), _parent.P_32_Validate()),
+new FieldUpdate("8", _parent.P_8.ToString(FieldType.Currency), _parent.P_8_Validate()),
+new FieldUpdate("9", _parent.P_9.ToString(FieldType.Currency), _parent.P_9_Validate()),
+new FieldUpdate("10", _parent.P_10.ToString(FieldType.Currency), _parent.P_10_Validate()),
+new FieldUpdate("11", _parent.P_11.ToString(FieldType.Currency), _parent.P_11_Validate()),
+new FieldUpdate("12", _parent.P_12.ToString(FieldType.Currency), _parent.P_12_Validate()),
+new FieldUpdate("13", _parent.P_13.ToString(FieldType.Currency), _parent.P_13_Validate()),
+new FieldUpdate("14", _parent.P_14.ToString(FieldType.Currency), _parent.P_14_Validate()),
+new FieldUpdate("15", _parent.P_15.ToString(FieldType.Currency), _parent.P_15_Validate()),
+new FieldUpdate("16", _parent.P_16.ToString(FieldType.Currency), _parent.P_16_Validate()),
+new FieldUpdate("17", _parent.P_17.ToString(FieldType.Currency), _parent.P_17_Validate()),
+new FieldUpdate("18", _parent.P_18.ToString(FieldType.Currency), _parent.P_18_Validate()),
+new FieldUpdate("19", _parent.P_19.ToString(FieldType.Currency), _parent.P_19_Validate()),
+new FieldUpdate("20", _parent.P_20.ToString(FieldType.Currency), _parent.P_20_Validate()),
+new FieldUpdate("21", _parent.P_21.ToString(FieldType.Currency), _parent.P_21_Validate()),
+new FieldUpdate("22", _parent.P_22.ToString(FieldType.Currency), _parent.P_22_Validate()),
+new FieldUpdate("23", _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
+new FieldUpdate("24", _parent.P_24.ToString(FieldType.Currency), _parent.P_24_Validate()),
+new FieldUpdate("25", _parent.P_25.ToString(FieldType.Currency)),
+new FieldUpdate("26", _parent.P_26.ToString(FieldType.Currency)),
+new FieldUpdate("27", _parent.P_27.ToString(FieldType.Currency), _parent.P_27_Validate()),
+new FieldUpdate("28", _parent.P_28.ToString(FieldType.Currency), _parent.P_28_Validate()),
+new FieldUpdate("29", _parent.P_29.ToString(FieldType.Currency), _parent.P_29_Validate()),
+new FieldUpdate("30", _parent.P_30.ToString(FieldType.Currency), _parent.P_30_Validate()),
+new FieldUpdate("31", _parent.P_31.ToString(FieldType.Currency)),
+new FieldUpdate("32", _parent.P_32.ToString(FieldType.Currency), _parent.P_32_Validate()),
 		};
 		return updates;
 	}

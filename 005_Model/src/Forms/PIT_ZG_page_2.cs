@@ -32,8 +32,8 @@ namespace Model.Forms
 		/// </summary>
 		public override IReadOnlyList<FieldDefinition> GetPage() => new List<FieldDefinition>(capacity: 2)
 		{
-	/*33*/ new FieldDefinition(PIT_ZG._field_p_33, _parent.P_33.ToString(FieldType.Decimal), _parent.P_33_Validate()),
-	/*34*/ new FieldDefinition(PIT_ZG._field_p_34, _parent.P_34.ToString(FieldType.Decimal), _parent.P_34_Validate()),
+	/*33*/ new FieldDefinition(PIT_ZG._field_p_33, _parent.P_33.ToString(FieldType.Currency), _parent.P_33_Validate()),
+	/*34*/ new FieldDefinition(PIT_ZG._field_p_34, _parent.P_34.ToString(FieldType.Currency), _parent.P_34_Validate()),
 		};
 
 		public override string GetUserValue(string field)
@@ -58,7 +58,7 @@ namespace Model.Forms
 				case "34":
 					// The parsed value and the raw text are both stored; validation reads the
 					// parsed value while the editor redisplays the text.
-					_parent.P_34 = new NullableDecimal(type: FieldType.Decimal, value: value);
+					_parent.P_34 = new NullableDecimal(type: FieldType.Currency, value: value);
 					_parent._p_34_user = value;
 					break;
 				default:
@@ -71,8 +71,8 @@ namespace Model.Forms
 			// validates.
 			return new List<FieldUpdate>(capacity: 2)
 			{
-	/*33*/ new FieldUpdate("33", _parent.P_33.ToString(type: FieldType.Decimal), _parent.P_33_Validate()),
-	/*34*/ new FieldUpdate("34", _parent.P_34.ToString(type: FieldType.Decimal), _parent.P_34_Validate()),
+	/*33*/ new FieldUpdate("33", _parent.P_33.ToString(type: FieldType.Currency), _parent.P_33_Validate()),
+	/*34*/ new FieldUpdate("34", _parent.P_34.ToString(type: FieldType.Currency), _parent.P_34_Validate()),
 			};
 		}
 

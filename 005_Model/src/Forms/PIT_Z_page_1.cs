@@ -53,28 +53,28 @@ namespace Model.Forms
                 new(PIT_Z._field_p_2, _parent.P_2.ToString(FieldType.Date_dd_mm_yyyy)),
                 new(PIT_Z._field_p_3, _parent.P_3),
                 new(PIT_Z._field_p_4, _parent.P_4),
-                new(PIT_Z._field_p_5, _parent.P_5.ToString(FieldType.Trinary)),
-                new(PIT_Z._field_p_6, _parent.P_6.ToString(FieldType.Numeric), _parent.P_6_Validate()),
-                new(PIT_Z._field_p_7, _parent.P_7.ToString(FieldType.Numeric), _parent.P_7_Validate()),
-                new(PIT_Z._field_p_8, _parent.P_8.ToString(FieldType.Numeric), _parent.P_8_Validate()),
-                new(PIT_Z._field_p_9, _parent.P_9.ToString(FieldType.Numeric), _parent.P_9_Validate()),
-                new(PIT_Z._field_p_10, _parent.P_10.ToString(FieldType.Numeric), _parent.P_10_Validate()),
-                new(PIT_Z._field_p_11, _parent.P_11.ToString(FieldType.Numeric), _parent.P_11_Validate()),
-                new(PIT_Z._field_p_12, _parent.P_12.ToString(FieldType.Numeric), _parent.P_12_Validate()),
-                new(PIT_Z._field_p_13, _parent.P_13.ToString(FieldType.Numeric), _parent.P_13_Validate()),
-                new(PIT_Z._field_p_14, _parent.P_14.ToString(FieldType.Numeric), _parent.P_14_Validate()),
-                new(PIT_Z._field_p_15, _parent.P_15.ToString(FieldType.Numeric), _parent.P_15_Validate()),
-                new(PIT_Z._field_p_16, _parent.P_16.ToString(FieldType.Numeric), _parent.P_16_Validate()),
-                new(PIT_Z._field_p_17, _parent.P_17.ToString(FieldType.Numeric), _parent.P_17_Validate()),
-                new(PIT_Z._field_p_18, _parent.P_18.ToString(FieldType.Numeric), _parent.P_18_Validate()),
-                new(PIT_Z._field_p_19, _parent.P_19.ToString(FieldType.Numeric), _parent.P_19_Validate()),
-                new(PIT_Z._field_p_20, _parent.P_20.ToString(FieldType.Numeric), _parent.P_20_Validate()),
-                new(PIT_Z._field_p_21, _parent.P_21.ToString(FieldType.Numeric), _parent.P_21_Validate()),
-                new(PIT_Z._field_p_22, _parent.P_22.ToString(FieldType.Numeric), _parent.P_22_Validate()),
-                new(PIT_Z._field_p_23, _parent.P_23.ToString(FieldType.Numeric), _parent.P_23_Validate()),
-                new(PIT_Z._field_p_24, _parent.P_24.ToString(FieldType.Numeric), _parent.P_24_Validate()),
-                new(PIT_Z._field_p_25, _parent.P_25.ToString(FieldType.Numeric), _parent.P_25_Validate()),
-                new(PIT_Z._field_p_26, _parent.P_26.ToString(FieldType.Numeric), _parent.P_26_Validate()),
+                new(PIT_Z._field_p_5, _parent.P_5.ToString(FieldType.Checkbox)),
+                new(PIT_Z._field_p_6, _parent.P_6.ToString(FieldType.GenericNumber), _parent.P_6_Validate()),
+                new(PIT_Z._field_p_7, _parent.P_7.ToString(FieldType.GenericNumber), _parent.P_7_Validate()),
+                new(PIT_Z._field_p_8, _parent.P_8.ToString(FieldType.GenericNumber), _parent.P_8_Validate()),
+                new(PIT_Z._field_p_9, _parent.P_9.ToString(FieldType.GenericNumber), _parent.P_9_Validate()),
+                new(PIT_Z._field_p_10, _parent.P_10.ToString(FieldType.GenericNumber), _parent.P_10_Validate()),
+                new(PIT_Z._field_p_11, _parent.P_11.ToString(FieldType.GenericNumber), _parent.P_11_Validate()),
+                new(PIT_Z._field_p_12, _parent.P_12.ToString(FieldType.GenericNumber), _parent.P_12_Validate()),
+                new(PIT_Z._field_p_13, _parent.P_13.ToString(FieldType.GenericNumber), _parent.P_13_Validate()),
+                new(PIT_Z._field_p_14, _parent.P_14.ToString(FieldType.GenericNumber), _parent.P_14_Validate()),
+                new(PIT_Z._field_p_15, _parent.P_15.ToString(FieldType.GenericNumber), _parent.P_15_Validate()),
+                new(PIT_Z._field_p_16, _parent.P_16.ToString(FieldType.GenericNumber), _parent.P_16_Validate()),
+                new(PIT_Z._field_p_17, _parent.P_17.ToString(FieldType.GenericNumber), _parent.P_17_Validate()),
+                new(PIT_Z._field_p_18, _parent.P_18.ToString(FieldType.GenericNumber), _parent.P_18_Validate()),
+                new(PIT_Z._field_p_19, _parent.P_19.ToString(FieldType.GenericNumber), _parent.P_19_Validate()),
+                new(PIT_Z._field_p_20, _parent.P_20.ToString(FieldType.GenericNumber), _parent.P_20_Validate()),
+                new(PIT_Z._field_p_21, _parent.P_21.ToString(FieldType.GenericNumber), _parent.P_21_Validate()),
+                new(PIT_Z._field_p_22, _parent.P_22.ToString(FieldType.GenericNumber), _parent.P_22_Validate()),
+                new(PIT_Z._field_p_23, _parent.P_23.ToString(FieldType.GenericNumber), _parent.P_23_Validate()),
+                new(PIT_Z._field_p_24, _parent.P_24.ToString(FieldType.GenericNumber), _parent.P_24_Validate()),
+                new(PIT_Z._field_p_25, _parent.P_25.ToString(FieldType.GenericNumber), _parent.P_25_Validate()),
+                new(PIT_Z._field_p_26, _parent.P_26.ToString(FieldType.GenericNumber), _parent.P_26_Validate()),
             ];
         }
         /// <summary>
@@ -129,87 +129,87 @@ namespace Model.Forms
                 case "6":
                     // The parsed value is built before the raw text is saved. If the constructor
                     // throws on bad input, neither value changes, and the two stay consistent.
-                    _parent.P_6 = new(FieldType.Numeric, value);
+                    _parent.P_6 = new(FieldType.GenericNumber, value);
                     _parent._p_6_user = value;
                     break;
                 case "7":
-                    _parent.P_7 = new(FieldType.Numeric, value);
+                    _parent.P_7 = new(FieldType.GenericNumber, value);
                     _parent._p_7_user = value;
                     break;
                 case "8":
-                    _parent.P_8 = new(FieldType.Numeric, value);
+                    _parent.P_8 = new(FieldType.GenericNumber, value);
                     _parent._p_8_user = value;
                     break;
                 case "9":
-                    _parent.P_9 = new(FieldType.Numeric, value);
+                    _parent.P_9 = new(FieldType.GenericNumber, value);
                     _parent._p_9_user = value;
                     break;
                 case "10":
-                    _parent.P_10 = new(FieldType.Numeric, value);
+                    _parent.P_10 = new(FieldType.GenericNumber, value);
                     _parent._p_10_user = value;
                     break;
                 case "11":
-                    _parent.P_11 = new(FieldType.Numeric, value);
+                    _parent.P_11 = new(FieldType.GenericNumber, value);
                     _parent._p_11_user = value;
                     break;
                 case "12":
-                    _parent.P_12 = new(FieldType.Numeric, value);
+                    _parent.P_12 = new(FieldType.GenericNumber, value);
                     _parent._p_12_user = value;
                     break;
                 case "13":
-                    _parent.P_13 = new(FieldType.Numeric, value);
+                    _parent.P_13 = new(FieldType.GenericNumber, value);
                     _parent._p_13_user = value;
                     break;
                 case "14":
-                    _parent.P_14 = new(FieldType.Numeric, value);
+                    _parent.P_14 = new(FieldType.GenericNumber, value);
                     _parent._p_14_user = value;
                     break;
                 case "15":
-                    _parent.P_15 = new(FieldType.Numeric, value);
+                    _parent.P_15 = new(FieldType.GenericNumber, value);
                     _parent._p_15_user = value;
                     break;
                 case "16":
-                    _parent.P_16 = new(FieldType.Numeric, value);
+                    _parent.P_16 = new(FieldType.GenericNumber, value);
                     _parent._p_16_user = value;
                     break;
                 case "17":
-                    _parent.P_17 = new(FieldType.Numeric, value);
+                    _parent.P_17 = new(FieldType.GenericNumber, value);
                     _parent._p_17_user = value;
                     break;
                 case "18":
-                    _parent.P_18 = new(FieldType.Numeric, value);
+                    _parent.P_18 = new(FieldType.GenericNumber, value);
                     _parent._p_18_user = value;
                     break;
                 case "19":
-                    _parent.P_19 = new(FieldType.Numeric, value);
+                    _parent.P_19 = new(FieldType.GenericNumber, value);
                     _parent._p_19_user = value;
                     break;
                 case "20":
-                    _parent.P_20 = new(FieldType.Numeric, value);
+                    _parent.P_20 = new(FieldType.GenericNumber, value);
                     _parent._p_20_user = value;
                     break;
                 case "21":
-                    _parent.P_21 = new(FieldType.Numeric, value);
+                    _parent.P_21 = new(FieldType.GenericNumber, value);
                     _parent._p_21_user = value;
                     break;
                 case "22":
-                    _parent.P_22 = new(FieldType.Numeric, value);
+                    _parent.P_22 = new(FieldType.GenericNumber, value);
                     _parent._p_22_user = value;
                     break;
                 case "23":
-                    _parent.P_23 = new(FieldType.Numeric, value);
+                    _parent.P_23 = new(FieldType.GenericNumber, value);
                     _parent._p_23_user = value;
                     break;
                 case "24":
-                    _parent.P_24 = new(FieldType.Numeric, value);
+                    _parent.P_24 = new(FieldType.GenericNumber, value);
                     _parent._p_24_user = value;
                     break;
                 case "25":
-                    _parent.P_25 = new(FieldType.Numeric, value);
+                    _parent.P_25 = new(FieldType.GenericNumber, value);
                     _parent._p_25_user = value;
                     break;
                 case "26":
-                    _parent.P_26 = new(FieldType.Numeric, value);
+                    _parent.P_26 = new(FieldType.GenericNumber, value);
                     _parent._p_26_user = value;
                     break;
                 default:
@@ -228,28 +228,28 @@ namespace Model.Forms
                 new FieldUpdate("2", _parent.P_2.ToString(FieldType.Date_dd_mm_yyyy)),
                 new FieldUpdate("3", _parent.P_3),
                 new FieldUpdate("4", _parent.P_4),
-                new FieldUpdate("5", _parent.P_5.ToString(FieldType.Trinary)),
-                new FieldUpdate("6", _parent.P_6.ToString(FieldType.Numeric), _parent.P_6_Validate()),
-                new FieldUpdate("7", _parent.P_7.ToString(FieldType.Numeric), _parent.P_7_Validate()),
-                new FieldUpdate("8", _parent.P_8.ToString(FieldType.Numeric), _parent.P_8_Validate()),
-                new FieldUpdate("9", _parent.P_9.ToString(FieldType.Numeric), _parent.P_9_Validate()),
-                new FieldUpdate("10", _parent.P_10.ToString(FieldType.Numeric), _parent.P_10_Validate()),
-                new FieldUpdate("11", _parent.P_11.ToString(FieldType.Numeric), _parent.P_11_Validate()),
-                new FieldUpdate("12", _parent.P_12.ToString(FieldType.Numeric), _parent.P_12_Validate()),
-                new FieldUpdate("13", _parent.P_13.ToString(FieldType.Numeric), _parent.P_13_Validate()),
-                new FieldUpdate("14", _parent.P_14.ToString(FieldType.Numeric), _parent.P_14_Validate()),
-                new FieldUpdate("15", _parent.P_15.ToString(FieldType.Numeric), _parent.P_15_Validate()),
-                new FieldUpdate("16", _parent.P_16.ToString(FieldType.Numeric), _parent.P_16_Validate()),
-                new FieldUpdate("17", _parent.P_17.ToString(FieldType.Numeric), _parent.P_17_Validate()),
-                new FieldUpdate("18", _parent.P_18.ToString(FieldType.Numeric), _parent.P_18_Validate()),
-                new FieldUpdate("19", _parent.P_19.ToString(FieldType.Numeric), _parent.P_19_Validate()),
-                new FieldUpdate("20", _parent.P_20.ToString(FieldType.Numeric), _parent.P_20_Validate()),
-                new FieldUpdate("21", _parent.P_21.ToString(FieldType.Numeric), _parent.P_21_Validate()),
-                new FieldUpdate("22", _parent.P_22.ToString(FieldType.Numeric), _parent.P_22_Validate()),
-                new FieldUpdate("23", _parent.P_23.ToString(FieldType.Numeric), _parent.P_23_Validate()),
-                new FieldUpdate("24", _parent.P_24.ToString(FieldType.Numeric), _parent.P_24_Validate()),
-                new FieldUpdate("25", _parent.P_25.ToString(FieldType.Numeric), _parent.P_25_Validate()),
-                new FieldUpdate("26", _parent.P_26.ToString(FieldType.Numeric), _parent.P_26_Validate()),
+                new FieldUpdate("5", _parent.P_5.ToString(FieldType.Checkbox)),
+                new FieldUpdate("6", _parent.P_6.ToString(FieldType.GenericNumber), _parent.P_6_Validate()),
+                new FieldUpdate("7", _parent.P_7.ToString(FieldType.GenericNumber), _parent.P_7_Validate()),
+                new FieldUpdate("8", _parent.P_8.ToString(FieldType.GenericNumber), _parent.P_8_Validate()),
+                new FieldUpdate("9", _parent.P_9.ToString(FieldType.GenericNumber), _parent.P_9_Validate()),
+                new FieldUpdate("10", _parent.P_10.ToString(FieldType.GenericNumber), _parent.P_10_Validate()),
+                new FieldUpdate("11", _parent.P_11.ToString(FieldType.GenericNumber), _parent.P_11_Validate()),
+                new FieldUpdate("12", _parent.P_12.ToString(FieldType.GenericNumber), _parent.P_12_Validate()),
+                new FieldUpdate("13", _parent.P_13.ToString(FieldType.GenericNumber), _parent.P_13_Validate()),
+                new FieldUpdate("14", _parent.P_14.ToString(FieldType.GenericNumber), _parent.P_14_Validate()),
+                new FieldUpdate("15", _parent.P_15.ToString(FieldType.GenericNumber), _parent.P_15_Validate()),
+                new FieldUpdate("16", _parent.P_16.ToString(FieldType.GenericNumber), _parent.P_16_Validate()),
+                new FieldUpdate("17", _parent.P_17.ToString(FieldType.GenericNumber), _parent.P_17_Validate()),
+                new FieldUpdate("18", _parent.P_18.ToString(FieldType.GenericNumber), _parent.P_18_Validate()),
+                new FieldUpdate("19", _parent.P_19.ToString(FieldType.GenericNumber), _parent.P_19_Validate()),
+                new FieldUpdate("20", _parent.P_20.ToString(FieldType.GenericNumber), _parent.P_20_Validate()),
+                new FieldUpdate("21", _parent.P_21.ToString(FieldType.GenericNumber), _parent.P_21_Validate()),
+                new FieldUpdate("22", _parent.P_22.ToString(FieldType.GenericNumber), _parent.P_22_Validate()),
+                new FieldUpdate("23", _parent.P_23.ToString(FieldType.GenericNumber), _parent.P_23_Validate()),
+                new FieldUpdate("24", _parent.P_24.ToString(FieldType.GenericNumber), _parent.P_24_Validate()),
+                new FieldUpdate("25", _parent.P_25.ToString(FieldType.GenericNumber), _parent.P_25_Validate()),
+                new FieldUpdate("26", _parent.P_26.ToString(FieldType.GenericNumber), _parent.P_26_Validate()),
             ];
         }
         /// <summary>

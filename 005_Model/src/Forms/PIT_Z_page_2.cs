@@ -28,19 +28,19 @@ namespace Model.Forms
         {
             return
             [
-                new(PIT_Z._field_p_27, _parent.P_27.ToString(FieldType.Numeric), _parent.P_27_Validate()),
-                new(PIT_Z._field_p_28, _parent.P_28.ToString(FieldType.Numeric), _parent.P_28_Validate()),
-                new(PIT_Z._field_p_29, _parent.P_29.ToString(FieldType.Numeric), _parent.P_29_Validate()),
-                new(PIT_Z._field_p_30, _parent.P_30.ToString(FieldType.Numeric), _parent.P_30_Validate()),
+                new(PIT_Z._field_p_27, _parent.P_27.ToString(FieldType.GenericNumber), _parent.P_27_Validate()),
+                new(PIT_Z._field_p_28, _parent.P_28.ToString(FieldType.GenericNumber), _parent.P_28_Validate()),
+                new(PIT_Z._field_p_29, _parent.P_29.ToString(FieldType.GenericNumber), _parent.P_29_Validate()),
+                new(PIT_Z._field_p_30, _parent.P_30.ToString(FieldType.GenericNumber), _parent.P_30_Validate()),
                 new(PIT_Z._field_p_31, _parent.P_31.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_31_Validate()),
-                new(PIT_Z._field_p_32, _parent.P_32.ToString(FieldType.Numeric), _parent.P_32_Validate()),
-                new(PIT_Z._field_p_33, _parent.P_33.ToString(FieldType.Numeric), _parent.P_33_Validate()),
-                new(PIT_Z._field_p_34, _parent.P_34.ToString(FieldType.Numeric), _parent.P_34_Validate()),
-                new(PIT_Z._field_p_35, _parent.P_35.ToString(FieldType.Numeric), _parent.P_35_Validate()),
-                new(PIT_Z._field_p_36, _parent.P_36.ToString(FieldType.Numeric), _parent.P_36_Validate()),
-                new(PIT_Z._field_p_37, _parent.P_37.ToString(FieldType.Numeric), _parent.P_37_Validate()),
-                new(PIT_Z._field_p_38, _parent.P_38.ToString(FieldType.Numeric), _parent.P_38_Validate()),
-                new(PIT_Z._field_p_39, _parent.P_39.ToString(FieldType.Numeric), _parent.P_39_Validate()),
+                new(PIT_Z._field_p_32, _parent.P_32.ToString(FieldType.GenericNumber), _parent.P_32_Validate()),
+                new(PIT_Z._field_p_33, _parent.P_33.ToString(FieldType.GenericNumber), _parent.P_33_Validate()),
+                new(PIT_Z._field_p_34, _parent.P_34.ToString(FieldType.GenericNumber), _parent.P_34_Validate()),
+                new(PIT_Z._field_p_35, _parent.P_35.ToString(FieldType.GenericNumber), _parent.P_35_Validate()),
+                new(PIT_Z._field_p_36, _parent.P_36.ToString(FieldType.GenericNumber), _parent.P_36_Validate()),
+                new(PIT_Z._field_p_37, _parent.P_37.ToString(FieldType.GenericNumber), _parent.P_37_Validate()),
+                new(PIT_Z._field_p_38, _parent.P_38.ToString(FieldType.GenericNumber), _parent.P_38_Validate()),
+                new(PIT_Z._field_p_39, _parent.P_39.ToString(FieldType.GenericNumber), _parent.P_39_Validate()),
             ];
         }
         /// <summary>
@@ -78,19 +78,19 @@ namespace Model.Forms
             switch (field)
             {
                 case "27":
-                    _parent.P_27 = new(FieldType.Numeric, value);
+                    _parent.P_27 = new(FieldType.GenericNumber, value);
                     _parent._p_27_user = value;
                     break;
                 case "28":
-                    _parent.P_28 = new(FieldType.Numeric, value);
+                    _parent.P_28 = new(FieldType.GenericNumber, value);
                     _parent._p_28_user = value;
                     break;
                 case "29":
-                    _parent.P_29 = new(FieldType.Numeric, value);
+                    _parent.P_29 = new(FieldType.GenericNumber, value);
                     _parent._p_29_user = value;
                     break;
                 case "30":
-                    _parent.P_30 = new(FieldType.Numeric, value);
+                    _parent.P_30 = new(FieldType.GenericNumber, value);
                     _parent._p_30_user = value;
                     break;
                 case "31":
@@ -99,35 +99,35 @@ namespace Model.Forms
                     _parent.P_31 = new(value, FieldType.Date_dd_mm_yyyy);
                     break;
                 case "32":
-                    _parent.P_32 = new(FieldType.Numeric, value);
+                    _parent.P_32 = new(FieldType.GenericNumber, value);
                     _parent._p_32_user = value;
                     break;
                 case "33":
-                    _parent.P_33 = new(FieldType.Numeric, value);
+                    _parent.P_33 = new(FieldType.GenericNumber, value);
                     _parent._p_33_user = value;
                     break;
                 case "34":
-                    _parent.P_34 = new(FieldType.Numeric, value);
+                    _parent.P_34 = new(FieldType.GenericNumber, value);
                     _parent._p_34_user = value;
                     break;
                 case "35":
-                    _parent.P_35 = new(FieldType.Numeric, value);
+                    _parent.P_35 = new(FieldType.GenericNumber, value);
                     _parent._p_35_user = value;
                     break;
                 case "36":
-                    _parent.P_36 = new(FieldType.Numeric, value);
+                    _parent.P_36 = new(FieldType.GenericNumber, value);
                     _parent._p_36_user = value;
                     break;
                 case "37":
-                    _parent.P_37 = new(FieldType.Numeric, value);
+                    _parent.P_37 = new(FieldType.GenericNumber, value);
                     _parent._p_37_user = value;
                     break;
                 case "38":
-                    _parent.P_38 = new(FieldType.Numeric, value);
+                    _parent.P_38 = new(FieldType.GenericNumber, value);
                     _parent._p_38_user = value;
                     break;
                 case "39":
-                    _parent.P_39 = new(FieldType.Numeric, value);
+                    _parent.P_39 = new(FieldType.GenericNumber, value);
                     _parent._p_39_user = value;
                     break;
                 default:
@@ -139,19 +139,19 @@ namespace Model.Forms
             // this page.
             return
             [
-                new FieldUpdate("27", _parent.P_27.ToString(FieldType.Numeric), _parent.P_27_Validate()),
-                new FieldUpdate("28", _parent.P_28.ToString(FieldType.Numeric), _parent.P_28_Validate()),
-                new FieldUpdate("29", _parent.P_29.ToString(FieldType.Numeric), _parent.P_29_Validate()),
-                new FieldUpdate("30", _parent.P_30.ToString(FieldType.Numeric), _parent.P_30_Validate()),
+                new FieldUpdate("27", _parent.P_27.ToString(FieldType.GenericNumber), _parent.P_27_Validate()),
+                new FieldUpdate("28", _parent.P_28.ToString(FieldType.GenericNumber), _parent.P_28_Validate()),
+                new FieldUpdate("29", _parent.P_29.ToString(FieldType.GenericNumber), _parent.P_29_Validate()),
+                new FieldUpdate("30", _parent.P_30.ToString(FieldType.GenericNumber), _parent.P_30_Validate()),
                 new FieldUpdate("31", _parent.P_31.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_31_Validate()),
-                new FieldUpdate("32", _parent.P_32.ToString(FieldType.Numeric), _parent.P_32_Validate()),
-                new FieldUpdate("33", _parent.P_33.ToString(FieldType.Numeric), _parent.P_33_Validate()),
-                new FieldUpdate("34", _parent.P_34.ToString(FieldType.Numeric), _parent.P_34_Validate()),
-                new FieldUpdate("35", _parent.P_35.ToString(FieldType.Numeric), _parent.P_35_Validate()),
-                new FieldUpdate("36", _parent.P_36.ToString(FieldType.Numeric), _parent.P_36_Validate()),
-                new FieldUpdate("37", _parent.P_37.ToString(FieldType.Numeric), _parent.P_37_Validate()),
-                new FieldUpdate("38", _parent.P_38.ToString(FieldType.Numeric), _parent.P_38_Validate()),
-                new FieldUpdate("39", _parent.P_39.ToString(FieldType.Numeric), _parent.P_39_Validate()),
+                new FieldUpdate("32", _parent.P_32.ToString(FieldType.GenericNumber), _parent.P_32_Validate()),
+                new FieldUpdate("33", _parent.P_33.ToString(FieldType.GenericNumber), _parent.P_33_Validate()),
+                new FieldUpdate("34", _parent.P_34.ToString(FieldType.GenericNumber), _parent.P_34_Validate()),
+                new FieldUpdate("35", _parent.P_35.ToString(FieldType.GenericNumber), _parent.P_35_Validate()),
+                new FieldUpdate("36", _parent.P_36.ToString(FieldType.GenericNumber), _parent.P_36_Validate()),
+                new FieldUpdate("37", _parent.P_37.ToString(FieldType.GenericNumber), _parent.P_37_Validate()),
+                new FieldUpdate("38", _parent.P_38.ToString(FieldType.GenericNumber), _parent.P_38_Validate()),
+                new FieldUpdate("39", _parent.P_39.ToString(FieldType.GenericNumber), _parent.P_39_Validate()),
             ];
         }
         /// <summary>

@@ -235,20 +235,20 @@ namespace Model.Forms
 		/// Fields with no position are still loaded and saved, but have no place on the notice
 		/// image.
 		/// </summary>
-		internal static FieldDisplay _field_p_Date = new FieldDisplay(name: "Date", type: FieldType.DisplayString).Position(411, 365, 351, 45).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_GeneratedDate = new FieldDisplay(name: "GeneratedDate", type: FieldType.DisplayString).SetMaxLength(100);
+		internal static FieldDisplay _field_p_Date = new FieldDisplay(name: "Date", type: FieldType.GenericText).Position(411, 365, 351, 45).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_GeneratedDate = new FieldDisplay(name: "GeneratedDate", type: FieldType.GenericText).SetMaxLength(100);
 		/// <summary>
 		/// The logic check result is shown in a tall top-left multi-line box, unlike the one-line
 		/// box on the receipt.
 		/// </summary>
-		internal static FieldDisplay _field_p_LogicVerify = new FieldDisplay(name: "LogicVerify", type: FieldType.DisplayMultiLine).Position(65, 610, 697, 299).Alignment(VerticalAlignment.top, HorizontalAlignment.left).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_MalzonekId = new FieldDisplay(name: "MałżonekId", type: FieldType.DisplayString).SetMaxLength(100);
-		internal static FieldDisplay _field_p_MelsarelId = new FieldDisplay(name: "MelsarelId", type: FieldType.DisplayString).SetMaxLength(100);
-		internal static FieldDisplay _field_p_REFID = new FieldDisplay(name: "REFID", type: FieldType.DisplayString).Position(66, 365, 343, 45).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_Reciver = new FieldDisplay(name: "Reciver", type: FieldType.DisplayString).Position(66, 224, 696, 56).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_ShortDoc = new FieldDisplay(name: "ShortDoc", type: FieldType.DisplayString).Position(65, 555, 697, 35).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_ShortIdenticDoc = new FieldDisplay(name: "ShortIdenticDoc", type: FieldType.DisplayString).Position(66, 431, 696, 105).Alignment(VerticalAlignment.center, HorizontalAlignment.center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_TimeStamp = new FieldDisplay(name: "TimeStamp", type: FieldType.DisplayString).SetMaxLength(100);
-		internal static FieldDisplay _field_p_USname = new FieldDisplay(name: "USname", type: FieldType.DisplayString).SetMaxLength(100);
+		internal static FieldDisplay _field_p_LogicVerify = new FieldDisplay(name: "LogicVerify", type: FieldType.TextMultiline).Position(65, 610, 697, 299).Alignment(VerticalAlignment.Top, HorizontalAlignment.Left).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_MalzonekId = new FieldDisplay(name: "MałżonekId", type: FieldType.GenericText).SetMaxLength(100);
+		internal static FieldDisplay _field_p_MelsarelId = new FieldDisplay(name: "MelsarelId", type: FieldType.GenericText).SetMaxLength(100);
+		internal static FieldDisplay _field_p_REFID = new FieldDisplay(name: "REFID", type: FieldType.GenericText).Position(66, 365, 343, 45).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_Reciver = new FieldDisplay(name: "Reciver", type: FieldType.GenericText).Position(66, 224, 696, 56).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_ShortDoc = new FieldDisplay(name: "ShortDoc", type: FieldType.GenericText).Position(65, 555, 697, 35).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_ShortIdenticDoc = new FieldDisplay(name: "ShortIdenticDoc", type: FieldType.GenericText).Position(66, 431, 696, 105).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_TimeStamp = new FieldDisplay(name: "TimeStamp", type: FieldType.GenericText).SetMaxLength(100);
+		internal static FieldDisplay _field_p_USname = new FieldDisplay(name: "USname", type: FieldType.GenericText).SetMaxLength(100);
 	}
 }

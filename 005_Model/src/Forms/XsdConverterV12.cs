@@ -247,7 +247,7 @@ namespace Model.Forms
                 case XsdConverter.Occurance.Obligatory:
                 // An optional correction kind of NULL writes nothing, whereas an obligatory NULL
                 // reaches the default arm and throws.
-                case XsdConverter.Occurance.Optional when field != RodzajKorekty.NULL:
+                case XsdConverter.Occurance.Optional when field != RodzajKorekty.None:
                     FormsXsd.SharedV12.TWybor1_2 value = field switch
                     {
                         RodzajKorekty.KA => FormsXsd.SharedV12.TWybor1_2.Item1,

@@ -55,7 +55,7 @@ namespace Model.SubWizards
             _pit.CelZlozenia = Correction;
             // The correction kind is kept only for a correcting return; otherwise it is reset to
             // its default.
-            _pit.RodzajKorekty = Correction == CelZlozenia.KORYGUJACA ? RodzajKorekty : default;
+            _pit.RodzajKorekty = Correction == CelZlozenia.Korekta ? RodzajKorekty : default;
 
             ORD_ZU_dummy result = _wizardReference.LoadOrdZu(_pit, CorrectionReason);
             // The sub-wizard closes only when validation gives no errors; otherwise the errors go

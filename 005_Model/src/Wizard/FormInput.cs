@@ -46,7 +46,7 @@ namespace Model.Wizard
         /// <summary>
         /// OCR is offered only in PityWizard mode, even when the service enables it.
         /// </summary>
-        public bool OcrEnabled => _ocrSettings.OcrEnabled && wizard.parent.ApplicationMode == Common.ApplicationMode.PityWizard;
+        public bool OcrEnabled => _ocrSettings.OcrEnabled && wizard.parent.ApplicationMode == Common.ApplicationMode.Wizard;
 
         public bool PdfEnabled => _ocrSettings.PdfEnabled;
 
@@ -115,7 +115,7 @@ namespace Model.Wizard
 
                 // Forms loaded from the tax portal skip field validation. Only the duplicate check
                 // below applies to them.
-                if (wizardFormPage.Ocrable.P_ZrodloDanych != Common.Forms.ZrodloDanych.ScrapeEpit
+                if (wizardFormPage.Ocrable.P_ZrodloDanych != Common.Forms.ZrodloDanych.ePit
                     && wizardFormPage.Pit.Validate() != null)
                 {
                     errors.AddRange(wizardFormPage.Pit.Validate().Where(kvp => kvp.Value != null).SelectMany(kvp => kvp.Value));
@@ -293,7 +293,7 @@ namespace Model.Wizard
             {
                 try
                 {
-                    AddWizardFormPage(rodzaj, result.FormName, result.Result, ZrodloDanych.ScrapeEpit, null);
+                    AddWizardFormPage(rodzaj, result.FormName, result.Result, ZrodloDanych.ePit, null);
                 }
                 catch (Exception ex)
                 {
@@ -311,7 +311,7 @@ namespace Model.Wizard
                     Common.Ending.FormAuthorizationSource.ScrapeEPit,
                     null,
                     source,
-                    new Common.Forms.NullableDecimal(Common.Forms.FieldType.P_KwotaInna, authorizationAmount.Income), 2024,
+                    new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, authorizationAmount.Income), 2024,
                     authorizationAmount.RequireCorrection ?? new List<string>()
                     );
 
@@ -374,7 +374,7 @@ namespace Model.Wizard
 
                 try
                 {
-                    AddWizardFormPageAndEdit(rodzaj, baseQuestionForm, result.FormName, result.Result, ZrodloDanych.Pdf, result.DocumentReference);
+                    AddWizardFormPageAndEdit(rodzaj, baseQuestionForm, result.FormName, result.Result, ZrodloDanych.PDF, result.DocumentReference);
                 }
                 catch (Exception ex)
                 {
@@ -697,7 +697,7 @@ namespace Model.Wizard
                     wizardFormPage.DocumentReference = reader.GetAttribute("DocumentReference");
                     // The source copy is built as a plain form with no OCR data, then cleaned and
                     // filled from the stored XML.
-                    wizardFormPage.SourcePit = CreateWizardFormPage(Common.Forms.Rodzaj.Deklaracja, wizardFormPage.Pit.FormName, null, ZrodloDanych.Default, null).Pit as Common.Forms.IOcrable;
+                    wizardFormPage.SourcePit = CreateWizardFormPage(Common.Forms.Rodzaj.Deklaracja, wizardFormPage.Pit.FormName, null, ZrodloDanych.None, null).Pit as Common.Forms.IOcrable;
                     reader.Read();
                     wizardFormPage.SourcePit.CleanForm();
                     (wizardFormPage.SourcePit as Common.Forms.APit).Deserialize(reader);
@@ -712,7 +712,7 @@ namespace Model.Wizard
                     // AddWizardFormPage returns null for a page that matches one already loaded
                     // (same Rodzaj, Name and source). That element's content is then not read into
                     // any page.
-                    wizardFormPage = AddWizardFormPage(Common.Forms.Rodzaj.Deklaracja, name, null, ZrodloDanych.Default, null);
+                    wizardFormPage = AddWizardFormPage(Common.Forms.Rodzaj.Deklaracja, name, null, ZrodloDanych.None, null);
                     if (wizardFormPage != null)
                     {
                         wizardFormPage.Ocrable.CleanForm();

@@ -70,7 +70,7 @@ namespace Model.Wizard
 		internal void RestoreQuestionFormBase(Rodzaj rodzaj) => _parent.RestoreQuestionFormBase(rodzaj);
 
 		/// <inheritdoc />
-		public string Name => _pit.FormName + (Ocrable.Pracodawca.Length > 0 ? " - " + Ocrable.Pracodawca : string.Empty) + (_pit.MelsarelPrzychod > 0 ? " (przychód " + _pit.MelsarelPrzychod.ToString(FieldType.Kwota) + ")" : string.Empty);
+		public string Name => _pit.FormName + (Ocrable.Pracodawca.Length > 0 ? " - " + Ocrable.Pracodawca : string.Empty) + (_pit.MelsarelPrzychod > 0 ? " (przychód " + _pit.MelsarelPrzychod.ToString(FieldType.Currency) + ")" : string.Empty);
 		/// <inheritdoc />
 		public bool Enabled { get; set; }
 		/// <inheritdoc />

@@ -20,7 +20,7 @@ namespace Model.Wizard
 		}
 
 		/// <summary>Sposob złożenia</summary>
-		public SposobZlozenia TaxMethod => (SposobZlozenia)Enum.Parse(typeof(SposobZlozenia), sTaxWay._p_Sposob_rozliczenia_WybierzSposobRozliczenia_SposobZlozenia ?? SposobZlozenia.Indywidualna.ToString());
+		public SposobZlozenia TaxMethod => (SposobZlozenia)Enum.Parse(typeof(SposobZlozenia), sTaxWay._p_Sposob_rozliczenia_WybierzSposobRozliczenia_SposobZlozenia ?? SposobZlozenia.Indywidualnie.ToString());
 		/// <summary>Czy korygować</summary>
 		public CelZlozenia Correction => (CelZlozenia)Enum.Parse(typeof(CelZlozenia), sTaxWay._p_Sposob_rozliczenia_CzyKorektaDeklaracji_CelZlozenia);
 		/// <summary>Rodzaj korekty</summary>
@@ -28,7 +28,7 @@ namespace Model.Wizard
 		/// <summary>Jaka zmiana w trakcie korekty</summary>
 		public string CorrectionReason => sTaxWay._p_Sposob_rozliczenia_PodajPrzyczyneKorekty_PrzyczynaKorekty;
 		/// <summary>Czy podatkowa wspólność majątkowa</summary>
-		public bool HasPartner => TaxMethod == SposobZlozenia.MałżenskieRozliczeniePołączone || TaxMethod == SposobZlozenia.MałżenskieRozliczenieOsobne;
+		public bool HasPartner => TaxMethod == SposobZlozenia.Wspolnie || TaxMethod == SposobZlozenia.Indywidualnie;
 
 		/// <summary>
 		/// Nie używane

@@ -453,22 +453,22 @@ namespace Model.WizardsAF
             QuestionDefinition _pit28 = new QuestionDefinition("Pit28", Pit36L.Visible ? null : "2. Wybierz pozostałe druki", "Dla osób rozliczających najem lub działalność gospodarczą ryczałtem od przychodów", null);
             // The single PIT-28 box is shown only when filing alone; with a partner the taxpayer
             // and spouse boxes replace it.
-            _pit28 = _pit28.AddAnswer(Answer("Pit28", "PIT-28", Pit28, Pit28.Enabled ? AnswerType.CheckBox : AnswerType.NotVisibleCheckBox));
+            _pit28 = _pit28.AddAnswer(Answer("Pit28", "PIT-28", Pit28, Pit28.Enabled ? AnswerType.Checkbox : AnswerType.Checkbox));
             _pit28 = _pit28.AddAnswer(Answer("Pit28_p", "Melsarel", Pit28_p));
             QD.Add(_pit28.AddAnswer(Answer("Pit28_m", "Współmałżonek", Pit28_m)));
 
             QuestionDefinition _pit38 = new QuestionDefinition("Pit38", null, "Dla osób uzyskujących dochody z odpłatnego zbycia papierów wartościowych", null);
-            _pit38 = _pit38.AddAnswer(Answer("Pit38", "PIT-38", Pit38, Pit38.Enabled ? AnswerType.CheckBox : AnswerType.NotVisibleCheckBox));
+            _pit38 = _pit38.AddAnswer(Answer("Pit38", "PIT-38", Pit38, Pit38.Enabled ? AnswerType.Checkbox : AnswerType.Checkbox));
             _pit38 = _pit38.AddAnswer(Answer("Pit38_p", "Melsarel", Pit38_p));
             QD.Add(_pit38.AddAnswer(Answer("Pit38_m", "Współmałżonek", Pit38_m)));
 
             QuestionDefinition _pit39 = new QuestionDefinition("Pit39", null, "Dla osób rozliczających dochody ze zbycia nieruchomości i praw majątkowych", null);
-            _pit39 = _pit39.AddAnswer(Answer("Pit39", "PIT-39", Pit39, Pit39.Enabled ? AnswerType.CheckBox : AnswerType.NotVisibleCheckBox));
+            _pit39 = _pit39.AddAnswer(Answer("Pit39", "PIT-39", Pit39, Pit39.Enabled ? AnswerType.Checkbox : AnswerType.Checkbox));
             _pit39 = _pit39.AddAnswer(Answer("Pit39_p", "Melsarel", Pit39_p));
             QD.Add(_pit39.AddAnswer(Answer("Pit39_m", "Współmałżonek", Pit39_m)));
 
             QuestionDefinition _zap3 = new QuestionDefinition("Zap3", null, "Dla osób aktualizujących dane identyfikacyjne, adres zamieszkania lub numer konta bankowego", Zap3.Visible, null);
-            _zap3 = _zap3.AddAnswer(Answer("Zap3", "ZAP-3", Zap3, Zap3.Enabled ? AnswerType.CheckBox : AnswerType.NotVisibleCheckBox));
+            _zap3 = _zap3.AddAnswer(Answer("Zap3", "ZAP-3", Zap3, Zap3.Enabled ? AnswerType.Checkbox : AnswerType.Checkbox));
             _zap3 = _zap3.AddAnswer(Answer("Zap3_p", "Melsarel", Zap3_p));
             QD.Add(_zap3.AddAnswer(Answer("Zap3_m", "Współmałżonek", Zap3_m)));
 
@@ -479,7 +479,7 @@ namespace Model.WizardsAF
             return QD;
         }
 
-        private static AnswerDefinition Answer(string name, string displayText, CheckBoxStruct checkBox, AnswerType answerType = AnswerType.CheckBox)
+        private static AnswerDefinition Answer(string name, string displayText, CheckBoxStruct checkBox, AnswerType answerType = AnswerType.Checkbox)
         {
             // Booleans travel as the lowercase strings "true"/"false", matching what SetValue
             // parses back.

@@ -301,7 +301,7 @@ namespace Model.WizardsAF
                 // form. Payer and partner checkboxes are added only when that side is visible for
                 // the form.
                 if (!fsd.Visible) continue;
-                QuestionDefinition qd = new QuestionDefinition(fsd.SerializableName, fsd.DisplayText, string.Empty, AnswerType.TextLabel);
+                QuestionDefinition qd = new QuestionDefinition(fsd.SerializableName, fsd.DisplayText, string.Empty, AnswerType.Label);
                 foreach (SubFormSelectorData sfsd in fsd.SubForms)
                 {
                     if (!sfsd.Visible) continue;
@@ -340,7 +340,7 @@ namespace Model.WizardsAF
         {
             // The options run from 1 to NumberLimit, for example "1" to "10" for a limit of 10.
             // The combobox is enabled only while its checkbox is ticked.
-            return new AnswerDefinition(serializableName + NumberSufix, subFormPayer.Number.ToString(), string.Empty, AnswerType.Combobox, string.Empty, false, subFormPayer.Enabled && subFormPayer.Checked, Enumerable.Range(1, subFormPayer.NumberLimit).Select(i => new Option(i.ToString(), i.ToString())).ToList());
+            return new AnswerDefinition(serializableName + NumberSufix, subFormPayer.Number.ToString(), string.Empty, AnswerType.DropDown, string.Empty, false, subFormPayer.Enabled && subFormPayer.Checked, Enumerable.Range(1, subFormPayer.NumberLimit).Select(i => new Option(i.ToString(), i.ToString())).ToList());
         }
 
         public string GetUserValue(string name)

@@ -68,37 +68,37 @@ public class QuestionForm_PIT_36L_DzialalnoscGospodarcza_Zaliczki_na_podatek : A
 		// Both checkboxes reflect one enum field. When the field is Brak, neither box is ticked.
 		var questionDefinition = new QuestionDefinition("Zaliczki", "Podaj w jaki sposób były odprowadzane zaliczki na podatek dochodowy od przychodów z działalności gospodarczej opodatkowanych liniowo (Melsarel)", "Należy wypełnić miesiące lub kwartały", _wizard.P_Zaliczki_Visible, 1);
 
-		questionDefinition.AddAnswer(new AnswerDefinition("32sposob:Miesięczne", _wizard._p_Zaliczki_na_podatek_Zaliczki_32sposob == MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", "zaliczki były odprowadzane miesięcznie", AnswerType.CheckBox, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("32sposob:Miesięczne", _wizard._p_Zaliczki_na_podatek_Zaliczki_32sposob == MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", "zaliczki były odprowadzane miesięcznie", AnswerType.Checkbox, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("32sposob:Kwartalne", _wizard._p_Zaliczki_na_podatek_Zaliczki_32sposob == MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", "zaliczki były odprowadzane kwartalnie", AnswerType.CheckBox, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("32sposob:Kwartalne", _wizard._p_Zaliczki_na_podatek_Zaliczki_32sposob == MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", "zaliczki były odprowadzane kwartalnie", AnswerType.Checkbox, "", false, true));
 
 		result.Add(questionDefinition);
 
 		questionDefinition = new QuestionDefinition("ZaliczkiMiesiecznie", "Podaj kwoty należnych zaliczek od przychodów z działalności gospodarczej opodatkowanych liniowo za poszczególne miesiące (Melsarel)", "", _wizard.P_ZaliczkiMiesiecznie_Visible, 12);
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:85dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_85dg.ToString(FieldType.CurrencyInteger_21_2_Required), "I:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:85dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_85dg.ToString(FieldType.Currency), "I:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:86dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_86dg.ToString(FieldType.CurrencyInteger_21_2_Required), "II:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:86dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_86dg.ToString(FieldType.Currency), "II:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:87dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_87dg.ToString(FieldType.CurrencyInteger_21_2_Required), "III:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:87dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_87dg.ToString(FieldType.Currency), "III:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:88dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_88dg.ToString(FieldType.CurrencyInteger_21_2_Required), "IV:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:88dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_88dg.ToString(FieldType.Currency), "IV:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:89dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_89dg.ToString(FieldType.CurrencyInteger_21_2_Required), "V:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:89dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_89dg.ToString(FieldType.Currency), "V:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:90dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_90dg.ToString(FieldType.CurrencyInteger_21_2_Required), "VI:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:90dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_90dg.ToString(FieldType.Currency), "VI:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:109dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_109dg.ToString(FieldType.CurrencyInteger_21_2_Required), "VII:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:109dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_109dg.ToString(FieldType.Currency), "VII:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:110dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_110dg.ToString(FieldType.CurrencyInteger_21_2_Required), "VIII:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:110dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_110dg.ToString(FieldType.Currency), "VIII:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:111dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_111dg.ToString(FieldType.CurrencyInteger_21_2_Required), "IX:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:111dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_111dg.ToString(FieldType.Currency), "IX:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:112dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_112dg.ToString(FieldType.CurrencyInteger_21_2_Required), "X:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:112dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_112dg.ToString(FieldType.Currency), "X:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:113dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_113dg.ToString(FieldType.CurrencyInteger_21_2_Required), "XI:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:113dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_113dg.ToString(FieldType.Currency), "XI:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:114dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_114dg.ToString(FieldType.CurrencyInteger_21_2_Required), "XII:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiMiesiecznie:114dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_114dg.ToString(FieldType.Currency), "XII:", AnswerType.Decimal, "", false, true));
 
 		result.Add(questionDefinition);
 
@@ -107,13 +107,13 @@ public class QuestionForm_PIT_36L_DzialalnoscGospodarcza_Zaliczki_na_podatek : A
 		// these answers with the same P_xxdg_Validate calls as those months.
 		questionDefinition = new QuestionDefinition("ZaliczkiKwartalnie", "Podaj kwoty należnych zaliczek od przychodów z działalności gospodarczej opodatkowanych liniowo za poszczególne kwartały (Melsarel)", "", _wizard.P_ZaliczkiKwartalnie_Visible, 4);
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiKwartalnie:87dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_87dg.ToString(FieldType.CurrencyInteger_21_2_Required), "I kwartał:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiKwartalnie:87dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_87dg.ToString(FieldType.Currency), "I kwartał:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiKwartalnie:90dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_90dg.ToString(FieldType.CurrencyInteger_21_2_Required), "II kwartał:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiKwartalnie:90dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_90dg.ToString(FieldType.Currency), "II kwartał:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiKwartalnie:111dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_111dg.ToString(FieldType.CurrencyInteger_21_2_Required), "III kwartał:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiKwartalnie:111dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_111dg.ToString(FieldType.Currency), "III kwartał:", AnswerType.Decimal, "", false, true));
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiKwartalnie:114dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_114dg.ToString(FieldType.CurrencyInteger_21_2_Required), "IV kwartał:", AnswerType.CurrencyInteger_21_2_Required, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiKwartalnie:114dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_114dg.ToString(FieldType.Currency), "IV kwartał:", AnswerType.Decimal, "", false, true));
 
 		result.Add(questionDefinition);
 
@@ -121,7 +121,7 @@ public class QuestionForm_PIT_36L_DzialalnoscGospodarcza_Zaliczki_na_podatek : A
 		// sub-wizard opened by SubWizardClick.
 		questionDefinition = new QuestionDefinition("ZaliczkiSuma", "Suma należnych zaliczek na podatek z działalności gospodarczej opodatkowanych liniowo (Melsarel)", "", _wizard.P_ZaliczkiSuma_Visible, 1);
 
-		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiSuma:32", _wizard._p_Zaliczki_na_podatek_ZaliczkiSuma_32.ToString(FieldType.CurrencyInteger_21_2_Required), "Suma należnych zaliczek na podatek:", AnswerType.CurrencyInteger_21_2_Required, "", true, false));
+		questionDefinition.AddAnswer(new AnswerDefinition("ZaliczkiSuma:32", _wizard._p_Zaliczki_na_podatek_ZaliczkiSuma_32.ToString(FieldType.Currency), "Suma należnych zaliczek na podatek:", AnswerType.Decimal, "", true, false));
 
 		result.Add(questionDefinition);
 
@@ -146,7 +146,7 @@ public class QuestionForm_PIT_36L_DzialalnoscGospodarcza_Zaliczki_na_podatek : A
 				// An empty value clears the choice back to Brak, whichever checkbox sent it.
 				if (value == string.Empty)
 				{
-					_wizard._p_Zaliczki_na_podatek_Zaliczki_32sposob = MiesięczneKwartalneOptional.Brak;
+					_wizard._p_Zaliczki_na_podatek_Zaliczki_32sposob = MiesięczneKwartalneOptional.None;
 				}
 				else
 				{
@@ -162,7 +162,7 @@ public class QuestionForm_PIT_36L_DzialalnoscGospodarcza_Zaliczki_na_podatek : A
 			{
 				if (value == string.Empty)
 				{
-					_wizard._p_Zaliczki_na_podatek_Zaliczki_32sposob = MiesięczneKwartalneOptional.Brak;
+					_wizard._p_Zaliczki_na_podatek_Zaliczki_32sposob = MiesięczneKwartalneOptional.None;
 				}
 				else
 				{
@@ -178,84 +178,84 @@ public class QuestionForm_PIT_36L_DzialalnoscGospodarcza_Zaliczki_na_podatek : A
 				// The parsed amount and the raw text are stored as a pair. GetUserValue returns
 				// the raw text, so a value that does not parse is still kept as the user typed it
 				// (after normalisation).
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_85dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_85dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_85dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiMiesiecznie:86dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_86dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_86dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_86dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiMiesiecznie:87dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_87dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_87dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_87dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiMiesiecznie:88dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_88dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_88dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_88dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiMiesiecznie:89dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_89dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_89dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_89dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiMiesiecznie:90dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_90dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_90dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_90dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiMiesiecznie:109dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_109dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_109dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_109dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiMiesiecznie:110dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_110dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_110dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_110dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiMiesiecznie:111dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_111dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_111dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_111dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiMiesiecznie:112dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_112dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_112dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_112dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiMiesiecznie:113dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_113dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_113dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_113dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiMiesiecznie:114dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_114dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_114dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_114dg_user = value;
 
 				break;
@@ -264,28 +264,28 @@ public class QuestionForm_PIT_36L_DzialalnoscGospodarcza_Zaliczki_na_podatek : A
 			// through the PIT-36L validators shared with months III, VI, IX and XII.
 			case  "ZaliczkiKwartalnie:87dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_87dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_87dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_87dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiKwartalnie:90dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_90dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_90dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_90dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiKwartalnie:111dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_111dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_111dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_111dg_user = value;
 
 				break;
 			}
 			case  "ZaliczkiKwartalnie:114dg":
 			{
-				_wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_114dg = new NullableDecimal(FieldType.CurrencyInteger_21_2_Required, value);
+				_wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_114dg = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_114dg_user = value;
 
 				break;
@@ -316,45 +316,45 @@ public class QuestionForm_PIT_36L_DzialalnoscGospodarcza_Zaliczki_na_podatek : A
 
 		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie", _wizard.P_ZaliczkiMiesiecznie_Visible));
 
-		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:85dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_85dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_85dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:85dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_85dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_85dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:86dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_86dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_86dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:86dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_86dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_86dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:87dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_87dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_87dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:87dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_87dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_87dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:88dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_88dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_88dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:88dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_88dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_88dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:89dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_89dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_89dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:89dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_89dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_89dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:90dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_90dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_90dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:90dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_90dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_90dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:109dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_109dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_109dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:109dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_109dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_109dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:110dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_110dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_110dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:110dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_110dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_110dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:111dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_111dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_111dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:111dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_111dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_111dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:112dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_112dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_112dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:112dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_112dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_112dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:113dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_113dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_113dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:113dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_113dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_113dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:114dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_114dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_114dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiMiesiecznie:114dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_114dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_114dg_Validate()));
 
 		result.Add(new AnswerUpdate("ZaliczkiKwartalnie", _wizard.P_ZaliczkiKwartalnie_Visible));
 
 		// The quarterly answers reuse the validators for months III, VI, IX and XII. An error on a
 		// quarter can therefore appear together with the same error on that month.
-		result.Add(new AnswerUpdate("ZaliczkiKwartalnie:87dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_87dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_87dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiKwartalnie:87dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_87dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_87dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiKwartalnie:90dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_90dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_90dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiKwartalnie:90dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_90dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_90dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiKwartalnie:111dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_111dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_111dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiKwartalnie:111dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_111dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_111dg_Validate()));
 
-		result.Add(new AnswerUpdate("ZaliczkiKwartalnie:114dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_114dg.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_114dg_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiKwartalnie:114dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_114dg.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_114dg_Validate()));
 
 		result.Add(new AnswerUpdate("ZaliczkiSuma", _wizard.P_ZaliczkiSuma_Visible));
 
-		result.Add(new AnswerUpdate("ZaliczkiSuma:32", _wizard._p_Zaliczki_na_podatek_ZaliczkiSuma_32.ToString(FieldType.CurrencyInteger_21_2_Required), _wizard._p_PIT_36L.P_32_Validate()));
+		result.Add(new AnswerUpdate("ZaliczkiSuma:32", _wizard._p_Zaliczki_na_podatek_ZaliczkiSuma_32.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_32_Validate()));
 
 		return result;
 	}

@@ -63,57 +63,57 @@ namespace Model.WizardsWizard
       question.AddAnswer(new AnswerDefinition("Darowizna1:D_1_1", _wizard._p_Darowizny_Darowizna1_D_1_1, @"Pełna nazwa obdarowanego:", AnswerType.Text, @"", true, true));
       // Amounts are shown in their formatted DecimalOnlyPositive form. The raw text the user typed
       // is kept separately and returned by GetUserValue.
-      question.AddAnswer(new AnswerDefinition("Darowizna1:D_1_4", _wizard._p_Darowizny_Darowizna1_D_1_4.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Short, @"", _wizard.P_Darowizna1_D_1_4_Visible, true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna1:D_1_5", _wizard._p_Darowizny_Darowizna1_D_1_5.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Short, @"", _wizard.P_Darowizna1_D_1_5_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna1:D_1_4", _wizard._p_Darowizny_Darowizna1_D_1_4.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Integer, @"", _wizard.P_Darowizna1_D_1_4_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna1:D_1_5", _wizard._p_Darowizny_Darowizna1_D_1_5.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Integer, @"", _wizard.P_Darowizna1_D_1_5_Visible, true, true));
       questions.Add(question);
 
       // ID: Darowizna2
       question = new QuestionDefinition("Darowizna2", @"Podaj dane II obdarowanego", @"", _wizard.P_Darowizna2_Visible, 3);
       question.AddAnswer(new AnswerDefinition("Darowizna2:D_2_1", _wizard._p_Darowizny_Darowizna2_D_2_1, @"Pełna nazwa obdarowanego", AnswerType.Text, @"", true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna2:D_2_4", _wizard._p_Darowizny_Darowizna2_D_2_4.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez melsarela", AnswerType.Short, @"", _wizard.P_Darowizna2_D_2_4_Visible, true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna2:D_2_5", _wizard._p_Darowizny_Darowizna2_D_2_5.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Short, @"", _wizard.P_Darowizna2_D_2_5_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna2:D_2_4", _wizard._p_Darowizny_Darowizna2_D_2_4.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez melsarela", AnswerType.Integer, @"", _wizard.P_Darowizna2_D_2_4_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna2:D_2_5", _wizard._p_Darowizny_Darowizna2_D_2_5.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Integer, @"", _wizard.P_Darowizna2_D_2_5_Visible, true, true));
       questions.Add(question);
 
       // ID: Darowizna3
       question = new QuestionDefinition("Darowizna3", @"Podaj dane III obdarowanego", @"", _wizard.P_Darowizna3_Visible, 3);
       question.AddAnswer(new AnswerDefinition("Darowizna3:D_3_1", _wizard._p_Darowizny_Darowizna3_D_3_1, @"Pełna nazwa obdarowanego", AnswerType.Text, @"", true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna3:D_3_4", _wizard._p_Darowizny_Darowizna3_D_3_4.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez melsarela", AnswerType.Short, @"", _wizard.P_Darowizna3_D_3_4_Visible, true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna3:D_3_5", _wizard._p_Darowizny_Darowizna3_D_3_5.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Short, @"", _wizard.P_Darowizna3_D_3_5_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna3:D_3_4", _wizard._p_Darowizny_Darowizna3_D_3_4.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez melsarela", AnswerType.Integer, @"", _wizard.P_Darowizna3_D_3_4_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna3:D_3_5", _wizard._p_Darowizny_Darowizna3_D_3_5.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Integer, @"", _wizard.P_Darowizna3_D_3_5_Visible, true, true));
       questions.Add(question);
 
       // ID: Darowizna4
       question = new QuestionDefinition("Darowizna4", @"Podaj dane IV obdarowanego", @"", _wizard.P_Darowizna4_Visible, 3);
       question.AddAnswer(new AnswerDefinition("Darowizna4:D_4_1", _wizard._p_Darowizny_Darowizna4_D_4_1, @"Pełna nazwa obdarowanego", AnswerType.Text, @"", true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna4:D_4_4", _wizard._p_Darowizny_Darowizna4_D_4_4.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez melsarela", AnswerType.Short, @"", _wizard.P_Darowizna4_D_4_4_Visible, true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna4:D_4_5", _wizard._p_Darowizny_Darowizna4_D_4_5.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Short, @"", _wizard.P_Darowizna4_D_4_5_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna4:D_4_4", _wizard._p_Darowizny_Darowizna4_D_4_4.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez melsarela", AnswerType.Integer, @"", _wizard.P_Darowizna4_D_4_4_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna4:D_4_5", _wizard._p_Darowizny_Darowizna4_D_4_5.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Integer, @"", _wizard.P_Darowizna4_D_4_5_Visible, true, true));
       questions.Add(question);
 
       // ID: Darowizna5
       question = new QuestionDefinition("Darowizna5", @"Podaj dane V obdarowanego", @"", _wizard.P_Darowizna5_Visible, 3);
       question.AddAnswer(new AnswerDefinition("Darowizna5:D_5_1", _wizard._p_Darowizny_Darowizna5_D_5_1, @"Pełna nazwa obdarowanego", AnswerType.Text, @"", true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna5:D_5_4", _wizard._p_Darowizny_Darowizna5_D_5_4.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez melsarela", AnswerType.Short, @"", _wizard.P_Darowizna5_D_5_4_Visible, true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna5:D_5_5", _wizard._p_Darowizny_Darowizna5_D_5_5.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Short, @"", _wizard.P_Darowizna5_D_5_5_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna5:D_5_4", _wizard._p_Darowizny_Darowizna5_D_5_4.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez melsarela", AnswerType.Integer, @"", _wizard.P_Darowizna5_D_5_4_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna5:D_5_5", _wizard._p_Darowizny_Darowizna5_D_5_5.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Integer, @"", _wizard.P_Darowizna5_D_5_5_Visible, true, true));
       questions.Add(question);
 
       // ID: Darowizna6
       question = new QuestionDefinition("Darowizna6", @"Podaj dane VI obdarowanego", @"", _wizard.P_Darowizna6_Visible, 3);
       question.AddAnswer(new AnswerDefinition("Darowizna6:D_6_1", _wizard._p_Darowizny_Darowizna6_D_6_1, @"Pełna nazwa obdarowanego", AnswerType.Text, @"", true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna6:D_6_4", _wizard._p_Darowizny_Darowizna6_D_6_4.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez melsarela", AnswerType.Short, @"", _wizard.P_Darowizna6_D_6_4_Visible, true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna6:D_6_5", _wizard._p_Darowizny_Darowizna6_D_6_5.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Short, @"", _wizard.P_Darowizna6_D_6_5_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna6:D_6_4", _wizard._p_Darowizny_Darowizna6_D_6_4.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez melsarela", AnswerType.Integer, @"", _wizard.P_Darowizna6_D_6_4_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna6:D_6_5", _wizard._p_Darowizny_Darowizna6_D_6_5.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Integer, @"", _wizard.P_Darowizna6_D_6_5_Visible, true, true));
       questions.Add(question);
 
       // ID: Darowizna7
       question = new QuestionDefinition("Darowizna7", @"Podaj dane VII obdarowanego", @"", _wizard.P_Darowizna7_Visible, 3);
       question.AddAnswer(new AnswerDefinition("Darowizna7:D_7_1", _wizard._p_Darowizny_Darowizna7_D_7_1, @"Pełna nazwa obdarowanego", AnswerType.Text, @"", true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna7:D_7_4", _wizard._p_Darowizny_Darowizna7_D_7_4.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez melsarela", AnswerType.Short, @"", _wizard.P_Darowizna7_D_7_4_Visible, true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna7:D_7_5", _wizard._p_Darowizny_Darowizna7_D_7_5.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Short, @"", _wizard.P_Darowizna7_D_7_5_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna7:D_7_4", _wizard._p_Darowizny_Darowizna7_D_7_4.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez melsarela", AnswerType.Integer, @"", _wizard.P_Darowizna7_D_7_4_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna7:D_7_5", _wizard._p_Darowizny_Darowizna7_D_7_5.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Integer, @"", _wizard.P_Darowizna7_D_7_5_Visible, true, true));
       questions.Add(question);
 
       // ID: Darowizna8
       question = new QuestionDefinition("Darowizna8", @"Podaj dane VIII obdarowanego", @"", _wizard.P_Darowizna8_Visible, 3);
       question.AddAnswer(new AnswerDefinition("Darowizna8:D_8_1", _wizard._p_Darowizny_Darowizna8_D_8_1, @"Pełna nazwa obdarowanego", AnswerType.Text, @"", true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna8:D_8_4", _wizard._p_Darowizny_Darowizna8_D_8_4.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez melsarela", AnswerType.Short, @"", _wizard.P_Darowizna8_D_8_4_Visible, true, true));
-      question.AddAnswer(new AnswerDefinition("Darowizna8:D_8_5", _wizard._p_Darowizny_Darowizna8_D_8_5.ToString(FieldType.DecimalOnlyPositive), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Short, @"", _wizard.P_Darowizna8_D_8_5_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna8:D_8_4", _wizard._p_Darowizny_Darowizna8_D_8_4.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez melsarela", AnswerType.Integer, @"", _wizard.P_Darowizna8_D_8_4_Visible, true, true));
+      question.AddAnswer(new AnswerDefinition("Darowizna8:D_8_5", _wizard._p_Darowizny_Darowizna8_D_8_5.ToString(FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Integer, @"", _wizard.P_Darowizna8_D_8_5_Visible, true, true));
       questions.Add(question);
 
       // ID: DarowiznyKolejne
@@ -142,88 +142,88 @@ namespace Model.WizardsWizard
         case "Darowizna1:D_1_4":
           // The amount is parsed into a NullableDecimal, and the text is kept as well. This lets
           // the field show back what was typed even when the text does not parse.
-          _wizard._p_Darowizny_Darowizna1_D_1_4 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna1_D_1_4 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna1_D_1_4_user = value;
           break;
         case "Darowizna1:D_1_5":
-          _wizard._p_Darowizny_Darowizna1_D_1_5 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna1_D_1_5 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna1_D_1_5_user = value;
           break;
         case "Darowizna2:D_2_1":
           _wizard._p_Darowizny_Darowizna2_D_2_1 = value;
           break;
         case "Darowizna2:D_2_4":
-          _wizard._p_Darowizny_Darowizna2_D_2_4 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna2_D_2_4 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna2_D_2_4_user = value;
           break;
         case "Darowizna2:D_2_5":
-          _wizard._p_Darowizny_Darowizna2_D_2_5 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna2_D_2_5 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna2_D_2_5_user = value;
           break;
         case "Darowizna3:D_3_1":
           _wizard._p_Darowizny_Darowizna3_D_3_1 = value;
           break;
         case "Darowizna3:D_3_4":
-          _wizard._p_Darowizny_Darowizna3_D_3_4 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna3_D_3_4 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna3_D_3_4_user = value;
           break;
         case "Darowizna3:D_3_5":
-          _wizard._p_Darowizny_Darowizna3_D_3_5 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna3_D_3_5 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna3_D_3_5_user = value;
           break;
         case "Darowizna4:D_4_1":
           _wizard._p_Darowizny_Darowizna4_D_4_1 = value;
           break;
         case "Darowizna4:D_4_4":
-          _wizard._p_Darowizny_Darowizna4_D_4_4 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna4_D_4_4 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna4_D_4_4_user = value;
           break;
         case "Darowizna4:D_4_5":
-          _wizard._p_Darowizny_Darowizna4_D_4_5 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna4_D_4_5 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna4_D_4_5_user = value;
           break;
         case "Darowizna5:D_5_1":
           _wizard._p_Darowizny_Darowizna5_D_5_1 = value;
           break;
         case "Darowizna5:D_5_4":
-          _wizard._p_Darowizny_Darowizna5_D_5_4 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna5_D_5_4 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna5_D_5_4_user = value;
           break;
         case "Darowizna5:D_5_5":
-          _wizard._p_Darowizny_Darowizna5_D_5_5 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna5_D_5_5 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna5_D_5_5_user = value;
           break;
         case "Darowizna6:D_6_1":
           _wizard._p_Darowizny_Darowizna6_D_6_1 = value;
           break;
         case "Darowizna6:D_6_4":
-          _wizard._p_Darowizny_Darowizna6_D_6_4 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna6_D_6_4 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna6_D_6_4_user = value;
           break;
         case "Darowizna6:D_6_5":
-          _wizard._p_Darowizny_Darowizna6_D_6_5 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna6_D_6_5 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna6_D_6_5_user = value;
           break;
         case "Darowizna7:D_7_1":
           _wizard._p_Darowizny_Darowizna7_D_7_1 = value;
           break;
         case "Darowizna7:D_7_4":
-          _wizard._p_Darowizny_Darowizna7_D_7_4 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna7_D_7_4 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna7_D_7_4_user = value;
           break;
         case "Darowizna7:D_7_5":
-          _wizard._p_Darowizny_Darowizna7_D_7_5 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna7_D_7_5 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna7_D_7_5_user = value;
           break;
         case "Darowizna8:D_8_1":
           _wizard._p_Darowizny_Darowizna8_D_8_1 = value;
           break;
         case "Darowizna8:D_8_4":
-          _wizard._p_Darowizny_Darowizna8_D_8_4 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna8_D_8_4 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna8_D_8_4_user = value;
           break;
         case "Darowizna8:D_8_5":
-          _wizard._p_Darowizny_Darowizna8_D_8_5 = new NullableDecimal(FieldType.DecimalOnlyPositive, value);
+          _wizard._p_Darowizny_Darowizna8_D_8_5 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Darowizny_Darowizna8_D_8_5_user = value;
           break;
         // An unknown ID is an error, not something to ignore. A typo in a question ID surfaces
@@ -241,36 +241,36 @@ namespace Model.WizardsWizard
       // always shown within a visible slot.
       updates.Add(new AnswerUpdate(@"Darowizna1:D_1_1", _wizard._p_Darowizny_Darowizna1_D_1_1, _wizard._p_PIT_O.P_D_1_1_Validate()));
       // Validation results come from the _p_PIT_O form's validators for the matching field.
-      updates.Add(new AnswerUpdate(@"Darowizna1:D_1_4", _wizard._p_Darowizny_Darowizna1_D_1_4.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna1_D_1_4_Visible, _wizard._p_PIT_O.P_D_1_4_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna1:D_1_5", _wizard._p_Darowizny_Darowizna1_D_1_5.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna1_D_1_5_Visible, _wizard._p_PIT_O.P_D_1_5_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna1:D_1_4", _wizard._p_Darowizny_Darowizna1_D_1_4.ToString(FieldType.Currency), _wizard.P_Darowizna1_D_1_4_Visible, _wizard._p_PIT_O.P_D_1_4_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna1:D_1_5", _wizard._p_Darowizny_Darowizna1_D_1_5.ToString(FieldType.Currency), _wizard.P_Darowizna1_D_1_5_Visible, _wizard._p_PIT_O.P_D_1_5_Validate()));
       updates.Add(new AnswerUpdate(@"Darowizna2", _wizard.P_Darowizna2_Visible));
       updates.Add(new AnswerUpdate(@"Darowizna2:D_2_1", _wizard._p_Darowizny_Darowizna2_D_2_1, _wizard._p_PIT_O.P_D_2_1_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna2:D_2_4", _wizard._p_Darowizny_Darowizna2_D_2_4.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna2_D_2_4_Visible, _wizard._p_PIT_O.P_D_2_4_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna2:D_2_5", _wizard._p_Darowizny_Darowizna2_D_2_5.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna2_D_2_5_Visible, _wizard._p_PIT_O.P_D_2_5_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna2:D_2_4", _wizard._p_Darowizny_Darowizna2_D_2_4.ToString(FieldType.Currency), _wizard.P_Darowizna2_D_2_4_Visible, _wizard._p_PIT_O.P_D_2_4_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna2:D_2_5", _wizard._p_Darowizny_Darowizna2_D_2_5.ToString(FieldType.Currency), _wizard.P_Darowizna2_D_2_5_Visible, _wizard._p_PIT_O.P_D_2_5_Validate()));
       updates.Add(new AnswerUpdate(@"Darowizna3", _wizard.P_Darowizna3_Visible));
       updates.Add(new AnswerUpdate(@"Darowizna3:D_3_1", _wizard._p_Darowizny_Darowizna3_D_3_1, _wizard._p_PIT_O.P_D_3_1_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna3:D_3_4", _wizard._p_Darowizny_Darowizna3_D_3_4.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna3_D_3_4_Visible, _wizard._p_PIT_O.P_D_3_4_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna3:D_3_5", _wizard._p_Darowizny_Darowizna3_D_3_5.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna3_D_3_5_Visible, _wizard._p_PIT_O.P_D_3_5_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna3:D_3_4", _wizard._p_Darowizny_Darowizna3_D_3_4.ToString(FieldType.Currency), _wizard.P_Darowizna3_D_3_4_Visible, _wizard._p_PIT_O.P_D_3_4_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna3:D_3_5", _wizard._p_Darowizny_Darowizna3_D_3_5.ToString(FieldType.Currency), _wizard.P_Darowizna3_D_3_5_Visible, _wizard._p_PIT_O.P_D_3_5_Validate()));
       updates.Add(new AnswerUpdate(@"Darowizna4", _wizard.P_Darowizna4_Visible));
       updates.Add(new AnswerUpdate(@"Darowizna4:D_4_1", _wizard._p_Darowizny_Darowizna4_D_4_1, _wizard._p_PIT_O.P_D_4_1_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna4:D_4_4", _wizard._p_Darowizny_Darowizna4_D_4_4.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna4_D_4_4_Visible, _wizard._p_PIT_O.P_D_4_4_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna4:D_4_5", _wizard._p_Darowizny_Darowizna4_D_4_5.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna4_D_4_5_Visible, _wizard._p_PIT_O.P_D_4_5_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna4:D_4_4", _wizard._p_Darowizny_Darowizna4_D_4_4.ToString(FieldType.Currency), _wizard.P_Darowizna4_D_4_4_Visible, _wizard._p_PIT_O.P_D_4_4_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna4:D_4_5", _wizard._p_Darowizny_Darowizna4_D_4_5.ToString(FieldType.Currency), _wizard.P_Darowizna4_D_4_5_Visible, _wizard._p_PIT_O.P_D_4_5_Validate()));
       updates.Add(new AnswerUpdate(@"Darowizna5", _wizard.P_Darowizna5_Visible));
       updates.Add(new AnswerUpdate(@"Darowizna5:D_5_1", _wizard._p_Darowizny_Darowizna5_D_5_1, _wizard._p_PIT_O.P_D_5_1_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna5:D_5_4", _wizard._p_Darowizny_Darowizna5_D_5_4.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna5_D_5_4_Visible, _wizard._p_PIT_O.P_D_5_4_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna5:D_5_5", _wizard._p_Darowizny_Darowizna5_D_5_5.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna5_D_5_5_Visible, _wizard._p_PIT_O.P_D_5_5_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna5:D_5_4", _wizard._p_Darowizny_Darowizna5_D_5_4.ToString(FieldType.Currency), _wizard.P_Darowizna5_D_5_4_Visible, _wizard._p_PIT_O.P_D_5_4_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna5:D_5_5", _wizard._p_Darowizny_Darowizna5_D_5_5.ToString(FieldType.Currency), _wizard.P_Darowizna5_D_5_5_Visible, _wizard._p_PIT_O.P_D_5_5_Validate()));
       updates.Add(new AnswerUpdate(@"Darowizna6", _wizard.P_Darowizna6_Visible));
       updates.Add(new AnswerUpdate(@"Darowizna6:D_6_1", _wizard._p_Darowizny_Darowizna6_D_6_1, _wizard._p_PIT_O.P_D_6_1_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna6:D_6_4", _wizard._p_Darowizny_Darowizna6_D_6_4.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna6_D_6_4_Visible, _wizard._p_PIT_O.P_D_6_4_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna6:D_6_5", _wizard._p_Darowizny_Darowizna6_D_6_5.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna6_D_6_5_Visible, _wizard._p_PIT_O.P_D_6_5_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna6:D_6_4", _wizard._p_Darowizny_Darowizna6_D_6_4.ToString(FieldType.Currency), _wizard.P_Darowizna6_D_6_4_Visible, _wizard._p_PIT_O.P_D_6_4_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna6:D_6_5", _wizard._p_Darowizny_Darowizna6_D_6_5.ToString(FieldType.Currency), _wizard.P_Darowizna6_D_6_5_Visible, _wizard._p_PIT_O.P_D_6_5_Validate()));
       updates.Add(new AnswerUpdate(@"Darowizna7", _wizard.P_Darowizna7_Visible));
       updates.Add(new AnswerUpdate(@"Darowizna7:D_7_1", _wizard._p_Darowizny_Darowizna7_D_7_1, _wizard._p_PIT_O.P_D_7_1_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna7:D_7_4", _wizard._p_Darowizny_Darowizna7_D_7_4.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna7_D_7_4_Visible, _wizard._p_PIT_O.P_D_7_4_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna7:D_7_5", _wizard._p_Darowizny_Darowizna7_D_7_5.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna7_D_7_5_Visible, _wizard._p_PIT_O.P_D_7_5_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna7:D_7_4", _wizard._p_Darowizny_Darowizna7_D_7_4.ToString(FieldType.Currency), _wizard.P_Darowizna7_D_7_4_Visible, _wizard._p_PIT_O.P_D_7_4_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna7:D_7_5", _wizard._p_Darowizny_Darowizna7_D_7_5.ToString(FieldType.Currency), _wizard.P_Darowizna7_D_7_5_Visible, _wizard._p_PIT_O.P_D_7_5_Validate()));
       updates.Add(new AnswerUpdate(@"Darowizna8", _wizard.P_Darowizna8_Visible));
       updates.Add(new AnswerUpdate(@"Darowizna8:D_8_1", _wizard._p_Darowizny_Darowizna8_D_8_1, _wizard._p_PIT_O.P_D_8_1_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna8:D_8_4", _wizard._p_Darowizny_Darowizna8_D_8_4.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna8_D_8_4_Visible, _wizard._p_PIT_O.P_D_8_4_Validate()));
-      updates.Add(new AnswerUpdate(@"Darowizna8:D_8_5", _wizard._p_Darowizny_Darowizna8_D_8_5.ToString(FieldType.DecimalOnlyPositive), _wizard.P_Darowizna8_D_8_5_Visible, _wizard._p_PIT_O.P_D_8_5_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna8:D_8_4", _wizard._p_Darowizny_Darowizna8_D_8_4.ToString(FieldType.Currency), _wizard.P_Darowizna8_D_8_4_Visible, _wizard._p_PIT_O.P_D_8_4_Validate()));
+      updates.Add(new AnswerUpdate(@"Darowizna8:D_8_5", _wizard._p_Darowizny_Darowizna8_D_8_5.ToString(FieldType.Currency), _wizard.P_Darowizna8_D_8_5_Visible, _wizard._p_PIT_O.P_D_8_5_Validate()));
       updates.Add(new AnswerUpdate(@"DarowiznyKolejne", _wizard.P_DarowiznyKolejne_Visible));
       return updates;
     }

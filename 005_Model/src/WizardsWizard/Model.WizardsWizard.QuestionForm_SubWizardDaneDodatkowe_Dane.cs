@@ -31,9 +31,9 @@ public class QuestionForm_SubWizardDaneDodatkowe_Dane : AQuestionForm
 		var result = new List<QuestionDefinition>(1);
 		var section = new QuestionDefinition("Dodatkowe", @"Dodatkowe informacje, takie jak: adres do korespondencji, numer telefonu, numer faxu, adres e-mail, informacja o formie w jakiej melsarel chciałby otrzymać zwrot nadpłaty", "", 3);
 
-		section.AddAnswer(new AnswerDefinition(@"Dodatkowe:Email", _wizard._p_Dane_Dodatkowe_Email, @"Adres e-mail Melsarela (z danych osobowych):", AnswerType.String, @"Jeżeli chcesz dokonać zmiany podanego adresu e-mail, należy zmienić dane osobowe Melsarela na pierwszej stronie deklaracji podatkowej", false, true));
-		section.AddAnswer(new AnswerDefinition(@"Dodatkowe:Telefon", _wizard._p_Dane_Dodatkowe_Telefon, @"Numer telefonu Melsarela (z danych osobowych):", AnswerType.String, @"Jeżeli chcesz dokonać zmiany podanego numeru telefonu, należy zmienić dane osobowe Melsarela na pierwszej stronie deklaracji podatkowej", false, true));
-		section.AddAnswer(new AnswerDefinition(@"Dodatkowe:Dodatkowe", _wizard._p_Dane_Dodatkowe_Dodatkowe, @"Dodatkowe informacje:", AnswerType.String, @"Dodatkowe informacje, takie jak: adres do korespondencji, numer faxu, informacja o formie w jakiej Melsarel chciałby otrzymać zwrot nadpłaty", false, true));
+		section.AddAnswer(new AnswerDefinition(@"Dodatkowe:Email", _wizard._p_Dane_Dodatkowe_Email, @"Adres e-mail Melsarela (z danych osobowych):", AnswerType.Text, @"Jeżeli chcesz dokonać zmiany podanego adresu e-mail, należy zmienić dane osobowe Melsarela na pierwszej stronie deklaracji podatkowej", false, true));
+		section.AddAnswer(new AnswerDefinition(@"Dodatkowe:Telefon", _wizard._p_Dane_Dodatkowe_Telefon, @"Numer telefonu Melsarela (z danych osobowych):", AnswerType.Text, @"Jeżeli chcesz dokonać zmiany podanego numeru telefonu, należy zmienić dane osobowe Melsarela na pierwszej stronie deklaracji podatkowej", false, true));
+		section.AddAnswer(new AnswerDefinition(@"Dodatkowe:Dodatkowe", _wizard._p_Dane_Dodatkowe_Dodatkowe, @"Dodatkowe informacje:", AnswerType.Text, @"Dodatkowe informacje, takie jak: adres do korespondencji, numer faxu, informacja o formie w jakiej Melsarel chciałby otrzymać zwrot nadpłaty", false, true));
 		result.Add(section);
 
 		return result;

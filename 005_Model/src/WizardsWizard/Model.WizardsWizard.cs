@@ -33,69 +33,69 @@ namespace Model.WizardsWizard
             // Both checkboxes read one enum field, so at most one of them shows "true". When the
             // mode is Nieokreślony neither is ticked.
             var question = new Common.Wizards.QuestionDefinition("Rozliczenie", _wizard.P_Rozliczenie_DisplayText, "", Common.Wizards.QuestionStyle.Wszystkie);
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Sposob:Miesięczne", _wizard._p_Zaliczki_na_podatek_Rozliczenie_Sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", "zaliczki były odprowadzane miesięcznie", Common.Wizards.AnswerType.CheckboxTrue, "", false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Sposob:Kwartalne", _wizard._p_Zaliczki_na_podatek_Rozliczenie_Sposob == Common.Forms.MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", "zaliczki były odprowadzane kwartalnie", Common.Wizards.AnswerType.CheckboxTrue, "", false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Sposob:Miesięczne", _wizard._p_Zaliczki_na_podatek_Rozliczenie_Sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", "zaliczki były odprowadzane miesięcznie", Common.Wizards.AnswerType.Checkbox, "", false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Sposob:Kwartalne", _wizard._p_Zaliczki_na_podatek_Rozliczenie_Sposob == Common.Forms.MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", "zaliczki były odprowadzane kwartalnie", Common.Wizards.AnswerType.Checkbox, "", false, true));
             form.Add(question);
 
             question = new Common.Wizards.QuestionDefinition("Należne zaliczki na podatek", _wizard.P_Nalezne_zaliczki_na_podatek_DisplayText, "", _wizard.P_Nalezne_zaliczki_na_podatek_Visible, Common.Wizards.QuestionStyle.MiesięczneSamoobliczenie);
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:56", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_56.ToString(Common.Forms.FieldType.Nullable), "I:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_56_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:57", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_57.ToString(Common.Forms.FieldType.Nullable), "II:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_57_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:58", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_58.ToString(Common.Forms.FieldType.Nullable), "III:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_58_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:59", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_59.ToString(Common.Forms.FieldType.Nullable), "IV:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_59_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:60", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_60.ToString(Common.Forms.FieldType.Nullable), "V:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_60_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:61", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_61.ToString(Common.Forms.FieldType.Nullable), "VI:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_61_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:80", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_80.ToString(Common.Forms.FieldType.Nullable), "VII:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_80_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:81", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_81.ToString(Common.Forms.FieldType.Nullable), "VIII:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_81_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:82", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_82.ToString(Common.Forms.FieldType.Nullable), "IX:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_82_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:83", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_83.ToString(Common.Forms.FieldType.Nullable), "X:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_83_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:84", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_84.ToString(Common.Forms.FieldType.Nullable), "XI:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_84_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:85", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_85.ToString(Common.Forms.FieldType.Nullable), "XII:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_85_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:56", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_56.ToString(Common.Forms.FieldType.GenericNumber), "I:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_56_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:57", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_57.ToString(Common.Forms.FieldType.GenericNumber), "II:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_57_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:58", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_58.ToString(Common.Forms.FieldType.GenericNumber), "III:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_58_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:59", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_59.ToString(Common.Forms.FieldType.GenericNumber), "IV:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_59_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:60", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_60.ToString(Common.Forms.FieldType.GenericNumber), "V:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_60_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:61", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_61.ToString(Common.Forms.FieldType.GenericNumber), "VI:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_61_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:80", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_80.ToString(Common.Forms.FieldType.GenericNumber), "VII:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_80_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:81", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_81.ToString(Common.Forms.FieldType.GenericNumber), "VIII:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_81_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:82", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_82.ToString(Common.Forms.FieldType.GenericNumber), "IX:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_82_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:83", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_83.ToString(Common.Forms.FieldType.GenericNumber), "X:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_83_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:84", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_84.ToString(Common.Forms.FieldType.GenericNumber), "XI:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_84_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek:85", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_85.ToString(Common.Forms.FieldType.GenericNumber), "XII:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_85_Wrapper?.GetHelp(), false, true));
             form.Add(question);
 
             // Quarterly amounts reuse the suffixes 58, 61, 82 and 85, but they are stored in
             // separate fields from the monthly ones, so switching mode does not overwrite the
             // other set.
             question = new Common.Wizards.QuestionDefinition("Należne zaliczki na podatek kwartalnie", _wizard.P_Nalezne_zaliczki_na_podatek_kwartalnie_DisplayText, "", _wizard.P_Nalezne_zaliczki_na_podatek_kwartalnie_Visible, Common.Wizards.QuestionStyle.KwartalneSamoobliczenie);
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek kwartalnie:58", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_58.ToString(Common.Forms.FieldType.Nullable), "I kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_58_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek kwartalnie:61", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_61.ToString(Common.Forms.FieldType.Nullable), "II kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_61_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek kwartalnie:82", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_82.ToString(Common.Forms.FieldType.Nullable), "III kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_82_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek kwartalnie:85", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_85.ToString(Common.Forms.FieldType.Nullable), "IV kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_85_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek kwartalnie:58", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_58.ToString(Common.Forms.FieldType.GenericNumber), "I kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_58_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek kwartalnie:61", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_61.ToString(Common.Forms.FieldType.GenericNumber), "II kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_61_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek kwartalnie:82", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_82.ToString(Common.Forms.FieldType.GenericNumber), "III kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_82_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek kwartalnie:85", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_85.ToString(Common.Forms.FieldType.GenericNumber), "IV kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_85_Wrapper?.GetHelp(), false, true));
             form.Add(question);
 
             question = new Common.Wizards.QuestionDefinition("Należne zaliczki na podatek suma", _wizard.P_Nalezne_zaliczki_na_podatek_suma_DisplayText, "", _wizard.P_Nalezne_zaliczki_na_podatek_suma_Visible, Common.Wizards.QuestionStyle.Wszystkie);
             // The total differs from the period answers in the last flag passed, which is false
             // here and true for every period field.
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek suma:17", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_suma_17.ToString(Common.Forms.FieldType.Nullable), "Suma należnych zaliczek na podatek:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_suma_17_Wrapper?.GetHelp(), false, false));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Należne zaliczki na podatek suma:17", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_suma_17.ToString(Common.Forms.FieldType.GenericNumber), "Suma należnych zaliczek na podatek:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_suma_17_Wrapper?.GetHelp(), false, false));
             form.Add(question);
 
             question = new Common.Wizards.QuestionDefinition("Zapłacone zaliczki na podatek", _wizard.P_Zaplacone_zaliczki_na_podatek_DisplayText, "", _wizard.P_Zaplacone_zaliczki_na_podatek_Visible, Common.Wizards.QuestionStyle.MiesięczneKopiuj);
             // The copy flag is a plain bool with no "_user" text, and it has its own Visible flag
             // inside the question.
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:KopiujM", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_KopiujM.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", Common.Wizards.AnswerType.Bool, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_KopiujM_Wrapper?.GetHelp(), _wizard.P_Zaplacone_zaliczki_na_podatek_KopiujM_Visible, false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:74", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_74.ToString(Common.Forms.FieldType.Nullable), "I:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_74_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:75", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_75.ToString(Common.Forms.FieldType.Nullable), "II:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_75_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:76", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_76.ToString(Common.Forms.FieldType.Nullable), "III:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_76_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:77", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_77.ToString(Common.Forms.FieldType.Nullable), "IV:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_77_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:78", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_78.ToString(Common.Forms.FieldType.Nullable), "V:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_78_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:79", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_79.ToString(Common.Forms.FieldType.Nullable), "VI:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_79_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:101", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_101.ToString(Common.Forms.FieldType.Nullable), "VII:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_101_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:102", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_102.ToString(Common.Forms.FieldType.Nullable), "VIII:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_102_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:103", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_103.ToString(Common.Forms.FieldType.Nullable), "IX:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_103_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:104", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_104.ToString(Common.Forms.FieldType.Nullable), "X:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_104_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:105", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_105.ToString(Common.Forms.FieldType.Nullable), "XI:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_105_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:106", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_106.ToString(Common.Forms.FieldType.Nullable), "XII:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_106_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:KopiujM", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_KopiujM.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", Common.Wizards.AnswerType.Checkbox, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_KopiujM_Wrapper?.GetHelp(), _wizard.P_Zaplacone_zaliczki_na_podatek_KopiujM_Visible, false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:74", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_74.ToString(Common.Forms.FieldType.GenericNumber), "I:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_74_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:75", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_75.ToString(Common.Forms.FieldType.GenericNumber), "II:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_75_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:76", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_76.ToString(Common.Forms.FieldType.GenericNumber), "III:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_76_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:77", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_77.ToString(Common.Forms.FieldType.GenericNumber), "IV:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_77_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:78", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_78.ToString(Common.Forms.FieldType.GenericNumber), "V:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_78_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:79", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_79.ToString(Common.Forms.FieldType.GenericNumber), "VI:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_79_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:101", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_101.ToString(Common.Forms.FieldType.GenericNumber), "VII:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_101_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:102", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_102.ToString(Common.Forms.FieldType.GenericNumber), "VIII:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_102_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:103", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_103.ToString(Common.Forms.FieldType.GenericNumber), "IX:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_103_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:104", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_104.ToString(Common.Forms.FieldType.GenericNumber), "X:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_104_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:105", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_105.ToString(Common.Forms.FieldType.GenericNumber), "XI:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_105_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek:106", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_106.ToString(Common.Forms.FieldType.GenericNumber), "XII:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_106_Wrapper?.GetHelp(), false, true));
             form.Add(question);
 
             question = new Common.Wizards.QuestionDefinition("Zapłacone zaliczki na podatek kwartalnie", _wizard.P_Zaplacone_zaliczki_na_podatek_kwartalnie_DisplayText, "", _wizard.P_Zaplacone_zaliczki_na_podatek_kwartalnie_Visible, Common.Wizards.QuestionStyle.KwartalneKopiuj);
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek kwartalnie:KopiujK", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_KopiujK.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", Common.Wizards.AnswerType.Bool, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_KopiujK_Wrapper?.GetHelp(), _wizard.P_Zaplacone_zaliczki_na_podatek_kwartalnie_KopiujK_Visible, false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek kwartalnie:76", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_76.ToString(Common.Forms.FieldType.Nullable), "I kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_76_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek kwartalnie:79", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_79.ToString(Common.Forms.FieldType.Nullable), "II kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_79_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek kwartalnie:103", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_103.ToString(Common.Forms.FieldType.Nullable), "III kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_103_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek kwartalnie:106", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_106.ToString(Common.Forms.FieldType.Nullable), "IV kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_106_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek kwartalnie:KopiujK", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_KopiujK.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", Common.Wizards.AnswerType.Checkbox, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_KopiujK_Wrapper?.GetHelp(), _wizard.P_Zaplacone_zaliczki_na_podatek_kwartalnie_KopiujK_Visible, false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek kwartalnie:76", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_76.ToString(Common.Forms.FieldType.GenericNumber), "I kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_76_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek kwartalnie:79", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_79.ToString(Common.Forms.FieldType.GenericNumber), "II kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_79_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek kwartalnie:103", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_103.ToString(Common.Forms.FieldType.GenericNumber), "III kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_103_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek kwartalnie:106", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_106.ToString(Common.Forms.FieldType.GenericNumber), "IV kwartał:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_106_Wrapper?.GetHelp(), false, true));
             form.Add(question);
 
             question = new Common.Wizards.QuestionDefinition("Zapłacone zaliczki na podatek suma", _wizard.P_Zaplacone_zaliczki_na_podatek_suma_DisplayText, "", _wizard.P_Zaplacone_zaliczki_na_podatek_suma_Visible, Common.Wizards.QuestionStyle.Wszystkie);
-            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek suma:107", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_suma_107.ToString(Common.Forms.FieldType.Nullable), "Suma zapłaconych zaliczek na podatek:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_suma_107_Wrapper?.GetHelp(), false, false));
+            question.AddAnswer(new Common.Wizards.AnswerDefinition("Zapłacone zaliczki na podatek suma:107", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_suma_107.ToString(Common.Forms.FieldType.GenericNumber), "Suma zapłaconych zaliczek na podatek:", Common.Wizards.AnswerType.Decimal, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_suma_107_Wrapper?.GetHelp(), false, false));
             form.Add(question);
 
             return form;
@@ -123,7 +123,7 @@ namespace Model.WizardsWizard
                     }
                     else
                     {
-                        _wizard._p_Zaliczki_na_podatek_Rozliczenie_Sposob = Common.Forms.MiesięczneKwartalneOptional.Nieokreślony;
+                        _wizard._p_Zaliczki_na_podatek_Rozliczenie_Sposob = Common.Forms.MiesięczneKwartalneOptional.None;
                     }
                     break;
                 case "Sposob:Kwartalne":
@@ -135,74 +135,74 @@ namespace Model.WizardsWizard
                     }
                     else
                     {
-                        _wizard._p_Zaliczki_na_podatek_Rozliczenie_Sposob = Common.Forms.MiesięczneKwartalneOptional.Nieokreślony;
+                        _wizard._p_Zaliczki_na_podatek_Rozliczenie_Sposob = Common.Forms.MiesięczneKwartalneOptional.None;
                     }
                     break;
                 case "Należne zaliczki na podatek:56":
                     // The parsed value and the typed text are stored side by side. GetUserValue
                     // returns the text, so the user sees what they typed even when it does not
                     // parse.
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_56 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_56 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_56_user = value;
                     break;
                 case "Należne zaliczki na podatek:57":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_57 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_57 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_57_user = value;
                     break;
                 case "Należne zaliczki na podatek:58":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_58 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_58 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_58_user = value;
                     break;
                 case "Należne zaliczki na podatek:59":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_59 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_59 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_59_user = value;
                     break;
                 case "Należne zaliczki na podatek:60":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_60 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_60 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_60_user = value;
                     break;
                 case "Należne zaliczki na podatek:61":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_61 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_61 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_61_user = value;
                     break;
                 case "Należne zaliczki na podatek:80":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_80 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_80 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_80_user = value;
                     break;
                 case "Należne zaliczki na podatek:81":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_81 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_81 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_81_user = value;
                     break;
                 case "Należne zaliczki na podatek:82":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_82 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_82 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_82_user = value;
                     break;
                 case "Należne zaliczki na podatek:83":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_83 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_83 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_83_user = value;
                     break;
                 case "Należne zaliczki na podatek:84":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_84 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_84 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_84_user = value;
                     break;
                 case "Należne zaliczki na podatek:85":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_85 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_85 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_85_user = value;
                     break;
                 case "Należne zaliczki na podatek kwartalnie:58":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_58 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_58 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_58_user = value;
                     break;
                 case "Należne zaliczki na podatek kwartalnie:61":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_61 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_61 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_61_user = value;
                     break;
                 case "Należne zaliczki na podatek kwartalnie:82":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_82 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_82 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_82_user = value;
                     break;
                 case "Należne zaliczki na podatek kwartalnie:85":
-                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_85 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_85 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_85_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek:KopiujM":
@@ -211,70 +211,70 @@ namespace Model.WizardsWizard
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_KopiujM = bool.Parse(value);
                     break;
                 case "Zapłacone zaliczki na podatek:74":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_74 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_74 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_74_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek:75":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_75 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_75 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_75_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek:76":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_76 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_76 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_76_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek:77":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_77 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_77 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_77_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek:78":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_78 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_78 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_78_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek:79":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_79 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_79 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_79_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek:101":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_101 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_101 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_101_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek:102":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_102 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_102 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_102_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek:103":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_103 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_103 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_103_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek:104":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_104 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_104 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_104_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek:105":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_105 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_105 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_105_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek:106":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_106 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_106 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_106_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek kwartalnie:KopiujK":
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_KopiujK = bool.Parse(value);
                     break;
                 case "Zapłacone zaliczki na podatek kwartalnie:76":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_76 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_76 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_76_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek kwartalnie:79":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_79 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_79 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_79_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek kwartalnie:103":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_103 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_103 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_103_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek kwartalnie:106":
-                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_106 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Nullable, value);
+                    _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_106 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_106_user = value;
                     break;
                 // An unknown name throws rather than being ignored. This includes the two total
@@ -293,47 +293,47 @@ namespace Model.WizardsWizard
                 new Common.Wizards.AnswerUpdate("Sposob:Miesięczne", _wizard._p_Zaliczki_na_podatek_Rozliczenie_Sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", _wizard._p_Zaliczki_na_podatek_Rozliczenie_Sposob_Wrapper?.Validate()),
                 new Common.Wizards.AnswerUpdate("Sposob:Kwartalne", _wizard._p_Zaliczki_na_podatek_Rozliczenie_Sposob == Common.Forms.MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", _wizard._p_Zaliczki_na_podatek_Rozliczenie_Sposob_Wrapper?.Validate()),
                 new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek", _wizard.P_Nalezne_zaliczki_na_podatek_Visible),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:56", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_56.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_56_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:57", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_57.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_57_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:58", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_58.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_58_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:59", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_59.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_59_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:60", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_60.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_60_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:61", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_61.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_61_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:80", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_80.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_80_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:81", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_81.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_81_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:82", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_82.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_82_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:83", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_83.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_83_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:84", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_84.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_84_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:85", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_85.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_85_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:56", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_56.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_56_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:57", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_57.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_57_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:58", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_58.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_58_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:59", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_59.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_59_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:60", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_60.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_60_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:61", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_61.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_61_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:80", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_80.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_80_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:81", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_81.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_81_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:82", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_82.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_82_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:83", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_83.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_83_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:84", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_84.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_84_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek:85", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_85.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_85_Wrapper?.Validate()),
                 new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek kwartalnie", _wizard.P_Nalezne_zaliczki_na_podatek_kwartalnie_Visible),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek kwartalnie:58", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_58.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_58_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek kwartalnie:61", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_61.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_61_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek kwartalnie:82", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_82.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_82_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek kwartalnie:85", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_85.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_85_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek kwartalnie:58", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_58.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_58_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek kwartalnie:61", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_61.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_61_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek kwartalnie:82", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_82.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_82_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek kwartalnie:85", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_85.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_kwartalnie_85_Wrapper?.Validate()),
                 new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek suma", _wizard.P_Nalezne_zaliczki_na_podatek_suma_Visible),
-                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek suma:17", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_suma_17.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_suma_17_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Należne zaliczki na podatek suma:17", _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_suma_17.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Nalezne_zaliczki_na_podatek_suma_17_Wrapper?.Validate()),
                 new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek", _wizard.P_Zaplacone_zaliczki_na_podatek_Visible),
                 new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:KopiujM", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_KopiujM.ToString(), _wizard.P_Zaplacone_zaliczki_na_podatek_KopiujM_Visible, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_KopiujM_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:74", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_74.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_74_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:75", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_75.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_75_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:76", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_76.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_76_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:77", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_77.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_77_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:78", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_78.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_78_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:79", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_79.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_79_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:101", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_101.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_101_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:102", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_102.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_102_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:103", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_103.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_103_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:104", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_104.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_104_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:105", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_105.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_105_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:106", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_106.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_106_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:74", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_74.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_74_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:75", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_75.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_75_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:76", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_76.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_76_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:77", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_77.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_77_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:78", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_78.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_78_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:79", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_79.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_79_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:101", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_101.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_101_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:102", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_102.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_102_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:103", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_103.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_103_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:104", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_104.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_104_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:105", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_105.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_105_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek:106", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_106.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_106_Wrapper?.Validate()),
                 new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek kwartalnie", _wizard.P_Zaplacone_zaliczki_na_podatek_kwartalnie_Visible),
                 new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek kwartalnie:KopiujK", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_KopiujK.ToString(), _wizard.P_Zaplacone_zaliczki_na_podatek_kwartalnie_KopiujK_Visible, _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_KopiujK_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek kwartalnie:76", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_76.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_76_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek kwartalnie:79", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_79.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_79_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek kwartalnie:103", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_103.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_103_Wrapper?.Validate()),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek kwartalnie:106", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_106.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_106_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek kwartalnie:76", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_76.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_76_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek kwartalnie:79", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_79.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_79_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek kwartalnie:103", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_103.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_103_Wrapper?.Validate()),
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek kwartalnie:106", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_106.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_kwartalnie_106_Wrapper?.Validate()),
                 new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek suma", _wizard.P_Zaplacone_zaliczki_na_podatek_suma_Visible),
-                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek suma:107", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_suma_107.ToString(Common.Forms.FieldType.Nullable), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_suma_107_Wrapper?.Validate())
+                new Common.Wizards.AnswerUpdate("Zapłacone zaliczki na podatek suma:107", _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_suma_107.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_Zaliczki_na_podatek_Zaplacone_zaliczki_na_podatek_suma_107_Wrapper?.Validate())
             };
             return updates;
         }

@@ -217,13 +217,13 @@ namespace Model.WizardsWizard
         public override IReadOnlyList<QuestionDefinition> GetQuestionForm() {
             var questionForm = new List<QuestionDefinition>(2);
             var qd = new QuestionDefinition("InneUlgi", _wizard.P_InneUlgi_DisplayText, "", _wizard.P_InneUlgi_Visible, emptyLinesCountAfterTitleField:5);
-            qd.AddAnswer(new AnswerDefinition("InneUlgi:RodzajUlgi", _wizard._p_PITO_InneUlgi_RodzajUlgi, _wizard.P_InneUlgi_RodzajUlgi_DisplayText, AnswerType.TEXT, _wizard._p_PITO_InneUlgi_RodzajUlgi_Wrapper?.GetHelp()));
-            qd.AddAnswer(new AnswerDefinition("InneUlgi:OdliczenieMelsarel", _wizard._p_PITO_InneUlgi_OdliczenieMelsarel.ToString(FieldType.DECIMAL), _wizard.P_InneUlgi_OdliczenieMelsarel_DisplayText, AnswerType.ZL, _wizard._p_PITO_InneUlgi_OdliczenieMelsarel_Wrapper?.GetHelp()));
+            qd.AddAnswer(new AnswerDefinition("InneUlgi:RodzajUlgi", _wizard._p_PITO_InneUlgi_RodzajUlgi, _wizard.P_InneUlgi_RodzajUlgi_DisplayText, AnswerType.Text, _wizard._p_PITO_InneUlgi_RodzajUlgi_Wrapper?.GetHelp()));
+            qd.AddAnswer(new AnswerDefinition("InneUlgi:OdliczenieMelsarel", _wizard._p_PITO_InneUlgi_OdliczenieMelsarel.ToString(FieldType.Currency), _wizard.P_InneUlgi_OdliczenieMelsarel_DisplayText, AnswerType.Decimal, _wizard._p_PITO_InneUlgi_OdliczenieMelsarel_Wrapper?.GetHelp()));
             // The sums are computed values sent hidden (IsVisible false) so the client still gets
             // them and their help.
-            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMelsarel", _wizard._p_PITO_InneUlgi_SumaMelsarel.ToString(FieldType.DECIMAL), "Kwota możliwa do odliczenia przez melsarela:", AnswerType.ZL, _wizard._p_PITO_InneUlgi_SumaMelsarel_Wrapper?.GetHelp(), IsVisible: false));
-            qd.AddAnswer(new AnswerDefinition("InneUlgi:OdliczenieMalzonek", _wizard._p_PITO_InneUlgi_OdliczenieMalzonek.ToString(FieldType.DECIMAL), _wizard.P_InneUlgi_OdliczenieMalzonek_DisplayText, AnswerType.ZL, _wizard._p_PITO_InneUlgi_OdliczenieMalzonek_Wrapper?.GetHelp(), _wizard.P_InneUlgi_OdliczenieMalzonek_Visible));
-            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMalzonek", _wizard._p_PITO_InneUlgi_SumaMalzonek.ToString(FieldType.DECIMAL), "Kwota możliwa do odliczenia przez małżonka:", AnswerType.ZL, _wizard._p_PITO_InneUlgi_SumaMalzonek_Wrapper?.GetHelp(), _wizard.P_InneUlgi_SumaMalzonek_Visible, IsVisible: false));
+            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMelsarel", _wizard._p_PITO_InneUlgi_SumaMelsarel.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez melsarela:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMelsarel_Wrapper?.GetHelp(), IsVisible: false));
+            qd.AddAnswer(new AnswerDefinition("InneUlgi:OdliczenieMalzonek", _wizard._p_PITO_InneUlgi_OdliczenieMalzonek.ToString(FieldType.Currency), _wizard.P_InneUlgi_OdliczenieMalzonek_DisplayText, AnswerType.Decimal, _wizard._p_PITO_InneUlgi_OdliczenieMalzonek_Wrapper?.GetHelp(), _wizard.P_InneUlgi_OdliczenieMalzonek_Visible));
+            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMalzonek", _wizard._p_PITO_InneUlgi_SumaMalzonek.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez małżonka:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMalzonek_Wrapper?.GetHelp(), _wizard.P_InneUlgi_SumaMalzonek_Visible, IsVisible: false));
             questionForm.Add(qd);
             qd = new QuestionDefinition("Blokada", "To pole należy uzupełniać tylko na pierwszym załączniku PIT/O", "", _wizard.P_Blokada_Visible, emptyLinesCountAfterTitleField:0);
             questionForm.Add(qd);
@@ -243,11 +243,11 @@ namespace Model.WizardsWizard
                 case "InneUlgi:OdliczenieMelsarel":
                     // The parsed decimal and the raw typed text are kept separately, so
                     // GetUserValue can return exactly what was typed even when it does not parse.
-                    _wizard._p_PITO_InneUlgi_OdliczenieMelsarel = new NullableDecimal(FieldType.DECIMAL, value);
+                    _wizard._p_PITO_InneUlgi_OdliczenieMelsarel = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITO_InneUlgi_OdliczenieMelsarel_user = value;
                     break;
                 case "InneUlgi:OdliczenieMalzonek":
-                    _wizard._p_PITO_InneUlgi_OdliczenieMalzonek = new NullableDecimal(FieldType.DECIMAL, value);
+                    _wizard._p_PITO_InneUlgi_OdliczenieMalzonek = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITO_InneUlgi_OdliczenieMalzonek_user = value;
                     break;
                 default:
@@ -267,19 +267,19 @@ namespace Model.WizardsWizard
             }
             {
                 string? v = _wizard._p_PITO_InneUlgi_OdliczenieMelsarel_Wrapper?.Validate();
-                updates.Add(new AnswerUpdate("InneUlgi:OdliczenieMelsarel", _wizard._p_PITO_InneUlgi_OdliczenieMelsarel.ToString(FieldType.DECIMAL), v));
+                updates.Add(new AnswerUpdate("InneUlgi:OdliczenieMelsarel", _wizard._p_PITO_InneUlgi_OdliczenieMelsarel.ToString(FieldType.Currency), v));
             }
             {
                 string? v = _wizard._p_PITO_InneUlgi_SumaMelsarel_Wrapper?.Validate();
-                updates.Add(new AnswerUpdate("InneUlgi:SumaMelsarel", _wizard._p_PITO_InneUlgi_SumaMelsarel.ToString(FieldType.DECIMAL), v));
+                updates.Add(new AnswerUpdate("InneUlgi:SumaMelsarel", _wizard._p_PITO_InneUlgi_SumaMelsarel.ToString(FieldType.Currency), v));
             }
             {
                 string? v = _wizard._p_PITO_InneUlgi_OdliczenieMalzonek_Wrapper?.Validate();
-                updates.Add(new AnswerUpdate("InneUlgi:OdliczenieMalzonek", _wizard._p_PITO_InneUlgi_OdliczenieMalzonek.ToString(FieldType.DECIMAL), _wizard.P_InneUlgi_OdliczenieMalzonek_Visible, v));
+                updates.Add(new AnswerUpdate("InneUlgi:OdliczenieMalzonek", _wizard._p_PITO_InneUlgi_OdliczenieMalzonek.ToString(FieldType.Currency), _wizard.P_InneUlgi_OdliczenieMalzonek_Visible, v));
             }
             {
                 string? v = _wizard._p_PITO_InneUlgi_SumaMalzonek_Wrapper?.Validate();
-                updates.Add(new AnswerUpdate("InneUlgi:SumaMalzonek", _wizard._p_PITO_InneUlgi_SumaMalzonek.ToString(FieldType.DECIMAL), _wizard.P_InneUlgi_SumaMalzonek_Visible, v));
+                updates.Add(new AnswerUpdate("InneUlgi:SumaMalzonek", _wizard._p_PITO_InneUlgi_SumaMalzonek.ToString(FieldType.Currency), _wizard.P_InneUlgi_SumaMalzonek_Visible, v));
             }
             updates.Add(new AnswerUpdate("Blokada", _wizard.P_Blokada_Visible));
             return updates;

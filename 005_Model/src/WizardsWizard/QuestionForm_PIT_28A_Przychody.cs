@@ -46,42 +46,42 @@ namespace Model.WizardsWizard
             var question_form = new QuestionDefinition("Przychody z działalności", _wizard.P_Przychody_z_dzialalnosci_DisplayText, "", _wizard.P_Przychody_z_dzialalnosci_Visible, 10);
             // Bool answers are shown as the text of bool.ToString, that is "True" or "False".
             // SetValue parses that text back.
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:Art17", $"{_wizard._p_Przychody_Przychody_z_dzialalnosci_Art17}", _wizard.P_Przychody_z_dzialalnosci_Art17_DisplayText, AnswerType.Bool, $"Jeśli ewidencja nie jest prowadzona lub prowadzona jest niezgodnie z wymaganymi warunkami, organ podatkowy podczas kontroli określi wartość niezewidencjonowanego przychodu i nałoży na tę kwotę podwyższony ryczałt, wynoszący pięciokrotność standardowych stawek. Przychód, o którym mowa w art. 17, jest wykazywany na podstawie prawomocnej decyzji wydanej przez organ skarbowy", false, visible: true));
-            // Nullable decimal answers are formatted as FieldType.Decimal text. A null amount is
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:Art17", $"{_wizard._p_Przychody_Przychody_z_dzialalnosci_Art17}", _wizard.P_Przychody_z_dzialalnosci_Art17_DisplayText, AnswerType.Checkbox, $"Jeśli ewidencja nie jest prowadzona lub prowadzona jest niezgodnie z wymaganymi warunkami, organ podatkowy podczas kontroli określi wartość niezewidencjonowanego przychodu i nałoży na tę kwotę podwyższony ryczałt, wynoszący pięciokrotność standardowych stawek. Przychód, o którym mowa w art. 17, jest wykazywany na podstawie prawomocnej decyzji wydanej przez organ skarbowy", false, visible: true));
+            // Nullable decimal answers are formatted as FieldType.Currency text. A null amount is
             // shown through the same ToString call.
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:26_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_26_kwota.ToString(FieldType.Decimal), "Opodatkowane stawką 3%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:27_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_27_kwota.ToString(FieldType.Decimal), "Opodatkowane stawką 5,5%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:28_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_28_kwota.ToString(FieldType.Decimal), "Opodatkowane stawką 8,5%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:29_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_29_kwota.ToString(FieldType.Decimal), "Opodatkowane stawką 10%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:30_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_30_kwota.ToString(FieldType.Decimal), "Opodatkowane stawką 12%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:31_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_31_kwota.ToString(FieldType.Decimal), "Opodatkowane stawką 12,5%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:32_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_32_kwota.ToString(FieldType.Decimal), "Opodatkowane stawką 14%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:33_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_33_kwota.ToString(FieldType.Decimal), "Opodatkowane stawką 15%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:34_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_34_kwota.ToString(FieldType.Decimal), "Opodatkowane stawką 17%", AnswerType.NullableDecimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:26_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_26_kwota.ToString(FieldType.Currency), "Opodatkowane stawką 3%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:27_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_27_kwota.ToString(FieldType.Currency), "Opodatkowane stawką 5,5%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:28_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_28_kwota.ToString(FieldType.Currency), "Opodatkowane stawką 8,5%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:29_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_29_kwota.ToString(FieldType.Currency), "Opodatkowane stawką 10%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:30_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_30_kwota.ToString(FieldType.Currency), "Opodatkowane stawką 12%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:31_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_31_kwota.ToString(FieldType.Currency), "Opodatkowane stawką 12,5%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:32_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_32_kwota.ToString(FieldType.Currency), "Opodatkowane stawką 14%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:33_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_33_kwota.ToString(FieldType.Currency), "Opodatkowane stawką 15%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności:34_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_34_kwota.ToString(FieldType.Currency), "Opodatkowane stawką 17%", AnswerType.Decimal, "", false, visible: true));
             question_forms.Add(question_form);
             question_form = new QuestionDefinition("Przychody z działalności sanacyjne", _wizard.P_Przychody_z_dzialalnosci_sanacyjne_DisplayText, "", _wizard.P_Przychody_z_dzialalnosci_sanacyjne_Visible, 9);
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:65_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_65_zA.ToString(FieldType.Decimal), "Opodatkowane stawką 15%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:66_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_66_zA.ToString(FieldType.Decimal), "Opodatkowane stawką 27,5%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:67_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_67_zA.ToString(FieldType.Decimal), "Opodatkowane stawką 42,5%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:68_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_68_zA.ToString(FieldType.Decimal), "Opodatkowane stawką 50%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:69_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_69_zA.ToString(FieldType.Decimal), "Opodatkowane stawką 60%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:70_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_70_zA.ToString(FieldType.Decimal), "Opodatkowane stawką 62,5%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:71_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_71_zA.ToString(FieldType.Decimal), "Opodatkowane stawką 70%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:72_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_72_zA.ToString(FieldType.Decimal), "Opodatkowane stawką 75%", AnswerType.NullableDecimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:65_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_65_zA.ToString(FieldType.Currency), "Opodatkowane stawką 15%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:66_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_66_zA.ToString(FieldType.Currency), "Opodatkowane stawką 27,5%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:67_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_67_zA.ToString(FieldType.Currency), "Opodatkowane stawką 42,5%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:68_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_68_zA.ToString(FieldType.Currency), "Opodatkowane stawką 50%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:69_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_69_zA.ToString(FieldType.Currency), "Opodatkowane stawką 60%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:70_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_70_zA.ToString(FieldType.Currency), "Opodatkowane stawką 62,5%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:71_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_71_zA.ToString(FieldType.Currency), "Opodatkowane stawką 70%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:72_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_72_zA.ToString(FieldType.Currency), "Opodatkowane stawką 75%", AnswerType.Decimal, "", false, visible: true));
             // The labels for 72_zA and 73_zA show the same rate. Each key is still stored in its
             // own field and validated by its own Validate method.
-            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:73_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_73_zA.ToString(FieldType.Decimal), "Opodatkowane stawką 75%", AnswerType.NullableDecimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z działalności sanacyjne:73_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_73_zA.ToString(FieldType.Currency), "Opodatkowane stawką 75%", AnswerType.Decimal, "", false, visible: true));
             question_forms.Add(question_form);
             question_form = new QuestionDefinition("Przychody z najmu", _wizard.P_Przychody_z_najmu_DisplayText, "", _wizard.P_Przychody_z_najmu_Visible, 2);
-            question_form.AddAnswer(new AnswerDefinition("Przychody z najmu:46_podwojnyLimit", $"{_wizard._p_Przychody_Przychody_z_najmu_46_podwojnyLimit}", _wizard.P_Przychody_z_najmu_46_podwojnyLimit_DisplayText, AnswerType.Bool, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z najmu:46_suma", _wizard._p_Przychody_Przychody_z_najmu_46_suma.ToString(FieldType.Decimal), _wizard.P_Przychody_z_najmu_46_suma_DisplayText, AnswerType.NullableDecimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z najmu:46_podwojnyLimit", $"{_wizard._p_Przychody_Przychody_z_najmu_46_podwojnyLimit}", _wizard.P_Przychody_z_najmu_46_podwojnyLimit_DisplayText, AnswerType.Checkbox, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z najmu:46_suma", _wizard._p_Przychody_Przychody_z_najmu_46_suma.ToString(FieldType.Currency), _wizard.P_Przychody_z_najmu_46_suma_DisplayText, AnswerType.Decimal, "", false, visible: true));
             question_forms.Add(question_form);
             question_form = new QuestionDefinition("Przychody z produktów rolnych", _wizard.P_Przychody_z_produktow_rolnych_DisplayText, "", _wizard.P_Przychody_z_produktow_rolnych_Visible, 3);
-            question_form.AddAnswer(new AnswerDefinition("Przychody z produktów rolnych:49", _wizard._p_Przychody_Przychody_z_produktow_rolnych_49.ToString(FieldType.Decimal), "Opodatkowane stawką 2%", AnswerType.NullableDecimal, "", false, visible: true));
-            question_form.AddAnswer(new AnswerDefinition("Przychody z produktów rolnych:Art17", $"{_wizard._p_Przychody_Przychody_z_produktow_rolnych_Art17}", _wizard.P_Przychody_z_produktow_rolnych_Art17_DisplayText, AnswerType.Bool, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z produktów rolnych:49", _wizard._p_Przychody_Przychody_z_produktow_rolnych_49.ToString(FieldType.Currency), "Opodatkowane stawką 2%", AnswerType.Decimal, "", false, visible: true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z produktów rolnych:Art17", $"{_wizard._p_Przychody_Przychody_z_produktow_rolnych_Art17}", _wizard.P_Przychody_z_produktow_rolnych_Art17_DisplayText, AnswerType.Checkbox, "", false, visible: true));
             // Unlike the other answers, this one is not always visible. Its visibility comes from
             // P_Przychody_z_produktow_rolnych_64_Visible.
-            question_form.AddAnswer(new AnswerDefinition("Przychody z produktów rolnych:64", _wizard._p_Przychody_Przychody_z_produktow_rolnych_64.ToString(FieldType.Decimal), "Opodatkowane stawką 10%", AnswerType.NullableDecimal, "", _wizard.P_Przychody_z_produktow_rolnych_64_Visible, false, true));
+            question_form.AddAnswer(new AnswerDefinition("Przychody z produktów rolnych:64", _wizard._p_Przychody_Przychody_z_produktow_rolnych_64.ToString(FieldType.Currency), "Opodatkowane stawką 10%", AnswerType.Decimal, "", _wizard.P_Przychody_z_produktow_rolnych_64_Visible, false, true));
             question_forms.Add(question_form);
             return question_forms;
         }
@@ -110,93 +110,93 @@ namespace Model.WizardsWizard
                     // The parsed amount and the typed text are both kept. The _user copy is what
                     // GetUserValue returns, so the user's text can be shown again exactly as it
                     // was last entered. When adding a new amount field, set both values.
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_26_kwota = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_26_kwota = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_26_kwota_user = value;
                     break;
                 case "Przychody z działalności:27_kwota":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_27_kwota = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_27_kwota = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_27_kwota_user = value;
                     break;
                 case "Przychody z działalności:28_kwota":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_28_kwota = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_28_kwota = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_28_kwota_user = value;
                     break;
                 case "Przychody z działalności:29_kwota":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_29_kwota = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_29_kwota = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_29_kwota_user = value;
                     break;
                 case "Przychody z działalności:30_kwota":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_30_kwota = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_30_kwota = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_30_kwota_user = value;
                     break;
                 case "Przychody z działalności:31_kwota":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_31_kwota = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_31_kwota = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_31_kwota_user = value;
                     break;
                 case "Przychody z działalności:32_kwota":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_32_kwota = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_32_kwota = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_32_kwota_user = value;
                     break;
                 case "Przychody z działalności:33_kwota":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_33_kwota = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_33_kwota = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_33_kwota_user = value;
                     break;
                 case "Przychody z działalności:34_kwota":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_34_kwota = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_34_kwota = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_34_kwota_user = value;
                     break;
                 case "Przychody z działalności sanacyjne:65_zA":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_65_zA = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_65_zA = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_65_zA_user = value;
                     break;
                 case "Przychody z działalności sanacyjne:66_zA":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_66_zA = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_66_zA = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_66_zA_user = value;
                     break;
                 case "Przychody z działalności sanacyjne:67_zA":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_67_zA = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_67_zA = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_67_zA_user = value;
                     break;
                 case "Przychody z działalności sanacyjne:68_zA":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_68_zA = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_68_zA = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_68_zA_user = value;
                     break;
                 case "Przychody z działalności sanacyjne:69_zA":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_69_zA = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_69_zA = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_69_zA_user = value;
                     break;
                 case "Przychody z działalności sanacyjne:70_zA":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_70_zA = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_70_zA = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_70_zA_user = value;
                     break;
                 case "Przychody z działalności sanacyjne:71_zA":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_71_zA = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_71_zA = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_71_zA_user = value;
                     break;
                 case "Przychody z działalności sanacyjne:72_zA":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_72_zA = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_72_zA = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_72_zA_user = value;
                     break;
                 case "Przychody z działalności sanacyjne:73_zA":
-                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_73_zA = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_73_zA = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_73_zA_user = value;
                     break;
                 case "Przychody z najmu:46_podwojnyLimit":
                     _wizard._p_Przychody_Przychody_z_najmu_46_podwojnyLimit = Boolean.Parse(value);
                     break;
                 case "Przychody z najmu:46_suma":
-                    _wizard._p_Przychody_Przychody_z_najmu_46_suma = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_najmu_46_suma = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_najmu_46_suma_user = value;
                     break;
                 case "Przychody z produktów rolnych:49":
-                    _wizard._p_Przychody_Przychody_z_produktow_rolnych_49 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_produktow_rolnych_49 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_produktow_rolnych_49_user = value;
                     break;
                 case "Przychody z produktów rolnych:Art17":
                     _wizard._p_Przychody_Przychody_z_produktow_rolnych_Art17 = Boolean.Parse(value);
                     break;
                 case "Przychody z produktów rolnych:64":
-                    _wizard._p_Przychody_Przychody_z_produktow_rolnych_64 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Przychody_Przychody_z_produktow_rolnych_64 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Przychody_z_produktow_rolnych_64_user = value;
                     break;
                 default:
@@ -216,35 +216,35 @@ namespace Model.WizardsWizard
             // Each amount row includes the result of its _p_PIT_28 validator, so messages appear
             // as the user types. Here the rows are validated whether or not their section is
             // visible, unlike in Next.
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności:26_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_26_kwota.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_26_kwota_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności:27_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_27_kwota.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_27_kwota_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności:28_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_28_kwota.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_28_kwota_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności:29_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_29_kwota.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_29_kwota_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności:30_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_30_kwota.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_30_kwota_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności:31_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_31_kwota.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_31_kwota_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności:32_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_32_kwota.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_32_kwota_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności:33_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_33_kwota.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_33_kwota_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności:34_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_34_kwota.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_34_kwota_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności:26_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_26_kwota.ToString(FieldType.Currency), _wizard._p_PIT_28.P_26_kwota_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności:27_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_27_kwota.ToString(FieldType.Currency), _wizard._p_PIT_28.P_27_kwota_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności:28_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_28_kwota.ToString(FieldType.Currency), _wizard._p_PIT_28.P_28_kwota_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności:29_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_29_kwota.ToString(FieldType.Currency), _wizard._p_PIT_28.P_29_kwota_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności:30_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_30_kwota.ToString(FieldType.Currency), _wizard._p_PIT_28.P_30_kwota_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności:31_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_31_kwota.ToString(FieldType.Currency), _wizard._p_PIT_28.P_31_kwota_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności:32_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_32_kwota.ToString(FieldType.Currency), _wizard._p_PIT_28.P_32_kwota_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności:33_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_33_kwota.ToString(FieldType.Currency), _wizard._p_PIT_28.P_33_kwota_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności:34_kwota", _wizard._p_Przychody_Przychody_z_dzialalnosci_34_kwota.ToString(FieldType.Currency), _wizard._p_PIT_28.P_34_kwota_Validate()));
             row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne", _wizard.P_Przychody_z_dzialalnosci_sanacyjne_Visible));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:65_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_65_zA.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_65_zA_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:66_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_66_zA.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_66_zA_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:67_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_67_zA.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_67_zA_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:68_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_68_zA.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_68_zA_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:69_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_69_zA.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_69_zA_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:70_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_70_zA.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_70_zA_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:71_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_71_zA.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_71_zA_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:72_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_72_zA.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_72_zA_Validate()));
-            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:73_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_73_zA.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_73_zA_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:65_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_65_zA.ToString(FieldType.Currency), _wizard._p_PIT_28.P_65_zA_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:66_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_66_zA.ToString(FieldType.Currency), _wizard._p_PIT_28.P_66_zA_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:67_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_67_zA.ToString(FieldType.Currency), _wizard._p_PIT_28.P_67_zA_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:68_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_68_zA.ToString(FieldType.Currency), _wizard._p_PIT_28.P_68_zA_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:69_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_69_zA.ToString(FieldType.Currency), _wizard._p_PIT_28.P_69_zA_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:70_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_70_zA.ToString(FieldType.Currency), _wizard._p_PIT_28.P_70_zA_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:71_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_71_zA.ToString(FieldType.Currency), _wizard._p_PIT_28.P_71_zA_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:72_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_72_zA.ToString(FieldType.Currency), _wizard._p_PIT_28.P_72_zA_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z działalności sanacyjne:73_zA", _wizard._p_Przychody_Przychody_z_dzialalnosci_sanacyjne_73_zA.ToString(FieldType.Currency), _wizard._p_PIT_28.P_73_zA_Validate()));
             row_tuples.Add(new AnswerUpdate("Przychody z najmu", _wizard.P_Przychody_z_najmu_Visible));
             row_tuples.Add(new AnswerUpdate("Przychody z najmu:46_podwojnyLimit", $"{_wizard._p_Przychody_Przychody_z_najmu_46_podwojnyLimit}"));
-            row_tuples.Add(new AnswerUpdate("Przychody z najmu:46_suma", _wizard._p_Przychody_Przychody_z_najmu_46_suma.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_46_suma_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z najmu:46_suma", _wizard._p_Przychody_Przychody_z_najmu_46_suma.ToString(FieldType.Currency), _wizard._p_PIT_28.P_46_suma_Validate()));
             row_tuples.Add(new AnswerUpdate("Przychody z produktów rolnych", _wizard.P_Przychody_z_produktow_rolnych_Visible));
-            row_tuples.Add(new AnswerUpdate("Przychody z produktów rolnych:49", _wizard._p_Przychody_Przychody_z_produktow_rolnych_49.ToString(FieldType.Decimal), _wizard._p_PIT_28.P_49_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z produktów rolnych:49", _wizard._p_Przychody_Przychody_z_produktow_rolnych_49.ToString(FieldType.Currency), _wizard._p_PIT_28.P_49_Validate()));
             row_tuples.Add(new AnswerUpdate("Przychody z produktów rolnych:Art17", $"{_wizard._p_Przychody_Przychody_z_produktow_rolnych_Art17}"));
             // This is the only row that carries its own visibility flag in the update. Field 64 is
             // the one answer whose visibility is not hard-coded to true in GetQuestionForm.
             // Changing Art17 or 49 can therefore show or hide it without rebuilding the form.
-            row_tuples.Add(new AnswerUpdate("Przychody z produktów rolnych:64", _wizard._p_Przychody_Przychody_z_produktow_rolnych_64.ToString(FieldType.Decimal), _wizard.P_Przychody_z_produktow_rolnych_64_Visible, _wizard._p_PIT_28.P_64_Validate()));
+            row_tuples.Add(new AnswerUpdate("Przychody z produktów rolnych:64", _wizard._p_Przychody_Przychody_z_produktow_rolnych_64.ToString(FieldType.Currency), _wizard.P_Przychody_z_produktow_rolnych_64_Visible, _wizard._p_PIT_28.P_64_Validate()));
             return row_tuples;
         }
 

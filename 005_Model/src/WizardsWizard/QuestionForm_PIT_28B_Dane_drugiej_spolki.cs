@@ -41,9 +41,9 @@ public class QuestionForm_PIT_28B_Dane_drugiej_spolki : AQuestionForm
 			_wizard.P_Dane_spolki_2_Visible,
 			3
 		);
-		_po_1_dane_spolki_2.AddAnswer(new AnswerDefinition("Dane spółki (2):C_2_7", _wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_7, "Pełna nazwa spółki", AnswerType.String, "", false, true));
+		_po_1_dane_spolki_2.AddAnswer(new AnswerDefinition("Dane spółki (2):C_2_7", _wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_7, "Pełna nazwa spółki", AnswerType.Text, "", false, true));
 		_po_1_dane_spolki_2.AddAnswer(new AnswerDefinition("Dane spółki (2):C_2_8", _wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_8, "Numer Identyfikacji Podatkowej (NIP)", AnswerType.Nip, "", false, true));
-		_po_1_dane_spolki_2.AddAnswer(new AnswerDefinition("Dane spółki (2):C_2_9", _wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_9.ToString(FieldType.ProcentRounded), "Udział melsarela w przychodach spółki", AnswerType.ProcentRounded, "Należy podać z dokładnością do dwóch miejsc po przecinku.", false, true));
+		_po_1_dane_spolki_2.AddAnswer(new AnswerDefinition("Dane spółki (2):C_2_9", _wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_9.ToString(FieldType.Percent), "Udział melsarela w przychodach spółki", AnswerType.Integer, "Należy podać z dokładnością do dwóch miejsc po przecinku.", false, true));
 		definition.Add(_po_1_dane_spolki_2);
 		return definition;
 	}
@@ -64,7 +64,7 @@ public class QuestionForm_PIT_28B_Dane_drugiej_spolki : AQuestionForm
 				_wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_8 = value;
 				break;
 			case "Dane spółki (2):C_2_9":
-				_wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_9 = new NullableDecimal(FieldType.ProcentRounded, value);
+				_wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_9 = new NullableDecimal(FieldType.Percent, value);
 				// The raw text is kept next to the parsed percentage so GetUserValue can give back
 				// exactly what the user typed, even when it does not parse or gets rounded.
 				_wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_9_user = value;
@@ -84,7 +84,7 @@ public class QuestionForm_PIT_28B_Dane_drugiej_spolki : AQuestionForm
 		answers.Add(new AnswerUpdate("Dane spółki (2)", this._wizard.P_Dane_spolki_2_Visible));
 		answers.Add(new AnswerUpdate("Dane spółki (2):C_2_7", this._wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_7, this._wizard._p_PIT_28B.P_C_2_7_Validate()));
 		answers.Add(new AnswerUpdate("Dane spółki (2):C_2_8", this._wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_8, this._wizard._p_PIT_28B.P_C_2_8_Validate()));
-		answers.Add(new AnswerUpdate("Dane spółki (2):C_2_9", this._wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_9.ToString(FieldType.ProcentRounded), this._wizard._p_PIT_28B.P_C_2_9_Validate()));
+		answers.Add(new AnswerUpdate("Dane spółki (2):C_2_9", this._wizard._p_Dane_drugiej_spolki_Dane_spolki_2_C_2_9.ToString(FieldType.Percent), this._wizard._p_PIT_28B.P_C_2_9_Validate()));
 
 		return answers;
 	}

@@ -30,9 +30,9 @@ namespace Model.WizardsWizard
 
 			QuestionDefinition def = new QuestionDefinition("Dane spółki", "Proszę podać informacje dotyczące spółki", "", 3);
 
-			def.AddAnswer(new AnswerDefinition("Dane spółki:C_1_7", _wizard._p_Dane_spolki_Dane_spolki_C_1_7, "Pełna nazwa spółki", AnswerType.StringField, ""));
-			def.AddAnswer(new AnswerDefinition("Dane spółki:C_1_8", _wizard._p_Dane_spolki_Dane_spolki_C_1_8, "Numer Identyfikacji Podatkowej (NIP)", AnswerType.DigitNumeric, ""));
-			def.AddAnswer(new AnswerDefinition("Dane spółki:C_1_9", _wizard._p_Dane_spolki_Dane_spolki_C_1_9.ToString(FieldType.DecimalField2), "Udział melsarela w przychodach spółki", AnswerType.DecimalField, "Należy podać z dokładnością do dwóch miejsc po przecinku."));
+			def.AddAnswer(new AnswerDefinition("Dane spółki:C_1_7", _wizard._p_Dane_spolki_Dane_spolki_C_1_7, "Pełna nazwa spółki", AnswerType.Text, ""));
+			def.AddAnswer(new AnswerDefinition("Dane spółki:C_1_8", _wizard._p_Dane_spolki_Dane_spolki_C_1_8, "Numer Identyfikacji Podatkowej (NIP)", AnswerType.Decimal, ""));
+			def.AddAnswer(new AnswerDefinition("Dane spółki:C_1_9", _wizard._p_Dane_spolki_Dane_spolki_C_1_9.ToString(FieldType.Currency), "Udział melsarela w przychodach spółki", AnswerType.Decimal, "Należy podać z dokładnością do dwóch miejsc po przecinku."));
 
 			questions.Add(def);
 
@@ -51,7 +51,7 @@ namespace Model.WizardsWizard
 				case "Dane spółki:C_1_9":
 					// The parsed value uses two decimal places. The raw text is also kept in the
 					// _user field so GetUserValue can return exactly what was typed.
-					_wizard._p_Dane_spolki_Dane_spolki_C_1_9 = new NullableDecimal(FieldType.DecimalField2, value);
+					_wizard._p_Dane_spolki_Dane_spolki_C_1_9 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Dane_spolki_Dane_spolki_C_1_9_user = value;
 					break;
 				default: throw new FieldNotFoundException(name, this);
@@ -69,7 +69,7 @@ namespace Model.WizardsWizard
 			updates.Add(new AnswerUpdate("Dane spółki:C_1_8", _wizard._p_Dane_spolki_Dane_spolki_C_1_8, _wizard._p_PIT_28B.P_C_1_8_Validate()));
 			// The decimal is echoed in its two-place form, not the raw input, so the field shows
 			// the value as it was parsed.
-			updates.Add(new AnswerUpdate("Dane spółki:C_1_9", _wizard._p_Dane_spolki_Dane_spolki_C_1_9.ToString(FieldType.DecimalField2), _wizard._p_PIT_28B.P_C_1_9_Validate()));
+			updates.Add(new AnswerUpdate("Dane spółki:C_1_9", _wizard._p_Dane_spolki_Dane_spolki_C_1_9.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_9_Validate()));
 
 			return updates;
         }

@@ -29,8 +29,8 @@ namespace Model.WizardsWizard
 
 			QuestionDefinition def = new QuestionDefinition("Liczba spółek", "Podaj liczbę spółek", "", 1);
 
-			def.AddAnswer(new AnswerDefinition("Liczba spółek:1", _wizard._p_Liczba_spolek_Liczba_spolek_Liczba_spolek == 1 ? "true" : "false", "1", AnswerType.BoolField));
-			def.AddAnswer(new AnswerDefinition("Liczba spółek:2", _wizard._p_Liczba_spolek_Liczba_spolek_Liczba_spolek == 2 ? "true" : "false", "2", AnswerType.BoolField));
+			def.AddAnswer(new AnswerDefinition("Liczba spółek:1", _wizard._p_Liczba_spolek_Liczba_spolek_Liczba_spolek == 1 ? "true" : "false", "1", AnswerType.Checkbox));
+			def.AddAnswer(new AnswerDefinition("Liczba spółek:2", _wizard._p_Liczba_spolek_Liczba_spolek_Liczba_spolek == 2 ? "true" : "false", "2", AnswerType.Checkbox));
 
 			questions.Add(def);
 

@@ -49,28 +49,28 @@ namespace Model.WizardsWizard
 			// The trailing 10 matches the number of answers in this section: one checkbox plus
 			// nine amounts.
 			df = new QuestionDefinition("Przychody spółki (2)", "", "", _wizard.P_Przychody_spolki_2_Visible, 10);
-			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):Art17", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_Art17.ToString(), "Spółka osiągała przychody opodatkowane według stawki określonej na podstawie art. 17 ustawy", AnswerType.CheckBox, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_11", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_11.ToString(FieldType.None), "Opodatkowane stawką 3%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_12", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_12.ToString(FieldType.None), "Opodatkowane stawką 5,5%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_13", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_13.ToString(FieldType.None), "Opodatkowane stawką 8,5%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_14", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_14.ToString(FieldType.None), "Opodatkowane stawką 10%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_15", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_15.ToString(FieldType.None), "Opodatkowane stawką 12%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_16", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_16.ToString(FieldType.None), "Opodatkowane stawką 12,5%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_17", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_17.ToString(FieldType.None), "Opodatkowane stawką 14%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_18", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_18.ToString(FieldType.None), "Opodatkowane stawką 15%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_19", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_19.ToString(FieldType.None), "Opodatkowane stawką 17%", AnswerType.Money, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):Art17", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_Art17.ToString(), "Spółka osiągała przychody opodatkowane według stawki określonej na podstawie art. 17 ustawy", AnswerType.Checkbox, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_11", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_11.ToString(FieldType.GenericNumber), "Opodatkowane stawką 3%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_12", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_12.ToString(FieldType.GenericNumber), "Opodatkowane stawką 5,5%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_13", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_13.ToString(FieldType.GenericNumber), "Opodatkowane stawką 8,5%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_14", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_14.ToString(FieldType.GenericNumber), "Opodatkowane stawką 10%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_15", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_15.ToString(FieldType.GenericNumber), "Opodatkowane stawką 12%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_16", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_16.ToString(FieldType.GenericNumber), "Opodatkowane stawką 12,5%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_17", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_17.ToString(FieldType.GenericNumber), "Opodatkowane stawką 14%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_18", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_18.ToString(FieldType.GenericNumber), "Opodatkowane stawką 15%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki (2):C_2_19", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_19.ToString(FieldType.GenericNumber), "Opodatkowane stawką 17%", AnswerType.Decimal, "", false, true));
 			answers.Add(df);
 			// The trailing 9 matches the nine amounts in this section, C_2_20 to C_2_28.
 			df = new QuestionDefinition("Przychody spółki sanacyjne (2)", "Przychody opodatkowane według stawki określonej na podstawie art. 17 ustawy", "", _wizard.P_Przychody_spolki_sanacyjne_2_Visible, 9);
-			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_20", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_20.ToString(FieldType.None), "Opodatkowane stawką 15%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_21", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_21.ToString(FieldType.None), "Opodatkowane stawką 27,5%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_22", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_22.ToString(FieldType.None), "Opodatkowane stawką 42,5%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_23", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_23.ToString(FieldType.None), "Opodatkowane stawką 50%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_24", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_24.ToString(FieldType.None), "Opodatkowane stawką 60%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_25", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_25.ToString(FieldType.None), "Opodatkowane stawką 62,5%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_26", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_26.ToString(FieldType.None), "Opodatkowane stawką 70%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_27", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_27.ToString(FieldType.None), "Opodatkowane stawką 75%", AnswerType.Money, "", false, true));
-			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_28", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_28.ToString(FieldType.None), "Opodatkowane stawką 75%", AnswerType.Money, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_20", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_20.ToString(FieldType.GenericNumber), "Opodatkowane stawką 15%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_21", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_21.ToString(FieldType.GenericNumber), "Opodatkowane stawką 27,5%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_22", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_22.ToString(FieldType.GenericNumber), "Opodatkowane stawką 42,5%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_23", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_23.ToString(FieldType.GenericNumber), "Opodatkowane stawką 50%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_24", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_24.ToString(FieldType.GenericNumber), "Opodatkowane stawką 60%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_25", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_25.ToString(FieldType.GenericNumber), "Opodatkowane stawką 62,5%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_26", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_26.ToString(FieldType.GenericNumber), "Opodatkowane stawką 70%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_27", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_27.ToString(FieldType.GenericNumber), "Opodatkowane stawką 75%", AnswerType.Decimal, "", false, true));
+			df.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne (2):C_2_28", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_28.ToString(FieldType.GenericNumber), "Opodatkowane stawką 75%", AnswerType.Decimal, "", false, true));
 			answers.Add(df);
 			return answers;
 		}
@@ -99,75 +99,75 @@ namespace Model.WizardsWizard
 					// The parsed value and the normalised text are stored as a pair. The parsed
 					// value feeds validation and display, and the text is what GetUserValue hands
 					// back, so both must be written in every case.
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_11 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_11 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_11_user = value;
 					break;
 				case "Przychody spółki (2):C_2_12":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_12 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_12 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_12_user = value;
 					break;
 				case "Przychody spółki (2):C_2_13":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_13 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_13 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_13_user = value;
 					break;
 				case "Przychody spółki (2):C_2_14":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_14 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_14 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_14_user = value;
 					break;
 				case "Przychody spółki (2):C_2_15":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_15 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_15 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_15_user = value;
 					break;
 				case "Przychody spółki (2):C_2_16":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_16 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_16 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_16_user = value;
 					break;
 				case "Przychody spółki (2):C_2_17":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_17 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_17 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_17_user = value;
 					break;
 				case "Przychody spółki (2):C_2_18":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_18 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_18 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_18_user = value;
 					break;
 				case "Przychody spółki (2):C_2_19":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_19 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_19 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_19_user = value;
 					break;
 				case "Przychody spółki sanacyjne (2):C_2_20":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_20 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_20 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_20_user = value;
 					break;
 				case "Przychody spółki sanacyjne (2):C_2_21":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_21 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_21 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_21_user = value;
 					break;
 				case "Przychody spółki sanacyjne (2):C_2_22":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_22 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_22 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_22_user = value;
 					break;
 				case "Przychody spółki sanacyjne (2):C_2_23":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_23 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_23 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_23_user = value;
 					break;
 				case "Przychody spółki sanacyjne (2):C_2_24":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_24 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_24 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_24_user = value;
 					break;
 				case "Przychody spółki sanacyjne (2):C_2_25":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_25 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_25 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_25_user = value;
 					break;
 				case "Przychody spółki sanacyjne (2):C_2_26":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_26 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_26 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_26_user = value;
 					break;
 				case "Przychody spółki sanacyjne (2):C_2_27":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_27 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_27 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_27_user = value;
 					break;
 				case "Przychody spółki sanacyjne (2):C_2_28":
-					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_28 = new NullableDecimal(FieldType.None, value);
+					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_28 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_28_user = value;
 					break;
 				default:
@@ -185,25 +185,25 @@ namespace Model.WizardsWizard
 			// one, because one value can change another field's visibility or validation result.
 			l.Add(new AnswerUpdate("Przychody spółki (2)", _wizard.P_Przychody_spolki_2_Visible));
 			l.Add(new AnswerUpdate("Przychody spółki (2):Art17", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_Art17.ToString()));
-			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_11", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_11.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_11_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_12", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_12.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_12_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_13", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_13.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_13_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_14", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_14.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_14_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_15", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_15.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_15_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_16", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_16.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_16_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_17", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_17.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_17_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_18", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_18.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_18_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_19", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_19.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_19_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_11", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_11.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_11_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_12", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_12.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_12_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_13", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_13.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_13_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_14", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_14.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_14_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_15", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_15.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_15_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_16", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_16.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_16_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_17", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_17.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_17_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_18", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_18.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_18_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki (2):C_2_19", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_C_2_19.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_19_Validate()));
 			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2)", _wizard.P_Przychody_spolki_sanacyjne_2_Visible));
-			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_20", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_20.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_20_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_21", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_21.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_21_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_22", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_22.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_22_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_23", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_23.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_23_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_24", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_24.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_24_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_25", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_25.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_25_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_26", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_26.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_26_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_27", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_27.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_27_Validate()));
-			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_28", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_28.ToString(FieldType.None), _wizard._p_PIT_28B.P_C_2_28_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_20", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_20.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_20_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_21", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_21.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_21_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_22", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_22.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_22_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_23", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_23.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_23_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_24", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_24.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_24_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_25", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_25.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_25_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_26", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_26.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_26_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_27", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_27.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_27_Validate()));
+			l.Add(new AnswerUpdate("Przychody spółki sanacyjne (2):C_2_28", _wizard._p_Przychody_drugiej_spolki_Przychody_spolki_sanacyjne_2_C_2_28.ToString(FieldType.GenericNumber), _wizard._p_PIT_28B.P_C_2_28_Validate()));
 			return l;
 		}
 

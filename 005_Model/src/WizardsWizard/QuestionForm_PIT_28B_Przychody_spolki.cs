@@ -42,29 +42,29 @@ namespace Model.WizardsWizard
             var q1 = new QuestionDefinition("Przychody spółki", "", "", 10);
             // The checkbox holds a plain bool, so it has no user-text counterpart and no
             // validator.
-            q1.AddAnswer(new AnswerDefinition("Przychody spółki:Art17", _wizard._p_Przychody_spolki_Przychody_spolki_Art17.ToString(), "Spółka osiągała przychody opodatkowane według stawki określonej na podstawie art. 17 ustawy", AnswerType.CheckBox, "", false, true));
-            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_11", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_11.ToString(FieldType.Money), "Opodatkowane stawką 3%", AnswerType.Text, "", false, true));
-            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_12", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_12.ToString(FieldType.Money), "Opodatkowane stawką 5,5%", AnswerType.Text, "", false, true));
-            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_13", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_13.ToString(FieldType.Money), "Opodatkowane stawką 8,5%", AnswerType.Text, "", false, true));
-            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_14", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_14.ToString(FieldType.Money), "Opodatkowane stawką 10%", AnswerType.Text, "", false, true));
-            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_15", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_15.ToString(FieldType.Money), "Opodatkowane stawką 12%", AnswerType.Text, "", false, true));
-            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_16", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_16.ToString(FieldType.Money), "Opodatkowane stawką 12,5%", AnswerType.Text, "", false, true));
-            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_17", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_17.ToString(FieldType.Money), "Opodatkowane stawką 14%", AnswerType.Text, "", false, true));
-            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_18", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_18.ToString(FieldType.Money), "Opodatkowane stawką 15%", AnswerType.Text, "", false, true));
-            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_19", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_19.ToString(FieldType.Money), "Opodatkowane stawką 17%", AnswerType.Text, "", false, true));
+            q1.AddAnswer(new AnswerDefinition("Przychody spółki:Art17", _wizard._p_Przychody_spolki_Przychody_spolki_Art17.ToString(), "Spółka osiągała przychody opodatkowane według stawki określonej na podstawie art. 17 ustawy", AnswerType.Checkbox, "", false, true));
+            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_11", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_11.ToString(FieldType.Currency), "Opodatkowane stawką 3%", AnswerType.Text, "", false, true));
+            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_12", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_12.ToString(FieldType.Currency), "Opodatkowane stawką 5,5%", AnswerType.Text, "", false, true));
+            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_13", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_13.ToString(FieldType.Currency), "Opodatkowane stawką 8,5%", AnswerType.Text, "", false, true));
+            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_14", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_14.ToString(FieldType.Currency), "Opodatkowane stawką 10%", AnswerType.Text, "", false, true));
+            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_15", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_15.ToString(FieldType.Currency), "Opodatkowane stawką 12%", AnswerType.Text, "", false, true));
+            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_16", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_16.ToString(FieldType.Currency), "Opodatkowane stawką 12,5%", AnswerType.Text, "", false, true));
+            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_17", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_17.ToString(FieldType.Currency), "Opodatkowane stawką 14%", AnswerType.Text, "", false, true));
+            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_18", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_18.ToString(FieldType.Currency), "Opodatkowane stawką 15%", AnswerType.Text, "", false, true));
+            q1.AddAnswer(new AnswerDefinition("Przychody spółki:C_1_19", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_19.ToString(FieldType.Currency), "Opodatkowane stawką 17%", AnswerType.Text, "", false, true));
             list.Add(q1);
             // The second group is shown only while P_Przychody_spolki_sanacyjne_Visible is true.
             // The trailing 9 matches its nine amount answers, C_1_20 to C_1_28.
             var q2 = new QuestionDefinition("Przychody spółki sanacyjne", "Przychody opodatkowane według stawki określonej na podstawie art. 17 ustawy", "", _wizard.P_Przychody_spolki_sanacyjne_Visible, 9);
-            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_20", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_20.ToString(FieldType.Money), "Opodatkowane stawką 15%", AnswerType.Text, "", false, true));
-            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_21", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_21.ToString(FieldType.Money), "Opodatkowane stawką 27,5%", AnswerType.Text, "", false, true));
-            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_22", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_22.ToString(FieldType.Money), "Opodatkowane stawką 42,5%", AnswerType.Text, "", false, true));
-            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_23", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_23.ToString(FieldType.Money), "Opodatkowane stawką 50%", AnswerType.Text, "", false, true));
-            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_24", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_24.ToString(FieldType.Money), "Opodatkowane stawką 60%", AnswerType.Text, "", false, true));
-            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_25", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_25.ToString(FieldType.Money), "Opodatkowane stawką 62,5%", AnswerType.Text, "", false, true));
-            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_26", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_26.ToString(FieldType.Money), "Opodatkowane stawką 70%", AnswerType.Text, "", false, true));
-            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_27", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_27.ToString(FieldType.Money), "Opodatkowane stawką 75%", AnswerType.Text, "", false, true));
-            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_28", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_28.ToString(FieldType.Money), "Opodatkowane stawką 75%", AnswerType.Text, "", false, true));
+            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_20", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_20.ToString(FieldType.Currency), "Opodatkowane stawką 15%", AnswerType.Text, "", false, true));
+            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_21", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_21.ToString(FieldType.Currency), "Opodatkowane stawką 27,5%", AnswerType.Text, "", false, true));
+            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_22", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_22.ToString(FieldType.Currency), "Opodatkowane stawką 42,5%", AnswerType.Text, "", false, true));
+            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_23", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_23.ToString(FieldType.Currency), "Opodatkowane stawką 50%", AnswerType.Text, "", false, true));
+            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_24", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_24.ToString(FieldType.Currency), "Opodatkowane stawką 60%", AnswerType.Text, "", false, true));
+            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_25", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_25.ToString(FieldType.Currency), "Opodatkowane stawką 62,5%", AnswerType.Text, "", false, true));
+            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_26", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_26.ToString(FieldType.Currency), "Opodatkowane stawką 70%", AnswerType.Text, "", false, true));
+            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_27", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_27.ToString(FieldType.Currency), "Opodatkowane stawką 75%", AnswerType.Text, "", false, true));
+            q2.AddAnswer(new AnswerDefinition("Przychody spółki sanacyjne:C_1_28", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_28.ToString(FieldType.Currency), "Opodatkowane stawką 75%", AnswerType.Text, "", false, true));
             list.Add(q2);
             return list;
         }
@@ -93,75 +93,75 @@ namespace Model.WizardsWizard
                     // the form. The entered text goes into the matching *_user field, so
                     // GetUserValue can give back exactly what was typed even when it does not
                     // parse cleanly.
-                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_11 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_11 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_C_1_11_user = value;
 					break;
                 case "Przychody spółki:C_1_12":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_12 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_12 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_C_1_12_user = value;
 					break;
                 case "Przychody spółki:C_1_13":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_13 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_13 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_C_1_13_user = value;
 					break;
                 case "Przychody spółki:C_1_14":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_14 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_14 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_C_1_14_user = value;
 					break;
                 case "Przychody spółki:C_1_15":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_15 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_15 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_C_1_15_user = value;
 					break;
                 case "Przychody spółki:C_1_16":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_16 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_16 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_C_1_16_user = value;
 					break;
                 case "Przychody spółki:C_1_17":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_17 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_17 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_C_1_17_user = value;
 					break;
                 case "Przychody spółki:C_1_18":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_18 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_18 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_C_1_18_user = value;
 					break;
                 case "Przychody spółki:C_1_19":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_19 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_C_1_19 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_C_1_19_user = value;
 					break;
                 case "Przychody spółki sanacyjne:C_1_20":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_20 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_20 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_20_user = value;
 					break;
                 case "Przychody spółki sanacyjne:C_1_21":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_21 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_21 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_21_user = value;
 					break;
                 case "Przychody spółki sanacyjne:C_1_22":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_22 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_22 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_22_user = value;
 					break;
                 case "Przychody spółki sanacyjne:C_1_23":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_23 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_23 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_23_user = value;
 					break;
                 case "Przychody spółki sanacyjne:C_1_24":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_24 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_24 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_24_user = value;
 					break;
                 case "Przychody spółki sanacyjne:C_1_25":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_25 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_25 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_25_user = value;
 					break;
                 case "Przychody spółki sanacyjne:C_1_26":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_26 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_26 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_26_user = value;
 					break;
                 case "Przychody spółki sanacyjne:C_1_27":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_27 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_27 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_27_user = value;
 					break;
                 case "Przychody spółki sanacyjne:C_1_28":
-                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_28 = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_28 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_28_user = value;
 					break;
                 default:
@@ -180,29 +180,29 @@ namespace Model.WizardsWizard
             result.Add(new AnswerUpdate("Przychody spółki:Art17", _wizard._p_Przychody_spolki_Przychody_spolki_Art17.ToString()));
             // Amounts are returned re-formatted as money, together with their validator result.
             // The field may therefore show a normalised form of what the user typed.
-            result.Add(new AnswerUpdate("Przychody spółki:C_1_11", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_11.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_11_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki:C_1_12", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_12.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_12_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki:C_1_13", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_13.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_13_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki:C_1_14", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_14.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_14_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki:C_1_15", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_15.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_15_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki:C_1_16", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_16.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_16_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki:C_1_17", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_17.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_17_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki:C_1_18", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_18.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_18_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki:C_1_19", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_19.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_19_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki:C_1_11", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_11.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_11_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki:C_1_12", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_12.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_12_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki:C_1_13", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_13.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_13_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki:C_1_14", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_14.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_14_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki:C_1_15", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_15.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_15_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki:C_1_16", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_16.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_16_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki:C_1_17", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_17.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_17_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki:C_1_18", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_18.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_18_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki:C_1_19", _wizard._p_Przychody_spolki_Przychody_spolki_C_1_19.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_19_Validate()));
             // The visibility of the conditional group is re-sent on every change. This lets the UI
             // show or hide it after any edit without reloading the whole form.
             result.Add(new AnswerUpdate("Przychody spółki sanacyjne", _wizard.P_Przychody_spolki_sanacyjne_Visible));
             // These answers are refreshed and validated even while their group is hidden. Only
             // Next limits validation to the visible group.
-            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_20", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_20.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_20_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_21", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_21.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_21_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_22", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_22.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_22_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_23", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_23.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_23_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_24", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_24.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_24_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_25", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_25.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_25_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_26", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_26.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_26_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_27", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_27.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_27_Validate()));
-            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_28", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_28.ToString(FieldType.Money), _wizard._p_PIT_28B.P_C_1_28_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_20", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_20.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_20_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_21", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_21.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_21_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_22", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_22.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_22_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_23", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_23.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_23_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_24", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_24.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_24_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_25", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_25.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_25_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_26", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_26.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_26_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_27", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_27.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_27_Validate()));
+            result.Add(new AnswerUpdate("Przychody spółki sanacyjne:C_1_28", _wizard._p_Przychody_spolki_Przychody_spolki_sanacyjne_C_1_28.ToString(FieldType.Currency), _wizard._p_PIT_28B.P_C_1_28_Validate()));
  
             return result;
         }

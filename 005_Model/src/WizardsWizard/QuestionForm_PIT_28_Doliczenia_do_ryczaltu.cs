@@ -37,9 +37,9 @@ public class QuestionForm_PIT_28_Doliczenia_do_ryczaltu : AQuestionForm
         // A single question holds three answers. Amount 225 is always shown. Amounts 226 and 227
         // carry their own visibility flags, passed as an extra argument to AnswerDefinition.
         question_definition = new QuestionDefinition("Doliczenia do ryczałtu", _wizard.P_Doliczenia_do_ryczaltu_DisplayText, "", 3);
-        question_definition.AddAnswer(new AnswerDefinition("Doliczenia do ryczałtu:225", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_225.ToString(FieldType.Money), "Podaj doliczenia do ryczałtu:", AnswerType.Text, "", false, true));
-        question_definition.AddAnswer(new AnswerDefinition("Doliczenia do ryczałtu:226", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_226.ToString(FieldType.Money), "Podaj doliczenia do ryczałtu wynikające z zastosowania art. 27 ust. 8 ustawy o podatku dochodowym w związku z art. 12 ust. 12 ustawy:", AnswerType.Text, "", _wizard.P_Doliczenia_do_ryczaltu_226_Visible, false, true));
-        question_definition.AddAnswer(new AnswerDefinition("Doliczenia do ryczałtu:227", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_227.ToString(FieldType.Money), "Podaj podatek zapłacony za granicą:", AnswerType.Text, "", _wizard.P_Doliczenia_do_ryczaltu_227_Visible, false, true));
+        question_definition.AddAnswer(new AnswerDefinition("Doliczenia do ryczałtu:225", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_225.ToString(FieldType.Currency), "Podaj doliczenia do ryczałtu:", AnswerType.Text, "", false, true));
+        question_definition.AddAnswer(new AnswerDefinition("Doliczenia do ryczałtu:226", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_226.ToString(FieldType.Currency), "Podaj doliczenia do ryczałtu wynikające z zastosowania art. 27 ust. 8 ustawy o podatku dochodowym w związku z art. 12 ust. 12 ustawy:", AnswerType.Text, "", _wizard.P_Doliczenia_do_ryczaltu_226_Visible, false, true));
+        question_definition.AddAnswer(new AnswerDefinition("Doliczenia do ryczałtu:227", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_227.ToString(FieldType.Currency), "Podaj podatek zapłacony za granicą:", AnswerType.Text, "", _wizard.P_Doliczenia_do_ryczaltu_227_Visible, false, true));
         question_definitions.Add(question_definition);
         return question_definitions;
     }
@@ -52,15 +52,15 @@ public class QuestionForm_PIT_28_Doliczenia_do_ryczaltu : AQuestionForm
         switch (name)
         {
             case "Doliczenia do ryczałtu:225":
-                _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_225 = new Common.Forms.NullableDecimal(FieldType.Money, value);
+                _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_225 = new Common.Forms.NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_225_user = value;
                 break;
             case "Doliczenia do ryczałtu:226":
-                _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_226 = new Common.Forms.NullableDecimal(FieldType.Money, value);
+                _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_226 = new Common.Forms.NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_226_user = value;
                 break;
             case "Doliczenia do ryczałtu:227":
-                _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_227 = new Common.Forms.NullableDecimal(FieldType.Money, value);
+                _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_227 = new Common.Forms.NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_227_user = value;
                 break;
             default:
@@ -73,11 +73,11 @@ public class QuestionForm_PIT_28_Doliczenia_do_ryczaltu : AQuestionForm
         // allocation hint.
         var answer_updates = new List<AnswerUpdate>(7);
         answer_updates.Add(new AnswerUpdate("Doliczenia do ryczałtu"));
-        answer_updates.Add(new AnswerUpdate("Doliczenia do ryczałtu:225", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_225.ToString(FieldType.Money), _wizard._p_PIT_28.P_225_Validate()));
+        answer_updates.Add(new AnswerUpdate("Doliczenia do ryczałtu:225", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_225.ToString(FieldType.Currency), _wizard._p_PIT_28.P_225_Validate()));
         // Updates for 226 and 227 carry both the visibility and the validation result, so the UI
         // can show or hide each field in step with its error state.
-        answer_updates.Add(new AnswerUpdate("Doliczenia do ryczałtu:226", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_226.ToString(FieldType.Money), _wizard.P_Doliczenia_do_ryczaltu_226_Visible, _wizard._p_PIT_28.P_226_Validate()));
-        answer_updates.Add(new AnswerUpdate("Doliczenia do ryczałtu:227", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_227.ToString(FieldType.Money), _wizard.P_Doliczenia_do_ryczaltu_227_Visible, _wizard._p_PIT_28.P_227_Validate()));
+        answer_updates.Add(new AnswerUpdate("Doliczenia do ryczałtu:226", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_226.ToString(FieldType.Currency), _wizard.P_Doliczenia_do_ryczaltu_226_Visible, _wizard._p_PIT_28.P_226_Validate()));
+        answer_updates.Add(new AnswerUpdate("Doliczenia do ryczałtu:227", _wizard._p_Doliczenia_do_ryczaltu_Doliczenia_do_ryczaltu_227.ToString(FieldType.Currency), _wizard.P_Doliczenia_do_ryczaltu_227_Visible, _wizard._p_PIT_28.P_227_Validate()));
         return answer_updates;
     }
 

@@ -38,27 +38,27 @@ public class QuestionForm_PIT_28_Odliczenia_od_przychodow : AQuestionForm
         // Each question pairs an editable input with a read-only "amount possible to deduct" row.
         // The trailing number on the question matches how many answers are added to it.
         question_definition = new QuestionDefinition("StratyZLatUbiegłych", _wizard.P_StratyZLatUbieglych_DisplayText, "", 2);
-        question_definition.AddAnswer(new AnswerDefinition("StratyZLatUbiegłych:97_Kwota", _wizard._p_Odliczenia_od_przychodow_StratyZLatUbieglych_97_Kwota.ToString(FieldType.Money), "Podaj straty z lat ubiegłych:", AnswerType.Text, "", false, true));
-        question_definition.AddAnswer(new AnswerDefinition("StratyZLatUbiegłych:97", _wizard._p_Odliczenia_od_przychodow_StratyZLatUbieglych_97.ToString(FieldType.Money), "Kwota możliwa do odliczenia:", AnswerType.Text, "", true, false));
+        question_definition.AddAnswer(new AnswerDefinition("StratyZLatUbiegłych:97_Kwota", _wizard._p_Odliczenia_od_przychodow_StratyZLatUbieglych_97_Kwota.ToString(FieldType.Currency), "Podaj straty z lat ubiegłych:", AnswerType.Text, "", false, true));
+        question_definition.AddAnswer(new AnswerDefinition("StratyZLatUbiegłych:97", _wizard._p_Odliczenia_od_przychodow_StratyZLatUbieglych_97.ToString(FieldType.Currency), "Kwota możliwa do odliczenia:", AnswerType.Text, "", true, false));
         question_definitions.Add(question_definition);
         question_definition = new QuestionDefinition("UbezpieczenieSpoleczne", _wizard.P_UbezpieczenieSpoleczne_DisplayText, "", 2);
-        question_definition.AddAnswer(new AnswerDefinition("UbezpieczenieSpoleczne:98_Spoleczne", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieSpoleczne_98_Spoleczne.ToString(FieldType.Money), "Podaj kwotę składek:", AnswerType.Text, "", false, true));
-        question_definition.AddAnswer(new AnswerDefinition("UbezpieczenieSpoleczne:98", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieSpoleczne_98.ToString(FieldType.Money), "Kwota możliwa do odliczenia:", AnswerType.Text, "", true, false));
+        question_definition.AddAnswer(new AnswerDefinition("UbezpieczenieSpoleczne:98_Spoleczne", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieSpoleczne_98_Spoleczne.ToString(FieldType.Currency), "Podaj kwotę składek:", AnswerType.Text, "", false, true));
+        question_definition.AddAnswer(new AnswerDefinition("UbezpieczenieSpoleczne:98", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieSpoleczne_98.ToString(FieldType.Currency), "Kwota możliwa do odliczenia:", AnswerType.Text, "", true, false));
         question_definitions.Add(question_definition);
         // Health contributions and terminal relief take a visibility flag from the wizard. Next
         // validates them only while that flag is true, so a hidden group never blocks progress.
         question_definition = new QuestionDefinition("UbezpieczenieZdrowotne", _wizard.P_UbezpieczenieZdrowotne_DisplayText, "", _wizard.P_UbezpieczenieZdrowotne_Visible, 2);
-        question_definition.AddAnswer(new AnswerDefinition("UbezpieczenieZdrowotne:105_Zdrowotne", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieZdrowotne_105_Zdrowotne.ToString(FieldType.Money), "Podaj kwotę składek:", AnswerType.Text, "", false, true));
-        question_definition.AddAnswer(new AnswerDefinition("UbezpieczenieZdrowotne:105", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieZdrowotne_105.ToString(FieldType.Money), "Kwota możliwa do odliczenia:", AnswerType.Text, "", true, false));
+        question_definition.AddAnswer(new AnswerDefinition("UbezpieczenieZdrowotne:105_Zdrowotne", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieZdrowotne_105_Zdrowotne.ToString(FieldType.Currency), "Podaj kwotę składek:", AnswerType.Text, "", false, true));
+        question_definition.AddAnswer(new AnswerDefinition("UbezpieczenieZdrowotne:105", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieZdrowotne_105.ToString(FieldType.Currency), "Kwota możliwa do odliczenia:", AnswerType.Text, "", true, false));
         question_definitions.Add(question_definition);
         question_definition = new QuestionDefinition("OdliczeniaOdDochodu", _wizard.P_OdliczeniaOdDochodu_DisplayText, "", _wizard.P_OdliczeniaOdDochodu_Visible, 2);
-        question_definition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:106_Kwota", _wizard._p_Odliczenia_od_przychodow_OdliczeniaOdDochodu_106_Kwota.ToString(FieldType.Money), "Wydatków na nabycie terminala płatniczego oraz wydatków związanych z obsługą transakcji płatniczych przy użyciu terminala płatniczego, o których mowa w art. 11 ust. 3a ustawy:", AnswerType.Text, PIT_28._field_p_106_Kwota.Help, false, true));
-        question_definition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:106", _wizard._p_Odliczenia_od_przychodow_OdliczeniaOdDochodu_106.ToString(FieldType.Money), "Kwota możliwa do odliczenia", AnswerType.Text, "", true, false));
+        question_definition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:106_Kwota", _wizard._p_Odliczenia_od_przychodow_OdliczeniaOdDochodu_106_Kwota.ToString(FieldType.Currency), "Wydatków na nabycie terminala płatniczego oraz wydatków związanych z obsługą transakcji płatniczych przy użyciu terminala płatniczego, o których mowa w art. 11 ust. 3a ustawy:", AnswerType.Text, PIT_28._field_p_106_Kwota.Help, false, true));
+        question_definition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:106", _wizard._p_Odliczenia_od_przychodow_OdliczeniaOdDochodu_106.ToString(FieldType.Currency), "Kwota możliwa do odliczenia", AnswerType.Text, "", true, false));
         question_definitions.Add(question_definition);
         // This question has one answer and no visibility flag, so it is always shown and always
         // validated.
         question_definition = new QuestionDefinition("Wierzytelności i zobowiązania nieodliczone w latach poprzednich", "Wierzytelności i zobowiązania nieodliczone w latach poprzednich", "", 1);
-        question_definition.AddAnswer(new AnswerDefinition("Wierzytelności i zobowiązania nieodliczone w latach poprzednich:184", _wizard._p_Odliczenia_od_przychodow_Wierzytelnosci_i_zobowiazania_nieodliczone_w_latach_poprzednich_184.ToString(FieldType.Money), "Podaj wartość nieodliczonych w latach poprzednich wierzytelności i zobowiązań zmniejszających przychody:", AnswerType.Text, "", false, true));
+        question_definition.AddAnswer(new AnswerDefinition("Wierzytelności i zobowiązania nieodliczone w latach poprzednich:184", _wizard._p_Odliczenia_od_przychodow_Wierzytelnosci_i_zobowiazania_nieodliczone_w_latach_poprzednich_184.ToString(FieldType.Currency), "Podaj wartość nieodliczonych w latach poprzednich wierzytelności i zobowiązań zmniejszających przychody:", AnswerType.Text, "", false, true));
         question_definitions.Add(question_definition);
         return question_definitions;
     }
@@ -76,23 +76,23 @@ public class QuestionForm_PIT_28_Odliczenia_od_przychodow : AQuestionForm
             // Only the editable amounts are accepted here. The read-only keys without a suffix
             // (":97", ":98" and so on) fall through to FieldNotFoundException.
             case "StratyZLatUbiegłych:97_Kwota":
-                _wizard._p_Odliczenia_od_przychodow_StratyZLatUbieglych_97_Kwota = new Common.Forms.NullableDecimal(FieldType.Money, value);
+                _wizard._p_Odliczenia_od_przychodow_StratyZLatUbieglych_97_Kwota = new Common.Forms.NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Odliczenia_od_przychodow_StratyZLatUbieglych_97_Kwota_user = value;
                 break;
             case "UbezpieczenieSpoleczne:98_Spoleczne":
-                _wizard._p_Odliczenia_od_przychodow_UbezpieczenieSpoleczne_98_Spoleczne = new Common.Forms.NullableDecimal(FieldType.Money, value);
+                _wizard._p_Odliczenia_od_przychodow_UbezpieczenieSpoleczne_98_Spoleczne = new Common.Forms.NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Odliczenia_od_przychodow_UbezpieczenieSpoleczne_98_Spoleczne_user = value;
                 break;
             case "UbezpieczenieZdrowotne:105_Zdrowotne":
-                _wizard._p_Odliczenia_od_przychodow_UbezpieczenieZdrowotne_105_Zdrowotne = new Common.Forms.NullableDecimal(FieldType.Money, value);
+                _wizard._p_Odliczenia_od_przychodow_UbezpieczenieZdrowotne_105_Zdrowotne = new Common.Forms.NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Odliczenia_od_przychodow_UbezpieczenieZdrowotne_105_Zdrowotne_user = value;
                 break;
             case "OdliczeniaOdDochodu:106_Kwota":
-                _wizard._p_Odliczenia_od_przychodow_OdliczeniaOdDochodu_106_Kwota = new Common.Forms.NullableDecimal(FieldType.Money, value);
+                _wizard._p_Odliczenia_od_przychodow_OdliczeniaOdDochodu_106_Kwota = new Common.Forms.NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Odliczenia_od_przychodow_OdliczeniaOdDochodu_106_Kwota_user = value;
                 break;
             case "Wierzytelności i zobowiązania nieodliczone w latach poprzednich:184":
-                _wizard._p_Odliczenia_od_przychodow_Wierzytelnosci_i_zobowiazania_nieodliczone_w_latach_poprzednich_184 = new Common.Forms.NullableDecimal(FieldType.Money, value);
+                _wizard._p_Odliczenia_od_przychodow_Wierzytelnosci_i_zobowiazania_nieodliczone_w_latach_poprzednich_184 = new Common.Forms.NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Odliczenia_od_przychodow_Wierzytelnosci_i_zobowiazania_nieodliczone_w_latach_poprzednich_184_user = value;
                 break;
             default:
@@ -106,23 +106,23 @@ public class QuestionForm_PIT_28_Odliczenia_od_przychodow : AQuestionForm
         // question headers plus 9 answers.
         var answer_updates = new List<AnswerUpdate>(14);
         answer_updates.Add(new AnswerUpdate("StratyZLatUbiegłych"));
-        answer_updates.Add(new AnswerUpdate("StratyZLatUbiegłych:97_Kwota", _wizard._p_Odliczenia_od_przychodow_StratyZLatUbieglych_97_Kwota.ToString(FieldType.Money), _wizard._p_PIT_28.P_97_Kwota_Validate()));
-        answer_updates.Add(new AnswerUpdate("StratyZLatUbiegłych:97", _wizard._p_Odliczenia_od_przychodow_StratyZLatUbieglych_97.ToString(FieldType.Money), _wizard._p_PIT_28.P_97_Validate()));
+        answer_updates.Add(new AnswerUpdate("StratyZLatUbiegłych:97_Kwota", _wizard._p_Odliczenia_od_przychodow_StratyZLatUbieglych_97_Kwota.ToString(FieldType.Currency), _wizard._p_PIT_28.P_97_Kwota_Validate()));
+        answer_updates.Add(new AnswerUpdate("StratyZLatUbiegłych:97", _wizard._p_Odliczenia_od_przychodow_StratyZLatUbieglych_97.ToString(FieldType.Currency), _wizard._p_PIT_28.P_97_Validate()));
         answer_updates.Add(new AnswerUpdate("UbezpieczenieSpoleczne"));
-        answer_updates.Add(new AnswerUpdate("UbezpieczenieSpoleczne:98_Spoleczne", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieSpoleczne_98_Spoleczne.ToString(FieldType.Money), _wizard._p_PIT_28.P_98_Spoleczne_Validate()));
+        answer_updates.Add(new AnswerUpdate("UbezpieczenieSpoleczne:98_Spoleczne", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieSpoleczne_98_Spoleczne.ToString(FieldType.Currency), _wizard._p_PIT_28.P_98_Spoleczne_Validate()));
         // These read-only rows are sent with no validation result. Only the 97 row is validated
         // here.
-        answer_updates.Add(new AnswerUpdate("UbezpieczenieSpoleczne:98", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieSpoleczne_98.ToString(FieldType.Money)));
+        answer_updates.Add(new AnswerUpdate("UbezpieczenieSpoleczne:98", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieSpoleczne_98.ToString(FieldType.Currency)));
         // The group header carries the visibility flag, so the group can appear or disappear after
         // any edit on this page.
         answer_updates.Add(new AnswerUpdate("UbezpieczenieZdrowotne", _wizard.P_UbezpieczenieZdrowotne_Visible));
-        answer_updates.Add(new AnswerUpdate("UbezpieczenieZdrowotne:105_Zdrowotne", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieZdrowotne_105_Zdrowotne.ToString(FieldType.Money), _wizard._p_PIT_28.P_105_Zdrowotne_Validate()));
-        answer_updates.Add(new AnswerUpdate("UbezpieczenieZdrowotne:105", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieZdrowotne_105.ToString(FieldType.Money)));
+        answer_updates.Add(new AnswerUpdate("UbezpieczenieZdrowotne:105_Zdrowotne", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieZdrowotne_105_Zdrowotne.ToString(FieldType.Currency), _wizard._p_PIT_28.P_105_Zdrowotne_Validate()));
+        answer_updates.Add(new AnswerUpdate("UbezpieczenieZdrowotne:105", _wizard._p_Odliczenia_od_przychodow_UbezpieczenieZdrowotne_105.ToString(FieldType.Currency)));
         answer_updates.Add(new AnswerUpdate("OdliczeniaOdDochodu", _wizard.P_OdliczeniaOdDochodu_Visible));
-        answer_updates.Add(new AnswerUpdate("OdliczeniaOdDochodu:106_Kwota", _wizard._p_Odliczenia_od_przychodow_OdliczeniaOdDochodu_106_Kwota.ToString(FieldType.Money), _wizard._p_PIT_28.P_106_Kwota_Validate()));
-        answer_updates.Add(new AnswerUpdate("OdliczeniaOdDochodu:106", _wizard._p_Odliczenia_od_przychodow_OdliczeniaOdDochodu_106.ToString(FieldType.Money)));
+        answer_updates.Add(new AnswerUpdate("OdliczeniaOdDochodu:106_Kwota", _wizard._p_Odliczenia_od_przychodow_OdliczeniaOdDochodu_106_Kwota.ToString(FieldType.Currency), _wizard._p_PIT_28.P_106_Kwota_Validate()));
+        answer_updates.Add(new AnswerUpdate("OdliczeniaOdDochodu:106", _wizard._p_Odliczenia_od_przychodow_OdliczeniaOdDochodu_106.ToString(FieldType.Currency)));
         answer_updates.Add(new AnswerUpdate("Wierzytelności i zobowiązania nieodliczone w latach poprzednich"));
-        answer_updates.Add(new AnswerUpdate("Wierzytelności i zobowiązania nieodliczone w latach poprzednich:184", _wizard._p_Odliczenia_od_przychodow_Wierzytelnosci_i_zobowiazania_nieodliczone_w_latach_poprzednich_184.ToString(FieldType.Money), _wizard._p_PIT_28.P_184_Validate()));
+        answer_updates.Add(new AnswerUpdate("Wierzytelności i zobowiązania nieodliczone w latach poprzednich:184", _wizard._p_Odliczenia_od_przychodow_Wierzytelnosci_i_zobowiazania_nieodliczone_w_latach_poprzednich_184.ToString(FieldType.Currency), _wizard._p_PIT_28.P_184_Validate()));
         return answer_updates;
     }
 

@@ -33,14 +33,14 @@ namespace Model.WizardsWizard
         {
             List<QuestionDefinition> questions = new List<QuestionDefinition>(7);
             var question = new QuestionDefinition("Zwolnienia lata uprzednie", this._wizard.P_Zwolnienia_lata_uprzednie_DisplayText);
-            question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie:1", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_1.ToString(), "zwolnienia za lata uprzednie", AnswerType.Check));
+            question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie:1", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_1.ToString(), "zwolnienia za lata uprzednie", AnswerType.Checkbox));
             questions.Add(question);
             question = new QuestionDefinition("Zwolnienia lata uprzednie kwoty", "", "", this._wizard.P_Zwolnienia_lata_uprzednie_kwoty_Visible);
-            // Field 233 is stored as a NullableDateTime but formatted as FieldType.Number. Its
+            // Field 233 is stored as a NullableDateTime but formatted as FieldType.GenericNumber. Its
             // allowed range comes from the PIT_28 field definition, so the form and the validator
             // share one bound.
-            question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie kwoty:233", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233.ToString(Common.Forms.FieldType.Number), "Podaj rok, w którym melsarel korzystał ze zwolnienia:", AnswerType.Number).SetMinInclusive(Model.Forms.PIT_28._field_p_233.MinInclusive).SetMaxInclusive(Model.Forms.PIT_28._field_p_233.MaxInclusive));
-			question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie kwoty:234", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_234.ToString(Common.Forms.FieldType.Amount), "Podaj 20% należnego ryczałtu wykazanego w zeznaniu składanym za rok podatkowy objęty zwolnieniem:", AnswerType.FillIn, "20% należnego ryczałtu wykazanego w zeznaniu składanym za rok podatkowy objęty zwolnieniem, o którym mowa w art.21 ust.6-13 ustawy"));
+            question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie kwoty:233", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233.ToString(Common.Forms.FieldType.GenericNumber), "Podaj rok, w którym melsarel korzystał ze zwolnienia:", AnswerType.Decimal).SetMinInclusive(Model.Forms.PIT_28._field_p_233.MinInclusive).SetMaxInclusive(Model.Forms.PIT_28._field_p_233.MaxInclusive));
+			question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie kwoty:234", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_234.ToString(Common.Forms.FieldType.Currency), "Podaj 20% należnego ryczałtu wykazanego w zeznaniu składanym za rok podatkowy objęty zwolnieniem:", AnswerType.Decimal, "20% należnego ryczałtu wykazanego w zeznaniu składanym za rok podatkowy objęty zwolnieniem, o którym mowa w art.21 ust.6-13 ustawy"));
             questions.Add(question);
             question = new QuestionDefinition("Zwolnienie w roku podatkowym");
             question.AddAnswer(new AnswerDefinition("235:1", _wizard._p_Zwolnienia_Zwolnienie_w_roku_podatkowym_235 == Model.Forms.PIT_28.P_235_radio.Option_1 ? "true" : "false", _wizard.P_Zwolnienie_w_roku_podatkowym_235_235_1_DisplayText, AnswerType.Radio));
@@ -52,35 +52,35 @@ namespace Model.WizardsWizard
 			question.AddAnswer(new AnswerDefinition("Rozliczenie:Kwartalne", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_Rozliczenie == "Kwartalne" ? "true" : "false", "ryczałt rozliczany kwartalnie", AnswerType.Radio));
             questions.Add(question);
             question = new QuestionDefinition("Zapłacone zaliczki na podatek miesięczne", "", "", this._wizard.P_Zaplacone_zaliczki_na_podatek_miesieczne_Visible);
-            question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:239", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_239.ToString(Common.Forms.FieldType.Amount), "I"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:240", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_240.ToString(Common.Forms.FieldType.Amount), "II"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_241.ToString(Common.Forms.FieldType.Amount), "III"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:242", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_242.ToString(Common.Forms.FieldType.Amount), "IV"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:243", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_243.ToString(Common.Forms.FieldType.Amount), "V"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_244.ToString(Common.Forms.FieldType.Amount), "VI"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:245", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_245.ToString(Common.Forms.FieldType.Amount), "VII"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:246", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_246.ToString(Common.Forms.FieldType.Amount), "VIII"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_247.ToString(Common.Forms.FieldType.Amount), "IX"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:248", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_248.ToString(Common.Forms.FieldType.Amount), "X"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:249", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_249.ToString(Common.Forms.FieldType.Amount), "XI"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_250.ToString(Common.Forms.FieldType.Amount), "XII"));
+            question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:239", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_239.ToString(Common.Forms.FieldType.Currency), "I"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:240", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_240.ToString(Common.Forms.FieldType.Currency), "II"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_241.ToString(Common.Forms.FieldType.Currency), "III"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:242", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_242.ToString(Common.Forms.FieldType.Currency), "IV"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:243", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_243.ToString(Common.Forms.FieldType.Currency), "V"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_244.ToString(Common.Forms.FieldType.Currency), "VI"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:245", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_245.ToString(Common.Forms.FieldType.Currency), "VII"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:246", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_246.ToString(Common.Forms.FieldType.Currency), "VIII"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_247.ToString(Common.Forms.FieldType.Currency), "IX"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:248", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_248.ToString(Common.Forms.FieldType.Currency), "X"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:249", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_249.ToString(Common.Forms.FieldType.Currency), "XI"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_250.ToString(Common.Forms.FieldType.Currency), "XII"));
             questions.Add(question);
             // The quarterly answers reuse field numbers 241, 244, 247 and 250, which are also the
             // monthly slots for III, VI, IX and XII. Both sets are checked by the same
             // P_241/P_244/P_247/P_250 validators on _p_PIT_28. The monthly/quarterly visibility
             // flags decide which set is in play.
             question = new QuestionDefinition("Zapłacone zaliczki na podatek kwartalne", "", "", this._wizard.P_Zaplacone_zaliczki_na_podatek_kwartalne_Visible);
-            question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_241.ToString(Common.Forms.FieldType.Amount), "I kwartał"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_244.ToString(Common.Forms.FieldType.Amount), "II kwartał"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_247.ToString(Common.Forms.FieldType.Amount), "III kwartał"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_250.ToString(Common.Forms.FieldType.Amount), "IV kwartał"));
+            question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_241.ToString(Common.Forms.FieldType.Currency), "I kwartał"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_244.ToString(Common.Forms.FieldType.Currency), "II kwartał"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_247.ToString(Common.Forms.FieldType.Currency), "III kwartał"));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_250.ToString(Common.Forms.FieldType.Currency), "IV kwartał"));
             questions.Add(question);
             question = new QuestionDefinition("Należne zaliczki na podatek",_wizard.P_Nalezne_zaliczki_na_podatek_DisplayText,"", this._wizard.P_Nalezne_zaliczki_na_podatek_Visible);
-            question.AddAnswer(new AnswerDefinition("Należne zaliczki na podatek:236_SamOblicze", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_SamOblicze.ToString(), "Samodzielnie podam kwotę wpłaconego ryczałtu za cały rok", AnswerType.Check, Model.Forms.PIT_28._field_p_236_SamOblicze.Help));
-            question.AddAnswer(new AnswerDefinition("Należne zaliczki na podatek:236_Recznie", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_Recznie.ToString(Common.Forms.FieldType.Amount), "Kwota wpłaconego ryczałtu za cały rok:", AnswerType.FillIn, "", _wizard.P_Nalezne_zaliczki_na_podatek_236_Recznie_Visible));
+            question.AddAnswer(new AnswerDefinition("Należne zaliczki na podatek:236_SamOblicze", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_SamOblicze.ToString(), "Samodzielnie podam kwotę wpłaconego ryczałtu za cały rok", AnswerType.Checkbox, Model.Forms.PIT_28._field_p_236_SamOblicze.Help));
+            question.AddAnswer(new AnswerDefinition("Należne zaliczki na podatek:236_Recznie", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_Recznie.ToString(Common.Forms.FieldType.Currency), "Kwota wpłaconego ryczałtu za cały rok:", AnswerType.Decimal, "", _wizard.P_Nalezne_zaliczki_na_podatek_236_Recznie_Visible));
             // Field 236 is shown as a read-only Text answer and is not handled in SetValue. It is
             // changed only through the sub-wizard opened by SubWizardClick.
-            question.AddAnswer(new AnswerDefinition("Należne zaliczki na podatek:236", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236.ToString(Common.Forms.FieldType.Amount), "Kwota wpłaconego ryczałtu za cały rok:", AnswerType.Text, Model.Forms.PIT_28._field_p_236.Help, this._wizard.P_Nalezne_zaliczki_na_podatek_236_Visible, true, false));
+            question.AddAnswer(new AnswerDefinition("Należne zaliczki na podatek:236", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236.ToString(Common.Forms.FieldType.Currency), "Kwota wpłaconego ryczałtu za cały rok:", AnswerType.Text, Model.Forms.PIT_28._field_p_236.Help, this._wizard.P_Nalezne_zaliczki_na_podatek_236_Visible, true, false));
             questions.Add(question);
             return questions;
         }
@@ -111,13 +111,13 @@ namespace Model.WizardsWizard
                     // The value is passed through as text and parsed by NullableDateTime with the
                     // Number field type. It has no "_user" copy, so GetUserValue does not list
                     // this field.
-                    _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233 = new Common.Forms.NullableDateTime(value, Common.Forms.FieldType.Number);
+                    _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233 = new Common.Forms.NullableDateTime(value, Common.Forms.FieldType.GenericNumber);
                     break;
                 case "Zwolnienia lata uprzednie kwoty:234":
                     // Each amount is kept twice: the parsed NullableDecimal used for calculation
                     // and validation, and the typed text in the matching "_user" field.
                     // GetUserValue returns that text, so both assignments must stay together.
-                    _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_234 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_234 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_234_user = value;
                     break;
                 case "235:1":
@@ -166,67 +166,67 @@ namespace Model.WizardsWizard
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_Rozliczenie = value == "TRUE" ? "Kwartalne" : "Miesięczne";
                     break;
                 case "Zapłacone zaliczki na podatek miesięczne:239":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_239 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_239 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_239_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek miesięczne:240":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_240 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_240 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_240_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek miesięczne:241":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_241 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_241 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_241_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek miesięczne:242":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_242 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_242 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_242_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek miesięczne:243":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_243 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_243 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_243_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek miesięczne:244":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_244 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_244 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_244_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek miesięczne:245":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_245 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_245 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_245_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek miesięczne:246":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_246 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_246 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_246_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek miesięczne:247":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_247 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_247 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_247_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek miesięczne:248":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_248 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_248 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_248_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek miesięczne:249":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_249 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_249 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_249_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek miesięczne:250":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_250 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_250 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_250_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek kwartalne:241":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_241 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_241 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_241_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek kwartalne:244":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_244 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_244 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_244_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek kwartalne:247":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_247 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_247 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_247_user = value;
                     break;
                 case "Zapłacone zaliczki na podatek kwartalne:250":
-                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_250 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_250 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_250_user = value;
                     break;
                 // Like the other check box, an empty or non-boolean value makes bool.Parse throw.
@@ -234,7 +234,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_SamOblicze = bool.Parse(value);
                     break;
                 case "Należne zaliczki na podatek:236_Recznie":
-                    _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_Recznie = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Amount, value);
+                    _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_Recznie = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
                     _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_Recznie_user = value;
                     break;
                 default:
@@ -253,8 +253,8 @@ namespace Model.WizardsWizard
             update.Add(new AnswerUpdate("Zwolnienia lata uprzednie"));
             update.Add(new AnswerUpdate("Zwolnienia lata uprzednie:1", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_1.ToString()));
             update.Add(new AnswerUpdate("Zwolnienia lata uprzednie kwoty", _wizard.P_Zwolnienia_lata_uprzednie_kwoty_Visible));
-            update.Add(new AnswerUpdate("Zwolnienia lata uprzednie kwoty:233", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_28.P_233_Validate()));
-            update.Add(new AnswerUpdate("Zwolnienia lata uprzednie kwoty:234", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_234.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_234_Validate()));
+            update.Add(new AnswerUpdate("Zwolnienia lata uprzednie kwoty:233", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_28.P_233_Validate()));
+            update.Add(new AnswerUpdate("Zwolnienia lata uprzednie kwoty:234", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_234.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_234_Validate()));
             update.Add(new AnswerUpdate("Zwolnienie w roku podatkowym", _wizard.QuestionForm_PIT_28_Zwolnienia_Zwolnienie_w_roku_podatkowym_Validate()));
             update.Add(new AnswerUpdate("235:1", _wizard._p_Zwolnienia_Zwolnienie_w_roku_podatkowym_235 == Model.Forms.PIT_28.P_235_radio.Option_1 ? "true" : "false", _wizard._p_PIT_28.P_235_Validate()));
             update.Add(new AnswerUpdate("235:2", _wizard._p_Zwolnienia_Zwolnienie_w_roku_podatkowym_235 == Model.Forms.PIT_28.P_235_radio.Option_2 ? "true" : "false", _wizard._p_PIT_28.P_235_Validate()));
@@ -265,29 +265,29 @@ namespace Model.WizardsWizard
             update.Add(new AnswerUpdate("Rozliczenie:Miesięczne", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_Rozliczenie == "Miesięczne" ? "true" : "false"));
             update.Add(new AnswerUpdate("Rozliczenie:Kwartalne", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_Rozliczenie == "Kwartalne" ? "true" : "false"));
             update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne", _wizard.P_Zaplacone_zaliczki_na_podatek_miesieczne_Visible));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:239", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_239.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_239_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:240", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_240.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_240_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_241.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_241_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:242", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_242.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_242_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:243", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_243.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_243_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_244.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_244_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:245", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_245.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_245_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:246", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_246.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_246_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_247.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_247_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:248", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_248.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_248_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:249", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_249.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_249_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_250.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_250_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:239", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_239.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_239_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:240", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_240.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_240_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_241.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_241_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:242", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_242.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_242_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:243", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_243.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_243_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_244.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_244_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:245", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_245.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_245_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:246", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_246.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_246_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_247.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_247_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:248", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_248.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_248_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:249", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_249.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_249_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek miesięczne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_250.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_250_Validate()));
             update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek kwartalne", this._wizard.P_Zaplacone_zaliczki_na_podatek_kwartalne_Visible));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek kwartalne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_241.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_241_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek kwartalne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_244.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_244_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek kwartalne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_247.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_247_Validate()));
-            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek kwartalne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_250.ToString(Common.Forms.FieldType.Amount), _wizard._p_PIT_28.P_250_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek kwartalne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_241.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_241_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek kwartalne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_244.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_244_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek kwartalne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_247.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_247_Validate()));
+            update.Add(new AnswerUpdate("Zapłacone zaliczki na podatek kwartalne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_250.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_250_Validate()));
             update.Add(new AnswerUpdate("Należne zaliczki na podatek", this._wizard.P_Nalezne_zaliczki_na_podatek_Visible));
             update.Add(new AnswerUpdate("Należne zaliczki na podatek:236_SamOblicze", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_SamOblicze.ToString()));
             // The 236 answers take a visibility flag as well as a validation result, because
             // either one can be hidden within a visible question.
-            update.Add(new AnswerUpdate("Należne zaliczki na podatek:236_Recznie", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_Recznie.ToString(Common.Forms.FieldType.Amount), _wizard.P_Nalezne_zaliczki_na_podatek_236_Recznie_Visible, _wizard._p_PIT_28.P_236_Recznie_Validate()));
-            update.Add(new AnswerUpdate("Należne zaliczki na podatek:236", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236.ToString(Common.Forms.FieldType.Amount), this._wizard.P_Nalezne_zaliczki_na_podatek_236_Visible, _wizard._p_PIT_28.P_236_Validate()));
+            update.Add(new AnswerUpdate("Należne zaliczki na podatek:236_Recznie", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_Recznie.ToString(Common.Forms.FieldType.Currency), _wizard.P_Nalezne_zaliczki_na_podatek_236_Recznie_Visible, _wizard._p_PIT_28.P_236_Recznie_Validate()));
+            update.Add(new AnswerUpdate("Należne zaliczki na podatek:236", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236.ToString(Common.Forms.FieldType.Currency), this._wizard.P_Nalezne_zaliczki_na_podatek_236_Visible, _wizard._p_PIT_28.P_236_Validate()));
 
             return update;
         }

@@ -50,7 +50,7 @@ namespace Model.WizardsWizard
         {
             List<QuestionDefinition> list = new List<QuestionDefinition>(1);
             var q = new Common.Wizards.QuestionDefinition("ZwrotSkladek","Doliczenia do podatku (Melsarel)", "", _wizard.P_ZwrotSkladek_Visible, 2);
-            q.AddAnswer(new AnswerDefinition("ZwrotSkladek:76", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_76.ToString(FieldType.Signed), "Podaj sumę kwot doliczeń do podatku (pozostaw pole puste jeżeli takie doliczenia nie występują):", AnswerType.Integer, "", false, true ));
+            q.AddAnswer(new AnswerDefinition("ZwrotSkladek:76", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_76.ToString(FieldType.GenericNumber), "Podaj sumę kwot doliczeń do podatku (pozostaw pole puste jeżeli takie doliczenia nie występują):", AnswerType.Integer, "", false, true ));
             q.AddAnswer(new AnswerDefinition("ZwrotSkladek:75", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_75, "Podaj tytuł doliczeń do podatku:", AnswerType.Text, "", false, true ));
             list.Add(q);
             return list;
@@ -64,7 +64,7 @@ namespace Model.WizardsWizard
             {
                 // The parsed amount and the raw text the user typed are both kept. GetUserValue
                 // hands back the raw text, so what the user entered can be shown again as typed.
-                case "ZwrotSkladek:76": _wizard._p_Dodatkowe_informacje_ZwrotSkladek_76 = new NullableDecimal(FieldType.Signed, value); _wizard._p_Dodatkowe_informacje_ZwrotSkladek_76_user = value; break;
+                case "ZwrotSkladek:76": _wizard._p_Dodatkowe_informacje_ZwrotSkladek_76 = new NullableDecimal(FieldType.GenericNumber, value); _wizard._p_Dodatkowe_informacje_ZwrotSkladek_76_user = value; break;
                 case "ZwrotSkladek:75": _wizard._p_Dodatkowe_informacje_ZwrotSkladek_75 = value; break;
                 // Any name other than these two answers is rejected with an exception rather than
                 // ignored.
@@ -76,7 +76,7 @@ namespace Model.WizardsWizard
             _wizard._wizards.ClearCache();
             var list = new List<AnswerUpdate>(3);
             list.Add(new AnswerUpdate("ZwrotSkladek", _wizard.P_ZwrotSkladek_Visible));
-            list.Add(new AnswerUpdate("ZwrotSkladek:76", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_76.ToString(FieldType.Signed), _wizard._p_PIT_36L.P_76_Validate()));
+            list.Add(new AnswerUpdate("ZwrotSkladek:76", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_76.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_76_Validate()));
             list.Add(new AnswerUpdate("ZwrotSkladek:75", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_75, _wizard._p_PIT_36L.P_75_Validate()));
             return list;
         }

@@ -37,34 +37,34 @@ namespace Model.WizardsWizard
             var result = new List<QuestionDefinition>(4);
 
             var question = new QuestionDefinition("ZaliczkiDspr", "Podaj w jaki sposób były odprowadzane zaliczki na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej opodatkowanych liniowo (Melsarel)", "Należy wypełnić miesiące lub kwartały", _wizard.P_ZaliczkiDspr_Visible, 1);
-            question.AddAnswer(new AnswerDefinition("37sposob:Miesięczne", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDspr_37sposob == MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", "zaliczki były odprowadzane miesięcznie", AnswerType.CheckBox, "", false, true));
-            question.AddAnswer(new AnswerDefinition("37sposob:Kwartalne", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDspr_37sposob == MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", "zaliczki były odprowadzane kwartalnie", AnswerType.CheckBox, "", false, true));
+            question.AddAnswer(new AnswerDefinition("37sposob:Miesięczne", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDspr_37sposob == MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", "zaliczki były odprowadzane miesięcznie", AnswerType.Checkbox, "", false, true));
+            question.AddAnswer(new AnswerDefinition("37sposob:Kwartalne", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDspr_37sposob == MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", "zaliczki były odprowadzane kwartalnie", AnswerType.Checkbox, "", false, true));
             result.Add(question);
 
             question = new QuestionDefinition("ZaliczkiDsprMiesiecznie", "Podaj kwoty należnych zaliczek od przychodów z działów specjalnych produkcji rolnej opodatkowanych liniowo za poszczególne miesiące (Melsarel)", "", _wizard.P_ZaliczkiDsprMiesiecznie_Visible, 12);
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:85dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_85dspr.ToString(FieldType.Currency), "I:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:86dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_86dspr.ToString(FieldType.Currency), "II:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:87dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_87dspr.ToString(FieldType.Currency), "III:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:88dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_88dspr.ToString(FieldType.Currency), "IV:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:89dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_89dspr.ToString(FieldType.Currency), "V:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:90dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_90dspr.ToString(FieldType.Currency), "VI:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:109dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_109dspr.ToString(FieldType.Currency), "VII:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:110dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_110dspr.ToString(FieldType.Currency), "VIII:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:111dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_111dspr.ToString(FieldType.Currency), "IX:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:112dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_112dspr.ToString(FieldType.Currency), "X:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:113dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_113dspr.ToString(FieldType.Currency), "XI:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:114dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_114dspr.ToString(FieldType.Currency), "XII:", AnswerType.Field, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:85dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_85dspr.ToString(FieldType.Currency), "I:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:86dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_86dspr.ToString(FieldType.Currency), "II:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:87dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_87dspr.ToString(FieldType.Currency), "III:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:88dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_88dspr.ToString(FieldType.Currency), "IV:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:89dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_89dspr.ToString(FieldType.Currency), "V:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:90dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_90dspr.ToString(FieldType.Currency), "VI:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:109dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_109dspr.ToString(FieldType.Currency), "VII:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:110dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_110dspr.ToString(FieldType.Currency), "VIII:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:111dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_111dspr.ToString(FieldType.Currency), "IX:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:112dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_112dspr.ToString(FieldType.Currency), "X:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:113dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_113dspr.ToString(FieldType.Currency), "XI:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprMiesiecznie:114dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_114dspr.ToString(FieldType.Currency), "XII:", AnswerType.Decimal, "", false, true));
             result.Add(question);
 
             question = new QuestionDefinition("ZaliczkiDsprKwartalnie", "Podaj kwoty należnych zaliczek od przychodów z działów specjalnych produkcji rolnej opodatkowanych liniowo za poszczególne kwartały (Melsarel)", "", _wizard.P_ZaliczkiDsprKwartalnie_Visible, 4);
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprKwartalnie:87dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprKwartalnie_87dspr.ToString(FieldType.Currency), "I kwartał:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprKwartalnie:90dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprKwartalnie_90dspr.ToString(FieldType.Currency), "II kwartał:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprKwartalnie:111dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprKwartalnie_111dspr.ToString(FieldType.Currency), "III kwartał:", AnswerType.Field, "", false, true));
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprKwartalnie:114dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprKwartalnie_114dspr.ToString(FieldType.Currency), "IV kwartał:", AnswerType.Field, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprKwartalnie:87dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprKwartalnie_87dspr.ToString(FieldType.Currency), "I kwartał:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprKwartalnie:90dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprKwartalnie_90dspr.ToString(FieldType.Currency), "II kwartał:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprKwartalnie:111dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprKwartalnie_111dspr.ToString(FieldType.Currency), "III kwartał:", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprKwartalnie:114dspr", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprKwartalnie_114dspr.ToString(FieldType.Currency), "IV kwartał:", AnswerType.Decimal, "", false, true));
             result.Add(question);
 
             question = new QuestionDefinition("ZaliczkiDsprSuma", "Suma należnych zaliczek na podatek z działów specjalnych produkcji rolnej opodatkowanych liniowo (Melsarel)", "", _wizard.P_ZaliczkiDsprSuma_Visible, 1);
-            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprSuma:37", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprSuma_37.ToString(FieldType.Currency), "Suma należnych zaliczek na podatek:", AnswerType.Field, "", true, false));
+            question.AddAnswer(new AnswerDefinition("ZaliczkiDsprSuma:37", _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprSuma_37.ToString(FieldType.Currency), "Suma należnych zaliczek na podatek:", AnswerType.Decimal, "", true, false));
             result.Add(question);
 
             return result;
@@ -85,7 +85,7 @@ namespace Model.WizardsWizard
                 // mode to Kwartalne rather than clearing it.
                 case "37sposob:Miesięczne":
                     if (value == string.Empty)
-                        _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDspr_37sposob = MiesięczneKwartalneOptional.Unknown;
+                        _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDspr_37sposob = MiesięczneKwartalneOptional.None;
                     else
                         _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDspr_37sposob = value == "TRUE" ? MiesięczneKwartalneOptional.Miesięczne : MiesięczneKwartalneOptional.Kwartalne;
                     break;
@@ -93,7 +93,7 @@ namespace Model.WizardsWizard
                 // Miesięczne, so the pair behaves like a radio group with an extra Unknown state.
                 case "37sposob:Kwartalne":
                     if (value == string.Empty)
-                        _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDspr_37sposob = MiesięczneKwartalneOptional.Unknown;
+                        _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDspr_37sposob = MiesięczneKwartalneOptional.None;
                     else
                         _wizard._p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDspr_37sposob = value == "TRUE" ? MiesięczneKwartalneOptional.Kwartalne : MiesięczneKwartalneOptional.Miesięczne;
                     break;

@@ -33,7 +33,7 @@ namespace Model.WizardsWizard
 		/// <summary>
 		/// Builds the four questions on this page: past losses, social contributions, health
 		/// contributions, and the group of relief deductions. Amount values are turned into strings
-		/// with FieldType.Decimal so they display the same way as in SetValue.
+		/// with FieldType.Currency so they display the same way as in SetValue.
 		/// </summary>
 		public override IReadOnlyList<QuestionDefinition> GetQuestionForm()
 		{
@@ -43,30 +43,30 @@ namespace Model.WizardsWizard
 			// The trailing number passed to each question matches the number of answers added to
 			// it: 2, 2, 1 and 6.
 			questionDefinition = new QuestionDefinition("StratyZLatUbieglych", "Poniesione straty z lat ubiegłych (Melsarel)", "", _wizard.P_StratyZLatUbieglych_Visible, 2);
-			questionDefinition.AddAnswer(new AnswerDefinition("StratyZLatUbieglych:39", _wizard._p_Odliczenia_od_dochodu_StratyZLatUbieglych_39.ToString(FieldType.Decimal), "Podaj sumę kwot poniesionych strat z lat ubiegłych:", AnswerType.Decimal, explanation: _wizard._p_PIT_36L._field_p_39_Help, canEdited: true));
-			questionDefinition.AddAnswer(new AnswerDefinition("StratyZLatUbieglych:38", _wizard._p_Odliczenia_od_dochodu_StratyZLatUbieglych_38, "Wymień źródła strat:", AnswerType.String, ErrorMessage: "", canEdited: true));
+			questionDefinition.AddAnswer(new AnswerDefinition("StratyZLatUbieglych:39", _wizard._p_Odliczenia_od_dochodu_StratyZLatUbieglych_39.ToString(FieldType.Currency), "Podaj sumę kwot poniesionych strat z lat ubiegłych:", AnswerType.Decimal, explanation: _wizard._p_PIT_36L._field_p_39_Help, canEdited: true));
+			questionDefinition.AddAnswer(new AnswerDefinition("StratyZLatUbieglych:38", _wizard._p_Odliczenia_od_dochodu_StratyZLatUbieglych_38, "Wymień źródła strat:", AnswerType.Text, ErrorMessage: "", canEdited: true));
 			questionDefinitions.Add(questionDefinition);
 
 			questionDefinition = new QuestionDefinition("SkladkiSpoleczne", "Składki na ubezpieczenie społeczne (Melsarel)", "", 2);
-			questionDefinition.AddAnswer(new AnswerDefinition("SkladkiSpoleczne:40", _wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_40.ToString(FieldType.Decimal), "Podaj sumę składek na ubezpieczenie społeczne zapłacone i/lub pobrane przez płatników:", AnswerType.Decimal, explanation: Model.Forms.PIT_36L._field_p_40.Help, canEdited: true));
+			questionDefinition.AddAnswer(new AnswerDefinition("SkladkiSpoleczne:40", _wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_40.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie społeczne zapłacone i/lub pobrane przez płatników:", AnswerType.Decimal, explanation: Model.Forms.PIT_36L._field_p_40.Help, canEdited: true));
 			// The PIT/B contributions answer is editable in place, unlike the other amounts here,
 			// which are changed through their sub-wizards.
-			questionDefinition.AddAnswer(new AnswerDefinition("SkladkiSpoleczne:PITB_36", _wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_PITB_36.ToString(FieldType.Decimal), "Składki na ubezpieczenie społeczne zaliczane do kosztów uzyskania przychodów:", AnswerType.Decimal, explanation: Model.Forms.PIT_B._field_p_38.Help, visible: _wizard.P_SkladkiSpoleczne_PITB_36_Visible, disabled: false));
+			questionDefinition.AddAnswer(new AnswerDefinition("SkladkiSpoleczne:PITB_36", _wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_PITB_36.ToString(FieldType.Currency), "Składki na ubezpieczenie społeczne zaliczane do kosztów uzyskania przychodów:", AnswerType.Decimal, explanation: Model.Forms.PIT_B._field_p_38.Help, visible: _wizard.P_SkladkiSpoleczne_PITB_36_Visible, disabled: false));
 			questionDefinitions.Add(questionDefinition);
 
 			questionDefinition = new QuestionDefinition("SkladkiZdrowotne", "Składki na ubezpieczenie zdrowotne (Melsarel)", "", 1);
-			questionDefinition.AddAnswer(new AnswerDefinition("SkladkiZdrowotne:41", _wizard._p_Odliczenia_od_dochodu_SkladkiZdrowotne_41.ToString(FieldType.Decimal), "Podaj sumę składek na ubezpieczenie zdrowotne zapłacone i/lub pobrane przez płatników (jeśli nie została zaliczona do kosztów uzyskania przychodów):", AnswerType.Decimal, explanation:_wizard._p_PIT_36L._field_p_41_Help, canEdited: true));
+			questionDefinition.AddAnswer(new AnswerDefinition("SkladkiZdrowotne:41", _wizard._p_Odliczenia_od_dochodu_SkladkiZdrowotne_41.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie zdrowotne zapłacone i/lub pobrane przez płatników (jeśli nie została zaliczona do kosztów uzyskania przychodów):", AnswerType.Decimal, explanation:_wizard._p_PIT_36L._field_p_41_Help, canEdited: true));
 			questionDefinitions.Add(questionDefinition);
 
 			// Each relief answer has its own visibility flag, and the group as a whole has a
 			// separate flag as well.
 			questionDefinition = new QuestionDefinition("OdliczeniaOdDochodu", "Podaj kwoty odliczeń od dochodu, objęte zwolnieniem, dotyczące melsarela, z tytułu:", "", _wizard.P_OdliczeniaOdDochodu_Visible, 6);
-			questionDefinition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:43", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_43.ToString(FieldType.Decimal), "Kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy (PIT/IP):", AnswerType.Decimal, explanation: "Z ulgi B+R mogą skorzystać wszyscy przedsiębiorcy niezależnie od wielkości posiadanej firmy, którzy prowadzili działalność badawczo-rozwojową. Umożliwia to skorzystanie z dodatkowego odliczenia od podstawy opodatkowania w wysokości 100% kosztów kwalifikowanych.", visible: _wizard.P_OdliczeniaOdDochodu_43_Visible, canEdited: true));
-			questionDefinition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:44", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_44.ToString(FieldType.Decimal), "Kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy:", AnswerType.Decimal, explanation: "30% sumy kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, przy czym wysokość odliczenia nie może w roku podatkowym przekroczyć 10% dochodu osiągniętego z innych źródeł przychodów niż z zysków kapitałowych.", visible: _wizard.P_OdliczeniaOdDochodu_44_Visible, canEdited: true));
-			questionDefinition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:45", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_45.ToString(FieldType.Decimal), "Kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy:", AnswerType.Decimal, explanation: "Odliczeniu podlegają koszty uzyskania przychodów poniesione w celu zwiększenia przychodów ze sprzedaży produktów produktów do wysokości dochodu uzyskanego przez melsarela w roku podatkowym z pozarolniczej działalności gospodarczej, nie więcej jednak niż 1 000 000 zł w roku podatkowym.", visible: _wizard.P_OdliczeniaOdDochodu_45_Visible, canEdited: true));
-			questionDefinition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:46", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_46.ToString(FieldType.Decimal), "Kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższe i naukę, na podstawie art. 26ha ustawy:", AnswerType.Decimal, explanation: "Melsarel prowadzący pozarolniczą działalność gospodarczą może odliczyć od podstawy obliczenia podatku, ustalonej zgodnie z art. 26 ust. 1 lub art. 30c ust. 2, kwotę stanowiącą 50% kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną w rozumieniu ustawy z dnia 25 października 1991 r. o organizowaniu i prowadzeniu działalności kulturalnej,\r\nwspierającą szkolnictwo wyższe i naukę.", visible: _wizard.P_OdliczeniaOdDochodu_46_Visible, canEdited: true));
-			questionDefinition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:47", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_47.ToString(FieldType.Decimal), "Wydatków na nabycie terminala płatniczego oraz wydatków związanych z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy:", AnswerType.Decimal, explanation:"Ulga jest limitowana w następujący sposób:\r\nMelsarel zobowiązany do używania kasy fiskalnej ma limit ulgi wynoszący 1000 zł.\r\nMały melsarel z prawem do zwrotu VAT w ciągu 15 dni może skorzystać z limitu ulgi podwyższonego do 2000 zł, ale maksymalnie 200% poniesionych wydatków na zakup.\r\nPodatnicy zwolnieni z obowiązku prowadzenia ewidencji sprzedaży mogą korzystać z limitu ulgi ustalonego na 2500 zł." , visible: _wizard.P_OdliczeniaOdDochodu_47_Visible, canEdited: true));
-			questionDefinition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:49", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_49.ToString(FieldType.Decimal), "Kosztów uzyskania przychodów poniesionych na robotyzację, na podstaie art. 52jb ustawy:", AnswerType.Decimal, explanation: "Ulga polega na możliwości dodatkowego odliczenia od podstawy opodatkowania 50% kosztów uzyskania przychodów poniesionych na nabycie robotów przemysłowych.", visible: _wizard.P_OdliczeniaOdDochodu_49_Visible, canEdited: true));
+			questionDefinition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:43", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_43.ToString(FieldType.Currency), "Kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy (PIT/IP):", AnswerType.Decimal, explanation: "Z ulgi B+R mogą skorzystać wszyscy przedsiębiorcy niezależnie od wielkości posiadanej firmy, którzy prowadzili działalność badawczo-rozwojową. Umożliwia to skorzystanie z dodatkowego odliczenia od podstawy opodatkowania w wysokości 100% kosztów kwalifikowanych.", visible: _wizard.P_OdliczeniaOdDochodu_43_Visible, canEdited: true));
+			questionDefinition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:44", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_44.ToString(FieldType.Currency), "Kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy:", AnswerType.Decimal, explanation: "30% sumy kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, przy czym wysokość odliczenia nie może w roku podatkowym przekroczyć 10% dochodu osiągniętego z innych źródeł przychodów niż z zysków kapitałowych.", visible: _wizard.P_OdliczeniaOdDochodu_44_Visible, canEdited: true));
+			questionDefinition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:45", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_45.ToString(FieldType.Currency), "Kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy:", AnswerType.Decimal, explanation: "Odliczeniu podlegają koszty uzyskania przychodów poniesione w celu zwiększenia przychodów ze sprzedaży produktów produktów do wysokości dochodu uzyskanego przez melsarela w roku podatkowym z pozarolniczej działalności gospodarczej, nie więcej jednak niż 1 000 000 zł w roku podatkowym.", visible: _wizard.P_OdliczeniaOdDochodu_45_Visible, canEdited: true));
+			questionDefinition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:46", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_46.ToString(FieldType.Currency), "Kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższe i naukę, na podstawie art. 26ha ustawy:", AnswerType.Decimal, explanation: "Melsarel prowadzący pozarolniczą działalność gospodarczą może odliczyć od podstawy obliczenia podatku, ustalonej zgodnie z art. 26 ust. 1 lub art. 30c ust. 2, kwotę stanowiącą 50% kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną w rozumieniu ustawy z dnia 25 października 1991 r. o organizowaniu i prowadzeniu działalności kulturalnej,\r\nwspierającą szkolnictwo wyższe i naukę.", visible: _wizard.P_OdliczeniaOdDochodu_46_Visible, canEdited: true));
+			questionDefinition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:47", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_47.ToString(FieldType.Currency), "Wydatków na nabycie terminala płatniczego oraz wydatków związanych z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy:", AnswerType.Decimal, explanation:"Ulga jest limitowana w następujący sposób:\r\nMelsarel zobowiązany do używania kasy fiskalnej ma limit ulgi wynoszący 1000 zł.\r\nMały melsarel z prawem do zwrotu VAT w ciągu 15 dni może skorzystać z limitu ulgi podwyższonego do 2000 zł, ale maksymalnie 200% poniesionych wydatków na zakup.\r\nPodatnicy zwolnieni z obowiązku prowadzenia ewidencji sprzedaży mogą korzystać z limitu ulgi ustalonego na 2500 zł." , visible: _wizard.P_OdliczeniaOdDochodu_47_Visible, canEdited: true));
+			questionDefinition.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:49", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_49.ToString(FieldType.Currency), "Kosztów uzyskania przychodów poniesionych na robotyzację, na podstaie art. 52jb ustawy:", AnswerType.Decimal, explanation: "Ulga polega na możliwości dodatkowego odliczenia od podstawy opodatkowania 50% kosztów uzyskania przychodów poniesionych na nabycie robotów przemysłowych.", visible: _wizard.P_OdliczeniaOdDochodu_49_Visible, canEdited: true));
 			questionDefinitions.Add(questionDefinition);
 
 			return questionDefinitions;
@@ -89,7 +89,7 @@ namespace Model.WizardsWizard
 					// The parsed value and the raw text are stored together; GetUserValue returns
 					// the raw text so the field can show what the user typed even when it does not
 					// parse as a decimal.
-					_wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_PITB_36 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_PITB_36 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_PITB_36_user = value;
 					break;
 
@@ -109,25 +109,25 @@ namespace Model.WizardsWizard
 			// contributions field.
 			List<AnswerUpdate> result = new List<AnswerUpdate>(15);
 			result.Add(new AnswerUpdate("StratyZLatUbieglych", _wizard.P_StratyZLatUbieglych_Visible));
-			result.Add(new AnswerUpdate("StratyZLatUbieglych:39", _wizard._p_Odliczenia_od_dochodu_StratyZLatUbieglych_39.ToString(FieldType.Decimal), _wizard._p_PIT_36L.P_39_Validate()));
+			result.Add(new AnswerUpdate("StratyZLatUbieglych:39", _wizard._p_Odliczenia_od_dochodu_StratyZLatUbieglych_39.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_39_Validate()));
 			result.Add(new AnswerUpdate("StratyZLatUbieglych:38", _wizard._p_Odliczenia_od_dochodu_StratyZLatUbieglych_38, _wizard._p_PIT_36L.P_38_Validate()));
 
 			result.Add(new AnswerUpdate("SkladkiSpoleczne"));
-			result.Add(new AnswerUpdate("SkladkiSpoleczne:40", _wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_40.ToString(FieldType.Decimal)));
+			result.Add(new AnswerUpdate("SkladkiSpoleczne:40", _wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_40.ToString(FieldType.Currency)));
 			// Validation comes from the first attached PIT/B form; the null-conditional chain
 			// gives a null result instead of throwing when that entry or its form is null.
-			result.Add(new AnswerUpdate("SkladkiSpoleczne:PITB_36", _wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_PITB_36.ToString(FieldType.Decimal), _wizard.P_SkladkiSpoleczne_PITB_36_Visible, _wizard._p_PIT_36L._PIT_B[0]?.AsForm()?.P_38_Validate()));
+			result.Add(new AnswerUpdate("SkladkiSpoleczne:PITB_36", _wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_PITB_36.ToString(FieldType.Currency), _wizard.P_SkladkiSpoleczne_PITB_36_Visible, _wizard._p_PIT_36L._PIT_B[0]?.AsForm()?.P_38_Validate()));
 
 			result.Add(new AnswerUpdate("SkladkiZdrowotne"));
-			result.Add(new AnswerUpdate("SkladkiZdrowotne:41", _wizard._p_Odliczenia_od_dochodu_SkladkiZdrowotne_41.ToString(FieldType.Decimal)));
+			result.Add(new AnswerUpdate("SkladkiZdrowotne:41", _wizard._p_Odliczenia_od_dochodu_SkladkiZdrowotne_41.ToString(FieldType.Currency)));
 
 			result.Add(new AnswerUpdate("OdliczeniaOdDochodu", _wizard.P_OdliczeniaOdDochodu_Visible));
-			result.Add(new AnswerUpdate("OdliczeniaOdDochodu:43", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_43.ToString(FieldType.Decimal), _wizard.P_OdliczeniaOdDochodu_43_Visible));
-			result.Add(new AnswerUpdate("OdliczeniaOdDochodu:44", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_44.ToString(FieldType.Decimal), _wizard.P_OdliczeniaOdDochodu_44_Visible));
-			result.Add(new AnswerUpdate("OdliczeniaOdDochodu:45", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_45.ToString(FieldType.Decimal), _wizard.P_OdliczeniaOdDochodu_45_Visible));
-			result.Add(new AnswerUpdate("OdliczeniaOdDochodu:46", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_46.ToString(FieldType.Decimal), _wizard.P_OdliczeniaOdDochodu_46_Visible));
-			result.Add(new AnswerUpdate("OdliczeniaOdDochodu:47", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_47.ToString(FieldType.Decimal), _wizard.P_OdliczeniaOdDochodu_47_Visible));
-			result.Add(new AnswerUpdate("OdliczeniaOdDochodu:49", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_49.ToString(FieldType.Decimal), _wizard.P_OdliczeniaOdDochodu_49_Visible));
+			result.Add(new AnswerUpdate("OdliczeniaOdDochodu:43", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_43.ToString(FieldType.Currency), _wizard.P_OdliczeniaOdDochodu_43_Visible));
+			result.Add(new AnswerUpdate("OdliczeniaOdDochodu:44", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_44.ToString(FieldType.Currency), _wizard.P_OdliczeniaOdDochodu_44_Visible));
+			result.Add(new AnswerUpdate("OdliczeniaOdDochodu:45", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_45.ToString(FieldType.Currency), _wizard.P_OdliczeniaOdDochodu_45_Visible));
+			result.Add(new AnswerUpdate("OdliczeniaOdDochodu:46", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_46.ToString(FieldType.Currency), _wizard.P_OdliczeniaOdDochodu_46_Visible));
+			result.Add(new AnswerUpdate("OdliczeniaOdDochodu:47", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_47.ToString(FieldType.Currency), _wizard.P_OdliczeniaOdDochodu_47_Visible));
+			result.Add(new AnswerUpdate("OdliczeniaOdDochodu:49", _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_49.ToString(FieldType.Currency), _wizard.P_OdliczeniaOdDochodu_49_Visible));
 
 			return result;
 		}

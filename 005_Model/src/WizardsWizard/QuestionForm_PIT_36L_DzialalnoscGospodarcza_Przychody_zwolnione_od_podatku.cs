@@ -54,9 +54,9 @@ namespace Model.WizardsWizard
                         // or 27). SubWizardClick and Next rely on these exact strings.
                         questionDefinition.AddAnswer(new AnswerDefinition(
                             $"{questionDefinition.Name}:23",
-                            _wizard._p_Przychody_zwolnione_od_podatku_PrzychodyZwolnione_23.ToString(FieldType.PLN),
+                            _wizard._p_Przychody_zwolnione_od_podatku_PrzychodyZwolnione_23.ToString(FieldType.Currency),
                             "Kwota przychodu objętego zwolnieniem z tytułu ulgi na powrót:",
-                            AnswerType.ButtonGenerate,
+                            AnswerType.Button,
                             "",
                             _wizard.P_PrzychodyZwolnione_23_Visible,
                             true,
@@ -64,9 +64,9 @@ namespace Model.WizardsWizard
                         ));
                         questionDefinition.AddAnswer(new AnswerDefinition(
                             $"{questionDefinition.Name}:25",
-                            _wizard._p_Przychody_zwolnione_od_podatku_PrzychodyZwolnione_25.ToString(FieldType.PLN),
+                            _wizard._p_Przychody_zwolnione_od_podatku_PrzychodyZwolnione_25.ToString(FieldType.Currency),
                             "Kwota przychodu objętego zwolnieniem z tytułu ulgi dla rodzin 4+:",
-                            AnswerType.ButtonGenerate,
+                            AnswerType.Button,
                             "",
                             _wizard.P_PrzychodyZwolnione_25_Visible,
                             true,
@@ -74,9 +74,9 @@ namespace Model.WizardsWizard
                         ));
                         questionDefinition.AddAnswer(new AnswerDefinition(
                             $"{questionDefinition.Name}:27",
-                            _wizard._p_Przychody_zwolnione_od_podatku_PrzychodyZwolnione_27.ToString(FieldType.PLN),
+                            _wizard._p_Przychody_zwolnione_od_podatku_PrzychodyZwolnione_27.ToString(FieldType.Currency),
                             "Kwota przychodu objętego zwolnieniem z tytułu ulgi dla pracujących seniorów:",
-                            AnswerType.ButtonGenerate,
+                            AnswerType.Button,
                             "",
                             _wizard.P_PrzychodyZwolnione_27_Visible,
                             true,

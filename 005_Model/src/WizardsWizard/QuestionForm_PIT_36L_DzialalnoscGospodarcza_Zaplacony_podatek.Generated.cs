@@ -59,33 +59,33 @@ namespace Model.WizardsWizard
             // The last argument, 13, equals the number of answers added to this question: 1
             // checkbox and 12 months. Keep them in step when adding or removing answers.
             q = new Common.Wizards.QuestionDefinition("PodatekMiesiecznie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działalności gospodarczej opodatkowanych liniowo za poszczególne miesiące (Melsarel)", "", _wizard.P_PodatekMiesiecznie_Visible, 13);
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:103_KopiujDG", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_103_KopiujDG.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", Common.Wizards.AnswerType.CheckBox, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:103dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_103dg.ToString(FieldType.Numeric), "I:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:104dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_104dg.ToString(FieldType.Numeric), "II:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:105dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_105dg.ToString(FieldType.Numeric), "III:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:106dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_106dg.ToString(FieldType.Numeric), "IV:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:107dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_107dg.ToString(FieldType.Numeric), "V:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:108dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_108dg.ToString(FieldType.Numeric), "VI:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:130dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_130dg.ToString(FieldType.Numeric), "VII:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:131dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_131dg.ToString(FieldType.Numeric), "VIII:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:132dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_132dg.ToString(FieldType.Numeric), "IX:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:133dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_133dg.ToString(FieldType.Numeric), "X:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:134dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_134dg.ToString(FieldType.Numeric), "XI:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:135dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_135dg.ToString(FieldType.Numeric), "XII:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:103_KopiujDG", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_103_KopiujDG.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", Common.Wizards.AnswerType.Checkbox, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:103dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_103dg.ToString(FieldType.GenericNumber), "I:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:104dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_104dg.ToString(FieldType.GenericNumber), "II:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:105dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_105dg.ToString(FieldType.GenericNumber), "III:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:106dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_106dg.ToString(FieldType.GenericNumber), "IV:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:107dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_107dg.ToString(FieldType.GenericNumber), "V:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:108dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_108dg.ToString(FieldType.GenericNumber), "VI:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:130dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_130dg.ToString(FieldType.GenericNumber), "VII:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:131dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_131dg.ToString(FieldType.GenericNumber), "VIII:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:132dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_132dg.ToString(FieldType.GenericNumber), "IX:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:133dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_133dg.ToString(FieldType.GenericNumber), "X:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:134dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_134dg.ToString(FieldType.GenericNumber), "XI:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekMiesiecznie:135dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_135dg.ToString(FieldType.GenericNumber), "XII:", Common.Wizards.AnswerType.Text, "", false, true));
             list.Add(q);
 
             // 5 equals the 1 checkbox plus the 4 quarters added below.
             q = new Common.Wizards.QuestionDefinition("PodatekKwartalnie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działalności gospodarczej opodatkowanych liniowo za poszczególne kwartały (Melsarel)", "", _wizard.P_PodatekKwartalnie_Visible, 5);
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekKwartalnie:103_KopiujDG", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_103_KopiujDG.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", Common.Wizards.AnswerType.CheckBox, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekKwartalnie:105dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_105dg.ToString(FieldType.Numeric), "I kwartał:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekKwartalnie:108dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_108dg.ToString(FieldType.Numeric), "II kwartał:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekKwartalnie:132dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_132dg.ToString(FieldType.Numeric), "III kwartał:", Common.Wizards.AnswerType.Text, "", false, true));
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekKwartalnie:135dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_135dg.ToString(FieldType.Numeric), "IV kwartał:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekKwartalnie:103_KopiujDG", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_103_KopiujDG.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", Common.Wizards.AnswerType.Checkbox, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekKwartalnie:105dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_105dg.ToString(FieldType.GenericNumber), "I kwartał:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekKwartalnie:108dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_108dg.ToString(FieldType.GenericNumber), "II kwartał:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekKwartalnie:132dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_132dg.ToString(FieldType.GenericNumber), "III kwartał:", Common.Wizards.AnswerType.Text, "", false, true));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekKwartalnie:135dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_135dg.ToString(FieldType.GenericNumber), "IV kwartał:", Common.Wizards.AnswerType.Text, "", false, true));
             list.Add(q);
 
             // 1 equals the single answer added below.
             q = new Common.Wizards.QuestionDefinition("PodatekSuma", "Suma zapłaconych zaliczek na podatek dochodowy od przychodów z działalności gospodarczej opodatkowanych liniowo (Melsarel)", "", _wizard.P_PodatekSuma_Visible, 1);
-            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekSuma:136dg", this._wizard._p_Zaplacony_podatek_PodatekSuma_136dg.ToString(FieldType.Numeric), "Suma zapłaconych zaliczek na podatek:", Common.Wizards.AnswerType.Text, "", false, false));
+            q.AddAnswer(new Common.Wizards.AnswerDefinition("PodatekSuma:136dg", this._wizard._p_Zaplacony_podatek_PodatekSuma_136dg.ToString(FieldType.GenericNumber), "Suma zapłaconych zaliczek na podatek:", Common.Wizards.AnswerType.Text, "", false, false));
             list.Add(q);
 
             return list;
@@ -108,73 +108,73 @@ namespace Model.WizardsWizard
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_103_KopiujDG = bool.Parse(val);
                     break;
                 case "PodatekMiesiecznie:103dg":
-                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_103dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_103dg = new NullableDecimal(FieldType.GenericNumber, val);
                     // The raw typed text is stored next to the parsed value so GetUserValue can
                     // return exactly what the user entered, even when the NullableDecimal cannot
                     // represent it.
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_103dg_user = val;
                     break;
                 case "PodatekMiesiecznie:104dg":
-                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_104dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_104dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_104dg_user = val;
                     break;
                 case "PodatekMiesiecznie:105dg":
-                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_105dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_105dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_105dg_user = val;
                     break;
                 case "PodatekMiesiecznie:106dg":
-                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_106dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_106dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_106dg_user = val;
                     break;
                 case "PodatekMiesiecznie:107dg":
-                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_107dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_107dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_107dg_user = val;
                     break;
                 case "PodatekMiesiecznie:108dg":
-                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_108dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_108dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_108dg_user = val;
                     break;
                 case "PodatekMiesiecznie:130dg":
-                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_130dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_130dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_130dg_user = val;
                     break;
                 case "PodatekMiesiecznie:131dg":
-                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_131dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_131dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_131dg_user = val;
                     break;
                 case "PodatekMiesiecznie:132dg":
-                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_132dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_132dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_132dg_user = val;
                     break;
                 case "PodatekMiesiecznie:133dg":
-                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_133dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_133dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_133dg_user = val;
                     break;
                 case "PodatekMiesiecznie:134dg":
-                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_134dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_134dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_134dg_user = val;
                     break;
                 case "PodatekMiesiecznie:135dg":
-                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_135dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_135dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekMiesiecznie_135dg_user = val;
                     break;
                 case "PodatekKwartalnie:103_KopiujDG":
                     _wizard._p_Zaplacony_podatek_PodatekKwartalnie_103_KopiujDG = bool.Parse(val);
                     break;
                 case "PodatekKwartalnie:105dg":
-                    _wizard._p_Zaplacony_podatek_PodatekKwartalnie_105dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekKwartalnie_105dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekKwartalnie_105dg_user = val;
                     break;
                 case "PodatekKwartalnie:108dg":
-                    _wizard._p_Zaplacony_podatek_PodatekKwartalnie_108dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekKwartalnie_108dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekKwartalnie_108dg_user = val;
                     break;
                 case "PodatekKwartalnie:132dg":
-                    _wizard._p_Zaplacony_podatek_PodatekKwartalnie_132dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekKwartalnie_132dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekKwartalnie_132dg_user = val;
                     break;
                 case "PodatekKwartalnie:135dg":
-                    _wizard._p_Zaplacony_podatek_PodatekKwartalnie_135dg = new NullableDecimal(FieldType.Numeric, val);
+                    _wizard._p_Zaplacony_podatek_PodatekKwartalnie_135dg = new NullableDecimal(FieldType.GenericNumber, val);
                     _wizard._p_Zaplacony_podatek_PodatekKwartalnie_135dg_user = val;
                     break;
                 default:
@@ -192,31 +192,31 @@ namespace Model.WizardsWizard
             // because one value can change the visibility or validity of others.
             result.Add(new AnswerUpdate("PodatekMiesiecznie", _wizard.P_PodatekMiesiecznie_Visible));
             result.Add(new AnswerUpdate("PodatekMiesiecznie:103_KopiujDG", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_103_KopiujDG.ToString()));
-            result.Add(new AnswerUpdate("PodatekMiesiecznie:103dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_103dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_103dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekMiesiecznie:104dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_104dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_104dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekMiesiecznie:105dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_105dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_105dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekMiesiecznie:106dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_106dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_106dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekMiesiecznie:107dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_107dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_107dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekMiesiecznie:108dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_108dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_108dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekMiesiecznie:130dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_130dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_130dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekMiesiecznie:131dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_131dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_131dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekMiesiecznie:132dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_132dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_132dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekMiesiecznie:133dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_133dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_133dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekMiesiecznie:134dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_134dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_134dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekMiesiecznie:135dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_135dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_135dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekMiesiecznie:103dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_103dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_103dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekMiesiecznie:104dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_104dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_104dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekMiesiecznie:105dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_105dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_105dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekMiesiecznie:106dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_106dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_106dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekMiesiecznie:107dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_107dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_107dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekMiesiecznie:108dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_108dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_108dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekMiesiecznie:130dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_130dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_130dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekMiesiecznie:131dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_131dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_131dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekMiesiecznie:132dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_132dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_132dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekMiesiecznie:133dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_133dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_133dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekMiesiecznie:134dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_134dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_134dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekMiesiecznie:135dg", this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_135dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_135dg_Validate()));
             result.Add(new AnswerUpdate("PodatekKwartalnie", _wizard.P_PodatekKwartalnie_Visible));
             result.Add(new AnswerUpdate("PodatekKwartalnie:103_KopiujDG", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_103_KopiujDG.ToString()));
             // The quarterly fields use the same validators as the monthly fields with the same
             // code (105, 108, 132, 135). A message from one of these validators shows on both the
             // monthly and the quarterly field.
-            result.Add(new AnswerUpdate("PodatekKwartalnie:105dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_105dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_105dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekKwartalnie:108dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_108dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_108dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekKwartalnie:132dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_132dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_132dg_Validate()));
-            result.Add(new AnswerUpdate("PodatekKwartalnie:135dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_135dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_135dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekKwartalnie:105dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_105dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_105dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekKwartalnie:108dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_108dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_108dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekKwartalnie:132dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_132dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_132dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekKwartalnie:135dg", this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_135dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_135dg_Validate()));
             result.Add(new AnswerUpdate("PodatekSuma", _wizard.P_PodatekSuma_Visible));
             // 136dg is reported with its validation result, but SetValue has no case for it, so
             // passing its name to SetValue throws FieldNotFoundException.
-            result.Add(new AnswerUpdate("PodatekSuma:136dg", this._wizard._p_Zaplacony_podatek_PodatekSuma_136dg.ToString(FieldType.Numeric), _wizard._p_PIT_36L.P_136dg_Validate()));
+            result.Add(new AnswerUpdate("PodatekSuma:136dg", this._wizard._p_Zaplacony_podatek_PodatekSuma_136dg.ToString(FieldType.GenericNumber), _wizard._p_PIT_36L.P_136dg_Validate()));
             return result;
         }
 

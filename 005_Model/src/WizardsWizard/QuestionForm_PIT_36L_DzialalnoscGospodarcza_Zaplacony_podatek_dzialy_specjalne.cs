@@ -59,91 +59,91 @@ namespace Model.WizardsWizard
                     field: "PodatekDsprMiesiecznie:103_KopiujDSPR",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_103_KopiujDSPR.ToString(),
                     title: "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki",
-                    type: AnswerType.boolean,
+                    type: AnswerType.Checkbox,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprMiesiecznie:103dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_103dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_103dspr.ToString(FieldType.Currency),
                     title: "I:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprMiesiecznie:104dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_104dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_104dspr.ToString(FieldType.Currency),
                     title: "II:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprMiesiecznie:105dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_105dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_105dspr.ToString(FieldType.Currency),
                     title: "III:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprMiesiecznie:106dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_106dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_106dspr.ToString(FieldType.Currency),
                     title: "IV:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprMiesiecznie:107dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_107dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_107dspr.ToString(FieldType.Currency),
                     title: "V:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprMiesiecznie:108dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_108dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_108dspr.ToString(FieldType.Currency),
                     title: "VI:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprMiesiecznie:130dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_130dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_130dspr.ToString(FieldType.Currency),
                     title: "VII:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprMiesiecznie:131dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_131dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_131dspr.ToString(FieldType.Currency),
                     title: "VIII:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprMiesiecznie:132dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_132dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_132dspr.ToString(FieldType.Currency),
                     title: "IX:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprMiesiecznie:133dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_133dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_133dspr.ToString(FieldType.Currency),
                     title: "X:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprMiesiecznie:134dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_134dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_134dspr.ToString(FieldType.Currency),
                     title: "XI:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprMiesiecznie:135dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_135dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_135dspr.ToString(FieldType.Currency),
                     title: "XII:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
                 form.Add(question);
             }
@@ -159,35 +159,35 @@ namespace Model.WizardsWizard
                     field: "PodatekDsprKwartalnie:103_KopiujDSPR",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_103_KopiujDSPR.ToString(),
                     title: "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki",
-                    type: AnswerType.boolean,
+                    type: AnswerType.Checkbox,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprKwartalnie:105dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_105dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_105dspr.ToString(FieldType.Currency),
                     title: "I kwartał:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprKwartalnie:108dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_108dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_108dspr.ToString(FieldType.Currency),
                     title: "II kwartał:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprKwartalnie:132dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_132dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_132dspr.ToString(FieldType.Currency),
                     title: "III kwartał:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprKwartalnie:135dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_135dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_135dspr.ToString(FieldType.Currency),
                     title: "IV kwartał:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, true));
                 form.Add(question);
             }
@@ -201,9 +201,9 @@ namespace Model.WizardsWizard
 
                 question.AddAnswer(new AnswerDefinition(
                     field: "PodatekDsprSuma:136dspr",
-                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprSuma_136dspr.ToString(FieldType.kwota),
+                    value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprSuma_136dspr.ToString(FieldType.Currency),
                     title: "Suma zapłaconych zaliczek na podatek:",
-                    type: AnswerType.currency,
+                    type: AnswerType.Decimal,
                     "", false, false));
                 form.Add(question);
             }
@@ -229,51 +229,51 @@ namespace Model.WizardsWizard
                     // NullableDecimal drives calculation and display, and the "_user" string lets
                     // GetUserValue give back exactly what was entered even when it did not parse
                     // into a valid amount.
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_103dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_103dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_103dspr_user = value;
                     break;
                 case "PodatekDsprMiesiecznie:104dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_104dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_104dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_104dspr_user = value;
                     break;
                 case "PodatekDsprMiesiecznie:105dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_105dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_105dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_105dspr_user = value;
                     break;
                 case "PodatekDsprMiesiecznie:106dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_106dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_106dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_106dspr_user = value;
                     break;
                 case "PodatekDsprMiesiecznie:107dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_107dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_107dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_107dspr_user = value;
                     break;
                 case "PodatekDsprMiesiecznie:108dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_108dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_108dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_108dspr_user = value;
                     break;
                 case "PodatekDsprMiesiecznie:130dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_130dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_130dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_130dspr_user = value;
                     break;
                 case "PodatekDsprMiesiecznie:131dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_131dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_131dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_131dspr_user = value;
                     break;
                 case "PodatekDsprMiesiecznie:132dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_132dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_132dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_132dspr_user = value;
                     break;
                 case "PodatekDsprMiesiecznie:133dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_133dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_133dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_133dspr_user = value;
                     break;
                 case "PodatekDsprMiesiecznie:134dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_134dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_134dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_134dspr_user = value;
                     break;
                 case "PodatekDsprMiesiecznie:135dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_135dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_135dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_135dspr_user = value;
                     break;
                 case "PodatekDsprKwartalnie:103_KopiujDSPR":
@@ -283,19 +283,19 @@ namespace Model.WizardsWizard
                     // The quarterly boxes reuse the same field codes as months III, VI, IX and XII
                     // (105, 108, 132, 135), but they write to separate wizard fields of their own,
                     // so a quarterly entry never overwrites the monthly value.
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_105dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_105dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_105dspr_user = value;
                     break;
                 case "PodatekDsprKwartalnie:108dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_108dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_108dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_108dspr_user = value;
                     break;
                 case "PodatekDsprKwartalnie:132dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_132dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_132dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_132dspr_user = value;
                     break;
                 case "PodatekDsprKwartalnie:135dspr":
-                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_135dspr = new NullableDecimal(FieldType.kwota, value);
+                    _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_135dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_135dspr_user = value;
                     break;
                 // Only the sixteen amount fields and the two checkboxes can be written. The yearly
@@ -317,34 +317,34 @@ namespace Model.WizardsWizard
             List<AnswerUpdate> updates = new(22);
             updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie", _wizard.P_PodatekDsprMiesiecznie_Visible));
             updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:103_KopiujDSPR", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_103_KopiujDSPR.ToString()));
-            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:103dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_103dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_103dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:104dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_104dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_104dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:105dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_105dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_105dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:106dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_106dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_106dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:107dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_107dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_107dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:108dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_108dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_108dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:130dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_130dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_130dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:131dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_131dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_131dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:132dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_132dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_132dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:133dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_133dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_133dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:134dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_134dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_134dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:135dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_135dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_135dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:103dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_103dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_103dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:104dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_104dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_104dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:105dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_105dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_105dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:106dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_106dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_106dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:107dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_107dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_107dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:108dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_108dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_108dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:130dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_130dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_130dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:131dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_131dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_131dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:132dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_132dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_132dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:133dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_133dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_133dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:134dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_134dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_134dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprMiesiecznie:135dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_135dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_135dspr_Validate()));
 
             updates.Add(new AnswerUpdate("PodatekDsprKwartalnie", _wizard.P_PodatekDsprKwartalnie_Visible));
             updates.Add(new AnswerUpdate("PodatekDsprKwartalnie:103_KopiujDSPR", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_103_KopiujDSPR.ToString()));
             // Quarterly rows are validated with the same P_1xxdspr_Validate calls as the matching
             // monthly rows. A message raised for month III therefore also appears on quarter I,
             // and the same pairing holds for months VI, IX and XII with quarters II, III and IV.
-            updates.Add(new AnswerUpdate("PodatekDsprKwartalnie:105dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_105dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_105dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprKwartalnie:108dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_108dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_108dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprKwartalnie:132dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_132dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_132dspr_Validate()));
-            updates.Add(new AnswerUpdate("PodatekDsprKwartalnie:135dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_135dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_135dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprKwartalnie:105dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_105dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_105dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprKwartalnie:108dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_108dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_108dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprKwartalnie:132dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_132dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_132dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprKwartalnie:135dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_135dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_135dspr_Validate()));
 
             updates.Add(new AnswerUpdate("PodatekDsprSuma", _wizard.P_PodatekDsprSuma_Visible));
             // 136dspr is sent with its current value and validation result even though this form
             // never writes it. Whatever value the wizard holds for it is shown as it stands after
             // the cache clear.
-            updates.Add(new AnswerUpdate("PodatekDsprSuma:136dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprSuma_136dspr.ToString(FieldType.kwota), _wizard._p_PIT_36L.P_136dspr_Validate()));
+            updates.Add(new AnswerUpdate("PodatekDsprSuma:136dspr", _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprSuma_136dspr.ToString(FieldType.Currency), _wizard._p_PIT_36L.P_136dspr_Validate()));
             return updates;
         }
 

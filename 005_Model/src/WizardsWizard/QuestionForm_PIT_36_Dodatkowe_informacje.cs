@@ -45,31 +45,31 @@ namespace Model.WizardsWizard
                 // The last argument differs between groups: 5 here and 2 for the other groups.
                 // Each group has that many AddAnswer calls.
                 q_1 = new QuestionDefinition("ZwrotSkladek", _wizard.P_ZwrotSkladek_DisplayText, "", _wizard.P_ZwrotSkladek_Visible, 5);
-                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:298_zPIT40A11A_P", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_P.ToString(FieldType.Int), "Zwrot uprzednio zapłaconej i odliczonej składki na ubezpieczenie zdrowotne, dotyczące Melsarela: (PIT-40A/11A poz. 52)", AnswerType.Currency, "", _wizard.P_ZwrotSkladek_298_zPIT40A11A_P_Visible));
-                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:298_zPIT40A11A_M", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_M.ToString(FieldType.Int), "Zwrot uprzednio zapłaconej i odliczonej składki na ubezpieczenie zdrowotne, dotyczące Małżonka: (PIT-40A/11A poz. 52)", AnswerType.Currency, "", _wizard.P_ZwrotSkladek_298_zPIT40A11A_M_Visible));
-                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:298_inne", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_inne.ToString(FieldType.Int), "Podaj kwotę pozostałych doliczeń do podatku:", AnswerType.Currency, Forms.PIT_36._field_p_298_inne.Help));
+                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:298_zPIT40A11A_P", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_P.ToString(FieldType.Integer), "Zwrot uprzednio zapłaconej i odliczonej składki na ubezpieczenie zdrowotne, dotyczące Melsarela: (PIT-40A/11A poz. 52)", AnswerType.Decimal, "", _wizard.P_ZwrotSkladek_298_zPIT40A11A_P_Visible));
+                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:298_zPIT40A11A_M", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_M.ToString(FieldType.Integer), "Zwrot uprzednio zapłaconej i odliczonej składki na ubezpieczenie zdrowotne, dotyczące Małżonka: (PIT-40A/11A poz. 52)", AnswerType.Decimal, "", _wizard.P_ZwrotSkladek_298_zPIT40A11A_M_Visible));
+                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:298_inne", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_inne.ToString(FieldType.Integer), "Podaj kwotę pozostałych doliczeń do podatku:", AnswerType.Decimal, Forms.PIT_36._field_p_298_inne.Help));
                 // The title and total of the additions are read-only on this page and are filled
                 // through the sub-wizard opened by SubWizardClick.
-                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:297", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_297, "Podaj tytuł doliczeń do podatku:", AnswerType.SingleLine, Forms.PIT_36._field_p_297.Help, readOnly: true));
+                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:297", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_297, "Podaj tytuł doliczeń do podatku:", AnswerType.Text, Forms.PIT_36._field_p_297.Help, readOnly: true));
                 // Here, unlike "ZwrotSkladek:297", execute is false. Only this field passes that
                 // flag.
-                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:298", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298.ToString(FieldType.Int), "Całkowita kwota doliczeń do podatku:", AnswerType.Currency, Forms.PIT_36._field_p_298.Help, readOnly: true, execute: false));
+                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:298", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298.ToString(FieldType.Integer), "Całkowita kwota doliczeń do podatku:", AnswerType.Decimal, Forms.PIT_36._field_p_298.Help, readOnly: true, execute: false));
 
                 questions.Add(q_1);
             }
 
             {   // 2
                 q_2 = new QuestionDefinition("OdliczeniaOdDochodu", _wizard.P_OdliczeniaOdDochodu_DisplayText, "", _wizard.P_OdliczeniaOdDochodu_Visible, 2);
-                q_2.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:230", _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_230.ToString(FieldType.Int), "Podaj kwotę dodatkowej obniżki – na podstawie rozporządzenia Rady Ministrów z dnia 24 stycznia 1995 r. w sprawie odliczeń od dochodu wydatków inwestycyjnych oraz obniżek podatku dochodowego w gminach zagrożonych szczególnie wysokim bezrobociem strukturalnym (Dz. U. poz. 63, z późn. zm.) (Melsarel):", AnswerType.Currency, "Zgodnie z art. 5 ust. 2 ustawy z dnia 21 listopada 1996 r. o zmianie ustawy o podatku dochodowym od osób fizycznych (Dz. U. poz. 638, z późn. zm.)", _wizard.P_OdliczeniaOdDochodu_230_Visible));
-                q_2.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:231", _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_231.ToString(FieldType.Int), "Podaj kwotę dodatkowej obniżki – na podstawie rozporządzenia Rady Ministrów z dnia 24 stycznia 1995 r. w sprawie odliczeń od dochodu wydatków inwestycyjnych oraz obniżek podatku dochodowego w gminach zagrożonych szczególnie wysokim bezrobociem strukturalnym (Dz. U. poz. 63, z późn. zm.) (Małżonek):", AnswerType.Currency, "Zgodnie z art. 5 ust. 2 ustawy z dnia 21 listopada 1996 r. o zmianie ustawy o podatku dochodowym od osób fizycznych (Dz. U. poz. 638, z późn. zm.)", _wizard.P_OdliczeniaOdDochodu_231_Visible));
+                q_2.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:230", _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_230.ToString(FieldType.Integer), "Podaj kwotę dodatkowej obniżki – na podstawie rozporządzenia Rady Ministrów z dnia 24 stycznia 1995 r. w sprawie odliczeń od dochodu wydatków inwestycyjnych oraz obniżek podatku dochodowego w gminach zagrożonych szczególnie wysokim bezrobociem strukturalnym (Dz. U. poz. 63, z późn. zm.) (Melsarel):", AnswerType.Decimal, "Zgodnie z art. 5 ust. 2 ustawy z dnia 21 listopada 1996 r. o zmianie ustawy o podatku dochodowym od osób fizycznych (Dz. U. poz. 638, z późn. zm.)", _wizard.P_OdliczeniaOdDochodu_230_Visible));
+                q_2.AddAnswer(new AnswerDefinition("OdliczeniaOdDochodu:231", _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_231.ToString(FieldType.Integer), "Podaj kwotę dodatkowej obniżki – na podstawie rozporządzenia Rady Ministrów z dnia 24 stycznia 1995 r. w sprawie odliczeń od dochodu wydatków inwestycyjnych oraz obniżek podatku dochodowego w gminach zagrożonych szczególnie wysokim bezrobociem strukturalnym (Dz. U. poz. 63, z późn. zm.) (Małżonek):", AnswerType.Decimal, "Zgodnie z art. 5 ust. 2 ustawy z dnia 21 listopada 1996 r. o zmianie ustawy o podatku dochodowym od osób fizycznych (Dz. U. poz. 638, z późn. zm.)", _wizard.P_OdliczeniaOdDochodu_231_Visible));
 
                 questions.Add(q_2);
             }
 
             {   // 3
                 q_3 = new QuestionDefinition("DochodZwolnionyOdPodatku", _wizard.P_DochodZwolnionyOdPodatku_DisplayText, "", _wizard.P_DochodZwolnionyOdPodatku_Visible, 2);
-                q_3.AddAnswer(new AnswerDefinition("DochodZwolnionyOdPodatku:236", _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_236.ToString(FieldType.Int), "Podaj kwotę dochodu zwolnionego od podatku na podstawie przepisów wykonawczych do ustawy z dnia 20 października 1994 r. o specjalnych strefach ekonomicznych (Dz. U. z 2020 r. poz. 1670) (Melsarel):", AnswerType.Currency, "", _wizard.P_DochodZwolnionyOdPodatku_236_Visible));
-                q_3.AddAnswer(new AnswerDefinition("DochodZwolnionyOdPodatku:237", _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_237.ToString(FieldType.Int), "Podaj kwotę dochodu zwolnionego od podatku na podstawie przepisów wykonawczych do ustawy z dnia 20 października 1994 r. o specjalnych strefach ekonomicznych (Dz. U. z 2020 r. poz. 1670) (Małżonek):", AnswerType.Currency, "", _wizard.P_DochodZwolnionyOdPodatku_237_Visible));
+                q_3.AddAnswer(new AnswerDefinition("DochodZwolnionyOdPodatku:236", _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_236.ToString(FieldType.Integer), "Podaj kwotę dochodu zwolnionego od podatku na podstawie przepisów wykonawczych do ustawy z dnia 20 października 1994 r. o specjalnych strefach ekonomicznych (Dz. U. z 2020 r. poz. 1670) (Melsarel):", AnswerType.Decimal, "", _wizard.P_DochodZwolnionyOdPodatku_236_Visible));
+                q_3.AddAnswer(new AnswerDefinition("DochodZwolnionyOdPodatku:237", _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_237.ToString(FieldType.Integer), "Podaj kwotę dochodu zwolnionego od podatku na podstawie przepisów wykonawczych do ustawy z dnia 20 października 1994 r. o specjalnych strefach ekonomicznych (Dz. U. z 2020 r. poz. 1670) (Małżonek):", AnswerType.Decimal, "", _wizard.P_DochodZwolnionyOdPodatku_237_Visible));
 
                 questions.Add(q_3);
             }
@@ -89,37 +89,37 @@ namespace Model.WizardsWizard
                     // Each answer keeps two copies: the parsed NullableDecimal and the normalised
                     // text the user typed. The text copy lets unparseable input be shown again as
                     // entered, instead of being lost or replaced by an empty value.
-                    _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_P = new NullableDecimal(FieldType.Int, value);
+                    _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_P = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_P_user = value;
                     break;
 
                 case "ZwrotSkladek:298_zPIT40A11A_M":
-                    _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_M = new NullableDecimal(FieldType.Int, value);
+                    _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_M = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_M_user = value;
                     break;
                 
                 case "ZwrotSkladek:298_inne":
-                    _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_inne = new NullableDecimal(FieldType.Int, value);
+                    _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_inne = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_inne_user = value;
                     break;
 
                 case "OdliczeniaOdDochodu:230":
-                    _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_230 = new NullableDecimal(FieldType.Int, value);
+                    _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_230 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_230_user = value;
                     break;
 
                 case "OdliczeniaOdDochodu:231":
-                    _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_231 = new NullableDecimal(FieldType.Int, value);
+                    _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_231 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_231_user = value;
                     break;
 
                 case "DochodZwolnionyOdPodatku:236":
-                    _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_236 = new NullableDecimal(FieldType.Int, value);
+                    _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_236 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_236_user = value;
                     break;
 
                 case "DochodZwolnionyOdPodatku:237":
-                    _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_237 = new NullableDecimal(FieldType.Int, value);
+                    _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_237 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_237_user = value;
                     break;
 
@@ -143,22 +143,22 @@ namespace Model.WizardsWizard
             // The displayed values come from the wizard's copies, while validation comes from the
             // matching _p_PIT_36 fields. Both sides must refer to the same position for the
             // reported error to match the shown value.
-            updates.Add(new AnswerUpdate("ZwrotSkladek:298_zPIT40A11A_P", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_P.ToString(FieldType.Int), _wizard.P_ZwrotSkladek_298_zPIT40A11A_P_Visible, _wizard._p_PIT_36.P_298_zPIT40A11A_P_Validate()));
-            updates.Add(new AnswerUpdate("ZwrotSkladek:298_zPIT40A11A_M", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_M.ToString(FieldType.Int), _wizard.P_ZwrotSkladek_298_zPIT40A11A_M_Visible, _wizard._p_PIT_36.P_298_zPIT40A11A_M_Validate()));
+            updates.Add(new AnswerUpdate("ZwrotSkladek:298_zPIT40A11A_P", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_P.ToString(FieldType.Integer), _wizard.P_ZwrotSkladek_298_zPIT40A11A_P_Visible, _wizard._p_PIT_36.P_298_zPIT40A11A_P_Validate()));
+            updates.Add(new AnswerUpdate("ZwrotSkladek:298_zPIT40A11A_M", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_zPIT40A11A_M.ToString(FieldType.Integer), _wizard.P_ZwrotSkladek_298_zPIT40A11A_M_Visible, _wizard._p_PIT_36.P_298_zPIT40A11A_M_Validate()));
             // These answer updates pass no visibility argument, matching how their
             // AnswerDefinitions are built without one. They appear whenever their group is
             // visible.
-            updates.Add(new AnswerUpdate("ZwrotSkladek:298_inne", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_inne.ToString(FieldType.Int), _wizard._p_PIT_36.P_298_inne_Validate()));
+            updates.Add(new AnswerUpdate("ZwrotSkladek:298_inne", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_inne.ToString(FieldType.Integer), _wizard._p_PIT_36.P_298_inne_Validate()));
             updates.Add(new AnswerUpdate("ZwrotSkladek:297", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_297, _wizard._p_PIT_36.P_297_Validate()));
-            updates.Add(new AnswerUpdate("ZwrotSkladek:298", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298.ToString(FieldType.Int), _wizard._p_PIT_36.P_298_Validate()));
+            updates.Add(new AnswerUpdate("ZwrotSkladek:298", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298.ToString(FieldType.Integer), _wizard._p_PIT_36.P_298_Validate()));
 
             updates.Add(new AnswerUpdate("OdliczeniaOdDochodu", _wizard.P_OdliczeniaOdDochodu_Visible));
-            updates.Add(new AnswerUpdate("OdliczeniaOdDochodu:230", _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_230.ToString(FieldType.Int), _wizard.P_OdliczeniaOdDochodu_230_Visible, _wizard._p_PIT_36.P_230_Validate()));
-            updates.Add(new AnswerUpdate("OdliczeniaOdDochodu:231", _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_231.ToString(FieldType.Int), _wizard.P_OdliczeniaOdDochodu_231_Visible, _wizard._p_PIT_36.P_231_Validate()));
+            updates.Add(new AnswerUpdate("OdliczeniaOdDochodu:230", _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_230.ToString(FieldType.Integer), _wizard.P_OdliczeniaOdDochodu_230_Visible, _wizard._p_PIT_36.P_230_Validate()));
+            updates.Add(new AnswerUpdate("OdliczeniaOdDochodu:231", _wizard._p_Dodatkowe_informacje_OdliczeniaOdDochodu_231.ToString(FieldType.Integer), _wizard.P_OdliczeniaOdDochodu_231_Visible, _wizard._p_PIT_36.P_231_Validate()));
 
             updates.Add(new AnswerUpdate("DochodZwolnionyOdPodatku", _wizard.P_DochodZwolnionyOdPodatku_Visible));
-            updates.Add(new AnswerUpdate("DochodZwolnionyOdPodatku:236", _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_236.ToString(FieldType.Int), _wizard.P_DochodZwolnionyOdPodatku_236_Visible, _wizard._p_PIT_36.P_236_Validate()));
-            updates.Add(new AnswerUpdate("DochodZwolnionyOdPodatku:237", _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_237.ToString(FieldType.Int), _wizard.P_DochodZwolnionyOdPodatku_237_Visible, _wizard._p_PIT_36.P_237_Validate()));
+            updates.Add(new AnswerUpdate("DochodZwolnionyOdPodatku:236", _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_236.ToString(FieldType.Integer), _wizard.P_DochodZwolnionyOdPodatku_236_Visible, _wizard._p_PIT_36.P_236_Validate()));
+            updates.Add(new AnswerUpdate("DochodZwolnionyOdPodatku:237", _wizard._p_Dodatkowe_informacje_DochodZwolnionyOdPodatku_237.ToString(FieldType.Integer), _wizard.P_DochodZwolnionyOdPodatku_237_Visible, _wizard._p_PIT_36.P_237_Validate()));
 
             return updates;
         }

@@ -54,7 +54,7 @@ namespace Model.WizardsWizard
             qdef_po_wypelnieniu.AddAnswer(new AnswerDefinition("StratyZLatUbieglych:205_1", _wizard._p_Straty_z_lat_ubieglych_StratyZLatUbieglych_205_1, "Wymień źródła strat z lat ubiegłych", AnswerType.Text, "", false, true));
             // The amount is formatted with two decimals and no group separator, so 1234.5 becomes
             // "1234.50".
-            qdef_po_wypelnieniu.AddAnswer(new AnswerDefinition("StratyZLatUbieglych:206", _wizard._p_Straty_z_lat_ubieglych_StratyZLatUbieglych_206.ToString(FieldType.Number_2_DecimalPoint_NoGroupSeperator), "Podaj sumę kwot poniesionych strat:", AnswerType.Decimal, Model.Forms.PIT_36._field_p_206.Help, true, true));
+            qdef_po_wypelnieniu.AddAnswer(new AnswerDefinition("StratyZLatUbieglych:206", _wizard._p_Straty_z_lat_ubieglych_StratyZLatUbieglych_206.ToString(FieldType.GenericNumber), "Podaj sumę kwot poniesionych strat:", AnswerType.Decimal, Model.Forms.PIT_36._field_p_206.Help, true, true));
             qdefs.Add(qdef_po_wypelnieniu);
 
             return qdefs;
@@ -87,7 +87,7 @@ namespace Model.WizardsWizard
             // The returned updates refresh the question's visibility and both answers together,
             // because changing the source text can change the validation of the amount.
             answer_updates.Add(new AnswerUpdate("StratyZLatUbieglych:205_1", _wizard._p_Straty_z_lat_ubieglych_StratyZLatUbieglych_205_1, _wizard._p_PIT_36.P_205_1_Validate()));
-            answer_updates.Add(new AnswerUpdate("StratyZLatUbieglych:206", _wizard._p_Straty_z_lat_ubieglych_StratyZLatUbieglych_206.ToString(FieldType.Number_2_DecimalPoint_NoGroupSeperator), _wizard._p_PIT_36.P_206_Validate()));
+            answer_updates.Add(new AnswerUpdate("StratyZLatUbieglych:206", _wizard._p_Straty_z_lat_ubieglych_StratyZLatUbieglych_206.ToString(FieldType.GenericNumber), _wizard._p_PIT_36.P_206_Validate()));
 
             return answer_updates;
         }

@@ -50,7 +50,7 @@ namespace Model.WizardsWizard
             qdef_po_wypelnieniu.AddAnswer(new AnswerDefinition("StratyZLatUbieglychMalzonek:205_2", _wizard._p_Straty_z_lat_ubieglych_malzonek_StratyZLatUbieglychMalzonek_205_2, "Wymień źródła strat z lat ubiegłych", AnswerType.Text, "", false, true));
             // The amount is formatted with two decimals and no group separator, so 800 becomes
             // "800.00". The amount answer is filled through the sub-wizard.
-            qdef_po_wypelnieniu.AddAnswer(new AnswerDefinition("StratyZLatUbieglychMalzonek:207", _wizard._p_Straty_z_lat_ubieglych_malzonek_StratyZLatUbieglychMalzonek_207.ToString(FieldType.Number_2_DecimalPoint_NoGroupSeperator), "Podaj sumę kwot poniesionych strat:", AnswerType.Decimal, Model.Forms.PIT_36._field_p_207.Help, true, true));
+            qdef_po_wypelnieniu.AddAnswer(new AnswerDefinition("StratyZLatUbieglychMalzonek:207", _wizard._p_Straty_z_lat_ubieglych_malzonek_StratyZLatUbieglychMalzonek_207.ToString(FieldType.GenericNumber), "Podaj sumę kwot poniesionych strat:", AnswerType.Decimal, Model.Forms.PIT_36._field_p_207.Help, true, true));
             qdefs.Add(qdef_po_wypelnieniu);
 
             return qdefs;
@@ -82,7 +82,7 @@ namespace Model.WizardsWizard
             // Both spouse answers are returned with fresh validation results, because the source
             // text and the amount are validated together.
             answer_updates.Add(new AnswerUpdate("StratyZLatUbieglychMalzonek:205_2", _wizard._p_Straty_z_lat_ubieglych_malzonek_StratyZLatUbieglychMalzonek_205_2, _wizard._p_PIT_36.P_205_2_Validate()));
-            answer_updates.Add(new AnswerUpdate("StratyZLatUbieglychMalzonek:207", _wizard._p_Straty_z_lat_ubieglych_malzonek_StratyZLatUbieglychMalzonek_207.ToString(FieldType.Number_2_DecimalPoint_NoGroupSeperator), _wizard._p_PIT_36.P_207_Validate()));
+            answer_updates.Add(new AnswerUpdate("StratyZLatUbieglychMalzonek:207", _wizard._p_Straty_z_lat_ubieglych_malzonek_StratyZLatUbieglychMalzonek_207.ToString(FieldType.GenericNumber), _wizard._p_PIT_36.P_207_Validate()));
 
             return answer_updates;
         }

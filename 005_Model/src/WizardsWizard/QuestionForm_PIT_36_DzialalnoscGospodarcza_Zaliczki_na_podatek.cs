@@ -33,9 +33,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "91sposob:Miesięczne",
-                    _wizard._p_Zaliczki_na_podatek_Zaliczki_91sposob == Common.Forms.MiesięczneKwartalneOptional.miesięczne ? "true" : "false",
+                    _wizard._p_Zaliczki_na_podatek_Zaliczki_91sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne ? "true" : "false",
                     "zaliczki były odprowadzane miesięcznie",
-                    Common.Wizards.AnswerType.CHECK,
+                    Common.Wizards.AnswerType.Checkbox,
                     "",
                     false,
                     true
@@ -44,9 +44,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "91sposob:Kwartalne",
-                    _wizard._p_Zaliczki_na_podatek_Zaliczki_91sposob == Common.Forms.MiesięczneKwartalneOptional.kwartalne ? "true" : "false",
+                    _wizard._p_Zaliczki_na_podatek_Zaliczki_91sposob == Common.Forms.MiesięczneKwartalneOptional.Kwartalne ? "true" : "false",
                     "zaliczki były odprowadzane kwartalnie",
-                    Common.Wizards.AnswerType.CHECK,
+                    Common.Wizards.AnswerType.Checkbox,
                     "",
                     false,
                     true
@@ -63,9 +63,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiMiesiecznie:310dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_310dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_310dg.ToString(Common.Forms.FieldType.Integer),
                     "I",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -74,9 +74,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiMiesiecznie:311dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_311dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_311dg.ToString(Common.Forms.FieldType.Integer),
                     "II",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -85,9 +85,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiMiesiecznie:312dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_312dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_312dg.ToString(Common.Forms.FieldType.Integer),
                     "III",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -96,9 +96,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiMiesiecznie:313dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_313dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_313dg.ToString(Common.Forms.FieldType.Integer),
                     "IV",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -107,9 +107,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiMiesiecznie:314dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_314dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_314dg.ToString(Common.Forms.FieldType.Integer),
                     "V",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -118,9 +118,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiMiesiecznie:315dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_315dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_315dg.ToString(Common.Forms.FieldType.Integer),
                     "VI",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -129,9 +129,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiMiesiecznie:334dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_334dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_334dg.ToString(Common.Forms.FieldType.Integer),
                     "VII",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -140,9 +140,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiMiesiecznie:335dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_335dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_335dg.ToString(Common.Forms.FieldType.Integer),
                     "VIII",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -151,9 +151,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiMiesiecznie:336dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_336dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_336dg.ToString(Common.Forms.FieldType.Integer),
                     "IX",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -162,9 +162,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiMiesiecznie:337dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_337dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_337dg.ToString(Common.Forms.FieldType.Integer),
                     "X",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -173,9 +173,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiMiesiecznie:338dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_338dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_338dg.ToString(Common.Forms.FieldType.Integer),
                     "XI",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -184,9 +184,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiMiesiecznie:339dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_339dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_339dg.ToString(Common.Forms.FieldType.Integer),
                     "XII",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -203,9 +203,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiKwartalnie:312dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_312dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_312dg.ToString(Common.Forms.FieldType.Integer),
                     "I kwartał",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -214,9 +214,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiKwartalnie:315dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_315dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_315dg.ToString(Common.Forms.FieldType.Integer),
                     "II kwartał",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -225,9 +225,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiKwartalnie:336dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_336dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_336dg.ToString(Common.Forms.FieldType.Integer),
                     "III kwartał",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -236,9 +236,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiKwartalnie:339dg",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_339dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_339dg.ToString(Common.Forms.FieldType.Integer),
                     "IV kwartał",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     false,
                     true
@@ -255,9 +255,9 @@ namespace Model.WizardsWizard
             questionData.AddAnswer(
                 new Common.Wizards.AnswerDefinition(
                     "ZaliczkiSuma:91",
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiSuma_91.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange),
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiSuma_91.ToString(Common.Forms.FieldType.Integer),
                     "Suma należnych zaliczek na podatek:",
-                    Common.Wizards.AnswerType.TEXT,
+                    Common.Wizards.AnswerType.Text,
                     "",
                     true,
                     false
@@ -280,17 +280,17 @@ namespace Model.WizardsWizard
                     // checkboxes mutually exclusive. Ticking "Miesięczne" selects monthly,
                     // unticking it selects quarterly rather than leaving both off, and an empty
                     // value resets to nieokreślony.
-                    _wizard._p_Zaliczki_na_podatek_Zaliczki_91sposob = value == string.Empty ? Common.Forms.MiesięczneKwartalneOptional.nieokreślony
-                                                                                              : value == "TRUE" ? Common.Forms.MiesięczneKwartalneOptional.miesięczne
-                                                                                                                : Common.Forms.MiesięczneKwartalneOptional.kwartalne;
+                    _wizard._p_Zaliczki_na_podatek_Zaliczki_91sposob = value == string.Empty ? Common.Forms.MiesięczneKwartalneOptional.None
+                                                                                              : value == "TRUE" ? Common.Forms.MiesięczneKwartalneOptional.Miesięczne
+                                                                                                                : Common.Forms.MiesięczneKwartalneOptional.Kwartalne;
                     break;
                 case "91sposob:Kwartalne":
                     // Mirror of the monthly case with the outcomes swapped: "TRUE" selects
                     // quarterly, any other non-empty value selects monthly, empty resets to
                     // nieokreślony.
-                    _wizard._p_Zaliczki_na_podatek_Zaliczki_91sposob = value == string.Empty ? Common.Forms.MiesięczneKwartalneOptional.nieokreślony
-                                                                                              : value == "TRUE" ? Common.Forms.MiesięczneKwartalneOptional.kwartalne
-                                                                                                                : Common.Forms.MiesięczneKwartalneOptional.miesięczne;
+                    _wizard._p_Zaliczki_na_podatek_Zaliczki_91sposob = value == string.Empty ? Common.Forms.MiesięczneKwartalneOptional.None
+                                                                                              : value == "TRUE" ? Common.Forms.MiesięczneKwartalneOptional.Kwartalne
+                                                                                                                : Common.Forms.MiesięczneKwartalneOptional.Miesięczne;
                     break;
 
 
@@ -300,51 +300,51 @@ namespace Model.WizardsWizard
                     // NullableDecimal drives totals and validation; the raw string is what
                     // GetUserValue returns, so the field can show exactly what was typed even when
                     // it does not parse.
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_310dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_310dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_310dg_user = value;
                     break;
                 case "ZaliczkiMiesiecznie:311dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_311dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_311dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_311dg_user = value;
                     break;
                 case "ZaliczkiMiesiecznie:312dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_312dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_312dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_312dg_user = value;
                     break;
                 case "ZaliczkiMiesiecznie:313dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_313dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_313dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_313dg_user = value;
                     break;
                 case "ZaliczkiMiesiecznie:314dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_314dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_314dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_314dg_user = value;
                     break;
                 case "ZaliczkiMiesiecznie:315dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_315dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_315dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_315dg_user = value;
                     break;
                 case "ZaliczkiMiesiecznie:334dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_334dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_334dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_334dg_user = value;
                     break;
                 case "ZaliczkiMiesiecznie:335dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_335dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_335dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_335dg_user = value;
                     break;
                 case "ZaliczkiMiesiecznie:336dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_336dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_336dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_336dg_user = value;
                     break;
                 case "ZaliczkiMiesiecznie:337dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_337dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_337dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_337dg_user = value;
                     break;
                 case "ZaliczkiMiesiecznie:338dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_338dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_338dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_338dg_user = value;
                     break;
                 case "ZaliczkiMiesiecznie:339dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_339dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_339dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_339dg_user = value;
                     break;
                 // The quarterly keys reuse the codes of the monthly answers for March, June,
@@ -352,19 +352,19 @@ namespace Model.WizardsWizard
                 // quarterly fields on the wizard. Both answers for the same code are validated
                 // with the same P_xxxdg_Validate call below.
                 case "ZaliczkiKwartalnie:312dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_312dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_312dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_312dg_user = value;
                     break;
                 case "ZaliczkiKwartalnie:315dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_315dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_315dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_315dg_user = value;
                     break;
                 case "ZaliczkiKwartalnie:336dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_336dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_336dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_336dg_user = value;
                     break;
                 case "ZaliczkiKwartalnie:339dg":
-                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_339dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange, value);
+                    _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_339dg = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Integer, value);
                     _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_339dg_user = value;
                     break;
 
@@ -387,33 +387,33 @@ namespace Model.WizardsWizard
             answerUpdates.Add(new Common.Wizards.AnswerUpdate("Zaliczki", _wizard.P_Zaliczki_Visible, _wizard.QuestionForm_PIT_36_DzialalnoscGospodarcza_Zaliczki_na_podatek_Zaliczki_Validate()));
             // Both checkboxes are sent back even when only one was clicked, so the client also
             // clears the box that the mutually exclusive choice turned off.
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("91sposob:Miesięczne", _wizard._p_Zaliczki_na_podatek_Zaliczki_91sposob == Common.Forms.MiesięczneKwartalneOptional.miesięczne ? "true" : "false"));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("91sposob:Kwartalne", _wizard._p_Zaliczki_na_podatek_Zaliczki_91sposob == Common.Forms.MiesięczneKwartalneOptional.kwartalne ? "true" : "false"));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("91sposob:Miesięczne", _wizard._p_Zaliczki_na_podatek_Zaliczki_91sposob == Common.Forms.MiesięczneKwartalneOptional.Miesięczne ? "true" : "false"));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("91sposob:Kwartalne", _wizard._p_Zaliczki_na_podatek_Zaliczki_91sposob == Common.Forms.MiesięczneKwartalneOptional.Kwartalne ? "true" : "false"));
             answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie", _wizard.P_ZaliczkiMiesiecznie_Visible));
             // Values are read from the wizard's own fields, but validation comes from the matching
             // fields on _p_PIT_36. Validation therefore depends on how the wizard carries its
             // values over to that form.
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:310dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_310dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_310dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:311dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_311dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_311dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:312dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_312dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_312dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:313dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_313dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_313dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:314dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_314dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_314dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:315dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_315dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_315dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:334dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_334dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_334dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:335dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_335dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_335dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:336dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_336dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_336dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:337dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_337dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_337dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:338dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_338dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_338dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:339dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_339dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_339dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:310dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_310dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_310dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:311dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_311dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_311dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:312dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_312dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_312dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:313dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_313dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_313dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:314dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_314dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_314dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:315dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_315dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_315dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:334dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_334dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_334dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:335dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_335dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_335dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:336dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_336dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_336dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:337dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_337dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_337dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:338dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_338dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_338dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiMiesiecznie:339dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiMiesiecznie_339dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_339dg_Validate()));
             answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiKwartalnie", _wizard.P_ZaliczkiKwartalnie_Visible));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiKwartalnie:312dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_312dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_312dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiKwartalnie:315dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_315dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_315dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiKwartalnie:336dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_336dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_336dg_Validate()));
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiKwartalnie:339dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_339dg.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_339dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiKwartalnie:312dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_312dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_312dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiKwartalnie:315dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_315dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_315dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiKwartalnie:336dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_336dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_336dg_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiKwartalnie:339dg", _wizard._p_Zaliczki_na_podatek_ZaliczkiKwartalnie_339dg.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_339dg_Validate()));
             answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiSuma", _wizard.P_ZaliczkiSuma_Visible));
             // The sum is sent back after every edit because it is derived from the monthly or
             // quarterly amounts and cannot be set directly.
-            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiSuma:91", _wizard._p_Zaliczki_na_podatek_ZaliczkiSuma_91.ToString(Common.Forms.FieldType.PositiveAndZeroIntNotNullableOnChange), _wizard._p_PIT_36.P_91_Validate()));
+            answerUpdates.Add(new Common.Wizards.AnswerUpdate("ZaliczkiSuma:91", _wizard._p_Zaliczki_na_podatek_ZaliczkiSuma_91.ToString(Common.Forms.FieldType.Integer), _wizard._p_PIT_36.P_91_Validate()));
             return answerUpdates;
         }
 

@@ -55,39 +55,39 @@ namespace Model.WizardsWizard
             q = new QuestionDefinition("ZaliczkiMalzonek", "Podaj w jaki sposób były odprowadzane zaliczki na podatkek dochodowy z działalności gospodarczej opodatkowanej wg skali podatkowej (Małżonek)", "Należy wypełnić miesiące lub kwartały", _wizard.P_ZaliczkiMalzonek_Visible, 1);
             // The two boolean answers are derived from one enum. At most one can be "true", and
             // both are "false" while the choice is Empty.
-            q.AddAnswer(new AnswerDefinition("153sposob:Miesięczne", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonek_153sposob == MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", "zaliczki były odprowadzane miesięcznie", AnswerType.Boolean, "", false, true));
-            q.AddAnswer(new AnswerDefinition("153sposob:Kwartalne", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonek_153sposob == MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", "zaliczki były odprowadzane kwartalnie", AnswerType.Boolean, "", false, true));
+            q.AddAnswer(new AnswerDefinition("153sposob:Miesięczne", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonek_153sposob == MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", "zaliczki były odprowadzane miesięcznie", AnswerType.Checkbox, "", false, true));
+            q.AddAnswer(new AnswerDefinition("153sposob:Kwartalne", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonek_153sposob == MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", "zaliczki były odprowadzane kwartalnie", AnswerType.Checkbox, "", false, true));
             list.Add(q);
 
             q = new QuestionDefinition("ZaliczkiMalzonekMiesiecznie", "Podaj kwoty należnych zaliczek od przychodów z działalności gospodarczej opodatkowanej wg skali podatkowej za poszczególne miesiące (Małżonek)", "", _wizard.P_ZaliczkiMalzonekMiesiecznie_Visible, 12);
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:362dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_362dg.ToString(FieldType.Integer), "I", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:363dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_363dg.ToString(FieldType.Integer), "II", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:364dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_364dg.ToString(FieldType.Integer), "III", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:365dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_365dg.ToString(FieldType.Integer), "IV", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:366dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_366dg.ToString(FieldType.Integer), "V", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:367dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_367dg.ToString(FieldType.Integer), "VI", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:386dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_386dg.ToString(FieldType.Integer), "VII", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:387dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_387dg.ToString(FieldType.Integer), "VIII", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:388dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_388dg.ToString(FieldType.Integer), "IX", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:389dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_389dg.ToString(FieldType.Integer), "X", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:390dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_390dg.ToString(FieldType.Integer), "XI", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:391dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_391dg.ToString(FieldType.Integer), "XII", AnswerType.IntegerField, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:362dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_362dg.ToString(FieldType.Integer), "I", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:363dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_363dg.ToString(FieldType.Integer), "II", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:364dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_364dg.ToString(FieldType.Integer), "III", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:365dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_365dg.ToString(FieldType.Integer), "IV", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:366dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_366dg.ToString(FieldType.Integer), "V", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:367dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_367dg.ToString(FieldType.Integer), "VI", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:386dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_386dg.ToString(FieldType.Integer), "VII", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:387dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_387dg.ToString(FieldType.Integer), "VIII", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:388dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_388dg.ToString(FieldType.Integer), "IX", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:389dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_389dg.ToString(FieldType.Integer), "X", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:390dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_390dg.ToString(FieldType.Integer), "XI", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekMiesiecznie:391dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekMiesiecznie_391dg.ToString(FieldType.Integer), "XII", AnswerType.Integer, "", false, true));
             list.Add(q);
 
             // The quarterly answers are keyed by the month codes that close each quarter (364,
             // 367, 388, 391). These are the same codes used in the monthly list.
             q = new QuestionDefinition("ZaliczkiMalzonekKwartalnie", "Podaj kwoty należnych zaliczek od przychodów z działalności gospodarczej opodatkowanej wg skali podatkowej za poszczególne kwartały (Małżonek)", "", _wizard.P_ZaliczkiMalzonekKwartalnie_Visible, 4);
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekKwartalnie:364dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekKwartalnie_364dg.ToString(FieldType.Integer), "I kwartał", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekKwartalnie:367dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekKwartalnie_367dg.ToString(FieldType.Integer), "II kwartał", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekKwartalnie:388dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekKwartalnie_388dg.ToString(FieldType.Integer), "III kwartał", AnswerType.IntegerField, "", false, true));
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekKwartalnie:391dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekKwartalnie_391dg.ToString(FieldType.Integer), "IV kwartał", AnswerType.IntegerField, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekKwartalnie:364dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekKwartalnie_364dg.ToString(FieldType.Integer), "I kwartał", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekKwartalnie:367dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekKwartalnie_367dg.ToString(FieldType.Integer), "II kwartał", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekKwartalnie:388dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekKwartalnie_388dg.ToString(FieldType.Integer), "III kwartał", AnswerType.Integer, "", false, true));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekKwartalnie:391dg", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekKwartalnie_391dg.ToString(FieldType.Integer), "IV kwartał", AnswerType.Integer, "", false, true));
             list.Add(q);
 
             q = new QuestionDefinition("ZaliczkiMalzonekSuma", "Suma należnych zaliczek na podatek z działalności gospodarczej opodatkowanej wg skali podatkowej (Małżonek)", "", _wizard.P_ZaliczkiMalzonekSuma_Visible, 1);
             // Unlike the other answers, the sum is built with the flag pair reversed. The engine
             // treats it differently from the editable amounts, and SetValue accepts no value for
             // it.
-            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekSuma:153", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekSuma_153.ToString(FieldType.Integer), "Suma należnych zaliczek na podatek:", AnswerType.IntegerField, "", true, false));
+            q.AddAnswer(new AnswerDefinition("ZaliczkiMalzonekSuma:153", _wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonekSuma_153.ToString(FieldType.Integer), "Suma należnych zaliczek na podatek:", AnswerType.Integer, "", true, false));
             list.Add(q);
 
             return list;
@@ -106,12 +106,12 @@ namespace Model.WizardsWizard
 					// empty value clears the choice. "TRUE" selects monthly. Any other non-empty
 					// value, including "FALSE", selects quarterly, so unticking one box ticks the
 					// other.
-					_wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonek_153sposob = value == string.Empty ? MiesięczneKwartalneOptional.Empty : value == "TRUE" ? MiesięczneKwartalneOptional.Miesięczne : MiesięczneKwartalneOptional.Kwartalne;
+					_wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonek_153sposob = value == string.Empty ? MiesięczneKwartalneOptional.None : value == "TRUE" ? MiesięczneKwartalneOptional.Miesięczne : MiesięczneKwartalneOptional.Kwartalne;
 					break;
 				case "153sposob:Kwartalne":
 					// This mirrors the monthly case with the roles swapped. Unticking "Kwartalne"
 					// switches the choice to monthly rather than leaving it empty.
-					_wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonek_153sposob = value == string.Empty ? MiesięczneKwartalneOptional.Empty : value == "TRUE" ? MiesięczneKwartalneOptional.Kwartalne : MiesięczneKwartalneOptional.Miesięczne;
+					_wizard._p_Zaliczki_na_podatek_malzonek_ZaliczkiMalzonek_153sposob = value == string.Empty ? MiesięczneKwartalneOptional.None : value == "TRUE" ? MiesięczneKwartalneOptional.Kwartalne : MiesięczneKwartalneOptional.Miesięczne;
 					break;
 				case "ZaliczkiMalzonekMiesiecznie:362dg":
 					// Both the parsed number and the normalised text are kept. GetUserValue

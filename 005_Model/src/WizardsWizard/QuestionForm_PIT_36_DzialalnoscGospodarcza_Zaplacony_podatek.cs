@@ -75,115 +75,115 @@ namespace Model.WizardsWizard
                     "PodatekMiesięcznie:310_KopiujDG",
                     (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_310_KopiujDG).ToString(),
                     "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki",
-                    AnswerType.BOOL_USER,
+                    AnswerType.Checkbox,
                     "",
                     false,
                     true));
             forms[0].AddAnswer(
                 new AnswerDefinition(
                     "PodatekMiesięcznie:328dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_328dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_328dg).ToString(FieldType.Integer),
                     "I",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[0].AddAnswer(
                 new AnswerDefinition(
                     "PodatekMiesięcznie:329dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_329dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_329dg).ToString(FieldType.Integer),
                     "II",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[0].AddAnswer(
                 new AnswerDefinition(
                     "PodatekMiesięcznie:330dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_330dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_330dg).ToString(FieldType.Integer),
                     "III",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[0].AddAnswer(
                 new AnswerDefinition(
                     "PodatekMiesięcznie:331dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_331dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_331dg).ToString(FieldType.Integer),
                     "IV",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[0].AddAnswer(
                 new AnswerDefinition(
                     "PodatekMiesięcznie:332dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_332dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_332dg).ToString(FieldType.Integer),
                     "V",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[0].AddAnswer(
                 new AnswerDefinition(
                     "PodatekMiesięcznie:333dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_333dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_333dg).ToString(FieldType.Integer),
                     "VI",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[0].AddAnswer(
                 new AnswerDefinition(
                     "PodatekMiesięcznie:355dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_355dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_355dg).ToString(FieldType.Integer),
                     "VII",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[0].AddAnswer(
                 new AnswerDefinition(
                     "PodatekMiesięcznie:356dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_356dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_356dg).ToString(FieldType.Integer),
                     "VIII",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[0].AddAnswer(
                 new AnswerDefinition(
                     "PodatekMiesięcznie:357dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_357dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_357dg).ToString(FieldType.Integer),
                     "IX",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[0].AddAnswer(
                 new AnswerDefinition(
                     "PodatekMiesięcznie:358dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_358dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_358dg).ToString(FieldType.Integer),
                     "X",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[0].AddAnswer(
                 new AnswerDefinition(
                     "PodatekMiesięcznie:359dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_359dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_359dg).ToString(FieldType.Integer),
                     "XI",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[0].AddAnswer(
                 new AnswerDefinition(
                     "PodatekMiesięcznie:360dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_360dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_360dg).ToString(FieldType.Integer),
                     "XII",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
@@ -193,43 +193,43 @@ namespace Model.WizardsWizard
                     "PodatekKwartalnie:310_KopiujDG",
                     (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_310_KopiujDG).ToString(),
                     "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki",
-                    AnswerType.BOOL_USER,
+                    AnswerType.Checkbox,
                     "",
                     false,
                     true));
             forms[1].AddAnswer(
                 new AnswerDefinition(
                     "PodatekKwartalnie:330dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_330dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_330dg).ToString(FieldType.Integer),
                     "I kwartał",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[1].AddAnswer(
                 new AnswerDefinition(
                     "PodatekKwartalnie:333dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_333dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_333dg).ToString(FieldType.Integer),
                     "II kwartał",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[1].AddAnswer(
                 new AnswerDefinition(
                     "PodatekKwartalnie:357dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_357dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_357dg).ToString(FieldType.Integer),
                     "III kwartał",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
             forms[1].AddAnswer(
                 new AnswerDefinition(
                     "PodatekKwartalnie:360dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_360dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_360dg).ToString(FieldType.Integer),
                     "IV kwartał",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     true));
@@ -238,9 +238,9 @@ namespace Model.WizardsWizard
             forms[2].AddAnswer(
                 new AnswerDefinition(
                     "PodatekSuma:361dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekSuma_361dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekSuma_361dg).ToString(FieldType.Integer),
                     "Suma zapłaconych zaliczek na podatek:",
-                    AnswerType.INT_CALC,
+                    AnswerType.Decimal,
                     "",
                     false,
                     false));
@@ -267,51 +267,51 @@ namespace Model.WizardsWizard
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_310_KopiujDG = bool.Parse(value);
                     break;
                 case "PodatekMiesięcznie:328dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_328dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_328dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_328dg_user = value;
                     break;
                 case "PodatekMiesięcznie:329dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_329dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_329dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_329dg_user = value;
                     break;
                 case "PodatekMiesięcznie:330dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_330dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_330dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_330dg_user = value;
                     break;
                 case "PodatekMiesięcznie:331dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_331dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_331dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_331dg_user = value;
                     break;
                 case "PodatekMiesięcznie:332dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_332dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_332dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_332dg_user = value;
                     break;
                 case "PodatekMiesięcznie:333dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_333dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_333dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_333dg_user = value;
                     break;
                 case "PodatekMiesięcznie:355dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_355dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_355dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_355dg_user = value;
                     break;
                 case "PodatekMiesięcznie:356dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_356dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_356dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_356dg_user = value;
                     break;
                 case "PodatekMiesięcznie:357dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_357dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_357dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_357dg_user = value;
                     break;
                 case "PodatekMiesięcznie:358dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_358dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_358dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_358dg_user = value;
                     break;
                 case "PodatekMiesięcznie:359dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_359dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_359dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_359dg_user = value;
                     break;
                 case "PodatekMiesięcznie:360dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_360dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_360dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_360dg_user = value;
                     break;
                 // The quarterly checkbox is stored apart from the monthly one, so ticking one
@@ -323,19 +323,19 @@ namespace Model.WizardsWizard
                 // 330 is III, 333 is VI, 357 is IX and 360 is XII. They are still stored in their
                 // own quarterly fields.
                 case "PodatekKwartalnie:330dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_330dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_330dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_330dg_user = value;
                     break;
                 case "PodatekKwartalnie:333dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_333dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_333dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_333dg_user = value;
                     break;
                 case "PodatekKwartalnie:357dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_357dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_357dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_357dg_user = value;
                     break;
                 case "PodatekKwartalnie:360dg":
-                    this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_360dg = new NullableDecimal(FieldType.INT_CALC, value);
+                    this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_360dg = new NullableDecimal(FieldType.Integer, value);
                     this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_360dg_user = value;
                     break;
                 // An unknown name throws before anything is cleared or rebuilt, so a bad key
@@ -366,62 +366,62 @@ namespace Model.WizardsWizard
             result.Add(
                 new AnswerUpdate(
                     "PodatekMiesięcznie:328dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_328dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_328dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_328dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekMiesięcznie:329dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_329dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_329dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_329dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekMiesięcznie:330dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_330dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_330dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_330dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekMiesięcznie:331dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_331dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_331dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_331dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekMiesięcznie:332dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_332dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_332dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_332dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekMiesięcznie:333dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_333dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_333dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_333dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekMiesięcznie:355dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_355dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_355dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_355dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekMiesięcznie:356dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_356dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_356dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_356dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekMiesięcznie:357dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_357dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_357dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_357dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekMiesięcznie:358dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_358dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_358dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_358dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekMiesięcznie:359dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_359dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_359dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_359dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekMiesięcznie:360dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_360dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekMiesiecznie_360dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_360dg_Validate()));
             result.Add(
                 new AnswerUpdate(
@@ -437,22 +437,22 @@ namespace Model.WizardsWizard
             result.Add(
                 new AnswerUpdate(
                     "PodatekKwartalnie:330dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_330dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_330dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_330dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekKwartalnie:333dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_333dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_333dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_333dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekKwartalnie:357dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_357dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_357dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_357dg_Validate()));
             result.Add(
                 new AnswerUpdate(
                     "PodatekKwartalnie:360dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_360dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekKwartalnie_360dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_360dg_Validate()));
             result.Add(
                 new AnswerUpdate(
@@ -463,7 +463,7 @@ namespace Model.WizardsWizard
             result.Add(
                 new AnswerUpdate(
                     "PodatekSuma:361dg",
-                    (this._wizard._p_Zaplacony_podatek_PodatekSuma_361dg).ToString(FieldType.INT_CALC),
+                    (this._wizard._p_Zaplacony_podatek_PodatekSuma_361dg).ToString(FieldType.Integer),
                     this._wizard._p_PIT_36.P_361dg_Validate()));
             
             return result;

@@ -60,40 +60,40 @@ namespace Model.WizardsWizard
          QuestionDefinition questionDefinition = new QuestionDefinition("PodatekMalzonekMiesiecznie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działalności gospodarczej opodatkowanej wg skali podatkowej za poszczególne miesiące (Małżonek)", "", this._wizard.P_PodatekMalzonekMiesiecznie_Visible, 13);
          // Checkbox values go out through plain ToString() and come back through bool.Parse in
          // SetValue, so the two have to stay in step.
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:362_KopiujDG", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_362_KopiujDG.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.Bool, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:380dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_380dg.ToString(FieldType.GroszeKwota), "I", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:381dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_381dg.ToString(FieldType.GroszeKwota), "II", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:382dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_382dg.ToString(FieldType.GroszeKwota), "III", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:383dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_383dg.ToString(FieldType.GroszeKwota), "IV", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:384dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_384dg.ToString(FieldType.GroszeKwota), "V", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:385dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_385dg.ToString(FieldType.GroszeKwota), "VI", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:362_KopiujDG", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_362_KopiujDG.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.Checkbox, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:380dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_380dg.ToString(FieldType.Currency), "I", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:381dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_381dg.ToString(FieldType.Currency), "II", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:382dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_382dg.ToString(FieldType.Currency), "III", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:383dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_383dg.ToString(FieldType.Currency), "IV", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:384dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_384dg.ToString(FieldType.Currency), "V", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:385dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_385dg.ToString(FieldType.Currency), "VI", AnswerType.Decimal, "", false, true));
          // The monthly keys jump from 385dg for month VI to 407dg for month VII. Answer keys,
          // SetValue cases, GetUserValue cases, update entries and Next checks all have to use this
          // same sequence.
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:407dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_407dg.ToString(FieldType.GroszeKwota), "VII", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:408dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_408dg.ToString(FieldType.GroszeKwota), "VIII", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:409dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_409dg.ToString(FieldType.GroszeKwota), "IX", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:410dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_410dg.ToString(FieldType.GroszeKwota), "X", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:411dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_411dg.ToString(FieldType.GroszeKwota), "XI", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:412dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_412dg.ToString(FieldType.GroszeKwota), "XII", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:407dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_407dg.ToString(FieldType.Currency), "VII", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:408dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_408dg.ToString(FieldType.Currency), "VIII", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:409dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_409dg.ToString(FieldType.Currency), "IX", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:410dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_410dg.ToString(FieldType.Currency), "X", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:411dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_411dg.ToString(FieldType.Currency), "XI", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekMiesiecznie:412dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_412dg.ToString(FieldType.Currency), "XII", AnswerType.Decimal, "", false, true));
          questionDefinitionList.Add(questionDefinition);
          // The 5 equals one checkbox plus four quarters.
          questionDefinition = new QuestionDefinition("PodatekMalzonekKwartalnie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działalności gospodarczej opodatkowanej wg skali podatkowej za poszczególne kwartały (Małżonek)", "", this._wizard.P_PodatekMalzonekKwartalnie_Visible, 5);
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:362_KopiujDG", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_362_KopiujDG.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.Bool, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:362_KopiujDG", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_362_KopiujDG.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.Checkbox, "", false, true));
          // Each quarterly key reuses the key of the last month in that quarter: 382dg is month
          // III, 385dg is VI, 409dg is IX and 412dg is XII. Both layouts are checked by the same
          // validator for that number.
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:382dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_382dg.ToString(FieldType.GroszeKwota), "I kwartał", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:385dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_385dg.ToString(FieldType.GroszeKwota), "II kwartał", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:409dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_409dg.ToString(FieldType.GroszeKwota), "III kwartał", AnswerType.Decimal, "", false, true));
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:412dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_412dg.ToString(FieldType.GroszeKwota), "IV kwartał", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:382dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_382dg.ToString(FieldType.Currency), "I kwartał", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:385dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_385dg.ToString(FieldType.Currency), "II kwartał", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:409dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_409dg.ToString(FieldType.Currency), "III kwartał", AnswerType.Decimal, "", false, true));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekKwartalnie:412dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_412dg.ToString(FieldType.Currency), "IV kwartał", AnswerType.Decimal, "", false, true));
          questionDefinitionList.Add(questionDefinition);
          // The 1 equals the single answer added to this group.
          questionDefinition = new QuestionDefinition("PodatekMalzonekSuma", "Suma zapłaconych zaliczek na podatek dochodowy od przychodów z działalności gospodarczej opodatkowanej wg skali podatkowej (Małżonek)", "", this._wizard.P_PodatekMalzonekSuma_Visible, 1);
          // This answer's last flag is false, unlike every other answer on the page. SetValue has
          // no case for 413dg, so writing to it ends in FieldNotFoundException. The value is only
          // ever read here.
-         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekSuma:413dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekSuma_413dg.ToString(FieldType.GroszeKwota), "Suma zapłaconych zaliczek na podatek:", AnswerType.Decimal, "", false, false));
+         questionDefinition.AddAnswer(new AnswerDefinition("PodatekMalzonekSuma:413dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekSuma_413dg.ToString(FieldType.Currency), "Suma zapłaconych zaliczek na podatek:", AnswerType.Decimal, "", false, false));
          questionDefinitionList.Add(questionDefinition);
          return (IReadOnlyList<QuestionDefinition>)questionDefinitionList;
       }
@@ -118,70 +118,70 @@ namespace Model.WizardsWizard
                // The parsed amount and the raw text are stored as a pair. GetUserValue returns the
                // raw text, so what the user typed can be shown again as entered even if it is not
                // a valid amount.
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_380dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_380dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_380dg_user = value;
                break;
             case "PodatekMalzonekMiesiecznie:381dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_381dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_381dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_381dg_user = value;
                break;
             case "PodatekMalzonekMiesiecznie:382dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_382dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_382dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_382dg_user = value;
                break;
             case "PodatekMalzonekMiesiecznie:383dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_383dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_383dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_383dg_user = value;
                break;
             case "PodatekMalzonekMiesiecznie:384dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_384dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_384dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_384dg_user = value;
                break;
             case "PodatekMalzonekMiesiecznie:385dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_385dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_385dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_385dg_user = value;
                break;
             case "PodatekMalzonekMiesiecznie:407dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_407dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_407dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_407dg_user = value;
                break;
             case "PodatekMalzonekMiesiecznie:408dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_408dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_408dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_408dg_user = value;
                break;
             case "PodatekMalzonekMiesiecznie:409dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_409dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_409dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_409dg_user = value;
                break;
             case "PodatekMalzonekMiesiecznie:410dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_410dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_410dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_410dg_user = value;
                break;
             case "PodatekMalzonekMiesiecznie:411dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_411dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_411dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_411dg_user = value;
                break;
             case "PodatekMalzonekMiesiecznie:412dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_412dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_412dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_412dg_user = value;
                break;
             case "PodatekMalzonekKwartalnie:362_KopiujDG":
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_362_KopiujDG = bool.Parse(value);
                break;
             case "PodatekMalzonekKwartalnie:382dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_382dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_382dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_382dg_user = value;
                break;
             case "PodatekMalzonekKwartalnie:385dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_385dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_385dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_385dg_user = value;
                break;
             case "PodatekMalzonekKwartalnie:409dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_409dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_409dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_409dg_user = value;
                break;
             case "PodatekMalzonekKwartalnie:412dg":
-               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_412dg = new NullableDecimal(FieldType.GroszeKwota, value);
+               this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_412dg = new NullableDecimal(FieldType.Currency, value);
                this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_412dg_user = value;
                break;
             default:
@@ -200,28 +200,28 @@ namespace Model.WizardsWizard
          answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:362_KopiujDG", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_362_KopiujDG.ToString()));
          // Amount entries carry the result of their validator from the PIT_36 object, so errors
          // are shown while typing and not only when Next is pressed.
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:380dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_380dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_380dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:381dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_381dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_381dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:382dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_382dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_382dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:383dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_383dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_383dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:384dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_384dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_384dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:385dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_385dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_385dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:407dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_407dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_407dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:408dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_408dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_408dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:409dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_409dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_409dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:410dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_410dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_410dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:411dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_411dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_411dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:412dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_412dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_412dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:380dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_380dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_380dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:381dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_381dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_381dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:382dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_382dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_382dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:383dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_383dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_383dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:384dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_384dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_384dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:385dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_385dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_385dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:407dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_407dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_407dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:408dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_408dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_408dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:409dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_409dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_409dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:410dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_410dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_410dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:411dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_411dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_411dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekMiesiecznie:412dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekMiesiecznie_412dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_412dg_Validate()));
          answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekKwartalnie", this._wizard.P_PodatekMalzonekKwartalnie_Visible));
          answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekKwartalnie:362_KopiujDG", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_362_KopiujDG.ToString()));
          // This validator is shared with the monthly month III entry above. Both entries therefore
          // show the same result, whichever layout is active.
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekKwartalnie:382dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_382dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_382dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekKwartalnie:385dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_385dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_385dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekKwartalnie:409dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_409dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_409dg_Validate()));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekKwartalnie:412dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_412dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_412dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekKwartalnie:382dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_382dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_382dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekKwartalnie:385dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_385dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_385dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekKwartalnie:409dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_409dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_409dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekKwartalnie:412dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekKwartalnie_412dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_412dg_Validate()));
          answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekSuma", this._wizard.P_PodatekMalzonekSuma_Visible));
-         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekSuma:413dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekSuma_413dg.ToString(FieldType.GroszeKwota), this._wizard._p_PIT_36.P_413dg_Validate()));
+         answerUpdateList.Add(new AnswerUpdate("PodatekMalzonekSuma:413dg", this._wizard._p_Zaplacony_podatek_malzonek_PodatekMalzonekSuma_413dg.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_413dg_Validate()));
          return (IReadOnlyList<AnswerUpdate>)answerUpdateList;
       }
 

@@ -54,15 +54,15 @@ namespace Model.WizardsWizard
         {
             List<QuestionDefinition> qf = new List<QuestionDefinition>(2);
             var qd = new QuestionDefinition("DzialalnoscOsobista", "Podaj kwotę rocznych przychodów z działalności wykonywanej osobiście o której mowa w art. 13 pkt 2, 4-9 ustawy (w tym działalność artystyczna, literacka, naukowa, trenerska, prace społeczne i obywatelskie, przychody biegłych sądowych, wynagrodzenia zarządu, rady nadzorczej) - Melsarel", "" , _wizard.P_DzialalnoscOsobista_Visible, 3);
-            qd.AddAnswer(new AnswerDefinition("DzialalnoscOsobista:98_zPIT11", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_98_zPIT11.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów: (PIT-11 poz. 54)", AnswerType.Decimal, PIT_36._field_p_98_zPIT11.Help, false, true));
-            qd.AddAnswer(new AnswerDefinition("DzialalnoscOsobista:99", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_99.ToString(FieldType.Decimal), "Podaj sumę kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_36._field_p_99.Help, true, true));
+            qd.AddAnswer(new AnswerDefinition("DzialalnoscOsobista:98_zPIT11", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_98_zPIT11.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 54)", AnswerType.Decimal, PIT_36._field_p_98_zPIT11.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("DzialalnoscOsobista:99", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_99.ToString(FieldType.Currency), "Podaj sumę kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_36._field_p_99.Help, true, true));
             // The prompt's PIT-11 position refers to the printed form and is shown to the user as
             // is. The stored value behind it is field 102_zPIT11_Osobiscie.
             qd.AddAnswer(new AnswerDefinition("DzialalnoscOsobista:102_zPIT11_Osobiscie", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_102_zPIT11_Osobiscie.ToString(FieldType.Integer), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 57)", AnswerType.Decimal, PIT_36._field_p_102_zPIT11_Osobiscie.Help, false, true));
             qf.Add(qd);
             qd = new QuestionDefinition("DzialalnoscOsobistaMalzonek", "Podaj kwotę rocznych przychodów z działalności wykonywanej osobiście o której mowa w art. 13 pkt 2, 4-9 ustawy (w tym działalność artystyczna, literacka, naukowa, trenerska, prace społeczne i obywatelskie, przychody biegłych sądowych, wynagrodzenia zarządu, rady nadzorczej) - Małżonek", "" , _wizard.P_DzialalnoscOsobistaMalzonek_Visible, 3);
-            qd.AddAnswer(new AnswerDefinition("DzialalnoscOsobistaMalzonek:160_zPIT11", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_160_zPIT11.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów: (PIT-11 poz. 54)", AnswerType.Decimal, PIT_36._field_p_160_zPIT11.Help, false, true));
-            qd.AddAnswer(new AnswerDefinition("DzialalnoscOsobistaMalzonek:161", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_161.ToString(FieldType.Decimal), "Podaj sumę kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_36._field_p_161.Help, true, true));
+            qd.AddAnswer(new AnswerDefinition("DzialalnoscOsobistaMalzonek:160_zPIT11", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_160_zPIT11.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 54)", AnswerType.Decimal, PIT_36._field_p_160_zPIT11.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("DzialalnoscOsobistaMalzonek:161", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_161.ToString(FieldType.Currency), "Podaj sumę kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_36._field_p_161.Help, true, true));
             qd.AddAnswer(new AnswerDefinition("DzialalnoscOsobistaMalzonek:164_zPIT11_Osobiscie", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_164_zPIT11_Osobiscie.ToString(FieldType.Integer), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 57)", AnswerType.Decimal, PIT_36._field_p_164_zPIT11_Osobiscie.Help, false, true));
             qf.Add(qd);
             return qf;
@@ -83,7 +83,7 @@ namespace Model.WizardsWizard
             switch (name)
             {
                 case "DzialalnoscOsobista:98_zPIT11":
-                    this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_98_zPIT11 = new NullableDecimal(FieldType.Decimal, value);
+                    this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_98_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                     this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_98_zPIT11_user = value;
                     break;
                 case "DzialalnoscOsobista:102_zPIT11_Osobiscie":
@@ -95,7 +95,7 @@ namespace Model.WizardsWizard
                     this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_102_zPIT11_Osobiscie_user = value;
                     break;
                 case "DzialalnoscOsobistaMalzonek:160_zPIT11":
-                    this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_160_zPIT11 = new NullableDecimal(FieldType.Decimal, value);
+                    this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_160_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                     this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_160_zPIT11_user = value;
                     break;
                 case "DzialalnoscOsobistaMalzonek:164_zPIT11_Osobiscie":
@@ -113,12 +113,12 @@ namespace Model.WizardsWizard
             // method never writes. The capacity of 8 matches the eight Add calls.
             var supdate = new List<AnswerUpdate>(8);
             supdate.Add(new AnswerUpdate("DzialalnoscOsobista", _wizard.P_DzialalnoscOsobista_Visible));
-            supdate.Add(new AnswerUpdate("DzialalnoscOsobista:98_zPIT11", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_98_zPIT11.ToString(FieldType.Decimal), _wizard._p_PIT_36.P_98_zPIT11_Validate()));
-            supdate.Add(new AnswerUpdate("DzialalnoscOsobista:99", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_99.ToString(FieldType.Decimal), _wizard._p_PIT_36.P_99_Validate()));
+            supdate.Add(new AnswerUpdate("DzialalnoscOsobista:98_zPIT11", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_98_zPIT11.ToString(FieldType.Currency), _wizard._p_PIT_36.P_98_zPIT11_Validate()));
+            supdate.Add(new AnswerUpdate("DzialalnoscOsobista:99", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_99.ToString(FieldType.Currency), _wizard._p_PIT_36.P_99_Validate()));
             supdate.Add(new AnswerUpdate("DzialalnoscOsobista:102_zPIT11_Osobiscie", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_102_zPIT11_Osobiscie.ToString(FieldType.Integer), _wizard._p_PIT_36.P_102_zPIT11_Osobiscie_Validate()));
             supdate.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek", _wizard.P_DzialalnoscOsobistaMalzonek_Visible));
-            supdate.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:160_zPIT11", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_160_zPIT11.ToString(FieldType.Decimal), _wizard._p_PIT_36.P_160_zPIT11_Validate()));
-            supdate.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:161", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_161.ToString(FieldType.Decimal), _wizard._p_PIT_36.P_161_Validate()));
+            supdate.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:160_zPIT11", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_160_zPIT11.ToString(FieldType.Currency), _wizard._p_PIT_36.P_160_zPIT11_Validate()));
+            supdate.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:161", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_161.ToString(FieldType.Currency), _wizard._p_PIT_36.P_161_Validate()));
             supdate.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:164_zPIT11_Osobiscie", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_164_zPIT11_Osobiscie.ToString(FieldType.Integer), _wizard._p_PIT_36.P_164_zPIT11_Osobiscie_Validate()));
             return supdate;
         }

@@ -46,137 +46,137 @@ namespace Model.WizardsWizard
         public override IReadOnlyList<QuestionDefinition> GetQuestionForm()
         {
             var pyt = new List<QuestionDefinition>(16);
-            // Income and costs are formatted as FieldType.PLN. All advance amounts below use
-            // FieldType.LimitedPLN instead.
+            // Income and costs are formatted as FieldType.Currency. All advance amounts below use
+            // FieldType.Currency instead.
             var p = new QuestionDefinition("DSPRmelsarel", "Podaj dochody uzyskane z działów specjalnych produkcji rolnej na zasadach ogólnych (Melsarel)", "", _wizard.P_DSPRmelsarel_Visible, 2);
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarel:93_Przychod", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_93_Przychod.ToString(FieldType.PLN), "Podaj sumę rocznych przychodów obliczoną przy zastosowaniu norm szacunkowych:", AnswerType.Pole, "Podstawę opodatkowania, obliczoną przy zastosowaniu norm szacunkowych, stanowi dochód wynikający z iloczynu właściwej dla danego rodzaju produkcji działu specjalnego normy szacunkowej dochodu i ilości jednostek produkcji, których ta norma dotyczy"));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarel:94_KUP", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_94_KUP.ToString(FieldType.PLN), "Podaj sumę rocznych kosztów uzyskania przychodu:", AnswerType.Pole));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarel:93_Przychod", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_93_Przychod.ToString(FieldType.Currency), "Podaj sumę rocznych przychodów obliczoną przy zastosowaniu norm szacunkowych:", AnswerType.Decimal, "Podstawę opodatkowania, obliczoną przy zastosowaniu norm szacunkowych, stanowi dochód wynikający z iloczynu właściwej dla danego rodzaju produkcji działu specjalnego normy szacunkowej dochodu i ilości jednostek produkcji, których ta norma dotyczy"));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarel:94_KUP", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_94_KUP.ToString(FieldType.Currency), "Podaj sumę rocznych kosztów uzyskania przychodu:", AnswerType.Decimal));
             pyt.Add(p);
             // The two yes/no answers both read the single 97sposob field. When it is Empty, both
             // show "false".
             p = new QuestionDefinition("DSPRmelsarelZaliczkiSposob", "Podaj w jaki sposób były odprowadzane zaliczki z działów specjalnych produkcji rolnej na zasadach ogólnych (Melsarel)", "Należy wypełnić miesiące lub kwartały", _wizard.P_DSPRmelsarelZaliczkiSposob_Visible, 1);
-            p.AddAnswer(new AnswerDefinition("97sposob:Miesięczne", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_97sposob == MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", "zaliczki były odprowadzane miesięcznie", AnswerType.TakNie));
-            p.AddAnswer(new AnswerDefinition("97sposob:Kwartalne", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_97sposob == MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", "zaliczki były odprowadzane kwartalnie", AnswerType.TakNie));
+            p.AddAnswer(new AnswerDefinition("97sposob:Miesięczne", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_97sposob == MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", "zaliczki były odprowadzane miesięcznie", AnswerType.Radio));
+            p.AddAnswer(new AnswerDefinition("97sposob:Kwartalne", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_97sposob == MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", "zaliczki były odprowadzane kwartalnie", AnswerType.Radio));
             pyt.Add(p);
             p = new QuestionDefinition("DSPRmelsarelZaliczkiMiesiecznie", "Podaj kwoty należnych zaliczek z działów specjalnych produkcji rolnej na zasadach ogólnych za poszczególne miesiące (Melsarel)", "", _wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible, 12);
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:310dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_310dspr.ToString(FieldType.LimitedPLN), "I", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:311dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_311dspr.ToString(FieldType.LimitedPLN), "II", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:312dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_312dspr.ToString(FieldType.LimitedPLN), "III", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:313dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_313dspr.ToString(FieldType.LimitedPLN), "IV", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:314dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_314dspr.ToString(FieldType.LimitedPLN), "V", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:315dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_315dspr.ToString(FieldType.LimitedPLN), "VI", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:334dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_334dspr.ToString(FieldType.LimitedPLN), "VII", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:335dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_335dspr.ToString(FieldType.LimitedPLN), "VIII", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:336dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_336dspr.ToString(FieldType.LimitedPLN), "IX", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:337dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_337dspr.ToString(FieldType.LimitedPLN), "X", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:338dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_338dspr.ToString(FieldType.LimitedPLN), "XI", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:339dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_339dspr.ToString(FieldType.LimitedPLN), "XII", AnswerType.Pole));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:310dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_310dspr.ToString(FieldType.Currency), "I", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:311dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_311dspr.ToString(FieldType.Currency), "II", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:312dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_312dspr.ToString(FieldType.Currency), "III", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:313dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_313dspr.ToString(FieldType.Currency), "IV", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:314dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_314dspr.ToString(FieldType.Currency), "V", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:315dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_315dspr.ToString(FieldType.Currency), "VI", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:334dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_334dspr.ToString(FieldType.Currency), "VII", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:335dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_335dspr.ToString(FieldType.Currency), "VIII", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:336dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_336dspr.ToString(FieldType.Currency), "IX", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:337dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_337dspr.ToString(FieldType.Currency), "X", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:338dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_338dspr.ToString(FieldType.Currency), "XI", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiMiesiecznie:339dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_339dspr.ToString(FieldType.Currency), "XII", AnswerType.Decimal));
             pyt.Add(p);
             // The quarterly answers reuse the month keys and fields 312, 315, 336 and 339 (months
             // III, VI, IX and XII). A quarter's amount is therefore stored in the same slot as
             // that quarter's last month.
             p = new QuestionDefinition("DSPRmelsarelZaliczkiKwartalnie", "Podaj kwoty należnych zaliczek z działów specjalnych produkcji rolnej na zasadach ogólnych za poszczególne kwartały (Melsarel)", "", _wizard.P_DSPRmelsarelZaliczkiKwartalnie_Visible, 4);
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiKwartalnie:312dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_312dspr.ToString(FieldType.LimitedPLN), "I kwartał:", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiKwartalnie:315dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_315dspr.ToString(FieldType.LimitedPLN), "II kwartał:", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiKwartalnie:336dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_336dspr.ToString(FieldType.LimitedPLN), "III kwartał:", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiKwartalnie:339dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_339dspr.ToString(FieldType.LimitedPLN), "IV kwartał:", AnswerType.Pole));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiKwartalnie:312dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_312dspr.ToString(FieldType.Currency), "I kwartał:", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiKwartalnie:315dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_315dspr.ToString(FieldType.Currency), "II kwartał:", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiKwartalnie:336dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_336dspr.ToString(FieldType.Currency), "III kwartał:", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiKwartalnie:339dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_339dspr.ToString(FieldType.Currency), "IV kwartał:", AnswerType.Decimal));
             pyt.Add(p);
             p = new QuestionDefinition("DSPRmelsarelZaliczkiSuma", "Suma należnych zaliczek na podatek z działów specjalnych produkcji rolnej na zasadach ogólnych (Melsarel)", "", _wizard.P_DSPRmelsarelZaliczkiSuma_Visible, 1);
             // The sum is not handled in SetValue, so it cannot be typed here. It is filled through
             // the sub-wizard opened in SubWizardClick.
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiSuma:97", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSuma_97.ToString(FieldType.LimitedPLN), "Suma należnych zaliczek na podatek:", AnswerType.Pole, "", true, false));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelZaliczkiSuma:97", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSuma_97.ToString(FieldType.Currency), "Suma należnych zaliczek na podatek:", AnswerType.Decimal, "", true, false));
             pyt.Add(p);
             // The capacity of 13 covers the copy checkbox plus twelve monthly amounts.
             p = new QuestionDefinition("DSPRmelsarelPodatekMiesiecznie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej na zasadach ogólnych za poszczególne miesiące (Melsarel)", "", _wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible, 13);
             // The copy flag is a bool written with bool.ToString(), so it reads "True" or "False".
             // SetValue parses it with Boolean.Parse.
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:310_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_310_KopiujDSPR.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", AnswerType.PoleMalePLN));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:328dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_328dspr.ToString(FieldType.LimitedPLN), "I", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:329dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_329dspr.ToString(FieldType.LimitedPLN), "II", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:330dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_330dspr.ToString(FieldType.LimitedPLN), "III", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:331dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_331dspr.ToString(FieldType.LimitedPLN), "IV", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:332dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_332dspr.ToString(FieldType.LimitedPLN), "V", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:333dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_333dspr.ToString(FieldType.LimitedPLN), "VI", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:355dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_355dspr.ToString(FieldType.LimitedPLN), "VII", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:356dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_356dspr.ToString(FieldType.LimitedPLN), "VIII", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:357dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_357dspr.ToString(FieldType.LimitedPLN), "IX", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:358dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_358dspr.ToString(FieldType.LimitedPLN), "X", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:359dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_359dspr.ToString(FieldType.LimitedPLN), "XI", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:360dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_360dspr.ToString(FieldType.LimitedPLN), "XII", AnswerType.Pole));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:310_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_310_KopiujDSPR.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:328dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_328dspr.ToString(FieldType.Currency), "I", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:329dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_329dspr.ToString(FieldType.Currency), "II", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:330dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_330dspr.ToString(FieldType.Currency), "III", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:331dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_331dspr.ToString(FieldType.Currency), "IV", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:332dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_332dspr.ToString(FieldType.Currency), "V", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:333dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_333dspr.ToString(FieldType.Currency), "VI", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:355dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_355dspr.ToString(FieldType.Currency), "VII", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:356dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_356dspr.ToString(FieldType.Currency), "VIII", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:357dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_357dspr.ToString(FieldType.Currency), "IX", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:358dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_358dspr.ToString(FieldType.Currency), "X", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:359dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_359dspr.ToString(FieldType.Currency), "XI", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:360dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_360dspr.ToString(FieldType.Currency), "XII", AnswerType.Decimal));
             pyt.Add(p);
             // The quarterly paid amounts share fields 330, 333, 357 and 360 with the monthly paid
             // amounts for months III, VI, IX and XII.
             p = new QuestionDefinition("DSPRmelsarelPodatekKwartalnie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej na zasadach ogólnych za poszczególne kwartały (Melsarel)", "", _wizard.P_DSPRmelsarelPodatekKwartalnie_Visible, 5);
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:310_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_310_KopiujDSPR.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", AnswerType.PoleMalePLN));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:330dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_330dspr.ToString(FieldType.LimitedPLN), "I kwartał", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:333dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_333dspr.ToString(FieldType.LimitedPLN), "II kwartał", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:357dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_357dspr.ToString(FieldType.LimitedPLN), "III kwartał", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:360dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_360dspr.ToString(FieldType.LimitedPLN), "IV kwartał", AnswerType.Pole));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:310_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_310_KopiujDSPR.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:330dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_330dspr.ToString(FieldType.Currency), "I kwartał", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:333dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_333dspr.ToString(FieldType.Currency), "II kwartał", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:357dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_357dspr.ToString(FieldType.Currency), "III kwartał", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:360dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_360dspr.ToString(FieldType.Currency), "IV kwartał", AnswerType.Decimal));
             pyt.Add(p);
             p = new QuestionDefinition("DSPRmelsarelPodatekSuma", "Suma zapłaconych zaliczek na podatek dochodowy z działów specjalnych produkcji rolnej na zasadach ogólnych (Melsarel)", "", _wizard.P_DSPRmelsarelPodatekSuma_Visible, 1);
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekSuma:361dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekSuma_361dspr.ToString(FieldType.LimitedPLN), "Suma zapłaconych zaliczek na podatek:", AnswerType.Pole, "", false, false));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekSuma:361dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekSuma_361dspr.ToString(FieldType.Currency), "Suma zapłaconych zaliczek na podatek:", AnswerType.Decimal, "", false, false));
             pyt.Add(p);
             // The spouse's block mirrors the taxpayer's block with its own field numbers. Any
             // change to one side usually needs the same change on the other.
             p = new QuestionDefinition("DSPRmalzonek", "Podaj dochody uzyskane z działów specjalnych produkcji rolnej na zasadach ogólnych (Małżonek)", "", _wizard.P_DSPRmalzonek_Visible, 2);
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonek:155_Przychod", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_155_Przychod.ToString(FieldType.PLN), "Podaj sumę rocznych przychodów obliczoną przy zastosowaniu norm szacunkowych:", AnswerType.Pole, "Podstawę opodatkowania, obliczoną przy zastosowaniu norm szacunkowych, stanowi dochód wynikający z iloczynu właściwej dla danego rodzaju produkcji działu specjalnego normy szacunkowej dochodu i ilości jednostek produkcji, których ta norma dotyczy"));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonek:156_KUP", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_156_KUP.ToString(FieldType.PLN), "Podaj sumę rocznych kosztów uzyskania przychodu:", AnswerType.Pole));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonek:155_Przychod", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_155_Przychod.ToString(FieldType.Currency), "Podaj sumę rocznych przychodów obliczoną przy zastosowaniu norm szacunkowych:", AnswerType.Decimal, "Podstawę opodatkowania, obliczoną przy zastosowaniu norm szacunkowych, stanowi dochód wynikający z iloczynu właściwej dla danego rodzaju produkcji działu specjalnego normy szacunkowej dochodu i ilości jednostek produkcji, których ta norma dotyczy"));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonek:156_KUP", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_156_KUP.ToString(FieldType.Currency), "Podaj sumę rocznych kosztów uzyskania przychodu:", AnswerType.Decimal));
             pyt.Add(p);
             p = new QuestionDefinition("DSPRmalzonekZaliczkiSposob", "Podaj w jaki sposób były odprowadzane zaliczki z działów specjalnych produkcji rolnej na zasadach ogólnych (Małżonek)", "Należy wypełnić miesiące lub kwartały", _wizard.P_DSPRmalzonekZaliczkiSposob_Visible, 1);
-            p.AddAnswer(new AnswerDefinition("159sposob:Miesięczne", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_159sposob == MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", "zaliczki były odprowadzane miesięcznie", AnswerType.TakNie));
-            p.AddAnswer(new AnswerDefinition("159sposob:Kwartalne", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_159sposob == MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", "zaliczki były odprowadzane kwartalnie", AnswerType.TakNie));
+            p.AddAnswer(new AnswerDefinition("159sposob:Miesięczne", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_159sposob == MiesięczneKwartalneOptional.Miesięczne ? "true" : "false", "zaliczki były odprowadzane miesięcznie", AnswerType.Radio));
+            p.AddAnswer(new AnswerDefinition("159sposob:Kwartalne", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_159sposob == MiesięczneKwartalneOptional.Kwartalne ? "true" : "false", "zaliczki były odprowadzane kwartalnie", AnswerType.Radio));
             pyt.Add(p);
             p = new QuestionDefinition("DSPRmalzonekZaliczkiMiesiecznie", "Podaj kwoty należnych zaliczek za poszczególne miesiące z działów specjalnych produkcji rolnej na zasadach ogólnych (Małżonek)", "", _wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible, 12);
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:362dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_362dspr.ToString(FieldType.LimitedPLN), "I", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:363dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_363dspr.ToString(FieldType.LimitedPLN), "II", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:364dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_364dspr.ToString(FieldType.LimitedPLN), "III", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:365dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_365dspr.ToString(FieldType.LimitedPLN), "IV", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:366dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_366dspr.ToString(FieldType.LimitedPLN), "V", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:367dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_367dspr.ToString(FieldType.LimitedPLN), "VI", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:386dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_386dspr.ToString(FieldType.LimitedPLN), "VII", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:387dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_387dspr.ToString(FieldType.LimitedPLN), "VIII", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:388dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_388dspr.ToString(FieldType.LimitedPLN), "IX", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:389dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_389dspr.ToString(FieldType.LimitedPLN), "X", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:390dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_390dspr.ToString(FieldType.LimitedPLN), "XI", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:391dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_391dspr.ToString(FieldType.LimitedPLN), "XII", AnswerType.Pole));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:362dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_362dspr.ToString(FieldType.Currency), "I", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:363dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_363dspr.ToString(FieldType.Currency), "II", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:364dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_364dspr.ToString(FieldType.Currency), "III", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:365dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_365dspr.ToString(FieldType.Currency), "IV", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:366dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_366dspr.ToString(FieldType.Currency), "V", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:367dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_367dspr.ToString(FieldType.Currency), "VI", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:386dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_386dspr.ToString(FieldType.Currency), "VII", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:387dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_387dspr.ToString(FieldType.Currency), "VIII", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:388dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_388dspr.ToString(FieldType.Currency), "IX", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:389dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_389dspr.ToString(FieldType.Currency), "X", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:390dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_390dspr.ToString(FieldType.Currency), "XI", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiMiesiecznie:391dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_391dspr.ToString(FieldType.Currency), "XII", AnswerType.Decimal));
             pyt.Add(p);
             // As on the taxpayer side, the spouse's quarterly keys 364, 367, 388 and 391 are the
             // same fields as months III, VI, IX and XII.
             p = new QuestionDefinition("DSPRmalzonekZaliczkiKwartalnie", "Podaj kwoty należnych zaliczek za poszczególne kwartały z działów specjalnych produkcji rolnej na zasadach ogólnych (Małżonek)", "", _wizard.P_DSPRmalzonekZaliczkiKwartalnie_Visible, 4);
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiKwartalnie:364dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_364dspr.ToString(FieldType.LimitedPLN), "I kwartał:", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiKwartalnie:367dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_367dspr.ToString(FieldType.LimitedPLN), "II kwartał:", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiKwartalnie:388dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_388dspr.ToString(FieldType.LimitedPLN), "III kwartał:", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiKwartalnie:391dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_391dspr.ToString(FieldType.LimitedPLN), "IV kwartał:", AnswerType.Pole));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiKwartalnie:364dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_364dspr.ToString(FieldType.Currency), "I kwartał:", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiKwartalnie:367dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_367dspr.ToString(FieldType.Currency), "II kwartał:", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiKwartalnie:388dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_388dspr.ToString(FieldType.Currency), "III kwartał:", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiKwartalnie:391dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_391dspr.ToString(FieldType.Currency), "IV kwartał:", AnswerType.Decimal));
             pyt.Add(p);
             p = new QuestionDefinition("DSPRmalzonekZaliczkiSuma", "Suma należnych zaliczek na podatek z działów specjalnych produkcji rolnej na zasadach ogólnych (Małżonek)", "", _wizard.P_DSPRmalzonekZaliczkiSuma_Visible, 1);
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiSuma:159", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSuma_159.ToString(FieldType.LimitedPLN), "Suma należnych zaliczek na podatek:", AnswerType.Pole, "", true, false));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiSuma:159", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSuma_159.ToString(FieldType.Currency), "Suma należnych zaliczek na podatek:", AnswerType.Decimal, "", true, false));
             pyt.Add(p);
             p = new QuestionDefinition("DSPRmalzonekPodatekMiesiecznie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej na zasadach ogólnych za poszczególne miesiące (Małżonek)", "", _wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible, 13);
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:362_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_362_KopiujDSPR.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.PoleMalePLN));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:380dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_380dspr.ToString(FieldType.LimitedPLN), "I", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:381dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_381dspr.ToString(FieldType.LimitedPLN), "II", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:382dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_382dspr.ToString(FieldType.LimitedPLN), "III", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:383dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_383dspr.ToString(FieldType.LimitedPLN), "IV", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:384dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_384dspr.ToString(FieldType.LimitedPLN), "V", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:385dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_385dspr.ToString(FieldType.LimitedPLN), "VI", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:407dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_407dspr.ToString(FieldType.LimitedPLN), "VII", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:408dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_408dspr.ToString(FieldType.LimitedPLN), "VIII", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:409dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_409dspr.ToString(FieldType.LimitedPLN), "IX", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:410dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_410dspr.ToString(FieldType.LimitedPLN), "X", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:411dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_411dspr.ToString(FieldType.LimitedPLN), "XI", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:412dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_412dspr.ToString(FieldType.LimitedPLN), "XII", AnswerType.Pole));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:362_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_362_KopiujDSPR.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:380dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_380dspr.ToString(FieldType.Currency), "I", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:381dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_381dspr.ToString(FieldType.Currency), "II", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:382dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_382dspr.ToString(FieldType.Currency), "III", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:383dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_383dspr.ToString(FieldType.Currency), "IV", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:384dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_384dspr.ToString(FieldType.Currency), "V", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:385dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_385dspr.ToString(FieldType.Currency), "VI", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:407dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_407dspr.ToString(FieldType.Currency), "VII", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:408dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_408dspr.ToString(FieldType.Currency), "VIII", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:409dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_409dspr.ToString(FieldType.Currency), "IX", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:410dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_410dspr.ToString(FieldType.Currency), "X", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:411dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_411dspr.ToString(FieldType.Currency), "XI", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:412dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_412dspr.ToString(FieldType.Currency), "XII", AnswerType.Decimal));
             pyt.Add(p);
             // The spouse's quarterly paid amounts share fields 382, 385, 409 and 412 with the
             // monthly paid amounts for the same months.
             p = new QuestionDefinition("DSPRmalzonekPodatekKwartalnie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej na zasadach ogólnych za poszczególne kwartały (Małżonek)", "", _wizard.P_DSPRmalzonekPodatekKwartalnie_Visible, 5);
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:362_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_362_KopiujDSPR.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.PoleMalePLN));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:382dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_382dspr.ToString(FieldType.LimitedPLN), "I kwartał", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:385dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_385dspr.ToString(FieldType.LimitedPLN), "II kwartał", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:409dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_409dspr.ToString(FieldType.LimitedPLN), "III kwartał", AnswerType.Pole));
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:412dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_412dspr.ToString(FieldType.LimitedPLN), "IV kwartał", AnswerType.Pole));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:362_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_362_KopiujDSPR.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:382dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_382dspr.ToString(FieldType.Currency), "I kwartał", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:385dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_385dspr.ToString(FieldType.Currency), "II kwartał", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:409dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_409dspr.ToString(FieldType.Currency), "III kwartał", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:412dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_412dspr.ToString(FieldType.Currency), "IV kwartał", AnswerType.Decimal));
             pyt.Add(p);
             p = new QuestionDefinition("DSPRmalzonekPodatekSuma", "Suma zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej na zasadach ogólnych (Małżonek)", "", _wizard.P_DSPRmalzonekPodatekSuma_Visible, 1);
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekSuma:413dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekSuma_413dspr.ToString(FieldType.LimitedPLN), "Suma zapłaconych zaliczek na podatek:", AnswerType.Pole, "", false, false));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekSuma:413dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekSuma_413dspr.ToString(FieldType.Currency), "Suma zapłaconych zaliczek na podatek:", AnswerType.Decimal, "", false, false));
             pyt.Add(p);
 			
 			return pyt;
@@ -201,11 +201,11 @@ namespace Model.WizardsWizard
                     // The parsed amount and the raw text are kept side by side. GetUserValue
                     // returns the raw text, so the user's input can be shown as typed even when it
                     // does not parse.
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_93_Przychod = new NullableDecimal(FieldType.PLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_93_Przychod = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_93_Przychod_user = value;
                     break;
 		        case "DSPRmelsarel:94_KUP":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_94_KUP = new NullableDecimal(FieldType.PLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_94_KUP = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_94_KUP_user = value;
                     break;
 		        // Both sposob answers write the same field, so the two checkboxes behave as one
@@ -213,7 +213,7 @@ namespace Model.WizardsWizard
 		        // not Empty. Only an empty value clears the choice.
 		        case "97sposob:Miesięczne":
                     if (value == String.Empty)
-                        _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_97sposob = MiesięczneKwartalneOptional.Empty;
+                        _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_97sposob = MiesięczneKwartalneOptional.None;
                     else
                         _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_97sposob = value == "TRUE" ? MiesięczneKwartalneOptional.Miesięczne : MiesięczneKwartalneOptional.Kwartalne;
                     break;
@@ -221,74 +221,74 @@ namespace Model.WizardsWizard
 		        // non-empty value selects monthly.
 		        case "97sposob:Kwartalne":
                     if (value == String.Empty)
-                        _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_97sposob = MiesięczneKwartalneOptional.Empty;
+                        _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_97sposob = MiesięczneKwartalneOptional.None;
                     else
                         _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_97sposob = value == "TRUE" ? MiesięczneKwartalneOptional.Kwartalne : MiesięczneKwartalneOptional.Miesięczne;
                     break;
 		        case "DSPRmelsarelZaliczkiMiesiecznie:310dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_310dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_310dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_310dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiMiesiecznie:311dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_311dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_311dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_311dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiMiesiecznie:312dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_312dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_312dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_312dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiMiesiecznie:313dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_313dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_313dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_313dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiMiesiecznie:314dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_314dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_314dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_314dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiMiesiecznie:315dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_315dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_315dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_315dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiMiesiecznie:334dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_334dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_334dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_334dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiMiesiecznie:335dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_335dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_335dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_335dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiMiesiecznie:336dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_336dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_336dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_336dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiMiesiecznie:337dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_337dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_337dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_337dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiMiesiecznie:338dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_338dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_338dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_338dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiMiesiecznie:339dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_339dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_339dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_339dspr_user = value;
                     break;
 		        // This key writes a separate quarterly field. It is read and validated through the
 		        // same P_312dspr validator as month III.
 		        case "DSPRmelsarelZaliczkiKwartalnie:312dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_312dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_312dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_312dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiKwartalnie:315dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_315dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_315dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_315dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiKwartalnie:336dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_336dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_336dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_336dspr_user = value;
                     break;
 		        case "DSPRmelsarelZaliczkiKwartalnie:339dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_339dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_339dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_339dspr_user = value;
                     break;
 		        // The copy flag keeps no raw-text twin. For that reason GetUserValue has no case
@@ -297,226 +297,226 @@ namespace Model.WizardsWizard
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_310_KopiujDSPR = Boolean.Parse(value);
                     break;
 		        case "DSPRmelsarelPodatekMiesiecznie:328dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_328dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_328dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_328dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekMiesiecznie:329dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_329dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_329dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_329dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekMiesiecznie:330dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_330dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_330dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_330dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekMiesiecznie:331dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_331dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_331dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_331dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekMiesiecznie:332dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_332dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_332dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_332dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekMiesiecznie:333dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_333dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_333dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_333dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekMiesiecznie:355dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_355dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_355dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_355dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekMiesiecznie:356dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_356dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_356dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_356dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekMiesiecznie:357dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_357dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_357dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_357dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekMiesiecznie:358dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_358dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_358dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_358dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekMiesiecznie:359dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_359dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_359dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_359dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekMiesiecznie:360dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_360dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_360dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_360dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekKwartalnie:310_KopiujDSPR":
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_310_KopiujDSPR = Boolean.Parse(value);
                     break;
 		        case "DSPRmelsarelPodatekKwartalnie:330dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_330dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_330dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_330dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekKwartalnie:333dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_333dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_333dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_333dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekKwartalnie:357dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_357dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_357dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_357dspr_user = value;
                     break;
 		        case "DSPRmelsarelPodatekKwartalnie:360dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_360dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_360dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_360dspr_user = value;
                     break;
 		        case "DSPRmalzonek:155_Przychod":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_155_Przychod = new NullableDecimal(FieldType.PLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_155_Przychod = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_155_Przychod_user = value;
                     break;
 		        case "DSPRmalzonek:156_KUP":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_156_KUP = new NullableDecimal(FieldType.PLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_156_KUP = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_156_KUP_user = value;
                     break;
 		        // The spouse's sposob choice follows the same rules as 97sposob: a single shared
 		        // field, an empty value resets it, and unticking one option selects the other.
 		        case "159sposob:Miesięczne":
                     if (value == String.Empty)
-                        _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_159sposob = MiesięczneKwartalneOptional.Empty;
+                        _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_159sposob = MiesięczneKwartalneOptional.None;
                     else
                         _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_159sposob = value == "TRUE" ? MiesięczneKwartalneOptional.Miesięczne : MiesięczneKwartalneOptional.Kwartalne;
                     break;
 		        case "159sposob:Kwartalne":
                     if (value == String.Empty)
-                        _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_159sposob = MiesięczneKwartalneOptional.Empty;
+                        _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_159sposob = MiesięczneKwartalneOptional.None;
                     else
                         _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_159sposob = value == "TRUE" ? MiesięczneKwartalneOptional.Kwartalne : MiesięczneKwartalneOptional.Miesięczne;
                     break;
 		        case "DSPRmalzonekZaliczkiMiesiecznie:362dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_362dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_362dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_362dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiMiesiecznie:363dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_363dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_363dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_363dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiMiesiecznie:364dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_364dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_364dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_364dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiMiesiecznie:365dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_365dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_365dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_365dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiMiesiecznie:366dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_366dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_366dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_366dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiMiesiecznie:367dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_367dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_367dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_367dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiMiesiecznie:386dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_386dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_386dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_386dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiMiesiecznie:387dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_387dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_387dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_387dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiMiesiecznie:388dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_388dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_388dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_388dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiMiesiecznie:389dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_389dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_389dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_389dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiMiesiecznie:390dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_390dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_390dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_390dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiMiesiecznie:391dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_391dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_391dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_391dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiKwartalnie:364dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_364dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_364dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_364dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiKwartalnie:367dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_367dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_367dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_367dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiKwartalnie:388dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_388dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_388dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_388dspr_user = value;
                     break;
 		        case "DSPRmalzonekZaliczkiKwartalnie:391dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_391dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_391dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_391dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:362_KopiujDSPR":
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_362_KopiujDSPR = Boolean.Parse(value);
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:380dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_380dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_380dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_380dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:381dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_381dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_381dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_381dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:382dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_382dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_382dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_382dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:383dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_383dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_383dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_383dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:384dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_384dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_384dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_384dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:385dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_385dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_385dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_385dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:407dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_407dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_407dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_407dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:408dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_408dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_408dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_408dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:409dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_409dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_409dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_409dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:410dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_410dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_410dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_410dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:411dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_411dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_411dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_411dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekMiesiecznie:412dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_412dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_412dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_412dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekKwartalnie:362_KopiujDSPR":
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_362_KopiujDSPR = Boolean.Parse(value);
                     break;
 		        case "DSPRmalzonekPodatekKwartalnie:382dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_382dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_382dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_382dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekKwartalnie:385dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_385dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_385dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_385dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekKwartalnie:409dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_409dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_409dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_409dspr_user = value;
                     break;
 		        case "DSPRmalzonekPodatekKwartalnie:412dspr":
-                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_412dspr = new NullableDecimal(FieldType.LimitedPLN, value);
+                    _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_412dspr = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_412dspr_user = value;
                     break;
                 default: throw new FieldNotFoundException(name, this);
@@ -529,106 +529,106 @@ namespace Model.WizardsWizard
             // value and validation result. Each header's entry is added just before its answers.
             var l = new List<AnswerUpdate>(94);
             l.Add(new AnswerUpdate("DSPRmelsarel", _wizard.P_DSPRmelsarel_Visible));
-            l.Add(new AnswerUpdate("DSPRmelsarel:93_Przychod", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_93_Przychod.ToString(FieldType.PLN), _wizard._p_PIT_36.P_93_Przychod_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarel:94_KUP", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_94_KUP.ToString(FieldType.PLN), _wizard._p_PIT_36.P_94_KUP_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarel:93_Przychod", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_93_Przychod.ToString(FieldType.Currency), _wizard._p_PIT_36.P_93_Przychod_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarel:94_KUP", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarel_94_KUP.ToString(FieldType.Currency), _wizard._p_PIT_36.P_94_KUP_Validate() ));
             // Only the sposob question headers carry a validation result of their own. Every other
             // header reports visibility alone.
             l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiSposob", _wizard.P_DSPRmelsarelZaliczkiSposob_Visible, _wizard.QuestionForm_PIT_36_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_Validate() ));
             l.Add(new AnswerUpdate("97sposob:Miesięczne", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_97sposob == MiesięczneKwartalneOptional.Miesięczne ? "true" : "false"));
             l.Add(new AnswerUpdate("97sposob:Kwartalne", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_97sposob == MiesięczneKwartalneOptional.Kwartalne ? "true" : "false"));
             l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie", _wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:310dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_310dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_310dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:311dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_311dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_311dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:312dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_312dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_312dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:313dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_313dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_313dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:314dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_314dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_314dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:315dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_315dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_315dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:334dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_334dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_334dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:335dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_335dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_335dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:336dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_336dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_336dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:337dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_337dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_337dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:338dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_338dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_338dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:339dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_339dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_339dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:310dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_310dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_310dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:311dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_311dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_311dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:312dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_312dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_312dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:313dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_313dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_313dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:314dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_314dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_314dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:315dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_315dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_315dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:334dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_334dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_334dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:335dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_335dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_335dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:336dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_336dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_336dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:337dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_337dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_337dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:338dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_338dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_338dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiMiesiecznie:339dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_339dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_339dspr_Validate() ));
             l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiKwartalnie", _wizard.P_DSPRmelsarelZaliczkiKwartalnie_Visible));
             // The quarterly entries repeat validators already used for the matching months. Both
             // answers therefore show the same error.
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiKwartalnie:312dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_312dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_312dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiKwartalnie:315dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_315dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_315dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiKwartalnie:336dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_336dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_336dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiKwartalnie:339dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_339dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_339dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiKwartalnie:312dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_312dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_312dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiKwartalnie:315dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_315dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_315dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiKwartalnie:336dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_336dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_336dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiKwartalnie:339dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_339dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_339dspr_Validate() ));
             l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiSuma", _wizard.P_DSPRmelsarelZaliczkiSuma_Visible));
-            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiSuma:97", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSuma_97.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_97_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelZaliczkiSuma:97", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSuma_97.ToString(FieldType.Currency), _wizard._p_PIT_36.P_97_Validate() ));
             l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie", _wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible));
             // Copy flags are reported with a value only and no validation.
             l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:310_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_310_KopiujDSPR.ToString() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:328dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_328dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_328dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:329dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_329dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_329dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:330dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_330dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_330dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:331dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_331dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_331dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:332dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_332dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_332dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:333dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_333dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_333dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:355dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_355dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_355dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:356dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_356dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_356dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:357dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_357dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_357dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:358dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_358dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_358dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:359dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_359dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_359dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:360dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_360dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_360dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:328dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_328dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_328dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:329dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_329dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_329dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:330dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_330dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_330dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:331dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_331dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_331dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:332dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_332dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_332dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:333dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_333dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_333dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:355dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_355dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_355dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:356dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_356dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_356dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:357dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_357dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_357dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:358dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_358dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_358dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:359dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_359dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_359dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekMiesiecznie:360dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_360dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_360dspr_Validate() ));
             l.Add(new AnswerUpdate("DSPRmelsarelPodatekKwartalnie", _wizard.P_DSPRmelsarelPodatekKwartalnie_Visible));
             l.Add(new AnswerUpdate("DSPRmelsarelPodatekKwartalnie:310_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_310_KopiujDSPR.ToString() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekKwartalnie:330dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_330dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_330dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekKwartalnie:333dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_333dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_333dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekKwartalnie:357dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_357dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_357dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekKwartalnie:360dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_360dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_360dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekKwartalnie:330dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_330dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_330dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekKwartalnie:333dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_333dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_333dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekKwartalnie:357dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_357dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_357dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekKwartalnie:360dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_360dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_360dspr_Validate() ));
             l.Add(new AnswerUpdate("DSPRmelsarelPodatekSuma", _wizard.P_DSPRmelsarelPodatekSuma_Visible));
-            l.Add(new AnswerUpdate("DSPRmelsarelPodatekSuma:361dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekSuma_361dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_361dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmelsarelPodatekSuma:361dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekSuma_361dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_361dspr_Validate() ));
             l.Add(new AnswerUpdate("DSPRmalzonek", _wizard.P_DSPRmalzonek_Visible));
-            l.Add(new AnswerUpdate("DSPRmalzonek:155_Przychod", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_155_Przychod.ToString(FieldType.PLN), _wizard._p_PIT_36.P_155_Przychod_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonek:156_KUP", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_156_KUP.ToString(FieldType.PLN), _wizard._p_PIT_36.P_156_KUP_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonek:155_Przychod", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_155_Przychod.ToString(FieldType.Currency), _wizard._p_PIT_36.P_155_Przychod_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonek:156_KUP", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonek_156_KUP.ToString(FieldType.Currency), _wizard._p_PIT_36.P_156_KUP_Validate() ));
             l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiSposob", _wizard.P_DSPRmalzonekZaliczkiSposob_Visible, _wizard.QuestionForm_PIT_36_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_Validate() ));
             l.Add(new AnswerUpdate("159sposob:Miesięczne", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_159sposob == MiesięczneKwartalneOptional.Miesięczne ? "true" : "false"));
             l.Add(new AnswerUpdate("159sposob:Kwartalne", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_159sposob == MiesięczneKwartalneOptional.Kwartalne ? "true" : "false"));
             l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie", _wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:362dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_362dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_362dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:363dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_363dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_363dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:364dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_364dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_364dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:365dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_365dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_365dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:366dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_366dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_366dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:367dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_367dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_367dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:386dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_386dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_386dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:387dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_387dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_387dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:388dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_388dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_388dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:389dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_389dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_389dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:390dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_390dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_390dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:391dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_391dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_391dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:362dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_362dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_362dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:363dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_363dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_363dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:364dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_364dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_364dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:365dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_365dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_365dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:366dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_366dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_366dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:367dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_367dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_367dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:386dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_386dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_386dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:387dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_387dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_387dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:388dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_388dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_388dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:389dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_389dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_389dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:390dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_390dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_390dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiMiesiecznie:391dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiMiesiecznie_391dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_391dspr_Validate() ));
             l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiKwartalnie", _wizard.P_DSPRmalzonekZaliczkiKwartalnie_Visible));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiKwartalnie:364dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_364dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_364dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiKwartalnie:367dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_367dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_367dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiKwartalnie:388dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_388dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_388dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiKwartalnie:391dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_391dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_391dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiKwartalnie:364dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_364dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_364dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiKwartalnie:367dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_367dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_367dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiKwartalnie:388dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_388dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_388dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiKwartalnie:391dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiKwartalnie_391dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_391dspr_Validate() ));
             l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiSuma", _wizard.P_DSPRmalzonekZaliczkiSuma_Visible));
-            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiSuma:159", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSuma_159.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_159_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekZaliczkiSuma:159", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSuma_159.ToString(FieldType.Currency), _wizard._p_PIT_36.P_159_Validate() ));
             l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie", _wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible));
             l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:362_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_362_KopiujDSPR.ToString() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:380dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_380dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_380dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:381dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_381dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_381dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:382dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_382dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_382dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:383dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_383dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_383dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:384dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_384dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_384dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:385dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_385dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_385dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:407dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_407dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_407dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:408dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_408dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_408dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:409dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_409dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_409dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:410dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_410dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_410dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:411dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_411dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_411dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:412dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_412dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_412dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:380dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_380dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_380dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:381dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_381dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_381dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:382dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_382dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_382dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:383dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_383dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_383dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:384dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_384dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_384dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:385dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_385dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_385dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:407dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_407dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_407dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:408dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_408dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_408dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:409dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_409dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_409dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:410dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_410dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_410dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:411dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_411dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_411dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekMiesiecznie:412dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_412dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_412dspr_Validate() ));
             l.Add(new AnswerUpdate("DSPRmalzonekPodatekKwartalnie", _wizard.P_DSPRmalzonekPodatekKwartalnie_Visible));
             l.Add(new AnswerUpdate("DSPRmalzonekPodatekKwartalnie:362_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_362_KopiujDSPR.ToString() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekKwartalnie:382dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_382dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_382dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekKwartalnie:385dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_385dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_385dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekKwartalnie:409dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_409dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_409dspr_Validate() ));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekKwartalnie:412dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_412dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_412dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekKwartalnie:382dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_382dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_382dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekKwartalnie:385dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_385dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_385dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekKwartalnie:409dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_409dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_409dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekKwartalnie:412dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_412dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_412dspr_Validate() ));
             l.Add(new AnswerUpdate("DSPRmalzonekPodatekSuma", _wizard.P_DSPRmalzonekPodatekSuma_Visible));
-            l.Add(new AnswerUpdate("DSPRmalzonekPodatekSuma:413dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekSuma_413dspr.ToString(FieldType.LimitedPLN), _wizard._p_PIT_36.P_413dspr_Validate() ));
+            l.Add(new AnswerUpdate("DSPRmalzonekPodatekSuma:413dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekSuma_413dspr.ToString(FieldType.Currency), _wizard._p_PIT_36.P_413dspr_Validate() ));
             return l;
         }
 

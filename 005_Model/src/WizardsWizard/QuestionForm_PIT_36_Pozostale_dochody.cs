@@ -50,13 +50,13 @@ namespace Model.WizardsWizard
 				this._wizard.P_PozostaleDochodyZbycieRzeczy_Visible,
 				2);
 			q1.AddAnswer(new AnswerDefinition(
-				"PozostałeDochodyZbycieRzeczy:112", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_112.ToString(FieldType.Money),
+				"PozostałeDochodyZbycieRzeczy:112", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_112.ToString(FieldType.Currency),
 				"Podaj sumę rocznych przychodów:",
-				AnswerType.Long, "", false, true));
+				AnswerType.Integer, "", false, true));
 			q1.AddAnswer(new AnswerDefinition(
-				"PozostałeDochodyZbycieRzeczy:113", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_113.ToString(FieldType.Money),
+				"PozostałeDochodyZbycieRzeczy:113", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_113.ToString(FieldType.Currency),
 				"Podaj sumę rocznych kosztów uzyskania przychodu:",
-				AnswerType.Long, "", false, true));
+				AnswerType.Integer, "", false, true));
 			questions.Add(q1);
 
 			q1 = new QuestionDefinition(
@@ -66,13 +66,13 @@ namespace Model.WizardsWizard
 				this._wizard.P_PozostaleDochodyZbycieRzeczyMalzonek_Visible,
 				2);
 			q1.AddAnswer(new AnswerDefinition(
-				"PozostałeDochodyZbycieRzeczyMalzonek:174", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_174.ToString(FieldType.Money),
+				"PozostałeDochodyZbycieRzeczyMalzonek:174", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_174.ToString(FieldType.Currency),
 				"Podaj sumę rocznych przychodów:",
-				AnswerType.Long, "", false, true));
+				AnswerType.Integer, "", false, true));
 			q1.AddAnswer(new AnswerDefinition(
-				"PozostałeDochodyZbycieRzeczyMalzonek:175", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_175.ToString(FieldType.Money),
+				"PozostałeDochodyZbycieRzeczyMalzonek:175", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_175.ToString(FieldType.Currency),
 				"Podaj sumę rocznych kosztów uzyskania przychodu:",
-				AnswerType.Long, "", false, true));
+				AnswerType.Integer, "", false, true));
 			questions.Add(q1);
 
 			q1 = new QuestionDefinition(
@@ -82,21 +82,21 @@ namespace Model.WizardsWizard
 				this._wizard.P_PozostaleDochody_Visible,
 				4);
 			q1.AddAnswer(new AnswerDefinition(
-				"PozostałeDochody:124_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_inne.ToString(FieldType.Money),
+				"PozostałeDochody:124_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_inne.ToString(FieldType.Currency),
 				"Podaj sumę kwot przychodów: (PIT-11 poz. 90)",
-				AnswerType.Long, PIT_36._field_p_124_zPIT11_inne.Help, false, true));
+				AnswerType.Integer, PIT_36._field_p_124_zPIT11_inne.Help, false, true));
 			q1.AddAnswer(new AnswerDefinition(
-				"PozostałeDochody:125_zPIT11", this._wizard._p_Pozostale_dochody_PozostaleDochody_125_zPIT11.ToString(FieldType.Money),
+				"PozostałeDochody:125_zPIT11", this._wizard._p_Pozostale_dochody_PozostaleDochody_125_zPIT11.ToString(FieldType.Currency),
 				"Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 91)",
-				AnswerType.Long, PIT_36._field_p_125_zPIT11.Help, false, true));
+				AnswerType.Integer, PIT_36._field_p_125_zPIT11.Help, false, true));
 			q1.AddAnswer(new AnswerDefinition(
-				"PozostałeDochody:128_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochody_128_zPIT11_inne.ToString(FieldType.Deduction),
+				"PozostałeDochody:128_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochody_128_zPIT11_inne.ToString(FieldType.Currency),
 				"Podaj sumę kwot należnych zaliczek na podatek: (PIT-11 poz. 94)",
-				AnswerType.Long, PIT_36._field_p_128_zPIT11_inne.Help, false, true));
+				AnswerType.Integer, PIT_36._field_p_128_zPIT11_inne.Help, false, true));
 			q1.AddAnswer(new AnswerDefinition(
-				"PozostałeDochody:124_zPIT11_czescF", this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_czescF.ToString(FieldType.Money),
+				"PozostałeDochody:124_zPIT11_czescF", this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_czescF.ToString(FieldType.Currency),
 				"Podaj sumę kwot przychodów, wymienionych w części F: (PIT-11 poz. 105)",
-				AnswerType.Long, PIT_36._field_p_124_zPIT11_czescF.Help, false, true));
+				AnswerType.Integer, PIT_36._field_p_124_zPIT11_czescF.Help, false, true));
 			questions.Add(q1);
 
 			q1 = new QuestionDefinition(
@@ -106,21 +106,21 @@ namespace Model.WizardsWizard
 				this._wizard.P_PozostaleDochodyMalzonek_Visible,
 				4);
 			q1.AddAnswer(new AnswerDefinition(
-				"PozostałeDochodyMalzonek:186_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_inne.ToString(FieldType.Money),
+				"PozostałeDochodyMalzonek:186_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_inne.ToString(FieldType.Currency),
 				"Podaj sumę kwot przychodów: (PIT-11 poz. 90)",
-				AnswerType.Long, PIT_36._field_p_186_zPIT11_inne.Help, false, true));
+				AnswerType.Integer, PIT_36._field_p_186_zPIT11_inne.Help, false, true));
 			q1.AddAnswer(new AnswerDefinition(
-				"PozostałeDochodyMalzonek:187_zPIT11", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_187_zPIT11.ToString(FieldType.Money),
+				"PozostałeDochodyMalzonek:187_zPIT11", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_187_zPIT11.ToString(FieldType.Currency),
 				"Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 91)",
-				AnswerType.Long, PIT_36._field_p_187_zPIT11.Help, false, true));
+				AnswerType.Integer, PIT_36._field_p_187_zPIT11.Help, false, true));
 			q1.AddAnswer(new AnswerDefinition(
-				"PozostałeDochodyMalzonek:190_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_190_zPIT11_inne.ToString(FieldType.Deduction),
+				"PozostałeDochodyMalzonek:190_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_190_zPIT11_inne.ToString(FieldType.Currency),
 				"Podaj sumę kwot należnych zaliczek na podatek: (PIT-11 poz. 94)",
-				AnswerType.Long, PIT_36._field_p_190_zPIT11_inne.Help, false, true));
+				AnswerType.Integer, PIT_36._field_p_190_zPIT11_inne.Help, false, true));
 			q1.AddAnswer(new AnswerDefinition(
-				"PozostałeDochodyMalzonek:186_zPIT11_czescF", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_czescF.ToString(FieldType.Money),
+				"PozostałeDochodyMalzonek:186_zPIT11_czescF", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_czescF.ToString(FieldType.Currency),
 				"Podaj sumę kwot przychodów, wymienionych w części F: (PIT-11 poz. 105)",
-				AnswerType.Long, PIT_36._field_p_186_zPIT11_czescF.Help, false, true));
+				AnswerType.Integer, PIT_36._field_p_186_zPIT11_czescF.Help, false, true));
 			questions.Add(q1);
 
 			q1 = new QuestionDefinition(
@@ -130,13 +130,13 @@ namespace Model.WizardsWizard
 				this._wizard.P_DzialalnoscNierejestrowana_Visible,
 				2);
 			q1.AddAnswer(new AnswerDefinition(
-				"DzialalnoscNierejestrowana:116", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_116.ToString(FieldType.Money),
+				"DzialalnoscNierejestrowana:116", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_116.ToString(FieldType.Currency),
 				"Podaj roczne przychody:",
-				AnswerType.Long, this._wizard._p_PIT_36._field_p_116_Help, false, true));
+				AnswerType.Integer, this._wizard._p_PIT_36._field_p_116_Help, false, true));
 			q1.AddAnswer(new AnswerDefinition(
-				"DzialalnoscNierejestrowana:117", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_117.ToString(FieldType.Money),
+				"DzialalnoscNierejestrowana:117", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_117.ToString(FieldType.Currency),
 				"Podaj roczne koszty uzyskania przychodów:",
-				AnswerType.Long, "", false, true));
+				AnswerType.Integer, "", false, true));
 
 			questions.Add(q1);
 
@@ -147,13 +147,13 @@ namespace Model.WizardsWizard
 				this._wizard.P_DzialalnoscNierejestrowanaMalzonek_Visible,
 				2);
 			q1.AddAnswer(new AnswerDefinition(
-				"DzialalnoscNierejestrowanaMalzonek:178", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_178.ToString(FieldType.Money),
+				"DzialalnoscNierejestrowanaMalzonek:178", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_178.ToString(FieldType.Currency),
 				"Podaj roczne przychody:",
-				AnswerType.Long, this._wizard._p_PIT_36._field_p_178_Help, false, true));
+				AnswerType.Integer, this._wizard._p_PIT_36._field_p_178_Help, false, true));
 			q1.AddAnswer(new AnswerDefinition(
-				"DzialalnoscNierejestrowanaMalzonek:179", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_179.ToString(FieldType.Money),
+				"DzialalnoscNierejestrowanaMalzonek:179", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_179.ToString(FieldType.Currency),
 				"Podaj roczne koszty uzyskania przychodów:",
-				AnswerType.Long, "", false, true));
+				AnswerType.Integer, "", false, true));
 			questions.Add(q1);
 
 			return questions;
@@ -172,75 +172,75 @@ namespace Model.WizardsWizard
 					// the user typed. Both must be set together, or GetUserValue and the displayed
 					// value will disagree. The FieldType used here must match the one used when
 					// formatting the same answer in GetQuestionForm and in the revalidation list.
-					this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_112 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_112 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_112_user = value;
 					break;
 				case "PozostałeDochodyZbycieRzeczy:113":
-					this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_113 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_113 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_113_user = value;
 					break;
 
 				case "PozostałeDochodyZbycieRzeczyMalzonek:174":
-					this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_174 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_174 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_174_user = value;
 					break;
 				case "PozostałeDochodyZbycieRzeczyMalzonek:175":
-					this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_175 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_175 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_175_user = value;
 					break;
 
 				case "PozostałeDochody:124_zPIT11_inne":
-					this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_inne = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_inne = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_inne_user = value;
 					break;
 				case "PozostałeDochody:125_zPIT11":
-					this._wizard._p_Pozostale_dochody_PozostaleDochody_125_zPIT11 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_PozostaleDochody_125_zPIT11 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_PozostaleDochody_125_zPIT11_user = value;
 					break;
 				case "PozostałeDochody:128_zPIT11_inne":
-					// Advance tax answers (128 and 190) use FieldType.Deduction rather than Money.
+					// Advance tax answers (128 and 190) use FieldType.Currency rather than Money.
 					// Keep this type the same in the question definition, here, and in the
 					// revalidation entry.
-					this._wizard._p_Pozostale_dochody_PozostaleDochody_128_zPIT11_inne = new NullableDecimal(FieldType.Deduction, value);
+					this._wizard._p_Pozostale_dochody_PozostaleDochody_128_zPIT11_inne = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_PozostaleDochody_128_zPIT11_inne_user = value;
 					break;
 				case "PozostałeDochody:124_zPIT11_czescF":
-					this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_czescF = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_czescF = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_czescF_user = value;
 					break;
 
 				case "PozostałeDochodyMalzonek:186_zPIT11_inne":
-					this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_inne = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_inne = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_inne_user = value;
 					break;
 				case "PozostałeDochodyMalzonek:187_zPIT11":
-					this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_187_zPIT11 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_187_zPIT11 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_187_zPIT11_user = value;
 					break;
 				case "PozostałeDochodyMalzonek:190_zPIT11_inne":
-					this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_190_zPIT11_inne = new NullableDecimal(FieldType.Deduction, value);
+					this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_190_zPIT11_inne = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_190_zPIT11_inne_user = value;
 					break;
 				case "PozostałeDochodyMalzonek:186_zPIT11_czescF":
-					this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_czescF = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_czescF = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_czescF_user = value;
 					break;
 
 				case "DzialalnoscNierejestrowana:116":
-					this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_116 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_116 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_116_user = value;
 					break;
 				case "DzialalnoscNierejestrowana:117":
-					this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_117 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_117 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_117_user = value;
 					break;
 
 				case "DzialalnoscNierejestrowanaMalzonek:178":
-					this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_178 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_178 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_178_user = value;
 					break;
 				case "DzialalnoscNierejestrowanaMalzonek:179":
-					this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_179 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_179 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_179_user = value;
 					break;
 				default:
@@ -262,32 +262,32 @@ namespace Model.WizardsWizard
 			revalidate.Add(new AnswerUpdate("PozostałeDochodyZbycieRzeczy", this._wizard.P_PozostaleDochodyZbycieRzeczy_Visible));
 			// Validation results come from the _p_PIT_36 form, not from the wizard fields. The
 			// form is expected to see the values just stored once the cache has been cleared.
-			revalidate.Add(new AnswerUpdate("PozostałeDochodyZbycieRzeczy:112", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_112.ToString(FieldType.Money), this._wizard._p_PIT_36.P_112_Validate()));
-			revalidate.Add(new AnswerUpdate("PozostałeDochodyZbycieRzeczy:113", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_113.ToString(FieldType.Money), this._wizard._p_PIT_36.P_113_Validate()));
+			revalidate.Add(new AnswerUpdate("PozostałeDochodyZbycieRzeczy:112", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_112.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_112_Validate()));
+			revalidate.Add(new AnswerUpdate("PozostałeDochodyZbycieRzeczy:113", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_113.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_113_Validate()));
 
 			revalidate.Add(new AnswerUpdate("PozostałeDochodyZbycieRzeczyMalzonek", this._wizard.P_PozostaleDochodyZbycieRzeczyMalzonek_Visible));
-			revalidate.Add(new AnswerUpdate("PozostałeDochodyZbycieRzeczyMalzonek:174", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_174.ToString(FieldType.Money), this._wizard._p_PIT_36.P_174_Validate()));
-			revalidate.Add(new AnswerUpdate("PozostałeDochodyZbycieRzeczyMalzonek:175", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_175.ToString(FieldType.Money), this._wizard._p_PIT_36.P_175_Validate()));
+			revalidate.Add(new AnswerUpdate("PozostałeDochodyZbycieRzeczyMalzonek:174", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_174.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_174_Validate()));
+			revalidate.Add(new AnswerUpdate("PozostałeDochodyZbycieRzeczyMalzonek:175", this._wizard._p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_175.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_175_Validate()));
 
 			revalidate.Add(new AnswerUpdate("PozostałeDochody", this._wizard.P_PozostaleDochody_Visible));
-			revalidate.Add(new AnswerUpdate("PozostałeDochody:124_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_inne.ToString(FieldType.Money), this._wizard._p_PIT_36.P_124_zPIT11_inne_Validate()));
-			revalidate.Add(new AnswerUpdate("PozostałeDochody:125_zPIT11", this._wizard._p_Pozostale_dochody_PozostaleDochody_125_zPIT11.ToString(FieldType.Money), this._wizard._p_PIT_36.P_125_zPIT11_Validate()));
-			revalidate.Add(new AnswerUpdate("PozostałeDochody:128_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochody_128_zPIT11_inne.ToString(FieldType.Deduction), this._wizard._p_PIT_36.P_128_zPIT11_inne_Validate()));
-			revalidate.Add(new AnswerUpdate("PozostałeDochody:124_zPIT11_czescF", this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_czescF.ToString(FieldType.Money), this._wizard._p_PIT_36.P_124_zPIT11_czescF_Validate()));
+			revalidate.Add(new AnswerUpdate("PozostałeDochody:124_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_inne.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_124_zPIT11_inne_Validate()));
+			revalidate.Add(new AnswerUpdate("PozostałeDochody:125_zPIT11", this._wizard._p_Pozostale_dochody_PozostaleDochody_125_zPIT11.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_125_zPIT11_Validate()));
+			revalidate.Add(new AnswerUpdate("PozostałeDochody:128_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochody_128_zPIT11_inne.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_128_zPIT11_inne_Validate()));
+			revalidate.Add(new AnswerUpdate("PozostałeDochody:124_zPIT11_czescF", this._wizard._p_Pozostale_dochody_PozostaleDochody_124_zPIT11_czescF.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_124_zPIT11_czescF_Validate()));
 
 			revalidate.Add(new AnswerUpdate("PozostałeDochodyMalzonek", this._wizard.P_PozostaleDochodyMalzonek_Visible));
-			revalidate.Add(new AnswerUpdate("PozostałeDochodyMalzonek:186_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_inne.ToString(FieldType.Money), this._wizard._p_PIT_36.P_186_zPIT11_inne_Validate()));
-			revalidate.Add(new AnswerUpdate("PozostałeDochodyMalzonek:187_zPIT11", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_187_zPIT11.ToString(FieldType.Money), this._wizard._p_PIT_36.P_187_zPIT11_Validate()));
-			revalidate.Add(new AnswerUpdate("PozostałeDochodyMalzonek:190_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_190_zPIT11_inne.ToString(FieldType.Deduction), this._wizard._p_PIT_36.P_190_zPIT11_inne_Validate()));
-			revalidate.Add(new AnswerUpdate("PozostałeDochodyMalzonek:186_zPIT11_czescF", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_czescF.ToString(FieldType.Money), this._wizard._p_PIT_36.P_186_zPIT11_czescF_Validate()));
+			revalidate.Add(new AnswerUpdate("PozostałeDochodyMalzonek:186_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_inne.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_186_zPIT11_inne_Validate()));
+			revalidate.Add(new AnswerUpdate("PozostałeDochodyMalzonek:187_zPIT11", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_187_zPIT11.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_187_zPIT11_Validate()));
+			revalidate.Add(new AnswerUpdate("PozostałeDochodyMalzonek:190_zPIT11_inne", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_190_zPIT11_inne.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_190_zPIT11_inne_Validate()));
+			revalidate.Add(new AnswerUpdate("PozostałeDochodyMalzonek:186_zPIT11_czescF", this._wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_czescF.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_186_zPIT11_czescF_Validate()));
 
 			revalidate.Add(new AnswerUpdate("DzialalnoscNierejestrowana", this._wizard.P_DzialalnoscNierejestrowana_Visible));
-			revalidate.Add(new AnswerUpdate("DzialalnoscNierejestrowana:116", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_116.ToString(FieldType.Money), this._wizard._p_PIT_36.P_116_Validate()));
-			revalidate.Add(new AnswerUpdate("DzialalnoscNierejestrowana:117", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_117.ToString(FieldType.Money), this._wizard._p_PIT_36.P_117_Validate()));
+			revalidate.Add(new AnswerUpdate("DzialalnoscNierejestrowana:116", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_116.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_116_Validate()));
+			revalidate.Add(new AnswerUpdate("DzialalnoscNierejestrowana:117", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowana_117.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_117_Validate()));
 
 			revalidate.Add(new AnswerUpdate("DzialalnoscNierejestrowanaMalzonek", this._wizard.P_DzialalnoscNierejestrowanaMalzonek_Visible));
-			revalidate.Add(new AnswerUpdate("DzialalnoscNierejestrowanaMalzonek:178", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_178.ToString(FieldType.Money), this._wizard._p_PIT_36.P_178_Validate()));
-			revalidate.Add(new AnswerUpdate("DzialalnoscNierejestrowanaMalzonek:179", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_179.ToString(FieldType.Money), this._wizard._p_PIT_36.P_179_Validate()));
+			revalidate.Add(new AnswerUpdate("DzialalnoscNierejestrowanaMalzonek:178", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_178.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_178_Validate()));
+			revalidate.Add(new AnswerUpdate("DzialalnoscNierejestrowanaMalzonek:179", this._wizard._p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_179.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_179_Validate()));
 
 			return revalidate;
 		}

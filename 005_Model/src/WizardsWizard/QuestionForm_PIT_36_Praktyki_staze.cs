@@ -31,7 +31,7 @@ namespace Model.WizardsWizard
         /// <summary>
         /// Builds four groups in a fixed order: taxpayer, taxpayer under 26, spouse, spouse under
         /// 26. Each group's visibility flag is read when this method is called. Money fields are
-        /// formatted with FieldType.MONEY and advance fields with FieldType.TAX, and SetValue
+        /// formatted with FieldType.Currency and advance fields with FieldType.Currency, and SetValue
         /// parses each field with the same type.
         /// </summary>
         public override IReadOnlyList<QuestionDefinition> GetQuestionForm()
@@ -41,22 +41,22 @@ namespace Model.WizardsWizard
             // here, 3 for the under-26 groups. The answer names have the form "Group:field", and
             // SetValue, GetUserValue and Next must use exactly the same strings.
             QuestionDefinition partQuestions = new QuestionDefinition("PraktykiStaze", "Podaj kwotę rocznych przychodów z tytułu praktyk absolwenckich lub staży uczniowskich (Melsarel)", "", _wizard.P_PraktykiStaze_Visible, 2);
-            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStaze:131_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_131_zPIT11_prakt.ToString(FieldType.MONEY), "Podaj sumę kwot przychodów: (PIT-11 poz. 75)", AnswerType.NUMERIC_MONEY, Model.Forms.PIT_36._field_p_131_zPIT11_prakt.Help, false, true));
-            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStaze:128_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_128_zPIT11_prakt.ToString(FieldType.TAX), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 77)", AnswerType.NUMERIC_MONEY, Model.Forms.PIT_36._field_p_128_zPIT11_prakt.Help, false, true));
+            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStaze:131_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_131_zPIT11_prakt.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 75)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_131_zPIT11_prakt.Help, false, true));
+            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStaze:128_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_128_zPIT11_prakt.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 77)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_128_zPIT11_prakt.Help, false, true));
             answers.Add(partQuestions);
             partQuestions = new QuestionDefinition("PraktykiStazeZwolnione", "Przychody melsarela z tytułu praktyk absolwenckich lub staży uczniowskich do ukończenia 26. roku życia (Melsarel)", "", _wizard.P_PraktykiStazeZwolnione_Visible, 3);
-            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeZwolnione:131_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_131_zPIT11_prakt_26.ToString(FieldType.MONEY), "Podaj sumę kwot przychodów: (PIT-11 poz. 78)", AnswerType.NUMERIC_MONEY, Model.Forms.PIT_36._field_p_131_zPIT11_prakt_26.Help, false, true));
-            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeZwolnione:128_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_128_zPIT11_prakt_26.ToString(FieldType.TAX), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 80)", AnswerType.NUMERIC_MONEY, Model.Forms.PIT_36._field_p_128_zPIT11_prakt_26.Help, false, true));
-            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeZwolnione:71_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_71_zPIT11.ToString(FieldType.MONEY), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 112)", AnswerType.NUMERIC_MONEY, Model.Forms.PIT_36._field_p_71_zPIT11.Help, false, true));
+            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeZwolnione:131_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_131_zPIT11_prakt_26.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 78)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_131_zPIT11_prakt_26.Help, false, true));
+            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeZwolnione:128_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_128_zPIT11_prakt_26.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 80)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_128_zPIT11_prakt_26.Help, false, true));
+            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeZwolnione:71_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_71_zPIT11.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 112)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_71_zPIT11.Help, false, true));
             answers.Add(partQuestions);
             partQuestions = new QuestionDefinition("PraktykiStazeMalzonek", "Podaj kwotę rocznych przychodów z tytułu praktyk absolwenckich lub staży uczniowskich (Małżonek)", "", _wizard.P_PraktykiStazeMalzonek_Visible, 2);
-            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeMalzonek:193_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_193_zPIT11_prakt.ToString(FieldType.MONEY), "Podaj sumę kwot przychodów: (PIT-11 poz. 75)", AnswerType.NUMERIC_MONEY, Model.Forms.PIT_36._field_p_193_zPIT11_prakt.Help, false, true));
-            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeMalzonek:190_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_190_zPIT11_prakt.ToString(FieldType.TAX), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 77)", AnswerType.NUMERIC_MONEY, Model.Forms.PIT_36._field_p_190_zPIT11_prakt.Help, false, true));
+            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeMalzonek:193_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_193_zPIT11_prakt.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 75)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_193_zPIT11_prakt.Help, false, true));
+            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeMalzonek:190_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_190_zPIT11_prakt.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 77)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_190_zPIT11_prakt.Help, false, true));
             answers.Add(partQuestions);
             partQuestions = new QuestionDefinition("PraktykiStazeMalzonekZwolnione", "Przychody melsarela z tytułu praktyk absolwenckich lub staży uczniowskich do ukończenia 26. roku życia (Małżonek)", "", _wizard.P_PraktykiStazeMalzonekZwolnione_Visible, 3);
-            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeMalzonekZwolnione:193_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_193_zPIT11_prakt_26.ToString(FieldType.MONEY), "Podaj sumę kwot przychodów: (PIT-11 poz. 78)", AnswerType.NUMERIC_MONEY, Model.Forms.PIT_36._field_p_193_zPIT11_prakt_26.Help, false, true));
-            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeMalzonekZwolnione:190_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_190_zPIT11_prakt_26.ToString(FieldType.TAX), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 80)", AnswerType.NUMERIC_MONEY, Model.Forms.PIT_36._field_p_190_zPIT11_prakt_26.Help, false, true));
-            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeMalzonekZwolnione:72_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_72_zPIT11.ToString(FieldType.MONEY), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 112)", AnswerType.NUMERIC_MONEY, Model.Forms.PIT_36._field_p_72_zPIT11.Help, false, true));
+            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeMalzonekZwolnione:193_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_193_zPIT11_prakt_26.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 78)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_193_zPIT11_prakt_26.Help, false, true));
+            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeMalzonekZwolnione:190_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_190_zPIT11_prakt_26.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 80)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_190_zPIT11_prakt_26.Help, false, true));
+            partQuestions.AddAnswer(new AnswerDefinition("PraktykiStazeMalzonekZwolnione:72_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_72_zPIT11.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 112)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_72_zPIT11.Help, false, true));
             answers.Add(partQuestions);
             return answers;
         }
@@ -74,43 +74,43 @@ namespace Model.WizardsWizard
                     // the normalised string is what GetUserValue returns. Both fields must be
                     // updated together in every case, or redisplaying the field shows text that
                     // differs from the value in use.
-                    _wizard._p_Praktyki_staze_PraktykiStaze_131_zPIT11_prakt = new NullableDecimal(FieldType.MONEY, value);
+                    _wizard._p_Praktyki_staze_PraktykiStaze_131_zPIT11_prakt = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStaze_131_zPIT11_prakt_user = value;
                     break;
                 case "PraktykiStaze:128_zPIT11_prakt":
-                    _wizard._p_Praktyki_staze_PraktykiStaze_128_zPIT11_prakt = new NullableDecimal(FieldType.TAX, value);
+                    _wizard._p_Praktyki_staze_PraktykiStaze_128_zPIT11_prakt = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStaze_128_zPIT11_prakt_user = value;
                     break;
                 case "PraktykiStazeZwolnione:131_zPIT11_prakt_26":
-                    _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_131_zPIT11_prakt_26 = new NullableDecimal(FieldType.MONEY, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_131_zPIT11_prakt_26 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_131_zPIT11_prakt_26_user = value;
                     break;
                 case "PraktykiStazeZwolnione:128_zPIT11_prakt_26":
-                    _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_128_zPIT11_prakt_26 = new NullableDecimal(FieldType.TAX, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_128_zPIT11_prakt_26 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_128_zPIT11_prakt_26_user = value;
                     break;
                 case "PraktykiStazeZwolnione:71_zPIT11":
-                    _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_71_zPIT11 = new NullableDecimal(FieldType.MONEY, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_71_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_71_zPIT11_user = value;
                     break;
                 case "PraktykiStazeMalzonek:193_zPIT11_prakt":
-                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_193_zPIT11_prakt = new NullableDecimal(FieldType.MONEY, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_193_zPIT11_prakt = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_193_zPIT11_prakt_user = value;
                     break;
                 case "PraktykiStazeMalzonek:190_zPIT11_prakt":
-                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_190_zPIT11_prakt = new NullableDecimal(FieldType.TAX, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_190_zPIT11_prakt = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_190_zPIT11_prakt_user = value;
                     break;
                 case "PraktykiStazeMalzonekZwolnione:193_zPIT11_prakt_26":
-                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_193_zPIT11_prakt_26 = new NullableDecimal(FieldType.MONEY, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_193_zPIT11_prakt_26 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_193_zPIT11_prakt_26_user = value;
                     break;
                 case "PraktykiStazeMalzonekZwolnione:190_zPIT11_prakt_26":
-                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_190_zPIT11_prakt_26 = new NullableDecimal(FieldType.TAX, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_190_zPIT11_prakt_26 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_190_zPIT11_prakt_26_user = value;
                     break;
                 case "PraktykiStazeMalzonekZwolnione:72_zPIT11":
-                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_72_zPIT11 = new NullableDecimal(FieldType.MONEY, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_72_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_72_zPIT11_user = value;
                     break;
                 default:
@@ -128,19 +128,19 @@ namespace Model.WizardsWizard
             // visibility entries and ten answers, which is where the capacity of 14 comes from.
             List<AnswerUpdate> result = new List<AnswerUpdate>(14);
             result.Add(new AnswerUpdate("PraktykiStaze", _wizard.P_PraktykiStaze_Visible));
-            result.Add(new AnswerUpdate("PraktykiStaze:131_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_131_zPIT11_prakt.ToString(FieldType.MONEY), _wizard._p_PIT_36.P_131_zPIT11_prakt_Validate()));
-            result.Add(new AnswerUpdate("PraktykiStaze:128_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_128_zPIT11_prakt.ToString(FieldType.TAX), _wizard._p_PIT_36.P_128_zPIT11_prakt_Validate()));
+            result.Add(new AnswerUpdate("PraktykiStaze:131_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_131_zPIT11_prakt.ToString(FieldType.Currency), _wizard._p_PIT_36.P_131_zPIT11_prakt_Validate()));
+            result.Add(new AnswerUpdate("PraktykiStaze:128_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_128_zPIT11_prakt.ToString(FieldType.Currency), _wizard._p_PIT_36.P_128_zPIT11_prakt_Validate()));
             result.Add(new AnswerUpdate("PraktykiStazeZwolnione", _wizard.P_PraktykiStazeZwolnione_Visible));
-            result.Add(new AnswerUpdate("PraktykiStazeZwolnione:131_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_131_zPIT11_prakt_26.ToString(FieldType.MONEY), _wizard._p_PIT_36.P_131_zPIT11_prakt_26_Validate()));
-            result.Add(new AnswerUpdate("PraktykiStazeZwolnione:128_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_128_zPIT11_prakt_26.ToString(FieldType.TAX), _wizard._p_PIT_36.P_128_zPIT11_prakt_26_Validate()));
-            result.Add(new AnswerUpdate("PraktykiStazeZwolnione:71_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_71_zPIT11.ToString(FieldType.MONEY), _wizard._p_PIT_36.P_71_zPIT11_Validate()));
+            result.Add(new AnswerUpdate("PraktykiStazeZwolnione:131_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_131_zPIT11_prakt_26.ToString(FieldType.Currency), _wizard._p_PIT_36.P_131_zPIT11_prakt_26_Validate()));
+            result.Add(new AnswerUpdate("PraktykiStazeZwolnione:128_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_128_zPIT11_prakt_26.ToString(FieldType.Currency), _wizard._p_PIT_36.P_128_zPIT11_prakt_26_Validate()));
+            result.Add(new AnswerUpdate("PraktykiStazeZwolnione:71_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_71_zPIT11.ToString(FieldType.Currency), _wizard._p_PIT_36.P_71_zPIT11_Validate()));
             result.Add(new AnswerUpdate("PraktykiStazeMalzonek", _wizard.P_PraktykiStazeMalzonek_Visible));
-            result.Add(new AnswerUpdate("PraktykiStazeMalzonek:193_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_193_zPIT11_prakt.ToString(FieldType.MONEY), _wizard._p_PIT_36.P_193_zPIT11_prakt_Validate()));
-            result.Add(new AnswerUpdate("PraktykiStazeMalzonek:190_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_190_zPIT11_prakt.ToString(FieldType.TAX), _wizard._p_PIT_36.P_190_zPIT11_prakt_Validate()));
+            result.Add(new AnswerUpdate("PraktykiStazeMalzonek:193_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_193_zPIT11_prakt.ToString(FieldType.Currency), _wizard._p_PIT_36.P_193_zPIT11_prakt_Validate()));
+            result.Add(new AnswerUpdate("PraktykiStazeMalzonek:190_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_190_zPIT11_prakt.ToString(FieldType.Currency), _wizard._p_PIT_36.P_190_zPIT11_prakt_Validate()));
             result.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione", _wizard.P_PraktykiStazeMalzonekZwolnione_Visible));
-            result.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione:193_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_193_zPIT11_prakt_26.ToString(FieldType.MONEY), _wizard._p_PIT_36.P_193_zPIT11_prakt_26_Validate()));
-            result.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione:190_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_190_zPIT11_prakt_26.ToString(FieldType.TAX), _wizard._p_PIT_36.P_190_zPIT11_prakt_26_Validate()));
-            result.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione:72_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_72_zPIT11.ToString(FieldType.MONEY), _wizard._p_PIT_36.P_72_zPIT11_Validate()));
+            result.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione:193_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_193_zPIT11_prakt_26.ToString(FieldType.Currency), _wizard._p_PIT_36.P_193_zPIT11_prakt_26_Validate()));
+            result.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione:190_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_190_zPIT11_prakt_26.ToString(FieldType.Currency), _wizard._p_PIT_36.P_190_zPIT11_prakt_26_Validate()));
+            result.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione:72_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_72_zPIT11.ToString(FieldType.Currency), _wizard._p_PIT_36.P_72_zPIT11_Validate()));
             return result;
         }
 

@@ -57,27 +57,27 @@ namespace Model.WizardsWizard
             QuestionDefinition question;
 
             question = new QuestionDefinition("PrawaAutorskie", "Podaj kwotę przychodów z praw autorskich i innych praw majątkowych, o których mowa w art. 18 ustawy o PIT (Melsarel)", "", _wizard.P_PrawaAutorskie_Visible, 4);
-			question.AddAnswer(new AnswerDefinition("PrawaAutorskie:105", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_105.ToString(FieldType.Kwota), "Podaj sumę kwot przychodów:", AnswerType.GET_TEXT,(""),true,true));
-			question.AddAnswer(new AnswerDefinition("PrawaAutorskie:106", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_106.ToString(FieldType.Kwota), "Podaj sumę kwot kosztów uzyskania przychodów:", AnswerType.GET_TEXT,(""),true,true));
+			question.AddAnswer(new AnswerDefinition("PrawaAutorskie:105", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_105.ToString(FieldType.Currency), "Podaj sumę kwot przychodów:", AnswerType.Text,(""),true,true));
+			question.AddAnswer(new AnswerDefinition("PrawaAutorskie:106", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_106.ToString(FieldType.Currency), "Podaj sumę kwot kosztów uzyskania przychodów:", AnswerType.Text,(""),true,true));
 			// Advances are formatted as KwotaCalkowita, while revenue and costs use Kwota.
 			// SetValue parses them with the same field type, so displayed and stored values stay
 			// consistent.
-			question.AddAnswer(new AnswerDefinition("PrawaAutorskie:109", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_109.ToString(FieldType.KwotaCalkowita), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 72)", AnswerType.GET_TEXT,PIT_36._field_p_109.Help,false,true));
-			question.AddAnswer(new AnswerDefinition("PrawaAutorskie:121_autorskie", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_121_autorskie.ToString(), "zaznacz, jeżeli melsarel otrzymywał przychody z praw autorskich i innych praw majątkowych, do których stosuje się 50% koszty uzyskania przychodów", AnswerType.BOOL,("")	,false,true ));
+			question.AddAnswer(new AnswerDefinition("PrawaAutorskie:109", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_109.ToString(FieldType.Integer), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 72)", AnswerType.Text,PIT_36._field_p_109.Help,false,true));
+			question.AddAnswer(new AnswerDefinition("PrawaAutorskie:121_autorskie", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_121_autorskie.ToString(), "zaznacz, jeżeli melsarel otrzymywał przychody z praw autorskich i innych praw majątkowych, do których stosuje się 50% koszty uzyskania przychodów", AnswerType.Checkbox,("")	,false,true ));
             questionFormDefinition.Add(question);
             question = new QuestionDefinition("PrawaAutorskieAutorskie", "Podaj kwotę przychodów z praw autorskich i innych praw majątkowych, o których mowa w art. 18 ustawy o PIT, do których stosuje się 50% koszty uzyskania przychodów (Melsarel)", "", _wizard.P_PrawaAutorskieAutorskie_Visible, 2);
-			question.AddAnswer(new AnswerDefinition("PrawaAutorskieAutorskie:110", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_110.ToString(FieldType.Kwota), "Podaj sumę kwot przychodów: (PIT-11 poz. 73)", AnswerType.GET_TEXT,PIT_36._field_p_110.Help,false,true));
-			question.AddAnswer(new AnswerDefinition("PrawaAutorskieAutorskie:111", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_111.ToString(FieldType.Kwota), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 74)", AnswerType.GET_TEXT,PIT_36._field_p_111.Help,false,true));
+			question.AddAnswer(new AnswerDefinition("PrawaAutorskieAutorskie:110", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_110.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 73)", AnswerType.Text,PIT_36._field_p_110.Help,false,true));
+			question.AddAnswer(new AnswerDefinition("PrawaAutorskieAutorskie:111", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_111.ToString(FieldType.Currency), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 74)", AnswerType.Text,PIT_36._field_p_111.Help,false,true));
             questionFormDefinition.Add(question);
             question = new QuestionDefinition("PrawaAutorskieMalzonek", "Podaj kwotę przychodów z praw autorskich i innych praw majątkowych, o których mowa w art. 18 ustawy o PIT (Małżonek)", "", _wizard.P_PrawaAutorskieMalzonek_Visible, 4);
-			question.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:167", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_167.ToString(FieldType.Kwota), "Podaj sumę kwot przychodów:", AnswerType.GET_TEXT,(""),true,true));
-			question.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:168", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_168.ToString(FieldType.Kwota), "Podaj sumę kwot kosztów uzyskania przychodów:", AnswerType.GET_TEXT,(""),true,true));
-			question.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:171", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_171.ToString(FieldType.KwotaCalkowita), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 72)", AnswerType.GET_TEXT,PIT_36._field_p_171.Help,false,true));
-			question.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:183_autorskie", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_183_autorskie.ToString(), "zaznacz, jeżeli małżonek otrzymywał przychody z praw autorskich i innych praw majątkowych, do których stosuje się 50% koszty uzyskania przychodów", AnswerType.BOOL,("")	,false,true ));
+			question.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:167", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_167.ToString(FieldType.Currency), "Podaj sumę kwot przychodów:", AnswerType.Text,(""),true,true));
+			question.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:168", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_168.ToString(FieldType.Currency), "Podaj sumę kwot kosztów uzyskania przychodów:", AnswerType.Text,(""),true,true));
+			question.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:171", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_171.ToString(FieldType.Integer), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 72)", AnswerType.Text,PIT_36._field_p_171.Help,false,true));
+			question.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:183_autorskie", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_183_autorskie.ToString(), "zaznacz, jeżeli małżonek otrzymywał przychody z praw autorskich i innych praw majątkowych, do których stosuje się 50% koszty uzyskania przychodów", AnswerType.Checkbox,("")	,false,true ));
             questionFormDefinition.Add(question);
             question = new QuestionDefinition("PrawaAutorskieMalzonekAutorskie", "Podaj kwotę przychodów z praw autorskich i innych praw majątkowych, o których mowa w art. 18 ustawy o PIT, do których stosuje się 50% koszty uzyskania przychodów (Małżonek)", "", _wizard.P_PrawaAutorskieMalzonekAutorskie_Visible, 2);
-			question.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonekAutorskie:172", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_172.ToString(FieldType.Kwota), "Podaj sumę kwot przychodów: (PIT-11 poz. 73)", AnswerType.GET_TEXT,PIT_36._field_p_172.Help,false,true));
-			question.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonekAutorskie:173", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_173.ToString(FieldType.Kwota), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 74)", AnswerType.GET_TEXT,PIT_36._field_p_173.Help,false,true));
+			question.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonekAutorskie:172", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_172.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 73)", AnswerType.Text,PIT_36._field_p_172.Help,false,true));
+			question.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonekAutorskie:173", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_173.ToString(FieldType.Currency), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 74)", AnswerType.Text,PIT_36._field_p_173.Help,false,true));
             questionFormDefinition.Add(question);
 
             return questionFormDefinition;
@@ -95,15 +95,15 @@ namespace Model.WizardsWizard
 					// Keeps two copies of each amount: the parsed NullableDecimal and the
 					// normalized text the user typed. GetUserValue returns the text copy, so an
 					// entry that does not parse can still be shown back as typed.
-					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_105 = new NullableDecimal(FieldType.Kwota, value);
+					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_105 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_105_user = value;
                     break;
                 case "PrawaAutorskie:106":
-					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_106 = new NullableDecimal(FieldType.Kwota, value);
+					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_106 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_106_user = value;
                     break;
                 case "PrawaAutorskie:109":
-					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_109 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_109 = new NullableDecimal(FieldType.Integer, value);
 					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_109_user = value;
                     break;
                 // The checkbox answers have no _user text copy. For that reason GetUserValue has
@@ -112,34 +112,34 @@ namespace Model.WizardsWizard
 					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_121_autorskie = Boolean.Parse(value);
                     break;
                 case "PrawaAutorskieAutorskie:110":
-					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_110 = new NullableDecimal(FieldType.Kwota, value);
+					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_110 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_110_user = value;
                     break;
                 case "PrawaAutorskieAutorskie:111":
-					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_111 = new NullableDecimal(FieldType.Kwota, value);
+					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_111 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_111_user = value;
                     break;
                 case "PrawaAutorskieMalzonek:167":
-					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_167 = new NullableDecimal(FieldType.Kwota, value);
+					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_167 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_167_user = value;
                     break;
                 case "PrawaAutorskieMalzonek:168":
-					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_168 = new NullableDecimal(FieldType.Kwota, value);
+					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_168 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_168_user = value;
                     break;
                 case "PrawaAutorskieMalzonek:171":
-					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_171 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_171 = new NullableDecimal(FieldType.Integer, value);
 					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_171_user = value;
                     break;
                 case "PrawaAutorskieMalzonek:183_autorskie":
 					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_183_autorskie = Boolean.Parse(value);
                     break;
                 case "PrawaAutorskieMalzonekAutorskie:172":
-					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_172 = new NullableDecimal(FieldType.Kwota, value);
+					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_172 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_172_user = value;
                     break;
                 case "PrawaAutorskieMalzonekAutorskie:173":
-					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_173 = new NullableDecimal(FieldType.Kwota, value);
+					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_173 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_173_user = value;
                     break;
 
@@ -158,21 +158,21 @@ namespace Model.WizardsWizard
             // entries for the four block visibilities, ten amounts and two checkboxes.
             List<AnswerUpdate> updates = new List<AnswerUpdate>(16);
 			updates.Add(new AnswerUpdate("PrawaAutorskie", _wizard.P_PrawaAutorskie_Visible));
-			updates.Add(new AnswerUpdate("PrawaAutorskie:105", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_105.ToString(FieldType.Kwota), _wizard._p_PIT_36.P_105_Validate()));
-			updates.Add(new AnswerUpdate("PrawaAutorskie:106", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_106.ToString(FieldType.Kwota), _wizard._p_PIT_36.P_106_Validate()));
-			updates.Add(new AnswerUpdate("PrawaAutorskie:109", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_109.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_36.P_109_Validate()));
+			updates.Add(new AnswerUpdate("PrawaAutorskie:105", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_105.ToString(FieldType.Currency), _wizard._p_PIT_36.P_105_Validate()));
+			updates.Add(new AnswerUpdate("PrawaAutorskie:106", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_106.ToString(FieldType.Currency), _wizard._p_PIT_36.P_106_Validate()));
+			updates.Add(new AnswerUpdate("PrawaAutorskie:109", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_109.ToString(FieldType.Integer), _wizard._p_PIT_36.P_109_Validate()));
 			updates.Add(new AnswerUpdate("PrawaAutorskie:121_autorskie", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_121_autorskie.ToString()));
 			updates.Add(new AnswerUpdate("PrawaAutorskieAutorskie", _wizard.P_PrawaAutorskieAutorskie_Visible));
-			updates.Add(new AnswerUpdate("PrawaAutorskieAutorskie:110", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_110.ToString(FieldType.Kwota), _wizard._p_PIT_36.P_110_Validate()));
-			updates.Add(new AnswerUpdate("PrawaAutorskieAutorskie:111", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_111.ToString(FieldType.Kwota), _wizard._p_PIT_36.P_111_Validate()));
+			updates.Add(new AnswerUpdate("PrawaAutorskieAutorskie:110", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_110.ToString(FieldType.Currency), _wizard._p_PIT_36.P_110_Validate()));
+			updates.Add(new AnswerUpdate("PrawaAutorskieAutorskie:111", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_111.ToString(FieldType.Currency), _wizard._p_PIT_36.P_111_Validate()));
 			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonek", _wizard.P_PrawaAutorskieMalzonek_Visible));
-			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonek:167", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_167.ToString(FieldType.Kwota), _wizard._p_PIT_36.P_167_Validate()));
-			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonek:168", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_168.ToString(FieldType.Kwota), _wizard._p_PIT_36.P_168_Validate()));
-			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonek:171", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_171.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_36.P_171_Validate()));
+			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonek:167", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_167.ToString(FieldType.Currency), _wizard._p_PIT_36.P_167_Validate()));
+			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonek:168", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_168.ToString(FieldType.Currency), _wizard._p_PIT_36.P_168_Validate()));
+			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonek:171", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_171.ToString(FieldType.Integer), _wizard._p_PIT_36.P_171_Validate()));
 			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonek:183_autorskie", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_183_autorskie.ToString()));
 			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonekAutorskie", _wizard.P_PrawaAutorskieMalzonekAutorskie_Visible));
-			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonekAutorskie:172", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_172.ToString(FieldType.Kwota), _wizard._p_PIT_36.P_172_Validate()));
-			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonekAutorskie:173", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_173.ToString(FieldType.Kwota), _wizard._p_PIT_36.P_173_Validate()));
+			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonekAutorskie:172", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_172.ToString(FieldType.Currency), _wizard._p_PIT_36.P_172_Validate()));
+			updates.Add(new AnswerUpdate("PrawaAutorskieMalzonekAutorskie:173", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_173.ToString(FieldType.Currency), _wizard._p_PIT_36.P_173_Validate()));
 			return updates;
         }
 

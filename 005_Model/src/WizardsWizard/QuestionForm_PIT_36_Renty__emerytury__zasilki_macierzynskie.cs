@@ -48,15 +48,15 @@ namespace Model.WizardsWizard
 			//RentyEmerytury
 
 			questionDefinition = new QuestionDefinition("RentyEmerytury", "Podaj kwotę rocznych przychodów z rent i emerytur (Melsarel)", "", this._wizard.P_RentyEmerytury_Visible, 5);
-			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmerytury:84", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_84.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 36)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_84.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmerytury:84", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_84.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 36)", AnswerType.Decimal, Forms.PIT_36._field_p_84.Help, false, true));
 			// Checkbox answers are rendered with plain ToString and parsed back with bool.Parse in
 			// SetValue.
-			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmerytury:86_rozlicza_PIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_rozlicza_PIT11A.ToString(), "zaznacz jeżeli melsarel rozlicza PIT-11A", AnswerType.Bool, Forms.PIT_36._field_p_86_rozlicza_PIT11A.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmerytury:86_rozlicza_PIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_rozlicza_PIT11A.ToString(), "zaznacz jeżeli melsarel rozlicza PIT-11A", AnswerType.Checkbox, Forms.PIT_36._field_p_86_rozlicza_PIT11A.Help, false, true));
 			// This answer takes an extra visibility argument because it is shown only when the
 			// checkbox above it is ticked in the wizard state.
-			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmerytury:86_zPIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT11A.ToString(FieldType.DecimalFormula), "Podaj sumę kwot pobranych w trakcie roku zaliczek na podatek: (PIT-40A/11A poz. 37)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_86_zPIT11A.Help, this._wizard.P_RentyEmerytury_86_zPIT11A_Visible, false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmerytury:86_rozlicza_PIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_rozlicza_PIT40A.ToString(), "zaznacz jeżeli melsarel rozlicza PIT-40A", AnswerType.Bool, Forms.PIT_36._field_p_86_rozlicza_PIT40A.Help, false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmerytury:86_zPIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT40A.ToString(FieldType.DecimalFormula), "Podaj sumę kwot pobranych w trakcie roku zaliczek na podatek: (PIT-40A/11A poz. 57)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_86_zPIT40A.Help, this._wizard.P_RentyEmerytury_86_zPIT40A_Visible, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmerytury:86_zPIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT11A.ToString(FieldType.Currency), "Podaj sumę kwot pobranych w trakcie roku zaliczek na podatek: (PIT-40A/11A poz. 37)", AnswerType.Decimal, Forms.PIT_36._field_p_86_zPIT11A.Help, this._wizard.P_RentyEmerytury_86_zPIT11A_Visible, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmerytury:86_rozlicza_PIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_rozlicza_PIT40A.ToString(), "zaznacz jeżeli melsarel rozlicza PIT-40A", AnswerType.Checkbox, Forms.PIT_36._field_p_86_rozlicza_PIT40A.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmerytury:86_zPIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT40A.ToString(FieldType.Currency), "Podaj sumę kwot pobranych w trakcie roku zaliczek na podatek: (PIT-40A/11A poz. 57)", AnswerType.Decimal, Forms.PIT_36._field_p_86_zPIT40A.Help, this._wizard.P_RentyEmerytury_86_zPIT40A_Visible, false, true));
 			result.Add(questionDefinition);
 
 			//Macierzynskie
@@ -64,85 +64,85 @@ namespace Model.WizardsWizard
 			questionDefinition = new QuestionDefinition("Macierzynskie", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich (Melsarel)", "", this._wizard.P_Macierzynskie_Visible, 2);
 			// These maternity answers pass an empty help text because no form help is linked to
 			// them.
-			questionDefinition.AddAnswer(new AnswerDefinition("Macierzynskie:133_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_133_zPIT40A11A_mac.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 42)", AnswerType.NullableDecimal, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("Macierzynskie:128_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_128_zPIT40A11A_mac.ToString(FieldType.DecimalFormula), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 43)", AnswerType.NullableDecimal, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("Macierzynskie:133_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_133_zPIT40A11A_mac.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 42)", AnswerType.Decimal, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("Macierzynskie:128_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_128_zPIT40A11A_mac.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 43)", AnswerType.Decimal, "", false, true));
 			result.Add(questionDefinition);
 
 			//MacierzynskieMlody
 
 			questionDefinition = new QuestionDefinition("MacierzynskieMlody", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, do ukończenia 26. roku życia (Melsarel)", "", this._wizard.P_MacierzynskieMlody_Visible, 3);
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMlody:133_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_133_zPIT40A11A_mac_26.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 38)", AnswerType.NullableDecimal, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMlody:128_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_128_zPIT40A11A_mac_26.ToString(FieldType.DecimalFormula), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 39)", AnswerType.NullableDecimal, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMlody:73_zPIT40A11A_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_73_zPIT40A11A_26.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-40A/11A poz. 46)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_73_zPIT40A11A_26.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMlody:133_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_133_zPIT40A11A_mac_26.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 38)", AnswerType.Decimal, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMlody:128_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_128_zPIT40A11A_mac_26.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 39)", AnswerType.Decimal, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMlody:73_zPIT40A11A_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_73_zPIT40A11A_26.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-40A/11A poz. 46)", AnswerType.Decimal, Forms.PIT_36._field_p_73_zPIT40A11A_26.Help, false, true));
 			result.Add(questionDefinition);
 
 			//MacierzynskieSenior
 
 			questionDefinition = new QuestionDefinition("MacierzynskieSenior", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, dla seniorów (Melsarel)", "", this._wizard.P_MacierzynskieSenior_Visible, 3);
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieSenior:133_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_133_zPIT40A11A_mac_E.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 40)", AnswerType.NullableDecimal, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieSenior:128_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_128_zPIT40A11A_mac_E.ToString(FieldType.DecimalFormula), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 41)", AnswerType.NullableDecimal, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieSenior:73_zPIT40A11A_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_73_zPIT40A11A_E.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-40A/11A poz. 49)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_73_zPIT40A11A_E.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieSenior:133_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_133_zPIT40A11A_mac_E.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 40)", AnswerType.Decimal, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieSenior:128_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_128_zPIT40A11A_mac_E.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 41)", AnswerType.Decimal, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieSenior:73_zPIT40A11A_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_73_zPIT40A11A_E.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-40A/11A poz. 49)", AnswerType.Decimal, Forms.PIT_36._field_p_73_zPIT40A11A_E.Help, false, true));
 			result.Add(questionDefinition);
 
 			//MacierzynskieZwolnione
 
 			questionDefinition = new QuestionDefinition("MacierzynskieZwolnione", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, zwolnionych od podatku (Melsarel)", "", this._wizard.P_MacierzynskieZwolnione_Visible, 2);
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieZwolnione:73_zPIT40A11A_P", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_P.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów, zwolnionych z podatku, otrzymanych przez melsarela, który przeniósł miejsce zamieszkania na terytorium Rzeczypospolitej Polskiej: (PIT-40A/11A poz. 47)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_73_zPIT40A11A_P.Help, this._wizard.P_MacierzynskieZwolnione_73_zPIT40A11A_P_Visible, false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieZwolnione:73_zPIT40A11A_4", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_4.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów, zwolnionych z podatku, otrzymanych przez melsarela posiadającego co namniej czworo dzieci: (PIT-40A/11A poz. 48)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_73_zPIT40A11A_4.Help, this._wizard.P_MacierzynskieZwolnione_73_zPIT40A11A_4_Visible, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieZwolnione:73_zPIT40A11A_P", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_P.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku, otrzymanych przez melsarela, który przeniósł miejsce zamieszkania na terytorium Rzeczypospolitej Polskiej: (PIT-40A/11A poz. 47)", AnswerType.Decimal, Forms.PIT_36._field_p_73_zPIT40A11A_P.Help, this._wizard.P_MacierzynskieZwolnione_73_zPIT40A11A_P_Visible, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieZwolnione:73_zPIT40A11A_4", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_4.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku, otrzymanych przez melsarela posiadającego co namniej czworo dzieci: (PIT-40A/11A poz. 48)", AnswerType.Decimal, Forms.PIT_36._field_p_73_zPIT40A11A_4.Help, this._wizard.P_MacierzynskieZwolnione_73_zPIT40A11A_4_Visible, false, true));
 			result.Add(questionDefinition);
 
 			//ZasilkiPieniezne
 
 			questionDefinition = new QuestionDefinition("ZasilkiPieniezne", "Dochody z zasiłków pieniężnych z ubezpieczenia społecznego, wymienione w PIT-40A/11A (Melsarel)", "", this._wizard.P_ZasilkiPieniezne_Visible, 2);
-			questionDefinition.AddAnswer(new AnswerDefinition("ZasilkiPieniezne:124_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_124_zPIT40A11A.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 44)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_124_zPIT40A11A.Help, false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("ZasilkiPieniezne:128_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_128_zPIT40A11A.ToString(FieldType.DecimalFormula), "Podaj sumę kwot należnych zaliczek na podatek: (PIT-40A/11A poz. 45)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_128_zPIT40A11A.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("ZasilkiPieniezne:124_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_124_zPIT40A11A.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 44)", AnswerType.Decimal, Forms.PIT_36._field_p_124_zPIT40A11A.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("ZasilkiPieniezne:128_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_128_zPIT40A11A.ToString(FieldType.Currency), "Podaj sumę kwot należnych zaliczek na podatek: (PIT-40A/11A poz. 45)", AnswerType.Decimal, Forms.PIT_36._field_p_128_zPIT40A11A.Help, false, true));
 			result.Add(questionDefinition);
 
 			//RentyEmeryturyMalzonek
 
 			questionDefinition = new QuestionDefinition("RentyEmeryturyMalzonek", "Podaj kwotę rocznych przychodów z rent i emerytur (Małżonek)", "", this._wizard.P_RentyEmeryturyMalzonek_Visible, 5);
-			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:146", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_146.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 36)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_146.Help, false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:148_rozlicza_PIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_rozlicza_PIT11A.ToString(), "zaznacz jeżeli małżonek rozlicza PIT-11A", AnswerType.Bool, Forms.PIT_36._field_p_148_rozlicza_PIT11A.Help, false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:148_zPIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT11A.ToString(FieldType.DecimalFormula), "Podaj sumę kwot pobranych w trakcie roku zaliczek na podatek: (PIT-40A/11A poz. 37)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_148_zPIT11A.Help, this._wizard.P_RentyEmeryturyMalzonek_148_zPIT11A_Visible, false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:148_rozlicza_PIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_rozlicza_PIT40A.ToString(), "zaznacz jeżeli małżonek rozlicza PIT-40A", AnswerType.Bool, Forms.PIT_36._field_p_148_rozlicza_PIT40A.Help, false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:148_zPIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT40A.ToString(FieldType.DecimalFormula), "Podaj sumę kwot pobranych w trakcie roku zaliczek na podatek: (PIT-40A/11A poz. 57)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_148_zPIT40A.Help, this._wizard.P_RentyEmeryturyMalzonek_148_zPIT40A_Visible, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:146", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_146.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 36)", AnswerType.Decimal, Forms.PIT_36._field_p_146.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:148_rozlicza_PIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_rozlicza_PIT11A.ToString(), "zaznacz jeżeli małżonek rozlicza PIT-11A", AnswerType.Checkbox, Forms.PIT_36._field_p_148_rozlicza_PIT11A.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:148_zPIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT11A.ToString(FieldType.Currency), "Podaj sumę kwot pobranych w trakcie roku zaliczek na podatek: (PIT-40A/11A poz. 37)", AnswerType.Decimal, Forms.PIT_36._field_p_148_zPIT11A.Help, this._wizard.P_RentyEmeryturyMalzonek_148_zPIT11A_Visible, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:148_rozlicza_PIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_rozlicza_PIT40A.ToString(), "zaznacz jeżeli małżonek rozlicza PIT-40A", AnswerType.Checkbox, Forms.PIT_36._field_p_148_rozlicza_PIT40A.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:148_zPIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT40A.ToString(FieldType.Currency), "Podaj sumę kwot pobranych w trakcie roku zaliczek na podatek: (PIT-40A/11A poz. 57)", AnswerType.Decimal, Forms.PIT_36._field_p_148_zPIT40A.Help, this._wizard.P_RentyEmeryturyMalzonek_148_zPIT40A_Visible, false, true));
 			result.Add(questionDefinition);
 
 			//MacierzynskieMalzonek
 
 			questionDefinition = new QuestionDefinition("MacierzynskieMalzonek", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich (Małżonek)", "", this._wizard.P_MacierzynskieMalzonek_Visible, 2);
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonek:195_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_195_zPIT40A11A_mac.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 42)", AnswerType.NullableDecimal, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonek:190_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_190_zPIT40A11A_mac.ToString(FieldType.DecimalFormula), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 43)", AnswerType.NullableDecimal, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonek:195_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_195_zPIT40A11A_mac.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 42)", AnswerType.Decimal, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonek:190_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_190_zPIT40A11A_mac.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 43)", AnswerType.Decimal, "", false, true));
 			result.Add(questionDefinition);
 
 			//MacierzynskieMalzonekMlody
 
 			questionDefinition = new QuestionDefinition("MacierzynskieMalzonekMlody", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, do ukończenia 26. roku życia (Małżonek)", "", this._wizard.P_MacierzynskieMalzonekMlody_Visible, 3);
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekMlody:195_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_195_zPIT40A11A_mac_26.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 38)", AnswerType.NullableDecimal, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekMlody:190_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_190_zPIT40A11A_mac_26.ToString(FieldType.DecimalFormula), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 39)", AnswerType.NullableDecimal, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekMlody:74_zPIT40A11A_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_74_zPIT40A11A_26.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-40A/11A poz. 46)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_74_zPIT40A11A_26.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekMlody:195_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_195_zPIT40A11A_mac_26.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 38)", AnswerType.Decimal, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekMlody:190_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_190_zPIT40A11A_mac_26.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 39)", AnswerType.Decimal, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekMlody:74_zPIT40A11A_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_74_zPIT40A11A_26.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-40A/11A poz. 46)", AnswerType.Decimal, Forms.PIT_36._field_p_74_zPIT40A11A_26.Help, false, true));
 			result.Add(questionDefinition);
 
 			//MacierzynskieMalzonekSenior
 
 			questionDefinition = new QuestionDefinition("MacierzynskieMalzonekSenior", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, dla seniorów (Małżonek)", "", this._wizard.P_MacierzynskieMalzonekSenior_Visible, 3);
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekSenior:195_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_195_zPIT40A11A_mac_E.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 40)", AnswerType.NullableDecimal, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekSenior:190_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_190_zPIT40A11A_mac_E.ToString(FieldType.DecimalFormula), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 41)", AnswerType.NullableDecimal, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekSenior:74_zPIT40A11A_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_74_zPIT40A11A_E.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-40A/11A poz. 49)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_74_zPIT40A11A_E.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekSenior:195_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_195_zPIT40A11A_mac_E.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 40)", AnswerType.Decimal, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekSenior:190_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_190_zPIT40A11A_mac_E.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 41)", AnswerType.Decimal, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekSenior:74_zPIT40A11A_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_74_zPIT40A11A_E.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-40A/11A poz. 49)", AnswerType.Decimal, Forms.PIT_36._field_p_74_zPIT40A11A_E.Help, false, true));
 			result.Add(questionDefinition);
 
 			//MacierzynskieMalzonekZwolnione
 
 			questionDefinition = new QuestionDefinition("MacierzynskieMalzonekZwolnione", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, zwolnionych od podatku (Małżonek)", "", this._wizard.P_MacierzynskieMalzonekZwolnione_Visible, 2);
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekZwolnione:74_zPIT40A11A_P", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_P.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów, zwolnionych z podatku, otrzymanych przez melsarela, który przeniósł miejsce zamieszkania na terytorium Rzeczypospolitej Polskiej: (PIT-40A/11A poz. 47)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_74_zPIT40A11A_P.Help, this._wizard.P_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_P_Visible, false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekZwolnione:74_zPIT40A11A_4", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_4.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów, zwolnionych z podatku, otrzymanych przez melsarela posiadającego co namniej czworo dzieci: (PIT-40A/11A poz. 48)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_74_zPIT40A11A_4.Help, this._wizard.P_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_4_Visible, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekZwolnione:74_zPIT40A11A_P", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_P.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku, otrzymanych przez melsarela, który przeniósł miejsce zamieszkania na terytorium Rzeczypospolitej Polskiej: (PIT-40A/11A poz. 47)", AnswerType.Decimal, Forms.PIT_36._field_p_74_zPIT40A11A_P.Help, this._wizard.P_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_P_Visible, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekZwolnione:74_zPIT40A11A_4", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_4.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku, otrzymanych przez melsarela posiadającego co namniej czworo dzieci: (PIT-40A/11A poz. 48)", AnswerType.Decimal, Forms.PIT_36._field_p_74_zPIT40A11A_4.Help, this._wizard.P_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_4_Visible, false, true));
 			result.Add(questionDefinition);
 
 			//ZasilkiPieniezneMalzonek
 
 			questionDefinition = new QuestionDefinition("ZasilkiPieniezneMalzonek", "Dochody z zasiłków pieniężnych z ubezpieczenia społecznego, wymienione w PIT-40A/11A (Małżonek)", "", this._wizard.P_ZasilkiPieniezneMalzonek_Visible, 2);
-			questionDefinition.AddAnswer(new AnswerDefinition("ZasilkiPieniezneMalzonek:186_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_186_zPIT40A11A.ToString(FieldType.Decimal), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 44)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_186_zPIT40A11A.Help, false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("ZasilkiPieniezneMalzonek:190_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_190_zPIT40A11A.ToString(FieldType.DecimalFormula), "Podaj sumę kwot należnych zaliczek na podatek: (PIT-40A/11A poz. 45)", AnswerType.NullableDecimal, Forms.PIT_36._field_p_190_zPIT40A11A.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("ZasilkiPieniezneMalzonek:186_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_186_zPIT40A11A.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-40A/11A poz. 44)", AnswerType.Decimal, Forms.PIT_36._field_p_186_zPIT40A11A.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("ZasilkiPieniezneMalzonek:190_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_190_zPIT40A11A.ToString(FieldType.Currency), "Podaj sumę kwot należnych zaliczek na podatek: (PIT-40A/11A poz. 45)", AnswerType.Decimal, Forms.PIT_36._field_p_190_zPIT40A11A.Help, false, true));
 			result.Add(questionDefinition);
 
 			return result;
@@ -163,7 +163,7 @@ namespace Model.WizardsWizard
 					// Each amount answer is stored twice: as a parsed NullableDecimal for
 					// calculation and as the normalised text, which GetUserValue returns so the
 					// field can be shown as entered.
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_84 = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_84 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_84_user = value;
 					break;
 				// Checkbox answers store only the parsed bool and keep no user text, so
@@ -175,128 +175,128 @@ namespace Model.WizardsWizard
 					// Advance-tax amounts are parsed as DecimalFormula while income amounts use
 					// Decimal. The same FieldType must be used when the value is rendered back, or
 					// the displayed text will not match the stored value.
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT11A = new NullableDecimal(FieldType.DecimalFormula, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT11A = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT11A_user = value;
 					break;
 				case "RentyEmerytury:86_rozlicza_PIT40A":
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_rozlicza_PIT40A = bool.Parse(value);
 					break;
 				case "RentyEmerytury:86_zPIT40A":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT40A = new NullableDecimal(FieldType.DecimalFormula, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT40A = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT40A_user = value;
 					break;
 				case "Macierzynskie:133_zPIT40A11A_mac":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_133_zPIT40A11A_mac = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_133_zPIT40A11A_mac = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_133_zPIT40A11A_mac_user = value;
 					break;
 				case "Macierzynskie:128_zPIT40A11A_mac":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_128_zPIT40A11A_mac = new NullableDecimal(FieldType.DecimalFormula, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_128_zPIT40A11A_mac = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_128_zPIT40A11A_mac_user = value;
 					break;
 				case "MacierzynskieMlody:133_zPIT40A11A_mac_26":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_133_zPIT40A11A_mac_26 = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_133_zPIT40A11A_mac_26 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_133_zPIT40A11A_mac_26_user = value;
 					break;
 				case "MacierzynskieMlody:128_zPIT40A11A_mac_26":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_128_zPIT40A11A_mac_26 = new NullableDecimal(FieldType.DecimalFormula, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_128_zPIT40A11A_mac_26 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_128_zPIT40A11A_mac_26_user = value;
 					break;
 				case "MacierzynskieMlody:73_zPIT40A11A_26":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_73_zPIT40A11A_26 = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_73_zPIT40A11A_26 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_73_zPIT40A11A_26_user = value;
 					break;
 				case "MacierzynskieSenior:133_zPIT40A11A_mac_E":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_133_zPIT40A11A_mac_E = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_133_zPIT40A11A_mac_E = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_133_zPIT40A11A_mac_E_user = value;
 					break;
 				case "MacierzynskieSenior:128_zPIT40A11A_mac_E":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_128_zPIT40A11A_mac_E = new NullableDecimal(FieldType.DecimalFormula, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_128_zPIT40A11A_mac_E = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_128_zPIT40A11A_mac_E_user = value;
 					break;
 				case "MacierzynskieSenior:73_zPIT40A11A_E":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_73_zPIT40A11A_E = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_73_zPIT40A11A_E = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_73_zPIT40A11A_E_user = value;
 					break;
 				case "MacierzynskieZwolnione:73_zPIT40A11A_P":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_P = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_P = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_P_user = value;
 					break;
 				case "MacierzynskieZwolnione:73_zPIT40A11A_4":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_4 = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_4 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_4_user = value;
 					break;
 				case "ZasilkiPieniezne:124_zPIT40A11A":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_124_zPIT40A11A = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_124_zPIT40A11A = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_124_zPIT40A11A_user = value;
 					break;
 				case "ZasilkiPieniezne:128_zPIT40A11A":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_128_zPIT40A11A = new NullableDecimal(FieldType.DecimalFormula, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_128_zPIT40A11A = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_128_zPIT40A11A_user = value;
 					break;
 				case "RentyEmeryturyMalzonek:146":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_146 = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_146 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_146_user = value;
 					break;
 				case "RentyEmeryturyMalzonek:148_rozlicza_PIT11A":
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_rozlicza_PIT11A = bool.Parse(value);
 					break;
 				case "RentyEmeryturyMalzonek:148_zPIT11A":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT11A = new NullableDecimal(FieldType.DecimalFormula, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT11A = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT11A_user = value;
 					break;
 				case "RentyEmeryturyMalzonek:148_rozlicza_PIT40A":
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_rozlicza_PIT40A = bool.Parse(value);
 					break;
 				case "RentyEmeryturyMalzonek:148_zPIT40A":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT40A = new NullableDecimal(FieldType.DecimalFormula, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT40A = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT40A_user = value;
 					break;
 				case "MacierzynskieMalzonek:195_zPIT40A11A_mac":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_195_zPIT40A11A_mac = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_195_zPIT40A11A_mac = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_195_zPIT40A11A_mac_user = value;
 					break;
 				case "MacierzynskieMalzonek:190_zPIT40A11A_mac":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_190_zPIT40A11A_mac = new NullableDecimal(FieldType.DecimalFormula, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_190_zPIT40A11A_mac = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_190_zPIT40A11A_mac_user = value;
 					break;
 				case "MacierzynskieMalzonekMlody:195_zPIT40A11A_mac_26":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_195_zPIT40A11A_mac_26 = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_195_zPIT40A11A_mac_26 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_195_zPIT40A11A_mac_26_user = value;
 					break;
 				case "MacierzynskieMalzonekMlody:190_zPIT40A11A_mac_26":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_190_zPIT40A11A_mac_26 = new NullableDecimal(FieldType.DecimalFormula, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_190_zPIT40A11A_mac_26 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_190_zPIT40A11A_mac_26_user = value;
 					break;
 				case "MacierzynskieMalzonekMlody:74_zPIT40A11A_26":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_74_zPIT40A11A_26 = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_74_zPIT40A11A_26 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_74_zPIT40A11A_26_user = value;
 					break;
 				case "MacierzynskieMalzonekSenior:195_zPIT40A11A_mac_E":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_195_zPIT40A11A_mac_E = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_195_zPIT40A11A_mac_E = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_195_zPIT40A11A_mac_E_user = value;
 					break;
 				case "MacierzynskieMalzonekSenior:190_zPIT40A11A_mac_E":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_190_zPIT40A11A_mac_E = new NullableDecimal(FieldType.DecimalFormula, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_190_zPIT40A11A_mac_E = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_190_zPIT40A11A_mac_E_user = value;
 					break;
 				case "MacierzynskieMalzonekSenior:74_zPIT40A11A_E":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_74_zPIT40A11A_E = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_74_zPIT40A11A_E = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_74_zPIT40A11A_E_user = value;
 					break;
 				case "MacierzynskieMalzonekZwolnione:74_zPIT40A11A_P":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_P = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_P = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_P_user = value;
 					break;
 				case "MacierzynskieMalzonekZwolnione:74_zPIT40A11A_4":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_4 = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_4 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_4_user = value;
 					break;
 				case "ZasilkiPieniezneMalzonek:186_zPIT40A11A":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_186_zPIT40A11A = new NullableDecimal(FieldType.Decimal, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_186_zPIT40A11A = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_186_zPIT40A11A_user = value;
 					break;
 				case "ZasilkiPieniezneMalzonek:190_zPIT40A11A":
-					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_190_zPIT40A11A = new NullableDecimal(FieldType.DecimalFormula, value);
+					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_190_zPIT40A11A = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_190_zPIT40A11A_user = value;
 					break;
 				// Any name not listed here is rejected with FieldNotFoundException, so a key added
@@ -320,55 +320,55 @@ namespace Model.WizardsWizard
 			result.Add(new AnswerUpdate("RentyEmerytury", this._wizard.P_RentyEmerytury_Visible));
 			// Most amounts are validated by the PIT-36 form model, while the PIT-11A and PIT-40A
 			// checkbox fields and their advance-tax fields are validated by the wizard itself.
-			result.Add(new AnswerUpdate("RentyEmerytury:84", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_84.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_84_Validate()));
+			result.Add(new AnswerUpdate("RentyEmerytury:84", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_84.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_84_Validate()));
 			result.Add(new AnswerUpdate("RentyEmerytury:86_rozlicza_PIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_rozlicza_PIT11A.ToString(), this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_rozlicza_PIT11A_Validate()));
 			// The extra flag here tells the client whether this advance-tax field is currently
 			// shown; it follows the matching checkbox state in the wizard.
-			result.Add(new AnswerUpdate("RentyEmerytury:86_zPIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT11A.ToString(FieldType.DecimalFormula), this._wizard.P_RentyEmerytury_86_zPIT11A_Visible, this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT11A_Validate()));
+			result.Add(new AnswerUpdate("RentyEmerytury:86_zPIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT11A.ToString(FieldType.Currency), this._wizard.P_RentyEmerytury_86_zPIT11A_Visible, this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT11A_Validate()));
 			// The PIT-40A checkboxes are sent back with no validation result, unlike the PIT-11A
 			// checkboxes, which carry their own check.
 			result.Add(new AnswerUpdate("RentyEmerytury:86_rozlicza_PIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_rozlicza_PIT40A.ToString()));
-			result.Add(new AnswerUpdate("RentyEmerytury:86_zPIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT40A.ToString(FieldType.DecimalFormula), this._wizard.P_RentyEmerytury_86_zPIT40A_Visible, this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT40A_Validate()));
+			result.Add(new AnswerUpdate("RentyEmerytury:86_zPIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT40A.ToString(FieldType.Currency), this._wizard.P_RentyEmerytury_86_zPIT40A_Visible, this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT40A_Validate()));
 			result.Add(new AnswerUpdate("Macierzynskie", this._wizard.P_Macierzynskie_Visible));
-			result.Add(new AnswerUpdate("Macierzynskie:133_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_133_zPIT40A11A_mac.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_133_zPIT40A11A_mac_Validate()));
-			result.Add(new AnswerUpdate("Macierzynskie:128_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_128_zPIT40A11A_mac.ToString(FieldType.DecimalFormula), this._wizard._p_PIT_36.P_128_zPIT40A11A_mac_Validate()));
+			result.Add(new AnswerUpdate("Macierzynskie:133_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_133_zPIT40A11A_mac.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_133_zPIT40A11A_mac_Validate()));
+			result.Add(new AnswerUpdate("Macierzynskie:128_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_128_zPIT40A11A_mac.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_128_zPIT40A11A_mac_Validate()));
 			result.Add(new AnswerUpdate("MacierzynskieMlody", this._wizard.P_MacierzynskieMlody_Visible));
-			result.Add(new AnswerUpdate("MacierzynskieMlody:133_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_133_zPIT40A11A_mac_26.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_133_zPIT40A11A_mac_26_Validate()));
-			result.Add(new AnswerUpdate("MacierzynskieMlody:128_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_128_zPIT40A11A_mac_26.ToString(FieldType.DecimalFormula), this._wizard._p_PIT_36.P_128_zPIT40A11A_mac_26_Validate()));
-			result.Add(new AnswerUpdate("MacierzynskieMlody:73_zPIT40A11A_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_73_zPIT40A11A_26.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_73_zPIT40A11A_26_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMlody:133_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_133_zPIT40A11A_mac_26.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_133_zPIT40A11A_mac_26_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMlody:128_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_128_zPIT40A11A_mac_26.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_128_zPIT40A11A_mac_26_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMlody:73_zPIT40A11A_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_73_zPIT40A11A_26.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_73_zPIT40A11A_26_Validate()));
 			result.Add(new AnswerUpdate("MacierzynskieSenior", this._wizard.P_MacierzynskieSenior_Visible));
-			result.Add(new AnswerUpdate("MacierzynskieSenior:133_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_133_zPIT40A11A_mac_E.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_133_zPIT40A11A_mac_E_Validate()));
-			result.Add(new AnswerUpdate("MacierzynskieSenior:128_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_128_zPIT40A11A_mac_E.ToString(FieldType.DecimalFormula), this._wizard._p_PIT_36.P_128_zPIT40A11A_mac_E_Validate()));
-			result.Add(new AnswerUpdate("MacierzynskieSenior:73_zPIT40A11A_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_73_zPIT40A11A_E.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_73_zPIT40A11A_E_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieSenior:133_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_133_zPIT40A11A_mac_E.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_133_zPIT40A11A_mac_E_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieSenior:128_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_128_zPIT40A11A_mac_E.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_128_zPIT40A11A_mac_E_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieSenior:73_zPIT40A11A_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_73_zPIT40A11A_E.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_73_zPIT40A11A_E_Validate()));
 			result.Add(new AnswerUpdate("MacierzynskieZwolnione", this._wizard.P_MacierzynskieZwolnione_Visible));
-			result.Add(new AnswerUpdate("MacierzynskieZwolnione:73_zPIT40A11A_P", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_P.ToString(FieldType.Decimal), this._wizard.P_MacierzynskieZwolnione_73_zPIT40A11A_P_Visible, this._wizard._p_PIT_36.P_73_zPIT40A11A_P_Validate()));
-			result.Add(new AnswerUpdate("MacierzynskieZwolnione:73_zPIT40A11A_4", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_4.ToString(FieldType.Decimal), this._wizard.P_MacierzynskieZwolnione_73_zPIT40A11A_4_Visible, this._wizard._p_PIT_36.P_73_zPIT40A11A_4_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieZwolnione:73_zPIT40A11A_P", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_P.ToString(FieldType.Currency), this._wizard.P_MacierzynskieZwolnione_73_zPIT40A11A_P_Visible, this._wizard._p_PIT_36.P_73_zPIT40A11A_P_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieZwolnione:73_zPIT40A11A_4", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_73_zPIT40A11A_4.ToString(FieldType.Currency), this._wizard.P_MacierzynskieZwolnione_73_zPIT40A11A_4_Visible, this._wizard._p_PIT_36.P_73_zPIT40A11A_4_Validate()));
 			result.Add(new AnswerUpdate("ZasilkiPieniezne", this._wizard.P_ZasilkiPieniezne_Visible));
-			result.Add(new AnswerUpdate("ZasilkiPieniezne:124_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_124_zPIT40A11A.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_124_zPIT40A11A_Validate()));
-			result.Add(new AnswerUpdate("ZasilkiPieniezne:128_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_128_zPIT40A11A.ToString(FieldType.DecimalFormula), this._wizard._p_PIT_36.P_128_zPIT40A11A_Validate()));
+			result.Add(new AnswerUpdate("ZasilkiPieniezne:124_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_124_zPIT40A11A.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_124_zPIT40A11A_Validate()));
+			result.Add(new AnswerUpdate("ZasilkiPieniezne:128_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_128_zPIT40A11A.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_128_zPIT40A11A_Validate()));
 			result.Add(new AnswerUpdate("RentyEmeryturyMalzonek", this._wizard.P_RentyEmeryturyMalzonek_Visible));
-			result.Add(new AnswerUpdate("RentyEmeryturyMalzonek:146", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_146.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_146_Validate()));
+			result.Add(new AnswerUpdate("RentyEmeryturyMalzonek:146", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_146.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_146_Validate()));
 			result.Add(new AnswerUpdate("RentyEmeryturyMalzonek:148_rozlicza_PIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_rozlicza_PIT11A.ToString(), this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_rozlicza_PIT11A_Validate()));
-			result.Add(new AnswerUpdate("RentyEmeryturyMalzonek:148_zPIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT11A.ToString(FieldType.DecimalFormula), this._wizard.P_RentyEmeryturyMalzonek_148_zPIT11A_Visible, this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT11A_Validate()));
+			result.Add(new AnswerUpdate("RentyEmeryturyMalzonek:148_zPIT11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT11A.ToString(FieldType.Currency), this._wizard.P_RentyEmeryturyMalzonek_148_zPIT11A_Visible, this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT11A_Validate()));
 			result.Add(new AnswerUpdate("RentyEmeryturyMalzonek:148_rozlicza_PIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_rozlicza_PIT40A.ToString()));
-			result.Add(new AnswerUpdate("RentyEmeryturyMalzonek:148_zPIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT40A.ToString(FieldType.DecimalFormula), this._wizard.P_RentyEmeryturyMalzonek_148_zPIT40A_Visible, this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT40A_Validate()));
+			result.Add(new AnswerUpdate("RentyEmeryturyMalzonek:148_zPIT40A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT40A.ToString(FieldType.Currency), this._wizard.P_RentyEmeryturyMalzonek_148_zPIT40A_Visible, this._wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_zPIT40A_Validate()));
 			result.Add(new AnswerUpdate("MacierzynskieMalzonek", this._wizard.P_MacierzynskieMalzonek_Visible));
-			result.Add(new AnswerUpdate("MacierzynskieMalzonek:195_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_195_zPIT40A11A_mac.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_195_zPIT40A11A_mac_Validate()));
-			result.Add(new AnswerUpdate("MacierzynskieMalzonek:190_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_190_zPIT40A11A_mac.ToString(FieldType.DecimalFormula), this._wizard._p_PIT_36.P_190_zPIT40A11A_mac_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMalzonek:195_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_195_zPIT40A11A_mac.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_195_zPIT40A11A_mac_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMalzonek:190_zPIT40A11A_mac", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_190_zPIT40A11A_mac.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_190_zPIT40A11A_mac_Validate()));
 			result.Add(new AnswerUpdate("MacierzynskieMalzonekMlody", this._wizard.P_MacierzynskieMalzonekMlody_Visible));
-			result.Add(new AnswerUpdate("MacierzynskieMalzonekMlody:195_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_195_zPIT40A11A_mac_26.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_195_zPIT40A11A_mac_26_Validate()));
-			result.Add(new AnswerUpdate("MacierzynskieMalzonekMlody:190_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_190_zPIT40A11A_mac_26.ToString(FieldType.DecimalFormula), this._wizard._p_PIT_36.P_190_zPIT40A11A_mac_26_Validate()));
-			result.Add(new AnswerUpdate("MacierzynskieMalzonekMlody:74_zPIT40A11A_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_74_zPIT40A11A_26.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_74_zPIT40A11A_26_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMalzonekMlody:195_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_195_zPIT40A11A_mac_26.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_195_zPIT40A11A_mac_26_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMalzonekMlody:190_zPIT40A11A_mac_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_190_zPIT40A11A_mac_26.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_190_zPIT40A11A_mac_26_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMalzonekMlody:74_zPIT40A11A_26", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_74_zPIT40A11A_26.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_74_zPIT40A11A_26_Validate()));
 			result.Add(new AnswerUpdate("MacierzynskieMalzonekSenior", this._wizard.P_MacierzynskieMalzonekSenior_Visible));
-			result.Add(new AnswerUpdate("MacierzynskieMalzonekSenior:195_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_195_zPIT40A11A_mac_E.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_195_zPIT40A11A_mac_E_Validate()));
-			result.Add(new AnswerUpdate("MacierzynskieMalzonekSenior:190_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_190_zPIT40A11A_mac_E.ToString(FieldType.DecimalFormula), this._wizard._p_PIT_36.P_190_zPIT40A11A_mac_E_Validate()));
-			result.Add(new AnswerUpdate("MacierzynskieMalzonekSenior:74_zPIT40A11A_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_74_zPIT40A11A_E.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_74_zPIT40A11A_E_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMalzonekSenior:195_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_195_zPIT40A11A_mac_E.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_195_zPIT40A11A_mac_E_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMalzonekSenior:190_zPIT40A11A_mac_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_190_zPIT40A11A_mac_E.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_190_zPIT40A11A_mac_E_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMalzonekSenior:74_zPIT40A11A_E", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_74_zPIT40A11A_E.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_74_zPIT40A11A_E_Validate()));
 			result.Add(new AnswerUpdate("MacierzynskieMalzonekZwolnione", this._wizard.P_MacierzynskieMalzonekZwolnione_Visible));
-			result.Add(new AnswerUpdate("MacierzynskieMalzonekZwolnione:74_zPIT40A11A_P", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_P.ToString(FieldType.Decimal), this._wizard.P_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_P_Visible, this._wizard._p_PIT_36.P_74_zPIT40A11A_P_Validate()));
-			result.Add(new AnswerUpdate("MacierzynskieMalzonekZwolnione:74_zPIT40A11A_4", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_4.ToString(FieldType.Decimal), this._wizard.P_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_4_Visible, this._wizard._p_PIT_36.P_74_zPIT40A11A_4_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMalzonekZwolnione:74_zPIT40A11A_P", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_P.ToString(FieldType.Currency), this._wizard.P_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_P_Visible, this._wizard._p_PIT_36.P_74_zPIT40A11A_P_Validate()));
+			result.Add(new AnswerUpdate("MacierzynskieMalzonekZwolnione:74_zPIT40A11A_4", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_4.ToString(FieldType.Currency), this._wizard.P_MacierzynskieMalzonekZwolnione_74_zPIT40A11A_4_Visible, this._wizard._p_PIT_36.P_74_zPIT40A11A_4_Validate()));
 			result.Add(new AnswerUpdate("ZasilkiPieniezneMalzonek", this._wizard.P_ZasilkiPieniezneMalzonek_Visible));
-			result.Add(new AnswerUpdate("ZasilkiPieniezneMalzonek:186_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_186_zPIT40A11A.ToString(FieldType.Decimal), this._wizard._p_PIT_36.P_186_zPIT40A11A_Validate()));
-			result.Add(new AnswerUpdate("ZasilkiPieniezneMalzonek:190_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_190_zPIT40A11A.ToString(FieldType.DecimalFormula), this._wizard._p_PIT_36.P_190_zPIT40A11A_Validate()));
+			result.Add(new AnswerUpdate("ZasilkiPieniezneMalzonek:186_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_186_zPIT40A11A.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_186_zPIT40A11A_Validate()));
+			result.Add(new AnswerUpdate("ZasilkiPieniezneMalzonek:190_zPIT40A11A", this._wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_190_zPIT40A11A.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_190_zPIT40A11A_Validate()));
 
 			return result;
 		}

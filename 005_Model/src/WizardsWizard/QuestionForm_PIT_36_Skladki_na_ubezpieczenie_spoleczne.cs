@@ -40,49 +40,49 @@ namespace Model.WizardsWizard
             // The taxpayer employment group holds three amounts. Their labels cite PIT-11
             // positions 95, 96 and 97.
             question = new QuestionDefinition("SpolecznePraca", @"Podaj kwotę składek na ubezpieczenie społeczne zapłacone i/lub pobrane przez płatników (Melsarel)", @"", _wizard.P_SpolecznePraca_Visible, 3);
-            question.AddAnswer(new AnswerDefinition("SpolecznePraca:208_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11.ToString(FieldType.Decimal), @"Składka na ubezpieczenie społeczne: (PIT-11 poz. 95)", AnswerType.Decimal, PIT_36._field_p_208_zPIT11.Help, _wizard.P_SpolecznePraca_208_zPIT11_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("SpolecznePraca:208_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_26E.ToString(FieldType.Decimal), @"Składka na ubezpieczenie społeczne, dotycząca przychodu otrzymanego do ukończenia 26. roku życia lub od ukończenia wieku emerytalnego: (PIT-11 poz. 96)", AnswerType.Decimal, PIT_36._field_p_208_zPIT11_26E.Help, _wizard.P_SpolecznePraca_208_zPIT11_26E_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("SpolecznePraca:208_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_nieodliczane.ToString(FieldType.Decimal), @"Składka na ubezpieczenie społeczne, dotycząca przychodu zwolnionego od podatku w ramach ulgi do 26 roku życia, dla pracujących emerytów, na powrót oraz rodzin 4+: (PIT-11 poz. 97)", AnswerType.Decimal, PIT_36._field_p_208_zPIT11_nieodliczane.Help, _wizard.P_SpolecznePraca_208_zPIT11_nieodliczane_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("SpolecznePraca:208_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11.ToString(FieldType.Currency), @"Składka na ubezpieczenie społeczne: (PIT-11 poz. 95)", AnswerType.Decimal, PIT_36._field_p_208_zPIT11.Help, _wizard.P_SpolecznePraca_208_zPIT11_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("SpolecznePraca:208_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_26E.ToString(FieldType.Currency), @"Składka na ubezpieczenie społeczne, dotycząca przychodu otrzymanego do ukończenia 26. roku życia lub od ukończenia wieku emerytalnego: (PIT-11 poz. 96)", AnswerType.Decimal, PIT_36._field_p_208_zPIT11_26E.Help, _wizard.P_SpolecznePraca_208_zPIT11_26E_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("SpolecznePraca:208_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_nieodliczane.ToString(FieldType.Currency), @"Składka na ubezpieczenie społeczne, dotycząca przychodu zwolnionego od podatku w ramach ulgi do 26 roku życia, dla pracujących emerytów, na powrót oraz rodzin 4+: (PIT-11 poz. 97)", AnswerType.Decimal, PIT_36._field_p_208_zPIT11_nieodliczane.Help, _wizard.P_SpolecznePraca_208_zPIT11_nieodliczane_Visible, false, true));
             questions.Add(question);
             #endregion
             #region SpoleczneDzialalnosc
             // The taxpayer business or rental group holds the contribution total and the PIT-B
             // contributions counted as costs.
             question = new QuestionDefinition("SpoleczneDzialalnosc", @"Podaj sumę składek na ubezpieczenie społeczne zapłacone i/lub pobrane przez płatników z działalności gospodarczej bądź najmu/dzierżawy (Melsarel)", @"", _wizard.P_SpoleczneDzialalnosc_Visible, 2);
-            question.AddAnswer(new AnswerDefinition("SpoleczneDzialalnosc:208_zDG", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_208_zDG.ToString(FieldType.Decimal), @"Suma składek na ubezpieczenie społeczne działalności gospodarczej lub najmu (jeśli nie została zaliczona do kosztów):", AnswerType.Decimal, @"", _wizard.P_SpoleczneDzialalnosc_208_zDG_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("SpoleczneDzialalnosc:PITB_34", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_PITB_34.ToString(FieldType.Decimal), @"Składki na ubezpieczenie społeczne zaliczane do kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_B._field_p_38.Help, _wizard.P_SpoleczneDzialalnosc_PITB_34_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("SpoleczneDzialalnosc:208_zDG", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_208_zDG.ToString(FieldType.Currency), @"Suma składek na ubezpieczenie społeczne działalności gospodarczej lub najmu (jeśli nie została zaliczona do kosztów):", AnswerType.Decimal, @"", _wizard.P_SpoleczneDzialalnosc_208_zDG_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("SpoleczneDzialalnosc:PITB_34", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_PITB_34.ToString(FieldType.Currency), @"Składki na ubezpieczenie społeczne zaliczane do kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_B._field_p_38.Help, _wizard.P_SpoleczneDzialalnosc_PITB_34_Visible, false, true));
             questions.Add(question);
             #endregion
             #region Spoleczne
             question = new QuestionDefinition("Spoleczne", @"Kwota podlegająca odliczeniu (Melsarel)", @"", _wizard.P_Spoleczne_Visible, 1);
             // The total is always visible and is not directly editable. Its value comes from the
             // sub-wizard opened by SubWizardClick for "Spoleczne:208".
-            question.AddAnswer(new AnswerDefinition("Spoleczne:208", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_208.ToString(FieldType.Decimal), @"Kwota możliwa do odliczenia:", AnswerType.Decimal, PIT_36._field_p_208.Help, true, false));
+            question.AddAnswer(new AnswerDefinition("Spoleczne:208", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_208.ToString(FieldType.Currency), @"Kwota możliwa do odliczenia:", AnswerType.Decimal, PIT_36._field_p_208.Help, true, false));
             questions.Add(question);
             #endregion
             #region SpoleczneMalzonekPraca
             // The spouse employment group mirrors the taxpayer group above, using the 209 fields
             // in place of 208.
             question = new QuestionDefinition("SpoleczneMalzonekPraca", @"Podaj sumę składek na ubezpieczenie społeczne zapłacone i/lub pobrane przez płatników (Małżonek)", @"", _wizard.P_SpoleczneMalzonekPraca_Visible, 3);
-            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonekPraca:209_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11.ToString(FieldType.Decimal), @"Składka na ubezpieczenie społeczne: (PIT-11 poz. 95)", AnswerType.Decimal, PIT_36._field_p_209_zPIT11.Help, _wizard.P_SpoleczneMalzonekPraca_209_zPIT11_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonekPraca:209_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_26E.ToString(FieldType.Decimal), @"Składka na ubezpieczenie społeczne, dotycząca przychodu otrzymanego do ukończenia 26. roku życia lub od ukończenia wieku emerytalnego: (PIT-11 poz. 96)", AnswerType.Decimal, PIT_36._field_p_209_zPIT11_26E.Help, _wizard.P_SpoleczneMalzonekPraca_209_zPIT11_26E_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonekPraca:209_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_nieodliczane.ToString(FieldType.Decimal), @"Składka na ubezpieczenie społeczne, dotycząca przychodu zwolnionego od podatku w ramach ulgi do 26 roku życia, dla pracujących emerytów, na powrót oraz rodzin 4+: (PIT-11 poz. 97)", AnswerType.Decimal, PIT_36._field_p_209_zPIT11_nieodliczane.Help, _wizard.P_SpoleczneMalzonekPraca_209_zPIT11_nieodliczane_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonekPraca:209_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11.ToString(FieldType.Currency), @"Składka na ubezpieczenie społeczne: (PIT-11 poz. 95)", AnswerType.Decimal, PIT_36._field_p_209_zPIT11.Help, _wizard.P_SpoleczneMalzonekPraca_209_zPIT11_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonekPraca:209_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_26E.ToString(FieldType.Currency), @"Składka na ubezpieczenie społeczne, dotycząca przychodu otrzymanego do ukończenia 26. roku życia lub od ukończenia wieku emerytalnego: (PIT-11 poz. 96)", AnswerType.Decimal, PIT_36._field_p_209_zPIT11_26E.Help, _wizard.P_SpoleczneMalzonekPraca_209_zPIT11_26E_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonekPraca:209_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_nieodliczane.ToString(FieldType.Currency), @"Składka na ubezpieczenie społeczne, dotycząca przychodu zwolnionego od podatku w ramach ulgi do 26 roku życia, dla pracujących emerytów, na powrót oraz rodzin 4+: (PIT-11 poz. 97)", AnswerType.Decimal, PIT_36._field_p_209_zPIT11_nieodliczane.Help, _wizard.P_SpoleczneMalzonekPraca_209_zPIT11_nieodliczane_Visible, false, true));
             questions.Add(question);
             #endregion
             #region SpoleczneMalzonekDzialalnosc
             // The spouse business group has two PIT-B entries, one for each of the two PIT-B
             // attachments read in validation.
             question = new QuestionDefinition("SpoleczneMalzonekDzialalnosc", @"Podaj sumę składek na ubezpieczenie społeczne zapłacone i/lub pobrane przez płatników z działalności gospodarczej bądź najmu/dzierżawy (Małżonek)", @"", _wizard.P_SpoleczneMalzonekDzialalnosc_Visible, 3);
-            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonekDzialalnosc:209_zDG", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_209_zDG.ToString(FieldType.Decimal), @"Suma składek na ubezpieczenie społeczne działalności gospodarczej lub najmu (jeśli nie została zaliczona do kosztów):", AnswerType.Decimal, @"", _wizard.P_SpoleczneMalzonekDzialalnosc_209_zDG_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonekDzialalnosc:PITB_1_34", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_1_34.ToString(FieldType.Decimal), @"Składki na ubezpieczenie społeczne zaliczane do kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_B._field_p_38.Help, _wizard.P_SpoleczneMalzonekDzialalnosc_PITB_1_34_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonekDzialalnosc:PITB_2_34", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_2_34.ToString(FieldType.Decimal), @"Składki na ubezpieczenie społeczne zaliczane do kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_B._field_p_38.Help, _wizard.P_SpoleczneMalzonekDzialalnosc_PITB_2_34_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonekDzialalnosc:209_zDG", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_209_zDG.ToString(FieldType.Currency), @"Suma składek na ubezpieczenie społeczne działalności gospodarczej lub najmu (jeśli nie została zaliczona do kosztów):", AnswerType.Decimal, @"", _wizard.P_SpoleczneMalzonekDzialalnosc_209_zDG_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonekDzialalnosc:PITB_1_34", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_1_34.ToString(FieldType.Currency), @"Składki na ubezpieczenie społeczne zaliczane do kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_B._field_p_38.Help, _wizard.P_SpoleczneMalzonekDzialalnosc_PITB_1_34_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonekDzialalnosc:PITB_2_34", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_2_34.ToString(FieldType.Currency), @"Składki na ubezpieczenie społeczne zaliczane do kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_B._field_p_38.Help, _wizard.P_SpoleczneMalzonekDzialalnosc_PITB_2_34_Visible, false, true));
             questions.Add(question);
             #endregion
             #region SpoleczneMalzonek
             question = new QuestionDefinition("SpoleczneMalzonek", @"Podaj sumę składek na ubezpieczenie społeczne zapłacone i/lub pobrane przez płatników z działalności gospodarczej bądź najmu/dzierżawy (Małżonek)", @"", _wizard.P_SpoleczneMalzonek_Visible, 1);
             // This is the spouse counterpart of the taxpayer total, fed by the
             // "SpoleczneMalzonek:209" sub-wizard.
-            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonek:209", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_209.ToString(FieldType.Decimal), @"Kwota możliwa do odliczenia:", AnswerType.Decimal, PIT_36._field_p_209.Help, true, false));
+            question.AddAnswer(new AnswerDefinition("SpoleczneMalzonek:209", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_209.ToString(FieldType.Currency), @"Kwota możliwa do odliczenia:", AnswerType.Decimal, PIT_36._field_p_209.Help, true, false));
             questions.Add(question);
             #endregion
 
@@ -104,47 +104,47 @@ namespace Model.WizardsWizard
                     // The parsed amount and the text it came from are stored together. The text is
                     // what GetUserValue hands back when the field is redrawn. Every case below
                     // follows the same two-step pattern and must keep both writes in step.
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_user = value;
                     break;
                 case "SpolecznePraca:208_zPIT11_26E":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_26E = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_26E = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_26E_user = value;
                     break;
                 case "SpolecznePraca:208_zPIT11_nieodliczane":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_nieodliczane = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_nieodliczane = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_nieodliczane_user = value;
                     break;
                 case "SpoleczneDzialalnosc:208_zDG":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_208_zDG = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_208_zDG = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_208_zDG_user = value;
                     break;
                 case "SpoleczneDzialalnosc:PITB_34":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_PITB_34 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_PITB_34 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_PITB_34_user = value;
                     break;
                 case "SpoleczneMalzonekPraca:209_zPIT11":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_user = value;
                     break;
                 case "SpoleczneMalzonekPraca:209_zPIT11_26E":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_26E = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_26E = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_26E_user = value;
                     break;
                 case "SpoleczneMalzonekPraca:209_zPIT11_nieodliczane":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_nieodliczane = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_nieodliczane = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_nieodliczane_user = value;
                     break;
                 case "SpoleczneMalzonekDzialalnosc:209_zDG":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_209_zDG = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_209_zDG = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_209_zDG_user = value;
                     break;
                 case "SpoleczneMalzonekDzialalnosc:PITB_1_34":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_1_34 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_1_34 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_1_34_user = value;
                     break;
                 case "SpoleczneMalzonekDzialalnosc:PITB_2_34":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_2_34 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_2_34 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_2_34_user = value;
                     break;
                 // An unknown name throws before anything is stored or any cache is cleared, so a
@@ -163,28 +163,28 @@ namespace Model.WizardsWizard
             // the number of entries added below.
             var answers = new List<AnswerUpdate>(19);
             answers.Add(new AnswerUpdate("SpolecznePraca", _wizard.P_SpolecznePraca_Visible));
-            answers.Add(new AnswerUpdate("SpolecznePraca:208_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11.ToString(FieldType.Decimal), _wizard.P_SpolecznePraca_208_zPIT11_Visible, _wizard._p_PIT_36.P_208_zPIT11_Validate()));
-            answers.Add(new AnswerUpdate("SpolecznePraca:208_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_26E.ToString(FieldType.Decimal), _wizard.P_SpolecznePraca_208_zPIT11_26E_Visible, _wizard._p_PIT_36.P_208_zPIT11_26E_Validate()));
-            answers.Add(new AnswerUpdate("SpolecznePraca:208_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_nieodliczane.ToString(FieldType.Decimal), _wizard.P_SpolecznePraca_208_zPIT11_nieodliczane_Visible, _wizard._p_PIT_36.P_208_zPIT11_nieodliczane_Validate()));
+            answers.Add(new AnswerUpdate("SpolecznePraca:208_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11.ToString(FieldType.Currency), _wizard.P_SpolecznePraca_208_zPIT11_Visible, _wizard._p_PIT_36.P_208_zPIT11_Validate()));
+            answers.Add(new AnswerUpdate("SpolecznePraca:208_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_26E.ToString(FieldType.Currency), _wizard.P_SpolecznePraca_208_zPIT11_26E_Visible, _wizard._p_PIT_36.P_208_zPIT11_26E_Validate()));
+            answers.Add(new AnswerUpdate("SpolecznePraca:208_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpolecznePraca_208_zPIT11_nieodliczane.ToString(FieldType.Currency), _wizard.P_SpolecznePraca_208_zPIT11_nieodliczane_Visible, _wizard._p_PIT_36.P_208_zPIT11_nieodliczane_Validate()));
             answers.Add(new AnswerUpdate("SpoleczneDzialalnosc", _wizard.P_SpoleczneDzialalnosc_Visible));
-            answers.Add(new AnswerUpdate("SpoleczneDzialalnosc:208_zDG", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_208_zDG.ToString(FieldType.Decimal), _wizard.P_SpoleczneDzialalnosc_208_zDG_Visible, _wizard._p_PIT_36.P_208_zDG_Validate()));
+            answers.Add(new AnswerUpdate("SpoleczneDzialalnosc:208_zDG", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_208_zDG.ToString(FieldType.Currency), _wizard.P_SpoleczneDzialalnosc_208_zDG_Visible, _wizard._p_PIT_36.P_208_zDG_Validate()));
             // If there is no first PIT-B attachment, the null-conditional chain yields null
             // instead of a validation result. The same happens for the second attachment below.
-            answers.Add(new AnswerUpdate("SpoleczneDzialalnosc:PITB_34", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_PITB_34.ToString(FieldType.Decimal), _wizard.P_SpoleczneDzialalnosc_PITB_34_Visible, _wizard._p_PIT_36._PIT_B[0]?.AsForm()?.P_38_Validate()));
+            answers.Add(new AnswerUpdate("SpoleczneDzialalnosc:PITB_34", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_PITB_34.ToString(FieldType.Currency), _wizard.P_SpoleczneDzialalnosc_PITB_34_Visible, _wizard._p_PIT_36._PIT_B[0]?.AsForm()?.P_38_Validate()));
             answers.Add(new AnswerUpdate("Spoleczne", _wizard.P_Spoleczne_Visible));
             // The computed total is sent with no visibility or validation argument. It is always
             // shown and is changed only through the sub-wizard.
-            answers.Add(new AnswerUpdate("Spoleczne:208", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_208.ToString(FieldType.Decimal)));
+            answers.Add(new AnswerUpdate("Spoleczne:208", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_208.ToString(FieldType.Currency)));
             answers.Add(new AnswerUpdate("SpoleczneMalzonekPraca", _wizard.P_SpoleczneMalzonekPraca_Visible));
-            answers.Add(new AnswerUpdate("SpoleczneMalzonekPraca:209_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11.ToString(FieldType.Decimal), _wizard.P_SpoleczneMalzonekPraca_209_zPIT11_Visible, _wizard._p_PIT_36.P_209_zPIT11_Validate()));
-            answers.Add(new AnswerUpdate("SpoleczneMalzonekPraca:209_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_26E.ToString(FieldType.Decimal), _wizard.P_SpoleczneMalzonekPraca_209_zPIT11_26E_Visible, _wizard._p_PIT_36.P_209_zPIT11_26E_Validate()));
-            answers.Add(new AnswerUpdate("SpoleczneMalzonekPraca:209_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_nieodliczane.ToString(FieldType.Decimal), _wizard.P_SpoleczneMalzonekPraca_209_zPIT11_nieodliczane_Visible, _wizard._p_PIT_36.P_209_zPIT11_nieodliczane_Validate()));
+            answers.Add(new AnswerUpdate("SpoleczneMalzonekPraca:209_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11.ToString(FieldType.Currency), _wizard.P_SpoleczneMalzonekPraca_209_zPIT11_Visible, _wizard._p_PIT_36.P_209_zPIT11_Validate()));
+            answers.Add(new AnswerUpdate("SpoleczneMalzonekPraca:209_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_26E.ToString(FieldType.Currency), _wizard.P_SpoleczneMalzonekPraca_209_zPIT11_26E_Visible, _wizard._p_PIT_36.P_209_zPIT11_26E_Validate()));
+            answers.Add(new AnswerUpdate("SpoleczneMalzonekPraca:209_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_nieodliczane.ToString(FieldType.Currency), _wizard.P_SpoleczneMalzonekPraca_209_zPIT11_nieodliczane_Visible, _wizard._p_PIT_36.P_209_zPIT11_nieodliczane_Validate()));
             answers.Add(new AnswerUpdate("SpoleczneMalzonekDzialalnosc", _wizard.P_SpoleczneMalzonekDzialalnosc_Visible));
-            answers.Add(new AnswerUpdate("SpoleczneMalzonekDzialalnosc:209_zDG", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_209_zDG.ToString(FieldType.Decimal), _wizard.P_SpoleczneMalzonekDzialalnosc_209_zDG_Visible, _wizard._p_PIT_36.P_209_zDG_Validate()));
-            answers.Add(new AnswerUpdate("SpoleczneMalzonekDzialalnosc:PITB_1_34", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_1_34.ToString(FieldType.Decimal), _wizard.P_SpoleczneMalzonekDzialalnosc_PITB_1_34_Visible, _wizard._p_PIT_36._PIT_B[0]?.AsForm()?.P_38_Validate()));
-            answers.Add(new AnswerUpdate("SpoleczneMalzonekDzialalnosc:PITB_2_34", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_2_34.ToString(FieldType.Decimal), _wizard.P_SpoleczneMalzonekDzialalnosc_PITB_2_34_Visible, _wizard._p_PIT_36._PIT_B[1]?.AsForm()?.P_38_Validate()));
+            answers.Add(new AnswerUpdate("SpoleczneMalzonekDzialalnosc:209_zDG", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_209_zDG.ToString(FieldType.Currency), _wizard.P_SpoleczneMalzonekDzialalnosc_209_zDG_Visible, _wizard._p_PIT_36.P_209_zDG_Validate()));
+            answers.Add(new AnswerUpdate("SpoleczneMalzonekDzialalnosc:PITB_1_34", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_1_34.ToString(FieldType.Currency), _wizard.P_SpoleczneMalzonekDzialalnosc_PITB_1_34_Visible, _wizard._p_PIT_36._PIT_B[0]?.AsForm()?.P_38_Validate()));
+            answers.Add(new AnswerUpdate("SpoleczneMalzonekDzialalnosc:PITB_2_34", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_2_34.ToString(FieldType.Currency), _wizard.P_SpoleczneMalzonekDzialalnosc_PITB_2_34_Visible, _wizard._p_PIT_36._PIT_B[1]?.AsForm()?.P_38_Validate()));
             answers.Add(new AnswerUpdate("SpoleczneMalzonek", _wizard.P_SpoleczneMalzonek_Visible));
-            answers.Add(new AnswerUpdate("SpoleczneMalzonek:209", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_209.ToString(FieldType.Decimal)));
+            answers.Add(new AnswerUpdate("SpoleczneMalzonek:209", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_209.ToString(FieldType.Currency)));
             return answers;
         }
 

@@ -28,22 +28,22 @@ namespace Model.WizardsWizard
             // The trailing number matches how many answers the page holds: 2 here, 1 for the
             // business pages and 0 for the notice page.
             var page = new QuestionDefinition("ZdrowotnePraca", "Składki na ubezpieczenie zdrowotne zapłacone i/lub pobrane przez płatników (Melsarel)", "", _wizard.P_ZdrowotnePraca_Visible, 2);
-            page.AddAnswer(new AnswerDefinition("ZdrowotnePraca:414_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT11.ToString(FieldType.PLN), "Podaj sumę składek na ubezpieczenie zdrowotne: (PIT-11 poz. 122)", AnswerType.Kwota, Model.Forms.PIT_36._field_p_414_zPIT11.Help, _wizard.P_ZdrowotnePraca_414_zPIT11_Visible, false, true));
-            page.AddAnswer(new AnswerDefinition("ZdrowotnePraca:414_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT40A11A.ToString(FieldType.PLN), "Podaj sumę składek na ubezpieczenie zdrowotne: (PIT-40A/11A poz. 53)", AnswerType.Kwota, "", _wizard.P_ZdrowotnePraca_414_zPIT40A11A_Visible, false, true));
+            page.AddAnswer(new AnswerDefinition("ZdrowotnePraca:414_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT11.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie zdrowotne: (PIT-11 poz. 122)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_414_zPIT11.Help, _wizard.P_ZdrowotnePraca_414_zPIT11_Visible, false, true));
+            page.AddAnswer(new AnswerDefinition("ZdrowotnePraca:414_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT40A11A.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie zdrowotne: (PIT-40A/11A poz. 53)", AnswerType.Decimal, "", _wizard.P_ZdrowotnePraca_414_zPIT40A11A_Visible, false, true));
             result.Add(page);
             page = new QuestionDefinition("ZdrowotneDzialalnosc", "Składki na ubezpieczenie zdrowotne zapłacone i/lub pobrane przez płatników z działalności gospodarczej bądź najmu/dzierżawy (Melsarel)", "", _wizard.P_ZdrowotneDzialalnosc_Visible, 1);
             // Unlike the employment answers, this one has no help text and no visibility flag of
             // its own, so it shows whenever its page shows.
-            page.AddAnswer(new AnswerDefinition("ZdrowotneDzialalnosc:414_zDGN_Zdrowotna", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneDzialalnosc_414_zDGN_Zdrowotna.ToString(FieldType.PLN), "Podaj sumę faktycznie zapłaconych składek na ubezpieczenie zdrowotne działalności gospodarczej lub najmu, dotyczące melsarela:", AnswerType.Kwota, "", false, true));
+            page.AddAnswer(new AnswerDefinition("ZdrowotneDzialalnosc:414_zDGN_Zdrowotna", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneDzialalnosc_414_zDGN_Zdrowotna.ToString(FieldType.Currency), "Podaj sumę faktycznie zapłaconych składek na ubezpieczenie zdrowotne działalności gospodarczej lub najmu, dotyczące melsarela:", AnswerType.Decimal, "", false, true));
             result.Add(page);
             page = new QuestionDefinition("ZdrowotneMalzonekPraca", "Składki na ubezpieczenie zdrowotne zapłacone i/lub pobrane przez płatników (Małżonek)", "", _wizard.P_ZdrowotneMalzonekPraca_Visible, 2);
-            page.AddAnswer(new AnswerDefinition("ZdrowotneMalzonekPraca:415_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT11.ToString(FieldType.PLN), "Podaj sumę składek na ubezpieczenie zdrowotne: (PIT-11 poz. 122)", AnswerType.Kwota, Model.Forms.PIT_36._field_p_415_zPIT11.Help, _wizard.P_ZdrowotneMalzonekPraca_415_zPIT11_Visible, false, true));
-            page.AddAnswer(new AnswerDefinition("ZdrowotneMalzonekPraca:415_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT40A11A.ToString(FieldType.PLN), "Podaj sumę składek na ubezpieczenie zdrowotne: (PIT-40A/11A poz. 53)", AnswerType.Kwota, "", _wizard.P_ZdrowotneMalzonekPraca_415_zPIT40A11A_Visible, false, true));
+            page.AddAnswer(new AnswerDefinition("ZdrowotneMalzonekPraca:415_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT11.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie zdrowotne: (PIT-11 poz. 122)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_415_zPIT11.Help, _wizard.P_ZdrowotneMalzonekPraca_415_zPIT11_Visible, false, true));
+            page.AddAnswer(new AnswerDefinition("ZdrowotneMalzonekPraca:415_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT40A11A.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie zdrowotne: (PIT-40A/11A poz. 53)", AnswerType.Decimal, "", _wizard.P_ZdrowotneMalzonekPraca_415_zPIT40A11A_Visible, false, true));
             result.Add(page);
             page = new QuestionDefinition("ZdrowotneMalzonekDzialalnosc", "Składki na ubezpieczenie zdrowotne zapłacone i/lub pobrane przez płatników z działalności gospodarczej bądź najmu/dzierżawy (Małżonek)", "", _wizard.P_ZdrowotneMalzonekDzialalnosc_Visible, 1);
             // The prompt here repeats the taxpayer wording even though the page and field are for
             // the spouse.
-            page.AddAnswer(new AnswerDefinition("ZdrowotneMalzonekDzialalnosc:415_zDGN_Zdrowotna", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekDzialalnosc_415_zDGN_Zdrowotna.ToString(FieldType.PLN), "Podaj sumę faktycznie zapłaconych składek na ubezpieczenie zdrowotne działalności gospodarczej lub najmu, dotyczące melsarela:", AnswerType.Kwota, "", false, true));
+            page.AddAnswer(new AnswerDefinition("ZdrowotneMalzonekDzialalnosc:415_zDGN_Zdrowotna", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekDzialalnosc_415_zDGN_Zdrowotna.ToString(FieldType.Currency), "Podaj sumę faktycznie zapłaconych składek na ubezpieczenie zdrowotne działalności gospodarczej lub najmu, dotyczące melsarela:", AnswerType.Decimal, "", false, true));
             result.Add(page);
             // This notice page has no answers and ends in 0 where the other pages pass a
             // visibility flag and a count; it explains that the deductible amount is usually zero
@@ -67,27 +67,27 @@ namespace Model.WizardsWizard
                 // Each answer is kept twice: as a parsed PLN amount for calculation and as the
                 // entered text for GetUserValue, so text that fails to parse can still be shown
                 // back as typed.
-                _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT11 = new NullableDecimal(FieldType.PLN, value);
+                _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT11_user = value;
                 break;
             case "ZdrowotnePraca:414_zPIT40A11A":
-                _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT40A11A = new NullableDecimal(FieldType.PLN, value);
+                _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT40A11A = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT40A11A_user = value;
                 break;
             case "ZdrowotneDzialalnosc:414_zDGN_Zdrowotna":
-                _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneDzialalnosc_414_zDGN_Zdrowotna = new NullableDecimal(FieldType.PLN, value);
+                _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneDzialalnosc_414_zDGN_Zdrowotna = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneDzialalnosc_414_zDGN_Zdrowotna_user = value;
                 break;
             case "ZdrowotneMalzonekPraca:415_zPIT11":
-                _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT11 = new NullableDecimal(FieldType.PLN, value);
+                _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT11_user = value;
                 break;
             case "ZdrowotneMalzonekPraca:415_zPIT40A11A":
-                _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT40A11A = new NullableDecimal(FieldType.PLN, value);
+                _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT40A11A = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT40A11A_user = value;
                 break;
             case "ZdrowotneMalzonekDzialalnosc:415_zDGN_Zdrowotna":
-                _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekDzialalnosc_415_zDGN_Zdrowotna = new NullableDecimal(FieldType.PLN, value);
+                _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekDzialalnosc_415_zDGN_Zdrowotna = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekDzialalnosc_415_zDGN_Zdrowotna_user = value;
                 break;
             // An unknown field name throws instead of being ignored, so a renamed answer key fails
@@ -105,17 +105,17 @@ namespace Model.WizardsWizard
             result.Add(new AnswerUpdate("ZdrowotnePraca", _wizard.P_ZdrowotnePraca_Visible));
             // Validation runs on the PIT-36 form object rather than the wizard, so the messages
             // match what the return itself will check.
-            result.Add(new AnswerUpdate("ZdrowotnePraca:414_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT11.ToString(FieldType.PLN), _wizard.P_ZdrowotnePraca_414_zPIT11_Visible, _wizard._p_PIT_36.P_414_zPIT11_Validate()));
-            result.Add(new AnswerUpdate("ZdrowotnePraca:414_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT40A11A.ToString(FieldType.PLN), _wizard.P_ZdrowotnePraca_414_zPIT40A11A_Visible, _wizard._p_PIT_36.P_414_zPIT40A11A_Validate()));
+            result.Add(new AnswerUpdate("ZdrowotnePraca:414_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT11.ToString(FieldType.Currency), _wizard.P_ZdrowotnePraca_414_zPIT11_Visible, _wizard._p_PIT_36.P_414_zPIT11_Validate()));
+            result.Add(new AnswerUpdate("ZdrowotnePraca:414_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotnePraca_414_zPIT40A11A.ToString(FieldType.Currency), _wizard.P_ZdrowotnePraca_414_zPIT40A11A_Visible, _wizard._p_PIT_36.P_414_zPIT40A11A_Validate()));
             result.Add(new AnswerUpdate("ZdrowotneDzialalnosc", _wizard.P_ZdrowotneDzialalnosc_Visible));
             // The business and rental answers carry no visibility flag of their own; they follow
             // only their page's flag, the same way Next checks them.
-            result.Add(new AnswerUpdate("ZdrowotneDzialalnosc:414_zDGN_Zdrowotna", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneDzialalnosc_414_zDGN_Zdrowotna.ToString(FieldType.PLN), _wizard._p_PIT_36.P_414_zDGN_Zdrowotna_Validate()));
+            result.Add(new AnswerUpdate("ZdrowotneDzialalnosc:414_zDGN_Zdrowotna", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneDzialalnosc_414_zDGN_Zdrowotna.ToString(FieldType.Currency), _wizard._p_PIT_36.P_414_zDGN_Zdrowotna_Validate()));
             result.Add(new AnswerUpdate("ZdrowotneMalzonekPraca", _wizard.P_ZdrowotneMalzonekPraca_Visible));
-            result.Add(new AnswerUpdate("ZdrowotneMalzonekPraca:415_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT11.ToString(FieldType.PLN), _wizard.P_ZdrowotneMalzonekPraca_415_zPIT11_Visible, _wizard._p_PIT_36.P_415_zPIT11_Validate()));
-            result.Add(new AnswerUpdate("ZdrowotneMalzonekPraca:415_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT40A11A.ToString(FieldType.PLN), _wizard.P_ZdrowotneMalzonekPraca_415_zPIT40A11A_Visible, _wizard._p_PIT_36.P_415_zPIT40A11A_Validate()));
+            result.Add(new AnswerUpdate("ZdrowotneMalzonekPraca:415_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT11.ToString(FieldType.Currency), _wizard.P_ZdrowotneMalzonekPraca_415_zPIT11_Visible, _wizard._p_PIT_36.P_415_zPIT11_Validate()));
+            result.Add(new AnswerUpdate("ZdrowotneMalzonekPraca:415_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekPraca_415_zPIT40A11A.ToString(FieldType.Currency), _wizard.P_ZdrowotneMalzonekPraca_415_zPIT40A11A_Visible, _wizard._p_PIT_36.P_415_zPIT40A11A_Validate()));
             result.Add(new AnswerUpdate("ZdrowotneMalzonekDzialalnosc", _wizard.P_ZdrowotneMalzonekDzialalnosc_Visible));
-            result.Add(new AnswerUpdate("ZdrowotneMalzonekDzialalnosc:415_zDGN_Zdrowotna", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekDzialalnosc_415_zDGN_Zdrowotna.ToString(FieldType.PLN), _wizard._p_PIT_36.P_415_zDGN_Zdrowotna_Validate()));
+            result.Add(new AnswerUpdate("ZdrowotneMalzonekDzialalnosc:415_zDGN_Zdrowotna", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonekDzialalnosc_415_zDGN_Zdrowotna.ToString(FieldType.Currency), _wizard._p_PIT_36.P_415_zDGN_Zdrowotna_Validate()));
             // The notice page has no inputs, so it is refreshed by name only.
             result.Add(new AnswerUpdate("DodatkoweOdliczenieDzieciUwaga"));
             return result;

@@ -65,17 +65,17 @@ namespace Model.WizardsWizard
             // It has to change whenever an answer is added or removed.
             question = new QuestionDefinition("ZlecenieDzielo", "Podaj kwotę rocznych przychodów z umów zlecenia oraz o dzieło (Melsarel)", "", _wizard.P_ZlecenieDzielo_Visible, 3);
             // Income and cost amounts are formatted as FieldType.Integer, and advance tax as
-            // FieldType.Decimal. SetValue and the update list use the same type for each field, so
+            // FieldType.Currency. SetValue and the update list use the same type for each field, so
             // a type changed here must change in all three places.
             question.AddAnswer(new AnswerDefinition("ZlecenieDzielo:103_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_103_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 58)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_103_zPIT11.Help, false, true));
             question.AddAnswer(new AnswerDefinition("ZlecenieDzielo:104_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_104_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 59)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_104_zPIT11.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("ZlecenieDzielo:102_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_102_zPIT11.ToString(FieldType.Decimal), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 61)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_102_zPIT11.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("ZlecenieDzielo:102_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_102_zPIT11.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 61)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_102_zPIT11.Help, false, true));
             definition.Add(question);
 
             question = new QuestionDefinition("ZlecenieDzieloMlody", "Podaj kwotę przychodów z umowy zlecenia oraz o dzieło do ukończenia 26. roku życia (Melsarel)", "", _wizard.P_ZlecenieDzieloMlody_Visible, 4);
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:103_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_103_zPIT11_26.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 62)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_103_zPIT11_26.Help, false, true));
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:104_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_104_zPIT11_26.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 63)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_104_zPIT11_26.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:102_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_102_zPIT11_26.ToString(FieldType.Decimal), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 65)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_102_zPIT11_26.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:102_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_102_zPIT11_26.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 65)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_102_zPIT11_26.Help, false, true));
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:69_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_69_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 111)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_69_zPIT11.Help, false, true));
             definition.Add(question);
 
@@ -88,7 +88,7 @@ namespace Model.WizardsWizard
             // instance rather than from a static field.
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:103_zPIT11_Ez", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_103_zPIT11_Ez.ToString(FieldType.Integer), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 66)", AnswerType.Decimal, _wizard._p_PIT_36._field_p_103_zPIT11_Ez_Help, _wizard.P_ZlecenieDzieloSenior_103_zPIT11_Ez_Visible, false, true));
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:104_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_104_zPIT11_E.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 67)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_104_zPIT11_E.Help, _wizard.P_ZlecenieDzieloSenior_104_zPIT11_E_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:102_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_102_zPIT11_E.ToString(FieldType.Decimal), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 69)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_102_zPIT11_E.Help, _wizard.P_ZlecenieDzieloSenior_102_zPIT11_E_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:102_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_102_zPIT11_E.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 69)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_102_zPIT11_E.Help, _wizard.P_ZlecenieDzieloSenior_102_zPIT11_E_Visible, false, true));
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:69_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_69_zPIT11_2.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 116)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_69_zPIT11_2.Help, _wizard.P_ZlecenieDzieloSenior_69_zPIT11_2_Visible, false, true));
             definition.Add(question);
 
@@ -101,13 +101,13 @@ namespace Model.WizardsWizard
             question = new QuestionDefinition("ZlecenieDzieloMalzonek", "Podaj kwotę rocznych przychodów z umów zlecenia oraz o dzieło (Małżonek)", "", _wizard.P_ZlecenieDzieloMalzonek_Visible, 3);
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonek:165_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_165_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 58)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_165_zPIT11.Help, false, true));
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonek:166_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_166_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 59)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_166_zPIT11.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonek:164_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_164_zPIT11.ToString(FieldType.Decimal), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 61)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_164_zPIT11.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonek:164_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_164_zPIT11.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 61)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_164_zPIT11.Help, false, true));
             definition.Add(question);
 
             question = new QuestionDefinition("ZlecenieDzieloMalzonekMlody", "Podaj kwotę przychodów z umowy zlecenia oraz o dzieło do ukończenia 26. roku życia (Małżonek)", "", _wizard.P_ZlecenieDzieloMalzonekMlody_Visible, 4);
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:165_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_165_zPIT11_26.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 62)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_165_zPIT11_26.Help, false, true));
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:166_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_166_zPIT11_26.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 63)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_166_zPIT11_26.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:164_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_164_zPIT11_26.ToString(FieldType.Decimal), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 65)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_164_zPIT11_26.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:164_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_164_zPIT11_26.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 65)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_164_zPIT11_26.Help, false, true));
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:70_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_70_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 111)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_70_zPIT11.Help, false, true));
             definition.Add(question);
 
@@ -115,7 +115,7 @@ namespace Model.WizardsWizard
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:165_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_165_zPIT11_E.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 66)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_165_zPIT11_E.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_165_zPIT11_E_Visible, false, true));
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:165_zPIT11_Ez", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_165_zPIT11_Ez.ToString(FieldType.Integer), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 66)", AnswerType.Decimal, _wizard._p_PIT_36._field_p_165_zPIT11_Ez_Help, _wizard.P_ZlecenieDzieloMalzonekSenior_165_zPIT11_Ez_Visible, false, true));
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:166_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_166_zPIT11_E.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 67)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_166_zPIT11_E.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_166_zPIT11_E_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:164_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_164_zPIT11_E.ToString(FieldType.Decimal), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 69)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_164_zPIT11_E.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_164_zPIT11_E_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:164_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_164_zPIT11_E.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 69)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_164_zPIT11_E.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_164_zPIT11_E_Visible, false, true));
             question.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:70_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_70_zPIT11_2.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 116)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_70_zPIT11_2.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_70_zPIT11_2_Visible, false, true));
             definition.Add(question);
 
@@ -159,7 +159,7 @@ namespace Model.WizardsWizard
                     }
                 case "ZlecenieDzielo:102_zPIT11":
                     {
-                        _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_102_zPIT11 = new NullableDecimal(FieldType.Decimal, value);
+                        _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_102_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                         _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_102_zPIT11_user = value;
                         break;
                     }
@@ -177,7 +177,7 @@ namespace Model.WizardsWizard
                     }
                 case "ZlecenieDzieloMlody:102_zPIT11_26":
                     {
-                        _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_102_zPIT11_26 = new NullableDecimal(FieldType.Decimal, value);
+                        _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_102_zPIT11_26 = new NullableDecimal(FieldType.Currency, value);
                         _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_102_zPIT11_26_user = value;
                         break;
                     }
@@ -207,7 +207,7 @@ namespace Model.WizardsWizard
                     }
                 case "ZlecenieDzieloSenior:102_zPIT11_E":
                     {
-                        _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_102_zPIT11_E = new NullableDecimal(FieldType.Decimal, value);
+                        _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_102_zPIT11_E = new NullableDecimal(FieldType.Currency, value);
                         _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_102_zPIT11_E_user = value;
                         break;
                     }
@@ -237,7 +237,7 @@ namespace Model.WizardsWizard
                     }
                 case "ZlecenieDzieloMalzonek:164_zPIT11":
                     {
-                        _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_164_zPIT11 = new NullableDecimal(FieldType.Decimal, value);
+                        _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_164_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                         _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_164_zPIT11_user = value;
                         break;
                     }
@@ -255,7 +255,7 @@ namespace Model.WizardsWizard
                     }
                 case "ZlecenieDzieloMalzonekMlody:164_zPIT11_26":
                     {
-                        _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_164_zPIT11_26 = new NullableDecimal(FieldType.Decimal, value);
+                        _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_164_zPIT11_26 = new NullableDecimal(FieldType.Currency, value);
                         _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_164_zPIT11_26_user = value;
                         break;
                     }
@@ -285,7 +285,7 @@ namespace Model.WizardsWizard
                     }
                 case "ZlecenieDzieloMalzonekSenior:164_zPIT11_E":
                     {
-                        _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_164_zPIT11_E = new NullableDecimal(FieldType.Decimal, value);
+                        _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_164_zPIT11_E = new NullableDecimal(FieldType.Currency, value);
                         _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_164_zPIT11_E_user = value;
                         break;
                     }
@@ -318,17 +318,17 @@ namespace Model.WizardsWizard
             list.Add(new AnswerUpdate("ZlecenieDzielo", _wizard.P_ZlecenieDzielo_Visible));
             list.Add(new AnswerUpdate("ZlecenieDzielo:103_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_103_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_36.P_103_zPIT11_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzielo:104_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_104_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_36.P_104_zPIT11_Validate()));
-            list.Add(new AnswerUpdate("ZlecenieDzielo:102_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_102_zPIT11.ToString(FieldType.Decimal), _wizard._p_PIT_36.P_102_zPIT11_Validate()));
+            list.Add(new AnswerUpdate("ZlecenieDzielo:102_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_102_zPIT11.ToString(FieldType.Currency), _wizard._p_PIT_36.P_102_zPIT11_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloMlody", _wizard.P_ZlecenieDzieloMlody_Visible));
             list.Add(new AnswerUpdate("ZlecenieDzieloMlody:103_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_103_zPIT11_26.ToString(FieldType.Integer), _wizard._p_PIT_36.P_103_zPIT11_26_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloMlody:104_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_104_zPIT11_26.ToString(FieldType.Integer), _wizard._p_PIT_36.P_104_zPIT11_26_Validate()));
-            list.Add(new AnswerUpdate("ZlecenieDzieloMlody:102_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_102_zPIT11_26.ToString(FieldType.Decimal), _wizard._p_PIT_36.P_102_zPIT11_26_Validate()));
+            list.Add(new AnswerUpdate("ZlecenieDzieloMlody:102_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_102_zPIT11_26.ToString(FieldType.Currency), _wizard._p_PIT_36.P_102_zPIT11_26_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloMlody:69_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_69_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_36.P_69_zPIT11_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloSenior", _wizard.P_ZlecenieDzieloSenior_Visible));
             list.Add(new AnswerUpdate("ZlecenieDzieloSenior:103_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_103_zPIT11_E.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloSenior_103_zPIT11_E_Visible, _wizard._p_PIT_36.P_103_zPIT11_E_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloSenior:103_zPIT11_Ez", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_103_zPIT11_Ez.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloSenior_103_zPIT11_Ez_Visible, _wizard._p_PIT_36.P_103_zPIT11_Ez_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloSenior:104_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_104_zPIT11_E.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloSenior_104_zPIT11_E_Visible, _wizard._p_PIT_36.P_104_zPIT11_E_Validate()));
-            list.Add(new AnswerUpdate("ZlecenieDzieloSenior:102_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_102_zPIT11_E.ToString(FieldType.Decimal), _wizard.P_ZlecenieDzieloSenior_102_zPIT11_E_Visible, _wizard._p_PIT_36.P_102_zPIT11_E_Validate()));
+            list.Add(new AnswerUpdate("ZlecenieDzieloSenior:102_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_102_zPIT11_E.ToString(FieldType.Currency), _wizard.P_ZlecenieDzieloSenior_102_zPIT11_E_Visible, _wizard._p_PIT_36.P_102_zPIT11_E_Validate()));
             // The senior and exempt-only taxpayer answers both report P_69_zPIT11_2_Validate, so
             // one validation result appears under two answer keys.
             list.Add(new AnswerUpdate("ZlecenieDzieloSenior:69_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_69_zPIT11_2.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloSenior_69_zPIT11_2_Visible, _wizard._p_PIT_36.P_69_zPIT11_2_Validate()));
@@ -337,17 +337,17 @@ namespace Model.WizardsWizard
             list.Add(new AnswerUpdate("ZlecenieDzieloMalzonek", _wizard.P_ZlecenieDzieloMalzonek_Visible));
             list.Add(new AnswerUpdate("ZlecenieDzieloMalzonek:165_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_165_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_36.P_165_zPIT11_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloMalzonek:166_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_166_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_36.P_166_zPIT11_Validate()));
-            list.Add(new AnswerUpdate("ZlecenieDzieloMalzonek:164_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_164_zPIT11.ToString(FieldType.Decimal), _wizard._p_PIT_36.P_164_zPIT11_Validate()));
+            list.Add(new AnswerUpdate("ZlecenieDzieloMalzonek:164_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_164_zPIT11.ToString(FieldType.Currency), _wizard._p_PIT_36.P_164_zPIT11_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekMlody", _wizard.P_ZlecenieDzieloMalzonekMlody_Visible));
             list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekMlody:165_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_165_zPIT11_26.ToString(FieldType.Integer), _wizard._p_PIT_36.P_165_zPIT11_26_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekMlody:166_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_166_zPIT11_26.ToString(FieldType.Integer), _wizard._p_PIT_36.P_166_zPIT11_26_Validate()));
-            list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekMlody:164_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_164_zPIT11_26.ToString(FieldType.Decimal), _wizard._p_PIT_36.P_164_zPIT11_26_Validate()));
+            list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekMlody:164_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_164_zPIT11_26.ToString(FieldType.Currency), _wizard._p_PIT_36.P_164_zPIT11_26_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekMlody:70_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_70_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_36.P_70_zPIT11_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior", _wizard.P_ZlecenieDzieloMalzonekSenior_Visible));
             list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior:165_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_165_zPIT11_E.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloMalzonekSenior_165_zPIT11_E_Visible, _wizard._p_PIT_36.P_165_zPIT11_E_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior:165_zPIT11_Ez", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_165_zPIT11_Ez.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloMalzonekSenior_165_zPIT11_Ez_Visible, _wizard._p_PIT_36.P_165_zPIT11_Ez_Validate()));
             list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior:166_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_166_zPIT11_E.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloMalzonekSenior_166_zPIT11_E_Visible, _wizard._p_PIT_36.P_166_zPIT11_E_Validate()));
-            list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior:164_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_164_zPIT11_E.ToString(FieldType.Decimal), _wizard.P_ZlecenieDzieloMalzonekSenior_164_zPIT11_E_Visible, _wizard._p_PIT_36.P_164_zPIT11_E_Validate()));
+            list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior:164_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_164_zPIT11_E.ToString(FieldType.Currency), _wizard.P_ZlecenieDzieloMalzonekSenior_164_zPIT11_E_Visible, _wizard._p_PIT_36.P_164_zPIT11_E_Validate()));
             // The same sharing applies to the spouse: the senior and exempt-only answers both
             // report P_70_zPIT11_2_Validate.
             list.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior:70_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_70_zPIT11_2.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloMalzonekSenior_70_zPIT11_2_Visible, _wizard._p_PIT_36.P_70_zPIT11_2_Validate()));

@@ -43,16 +43,16 @@ namespace Model.WizardsWizard
 			// The question text comes from the wizard instead of a fixed string, so it can change
 			// with the wizard's state.
 			current = new QuestionDefinition("ZwrotSkladek", _wizard.P_ZwrotSkladek_DisplayText, "", _wizard.P_ZwrotSkladek_Visible, 5);
-			current.AddAnswer(new AnswerDefinition("ZwrotSkladek:136_zPIT40A11A_P", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_P.ToString(Common.Forms.FieldType.DecimalRequired), "Zwrot uprzednio zapłaconej i odliczonej składki na ubezpieczenie zdrowotne, dotyczące Melsarela: (PIT-40A/11A poz. 52)", AnswerType.NullableDecimal, "", _wizard.P_ZwrotSkladek_136_zPIT40A11A_P_Visible, false, true));
-			current.AddAnswer(new AnswerDefinition("ZwrotSkladek:136_zPIT40A11A_M", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_M.ToString(Common.Forms.FieldType.DecimalRequired), "Zwrot uprzednio zapłaconej i odliczonej składki na ubezpieczenie zdrowotne, dotyczące Małżonka: (PIT-40A/11A poz. 52)", AnswerType.NullableDecimal, "", _wizard.P_ZwrotSkladek_136_zPIT40A11A_M_Visible, false, true));
+			current.AddAnswer(new AnswerDefinition("ZwrotSkladek:136_zPIT40A11A_P", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_P.ToString(Common.Forms.FieldType.Currency), "Zwrot uprzednio zapłaconej i odliczonej składki na ubezpieczenie zdrowotne, dotyczące Melsarela: (PIT-40A/11A poz. 52)", AnswerType.Decimal, "", _wizard.P_ZwrotSkladek_136_zPIT40A11A_P_Visible, false, true));
+			current.AddAnswer(new AnswerDefinition("ZwrotSkladek:136_zPIT40A11A_M", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_M.ToString(Common.Forms.FieldType.Currency), "Zwrot uprzednio zapłaconej i odliczonej składki na ubezpieczenie zdrowotne, dotyczące Małżonka: (PIT-40A/11A poz. 52)", AnswerType.Decimal, "", _wizard.P_ZwrotSkladek_136_zPIT40A11A_M_Visible, false, true));
 			// The "other additions" amount has no per-answer visibility flag of its own, unlike
 			// the two PIT-40A/11A refund answers above.
-			current.AddAnswer(new AnswerDefinition("ZwrotSkladek:136_inne", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_inne.ToString(Common.Forms.FieldType.DecimalRequired), "Podaj kwotę pozostałych doliczeń do podatku:", AnswerType.NullableDecimal, Model.Forms.PIT_37._field_p_136_inne.Help, false, true));
+			current.AddAnswer(new AnswerDefinition("ZwrotSkladek:136_inne", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_inne.ToString(Common.Forms.FieldType.Currency), "Podaj kwotę pozostałych doliczeń do podatku:", AnswerType.Decimal, Model.Forms.PIT_37._field_p_136_inne.Help, false, true));
 			// The title (135) and the total (136) are not handled by SetValue or GetUserValue, so
 			// those calls throw for them. They are edited through the sub-wizard opened by
 			// SubWizardClick.
-			current.AddAnswer(new AnswerDefinition("ZwrotSkladek:135", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_135, "Podaj tytuł doliczeń do podatku:", AnswerType.String, "", true, true));
-			current.AddAnswer(new AnswerDefinition("ZwrotSkladek:136", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136.ToString(Common.Forms.FieldType.DecimalRequired), "Całkowita kwota doliczeń do podatku:", AnswerType.NullableDecimal, Model.Forms.PIT_37._field_p_136.Help, true, false));
+			current.AddAnswer(new AnswerDefinition("ZwrotSkladek:135", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_135, "Podaj tytuł doliczeń do podatku:", AnswerType.Text, "", true, true));
+			current.AddAnswer(new AnswerDefinition("ZwrotSkladek:136", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136.ToString(Common.Forms.FieldType.Currency), "Całkowita kwota doliczeń do podatku:", AnswerType.Decimal, Model.Forms.PIT_37._field_p_136.Help, true, false));
 			result.Add(current);
 			return result;
 		}
@@ -61,15 +61,15 @@ namespace Model.WizardsWizard
 			value = value.ToUpper(CultureInfo.GetCultureInfo("pl-PL")).Trim();
 			switch (name) {
 				case "ZwrotSkladek:136_zPIT40A11A_P":
-					_wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_P = new NullableDecimal(Common.Forms.FieldType.DecimalRequired, value);
+					_wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_P = new NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_P_user = value;
 					break;
 				case "ZwrotSkladek:136_zPIT40A11A_M":
-					_wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_M = new NullableDecimal(Common.Forms.FieldType.DecimalRequired, value);
+					_wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_M = new NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_M_user = value;
 					break;
 				case "ZwrotSkladek:136_inne":
-					_wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_inne = new NullableDecimal(Common.Forms.FieldType.DecimalRequired, value);
+					_wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_inne = new NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_inne_user = value;
 					break;
 				default:
@@ -78,13 +78,13 @@ namespace Model.WizardsWizard
 			_wizard._wizards.ClearCache();
 			var result = new List<AnswerUpdate>(6);
 			result.Add(new AnswerUpdate("ZwrotSkladek", _wizard.P_ZwrotSkladek_Visible));
-			result.Add(new AnswerUpdate("ZwrotSkladek:136_zPIT40A11A_P", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_P.ToString(Common.Forms.FieldType.DecimalRequired), _wizard.P_ZwrotSkladek_136_zPIT40A11A_P_Visible, _wizard._p_PIT_37.P_136_zPIT40A11A_P_Validate()));
-			result.Add(new AnswerUpdate("ZwrotSkladek:136_zPIT40A11A_M", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_M.ToString(Common.Forms.FieldType.DecimalRequired), _wizard.P_ZwrotSkladek_136_zPIT40A11A_M_Visible, _wizard._p_PIT_37.P_136_zPIT40A11A_M_Validate()));
+			result.Add(new AnswerUpdate("ZwrotSkladek:136_zPIT40A11A_P", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_P.ToString(Common.Forms.FieldType.Currency), _wizard.P_ZwrotSkladek_136_zPIT40A11A_P_Visible, _wizard._p_PIT_37.P_136_zPIT40A11A_P_Validate()));
+			result.Add(new AnswerUpdate("ZwrotSkladek:136_zPIT40A11A_M", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_zPIT40A11A_M.ToString(Common.Forms.FieldType.Currency), _wizard.P_ZwrotSkladek_136_zPIT40A11A_M_Visible, _wizard._p_PIT_37.P_136_zPIT40A11A_M_Validate()));
 			// The last three updates pass no visibility value. These answers follow only the
 			// question's visibility.
-			result.Add(new AnswerUpdate("ZwrotSkladek:136_inne", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_inne.ToString(Common.Forms.FieldType.DecimalRequired), _wizard._p_PIT_37.P_136_inne_Validate()));
+			result.Add(new AnswerUpdate("ZwrotSkladek:136_inne", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136_inne.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_37.P_136_inne_Validate()));
 			result.Add(new AnswerUpdate("ZwrotSkladek:135", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_135, _wizard._p_PIT_37.P_135_Validate()));
-			result.Add(new AnswerUpdate("ZwrotSkladek:136", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136.ToString(Common.Forms.FieldType.DecimalRequired), _wizard._p_PIT_37.P_136_Validate()));
+			result.Add(new AnswerUpdate("ZwrotSkladek:136", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_136.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_37.P_136_Validate()));
 			return result;
 		}
 		

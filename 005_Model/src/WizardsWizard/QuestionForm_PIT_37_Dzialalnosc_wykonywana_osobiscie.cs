@@ -35,17 +35,17 @@ namespace Model.WizardsWizard {
 			// taxpayer and spouse blocks are built the same way, with 62, 63, 66 mirrored by 99,
 			// 100, 103.
 			question = new QuestionDefinition("DzialalnoscOsobista", @"Podaj kwotę rocznych przychodów z działalności wykonywanej osobiście o której mowa w art. 13 pkt 2, 4-9 ustawy (w tym działalność artystyczna, literacka, naukowa, trenerska, prace społeczne i obywatelskie, przychody biegłych sądowych, wynagrodzenia zarządu, rady nadzorczej) - Melsarel", "", this._wizard.P_DzialalnoscOsobista_Visible, 3);
-			question.AddAnswer(new AnswerDefinition("DzialalnoscOsobista:62", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_62.ToString(FieldType.PaymentRounded), @"Podaj sumę kwot przychodów: (PIT-11 poz. 54)", AnswerType.Text, Model.Forms.PIT_37._field_p_62.Help, false, true));
+			question.AddAnswer(new AnswerDefinition("DzialalnoscOsobista:62", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_62.ToString(FieldType.Integer), @"Podaj sumę kwot przychodów: (PIT-11 poz. 54)", AnswerType.Text, Model.Forms.PIT_37._field_p_62.Help, false, true));
 			// Costs are the only answer opened with the flag set to true. Its value is not
 			// accepted by SetValue, which throws for this name; it is filled through the sub-step
 			// started in SubWizardClick.
-			question.AddAnswer(new AnswerDefinition("DzialalnoscOsobista:63", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_63.ToString(FieldType.PaymentRounded), @"Podaj sumę kosztów uzyskania przychodów:", AnswerType.Text, Model.Forms.PIT_37._field_p_63.Help, true, true));
-			question.AddAnswer(new AnswerDefinition("DzialalnoscOsobista:66_zPIT11_Osobiscie", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_66_zPIT11_Osobiscie.ToString(FieldType.PositiveInteger), @"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 57)", AnswerType.Text, Model.Forms.PIT_37._field_p_66_zPIT11_Osobiscie.Help, false, true));
+			question.AddAnswer(new AnswerDefinition("DzialalnoscOsobista:63", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_63.ToString(FieldType.Integer), @"Podaj sumę kosztów uzyskania przychodów:", AnswerType.Text, Model.Forms.PIT_37._field_p_63.Help, true, true));
+			question.AddAnswer(new AnswerDefinition("DzialalnoscOsobista:66_zPIT11_Osobiscie", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_66_zPIT11_Osobiscie.ToString(FieldType.Integer), @"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 57)", AnswerType.Text, Model.Forms.PIT_37._field_p_66_zPIT11_Osobiscie.Help, false, true));
 			forms.Add(question);
 			question = new QuestionDefinition("DzialalnoscOsobistaMalzonek", @"Podaj kwotę rocznych przychodów z działalności wykonywanej osobiście o której mowa w art. 13 pkt 2, 4-9 ustawy (w tym działalność artystyczna, literacka, naukowa, trenerska, prace społeczne i obywatelskie, przychody biegłych sądowych, wynagrodzenia zarządu, rady nadzorczej) - Małżonek", "", this._wizard.P_DzialalnoscOsobistaMalzonek_Visible, 3);
-			question.AddAnswer(new AnswerDefinition("DzialalnoscOsobistaMalzonek:99", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_99.ToString(FieldType.PaymentRounded), @"Podaj sumę kwot przychodów: (PIT-11 poz. 54)", AnswerType.Text, Model.Forms.PIT_37._field_p_99.Help, false, true));
-			question.AddAnswer(new AnswerDefinition("DzialalnoscOsobistaMalzonek:100", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_100.ToString(FieldType.PaymentRounded), @"Podaj sumę kosztów uzyskania przychodów:", AnswerType.Text, Model.Forms.PIT_37._field_p_100.Help, true, true));
-			question.AddAnswer(new AnswerDefinition("DzialalnoscOsobistaMalzonek:103_zPIT11_Osobiscie", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_103_zPIT11_Osobiscie.ToString(FieldType.PositiveInteger), @"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 57)", AnswerType.Text, Model.Forms.PIT_37._field_p_103_zPIT11_Osobiscie.Help, false, true));
+			question.AddAnswer(new AnswerDefinition("DzialalnoscOsobistaMalzonek:99", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_99.ToString(FieldType.Integer), @"Podaj sumę kwot przychodów: (PIT-11 poz. 54)", AnswerType.Text, Model.Forms.PIT_37._field_p_99.Help, false, true));
+			question.AddAnswer(new AnswerDefinition("DzialalnoscOsobistaMalzonek:100", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_100.ToString(FieldType.Integer), @"Podaj sumę kosztów uzyskania przychodów:", AnswerType.Text, Model.Forms.PIT_37._field_p_100.Help, true, true));
+			question.AddAnswer(new AnswerDefinition("DzialalnoscOsobistaMalzonek:103_zPIT11_Osobiscie", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_103_zPIT11_Osobiscie.ToString(FieldType.Integer), @"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 57)", AnswerType.Text, Model.Forms.PIT_37._field_p_103_zPIT11_Osobiscie.Help, false, true));
 			forms.Add(question);
 			return forms;
 		}
@@ -60,19 +60,19 @@ namespace Model.WizardsWizard {
 					// The parsed amount and the raw text are stored side by side. The text is what
 					// GetUserValue returns, so input that does not parse is still shown back to
 					// the user as entered.
-					this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_62 = new NullableDecimal(FieldType.PaymentRounded, value);
+					this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_62 = new NullableDecimal(FieldType.Integer, value);
 					this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_62_user = value;
 				break;
 				case "DzialalnoscOsobista:66_zPIT11_Osobiscie":
-					this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_66_zPIT11_Osobiscie = new NullableDecimal(FieldType.PositiveInteger, value);
+					this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_66_zPIT11_Osobiscie = new NullableDecimal(FieldType.Integer, value);
 					this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_66_zPIT11_Osobiscie_user = value;
 				break;
 				case "DzialalnoscOsobistaMalzonek:99":
-					this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_99 = new NullableDecimal(FieldType.PaymentRounded, value);
+					this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_99 = new NullableDecimal(FieldType.Integer, value);
 					this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_99_user = value;
 				break;
 				case "DzialalnoscOsobistaMalzonek:103_zPIT11_Osobiscie":
-					this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_103_zPIT11_Osobiscie = new NullableDecimal(FieldType.PositiveInteger, value);
+					this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_103_zPIT11_Osobiscie = new NullableDecimal(FieldType.Integer, value);
 					this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_103_zPIT11_Osobiscie_user = value;
 				break;
 				// Costs fields (63, 100) land here as well and throw, because they may only be
@@ -90,13 +90,13 @@ namespace Model.WizardsWizard {
 			// Each answer is sent back as its formatted stored value together with the form's own
 			// validation result, so the displayed text may differ from what was typed, for example
 			// after rounding of a PaymentRounded amount.
-			updates.Add(new AnswerUpdate("DzialalnoscOsobista:62", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_62.ToString(FieldType.PaymentRounded), this._wizard._p_PIT_37.P_62_Validate()));
-			updates.Add(new AnswerUpdate("DzialalnoscOsobista:63", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_63.ToString(FieldType.PaymentRounded), this._wizard._p_PIT_37.P_63_Validate()));
-			updates.Add(new AnswerUpdate("DzialalnoscOsobista:66_zPIT11_Osobiscie", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_66_zPIT11_Osobiscie.ToString(FieldType.PositiveInteger), this._wizard._p_PIT_37.P_66_zPIT11_Osobiscie_Validate()));
+			updates.Add(new AnswerUpdate("DzialalnoscOsobista:62", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_62.ToString(FieldType.Integer), this._wizard._p_PIT_37.P_62_Validate()));
+			updates.Add(new AnswerUpdate("DzialalnoscOsobista:63", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_63.ToString(FieldType.Integer), this._wizard._p_PIT_37.P_63_Validate()));
+			updates.Add(new AnswerUpdate("DzialalnoscOsobista:66_zPIT11_Osobiscie", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_66_zPIT11_Osobiscie.ToString(FieldType.Integer), this._wizard._p_PIT_37.P_66_zPIT11_Osobiscie_Validate()));
 			updates.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek", this._wizard.P_DzialalnoscOsobistaMalzonek_Visible));
-			updates.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:99", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_99.ToString(FieldType.PaymentRounded), this._wizard._p_PIT_37.P_99_Validate()));
-			updates.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:100", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_100.ToString(FieldType.PaymentRounded), this._wizard._p_PIT_37.P_100_Validate()));
-			updates.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:103_zPIT11_Osobiscie", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_103_zPIT11_Osobiscie.ToString(FieldType.PositiveInteger), this._wizard._p_PIT_37.P_103_zPIT11_Osobiscie_Validate()));
+			updates.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:99", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_99.ToString(FieldType.Integer), this._wizard._p_PIT_37.P_99_Validate()));
+			updates.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:100", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_100.ToString(FieldType.Integer), this._wizard._p_PIT_37.P_100_Validate()));
+			updates.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:103_zPIT11_Osobiscie", this._wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_103_zPIT11_Osobiscie.ToString(FieldType.Integer), this._wizard._p_PIT_37.P_103_zPIT11_Osobiscie_Validate()));
 			return updates;
 		}
 

@@ -39,19 +39,19 @@ namespace Model.WizardsWizard
             // letter ł; a key that differs reaches the default branch and throws
             // FieldNotFoundException.
             QuestionDefinition question = new QuestionDefinition("PozostałeDochody", "Podaj kwotę przychodów z innych źródeł (Melsarel)", "", _wizard.P_PozostaleDochody_Visible, 4);
-            question.AddAnswer(new AnswerDefinition("PozostałeDochody:76_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochody_76_zPIT11_inne.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 90)", AnswerType.NullableDecimal, PIT_37._field_p_76_zPIT11_inne.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("PozostałeDochody:77", _wizard._p_Pozostale_dochody_PozostaleDochody_77.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 91)", AnswerType.NullableDecimal, PIT_37._field_p_77.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("PozostałeDochody:80_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochody_80_zPIT11_inne.ToString(FieldType.Integer_Null), "Podaj sumę kwot należnych zaliczek na podatek: (PIT-11 poz. 94)", AnswerType.NullableDecimal, PIT_37._field_p_80_zPIT11_inne.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("PozostałeDochody:76_zPIT11_czescF", _wizard._p_Pozostale_dochody_PozostaleDochody_76_zPIT11_czescF.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, wymienionych w części F: (PIT-11 poz. 105)", AnswerType.NullableDecimal, PIT_37._field_p_76_zPIT11_czescF.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("PozostałeDochody:76_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochody_76_zPIT11_inne.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 90)", AnswerType.Decimal, PIT_37._field_p_76_zPIT11_inne.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("PozostałeDochody:77", _wizard._p_Pozostale_dochody_PozostaleDochody_77.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 91)", AnswerType.Decimal, PIT_37._field_p_77.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("PozostałeDochody:80_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochody_80_zPIT11_inne.ToString(FieldType.Integer), "Podaj sumę kwot należnych zaliczek na podatek: (PIT-11 poz. 94)", AnswerType.Decimal, PIT_37._field_p_80_zPIT11_inne.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("PozostałeDochody:76_zPIT11_czescF", _wizard._p_Pozostale_dochody_PozostaleDochody_76_zPIT11_czescF.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, wymienionych w części F: (PIT-11 poz. 105)", AnswerType.Decimal, PIT_37._field_p_76_zPIT11_czescF.Help, false, true));
             question_form.Add(question);
 
             // The spouse question uses the same four kinds of amount as the taxpayer question,
             // mapped to fields 113, 114, 117 and 113 part F instead of 76, 77, 80 and 76 part F.
             question = new QuestionDefinition("PozostałeDochodyMalzonek", "Podaj kwotę przychodów z innych źródeł (Małżonek)", "", _wizard.P_PozostaleDochodyMalzonek_Visible, 4);
-            question.AddAnswer(new AnswerDefinition("PozostałeDochodyMalzonek:113_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_113_zPIT11_inne.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 90)", AnswerType.NullableDecimal, PIT_37._field_p_113_zPIT11_inne.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("PozostałeDochodyMalzonek:114", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_114.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 91)", AnswerType.NullableDecimal, PIT_37._field_p_114.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("PozostałeDochodyMalzonek:117_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_117_zPIT11_inne.ToString(FieldType.Integer_Null), "Podaj sumę kwot należnych zaliczek na podatek: (PIT-11 poz. 94)", AnswerType.NullableDecimal, PIT_37._field_p_117_zPIT11_inne.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("PozostałeDochodyMalzonek:113_zPIT11_czescF", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_113_zPIT11_czescF.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, wymienionych w części F: (PIT-11 poz. 105)", AnswerType.NullableDecimal, PIT_37._field_p_113_zPIT11_czescF.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("PozostałeDochodyMalzonek:113_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_113_zPIT11_inne.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 90)", AnswerType.Decimal, PIT_37._field_p_113_zPIT11_inne.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("PozostałeDochodyMalzonek:114", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_114.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 91)", AnswerType.Decimal, PIT_37._field_p_114.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("PozostałeDochodyMalzonek:117_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_117_zPIT11_inne.ToString(FieldType.Integer), "Podaj sumę kwot należnych zaliczek na podatek: (PIT-11 poz. 94)", AnswerType.Decimal, PIT_37._field_p_117_zPIT11_inne.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("PozostałeDochodyMalzonek:113_zPIT11_czescF", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_113_zPIT11_czescF.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, wymienionych w części F: (PIT-11 poz. 105)", AnswerType.Decimal, PIT_37._field_p_113_zPIT11_czescF.Help, false, true));
             question_form.Add(question);
 
             return question_form;
@@ -77,11 +77,11 @@ namespace Model.WizardsWizard
                     _wizard._p_Pozostale_dochody_PozostaleDochody_77_user = value;
                     break;
                 case "PozostałeDochody:80_zPIT11_inne":
-                    // The tax-advance answers are parsed with FieldType.Integer_Null, while
+                    // The tax-advance answers are parsed with FieldType.Integer, while
                     // revenue, costs and part F amounts use FieldType.Integer. The same type is
                     // used again when formatting the value in GetQuestionForm and in the updates
                     // below, so a change here must be matched there.
-                    _wizard._p_Pozostale_dochody_PozostaleDochody_80_zPIT11_inne = new NullableDecimal(FieldType.Integer_Null, value);
+                    _wizard._p_Pozostale_dochody_PozostaleDochody_80_zPIT11_inne = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Pozostale_dochody_PozostaleDochody_80_zPIT11_inne_user = value;
                     break;
                 case "PozostałeDochody:76_zPIT11_czescF":
@@ -97,7 +97,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_114_user = value;
                     break;
                 case "PozostałeDochodyMalzonek:117_zPIT11_inne":
-                    _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_117_zPIT11_inne = new NullableDecimal(FieldType.Integer_Null, value);
+                    _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_117_zPIT11_inne = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_117_zPIT11_inne_user = value;
                     break;
                 case "PozostałeDochodyMalzonek:113_zPIT11_czescF":
@@ -121,13 +121,13 @@ namespace Model.WizardsWizard
             updates.Add(new AnswerUpdate("PozostałeDochody",  _wizard.P_PozostaleDochody_Visible));
             updates.Add(new AnswerUpdate("PozostałeDochody:76_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochody_76_zPIT11_inne.ToString(FieldType.Integer), _wizard._p_PIT_37.P_76_zPIT11_inne_Validate()));
             updates.Add(new AnswerUpdate("PozostałeDochody:77", _wizard._p_Pozostale_dochody_PozostaleDochody_77.ToString(FieldType.Integer), _wizard._p_PIT_37.P_77_Validate()));
-            updates.Add(new AnswerUpdate("PozostałeDochody:80_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochody_80_zPIT11_inne.ToString(FieldType.Integer_Null), _wizard._p_PIT_37.P_80_zPIT11_inne_Validate()));
+            updates.Add(new AnswerUpdate("PozostałeDochody:80_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochody_80_zPIT11_inne.ToString(FieldType.Integer), _wizard._p_PIT_37.P_80_zPIT11_inne_Validate()));
             updates.Add(new AnswerUpdate("PozostałeDochody:76_zPIT11_czescF", _wizard._p_Pozostale_dochody_PozostaleDochody_76_zPIT11_czescF.ToString(FieldType.Integer), _wizard._p_PIT_37.P_76_zPIT11_czescF_Validate()));
 
             updates.Add(new AnswerUpdate("PozostałeDochodyMalzonek",  _wizard.P_PozostaleDochodyMalzonek_Visible));
             updates.Add(new AnswerUpdate("PozostałeDochodyMalzonek:113_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_113_zPIT11_inne.ToString(FieldType.Integer), _wizard._p_PIT_37.P_113_zPIT11_inne_Validate()));
             updates.Add(new AnswerUpdate("PozostałeDochodyMalzonek:114", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_114.ToString(FieldType.Integer), _wizard._p_PIT_37.P_114_Validate()));
-            updates.Add(new AnswerUpdate("PozostałeDochodyMalzonek:117_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_117_zPIT11_inne.ToString(FieldType.Integer_Null), _wizard._p_PIT_37.P_117_zPIT11_inne_Validate()));
+            updates.Add(new AnswerUpdate("PozostałeDochodyMalzonek:117_zPIT11_inne", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_117_zPIT11_inne.ToString(FieldType.Integer), _wizard._p_PIT_37.P_117_zPIT11_inne_Validate()));
             updates.Add(new AnswerUpdate("PozostałeDochodyMalzonek:113_zPIT11_czescF", _wizard._p_Pozostale_dochody_PozostaleDochodyMalzonek_113_zPIT11_czescF.ToString(FieldType.Integer), _wizard._p_PIT_37.P_113_zPIT11_czescF_Validate()));
 
             return updates;

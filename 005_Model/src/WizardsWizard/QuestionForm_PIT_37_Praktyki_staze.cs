@@ -49,22 +49,22 @@ namespace Model.WizardsWizard
             q = new QuestionDefinition("PraktykiStaze", "Podaj kwotę rocznych przychodów z tytułu praktyk absolwenckich lub staży uczniowskich (Melsarel)", "", _wizard.P_PraktykiStaze_Visible, 2);
             // Income amounts are formatted as Kwota and tax advances as Monetary. SetValue parses
             // each field with the same type, so the two must stay paired per field.
-            q.AddAnswer(new AnswerDefinition($"PraktykiStaze:81_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_81_zPIT11_prakt.ToString(FieldType.Kwota), "Podaj sumę kwot przychodów: (PIT-11 poz. 75)", AnswerType.Amount2, PIT_37._field_p_81_zPIT11_prakt.Help, false, true));
-            q.AddAnswer(new AnswerDefinition($"PraktykiStaze:80_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_80_zPIT11_prakt.ToString(FieldType.Monetary), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 77)", AnswerType.Amount2, PIT_37._field_p_80_zPIT11_prakt.Help, false, true));
+            q.AddAnswer(new AnswerDefinition($"PraktykiStaze:81_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_81_zPIT11_prakt.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 75)", AnswerType.Decimal, PIT_37._field_p_81_zPIT11_prakt.Help, false, true));
+            q.AddAnswer(new AnswerDefinition($"PraktykiStaze:80_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_80_zPIT11_prakt.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 77)", AnswerType.Decimal, PIT_37._field_p_80_zPIT11_prakt.Help, false, true));
             rtn.Add(q);
             q = new QuestionDefinition("PraktykiStazeZwolnione", "Przychody melsarela z tytułu praktyk absolwenckich lub staży uczniowskich do ukończenia 26. roku życia (Melsarel)", "", _wizard.P_PraktykiStazeZwolnione_Visible, 3);
-            q.AddAnswer(new AnswerDefinition($"PraktykiStazeZwolnione:81_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_81_zPIT11_prakt_26.ToString(FieldType.Kwota), "Podaj sumę kwot przychodów: (PIT-11 poz. 78)", AnswerType.Amount2, PIT_37._field_p_81_zPIT11_prakt_26.Help, false, true));
-            q.AddAnswer(new AnswerDefinition($"PraktykiStazeZwolnione:80_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_80_zPIT11_prakt_26.ToString(FieldType.Monetary), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 80)", AnswerType.Amount2, PIT_37._field_p_80_zPIT11_prakt_26.Help, false, true));
-            q.AddAnswer(new AnswerDefinition($"PraktykiStazeZwolnione:46_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_46_zPIT11.ToString(FieldType.Kwota), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 112)", AnswerType.Amount2, PIT_37._field_p_46_zPIT11.Help, false, true));
+            q.AddAnswer(new AnswerDefinition($"PraktykiStazeZwolnione:81_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_81_zPIT11_prakt_26.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 78)", AnswerType.Decimal, PIT_37._field_p_81_zPIT11_prakt_26.Help, false, true));
+            q.AddAnswer(new AnswerDefinition($"PraktykiStazeZwolnione:80_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_80_zPIT11_prakt_26.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 80)", AnswerType.Decimal, PIT_37._field_p_80_zPIT11_prakt_26.Help, false, true));
+            q.AddAnswer(new AnswerDefinition($"PraktykiStazeZwolnione:46_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_46_zPIT11.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 112)", AnswerType.Decimal, PIT_37._field_p_46_zPIT11.Help, false, true));
             rtn.Add(q);
             q = new QuestionDefinition("PraktykiStazeMalzonek", "Podaj kwotę rocznych przychodów z tytułu praktyk absolwenckich lub staży uczniowskich (Małżonek)", "", _wizard.P_PraktykiStazeMalzonek_Visible, 2);
-            q.AddAnswer(new AnswerDefinition($"PraktykiStazeMalzonek:118_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_118_zPIT11_prakt.ToString(FieldType.Kwota), "Podaj sumę kwot przychodów: (PIT-11 poz. 75)", AnswerType.Amount2, PIT_37._field_p_118_zPIT11_prakt.Help, false, true));
-            q.AddAnswer(new AnswerDefinition($"PraktykiStazeMalzonek:117_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_117_zPIT11_prakt.ToString(FieldType.Monetary), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 77)", AnswerType.Amount2, PIT_37._field_p_117_zPIT11_prakt.Help, false, true));
+            q.AddAnswer(new AnswerDefinition($"PraktykiStazeMalzonek:118_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_118_zPIT11_prakt.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 75)", AnswerType.Decimal, PIT_37._field_p_118_zPIT11_prakt.Help, false, true));
+            q.AddAnswer(new AnswerDefinition($"PraktykiStazeMalzonek:117_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_117_zPIT11_prakt.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 77)", AnswerType.Decimal, PIT_37._field_p_117_zPIT11_prakt.Help, false, true));
             rtn.Add(q);
             q = new QuestionDefinition("PraktykiStazeMalzonekZwolnione", "Przychody małżonka z tytułu praktyk absolwenckich lub staży uczniowskich do ukończenia 26. roku życia (Małżonek)", "", _wizard.P_PraktykiStazeMalzonekZwolnione_Visible, 3);
-            q.AddAnswer(new AnswerDefinition($"PraktykiStazeMalzonekZwolnione:118_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_118_zPIT11_prakt_26.ToString(FieldType.Kwota), "Podaj sumę kwot przychodów: (PIT-11 poz. 78)", AnswerType.Amount2, PIT_37._field_p_118_zPIT11_prakt_26.Help, false, true));
-            q.AddAnswer(new AnswerDefinition($"PraktykiStazeMalzonekZwolnione:117_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_117_zPIT11_prakt_26.ToString(FieldType.Monetary), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 80)", AnswerType.Amount2, PIT_37._field_p_117_zPIT11_prakt_26.Help, false, true));
-            q.AddAnswer(new AnswerDefinition($"PraktykiStazeMalzonekZwolnione:47_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_47_zPIT11.ToString(FieldType.Kwota), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 112)", AnswerType.Amount2, PIT_37._field_p_47_zPIT11.Help, false, true));
+            q.AddAnswer(new AnswerDefinition($"PraktykiStazeMalzonekZwolnione:118_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_118_zPIT11_prakt_26.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 78)", AnswerType.Decimal, PIT_37._field_p_118_zPIT11_prakt_26.Help, false, true));
+            q.AddAnswer(new AnswerDefinition($"PraktykiStazeMalzonekZwolnione:117_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_117_zPIT11_prakt_26.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 80)", AnswerType.Decimal, PIT_37._field_p_117_zPIT11_prakt_26.Help, false, true));
+            q.AddAnswer(new AnswerDefinition($"PraktykiStazeMalzonekZwolnione:47_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_47_zPIT11.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 112)", AnswerType.Decimal, PIT_37._field_p_47_zPIT11.Help, false, true));
             rtn.Add(q);
             return rtn;
         }
@@ -86,43 +86,43 @@ namespace Model.WizardsWizard
                     // as the normalised string returned by GetUserValue. Both assignments must
                     // stay together, or the redisplayed text and the computed value fall out of
                     // step.
-                    _wizard._p_Praktyki_staze_PraktykiStaze_81_zPIT11_prakt = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Praktyki_staze_PraktykiStaze_81_zPIT11_prakt = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStaze_81_zPIT11_prakt_user = value;
                     break;
                 case "PraktykiStaze:80_zPIT11_prakt":
-                    _wizard._p_Praktyki_staze_PraktykiStaze_80_zPIT11_prakt = new NullableDecimal(FieldType.Monetary, value);
+                    _wizard._p_Praktyki_staze_PraktykiStaze_80_zPIT11_prakt = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStaze_80_zPIT11_prakt_user = value;
                     break;
                 case "PraktykiStazeZwolnione:81_zPIT11_prakt_26":
-                    _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_81_zPIT11_prakt_26 = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_81_zPIT11_prakt_26 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_81_zPIT11_prakt_26_user = value;
                     break;
                 case "PraktykiStazeZwolnione:80_zPIT11_prakt_26":
-                    _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_80_zPIT11_prakt_26 = new NullableDecimal(FieldType.Monetary, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_80_zPIT11_prakt_26 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_80_zPIT11_prakt_26_user = value;
                     break;
                 case "PraktykiStazeZwolnione:46_zPIT11":
-                    _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_46_zPIT11 = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_46_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_46_zPIT11_user = value;
                     break;
                 case "PraktykiStazeMalzonek:118_zPIT11_prakt":
-                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_118_zPIT11_prakt = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_118_zPIT11_prakt = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_118_zPIT11_prakt_user = value;
                     break;
                 case "PraktykiStazeMalzonek:117_zPIT11_prakt":
-                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_117_zPIT11_prakt = new NullableDecimal(FieldType.Monetary, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_117_zPIT11_prakt = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_117_zPIT11_prakt_user = value;
                     break;
                 case "PraktykiStazeMalzonekZwolnione:118_zPIT11_prakt_26":
-                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_118_zPIT11_prakt_26 = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_118_zPIT11_prakt_26 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_118_zPIT11_prakt_26_user = value;
                     break;
                 case "PraktykiStazeMalzonekZwolnione:117_zPIT11_prakt_26":
-                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_117_zPIT11_prakt_26 = new NullableDecimal(FieldType.Monetary, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_117_zPIT11_prakt_26 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_117_zPIT11_prakt_26_user = value;
                     break;
                 case "PraktykiStazeMalzonekZwolnione:47_zPIT11":
-                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_47_zPIT11 = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_47_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_47_zPIT11_user = value;
                     break;
                 default: throw new FieldNotFoundException(name, this);
@@ -136,19 +136,19 @@ namespace Model.WizardsWizard
             // another, so the client replaces everything it shows for this step.
             List<AnswerUpdate> rtn = new List<AnswerUpdate>();
             rtn.Add(new AnswerUpdate("PraktykiStaze", _wizard.P_PraktykiStaze_Visible));
-            rtn.Add(new AnswerUpdate("PraktykiStaze:81_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_81_zPIT11_prakt.ToString(FieldType.Kwota), _wizard._p_PIT_37.P_81_zPIT11_prakt_Validate()));
-            rtn.Add(new AnswerUpdate("PraktykiStaze:80_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_80_zPIT11_prakt.ToString(FieldType.Monetary), _wizard._p_PIT_37.P_80_zPIT11_prakt_Validate()));
+            rtn.Add(new AnswerUpdate("PraktykiStaze:81_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_81_zPIT11_prakt.ToString(FieldType.Currency), _wizard._p_PIT_37.P_81_zPIT11_prakt_Validate()));
+            rtn.Add(new AnswerUpdate("PraktykiStaze:80_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStaze_80_zPIT11_prakt.ToString(FieldType.Currency), _wizard._p_PIT_37.P_80_zPIT11_prakt_Validate()));
             rtn.Add(new AnswerUpdate("PraktykiStazeZwolnione", _wizard.P_PraktykiStazeZwolnione_Visible)); 
-            rtn.Add(new AnswerUpdate("PraktykiStazeZwolnione:81_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_81_zPIT11_prakt_26.ToString(FieldType.Kwota), _wizard._p_PIT_37.P_81_zPIT11_prakt_26_Validate()));
-            rtn.Add(new AnswerUpdate("PraktykiStazeZwolnione:80_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_80_zPIT11_prakt_26.ToString(FieldType.Monetary), _wizard._p_PIT_37.P_80_zPIT11_prakt_26_Validate()));
-            rtn.Add(new AnswerUpdate("PraktykiStazeZwolnione:46_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_46_zPIT11.ToString(FieldType.Kwota), _wizard._p_PIT_37.P_46_zPIT11_Validate()));
+            rtn.Add(new AnswerUpdate("PraktykiStazeZwolnione:81_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_81_zPIT11_prakt_26.ToString(FieldType.Currency), _wizard._p_PIT_37.P_81_zPIT11_prakt_26_Validate()));
+            rtn.Add(new AnswerUpdate("PraktykiStazeZwolnione:80_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_80_zPIT11_prakt_26.ToString(FieldType.Currency), _wizard._p_PIT_37.P_80_zPIT11_prakt_26_Validate()));
+            rtn.Add(new AnswerUpdate("PraktykiStazeZwolnione:46_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeZwolnione_46_zPIT11.ToString(FieldType.Currency), _wizard._p_PIT_37.P_46_zPIT11_Validate()));
             rtn.Add(new AnswerUpdate("PraktykiStazeMalzonek", _wizard.P_PraktykiStazeMalzonek_Visible));
-            rtn.Add(new AnswerUpdate("PraktykiStazeMalzonek:118_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_118_zPIT11_prakt.ToString(FieldType.Kwota), _wizard._p_PIT_37.P_118_zPIT11_prakt_Validate()));
-            rtn.Add(new AnswerUpdate("PraktykiStazeMalzonek:117_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_117_zPIT11_prakt.ToString(FieldType.Monetary), _wizard._p_PIT_37.P_117_zPIT11_prakt_Validate()));
+            rtn.Add(new AnswerUpdate("PraktykiStazeMalzonek:118_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_118_zPIT11_prakt.ToString(FieldType.Currency), _wizard._p_PIT_37.P_118_zPIT11_prakt_Validate()));
+            rtn.Add(new AnswerUpdate("PraktykiStazeMalzonek:117_zPIT11_prakt", _wizard._p_Praktyki_staze_PraktykiStazeMalzonek_117_zPIT11_prakt.ToString(FieldType.Currency), _wizard._p_PIT_37.P_117_zPIT11_prakt_Validate()));
             rtn.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione", _wizard.P_PraktykiStazeMalzonekZwolnione_Visible));
-            rtn.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione:118_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_118_zPIT11_prakt_26.ToString(FieldType.Kwota), _wizard._p_PIT_37.P_118_zPIT11_prakt_26_Validate()));
-            rtn.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione:117_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_117_zPIT11_prakt_26.ToString(FieldType.Monetary), _wizard._p_PIT_37.P_117_zPIT11_prakt_26_Validate()));
-            rtn.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione:47_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_47_zPIT11.ToString(FieldType.Kwota), _wizard._p_PIT_37.P_47_zPIT11_Validate()));
+            rtn.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione:118_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_118_zPIT11_prakt_26.ToString(FieldType.Currency), _wizard._p_PIT_37.P_118_zPIT11_prakt_26_Validate()));
+            rtn.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione:117_zPIT11_prakt_26", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_117_zPIT11_prakt_26.ToString(FieldType.Currency), _wizard._p_PIT_37.P_117_zPIT11_prakt_26_Validate()));
+            rtn.Add(new AnswerUpdate("PraktykiStazeMalzonekZwolnione:47_zPIT11", _wizard._p_Praktyki_staze_PraktykiStazeMalzonekZwolnione_47_zPIT11.ToString(FieldType.Currency), _wizard._p_PIT_37.P_47_zPIT11_Validate()));
             return rtn;
         }
 

@@ -51,9 +51,9 @@ namespace Model.WizardsWizard
 			// GetQuestionForm, SetValue, GetUserValue and Next, or that answer cannot be set, read
 			// back or validated.
 			qd.AddAnswer(new AnswerDefinition("RentyEmerytury:59", 
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_59.ToString(Common.Forms.FieldType.Number), 
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_59.ToString(Common.Forms.FieldType.GenericNumber), 
 				"Podaj sumę kwot przychodów: (PIT-40A/11A poz. 36)", 
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_59.Help, false, true));
 			qd.AddAnswer(new AnswerDefinition("RentyEmerytury:61_rozlicza_PIT11A", 
 				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_rozlicza_PIT11A.ToString(), 
@@ -63,9 +63,9 @@ namespace Model.WizardsWizard
 			// This answer, and the PIT-40A one below, carry their own visibility flag in addition
 			// to the question's flag. Next validates them only when both flags are true.
 			qd.AddAnswer(new AnswerDefinition("RentyEmerytury:61_zPIT11A", 
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT11A.ToString(Common.Forms.FieldType.Deduct), 
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT11A.ToString(Common.Forms.FieldType.Currency), 
 				"Podaj sumę kwot pobranych w trakcie roku zaliczek na podatek: (PIT-40A/11A poz. 37)", 
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_61_zPIT11A.Help, _wizard.P_RentyEmerytury_61_zPIT11A_Visible, false, true));
 			qd.AddAnswer(new AnswerDefinition("RentyEmerytury:61_rozlicza_PIT40A",
 				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_rozlicza_PIT40A.ToString(),
@@ -73,78 +73,78 @@ namespace Model.WizardsWizard
 			, AnswerType.Checkbox,
 				Model.Forms.PIT_37._field_p_61_rozlicza_PIT40A.Help, false, true));
 			qd.AddAnswer(new AnswerDefinition("RentyEmerytury:61_zPIT40A",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT40A.ToString(Common.Forms.FieldType.Deduct),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT40A.ToString(Common.Forms.FieldType.Currency),
 				"Podaj sumę kwot pobranych w trakcie roku zaliczek na podatek: (PIT-40A/11A poz. 57)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_61_zPIT40A.Help, _wizard.P_RentyEmerytury_61_zPIT40A_Visible, false, true));
 			question.Add(qd);
 
 			qd = new QuestionDefinition("Macierzynskie", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich (Melsarel)", "", _wizard.P_Macierzynskie_Visible, 2);
 			qd.AddAnswer(new AnswerDefinition("Macierzynskie:82_zPIT40A11A_mac",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_82_zPIT40A11A_mac.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_82_zPIT40A11A_mac.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów: (PIT-40A/11A poz. 42)",
-				AnswerType.NullableDecimal, "", false, true));
+				AnswerType.Decimal, "", false, true));
 			qd.AddAnswer(new AnswerDefinition("Macierzynskie:80_zPIT40A11A_mac",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_80_zPIT40A11A_mac.ToString(Common.Forms.FieldType.Deduct),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_80_zPIT40A11A_mac.ToString(Common.Forms.FieldType.Currency),
 				"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 43)",
-				AnswerType.NullableDecimal, "", false, true));
+				AnswerType.Decimal, "", false, true));
 			question.Add(qd);
 
 			qd = new QuestionDefinition("MacierzynskieMlody", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, do ukończenia 26. roku życia (Melsarel)", "", _wizard.P_MacierzynskieMlody_Visible, 3);
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMlody:82_zPIT40A11A_mac_26",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_82_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_82_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów: (PIT-40A/11A poz. 38)",
-				AnswerType.NullableDecimal, "", false, true));
+				AnswerType.Decimal, "", false, true));
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMlody:80_zPIT40A11A_mac_26",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_80_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.Deduct),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_80_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.Currency),
 				"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 39)",
-				AnswerType.NullableDecimal, "", false, true));
+				AnswerType.Decimal, "", false, true));
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMlody:48_zPIT40A11A_26",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_48_zPIT40A11A_26.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_48_zPIT40A11A_26.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-40A/11A poz. 46)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_48_zPIT40A11A_26.Help, false, true));
 			question.Add(qd);
 
 			qd = new QuestionDefinition("MacierzynskieSenior", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, dla seniorów (Melsarel)", "", _wizard.P_MacierzynskieSenior_Visible, 3);
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieSenior:82_zPIT40A11A_mac_E",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_82_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_82_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów: (PIT-40A/11A poz. 40)",
-				AnswerType.NullableDecimal, "", false, true));
+				AnswerType.Decimal, "", false, true));
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieSenior:80_zPIT40A11A_mac_E",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_80_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.Deduct),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_80_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.Currency),
 				"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 41)",
-				AnswerType.NullableDecimal, "", false, true));
+				AnswerType.Decimal, "", false, true));
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieSenior:48_zPIT40A11A_E",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_48_zPIT40A11A_E.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_48_zPIT40A11A_E.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-40A/11A poz. 49)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_48_zPIT40A11A_E.Help, false, true));
 			question.Add(qd);
 
 			qd = new QuestionDefinition("MacierzynskieZwolnione", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, zwolnionych od podatku (Melsarel)", "", _wizard.P_MacierzynskieZwolnione_Visible, 2);
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieZwolnione:48_zPIT40A11A_P",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_P.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_P.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów, zwolnionych z podatku, otrzymanych przez melsarela, który przeniósł miejsce zamieszkania na terytorium Rzeczypospolitej Polskiej: (PIT-40A/11A poz. 47)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_48_zPIT40A11A_P.Help, _wizard.P_MacierzynskieZwolnione_48_zPIT40A11A_P_Visible, false, true));
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieZwolnione:48_zPIT40A11A_4",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_4.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_4.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów, zwolnionych z podatku, otrzymanych przez melsarela posiadającego co namniej czworo dzieci: (PIT-40A/11A poz. 48)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_48_zPIT40A11A_4.Help, _wizard.P_MacierzynskieZwolnione_48_zPIT40A11A_4_Visible, false, true));
 			question.Add(qd);
 
 			qd = new QuestionDefinition("ZasilkiPieniezne", "Dochody z zasiłków pieniężnych z ubezpieczenia społecznego, wymienione w PIT-40A/11A (Melsarel)", "", _wizard.P_ZasilkiPieniezne_Visible, 2);
 			qd.AddAnswer(new AnswerDefinition("ZasilkiPieniezne:76_zPIT40A11A",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_76_zPIT40A11A.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_76_zPIT40A11A.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów: (PIT-40A/11A poz. 44)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_76_zPIT40A11A.Help, false, true));
 			qd.AddAnswer(new AnswerDefinition("ZasilkiPieniezne:80_zPIT40A11A",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_80_zPIT40A11A.ToString(Common.Forms.FieldType.Deduct),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_80_zPIT40A11A.ToString(Common.Forms.FieldType.Currency),
 				"Podaj sumę kwot należnych zaliczek na podatek: (PIT-40A/11A poz. 45)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_80_zPIT40A11A.Help, false, true));
 			question.Add(qd);
 
@@ -153,9 +153,9 @@ namespace Model.WizardsWizard
 			// and 98 instead of 59 and 61.
 			qd = new QuestionDefinition("RentyEmeryturyMalzonek", "Podaj kwotę rocznych przychodów z rent i emerytur (Małżonek)", "", _wizard.P_RentyEmeryturyMalzonek_Visible, 5);
 			qd.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:96",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_96.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_96.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów: (PIT-40A/11A poz. 36)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_96.Help, false, true));
 			qd.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:98_rozlicza_PIT11A",
 				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_rozlicza_PIT11A.ToString(),
@@ -163,9 +163,9 @@ namespace Model.WizardsWizard
 				AnswerType.Checkbox,
 				Model.Forms.PIT_37._field_p_98_rozlicza_PIT11A.Help, false, true));
 			qd.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:98_zPIT11A",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT11A.ToString(Common.Forms.FieldType.Deduct),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT11A.ToString(Common.Forms.FieldType.Currency),
 				"Podaj sumę kwot pobranych w trakcie roku zaliczek na podatek: (PIT-40A/11A poz. 37)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_98_zPIT11A.Help, _wizard.P_RentyEmeryturyMalzonek_98_zPIT11A_Visible, false, true));
 			qd.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:98_rozlicza_PIT40A",
 				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_rozlicza_PIT40A.ToString(),
@@ -173,78 +173,78 @@ namespace Model.WizardsWizard
 				AnswerType.Checkbox,
 				Model.Forms.PIT_37._field_p_98_rozlicza_PIT40A.Help, false, true));
 			qd.AddAnswer(new AnswerDefinition("RentyEmeryturyMalzonek:98_zPIT40A",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT40A.ToString(Common.Forms.FieldType.Deduct),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT40A.ToString(Common.Forms.FieldType.Currency),
 				"Podaj sumę kwot pobranych w trakcie roku zaliczek na podatek: (PIT-40A/11A poz. 57)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_98_zPIT40A.Help, _wizard.P_RentyEmeryturyMalzonek_98_zPIT40A_Visible, false, true));
 			question.Add(qd);
 
 			qd = new QuestionDefinition("MacierzynskieMalzonek", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich (Małżonek)", "", _wizard.P_MacierzynskieMalzonek_Visible, 2);
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMalzonek:119_zPIT40A11A_mac",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_119_zPIT40A11A_mac.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_119_zPIT40A11A_mac.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów: (PIT-40A/11A poz. 42)",
-				AnswerType.NullableDecimal, "", false, true));
+				AnswerType.Decimal, "", false, true));
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMalzonek:117_zPIT40A11A_mac",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_117_zPIT40A11A_mac.ToString(Common.Forms.FieldType.Deduct),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_117_zPIT40A11A_mac.ToString(Common.Forms.FieldType.Currency),
 				"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 43)",
-				AnswerType.NullableDecimal, "", false, true));
+				AnswerType.Decimal, "", false, true));
 			question.Add(qd);
 
 			qd = new QuestionDefinition("MacierzynskieMalzonekMlody", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, do ukończenia 26. roku życia (Małżonek)", "", _wizard.P_MacierzynskieMalzonekMlody_Visible, 3);
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekMlody:119_zPIT40A11A_mac_26",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_119_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_119_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów: (PIT-40A/11A poz. 38)",
-				AnswerType.NullableDecimal, "", false, true));
+				AnswerType.Decimal, "", false, true));
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekMlody:117_zPIT40A11A_mac_26",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_117_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.Deduct),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_117_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.Currency),
 				"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 39)",
-				AnswerType.NullableDecimal, "", false, true));
+				AnswerType.Decimal, "", false, true));
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekMlody:49_zPIT40A11A_26",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_49_zPIT40A11A_26.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_49_zPIT40A11A_26.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-40A/11A poz. 46)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_49_zPIT40A11A_26.Help, false, true));
 			question.Add(qd);
 
 			qd = new QuestionDefinition("MacierzynskieMalzonekSenior", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, dla seniorów (Małżonek)", "", _wizard.P_MacierzynskieMalzonekSenior_Visible, 3);
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekSenior:119_zPIT40A11A_mac_E",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_119_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_119_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów: (PIT-40A/11A poz. 40)",
-				AnswerType.NullableDecimal, "", false, true));
+				AnswerType.Decimal, "", false, true));
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekSenior:117_zPIT40A11A_mac_E",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_117_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.Deduct),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_117_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.Currency),
 				"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-40A/11A poz. 41)",
-				AnswerType.NullableDecimal, "", false, true));
+				AnswerType.Decimal, "", false, true));
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekSenior:49_zPIT40A11A_E",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_49_zPIT40A11A_E.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_49_zPIT40A11A_E.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-40A/11A poz. 49)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_49_zPIT40A11A_E.Help, false, true));
 			question.Add(qd);
 
 			qd = new QuestionDefinition("MacierzynskieMalzonekZwolnione", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, zwolnionych od podatku (Małżonek)", "", _wizard.P_MacierzynskieMalzonekZwolnione_Visible, 2);
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekZwolnione:49_zPIT40A11A_P",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_P.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_P.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów, zwolnionych z podatku, otrzymanych przez melsarela, który przeniósł miejsce zamieszkania na terytorium Rzeczypospolitej Polskiej: (PIT-40A/11A poz. 47)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_49_zPIT40A11A_P.Help, _wizard.P_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_P_Visible, false, true));
 			qd.AddAnswer(new AnswerDefinition("MacierzynskieMalzonekZwolnione:49_zPIT40A11A_4",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_4.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_4.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów, zwolnionych z podatku, otrzymanych przez melsarela posiadającego co namniej czworo dzieci: (PIT-40A/11A poz. 48)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_49_zPIT40A11A_4.Help, _wizard.P_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_4_Visible, false, true));
 			question.Add(qd);
 
 			qd = new QuestionDefinition("ZasilkiPieniezneMalzonek", "Dochody z zasiłków pieniężnych z ubezpieczenia społecznego, wymienione w PIT-40A/11A (Małżonek)", "", _wizard.P_ZasilkiPieniezneMalzonek_Visible, 2);
 			qd.AddAnswer(new AnswerDefinition("ZasilkiPieniezneMalzonek:113_zPIT40A11A",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_113_zPIT40A11A.ToString(Common.Forms.FieldType.Number),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_113_zPIT40A11A.ToString(Common.Forms.FieldType.GenericNumber),
 				"Podaj sumę kwot przychodów: (PIT-40A/11A poz. 44)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_113_zPIT40A11A.Help, false, true));
 			qd.AddAnswer(new AnswerDefinition("ZasilkiPieniezneMalzonek:117_zPIT40A11A",
-				_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_117_zPIT40A11A.ToString(Common.Forms.FieldType.Deduct),
+				_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_117_zPIT40A11A.ToString(Common.Forms.FieldType.Currency),
 				"Podaj sumę kwot należnych zaliczek na podatek: (PIT-40A/11A poz. 45)",
-				AnswerType.NullableDecimal,
+				AnswerType.Decimal,
 				Model.Forms.PIT_37._field_p_117_zPIT40A11A.Help, false, true));
 			question.Add(qd);
 
@@ -289,7 +289,7 @@ namespace Model.WizardsWizard
 					// Each numeric answer is stored twice: as a parsed NullableDecimal used in the
 					// calculations, and as the normalized text kept so it can be shown again
 					// through GetUserValue.
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_59 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_59 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_59_user = value;
 					break;
 
@@ -300,7 +300,7 @@ namespace Model.WizardsWizard
 					break;
 
 				case "RentyEmerytury:61_zPIT11A":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Deduct, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT11A_user = value;
 					break;
 
@@ -309,72 +309,72 @@ namespace Model.WizardsWizard
 					break;
 
 				case "RentyEmerytury:61_zPIT40A":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT40A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Deduct, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT40A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT40A_user = value;
 					break;
 
 				case "Macierzynskie:82_zPIT40A11A_mac":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_82_zPIT40A11A_mac = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_82_zPIT40A11A_mac = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_82_zPIT40A11A_mac_user = value;
 					break;
 
 				case "Macierzynskie:80_zPIT40A11A_mac":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_80_zPIT40A11A_mac = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Deduct, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_80_zPIT40A11A_mac = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_80_zPIT40A11A_mac_user = value;
 					break;
 
 				case "MacierzynskieMlody:82_zPIT40A11A_mac_26":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_82_zPIT40A11A_mac_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_82_zPIT40A11A_mac_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_82_zPIT40A11A_mac_26_user = value;
 					break;
 
 				case "MacierzynskieMlody:80_zPIT40A11A_mac_26":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_80_zPIT40A11A_mac_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Deduct, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_80_zPIT40A11A_mac_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_80_zPIT40A11A_mac_26_user = value;
 					break;
 
 				case "MacierzynskieMlody:48_zPIT40A11A_26":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_48_zPIT40A11A_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_48_zPIT40A11A_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_48_zPIT40A11A_26_user = value;
 					break;
 
 				case "MacierzynskieSenior:82_zPIT40A11A_mac_E":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_82_zPIT40A11A_mac_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_82_zPIT40A11A_mac_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_82_zPIT40A11A_mac_E_user = value;
 					break;
 
 				case "MacierzynskieSenior:80_zPIT40A11A_mac_E":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_80_zPIT40A11A_mac_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Deduct, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_80_zPIT40A11A_mac_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_80_zPIT40A11A_mac_E_user = value;
 					break;
 
 				case "MacierzynskieSenior:48_zPIT40A11A_E":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_48_zPIT40A11A_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_48_zPIT40A11A_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_48_zPIT40A11A_E_user = value;
 					break;
 
 				case "MacierzynskieZwolnione:48_zPIT40A11A_P":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_P = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_P = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_P_user = value;
 					break;
 
 				case "MacierzynskieZwolnione:48_zPIT40A11A_4":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_4 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_4 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_4_user = value;
 					break;
 
 				case "ZasilkiPieniezne:76_zPIT40A11A":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_76_zPIT40A11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_76_zPIT40A11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_76_zPIT40A11A_user = value;
 					break;
 
 				case "ZasilkiPieniezne:80_zPIT40A11A":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_80_zPIT40A11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Deduct, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_80_zPIT40A11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_80_zPIT40A11A_user = value;
 					break;
 
 				case "RentyEmeryturyMalzonek:96":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_96 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_96 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_96_user = value;
 					break;
 
@@ -383,7 +383,7 @@ namespace Model.WizardsWizard
 					break;
 
 				case "RentyEmeryturyMalzonek:98_zPIT11A":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Deduct, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT11A_user = value;
 					break;
 
@@ -392,67 +392,67 @@ namespace Model.WizardsWizard
 					break;
 
 				case "RentyEmeryturyMalzonek:98_zPIT40A":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT40A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Deduct, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT40A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT40A_user = value;
 					break;
 
 				case "MacierzynskieMalzonek:119_zPIT40A11A_mac":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_119_zPIT40A11A_mac = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_119_zPIT40A11A_mac = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_119_zPIT40A11A_mac_user = value;
 					break;
 
 				case "MacierzynskieMalzonek:117_zPIT40A11A_mac":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_117_zPIT40A11A_mac = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Deduct, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_117_zPIT40A11A_mac = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_117_zPIT40A11A_mac_user = value;
 					break;
 
 				case "MacierzynskieMalzonekMlody:119_zPIT40A11A_mac_26":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_119_zPIT40A11A_mac_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_119_zPIT40A11A_mac_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_119_zPIT40A11A_mac_26_user = value;
 					break;
 
 				case "MacierzynskieMalzonekMlody:117_zPIT40A11A_mac_26":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_117_zPIT40A11A_mac_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Deduct, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_117_zPIT40A11A_mac_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_117_zPIT40A11A_mac_26_user = value;
 					break;
 
 				case "MacierzynskieMalzonekMlody:49_zPIT40A11A_26":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_49_zPIT40A11A_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_49_zPIT40A11A_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_49_zPIT40A11A_26_user = value;
 					break;
 
 				case "MacierzynskieMalzonekSenior:119_zPIT40A11A_mac_E":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_119_zPIT40A11A_mac_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_119_zPIT40A11A_mac_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_119_zPIT40A11A_mac_E_user = value;
 					break;
 
 				case "MacierzynskieMalzonekSenior:117_zPIT40A11A_mac_E":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_117_zPIT40A11A_mac_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Deduct, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_117_zPIT40A11A_mac_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_117_zPIT40A11A_mac_E_user = value;
 					break;
 
 				case "MacierzynskieMalzonekSenior:49_zPIT40A11A_E":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_49_zPIT40A11A_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_49_zPIT40A11A_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_49_zPIT40A11A_E_user = value;
 					break;
 
 				case "MacierzynskieMalzonekZwolnione:49_zPIT40A11A_P":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_P = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_P = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_P_user = value;
 					break;
 
 				case "MacierzynskieMalzonekZwolnione:49_zPIT40A11A_4":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_4 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_4 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_4_user = value;
 					break;
 
 				case "ZasilkiPieniezneMalzonek:113_zPIT40A11A":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_113_zPIT40A11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_113_zPIT40A11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_113_zPIT40A11A_user = value;
 					break;
 
 				case "ZasilkiPieniezneMalzonek:117_zPIT40A11A":
-					_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_117_zPIT40A11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Deduct, value);
+					_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_117_zPIT40A11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_117_zPIT40A11A_user = value;
 					break;
 
@@ -472,62 +472,62 @@ namespace Model.WizardsWizard
 			// pass after any edit.
 			var answerUpdateList = new List<AnswerUpdate>(46);
 			answerUpdateList.Add(new AnswerUpdate("RentyEmerytury", _wizard.P_RentyEmerytury_Visible));
-			answerUpdateList.Add(new AnswerUpdate("RentyEmerytury:59", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_59.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_59_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("RentyEmerytury:59", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_59.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_59_Validate()));
 			answerUpdateList.Add(new AnswerUpdate("RentyEmerytury:61_rozlicza_PIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_rozlicza_PIT11A.ToString(), _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_rozlicza_PIT11A_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("RentyEmerytury:61_zPIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT11A.ToString(Common.Forms.FieldType.Deduct), _wizard.P_RentyEmerytury_61_zPIT11A_Visible, _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT11A_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("RentyEmerytury:61_zPIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT11A.ToString(Common.Forms.FieldType.Currency), _wizard.P_RentyEmerytury_61_zPIT11A_Visible, _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT11A_Validate()));
 			answerUpdateList.Add(new AnswerUpdate("RentyEmerytury:61_rozlicza_PIT40A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_rozlicza_PIT40A.ToString()));
-			answerUpdateList.Add(new AnswerUpdate("RentyEmerytury:61_zPIT40A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT40A.ToString(Common.Forms.FieldType.Deduct), _wizard.P_RentyEmerytury_61_zPIT40A_Visible, _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT40A_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("RentyEmerytury:61_zPIT40A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT40A.ToString(Common.Forms.FieldType.Currency), _wizard.P_RentyEmerytury_61_zPIT40A_Visible, _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT40A_Validate()));
 
 			answerUpdateList.Add(new AnswerUpdate("Macierzynskie", _wizard.P_Macierzynskie_Visible));
-			answerUpdateList.Add(new AnswerUpdate("Macierzynskie:82_zPIT40A11A_mac", _wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_82_zPIT40A11A_mac.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_82_zPIT40A11A_mac_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("Macierzynskie:80_zPIT40A11A_mac", _wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_80_zPIT40A11A_mac.ToString(Common.Forms.FieldType.Deduct),_wizard._p_PIT_37.P_80_zPIT40A11A_mac_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("Macierzynskie:82_zPIT40A11A_mac", _wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_82_zPIT40A11A_mac.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_82_zPIT40A11A_mac_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("Macierzynskie:80_zPIT40A11A_mac", _wizard._p_Renty__emerytury__zasilki_macierzynskie_Macierzynskie_80_zPIT40A11A_mac.ToString(Common.Forms.FieldType.Currency),_wizard._p_PIT_37.P_80_zPIT40A11A_mac_Validate()));
 
 			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMlody", _wizard.P_MacierzynskieMlody_Visible));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMlody:82_zPIT40A11A_mac_26", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_82_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_82_zPIT40A11A_mac_26_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMlody:80_zPIT40A11A_mac_26", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_80_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.Deduct),_wizard._p_PIT_37.P_80_zPIT40A11A_mac_26_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMlody:48_zPIT40A11A_26", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_48_zPIT40A11A_26.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_48_zPIT40A11A_26_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMlody:82_zPIT40A11A_mac_26", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_82_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_82_zPIT40A11A_mac_26_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMlody:80_zPIT40A11A_mac_26", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_80_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.Currency),_wizard._p_PIT_37.P_80_zPIT40A11A_mac_26_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMlody:48_zPIT40A11A_26", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMlody_48_zPIT40A11A_26.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_48_zPIT40A11A_26_Validate()));
 
 			answerUpdateList.Add(new AnswerUpdate("MacierzynskieSenior", _wizard.P_MacierzynskieSenior_Visible));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieSenior:82_zPIT40A11A_mac_E", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_82_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_82_zPIT40A11A_mac_E_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieSenior:80_zPIT40A11A_mac_E", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_80_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.Deduct), _wizard._p_PIT_37.P_80_zPIT40A11A_mac_E_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieSenior:48_zPIT40A11A_E", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_48_zPIT40A11A_E.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_48_zPIT40A11A_E_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieSenior:82_zPIT40A11A_mac_E", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_82_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_82_zPIT40A11A_mac_E_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieSenior:80_zPIT40A11A_mac_E", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_80_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_37.P_80_zPIT40A11A_mac_E_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieSenior:48_zPIT40A11A_E", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieSenior_48_zPIT40A11A_E.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_48_zPIT40A11A_E_Validate()));
 
 			answerUpdateList.Add(new AnswerUpdate("MacierzynskieZwolnione", _wizard.P_MacierzynskieZwolnione_Visible));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieZwolnione:48_zPIT40A11A_P", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_P.ToString(Common.Forms.FieldType.Number), _wizard.P_MacierzynskieZwolnione_48_zPIT40A11A_P_Visible, _wizard._p_PIT_37.P_48_zPIT40A11A_P_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieZwolnione:48_zPIT40A11A_4", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_4.ToString(Common.Forms.FieldType.Number), _wizard.P_MacierzynskieZwolnione_48_zPIT40A11A_4_Visible, _wizard._p_PIT_37.P_48_zPIT40A11A_4_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieZwolnione:48_zPIT40A11A_P", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_P.ToString(Common.Forms.FieldType.GenericNumber), _wizard.P_MacierzynskieZwolnione_48_zPIT40A11A_P_Visible, _wizard._p_PIT_37.P_48_zPIT40A11A_P_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieZwolnione:48_zPIT40A11A_4", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieZwolnione_48_zPIT40A11A_4.ToString(Common.Forms.FieldType.GenericNumber), _wizard.P_MacierzynskieZwolnione_48_zPIT40A11A_4_Visible, _wizard._p_PIT_37.P_48_zPIT40A11A_4_Validate()));
 
 			answerUpdateList.Add(new AnswerUpdate("ZasilkiPieniezne", _wizard.P_ZasilkiPieniezne_Visible));
-			answerUpdateList.Add(new AnswerUpdate("ZasilkiPieniezne:76_zPIT40A11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_76_zPIT40A11A.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_76_zPIT40A11A_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("ZasilkiPieniezne:80_zPIT40A11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_80_zPIT40A11A.ToString(Common.Forms.FieldType.Deduct), _wizard._p_PIT_37.P_80_zPIT40A11A_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("ZasilkiPieniezne:76_zPIT40A11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_76_zPIT40A11A.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_76_zPIT40A11A_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("ZasilkiPieniezne:80_zPIT40A11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezne_80_zPIT40A11A.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_37.P_80_zPIT40A11A_Validate()));
 
 			answerUpdateList.Add(new AnswerUpdate("RentyEmeryturyMalzonek", _wizard.P_RentyEmeryturyMalzonek_Visible));
-			answerUpdateList.Add(new AnswerUpdate("RentyEmeryturyMalzonek:96", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_96.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_96_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("RentyEmeryturyMalzonek:96", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_96.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_96_Validate()));
 			answerUpdateList.Add(new AnswerUpdate("RentyEmeryturyMalzonek:98_rozlicza_PIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_rozlicza_PIT11A.ToString(), _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_rozlicza_PIT11A_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("RentyEmeryturyMalzonek:98_zPIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT11A.ToString(Common.Forms.FieldType.Deduct), _wizard.P_RentyEmeryturyMalzonek_98_zPIT11A_Visible, _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT11A_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("RentyEmeryturyMalzonek:98_zPIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT11A.ToString(Common.Forms.FieldType.Currency), _wizard.P_RentyEmeryturyMalzonek_98_zPIT11A_Visible, _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT11A_Validate()));
 			answerUpdateList.Add(new AnswerUpdate("RentyEmeryturyMalzonek:98_rozlicza_PIT40A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_rozlicza_PIT40A.ToString()));
-			answerUpdateList.Add(new AnswerUpdate("RentyEmeryturyMalzonek:98_zPIT40A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT40A.ToString(Common.Forms.FieldType.Deduct), _wizard.P_RentyEmeryturyMalzonek_98_zPIT40A_Visible, _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT40A_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("RentyEmeryturyMalzonek:98_zPIT40A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT40A.ToString(Common.Forms.FieldType.Currency), _wizard.P_RentyEmeryturyMalzonek_98_zPIT40A_Visible, _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT40A_Validate()));
 
 			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonek", _wizard.P_MacierzynskieMalzonek_Visible));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonek:119_zPIT40A11A_mac", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_119_zPIT40A11A_mac.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_119_zPIT40A11A_mac_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonek:117_zPIT40A11A_mac", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_117_zPIT40A11A_mac.ToString(Common.Forms.FieldType.Deduct), _wizard._p_PIT_37.P_117_zPIT40A11A_mac_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonek:119_zPIT40A11A_mac", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_119_zPIT40A11A_mac.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_119_zPIT40A11A_mac_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonek:117_zPIT40A11A_mac", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonek_117_zPIT40A11A_mac.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_37.P_117_zPIT40A11A_mac_Validate()));
 
 			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekMlody", _wizard.P_MacierzynskieMalzonekMlody_Visible));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekMlody:119_zPIT40A11A_mac_26", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_119_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_119_zPIT40A11A_mac_26_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekMlody:117_zPIT40A11A_mac_26", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_117_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.Deduct), _wizard._p_PIT_37.P_117_zPIT40A11A_mac_26_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekMlody:49_zPIT40A11A_26", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_49_zPIT40A11A_26.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_49_zPIT40A11A_26_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekMlody:119_zPIT40A11A_mac_26", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_119_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_119_zPIT40A11A_mac_26_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekMlody:117_zPIT40A11A_mac_26", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_117_zPIT40A11A_mac_26.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_37.P_117_zPIT40A11A_mac_26_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekMlody:49_zPIT40A11A_26", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekMlody_49_zPIT40A11A_26.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_49_zPIT40A11A_26_Validate()));
 
 			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekSenior", _wizard.P_MacierzynskieMalzonekSenior_Visible));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekSenior:119_zPIT40A11A_mac_E", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_119_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_119_zPIT40A11A_mac_E_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekSenior:117_zPIT40A11A_mac_E", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_117_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.Deduct), _wizard._p_PIT_37.P_117_zPIT40A11A_mac_E_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekSenior:49_zPIT40A11A_E", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_49_zPIT40A11A_E.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_49_zPIT40A11A_E_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekSenior:119_zPIT40A11A_mac_E", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_119_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_119_zPIT40A11A_mac_E_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekSenior:117_zPIT40A11A_mac_E", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_117_zPIT40A11A_mac_E.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_37.P_117_zPIT40A11A_mac_E_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekSenior:49_zPIT40A11A_E", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekSenior_49_zPIT40A11A_E.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_49_zPIT40A11A_E_Validate()));
 
 			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekZwolnione", _wizard.P_MacierzynskieMalzonekZwolnione_Visible));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekZwolnione:49_zPIT40A11A_P", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_P.ToString(Common.Forms.FieldType.Number), _wizard.P_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_P_Visible, _wizard._p_PIT_37.P_49_zPIT40A11A_P_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekZwolnione:49_zPIT40A11A_4", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_4.ToString(Common.Forms.FieldType.Number), _wizard.P_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_4_Visible, _wizard._p_PIT_37.P_49_zPIT40A11A_4_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekZwolnione:49_zPIT40A11A_P", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_P.ToString(Common.Forms.FieldType.GenericNumber), _wizard.P_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_P_Visible, _wizard._p_PIT_37.P_49_zPIT40A11A_P_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("MacierzynskieMalzonekZwolnione:49_zPIT40A11A_4", _wizard._p_Renty__emerytury__zasilki_macierzynskie_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_4.ToString(Common.Forms.FieldType.GenericNumber), _wizard.P_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_4_Visible, _wizard._p_PIT_37.P_49_zPIT40A11A_4_Validate()));
 
 			answerUpdateList.Add(new AnswerUpdate("ZasilkiPieniezneMalzonek", _wizard.P_ZasilkiPieniezneMalzonek_Visible));
-			answerUpdateList.Add(new AnswerUpdate("ZasilkiPieniezneMalzonek:113_zPIT40A11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_113_zPIT40A11A.ToString(Common.Forms.FieldType.Number), _wizard._p_PIT_37.P_113_zPIT40A11A_Validate()));
-			answerUpdateList.Add(new AnswerUpdate("ZasilkiPieniezneMalzonek:117_zPIT40A11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_117_zPIT40A11A.ToString(Common.Forms.FieldType.Deduct), _wizard._p_PIT_37.P_117_zPIT40A11A_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("ZasilkiPieniezneMalzonek:113_zPIT40A11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_113_zPIT40A11A.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_37.P_113_zPIT40A11A_Validate()));
+			answerUpdateList.Add(new AnswerUpdate("ZasilkiPieniezneMalzonek:117_zPIT40A11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_ZasilkiPieniezneMalzonek_117_zPIT40A11A.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_37.P_117_zPIT40A11A_Validate()));
 
 			return answerUpdateList;
 		}

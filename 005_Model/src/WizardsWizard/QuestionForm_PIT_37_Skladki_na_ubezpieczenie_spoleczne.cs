@@ -45,17 +45,17 @@ namespace Model.WizardsWizard
             // 127 fields. The answer names follow the pattern "Question:field", and SetValue,
             // GetUserValue and SubWizardClick must use the same names.
             var q1 = new QuestionDefinition("Spoleczne", "Podaj kwotę składek na ubezpieczenie społeczne zapłacone i/lub pobrane przez płatników (Melsarel)", "", _wizard.P_Spoleczne_Visible, 4);
-            q1.AddAnswer(new AnswerDefinition("Spoleczne:126_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11.ToString(FieldType.Kwota), "Składka na ubezpieczenie społeczne: (PIT-11 poz. 95)", AnswerType.SubWizard, PIT_37._field_p_126_zPIT11.Help, _wizard.P_Spoleczne_126_zPIT11_Visible, false, true));
-            q1.AddAnswer(new AnswerDefinition("Spoleczne:126_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_26E.ToString(FieldType.Kwota), "Składka na ubezpieczenie społeczne, dotycząca przychodu otrzymanego do ukończenia 26. roku życia lub od ukończenia wieku emerytalnego: (PIT-11 poz. 96)", AnswerType.SubWizard, PIT_37._field_p_126_zPIT11_26E.Help, _wizard.P_Spoleczne_126_zPIT11_26E_Visible, false, true));
-            q1.AddAnswer(new AnswerDefinition("Spoleczne:126_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_nieodliczane.ToString(FieldType.Kwota), "Składka na ubezpieczenie społeczne, dotycząca przychodu zwolnionego od podatku w ramach ulgi do 26 roku życia, dla pracujących emerytów, na powrót oraz rodzin 4+: (PIT-11 poz. 97)", AnswerType.SubWizard, PIT_37._field_p_126_zPIT11_nieodliczane.Help, _wizard.P_Spoleczne_126_zPIT11_nieodliczane_Visible, false, true));
-            q1.AddAnswer(new AnswerDefinition("Spoleczne:126", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126.ToString(FieldType.Kwota), "Kwota możliwa do odliczenia:", AnswerType.SubWizard, PIT_37._field_p_126.Help, true, false));
+            q1.AddAnswer(new AnswerDefinition("Spoleczne:126_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11.ToString(FieldType.Currency), "Składka na ubezpieczenie społeczne: (PIT-11 poz. 95)", AnswerType.Button, PIT_37._field_p_126_zPIT11.Help, _wizard.P_Spoleczne_126_zPIT11_Visible, false, true));
+            q1.AddAnswer(new AnswerDefinition("Spoleczne:126_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_26E.ToString(FieldType.Currency), "Składka na ubezpieczenie społeczne, dotycząca przychodu otrzymanego do ukończenia 26. roku życia lub od ukończenia wieku emerytalnego: (PIT-11 poz. 96)", AnswerType.Button, PIT_37._field_p_126_zPIT11_26E.Help, _wizard.P_Spoleczne_126_zPIT11_26E_Visible, false, true));
+            q1.AddAnswer(new AnswerDefinition("Spoleczne:126_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_nieodliczane.ToString(FieldType.Currency), "Składka na ubezpieczenie społeczne, dotycząca przychodu zwolnionego od podatku w ramach ulgi do 26 roku życia, dla pracujących emerytów, na powrót oraz rodzin 4+: (PIT-11 poz. 97)", AnswerType.Button, PIT_37._field_p_126_zPIT11_nieodliczane.Help, _wizard.P_Spoleczne_126_zPIT11_nieodliczane_Visible, false, true));
+            q1.AddAnswer(new AnswerDefinition("Spoleczne:126", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126.ToString(FieldType.Currency), "Kwota możliwa do odliczenia:", AnswerType.Button, PIT_37._field_p_126.Help, true, false));
             form.Add(q1);
 
             var q2 = new QuestionDefinition("SpoleczneMalzonek", "Podaj kwotę składek na ubezpieczenie społeczne zapłacone i/lub pobrane przez płatników (Małżonek)", "", _wizard.P_SpoleczneMalzonek_Visible, 4);
-            q2.AddAnswer(new AnswerDefinition("SpoleczneMalzonek:127_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11.ToString(FieldType.Kwota), "Składka na ubezpieczenie społeczne: (PIT-11 poz. 95)", AnswerType.SubWizard, PIT_37._field_p_127_zPIT11.Help, _wizard.P_SpoleczneMalzonek_127_zPIT11_Visible, false, true));
-            q2.AddAnswer(new AnswerDefinition("SpoleczneMalzonek:127_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_26E.ToString(FieldType.Kwota), "Składka na ubezpieczenie społeczne, dotycząca przychodu otrzymanego do ukończenia 26. roku życia lub od ukończenia wieku emerytalnego: (PIT-11 poz. 96)", AnswerType.SubWizard, PIT_37._field_p_127_zPIT11_26E.Help, _wizard.P_SpoleczneMalzonek_127_zPIT11_26E_Visible, false, true));
-            q2.AddAnswer(new AnswerDefinition("SpoleczneMalzonek:127_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_nieodliczane.ToString(FieldType.Kwota), "Składka na ubezpieczenie społeczne, dotycząca przychodu zwolnionego od podatku w ramach ulgi do 26 roku życia, dla pracujących emerytów, na powrót oraz rodzin 4+: (PIT-11 poz. 97)", AnswerType.SubWizard, PIT_37._field_p_127_zPIT11_nieodliczane.Help, _wizard.P_SpoleczneMalzonek_127_zPIT11_nieodliczane_Visible, false, true));
-            q2.AddAnswer(new AnswerDefinition("SpoleczneMalzonek:127", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127.ToString(FieldType.Kwota), "Kwota możliwa do odliczenia:", AnswerType.SubWizard, PIT_37._field_p_127.Help, true, false));
+            q2.AddAnswer(new AnswerDefinition("SpoleczneMalzonek:127_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11.ToString(FieldType.Currency), "Składka na ubezpieczenie społeczne: (PIT-11 poz. 95)", AnswerType.Button, PIT_37._field_p_127_zPIT11.Help, _wizard.P_SpoleczneMalzonek_127_zPIT11_Visible, false, true));
+            q2.AddAnswer(new AnswerDefinition("SpoleczneMalzonek:127_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_26E.ToString(FieldType.Currency), "Składka na ubezpieczenie społeczne, dotycząca przychodu otrzymanego do ukończenia 26. roku życia lub od ukończenia wieku emerytalnego: (PIT-11 poz. 96)", AnswerType.Button, PIT_37._field_p_127_zPIT11_26E.Help, _wizard.P_SpoleczneMalzonek_127_zPIT11_26E_Visible, false, true));
+            q2.AddAnswer(new AnswerDefinition("SpoleczneMalzonek:127_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_nieodliczane.ToString(FieldType.Currency), "Składka na ubezpieczenie społeczne, dotycząca przychodu zwolnionego od podatku w ramach ulgi do 26 roku życia, dla pracujących emerytów, na powrót oraz rodzin 4+: (PIT-11 poz. 97)", AnswerType.Button, PIT_37._field_p_127_zPIT11_nieodliczane.Help, _wizard.P_SpoleczneMalzonek_127_zPIT11_nieodliczane_Visible, false, true));
+            q2.AddAnswer(new AnswerDefinition("SpoleczneMalzonek:127", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127.ToString(FieldType.Currency), "Kwota możliwa do odliczenia:", AnswerType.Button, PIT_37._field_p_127.Help, true, false));
             form.Add(q2);
             return form;
         }
@@ -69,7 +69,7 @@ namespace Model.WizardsWizard
             switch (name)
             {
                 case "Spoleczne:126_zPIT11":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11 = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                     // The typed text is kept next to the parsed amount so that GetUserValue can
                     // show back exactly what was entered, even when it does not parse as an
                     // amount.
@@ -77,27 +77,27 @@ namespace Model.WizardsWizard
                     break;
 
                 case "Spoleczne:126_zPIT11_26E":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_26E = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_26E = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_26E_user = value;
                     break;
 
                 case "Spoleczne:126_zPIT11_nieodliczane":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_nieodliczane = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_nieodliczane = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_nieodliczane_user = value;
                     break;
 
                 case "SpoleczneMalzonek:127_zPIT11":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11 = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_user = value;
                     break;
 
                 case "SpoleczneMalzonek:127_zPIT11_26E":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_26E = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_26E = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_26E_user = value;
                     break;
 
                 case "SpoleczneMalzonek:127_zPIT11_nieodliczane":
-                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_nieodliczane = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_nieodliczane = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_nieodliczane_user = value;
                     break;
 
@@ -118,17 +118,17 @@ namespace Model.WizardsWizard
             // fields. The capacity of 10 matches the ten updates added below.
             var updates = new List<AnswerUpdate>(10);
             updates.Add(new AnswerUpdate("Spoleczne", _wizard.P_Spoleczne_Visible));
-            updates.Add(new AnswerUpdate("Spoleczne:126_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11.ToString(FieldType.Kwota), _wizard.P_Spoleczne_126_zPIT11_Visible, _wizard._p_PIT_37.P_126_zPIT11_Validate()));
-            updates.Add(new AnswerUpdate("Spoleczne:126_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_26E.ToString(FieldType.Kwota), _wizard.P_Spoleczne_126_zPIT11_26E_Visible, _wizard._p_PIT_37.P_126_zPIT11_26E_Validate()));
-            updates.Add(new AnswerUpdate("Spoleczne:126_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_nieodliczane.ToString(FieldType.Kwota), _wizard.P_Spoleczne_126_zPIT11_nieodliczane_Visible, _wizard._p_PIT_37.P_126_zPIT11_nieodliczane_Validate()));
+            updates.Add(new AnswerUpdate("Spoleczne:126_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11.ToString(FieldType.Currency), _wizard.P_Spoleczne_126_zPIT11_Visible, _wizard._p_PIT_37.P_126_zPIT11_Validate()));
+            updates.Add(new AnswerUpdate("Spoleczne:126_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_26E.ToString(FieldType.Currency), _wizard.P_Spoleczne_126_zPIT11_26E_Visible, _wizard._p_PIT_37.P_126_zPIT11_26E_Validate()));
+            updates.Add(new AnswerUpdate("Spoleczne:126_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126_zPIT11_nieodliczane.ToString(FieldType.Currency), _wizard.P_Spoleczne_126_zPIT11_nieodliczane_Visible, _wizard._p_PIT_37.P_126_zPIT11_nieodliczane_Validate()));
             // The total carries no visibility flag here. This matches GetQuestionForm, where the
             // total is always declared visible within its question.
-            updates.Add(new AnswerUpdate("Spoleczne:126", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126.ToString(FieldType.Kwota), _wizard._p_PIT_37.P_126_Validate()));
+            updates.Add(new AnswerUpdate("Spoleczne:126", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_Spoleczne_126.ToString(FieldType.Currency), _wizard._p_PIT_37.P_126_Validate()));
             updates.Add(new AnswerUpdate("SpoleczneMalzonek", _wizard.P_SpoleczneMalzonek_Visible));
-            updates.Add(new AnswerUpdate("SpoleczneMalzonek:127_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11.ToString(FieldType.Kwota), _wizard.P_SpoleczneMalzonek_127_zPIT11_Visible, _wizard._p_PIT_37.P_127_zPIT11_Validate()));
-            updates.Add(new AnswerUpdate("SpoleczneMalzonek:127_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_26E.ToString(FieldType.Kwota), _wizard.P_SpoleczneMalzonek_127_zPIT11_26E_Visible, _wizard._p_PIT_37.P_127_zPIT11_26E_Validate()));
-            updates.Add(new AnswerUpdate("SpoleczneMalzonek:127_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_nieodliczane.ToString(FieldType.Kwota), _wizard.P_SpoleczneMalzonek_127_zPIT11_nieodliczane_Visible, _wizard._p_PIT_37.P_127_zPIT11_nieodliczane_Validate()));
-            updates.Add(new AnswerUpdate("SpoleczneMalzonek:127", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127.ToString(FieldType.Kwota), _wizard._p_PIT_37.P_127_Validate()));
+            updates.Add(new AnswerUpdate("SpoleczneMalzonek:127_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11.ToString(FieldType.Currency), _wizard.P_SpoleczneMalzonek_127_zPIT11_Visible, _wizard._p_PIT_37.P_127_zPIT11_Validate()));
+            updates.Add(new AnswerUpdate("SpoleczneMalzonek:127_zPIT11_26E", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_26E.ToString(FieldType.Currency), _wizard.P_SpoleczneMalzonek_127_zPIT11_26E_Visible, _wizard._p_PIT_37.P_127_zPIT11_26E_Validate()));
+            updates.Add(new AnswerUpdate("SpoleczneMalzonek:127_zPIT11_nieodliczane", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127_zPIT11_nieodliczane.ToString(FieldType.Currency), _wizard.P_SpoleczneMalzonek_127_zPIT11_nieodliczane_Visible, _wizard._p_PIT_37.P_127_zPIT11_nieodliczane_Validate()));
+            updates.Add(new AnswerUpdate("SpoleczneMalzonek:127", _wizard._p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonek_127.ToString(FieldType.Currency), _wizard._p_PIT_37.P_127_Validate()));
             return updates;
         }
 

@@ -44,12 +44,12 @@ namespace Model.WizardsWizard
 			// amount. Each answer has its own visibility flag, so one question may show only one
 			// of them.
 			current = new QuestionDefinition("Zdrowotne", "Podaj kwotę składek na ubezpieczenie zdrowotne zapłacone i/lub pobrane przez płatników (Melsarel)", "", _wizard.P_Zdrowotne_Visible, 2);
-			current.AddAnswer(new AnswerDefinition("Zdrowotne:144_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT11.ToString(Common.Forms.FieldType.DecimalRequired), "Składka na ubezpieczenie zdrowotne: (PIT-11 poz. 122)", AnswerType.NullableDecimal, Model.Forms.PIT_37._field_p_144_zPIT11.Help, _wizard.P_Zdrowotne_144_zPIT11_Visible, false, true));
-			current.AddAnswer(new AnswerDefinition("Zdrowotne:144_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT40A11A.ToString(Common.Forms.FieldType.DecimalRequired), "Składka na ubezpieczenie zdrowotne: (PIT-40A/11A poz. 53)", AnswerType.NullableDecimal, Model.Forms.PIT_37._field_p_144_zPIT40A11A.Help, _wizard.P_Zdrowotne_144_zPIT40A11A_Visible, false, true));
+			current.AddAnswer(new AnswerDefinition("Zdrowotne:144_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT11.ToString(Common.Forms.FieldType.Currency), "Składka na ubezpieczenie zdrowotne: (PIT-11 poz. 122)", AnswerType.Decimal, Model.Forms.PIT_37._field_p_144_zPIT11.Help, _wizard.P_Zdrowotne_144_zPIT11_Visible, false, true));
+			current.AddAnswer(new AnswerDefinition("Zdrowotne:144_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT40A11A.ToString(Common.Forms.FieldType.Currency), "Składka na ubezpieczenie zdrowotne: (PIT-40A/11A poz. 53)", AnswerType.Decimal, Model.Forms.PIT_37._field_p_144_zPIT40A11A.Help, _wizard.P_Zdrowotne_144_zPIT40A11A_Visible, false, true));
 			result.Add(current);
 			current = new QuestionDefinition("ZdrowotneMalzonek", "Podaj kwotę składek na ubezpieczenie zdrowotne zapłacone i/lub pobrane przez płatników (Małżonek)", "", _wizard.P_ZdrowotneMalzonek_Visible, 2);
-			current.AddAnswer(new AnswerDefinition("ZdrowotneMalzonek:145_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT11.ToString(Common.Forms.FieldType.DecimalRequired), "Składka na ubezpieczenie zdrowotne: (PIT-11 poz. 122)", AnswerType.NullableDecimal, Model.Forms.PIT_37._field_p_145_zPIT11.Help, _wizard.P_ZdrowotneMalzonek_145_zPIT11_Visible, false, true));
-			current.AddAnswer(new AnswerDefinition("ZdrowotneMalzonek:145_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT40A11A.ToString(Common.Forms.FieldType.DecimalRequired), "Składka na ubezpieczenie zdrowotne: (PIT-40A/11A poz. 53)", AnswerType.NullableDecimal, Model.Forms.PIT_37._field_p_145_zPIT40A11A.Help, _wizard.P_ZdrowotneMalzonek_145_zPIT40A11A_Visible, false, true));
+			current.AddAnswer(new AnswerDefinition("ZdrowotneMalzonek:145_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT11.ToString(Common.Forms.FieldType.Currency), "Składka na ubezpieczenie zdrowotne: (PIT-11 poz. 122)", AnswerType.Decimal, Model.Forms.PIT_37._field_p_145_zPIT11.Help, _wizard.P_ZdrowotneMalzonek_145_zPIT11_Visible, false, true));
+			current.AddAnswer(new AnswerDefinition("ZdrowotneMalzonek:145_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT40A11A.ToString(Common.Forms.FieldType.Currency), "Składka na ubezpieczenie zdrowotne: (PIT-40A/11A poz. 53)", AnswerType.Decimal, Model.Forms.PIT_37._field_p_145_zPIT40A11A.Help, _wizard.P_ZdrowotneMalzonek_145_zPIT40A11A_Visible, false, true));
 			result.Add(current);
 			return result;
 		}
@@ -63,19 +63,19 @@ namespace Model.WizardsWizard
 				case "Zdrowotne:144_zPIT11":
 					// Both the parsed value and the text the user typed are kept. The text can be
 					// shown again even when it does not parse as a required decimal.
-					_wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT11 = new NullableDecimal(Common.Forms.FieldType.DecimalRequired, value);
+					_wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT11 = new NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT11_user = value;
 					break;
 				case "Zdrowotne:144_zPIT40A11A":
-					_wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT40A11A = new NullableDecimal(Common.Forms.FieldType.DecimalRequired, value);
+					_wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT40A11A = new NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT40A11A_user = value;
 					break;
 				case "ZdrowotneMalzonek:145_zPIT11":
-					_wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT11 = new NullableDecimal(Common.Forms.FieldType.DecimalRequired, value);
+					_wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT11 = new NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT11_user = value;
 					break;
 				case "ZdrowotneMalzonek:145_zPIT40A11A":
-					_wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT40A11A = new NullableDecimal(Common.Forms.FieldType.DecimalRequired, value);
+					_wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT40A11A = new NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT40A11A_user = value;
 					break;
 				// An unknown name throws before anything is written or the cache is cleared.
@@ -89,11 +89,11 @@ namespace Model.WizardsWizard
 			// caller refresh visibility and validation for all of them after a single edit.
 			var result = new List<AnswerUpdate>(6);
 			result.Add(new AnswerUpdate("Zdrowotne", _wizard.P_Zdrowotne_Visible));
-			result.Add(new AnswerUpdate("Zdrowotne:144_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT11.ToString(Common.Forms.FieldType.DecimalRequired), _wizard.P_Zdrowotne_144_zPIT11_Visible, _wizard._p_PIT_37.P_144_zPIT11_Validate()));
-			result.Add(new AnswerUpdate("Zdrowotne:144_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT40A11A.ToString(Common.Forms.FieldType.DecimalRequired), _wizard.P_Zdrowotne_144_zPIT40A11A_Visible, _wizard._p_PIT_37.P_144_zPIT40A11A_Validate()));
+			result.Add(new AnswerUpdate("Zdrowotne:144_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT11.ToString(Common.Forms.FieldType.Currency), _wizard.P_Zdrowotne_144_zPIT11_Visible, _wizard._p_PIT_37.P_144_zPIT11_Validate()));
+			result.Add(new AnswerUpdate("Zdrowotne:144_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_Zdrowotne_144_zPIT40A11A.ToString(Common.Forms.FieldType.Currency), _wizard.P_Zdrowotne_144_zPIT40A11A_Visible, _wizard._p_PIT_37.P_144_zPIT40A11A_Validate()));
 			result.Add(new AnswerUpdate("ZdrowotneMalzonek", _wizard.P_ZdrowotneMalzonek_Visible));
-			result.Add(new AnswerUpdate("ZdrowotneMalzonek:145_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT11.ToString(Common.Forms.FieldType.DecimalRequired), _wizard.P_ZdrowotneMalzonek_145_zPIT11_Visible, _wizard._p_PIT_37.P_145_zPIT11_Validate()));
-			result.Add(new AnswerUpdate("ZdrowotneMalzonek:145_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT40A11A.ToString(Common.Forms.FieldType.DecimalRequired), _wizard.P_ZdrowotneMalzonek_145_zPIT40A11A_Visible, _wizard._p_PIT_37.P_145_zPIT40A11A_Validate()));
+			result.Add(new AnswerUpdate("ZdrowotneMalzonek:145_zPIT11", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT11.ToString(Common.Forms.FieldType.Currency), _wizard.P_ZdrowotneMalzonek_145_zPIT11_Visible, _wizard._p_PIT_37.P_145_zPIT11_Validate()));
+			result.Add(new AnswerUpdate("ZdrowotneMalzonek:145_zPIT40A11A", _wizard._p_Skladki_na_ubezpieczenie_zdrowotne_ZdrowotneMalzonek_145_zPIT40A11A.ToString(Common.Forms.FieldType.Currency), _wizard.P_ZdrowotneMalzonek_145_zPIT40A11A_Visible, _wizard._p_PIT_37.P_145_zPIT40A11A_Validate()));
 			return result;
 		}
 		

@@ -75,75 +75,75 @@ namespace Model.WizardsWizard
 
             questionDefinition = new QuestionDefinition("ZlecenieDzielo", "Podaj kwotę rocznych przychodów z umów zlecenia oraz o dzieło (Melsarel)", "", _wizard.P_ZlecenieDzielo_Visible, 3);
             // Income and cost fields are formatted as FieldType.Integer. The tax advance field in
-            // each group uses FieldType.Numeric. SetValue parses with the same FieldType per
+            // each group uses FieldType.GenericNumber. SetValue parses with the same FieldType per
             // field, so a change here must be mirrored there and in the update list.
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzielo:67_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_67_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 58)", AnswerType.IntNumber, PIT_37._field_p_67_zPIT11.Help, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzielo:68_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_68_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 59)", AnswerType.IntNumber, PIT_37._field_p_68_zPIT11.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzielo:67_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_67_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 58)", AnswerType.Integer, PIT_37._field_p_67_zPIT11.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzielo:68_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_68_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 59)", AnswerType.Integer, PIT_37._field_p_68_zPIT11.Help, false, true));
             // Tax advances are formatted as Numeric, unlike the income and cost fields around
             // them, although the answer type is still IntNumber.
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzielo:66_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_66_zPIT11.ToString(FieldType.Numeric), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 61)", AnswerType.IntNumber, PIT_37._field_p_66_zPIT11.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzielo:66_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_66_zPIT11.ToString(FieldType.GenericNumber), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 61)", AnswerType.Integer, PIT_37._field_p_66_zPIT11.Help, false, true));
             questionDefinitions.Add(questionDefinition);
 
             // The under-26 group adds a fourth answer, exempt income (44_zPIT11). Its spouse
             // counterpart uses 45_zPIT11.
             questionDefinition = new QuestionDefinition("ZlecenieDzieloMlody", "Podaj kwotę przychodów z umowy zlecenia oraz o dzieło do ukończenia 26. roku życia (Melsarel)", "", _wizard.P_ZlecenieDzieloMlody_Visible, 4);
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:67_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_67_zPIT11_26.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 62)", AnswerType.IntNumber, PIT_37._field_p_67_zPIT11_26.Help, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:68_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_68_zPIT11_26.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 63)", AnswerType.IntNumber, PIT_37._field_p_68_zPIT11_26.Help, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:66_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_66_zPIT11_26.ToString(FieldType.Numeric), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 65)", AnswerType.IntNumber, PIT_37._field_p_66_zPIT11_26.Help, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:44_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_44_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 111)", AnswerType.IntNumber, PIT_37._field_p_44_zPIT11.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:67_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_67_zPIT11_26.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 62)", AnswerType.Integer, PIT_37._field_p_67_zPIT11_26.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:68_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_68_zPIT11_26.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 63)", AnswerType.Integer, PIT_37._field_p_68_zPIT11_26.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:66_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_66_zPIT11_26.ToString(FieldType.GenericNumber), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 65)", AnswerType.Integer, PIT_37._field_p_66_zPIT11_26.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMlody:44_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_44_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 111)", AnswerType.Integer, PIT_37._field_p_44_zPIT11.Help, false, true));
             questionDefinitions.Add(questionDefinition);
 
             // Only the senior groups pass a per-answer visibility flag. Single answers can be
             // hidden while the group stays visible. Next checks both the group flag and the answer
             // flag before validating.
             questionDefinition = new QuestionDefinition("ZlecenieDzieloSenior", "Podaj kwotę przychodów z umowy zlecenia oraz o dzieło dla pracujących seniorów (Melsarel)", "", _wizard.P_ZlecenieDzieloSenior_Visible, 5);
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:67_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_67_zPIT11_E.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 66)", AnswerType.IntNumber, PIT_37._field_p_67_zPIT11_E.Help, _wizard.P_ZlecenieDzieloSenior_67_zPIT11_E_Visible, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:67_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_67_zPIT11_E.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 66)", AnswerType.Integer, PIT_37._field_p_67_zPIT11_E.Help, _wizard.P_ZlecenieDzieloSenior_67_zPIT11_E_Visible, false, true));
             // This answer takes its help text from the wizard's PIT_37 instance (_p_PIT_37), not
             // from the static field metadata the other answers use. The prompt says the value is
             // usually the same as the senior income just above.
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:67_zPIT11_Ez", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_67_zPIT11_Ez.ToString(FieldType.Integer), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 66)", AnswerType.IntNumber, _wizard._p_PIT_37._field_p_67_zPIT11_Ez_Help, _wizard.P_ZlecenieDzieloSenior_67_zPIT11_Ez_Visible, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:68_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_68_zPIT11_E.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 67)", AnswerType.IntNumber, PIT_37._field_p_68_zPIT11_E.Help, _wizard.P_ZlecenieDzieloSenior_68_zPIT11_E_Visible, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:66_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_66_zPIT11_E.ToString(FieldType.Numeric), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 69)", AnswerType.IntNumber, PIT_37._field_p_66_zPIT11_E.Help, _wizard.P_ZlecenieDzieloSenior_66_zPIT11_E_Visible, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:44_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_44_zPIT11_2.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 116)", AnswerType.IntNumber, PIT_37._field_p_44_zPIT11_2.Help, _wizard.P_ZlecenieDzieloSenior_44_zPIT11_2_Visible, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:67_zPIT11_Ez", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_67_zPIT11_Ez.ToString(FieldType.Integer), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 66)", AnswerType.Integer, _wizard._p_PIT_37._field_p_67_zPIT11_Ez_Help, _wizard.P_ZlecenieDzieloSenior_67_zPIT11_Ez_Visible, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:68_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_68_zPIT11_E.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 67)", AnswerType.Integer, PIT_37._field_p_68_zPIT11_E.Help, _wizard.P_ZlecenieDzieloSenior_68_zPIT11_E_Visible, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:66_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_66_zPIT11_E.ToString(FieldType.GenericNumber), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 69)", AnswerType.Integer, PIT_37._field_p_66_zPIT11_E.Help, _wizard.P_ZlecenieDzieloSenior_66_zPIT11_E_Visible, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloSenior:44_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_44_zPIT11_2.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 116)", AnswerType.Integer, PIT_37._field_p_44_zPIT11_2.Help, _wizard.P_ZlecenieDzieloSenior_44_zPIT11_2_Visible, false, true));
             questionDefinitions.Add(questionDefinition);
 
             // The other exempt group writes to its own stored value. It shares the form field
             // 44_zPIT11_2, and therefore the P_44_zPIT11_2_Validate validator, with the senior
             // group's exempt answer.
             questionDefinition = new QuestionDefinition("ZlecenieDzieloZwolnione", "Podaj kwotę pozostałych przychodów z umowy zlecenia oraz o dzieło zwolnionych od podatku (Melsarel)", "", _wizard.P_ZlecenieDzieloZwolnione_Visible, 1);
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloZwolnione:44_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloZwolnione_44_zPIT11_2.ToString(FieldType.Integer), "Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 116)", AnswerType.IntNumber, PIT_37._field_p_44_zPIT11_2.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloZwolnione:44_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloZwolnione_44_zPIT11_2.ToString(FieldType.Integer), "Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 116)", AnswerType.Integer, PIT_37._field_p_44_zPIT11_2.Help, false, true));
             questionDefinitions.Add(questionDefinition);
 
             // The spouse groups mirror the taxpayer groups. Form positions 104, 105 and 103
             // correspond to the taxpayer's 67, 68 and 66, and 45 corresponds to 44. The PIT-11
             // position numbers in the prompts are the same for both.
             questionDefinition = new QuestionDefinition("ZlecenieDzieloMalzonek", "Podaj kwotę rocznych przychodów z umów zlecenia oraz o dzieło (Małżonek)", "", _wizard.P_ZlecenieDzieloMalzonek_Visible, 3);
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonek:104_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_104_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 58)", AnswerType.IntNumber, PIT_37._field_p_104_zPIT11.Help, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonek:105_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_105_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 59)", AnswerType.IntNumber, PIT_37._field_p_105_zPIT11.Help, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonek:103_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_103_zPIT11.ToString(FieldType.Numeric), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 61)", AnswerType.IntNumber, PIT_37._field_p_103_zPIT11.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonek:104_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_104_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 58)", AnswerType.Integer, PIT_37._field_p_104_zPIT11.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonek:105_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_105_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 59)", AnswerType.Integer, PIT_37._field_p_105_zPIT11.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonek:103_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_103_zPIT11.ToString(FieldType.GenericNumber), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 61)", AnswerType.Integer, PIT_37._field_p_103_zPIT11.Help, false, true));
             questionDefinitions.Add(questionDefinition);
 
             questionDefinition = new QuestionDefinition("ZlecenieDzieloMalzonekMlody", "Podaj kwotę przychodów z umowy zlecenia oraz o dzieło do ukończenia 26. roku życia (Małżonek)", "", _wizard.P_ZlecenieDzieloMalzonekMlody_Visible, 4);
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:104_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_104_zPIT11_26.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 62)", AnswerType.IntNumber, PIT_37._field_p_104_zPIT11_26.Help, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:105_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_105_zPIT11_26.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 63)", AnswerType.IntNumber, PIT_37._field_p_105_zPIT11_26.Help, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:103_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_103_zPIT11_26.ToString(FieldType.Numeric), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 65)", AnswerType.IntNumber, PIT_37._field_p_103_zPIT11_26.Help, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:45_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_45_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 111)", AnswerType.IntNumber, PIT_37._field_p_45_zPIT11.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:104_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_104_zPIT11_26.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 62)", AnswerType.Integer, PIT_37._field_p_104_zPIT11_26.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:105_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_105_zPIT11_26.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 63)", AnswerType.Integer, PIT_37._field_p_105_zPIT11_26.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:103_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_103_zPIT11_26.ToString(FieldType.GenericNumber), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 65)", AnswerType.Integer, PIT_37._field_p_103_zPIT11_26.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekMlody:45_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_45_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 111)", AnswerType.Integer, PIT_37._field_p_45_zPIT11.Help, false, true));
             questionDefinitions.Add(questionDefinition);
 
             questionDefinition = new QuestionDefinition("ZlecenieDzieloMalzonekSenior", "Podaj kwotę przychodów z umowy zlecenia oraz o dzieło dla pracujących seniorów (Małżonek)", "", _wizard.P_ZlecenieDzieloMalzonekSenior_Visible, 5);
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:104_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_104_zPIT11_E.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 66)", AnswerType.IntNumber, PIT_37._field_p_104_zPIT11_E.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_104_zPIT11_E_Visible, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:104_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_104_zPIT11_E.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 66)", AnswerType.Integer, PIT_37._field_p_104_zPIT11_E.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_104_zPIT11_E_Visible, false, true));
             // As with the taxpayer's senior field, the help text comes from the wizard's PIT_37
             // instance.
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:104_zPIT11_Ez", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_104_zPIT11_Ez.ToString(FieldType.Integer), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 66)", AnswerType.IntNumber, _wizard._p_PIT_37._field_p_104_zPIT11_Ez_Help, _wizard.P_ZlecenieDzieloMalzonekSenior_104_zPIT11_Ez_Visible, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:105_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_105_zPIT11_E.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 67)", AnswerType.IntNumber, PIT_37._field_p_105_zPIT11_E.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_105_zPIT11_E_Visible, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:103_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_103_zPIT11_E.ToString(FieldType.Numeric), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 69)", AnswerType.IntNumber, PIT_37._field_p_103_zPIT11_E.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_103_zPIT11_E_Visible, false, true));
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:45_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_45_zPIT11_2.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 116)", AnswerType.IntNumber, PIT_37._field_p_45_zPIT11_2.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_45_zPIT11_2_Visible, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:104_zPIT11_Ez", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_104_zPIT11_Ez.ToString(FieldType.Integer), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 66)", AnswerType.Integer, _wizard._p_PIT_37._field_p_104_zPIT11_Ez_Help, _wizard.P_ZlecenieDzieloMalzonekSenior_104_zPIT11_Ez_Visible, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:105_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_105_zPIT11_E.ToString(FieldType.Integer), "Podaj sumę kwot kosztów uzyskania przychodu: (PIT-11 poz. 67)", AnswerType.Integer, PIT_37._field_p_105_zPIT11_E.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_105_zPIT11_E_Visible, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:103_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_103_zPIT11_E.ToString(FieldType.GenericNumber), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 69)", AnswerType.Integer, PIT_37._field_p_103_zPIT11_E.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_103_zPIT11_E_Visible, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekSenior:45_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_45_zPIT11_2.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 116)", AnswerType.Integer, PIT_37._field_p_45_zPIT11_2.Help, _wizard.P_ZlecenieDzieloMalzonekSenior_45_zPIT11_2_Visible, false, true));
             questionDefinitions.Add(questionDefinition);
 
             // This group shares the form field and validator 45_zPIT11_2 with the spouse senior
             // exempt answer.
             questionDefinition = new QuestionDefinition("ZlecenieDzieloMalzonekZwolnione", "Podaj kwotę pozostałych przychodów z umowy zlecenia oraz o dzieło zwolnionych od podatku (Małżonek)", "", _wizard.P_ZlecenieDzieloMalzonekZwolnione_Visible, 1);
-            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekZwolnione:45_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekZwolnione_45_zPIT11_2.ToString(FieldType.Integer), "Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 116)", AnswerType.IntNumber, PIT_37._field_p_45_zPIT11_2.Help, false, true));
+            questionDefinition.AddAnswer(new AnswerDefinition("ZlecenieDzieloMalzonekZwolnione:45_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekZwolnione_45_zPIT11_2.ToString(FieldType.Integer), "Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 116)", AnswerType.Integer, PIT_37._field_p_45_zPIT11_2.Help, false, true));
             questionDefinitions.Add(questionDefinition);
 
             return questionDefinitions;
@@ -178,7 +178,7 @@ namespace Model.WizardsWizard
                     break;
                 case "ZlecenieDzielo:66_zPIT11":
                     // Advances are parsed as Numeric, matching how they are formatted for display.
-                    _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_66_zPIT11 = new NullableDecimal(FieldType.Numeric, value);
+                    _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_66_zPIT11 = new NullableDecimal(FieldType.GenericNumber, value);
                     _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_66_zPIT11_user = value;
                     break;
                 case "ZlecenieDzieloMlody:67_zPIT11_26":
@@ -190,7 +190,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_68_zPIT11_26_user = value;
                     break;
                 case "ZlecenieDzieloMlody:66_zPIT11_26":
-                    _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_66_zPIT11_26 = new NullableDecimal(FieldType.Numeric, value);
+                    _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_66_zPIT11_26 = new NullableDecimal(FieldType.GenericNumber, value);
                     _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_66_zPIT11_26_user = value;
                     break;
                 case "ZlecenieDzieloMlody:44_zPIT11":
@@ -212,7 +212,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_68_zPIT11_E_user = value;
                     break;
                 case "ZlecenieDzieloSenior:66_zPIT11_E":
-                    _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_66_zPIT11_E = new NullableDecimal(FieldType.Numeric, value);
+                    _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_66_zPIT11_E = new NullableDecimal(FieldType.GenericNumber, value);
                     _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_66_zPIT11_E_user = value;
                     break;
                 case "ZlecenieDzieloSenior:44_zPIT11_2":
@@ -234,7 +234,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_105_zPIT11_user = value;
                     break;
                 case "ZlecenieDzieloMalzonek:103_zPIT11":
-                    _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_103_zPIT11 = new NullableDecimal(FieldType.Numeric, value);
+                    _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_103_zPIT11 = new NullableDecimal(FieldType.GenericNumber, value);
                     _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_103_zPIT11_user = value;
                     break;
                 case "ZlecenieDzieloMalzonekMlody:104_zPIT11_26":
@@ -246,7 +246,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_105_zPIT11_26_user = value;
                     break;
                 case "ZlecenieDzieloMalzonekMlody:103_zPIT11_26":
-                    _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_103_zPIT11_26 = new NullableDecimal(FieldType.Numeric, value);
+                    _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_103_zPIT11_26 = new NullableDecimal(FieldType.GenericNumber, value);
                     _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_103_zPIT11_26_user = value;
                     break;
                 case "ZlecenieDzieloMalzonekMlody:45_zPIT11":
@@ -266,7 +266,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_105_zPIT11_E_user = value;
                     break;
                 case "ZlecenieDzieloMalzonekSenior:103_zPIT11_E":
-                    _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_103_zPIT11_E = new NullableDecimal(FieldType.Numeric, value);
+                    _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_103_zPIT11_E = new NullableDecimal(FieldType.GenericNumber, value);
                     _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_103_zPIT11_E_user = value;
                     break;
                 case "ZlecenieDzieloMalzonekSenior:45_zPIT11_2":
@@ -299,18 +299,18 @@ namespace Model.WizardsWizard
             // raw text, together with its current validation result.
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzielo:67_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_67_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_37.P_67_zPIT11_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzielo:68_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_68_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_37.P_68_zPIT11_Validate()));
-            answerUpdates.Add(new AnswerUpdate("ZlecenieDzielo:66_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_66_zPIT11.ToString(FieldType.Numeric), _wizard._p_PIT_37.P_66_zPIT11_Validate()));
+            answerUpdates.Add(new AnswerUpdate("ZlecenieDzielo:66_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzielo_66_zPIT11.ToString(FieldType.GenericNumber), _wizard._p_PIT_37.P_66_zPIT11_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMlody", _wizard.P_ZlecenieDzieloMlody_Visible));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMlody:67_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_67_zPIT11_26.ToString(FieldType.Integer), _wizard._p_PIT_37.P_67_zPIT11_26_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMlody:68_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_68_zPIT11_26.ToString(FieldType.Integer), _wizard._p_PIT_37.P_68_zPIT11_26_Validate()));
-            answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMlody:66_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_66_zPIT11_26.ToString(FieldType.Numeric), _wizard._p_PIT_37.P_66_zPIT11_26_Validate()));
+            answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMlody:66_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_66_zPIT11_26.ToString(FieldType.GenericNumber), _wizard._p_PIT_37.P_66_zPIT11_26_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMlody:44_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMlody_44_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_37.P_44_zPIT11_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloSenior", _wizard.P_ZlecenieDzieloSenior_Visible));
             // Senior answers also carry their own visibility, as they do in GetQuestionForm.
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloSenior:67_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_67_zPIT11_E.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloSenior_67_zPIT11_E_Visible, _wizard._p_PIT_37.P_67_zPIT11_E_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloSenior:67_zPIT11_Ez", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_67_zPIT11_Ez.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloSenior_67_zPIT11_Ez_Visible, _wizard._p_PIT_37.P_67_zPIT11_Ez_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloSenior:68_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_68_zPIT11_E.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloSenior_68_zPIT11_E_Visible, _wizard._p_PIT_37.P_68_zPIT11_E_Validate()));
-            answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloSenior:66_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_66_zPIT11_E.ToString(FieldType.Numeric), _wizard.P_ZlecenieDzieloSenior_66_zPIT11_E_Visible, _wizard._p_PIT_37.P_66_zPIT11_E_Validate()));
+            answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloSenior:66_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_66_zPIT11_E.ToString(FieldType.GenericNumber), _wizard.P_ZlecenieDzieloSenior_66_zPIT11_E_Visible, _wizard._p_PIT_37.P_66_zPIT11_E_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloSenior:44_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloSenior_44_zPIT11_2.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloSenior_44_zPIT11_2_Visible, _wizard._p_PIT_37.P_44_zPIT11_2_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloZwolnione", _wizard.P_ZlecenieDzieloZwolnione_Visible));
             // Validated by the same P_44_zPIT11_2_Validate call as the senior exempt answer above.
@@ -319,17 +319,17 @@ namespace Model.WizardsWizard
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonek", _wizard.P_ZlecenieDzieloMalzonek_Visible));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonek:104_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_104_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_37.P_104_zPIT11_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonek:105_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_105_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_37.P_105_zPIT11_Validate()));
-            answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonek:103_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_103_zPIT11.ToString(FieldType.Numeric), _wizard._p_PIT_37.P_103_zPIT11_Validate()));
+            answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonek:103_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonek_103_zPIT11.ToString(FieldType.GenericNumber), _wizard._p_PIT_37.P_103_zPIT11_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekMlody", _wizard.P_ZlecenieDzieloMalzonekMlody_Visible));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekMlody:104_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_104_zPIT11_26.ToString(FieldType.Integer), _wizard._p_PIT_37.P_104_zPIT11_26_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekMlody:105_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_105_zPIT11_26.ToString(FieldType.Integer), _wizard._p_PIT_37.P_105_zPIT11_26_Validate()));
-            answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekMlody:103_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_103_zPIT11_26.ToString(FieldType.Numeric), _wizard._p_PIT_37.P_103_zPIT11_26_Validate()));
+            answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekMlody:103_zPIT11_26", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_103_zPIT11_26.ToString(FieldType.GenericNumber), _wizard._p_PIT_37.P_103_zPIT11_26_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekMlody:45_zPIT11", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekMlody_45_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_37.P_45_zPIT11_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior", _wizard.P_ZlecenieDzieloMalzonekSenior_Visible));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior:104_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_104_zPIT11_E.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloMalzonekSenior_104_zPIT11_E_Visible, _wizard._p_PIT_37.P_104_zPIT11_E_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior:104_zPIT11_Ez", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_104_zPIT11_Ez.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloMalzonekSenior_104_zPIT11_Ez_Visible, _wizard._p_PIT_37.P_104_zPIT11_Ez_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior:105_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_105_zPIT11_E.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloMalzonekSenior_105_zPIT11_E_Visible, _wizard._p_PIT_37.P_105_zPIT11_E_Validate()));
-            answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior:103_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_103_zPIT11_E.ToString(FieldType.Numeric), _wizard.P_ZlecenieDzieloMalzonekSenior_103_zPIT11_E_Visible, _wizard._p_PIT_37.P_103_zPIT11_E_Validate()));
+            answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior:103_zPIT11_E", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_103_zPIT11_E.ToString(FieldType.GenericNumber), _wizard.P_ZlecenieDzieloMalzonekSenior_103_zPIT11_E_Visible, _wizard._p_PIT_37.P_103_zPIT11_E_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekSenior:45_zPIT11_2", _wizard._p_Umowy_zlecenia_i_o_dzielo_ZlecenieDzieloMalzonekSenior_45_zPIT11_2.ToString(FieldType.Integer), _wizard.P_ZlecenieDzieloMalzonekSenior_45_zPIT11_2_Visible, _wizard._p_PIT_37.P_45_zPIT11_2_Validate()));
             answerUpdates.Add(new AnswerUpdate("ZlecenieDzieloMalzonekZwolnione", _wizard.P_ZlecenieDzieloMalzonekZwolnione_Visible));
             // Validated by the same P_45_zPIT11_2_Validate call as the spouse senior exempt answer

@@ -45,21 +45,21 @@ namespace Model.WizardsWizard
 			// AnswerUpdate list all match on these exact strings, so a rename must be made in
 			// every place.
 			qd = new Wizards.QuestionDefinition("Przychody z kryptowalut", _wizard.P_Przychody_z_kryptowalut_DisplayText, "", _wizard.P_Przychody_z_kryptowalut_Visible, Wizards.QuestionType.Section);
-			qd.AddAnswer(new Wizards.AnswerDefinition("Przychody z kryptowalut:36", _wizard._p_Kryptowaluty_Przychody_z_kryptowalut_36.ToString(Forms.FieldType.Decimal2), "Podaj kwotę przychodu ze zbycia walut wirtualnych:", Wizards.AnswerType.Decimal, Model.Forms.PIT_38._field_p_36.Help, true, true));
-			qd.AddAnswer(new Wizards.AnswerDefinition("Przychody z kryptowalut:37", _wizard._p_Kryptowaluty_Przychody_z_kryptowalut_37.ToString(Forms.FieldType.Decimal2), "Podaj koszt uzyskania przychodów poniesionych w roku podatkowym:", Wizards.AnswerType.Decimal, Model.Forms.PIT_38._field_p_37.Help, true, true));
+			qd.AddAnswer(new Wizards.AnswerDefinition("Przychody z kryptowalut:36", _wizard._p_Kryptowaluty_Przychody_z_kryptowalut_36.ToString(Forms.FieldType.Currency), "Podaj kwotę przychodu ze zbycia walut wirtualnych:", Wizards.AnswerType.Decimal, Model.Forms.PIT_38._field_p_36.Help, true, true));
+			qd.AddAnswer(new Wizards.AnswerDefinition("Przychody z kryptowalut:37", _wizard._p_Kryptowaluty_Przychody_z_kryptowalut_37.ToString(Forms.FieldType.Currency), "Podaj koszt uzyskania przychodów poniesionych w roku podatkowym:", Wizards.AnswerType.Decimal, Model.Forms.PIT_38._field_p_37.Help, true, true));
 			// Help for 38 is read from the wizard's PIT_38 instance, not from the static field
 			// definition used for 36, 37, 42 and 44.
-			qd.AddAnswer(new Wizards.AnswerDefinition("Przychody z kryptowalut:38", _wizard._p_Kryptowaluty_Przychody_z_kryptowalut_38.ToString(Forms.FieldType.Decimal2), "Podaj koszt uzyskania przychodów poniesionych w latach ubiegłych i niepotrąconych w poprzednim roku podatkowym:", Wizards.AnswerType.Decimal, _wizard._p_PIT_38._field_p_38_Help, false, true));
+			qd.AddAnswer(new Wizards.AnswerDefinition("Przychody z kryptowalut:38", _wizard._p_Kryptowaluty_Przychody_z_kryptowalut_38.ToString(Forms.FieldType.Currency), "Podaj koszt uzyskania przychodów poniesionych w latach ubiegłych i niepotrąconych w poprzednim roku podatkowym:", Wizards.AnswerType.Decimal, _wizard._p_PIT_38._field_p_38_Help, false, true));
 			list.Add(qd);
 
 			qd = new Wizards.QuestionDefinition("Stawka podatku z kryptowalut", _wizard.P_Stawka_podatku_z_kryptowalut_DisplayText, "", _wizard.P_Stawka_podatku_z_kryptowalut_Visible, Wizards.QuestionType.Standard);
 			// The rate is stored and shown with the Percentage field type rather than Decimal2;
 			// SetValue parses it with the same type.
-			qd.AddAnswer(new Wizards.AnswerDefinition("Stawka podatku z kryptowalut:42", _wizard._p_Kryptowaluty_Stawka_podatku_z_kryptowalut_42.ToString(Forms.FieldType.Percentage), "Podaj stawkę podatku:", Wizards.AnswerType.Decimal, Model.Forms.PIT_38._field_p_42.Help, false, true));
+			qd.AddAnswer(new Wizards.AnswerDefinition("Stawka podatku z kryptowalut:42", _wizard._p_Kryptowaluty_Stawka_podatku_z_kryptowalut_42.ToString(Forms.FieldType.Percent), "Podaj stawkę podatku:", Wizards.AnswerType.Decimal, Model.Forms.PIT_38._field_p_42.Help, false, true));
 			list.Add(qd);
 
 			qd = new Wizards.QuestionDefinition("Podatek zagraniczny z kryptowalut", _wizard.P_Podatek_zagraniczny_z_kryptowalut_DisplayText, "", _wizard.P_Podatek_zagraniczny_z_kryptowalut_Visible, Wizards.QuestionType.Standard);
-			qd.AddAnswer(new Wizards.AnswerDefinition("Podatek zagraniczny z kryptowalut:44", _wizard._p_Kryptowaluty_Podatek_zagraniczny_z_kryptowalut_44.ToString(Forms.FieldType.Decimal2), "Podaj kwotę podatku zapłaconego za granicą:", Wizards.AnswerType.Decimal, Model.Forms.PIT_38._field_p_44.Help, false, true));
+			qd.AddAnswer(new Wizards.AnswerDefinition("Podatek zagraniczny z kryptowalut:44", _wizard._p_Kryptowaluty_Podatek_zagraniczny_z_kryptowalut_44.ToString(Forms.FieldType.Currency), "Podaj kwotę podatku zapłaconego za granicą:", Wizards.AnswerType.Decimal, Model.Forms.PIT_38._field_p_44.Help, false, true));
 			list.Add(qd);
 
 			return list;
@@ -80,15 +80,15 @@ namespace Model.WizardsWizard
 				case "Przychody z kryptowalut:38":
 					// The parsed value and the user text are kept side by side so GetUserValue can
 					// show back exactly what was typed, even when it did not parse.
-					this._wizard._p_Kryptowaluty_Przychody_z_kryptowalut_38 = new Forms.NullableDecimal(Forms.FieldType.Decimal2, value);
+					this._wizard._p_Kryptowaluty_Przychody_z_kryptowalut_38 = new Forms.NullableDecimal(Forms.FieldType.Currency, value);
 					this._wizard._p_Kryptowaluty_Przychody_z_kryptowalut_38_user = value;
 					break;
 				case "Stawka podatku z kryptowalut:42":
-					this._wizard._p_Kryptowaluty_Stawka_podatku_z_kryptowalut_42 = new Forms.NullableDecimal(Forms.FieldType.Percentage, value);
+					this._wizard._p_Kryptowaluty_Stawka_podatku_z_kryptowalut_42 = new Forms.NullableDecimal(Forms.FieldType.Percent, value);
 					this._wizard._p_Kryptowaluty_Stawka_podatku_z_kryptowalut_42_user = value;
 					break;
 				case "Podatek zagraniczny z kryptowalut:44":
-					this._wizard._p_Kryptowaluty_Podatek_zagraniczny_z_kryptowalut_44 = new Forms.NullableDecimal(Forms.FieldType.Decimal2, value);
+					this._wizard._p_Kryptowaluty_Podatek_zagraniczny_z_kryptowalut_44 = new Forms.NullableDecimal(Forms.FieldType.Currency, value);
 					this._wizard._p_Kryptowaluty_Podatek_zagraniczny_z_kryptowalut_44_user = value;
 					break;
 
@@ -104,13 +104,13 @@ namespace Model.WizardsWizard
 			// change the visibility and validation of the others.
 			var list = new List<Wizards.AnswerUpdate>(8);
 			list.Add(new Wizards.AnswerUpdate("Przychody z kryptowalut", _wizard.P_Przychody_z_kryptowalut_Visible));
-			list.Add(new Wizards.AnswerUpdate("Przychody z kryptowalut:36", this._wizard._p_Kryptowaluty_Przychody_z_kryptowalut_36.ToString(Forms.FieldType.Decimal2), _wizard._p_PIT_38.P_36_Validate()));
-			list.Add(new Wizards.AnswerUpdate("Przychody z kryptowalut:37", this._wizard._p_Kryptowaluty_Przychody_z_kryptowalut_37.ToString(Forms.FieldType.Decimal2), _wizard._p_PIT_38.P_37_Validate()));
-			list.Add(new Wizards.AnswerUpdate("Przychody z kryptowalut:38", this._wizard._p_Kryptowaluty_Przychody_z_kryptowalut_38.ToString(Forms.FieldType.Decimal2), this._wizard._p_PIT_38.P_38_Validate()));
+			list.Add(new Wizards.AnswerUpdate("Przychody z kryptowalut:36", this._wizard._p_Kryptowaluty_Przychody_z_kryptowalut_36.ToString(Forms.FieldType.Currency), _wizard._p_PIT_38.P_36_Validate()));
+			list.Add(new Wizards.AnswerUpdate("Przychody z kryptowalut:37", this._wizard._p_Kryptowaluty_Przychody_z_kryptowalut_37.ToString(Forms.FieldType.Currency), _wizard._p_PIT_38.P_37_Validate()));
+			list.Add(new Wizards.AnswerUpdate("Przychody z kryptowalut:38", this._wizard._p_Kryptowaluty_Przychody_z_kryptowalut_38.ToString(Forms.FieldType.Currency), this._wizard._p_PIT_38.P_38_Validate()));
 			list.Add(new Wizards.AnswerUpdate("Stawka podatku z kryptowalut", _wizard.P_Stawka_podatku_z_kryptowalut_Visible));
-			list.Add(new Wizards.AnswerUpdate("Stawka podatku z kryptowalut:42", this._wizard._p_Kryptowaluty_Stawka_podatku_z_kryptowalut_42.ToString(Forms.FieldType.Percentage), _wizard._p_PIT_38.P_42_Validate()));
+			list.Add(new Wizards.AnswerUpdate("Stawka podatku z kryptowalut:42", this._wizard._p_Kryptowaluty_Stawka_podatku_z_kryptowalut_42.ToString(Forms.FieldType.Percent), _wizard._p_PIT_38.P_42_Validate()));
 			list.Add(new Wizards.AnswerUpdate("Podatek zagraniczny z kryptowalut", _wizard.P_Podatek_zagraniczny_z_kryptowalut_Visible));
-			list.Add(new Wizards.AnswerUpdate("Podatek zagraniczny z kryptowalut:44", this._wizard._p_Kryptowaluty_Podatek_zagraniczny_z_kryptowalut_44.ToString(Forms.FieldType.Decimal2), _wizard._p_PIT_38.P_44_Validate()));
+			list.Add(new Wizards.AnswerUpdate("Podatek zagraniczny z kryptowalut:44", this._wizard._p_Kryptowaluty_Podatek_zagraniczny_z_kryptowalut_44.ToString(Forms.FieldType.Currency), _wizard._p_PIT_38.P_44_Validate()));
 			return list;
 		}
 

@@ -47,8 +47,8 @@ namespace Model.WizardsWizard
 			// Answer names follow the pattern "group title:field number". They must match the case
 			// labels in SetValue, GetUserValue and SubWizardClick character for character,
 			// including the Polish letters.
-			questionDefinition.AddAnswer(new AnswerDefinition("Dochody z odpłatnego zbycia papierów wartościowych i innych instrumentów finansowych:20", _wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_20.ToString(FieldType.Money), "Podaj sumę kwoty przychodów: (PIT-8C poz. 35)", AnswerType.Currency, _field_p_20.Help, false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("Dochody z odpłatnego zbycia papierów wartościowych i innych instrumentów finansowych:21", _wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_21.ToString(FieldType.Money), "Podaj sumę kosztów uzyskania przychodu: (PIT-8C poz. 36)", AnswerType.Currency, _field_p_21.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("Dochody z odpłatnego zbycia papierów wartościowych i innych instrumentów finansowych:20", _wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_20.ToString(FieldType.Currency), "Podaj sumę kwoty przychodów: (PIT-8C poz. 35)", AnswerType.Decimal, _field_p_20.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("Dochody z odpłatnego zbycia papierów wartościowych i innych instrumentów finansowych:21", _wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_21.ToString(FieldType.Currency), "Podaj sumę kosztów uzyskania przychodu: (PIT-8C poz. 36)", AnswerType.Decimal, _field_p_21.Help, false, true));
 			result.Add(questionDefinition);
 
 			questionDefinition = new QuestionDefinition(
@@ -60,8 +60,8 @@ namespace Model.WizardsWizard
 			);
 			// Unlike the other answers, 22 and 23 pass true as the sixth argument. These are the
 			// two answers handled through SubWizardClick.
-			questionDefinition.AddAnswer(new AnswerDefinition("Inne dochody wymienione w PIT-8C:22", _wizard._p_Papiery_wartosciowe_Inne_dochody_wymienione_w_PIT_8C_22.ToString(FieldType.Money), "Podaj sumę innych kwot przychodów:", AnswerType.Currency, _field_p_22.Help, true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("Inne dochody wymienione w PIT-8C:23", _wizard._p_Papiery_wartosciowe_Inne_dochody_wymienione_w_PIT_8C_23.ToString(FieldType.Money), "Podaj sumę innych kosztów:", AnswerType.Currency, _field_p_23.Help, true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("Inne dochody wymienione w PIT-8C:22", _wizard._p_Papiery_wartosciowe_Inne_dochody_wymienione_w_PIT_8C_22.ToString(FieldType.Currency), "Podaj sumę innych kwot przychodów:", AnswerType.Decimal, _field_p_22.Help, true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("Inne dochody wymienione w PIT-8C:23", _wizard._p_Papiery_wartosciowe_Inne_dochody_wymienione_w_PIT_8C_23.ToString(FieldType.Currency), "Podaj sumę innych kosztów:", AnswerType.Decimal, _field_p_23.Help, true, true));
 			result.Add(questionDefinition);
 
 			questionDefinition = new QuestionDefinition(
@@ -73,15 +73,15 @@ namespace Model.WizardsWizard
 				"\t• Melsarel lub jego spadkodawca nie byli podmiotami powiązanymi ze spółką w okresie 2 lat przed objęciem lub nabyciem tych akcji.",
 				2
 			);
-			questionDefinition.AddAnswer(new AnswerDefinition("Dochody zwolnione z odpłatnego zbycia akcji:24", _wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_24.ToString(FieldType.Money), "Podaj sumę kwoty przychodów:", AnswerType.Currency, _field_p_24.Help, false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("Dochody zwolnione z odpłatnego zbycia akcji:25", _wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_25.ToString(FieldType.Money), "Podaj sumę kosztów uzyskania przychodu:", AnswerType.Currency, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("Dochody zwolnione z odpłatnego zbycia akcji:24", _wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_24.ToString(FieldType.Currency), "Podaj sumę kwoty przychodów:", AnswerType.Decimal, _field_p_24.Help, false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("Dochody zwolnione z odpłatnego zbycia akcji:25", _wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_25.ToString(FieldType.Currency), "Podaj sumę kosztów uzyskania przychodu:", AnswerType.Decimal, "", false, true));
 			result.Add(questionDefinition);
 
 			questionDefinition = new QuestionDefinition("Stawka podatku", _wizard.P_Stawka_podatku_DisplayText,
 				"", _wizard.P_Stawka_podatku_Visible, 1);
-			// The tax rate is parsed and formatted as FieldType.Int16, not Money, so it is held as
+			// The tax rate is parsed and formatted as FieldType.Integer, not Money, so it is held as
 			// a whole number. A rate of 19 is entered as 19, not as 0.19.
-			questionDefinition.AddAnswer(new AnswerDefinition("Stawka podatku:32", _wizard._p_Papiery_wartosciowe_Stawka_podatku_32.ToString(FieldType.Int16), "Podaj stawkę podatku:", AnswerType.Currency, "Stawka podatku wynosi 19%. Jeżeli ma zastosowanie umowa o unikaniu " +
+			questionDefinition.AddAnswer(new AnswerDefinition("Stawka podatku:32", _wizard._p_Papiery_wartosciowe_Stawka_podatku_32.ToString(FieldType.Integer), "Podaj stawkę podatku:", AnswerType.Decimal, "Stawka podatku wynosi 19%. Jeżeli ma zastosowanie umowa o unikaniu " +
 				"podwójnego opodatkowania, należy podać stawkę podatku wynikającą z tej umowy.", false, true));
 			result.Add(questionDefinition);
 
@@ -92,7 +92,7 @@ namespace Model.WizardsWizard
 				_wizard.P_Straty_z_lat_ubieglych_zbycie_papierow_wartosciowych_Visible,
 				1
 			);
-			questionDefinition.AddAnswer(new AnswerDefinition("Straty z lat ubiegłych (zbycie papierów wartościowych):30", _wizard._p_Papiery_wartosciowe_Straty_z_lat_ubieglych_zbycie_papierow_wartosciowych_30.ToString(FieldType.Money), "Podaj kwotę straty:", AnswerType.Currency, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("Straty z lat ubiegłych (zbycie papierów wartościowych):30", _wizard._p_Papiery_wartosciowe_Straty_z_lat_ubieglych_zbycie_papierow_wartosciowych_30.ToString(FieldType.Currency), "Podaj kwotę straty:", AnswerType.Decimal, "", false, true));
 			result.Add(questionDefinition);
 
 			return result;
@@ -108,29 +108,29 @@ namespace Model.WizardsWizard
 			switch (name)
 			{
 				case "Dochody z odpłatnego zbycia papierów wartościowych i innych instrumentów finansowych:20":
-					_wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_20 = new NullableDecimal(FieldType.Money, value);
+					_wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_20 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_20_user = value;
 					break;
 				case "Dochody z odpłatnego zbycia papierów wartościowych i innych instrumentów finansowych:21":
-					_wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_21 = new NullableDecimal(FieldType.Money, value);
+					_wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_21 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_21_user = value;
 					break;
 				case "Dochody zwolnione z odpłatnego zbycia akcji:24":
-					_wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_24 = new NullableDecimal(FieldType.Money, value);
+					_wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_24 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_24_user = value;
 					break;
 				case "Dochody zwolnione z odpłatnego zbycia akcji:25":
-					_wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_25 = new NullableDecimal(FieldType.Money, value);
+					_wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_25 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_25_user = value;
 					break;
 				case "Stawka podatku:32":
 					// This must use the same Int16 field type as GetQuestionForm and the update
 					// list, so the stored value and the displayed value parse alike.
-					_wizard._p_Papiery_wartosciowe_Stawka_podatku_32 = new NullableDecimal(FieldType.Int16, value);
+					_wizard._p_Papiery_wartosciowe_Stawka_podatku_32 = new NullableDecimal(FieldType.Integer, value);
 					_wizard._p_Papiery_wartosciowe_Stawka_podatku_32_user = value;
 					break;
 				case "Straty z lat ubiegłych (zbycie papierów wartościowych):30":
-					_wizard._p_Papiery_wartosciowe_Straty_z_lat_ubieglych_zbycie_papierow_wartosciowych_30 = new NullableDecimal(FieldType.Money, value);
+					_wizard._p_Papiery_wartosciowe_Straty_z_lat_ubieglych_zbycie_papierow_wartosciowych_30 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Papiery_wartosciowe_Straty_z_lat_ubieglych_zbycie_papierow_wartosciowych_30_user = value;
 					break;
 				default:
@@ -148,21 +148,21 @@ namespace Model.WizardsWizard
 			var result = new List<AnswerUpdate>(13);
 
 			result.Add(new AnswerUpdate("Dochody z odpłatnego zbycia papierów wartościowych i innych instrumentów finansowych", _wizard.P_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_Visible));
-			result.Add(new AnswerUpdate("Dochody z odpłatnego zbycia papierów wartościowych i innych instrumentów finansowych:20", _wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_20.ToString(FieldType.Money), _wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_20_Validate()));
-			result.Add(new AnswerUpdate("Dochody z odpłatnego zbycia papierów wartościowych i innych instrumentów finansowych:21", _wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_21.ToString(FieldType.Money), _wizard._p_PIT_38.P_21_Validate()));
+			result.Add(new AnswerUpdate("Dochody z odpłatnego zbycia papierów wartościowych i innych instrumentów finansowych:20", _wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_20.ToString(FieldType.Currency), _wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_20_Validate()));
+			result.Add(new AnswerUpdate("Dochody z odpłatnego zbycia papierów wartościowych i innych instrumentów finansowych:21", _wizard._p_Papiery_wartosciowe_Dochody_z_odplatnego_zbycia_papierow_wartosciowych_i_innych_instrumentow_finansowych_21.ToString(FieldType.Currency), _wizard._p_PIT_38.P_21_Validate()));
 			result.Add(new AnswerUpdate("Inne dochody wymienione w PIT-8C", _wizard.P_Inne_dochody_wymienione_w_PIT_8C_Visible));
-			result.Add(new AnswerUpdate("Inne dochody wymienione w PIT-8C:22", _wizard._p_Papiery_wartosciowe_Inne_dochody_wymienione_w_PIT_8C_22.ToString(FieldType.Money), _wizard._p_PIT_38.P_22_Validate()));
-			result.Add(new AnswerUpdate("Inne dochody wymienione w PIT-8C:23", _wizard._p_Papiery_wartosciowe_Inne_dochody_wymienione_w_PIT_8C_23.ToString(FieldType.Money), _wizard._p_PIT_38.P_23_Validate()));
+			result.Add(new AnswerUpdate("Inne dochody wymienione w PIT-8C:22", _wizard._p_Papiery_wartosciowe_Inne_dochody_wymienione_w_PIT_8C_22.ToString(FieldType.Currency), _wizard._p_PIT_38.P_22_Validate()));
+			result.Add(new AnswerUpdate("Inne dochody wymienione w PIT-8C:23", _wizard._p_Papiery_wartosciowe_Inne_dochody_wymienione_w_PIT_8C_23.ToString(FieldType.Currency), _wizard._p_PIT_38.P_23_Validate()));
 			// This group has no visibility flag here and is always reported as shown. This matches
 			// GetQuestionForm, where its definition takes no visibility argument, and Next, which
 			// validates fields 24 and 25 unconditionally.
 			result.Add(new AnswerUpdate("Dochody zwolnione z odpłatnego zbycia akcji"));
-			result.Add(new AnswerUpdate("Dochody zwolnione z odpłatnego zbycia akcji:24", _wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_24.ToString(FieldType.Money), _wizard._p_PIT_38.P_24_Validate()));
-			result.Add(new AnswerUpdate("Dochody zwolnione z odpłatnego zbycia akcji:25", _wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_25.ToString(FieldType.Money), _wizard._p_PIT_38.P_25_Validate()));
+			result.Add(new AnswerUpdate("Dochody zwolnione z odpłatnego zbycia akcji:24", _wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_24.ToString(FieldType.Currency), _wizard._p_PIT_38.P_24_Validate()));
+			result.Add(new AnswerUpdate("Dochody zwolnione z odpłatnego zbycia akcji:25", _wizard._p_Papiery_wartosciowe_Dochody_zwolnione_z_odplatnego_zbycia_akcji_25.ToString(FieldType.Currency), _wizard._p_PIT_38.P_25_Validate()));
 			result.Add(new AnswerUpdate("Stawka podatku", _wizard.P_Stawka_podatku_Visible));
-			result.Add(new AnswerUpdate("Stawka podatku:32", _wizard._p_Papiery_wartosciowe_Stawka_podatku_32.ToString(FieldType.Int16), _wizard._p_PIT_38.P_32_Validate()));
+			result.Add(new AnswerUpdate("Stawka podatku:32", _wizard._p_Papiery_wartosciowe_Stawka_podatku_32.ToString(FieldType.Integer), _wizard._p_PIT_38.P_32_Validate()));
 			result.Add(new AnswerUpdate("Straty z lat ubiegłych (zbycie papierów wartościowych)", _wizard.P_Straty_z_lat_ubieglych_zbycie_papierow_wartosciowych_Visible));
-			result.Add(new AnswerUpdate("Straty z lat ubiegłych (zbycie papierów wartościowych):30", _wizard._p_Papiery_wartosciowe_Straty_z_lat_ubieglych_zbycie_papierow_wartosciowych_30.ToString(FieldType.Money), _wizard._p_PIT_38.P_30_Validate()));
+			result.Add(new AnswerUpdate("Straty z lat ubiegłych (zbycie papierów wartościowych):30", _wizard._p_Papiery_wartosciowe_Straty_z_lat_ubieglych_zbycie_papierow_wartosciowych_30.ToString(FieldType.Currency), _wizard._p_PIT_38.P_30_Validate()));
 
 			return result;
 		}

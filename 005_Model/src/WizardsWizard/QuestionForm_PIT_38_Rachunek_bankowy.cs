@@ -33,18 +33,18 @@ namespace Model.WizardsWizard
 			Wizards.QuestionDefinition qd;
 
 			qd = new Wizards.QuestionDefinition("KtoPodaje", "Czy chcesz zmienić numer rachunku bankowego do zwrotu nadpłaty z PIT?", "", Wizards.QuestionType.Standard);
-			qd.AddAnswer(new Wizards.AnswerDefinition("KtoPodaje:73_melsarel", _wizard._p_Rachunek_bankowy_KtoPodaje_73_melsarel.ToString(), "Tak, chcę zmienić numer rachunku bankowego", Wizards.AnswerType.Bool, "", false, true));
+			qd.AddAnswer(new Wizards.AnswerDefinition("KtoPodaje:73_melsarel", _wizard._p_Rachunek_bankowy_KtoPodaje_73_melsarel.ToString(), "Tak, chcę zmienić numer rachunku bankowego", Wizards.AnswerType.Checkbox, "", false, true));
 			list.Add(qd);
 
 			// The long prompt holds a sample IBAN as format guidance only; nothing reads it.
 			qd = new Wizards.QuestionDefinition("Numer", "Podaj dane rachunku bankowego - wpisz pełny numer konta (razem z kodem kraju, bez spacji i myślników, np. dla konta bankowego w Polsce będzie to PL oraz 26 cyfr rachunku np. PL04116022020000000302112955)", "", _wizard.P_Numer_Visible, Wizards.QuestionType.Panel);
 			qd.AddAnswer(new Wizards.AnswerDefinition("Numer:75_IBAN", _wizard._p_Rachunek_bankowy_Numer_75_IBAN, "Podaj pełny numer rachunku bankowego (IBAN):", Wizards.AnswerType.Text, "", false, true));
-			qd.AddAnswer(new Wizards.AnswerDefinition("Numer:75_SWIFT", _wizard._p_Rachunek_bankowy_Numer_75_SWIFT, "Podaj kod SWIFT:", Wizards.AnswerType.String, "", _wizard.P_Numer_75_SWIFT_Visible, false, true));
+			qd.AddAnswer(new Wizards.AnswerDefinition("Numer:75_SWIFT", _wizard._p_Rachunek_bankowy_Numer_75_SWIFT, "Podaj kod SWIFT:", Wizards.AnswerType.Text, "", _wizard.P_Numer_75_SWIFT_Visible, false, true));
 			// Country 73 is read-only here (its flags differ from the other answers) and has no
 			// SetValue case; it is edited through the sub-wizard in SubWizardClick.
-			qd.AddAnswer(new Wizards.AnswerDefinition("Numer:73", _wizard._p_Rachunek_bankowy_Numer_73, "Kod kraju siedziby banku (na podstawie podanego numeru IBAN):", Wizards.AnswerType.String, Model.Forms.PIT_38._field_p_73.Help, _wizard.P_Numer_73_Visible, true, false));
-			qd.AddAnswer(new Wizards.AnswerDefinition("Numer:74_WalutaPLN", _wizard._p_Rachunek_bankowy_Numer_74_WalutaPLN.ToString(), "moje konto bankowe jest prowadzone w polskich złotych (PLN)", Wizards.AnswerType.Bool, "", _wizard.P_Numer_74_WalutaPLN_Visible, false, true));
-			qd.AddAnswer(new Wizards.AnswerDefinition("Numer:74_Waluta", _wizard._p_Rachunek_bankowy_Numer_74_Waluta, "Waluta, w której prowadzony jest rachunek:", Wizards.AnswerType.String, "", _wizard.P_Numer_74_Waluta_Visible, false, true));
+			qd.AddAnswer(new Wizards.AnswerDefinition("Numer:73", _wizard._p_Rachunek_bankowy_Numer_73, "Kod kraju siedziby banku (na podstawie podanego numeru IBAN):", Wizards.AnswerType.Text, Model.Forms.PIT_38._field_p_73.Help, _wizard.P_Numer_73_Visible, true, false));
+			qd.AddAnswer(new Wizards.AnswerDefinition("Numer:74_WalutaPLN", _wizard._p_Rachunek_bankowy_Numer_74_WalutaPLN.ToString(), "moje konto bankowe jest prowadzone w polskich złotych (PLN)", Wizards.AnswerType.Checkbox, "", _wizard.P_Numer_74_WalutaPLN_Visible, false, true));
+			qd.AddAnswer(new Wizards.AnswerDefinition("Numer:74_Waluta", _wizard._p_Rachunek_bankowy_Numer_74_Waluta, "Waluta, w której prowadzony jest rachunek:", Wizards.AnswerType.Text, "", _wizard.P_Numer_74_Waluta_Visible, false, true));
 			list.Add(qd);
 
 			return list;

@@ -52,14 +52,14 @@ namespace Model.WizardsWizard
                 _wizard.P_Zbycie_nieruchomosci_Visible,
                 7);
 
-            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:20", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_20.ToString(FieldType.Kwota), @"Przychód ze zbycia", AnswerType.Currency, @"Jeżeli w trakcie roku nastąpiło odpłatne zbycie nieruchomości i praw majątkowych nabytych lub wybudowanych po 31 grudnia 2008, o których mowa w art.. 30e ustawy o PIT - wpisz tu kwotę podatku (PIT-39).", true, true));
-            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:21", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_21.ToString(FieldType.Kwota), @"Koszt uzyskania przychodu", AnswerType.Currency, "", true, true));
-            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:22", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_22.ToString(FieldType.Kwota), @"Suma odpisów amortyzacyjnych", AnswerType.Currency, "", true, true));
-            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:25", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_25.ToString(FieldType.Kwota), @"dochody z odpłatnego zbycia nieruchomości, które kwalifikują się do uznania je za korzystające z tzw. ulgi mieszkaniowej", AnswerType.Currency, @"Według art. 21 ust. art. 1 pkt 131 „wolne od podatku dochodowego są: (…) dochody z odpłatnego zbycia nieruchomości i praw majątkowych, o których mowa w art. 30e, w wysokości, która odpowiada iloczynowi tego dochodu i udziału wydatków poniesionych na własne cele mieszkaniowe w przychodzie z odpłatnego zbycia nieruchomości i praw majątkowych, jeżeli począwszy od dnia odpłatnego zbycia, nie później niż w okresie trzech lat od końca roku podatkowego, w którym nastąpiło odpłatne zbycie, przychód uzyskany ze zbycia tej nieruchomości lub tego prawa majątkowego został wydatkowany na własne cele mieszkaniowe; udokumentowane wydatki poniesione na te cele uwzględnia się do wysokości przychodu z odpłatnego zbycia nieruchomości i praw majątkowych.”", true, true));
-            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:30", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_30.ToString(FieldType.Kwota), @"zryczałtowany podatek dochodowy, o którym mowa w art. 29, 30 i 30a ustawy", AnswerType.Currency, "", true, true));
-            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:31", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_31.ToString(FieldType.Kwota), @"zryczałtowany podatek od przychodów, o których mowa w art. 30a ustawy 1 pkt 1-5 ustawy (uzyskanych poza granicami Rzeczypospolitej Polskiej)", AnswerType.Currency, "", true, true));
+            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:20", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_20.ToString(FieldType.Currency), @"Przychód ze zbycia", AnswerType.Decimal, @"Jeżeli w trakcie roku nastąpiło odpłatne zbycie nieruchomości i praw majątkowych nabytych lub wybudowanych po 31 grudnia 2008, o których mowa w art.. 30e ustawy o PIT - wpisz tu kwotę podatku (PIT-39).", true, true));
+            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:21", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_21.ToString(FieldType.Currency), @"Koszt uzyskania przychodu", AnswerType.Decimal, "", true, true));
+            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:22", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_22.ToString(FieldType.Currency), @"Suma odpisów amortyzacyjnych", AnswerType.Decimal, "", true, true));
+            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:25", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_25.ToString(FieldType.Currency), @"dochody z odpłatnego zbycia nieruchomości, które kwalifikują się do uznania je za korzystające z tzw. ulgi mieszkaniowej", AnswerType.Decimal, @"Według art. 21 ust. art. 1 pkt 131 „wolne od podatku dochodowego są: (…) dochody z odpłatnego zbycia nieruchomości i praw majątkowych, o których mowa w art. 30e, w wysokości, która odpowiada iloczynowi tego dochodu i udziału wydatków poniesionych na własne cele mieszkaniowe w przychodzie z odpłatnego zbycia nieruchomości i praw majątkowych, jeżeli począwszy od dnia odpłatnego zbycia, nie później niż w okresie trzech lat od końca roku podatkowego, w którym nastąpiło odpłatne zbycie, przychód uzyskany ze zbycia tej nieruchomości lub tego prawa majątkowego został wydatkowany na własne cele mieszkaniowe; udokumentowane wydatki poniesione na te cele uwzględnia się do wysokości przychodu z odpłatnego zbycia nieruchomości i praw majątkowych.”", true, true));
+            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:30", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_30.ToString(FieldType.Currency), @"zryczałtowany podatek dochodowy, o którym mowa w art. 29, 30 i 30a ustawy", AnswerType.Decimal, "", true, true));
+            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:31", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_31.ToString(FieldType.Currency), @"zryczałtowany podatek od przychodów, o których mowa w art. 30a ustawy 1 pkt 1-5 ustawy (uzyskanych poza granicami Rzeczypospolitej Polskiej)", AnswerType.Decimal, "", true, true));
             // Field 32 passes false for the first flag where fields 20 through 31 pass true.
-            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:32", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_32.ToString(FieldType.Kwota), @"podatek zapłacony za granicą, o którym mowa w art. 30a ust. 9 ustawy", AnswerType.Currency, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zbycie nieruchomości:32", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_32.ToString(FieldType.Currency), @"podatek zapłacony za granicą, o którym mowa w art. 30a ust. 9 ustawy", AnswerType.Decimal, "", false, true));
             questions.Add(question);
 
             question = new QuestionDefinition(
@@ -71,18 +71,18 @@ namespace Model.WizardsWizard
 
             // The monthly fields are displayed with KwotaCalkowita, the same type SetValue uses to
             // parse them.
-            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:35", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_35.ToString(FieldType.KwotaCalkowita), @"styczeń", AnswerType.Currency, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:36", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_36.ToString(FieldType.KwotaCalkowita), @"luty", AnswerType.Currency, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:37", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_37.ToString(FieldType.KwotaCalkowita), @"marzec", AnswerType.Currency, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:38", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_38.ToString(FieldType.KwotaCalkowita), @"kwiecień", AnswerType.Currency, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:39", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_39.ToString(FieldType.KwotaCalkowita), @"maj", AnswerType.Currency, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:40", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_40.ToString(FieldType.KwotaCalkowita), @"czerwiec", AnswerType.Currency, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:41", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_41.ToString(FieldType.KwotaCalkowita), @"lipiec", AnswerType.Currency, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:42", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_42.ToString(FieldType.KwotaCalkowita), @"sierpień", AnswerType.Currency, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:43", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_43.ToString(FieldType.KwotaCalkowita), @"wrzesień", AnswerType.Currency, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:44", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_44.ToString(FieldType.KwotaCalkowita), @"październik", AnswerType.Currency, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:45", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_45.ToString(FieldType.KwotaCalkowita), @"listopad", AnswerType.Currency, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:46", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_46.ToString(FieldType.KwotaCalkowita), @"grudzień", AnswerType.Currency, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:35", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_35.ToString(FieldType.Integer), @"styczeń", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:36", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_36.ToString(FieldType.Integer), @"luty", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:37", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_37.ToString(FieldType.Integer), @"marzec", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:38", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_38.ToString(FieldType.Integer), @"kwiecień", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:39", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_39.ToString(FieldType.Integer), @"maj", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:40", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_40.ToString(FieldType.Integer), @"czerwiec", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:41", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_41.ToString(FieldType.Integer), @"lipiec", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:42", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_42.ToString(FieldType.Integer), @"sierpień", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:43", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_43.ToString(FieldType.Integer), @"wrzesień", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:44", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_44.ToString(FieldType.Integer), @"październik", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:45", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_45.ToString(FieldType.Integer), @"listopad", AnswerType.Decimal, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zryczałtowany podatek dochodowy:46", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_46.ToString(FieldType.Integer), @"grudzień", AnswerType.Decimal, "", false, true));
             questions.Add(question);
 
             return questions;
@@ -101,78 +101,78 @@ namespace Model.WizardsWizard
                 // Each case writes two things: the typed value used for calculation and
                 // validation, and the normalized text that GetUserValue returns.
                 case "Zbycie nieruchomości:20":
-                    // The first section parses with FieldType.Kwota and the monthly fields with
-                    // FieldType.KwotaCalkowita. Parsing and ToString must use the same field type
+                    // The first section parses with FieldType.Currency and the monthly fields with
+                    // FieldType.Integer. Parsing and ToString must use the same field type
                     // for a field, or the echoed text will not match what was parsed.
-                    _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_20 = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_20 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_20_user = value;
                     break;
                 case "Zbycie nieruchomości:21":
-                    _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_21 = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_21 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_21_user = value;
                     break;
                 case "Zbycie nieruchomości:22":
-                    _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_22 = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_22 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_22_user = value;
                     break;
                 case "Zbycie nieruchomości:30":
-                    _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_30 = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_30 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_30_user = value;
                     break;
                 case "Zbycie nieruchomości:31":
-                    _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_31 = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_31 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_31_user = value;
                     break;
                 case "Zbycie nieruchomości:32":
-                    _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_32 = new NullableDecimal(FieldType.Kwota, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_32 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_32_user = value;
                     break;
                 case "Zryczałtowany podatek dochodowy:35":
-                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_35 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_35 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_35_user = value;
                     break;
                 case "Zryczałtowany podatek dochodowy:36":
-                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_36 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_36 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_36_user = value;
                     break;
                 case "Zryczałtowany podatek dochodowy:37":
-                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_37 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_37 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_37_user = value;
                     break;
                 case "Zryczałtowany podatek dochodowy:38":
-                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_38 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_38 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_38_user = value;
                     break;
                 case "Zryczałtowany podatek dochodowy:39":
-                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_39 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_39 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_39_user = value;
                     break;
                 case "Zryczałtowany podatek dochodowy:40":
-                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_40 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_40 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_40_user = value;
                     break;
                 case "Zryczałtowany podatek dochodowy:41":
-                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_41 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_41 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_41_user = value;
                     break;
                 case "Zryczałtowany podatek dochodowy:42":
-                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_42 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_42 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_42_user = value;
                     break;
                 case "Zryczałtowany podatek dochodowy:43":
-                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_43 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_43 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_43_user = value;
                     break;
                 case "Zryczałtowany podatek dochodowy:44":
-                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_44 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_44 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_44_user = value;
                     break;
                 case "Zryczałtowany podatek dochodowy:45":
-                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_45 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_45 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_45_user = value;
                     break;
                 case "Zryczałtowany podatek dochodowy:46":
-                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_46 = new NullableDecimal(FieldType.KwotaCalkowita, value);
+                    _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_46 = new NullableDecimal(FieldType.Integer, value);
                     _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_46_user = value;
                     break;
                 // Any name without a case throws, including labels that appear on the page but
@@ -196,27 +196,27 @@ namespace Model.WizardsWizard
             results.Add(new AnswerUpdate("Zbycie nieruchomości", _wizard.P_Zbycie_nieruchomosci_Visible));
             // Field 20 is validated through the wizard itself; the other fields go through
             // _p_PIT_39.
-            results.Add(new AnswerUpdate("Zbycie nieruchomości:20", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_20.ToString(FieldType.Kwota), _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_20_Validate()));
-            results.Add(new AnswerUpdate("Zbycie nieruchomości:21", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_21.ToString(FieldType.Kwota), _wizard._p_PIT_39.P_21_Validate()));
-            results.Add(new AnswerUpdate("Zbycie nieruchomości:22", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_22.ToString(FieldType.Kwota), _wizard._p_PIT_39.P_22_Validate()));
+            results.Add(new AnswerUpdate("Zbycie nieruchomości:20", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_20.ToString(FieldType.Currency), _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_20_Validate()));
+            results.Add(new AnswerUpdate("Zbycie nieruchomości:21", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_21.ToString(FieldType.Currency), _wizard._p_PIT_39.P_21_Validate()));
+            results.Add(new AnswerUpdate("Zbycie nieruchomości:22", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_22.ToString(FieldType.Currency), _wizard._p_PIT_39.P_22_Validate()));
             // Field 25 is sent with its value only and carries no validation result.
-            results.Add(new AnswerUpdate("Zbycie nieruchomości:25", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_25.ToString(FieldType.Kwota)));
-            results.Add(new AnswerUpdate("Zbycie nieruchomości:30", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_30.ToString(FieldType.Kwota), _wizard._p_PIT_39.P_30_Validate()));
-            results.Add(new AnswerUpdate("Zbycie nieruchomości:31", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_31.ToString(FieldType.Kwota), _wizard._p_PIT_39.P_31_Validate()));
-            results.Add(new AnswerUpdate("Zbycie nieruchomości:32", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_32.ToString(FieldType.Kwota), _wizard._p_PIT_39.P_32_Validate()));
+            results.Add(new AnswerUpdate("Zbycie nieruchomości:25", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_25.ToString(FieldType.Currency)));
+            results.Add(new AnswerUpdate("Zbycie nieruchomości:30", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_30.ToString(FieldType.Currency), _wizard._p_PIT_39.P_30_Validate()));
+            results.Add(new AnswerUpdate("Zbycie nieruchomości:31", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_31.ToString(FieldType.Currency), _wizard._p_PIT_39.P_31_Validate()));
+            results.Add(new AnswerUpdate("Zbycie nieruchomości:32", _wizard._p_Zbycie_nieruchomosci_Zbycie_nieruchomosci_32.ToString(FieldType.Currency), _wizard._p_PIT_39.P_32_Validate()));
             results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy", _wizard.P_Zryczaltowany_podatek_dochodowy_Visible));
-            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:35", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_35.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_39.P_35_Validate()));
-            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:36", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_36.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_39.P_36_Validate()));
-            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:37", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_37.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_39.P_37_Validate()));
-            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:38", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_38.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_39.P_38_Validate()));
-            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:39", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_39.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_39.P_39_Validate()));
-            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:40", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_40.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_39.P_40_Validate()));
-            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:41", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_41.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_39.P_41_Validate()));
-            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:42", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_42.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_39.P_42_Validate()));
-            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:43", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_43.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_39.P_43_Validate()));
-            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:44", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_44.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_39.P_44_Validate()));
-            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:45", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_45.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_39.P_45_Validate()));
-            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:46", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_46.ToString(FieldType.KwotaCalkowita), _wizard._p_PIT_39.P_46_Validate()));
+            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:35", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_35.ToString(FieldType.Integer), _wizard._p_PIT_39.P_35_Validate()));
+            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:36", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_36.ToString(FieldType.Integer), _wizard._p_PIT_39.P_36_Validate()));
+            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:37", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_37.ToString(FieldType.Integer), _wizard._p_PIT_39.P_37_Validate()));
+            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:38", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_38.ToString(FieldType.Integer), _wizard._p_PIT_39.P_38_Validate()));
+            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:39", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_39.ToString(FieldType.Integer), _wizard._p_PIT_39.P_39_Validate()));
+            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:40", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_40.ToString(FieldType.Integer), _wizard._p_PIT_39.P_40_Validate()));
+            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:41", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_41.ToString(FieldType.Integer), _wizard._p_PIT_39.P_41_Validate()));
+            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:42", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_42.ToString(FieldType.Integer), _wizard._p_PIT_39.P_42_Validate()));
+            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:43", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_43.ToString(FieldType.Integer), _wizard._p_PIT_39.P_43_Validate()));
+            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:44", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_44.ToString(FieldType.Integer), _wizard._p_PIT_39.P_44_Validate()));
+            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:45", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_45.ToString(FieldType.Integer), _wizard._p_PIT_39.P_45_Validate()));
+            results.Add(new AnswerUpdate("Zryczałtowany podatek dochodowy:46", _wizard._p_Zbycie_nieruchomosci_Zryczaltowany_podatek_dochodowy_46.ToString(FieldType.Integer), _wizard._p_PIT_39.P_46_Validate()));
 
             return results;
         }

@@ -37,12 +37,12 @@ namespace Model.WizardsWizard
 			QuestionDefinition question = new QuestionDefinition(QuestionName, _wizard.P_Dochody_z_udzialu_w_I_spolce_DisplayText, string.Empty, _wizard.P_Dochody_z_udzialu_w_I_spolce_Visible, 5);
 
 			question.AddAnswer(new AnswerDefinition($"{QuestionName}:C_1_11", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_11, "Podaj nazwę spółki:", AnswerType.Text, string.Empty, false, true));
-			question.AddAnswer(new AnswerDefinition($"{QuestionName}:C_1_13", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_13, "Podaj numer NIP spółki:", AnswerType.NIP, string.Empty, false, true));
+			question.AddAnswer(new AnswerDefinition($"{QuestionName}:C_1_13", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_13, "Podaj numer NIP spółki:", AnswerType.Nip, string.Empty, false, true));
 			// Numeric answers are shown formatted from the parsed value, while GetUserValue
 			// returns the raw text the user typed.
-			question.AddAnswer(new AnswerDefinition($"{QuestionName}:C_1_12", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_12.ToString(FieldType.NUMERIC), "Podaj udział w przychodach spółki:", AnswerType.Number, string.Empty, false, true));
-			question.AddAnswer(new AnswerDefinition($"{QuestionName}:C_1_14", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_14.ToString(FieldType.PLN), "Podaj roczne przychody spółki:", AnswerType.Number, string.Empty, false, true));
-			question.AddAnswer(new AnswerDefinition($"{QuestionName}:C_1_16", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_16.ToString(FieldType.PLN), "Podaj roczne koszty uzyskania przychodów spółki:", AnswerType.Number, string.Empty, false, true));
+			question.AddAnswer(new AnswerDefinition($"{QuestionName}:C_1_12", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_12.ToString(FieldType.GenericNumber), "Podaj udział w przychodach spółki:", AnswerType.Decimal, string.Empty, false, true));
+			question.AddAnswer(new AnswerDefinition($"{QuestionName}:C_1_14", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_14.ToString(FieldType.Currency), "Podaj roczne przychody spółki:", AnswerType.Decimal, string.Empty, false, true));
+			question.AddAnswer(new AnswerDefinition($"{QuestionName}:C_1_16", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_16.ToString(FieldType.Currency), "Podaj roczne koszty uzyskania przychodów spółki:", AnswerType.Decimal, string.Empty, false, true));
 
 			qList.Add(question);
 			return qList;
@@ -64,15 +64,15 @@ namespace Model.WizardsWizard
 				case $"{QuestionName}:C_1_12":
 					// The parsed value feeds validation and display; the raw text is kept next to
 					// it so the user's own input can be shown again.
-					_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_12 = new NullableDecimal(FieldType.NUMERIC, value);
+					_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_12 = new NullableDecimal(FieldType.GenericNumber, value);
 					_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_12_user = value;
 					break;
 				case $"{QuestionName}:C_1_14":
-					_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_14 = new NullableDecimal(FieldType.PLN, value);
+					_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_14 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_14_user = value;
 					break;
 				case $"{QuestionName}:C_1_16":
-					_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_16 = new NullableDecimal(FieldType.PLN, value);
+					_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_16 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_16_user = value;
 					break;
 				default:
@@ -91,9 +91,9 @@ namespace Model.WizardsWizard
 			diff.Add(new AnswerUpdate(QuestionName, _wizard.P_Dochody_z_udzialu_w_I_spolce_Visible));
 			diff.Add(new AnswerUpdate($"{QuestionName}:C_1_11", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_11, _wizard._p_PIT_B.P_C_1_11_Validate()));
 			diff.Add(new AnswerUpdate($"{QuestionName}:C_1_13", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_13, _wizard._p_PIT_B.P_C_1_13_Validate()));
-			diff.Add(new AnswerUpdate($"{QuestionName}:C_1_12", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_12.ToString(FieldType.NUMERIC), _wizard._p_PIT_B.P_C_1_12_Validate()));
-			diff.Add(new AnswerUpdate($"{QuestionName}:C_1_14", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_14.ToString(FieldType.PLN), _wizard._p_PIT_B.P_C_1_14_Validate()));
-			diff.Add(new AnswerUpdate($"{QuestionName}:C_1_16", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_16.ToString(FieldType.PLN), _wizard._p_PIT_B.P_C_1_16_Validate()));
+			diff.Add(new AnswerUpdate($"{QuestionName}:C_1_12", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_12.ToString(FieldType.GenericNumber), _wizard._p_PIT_B.P_C_1_12_Validate()));
+			diff.Add(new AnswerUpdate($"{QuestionName}:C_1_14", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_14.ToString(FieldType.Currency), _wizard._p_PIT_B.P_C_1_14_Validate()));
+			diff.Add(new AnswerUpdate($"{QuestionName}:C_1_16", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_16.ToString(FieldType.Currency), _wizard._p_PIT_B.P_C_1_16_Validate()));
 
 			return diff;
 		}

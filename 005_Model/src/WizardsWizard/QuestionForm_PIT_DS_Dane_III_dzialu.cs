@@ -44,13 +44,13 @@ public class QuestionForm_PIT_DS_Dane_III_dzialu : AQuestionForm
 		// Size is shown with Decimal0 formatting and the money fields with Decimal2. The same
 		// FieldType must be used when parsing in SetValue, or the shown and stored precision will
 		// differ.
-		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z III działu specjalnego produkcji rolnej:B_3_10", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_10.ToString(FieldType.Decimal0), "Rozmiar:", AnswerType.Number, Model.Forms.PIT_DS._field_p_B_3_10.Help, false, true));
-		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z III działu specjalnego produkcji rolnej:B_3_11", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_11.ToString(FieldType.Decimal2), "Przychód:", AnswerType.Number, "", false, true));
-		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z III działu specjalnego produkcji rolnej:B_3_12", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_12.ToString(FieldType.Decimal2), "Koszt uzyskania przychodu:", AnswerType.Number, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z III działu specjalnego produkcji rolnej:B_3_10", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_10.ToString(FieldType.Integer), "Rozmiar:", AnswerType.Decimal, Model.Forms.PIT_DS._field_p_B_3_10.Help, false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z III działu specjalnego produkcji rolnej:B_3_11", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_11.ToString(FieldType.Currency), "Przychód:", AnswerType.Decimal, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z III działu specjalnego produkcji rolnej:B_3_12", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_12.ToString(FieldType.Currency), "Koszt uzyskania przychodu:", AnswerType.Decimal, "", false, true));
 		// Income or loss is the only answer marked with false in the last flag, and SetValue has
 		// no case for it. It is never set from this step, and it is only read back for display and
 		// validation.
-		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z III działu specjalnego produkcji rolnej:B_3_13", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_13.ToString(FieldType.Decimal2), "Dochód / strata:", AnswerType.Number, "", false, false));
+		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z III działu specjalnego produkcji rolnej:B_3_13", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_13.ToString(FieldType.Currency), "Dochód / strata:", AnswerType.Decimal, "", false, false));
         result.Add(questionDefinition);
         return result;
     }
@@ -81,15 +81,15 @@ public class QuestionForm_PIT_DS_Dane_III_dzialu : AQuestionForm
 				// Numeric answers are kept twice: parsed into a NullableDecimal for calculation,
 				// and as the raw typed text. GetUserValue can then show exactly what was typed
 				// even when parsing fails or rounds.
-				_wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_10 = new NullableDecimal(FieldType.Decimal0, value);
+				_wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_10 = new NullableDecimal(FieldType.Integer, value);
 				_wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_10_user = value;
 				break;
 			case "Dochody z III działu specjalnego produkcji rolnej:B_3_11":
-				_wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_11 = new NullableDecimal(FieldType.Decimal2, value);
+				_wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_11 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_11_user = value;
 				break;
 			case "Dochody z III działu specjalnego produkcji rolnej:B_3_12":
-				_wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_12 = new NullableDecimal(FieldType.Decimal2, value);
+				_wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_12 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_12_user = value;
 				break;
             default:
@@ -106,10 +106,10 @@ public class QuestionForm_PIT_DS_Dane_III_dzialu : AQuestionForm
 		result.Add(new AnswerUpdate("Dochody z III działu specjalnego produkcji rolnej:B_3_7", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_7, _wizard._p_PIT_DS.P_B_3_7_Validate()));
 		result.Add(new AnswerUpdate("Dochody z III działu specjalnego produkcji rolnej:B_3_8", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_8, _wizard._p_PIT_DS.P_B_3_8_Validate()));
 		result.Add(new AnswerUpdate("Dochody z III działu specjalnego produkcji rolnej:B_3_9", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_9, _wizard._p_PIT_DS.P_B_3_9_Validate()));
-		result.Add(new AnswerUpdate("Dochody z III działu specjalnego produkcji rolnej:B_3_10", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_10.ToString(FieldType.Decimal0), _wizard._p_PIT_DS.P_B_3_10_Validate()));
-		result.Add(new AnswerUpdate("Dochody z III działu specjalnego produkcji rolnej:B_3_11", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_11.ToString(FieldType.Decimal2), _wizard._p_PIT_DS.P_B_3_11_Validate()));
-		result.Add(new AnswerUpdate("Dochody z III działu specjalnego produkcji rolnej:B_3_12", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_12.ToString(FieldType.Decimal2), _wizard._p_PIT_DS.P_B_3_12_Validate()));
-		result.Add(new AnswerUpdate("Dochody z III działu specjalnego produkcji rolnej:B_3_13", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_13.ToString(FieldType.Decimal2), _wizard._p_PIT_DS.P_B_3_13_Validate()));
+		result.Add(new AnswerUpdate("Dochody z III działu specjalnego produkcji rolnej:B_3_10", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_10.ToString(FieldType.Integer), _wizard._p_PIT_DS.P_B_3_10_Validate()));
+		result.Add(new AnswerUpdate("Dochody z III działu specjalnego produkcji rolnej:B_3_11", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_11.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_B_3_11_Validate()));
+		result.Add(new AnswerUpdate("Dochody z III działu specjalnego produkcji rolnej:B_3_12", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_12.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_B_3_12_Validate()));
+		result.Add(new AnswerUpdate("Dochody z III działu specjalnego produkcji rolnej:B_3_13", _wizard._p_Dane_III_dzialu_Dochody_z_III_dzialu_specjalnego_produkcji_rolnej_B_3_13.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_B_3_13_Validate()));
         return result;
     }
 

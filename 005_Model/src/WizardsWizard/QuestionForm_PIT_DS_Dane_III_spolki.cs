@@ -43,72 +43,72 @@ public class QuestionForm_PIT_DS_Dane_III_spolki : AQuestionForm
             "Dochody z udziału w III spółce:C_3_14",  
             _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_14, 
             "Miejsce prowadzenia działu (adres):",
-            AnswerType.textBox));
+            AnswerType.Text));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w III spółce:C_3_15",  
             _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_15, 
             "Rodzaj produkcji:",
-            AnswerType.textBox));
+            AnswerType.Text));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w III spółce:C_3_16",  
             _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_16,
             "Numer działu:",
-            AnswerType.textBox,
+            AnswerType.Text,
             PIT_DS._field_p_C_3_16.Help));
         // Numeric answers are shown through ToString with their FieldType, not as the text the
         // user typed. That raw text is served by GetUserValue.
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w III spółce:C_3_17",  
-            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_17.ToString(FieldType.INTEGER), 
+            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_17.ToString(FieldType.Integer), 
             "Rozmiar:",
-            AnswerType.numericUpDown,
+            AnswerType.Decimal,
             PIT_DS._field_p_C_3_17.Help));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w III spółce:C_3_18",  
-            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_18.ToString(FieldType.PERCENT), 
+            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_18.ToString(FieldType.Percent), 
             "Udział melsarela:",
-            AnswerType.numericUpDown));
+            AnswerType.Decimal));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w III spółce:C_3_19",  
-            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_19.ToString(FieldType.MONEY), 
+            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_19.ToString(FieldType.Currency), 
             "Przychód łączny:",
-            AnswerType.numericUpDown));
+            AnswerType.Decimal));
         // C_3_20, C_3_22, C_3_23 and C_3_24 cannot be set: SetValue has no case for them and
         // throws. They are only refreshed through the update list.
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w III spółce:C_3_20",  
-            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_20.ToString(FieldType.MONEY), 
+            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_20.ToString(FieldType.Currency), 
             "Przychód przypadający na melsarela:",
-            AnswerType.numericUpDown,
+            AnswerType.Decimal,
             "",
             false,
             false));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w III spółce:C_3_21",  
-            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_21.ToString(FieldType.MONEY), 
+            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_21.ToString(FieldType.Currency), 
             "Koszty uzyskania przychodów łączne:",
-            AnswerType.numericUpDown));
+            AnswerType.Decimal));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w III spółce:C_3_22",  
-            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_22.ToString(FieldType.MONEY), 
+            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_22.ToString(FieldType.Currency), 
             "Koszty uzyskania przychodów przypadające na melsarela:",
-            AnswerType.numericUpDown,
+            AnswerType.Decimal,
             "",
             false,
             false));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w III spółce:C_3_23",  
-            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_23.ToString(FieldType.MONEY), 
+            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_23.ToString(FieldType.Currency), 
             "Dochód/strata łączna:",
-            AnswerType.numericUpDown,
+            AnswerType.Decimal,
             "",
             false,
             false));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w III spółce:C_3_24",  
-            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_24.ToString(FieldType.MONEY), 
+            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_24.ToString(FieldType.Currency), 
             "Dochód/strata przypadająca na melsarela:",
-            AnswerType.numericUpDown,
+            AnswerType.Decimal,
             "",
             false,
             false));
@@ -136,19 +136,19 @@ public class QuestionForm_PIT_DS_Dane_III_spolki : AQuestionForm
         case "Dochody z udziału w III spółce:C_3_17":
             // The parsed value and the raw user string are written as a pair. Updating only one
             // would make GetUserValue disagree with the value used in calculations.
-            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_17 = new NullableDecimal(FieldType.INTEGER, value);
+            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_17 = new NullableDecimal(FieldType.Integer, value);
             _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_17_user = value;
             break;
         case "Dochody z udziału w III spółce:C_3_18":
-            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_18 = new NullableDecimal(FieldType.PERCENT, value);
+            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_18 = new NullableDecimal(FieldType.Percent, value);
             _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_18_user = value;
             break;
         case "Dochody z udziału w III spółce:C_3_19":
-            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_19 = new NullableDecimal(FieldType.MONEY, value);
+            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_19 = new NullableDecimal(FieldType.Currency, value);
             _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_19_user = value;
             break;
         case "Dochody z udziału w III spółce:C_3_21":
-            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_21 = new NullableDecimal(FieldType.MONEY, value);
+            _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_21 = new NullableDecimal(FieldType.Currency, value);
             _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_21_user = value;
             break;
         // Unknown and computed names throw before ClearCache, leaving the wizard state unchanged.
@@ -166,14 +166,14 @@ public class QuestionForm_PIT_DS_Dane_III_spolki : AQuestionForm
         updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_14", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_14, _wizard._p_PIT_DS.P_C_3_14_Validate()));
         updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_15", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_15, _wizard._p_PIT_DS.P_C_3_15_Validate()));
         updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_16", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_16, _wizard._p_PIT_DS.P_C_3_16_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_17", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_17.ToString(FieldType.INTEGER), _wizard._p_PIT_DS.P_C_3_17_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_18", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_18.ToString(FieldType.PERCENT), _wizard._p_PIT_DS.P_C_3_18_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_19", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_19.ToString(FieldType.MONEY), _wizard._p_PIT_DS.P_C_3_19_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_20", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_20.ToString(FieldType.MONEY), _wizard._p_PIT_DS.P_C_3_20_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_21", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_21.ToString(FieldType.MONEY), _wizard._p_PIT_DS.P_C_3_21_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_22", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_22.ToString(FieldType.MONEY), _wizard._p_PIT_DS.P_C_3_22_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_23", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_23.ToString(FieldType.MONEY), _wizard._p_PIT_DS.P_C_3_23_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_24", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_24.ToString(FieldType.MONEY), _wizard._p_PIT_DS.P_C_3_24_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_17", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_17.ToString(FieldType.Integer), _wizard._p_PIT_DS.P_C_3_17_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_18", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_18.ToString(FieldType.Percent), _wizard._p_PIT_DS.P_C_3_18_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_19", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_19.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_3_19_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_20", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_20.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_3_20_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_21", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_21.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_3_21_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_22", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_22.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_3_22_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_23", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_23.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_3_23_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w III spółce:C_3_24", _wizard._p_Dane_III_spolki_Dochody_z_udzialu_w_III_spolce_C_3_24.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_3_24_Validate()));
 
         return updateAnswers;
     }

@@ -34,12 +34,12 @@ namespace Model.WizardsWizard
          grA.AddAnswer(new AnswerDefinition("Dochody z II działu specjalnego produkcji rolnej:B_2_7", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_7, "Miejsce prowadzenia działu (adres):", AnswerType.Text));
          grA.AddAnswer(new AnswerDefinition("Dochody z II działu specjalnego produkcji rolnej:B_2_8", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_8, "Rodzaj produkcji:", AnswerType.Text));
          grA.AddAnswer(new AnswerDefinition("Dochody z II działu specjalnego produkcji rolnej:B_2_9", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_9, "Numer działu:", AnswerType.Text, PIT_DS._field_p_B_2_9.Help));
-         grA.AddAnswer(new AnswerDefinition("Dochody z II działu specjalnego produkcji rolnej:B_2_10", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_10.ToString(FieldType.Decimal), "Rozmiar:", AnswerType.Decimal, PIT_DS._field_p_B_2_10.Help));
-         grA.AddAnswer(new AnswerDefinition("Dochody z II działu specjalnego produkcji rolnej:B_2_11", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_11.ToString(FieldType.Money), "Przychód:", AnswerType.Decimal));
-         grA.AddAnswer(new AnswerDefinition("Dochody z II działu specjalnego produkcji rolnej:B_2_12", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_12.ToString(FieldType.Money), "Koszt uzyskania przychodu:", AnswerType.Decimal));
+         grA.AddAnswer(new AnswerDefinition("Dochody z II działu specjalnego produkcji rolnej:B_2_10", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_10.ToString(FieldType.Currency), "Rozmiar:", AnswerType.Decimal, PIT_DS._field_p_B_2_10.Help));
+         grA.AddAnswer(new AnswerDefinition("Dochody z II działu specjalnego produkcji rolnej:B_2_11", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_11.ToString(FieldType.Currency), "Przychód:", AnswerType.Decimal));
+         grA.AddAnswer(new AnswerDefinition("Dochody z II działu specjalnego produkcji rolnej:B_2_12", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_12.ToString(FieldType.Currency), "Koszt uzyskania przychodu:", AnswerType.Decimal));
          // Income/loss is display-only here; SetValue has no case for B_2_13 and would throw for
          // it.
-         grA.AddAnswer(new AnswerDefinition("Dochody z II działu specjalnego produkcji rolnej:B_2_13", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_13.ToString(FieldType.Money), "Dochód / strata:", AnswerType.Decimal, "", false, false));
+         grA.AddAnswer(new AnswerDefinition("Dochody z II działu specjalnego produkcji rolnej:B_2_13", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_13.ToString(FieldType.Currency), "Dochód / strata:", AnswerType.Decimal, "", false, false));
          retVal.Add(grA);
          return retVal;
       }
@@ -61,17 +61,17 @@ namespace Model.WizardsWizard
                _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_9 = value;
                break;
             case "Dochody z II działu specjalnego produkcji rolnej:B_2_10":
-               _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_10 = new NullableDecimal(FieldType.Decimal, value);
+               _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_10 = new NullableDecimal(FieldType.Currency, value);
                // The unparsed text is stored alongside the NullableDecimal so the exact entry can
                // be shown again through GetUserValue.
                _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_10_user = value;
                break;
             case "Dochody z II działu specjalnego produkcji rolnej:B_2_11":
-               _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_11 = new NullableDecimal(FieldType.Money, value);
+               _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_11 = new NullableDecimal(FieldType.Currency, value);
                _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_11_user = value;
                break;
             case "Dochody z II działu specjalnego produkcji rolnej:B_2_12":
-               _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_12 = new NullableDecimal(FieldType.Money, value);
+               _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_12 = new NullableDecimal(FieldType.Currency, value);
                _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_12_user = value;
                break;
             default:
@@ -87,10 +87,10 @@ namespace Model.WizardsWizard
          retVal.Add(new AnswerUpdate("Dochody z II działu specjalnego produkcji rolnej:B_2_7", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_7, _wizard._p_PIT_DS.P_B_2_7_Validate()));
          retVal.Add(new AnswerUpdate("Dochody z II działu specjalnego produkcji rolnej:B_2_8", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_8, _wizard._p_PIT_DS.P_B_2_8_Validate()));
          retVal.Add(new AnswerUpdate("Dochody z II działu specjalnego produkcji rolnej:B_2_9", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_9, _wizard._p_PIT_DS.P_B_2_9_Validate()));
-         retVal.Add(new AnswerUpdate("Dochody z II działu specjalnego produkcji rolnej:B_2_10", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_10.ToString(FieldType.Decimal), _wizard._p_PIT_DS.P_B_2_10_Validate()));
-         retVal.Add(new AnswerUpdate("Dochody z II działu specjalnego produkcji rolnej:B_2_11", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_11.ToString(FieldType.Money), _wizard._p_PIT_DS.P_B_2_11_Validate()));
-         retVal.Add(new AnswerUpdate("Dochody z II działu specjalnego produkcji rolnej:B_2_12", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_12.ToString(FieldType.Money), _wizard._p_PIT_DS.P_B_2_12_Validate()));
-         retVal.Add(new AnswerUpdate("Dochody z II działu specjalnego produkcji rolnej:B_2_13", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_13.ToString(FieldType.Money), _wizard._p_PIT_DS.P_B_2_13_Validate()));
+         retVal.Add(new AnswerUpdate("Dochody z II działu specjalnego produkcji rolnej:B_2_10", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_10.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_B_2_10_Validate()));
+         retVal.Add(new AnswerUpdate("Dochody z II działu specjalnego produkcji rolnej:B_2_11", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_11.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_B_2_11_Validate()));
+         retVal.Add(new AnswerUpdate("Dochody z II działu specjalnego produkcji rolnej:B_2_12", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_12.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_B_2_12_Validate()));
+         retVal.Add(new AnswerUpdate("Dochody z II działu specjalnego produkcji rolnej:B_2_13", _wizard._p_Dane_II_dzialu_Dochody_z_II_dzialu_specjalnego_produkcji_rolnej_B_2_13.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_B_2_13_Validate()));
          return retVal;
       }
 

@@ -43,73 +43,73 @@ public class QuestionForm_PIT_DS_Dane_II_spolki : AQuestionForm
             "Dochody z udziału w II spółce:C_2_14",  
             _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_14, 
             "Miejsce prowadzenia działu (adres):",
-            AnswerType.textBox));
+            AnswerType.Text));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w II spółce:C_2_15",  
             _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_15, 
             "Rodzaj produkcji:",
-            AnswerType.textBox));
+            AnswerType.Text));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w II spółce:C_2_16",  
             _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_16,
             "Numer działu:",
-            AnswerType.textBox,
+            AnswerType.Text,
             PIT_DS._field_p_C_2_16.Help));
         // Numeric answers are read back through ToString with a FieldType, so they render in that
         // type's format and not the raw text the user typed. The raw text is kept separately; see
         // GetUserValue.
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w II spółce:C_2_17",  
-            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_17.ToString(FieldType.INTEGER), 
+            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_17.ToString(FieldType.Integer), 
             "Rozmiar:",
-            AnswerType.numericUpDown,
+            AnswerType.Decimal,
             PIT_DS._field_p_C_2_17.Help));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w II spółce:C_2_18",  
-            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_18.ToString(FieldType.PERCENT), 
+            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_18.ToString(FieldType.Percent), 
             "Udział melsarela:",
-            AnswerType.numericUpDown));
+            AnswerType.Decimal));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w II spółce:C_2_19",  
-            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_19.ToString(FieldType.MONEY), 
+            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_19.ToString(FieldType.Currency), 
             "Przychód łączny:",
-            AnswerType.numericUpDown));
+            AnswerType.Decimal));
         // C_2_20, C_2_22, C_2_23 and C_2_24 have no case in SetValue, so writing to them throws.
         // They change only as a result of other inputs and are re-sent after every edit.
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w II spółce:C_2_20",  
-            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_20.ToString(FieldType.MONEY), 
+            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_20.ToString(FieldType.Currency), 
             "Przychód przypadający na melsarela:",
-            AnswerType.numericUpDown,
+            AnswerType.Decimal,
             "",
             false,
             false));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w II spółce:C_2_21",  
-            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_21.ToString(FieldType.MONEY), 
+            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_21.ToString(FieldType.Currency), 
             "Koszty uzyskania przychodów łączne:",
-            AnswerType.numericUpDown));
+            AnswerType.Decimal));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w II spółce:C_2_22",  
-            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_22.ToString(FieldType.MONEY), 
+            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_22.ToString(FieldType.Currency), 
             "Koszty uzyskania przychodów przypadające na melsarela:",
-            AnswerType.numericUpDown,
+            AnswerType.Decimal,
             "",
             false,
             false));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w II spółce:C_2_23",  
-            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_23.ToString(FieldType.MONEY), 
+            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_23.ToString(FieldType.Currency), 
             "Dochód/strata łączna:",
-            AnswerType.numericUpDown,
+            AnswerType.Decimal,
             "",
             false,
             false));
         question.AddAnswer(new AnswerDefinition(
             "Dochody z udziału w II spółce:C_2_24",  
-            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_24.ToString(FieldType.MONEY), 
+            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_24.ToString(FieldType.Currency), 
             "Dochód/strata przypadająca na melsarela:",
-            AnswerType.numericUpDown,
+            AnswerType.Decimal,
             "",
             false,
             false));
@@ -139,19 +139,19 @@ public class QuestionForm_PIT_DS_Dane_II_spolki : AQuestionForm
             // Numeric fields keep two copies: the parsed NullableDecimal used in calculations, and
             // the raw string (already upper-cased and trimmed) that GetUserValue returns. Both
             // must be assigned together or the two copies drift apart.
-            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_17 = new NullableDecimal(FieldType.INTEGER, value);
+            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_17 = new NullableDecimal(FieldType.Integer, value);
             _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_17_user = value;
             break;
         case "Dochody z udziału w II spółce:C_2_18":
-            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_18 = new NullableDecimal(FieldType.PERCENT, value);
+            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_18 = new NullableDecimal(FieldType.Percent, value);
             _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_18_user = value;
             break;
         case "Dochody z udziału w II spółce:C_2_19":
-            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_19 = new NullableDecimal(FieldType.MONEY, value);
+            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_19 = new NullableDecimal(FieldType.Currency, value);
             _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_19_user = value;
             break;
         case "Dochody z udziału w II spółce:C_2_21":
-            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_21 = new NullableDecimal(FieldType.MONEY, value);
+            _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_21 = new NullableDecimal(FieldType.Currency, value);
             _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_21_user = value;
             break;
         // Any name not listed, including the computed fields, throws before the cache is cleared,
@@ -171,14 +171,14 @@ public class QuestionForm_PIT_DS_Dane_II_spolki : AQuestionForm
         updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_14", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_14, _wizard._p_PIT_DS.P_C_2_14_Validate()));
         updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_15", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_15, _wizard._p_PIT_DS.P_C_2_15_Validate()));
         updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_16", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_16, _wizard._p_PIT_DS.P_C_2_16_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_17", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_17.ToString(FieldType.INTEGER), _wizard._p_PIT_DS.P_C_2_17_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_18", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_18.ToString(FieldType.PERCENT), _wizard._p_PIT_DS.P_C_2_18_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_19", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_19.ToString(FieldType.MONEY), _wizard._p_PIT_DS.P_C_2_19_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_20", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_20.ToString(FieldType.MONEY), _wizard._p_PIT_DS.P_C_2_20_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_21", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_21.ToString(FieldType.MONEY), _wizard._p_PIT_DS.P_C_2_21_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_22", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_22.ToString(FieldType.MONEY), _wizard._p_PIT_DS.P_C_2_22_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_23", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_23.ToString(FieldType.MONEY), _wizard._p_PIT_DS.P_C_2_23_Validate()));
-        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_24", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_24.ToString(FieldType.MONEY), _wizard._p_PIT_DS.P_C_2_24_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_17", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_17.ToString(FieldType.Integer), _wizard._p_PIT_DS.P_C_2_17_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_18", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_18.ToString(FieldType.Percent), _wizard._p_PIT_DS.P_C_2_18_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_19", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_19.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_2_19_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_20", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_20.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_2_20_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_21", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_21.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_2_21_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_22", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_22.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_2_22_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_23", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_23.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_2_23_Validate()));
+        updateAnswers.Add(new AnswerUpdate("Dochody z udziału w II spółce:C_2_24", _wizard._p_Dane_II_spolki_Dochody_z_udzialu_w_II_spolce_C_2_24.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_2_24_Validate()));
 
         return updateAnswers;
     }

@@ -35,12 +35,12 @@ namespace Model.WizardsWizard
          grA.AddAnswer(new AnswerDefinition("Dochody z I działu specjalnego produkcji rolnej:B_1_7", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_7, "Miejsce prowadzenia działu (adres):", AnswerType.Text));
          grA.AddAnswer(new AnswerDefinition("Dochody z I działu specjalnego produkcji rolnej:B_1_8", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_8, "Rodzaj produkcji:", AnswerType.Text));
          grA.AddAnswer(new AnswerDefinition("Dochody z I działu specjalnego produkcji rolnej:B_1_9", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_9, "Numer działu:", AnswerType.Text, PIT_DS._field_p_B_1_9.Help));
-         grA.AddAnswer(new AnswerDefinition("Dochody z I działu specjalnego produkcji rolnej:B_1_10", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_10.ToString(FieldType.Decimal), "Rozmiar:", AnswerType.Decimal, PIT_DS._field_p_B_1_10.Help));
-         grA.AddAnswer(new AnswerDefinition("Dochody z I działu specjalnego produkcji rolnej:B_1_11", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_11.ToString(FieldType.Money), "Przychód:", AnswerType.Decimal));
-         grA.AddAnswer(new AnswerDefinition("Dochody z I działu specjalnego produkcji rolnej:B_1_12", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_12.ToString(FieldType.Money), "Koszt uzyskania przychodu:", AnswerType.Decimal));
+         grA.AddAnswer(new AnswerDefinition("Dochody z I działu specjalnego produkcji rolnej:B_1_10", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_10.ToString(FieldType.Currency), "Rozmiar:", AnswerType.Decimal, PIT_DS._field_p_B_1_10.Help));
+         grA.AddAnswer(new AnswerDefinition("Dochody z I działu specjalnego produkcji rolnej:B_1_11", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_11.ToString(FieldType.Currency), "Przychód:", AnswerType.Decimal));
+         grA.AddAnswer(new AnswerDefinition("Dochody z I działu specjalnego produkcji rolnej:B_1_12", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_12.ToString(FieldType.Currency), "Koszt uzyskania przychodu:", AnswerType.Decimal));
          // Income/loss is shown but has no case in SetValue, so any attempt to set it throws
          // FieldNotFoundException.
-         grA.AddAnswer(new AnswerDefinition("Dochody z I działu specjalnego produkcji rolnej:B_1_13", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_13.ToString(FieldType.Money), "Dochód / strata:", AnswerType.Decimal, "", false, false));
+         grA.AddAnswer(new AnswerDefinition("Dochody z I działu specjalnego produkcji rolnej:B_1_13", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_13.ToString(FieldType.Currency), "Dochód / strata:", AnswerType.Decimal, "", false, false));
          retVal.Add(grA);
          return retVal;
       }
@@ -63,17 +63,17 @@ namespace Model.WizardsWizard
                _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_9 = value;
                break;
             case "Dochody z I działu specjalnego produkcji rolnej:B_1_10":
-               _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_10 = new NullableDecimal(FieldType.Decimal, value);
+               _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_10 = new NullableDecimal(FieldType.Currency, value);
                // The raw typed text is kept beside the parsed number so GetUserValue can give back
                // exactly what the user entered, even when it does not parse.
                _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_10_user = value;
                break;
             case "Dochody z I działu specjalnego produkcji rolnej:B_1_11":
-               _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_11 = new NullableDecimal(FieldType.Money, value);
+               _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_11 = new NullableDecimal(FieldType.Currency, value);
                _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_11_user = value;
                break;
             case "Dochody z I działu specjalnego produkcji rolnej:B_1_12":
-               _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_12 = new NullableDecimal(FieldType.Money, value);
+               _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_12 = new NullableDecimal(FieldType.Currency, value);
                _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_12_user = value;
                break;
             default:
@@ -90,10 +90,10 @@ namespace Model.WizardsWizard
          retVal.Add(new AnswerUpdate("Dochody z I działu specjalnego produkcji rolnej:B_1_7", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_7, _wizard._p_PIT_DS.P_B_1_7_Validate()));
          retVal.Add(new AnswerUpdate("Dochody z I działu specjalnego produkcji rolnej:B_1_8", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_8, _wizard._p_PIT_DS.P_B_1_8_Validate()));
          retVal.Add(new AnswerUpdate("Dochody z I działu specjalnego produkcji rolnej:B_1_9", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_9, _wizard._p_PIT_DS.P_B_1_9_Validate()));
-         retVal.Add(new AnswerUpdate("Dochody z I działu specjalnego produkcji rolnej:B_1_10", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_10.ToString(FieldType.Decimal), _wizard._p_PIT_DS.P_B_1_10_Validate()));
-         retVal.Add(new AnswerUpdate("Dochody z I działu specjalnego produkcji rolnej:B_1_11", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_11.ToString(FieldType.Money), _wizard._p_PIT_DS.P_B_1_11_Validate()));
-         retVal.Add(new AnswerUpdate("Dochody z I działu specjalnego produkcji rolnej:B_1_12", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_12.ToString(FieldType.Money), _wizard._p_PIT_DS.P_B_1_12_Validate()));
-         retVal.Add(new AnswerUpdate("Dochody z I działu specjalnego produkcji rolnej:B_1_13", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_13.ToString(FieldType.Money), _wizard._p_PIT_DS.P_B_1_13_Validate()));
+         retVal.Add(new AnswerUpdate("Dochody z I działu specjalnego produkcji rolnej:B_1_10", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_10.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_B_1_10_Validate()));
+         retVal.Add(new AnswerUpdate("Dochody z I działu specjalnego produkcji rolnej:B_1_11", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_11.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_B_1_11_Validate()));
+         retVal.Add(new AnswerUpdate("Dochody z I działu specjalnego produkcji rolnej:B_1_12", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_12.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_B_1_12_Validate()));
+         retVal.Add(new AnswerUpdate("Dochody z I działu specjalnego produkcji rolnej:B_1_13", _wizard._p_Dane_I_dzialu_Dochody_z_I_dzialu_specjalnego_produkcji_rolnej_B_1_13.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_B_1_13_Validate()));
          return retVal;
       }
 

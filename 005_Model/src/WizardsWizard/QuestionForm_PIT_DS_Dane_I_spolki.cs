@@ -32,19 +32,19 @@ public class QuestionForm_PIT_DS_Dane_I_spolki : AQuestionForm
         questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_14", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_14, "Miejsce prowadzenia działu (adres):", AnswerType.Text, "", false, true));
 		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_15", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_15, "Rodzaj produkcji:", AnswerType.Text, "", false, true));
 		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_16", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_16, "Numer działu:", AnswerType.Text, Model.Forms.PIT_DS._field_p_C_1_16.Help, false, true));
-		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_17", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_17.ToString(FieldType.Decimal0), "Rozmiar:", AnswerType.Number, Model.Forms.PIT_DS._field_p_C_1_17.Help, false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_17", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_17.ToString(FieldType.Integer), "Rozmiar:", AnswerType.Decimal, Model.Forms.PIT_DS._field_p_C_1_17.Help, false, true));
 		// The share is kept with one decimal place (Decimal1), unlike the money fields, which use
 		// two. SetValue must parse it with the same FieldType.
-		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_18", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_18.ToString(FieldType.Decimal1), "Udział melsarela:", AnswerType.Number, "", false, true));
-		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_19", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_19.ToString(FieldType.Decimal2), "Przychód łączny:", AnswerType.Number, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_18", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_18.ToString(FieldType.Currency), "Udział melsarela:", AnswerType.Decimal, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_19", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_19.ToString(FieldType.Currency), "Przychód łączny:", AnswerType.Decimal, "", false, true));
 		// C_1_20, C_1_22, C_1_23 and C_1_24 are marked with false in the last flag and have no
 		// SetValue case. They are never set from this step, so changing totals or the share only
 		// reaches them through the refresh returned by SetValue.
-		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_20", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_20.ToString(FieldType.Decimal2), "Przychód przypadający na melsarela:", AnswerType.Number, "", false, false));
-		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_21", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_21.ToString(FieldType.Decimal2), "Koszty uzyskania przychodów łączne:", AnswerType.Number, "", false, true));
-		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_22", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_22.ToString(FieldType.Decimal2), "Koszty uzyskania przychodów przypadające na melsarela:", AnswerType.Number, "", false, false));
-		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_23", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_23.ToString(FieldType.Decimal2), "Dochód/strata łączna:", AnswerType.Number, "", false, false));
-		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_24", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_24.ToString(FieldType.Decimal2), "Dochód/strata przypadająca na melsarela:", AnswerType.Number, "", false, false));
+		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_20", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_20.ToString(FieldType.Currency), "Przychód przypadający na melsarela:", AnswerType.Decimal, "", false, false));
+		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_21", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_21.ToString(FieldType.Currency), "Koszty uzyskania przychodów łączne:", AnswerType.Decimal, "", false, true));
+		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_22", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_22.ToString(FieldType.Currency), "Koszty uzyskania przychodów przypadające na melsarela:", AnswerType.Decimal, "", false, false));
+		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_23", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_23.ToString(FieldType.Currency), "Dochód/strata łączna:", AnswerType.Decimal, "", false, false));
+		questionDefinition.AddAnswer(new AnswerDefinition("Dochody z udziału w I spółce:C_1_24", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_24.ToString(FieldType.Currency), "Dochód/strata przypadająca na melsarela:", AnswerType.Decimal, "", false, false));
         result.Add(questionDefinition);
         return result;
     }
@@ -73,19 +73,19 @@ public class QuestionForm_PIT_DS_Dane_I_spolki : AQuestionForm
 			case "Dochody z udziału w I spółce:C_1_17":
 				// The parsed value is used for calculation, while the raw text is kept so
 				// GetUserValue can show the input exactly as typed, even if it does not parse.
-				_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_17 = new NullableDecimal(FieldType.Decimal0, value);
+				_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_17 = new NullableDecimal(FieldType.Integer, value);
 				_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_17_user = value;
 				break;
 			case "Dochody z udziału w I spółce:C_1_18":
-				_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_18 = new NullableDecimal(FieldType.Decimal1, value);
+				_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_18 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_18_user = value;
 				break;
 			case "Dochody z udziału w I spółce:C_1_19":
-				_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_19 = new NullableDecimal(FieldType.Decimal2, value);
+				_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_19 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_19_user = value;
 				break;
 			case "Dochody z udziału w I spółce:C_1_21":
-				_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_21 = new NullableDecimal(FieldType.Decimal2, value);
+				_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_21 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_21_user = value;
 				break;
             default:
@@ -101,14 +101,14 @@ public class QuestionForm_PIT_DS_Dane_I_spolki : AQuestionForm
 		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_14", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_14, _wizard._p_PIT_DS.P_C_1_14_Validate()));
 		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_15", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_15, _wizard._p_PIT_DS.P_C_1_15_Validate()));
 		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_16", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_16, _wizard._p_PIT_DS.P_C_1_16_Validate()));
-		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_17", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_17.ToString(FieldType.Decimal0), _wizard._p_PIT_DS.P_C_1_17_Validate()));
-		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_18", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_18.ToString(FieldType.Decimal1), _wizard._p_PIT_DS.P_C_1_18_Validate()));
-		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_19", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_19.ToString(FieldType.Decimal2), _wizard._p_PIT_DS.P_C_1_19_Validate()));
-		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_20", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_20.ToString(FieldType.Decimal2), _wizard._p_PIT_DS.P_C_1_20_Validate()));
-		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_21", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_21.ToString(FieldType.Decimal2), _wizard._p_PIT_DS.P_C_1_21_Validate()));
-		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_22", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_22.ToString(FieldType.Decimal2), _wizard._p_PIT_DS.P_C_1_22_Validate()));
-		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_23", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_23.ToString(FieldType.Decimal2), _wizard._p_PIT_DS.P_C_1_23_Validate()));
-		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_24", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_24.ToString(FieldType.Decimal2), _wizard._p_PIT_DS.P_C_1_24_Validate()));
+		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_17", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_17.ToString(FieldType.Integer), _wizard._p_PIT_DS.P_C_1_17_Validate()));
+		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_18", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_18.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_1_18_Validate()));
+		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_19", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_19.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_1_19_Validate()));
+		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_20", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_20.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_1_20_Validate()));
+		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_21", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_21.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_1_21_Validate()));
+		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_22", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_22.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_1_22_Validate()));
+		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_23", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_23.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_1_23_Validate()));
+		result.Add(new AnswerUpdate("Dochody z udziału w I spółce:C_1_24", _wizard._p_Dane_I_spolki_Dochody_z_udzialu_w_I_spolce_C_1_24.ToString(FieldType.Currency), _wizard._p_PIT_DS.P_C_1_24_Validate()));
         return result;
     }
 

@@ -46,9 +46,9 @@ namespace Model.WizardsWizard
             // FieldNotFoundException.
             question.AddAnswer(new AnswerDefinition(
                 "Ulga odsetkowa:10",
-                this._wizard._p_Odsetkowa_Ulga_odsetkowa_10.ToString(FieldType.P_8),
+                this._wizard._p_Odsetkowa_Ulga_odsetkowa_10.ToString(FieldType.Currency),
                 "Podaj kwotę wydatków:",
-                AnswerType.DECIMAL,
+                AnswerType.Decimal,
                 "",
                 true,
                 true
@@ -67,7 +67,7 @@ namespace Model.WizardsWizard
                 "Wniosek m:1",
                 this._wizard._p_Odsetkowa_Wniosek_m_1.ToString(),
                 "zaznacz, jeżeli składasz z małżonkiem osobne rozliczenia PIT-36, PIT-37 lub składasz zeznanie PIT-28",
-                AnswerType.BOOL,
+                AnswerType.Checkbox,
                 "",
                 false,
                 true
@@ -84,9 +84,9 @@ namespace Model.WizardsWizard
             );
             question.AddAnswer(new AnswerDefinition(
                 "Wniosek małżonków:13",
-                this._wizard._p_Odsetkowa_Wniosek_malzonkow_13.ToString(FieldType.P_8),
+                this._wizard._p_Odsetkowa_Wniosek_malzonkow_13.ToString(FieldType.Currency),
                 "Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-28 (Melsarel)",
-                AnswerType.DECIMAL,
+                AnswerType.Decimal,
                 "",
                 true,
                 true
@@ -95,9 +95,9 @@ namespace Model.WizardsWizard
             ));
             question.AddAnswer(new AnswerDefinition(
                 "Wniosek małżonków:14",
-                this._wizard._p_Odsetkowa_Wniosek_malzonkow_14.ToString(FieldType.P_8),
+                this._wizard._p_Odsetkowa_Wniosek_malzonkow_14.ToString(FieldType.Currency),
                 "Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-28 (Małżonek)",
-                AnswerType.DECIMAL,
+                AnswerType.Decimal,
                 "",
                 true,
                 true
@@ -106,9 +106,9 @@ namespace Model.WizardsWizard
             ));
             question.AddAnswer(new AnswerDefinition(
                 "Wniosek małżonków:15",
-                this._wizard._p_Odsetkowa_Wniosek_malzonkow_15.ToString(FieldType.P_8),
+                this._wizard._p_Odsetkowa_Wniosek_malzonkow_15.ToString(FieldType.Currency),
                 "Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-36 lub w PIT-37 (Melsarel)",
-                AnswerType.DECIMAL,
+                AnswerType.Decimal,
                 "",
                 true,
                 true
@@ -117,9 +117,9 @@ namespace Model.WizardsWizard
             ));
             question.AddAnswer(new AnswerDefinition(
                 "Wniosek małżonków:16",
-                this._wizard._p_Odsetkowa_Wniosek_malzonkow_16.ToString(FieldType.P_8),
+                this._wizard._p_Odsetkowa_Wniosek_malzonkow_16.ToString(FieldType.Currency),
                 "Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-36 lub w PIT-37 (Małżonek)",
-                AnswerType.DECIMAL,
+                AnswerType.Decimal,
                 "",
                 true,
                 true
@@ -146,7 +146,7 @@ namespace Model.WizardsWizard
             switch (name)
             {
                 case "Ulga odsetkowa:10":
-                    this._wizard._p_Odsetkowa_Ulga_odsetkowa_10 = new NullableDecimal(FieldType.P_8, value);
+                    this._wizard._p_Odsetkowa_Ulga_odsetkowa_10 = new NullableDecimal(FieldType.Currency, value);
                     // The raw text is kept beside the parsed value so GetUserValue can show
                     // exactly what was typed, even if it does not parse into a valid amount.
                     this._wizard._p_Odsetkowa_Ulga_odsetkowa_10_user = value;
@@ -157,19 +157,19 @@ namespace Model.WizardsWizard
                     this._wizard._p_Odsetkowa_Wniosek_m_1 = bool.Parse(value);
                     break;
                 case "Wniosek małżonków:13":
-                    this._wizard._p_Odsetkowa_Wniosek_malzonkow_13 = new NullableDecimal(FieldType.P_8, value);
+                    this._wizard._p_Odsetkowa_Wniosek_malzonkow_13 = new NullableDecimal(FieldType.Currency, value);
                     this._wizard._p_Odsetkowa_Wniosek_malzonkow_13_user = value;
                     break;
                 case "Wniosek małżonków:14":
-                    this._wizard._p_Odsetkowa_Wniosek_malzonkow_14 = new NullableDecimal(FieldType.P_8, value);
+                    this._wizard._p_Odsetkowa_Wniosek_malzonkow_14 = new NullableDecimal(FieldType.Currency, value);
                     this._wizard._p_Odsetkowa_Wniosek_malzonkow_14_user = value;
                     break;
                 case "Wniosek małżonków:15":
-                    this._wizard._p_Odsetkowa_Wniosek_malzonkow_15 = new NullableDecimal(FieldType.P_8, value);
+                    this._wizard._p_Odsetkowa_Wniosek_malzonkow_15 = new NullableDecimal(FieldType.Currency, value);
                     this._wizard._p_Odsetkowa_Wniosek_malzonkow_15_user = value;
                     break;
                 case "Wniosek małżonków:16":
-                    this._wizard._p_Odsetkowa_Wniosek_malzonkow_16 = new NullableDecimal(FieldType.P_8, value);
+                    this._wizard._p_Odsetkowa_Wniosek_malzonkow_16 = new NullableDecimal(FieldType.Currency, value);
                     this._wizard._p_Odsetkowa_Wniosek_malzonkow_16_user = value;
                     break;
                 // Unknown keys throw FieldNotFoundException rather than being ignored, so a
@@ -190,7 +190,7 @@ namespace Model.WizardsWizard
             // while typing and not only on Next.
             result.Add(new AnswerUpdate(
                 "Ulga odsetkowa:10",
-                this._wizard._p_Odsetkowa_Ulga_odsetkowa_10.ToString(FieldType.P_8),
+                this._wizard._p_Odsetkowa_Ulga_odsetkowa_10.ToString(FieldType.Currency),
                 this._wizard._p_PIT_D.P_10_Validate()
             ));
             result.Add(new AnswerUpdate(
@@ -207,22 +207,22 @@ namespace Model.WizardsWizard
             ));
             result.Add(new AnswerUpdate(
                 "Wniosek małżonków:13",
-                this._wizard._p_Odsetkowa_Wniosek_malzonkow_13.ToString(FieldType.P_8),
+                this._wizard._p_Odsetkowa_Wniosek_malzonkow_13.ToString(FieldType.Currency),
                 this._wizard._p_PIT_D.P_13_Validate()
             ));
             result.Add(new AnswerUpdate(
                 "Wniosek małżonków:14",
-                this._wizard._p_Odsetkowa_Wniosek_malzonkow_14.ToString(FieldType.P_8),
+                this._wizard._p_Odsetkowa_Wniosek_malzonkow_14.ToString(FieldType.Currency),
                 this._wizard._p_PIT_D.P_14_Validate()
             ));
             result.Add(new AnswerUpdate(
                 "Wniosek małżonków:15",
-                this._wizard._p_Odsetkowa_Wniosek_malzonkow_15.ToString(FieldType.P_8),
+                this._wizard._p_Odsetkowa_Wniosek_malzonkow_15.ToString(FieldType.Currency),
                 this._wizard._p_PIT_D.P_15_Validate()
             ));
             result.Add(new AnswerUpdate(
                 "Wniosek małżonków:16",
-                this._wizard._p_Odsetkowa_Wniosek_malzonkow_16.ToString(FieldType.P_8),
+                this._wizard._p_Odsetkowa_Wniosek_malzonkow_16.ToString(FieldType.Currency),
                 this._wizard._p_PIT_D.P_16_Validate()
             ));
 

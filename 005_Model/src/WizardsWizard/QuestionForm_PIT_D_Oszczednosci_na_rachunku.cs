@@ -38,7 +38,7 @@ namespace Model.WizardsWizard
 
     /// <summary>
     /// The questions are built anew on every call from the wizard's current values. Money amounts
-    /// are formatted with FieldType.Money. The last argument of each question appears to be its
+    /// are formatted with FieldType.Currency. The last argument of each question appears to be its
     /// answer count (1, 3, 1, 4), so keep it in step when adding or removing answers. The two
     /// spouse questions take their visibility from the wizard at the time of the call.
     /// </summary>
@@ -55,9 +55,9 @@ namespace Model.WizardsWizard
       // and Next all switch on this exact string, so renaming it here means renaming it in each of
       // them.
       question.AddAnswer(new AnswerDefinition("Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym:27",
-                                              _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_27.ToString(FieldType.Money),
+                                              _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_27.ToString(FieldType.Currency),
                                               @"Kwota odliczeń",
-                                              AnswerType.Money,
+                                              AnswerType.Decimal,
                                               "",
                                               true,
                                               true));
@@ -68,23 +68,23 @@ namespace Model.WizardsWizard
                                         "",
                                         3);
       question.AddAnswer(new AnswerDefinition("Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym kwota odliczeń:28",
-                                              _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_28.ToString(FieldType.Money),
+                                              _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_28.ToString(FieldType.Currency),
                                               @"Kwota odliczeń",
-                                              AnswerType.Money,
+                                              AnswerType.Decimal,
                                               "",
                                               false,
                                               true));
       question.AddAnswer(new AnswerDefinition("Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym kwota odliczeń:30",
-                                              _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_30.ToString(FieldType.Money),
+                                              _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_30.ToString(FieldType.Currency),
                                               @"Kwota przypadająca do odliczenia od przychodu w PIT-28",
-                                              AnswerType.Money,
+                                              AnswerType.Decimal,
                                               "",
                                               true,
                                               true));
       question.AddAnswer(new AnswerDefinition("Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym kwota odliczeń:31",
-                                              _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_31.ToString(FieldType.Money),
+                                              _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_31.ToString(FieldType.Currency),
                                               @"Kwota przypadająca do odliczenia od przychodu w PIT-36 lub w PIT-37",
-                                              AnswerType.Money,
+                                              AnswerType.Decimal,
                                               "",
                                               true,
                                               true));
@@ -101,7 +101,7 @@ namespace Model.WizardsWizard
       question.AddAnswer(new AnswerDefinition("Wniosek mał:1",
                                               _wizard._p_Oszczednosci_na_rachunku_Wniosek_mal_1.ToString(),
                                               @"zaznacz, jeżeli składasz z małżonkiem osobne rozliczenia PIT-36, PIT-37 lub składasz zeznanie PIT-28",
-                                              AnswerType.Boolean,
+                                              AnswerType.Checkbox,
                                               "",
                                               false,
                                               true));
@@ -113,30 +113,30 @@ namespace Model.WizardsWizard
                                         _wizard.P_Wniosek_malzonkow3_Visible,
                                         4);
       question.AddAnswer(new AnswerDefinition("Wniosek małżonków3:32",
-                                              _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_32.ToString(FieldType.Money),
+                                              _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_32.ToString(FieldType.Currency),
                                               @"Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-28 (Melsarel)",
-                                              AnswerType.Money,
+                                              AnswerType.Decimal,
                                               "",
                                               true,
                                               true));
       question.AddAnswer(new AnswerDefinition("Wniosek małżonków3:33",
-                                              _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_33.ToString(FieldType.Money),
+                                              _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_33.ToString(FieldType.Currency),
                                               @"Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-28 (Małżonek)",
-                                              AnswerType.Money,
+                                              AnswerType.Decimal,
                                               "",
                                               true,
                                               true));
       question.AddAnswer(new AnswerDefinition("Wniosek małżonków3:34",
-                                              _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_34.ToString(FieldType.Money),
+                                              _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_34.ToString(FieldType.Currency),
                                               @"Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-36 lub w PIT-37 (Melsarel)",
-                                              AnswerType.Money,
+                                              AnswerType.Decimal,
                                               "",
                                               true,
                                               true));
       question.AddAnswer(new AnswerDefinition("Wniosek małżonków3:35",
-                                              _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_35.ToString(FieldType.Money),
+                                              _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_35.ToString(FieldType.Currency),
                                               @"Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-36 lub w PIT-37 (Małżonek)",
-                                              AnswerType.Money,
+                                              AnswerType.Decimal,
                                               "",
                                               true,
                                               true));
@@ -155,19 +155,19 @@ namespace Model.WizardsWizard
       switch (name)
       {
         case "Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym:27":
-          _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_27 = new NullableDecimal(FieldType.Money, value);
+          _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_27 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_27_user = value;
           break;
         case "Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym kwota odliczeń:28":
-          _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_28 = new NullableDecimal(FieldType.Money, value);
+          _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_28 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_28_user = value;
           break;
         case "Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym kwota odliczeń:30":
-          _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_30 = new NullableDecimal(FieldType.Money, value);
+          _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_30 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_30_user = value;
           break;
         case "Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym kwota odliczeń:31":
-          _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_31 = new NullableDecimal(FieldType.Money, value);
+          _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_31 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_31_user = value;
           break;
         // This boolean answer has no "_user" copy, so GetUserValue below has no case for it and
@@ -176,19 +176,19 @@ namespace Model.WizardsWizard
           _wizard._p_Oszczednosci_na_rachunku_Wniosek_mal_1 = bool.Parse(value);
           break;
         case "Wniosek małżonków3:32":
-          _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_32 = new NullableDecimal(FieldType.Money, value);
+          _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_32 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_32_user = value;
           break;
         case "Wniosek małżonków3:33":
-          _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_33 = new NullableDecimal(FieldType.Money, value);
+          _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_33 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_33_user = value;
           break;
         case "Wniosek małżonków3:34":
-          _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_34 = new NullableDecimal(FieldType.Money, value);
+          _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_34 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_34_user = value;
           break;
         case "Wniosek małżonków3:35":
-          _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_35 = new NullableDecimal(FieldType.Money, value);
+          _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_35 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_35_user = value;
           break;
         // Unknown field names throw, not being ignored. Each name must match a key built in
@@ -210,17 +210,17 @@ namespace Model.WizardsWizard
       var result = new List<AnswerUpdate>(13);
       result.Add(new AnswerUpdate(@"Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym"));
       result.Add(new AnswerUpdate(@"Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym:27",
-                                  _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_27.ToString(FieldType.Money),
+                                  _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_27.ToString(FieldType.Currency),
                                   _wizard._p_PIT_D.P_27_Validate()));
       result.Add(new AnswerUpdate(@"Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym kwota odliczeń"));
       result.Add(new AnswerUpdate(@"Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym kwota odliczeń:28",
-                                  _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_28.ToString(FieldType.Money),
+                                  _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_28.ToString(FieldType.Currency),
                                   _wizard._p_PIT_D.P_28_Validate()));
       result.Add(new AnswerUpdate(@"Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym kwota odliczeń:30",
-                                  _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_30.ToString(FieldType.Money),
+                                  _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_30.ToString(FieldType.Currency),
                                   _wizard._p_PIT_D.P_30_Validate()));
       result.Add(new AnswerUpdate(@"Gromadzenie oszczędności na rachunku oszczędnościowo-kredytowym kwota odliczeń:31",
-                                  _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_31.ToString(FieldType.Money),
+                                  _wizard._p_Oszczednosci_na_rachunku_Gromadzenie_oszczednosci_na_rachunku_oszczednosciowo_kredytowym_kwota_odliczen_31.ToString(FieldType.Currency),
                                   _wizard._p_PIT_D.P_31_Validate()));
       result.Add(new AnswerUpdate(@"Wniosek mał",
                                   _wizard.P_Wniosek_mal_Visible));
@@ -229,16 +229,16 @@ namespace Model.WizardsWizard
       result.Add(new AnswerUpdate(@"Wniosek małżonków3",
                                   _wizard.P_Wniosek_malzonkow3_Visible));
       result.Add(new AnswerUpdate(@"Wniosek małżonków3:32",
-                                  _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_32.ToString(FieldType.Money),
+                                  _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_32.ToString(FieldType.Currency),
                                   _wizard._p_PIT_D.P_32_Validate()));
       result.Add(new AnswerUpdate(@"Wniosek małżonków3:33",
-                                  _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_33.ToString(FieldType.Money),
+                                  _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_33.ToString(FieldType.Currency),
                                   _wizard._p_PIT_D.P_33_Validate()));
       result.Add(new AnswerUpdate(@"Wniosek małżonków3:34",
-                                  _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_34.ToString(FieldType.Money),
+                                  _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_34.ToString(FieldType.Currency),
                                   _wizard._p_PIT_D.P_34_Validate()));
       result.Add(new AnswerUpdate(@"Wniosek małżonków3:35",
-                                  _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_35.ToString(FieldType.Money),
+                                  _wizard._p_Oszczednosci_na_rachunku_Wniosek_malzonkow3_35.ToString(FieldType.Currency),
                                   _wizard._p_PIT_D.P_35_Validate()));
       return result;
     }

@@ -26,24 +26,24 @@ public class QuestionForm_PIT_D_Prawa_nabyte : AQuestionForm {
   public override IReadOnlyList<QuestionDefinition> GetQuestionForm() {
     var response = new List<QuestionDefinition>(3);
     var q = new QuestionDefinition("Odliczenia wydatków na zasadzie praw nabytych", "Wpisz rodzaj i kwotę wydatków na zasadzie praw nabytych poniesionych w roku podatkowym", "", 5);
-    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:17", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_17, "Rodzaj wydatków", AnswerType.NextPage_info, "", editEnabled: false, blockChangePage: true));
-    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:18", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_18.ToString(FieldType.Decimal), "Kwota wydatków", AnswerType.DecimalValue, "", false, true));
-    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:19", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_19.ToString(FieldType.Decimal), "Wpisz kwotę odliczeń, które nie znalazły pokrycia w dochodzie za lata ubiegłe", AnswerType.DecimalValue, "", false, true));
+    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:17", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_17, "Rodzaj wydatków", AnswerType.Button, "", editEnabled: false, blockChangePage: true));
+    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:18", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_18.ToString(FieldType.Currency), "Kwota wydatków", AnswerType.Decimal, "", false, true));
+    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:19", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_19.ToString(FieldType.Currency), "Wpisz kwotę odliczeń, które nie znalazły pokrycia w dochodzie za lata ubiegłe", AnswerType.Decimal, "", false, true));
     // Fields 21 and 22 take the sixth argument as true, unlike 18 and 19; these are the fields
     // that open the splitting helper in SubWizardClick.
-    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:21", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_21.ToString(FieldType.Decimal), "Kwota przypadająca do odliczenia od przychodu w PIT-28", AnswerType.DecimalValue, "", true, true));
-    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:22", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_22.ToString(FieldType.Decimal), "Kwota przypadająca do odliczenia od przychodu w PIT-36 lub w PIT-37", AnswerType.DecimalValue, "", true, true));
+    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:21", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_21.ToString(FieldType.Currency), "Kwota przypadająca do odliczenia od przychodu w PIT-28", AnswerType.Decimal, "", true, true));
+    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:22", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_22.ToString(FieldType.Currency), "Kwota przypadająca do odliczenia od przychodu w PIT-36 lub w PIT-37", AnswerType.Decimal, "", true, true));
     response.Add(q);
     // This group and the spouse split group below take a visibility flag from the wizard; the
     // deduction group is always shown.
     q = new QuestionDefinition("Wniosek ma", "", "", _wizard.P_Wniosek_ma_Visible, 1);
-    q.AddAnswer(new AnswerDefinition("Wniosek ma:1", _wizard._p_Prawa_nabyte_Wniosek_ma_1.ToString(), "zaznacz, jeżeli składasz z małżonkiem osobne rozliczenia PIT-36, PIT-37 lub składasz zeznanie PIT-28", AnswerType.bool2bool, "", false, true));
+    q.AddAnswer(new AnswerDefinition("Wniosek ma:1", _wizard._p_Prawa_nabyte_Wniosek_ma_1.ToString(), "zaznacz, jeżeli składasz z małżonkiem osobne rozliczenia PIT-36, PIT-37 lub składasz zeznanie PIT-28", AnswerType.Checkbox, "", false, true));
     response.Add(q);
     q = new QuestionDefinition("Wniosek małżonków2", "Informujemy, że kwotę z wydatków na spłatę odsetek od kredytu odliczamy od naszego dochodu (przychodu) w następujący sposób", "", _wizard.P_Wniosek_malzonkow2_Visible, 4);
-    q.AddAnswer(new AnswerDefinition("Wniosek małżonków2:23", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_23.ToString(FieldType.Decimal), "Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-28 (Melsarel)", AnswerType.DecimalValue, "", true, true));
-    q.AddAnswer(new AnswerDefinition("Wniosek małżonków2:24", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_24.ToString(FieldType.Decimal), "Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-28 (Małżonek)", AnswerType.DecimalValue, "", true, true));
-    q.AddAnswer(new AnswerDefinition("Wniosek małżonków2:25", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_25.ToString(FieldType.Decimal), "Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-36 lub w PIT-37 (Melsarel)", AnswerType.DecimalValue, "", true, true));
-    q.AddAnswer(new AnswerDefinition("Wniosek małżonków2:26", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_26.ToString(FieldType.Decimal), "Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-36 lub w PIT-37 (Małżonek)", AnswerType.DecimalValue, "", true, true));
+    q.AddAnswer(new AnswerDefinition("Wniosek małżonków2:23", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_23.ToString(FieldType.Currency), "Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-28 (Melsarel)", AnswerType.Decimal, "", true, true));
+    q.AddAnswer(new AnswerDefinition("Wniosek małżonków2:24", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_24.ToString(FieldType.Currency), "Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-28 (Małżonek)", AnswerType.Decimal, "", true, true));
+    q.AddAnswer(new AnswerDefinition("Wniosek małżonków2:25", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_25.ToString(FieldType.Currency), "Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-36 lub w PIT-37 (Melsarel)", AnswerType.Decimal, "", true, true));
+    q.AddAnswer(new AnswerDefinition("Wniosek małżonków2:26", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_26.ToString(FieldType.Currency), "Kwota wydatków mieszkaniowych - do odliczenia od przychodu w PIT-36 lub w PIT-37 (Małżonek)", AnswerType.Decimal, "", true, true));
     response.Add(q);
     return response;
   }
@@ -69,19 +69,19 @@ public class QuestionForm_PIT_D_Prawa_nabyte : AQuestionForm {
         // Each amount is kept twice: the parsed NullableDecimal used in calculations and the raw
         // text the user typed, which GetUserValue returns so the field can show exactly what was
         // entered.
-        _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_18 = new NullableDecimal(FieldType.Decimal, value);
+        _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_18 = new NullableDecimal(FieldType.Currency, value);
         _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_18_user = value;
         break;
       case "Odliczenia wydatków na zasadzie praw nabytych:19":
-        _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_19 = new NullableDecimal(FieldType.Decimal, value);
+        _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_19 = new NullableDecimal(FieldType.Currency, value);
         _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_19_user = value;
         break;
       case "Odliczenia wydatków na zasadzie praw nabytych:21":
-        _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_21 = new NullableDecimal(FieldType.Decimal, value);
+        _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_21 = new NullableDecimal(FieldType.Currency, value);
         _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_21_user = value;
         break;
       case "Odliczenia wydatków na zasadzie praw nabytych:22":
-        _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_22 = new NullableDecimal(FieldType.Decimal, value);
+        _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_22 = new NullableDecimal(FieldType.Currency, value);
         _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_22_user = value;
         break;
       case "Wniosek ma:1":
@@ -90,19 +90,19 @@ public class QuestionForm_PIT_D_Prawa_nabyte : AQuestionForm {
         _wizard._p_Prawa_nabyte_Wniosek_ma_1 = bool.Parse(value);
         break;
       case "Wniosek małżonków2:23":
-        _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_23 = new NullableDecimal(FieldType.Decimal, value);
+        _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_23 = new NullableDecimal(FieldType.Currency, value);
         _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_23_user = value;
         break;
       case "Wniosek małżonków2:24":
-        _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_24 = new NullableDecimal(FieldType.Decimal, value);
+        _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_24 = new NullableDecimal(FieldType.Currency, value);
         _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_24_user = value;
         break;
       case "Wniosek małżonków2:25":
-        _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_25 = new NullableDecimal(FieldType.Decimal, value);
+        _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_25 = new NullableDecimal(FieldType.Currency, value);
         _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_25_user = value;
         break;
       case "Wniosek małżonków2:26":
-        _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_26 = new NullableDecimal(FieldType.Decimal, value);
+        _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_26 = new NullableDecimal(FieldType.Currency, value);
         _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_26_user = value;
         break;
       default:
@@ -119,17 +119,17 @@ public class QuestionForm_PIT_D_Prawa_nabyte : AQuestionForm {
     // also carry their flag.
     response_updates.Add(new AnswerUpdate("Odliczenia wydatków na zasadzie praw nabytych"));
     response_updates.Add(new AnswerUpdate("Odliczenia wydatków na zasadzie praw nabytych:17", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_17, _wizard._p_PIT_D.P_17_Validate()));
-    response_updates.Add(new AnswerUpdate("Odliczenia wydatków na zasadzie praw nabytych:18", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_18.ToString(FieldType.Decimal), _wizard._p_PIT_D.P_18_Validate()));
-    response_updates.Add(new AnswerUpdate("Odliczenia wydatków na zasadzie praw nabytych:19", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_19.ToString(FieldType.Decimal), _wizard._p_PIT_D.P_19_Validate()));
-    response_updates.Add(new AnswerUpdate("Odliczenia wydatków na zasadzie praw nabytych:21", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_21.ToString(FieldType.Decimal), _wizard._p_PIT_D.P_21_Validate()));
-    response_updates.Add(new AnswerUpdate("Odliczenia wydatków na zasadzie praw nabytych:22", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_22.ToString(FieldType.Decimal), _wizard._p_PIT_D.P_22_Validate()));
+    response_updates.Add(new AnswerUpdate("Odliczenia wydatków na zasadzie praw nabytych:18", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_18.ToString(FieldType.Currency), _wizard._p_PIT_D.P_18_Validate()));
+    response_updates.Add(new AnswerUpdate("Odliczenia wydatków na zasadzie praw nabytych:19", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_19.ToString(FieldType.Currency), _wizard._p_PIT_D.P_19_Validate()));
+    response_updates.Add(new AnswerUpdate("Odliczenia wydatków na zasadzie praw nabytych:21", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_21.ToString(FieldType.Currency), _wizard._p_PIT_D.P_21_Validate()));
+    response_updates.Add(new AnswerUpdate("Odliczenia wydatków na zasadzie praw nabytych:22", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_22.ToString(FieldType.Currency), _wizard._p_PIT_D.P_22_Validate()));
     response_updates.Add(new AnswerUpdate("Wniosek ma", _wizard.P_Wniosek_ma_Visible));
     response_updates.Add(new AnswerUpdate("Wniosek ma:1", _wizard._p_Prawa_nabyte_Wniosek_ma_1.ToString()));
     response_updates.Add(new AnswerUpdate("Wniosek małżonków2", _wizard.P_Wniosek_malzonkow2_Visible));
-    response_updates.Add(new AnswerUpdate("Wniosek małżonków2:23", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_23.ToString(FieldType.Decimal), _wizard._p_PIT_D.P_23_Validate()));
-    response_updates.Add(new AnswerUpdate("Wniosek małżonków2:24", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_24.ToString(FieldType.Decimal), _wizard._p_PIT_D.P_24_Validate()));
-    response_updates.Add(new AnswerUpdate("Wniosek małżonków2:25", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_25.ToString(FieldType.Decimal), _wizard._p_PIT_D.P_25_Validate()));
-    response_updates.Add(new AnswerUpdate("Wniosek małżonków2:26", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_26.ToString(FieldType.Decimal), _wizard._p_PIT_D.P_26_Validate()));
+    response_updates.Add(new AnswerUpdate("Wniosek małżonków2:23", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_23.ToString(FieldType.Currency), _wizard._p_PIT_D.P_23_Validate()));
+    response_updates.Add(new AnswerUpdate("Wniosek małżonków2:24", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_24.ToString(FieldType.Currency), _wizard._p_PIT_D.P_24_Validate()));
+    response_updates.Add(new AnswerUpdate("Wniosek małżonków2:25", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_25.ToString(FieldType.Currency), _wizard._p_PIT_D.P_25_Validate()));
+    response_updates.Add(new AnswerUpdate("Wniosek małżonków2:26", _wizard._p_Prawa_nabyte_Wniosek_malzonkow2_26.ToString(FieldType.Currency), _wizard._p_PIT_D.P_26_Validate()));
     return response_updates;
   }
   /// <summary>

@@ -55,9 +55,9 @@ namespace Model.WizardsWizard
             // The answer names, "group:field number", are the keys that SetValue, GetUserValue and
             // Next switch on; renaming one here without the others makes those calls throw
             // FieldNotFoundException.
-            QdPraPim.AddAnswer(new AnswerDefinition("Prawa majątkowe PiM:20", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_20.ToString(FieldType.Decimal), "Kwota przychodów:", AnswerType.Edit, "", false, true));
-            QdPraPim.AddAnswer(new AnswerDefinition("Prawa majątkowe PiM:21", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_21.ToString(FieldType.Decimal), "Kwota kosztów uzyskania przychodów:", AnswerType.Edit, "", false, true));
-            QdPraPim.AddAnswer(new AnswerDefinition("Prawa majątkowe PiM:24", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24.ToString(FieldType.Text), "Kwota zaliczek:", AnswerType.Edit, "", false, true));
+            QdPraPim.AddAnswer(new AnswerDefinition("Prawa majątkowe PiM:20", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_20.ToString(FieldType.Currency), "Kwota przychodów:", AnswerType.Decimal, "", false, true));
+            QdPraPim.AddAnswer(new AnswerDefinition("Prawa majątkowe PiM:21", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_21.ToString(FieldType.Currency), "Kwota kosztów uzyskania przychodów:", AnswerType.Decimal, "", false, true));
+            QdPraPim.AddAnswer(new AnswerDefinition("Prawa majątkowe PiM:24", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24.ToString(FieldType.GenericText), "Kwota zaliczek:", AnswerType.Decimal, "", false, true));
 
             questionForm.Add(QdPraPim);
 
@@ -68,9 +68,9 @@ namespace Model.WizardsWizard
                                                                  _wizard.P_Pozostale_PiM_Visible,
                                                                  3);
 
-            QdPoPim.AddAnswer(new AnswerDefinition("Pozostałe PiM:25", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_25.ToString(FieldType.Decimal), "Kwota przychodów:", AnswerType.Edit, "", false, true));
-            QdPoPim.AddAnswer(new AnswerDefinition("Pozostałe PiM:26", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_26.ToString(FieldType.Decimal), "Kwota kosztów uzyskania przychodów:", AnswerType.Edit, "", false, true));
-            QdPoPim.AddAnswer(new AnswerDefinition("Pozostałe PiM:29", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29.ToString(FieldType.Text), "Kwota zaliczek:", AnswerType.Edit, "", false, true));
+            QdPoPim.AddAnswer(new AnswerDefinition("Pozostałe PiM:25", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_25.ToString(FieldType.Currency), "Kwota przychodów:", AnswerType.Decimal, "", false, true));
+            QdPoPim.AddAnswer(new AnswerDefinition("Pozostałe PiM:26", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_26.ToString(FieldType.Currency), "Kwota kosztów uzyskania przychodów:", AnswerType.Decimal, "", false, true));
+            QdPoPim.AddAnswer(new AnswerDefinition("Pozostałe PiM:29", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29.ToString(FieldType.GenericText), "Kwota zaliczek:", AnswerType.Decimal, "", false, true));
 
             questionForm.Add(QdPoPim);
 
@@ -91,35 +91,35 @@ namespace Model.WizardsWizard
                     // The parsed value and the raw "_user" string are stored side by side;
                     // GetUserValue returns the raw one so the edit box can show what was typed
                     // even when it did not parse.
-                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_20 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_20 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_20_user = value;
                     break;
 
                 //--
                 case "Prawa majątkowe PiM:21":
-                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_21 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_21 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_21_user = value;
                     break;
 
                 //--
                 case "Prawa majątkowe PiM:24":
-                    // Field 24 is built with FieldType.Text although it sits among amounts, and it
-                    // is read back with ToString(FieldType.Text) in the form and the update list;
+                    // Field 24 is built with FieldType.GenericText although it sits among amounts, and it
+                    // is read back with ToString(FieldType.GenericText) in the form and the update list;
                     // keep the type the same in all three places or the shown value will not match
                     // what was stored.
-                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24 = new NullableDecimal(FieldType.Text, value);
+                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24 = new NullableDecimal(FieldType.GenericText, value);
                     _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24_user = value;
                     break;
 
                 //--
                 case "Pozostałe PiM:25":
-                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_25 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_25 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_25_user = value;
                     break;
 
                 //--
                 case "Pozostałe PiM:26":
-                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_26 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_26 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_26_user = value;
                     break;
 
@@ -127,7 +127,7 @@ namespace Model.WizardsWizard
                 case "Pozostałe PiM:29":
                     // Field 29 is a Text field like field 24; the same rule applies to its build
                     // and display calls.
-                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29 = new NullableDecimal(FieldType.Text, value);
+                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29 = new NullableDecimal(FieldType.GenericText, value);
                     _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29_user = value;
                     break;
 
@@ -149,13 +149,13 @@ namespace Model.WizardsWizard
             // Every call returns the state of all rows, not only the edited one, because one entry
             // can change visibility or validation elsewhere on the page.
             upd.Add(new AnswerUpdate("Prawa majątkowe PiM", _wizard.P_Prawa_majatkowe_PiM_Visible));
-            upd.Add(new AnswerUpdate("Prawa majątkowe PiM:20", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_20.ToString(FieldType.Decimal), _wizard._p_PIT_M.P_20_Validate()));
-            upd.Add(new AnswerUpdate("Prawa majątkowe PiM:21", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_21.ToString(FieldType.Decimal), _wizard._p_PIT_M.P_21_Validate()));
-            upd.Add(new AnswerUpdate("Prawa majątkowe PiM:24", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24.ToString(FieldType.Text), _wizard._p_PIT_M.P_24_Validate()));
+            upd.Add(new AnswerUpdate("Prawa majątkowe PiM:20", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_20.ToString(FieldType.Currency), _wizard._p_PIT_M.P_20_Validate()));
+            upd.Add(new AnswerUpdate("Prawa majątkowe PiM:21", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_21.ToString(FieldType.Currency), _wizard._p_PIT_M.P_21_Validate()));
+            upd.Add(new AnswerUpdate("Prawa majątkowe PiM:24", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24.ToString(FieldType.GenericText), _wizard._p_PIT_M.P_24_Validate()));
             upd.Add(new AnswerUpdate("Pozostałe PiM", _wizard.P_Pozostale_PiM_Visible));
-            upd.Add(new AnswerUpdate("Pozostałe PiM:25", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_25.ToString(FieldType.Decimal), _wizard._p_PIT_M.P_25_Validate()));
-            upd.Add(new AnswerUpdate("Pozostałe PiM:26", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_26.ToString(FieldType.Decimal), _wizard._p_PIT_M.P_26_Validate()));
-            upd.Add(new AnswerUpdate("Pozostałe PiM:29", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29.ToString(FieldType.Text), _wizard._p_PIT_M.P_29_Validate()));
+            upd.Add(new AnswerUpdate("Pozostałe PiM:25", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_25.ToString(FieldType.Currency), _wizard._p_PIT_M.P_25_Validate()));
+            upd.Add(new AnswerUpdate("Pozostałe PiM:26", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_26.ToString(FieldType.Currency), _wizard._p_PIT_M.P_26_Validate()));
+            upd.Add(new AnswerUpdate("Pozostałe PiM:29", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29.ToString(FieldType.GenericText), _wizard._p_PIT_M.P_29_Validate()));
 
             return upd;
         }

@@ -47,64 +47,64 @@ public class QuestionForm_PIT_O2_Darowizny : AQuestionForm
       // The name field has no separate visibility flag and follows the visibility of its question
       // group.
       qd.AddAnswer (new AnswerDefinition ("Darowizna9:D_1_1", _wizard._p_Darowizny_Darowizna9_D_1_1, @"Pełna nazwa obdarowanego:", AnswerType.Text, @"", true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna9:D_1_4", _wizard._p_Darowizny_Darowizna9_D_1_4.ToString (FieldType.Money), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Money, @"", (_wizard.P_Darowizna9_D_1_4_Visible), true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna9:D_1_5", _wizard._p_Darowizny_Darowizna9_D_1_5.ToString (FieldType.Money), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Money, @"", (_wizard.P_Darowizna9_D_1_5_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna9:D_1_4", _wizard._p_Darowizny_Darowizna9_D_1_4.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Decimal, @"", (_wizard.P_Darowizna9_D_1_4_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna9:D_1_5", _wizard._p_Darowizny_Darowizna9_D_1_5.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka", AnswerType.Decimal, @"", (_wizard.P_Darowizna9_D_1_5_Visible), true, true));
       result.Add (qd);
     }
 
     {
       qd = new QuestionDefinition ("Darowizna10", @"Wpisz dane X obdarowanego", @"", (_wizard.P_Darowizna10_Visible), 3);
       qd.AddAnswer (new AnswerDefinition ("Darowizna10:D_2_1", _wizard._p_Darowizny_Darowizna10_D_2_1, @"Pełna nazwa obdarowanego:", AnswerType.Text, @"", true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna10:D_2_4", _wizard._p_Darowizny_Darowizna10_D_2_4.ToString (FieldType.Money), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Money, @"", (_wizard.P_Darowizna10_D_2_4_Visible), true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna10:D_2_5", _wizard._p_Darowizny_Darowizna10_D_2_5.ToString (FieldType.Money), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Money, @"", (_wizard.P_Darowizna10_D_2_5_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna10:D_2_4", _wizard._p_Darowizny_Darowizna10_D_2_4.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Decimal, @"", (_wizard.P_Darowizna10_D_2_4_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna10:D_2_5", _wizard._p_Darowizny_Darowizna10_D_2_5.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Decimal, @"", (_wizard.P_Darowizna10_D_2_5_Visible), true, true));
       result.Add (qd);
     }
 
     {
       qd = new QuestionDefinition ("Darowizna11", @"Wpisz dane XI obdarowanego", @"", (_wizard.P_Darowizna11_Visible), 3);
       qd.AddAnswer (new AnswerDefinition ("Darowizna11:D_3_1", _wizard._p_Darowizny_Darowizna11_D_3_1, @"Pełna nazwa obdarowanego:", AnswerType.Text, @"", true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna11:D_3_4", _wizard._p_Darowizny_Darowizna11_D_3_4.ToString (FieldType.Money), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Money, @"", (_wizard.P_Darowizna11_D_3_4_Visible), true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna11:D_3_5", _wizard._p_Darowizny_Darowizna11_D_3_5.ToString (FieldType.Money), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Money, @"", (_wizard.P_Darowizna11_D_3_5_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna11:D_3_4", _wizard._p_Darowizny_Darowizna11_D_3_4.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Decimal, @"", (_wizard.P_Darowizna11_D_3_4_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna11:D_3_5", _wizard._p_Darowizny_Darowizna11_D_3_5.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Decimal, @"", (_wizard.P_Darowizna11_D_3_5_Visible), true, true));
       result.Add (qd);
     }
 
     {
       qd = new QuestionDefinition ("Darowizna12", @"Wpisz dane XII obdarowanego", @"", (_wizard.P_Darowizna12_Visible), 3);
       qd.AddAnswer (new AnswerDefinition ("Darowizna12:D_4_1", _wizard._p_Darowizny_Darowizna12_D_4_1, @"Pełna nazwa obdarowanego:", AnswerType.Text, @"", true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna12:D_4_4", _wizard._p_Darowizny_Darowizna12_D_4_4.ToString (FieldType.Money), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Money, @"", (_wizard.P_Darowizna12_D_4_4_Visible), true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna12:D_4_5", _wizard._p_Darowizny_Darowizna12_D_4_5.ToString (FieldType.Money), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Money, @"", (_wizard.P_Darowizna12_D_4_5_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna12:D_4_4", _wizard._p_Darowizny_Darowizna12_D_4_4.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Decimal, @"", (_wizard.P_Darowizna12_D_4_4_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna12:D_4_5", _wizard._p_Darowizny_Darowizna12_D_4_5.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Decimal, @"", (_wizard.P_Darowizna12_D_4_5_Visible), true, true));
       result.Add (qd);
     }
 
     {
       qd = new QuestionDefinition ("Darowizna13", @"Wpisz dane XIII obdarowanego", @"", (_wizard.P_Darowizna13_Visible), 3);
       qd.AddAnswer (new AnswerDefinition ("Darowizna13:D_5_1", _wizard._p_Darowizny_Darowizna13_D_5_1, @"Pełna nazwa obdarowanego:", AnswerType.Text, @"", true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna13:D_5_4", _wizard._p_Darowizny_Darowizna13_D_5_4.ToString (FieldType.Money), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Money, @"", (_wizard.P_Darowizna13_D_5_4_Visible), true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna13:D_5_5", _wizard._p_Darowizny_Darowizna13_D_5_5.ToString (FieldType.Money), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Money, @"", (_wizard.P_Darowizna13_D_5_5_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna13:D_5_4", _wizard._p_Darowizny_Darowizna13_D_5_4.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Decimal, @"", (_wizard.P_Darowizna13_D_5_4_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna13:D_5_5", _wizard._p_Darowizny_Darowizna13_D_5_5.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Decimal, @"", (_wizard.P_Darowizna13_D_5_5_Visible), true, true));
       result.Add (qd);
     }
 
     {
       qd = new QuestionDefinition ("Darowizna14", @"Wpisz dane XIV obdarowanego", @"", (_wizard.P_Darowizna14_Visible), 3);
       qd.AddAnswer (new AnswerDefinition ("Darowizna14:D_6_1", _wizard._p_Darowizny_Darowizna14_D_6_1, @"Pełna nazwa obdarowanego:", AnswerType.Text, @"", true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna14:D_6_4", _wizard._p_Darowizny_Darowizna14_D_6_4.ToString (FieldType.Money), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Money, @"", (_wizard.P_Darowizna14_D_6_4_Visible), true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna14:D_6_5", _wizard._p_Darowizny_Darowizna14_D_6_5.ToString (FieldType.Money), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Money, @"", (_wizard.P_Darowizna14_D_6_5_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna14:D_6_4", _wizard._p_Darowizny_Darowizna14_D_6_4.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Decimal, @"", (_wizard.P_Darowizna14_D_6_4_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna14:D_6_5", _wizard._p_Darowizny_Darowizna14_D_6_5.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Decimal, @"", (_wizard.P_Darowizna14_D_6_5_Visible), true, true));
       result.Add (qd);
     }
 
     {
       qd = new QuestionDefinition ("Darowizna15", @"Wpisz dane XV obdarowanego", @"", (_wizard.P_Darowizna15_Visible), 3);
       qd.AddAnswer (new AnswerDefinition ("Darowizna15:D_7_1", _wizard._p_Darowizny_Darowizna15_D_7_1, @"Pełna nazwa obdarowanego:", AnswerType.Text, @"", true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna15:D_7_4", _wizard._p_Darowizny_Darowizna15_D_7_4.ToString (FieldType.Money), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Money, @"", (_wizard.P_Darowizna15_D_7_4_Visible), true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna15:D_7_5", _wizard._p_Darowizny_Darowizna15_D_7_5.ToString (FieldType.Money), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Money, @"", (_wizard.P_Darowizna15_D_7_5_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna15:D_7_4", _wizard._p_Darowizny_Darowizna15_D_7_4.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Decimal, @"", (_wizard.P_Darowizna15_D_7_4_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna15:D_7_5", _wizard._p_Darowizny_Darowizna15_D_7_5.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Decimal, @"", (_wizard.P_Darowizna15_D_7_5_Visible), true, true));
       result.Add (qd);
     }
 
     {
       qd = new QuestionDefinition ("Darowizna16", @"Wpisz dane XVI obdarowanego", @"", (_wizard.P_Darowizna16_Visible), 3);
       qd.AddAnswer (new AnswerDefinition ("Darowizna16:D_8_1", _wizard._p_Darowizny_Darowizna16_D_8_1, @"Pełna nazwa obdarowanego:", AnswerType.Text, @"", true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna16:D_8_4", _wizard._p_Darowizny_Darowizna16_D_8_4.ToString (FieldType.Money), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Money, @"", (_wizard.P_Darowizna16_D_8_4_Visible), true, true));
-      qd.AddAnswer (new AnswerDefinition ("Darowizna16:D_8_5", _wizard._p_Darowizny_Darowizna16_D_8_5.ToString (FieldType.Money), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Money, @"", (_wizard.P_Darowizna16_D_8_5_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna16:D_8_4", _wizard._p_Darowizny_Darowizna16_D_8_4.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez melsarela:", AnswerType.Decimal, @"", (_wizard.P_Darowizna16_D_8_4_Visible), true, true));
+      qd.AddAnswer (new AnswerDefinition ("Darowizna16:D_8_5", _wizard._p_Darowizny_Darowizna16_D_8_5.ToString (FieldType.Currency), @"Kwota darowizny przekazana przez współmałżonka:", AnswerType.Decimal, @"", (_wizard.P_Darowizna16_D_8_5_Visible), true, true));
       result.Add (qd);
     }
 
@@ -132,12 +132,12 @@ public class QuestionForm_PIT_O2_Darowizny : AQuestionForm
       // Each amount is kept twice: parsed as money, and as the raw text the user typed. The raw
       // text is what GetUserValue returns, so the user gets back their own input even when parsing
       // changes it or fails.
-      _wizard._p_Darowizny_Darowizna9_D_1_4 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna9_D_1_4 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna9_D_1_4_user = value;
     break;
 
     case "Darowizna9:D_1_5":
-      _wizard._p_Darowizny_Darowizna9_D_1_5 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna9_D_1_5 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna9_D_1_5_user = value;
     break;
 
@@ -146,12 +146,12 @@ public class QuestionForm_PIT_O2_Darowizny : AQuestionForm
     break;
 
     case "Darowizna10:D_2_4":
-      _wizard._p_Darowizny_Darowizna10_D_2_4 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna10_D_2_4 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna10_D_2_4_user = value;
     break;
 
     case "Darowizna10:D_2_5":
-      _wizard._p_Darowizny_Darowizna10_D_2_5 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna10_D_2_5 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna10_D_2_5_user = value;
     break;
 
@@ -160,12 +160,12 @@ public class QuestionForm_PIT_O2_Darowizny : AQuestionForm
     break;
 
     case "Darowizna11:D_3_4":
-      _wizard._p_Darowizny_Darowizna11_D_3_4 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna11_D_3_4 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna11_D_3_4_user = value;
     break;
 
     case "Darowizna11:D_3_5":
-      _wizard._p_Darowizny_Darowizna11_D_3_5 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna11_D_3_5 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna11_D_3_5_user = value;
     break;
 
@@ -174,12 +174,12 @@ public class QuestionForm_PIT_O2_Darowizny : AQuestionForm
     break;
 
     case "Darowizna12:D_4_4":
-      _wizard._p_Darowizny_Darowizna12_D_4_4 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna12_D_4_4 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna12_D_4_4_user = value;
     break;
 
     case "Darowizna12:D_4_5":
-      _wizard._p_Darowizny_Darowizna12_D_4_5 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna12_D_4_5 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna12_D_4_5_user = value;
     break;
 
@@ -188,12 +188,12 @@ public class QuestionForm_PIT_O2_Darowizny : AQuestionForm
     break;
 
     case "Darowizna13:D_5_4":
-      _wizard._p_Darowizny_Darowizna13_D_5_4 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna13_D_5_4 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna13_D_5_4_user = value;
     break;
 
     case "Darowizna13:D_5_5":
-      _wizard._p_Darowizny_Darowizna13_D_5_5 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna13_D_5_5 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna13_D_5_5_user = value;
     break;
 
@@ -202,12 +202,12 @@ public class QuestionForm_PIT_O2_Darowizny : AQuestionForm
     break;
 
     case "Darowizna14:D_6_4":
-      _wizard._p_Darowizny_Darowizna14_D_6_4 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna14_D_6_4 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna14_D_6_4_user = value;
     break;
 
     case "Darowizna14:D_6_5":
-      _wizard._p_Darowizny_Darowizna14_D_6_5 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna14_D_6_5 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna14_D_6_5_user = value;
     break;
 
@@ -216,12 +216,12 @@ public class QuestionForm_PIT_O2_Darowizny : AQuestionForm
     break;
 
     case "Darowizna15:D_7_4":
-      _wizard._p_Darowizny_Darowizna15_D_7_4 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna15_D_7_4 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna15_D_7_4_user = value;
     break;
 
     case "Darowizna15:D_7_5":
-      _wizard._p_Darowizny_Darowizna15_D_7_5 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna15_D_7_5 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna15_D_7_5_user = value;
     break;
 
@@ -230,12 +230,12 @@ public class QuestionForm_PIT_O2_Darowizny : AQuestionForm
     break;
 
     case "Darowizna16:D_8_4":
-      _wizard._p_Darowizny_Darowizna16_D_8_4 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna16_D_8_4 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna16_D_8_4_user = value;
     break;
 
     case "Darowizna16:D_8_5":
-      _wizard._p_Darowizny_Darowizna16_D_8_5 = new NullableDecimal (FieldType.Money, value);
+      _wizard._p_Darowizny_Darowizna16_D_8_5 = new NullableDecimal (FieldType.Currency, value);
       _wizard._p_Darowizny_Darowizna16_D_8_5_user = value;
     break;
     }
@@ -255,43 +255,43 @@ public class QuestionForm_PIT_O2_Darowizny : AQuestionForm
     // The name row carries no visibility flag because name fields are always shown within a
     // visible group. Only the two amount rows have their own visibility.
     result.Add (new AnswerUpdate ("Darowizna9:D_1_1", _wizard._p_Darowizny_Darowizna9_D_1_1, _wizard._p_PIT_O.P_D_1_1_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna9:D_1_4", _wizard._p_Darowizny_Darowizna9_D_1_4.ToString (FieldType.Money), _wizard.P_Darowizna9_D_1_4_Visible, _wizard._p_PIT_O.P_D_1_4_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna9:D_1_5", _wizard._p_Darowizny_Darowizna9_D_1_5.ToString (FieldType.Money), _wizard.P_Darowizna9_D_1_5_Visible, _wizard._p_PIT_O.P_D_1_5_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna9:D_1_4", _wizard._p_Darowizny_Darowizna9_D_1_4.ToString (FieldType.Currency), _wizard.P_Darowizna9_D_1_4_Visible, _wizard._p_PIT_O.P_D_1_4_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna9:D_1_5", _wizard._p_Darowizny_Darowizna9_D_1_5.ToString (FieldType.Currency), _wizard.P_Darowizna9_D_1_5_Visible, _wizard._p_PIT_O.P_D_1_5_Validate ()));
 
     result.Add (new AnswerUpdate ("Darowizna10", _wizard.P_Darowizna10_Visible));
     result.Add (new AnswerUpdate ("Darowizna10:D_2_1", _wizard._p_Darowizny_Darowizna10_D_2_1, _wizard._p_PIT_O.P_D_2_1_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna10:D_2_4", _wizard._p_Darowizny_Darowizna10_D_2_4.ToString (FieldType.Money), _wizard.P_Darowizna10_D_2_4_Visible, _wizard._p_PIT_O.P_D_2_4_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna10:D_2_5", _wizard._p_Darowizny_Darowizna10_D_2_5.ToString (FieldType.Money), _wizard.P_Darowizna10_D_2_5_Visible, _wizard._p_PIT_O.P_D_2_5_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna10:D_2_4", _wizard._p_Darowizny_Darowizna10_D_2_4.ToString (FieldType.Currency), _wizard.P_Darowizna10_D_2_4_Visible, _wizard._p_PIT_O.P_D_2_4_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna10:D_2_5", _wizard._p_Darowizny_Darowizna10_D_2_5.ToString (FieldType.Currency), _wizard.P_Darowizna10_D_2_5_Visible, _wizard._p_PIT_O.P_D_2_5_Validate ()));
 
     result.Add (new AnswerUpdate ("Darowizna11", _wizard.P_Darowizna11_Visible));
     result.Add (new AnswerUpdate ("Darowizna11:D_3_1", _wizard._p_Darowizny_Darowizna11_D_3_1, _wizard._p_PIT_O.P_D_3_1_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna11:D_3_4", _wizard._p_Darowizny_Darowizna11_D_3_4.ToString (FieldType.Money), _wizard.P_Darowizna11_D_3_4_Visible, _wizard._p_PIT_O.P_D_3_4_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna11:D_3_5", _wizard._p_Darowizny_Darowizna11_D_3_5.ToString (FieldType.Money), _wizard.P_Darowizna11_D_3_5_Visible, _wizard._p_PIT_O.P_D_3_5_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna11:D_3_4", _wizard._p_Darowizny_Darowizna11_D_3_4.ToString (FieldType.Currency), _wizard.P_Darowizna11_D_3_4_Visible, _wizard._p_PIT_O.P_D_3_4_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna11:D_3_5", _wizard._p_Darowizny_Darowizna11_D_3_5.ToString (FieldType.Currency), _wizard.P_Darowizna11_D_3_5_Visible, _wizard._p_PIT_O.P_D_3_5_Validate ()));
 
     result.Add (new AnswerUpdate ("Darowizna12", _wizard.P_Darowizna12_Visible));
     result.Add (new AnswerUpdate ("Darowizna12:D_4_1", _wizard._p_Darowizny_Darowizna12_D_4_1, _wizard._p_PIT_O.P_D_4_1_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna12:D_4_4", _wizard._p_Darowizny_Darowizna12_D_4_4.ToString (FieldType.Money), _wizard.P_Darowizna12_D_4_4_Visible, _wizard._p_PIT_O.P_D_4_4_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna12:D_4_5", _wizard._p_Darowizny_Darowizna12_D_4_5.ToString (FieldType.Money), _wizard.P_Darowizna12_D_4_5_Visible, _wizard._p_PIT_O.P_D_4_5_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna12:D_4_4", _wizard._p_Darowizny_Darowizna12_D_4_4.ToString (FieldType.Currency), _wizard.P_Darowizna12_D_4_4_Visible, _wizard._p_PIT_O.P_D_4_4_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna12:D_4_5", _wizard._p_Darowizny_Darowizna12_D_4_5.ToString (FieldType.Currency), _wizard.P_Darowizna12_D_4_5_Visible, _wizard._p_PIT_O.P_D_4_5_Validate ()));
 
     result.Add (new AnswerUpdate ("Darowizna13", _wizard.P_Darowizna13_Visible));
     result.Add (new AnswerUpdate ("Darowizna13:D_5_1", _wizard._p_Darowizny_Darowizna13_D_5_1, _wizard._p_PIT_O.P_D_5_1_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna13:D_5_4", _wizard._p_Darowizny_Darowizna13_D_5_4.ToString (FieldType.Money), _wizard.P_Darowizna13_D_5_4_Visible, _wizard._p_PIT_O.P_D_5_4_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna13:D_5_5", _wizard._p_Darowizny_Darowizna13_D_5_5.ToString (FieldType.Money), _wizard.P_Darowizna13_D_5_5_Visible, _wizard._p_PIT_O.P_D_5_5_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna13:D_5_4", _wizard._p_Darowizny_Darowizna13_D_5_4.ToString (FieldType.Currency), _wizard.P_Darowizna13_D_5_4_Visible, _wizard._p_PIT_O.P_D_5_4_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna13:D_5_5", _wizard._p_Darowizny_Darowizna13_D_5_5.ToString (FieldType.Currency), _wizard.P_Darowizna13_D_5_5_Visible, _wizard._p_PIT_O.P_D_5_5_Validate ()));
 
     result.Add (new AnswerUpdate ("Darowizna14", _wizard.P_Darowizna14_Visible));
     result.Add (new AnswerUpdate ("Darowizna14:D_6_1", _wizard._p_Darowizny_Darowizna14_D_6_1, _wizard._p_PIT_O.P_D_6_1_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna14:D_6_4", _wizard._p_Darowizny_Darowizna14_D_6_4.ToString (FieldType.Money), _wizard.P_Darowizna14_D_6_4_Visible, _wizard._p_PIT_O.P_D_6_4_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna14:D_6_5", _wizard._p_Darowizny_Darowizna14_D_6_5.ToString (FieldType.Money), _wizard.P_Darowizna14_D_6_5_Visible, _wizard._p_PIT_O.P_D_6_5_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna14:D_6_4", _wizard._p_Darowizny_Darowizna14_D_6_4.ToString (FieldType.Currency), _wizard.P_Darowizna14_D_6_4_Visible, _wizard._p_PIT_O.P_D_6_4_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna14:D_6_5", _wizard._p_Darowizny_Darowizna14_D_6_5.ToString (FieldType.Currency), _wizard.P_Darowizna14_D_6_5_Visible, _wizard._p_PIT_O.P_D_6_5_Validate ()));
 
     result.Add (new AnswerUpdate ("Darowizna15", _wizard.P_Darowizna15_Visible));
     result.Add (new AnswerUpdate ("Darowizna15:D_7_1", _wizard._p_Darowizny_Darowizna15_D_7_1, _wizard._p_PIT_O.P_D_7_1_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna15:D_7_4", _wizard._p_Darowizny_Darowizna15_D_7_4.ToString (FieldType.Money), _wizard.P_Darowizna15_D_7_4_Visible, _wizard._p_PIT_O.P_D_7_4_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna15:D_7_5", _wizard._p_Darowizny_Darowizna15_D_7_5.ToString (FieldType.Money), _wizard.P_Darowizna15_D_7_5_Visible, _wizard._p_PIT_O.P_D_7_5_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna15:D_7_4", _wizard._p_Darowizny_Darowizna15_D_7_4.ToString (FieldType.Currency), _wizard.P_Darowizna15_D_7_4_Visible, _wizard._p_PIT_O.P_D_7_4_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna15:D_7_5", _wizard._p_Darowizny_Darowizna15_D_7_5.ToString (FieldType.Currency), _wizard.P_Darowizna15_D_7_5_Visible, _wizard._p_PIT_O.P_D_7_5_Validate ()));
 
     result.Add (new AnswerUpdate ("Darowizna16", _wizard.P_Darowizna16_Visible));
     result.Add (new AnswerUpdate ("Darowizna16:D_8_1", _wizard._p_Darowizny_Darowizna16_D_8_1, _wizard._p_PIT_O.P_D_8_1_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna16:D_8_4", _wizard._p_Darowizny_Darowizna16_D_8_4.ToString (FieldType.Money), _wizard.P_Darowizna16_D_8_4_Visible, _wizard._p_PIT_O.P_D_8_4_Validate ()));
-    result.Add (new AnswerUpdate ("Darowizna16:D_8_5", _wizard._p_Darowizny_Darowizna16_D_8_5.ToString (FieldType.Money), _wizard.P_Darowizna16_D_8_5_Visible, _wizard._p_PIT_O.P_D_8_5_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna16:D_8_4", _wizard._p_Darowizny_Darowizna16_D_8_4.ToString (FieldType.Currency), _wizard.P_Darowizna16_D_8_4_Visible, _wizard._p_PIT_O.P_D_8_4_Validate ()));
+    result.Add (new AnswerUpdate ("Darowizna16:D_8_5", _wizard._p_Darowizny_Darowizna16_D_8_5.ToString (FieldType.Currency), _wizard.P_Darowizna16_D_8_5_Visible, _wizard._p_PIT_O.P_D_8_5_Validate ()));
 
     return result;
   }

@@ -70,28 +70,28 @@ namespace Model.WizardsWizard
             ctrl = new QuestionDefinition("Dziecko9", "Podaj dane dziecka wykazanego w uldze (dziewiąte dziecko)", "", _wizard.P_Dziecko9_Visible, 1);
             // The answer is a read-only control. The child is edited only through the sub-wizard
             // opened by SubWizardClick, never by typing into this answer directly.
-            ctrl.AddAnswer(new AnswerDefinition("Dziecko9:E_1_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko9_E_1_daneDziecka, "Dane dziecka:", AnswerType.ReadonlyControl, "", true, true));
+            ctrl.AddAnswer(new AnswerDefinition("Dziecko9:E_1_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko9_E_1_daneDziecka, "Dane dziecka:", AnswerType.Label, "", true, true));
             result.Add(ctrl);
             ctrl = new QuestionDefinition("Dziecko10", "Podaj dane dziecka wykazanego w uldze (dziesiąte dziecko)", "", _wizard.P_Dziecko10_Visible, 1);
-            ctrl.AddAnswer(new AnswerDefinition("Dziecko10:E_2_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko10_E_2_daneDziecka, "Dane dziecka:", AnswerType.ReadonlyControl, "", true, true));
+            ctrl.AddAnswer(new AnswerDefinition("Dziecko10:E_2_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko10_E_2_daneDziecka, "Dane dziecka:", AnswerType.Label, "", true, true));
             result.Add(ctrl);
             ctrl = new QuestionDefinition("Dziecko11", "Podaj dane dziecka wykazanego w uldze (jedenaste dziecko)", "", _wizard.P_Dziecko11_Visible, 1);
-            ctrl.AddAnswer(new AnswerDefinition("Dziecko11:E_3_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko11_E_3_daneDziecka, "Dane dziecka:", AnswerType.ReadonlyControl, "", true, true));
+            ctrl.AddAnswer(new AnswerDefinition("Dziecko11:E_3_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko11_E_3_daneDziecka, "Dane dziecka:", AnswerType.Label, "", true, true));
             result.Add(ctrl);
             ctrl = new QuestionDefinition("Dziecko12", "Podaj dane dziecka wykazanego w uldze (dwunaste dziecko)", "", _wizard.P_Dziecko12_Visible, 1);
-            ctrl.AddAnswer(new AnswerDefinition("Dziecko12:E_4_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko12_E_4_daneDziecka, "Dane dziecka:", AnswerType.ReadonlyControl, "", true, true));
+            ctrl.AddAnswer(new AnswerDefinition("Dziecko12:E_4_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko12_E_4_daneDziecka, "Dane dziecka:", AnswerType.Label, "", true, true));
             result.Add(ctrl);
             ctrl = new QuestionDefinition("Dziecko13", "Podaj dane dziecka wykazanego w uldze (trzynaste dziecko)", "", _wizard.P_Dziecko13_Visible, 1);
-            ctrl.AddAnswer(new AnswerDefinition("Dziecko13:E_5_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko13_E_5_daneDziecka, "Dane dziecka:", AnswerType.ReadonlyControl, "", true, true));
+            ctrl.AddAnswer(new AnswerDefinition("Dziecko13:E_5_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko13_E_5_daneDziecka, "Dane dziecka:", AnswerType.Label, "", true, true));
             result.Add(ctrl);
             ctrl = new QuestionDefinition("Dziecko14", "Podaj dane dziecka wykazanego w uldze (czternaste dziecko)", "", _wizard.P_Dziecko14_Visible, 1);
-            ctrl.AddAnswer(new AnswerDefinition("Dziecko14:E_6_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko14_E_6_daneDziecka, "Dane dziecka:", AnswerType.ReadonlyControl, "", true, true));
+            ctrl.AddAnswer(new AnswerDefinition("Dziecko14:E_6_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko14_E_6_daneDziecka, "Dane dziecka:", AnswerType.Label, "", true, true));
             result.Add(ctrl);
             ctrl = new QuestionDefinition("Dziecko15", "Podaj dane dziecka wykazanego w uldze (piętnaste dziecko)", "", _wizard.P_Dziecko15_Visible, 1);
-            ctrl.AddAnswer(new AnswerDefinition("Dziecko15:E_7_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko15_E_7_daneDziecka, "Dane dziecka:", AnswerType.ReadonlyControl, "", true, true));
+            ctrl.AddAnswer(new AnswerDefinition("Dziecko15:E_7_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko15_E_7_daneDziecka, "Dane dziecka:", AnswerType.Label, "", true, true));
             result.Add(ctrl);
             ctrl = new QuestionDefinition("Dziecko16", "Podaj dane dziecka wykazanego w uldze (szesnaste dziecko)", "", _wizard.P_Dziecko16_Visible, 1);
-            ctrl.AddAnswer(new AnswerDefinition("Dziecko16:E_8_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko16_E_8_daneDziecka, "Dane dziecka:", AnswerType.ReadonlyControl, "", true, true));
+            ctrl.AddAnswer(new AnswerDefinition("Dziecko16:E_8_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko16_E_8_daneDziecka, "Dane dziecka:", AnswerType.Label, "", true, true));
             result.Add(ctrl);
 
             return result;

@@ -47,10 +47,10 @@ namespace Model.WizardsWizard
 				1);
 			definition.AddAnswer(new Common.Wizards.AnswerDefinition(
 				"Rehabilitacja:23",
-				_wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23.ToString(Common.Forms.FieldType.money),
+				_wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23.ToString(Common.Forms.FieldType.Currency),
 				"Kwota wydatków:",
-				Common.Wizards.AnswerType.money,
-				string.Concat("Wydatki na cele rehabilitacyjne oraz wydatki związane z ułatwieniem wykonywania czynności życiowych, poniesione w roku podatkowym przez melsarela:\r\nktóry sam jest osobą niepełnosprawną  \r\nna osoby niepełnosprawne będące na jego utrzymaniu, w tym na dzieci, dorosłych lub na emerytów\r\nPamiętaj, że ulga nie przysługuje jeśli niepełnosprawnym jest osoba na utrzymaniu, której roczny dochód przekroczył ", new Common.Forms.NullableDecimal(Common.Forms.FieldType.money, 22546.92M).ToString(), " złotych"),
+				Common.Wizards.AnswerType.Decimal,
+				string.Concat("Wydatki na cele rehabilitacyjne oraz wydatki związane z ułatwieniem wykonywania czynności życiowych, poniesione w roku podatkowym przez melsarela:\r\nktóry sam jest osobą niepełnosprawną  \r\nna osoby niepełnosprawne będące na jego utrzymaniu, w tym na dzieci, dorosłych lub na emerytów\r\nPamiętaj, że ulga nie przysługuje jeśli niepełnosprawnym jest osoba na utrzymaniu, której roczny dochód przekroczył ", new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, 22546.92M).ToString(), " złotych"),
 				true,
 				true));
 			definitions.Add(definition);
@@ -63,10 +63,10 @@ namespace Model.WizardsWizard
 				1);
 			definition.AddAnswer(new Common.Wizards.AnswerDefinition(
 				"RehabilitacjaMazlonek:24",
-				_wizard._p_Cele_rehabilitacyjne_RehabilitacjaMazlonek_24.ToString(Common.Forms.FieldType.money),
+				_wizard._p_Cele_rehabilitacyjne_RehabilitacjaMazlonek_24.ToString(Common.Forms.FieldType.Currency),
 				"Kwota wydatków:",
-				Common.Wizards.AnswerType.money,
-				string.Concat("Wydatki na cele rehabilitacyjne oraz wydatki związane z ułatwieniem wykonywania czynności życiowych, poniesione w roku podatkowym przez melsarela:\r\nktóry sam jest osobą niepełnosprawną  \r\nna osoby niepełnosprawne będące na jego utrzymaniu, w tym na dzieci, dorosłych lub na emerytów\r\nPamiętaj, że ulga nie przysługuje jeśli niepełnosprawnym jest osoba na utrzymaniu, której roczny dochód przekroczył ", new Common.Forms.NullableDecimal(Common.Forms.FieldType.money, 22546.92M).ToString(), " złotych"),
+				Common.Wizards.AnswerType.Decimal,
+				string.Concat("Wydatki na cele rehabilitacyjne oraz wydatki związane z ułatwieniem wykonywania czynności życiowych, poniesione w roku podatkowym przez melsarela:\r\nktóry sam jest osobą niepełnosprawną  \r\nna osoby niepełnosprawne będące na jego utrzymaniu, w tym na dzieci, dorosłych lub na emerytów\r\nPamiętaj, że ulga nie przysługuje jeśli niepełnosprawnym jest osoba na utrzymaniu, której roczny dochód przekroczył ", new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, 22546.92M).ToString(), " złotych"),
 				true,
 				true));
 			definitions.Add(definition);
@@ -86,12 +86,12 @@ namespace Model.WizardsWizard
 					// The parsed amount and the raw text are stored side by side. If the text
 					// cannot be parsed as money, the raw text is still kept, so the user's entry
 					// is not lost.
-					_wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.money, value);
+					_wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23_user = value;
 				}
 				else if (name == "RehabilitacjaMazlonek:24")
 				{
-					_wizard._p_Cele_rehabilitacyjne_RehabilitacjaMazlonek_24 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.money, value);
+					_wizard._p_Cele_rehabilitacyjne_RehabilitacjaMazlonek_24 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
 					_wizard._p_Cele_rehabilitacyjne_RehabilitacjaMazlonek_24_user = value;
 				}
 				else
@@ -119,10 +119,10 @@ namespace Model.WizardsWizard
 			// Validation comes from the form's field 23 check, not from the wizard's copy of the
 			// amount. The refreshed display therefore reflects whatever that check reports after
 			// the cache reset.
-			updates.Add(new Common.Wizards.AnswerUpdate("Rehabilitacja:23", _wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23.ToString(Common.Forms.FieldType.money), _wizard._p_PIT_O.P_23_Validate()));
+			updates.Add(new Common.Wizards.AnswerUpdate("Rehabilitacja:23", _wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_O.P_23_Validate()));
 
 			updates.Add(new Common.Wizards.AnswerUpdate("RehabilitacjaMazlonek", _wizard.P_RehabilitacjaMazlonek_Visible));
-			updates.Add(new Common.Wizards.AnswerUpdate("RehabilitacjaMazlonek:24", _wizard._p_Cele_rehabilitacyjne_RehabilitacjaMazlonek_24.ToString(Common.Forms.FieldType.money), _wizard._p_PIT_O.P_24_Validate()));
+			updates.Add(new Common.Wizards.AnswerUpdate("RehabilitacjaMazlonek:24", _wizard._p_Cele_rehabilitacyjne_RehabilitacjaMazlonek_24.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_O.P_24_Validate()));
 			return updates;
 		}
 

@@ -58,43 +58,43 @@ namespace Model.WizardsWizard
 			// Taxpayer and spouse amounts are two answers in one group; the group's own visibility
 			// and each answer's visibility are read separately from the wizard.
 			QuestionDefinition question = new QuestionDefinition("ZwrotSwiadczen", "Podaj kwotę zwrotu nienależnie pobranych świadczeń, które uprzednio zwiększyły dochód podlegający opodatkowaniu, jeżeli nie zostały potrącone przez płatnika", "", _wizard.P_ZwrotSwiadczen_Visible, 2);
-			question.AddAnswer(new AnswerDefinition("ZwrotSwiadczen:25", _wizard._p_Inne_ulgi_ZwrotSwiadczen_25.ToString(FieldType.Decimal), _wizard.P_ZwrotSwiadczen_25_DisplayText, AnswerType.Text, PIT_O._field_p_25.Help, _wizard.P_ZwrotSwiadczen_25_Visible, true, true));
-			question.AddAnswer(new AnswerDefinition("ZwrotSwiadczen:26", _wizard._p_Inne_ulgi_ZwrotSwiadczen_26.ToString(FieldType.Decimal), "Kwota zwrotu małżonka:", AnswerType.Text, PIT_O._field_p_26.Help, _wizard.P_ZwrotSwiadczen_26_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("ZwrotSwiadczen:25", _wizard._p_Inne_ulgi_ZwrotSwiadczen_25.ToString(FieldType.Currency), _wizard.P_ZwrotSwiadczen_25_DisplayText, AnswerType.Text, PIT_O._field_p_25.Help, _wizard.P_ZwrotSwiadczen_25_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("ZwrotSwiadczen:26", _wizard._p_Inne_ulgi_ZwrotSwiadczen_26.ToString(FieldType.Currency), "Kwota zwrotu małżonka:", AnswerType.Text, PIT_O._field_p_26.Help, _wizard.P_ZwrotSwiadczen_26_Visible, true, true));
 			result.Add(question);
 
 			question = new QuestionDefinition("ZwiazkiZawodowe", "Podaj łączną kwotę składek członkowskich na rzecz związków zawodowych", "", _wizard.P_ZwiazkiZawodowe_Visible, 2);
-			question.AddAnswer(new AnswerDefinition("ZwiazkiZawodowe:33", _wizard._p_Inne_ulgi_ZwiazkiZawodowe_33.ToString(FieldType.Decimal), "Kwota składek melsarela:", AnswerType.Text, _wizard._p_PIT_O._field_p_33_Help, _wizard.P_ZwiazkiZawodowe_33_Visible, true, true));
-			question.AddAnswer(new AnswerDefinition("ZwiazkiZawodowe:34", _wizard._p_Inne_ulgi_ZwiazkiZawodowe_34.ToString(FieldType.Decimal), "Kwota składek małżonka:", AnswerType.Text, _wizard._p_PIT_O._field_p_34_Help, _wizard.P_ZwiazkiZawodowe_34_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("ZwiazkiZawodowe:33", _wizard._p_Inne_ulgi_ZwiazkiZawodowe_33.ToString(FieldType.Currency), "Kwota składek melsarela:", AnswerType.Text, _wizard._p_PIT_O._field_p_33_Help, _wizard.P_ZwiazkiZawodowe_33_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("ZwiazkiZawodowe:34", _wizard._p_Inne_ulgi_ZwiazkiZawodowe_34.ToString(FieldType.Currency), "Kwota składek małżonka:", AnswerType.Text, _wizard._p_PIT_O._field_p_34_Help, _wizard.P_ZwiazkiZawodowe_34_Visible, true, true));
 			result.Add(question);
 
 			question = new QuestionDefinition("Zabytki", "Podaj kwotę wydatków poniesionych w ramach ulgi na zabytki", "", _wizard.P_Zabytki_Visible, 2);
-			question.AddAnswer(new AnswerDefinition("Zabytki:35", _wizard._p_Inne_ulgi_Zabytki_35.ToString(FieldType.Decimal), "Kwota ulgi melsarela:", AnswerType.Text, "", _wizard.P_Zabytki_35_Visible, true, true));
-			question.AddAnswer(new AnswerDefinition("Zabytki:36", _wizard._p_Inne_ulgi_Zabytki_36.ToString(FieldType.Decimal), "Kwota ulgi małżonka:", AnswerType.Text, "", _wizard.P_Zabytki_36_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("Zabytki:35", _wizard._p_Inne_ulgi_Zabytki_35.ToString(FieldType.Currency), "Kwota ulgi melsarela:", AnswerType.Text, "", _wizard.P_Zabytki_35_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("Zabytki:36", _wizard._p_Inne_ulgi_Zabytki_36.ToString(FieldType.Currency), "Kwota ulgi małżonka:", AnswerType.Text, "", _wizard.P_Zabytki_36_Visible, true, true));
 			result.Add(question);
 
 			// These two groups have three answers: a drop-down type of relief, then the taxpayer
 			// and spouse amounts.
 			question = new QuestionDefinition("InneOdPodatku", "Podaj kwotę innych ulg odliczanych od podatku oraz ich rodzaj", "", _wizard.P_InneOdPodatku_Visible, 3);
 			// The type-of-relief answer takes no visibility flag, unlike the amounts next to it.
-			question.AddAnswer(new AnswerDefinition("InneOdPodatku:54", _wizard._p_Inne_ulgi_InneOdPodatku_54, "Rodzaj ulgi melsarela i/lub małżonka:", AnswerType.DropDownList, "", true, true));
-			question.AddAnswer(new AnswerDefinition("InneOdPodatku:55", _wizard._p_Inne_ulgi_InneOdPodatku_55.ToString(FieldType.Decimal), "Kwota ulgi melsarela:", AnswerType.Text, "", _wizard.P_InneOdPodatku_55_Visible, true, true));
-			question.AddAnswer(new AnswerDefinition("InneOdPodatku:56", _wizard._p_Inne_ulgi_InneOdPodatku_56.ToString(FieldType.Decimal), "Kwota ulgi małżonka:", AnswerType.Text, "", _wizard.P_InneOdPodatku_56_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("InneOdPodatku:54", _wizard._p_Inne_ulgi_InneOdPodatku_54, "Rodzaj ulgi melsarela i/lub małżonka:", AnswerType.DropDown, "", true, true));
+			question.AddAnswer(new AnswerDefinition("InneOdPodatku:55", _wizard._p_Inne_ulgi_InneOdPodatku_55.ToString(FieldType.Currency), "Kwota ulgi melsarela:", AnswerType.Text, "", _wizard.P_InneOdPodatku_55_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("InneOdPodatku:56", _wizard._p_Inne_ulgi_InneOdPodatku_56.ToString(FieldType.Currency), "Kwota ulgi małżonka:", AnswerType.Text, "", _wizard.P_InneOdPodatku_56_Visible, true, true));
 			result.Add(question);
 
 			question = new QuestionDefinition("InneOdDochodu", "Podaj kwotę innych ulg odliczanych od dochodu oraz ich rodzaj", "", _wizard.P_InneOdDochodu_Visible, 3);
-			question.AddAnswer(new AnswerDefinition("InneOdDochodu:39", _wizard._p_Inne_ulgi_InneOdDochodu_39, "Podaj rodzaj melsarela i/lub małżonka:", AnswerType.DropDownList, "", true, true));
-			question.AddAnswer(new AnswerDefinition("InneOdDochodu:40", _wizard._p_Inne_ulgi_InneOdDochodu_40.ToString(FieldType.Decimal), "Kwota ulgi melsarela:", AnswerType.Text, "", _wizard.P_InneOdDochodu_40_Visible, true, true));
-			question.AddAnswer(new AnswerDefinition("InneOdDochodu:41", _wizard._p_Inne_ulgi_InneOdDochodu_41.ToString(FieldType.Decimal), "Kwota ulgi małżonka:", AnswerType.Text, "", _wizard.P_InneOdDochodu_41_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("InneOdDochodu:39", _wizard._p_Inne_ulgi_InneOdDochodu_39, "Podaj rodzaj melsarela i/lub małżonka:", AnswerType.DropDown, "", true, true));
+			question.AddAnswer(new AnswerDefinition("InneOdDochodu:40", _wizard._p_Inne_ulgi_InneOdDochodu_40.ToString(FieldType.Currency), "Kwota ulgi melsarela:", AnswerType.Text, "", _wizard.P_InneOdDochodu_40_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("InneOdDochodu:41", _wizard._p_Inne_ulgi_InneOdDochodu_41.ToString(FieldType.Currency), "Kwota ulgi małżonka:", AnswerType.Text, "", _wizard.P_InneOdDochodu_41_Visible, true, true));
 			result.Add(question);
 
 			question = new QuestionDefinition("WyszkolenieUczniow", "Podaj kwotę ulgi za wyszkolenie uczniów lub z tytułu zatrudniania pracowników w celu przygotowania zawodowego", "", _wizard.P_WyszkolenieUczniow_Visible, 2);
-			question.AddAnswer(new AnswerDefinition("WyszkolenieUczniow:44", _wizard._p_Inne_ulgi_WyszkolenieUczniow_44.ToString(FieldType.Decimal), _wizard.P_WyszkolenieUczniow_44_DisplayText, AnswerType.Text, PIT_O._field_p_44.Help, _wizard.P_WyszkolenieUczniow_44_Visible, true, true));
-			question.AddAnswer(new AnswerDefinition("WyszkolenieUczniow:45", _wizard._p_Inne_ulgi_WyszkolenieUczniow_45.ToString(FieldType.Decimal), "Kwota ulgi małżonka:", AnswerType.Text, PIT_O._field_p_45.Help, _wizard.P_WyszkolenieUczniow_45_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("WyszkolenieUczniow:44", _wizard._p_Inne_ulgi_WyszkolenieUczniow_44.ToString(FieldType.Currency), _wizard.P_WyszkolenieUczniow_44_DisplayText, AnswerType.Text, PIT_O._field_p_44.Help, _wizard.P_WyszkolenieUczniow_44_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("WyszkolenieUczniow:45", _wizard._p_Inne_ulgi_WyszkolenieUczniow_45.ToString(FieldType.Currency), "Kwota ulgi małżonka:", AnswerType.Text, PIT_O._field_p_45.Help, _wizard.P_WyszkolenieUczniow_45_Visible, true, true));
 			result.Add(question);
 
 			question = new QuestionDefinition("PomocDomowa", "Podaj łączną kwotę składek na ubezpieczenie społeczne opłaconych w związku z zawarciem umowy aktywizacyjnej z osobą bezrobotną prowadzącą gospodarstwo domowe", "", _wizard.P_PomocDomowa_Visible, 2);
-			question.AddAnswer(new AnswerDefinition("PomocDomowa:46", _wizard._p_Inne_ulgi_PomocDomowa_46.ToString(FieldType.Decimal), _wizard.P_PomocDomowa_46_DisplayText, AnswerType.Text, PIT_O._field_p_46.Help, _wizard.P_PomocDomowa_46_Visible, true, true));
-			question.AddAnswer(new AnswerDefinition("PomocDomowa:47", _wizard._p_Inne_ulgi_PomocDomowa_47.ToString(FieldType.Decimal), "Kwota składek małżonka:", AnswerType.Text, PIT_O._field_p_47.Help, _wizard.P_PomocDomowa_47_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("PomocDomowa:46", _wizard._p_Inne_ulgi_PomocDomowa_46.ToString(FieldType.Currency), _wizard.P_PomocDomowa_46_DisplayText, AnswerType.Text, PIT_O._field_p_46.Help, _wizard.P_PomocDomowa_46_Visible, true, true));
+			question.AddAnswer(new AnswerDefinition("PomocDomowa:47", _wizard._p_Inne_ulgi_PomocDomowa_47.ToString(FieldType.Currency), "Kwota składek małżonka:", AnswerType.Text, PIT_O._field_p_47.Help, _wizard.P_PomocDomowa_47_Visible, true, true));
 			result.Add(question);
 
 			return result;
@@ -112,27 +112,27 @@ namespace Model.WizardsWizard
 					// Each amount keeps two copies: the NullableDecimal parsed from the text and
 					// the raw text in the matching _user field, which GetUserValue returns. Both
 					// must be set together so the shown text and the stored number stay in step.
-					_wizard._p_Inne_ulgi_ZwrotSwiadczen_25 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_ZwrotSwiadczen_25 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_ZwrotSwiadczen_25_user = value;
 					break;
 				case "ZwrotSwiadczen:26":
-					_wizard._p_Inne_ulgi_ZwrotSwiadczen_26 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_ZwrotSwiadczen_26 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_ZwrotSwiadczen_26_user = value;
 					break;
 				case "ZwiazkiZawodowe:33":
-					_wizard._p_Inne_ulgi_ZwiazkiZawodowe_33 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_ZwiazkiZawodowe_33 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_ZwiazkiZawodowe_33_user = value;
 					break;
 				case "ZwiazkiZawodowe:34":
-					_wizard._p_Inne_ulgi_ZwiazkiZawodowe_34 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_ZwiazkiZawodowe_34 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_ZwiazkiZawodowe_34_user = value;
 					break;
 				case "Zabytki:35":
-					_wizard._p_Inne_ulgi_Zabytki_35 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_Zabytki_35 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_Zabytki_35_user = value;
 					break;
 				case "Zabytki:36":
-					_wizard._p_Inne_ulgi_Zabytki_36 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_Zabytki_36 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_Zabytki_36_user = value;
 					break;
 				case "InneOdPodatku:54":
@@ -141,38 +141,38 @@ namespace Model.WizardsWizard
 					_wizard._p_Inne_ulgi_InneOdPodatku_54 = value;
 					break;
 				case "InneOdPodatku:55":
-					_wizard._p_Inne_ulgi_InneOdPodatku_55 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_InneOdPodatku_55 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_InneOdPodatku_55_user = value;
 					break;
 				case "InneOdPodatku:56":
-					_wizard._p_Inne_ulgi_InneOdPodatku_56 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_InneOdPodatku_56 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_InneOdPodatku_56_user = value;
 					break;
 				case "InneOdDochodu:39":
 					_wizard._p_Inne_ulgi_InneOdDochodu_39 = value;
 					break;
 				case "InneOdDochodu:40":
-					_wizard._p_Inne_ulgi_InneOdDochodu_40 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_InneOdDochodu_40 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_InneOdDochodu_40_user = value;
 					break;
 				case "InneOdDochodu:41":
-					_wizard._p_Inne_ulgi_InneOdDochodu_41 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_InneOdDochodu_41 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_InneOdDochodu_41_user = value;
 					break;
 				case "WyszkolenieUczniow:44":
-					_wizard._p_Inne_ulgi_WyszkolenieUczniow_44 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_WyszkolenieUczniow_44 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_WyszkolenieUczniow_44_user = value;
 					break;
 				case "WyszkolenieUczniow:45":
-					_wizard._p_Inne_ulgi_WyszkolenieUczniow_45 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_WyszkolenieUczniow_45 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_WyszkolenieUczniow_45_user = value;
 					break;
 				case "PomocDomowa:46":
-					_wizard._p_Inne_ulgi_PomocDomowa_46 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_PomocDomowa_46 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_PomocDomowa_46_user = value;
 					break;
 				case "PomocDomowa:47":
-					_wizard._p_Inne_ulgi_PomocDomowa_47 = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Inne_ulgi_PomocDomowa_47 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Inne_ulgi_PomocDomowa_47_user = value;
 					break;
 				default:
@@ -187,28 +187,28 @@ namespace Model.WizardsWizard
 			// changed, because one entry can change the visibility or validation of others.
 			List<AnswerUpdate> result = new List<AnswerUpdate>(23);
 			result.Add(new AnswerUpdate("ZwrotSwiadczen", _wizard.P_ZwrotSwiadczen_Visible));
-			result.Add(new AnswerUpdate("ZwrotSwiadczen:25", _wizard._p_Inne_ulgi_ZwrotSwiadczen_25.ToString(FieldType.Decimal), _wizard.P_ZwrotSwiadczen_25_Visible, _wizard._p_PIT_O.P_25_Validate()));
-			result.Add(new AnswerUpdate("ZwrotSwiadczen:26", _wizard._p_Inne_ulgi_ZwrotSwiadczen_26.ToString(FieldType.Decimal), _wizard.P_ZwrotSwiadczen_26_Visible, _wizard._p_PIT_O.P_26_Validate()));
+			result.Add(new AnswerUpdate("ZwrotSwiadczen:25", _wizard._p_Inne_ulgi_ZwrotSwiadczen_25.ToString(FieldType.Currency), _wizard.P_ZwrotSwiadczen_25_Visible, _wizard._p_PIT_O.P_25_Validate()));
+			result.Add(new AnswerUpdate("ZwrotSwiadczen:26", _wizard._p_Inne_ulgi_ZwrotSwiadczen_26.ToString(FieldType.Currency), _wizard.P_ZwrotSwiadczen_26_Visible, _wizard._p_PIT_O.P_26_Validate()));
 			result.Add(new AnswerUpdate("ZwiazkiZawodowe", _wizard.P_ZwiazkiZawodowe_Visible));
-			result.Add(new AnswerUpdate("ZwiazkiZawodowe:33", _wizard._p_Inne_ulgi_ZwiazkiZawodowe_33.ToString(FieldType.Decimal), _wizard.P_ZwiazkiZawodowe_33_Visible, _wizard._p_PIT_O.P_33_Validate()));
-			result.Add(new AnswerUpdate("ZwiazkiZawodowe:34", _wizard._p_Inne_ulgi_ZwiazkiZawodowe_34.ToString(FieldType.Decimal), _wizard.P_ZwiazkiZawodowe_34_Visible, _wizard._p_PIT_O.P_34_Validate()));
+			result.Add(new AnswerUpdate("ZwiazkiZawodowe:33", _wizard._p_Inne_ulgi_ZwiazkiZawodowe_33.ToString(FieldType.Currency), _wizard.P_ZwiazkiZawodowe_33_Visible, _wizard._p_PIT_O.P_33_Validate()));
+			result.Add(new AnswerUpdate("ZwiazkiZawodowe:34", _wizard._p_Inne_ulgi_ZwiazkiZawodowe_34.ToString(FieldType.Currency), _wizard.P_ZwiazkiZawodowe_34_Visible, _wizard._p_PIT_O.P_34_Validate()));
 			result.Add(new AnswerUpdate("Zabytki", _wizard.P_Zabytki_Visible));
-			result.Add(new AnswerUpdate("Zabytki:35", _wizard._p_Inne_ulgi_Zabytki_35.ToString(FieldType.Decimal), _wizard.P_Zabytki_35_Visible, _wizard._p_PIT_O.P_35_Validate()));
-			result.Add(new AnswerUpdate("Zabytki:36", _wizard._p_Inne_ulgi_Zabytki_36.ToString(FieldType.Decimal), _wizard.P_Zabytki_36_Visible, _wizard._p_PIT_O.P_36_Validate()));
+			result.Add(new AnswerUpdate("Zabytki:35", _wizard._p_Inne_ulgi_Zabytki_35.ToString(FieldType.Currency), _wizard.P_Zabytki_35_Visible, _wizard._p_PIT_O.P_35_Validate()));
+			result.Add(new AnswerUpdate("Zabytki:36", _wizard._p_Inne_ulgi_Zabytki_36.ToString(FieldType.Currency), _wizard.P_Zabytki_36_Visible, _wizard._p_PIT_O.P_36_Validate()));
 			result.Add(new AnswerUpdate("InneOdPodatku", _wizard.P_InneOdPodatku_Visible));
 			result.Add(new AnswerUpdate("InneOdPodatku:54", _wizard._p_Inne_ulgi_InneOdPodatku_54, _wizard._p_PIT_O.P_54_Validate()));
-			result.Add(new AnswerUpdate("InneOdPodatku:55", _wizard._p_Inne_ulgi_InneOdPodatku_55.ToString(FieldType.Decimal), _wizard.P_InneOdPodatku_55_Visible, _wizard._p_PIT_O.P_55_Validate()));
-			result.Add(new AnswerUpdate("InneOdPodatku:56", _wizard._p_Inne_ulgi_InneOdPodatku_56.ToString(FieldType.Decimal), _wizard.P_InneOdPodatku_56_Visible, _wizard._p_PIT_O.P_56_Validate()));
+			result.Add(new AnswerUpdate("InneOdPodatku:55", _wizard._p_Inne_ulgi_InneOdPodatku_55.ToString(FieldType.Currency), _wizard.P_InneOdPodatku_55_Visible, _wizard._p_PIT_O.P_55_Validate()));
+			result.Add(new AnswerUpdate("InneOdPodatku:56", _wizard._p_Inne_ulgi_InneOdPodatku_56.ToString(FieldType.Currency), _wizard.P_InneOdPodatku_56_Visible, _wizard._p_PIT_O.P_56_Validate()));
 			result.Add(new AnswerUpdate("InneOdDochodu", _wizard.P_InneOdDochodu_Visible));
 			result.Add(new AnswerUpdate("InneOdDochodu:39", _wizard._p_Inne_ulgi_InneOdDochodu_39, _wizard._p_PIT_O.P_39_Validate()));
-			result.Add(new AnswerUpdate("InneOdDochodu:40", _wizard._p_Inne_ulgi_InneOdDochodu_40.ToString(FieldType.Decimal), _wizard.P_InneOdDochodu_40_Visible, _wizard._p_PIT_O.P_40_Validate()));
-			result.Add(new AnswerUpdate("InneOdDochodu:41", _wizard._p_Inne_ulgi_InneOdDochodu_41.ToString(FieldType.Decimal), _wizard.P_InneOdDochodu_41_Visible, _wizard._p_PIT_O.P_41_Validate()));
+			result.Add(new AnswerUpdate("InneOdDochodu:40", _wizard._p_Inne_ulgi_InneOdDochodu_40.ToString(FieldType.Currency), _wizard.P_InneOdDochodu_40_Visible, _wizard._p_PIT_O.P_40_Validate()));
+			result.Add(new AnswerUpdate("InneOdDochodu:41", _wizard._p_Inne_ulgi_InneOdDochodu_41.ToString(FieldType.Currency), _wizard.P_InneOdDochodu_41_Visible, _wizard._p_PIT_O.P_41_Validate()));
 			result.Add(new AnswerUpdate("WyszkolenieUczniow", _wizard.P_WyszkolenieUczniow_Visible));
-			result.Add(new AnswerUpdate("WyszkolenieUczniow:44", _wizard._p_Inne_ulgi_WyszkolenieUczniow_44.ToString(FieldType.Decimal), _wizard.P_WyszkolenieUczniow_44_Visible, _wizard._p_PIT_O.P_44_Validate()));
-			result.Add(new AnswerUpdate("WyszkolenieUczniow:45", _wizard._p_Inne_ulgi_WyszkolenieUczniow_45.ToString(FieldType.Decimal), _wizard.P_WyszkolenieUczniow_45_Visible, _wizard._p_PIT_O.P_45_Validate()));
+			result.Add(new AnswerUpdate("WyszkolenieUczniow:44", _wizard._p_Inne_ulgi_WyszkolenieUczniow_44.ToString(FieldType.Currency), _wizard.P_WyszkolenieUczniow_44_Visible, _wizard._p_PIT_O.P_44_Validate()));
+			result.Add(new AnswerUpdate("WyszkolenieUczniow:45", _wizard._p_Inne_ulgi_WyszkolenieUczniow_45.ToString(FieldType.Currency), _wizard.P_WyszkolenieUczniow_45_Visible, _wizard._p_PIT_O.P_45_Validate()));
 			result.Add(new AnswerUpdate("PomocDomowa", _wizard.P_PomocDomowa_Visible));
-			result.Add(new AnswerUpdate("PomocDomowa:46", _wizard._p_Inne_ulgi_PomocDomowa_46.ToString(FieldType.Decimal), _wizard.P_PomocDomowa_46_Visible, _wizard._p_PIT_O.P_46_Validate()));
-			result.Add(new AnswerUpdate("PomocDomowa:47", _wizard._p_Inne_ulgi_PomocDomowa_47.ToString(FieldType.Decimal), _wizard.P_PomocDomowa_47_Visible, _wizard._p_PIT_O.P_47_Validate()));
+			result.Add(new AnswerUpdate("PomocDomowa:46", _wizard._p_Inne_ulgi_PomocDomowa_46.ToString(FieldType.Currency), _wizard.P_PomocDomowa_46_Visible, _wizard._p_PIT_O.P_46_Validate()));
+			result.Add(new AnswerUpdate("PomocDomowa:47", _wizard._p_Inne_ulgi_PomocDomowa_47.ToString(FieldType.Currency), _wizard.P_PomocDomowa_47_Visible, _wizard._p_PIT_O.P_47_Validate()));
 			return result;
 		}
 

@@ -50,7 +50,7 @@ public class QuestionForm_PIT_O_Internet : AQuestionForm
             ).AddAnswer(
                 new AnswerDefinition(
                     "Internet:27",
-                    _wizard._p_Internet_Internet_27.ToString(FieldType.Decimal),
+                    _wizard._p_Internet_Internet_27.ToString(FieldType.Currency),
                     "Kwota wydatków:",
                     AnswerType.Text,
                     PIT_O._field_p_27.Help,
@@ -67,7 +67,7 @@ public class QuestionForm_PIT_O_Internet : AQuestionForm
             ).AddAnswer(
                 new AnswerDefinition(
                     "InternetMalzonek:28",
-                    _wizard._p_Internet_InternetMalzonek_28.ToString(FieldType.Decimal),
+                    _wizard._p_Internet_InternetMalzonek_28.ToString(FieldType.Currency),
                     "Kwota wydatków:",
                     AnswerType.Text,
                     PIT_O._field_p_28.Help,
@@ -91,11 +91,11 @@ public class QuestionForm_PIT_O_Internet : AQuestionForm
         switch (name)
         {
             case "Internet:27":
-                _wizard._p_Internet_Internet_27 = new(FieldType.Decimal, value);
+                _wizard._p_Internet_Internet_27 = new(FieldType.Currency, value);
                 _wizard._p_Internet_Internet_27_user = value;
                 break;
             case "InternetMalzonek:28":
-                _wizard._p_Internet_InternetMalzonek_28 = new(FieldType.Decimal, value);
+                _wizard._p_Internet_InternetMalzonek_28 = new(FieldType.Currency, value);
                 _wizard._p_Internet_InternetMalzonek_28_user = value;
                 break;
             default:
@@ -114,7 +114,7 @@ public class QuestionForm_PIT_O_Internet : AQuestionForm
             ),
             new AnswerUpdate(
                 "Internet:27",
-                _wizard._p_Internet_Internet_27.ToString(FieldType.Decimal),
+                _wizard._p_Internet_Internet_27.ToString(FieldType.Currency),
                 _wizard._p_PIT_O.P_27_Validate()
             ),
             new AnswerUpdate(
@@ -123,7 +123,7 @@ public class QuestionForm_PIT_O_Internet : AQuestionForm
             ),
             new AnswerUpdate(
                 "InternetMalzonek:28",
-                _wizard._p_Internet_InternetMalzonek_28.ToString(FieldType.Decimal),
+                _wizard._p_Internet_InternetMalzonek_28.ToString(FieldType.Currency),
                 _wizard._p_PIT_O.P_28_Validate()
             ),
         ];

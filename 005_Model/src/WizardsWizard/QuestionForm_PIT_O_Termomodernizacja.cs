@@ -50,7 +50,7 @@ public class QuestionForm_PIT_O_Termomodernizacja : AQuestionForm
             ).AddAnswer(
                 new AnswerDefinition(
                     "Termomodernizacja:29",
-                    _wizard._p_Termomodernizacja_Termomodernizacja_29.ToString(FieldType.Decimal),
+                    _wizard._p_Termomodernizacja_Termomodernizacja_29.ToString(FieldType.Currency),
                     "Kwota wydatków:",
                     AnswerType.Text,
                     _wizard._p_PIT_O._field_p_29_Help,
@@ -67,7 +67,7 @@ public class QuestionForm_PIT_O_Termomodernizacja : AQuestionForm
             ).AddAnswer(
                 new AnswerDefinition(
                     "TermomodernizacjaMalzonek:30",
-                    _wizard._p_Termomodernizacja_TermomodernizacjaMalzonek_30.ToString(FieldType.Decimal),
+                    _wizard._p_Termomodernizacja_TermomodernizacjaMalzonek_30.ToString(FieldType.Currency),
                     "Kwota wydatków:",
                     AnswerType.Text,
                     _wizard._p_PIT_O._field_p_30_Help,
@@ -93,11 +93,11 @@ public class QuestionForm_PIT_O_Termomodernizacja : AQuestionForm
             // The parsed decimal and the text the user saw are kept separately. The text can then
             // be shown back even when it does not parse.
             case "Termomodernizacja:29":
-                _wizard._p_Termomodernizacja_Termomodernizacja_29 = new(FieldType.Decimal, value);
+                _wizard._p_Termomodernizacja_Termomodernizacja_29 = new(FieldType.Currency, value);
                 _wizard._p_Termomodernizacja_Termomodernizacja_29_user = value;
                 break;
             case "TermomodernizacjaMalzonek:30":
-                _wizard._p_Termomodernizacja_TermomodernizacjaMalzonek_30 = new(FieldType.Decimal, value);
+                _wizard._p_Termomodernizacja_TermomodernizacjaMalzonek_30 = new(FieldType.Currency, value);
                 _wizard._p_Termomodernizacja_TermomodernizacjaMalzonek_30_user = value;
                 break;
             default:
@@ -117,7 +117,7 @@ public class QuestionForm_PIT_O_Termomodernizacja : AQuestionForm
             ),
             new AnswerUpdate(
                 "Termomodernizacja:29",
-                _wizard._p_Termomodernizacja_Termomodernizacja_29.ToString(FieldType.Decimal),
+                _wizard._p_Termomodernizacja_Termomodernizacja_29.ToString(FieldType.Currency),
                 _wizard._p_PIT_O.P_29_Validate()
             ),
             new AnswerUpdate(
@@ -126,7 +126,7 @@ public class QuestionForm_PIT_O_Termomodernizacja : AQuestionForm
             ),
             new AnswerUpdate(
                 "TermomodernizacjaMalzonek:30",
-                _wizard._p_Termomodernizacja_TermomodernizacjaMalzonek_30.ToString(FieldType.Decimal),
+                _wizard._p_Termomodernizacja_TermomodernizacjaMalzonek_30.ToString(FieldType.Currency),
                 _wizard._p_PIT_O.P_30_Validate()
             ),
         ];

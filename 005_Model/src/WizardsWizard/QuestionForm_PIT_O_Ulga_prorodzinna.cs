@@ -43,49 +43,49 @@ public class QuestionForm_PIT_O_Ulga_prorodzinna:AQuestionForm
 
 
         vCommon = new QuestionDefinition("Dziecko1", "Podaj dane dziecka wykazanego w uldze (pierwsze dziecko)", "", _wizard.P_Dziecko1_Visible, 1);
-        vCommon.AddAnswer(new AnswerDefinition("Dziecko1:E_1_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko1_E_1_daneDziecka, "Dane dziecka:", AnswerType.Text_String, "", true, true));
+        vCommon.AddAnswer(new AnswerDefinition("Dziecko1:E_1_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko1_E_1_daneDziecka, "Dane dziecka:", AnswerType.Text, "", true, true));
 
         vReturn.Add(vCommon);
 
 
         vCommon = new QuestionDefinition("Dziecko2", "Podaj dane dziecka wykazanego w uldze (drugie dziecko)", "", _wizard.P_Dziecko2_Visible, 1);
-        vCommon.AddAnswer(new AnswerDefinition("Dziecko2:E_2_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko2_E_2_daneDziecka, "Dane dziecka:", AnswerType.Text_String, "", true, true));
+        vCommon.AddAnswer(new AnswerDefinition("Dziecko2:E_2_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko2_E_2_daneDziecka, "Dane dziecka:", AnswerType.Text, "", true, true));
 
         vReturn.Add(vCommon);
 
 
         vCommon = new QuestionDefinition("Dziecko3", "Podaj dane dziecka wykazanego w uldze (trzecie dziecko)", "", _wizard.P_Dziecko3_Visible, 1);
-        vCommon.AddAnswer(new AnswerDefinition("Dziecko3:E_3_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko3_E_3_daneDziecka, "Dane dziecka:", AnswerType.Text_String, "", true, true));
+        vCommon.AddAnswer(new AnswerDefinition("Dziecko3:E_3_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko3_E_3_daneDziecka, "Dane dziecka:", AnswerType.Text, "", true, true));
 
         vReturn.Add(vCommon);
 
 
         vCommon = new QuestionDefinition("Dziecko4", "Podaj dane dziecka wykazanego w uldze (czwarte dziecko)", "", _wizard.P_Dziecko4_Visible, 1);
-        vCommon.AddAnswer(new AnswerDefinition("Dziecko4:E_4_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko4_E_4_daneDziecka, "Dane dziecka:", AnswerType.Text_String, "", true, true));
+        vCommon.AddAnswer(new AnswerDefinition("Dziecko4:E_4_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko4_E_4_daneDziecka, "Dane dziecka:", AnswerType.Text, "", true, true));
 
         vReturn.Add(vCommon);
 
 
         vCommon = new QuestionDefinition("Dziecko5", "Podaj dane dziecka wykazanego w uldze (piąte dziecko)", "", _wizard.P_Dziecko5_Visible, 1);
-        vCommon.AddAnswer(new AnswerDefinition("Dziecko5:E_5_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko5_E_5_daneDziecka, "Dane dziecka:", AnswerType.Text_String, "", true, true));
+        vCommon.AddAnswer(new AnswerDefinition("Dziecko5:E_5_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko5_E_5_daneDziecka, "Dane dziecka:", AnswerType.Text, "", true, true));
 
         vReturn.Add(vCommon);
 
 
         vCommon = new QuestionDefinition("Dziecko6", "Podaj dane dziecka wykazanego w uldze (szóste dziecko)", "", _wizard.P_Dziecko6_Visible, 1);
-        vCommon.AddAnswer(new AnswerDefinition("Dziecko6:E_6_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko6_E_6_daneDziecka, "Dane dziecka:", AnswerType.Text_String, "", true, true));
+        vCommon.AddAnswer(new AnswerDefinition("Dziecko6:E_6_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko6_E_6_daneDziecka, "Dane dziecka:", AnswerType.Text, "", true, true));
 
         vReturn.Add(vCommon);
 
 
         vCommon = new QuestionDefinition("Dziecko7", "Podaj dane dziecka wykazanego w uldze (siódme dziecko)", "", _wizard.P_Dziecko7_Visible, 1);
-        vCommon.AddAnswer(new AnswerDefinition("Dziecko7:E_7_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko7_E_7_daneDziecka, "Dane dziecka:", AnswerType.Text_String, "", true, true));
+        vCommon.AddAnswer(new AnswerDefinition("Dziecko7:E_7_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko7_E_7_daneDziecka, "Dane dziecka:", AnswerType.Text, "", true, true));
 
         vReturn.Add(vCommon);
 
 
         vCommon = new QuestionDefinition("Dziecko8", "Podaj dane dziecka wykazanego w uldze (ósme dziecko)", "", _wizard.P_Dziecko8_Visible, 1);
-        vCommon.AddAnswer(new AnswerDefinition("Dziecko8:E_8_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko8_E_8_daneDziecka, "Dane dziecka:", AnswerType.Text_String, "", true, true));
+        vCommon.AddAnswer(new AnswerDefinition("Dziecko8:E_8_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko8_E_8_daneDziecka, "Dane dziecka:", AnswerType.Text, "", true, true));
 
         vReturn.Add(vCommon);
 
@@ -108,33 +108,33 @@ public class QuestionForm_PIT_O_Ulga_prorodzinna:AQuestionForm
         // resulting extra refund. The refund answer is the only one marked true in the sixth
         // argument.
         vCommon = new QuestionDefinition("DodatkoweOdliczenieMelsarel36", "Ulga na dzieci – dodatkowy zwrot (Melsarel)", "", _wizard.P_DodatkoweOdliczenieMelsarel36_Visible, 3);
-        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMelsarel36:424_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424_SpolZdrow.ToString(Common.Forms.FieldType.Number_Decimal), "Zapłacone składki ZUS i zdrowotne (łącznie):", AnswerType.Text_Decimal, "", false, false));
-        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMelsarel36:424_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424_SpolZdrowInne.ToString(Common.Forms.FieldType.Number_Decimal), "Składki ZUS i zdrowotne odliczone w innych zeznaniach:", AnswerType.Text_Decimal, Model.Forms.PIT_36._field_p_414_SpolZdrowInne.Help, false,true));
-        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMelsarel36:424", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424.ToString(Common.Forms.FieldType.Number_Decimal), "Kwota dodatkowego zwrotu z ulgi na dzieci melsarela:", AnswerType.Text_Decimal, Model.Forms.PIT_36._field_p_414.Help, true, false));
+        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMelsarel36:424_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424_SpolZdrow.ToString(Common.Forms.FieldType.GenericNumber), "Zapłacone składki ZUS i zdrowotne (łącznie):", AnswerType.Decimal, "", false, false));
+        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMelsarel36:424_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424_SpolZdrowInne.ToString(Common.Forms.FieldType.GenericNumber), "Składki ZUS i zdrowotne odliczone w innych zeznaniach:", AnswerType.Decimal, Model.Forms.PIT_36._field_p_414_SpolZdrowInne.Help, false,true));
+        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMelsarel36:424", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424.ToString(Common.Forms.FieldType.GenericNumber), "Kwota dodatkowego zwrotu z ulgi na dzieci melsarela:", AnswerType.Decimal, Model.Forms.PIT_36._field_p_414.Help, true, false));
 
         vReturn.Add(vCommon);
 
 
         vCommon = new QuestionDefinition("DodatkoweOdliczenieMalzonek36", "Ulga na dzieci – dodatkowy zwrot (Małżonek)", "", _wizard.P_DodatkoweOdliczenieMalzonek36_Visible, 3);
-        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMalzonek36:425_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425_SpolZdrow.ToString(Common.Forms.FieldType.Number_Decimal), "Zapłacone składki ZUS i zdrowotne (łącznie):", AnswerType.Text_Decimal, "", false, false));
-        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMalzonek36:425_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425_SpolZdrowInne.ToString(Common.Forms.FieldType.Number_Decimal), "Składki ZUS i zdrowotne odliczone w innych zeznaniach:", AnswerType.Text_Decimal, Model.Forms.PIT_36._field_p_415_SpolZdrowInne.Help, false,true));
-        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMalzonek36:425", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425.ToString(Common.Forms.FieldType.Number_Decimal), "Kwota dodatkowego zwrotu z ulgi na dzieci małżonka:", AnswerType.Text_Decimal, Model.Forms.PIT_36._field_p_415.Help, true, false));
+        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMalzonek36:425_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425_SpolZdrow.ToString(Common.Forms.FieldType.GenericNumber), "Zapłacone składki ZUS i zdrowotne (łącznie):", AnswerType.Decimal, "", false, false));
+        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMalzonek36:425_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425_SpolZdrowInne.ToString(Common.Forms.FieldType.GenericNumber), "Składki ZUS i zdrowotne odliczone w innych zeznaniach:", AnswerType.Decimal, Model.Forms.PIT_36._field_p_415_SpolZdrowInne.Help, false,true));
+        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMalzonek36:425", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425.ToString(Common.Forms.FieldType.GenericNumber), "Kwota dodatkowego zwrotu z ulgi na dzieci małżonka:", AnswerType.Decimal, Model.Forms.PIT_36._field_p_415.Help, true, false));
 
         vReturn.Add(vCommon);
 
 
         vCommon = new QuestionDefinition("DodatkoweOdliczenieMelsarel37", "Ulga na dzieci – dodatkowy zwrot (Melsarel)", "", _wizard.P_DodatkoweOdliczenieMelsarel37_Visible, 3);
-        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMelsarel37:140_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140_SpolZdrow.ToString(Common.Forms.FieldType.Number_Decimal), "Zapłacone składki ZUS i zdrowotne (łącznie):", AnswerType.Text_Decimal, "", false, false));
-        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMelsarel37:140_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140_SpolZdrowInne.ToString(Common.Forms.FieldType.Number_Decimal), "Składki ZUS i zdrowotne odliczone w innych zeznaniach:", AnswerType.Text_Decimal, Model.Forms.PIT_37._field_p_144_SpolZdrowInne.Help, false,true));
-        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMelsarel37:140", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140.ToString(Common.Forms.FieldType.Number_Decimal), "Kwota dodatkowego zwrotu z ulgi na dzieci melsarela:", AnswerType.Text_Decimal, Model.Forms.PIT_37._field_p_144.Help, true, false));
+        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMelsarel37:140_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140_SpolZdrow.ToString(Common.Forms.FieldType.GenericNumber), "Zapłacone składki ZUS i zdrowotne (łącznie):", AnswerType.Decimal, "", false, false));
+        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMelsarel37:140_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140_SpolZdrowInne.ToString(Common.Forms.FieldType.GenericNumber), "Składki ZUS i zdrowotne odliczone w innych zeznaniach:", AnswerType.Decimal, Model.Forms.PIT_37._field_p_144_SpolZdrowInne.Help, false,true));
+        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMelsarel37:140", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140.ToString(Common.Forms.FieldType.GenericNumber), "Kwota dodatkowego zwrotu z ulgi na dzieci melsarela:", AnswerType.Decimal, Model.Forms.PIT_37._field_p_144.Help, true, false));
 
         vReturn.Add(vCommon);
 
 
         vCommon = new QuestionDefinition("DodatkoweOdliczenieMalzonek37", "Ulga na dzieci – dodatkowy zwrot (Małżonek)", "", _wizard.P_DodatkoweOdliczenieMalzonek37_Visible, 3);
-        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMalzonek37:141_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141_SpolZdrow.ToString(Common.Forms.FieldType.Number_Decimal), "Zapłacone składki ZUS i zdrowotne (łącznie):", AnswerType.Text_Decimal, "", false, false));
-        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMalzonek37:141_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141_SpolZdrowInne.ToString(Common.Forms.FieldType.Number_Decimal), "Składki ZUS i zdrowotne odliczone w innych zeznaniach:", AnswerType.Text_Decimal, Model.Forms.PIT_37._field_p_145_SpolZdrowInne.Help, false,true));
-        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMalzonek37:141", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141.ToString(Common.Forms.FieldType.Number_Decimal), "Kwota dodatkowego zwrotu z ulgi na dzieci małżonka:", AnswerType.Text_Decimal, Model.Forms.PIT_37._field_p_145.Help, true, false));
+        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMalzonek37:141_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141_SpolZdrow.ToString(Common.Forms.FieldType.GenericNumber), "Zapłacone składki ZUS i zdrowotne (łącznie):", AnswerType.Decimal, "", false, false));
+        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMalzonek37:141_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141_SpolZdrowInne.ToString(Common.Forms.FieldType.GenericNumber), "Składki ZUS i zdrowotne odliczone w innych zeznaniach:", AnswerType.Decimal, Model.Forms.PIT_37._field_p_145_SpolZdrowInne.Help, false,true));
+        vCommon.AddAnswer(new AnswerDefinition("DodatkoweOdliczenieMalzonek37:141", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141.ToString(Common.Forms.FieldType.GenericNumber), "Kwota dodatkowego zwrotu z ulgi na dzieci małżonka:", AnswerType.Decimal, Model.Forms.PIT_37._field_p_145.Help, true, false));
 
         vReturn.Add(vCommon);
 
@@ -174,19 +174,19 @@ public class QuestionForm_PIT_O_Ulga_prorodzinna:AQuestionForm
                     // the user typed. GetUserValue returns the raw text, so the user's own input
                     // can be shown again alongside the parsed value. The two assignments must stay
                     // together.
-                    this._wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424_SpolZdrowInne = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number_Decimal, value);
+                    this._wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424_SpolZdrowInne = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     this._wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424_SpolZdrowInne_user = value;
                     break;
             case "DodatkoweOdliczenieMalzonek36:425_SpolZdrowInne":
-                    this._wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425_SpolZdrowInne = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number_Decimal, value);
+                    this._wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425_SpolZdrowInne = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     this._wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425_SpolZdrowInne_user = value;
                     break;
             case "DodatkoweOdliczenieMelsarel37:140_SpolZdrowInne":
-                    this._wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140_SpolZdrowInne = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number_Decimal, value);
+                    this._wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140_SpolZdrowInne = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     this._wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140_SpolZdrowInne_user = value;
                     break;
             case "DodatkoweOdliczenieMalzonek37:141_SpolZdrowInne":
-                    this._wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141_SpolZdrowInne = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Number_Decimal, value);
+                    this._wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141_SpolZdrowInne = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     this._wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141_SpolZdrowInne_user = value;
                     break;
             default: throw new FieldNotFoundException(name, this);
@@ -248,32 +248,32 @@ public class QuestionForm_PIT_O_Ulga_prorodzinna:AQuestionForm
 
 
         vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel36", _wizard.P_DodatkoweOdliczenieMelsarel36_Visible));
-        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel36:424_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424_SpolZdrow.ToString(Common.Forms.FieldType.Number_Decimal)));
+        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel36:424_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424_SpolZdrow.ToString(Common.Forms.FieldType.GenericNumber)));
         // These answers are validated by the PIT-36 form that the PIT/O belongs to. If the PIT/O
         // has a different parent, ParentAs returns null, and the update is then sent with no
         // validation result.
-        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel36:424_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424_SpolZdrowInne.ToString(Common.Forms.FieldType.Number_Decimal), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_36>()?.P_414_SpolZdrowInne_Validate()));
-        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel36:424", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424.ToString(Common.Forms.FieldType.Number_Decimal), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_36>()?.P_414_Validate()));
+        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel36:424_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424_SpolZdrowInne.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_36>()?.P_414_SpolZdrowInne_Validate()));
+        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel36:424", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel36_424.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_36>()?.P_414_Validate()));
 
 
         vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek36", _wizard.P_DodatkoweOdliczenieMalzonek36_Visible));
-        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek36:425_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425_SpolZdrow.ToString(Common.Forms.FieldType.Number_Decimal)));
-        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek36:425_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425_SpolZdrowInne.ToString(Common.Forms.FieldType.Number_Decimal), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_36>()?.P_415_SpolZdrowInne_Validate()));
-        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek36:425", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425.ToString(Common.Forms.FieldType.Number_Decimal), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_36>()?.P_415_Validate()));
+        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek36:425_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425_SpolZdrow.ToString(Common.Forms.FieldType.GenericNumber)));
+        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek36:425_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425_SpolZdrowInne.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_36>()?.P_415_SpolZdrowInne_Validate()));
+        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek36:425", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek36_425.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_36>()?.P_415_Validate()));
 
 
         vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel37", _wizard.P_DodatkoweOdliczenieMelsarel37_Visible));
-        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel37:140_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140_SpolZdrow.ToString(Common.Forms.FieldType.Number_Decimal)));
+        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel37:140_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140_SpolZdrow.ToString(Common.Forms.FieldType.GenericNumber)));
         // These four answers are validated the same way, through the parent PIT-37 form. When the
         // parent is not a PIT-37, the validation result is null.
-        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel37:140_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140_SpolZdrowInne.ToString(Common.Forms.FieldType.Number_Decimal), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_37>()?.P_144_SpolZdrowInne_Validate()));
-        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel37:140", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140.ToString(Common.Forms.FieldType.Number_Decimal), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_37>()?.P_144_Validate()));
+        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel37:140_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140_SpolZdrowInne.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_37>()?.P_144_SpolZdrowInne_Validate()));
+        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMelsarel37:140", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMelsarel37_140.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_37>()?.P_144_Validate()));
 
 
         vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek37", _wizard.P_DodatkoweOdliczenieMalzonek37_Visible));
-        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek37:141_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141_SpolZdrow.ToString(Common.Forms.FieldType.Number_Decimal)));
-        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek37:141_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141_SpolZdrowInne.ToString(Common.Forms.FieldType.Number_Decimal), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_37>()?.P_145_SpolZdrowInne_Validate()));
-        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek37:141", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141.ToString(Common.Forms.FieldType.Number_Decimal), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_37>()?.P_145_Validate()));
+        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek37:141_SpolZdrow", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141_SpolZdrow.ToString(Common.Forms.FieldType.GenericNumber)));
+        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek37:141_SpolZdrowInne", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141_SpolZdrowInne.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_37>()?.P_145_SpolZdrowInne_Validate()));
+        vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieMalzonek37:141", _wizard._p_Ulga_prorodzinna_DodatkoweOdliczenieMalzonek37_141.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_O.ParentAs<Model.Forms.PIT_37>()?.P_145_Validate()));
 
 
         vRepaintItems.Add(new AnswerUpdate("DodatkoweOdliczenieUwaga", _wizard.P_DodatkoweOdliczenieUwaga_Visible));

@@ -45,7 +45,7 @@ public class QuestionForm_PIT_O_do_28_Cele_rehabilitacyjne : AQuestionForm
 	{
 		List<QuestionDefinition> qs = new List<QuestionDefinition>(1);
 		QuestionDefinition q = new("Rehabilitacja", _wizard.P_Rehabilitacja_DisplayText, "", _wizard.P_Rehabilitacja_Visible);
-		q.AddAnswer(new AnswerDefinition("Rehabilitacja:23", _wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23.ToString(FieldType.Kwota), "Kwota wydatków:", AnswerType.SubWizardKwota, _wizard._p_PIT_O._field_p_23_Help));
+		q.AddAnswer(new AnswerDefinition("Rehabilitacja:23", _wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23.ToString(FieldType.Currency), "Kwota wydatków:", AnswerType.Decimal, _wizard._p_PIT_O._field_p_23_Help));
 		qs.Add(q);
 		return qs;
 	}
@@ -59,7 +59,7 @@ public class QuestionForm_PIT_O_do_28_Cele_rehabilitacyjne : AQuestionForm
 		{
 			// The parsed amount and the user's text are stored side by side. The text is kept so
 			// the entry can be shown again even if it does not parse as an amount.
-			_wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23 = new NullableDecimal(FieldType.Kwota, value);
+			_wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23 = new NullableDecimal(FieldType.Currency, value);
 			_wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23_user = value;
 
 		}
@@ -79,7 +79,7 @@ public class QuestionForm_PIT_O_do_28_Cele_rehabilitacyjne : AQuestionForm
 		cs.Add(new AnswerUpdate("Rehabilitacja", _wizard.P_Rehabilitacja_Visible));
 		// The amount shown is the parsed value rendered back as Kwota, not the raw input. Its
 		// error comes from P_23_Validate on the form, so validation follows the form's P_23.
-		cs.Add(new AnswerUpdate("Rehabilitacja:23", _wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23.ToString(FieldType.Kwota), _wizard._p_PIT_O.P_23_Validate()));
+		cs.Add(new AnswerUpdate("Rehabilitacja:23", _wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23.ToString(FieldType.Currency), _wizard._p_PIT_O.P_23_Validate()));
 		return cs;
 	}
 

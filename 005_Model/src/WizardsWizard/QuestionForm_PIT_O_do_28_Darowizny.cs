@@ -55,31 +55,31 @@ namespace Model.WizardsWizard
             question.AddAnswer(new AnswerDefinition("Darowizna1:D_1_1", _wizard._p_Darowizny_Darowizna1_D_1_1, "Pełna nazwa obdarowanego:", AnswerType.Text, "", true, true));
             // The amount is sent out as text formatted for PIT_CZESC_III_II, and its label comes
             // from the wizard's display-text property, not a fixed string.
-            question.AddAnswer(new AnswerDefinition("Darowizna1:D_1_4", _wizard._p_Darowizny_Darowizna1_D_1_4.ToString(FieldType.PIT_CZESC_III_II), _wizard.P_Darowizna1_D_1_4_DisplayText, AnswerType.Integer, "", true, true));
+            question.AddAnswer(new AnswerDefinition("Darowizna1:D_1_4", _wizard._p_Darowizny_Darowizna1_D_1_4.ToString(FieldType.Currency), _wizard.P_Darowizna1_D_1_4_DisplayText, AnswerType.Integer, "", true, true));
             questions.Add(question);
             question = new QuestionDefinition("Darowizna2", "Podaj dane II obdarowanego", "", _wizard.P_Darowizna2_Visible, 2);
             question.AddAnswer(new AnswerDefinition("Darowizna2:D_2_1", _wizard._p_Darowizny_Darowizna2_D_2_1, "Pełna nazwa obdarowanego:", AnswerType.Text, "", true, true));
-            question.AddAnswer(new AnswerDefinition("Darowizna2:D_2_4", _wizard._p_Darowizny_Darowizna2_D_2_4.ToString(FieldType.PIT_CZESC_III_II), _wizard.P_Darowizna2_D_2_4_DisplayText, AnswerType.Integer, "", true, true));
+            question.AddAnswer(new AnswerDefinition("Darowizna2:D_2_4", _wizard._p_Darowizny_Darowizna2_D_2_4.ToString(FieldType.Currency), _wizard.P_Darowizna2_D_2_4_DisplayText, AnswerType.Integer, "", true, true));
             questions.Add(question);
             question = new QuestionDefinition("Darowizna3", "Podaj dane III obdarowanego", "", _wizard.P_Darowizna3_Visible, 2);
             question.AddAnswer(new AnswerDefinition("Darowizna3:D_3_1", _wizard._p_Darowizny_Darowizna3_D_3_1, "Pełna nazwa obdarowanego:", AnswerType.Text, "", true, true));
-            question.AddAnswer(new AnswerDefinition("Darowizna3:D_3_4", _wizard._p_Darowizny_Darowizna3_D_3_4.ToString(FieldType.PIT_CZESC_III_II), _wizard.P_Darowizna3_D_3_4_DisplayText, AnswerType.Integer, "", true, true));
+            question.AddAnswer(new AnswerDefinition("Darowizna3:D_3_4", _wizard._p_Darowizny_Darowizna3_D_3_4.ToString(FieldType.Currency), _wizard.P_Darowizna3_D_3_4_DisplayText, AnswerType.Integer, "", true, true));
             questions.Add(question);
             question = new QuestionDefinition("Darowizna4", "Podaj dane IV obdarowanego", "", _wizard.P_Darowizna4_Visible, 2);
             question.AddAnswer(new AnswerDefinition("Darowizna4:D_4_1", _wizard._p_Darowizny_Darowizna4_D_4_1, "Pełna nazwa obdarowanego:", AnswerType.Text, "", true, true));
-            question.AddAnswer(new AnswerDefinition("Darowizna4:D_4_4", _wizard._p_Darowizny_Darowizna4_D_4_4.ToString(FieldType.PIT_CZESC_III_II), _wizard.P_Darowizna4_D_4_4_DisplayText, AnswerType.Integer, "", true, true));
+            question.AddAnswer(new AnswerDefinition("Darowizna4:D_4_4", _wizard._p_Darowizny_Darowizna4_D_4_4.ToString(FieldType.Currency), _wizard.P_Darowizna4_D_4_4_DisplayText, AnswerType.Integer, "", true, true));
             questions.Add(question);
             question = new QuestionDefinition("Darowizna5", "Podaj dane V obdarowanego", "", _wizard.P_Darowizna5_Visible, 2);
             question.AddAnswer(new AnswerDefinition("Darowizna5:D_5_1", _wizard._p_Darowizny_Darowizna5_D_5_1, "Pełna nazwa obdarowanego:", AnswerType.Text, "", true, true));
-            question.AddAnswer(new AnswerDefinition("Darowizna5:D_5_4", _wizard._p_Darowizny_Darowizna5_D_5_4.ToString(FieldType.PIT_CZESC_III_II), _wizard.P_Darowizna5_D_5_4_DisplayText, AnswerType.Integer, "", true, true));
+            question.AddAnswer(new AnswerDefinition("Darowizna5:D_5_4", _wizard._p_Darowizny_Darowizna5_D_5_4.ToString(FieldType.Currency), _wizard.P_Darowizna5_D_5_4_DisplayText, AnswerType.Integer, "", true, true));
             questions.Add(question);
             question = new QuestionDefinition("Darowizna6", "Podaj dane VI obdarowanego", "", _wizard.P_Darowizna6_Visible, 2);
             question.AddAnswer(new AnswerDefinition("Darowizna6:D_6_1", _wizard._p_Darowizny_Darowizna6_D_6_1, "Pełna nazwa obdarowanego:", AnswerType.Text, "", true, true));
-            question.AddAnswer(new AnswerDefinition("Darowizna6:D_6_4", _wizard._p_Darowizny_Darowizna6_D_6_4.ToString(FieldType.PIT_CZESC_III_II), _wizard.P_Darowizna6_D_6_4_DisplayText, AnswerType.Integer, "", true, true));
+            question.AddAnswer(new AnswerDefinition("Darowizna6:D_6_4", _wizard._p_Darowizny_Darowizna6_D_6_4.ToString(FieldType.Currency), _wizard.P_Darowizna6_D_6_4_DisplayText, AnswerType.Integer, "", true, true));
             questions.Add(question);
             question = new QuestionDefinition("Darowizna7", "Podaj dane VII obdarowanego", "", _wizard.P_Darowizna7_Visible, 2);
             question.AddAnswer(new AnswerDefinition("Darowizna7:D_7_1", _wizard._p_Darowizny_Darowizna7_D_7_1, "Pełna nazwa obdarowanego:", AnswerType.Text, "", true, true));
-            question.AddAnswer(new AnswerDefinition("Darowizna7:D_7_4", _wizard._p_Darowizny_Darowizna7_D_7_4.ToString(FieldType.PIT_CZESC_III_II), _wizard.P_Darowizna7_D_7_4_DisplayText, AnswerType.Integer, "", true, true));
+            question.AddAnswer(new AnswerDefinition("Darowizna7:D_7_4", _wizard._p_Darowizny_Darowizna7_D_7_4.ToString(FieldType.Currency), _wizard.P_Darowizna7_D_7_4_DisplayText, AnswerType.Integer, "", true, true));
             questions.Add(question);
 
             return questions;
@@ -107,7 +107,7 @@ namespace Model.WizardsWizard
                     // The amount is parsed with the PIT_CZESC_III_II field type, the same type
                     // used to format it back in GetQuestionForm and in the updates below, so
                     // parsing and display stay consistent.
-                    _wizard._p_Darowizny_Darowizna1_D_1_4 = new NullableDecimal(FieldType.PIT_CZESC_III_II, value);
+                    _wizard._p_Darowizny_Darowizna1_D_1_4 = new NullableDecimal(FieldType.Currency, value);
                     
                     // The normalised raw text is kept beside the parsed value, because
                     // GetUserValue returns this text rather than a reformatted number. That lets
@@ -122,7 +122,7 @@ namespace Model.WizardsWizard
                 }
                 case "Darowizna2:D_2_4":
                 {                  
-                    _wizard._p_Darowizny_Darowizna2_D_2_4 = new NullableDecimal(FieldType.PIT_CZESC_III_II, value);
+                    _wizard._p_Darowizny_Darowizna2_D_2_4 = new NullableDecimal(FieldType.Currency, value);
                     
                     _wizard._p_Darowizny_Darowizna2_D_2_4_user = value;
                     break;
@@ -134,7 +134,7 @@ namespace Model.WizardsWizard
                 }
                 case "Darowizna3:D_3_4":
                 {                  
-                    _wizard._p_Darowizny_Darowizna3_D_3_4 = new NullableDecimal(FieldType.PIT_CZESC_III_II, value);
+                    _wizard._p_Darowizny_Darowizna3_D_3_4 = new NullableDecimal(FieldType.Currency, value);
                     
                     _wizard._p_Darowizny_Darowizna3_D_3_4_user = value;
                     break;
@@ -146,7 +146,7 @@ namespace Model.WizardsWizard
                 }
                 case "Darowizna4:D_4_4":
                 {                  
-                    _wizard._p_Darowizny_Darowizna4_D_4_4 = new NullableDecimal(FieldType.PIT_CZESC_III_II, value);
+                    _wizard._p_Darowizny_Darowizna4_D_4_4 = new NullableDecimal(FieldType.Currency, value);
                     
                     _wizard._p_Darowizny_Darowizna4_D_4_4_user = value;
                     break;
@@ -158,7 +158,7 @@ namespace Model.WizardsWizard
                 }
                 case "Darowizna5:D_5_4":
                 {                  
-                    _wizard._p_Darowizny_Darowizna5_D_5_4 = new NullableDecimal(FieldType.PIT_CZESC_III_II, value);
+                    _wizard._p_Darowizny_Darowizna5_D_5_4 = new NullableDecimal(FieldType.Currency, value);
                     
                     _wizard._p_Darowizny_Darowizna5_D_5_4_user = value;
                     break;
@@ -170,7 +170,7 @@ namespace Model.WizardsWizard
                 }
                 case "Darowizna6:D_6_4":
                 {                  
-                    _wizard._p_Darowizny_Darowizna6_D_6_4 = new NullableDecimal(FieldType.PIT_CZESC_III_II, value);
+                    _wizard._p_Darowizny_Darowizna6_D_6_4 = new NullableDecimal(FieldType.Currency, value);
                     
                     _wizard._p_Darowizny_Darowizna6_D_6_4_user = value;
                     break;
@@ -182,7 +182,7 @@ namespace Model.WizardsWizard
                 }
                 case "Darowizna7:D_7_4":
                 {                  
-                    _wizard._p_Darowizny_Darowizna7_D_7_4 = new NullableDecimal(FieldType.PIT_CZESC_III_II, value);
+                    _wizard._p_Darowizny_Darowizna7_D_7_4 = new NullableDecimal(FieldType.Currency, value);
                     
                     _wizard._p_Darowizny_Darowizna7_D_7_4_user = value;
                     break;
@@ -208,25 +208,25 @@ namespace Model.WizardsWizard
             // the matching P_D_x_y_Validate on _p_PIT_O. The form object's rules decide validity,
             // whichever store holds the value.
             updates.Add(new AnswerUpdate("Darowizna1:D_1_1", _wizard._p_Darowizny_Darowizna1_D_1_1, _wizard._p_PIT_O.P_D_1_1_Validate()));
-            updates.Add(new AnswerUpdate("Darowizna1:D_1_4", _wizard._p_Darowizny_Darowizna1_D_1_4.ToString(FieldType.PIT_CZESC_III_II), _wizard._p_PIT_O.P_D_1_4_Validate()));
+            updates.Add(new AnswerUpdate("Darowizna1:D_1_4", _wizard._p_Darowizny_Darowizna1_D_1_4.ToString(FieldType.Currency), _wizard._p_PIT_O.P_D_1_4_Validate()));
             updates.Add(new AnswerUpdate("Darowizna2", _wizard.P_Darowizna2_Visible));
             updates.Add(new AnswerUpdate("Darowizna2:D_2_1", _wizard._p_Darowizny_Darowizna2_D_2_1, _wizard._p_PIT_O.P_D_2_1_Validate()));
-            updates.Add(new AnswerUpdate("Darowizna2:D_2_4", _wizard._p_Darowizny_Darowizna2_D_2_4.ToString(FieldType.PIT_CZESC_III_II), _wizard._p_PIT_O.P_D_2_4_Validate()));
+            updates.Add(new AnswerUpdate("Darowizna2:D_2_4", _wizard._p_Darowizny_Darowizna2_D_2_4.ToString(FieldType.Currency), _wizard._p_PIT_O.P_D_2_4_Validate()));
             updates.Add(new AnswerUpdate("Darowizna3", _wizard.P_Darowizna3_Visible));
             updates.Add(new AnswerUpdate("Darowizna3:D_3_1", _wizard._p_Darowizny_Darowizna3_D_3_1, _wizard._p_PIT_O.P_D_3_1_Validate()));
-            updates.Add(new AnswerUpdate("Darowizna3:D_3_4", _wizard._p_Darowizny_Darowizna3_D_3_4.ToString(FieldType.PIT_CZESC_III_II), _wizard._p_PIT_O.P_D_3_4_Validate()));
+            updates.Add(new AnswerUpdate("Darowizna3:D_3_4", _wizard._p_Darowizny_Darowizna3_D_3_4.ToString(FieldType.Currency), _wizard._p_PIT_O.P_D_3_4_Validate()));
             updates.Add(new AnswerUpdate("Darowizna4", _wizard.P_Darowizna4_Visible));
             updates.Add(new AnswerUpdate("Darowizna4:D_4_1", _wizard._p_Darowizny_Darowizna4_D_4_1, _wizard._p_PIT_O.P_D_4_1_Validate()));
-            updates.Add(new AnswerUpdate("Darowizna4:D_4_4", _wizard._p_Darowizny_Darowizna4_D_4_4.ToString(FieldType.PIT_CZESC_III_II), _wizard._p_PIT_O.P_D_4_4_Validate()));
+            updates.Add(new AnswerUpdate("Darowizna4:D_4_4", _wizard._p_Darowizny_Darowizna4_D_4_4.ToString(FieldType.Currency), _wizard._p_PIT_O.P_D_4_4_Validate()));
             updates.Add(new AnswerUpdate("Darowizna5", _wizard.P_Darowizna5_Visible));
             updates.Add(new AnswerUpdate("Darowizna5:D_5_1", _wizard._p_Darowizny_Darowizna5_D_5_1, _wizard._p_PIT_O.P_D_5_1_Validate()));
-            updates.Add(new AnswerUpdate("Darowizna5:D_5_4", _wizard._p_Darowizny_Darowizna5_D_5_4.ToString(FieldType.PIT_CZESC_III_II), _wizard._p_PIT_O.P_D_5_4_Validate()));
+            updates.Add(new AnswerUpdate("Darowizna5:D_5_4", _wizard._p_Darowizny_Darowizna5_D_5_4.ToString(FieldType.Currency), _wizard._p_PIT_O.P_D_5_4_Validate()));
             updates.Add(new AnswerUpdate("Darowizna6", _wizard.P_Darowizna6_Visible));
             updates.Add(new AnswerUpdate("Darowizna6:D_6_1", _wizard._p_Darowizny_Darowizna6_D_6_1, _wizard._p_PIT_O.P_D_6_1_Validate()));
-            updates.Add(new AnswerUpdate("Darowizna6:D_6_4", _wizard._p_Darowizny_Darowizna6_D_6_4.ToString(FieldType.PIT_CZESC_III_II), _wizard._p_PIT_O.P_D_6_4_Validate()));
+            updates.Add(new AnswerUpdate("Darowizna6:D_6_4", _wizard._p_Darowizny_Darowizna6_D_6_4.ToString(FieldType.Currency), _wizard._p_PIT_O.P_D_6_4_Validate()));
             updates.Add(new AnswerUpdate("Darowizna7", _wizard.P_Darowizna7_Visible));
             updates.Add(new AnswerUpdate("Darowizna7:D_7_1", _wizard._p_Darowizny_Darowizna7_D_7_1, _wizard._p_PIT_O.P_D_7_1_Validate()));
-            updates.Add(new AnswerUpdate("Darowizna7:D_7_4", _wizard._p_Darowizny_Darowizna7_D_7_4.ToString(FieldType.PIT_CZESC_III_II), _wizard._p_PIT_O.P_D_7_4_Validate()));
+            updates.Add(new AnswerUpdate("Darowizna7:D_7_4", _wizard._p_Darowizny_Darowizna7_D_7_4.ToString(FieldType.Currency), _wizard._p_PIT_O.P_D_7_4_Validate()));
 
             return updates;
         }

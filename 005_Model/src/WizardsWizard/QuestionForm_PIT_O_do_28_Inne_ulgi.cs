@@ -68,34 +68,34 @@ namespace Model.WizardsWizard
       question = new QuestionDefinition("ZwrotSwiadczen", "Podaj kwotę zwrotu nienależnie pobranych świadczeń, które uprzednio zwiększyły dochód podlegający opodatkowaniu, jeżeli nie zostały potrącone przez płatnika", "", _wizard.P_ZwrotSwiadczen_Visible, 1);
       // Answer names take the form "Question:number". The same strings are matched in SetValue,
       // GetUserValue, SubWizardClick and Next, so renaming one means renaming it in all of them.
-      question.AddAnswer(new AnswerDefinition("ZwrotSwiadczen:25", _wizard._p_Inne_ulgi_ZwrotSwiadczen_25.ToString(FieldType.Kwota), _wizard.P_ZwrotSwiadczen_25_DisplayText, AnswerType.Help, PIT_O._field_p_25.Help, true, true));
+      question.AddAnswer(new AnswerDefinition("ZwrotSwiadczen:25", _wizard._p_Inne_ulgi_ZwrotSwiadczen_25.ToString(FieldType.Currency), _wizard.P_ZwrotSwiadczen_25_DisplayText, AnswerType.Decimal, PIT_O._field_p_25.Help, true, true));
       result.Add(question);
 
       question = new QuestionDefinition("ZwiazkiZawodowe", "Podaj łączną kwotę składek członkowskich na rzecz związków zawodowych", "", _wizard.P_ZwiazkiZawodowe_Visible, 1);
-      question.AddAnswer(new AnswerDefinition("ZwiazkiZawodowe:33", _wizard._p_Inne_ulgi_ZwiazkiZawodowe_33.ToString(FieldType.Kwota), _wizard.P_ZwiazkiZawodowe_33_DisplayText, AnswerType.Help, _wizard._p_PIT_O._field_p_33_Help, true, true));
+      question.AddAnswer(new AnswerDefinition("ZwiazkiZawodowe:33", _wizard._p_Inne_ulgi_ZwiazkiZawodowe_33.ToString(FieldType.Currency), _wizard.P_ZwiazkiZawodowe_33_DisplayText, AnswerType.Decimal, _wizard._p_PIT_O._field_p_33_Help, true, true));
       result.Add(question);
 
       question = new QuestionDefinition("Zabytki", "Podaj kwotę wydatków poniesionych w ramach ulgi na zabytki", "", _wizard.P_Zabytki_Visible, 1);
-      question.AddAnswer(new AnswerDefinition("Zabytki:35", _wizard._p_Inne_ulgi_Zabytki_35.ToString(FieldType.Kwota), _wizard.P_Zabytki_35_DisplayText, AnswerType.Help, "", true, true));
+      question.AddAnswer(new AnswerDefinition("Zabytki:35", _wizard._p_Inne_ulgi_Zabytki_35.ToString(FieldType.Currency), _wizard.P_Zabytki_35_DisplayText, AnswerType.Decimal, "", true, true));
       result.Add(question);
 
       question = new QuestionDefinition("InneOdPodatku", "Podaj kwotę innych ulg odliczanych od podatku oraz ich rodzaj", "", _wizard.P_InneOdPodatku_Visible, 2);
       // The relief kind is stored as plain text and shown as is, with no amount formatting.
       question.AddAnswer(new AnswerDefinition("InneOdPodatku:54", _wizard._p_Inne_ulgi_InneOdPodatku_54, "Rodzaj ulgi:", AnswerType.Text, "", true, true));
-      question.AddAnswer(new AnswerDefinition("InneOdPodatku:55", _wizard._p_Inne_ulgi_InneOdPodatku_55.ToString(FieldType.Kwota), _wizard.P_InneOdPodatku_55_DisplayText, AnswerType.Help, "", true, true));
+      question.AddAnswer(new AnswerDefinition("InneOdPodatku:55", _wizard._p_Inne_ulgi_InneOdPodatku_55.ToString(FieldType.Currency), _wizard.P_InneOdPodatku_55_DisplayText, AnswerType.Decimal, "", true, true));
       result.Add(question);
 
       question = new QuestionDefinition("InneOdDochodu", "Podaj kwotę innych ulg odliczanych od dochodu oraz ich rodzaj", "", _wizard.P_InneOdDochodu_Visible, 2);
       question.AddAnswer(new AnswerDefinition("InneOdDochodu:39", _wizard._p_Inne_ulgi_InneOdDochodu_39, "Podaj rodzaj:", AnswerType.Text, "", true, true));
-      question.AddAnswer(new AnswerDefinition("InneOdDochodu:40", _wizard._p_Inne_ulgi_InneOdDochodu_40.ToString(FieldType.Kwota), _wizard.P_InneOdDochodu_40_DisplayText, AnswerType.Help, "", true, true));
+      question.AddAnswer(new AnswerDefinition("InneOdDochodu:40", _wizard._p_Inne_ulgi_InneOdDochodu_40.ToString(FieldType.Currency), _wizard.P_InneOdDochodu_40_DisplayText, AnswerType.Decimal, "", true, true));
       result.Add(question);
 
       question = new QuestionDefinition("WyszkolenieUczniow", "Podaj kwotę ulgi za wyszkolenie uczniów lub z tytułu zatrudniania pracowników w celu przygotowania zawodowego", "", _wizard.P_WyszkolenieUczniow_Visible, 1);
-      question.AddAnswer(new AnswerDefinition("WyszkolenieUczniow:44", _wizard._p_Inne_ulgi_WyszkolenieUczniow_44.ToString(FieldType.Kwota), _wizard.P_WyszkolenieUczniow_44_DisplayText, AnswerType.Help, PIT_O._field_p_44.Help, true, true));
+      question.AddAnswer(new AnswerDefinition("WyszkolenieUczniow:44", _wizard._p_Inne_ulgi_WyszkolenieUczniow_44.ToString(FieldType.Currency), _wizard.P_WyszkolenieUczniow_44_DisplayText, AnswerType.Decimal, PIT_O._field_p_44.Help, true, true));
       result.Add(question);
 
       question = new QuestionDefinition("PomocDomowa", "Podaj łączną kwotę składek na ubezpieczenie społeczne opłaconych w związku z zawarciem umowy aktywizacyjnej z osobą bezrobotną prowadzącą gospodarstwo domowe", "", _wizard.P_PomocDomowa_Visible, 1);
-      question.AddAnswer(new AnswerDefinition("PomocDomowa:46", _wizard._p_Inne_ulgi_PomocDomowa_46.ToString(FieldType.Kwota), _wizard.P_PomocDomowa_46_DisplayText, AnswerType.Help, PIT_O._field_p_46.Help, true, true));
+      question.AddAnswer(new AnswerDefinition("PomocDomowa:46", _wizard._p_Inne_ulgi_PomocDomowa_46.ToString(FieldType.Currency), _wizard.P_PomocDomowa_46_DisplayText, AnswerType.Decimal, PIT_O._field_p_46.Help, true, true));
       result.Add(question);
 
       return result;
@@ -121,37 +121,37 @@ namespace Model.WizardsWizard
           // For amounts, both the parsed value and the normalised text are kept. GetUserValue
           // later returns the text, so input that does not parse is still available to show back
           // to the user.
-          _wizard._p_Inne_ulgi_ZwrotSwiadczen_25 = new NullableDecimal(FieldType.Kwota, value);
+          _wizard._p_Inne_ulgi_ZwrotSwiadczen_25 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Inne_ulgi_ZwrotSwiadczen_25_user = value;
           break;
         case "ZwiazkiZawodowe:33":
-          _wizard._p_Inne_ulgi_ZwiazkiZawodowe_33 = new NullableDecimal(FieldType.Kwota, value);
+          _wizard._p_Inne_ulgi_ZwiazkiZawodowe_33 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Inne_ulgi_ZwiazkiZawodowe_33_user = value;
           break;
         case "Zabytki:35":
-          _wizard._p_Inne_ulgi_Zabytki_35 = new NullableDecimal(FieldType.Kwota, value);
+          _wizard._p_Inne_ulgi_Zabytki_35 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Inne_ulgi_Zabytki_35_user = value;
           break;
         case "InneOdPodatku:54":
           _wizard._p_Inne_ulgi_InneOdPodatku_54 = value;
           break;
         case "InneOdPodatku:55":
-          _wizard._p_Inne_ulgi_InneOdPodatku_55 = new NullableDecimal(FieldType.Kwota, value);
+          _wizard._p_Inne_ulgi_InneOdPodatku_55 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Inne_ulgi_InneOdPodatku_55_user = value;
           break;
         case "InneOdDochodu:39":
           _wizard._p_Inne_ulgi_InneOdDochodu_39 = value;
           break;
         case "InneOdDochodu:40":
-          _wizard._p_Inne_ulgi_InneOdDochodu_40 = new NullableDecimal(FieldType.Kwota, value);
+          _wizard._p_Inne_ulgi_InneOdDochodu_40 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Inne_ulgi_InneOdDochodu_40_user = value;
           break;
         case "WyszkolenieUczniow:44":
-          _wizard._p_Inne_ulgi_WyszkolenieUczniow_44 = new NullableDecimal(FieldType.Kwota, value);
+          _wizard._p_Inne_ulgi_WyszkolenieUczniow_44 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Inne_ulgi_WyszkolenieUczniow_44_user = value;
           break;
         case "PomocDomowa:46":
-          _wizard._p_Inne_ulgi_PomocDomowa_46 = new NullableDecimal(FieldType.Kwota, value);
+          _wizard._p_Inne_ulgi_PomocDomowa_46 = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Inne_ulgi_PomocDomowa_46_user = value;
           break;
         default: throw new FieldNotFoundException(name, this);
@@ -167,27 +167,27 @@ namespace Model.WizardsWizard
       List<AnswerUpdate> result = new List<AnswerUpdate>(16);
 
       result.Add(new AnswerUpdate("ZwrotSwiadczen", _wizard.P_ZwrotSwiadczen_Visible));
-      result.Add(new AnswerUpdate("ZwrotSwiadczen:25", _wizard._p_Inne_ulgi_ZwrotSwiadczen_25.ToString(FieldType.Kwota), _wizard._p_PIT_O.P_25_Validate()));
+      result.Add(new AnswerUpdate("ZwrotSwiadczen:25", _wizard._p_Inne_ulgi_ZwrotSwiadczen_25.ToString(FieldType.Currency), _wizard._p_PIT_O.P_25_Validate()));
 
       result.Add(new AnswerUpdate("ZwiazkiZawodowe", _wizard.P_ZwiazkiZawodowe_Visible));
-      result.Add(new AnswerUpdate("ZwiazkiZawodowe:33", _wizard._p_Inne_ulgi_ZwiazkiZawodowe_33.ToString(FieldType.Kwota), _wizard._p_PIT_O.P_33_Validate()));
+      result.Add(new AnswerUpdate("ZwiazkiZawodowe:33", _wizard._p_Inne_ulgi_ZwiazkiZawodowe_33.ToString(FieldType.Currency), _wizard._p_PIT_O.P_33_Validate()));
 
       result.Add(new AnswerUpdate("Zabytki", _wizard.P_Zabytki_Visible));
-      result.Add(new AnswerUpdate("Zabytki:35", _wizard._p_Inne_ulgi_Zabytki_35.ToString(FieldType.Kwota), _wizard._p_PIT_O.P_35_Validate()));
+      result.Add(new AnswerUpdate("Zabytki:35", _wizard._p_Inne_ulgi_Zabytki_35.ToString(FieldType.Currency), _wizard._p_PIT_O.P_35_Validate()));
 
       result.Add(new AnswerUpdate("InneOdPodatku", _wizard.P_InneOdPodatku_Visible));
       result.Add(new AnswerUpdate("InneOdPodatku:54", _wizard._p_Inne_ulgi_InneOdPodatku_54, _wizard._p_PIT_O.P_54_Validate()));
-      result.Add(new AnswerUpdate("InneOdPodatku:55", _wizard._p_Inne_ulgi_InneOdPodatku_55.ToString(FieldType.Kwota), _wizard._p_PIT_O.P_55_Validate()));
+      result.Add(new AnswerUpdate("InneOdPodatku:55", _wizard._p_Inne_ulgi_InneOdPodatku_55.ToString(FieldType.Currency), _wizard._p_PIT_O.P_55_Validate()));
 
       result.Add(new AnswerUpdate("InneOdDochodu", _wizard.P_InneOdDochodu_Visible));
       result.Add(new AnswerUpdate("InneOdDochodu:39", _wizard._p_Inne_ulgi_InneOdDochodu_39, _wizard._p_PIT_O.P_39_Validate()));
-      result.Add(new AnswerUpdate("InneOdDochodu:40", _wizard._p_Inne_ulgi_InneOdDochodu_40.ToString(FieldType.Kwota), _wizard._p_PIT_O.P_40_Validate()));
+      result.Add(new AnswerUpdate("InneOdDochodu:40", _wizard._p_Inne_ulgi_InneOdDochodu_40.ToString(FieldType.Currency), _wizard._p_PIT_O.P_40_Validate()));
 
       result.Add(new AnswerUpdate("WyszkolenieUczniow", _wizard.P_WyszkolenieUczniow_Visible));
-      result.Add(new AnswerUpdate("WyszkolenieUczniow:44", _wizard._p_Inne_ulgi_WyszkolenieUczniow_44.ToString(FieldType.Kwota), _wizard._p_PIT_O.P_44_Validate()));
+      result.Add(new AnswerUpdate("WyszkolenieUczniow:44", _wizard._p_Inne_ulgi_WyszkolenieUczniow_44.ToString(FieldType.Currency), _wizard._p_PIT_O.P_44_Validate()));
 
       result.Add(new AnswerUpdate("PomocDomowa", _wizard.P_PomocDomowa_Visible));
-      result.Add(new AnswerUpdate("PomocDomowa:46", _wizard._p_Inne_ulgi_PomocDomowa_46.ToString(FieldType.Kwota), _wizard._p_PIT_O.P_46_Validate()));
+      result.Add(new AnswerUpdate("PomocDomowa:46", _wizard._p_Inne_ulgi_PomocDomowa_46.ToString(FieldType.Currency), _wizard._p_PIT_O.P_46_Validate()));
 
       return result;
     }

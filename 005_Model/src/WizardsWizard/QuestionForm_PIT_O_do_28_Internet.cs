@@ -43,7 +43,7 @@ namespace Model.WizardsWizard
 			QuestionDefinition q8 = new QuestionDefinition("Internet", _wizard.P_Internet_DisplayText, "", _wizard.P_Internet_Visible);
 			// Help text comes from the static PIT_O field definition, unlike the sibling steps
 			// that read it from the form instance.
-			q8.AddAnswer(new AnswerDefinition("Internet:27", _wizard._p_Internet_Internet_27.ToString(FieldType.Money), "Kwota wydatków:", AnswerType.Text, PIT_O._field_p_27.Help));
+			q8.AddAnswer(new AnswerDefinition("Internet:27", _wizard._p_Internet_Internet_27.ToString(FieldType.Currency), "Kwota wydatków:", AnswerType.Text, PIT_O._field_p_27.Help));
 			questionForm.Add(q8);
 
 			return questionForm;
@@ -57,7 +57,7 @@ namespace Model.WizardsWizard
 
 			if (name == "Internet:27")
 			{
-				_wizard._p_Internet_Internet_27 = new NullableDecimal(FieldType.Money, value);
+				_wizard._p_Internet_Internet_27 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Internet_Internet_27_user = value;
 			}
 
@@ -74,7 +74,7 @@ namespace Model.WizardsWizard
 			answerUpdates.Add(new AnswerUpdate("Internet", _wizard.P_Internet_Visible));
 			// The message is taken from PIT_O field 27, so the displayed error belongs to the form
 			// rather than to the wizard field.
-			answerUpdates.Add(new AnswerUpdate("Internet:27", _wizard._p_Internet_Internet_27.ToString(FieldType.Money), _wizard._p_PIT_O.P_27_Validate()));
+			answerUpdates.Add(new AnswerUpdate("Internet:27", _wizard._p_Internet_Internet_27.ToString(FieldType.Currency), _wizard._p_PIT_O.P_27_Validate()));
 
 			return answerUpdates;
 		}

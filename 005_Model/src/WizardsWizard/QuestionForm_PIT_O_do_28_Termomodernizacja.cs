@@ -41,7 +41,7 @@ namespace Model.WizardsWizard
 			List<QuestionDefinition> questionForm = new List<QuestionDefinition>(1);
 
 			QuestionDefinition q9 = new QuestionDefinition("Termomodernizacja", _wizard.P_Termomodernizacja_DisplayText, "", _wizard.P_Termomodernizacja_Visible);
-			q9.AddAnswer(new AnswerDefinition("Termomodernizacja:29", _wizard._p_Termomodernizacja_Termomodernizacja_29.ToString(FieldType.Money), "Kwota wydatków:", AnswerType.Text, _wizard._p_PIT_O._field_p_29_Help));
+			q9.AddAnswer(new AnswerDefinition("Termomodernizacja:29", _wizard._p_Termomodernizacja_Termomodernizacja_29.ToString(FieldType.Currency), "Kwota wydatków:", AnswerType.Text, _wizard._p_PIT_O._field_p_29_Help));
 			questionForm.Add(q9);
 
 			return questionForm;
@@ -57,7 +57,7 @@ namespace Model.WizardsWizard
 			{
 				// The parsed amount and the raw text are stored together so GetUserValue can
 				// return exactly what was entered even when parsing yields no value.
-				_wizard._p_Termomodernizacja_Termomodernizacja_29 = new NullableDecimal(FieldType.Money, value);
+				_wizard._p_Termomodernizacja_Termomodernizacja_29 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Termomodernizacja_Termomodernizacja_29_user = value;
 			}
 
@@ -74,7 +74,7 @@ namespace Model.WizardsWizard
 			answerUpdates.Add(new AnswerUpdate("Termomodernizacja", _wizard.P_Termomodernizacja_Visible));
 			// Validation comes from the PIT_O field 29, not from the wizard's own copy, so the
 			// message shown follows whatever the form derives from the entered amount.
-			answerUpdates.Add(new AnswerUpdate("Termomodernizacja:29", _wizard._p_Termomodernizacja_Termomodernizacja_29.ToString(FieldType.Money), _wizard._p_PIT_O.P_29_Validate()));
+			answerUpdates.Add(new AnswerUpdate("Termomodernizacja:29", _wizard._p_Termomodernizacja_Termomodernizacja_29.ToString(FieldType.Currency), _wizard._p_PIT_O.P_29_Validate()));
 
 			return answerUpdates;
 		}

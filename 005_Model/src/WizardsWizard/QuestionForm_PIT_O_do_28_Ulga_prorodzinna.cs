@@ -67,35 +67,35 @@ public class QuestionForm_PIT_O_do_28_Ulga_prorodzinna : AQuestionForm
         var q = new QuestionDefinition("Dziecko1", @"Podaj dane dziecka wykazanego w uldze (pierwsze dziecko)", @"", _wizard.P_Dziecko1_Visible, 1);
         // The answer is of type SubWizard, so its value is edited through SubWizardClick and never
         // through SetValue.
-        q.AddAnswer(new AnswerDefinition(@"Dziecko1:E_1_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko1_E_1_daneDziecka, @"Dane dziecka:", AnswerType.SubWizard, @"", true, true));
+        q.AddAnswer(new AnswerDefinition(@"Dziecko1:E_1_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko1_E_1_daneDziecka, @"Dane dziecka:", AnswerType.Button, @"", true, true));
         question_list.Add(q);
 
         q = new QuestionDefinition("Dziecko2", @"Podaj dane dziecka wykazanego w uldze (drugie dziecko)", @"", _wizard.P_Dziecko2_Visible, 1);
-        q.AddAnswer(new AnswerDefinition(@"Dziecko2:E_2_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko2_E_2_daneDziecka, @"Dane dziecka:", AnswerType.SubWizard, @"", true, true));
+        q.AddAnswer(new AnswerDefinition(@"Dziecko2:E_2_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko2_E_2_daneDziecka, @"Dane dziecka:", AnswerType.Button, @"", true, true));
         question_list.Add(q);
 
         q = new QuestionDefinition("Dziecko3", @"Podaj dane dziecka wykazanego w uldze (trzecie dziecko)", @"", _wizard.P_Dziecko3_Visible, 1);
-        q.AddAnswer(new AnswerDefinition(@"Dziecko3:E_3_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko3_E_3_daneDziecka, @"Dane dziecka:", AnswerType.SubWizard, @"", true, true));
+        q.AddAnswer(new AnswerDefinition(@"Dziecko3:E_3_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko3_E_3_daneDziecka, @"Dane dziecka:", AnswerType.Button, @"", true, true));
         question_list.Add(q);
 
         q = new QuestionDefinition("Dziecko4", @"Podaj dane dziecka wykazanego w uldze (czwarte dziecko)", @"", _wizard.P_Dziecko4_Visible, 1);
-        q.AddAnswer(new AnswerDefinition(@"Dziecko4:E_4_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko4_E_4_daneDziecka, @"Dane dziecka:", AnswerType.SubWizard, @"", true, true));
+        q.AddAnswer(new AnswerDefinition(@"Dziecko4:E_4_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko4_E_4_daneDziecka, @"Dane dziecka:", AnswerType.Button, @"", true, true));
         question_list.Add(q);
 
         q = new QuestionDefinition("Dziecko5", @"Podaj dane dziecka wykazanego w uldze (piąte dziecko)", @"", _wizard.P_Dziecko5_Visible, 1);
-        q.AddAnswer(new AnswerDefinition(@"Dziecko5:E_5_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko5_E_5_daneDziecka, @"Dane dziecka:", AnswerType.SubWizard, @"", true, true));
+        q.AddAnswer(new AnswerDefinition(@"Dziecko5:E_5_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko5_E_5_daneDziecka, @"Dane dziecka:", AnswerType.Button, @"", true, true));
         question_list.Add(q);
 
         q = new QuestionDefinition("Dziecko6", @"Podaj dane dziecka wykazanego w uldze (szóste dziecko)", @"", _wizard.P_Dziecko6_Visible, 1);
-        q.AddAnswer(new AnswerDefinition(@"Dziecko6:E_6_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko6_E_6_daneDziecka, @"Dane dziecka:", AnswerType.SubWizard, @"", true, true));
+        q.AddAnswer(new AnswerDefinition(@"Dziecko6:E_6_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko6_E_6_daneDziecka, @"Dane dziecka:", AnswerType.Button, @"", true, true));
         question_list.Add(q);
 
         q = new QuestionDefinition("Dziecko7", @"Podaj dane dziecka wykazanego w uldze (siódme dziecko)", @"", _wizard.P_Dziecko7_Visible, 1);
-        q.AddAnswer(new AnswerDefinition(@"Dziecko7:E_7_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko7_E_7_daneDziecka, @"Dane dziecka:", AnswerType.SubWizard, @"", true, true));
+        q.AddAnswer(new AnswerDefinition(@"Dziecko7:E_7_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko7_E_7_daneDziecka, @"Dane dziecka:", AnswerType.Button, @"", true, true));
         question_list.Add(q);
 
         q = new QuestionDefinition("Dziecko8", @"Podaj dane dziecka wykazanego w uldze (ósme dziecko)", @"", _wizard.P_Dziecko8_Visible, 1);
-        q.AddAnswer(new AnswerDefinition(@"Dziecko8:E_8_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko8_E_8_daneDziecka, @"Dane dziecka:", AnswerType.SubWizard, @"", true, true));
+        q.AddAnswer(new AnswerDefinition(@"Dziecko8:E_8_daneDziecka", _wizard._p_Ulga_prorodzinna_Dziecko8_E_8_daneDziecka, @"Dane dziecka:", AnswerType.Button, @"", true, true));
         question_list.Add(q);
 
         return question_list;

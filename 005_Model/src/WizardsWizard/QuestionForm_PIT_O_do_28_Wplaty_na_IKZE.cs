@@ -41,7 +41,7 @@ namespace Model.WizardsWizard
 			List<QuestionDefinition> questionForm = new List<QuestionDefinition>(1);
 
 			QuestionDefinition q11 = new QuestionDefinition("IKZE", _wizard.P_IKZE_DisplayText, "", _wizard.P_IKZE_Visible);
-			q11.AddAnswer(new AnswerDefinition("IKZE:31", _wizard._p_Wplaty_na_IKZE_IKZE_31.ToString(FieldType.Money), "Podaj sumę kwot wpłat:", AnswerType.Text, _wizard._p_PIT_O._field_p_31_Help));
+			q11.AddAnswer(new AnswerDefinition("IKZE:31", _wizard._p_Wplaty_na_IKZE_IKZE_31.ToString(FieldType.Currency), "Podaj sumę kwot wpłat:", AnswerType.Text, _wizard._p_PIT_O._field_p_31_Help));
 			questionForm.Add(q11);
 
 			return questionForm;
@@ -55,7 +55,7 @@ namespace Model.WizardsWizard
 
 			if (name == "IKZE:31")
 			{
-				_wizard._p_Wplaty_na_IKZE_IKZE_31 = new NullableDecimal(FieldType.Money, value);
+				_wizard._p_Wplaty_na_IKZE_IKZE_31 = new NullableDecimal(FieldType.Currency, value);
 				// The raw text is kept next to the parsed amount so an entry that fails to parse
 				// can still be shown back to the user.
 				_wizard._p_Wplaty_na_IKZE_IKZE_31_user = value;
@@ -71,7 +71,7 @@ namespace Model.WizardsWizard
 
 			List<AnswerUpdate> answerUpdates = new List<AnswerUpdate>(2);
 			answerUpdates.Add(new AnswerUpdate("IKZE", _wizard.P_IKZE_Visible));
-			answerUpdates.Add(new AnswerUpdate("IKZE:31", _wizard._p_Wplaty_na_IKZE_IKZE_31.ToString(FieldType.Money), _wizard._p_PIT_O.P_31_Validate()));
+			answerUpdates.Add(new AnswerUpdate("IKZE:31", _wizard._p_Wplaty_na_IKZE_IKZE_31.ToString(FieldType.Currency), _wizard._p_PIT_O.P_31_Validate()));
 
 			return answerUpdates;
 		}

@@ -30,7 +30,7 @@ namespace Model.WizardsWizard
                 var page = new QuestionDefinition("Kraj", "Wybierz kraj, którego dotyczy rozliczenie podatku zagranicznego", "", 1);
 
                 page.AddAnswer(new AnswerDefinition("Kraj:6", _wizard._p_Wybierz_kraj_Kraj_6, "Wybierz kraj:",
-                    AnswerType.Combobox, "", true, true));
+                    AnswerType.DropDown, "", true, true));
 
                 result.Add(page);
             }

@@ -29,14 +29,14 @@ namespace Model.WizardsWizard
             // Single question holding all four answers. The visibility flags decide which ones the
             // user actually sees.
             var qd = new QuestionDefinition("Kwoty objęte zwolnieniem", _wizard.P_Kwoty_objete_zwolnieniem_DisplayText, "", 4);
-            qd.AddAnswer(new AnswerDefinition($"Kwoty objęte zwolnieniem:14", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_14.ToString(FieldType.Decimal), @"Podaj przychód:", AnswerType.Decimal, "", _wizard.P_Kwoty_objete_zwolnieniem_14_Visible));
-            qd.AddAnswer(new AnswerDefinition($"Kwoty objęte zwolnieniem:15", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_15.ToString(FieldType.Decimal), @"Podaj koszty:", AnswerType.Decimal, "", _wizard.P_Kwoty_objete_zwolnieniem_15_Visible));
+            qd.AddAnswer(new AnswerDefinition($"Kwoty objęte zwolnieniem:14", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_14.ToString(FieldType.Currency), @"Podaj przychód:", AnswerType.Decimal, "", _wizard.P_Kwoty_objete_zwolnieniem_14_Visible));
+            qd.AddAnswer(new AnswerDefinition($"Kwoty objęte zwolnieniem:15", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_15.ToString(FieldType.Currency), @"Podaj koszty:", AnswerType.Decimal, "", _wizard.P_Kwoty_objete_zwolnieniem_15_Visible));
             // Year bounds come from the form's field definition, so the wizard and the form check
             // the same range.
-            qd.AddAnswer(new AnswerDefinition($"Kwoty objęte zwolnieniem:31", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_31.ToString(FieldType.Integer), @"Podaj rok w którym było zwolnienie:", AnswerType.Year, "", _wizard.P_Kwoty_objete_zwolnieniem_31_Visible)
+            qd.AddAnswer(new AnswerDefinition($"Kwoty objęte zwolnieniem:31", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_31.ToString(FieldType.Integer), @"Podaj rok w którym było zwolnienie:", AnswerType.DateYear, "", _wizard.P_Kwoty_objete_zwolnieniem_31_Visible)
                 .SetMinInclusive(PIT_Z._field_p_31.MinInclusive)
                 .SetMaxInclusive(Model.Forms.PIT_Z._field_p_31.MaxInclusive));
-            qd.AddAnswer(new AnswerDefinition($"Kwoty objęte zwolnieniem:32", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_32.ToString(FieldType.Decimal), @"Podaj 20% dochodu wykazanego w zeznaniu PIT-36 za rok podatkowy objety zwolnieniem, o którym mowa w art. 44 ust. 7a:", AnswerType.Decimal, "", _wizard.P_Kwoty_objete_zwolnieniem_32_Visible));
+            qd.AddAnswer(new AnswerDefinition($"Kwoty objęte zwolnieniem:32", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_32.ToString(FieldType.Currency), @"Podaj 20% dochodu wykazanego w zeznaniu PIT-36 za rok podatkowy objety zwolnieniem, o którym mowa w art. 44 ust. 7a:", AnswerType.Decimal, "", _wizard.P_Kwoty_objete_zwolnieniem_32_Visible));
             result.Add(qd);
             return result;
         }
@@ -49,11 +49,11 @@ namespace Model.WizardsWizard
             switch (name)
             {
                 case "Kwoty objęte zwolnieniem:14":
-                    _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_14 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_14 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_14_user = value;
                     break;
                 case "Kwoty objęte zwolnieniem:15":
-                    _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_15 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_15 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_15_user = value;
                     break;
                 case "Kwoty objęte zwolnieniem:31":
@@ -62,7 +62,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_31 = new NullableDateTime(value, FieldType.Integer);
                     break;
                 case "Kwoty objęte zwolnieniem:32":
-                    _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_32 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_32 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_32_user = value;
                     break;
                 default: throw new FieldNotFoundException(name, this);
@@ -75,10 +75,10 @@ namespace Model.WizardsWizard
             // validation result, so the UI can refresh the whole question at once.
             var result = new List<AnswerUpdate>(5);
             result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem"));
-            result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem:14", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_14.ToString(FieldType.Decimal), _wizard.P_Kwoty_objete_zwolnieniem_14_Visible, _wizard._p_PIT_Z.P_14_Validate()));
-            result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem:15", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_15.ToString(FieldType.Decimal), _wizard.P_Kwoty_objete_zwolnieniem_15_Visible, _wizard._p_PIT_Z.P_15_Validate()));
+            result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem:14", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_14.ToString(FieldType.Currency), _wizard.P_Kwoty_objete_zwolnieniem_14_Visible, _wizard._p_PIT_Z.P_14_Validate()));
+            result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem:15", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_15.ToString(FieldType.Currency), _wizard.P_Kwoty_objete_zwolnieniem_15_Visible, _wizard._p_PIT_Z.P_15_Validate()));
             result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem:31", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_31.ToString(FieldType.Integer), _wizard.P_Kwoty_objete_zwolnieniem_31_Visible, _wizard._p_PIT_Z.P_31_Validate()));
-            result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem:32", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_32.ToString(FieldType.Decimal), _wizard.P_Kwoty_objete_zwolnieniem_32_Visible, _wizard._p_PIT_Z.P_32_Validate()));
+            result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem:32", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_32.ToString(FieldType.Currency), _wizard.P_Kwoty_objete_zwolnieniem_32_Visible, _wizard._p_PIT_Z.P_32_Validate()));
             return result;
         }
 

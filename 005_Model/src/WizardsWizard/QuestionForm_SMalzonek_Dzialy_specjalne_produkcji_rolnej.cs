@@ -55,11 +55,11 @@ public class QuestionForm_SMalzonek_Dzialy_specjalne_produkcji_rolnej : AQuestio
     questionDefinition.AddAnswer(new AnswerDefinition("CzyProwadzi:Tak",
       _wizard._p_Dzialy_specjalne_produkcji_rolnej_Ksiegi_CzyProwadzi == "Tak" ? "true" : "false",
       "tak, były prowadzone księgi rachunkowe lub podatkowa księga przychodów i rozchodów (rozliczenie za pomocą załącznika PIT/DS)",
-      AnswerType.RadioButton, "", false, true));
+      AnswerType.Radio, "", false, true));
     questionDefinition.AddAnswer(new AnswerDefinition("CzyProwadzi:Nie",
       _wizard._p_Dzialy_specjalne_produkcji_rolnej_Ksiegi_CzyProwadzi == "Nie" ? "true" : "false",
       "nie, nie były prowadzone księgi rachunkowe ani podatkowa księga przychodów i rozchodów (rozliczenie w PIT-36)",
-      AnswerType.RadioButton, "", false, true));
+      AnswerType.Radio, "", false, true));
     list.Add(questionDefinition);
     questionDefinition = new QuestionDefinition("LiczbaDziałalnosciSpecjalnych",
       "Podaj liczbę działów specjalnych produkcji rolnej prowadzonych przez małżonka indywidualnie:", "",
@@ -68,19 +68,19 @@ public class QuestionForm_SMalzonek_Dzialy_specjalne_produkcji_rolnej : AQuestio
     questionDefinition.AddAnswer(new AnswerDefinition("ProwadzonychIndywidualnie:0",
       _wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaDzialalnosciSpecjalnych_ProwadzonychIndywidualnie == 0
         ? "true"
-        : "false", "0", AnswerType.RadioButton, "", false, true));
+        : "false", "0", AnswerType.Radio, "", false, true));
     questionDefinition.AddAnswer(new AnswerDefinition("ProwadzonychIndywidualnie:1",
       _wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaDzialalnosciSpecjalnych_ProwadzonychIndywidualnie == 1
         ? "true"
-        : "false", "1", AnswerType.RadioButton, "", false, true));
+        : "false", "1", AnswerType.Radio, "", false, true));
     questionDefinition.AddAnswer(new AnswerDefinition("ProwadzonychIndywidualnie:2",
       _wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaDzialalnosciSpecjalnych_ProwadzonychIndywidualnie == 2
         ? "true"
-        : "false", "2", AnswerType.RadioButton, "", false, true));
+        : "false", "2", AnswerType.Radio, "", false, true));
     questionDefinition.AddAnswer(new AnswerDefinition("ProwadzonychIndywidualnie:3",
       _wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaDzialalnosciSpecjalnych_ProwadzonychIndywidualnie == 3
         ? "true"
-        : "false", "3", AnswerType.RadioButton, "", false, true));
+        : "false", "3", AnswerType.Radio, "", false, true));
     list.Add(questionDefinition);
     questionDefinition = new QuestionDefinition(
       "LiczbaSpolekSpecjalnych",
@@ -88,16 +88,16 @@ public class QuestionForm_SMalzonek_Dzialy_specjalne_produkcji_rolnej : AQuestio
       "", _wizard.P_LiczbaSpolekSpecjalnych_Visible, 1);
     questionDefinition.AddAnswer(new AnswerDefinition("ProwadzonychWspolnie:0",
       _wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaSpolekSpecjalnych_ProwadzonychWspolnie == 0 ? "true" : "false",
-      "0", AnswerType.RadioButton, "", false, true));
+      "0", AnswerType.Radio, "", false, true));
     questionDefinition.AddAnswer(new AnswerDefinition("ProwadzonychWspolnie:1",
       _wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaSpolekSpecjalnych_ProwadzonychWspolnie == 1 ? "true" : "false",
-      "1", AnswerType.RadioButton, "", false, true));
+      "1", AnswerType.Radio, "", false, true));
     questionDefinition.AddAnswer(new AnswerDefinition("ProwadzonychWspolnie:2",
       _wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaSpolekSpecjalnych_ProwadzonychWspolnie == 2 ? "true" : "false",
-      "2", AnswerType.RadioButton, "", false, true));
+      "2", AnswerType.Radio, "", false, true));
     questionDefinition.AddAnswer(new AnswerDefinition("ProwadzonychWspolnie:3",
       _wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaSpolekSpecjalnych_ProwadzonychWspolnie == 3 ? "true" : "false",
-      "3", AnswerType.RadioButton, "", false, true));
+      "3", AnswerType.Radio, "", false, true));
     list.Add(questionDefinition);
     return list;
   }

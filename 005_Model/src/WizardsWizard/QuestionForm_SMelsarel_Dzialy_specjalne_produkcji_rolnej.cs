@@ -62,7 +62,7 @@ namespace Model.WizardsWizard
                 "Opodatkowane:Skala",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_DzialySpecjalne_Opodatkowane == "Skala" ? "true" : "false",
                 "podatek na zasadach ogólnych (progresywna skala podatkowa)",
-                AnswerType.RadioButton,
+                AnswerType.Radio,
                 "wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działów specjalnych produkcji rolnej, opodatkowanych podatkiem na zasadach ogólnych według skali podatkowej 12% i 32% (PIT-36)",
                 false,
                 true));
@@ -73,7 +73,7 @@ namespace Model.WizardsWizard
                 "Opodatkowane:Liniowe",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_DzialySpecjalne_Opodatkowane == "Liniowe" ? "true" : "false",
                 "podatek liniowy",
-                AnswerType.RadioButton,
+                AnswerType.Radio,
                 "wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działów specjalnych produkcji rolnej, opodatkowanych podatkiem liniowym 19% (PIT-36L)",
                 this._wizard.P_DzialySpecjalne_Opodatkowane_Liniowe_Visible,
                 false,
@@ -93,7 +93,7 @@ namespace Model.WizardsWizard
                 "CzyProwadzi:Tak",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_Ksiegi_CzyProwadzi == "Tak" ? "true" : "false",
                 "tak, były prowadzone księgi rachunkowe lub podatkowa księga przychodów i rozchodów (rozliczenie za pomocą załącznika PIT/DS)",
-                AnswerType.RadioButton,
+                AnswerType.Radio,
                 "",
                 false,
                 true));
@@ -102,7 +102,7 @@ namespace Model.WizardsWizard
                 "CzyProwadzi:Nie",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_Ksiegi_CzyProwadzi == "Nie" ? "true" : "false",
                 "nie, nie były prowadzone księgi rachunkowe ani podatkowa księga przychodów i rozchodów (rozliczenie w PIT-36)",
-                AnswerType.RadioButton,
+                AnswerType.Radio,
                 "",
                 false,
                 true));
@@ -126,7 +126,7 @@ namespace Model.WizardsWizard
                 "ProwadzonychIndywidualnie:0",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaDzialalnosciSpecjalnych_ProwadzonychIndywidualnie == 0 ? "true" : "false",
                 "0",
-                AnswerType.RadioButton,
+                AnswerType.Radio,
                 "",
                 false,
                 true));
@@ -135,7 +135,7 @@ namespace Model.WizardsWizard
                 "ProwadzonychIndywidualnie:1",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaDzialalnosciSpecjalnych_ProwadzonychIndywidualnie == 1 ? "true" : "false",
                 "1",
-                AnswerType.RadioButton,
+                AnswerType.Radio,
                 "",
                 false,
                 true));
@@ -144,7 +144,7 @@ namespace Model.WizardsWizard
                 "ProwadzonychIndywidualnie:2",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaDzialalnosciSpecjalnych_ProwadzonychIndywidualnie == 2 ? "true" : "false",
                 "2",
-                AnswerType.RadioButton,
+                AnswerType.Radio,
                 "",
                 false,
                 true));
@@ -153,7 +153,7 @@ namespace Model.WizardsWizard
                 "ProwadzonychIndywidualnie:3",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaDzialalnosciSpecjalnych_ProwadzonychIndywidualnie == 3 ? "true" : "false",
                 "3",
-                AnswerType.RadioButton,
+                AnswerType.Radio,
                 "",
                 false,
                 true));
@@ -172,7 +172,7 @@ namespace Model.WizardsWizard
                 "ProwadzonychWspolnie:0",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaSpolekSpecjalnych_ProwadzonychWspolnie == 0 ? "true" : "false",
                 "0",
-                AnswerType.RadioButton,
+                AnswerType.Radio,
                 "",
                 false,
                 true));
@@ -181,7 +181,7 @@ namespace Model.WizardsWizard
                 "ProwadzonychWspolnie:1",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaSpolekSpecjalnych_ProwadzonychWspolnie == 1 ? "true" : "false",
                 "1",
-                AnswerType.RadioButton,
+                AnswerType.Radio,
                 "",
                 false,
                 true));
@@ -190,7 +190,7 @@ namespace Model.WizardsWizard
                 "ProwadzonychWspolnie:2",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaSpolekSpecjalnych_ProwadzonychWspolnie == 2 ? "true" : "false",
                 "2",
-                AnswerType.RadioButton,
+                AnswerType.Radio,
                 "",
                 false,
                 true));
@@ -199,7 +199,7 @@ namespace Model.WizardsWizard
                 "ProwadzonychWspolnie:3",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_LiczbaSpolekSpecjalnych_ProwadzonychWspolnie == 3 ? "true" : "false",
                 "3",
-                AnswerType.RadioButton,
+                AnswerType.Radio,
                 "",
                 false,
                 true));
@@ -220,7 +220,7 @@ namespace Model.WizardsWizard
                 "OdliczaSpecjalne:IKZE",
                 this._wizard._p_Dzialy_specjalne_produkcji_rolnej_OdliczaSpecjalne_IKZE.ToString(),
                 "odlicza wpłaty na Indywidualne Konto Zabezpieczenia Emerytalnego (IKZE)",
-                AnswerType.CheckBox,
+                AnswerType.Checkbox,
                 "",
                 false,
                 true));

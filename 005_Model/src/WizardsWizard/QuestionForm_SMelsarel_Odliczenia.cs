@@ -58,64 +58,64 @@ namespace Model.WizardsWizard
             // parses them back case-insensitively.
             _question.AddAnswer(new AnswerDefinition("Odliczenia:UlgaProrodzinna"
 , _wizard._p_Odliczenia_Odliczenia_UlgaProrodzinna.ToString()
-, "ulga prorodzinna (na dziecko)", AnswerType.CheckBox
+, "ulga prorodzinna (na dziecko)", AnswerType.Checkbox
 , "Inaczej zwana ulgą z tytułu wychowywania dzieci lub potocznie „ulgą na dziecko”. Prawo do ulgi przysługuje melsarelowi podatku dochodowego od osób fizycznych, uzyskującemu dochody opodatkowane na ogólnych zasadach przy zastosowaniu skali podatkowej.\r\nOdliczeniu od podatku podlega kwota stanowiąca 1/6 kwoty zmniejszającej podatek określonej w pierwszym przedziale skali, za każdy miesiąc kalendarzowy, w którym melsarel w stosunku do małoletniego dziecka: \r\n1) wykonywał władzę rodzicielską,\r\n2) pełnił funkcję opiekuna prawnego, jeżeli dziecko z nim zamieszkiwało,\r\n3) sprawował opiekę poprzez pełnienie funkcji rodziny zastępczej na podstawie orzeczenia sądu lub umowy zawartej ze starostą.\r\nOd 2013 roku uległy zmianom przepisy dotyczące ulgi prorodzinnej i jest ona uzależniona od ilości dzieci i wysokości uzyskanego dochodu."
 , _wizard.P_Odliczenia_UlgaProrodzinna_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("Odliczenia:UlgaMlodzi26"
 , _wizard._p_Odliczenia_Odliczenia_UlgaMlodzi26.ToString()
-, "ulga dla młodych (do 26 lat)", AnswerType.CheckBox
+, "ulga dla młodych (do 26 lat)", AnswerType.Checkbox
 , "Ulga dla młodych przysługuje melsarelowi, który nie ukończył 26. roku życia i otrzymywał przynajmniej jeden z wymienionych źródeł przychodów:\r\n- przychody ze stosunku służbowego, stosunku pracy, pracy nakładczej i spółdzielczego stosunku pracy,\r\n- przychody z umów zlecenia, o których mowa w art. 13 pkt 8,\r\n- przychody z tytułu odbywania praktyki absolwenckiej,\r\n- przychody z tytułu odbywania stażu uczniowskiego,\r\n- przychody z zasiłku macierzyńskiego, o którym mowa w ustawie z dnia 25 czerwca 1999 r. o świadczeniach pieniężnych z ubezpieczenia społecznego w razie choroby i macierzyństwa;"
 , _wizard.P_Odliczenia_UlgaMlodzi26_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("Odliczenia:UlgaPowrot"
 , _wizard._p_Odliczenia_Odliczenia_UlgaPowrot.ToString()
-, "ulga na powrót", AnswerType.CheckBox
+, "ulga na powrót", AnswerType.Checkbox
 , "Ulga na powrót przysługuje melsarelowi który po 31 grudnia 2021 r. przeprowadził się z zagranicy i zamieszkał w Polsce oraz otrzymywał przynajmniej jeden z wymienionych źródeł przychodów:\r\n- przychody ze stosunku służbowego, stosunku pracy, pracy nakładczej i spółdzielczego stosunku pracy,\r\n- przychody z umów zlecenia, o których mowa w art. 13 pkt 8,\r\n- przychody z pozarolniczej działalności gospodarczej, do których mają zastosowanie zasady opodatkowania określone w art. 27, art. 30c albo art. 30ca albo ustawie o zryczałtowanym podatku dochodowym w zakresie ryczałtu od przychodów ewidencjonowanych,\r\n- z zasiłku macierzyńskiego, o którym mowa w ustawie z dnia 25 czerwca 1999 r. o świadczeniach pieniężnych z ubezpieczenia społecznego w razie choroby i macierzyństwa;\u00A0\r\nUlga na powrót przysługuje w czterech następujących po sobie latach podatkowych, licząc od roku, w którym Melsarel zamieszkał na terytorium RP lub rozpoczynając od następnego roku.\u00A0\r\nDodatkowe warunki ulgi na powrót to:\r\n1. W wyniku przeniesienia miejsca zamieszkania na terytorium Rzeczypospolitej Polskiej melsarel podlega nieograniczonemu obowiązkowi podatkowemu oraz\r\n2. Melsarel nie miał miejsca zamieszkania na terytorium Rzeczypospolitej Polskiej w okresie obejmującym:\r\n-trzy lata kalendarzowe poprzedzające rok w którym przeprowadził się do Polski\u00A0\r\n- okres od początku roku, w którym zmienił miejsce zamieszkania na terytorium Polski, do dnia poprzedzającego dzień, w którym zmienił miejsce zamieszkania na terytorium Polski\u00A0\r\n3. Melsarel posiada obywatelstwo polskie, Kartę Polaka lub obywatelstwo innego niż RP państwa członkowskiego Unii Europejskiej lub państwa należącego do Europejskiego obszaru Gospodarczego albo Konfederacji Szwajcarskiej lub\r\n– miał miejsce zamieszkania nieprzerwanie co najmniej przez trzy lata kalendarzowe, w państwie członkowskim UE lub państwie należącym do EOG, Konfederacji Szwajcarskiej, Australii, Republice Chile, Państwie Izrael, Japonii, Kanadzie, Meksykańskich Stanach Zjednoczonych, Nowej Zelandii, Republice Korei, Zjednoczonym Królestwie Wielkiej Brytanii i Irlandii Północnej lub USA, lub\r\n– na terytorium RP nieprzerwanie przez co najmniej 5 lat kalendarzowych poprzedzających okres, o którym mowa w pkt 2, oraz\r\n4. Posiada certyfikat rezydencji lub inny dowód dokumentujący miejsce zamieszkania dla celów podatkowych w okresie niezbędnym do ustalenia prawa do tego zwolnienia,\r\n5. nie korzystał uprzednio, w całości lub w części, z omawianego zwolnienia – przesłanka ta ma zastosowanie wyłącznie do melsarelów, którzy ponownie przeniosą miejsce zamieszkania na terytorium RP."
 , _wizard.P_Odliczenia_UlgaPowrot_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("Odliczenia:UlgaRodzina4"
 , _wizard._p_Odliczenia_Odliczenia_UlgaRodzina4.ToString()
-, "ulga dla rodzin 4+", AnswerType.CheckBox
+, "ulga dla rodzin 4+", AnswerType.Checkbox
 , "Ulga dla rodzin 4+ przysługuje melsarelowi posiadającemu co najmniej czworo dzieci (o których mowa w art. 6 ust. 4c, z uwzględnieniem art. 6 ust. 4e i 8) oraz, który wykonywał władzę rodzicielską, pełnił funkcję opiekuna prawnego(jeżeli dziecko z nim zamieszkiwało), lub sprawował funkcję rodziny zastępczej na podstawie orzeczenia sądu lub umowy zawartej ze starostą, a w przypadku pełnoletnich uczących się dzieci wykonywał ciążący na nim obowiązek alimentacyjny albo sprawował funkcję rodziny zastępczej. Ulga obejmuje poniżej wymienione przychody:\r\n- przychody ze stosunku służbowego, stosunku pracy, pracy nakładczej i spółdzielczego stosunku pracy,\r\n- przychody z umów zlecenia, o których mowa w art. 13 pkt 8,\r\n- przychody z pozarolniczej działalności gospodarczej, do których mają zastosowanie zasady opodatkowania określone w art. 27, art. 30c albo art. 30ca albo ustawie o zryczałtowanym podatku dochodowym w zakresie ryczałtu od przychodów ewidencjonowanych,\r\n- przychody z zasiłku macierzyńskiego, o którym mowa w ustawie z dnia 25 czerwca 1999 r. o świadczeniach pieniężnych z ubezpieczenia społecznego w razie choroby i macierzyństwa;"
 , _wizard.P_Odliczenia_UlgaRodzina4_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("Odliczenia:UlgaSenior"
 , _wizard._p_Odliczenia_Odliczenia_UlgaSenior.ToString()
-, "ulga dla pracujących seniorów", AnswerType.CheckBox
+, "ulga dla pracujących seniorów", AnswerType.Checkbox
 , "Ulga dla pracujących seniorów przysługuje kobiecie powyżej 60. roku życia lub mężczyźnie powyżej 65. roku życia, pod warunkiem że nie otrzymują emerytury lub renty rodzinnej z ZUS-u, KRUS-u, z mundurowych systemów ubezpieczeń, świadczeń pieniężnych w związku ze zwolnieniem ze służby stałej funkcjonariusza służby mundurowej, uposażenia przysługującego sędziemu w stanie spoczynku lub uposażenia rodzinnego. Ulga obejmuje poniżej wymienione przychody:\r\n- przychody ze stosunku służbowego, stosunku pracy, pracy nakładczej i spółdzielczego stosunku pracy,\r\n- przychody z umów zlecenia, o których mowa w art. 13 pkt 8,\r\n- pozarolniczej działalności gospodarczej, do których mają zastosowanie zasady opodatkowania określone w art. 27, art. 30c albo art. 30ca albo ustawie o zryczałtowanym podatku dochodowym w zakresie ryczałtu od przychodów ewidencjonowanych,\r\n- z zasiłku macierzyńskiego, o którym mowa w ustawie z dnia 25 czerwca 1999 r. o świadczeniach pieniężnych z ubezpieczenia społecznego w razie choroby i macierzyństwa;"
 , _wizard.P_Odliczenia_UlgaSenior_Visible, false, true));
             // The income limit is passed through NullableDecimal so it is formatted the same way
             // as other amounts. It is only display text and is not used to validate anything here.
             _question.AddAnswer(new AnswerDefinition("Odliczenia:Rehabilitacja"
 , _wizard._p_Odliczenia_Odliczenia_Rehabilitacja.ToString()
-, "wydatki na cele rehabilitacyjne (m.in. leki)", AnswerType.CheckBox
-, "Wydatki na cele rehabilitacyjne oraz wydatki związane z ułatwieniem wykonywania czynności życiowych, poniesione w roku podatkowym przez melsarela będącego osobą niepełnosprawną lub melsarela, na którego utrzymaniu są osoby niepełnosprawne.\r\nPamiętaj, że ulga nie przysługuje jeśli niepełnosprawnym jest osoba na utrzymaniu, której dochód przekroczył " + new NullableDecimal(FieldType.Decimal, 22546.92m).ToString() + " złotych"
+, "wydatki na cele rehabilitacyjne (m.in. leki)", AnswerType.Checkbox
+, "Wydatki na cele rehabilitacyjne oraz wydatki związane z ułatwieniem wykonywania czynności życiowych, poniesione w roku podatkowym przez melsarela będącego osobą niepełnosprawną lub melsarela, na którego utrzymaniu są osoby niepełnosprawne.\r\nPamiętaj, że ulga nie przysługuje jeśli niepełnosprawnym jest osoba na utrzymaniu, której dochód przekroczył " + new NullableDecimal(FieldType.Currency, 22546.92m).ToString() + " złotych"
 , _wizard.P_Odliczenia_Rehabilitacja_Visible, false, true));
             // This answer has no visibility flag of its own. It shows whenever the group shows,
             // and Next clears it only when the whole group is hidden.
             _question.AddAnswer(new AnswerDefinition("Odliczenia:Darowizny"
 , _wizard._p_Odliczenia_Odliczenia_Darowizny.ToString()
-, "darowizny", AnswerType.CheckBox
+, "darowizny", AnswerType.Checkbox
 , "Odliczenie z tytułu darowizn stosuje się, jeżeli wysokość darowizny pieniężnej jest udokumentowana dowodem wpłaty na rachunek bankowy obdarowanego, a w przypadku darowizny innej niż pieniężna – dokumentem, z którego wynika wartość tej darowizny oraz oświadczeniem obdarowanego o jej przyjęciu.\r\nZaznacz tę ulgę jeśli przekazałeś darowiznę:\r\n- organizacjom na prowadzoną przez nie działalność pożytku publicznego w sferze zadań publicznych o których mowa w art.26 ust. 1 pkt 9 lit. a ustawy;\r\n- na cele kultu religijnego, o których mowa w art. 26 ust. 1 pkt 9 lit. b ustawy;\r\n- na cele krwiodawstwa, o których mowa w art. 26 ust. 1 pkt 9 lit. c ustawy;\r\n- darowizny wynikające z odrębnych ustaw;\r\n- publicznym szkołom na cele kształcenia zawodowego, o których mowa w art. 26 ust. 1 pkt 9 lit. d ustawy;\r\n- na cele odbudowy Pałacu Saskiego, Pałacu Brühla oraz kamienic przy ulicy Królewskiej w Warszawie, o których mowa w art. 26 ust. 1 pkt 9 lit. e ustawy"
 , false, true));
             // Like Darowizny, this is always shown inside a visible group, so there is no
             // per-answer visibility argument.
             _question.AddAnswer(new AnswerDefinition("Odliczenia:Termomodernizacja"
 , _wizard._p_Odliczenia_Odliczenia_Termomodernizacja.ToString()
-, "wydatki na realizację przedsięwzięcia termomodernizacyjnego", AnswerType.CheckBox
+, "wydatki na realizację przedsięwzięcia termomodernizacyjnego", AnswerType.Checkbox
 , "Ulga przysługuje melsarelowi, który jest właścicielem lub współwłaścicielem budynku mieszkalnego jednorodzinnego. Kwota odliczenia nie może przekroczyć 53 000 zł w odniesieniu do wszystkich realizowanych przedsięwzięć termomodernizacyjnych w poszczególnych budynkach, których melsarel jest właścicielem lub współwłaścicielem.\r\nPrzedsięwzięciem termomodernizacyjnym jest:\r\n- ulepszenie, w wyniku którego następuje zmniejszenie zapotrzebowania na energię dostarczaną na potrzeby ogrzewania i podgrzewania wody użytkowej oraz ogrzewania do budynków mieszkalnych;\r\n- ulepszenie, w wyniku którego następuje zmniejszenie strat energii pierwotnej w lokalnych sieciach ciepłowniczych oraz zasilających je lokalnych źródłach ciepła, jeżeli budynki mieszkalne, do których dostarczana jest z tych sieci energia; spełniają wymagania w zakresie oszczędności energii, określone w przepisach prawa budowlanego, lub zostały podjęte działania mające na celu zmniejszenie zużycia energii dostarczanej do tych budynków;\r\n- wykonanie przyłącza technicznego do scentralizowanego źródła ciepła, w związku z likwidacją lokalnego źródła ciepła, w wyniku czego następuje zmniejszenie kosztów pozyskania ciepła dostarczanego do budynków mieszkalnych;\r\n- całkowita lub częściowa zamiana źródeł energii na źródła odnawialne lub zastosowanie wysokosprawnej kogeneracji."
 , false, true));
             _question.AddAnswer(new AnswerDefinition("Odliczenia:Internet"
 , _wizard._p_Odliczenia_Odliczenia_Internet.ToString()
-, "wydatki na Internet", AnswerType.CheckBox
+, "wydatki na Internet", AnswerType.Checkbox
 , "Od 1 stycznia 2013r. odliczenia w ramach ulgi internetowej można dokonać wyłącznie w kolejno po sobie następujących dwóch latach podatkowych, jeżeli w okresie poprzedzającym te lata nie korzystano z tej ulgi.\r\nOdliczeniu podlegają wydatki poniesione przez melsarela z tytułu użytkowania sieci Internet, niezależnie od miejsca, w którym się z niego korzysta. Ulga jest limitowana. Maksymalne odliczenie melsarela w skali całego roku nie może przekroczyć 760 zł. Odliczenie stosuje się, jeżeli wysokość wydatków została udokumentowana fakturą w rozumieniu przepisów o podatku od towarów i usług."
 , _wizard.P_Odliczenia_Internet_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("Odliczenia:IKZE"
 , _wizard._p_Odliczenia_Odliczenia_IKZE.ToString()
-, "wpłaty na Indywidualne Konto Zabezpieczenia Emerytalnego (IKZE)", AnswerType.CheckBox
+, "wpłaty na Indywidualne Konto Zabezpieczenia Emerytalnego (IKZE)", AnswerType.Checkbox
 , "Odliczeniu podlegają środki przeznaczone na Indywidualne Konto Zabezpieczenia Emerytalnego (IKZE) gromadzone poza zwykłymi składkami ZUS. Melsarel uzyskuje prawo odliczenia od podstawy opodatkowania kwoty składek, wpłacane już w roku ich uiszczenia"
 , _wizard.P_Odliczenia_IKZE_Visible, false, true));
             // The explanation is empty, so the option is shown with its label only.
             _question.AddAnswer(new AnswerDefinition("Odliczenia:ZwiazkiZawodowe"
 , _wizard._p_Odliczenia_Odliczenia_ZwiazkiZawodowe.ToString()
-, "ulga z tytułu składek członkowskich na rzecz związków zawodowych", AnswerType.CheckBox
+, "ulga z tytułu składek członkowskich na rzecz związków zawodowych", AnswerType.Checkbox
 , ""
 , _wizard.P_Odliczenia_ZwiazkiZawodowe_Visible, false, true));
             // This checkbox has no per-answer visibility flag. The wizard's
@@ -123,7 +123,7 @@ namespace Model.WizardsWizard
             // this class.
             _question.AddAnswer(new AnswerDefinition("Odliczenia:OdliczeniaInne"
 , _wizard._p_Odliczenia_Odliczenia_OdliczeniaInne.ToString()
-, "zaznacz, jeśli melsarel miał prawo do innych ulg", AnswerType.CheckBox
+, "zaznacz, jeśli melsarel miał prawo do innych ulg", AnswerType.Checkbox
 , ""
 , false, true));
             _questions.Add(_question);
@@ -132,34 +132,34 @@ namespace Model.WizardsWizard
             _question = new QuestionDefinition("OdliczeniaInne", "Zaznacz inne odliczenia dotyczące melsarela:", "" , _wizard.P_OdliczeniaInne_Visible, 10);
             _question.AddAnswer(new AnswerDefinition("OdliczeniaInne:ZwrotSwiadczen"
                     , _wizard._p_Odliczenia_OdliczeniaInne_ZwrotSwiadczen.ToString()
-, "zwrot nienależnie pobranych świadczeń", AnswerType.CheckBox
+, "zwrot nienależnie pobranych świadczeń", AnswerType.Checkbox
 , "Zwrot nienależnie pobranych świadczeń, które uprzednio zwiększyły dochód podlegający opodatkowaniu (w kwotach uwzględniających pobrany podatek), jeżeli nie zostały one potrącone przez płatnika."
 , _wizard.P_OdliczeniaInne_ZwrotSwiadczen_Visible, false, true));
             // Always shown inside a visible group, the same as the other answers that have no
             // visibility flag.
             _question.AddAnswer(new AnswerDefinition("OdliczeniaInne:Zabytki"
 , _wizard._p_Odliczenia_OdliczeniaInne_Zabytki.ToString()
-, "ulga na zabytki", AnswerType.CheckBox
+, "ulga na zabytki", AnswerType.Checkbox
 , "Ulga przysługuje melsarelowi będącemu właścicielem lub współwłaścicielem zabytku z tytułu ponoszenia wydatków na prace konserwatorskie, restauratorskie lub roboty budowlane w zabytku nieruchomym wpisanym do rejestru zabytków lub znajdującym się w ewidencji zabytków. Odliczenia z tytułu danych prac nie mogą przekroczyć 50% poniesionych wydatków."
 , false, true));
             _question.AddAnswer(new AnswerDefinition("OdliczeniaInne:InneOdPodatku"
 , _wizard._p_Odliczenia_OdliczeniaInne_InneOdPodatku.ToString()
-, "inne ulgi od podatku", AnswerType.CheckBox
+, "inne ulgi od podatku", AnswerType.Checkbox
 , ""
 , _wizard.P_OdliczeniaInne_InneOdPodatku_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("OdliczeniaInne:InneOdDochodu"
 , _wizard._p_Odliczenia_OdliczeniaInne_InneOdDochodu.ToString()
-, "inne ulgi od dochodu (rozliczane w PIT/O)", AnswerType.CheckBox
+, "inne ulgi od dochodu (rozliczane w PIT/O)", AnswerType.Checkbox
 , ""
 , _wizard.P_OdliczeniaInne_InneOdDochodu_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("OdliczeniaInne:InneOdDochodu36"
 , _wizard._p_Odliczenia_OdliczeniaInne_InneOdDochodu36.ToString()
-, "inne ulgi od dochodu (rozliczane w PIT-36)", AnswerType.CheckBox
+, "inne ulgi od dochodu (rozliczane w PIT-36)", AnswerType.Checkbox
 , ""
 , _wizard.P_OdliczeniaInne_InneOdDochodu36_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("OdliczeniaInne:OdsetkowaKontynuacja"
 , _wizard._p_Odliczenia_OdliczeniaInne_OdsetkowaKontynuacja.ToString()
-, "ulga odsetkowa - kontynuacja z poprzednich lat", AnswerType.CheckBox
+, "ulga odsetkowa - kontynuacja z poprzednich lat", AnswerType.Checkbox
 , "Odliczenie przysługuje melsarelom, którzy w zeznaniu podatkowym dokonują odliczeń z tytułu wydatków poniesionych:\r\n1) na spłatę odsetek od kredytu (pożyczki) mieszkaniowego, udzielonego melsarelowi w latach 2002-2006, jak również odsetek od kredytu (pożyczki) udzielonego melsarelowi na spłatę kredytu (pożyczki) mieszkaniowego lub kredytu przeznaczonego na spłatę tych kredytów,\r\n2) na kontynuację systematycznego gromadzenia oszczędności wyłącznie na jednym rachunku oszczędnościowo-kredytowym i w jednym banku prowadzącym kasę mieszkaniową,\r\n3) na spłatę (wraz z odsetkami) kredytu bankowego lub pożyczki z zakładu pracy, otrzymanych w latach 1992-1993 na cele mieszkaniowe, określone w art. 26 ust. 1 pkt 5 i 6 ustawy z dnia 26 lipca 1991 r. o podatku dochodowym od osób fizycznych (Dz. U. z 2000 r. Nr 14, poz. 176, z późn. zm.), zwanej dalej „ustawą”, w brzmieniu obowiązującym w tych latach,\r\n4) w latach ubiegłych na cele mieszkaniowe (w tym na remont lub modernizację domu/mieszkania), jeżeli wydatki te nie znalazły pokrycia odpowiednio w dochodzie, przychodzie lub podatku za te lata. Do rozliczenia zostanie dołączony załącznik PIT/D."
 , _wizard.P_OdliczeniaInne_OdsetkowaKontynuacja_Visible, false, true));
             // The key contains the Polish letter "ę", but the field name uses a plain "e".
@@ -167,22 +167,22 @@ namespace Model.WizardsWizard
             // three places together.
             _question.AddAnswer(new AnswerDefinition("OdliczeniaInne:OdsetkowaRozpoczęcie"
 , _wizard._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie.ToString()
-, "ulga odsetkowa - rozpoczęcie rozliczania", AnswerType.CheckBox
+, "ulga odsetkowa - rozpoczęcie rozliczania", AnswerType.Checkbox
 , "Wybierają podatnicy, którzy po raz pierwszy odliczają wydatki poniesione na spłatę odsetek od kredytu (pożyczki) mieszkaniowego, udzielonego melsarelowi w latach 2002-2006, jak również odsetek od kredytu (pożyczki) udzielonego melsarelowi na spłatę kredytu (pożyczki) mieszkaniowego lub kredytu przeznaczonego na spłatę tych kredytów. Do rozliczenia zostanie dołączone oświadczenie PIT-2K w formie załącznika do formularza głównego."
 , _wizard.P_OdliczeniaInne_OdsetkowaRozpoczecie_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("OdliczeniaInne:WyszkolenieUczniow"
 , _wizard._p_Odliczenia_OdliczeniaInne_WyszkolenieUczniow.ToString()
-, "ulga na wyszkolenie uczniów", AnswerType.CheckBox
+, "ulga na wyszkolenie uczniów", AnswerType.Checkbox
 , "Z ulgi uczniowskiej mogą korzystać podatnicy, którym ulga ta została przyznana na podstawie decyzji wydanej przez organ podatkowy. Odliczeniu z tego tytułu podlegają kwoty ulg przyznanych przed dniem 1 stycznia 2006 r., które nie znalazły pokrycia w podatku dochodowym obliczonym za lata poprzedzające 2006 r., jak również kwoty ulg przyznanych na podstawie ww. przepisów po dniu 1 stycznia 2006 r."
 , _wizard.P_OdliczeniaInne_WyszkolenieUczniow_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("OdliczeniaInne:PomocDomowa"
 , _wizard._p_Odliczenia_OdliczeniaInne_PomocDomowa.ToString()
-, "ulga na pomoc domową", AnswerType.CheckBox
+, "ulga na pomoc domową", AnswerType.Checkbox
 , "Zgodnie z art. 27e ustawy, w brzmieniu obowiązującym przed 1 stycznia 2007 r., odliczenie przysługuje osobie prowadzącej gospodarstwo domowe, która zgodnie z przepisami o promocji, zatrudnienia i instytucjach rynku pracy zawarła umowę aktywizacyjną z osobą bezrobotną w celu wykonywania pracy zarobkowej w gospodarstwie domowym i poniosła z tego tytułu wydatki z własnych środków na opłacenie składek na ubezpieczenia społeczne."
 , _wizard.P_OdliczeniaInne_PomocDomowa_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("OdliczeniaInne:ZwrotUprzednioOdliczonychSkladek"
 , _wizard._p_Odliczenia_OdliczeniaInne_ZwrotUprzednioOdliczonychSkladek.ToString()
-, "doliczenia do podatku (rozliczane w PIT-36, PIT-36L lub PIT-37)", AnswerType.CheckBox
+, "doliczenia do podatku (rozliczane w PIT-36, PIT-36L lub PIT-37)", AnswerType.Checkbox
 , "Zaznaczają Podatnicy, którzy m.in.\r\n1) otrzymali zwrot (w całości lub w części) odliczonych uprzednio kwot od podatku (np. składek na ubezpieczenie zdrowotne);\r\n2) skorzystali z odliczeń od podatku z tytułu wydatków poniesionych na własne potrzeby mieszkaniowe, a następnie w roku podatkowym:\r\na) wycofali ze spółdzielni wniesiony wkład mieszkaniowy lub budowlany,\r\nb) w całości zmienili przeznaczenie lokalu lub budynku z mieszkalnego na użytkowy,\r\nc) otrzymali zwrot odliczonych wydatków po roku, w którym dokonali odliczeń, z wyjątkiem gdy zwrócone kwoty zostały zaliczone do przychodów podlegających opodatkowaniu,\r\nd) wycofali oszczędności z kasy mieszkaniowej, z wyjątkiem, gdy wycofaną kwotę po określonym w umowie o kredyt kontraktowy okresie systematycznego oszczędzania wydatkowali zgodnie z celami systematycznego oszczędzania na rachunku prowadzonym przez tę kasę,\r\ne) przenieśli uprawnienia do rachunku oszczędnościowo-kredytowego na rzecz osób trzecich, z wyjątkiem dzieci własnych lub przysposobionych,\r\nf) zbyli grunt lub prawo wieczystego użytkowania gruntu;\r\nKwota ta wpisana jest między innymi do formularza PIT-40A/11A poz. 52 melsarela oraz małżonka. Jeżeli posiadasz więcej niż jeden PIT-40A/11A, wpisz ich sumę. Pamiętaj! Jeżeli uzupełniłeś we wcześniejszym etapie PIT-40A/11A poz. 52 nie wpisuj w tym polu ponownie tej kwoty, zostanie ona doliczona do ewentualnych innych odliczeń."
 , _wizard.P_OdliczeniaInne_ZwrotUprzednioOdliczonychSkladek_Visible, false, true));
             _questions.Add(_question);
@@ -191,34 +191,34 @@ namespace Model.WizardsWizard
             _question = new QuestionDefinition("OdliczeniaDzialalnosc", "Zaznacz odliczenia działalności gospodarczej dotyczące melsarela:", "" , _wizard.P_OdliczeniaDzialalnosc_Visible, 6);
             _question.AddAnswer(new AnswerDefinition("OdliczeniaDzialalnosc:BadawczoRozwojowe"
 , _wizard._p_Odliczenia_OdliczeniaDzialalnosc_BadawczoRozwojowe.ToString()
-, "ulga na działalność badawczo-rozwojową", AnswerType.CheckBox
+, "ulga na działalność badawczo-rozwojową", AnswerType.Checkbox
 , "Melsarel uzyskujący dochody z działalności gospodarczej opodatkowane skalą podatkowa lub podatkiem liniowym oraz prowadzący działalność badawczo-rozwojową (B+R) może odliczyć od podstawy opodatkowania część kosztów uzyskania przychodów, poniesionych na te działalność tzw. \"koszty kwalifikowane\".\r\nKosztami kwalifikowanymi są:\r\nwynagrodzenia pracowników w części związanej z działalnością B+R oraz związane z nimi składki na ubezpieczenia społeczne;\r\nwynagrodzenia z tytułu umów zlecenia lub o dzieło w części związanej z działalnością B+R oraz związane z nimi składki społeczne;\r\nwydatki na nabycie sprzętu specjalistycznego (który nie jest środkiem trwałym) oraz materiałów i surowców, które są bezpośrednio związane z prowadzoną działalnością B+R;\r\nwydatki na ekspertyzy, opinie, usługi doradcze i usługi równorzędne, świadczone lub wykonywane na podstawie umowy przez podmioty, o których mowa w przepisach o szkolnictwie wyższym i nauce, a także na nabycie od nich wyników prowadzonych przez nich badań naukowych, na potrzeby działalności B+R;\r\nwydatki na odpłatne korzystanie z aparatury naukowo-badawczej wykorzystywanej wyłącznie w prowadzonej działalności B+R - jeżeli to korzystanie nie wynika z umowy zawartej z podmiotem powiązanym z melsareliem;\r\nwydatki na nabycie usługi wykorzystania aparatury naukowo-badawczej wyłącznie na potrzeby prowadzonej działalności B+R - jeżeli zakup usługi nie wynika z umowy zawartej z podmiotem powiązanym z melsareliem;\r\nkoszty uzyskania i utrzymania patentu, prawa ochronnego na wzór użytkowy, prawa z rejestracji wzoru przemysłowego, poniesione na:\r\nprzygotowanie dokumentacji zgłoszeniowej i zgłoszenie do Urzędu Patentowego Rzeczypospolitej Polskiej lub odpowiedniego zagranicznego organu, łącznie z kosztami wymaganych tłumaczeń na język obcy,\r\nprowadzenie postępowania przez Urząd Patentowy Rzeczypospolitej Polskiej lub odpowiedni zagraniczny organ, poniesione od momentu zgłoszenia do tych organów, w szczególności opłaty urzędowe i koszty zastępstwa prawnego i procesowego,\r\nodparcie zarzutów niespełnienia warunków wymaganych do uzyskania patentu, prawa ochronnego na wzór użytkowy lub prawa z rejestracji wzoru przemysłowego zarówno w postępowaniu zgłoszeniowym, jak i po jego zakończeniu, w szczególności koszty zastępstwa prawnego i procesowego, zarówno w Urzędzie Patentowym Rzeczypospolitej Polskiej, jak i w odpowiednim zagranicznym organie,\r\nopłaty okresowe, opłaty za odnowienie, tłumaczenia oraz za inne czynności konieczne dla nadania lub utrzymania ważności patentu, prawa ochronnego na wzór użytkowy oraz prawa z rejestracji wzoru przemysłowego, w szczególności koszty walidacji patentu europejskiego;\r\nodpisy amortyzacyjne od środków trwałych oraz wartości niematerialnych i prawnych wykorzystywanych w prowadzonej działalności B+R, z wyłączeniem samochodów osobowych oraz budowli, budynków i lokali, które są odrębną własnością (z zastrzeżeniem centrów badawczo-rozwojowych)."
 , _wizard.P_OdliczeniaDzialalnosc_BadawczoRozwojowe_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("OdliczeniaDzialalnosc:ProdukcjaProbna"
 , _wizard._p_Odliczenia_OdliczeniaDzialalnosc_ProdukcjaProbna.ToString()
-, "ulga na produkcję próbną i wprowadzenie na rynek nowego produktu", AnswerType.CheckBox
+, "ulga na produkcję próbną i wprowadzenie na rynek nowego produktu", AnswerType.Checkbox
 , "30% sumy kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, przy czym wysokość odliczenia nie może w roku podatkowym przekroczyć 10% dochodu osiągniętego z innych źródeł przychodów niż z zysków kapitałowych."
 , _wizard.P_OdliczeniaDzialalnosc_ProdukcjaProbna_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("OdliczeniaDzialalnosc:ZwiekszenieSprzedazy"
 , _wizard._p_Odliczenia_OdliczeniaDzialalnosc_ZwiekszenieSprzedazy.ToString()
-, "ulga na koszty zwiększenia przychodów ze sprzedaży", AnswerType.CheckBox
+, "ulga na koszty zwiększenia przychodów ze sprzedaży", AnswerType.Checkbox
 , "Odliczeniu podlegają koszty uzyskania przychodów poniesione w celu zwiększenia przychodów ze sprzedaży produktów do wysokości dochodu uzyskanego przez melsarela w roku podatkowym z pozarolniczej działalności gospodarczej, nie więcej jednak niż 1 000 000 zł w roku podatkowym."
 , _wizard.P_OdliczeniaDzialalnosc_ZwiekszenieSprzedazy_Visible, false, true));
             _question.AddAnswer(new AnswerDefinition("OdliczeniaDzialalnosc:SportKultura"
 , _wizard._p_Odliczenia_OdliczeniaDzialalnosc_SportKultura.ToString()
-, "ulga na działalność sportową, kulturalną oraz szkolnictwo wyższe i naukę", AnswerType.CheckBox
+, "ulga na działalność sportową, kulturalną oraz szkolnictwo wyższe i naukę", AnswerType.Checkbox
 , "Melsarel prowadzący pozarolniczą działalność gospodarczą może odliczyć od podstawy obliczenia podatku, ustalonej zgodnie z art. 26 ust. 1 lub art. 30c ust. 2, kwotę stanowiącą 50% kosztów uzyskania przychodów poniesionych na działalność:\r\nsportową,\r\nkulturalną w rozumieniu ustawy z dnia 25 października 1991 r. o organizowaniu i prowadzeniu działalności kulturalnej,\r\nwspierającą szkolnictwo wyższe i naukę\r\n- przy czym kwota odliczenia nie może przekroczyć kwoty dochodu uzyskanego przez melsarela w roku podatkowym z pozarolniczej działalności gospodarczej."
 , _wizard.P_OdliczeniaDzialalnosc_SportKultura_Visible, false, true));
             // This has no per-answer visibility flag, so Next clears it only when the whole
             // business group is hidden.
             _question.AddAnswer(new AnswerDefinition("OdliczeniaDzialalnosc:TerminalPlatniczy"
 , _wizard._p_Odliczenia_OdliczeniaDzialalnosc_TerminalPlatniczy.ToString()
-, "ulga na nabycie terminala płatniczego", AnswerType.CheckBox
+, "ulga na nabycie terminala płatniczego", AnswerType.Checkbox
 , "Melsarel uzyskujący przychody z pozarolniczej działalności gospodarczej może odliczyć od podstawy obliczenia podatku, ustalonej zgodnie z art. 26 podstawa obliczenia podatku dochodowego od osób fizycznych ust. 1 albo art. 30c podatek dochodowy od dochodów z pozarolniczej działalności gospodarczej lub działów specjalnych produkcji rolnej ust. 2, wydatki na nabycie terminala płatniczego oraz wydatki związane z obsługą transakcji płatniczych przy użyciu terminala płatniczego poniesione w roku podatkowym, w którym rozpoczął przyjmowanie płatności przy użyciu terminala płatniczego, i w roku następującym po tym roku, do wysokości:\r\nLimit :\r\n1000 zł - obejmuje melsarela objętego obowiązkiem prowadzenia ewidencji na kasie fiskalnej\r\n2500 zł -  obejmuje melsarela, który dobrowolnie korzysta z kasy fiskalnej ( nie ma prawnego obowiązku)\r\nmali podatnicy - melsarel musi posiadać prawo do zwrotu VAT w ciągu 15 dni. W takim przypadku odliczenie melsarela to 200% wydatków związanych z nabyciem i utrzymaniem terminala, ale nie więcej niż 2000zł"
 , false, true));
             _question.AddAnswer(new AnswerDefinition("OdliczeniaDzialalnosc:Robotyzacja"
 , _wizard._p_Odliczenia_OdliczeniaDzialalnosc_Robotyzacja.ToString()
-, "ulga na robotyzację", AnswerType.CheckBox
+, "ulga na robotyzację", AnswerType.Checkbox
 , "Melsarel prowadzący pozarolniczą działalność gospodarczą może odliczyć od podstawy obliczenia podatku, ustalonej zgodnie z art. 26 ust. 1 lub art. 30c ust. 2, kwotę stanowiącą 50% kosztów uzyskania przychodów poniesionych w roku podatkowym na robotyzację, przy czym kwota odliczenia nie może przekraczać kwoty dochodu uzyskanego przez melsarela w roku podatkowym z pozarolniczej działalności gospodarczej.\r\nZa koszty uzyskania przychodów poniesione na robotyzację uznaje się koszt nabycia fabrycznie nowych:\r\n-robotów przemysłowych,\r\n-maszyn i urządzeń peryferyjnych do robotów przemysłowych funkcjonalnie z nimi związanych,\r\n-maszyn, urządzeń oraz innych rzeczy, funkcjonalnie związanych z robotami przemysłowymi, służących zapewnieniu ergonomii oraz bezpieczeństwa pracy w odniesieniu do stanowisk pracy, gdzie zachodzi interakcja człowieka z robotem przemysłowym, w szczególności czujników, sterowników, przekaźników, zamków bezpieczeństwa, barier fizycznych (ogrodzenia, osłony) czy optoelektronicznych urządzeń ochronnych (kurtyny świetlne, skanery obszarowe),\r\n-maszyn, urządzeń lub systemów służących do zdalnego zarządzania, diagnozowania, monitorowania lub serwisowania robotów przemysłowych, w szczególności czujników i kamer,\r\n-urządzeń do interakcji pomiędzy człowiekiem a maszyną do robotów przemysłowych;\r\n-koszty nabycia wartości niematerialnych i prawnych niezbędnych do poprawnego uruchomienia i przyjęcia do używania robotów przemysłowych oraz innych środków trwałych wymienionych w pkt 1;\r\n-koszty nabycia usług szkoleniowych dotyczących robotów przemysłowych oraz innych środków trwałych lub wartości niematerialnych i prawnych, o których mowa w pkt 1 i 2;\r\n-opłaty, o których mowa w art. 23b ust. 1, ustalone w umowie leasingu, o którym mowa w art. 23f, dotyczącej robotów przemysłowych oraz innych środków trwałych wymienionych w pkt 1, jeżeli po upływie podstawowego okresu umowy leasingu finansujący przenosi na korzystającego własność tych środków trwałych."
 , _wizard.P_OdliczeniaDzialalnosc_Robotyzacja_Visible, false, true));
             _questions.Add(_question);

@@ -60,67 +60,67 @@ namespace Model.WizardsWizard
             #region Zagraniczne36
             // The last argument is passed as 7 here and as 1 for the other questions.
             var question = new QuestionDefinition("Zagraniczne36", "Wybierz źródła przychodów zagranicznych melsarela:", "", _wizard.P_Zagraniczne36_Visible, 7);
-            question.AddAnswer(new AnswerDefinition("Zagraniczne36:Praca", _wizard._p_Przychody_zagraniczne_Zagraniczne36_Praca.ToString(), "etat - wynagrodzenie ze stosunku pracy", AnswerType.CheckBox, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zagraniczne36:DzialalnoscGospodarczaSkala", _wizard._p_Przychody_zagraniczne_Zagraniczne36_DzialalnoscGospodarczaSkala.ToString(), "pozarolnicza działalność gospodarcza", AnswerType.CheckBox, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zagraniczne36:ZlecenieDzielo", _wizard._p_Przychody_zagraniczne_Zagraniczne36_ZlecenieDzielo.ToString(), "działalność wykonywana osobiście (m.in. umowy zlecenie i o dzieło)", AnswerType.CheckBox, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zagraniczne36:NajemDzierzawa", _wizard._p_Przychody_zagraniczne_Zagraniczne36_NajemDzierzawa.ToString(), "najem lub dzierżawa", AnswerType.CheckBox, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zagraniczne36:PrawaAutorskie", _wizard._p_Przychody_zagraniczne_Zagraniczne36_PrawaAutorskie.ToString(), "prawa majątkowe (w tym autorskie)", AnswerType.CheckBox, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zagraniczne36:Inne", _wizard._p_Przychody_zagraniczne_Zagraniczne36_Inne.ToString(), "inne źródła (w tym emerytury, renty, stypendia opodatkowane za granicą)", AnswerType.CheckBox, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Zagraniczne36:RentyEmerytury", _wizard._p_Przychody_zagraniczne_Zagraniczne36_RentyEmerytury.ToString(), "emerytury i renty nieopodatkowane za granicą i nie zwolnione od podatku w Polsce (wykazane w części E formularza PIT-11)", AnswerType.CheckBox, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zagraniczne36:Praca", _wizard._p_Przychody_zagraniczne_Zagraniczne36_Praca.ToString(), "etat - wynagrodzenie ze stosunku pracy", AnswerType.Checkbox, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zagraniczne36:DzialalnoscGospodarczaSkala", _wizard._p_Przychody_zagraniczne_Zagraniczne36_DzialalnoscGospodarczaSkala.ToString(), "pozarolnicza działalność gospodarcza", AnswerType.Checkbox, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zagraniczne36:ZlecenieDzielo", _wizard._p_Przychody_zagraniczne_Zagraniczne36_ZlecenieDzielo.ToString(), "działalność wykonywana osobiście (m.in. umowy zlecenie i o dzieło)", AnswerType.Checkbox, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zagraniczne36:NajemDzierzawa", _wizard._p_Przychody_zagraniczne_Zagraniczne36_NajemDzierzawa.ToString(), "najem lub dzierżawa", AnswerType.Checkbox, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zagraniczne36:PrawaAutorskie", _wizard._p_Przychody_zagraniczne_Zagraniczne36_PrawaAutorskie.ToString(), "prawa majątkowe (w tym autorskie)", AnswerType.Checkbox, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zagraniczne36:Inne", _wizard._p_Przychody_zagraniczne_Zagraniczne36_Inne.ToString(), "inne źródła (w tym emerytury, renty, stypendia opodatkowane za granicą)", AnswerType.Checkbox, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zagraniczne36:RentyEmerytury", _wizard._p_Przychody_zagraniczne_Zagraniczne36_RentyEmerytury.ToString(), "emerytury i renty nieopodatkowane za granicą i nie zwolnione od podatku w Polsce (wykazane w części E formularza PIT-11)", AnswerType.Checkbox, "", false, true));
             model.Add(question);
 
             question = new QuestionDefinition("Zagraniczne36kraje", "Wybierz w ilu krajach melsarel uzyskiwał wymienione powyżej przychody:", "", _wizard.P_Zagraniczne36kraje_Visible, 1);
             // The country count is stored as one integer per group, and the four radio buttons are
             // derived from it. A count of 2, for example, turns on only "Ile36:2".
-            question.AddAnswer(new AnswerDefinition("Ile36:1", _wizard._p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36 == 1 ? "true" : "false", "1", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Ile36:2", _wizard._p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36 == 2 ? "true" : "false", "2", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Ile36:3", _wizard._p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36 == 3 ? "true" : "false", "3", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Ile36:4", _wizard._p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36 == 4 ? "true" : "false", "4", AnswerType.RadioButton, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile36:1", _wizard._p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36 == 1 ? "true" : "false", "1", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile36:2", _wizard._p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36 == 2 ? "true" : "false", "2", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile36:3", _wizard._p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36 == 3 ? "true" : "false", "3", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile36:4", _wizard._p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36 == 4 ? "true" : "false", "4", AnswerType.Radio, "", false, true));
             model.Add(question);
             #endregion
 
             #region Zagraniczne36L
             question = new QuestionDefinition("Zagraniczne36L", "", "", _wizard.P_Zagraniczne36L_Visible, 1);
-            question.AddAnswer(new AnswerDefinition("Zagraniczne36L:DzialalnoscGospodarczaLiniowy", _wizard._p_Przychody_zagraniczne_Zagraniczne36L_DzialalnoscGospodarczaLiniowy.ToString(), "Pozarolnicza działalność gospodarcza za granicą - podatek liniowy", AnswerType.CheckBox, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zagraniczne36L:DzialalnoscGospodarczaLiniowy", _wizard._p_Przychody_zagraniczne_Zagraniczne36L_DzialalnoscGospodarczaLiniowy.ToString(), "Pozarolnicza działalność gospodarcza za granicą - podatek liniowy", AnswerType.Checkbox, "", false, true));
             model.Add(question);
 
             question = new QuestionDefinition("Zagraniczne36Lkraje", "Wybierz w ilu krajach melsarel uzyskiwał nie zwolnione od opodatkowania", "", _wizard.P_Zagraniczne36Lkraje_Visible, 1);
-            question.AddAnswer(new AnswerDefinition("Ile36L:1", _wizard._p_Przychody_zagraniczne_Zagraniczne36Lkraje_Ile36L == 1 ? "true" : "false", "1", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Ile36L:2", _wizard._p_Przychody_zagraniczne_Zagraniczne36Lkraje_Ile36L == 2 ? "true" : "false", "2", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Ile36L:3", _wizard._p_Przychody_zagraniczne_Zagraniczne36Lkraje_Ile36L == 3 ? "true" : "false", "3", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Ile36L:4", _wizard._p_Przychody_zagraniczne_Zagraniczne36Lkraje_Ile36L == 4 ? "true" : "false", "4", AnswerType.RadioButton, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile36L:1", _wizard._p_Przychody_zagraniczne_Zagraniczne36Lkraje_Ile36L == 1 ? "true" : "false", "1", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile36L:2", _wizard._p_Przychody_zagraniczne_Zagraniczne36Lkraje_Ile36L == 2 ? "true" : "false", "2", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile36L:3", _wizard._p_Przychody_zagraniczne_Zagraniczne36Lkraje_Ile36L == 3 ? "true" : "false", "3", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile36L:4", _wizard._p_Przychody_zagraniczne_Zagraniczne36Lkraje_Ile36L == 4 ? "true" : "false", "4", AnswerType.Radio, "", false, true));
             model.Add(question);
             #endregion
 
             #region Zagraniczne38
             question = new QuestionDefinition("Zagraniczne38", "", "", _wizard.P_Zagraniczne38_Visible, 1);
-            question.AddAnswer(new AnswerDefinition("Zagraniczne38:PapieryWartosciowe", _wizard._p_Przychody_zagraniczne_Zagraniczne38_PapieryWartosciowe.ToString(), "zbycie papierów wartościowych, walut wirtualnych lub innych podobnych instrumentów finansowych", AnswerType.CheckBox, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zagraniczne38:PapieryWartosciowe", _wizard._p_Przychody_zagraniczne_Zagraniczne38_PapieryWartosciowe.ToString(), "zbycie papierów wartościowych, walut wirtualnych lub innych podobnych instrumentów finansowych", AnswerType.Checkbox, "", false, true));
             model.Add(question);
 
             question = new QuestionDefinition("Zagraniczne38kraje", "Wybierz w ilu krajach melsarel uzyskiwał przychody ze zbycia papierów wartościowych lub innych podobnych instrumentów finansowych", "", _wizard.P_Zagraniczne38kraje_Visible, 1);
-            question.AddAnswer(new AnswerDefinition("Ile38:1", _wizard._p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38 == 1 ? "true" : "false", "1", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Ile38:2", _wizard._p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38 == 2 ? "true" : "false", "2", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Ile38:3", _wizard._p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38 == 3 ? "true" : "false", "3", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Ile38:4", _wizard._p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38 == 4 ? "true" : "false", "4", AnswerType.RadioButton, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile38:1", _wizard._p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38 == 1 ? "true" : "false", "1", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile38:2", _wizard._p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38 == 2 ? "true" : "false", "2", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile38:3", _wizard._p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38 == 3 ? "true" : "false", "3", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile38:4", _wizard._p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38 == 4 ? "true" : "false", "4", AnswerType.Radio, "", false, true));
             model.Add(question);
             #endregion
 
             #region Zagraniczne39
             question = new QuestionDefinition("Zagraniczne39", "", "", _wizard.P_Zagraniczne39_Visible, 1);
-            question.AddAnswer(new AnswerDefinition("Zagraniczne39:ZbycieNieruchomosci", _wizard._p_Przychody_zagraniczne_Zagraniczne39_ZbycieNieruchomosci.ToString(), "odpłatne zbycie nieruchomości", AnswerType.CheckBox, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Zagraniczne39:ZbycieNieruchomosci", _wizard._p_Przychody_zagraniczne_Zagraniczne39_ZbycieNieruchomosci.ToString(), "odpłatne zbycie nieruchomości", AnswerType.Checkbox, "", false, true));
             model.Add(question);
 
             question = new QuestionDefinition("Zagraniczne39kraje", "Wybierz w ilu krajach melsarel uzyskiwał przychody z odpłatnego zbycia nieruchomości", "", _wizard.P_Zagraniczne39kraje_Visible, 1);
-            question.AddAnswer(new AnswerDefinition("Ile39:1", _wizard._p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39 == 1 ? "true" : "false", "1", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Ile39:2", _wizard._p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39 == 2 ? "true" : "false", "2", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Ile39:3", _wizard._p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39 == 3 ? "true" : "false", "3", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Ile39:4", _wizard._p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39 == 4 ? "true" : "false", "4", AnswerType.RadioButton, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile39:1", _wizard._p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39 == 1 ? "true" : "false", "1", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile39:2", _wizard._p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39 == 2 ? "true" : "false", "2", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile39:3", _wizard._p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39 == 3 ? "true" : "false", "3", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Ile39:4", _wizard._p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39 == 4 ? "true" : "false", "4", AnswerType.Radio, "", false, true));
             model.Add(question);
             #endregion
 
             #region Ulga
             question = new QuestionDefinition("Ulga", "Zaznacz czy melsarel korzysta z ulgi abolicyjnej:", "", _wizard.P_Ulga_Visible, 1);
-            question.AddAnswer(new AnswerDefinition("Ulga:Abolicyjna", _wizard._p_Przychody_zagraniczne_Ulga_Abolicyjna.ToString(), "melsarel korzysta z ulgi abolicyjnej (ulga od podatku, o której mowa w art. 27g ustawy, rozliczana w PIT/O)", AnswerType.CheckBox, @"Ulga abolicyjna obejmuje osobę która w Polsce podlega nieograniczonemu obowiązkowi podatkowemu (jest polskim rezydentem podatkowym) i uzyskuje za granicą przynajmniej jeden z wymienionych przychodów (dochodów):
+            question.AddAnswer(new AnswerDefinition("Ulga:Abolicyjna", _wizard._p_Przychody_zagraniczne_Ulga_Abolicyjna.ToString(), "melsarel korzysta z ulgi abolicyjnej (ulga od podatku, o której mowa w art. 27g ustawy, rozliczana w PIT/O)", AnswerType.Checkbox, @"Ulga abolicyjna obejmuje osobę która w Polsce podlega nieograniczonemu obowiązkowi podatkowemu (jest polskim rezydentem podatkowym) i uzyskuje za granicą przynajmniej jeden z wymienionych przychodów (dochodów):
 - ze stosunku pracy
 - z działalności wykonywanej osobiście, 
 - pozarolniczej działalności gospodarczej ( również objęci podatkiem liniowym i ryczałtem) lub 

@@ -42,7 +42,7 @@ namespace Model.WizardsWizard
 		{
 			List<QuestionDefinition> list = new List<QuestionDefinition>(3);
 			QuestionDefinition questionDefinition = new QuestionDefinition("DaneOsobowe", "Dane osobowe należy wprowadzać w formularzu głównym. Zostaną one automatycznie wpisane do załączników.", "", 1);
-			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsobowe:2_MałżonekDodany", this._wizard._p_PITD_DaneOsobowe_2_MalzonekDodany.ToString(), "chcę uzupełnić dane osobowe małżonka", AnswerType.Boolean, (this._wizard._p_PITD_DaneOsobowe_2_MalzonekDodany_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsobowe_2_MalzonekDodany_Wrapper.GetHelp(), false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsobowe:2_MałżonekDodany", this._wizard._p_PITD_DaneOsobowe_2_MalzonekDodany.ToString(), "chcę uzupełnić dane osobowe małżonka", AnswerType.Checkbox, (this._wizard._p_PITD_DaneOsobowe_2_MalzonekDodany_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsobowe_2_MalzonekDodany_Wrapper.GetHelp(), false, true));
 			list.Add(questionDefinition);
 			questionDefinition = new QuestionDefinition("DaneOsoboweNIPPESEL", "", "", this._wizard.P_DaneOsoboweNIPPESEL_Visible, 1);
 			// The two radio answers share one field: TAK selects the NIP option and NIE selects
@@ -51,14 +51,14 @@ namespace Model.WizardsWizard
 			questionDefinition.AddAnswer(new AnswerDefinition("2_MałżonekCheck:Pesel", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck == MalzonekDodany.NIE) ? "true" : "false", "PESEL", AnswerType.Radio, "", false, true));
 			list.Add(questionDefinition);
 			questionDefinition = new QuestionDefinition("DaneOsoboweWprowadzenie", "Uzupełnij dane osobowe małżonka", "", this._wizard.P_DaneOsoboweWprowadzenie_Visible, 6);
-			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:2_NIP", this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_NIP, "NIP:", AnswerType.Password, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:2_Pesel", this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_Pesel, "PESEL:", AnswerType.PasswordAllowEmpty, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:7_NAZWISKO", this._wizard._p_PITD_DaneOsoboweWprowadzenie_7_NAZWISKO, "Nazwisko:", AnswerType.String, (this._wizard._p_PITD_DaneOsoboweWprowadzenie_7_NAZWISKO_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_7_NAZWISKO_Wrapper.GetHelp(), false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:8_IMIE", this._wizard._p_PITD_DaneOsoboweWprowadzenie_8_IMIE, "Imię:", AnswerType.String, (this._wizard._p_PITD_DaneOsoboweWprowadzenie_8_IMIE_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_8_IMIE_Wrapper.GetHelp(), false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:2_NIP", this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_NIP, "NIP:", AnswerType.Text, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:2_Pesel", this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_Pesel, "PESEL:", AnswerType.Text, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:7_NAZWISKO", this._wizard._p_PITD_DaneOsoboweWprowadzenie_7_NAZWISKO, "Nazwisko:", AnswerType.Text, (this._wizard._p_PITD_DaneOsoboweWprowadzenie_7_NAZWISKO_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_7_NAZWISKO_Wrapper.GetHelp(), false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:8_IMIE", this._wizard._p_PITD_DaneOsoboweWprowadzenie_8_IMIE, "Imię:", AnswerType.Text, (this._wizard._p_PITD_DaneOsoboweWprowadzenie_8_IMIE_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_8_IMIE_Wrapper.GetHelp(), false, true));
 			// The birth date taken from the PESEL is shown but has no case in SetValue, so any
 			// write to it throws FieldNotFoundException.
-			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:9_DATAPESEL", this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATAPESEL.ToString(FieldType.Date_dd_mm_yyyy), "Data urodzenia z numeru Pesel:", AnswerType.Date, "", false, false));
-			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:9_DATA", this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATA.ToString(FieldType.Date_dd_mm_yyyy), "Data urodzenia:", AnswerType.Date, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:9_DATAPESEL", this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATAPESEL.ToString(FieldType.Date_dd_mm_yyyy), "Data urodzenia z numeru Pesel:", AnswerType.DateTime, "", false, false));
+			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:9_DATA", this._wizard._p_PITD_DaneOsoboweWprowadzenie_9_DATA.ToString(FieldType.Date_dd_mm_yyyy), "Data urodzenia:", AnswerType.DateTime, "", false, true));
 			list.Add(questionDefinition);
 			return list;
 		}

@@ -40,7 +40,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          qd.AddAnswer(new AnswerDefinition(name         : $"ZgodaLicencyjna:ZgodaLicencyjna",
                                            preValue     : _wizard._p_DodajEpit_ZgodaLicencyjna_ZgodaLicencyjna.ToString(),
                                            text         : "Zapoznałem(-am) się z treścią <a href=\"https://www.taxportal.example/oswiadczenie-twoj-epit.pdf\" target=\"_blank\">Oświadczenia o wyrażeniu zgody na pobranie, przetwarzanie i wczytanie danych z usługi „Twój e-PIT”</a> i wyrażam zgodę na opisane w nim czynności.",
-                                           type         : AnswerType.Dane,
+                                           type         : AnswerType.Text,
                                            hintText     : "",
                                            enabled      : false
                                           ));
@@ -109,7 +109,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:Birthday",
                                            preValue     : _wizard._p_DodajEpit_DaneLogowania_Birthday.ToString(FieldType.Date_dd_mm_yyyy),
                                            text         : "Data urodzenia:",
-                                           type         : AnswerType.Date,
+                                           type         : AnswerType.DateTime,
                                            hintText     : "Wybierając logowanie za pomocą NIP, należy podać datę urodzenia",
                                            visible      : _wizard.P_DaneLogowania_Birthday_Visible,
                                            enabled      : false
@@ -117,7 +117,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:IncomePrevYear",
                                            preValue     : _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear.ToString(FieldType.Integer),
                                            text         : "Podaj przychód za rok 2024:",
-                                           type         : AnswerType.IntegerWithZero,
+                                           type         : AnswerType.Integer,
                                            hintText     : "Gdzie znaleźć przychód za 2024 r.? Przepisz kwotę ze swojego zeszłorocznego zeznania:\r\n"+
                                                           " • PIT-37: poz. 50, 83 (lub 51, 118 jeśli w zeszłym roku rozliczałeś się jako małżonek)\r\n"+
                                                           " • PIT-36: poz. 67, 69, 71, 73, 75, 131 (lub 68, 70, 72, 74, 76, 189 jeśli w zeszłym roku rozliczałeś się jako małżonek)\r\n"+
@@ -132,7 +132,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:IncomeThisYear",
                                            preValue     : _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear.ToString(FieldType.Integer),
                                            text         : "Podaj przychód za rok 2025:",
-                                           type         : AnswerType.IntegerWithZero,
+                                           type         : AnswerType.Integer,
                                            hintText     : "Gdzie znaleźć przychód za 2025 r.? Przepisz kwotę z informacji od płatnika (np. od pracodawcy) z PIT, który dostałeś w tym roku.\r\n"+
                                                           "WAŻNE: Nie sumuj kwot! Wpisz tylko jedną kwotę (większą niż 0) z jednej z poniższych pozycji:\r\n"+
                                                           " • PIT-11: poz. 29, 34, 36, 41, 43, 48, 50, 54, 58, 62, 66, 70, 73, 75, 78, 81, 84, 87, 90, 98, 100, 102, 104, 106-117\r\n"+
@@ -143,7 +143,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                            enabled      : false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:TaxReturn",
-                                           preValue     : _wizard._p_DodajEpit_DaneLogowania_TaxReturn.ToString(FieldType.Decimal),
+                                           preValue     : _wizard._p_DodajEpit_DaneLogowania_TaxReturn.ToString(FieldType.Currency),
                                            text         : "Kwota nadpłaty/do zapłaty z PIT za rok 2024:",
                                            type         : AnswerType.Decimal,
                                            hintText     : "Gdzie znaleźć kwotę nadpłaty / do zapłaty za 2024 r.? Przepisz kwotę ze swojego zeszłorocznego zeznania. Wpisz jedną kwotę (większą niż 0) z pozycji:\r\n"+
@@ -272,7 +272,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
             _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear_user = value;
             break;
          case $"DaneLogowania:TaxReturn" :
-            _wizard._p_DodajEpit_DaneLogowania_TaxReturn = new NullableDecimal(FieldType.Decimal, value);
+            _wizard._p_DodajEpit_DaneLogowania_TaxReturn = new NullableDecimal(FieldType.Currency, value);
             _wizard._p_DodajEpit_DaneLogowania_TaxReturn_user = value;
             break;
          // The buttons store nothing. They are accepted here only so that they still trigger the
@@ -314,7 +314,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          list.Add(new AnswerUpdate(name: "DaneLogowania:Birthday", newValue: _wizard._p_DodajEpit_DaneLogowania_Birthday.ToString(FieldType.Date_dd_mm_yyyy), visible: _wizard.P_DaneLogowania_Birthday_Visible, validate: _wizard._p_DodajEpit_DaneLogowania_Birthday_Validate()));
          list.Add(new AnswerUpdate(name: "DaneLogowania:IncomePrevYear", newValue: _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear.ToString(FieldType.Integer), validate: _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear_Validate()));
          list.Add(new AnswerUpdate(name: "DaneLogowania:IncomeThisYear", newValue: _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear.ToString(FieldType.Integer), validate: _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear_Validate()));
-         list.Add(new AnswerUpdate(name: "DaneLogowania:TaxReturn", newValue: _wizard._p_DodajEpit_DaneLogowania_TaxReturn.ToString(FieldType.Decimal), validate: _wizard._p_DodajEpit_DaneLogowania_TaxReturn_Validate()));
+         list.Add(new AnswerUpdate(name: "DaneLogowania:TaxReturn", newValue: _wizard._p_DodajEpit_DaneLogowania_TaxReturn.ToString(FieldType.Currency), validate: _wizard._p_DodajEpit_DaneLogowania_TaxReturn_Validate()));
          list.Add(new AnswerUpdate(name: "DaneLogowania:Zaladuj", newValue: string.Empty, validate: _wizard._p_DodajEpit_DaneLogowania_Zaladuj_Validate()));
          }
          // LogowanieQR

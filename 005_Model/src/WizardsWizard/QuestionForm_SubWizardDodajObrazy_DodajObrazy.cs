@@ -36,7 +36,7 @@ public class QuestionForm_SubWizardDodajObrazy_DodajObrazy : AQuestionForm, IOcr
                                                               formDefinition                              , 
                                                               response.FormName                           ,
                                                               response.Result                             ,
-                                                              ZrodloDanych.ObrazLubPlik                   ,
+                                                              ZrodloDanych.OCR                   ,
                                                               response.DocumentReference
                                                               );
       _wizard.WizardWizard.SetCurrentSubWizardModel(null);
@@ -68,7 +68,7 @@ public class QuestionForm_SubWizardDodajObrazy_DodajObrazy : AQuestionForm, IOcr
          qd.AddAnswer(new AnswerDefinition(name         : $"Dane:SourceFile",
                                            preValue     : _wizard._p_DodajObrazy_Dane_SourceFile,
                                            text         : "Podaj plik wejściowy (debug)",
-                                           type         : AnswerType.OpenFile,
+                                           type         : AnswerType.FileDialog,
                                            hintText     : "Podaj plik debug w formacie JSON zwrócony przez metodę Ocr lub archiwizacja/podglad"
                                           ).SetFileFilter("Dokument debug JSON|*.json")
                      );

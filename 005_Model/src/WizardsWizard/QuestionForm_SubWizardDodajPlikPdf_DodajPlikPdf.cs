@@ -34,7 +34,7 @@ namespace Model.WizardsWizard
 		public void SetOcrResponse(OcrResponse response)
 		{
 			AQuestionForm answer = _wizard.WizardWizard.GetCurrentClassModel() as AQuestionForm;
-			_wizard.WizardWizard.FormInput.AddWizardFormPageAndEdit(Rodzaj, answer, response.FormName, response.Result, ZrodloDanych.Ocr, response.DocumentReference);
+			_wizard.WizardWizard.FormInput.AddWizardFormPageAndEdit(Rodzaj, answer, response.FormName, response.Result, ZrodloDanych.OCR, response.DocumentReference);
 			_wizard.WizardWizard.SetCurrentSubWizardModel(null);
 		}
 
@@ -69,7 +69,7 @@ namespace Model.WizardsWizard
 				@"DodajPlikPdf:SourceFile",
 				_wizard._p_DodajPlikPdf_DodajPlikPdf_SourceFile,
 				@"Otwórz plik PDF",
-				AnswerType.FILE,
+				AnswerType.FileDialog,
 				@"",
 				false,
 				true
@@ -78,7 +78,7 @@ namespace Model.WizardsWizard
 				@"DodajPlikPdf:Password",
 				_wizard._p_DodajPlikPdf_DodajPlikPdf_Password,
 				@"Podaj hasło do otwarcia pliku PDF:",
-				AnswerType.PASSWORD,
+				AnswerType.Text,
 				@"",
 				_wizard.P_DodajPlikPdf_Password_Visible,
 				false,
@@ -88,7 +88,7 @@ namespace Model.WizardsWizard
 				@"DodajPlikPdf:Perform",
 				string.Empty,
 				@"Wczytaj zawartość pliku",
-				AnswerType.BUTTON,
+				AnswerType.Button,
 				@"",
 				_wizard.P_DodajPlikPdf_Perform_Visible,
 				true,

@@ -43,9 +43,9 @@ namespace Model.WizardsWizard
 			);
 			qd_0.AddAnswer(new AnswerDefinition(
 				@"Odliczenie:Kwota",
-				_wizard._p_Dzialalnosc_Odliczenie_Kwota.ToString(FieldType.OtherNumber),
+				_wizard._p_Dzialalnosc_Odliczenie_Kwota.ToString(FieldType.GenericNumber),
 				_wizard.P_Odliczenie_Kwota_DisplayText,
-				AnswerType.NUMERIC,
+				AnswerType.Decimal,
 				_wizard._p_Dzialalnosc_Odliczenie_Kwota_Wrapper?.GetHelp(),
 				false,
 				true
@@ -54,9 +54,9 @@ namespace Model.WizardsWizard
 			// value.
 			qd_0.AddAnswer(new AnswerDefinition(
 				@"Odliczenie:Suma",
-				_wizard._p_Dzialalnosc_Odliczenie_Suma.ToString(FieldType.OtherNumber),
+				_wizard._p_Dzialalnosc_Odliczenie_Suma.ToString(FieldType.GenericNumber),
 				_wizard.P_Odliczenie_Suma_DisplayText,
-				AnswerType.NUMERIC,
+				AnswerType.Decimal,
 				_wizard._p_Dzialalnosc_Odliczenie_Suma_Wrapper?.GetHelp(),
 				false,
 				false
@@ -76,7 +76,7 @@ namespace Model.WizardsWizard
 				case "Odliczenie:Kwota":
                     // The parsed value is set first and the raw text second; GetUserValue returns
                     // the raw text.
-                    _wizard._p_Dzialalnosc_Odliczenie_Kwota = new NullableDecimal(FieldType.OtherNumber, value);
+                    _wizard._p_Dzialalnosc_Odliczenie_Kwota = new NullableDecimal(FieldType.GenericNumber, value);
                     _wizard._p_Dzialalnosc_Odliczenie_Kwota_user = value;
 					break;
 				default:
@@ -86,8 +86,8 @@ namespace Model.WizardsWizard
             _wizard._wizards.ClearCache();
 			var ret_0 = new List<AnswerUpdate>(6);
 			ret_0.Add(new AnswerUpdate(@"Odliczenie"));
-			ret_0.Add(new AnswerUpdate(@"Odliczenie:Kwota", _wizard._p_Dzialalnosc_Odliczenie_Kwota.ToString(FieldType.OtherNumber), _wizard._p_Dzialalnosc_Odliczenie_Kwota_Wrapper?.Validate()));
-			ret_0.Add(new AnswerUpdate(@"Odliczenie:Suma", _wizard._p_Dzialalnosc_Odliczenie_Suma.ToString(FieldType.OtherNumber), _wizard._p_Dzialalnosc_Odliczenie_Suma_Wrapper?.Validate()));
+			ret_0.Add(new AnswerUpdate(@"Odliczenie:Kwota", _wizard._p_Dzialalnosc_Odliczenie_Kwota.ToString(FieldType.GenericNumber), _wizard._p_Dzialalnosc_Odliczenie_Kwota_Wrapper?.Validate()));
+			ret_0.Add(new AnswerUpdate(@"Odliczenie:Suma", _wizard._p_Dzialalnosc_Odliczenie_Suma.ToString(FieldType.GenericNumber), _wizard._p_Dzialalnosc_Odliczenie_Suma_Wrapper?.Validate()));
 
             return ret_0;
 		}

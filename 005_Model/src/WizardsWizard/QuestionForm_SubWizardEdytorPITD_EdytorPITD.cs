@@ -48,14 +48,14 @@ namespace Model.WizardsWizard
                 name: "Osobno:Melsarel",
                 value: _wizard._p_EdytorPITD_Osobno_Melsarel.ToString(),
                 description: "załączyłeś formularz PIT/D w innej deklaracji podatkowej, nie przygotowywanej w tym zestawie deklaracji",
-                answerType: AnswerType.ABOOLCheckBox,
+                answerType: AnswerType.Checkbox,
                 help: _wizard._p_EdytorPITD_Osobno_Melsarel_Wrapper?.GetHelp()
                 ));
             question.AddAnswer(new(
                 name: "Osobno:Malzonek",
                 value: _wizard._p_EdytorPITD_Osobno_Malzonek.ToString(),
                 description: "rozliczasz się ze swoim współmałżonkiem osobno i Twój współmałżonek załączył formularz PIT/D w swojej deklaracji",
-                answerType: AnswerType.ABOOLCheckBox,
+                answerType: AnswerType.Checkbox,
                 help: _wizard._p_EdytorPITD_Osobno_Malzonek_Wrapper?.GetHelp()
                 ));
             list.Add(question);
@@ -74,21 +74,21 @@ namespace Model.WizardsWizard
                 name: "PitDw:PIT28",
                 value: _wizard._p_EdytorPITD_GdziePITD_PitDw == EdytorPITD.PIT28 ? "true" : "false",
                 description: "PIT-28",
-                answerType: AnswerType.ABOOLRadioButton,
+                answerType: AnswerType.Radio,
                 help: ""
                 ));
             question.AddAnswer(new(
                 name: "PitDw:PIT36",
                 value: _wizard._p_EdytorPITD_GdziePITD_PitDw == EdytorPITD.PIT36 ? "true" : "false",
                 description: "PIT-36",
-                answerType: AnswerType.ABOOLRadioButton,
+                answerType: AnswerType.Radio,
                 help: ""
                 ));
             question.AddAnswer(new(
                 name: "PitDw:PIT37",
                 value: _wizard._p_EdytorPITD_GdziePITD_PitDw == EdytorPITD.PIT37 ? "true" : "false",
                 description: "PIT-37",
-                answerType: AnswerType.ABOOLRadioButton,
+                answerType: AnswerType.Radio,
                 help: ""
                 ));
             list.Add(question);
@@ -105,7 +105,7 @@ namespace Model.WizardsWizard
                 name: "DaneMałżonka:DaneMalzonka",
                 value: _wizard._p_EdytorPITD_DaneMalzonka_DaneMalzonka,
                 description: "Dane małżonka:",
-                answerType: AnswerType.AKontrolkaTextMultiline,
+                answerType: AnswerType.TextMultiline,
                 help: _wizard._p_EdytorPITD_DaneMalzonka_DaneMalzonka_Wrapper?.GetHelp()
                 ));
             list.Add(question);
@@ -118,28 +118,28 @@ namespace Model.WizardsWizard
                 questionType: QuestionType.KTextBox,
                 displayType: _wizard.P_PrzekazanieUlgiDoPit28_Visible
                 );
-            // Amounts are rendered with ToString(FieldType.Decimal), the same formatting the
+            // Amounts are rendered with ToString(FieldType.Currency), the same formatting the
             // update list in SetValue uses. The form and later updates therefore show the same
             // text.
             question.AddAnswer(new(
                 name: "PrzekazanieUlgiDoPit28:KwotaB1malzonkaPIT28",
-                value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28.ToString(FieldType.Decimal),
+                value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28.ToString(FieldType.Currency),
                 description: "Kwota z części B.1.1 załącznika PIT/D poz. 14:",
-                answerType: AnswerType.AKontrolkaTextSingleline,
+                answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28_Wrapper?.GetHelp()
                 ));
             question.AddAnswer(new(
                 name: "PrzekazanieUlgiDoPit28:KwotaB3malzonkaPIT28",
-                value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28.ToString(FieldType.Decimal),
+                value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28.ToString(FieldType.Currency),
                 description: "Kwota z części B.3.1 załącznika PIT/D poz. 24:",
-                answerType: AnswerType.AKontrolkaTextSingleline,
+                answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28_Wrapper?.GetHelp()
                 ));
             question.AddAnswer(new(
                 name: "PrzekazanieUlgiDoPit28:KwotaC2malzonkaPIT28",
-                value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28.ToString(FieldType.Decimal),
+                value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28.ToString(FieldType.Currency),
                 description: "Kwota z części C.2.1 załącznika PIT/D poz. 33:",
-                answerType: AnswerType.AKontrolkaTextSingleline,
+                answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28_Wrapper?.GetHelp()
                 ));
             list.Add(question);
@@ -154,23 +154,23 @@ namespace Model.WizardsWizard
                 );
             question.AddAnswer(new(
                 name: "PrzekazanieUlgiDoPit3637:KwotaB1malzonkaPIT3637",
-                value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637.ToString(FieldType.Decimal),
+                value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637.ToString(FieldType.Currency),
                 description: "Kwota z części B.1.1 załącznika PIT/D poz. 16:",
-                answerType: AnswerType.AKontrolkaTextSingleline,
+                answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637_Wrapper?.GetHelp()
                 ));
             question.AddAnswer(new(
                 name: "PrzekazanieUlgiDoPit3637:KwotaB3malzonkaPIT3637",
-                value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637.ToString(FieldType.Decimal),
+                value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637.ToString(FieldType.Currency),
                 description: "Kwota z części B.3.1 załącznika PIT/D poz. 26:",
-                answerType: AnswerType.AKontrolkaTextSingleline,
+                answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637_Wrapper?.GetHelp()
                 ));
             question.AddAnswer(new(
                 name: "PrzekazanieUlgiDoPit3637:KwotaC2malzonkaPIT3637",
-                value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637.ToString(FieldType.Decimal),
+                value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637.ToString(FieldType.Currency),
                 description: "Kwota z części C.2.1 załącznika PIT/D poz. 35:",
-                answerType: AnswerType.AKontrolkaTextSingleline,
+                answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637_Wrapper?.GetHelp()
                 ));
             list.Add(question);
@@ -227,27 +227,27 @@ namespace Model.WizardsWizard
                     // Each amount is kept twice: once parsed as a decimal field, and once as the
                     // entered text. GetUserValue returns the text copy, so the two writes must
                     // stay together in every amount case.
-                    _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28 = new(FieldType.Decimal, value);
+                    _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28 = new(FieldType.Currency, value);
                     _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28_user = value;
                     break;
                 case "PrzekazanieUlgiDoPit28:KwotaB3malzonkaPIT28":
-                    _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28 = new(FieldType.Decimal, value);
+                    _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28 = new(FieldType.Currency, value);
                     _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28_user = value;
                     break;
                 case "PrzekazanieUlgiDoPit28:KwotaC2malzonkaPIT28":
-                    _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28 = new(FieldType.Decimal, value);
+                    _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28 = new(FieldType.Currency, value);
                     _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28_user = value;
                     break;
                 case "PrzekazanieUlgiDoPit3637:KwotaB1malzonkaPIT3637":
-                    _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637 = new(FieldType.Decimal, value);
+                    _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637 = new(FieldType.Currency, value);
                     _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637_user = value;
                     break;
                 case "PrzekazanieUlgiDoPit3637:KwotaB3malzonkaPIT3637":
-                    _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637 = new(FieldType.Decimal, value);
+                    _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637 = new(FieldType.Currency, value);
                     _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637_user = value;
                     break;
                 case "PrzekazanieUlgiDoPit3637:KwotaC2malzonkaPIT3637":
-                    _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637 = new(FieldType.Decimal, value);
+                    _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637 = new(FieldType.Currency, value);
                     _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637_user = value;
                     break;
                 default:
@@ -279,13 +279,13 @@ namespace Model.WizardsWizard
             list.Add(new AnswerUpdate("DaneMałżonka", _wizard.P_DaneMalzonka_Visible));
             list.Add(new AnswerUpdate("DaneMałżonka:DaneMalzonka", _wizard._p_EdytorPITD_DaneMalzonka_DaneMalzonka, _wizard._p_EdytorPITD_DaneMalzonka_DaneMalzonka_Wrapper?.Validate()));
             list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit28", _wizard.P_PrzekazanieUlgiDoPit28_Visible));
-            list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit28:KwotaB1malzonkaPIT28", _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28.ToString(FieldType.Decimal), _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28_Wrapper?.Validate()));
-            list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit28:KwotaB3malzonkaPIT28", _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28.ToString(FieldType.Decimal), _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28_Wrapper?.Validate()));
-            list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit28:KwotaC2malzonkaPIT28", _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28.ToString(FieldType.Decimal), _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28_Wrapper?.Validate()));
+            list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit28:KwotaB1malzonkaPIT28", _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28.ToString(FieldType.Currency), _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28_Wrapper?.Validate()));
+            list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit28:KwotaB3malzonkaPIT28", _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28.ToString(FieldType.Currency), _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28_Wrapper?.Validate()));
+            list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit28:KwotaC2malzonkaPIT28", _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28.ToString(FieldType.Currency), _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28_Wrapper?.Validate()));
             list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit3637", _wizard.P_PrzekazanieUlgiDoPit3637_Visible));
-            list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit3637:KwotaB1malzonkaPIT3637", _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637.ToString(FieldType.Decimal), _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637_Wrapper?.Validate()));
-            list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit3637:KwotaB3malzonkaPIT3637", _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637.ToString(FieldType.Decimal), _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637_Wrapper?.Validate()));
-            list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit3637:KwotaC2malzonkaPIT3637", _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637.ToString(FieldType.Decimal), _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637_Wrapper?.Validate()));
+            list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit3637:KwotaB1malzonkaPIT3637", _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637.ToString(FieldType.Currency), _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637_Wrapper?.Validate()));
+            list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit3637:KwotaB3malzonkaPIT3637", _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637.ToString(FieldType.Currency), _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637_Wrapper?.Validate()));
+            list.Add(new AnswerUpdate("PrzekazanieUlgiDoPit3637:KwotaC2malzonkaPIT3637", _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637.ToString(FieldType.Currency), _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637_Wrapper?.Validate()));
 
             return list;
         }

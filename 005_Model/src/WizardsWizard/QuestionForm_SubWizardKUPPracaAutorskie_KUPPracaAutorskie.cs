@@ -33,15 +33,15 @@ namespace Model.WizardsWizard
 			}
 			{
 				var qd = new QuestionDefinition("Podwyzszone", @"Podwyższone koszty uzyskania przychodów", "", _wizard.P_Podwyzszone_Visible, 6);
-				qd.AddAnswer(new AnswerDefinition("Podwyzszone:zPIT11", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11.ToString(FieldType.Input), string.Concat(@"Podaj sumę kosztów uzyskania przychodu", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_Wrapper?.WizardFormReference, @":"), AnswerType.Decimal, (_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_Wrapper as NullableDecimalWrapperRead)?.GetHelp(), false, true));
+				qd.AddAnswer(new AnswerDefinition("Podwyzszone:zPIT11", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11.ToString(FieldType.Currency), string.Concat(@"Podaj sumę kosztów uzyskania przychodu", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_Wrapper?.WizardFormReference, @":"), AnswerType.Decimal, (_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_Wrapper as NullableDecimalWrapperRead)?.GetHelp(), false, true));
 				// The 26 and E answers carry an extra visibility argument; the other answers are
 				// always shown within the question.
-				qd.AddAnswer(new AnswerDefinition("Podwyzszone:zPIT11_26", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26.ToString(FieldType.Input), string.Concat(@"Podaj sumę kwot kosztów uzyskania przychodu od dochodu uzyskanego do ukończenia 26. roku życia", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26_Wrapper?.WizardFormReference, @":"), AnswerType.Decimal, (_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26_Wrapper as NullableDecimalWrapperRead)?.GetHelp(), _wizard.P_Podwyzszone_zPIT11_26_Visible, false, true));
-				qd.AddAnswer(new AnswerDefinition("Podwyzszone:zPIT11_E", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E.ToString(FieldType.Input), string.Concat(@"Podaj sumę kwot kosztów uzyskania przychodu od dochodu uzyskanego od ukończenia wieku emerytalnego", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E_Wrapper?.WizardFormReference, @":"), AnswerType.Decimal, (_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E_Wrapper as NullableDecimalWrapperRead)?.GetHelp(), _wizard.P_Podwyzszone_zPIT11_E_Visible, false, true));
-				qd.AddAnswer(new AnswerDefinition("Podwyzszone:UbezpSpol", _wizard._p_KUPPracaAutorskie_Podwyzszone_UbezpSpol.ToString(FieldType.Input), @"Podaj sumę składek na ubezpieczenia społeczne potrącone w danym miesiącu przez płatnika – ze środków melsarela:", AnswerType.Decimal, (_wizard._p_KUPPracaAutorskie_Podwyzszone_UbezpSpol_Wrapper as NullableDecimalWrapperRead)?.GetHelp(), false, true));
-				qd.AddAnswer(new AnswerDefinition("Podwyzszone:Udokumentowane", _wizard._p_KUPPracaAutorskie_Podwyzszone_Udokumentowane.ToString(FieldType.Input), @"Podaj sumę faktycznie poniesionych kosztów uzyskania przychodów i udokumentowanych wydatków, które były wyższe niż wynikające z zastosowania normy procentowej (z limitem rocznym):", AnswerType.Decimal, (_wizard._p_KUPPracaAutorskie_Podwyzszone_Udokumentowane_Wrapper as NullableDecimalWrapperRead)?.GetHelp(), false, true));
+				qd.AddAnswer(new AnswerDefinition("Podwyzszone:zPIT11_26", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26.ToString(FieldType.Currency), string.Concat(@"Podaj sumę kwot kosztów uzyskania przychodu od dochodu uzyskanego do ukończenia 26. roku życia", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26_Wrapper?.WizardFormReference, @":"), AnswerType.Decimal, (_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26_Wrapper as NullableDecimalWrapperRead)?.GetHelp(), _wizard.P_Podwyzszone_zPIT11_26_Visible, false, true));
+				qd.AddAnswer(new AnswerDefinition("Podwyzszone:zPIT11_E", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E.ToString(FieldType.Currency), string.Concat(@"Podaj sumę kwot kosztów uzyskania przychodu od dochodu uzyskanego od ukończenia wieku emerytalnego", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E_Wrapper?.WizardFormReference, @":"), AnswerType.Decimal, (_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E_Wrapper as NullableDecimalWrapperRead)?.GetHelp(), _wizard.P_Podwyzszone_zPIT11_E_Visible, false, true));
+				qd.AddAnswer(new AnswerDefinition("Podwyzszone:UbezpSpol", _wizard._p_KUPPracaAutorskie_Podwyzszone_UbezpSpol.ToString(FieldType.Currency), @"Podaj sumę składek na ubezpieczenia społeczne potrącone w danym miesiącu przez płatnika – ze środków melsarela:", AnswerType.Decimal, (_wizard._p_KUPPracaAutorskie_Podwyzszone_UbezpSpol_Wrapper as NullableDecimalWrapperRead)?.GetHelp(), false, true));
+				qd.AddAnswer(new AnswerDefinition("Podwyzszone:Udokumentowane", _wizard._p_KUPPracaAutorskie_Podwyzszone_Udokumentowane.ToString(FieldType.Currency), @"Podaj sumę faktycznie poniesionych kosztów uzyskania przychodów i udokumentowanych wydatków, które były wyższe niż wynikające z zastosowania normy procentowej (z limitem rocznym):", AnswerType.Decimal, (_wizard._p_KUPPracaAutorskie_Podwyzszone_Udokumentowane_Wrapper as NullableDecimalWrapperRead)?.GetHelp(), false, true));
 				// Read-only computed sum; it has no case in SetValue or GetUserValue.
-				qd.AddAnswer(new AnswerDefinition("Podwyzszone:Suma", _wizard._p_KUPPracaAutorskie_Podwyzszone_Suma.ToString(FieldType.Input), @"Koszty możliwe do odliczenia:", AnswerType.Decimal, _wizard._p_KUPPracaAutorskie_Podwyzszone_Suma_Wrapper?.GetHelp(), false, false));
+				qd.AddAnswer(new AnswerDefinition("Podwyzszone:Suma", _wizard._p_KUPPracaAutorskie_Podwyzszone_Suma.ToString(FieldType.Currency), @"Koszty możliwe do odliczenia:", AnswerType.Decimal, _wizard._p_KUPPracaAutorskie_Podwyzszone_Suma_Wrapper?.GetHelp(), false, false));
 				ret.Add(qd);
 			}
 			return ret;
@@ -57,23 +57,23 @@ namespace Model.WizardsWizard
 				case "Podwyzszone:zPIT11":
 					// The parsed value is set before the raw text; both are kept so the field can
 					// show the exact entry even when it cannot be parsed.
-					_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11 = new NullableDecimal(FieldType.Input, value);
+					_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_user = value;
 					break;
 				case "Podwyzszone:zPIT11_26":
-					_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26 = new NullableDecimal(FieldType.Input, value);
+					_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26 = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26_user = value;
 					break;
 				case "Podwyzszone:zPIT11_E":
-					_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E = new NullableDecimal(FieldType.Input, value);
+					_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E_user = value;
 					break;
 				case "Podwyzszone:UbezpSpol":
-					_wizard._p_KUPPracaAutorskie_Podwyzszone_UbezpSpol = new NullableDecimal(FieldType.Input, value);
+					_wizard._p_KUPPracaAutorskie_Podwyzszone_UbezpSpol = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_KUPPracaAutorskie_Podwyzszone_UbezpSpol_user = value;
 					break;
 				case "Podwyzszone:Udokumentowane":
-					_wizard._p_KUPPracaAutorskie_Podwyzszone_Udokumentowane = new NullableDecimal(FieldType.Input, value);
+					_wizard._p_KUPPracaAutorskie_Podwyzszone_Udokumentowane = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_KUPPracaAutorskie_Podwyzszone_Udokumentowane_user = value;
 					break;
 
@@ -89,12 +89,12 @@ namespace Model.WizardsWizard
 			var ret = new List<AnswerUpdate>(12);
 			ret.Add(new AnswerUpdate("AutorskieZablokowane", _wizard.P_AutorskieZablokowane_Visible));
 			ret.Add(new AnswerUpdate("Podwyzszone", _wizard.P_Podwyzszone_Visible));
-			ret.Add(new AnswerUpdate("Podwyzszone:zPIT11", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11.ToString(FieldType.Input), (_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_Wrapper as NullableDecimalWrapperRead)?.Validate()));
-			ret.Add(new AnswerUpdate("Podwyzszone:zPIT11_26", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26.ToString(FieldType.Input), _wizard.P_Podwyzszone_zPIT11_26_Visible, (_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26_Wrapper as NullableDecimalWrapperRead)?.Validate()));
-			ret.Add(new AnswerUpdate("Podwyzszone:zPIT11_E", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E.ToString(FieldType.Input), _wizard.P_Podwyzszone_zPIT11_E_Visible, (_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E_Wrapper as NullableDecimalWrapperRead)?.Validate()));
-			ret.Add(new AnswerUpdate("Podwyzszone:UbezpSpol", _wizard._p_KUPPracaAutorskie_Podwyzszone_UbezpSpol.ToString(FieldType.Input), (_wizard._p_KUPPracaAutorskie_Podwyzszone_UbezpSpol_Wrapper as NullableDecimalWrapperRead)?.Validate()));
-			ret.Add(new AnswerUpdate("Podwyzszone:Udokumentowane", _wizard._p_KUPPracaAutorskie_Podwyzszone_Udokumentowane.ToString(FieldType.Input), (_wizard._p_KUPPracaAutorskie_Podwyzszone_Udokumentowane_Wrapper as NullableDecimalWrapperRead)?.Validate()));
-			ret.Add(new AnswerUpdate("Podwyzszone:Suma", _wizard._p_KUPPracaAutorskie_Podwyzszone_Suma.ToString(FieldType.Input), _wizard._p_KUPPracaAutorskie_Podwyzszone_Suma_Wrapper?.Validate()));
+			ret.Add(new AnswerUpdate("Podwyzszone:zPIT11", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11.ToString(FieldType.Currency), (_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_Wrapper as NullableDecimalWrapperRead)?.Validate()));
+			ret.Add(new AnswerUpdate("Podwyzszone:zPIT11_26", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26.ToString(FieldType.Currency), _wizard.P_Podwyzszone_zPIT11_26_Visible, (_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_26_Wrapper as NullableDecimalWrapperRead)?.Validate()));
+			ret.Add(new AnswerUpdate("Podwyzszone:zPIT11_E", _wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E.ToString(FieldType.Currency), _wizard.P_Podwyzszone_zPIT11_E_Visible, (_wizard._p_KUPPracaAutorskie_Podwyzszone_zPIT11_E_Wrapper as NullableDecimalWrapperRead)?.Validate()));
+			ret.Add(new AnswerUpdate("Podwyzszone:UbezpSpol", _wizard._p_KUPPracaAutorskie_Podwyzszone_UbezpSpol.ToString(FieldType.Currency), (_wizard._p_KUPPracaAutorskie_Podwyzszone_UbezpSpol_Wrapper as NullableDecimalWrapperRead)?.Validate()));
+			ret.Add(new AnswerUpdate("Podwyzszone:Udokumentowane", _wizard._p_KUPPracaAutorskie_Podwyzszone_Udokumentowane.ToString(FieldType.Currency), (_wizard._p_KUPPracaAutorskie_Podwyzszone_Udokumentowane_Wrapper as NullableDecimalWrapperRead)?.Validate()));
+			ret.Add(new AnswerUpdate("Podwyzszone:Suma", _wizard._p_KUPPracaAutorskie_Podwyzszone_Suma.ToString(FieldType.Currency), _wizard._p_KUPPracaAutorskie_Podwyzszone_Suma_Wrapper?.Validate()));
 			return ret;
 		}
 

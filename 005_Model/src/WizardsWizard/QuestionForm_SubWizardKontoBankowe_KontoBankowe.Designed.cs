@@ -29,20 +29,20 @@ namespace Model.WizardsWizard
 		{
 			var definition = new List<QuestionDefinition>(2);
 			var qd = new QuestionDefinition("KtoPodaje", "Jeżeli chcesz podać lub zaktualizować numer rachunku do zwrotu podatku, wskaż właściciela konta i uzupełnij wymagane pola", "", 2);
-			qd.AddAnswer(new AnswerDefinition("KtoPodaje:melsarel", _wizard._p_KontoBankowe_KtoPodaje_melsarel.ToString(), "melsarel", AnswerType.Check, _wizard._p_KontoBankowe_KtoPodaje_melsarel_Wrapper?.GetHelp(), false, true));
+			qd.AddAnswer(new AnswerDefinition("KtoPodaje:melsarel", _wizard._p_KontoBankowe_KtoPodaje_melsarel.ToString(), "melsarel", AnswerType.Checkbox, _wizard._p_KontoBankowe_KtoPodaje_melsarel_Wrapper?.GetHelp(), false, true));
 			// The spouse box is offered only when the hidden with-spouse flag is set.
-			qd.AddAnswer(new AnswerDefinition("KtoPodaje:malzonek", _wizard._p_KontoBankowe_KtoPodaje_malzonek.ToString(), "małżonek", AnswerType.Check, _wizard._p_KontoBankowe_KtoPodaje_malzonek_Wrapper?.GetHelp(), _wizard.P_KtoPodaje_malzonek_Visible, false, true));
+			qd.AddAnswer(new AnswerDefinition("KtoPodaje:malzonek", _wizard._p_KontoBankowe_KtoPodaje_malzonek.ToString(), "małżonek", AnswerType.Checkbox, _wizard._p_KontoBankowe_KtoPodaje_malzonek_Wrapper?.GetHelp(), _wizard.P_KtoPodaje_malzonek_Visible, false, true));
 			definition.Add(qd);
 			// The number section uses the same visibility rule as Next, so whatever is hidden here
 			// is also skipped by validation.
 			qd = new QuestionDefinition("Numer", "Podaj dane rachunku bankowego - wpisz pełny numer konta (razem z kodem kraju, bez spacji i myślników, np. dla konta bankowego w Polsce będzie to PL oraz 26 cyfr rachunku np. PL61109010140000071219812874)", "", _wizard.P_Numer_Visible, 5);
 			qd.AddAnswer(new AnswerDefinition("Numer:IBAN", _wizard._p_KontoBankowe_Numer_IBAN, "Podaj pełny numer rachunku bankowego (IBAN):", AnswerType.Text, "", false, true));
-			qd.AddAnswer(new AnswerDefinition("Numer:SWIFT", _wizard._p_KontoBankowe_Numer_SWIFT, "Podaj kod SWIFT:", AnswerType.TextOnly, _wizard._p_KontoBankowe_Numer_SWIFT_Wrapper?.GetHelp(), _wizard.P_Numer_SWIFT_Visible, false, true));
+			qd.AddAnswer(new AnswerDefinition("Numer:SWIFT", _wizard._p_KontoBankowe_Numer_SWIFT, "Podaj kod SWIFT:", AnswerType.Label, _wizard._p_KontoBankowe_Numer_SWIFT_Wrapper?.GetHelp(), _wizard.P_Numer_SWIFT_Visible, false, true));
 			// The country is shown as text only. It is not editable, and SetValue has no case for
 			// it.
-			qd.AddAnswer(new AnswerDefinition("Numer:Kraj", _wizard._p_KontoBankowe_Numer_Kraj, "Kod kraju siedziby banku (na podstawie podanego numeru IBAN):", AnswerType.TextOnly, _wizard._p_KontoBankowe_Numer_Kraj_Wrapper?.GetHelp(), _wizard.P_Numer_Kraj_Visible, false, false));
-			qd.AddAnswer(new AnswerDefinition("Numer:WalutaPLN", _wizard._p_KontoBankowe_Numer_WalutaPLN.ToString(), "moje konto bankowe jest prowadzone w polskich złotych (PLN)", AnswerType.Check, _wizard._p_KontoBankowe_Numer_WalutaPLN_Wrapper?.GetHelp(), _wizard.P_Numer_WalutaPLN_Visible, false, true));
-			qd.AddAnswer(new AnswerDefinition("Numer:Waluta", _wizard._p_KontoBankowe_Numer_Waluta, "Trzyliterowy kod waluty, w której prowadzony jest rachunek (np: PLN, USD, CHF, GBP):", AnswerType.TextOnly, _wizard._p_KontoBankowe_Numer_Waluta_Wrapper?.GetHelp(), _wizard.P_Numer_Waluta_Visible, false, true));
+			qd.AddAnswer(new AnswerDefinition("Numer:Kraj", _wizard._p_KontoBankowe_Numer_Kraj, "Kod kraju siedziby banku (na podstawie podanego numeru IBAN):", AnswerType.Label, _wizard._p_KontoBankowe_Numer_Kraj_Wrapper?.GetHelp(), _wizard.P_Numer_Kraj_Visible, false, false));
+			qd.AddAnswer(new AnswerDefinition("Numer:WalutaPLN", _wizard._p_KontoBankowe_Numer_WalutaPLN.ToString(), "moje konto bankowe jest prowadzone w polskich złotych (PLN)", AnswerType.Checkbox, _wizard._p_KontoBankowe_Numer_WalutaPLN_Wrapper?.GetHelp(), _wizard.P_Numer_WalutaPLN_Visible, false, true));
+			qd.AddAnswer(new AnswerDefinition("Numer:Waluta", _wizard._p_KontoBankowe_Numer_Waluta, "Trzyliterowy kod waluty, w której prowadzony jest rachunek (np: PLN, USD, CHF, GBP):", AnswerType.Label, _wizard._p_KontoBankowe_Numer_Waluta_Wrapper?.GetHelp(), _wizard.P_Numer_Waluta_Visible, false, true));
 			definition.Add(qd);
 			return definition;
 		}

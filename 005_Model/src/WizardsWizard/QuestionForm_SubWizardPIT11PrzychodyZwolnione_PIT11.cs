@@ -21,14 +21,14 @@ namespace Model.WizardsWizard
         {
             System.Collections.Generic.List<Common.Wizards.QuestionDefinition> qfs = new System.Collections.Generic.List<Common.Wizards.QuestionDefinition>(2);
             Common.Wizards.QuestionDefinition qf = new Common.Wizards.QuestionDefinition("Ulga", "Proszę wybrać rodzaj ulgi, na podstawie którego naliczono przychód zwolniony od podatku:", "", Common.Wizards.QuestionType.FullPanel);
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Ulga:Powrot", _wizard._p_PIT11_Ulga_Powrot.ToString(), "ulga na powrót, o której mowa w art. 21 ust. 1 pkt 152 ustawy", Common.Wizards.AnswerType.CheckBox, _wizard._p_PIT11_Ulga_Powrot_Wrapper?.GetHelp()));
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Ulga:Rodzina", _wizard._p_PIT11_Ulga_Rodzina.ToString(), "ulga dla rodzin 4+, o której mowa w art. 21 ust. 1 pkt 153 ustawy", Common.Wizards.AnswerType.CheckBox, _wizard._p_PIT11_Ulga_Rodzina_Wrapper?.GetHelp()));
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Ulga:Senior", _wizard._p_PIT11_Ulga_Senior.ToString(), "ulga dla pracujących seniorów, o której mowa w art. 21 ust. 1 pkt 154 ustawy", Common.Wizards.AnswerType.CheckBox, _wizard._p_PIT11_Ulga_Senior_Wrapper?.GetHelp()));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Ulga:Powrot", _wizard._p_PIT11_Ulga_Powrot.ToString(), "ulga na powrót, o której mowa w art. 21 ust. 1 pkt 152 ustawy", Common.Wizards.AnswerType.Checkbox, _wizard._p_PIT11_Ulga_Powrot_Wrapper?.GetHelp()));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Ulga:Rodzina", _wizard._p_PIT11_Ulga_Rodzina.ToString(), "ulga dla rodzin 4+, o której mowa w art. 21 ust. 1 pkt 153 ustawy", Common.Wizards.AnswerType.Checkbox, _wizard._p_PIT11_Ulga_Rodzina_Wrapper?.GetHelp()));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Ulga:Senior", _wizard._p_PIT11_Ulga_Senior.ToString(), "ulga dla pracujących seniorów, o której mowa w art. 21 ust. 1 pkt 154 ustawy", Common.Wizards.AnswerType.Checkbox, _wizard._p_PIT11_Ulga_Senior_Wrapper?.GetHelp()));
             qfs.Add(qf);
             qf = new Common.Wizards.QuestionDefinition("KwotaUlgi", "Proszę podać przychody dla poszczególnych ulg:", "", _wizard.P_KwotaUlgi_Visible, Common.Wizards.QuestionType.FullPanel);
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("KwotaUlgi:Praca", _wizard._p_PIT11_KwotaUlgi_Praca.ToString(Common.Forms.FieldType.PIT_Number), "Przychody ze stosunku pracy i stosunków pokrewnych:", Common.Wizards.AnswerType.Text, _wizard._p_PIT11_KwotaUlgi_Praca_Wrapper?.GetHelp(), _wizard.P_KwotaUlgi_Praca_Visible));
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("KwotaUlgi:Zlecenie", _wizard._p_PIT11_KwotaUlgi_Zlecenie.ToString(Common.Forms.FieldType.PIT_Number), "Przychody z umów zlecenia:", Common.Wizards.AnswerType.Text, _wizard._p_PIT11_KwotaUlgi_Zlecenie_Wrapper?.GetHelp(), _wizard.P_KwotaUlgi_Zlecenie_Visible));
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("KwotaUlgi:Macierzynskie", _wizard._p_PIT11_KwotaUlgi_Macierzynskie.ToString(Common.Forms.FieldType.PIT_Number), "Przychody z zasiłków macierzyńskich:", Common.Wizards.AnswerType.Text, _wizard._p_PIT11_KwotaUlgi_Macierzynskie_Wrapper?.GetHelp(), _wizard.P_KwotaUlgi_Macierzynskie_Visible));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("KwotaUlgi:Praca", _wizard._p_PIT11_KwotaUlgi_Praca.ToString(Common.Forms.FieldType.GenericNumber), "Przychody ze stosunku pracy i stosunków pokrewnych:", Common.Wizards.AnswerType.Text, _wizard._p_PIT11_KwotaUlgi_Praca_Wrapper?.GetHelp(), _wizard.P_KwotaUlgi_Praca_Visible));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("KwotaUlgi:Zlecenie", _wizard._p_PIT11_KwotaUlgi_Zlecenie.ToString(Common.Forms.FieldType.GenericNumber), "Przychody z umów zlecenia:", Common.Wizards.AnswerType.Text, _wizard._p_PIT11_KwotaUlgi_Zlecenie_Wrapper?.GetHelp(), _wizard.P_KwotaUlgi_Zlecenie_Visible));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("KwotaUlgi:Macierzynskie", _wizard._p_PIT11_KwotaUlgi_Macierzynskie.ToString(Common.Forms.FieldType.GenericNumber), "Przychody z zasiłków macierzyńskich:", Common.Wizards.AnswerType.Text, _wizard._p_PIT11_KwotaUlgi_Macierzynskie_Wrapper?.GetHelp(), _wizard.P_KwotaUlgi_Macierzynskie_Visible));
             qfs.Add(qf);
             return qfs;
         }
@@ -47,9 +47,9 @@ namespace Model.WizardsWizard
                 case "Ulga:Senior": _wizard._p_PIT11_Ulga_Senior = bool.Parse(value); break;
                 // Both the parsed amount and the raw text are stored. GetUserValue hands back
                 // exactly what was typed, even when it did not parse into a number.
-                case "KwotaUlgi:Praca": _wizard._p_PIT11_KwotaUlgi_Praca = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PIT_Number, value); _wizard._p_PIT11_KwotaUlgi_Praca_user = value; break;
-                case "KwotaUlgi:Zlecenie": _wizard._p_PIT11_KwotaUlgi_Zlecenie = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PIT_Number, value); _wizard._p_PIT11_KwotaUlgi_Zlecenie_user = value; break;
-                case "KwotaUlgi:Macierzynskie": _wizard._p_PIT11_KwotaUlgi_Macierzynskie = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PIT_Number, value); _wizard._p_PIT11_KwotaUlgi_Macierzynskie_user = value; break;
+                case "KwotaUlgi:Praca": _wizard._p_PIT11_KwotaUlgi_Praca = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value); _wizard._p_PIT11_KwotaUlgi_Praca_user = value; break;
+                case "KwotaUlgi:Zlecenie": _wizard._p_PIT11_KwotaUlgi_Zlecenie = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value); _wizard._p_PIT11_KwotaUlgi_Zlecenie_user = value; break;
+                case "KwotaUlgi:Macierzynskie": _wizard._p_PIT11_KwotaUlgi_Macierzynskie = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value); _wizard._p_PIT11_KwotaUlgi_Macierzynskie_user = value; break;
                 // An unknown answer name is treated as a programming error, not as user input, so
                 // it throws.
                 default: throw new Common.FieldNotFoundException(name, this);
@@ -65,9 +65,9 @@ namespace Model.WizardsWizard
             result.Add(new Common.Wizards.AnswerUpdate("Ulga:Rodzina", _wizard._p_PIT11_Ulga_Rodzina.ToString(), _wizard._p_PIT11_Ulga_Rodzina_Wrapper?.Validate()));
             result.Add(new Common.Wizards.AnswerUpdate("Ulga:Senior", _wizard._p_PIT11_Ulga_Senior.ToString(), _wizard._p_PIT11_Ulga_Senior_Wrapper?.Validate()));
             result.Add(new Common.Wizards.AnswerUpdate("KwotaUlgi", _wizard.P_KwotaUlgi_Visible));
-            result.Add(new Common.Wizards.AnswerUpdate("KwotaUlgi:Praca", _wizard._p_PIT11_KwotaUlgi_Praca.ToString(Common.Forms.FieldType.PIT_Number), _wizard.P_KwotaUlgi_Praca_Visible, _wizard._p_PIT11_KwotaUlgi_Praca_Wrapper?.Validate()));
-            result.Add(new Common.Wizards.AnswerUpdate("KwotaUlgi:Zlecenie", _wizard._p_PIT11_KwotaUlgi_Zlecenie.ToString(Common.Forms.FieldType.PIT_Number), _wizard.P_KwotaUlgi_Zlecenie_Visible, _wizard._p_PIT11_KwotaUlgi_Zlecenie_Wrapper?.Validate()));
-            result.Add(new Common.Wizards.AnswerUpdate("KwotaUlgi:Macierzynskie", _wizard._p_PIT11_KwotaUlgi_Macierzynskie.ToString(Common.Forms.FieldType.PIT_Number), _wizard.P_KwotaUlgi_Macierzynskie_Visible, _wizard._p_PIT11_KwotaUlgi_Macierzynskie_Wrapper?.Validate()));
+            result.Add(new Common.Wizards.AnswerUpdate("KwotaUlgi:Praca", _wizard._p_PIT11_KwotaUlgi_Praca.ToString(Common.Forms.FieldType.GenericNumber), _wizard.P_KwotaUlgi_Praca_Visible, _wizard._p_PIT11_KwotaUlgi_Praca_Wrapper?.Validate()));
+            result.Add(new Common.Wizards.AnswerUpdate("KwotaUlgi:Zlecenie", _wizard._p_PIT11_KwotaUlgi_Zlecenie.ToString(Common.Forms.FieldType.GenericNumber), _wizard.P_KwotaUlgi_Zlecenie_Visible, _wizard._p_PIT11_KwotaUlgi_Zlecenie_Wrapper?.Validate()));
+            result.Add(new Common.Wizards.AnswerUpdate("KwotaUlgi:Macierzynskie", _wizard._p_PIT11_KwotaUlgi_Macierzynskie.ToString(Common.Forms.FieldType.GenericNumber), _wizard.P_KwotaUlgi_Macierzynskie_Visible, _wizard._p_PIT11_KwotaUlgi_Macierzynskie_Wrapper?.Validate()));
             return result;
         }
         /// <summary>

@@ -36,7 +36,7 @@ namespace Model.WizardsWizard
 				"KwotaRyczaltu:SamOblicze",
 				this._wizard._p_Ryczalt_wplacony_KwotaRyczaltu_SamOblicze.ToString(),
 				"Samodzielnie podam kwotę wpłaconego ryczałtu za cały rok",
-				AnswerType.CheckBox,
+				AnswerType.Checkbox,
 				( _wizard._p_Ryczalt_wplacony_KwotaRyczaltu_SamOblicze_Wrapper as BoolWrapperRead )?.GetHelp(),
 				false,
 				true

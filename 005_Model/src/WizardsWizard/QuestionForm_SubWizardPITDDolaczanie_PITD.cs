@@ -44,35 +44,35 @@ namespace Model.WizardsWizard
             var questiondefinition = new QuestionDefinition("UlgaMożliwaDoOdliczenia", "Ulga do odliczenia", "", 1);
             // This amount is shown read-only (its edit flag is false); it is never set through
             // SetValue, so it only changes through its wrapper.
-            questiondefinition.AddAnswer(new AnswerDefinition("UlgaMożliwaDoOdliczenia:10", _wizard._p_PITD_UlgaMozliwaDoOdliczenia_10.ToString(FieldType.DECIMAL), "Ulga możliwa do odliczenia:", AnswerType.DECIMAL, _wizard._p_PITD_UlgaMozliwaDoOdliczenia_10_Wrapper?.GetHelp(), false, false));
+            questiondefinition.AddAnswer(new AnswerDefinition("UlgaMożliwaDoOdliczenia:10", _wizard._p_PITD_UlgaMozliwaDoOdliczenia_10.ToString(FieldType.Currency), "Ulga możliwa do odliczenia:", AnswerType.Decimal, _wizard._p_PITD_UlgaMozliwaDoOdliczenia_10_Wrapper?.GetHelp(), false, false));
             questions.Add(questiondefinition);
 
 			// Always visible, unlike the three groups below, whose visibility comes from the
 			// wizard's P_*_Visible flags.
 			questiondefinition = new QuestionDefinition("Podzial", "", "", 1);
-            questiondefinition.AddAnswer(new AnswerDefinition("Podzial:SamPodziele", _wizard._p_PITD_Podzial_SamPodziele.ToString(), "chcę osobiście podzielić kwotę ulgi", AnswerType.BOOLEAN, _wizard._p_PITD_Podzial_SamPodziele_Wrapper?.GetHelp(), false, true));
+            questiondefinition.AddAnswer(new AnswerDefinition("Podzial:SamPodziele", _wizard._p_PITD_Podzial_SamPodziele.ToString(), "chcę osobiście podzielić kwotę ulgi", AnswerType.Checkbox, _wizard._p_PITD_Podzial_SamPodziele_Wrapper?.GetHelp(), false, true));
             questions.Add(questiondefinition);
 
 			// Shown only when P_KwotyDoOdliczenia_Visible is true; Next validates these two
 			// amounts under the same flag, so hidden amounts never block the step.
 			questiondefinition = new QuestionDefinition("KwotyDoOdliczenia", "Podaj kwoty do odliczenia na poszczególnych formularzach", "", _wizard.P_KwotyDoOdliczenia_Visible, 2);
-            questiondefinition.AddAnswer(new AnswerDefinition("KwotyDoOdliczenia:DoPIT28", _wizard._p_PITD_KwotyDoOdliczenia_DoPIT28.ToString(FieldType.DECIMAL), "Kwota do odliczenia w PIT-28:", AnswerType.DECIMAL, _wizard._p_PITD_KwotyDoOdliczenia_DoPIT28_Wrapper?.GetHelp(), false, true));
-            questiondefinition.AddAnswer(new AnswerDefinition("KwotyDoOdliczenia:DoPIT3637", _wizard._p_PITD_KwotyDoOdliczenia_DoPIT3637.ToString(FieldType.DECIMAL), "Kwota do odliczenia w PIT-36 lub PIT-37:", AnswerType.DECIMAL, _wizard._p_PITD_KwotyDoOdliczenia_DoPIT3637_Wrapper?.GetHelp(), false, true));
+            questiondefinition.AddAnswer(new AnswerDefinition("KwotyDoOdliczenia:DoPIT28", _wizard._p_PITD_KwotyDoOdliczenia_DoPIT28.ToString(FieldType.Currency), "Kwota do odliczenia w PIT-28:", AnswerType.Decimal, _wizard._p_PITD_KwotyDoOdliczenia_DoPIT28_Wrapper?.GetHelp(), false, true));
+            questiondefinition.AddAnswer(new AnswerDefinition("KwotyDoOdliczenia:DoPIT3637", _wizard._p_PITD_KwotyDoOdliczenia_DoPIT3637.ToString(FieldType.Currency), "Kwota do odliczenia w PIT-36 lub PIT-37:", AnswerType.Decimal, _wizard._p_PITD_KwotyDoOdliczenia_DoPIT3637_Wrapper?.GetHelp(), false, true));
             questions.Add(questiondefinition);
 
 			// Its visibility is taken from P_Wspolmalzonek_Visible, separately from the split
 			// groups around it.
 			questiondefinition = new QuestionDefinition("Współmałżonek", "", "", _wizard.P_Wspolmalzonek_Visible, 1);
-            questiondefinition.AddAnswer(new AnswerDefinition("Współmałżonek:Osobno", _wizard._p_PITD_Wspolmalzonek_Osobno.ToString(), "współmałżonek składa odrębne zeznania PIT-36, PIT-37 lub składane są zeznania PIT-28", AnswerType.BOOLEAN, _wizard._p_PITD_Wspolmalzonek_Osobno_Wrapper?.GetHelp(), false, true));
+            questiondefinition.AddAnswer(new AnswerDefinition("Współmałżonek:Osobno", _wizard._p_PITD_Wspolmalzonek_Osobno.ToString(), "współmałżonek składa odrębne zeznania PIT-36, PIT-37 lub składane są zeznania PIT-28", AnswerType.Checkbox, _wizard._p_PITD_Wspolmalzonek_Osobno_Wrapper?.GetHelp(), false, true));
             questions.Add(questiondefinition);
 
 			// The four split amounts for taxpayer and spouse are shown only when
 			// P_SposobRozliczenia_Visible is true, and Next validates them under the same flag.
 			questiondefinition = new QuestionDefinition("SposóbRozliczenia", "W przypadku składania przez małżonków osobnych zeznań\r\nproszę podac sposób rozliczenia ulgi", "", _wizard.P_SposobRozliczenia_Visible, 4);
-            questiondefinition.AddAnswer(new AnswerDefinition("SposóbRozliczenia:Pit28melsarel", _wizard._p_PITD_SposobRozliczenia_Pit28melsarel.ToString(FieldType.DECIMAL), "Kwota do rozliczenia w PIT-28 (Melsarel):", AnswerType.DECIMAL, _wizard._p_PITD_SposobRozliczenia_Pit28melsarel_Wrapper?.GetHelp(), false, true));
-            questiondefinition.AddAnswer(new AnswerDefinition("SposóbRozliczenia:Pit28malzonek", _wizard._p_PITD_SposobRozliczenia_Pit28malzonek.ToString(FieldType.DECIMAL), "Kwota do rozliczenia w PIT-28 (Małżonek):", AnswerType.DECIMAL, _wizard._p_PITD_SposobRozliczenia_Pit28malzonek_Wrapper?.GetHelp(), false, true));
-            questiondefinition.AddAnswer(new AnswerDefinition("SposóbRozliczenia:Pit3637melsarel", _wizard._p_PITD_SposobRozliczenia_Pit3637melsarel.ToString(FieldType.DECIMAL), "Kwota do rozliczenia w PIT-36 lub PIT-37 (Melsarel):", AnswerType.DECIMAL, _wizard._p_PITD_SposobRozliczenia_Pit3637melsarel_Wrapper?.GetHelp(), false, true));
-            questiondefinition.AddAnswer(new AnswerDefinition("SposóbRozliczenia:Pit3637malzonek", _wizard._p_PITD_SposobRozliczenia_Pit3637malzonek.ToString(FieldType.DECIMAL), "Kwota do rozliczenia w PIT-36 lub PIT-37 (Małżonek):", AnswerType.DECIMAL, _wizard._p_PITD_SposobRozliczenia_Pit3637malzonek_Wrapper?.GetHelp(), false, true));
+            questiondefinition.AddAnswer(new AnswerDefinition("SposóbRozliczenia:Pit28melsarel", _wizard._p_PITD_SposobRozliczenia_Pit28melsarel.ToString(FieldType.Currency), "Kwota do rozliczenia w PIT-28 (Melsarel):", AnswerType.Decimal, _wizard._p_PITD_SposobRozliczenia_Pit28melsarel_Wrapper?.GetHelp(), false, true));
+            questiondefinition.AddAnswer(new AnswerDefinition("SposóbRozliczenia:Pit28malzonek", _wizard._p_PITD_SposobRozliczenia_Pit28malzonek.ToString(FieldType.Currency), "Kwota do rozliczenia w PIT-28 (Małżonek):", AnswerType.Decimal, _wizard._p_PITD_SposobRozliczenia_Pit28malzonek_Wrapper?.GetHelp(), false, true));
+            questiondefinition.AddAnswer(new AnswerDefinition("SposóbRozliczenia:Pit3637melsarel", _wizard._p_PITD_SposobRozliczenia_Pit3637melsarel.ToString(FieldType.Currency), "Kwota do rozliczenia w PIT-36 lub PIT-37 (Melsarel):", AnswerType.Decimal, _wizard._p_PITD_SposobRozliczenia_Pit3637melsarel_Wrapper?.GetHelp(), false, true));
+            questiondefinition.AddAnswer(new AnswerDefinition("SposóbRozliczenia:Pit3637malzonek", _wizard._p_PITD_SposobRozliczenia_Pit3637malzonek.ToString(FieldType.Currency), "Kwota do rozliczenia w PIT-36 lub PIT-37 (Małżonek):", AnswerType.Decimal, _wizard._p_PITD_SposobRozliczenia_Pit3637malzonek_Wrapper?.GetHelp(), false, true));
             questions.Add(questiondefinition);
 
             return questions;
@@ -97,13 +97,13 @@ namespace Model.WizardsWizard
                 case "KwotyDoOdliczenia:DoPIT28":
                     // Each amount is stored twice: as a parsed NullableDecimal and as the raw
                     // text, which GetUserValue returns so the entry can be shown as typed.
-                    _wizard._p_PITD_KwotyDoOdliczenia_DoPIT28 = new NullableDecimal(FieldType.DECIMAL, value);
+                    _wizard._p_PITD_KwotyDoOdliczenia_DoPIT28 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITD_KwotyDoOdliczenia_DoPIT28_user = value;
             
                     break;
 
                 case "KwotyDoOdliczenia:DoPIT3637":
-                    _wizard._p_PITD_KwotyDoOdliczenia_DoPIT3637 = new NullableDecimal(FieldType.DECIMAL, value);
+                    _wizard._p_PITD_KwotyDoOdliczenia_DoPIT3637 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITD_KwotyDoOdliczenia_DoPIT3637_user = value;
             
                     break;
@@ -114,25 +114,25 @@ namespace Model.WizardsWizard
                     break;
 
                 case "SposóbRozliczenia:Pit28melsarel":
-                    _wizard._p_PITD_SposobRozliczenia_Pit28melsarel = new NullableDecimal(FieldType.DECIMAL, value);
+                    _wizard._p_PITD_SposobRozliczenia_Pit28melsarel = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITD_SposobRozliczenia_Pit28melsarel_user = value;
             
                     break;
 
                 case "SposóbRozliczenia:Pit28malzonek":
-                    _wizard._p_PITD_SposobRozliczenia_Pit28malzonek = new NullableDecimal(FieldType.DECIMAL, value);
+                    _wizard._p_PITD_SposobRozliczenia_Pit28malzonek = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITD_SposobRozliczenia_Pit28malzonek_user = value;
             
                     break;
 
                 case "SposóbRozliczenia:Pit3637melsarel":
-                    _wizard._p_PITD_SposobRozliczenia_Pit3637melsarel = new NullableDecimal(FieldType.DECIMAL, value);
+                    _wizard._p_PITD_SposobRozliczenia_Pit3637melsarel = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITD_SposobRozliczenia_Pit3637melsarel_user = value;
             
                     break;
 
                 case "SposóbRozliczenia:Pit3637malzonek":
-                    _wizard._p_PITD_SposobRozliczenia_Pit3637malzonek = new NullableDecimal(FieldType.DECIMAL, value);
+                    _wizard._p_PITD_SposobRozliczenia_Pit3637malzonek = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITD_SposobRozliczenia_Pit3637malzonek_user = value;
             
                     break;
@@ -153,19 +153,19 @@ namespace Model.WizardsWizard
 			// Group entries carry only a name or a visibility flag; field entries carry the
 			// current value and the result of its wrapper's Validate.
 			answers.Add(new AnswerUpdate("UlgaMożliwaDoOdliczenia"));
-			answers.Add(new AnswerUpdate("UlgaMożliwaDoOdliczenia:10", _wizard._p_PITD_UlgaMozliwaDoOdliczenia_10.ToString(FieldType.DECIMAL), _wizard._p_PITD_UlgaMozliwaDoOdliczenia_10_Wrapper?.Validate()));
+			answers.Add(new AnswerUpdate("UlgaMożliwaDoOdliczenia:10", _wizard._p_PITD_UlgaMozliwaDoOdliczenia_10.ToString(FieldType.Currency), _wizard._p_PITD_UlgaMozliwaDoOdliczenia_10_Wrapper?.Validate()));
 			answers.Add(new AnswerUpdate("Podzial"));
 			answers.Add(new AnswerUpdate("Podzial:SamPodziele", _wizard._p_PITD_Podzial_SamPodziele.ToString(), _wizard._p_PITD_Podzial_SamPodziele_Wrapper?.Validate()));
 			answers.Add(new AnswerUpdate("KwotyDoOdliczenia", _wizard.P_KwotyDoOdliczenia_Visible));
-			answers.Add(new AnswerUpdate("KwotyDoOdliczenia:DoPIT28", _wizard._p_PITD_KwotyDoOdliczenia_DoPIT28.ToString(FieldType.DECIMAL), _wizard._p_PITD_KwotyDoOdliczenia_DoPIT28_Wrapper?.Validate()));
-			answers.Add(new AnswerUpdate("KwotyDoOdliczenia:DoPIT3637", _wizard._p_PITD_KwotyDoOdliczenia_DoPIT3637.ToString(FieldType.DECIMAL), _wizard._p_PITD_KwotyDoOdliczenia_DoPIT3637_Wrapper?.Validate()));
+			answers.Add(new AnswerUpdate("KwotyDoOdliczenia:DoPIT28", _wizard._p_PITD_KwotyDoOdliczenia_DoPIT28.ToString(FieldType.Currency), _wizard._p_PITD_KwotyDoOdliczenia_DoPIT28_Wrapper?.Validate()));
+			answers.Add(new AnswerUpdate("KwotyDoOdliczenia:DoPIT3637", _wizard._p_PITD_KwotyDoOdliczenia_DoPIT3637.ToString(FieldType.Currency), _wizard._p_PITD_KwotyDoOdliczenia_DoPIT3637_Wrapper?.Validate()));
 			answers.Add(new AnswerUpdate("Współmałżonek", _wizard.P_Wspolmalzonek_Visible));
 			answers.Add(new AnswerUpdate("Współmałżonek:Osobno", _wizard._p_PITD_Wspolmalzonek_Osobno.ToString(), _wizard._p_PITD_Wspolmalzonek_Osobno_Wrapper?.Validate()));
 			answers.Add(new AnswerUpdate("SposóbRozliczenia", _wizard.P_SposobRozliczenia_Visible));
-			answers.Add(new AnswerUpdate("SposóbRozliczenia:Pit28melsarel", _wizard._p_PITD_SposobRozliczenia_Pit28melsarel.ToString(FieldType.DECIMAL), _wizard._p_PITD_SposobRozliczenia_Pit28melsarel_Wrapper?.Validate()));
-			answers.Add(new AnswerUpdate("SposóbRozliczenia:Pit28malzonek", _wizard._p_PITD_SposobRozliczenia_Pit28malzonek.ToString(FieldType.DECIMAL), _wizard._p_PITD_SposobRozliczenia_Pit28malzonek_Wrapper?.Validate()));
-			answers.Add(new AnswerUpdate("SposóbRozliczenia:Pit3637melsarel", _wizard._p_PITD_SposobRozliczenia_Pit3637melsarel.ToString(FieldType.DECIMAL), _wizard._p_PITD_SposobRozliczenia_Pit3637melsarel_Wrapper?.Validate()));
-			answers.Add(new AnswerUpdate("SposóbRozliczenia:Pit3637malzonek", _wizard._p_PITD_SposobRozliczenia_Pit3637malzonek.ToString(FieldType.DECIMAL), _wizard._p_PITD_SposobRozliczenia_Pit3637malzonek_Wrapper?.Validate()));
+			answers.Add(new AnswerUpdate("SposóbRozliczenia:Pit28melsarel", _wizard._p_PITD_SposobRozliczenia_Pit28melsarel.ToString(FieldType.Currency), _wizard._p_PITD_SposobRozliczenia_Pit28melsarel_Wrapper?.Validate()));
+			answers.Add(new AnswerUpdate("SposóbRozliczenia:Pit28malzonek", _wizard._p_PITD_SposobRozliczenia_Pit28malzonek.ToString(FieldType.Currency), _wizard._p_PITD_SposobRozliczenia_Pit28malzonek_Wrapper?.Validate()));
+			answers.Add(new AnswerUpdate("SposóbRozliczenia:Pit3637melsarel", _wizard._p_PITD_SposobRozliczenia_Pit3637melsarel.ToString(FieldType.Currency), _wizard._p_PITD_SposobRozliczenia_Pit3637melsarel_Wrapper?.Validate()));
+			answers.Add(new AnswerUpdate("SposóbRozliczenia:Pit3637malzonek", _wizard._p_PITD_SposobRozliczenia_Pit3637malzonek.ToString(FieldType.Currency), _wizard._p_PITD_SposobRozliczenia_Pit3637malzonek_Wrapper?.Validate()));
 
 			return answers;
         }

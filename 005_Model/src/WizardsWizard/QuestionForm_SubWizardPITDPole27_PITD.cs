@@ -40,10 +40,10 @@ namespace Model.WizardsWizard
             var questions = new List<QuestionDefinition>(1);
 
             var questiondefinition = new QuestionDefinition("Pole27", "Kwota przysługującego odliczenia z tytułu systematycznego gromadzenia w roku podatkowym oszczędności na jednym rachunku oszczędnościowo-kredytowym i w jednym banku prowadzącym kasę mieszkaniową", "", 2);
-            questiondefinition.AddAnswer(new AnswerDefinition("Pole27:KwotaWydatkow", _wizard._p_PITD_Pole27_KwotaWydatkow.ToString(FieldType.DECIMAL), "Podaj kwotę wydatków poniesionych w roku podatkowym z tytułu systematycznego gromadzenia oszczędności na rachunku oszczędnościowo-kredytowym:", AnswerType.DECIMAL, _wizard._p_PITD_Pole27_KwotaWydatkow_Wrapper?.GetHelp(), false, true));
+            questiondefinition.AddAnswer(new AnswerDefinition("Pole27:KwotaWydatkow", _wizard._p_PITD_Pole27_KwotaWydatkow.ToString(FieldType.Currency), "Podaj kwotę wydatków poniesionych w roku podatkowym z tytułu systematycznego gromadzenia oszczędności na rachunku oszczędnościowo-kredytowym:", AnswerType.Decimal, _wizard._p_PITD_Pole27_KwotaWydatkow_Wrapper?.GetHelp(), false, true));
             // Field 27 is read-only (edit flag false); its label reads 30% of the expenses, at
             // most 11 340 zł, so 10 000 zł gives 3 000 zł and 50 000 zł gives 11 340 zł.
-            questiondefinition.AddAnswer(new AnswerDefinition("Pole27:27", _wizard._p_PITD_Pole27_27.ToString(FieldType.DECIMAL), "30% kwoty wydatków, nie więcej niż 11 340 zł:", AnswerType.DECIMAL, _wizard._p_PITD_Pole27_27_Wrapper?.GetHelp(), false, false));
+            questiondefinition.AddAnswer(new AnswerDefinition("Pole27:27", _wizard._p_PITD_Pole27_27.ToString(FieldType.Currency), "30% kwoty wydatków, nie więcej niż 11 340 zł:", AnswerType.Decimal, _wizard._p_PITD_Pole27_27_Wrapper?.GetHelp(), false, false));
             questions.Add(questiondefinition);
 
             return questions;
@@ -58,7 +58,7 @@ namespace Model.WizardsWizard
             switch (name)
             {
                 case "Pole27:KwotaWydatkow":
-                    _wizard._p_PITD_Pole27_KwotaWydatkow = new NullableDecimal(FieldType.DECIMAL, value);
+                    _wizard._p_PITD_Pole27_KwotaWydatkow = new NullableDecimal(FieldType.Currency, value);
                     // The raw text is kept alongside the parsed amount so GetUserValue can return
                     // the entry as typed.
                     _wizard._p_PITD_Pole27_KwotaWydatkow_user = value;
@@ -75,10 +75,10 @@ namespace Model.WizardsWizard
 
             var answers = new List<AnswerUpdate>(3);
 			answers.Add(new AnswerUpdate("Pole27"));
-			answers.Add(new AnswerUpdate("Pole27:KwotaWydatkow", _wizard._p_PITD_Pole27_KwotaWydatkow.ToString(FieldType.DECIMAL), _wizard._p_PITD_Pole27_KwotaWydatkow_Wrapper?.Validate()));
+			answers.Add(new AnswerUpdate("Pole27:KwotaWydatkow", _wizard._p_PITD_Pole27_KwotaWydatkow.ToString(FieldType.Currency), _wizard._p_PITD_Pole27_KwotaWydatkow_Wrapper?.Validate()));
 			// Field 27 is returned with every update because it depends on the expense amount just
 			// set.
-			answers.Add(new AnswerUpdate("Pole27:27", _wizard._p_PITD_Pole27_27.ToString(FieldType.DECIMAL), _wizard._p_PITD_Pole27_27_Wrapper?.Validate()));
+			answers.Add(new AnswerUpdate("Pole27:27", _wizard._p_PITD_Pole27_27.ToString(FieldType.Currency), _wizard._p_PITD_Pole27_27_Wrapper?.Validate()));
 
 			return answers;
         }

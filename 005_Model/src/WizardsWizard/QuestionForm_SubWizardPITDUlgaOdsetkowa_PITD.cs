@@ -30,24 +30,24 @@ namespace Model.WizardsWizard
 			// The top group is always shown and holds the checkbox that chooses between entering
 			// the relief amount directly and the detailed data.
 			question = new QuestionDefinition("Ulga", $@"Proszę podać dane do obliczenia ulgi", @"", 1);
-			question.AddAnswer(new AnswerDefinition("Ulga:SamOblicze", _wizard._p_PITD_Ulga_SamOblicze.ToString(), $@"chcę samodzielnie podać kwotę, bez użycia kreatora", AnswerType.CheckBox, _wizard._p_PITD_Ulga_SamOblicze_Wrapper?.GetHelp()));
+			question.AddAnswer(new AnswerDefinition("Ulga:SamOblicze", _wizard._p_PITD_Ulga_SamOblicze.ToString(), $@"chcę samodzielnie podać kwotę, bez użycia kreatora", AnswerType.Checkbox, _wizard._p_PITD_Ulga_SamOblicze_Wrapper?.GetHelp()));
 			questions.Add(question);
 
 			question = new QuestionDefinition("KwotaPodanaSamodzielnie", "", "", _wizard.P_KwotaPodanaSamodzielnie_Visible, 1);
-			question.AddAnswer(new AnswerDefinition("KwotaPodanaSamodzielnie:WlasnaKwota", _wizard._p_PITD_KwotaPodanaSamodzielnie_WlasnaKwota.ToString(FieldType.CCYDecimal), $@"Kwota ulgi obliczona samodzielnie:", AnswerType.Edit, _wizard._p_PITD_KwotaPodanaSamodzielnie_WlasnaKwota_Wrapper?.GetHelp()));
+			question.AddAnswer(new AnswerDefinition("KwotaPodanaSamodzielnie:WlasnaKwota", _wizard._p_PITD_KwotaPodanaSamodzielnie_WlasnaKwota.ToString(FieldType.Currency), $@"Kwota ulgi obliczona samodzielnie:", AnswerType.Decimal, _wizard._p_PITD_KwotaPodanaSamodzielnie_WlasnaKwota_Wrapper?.GetHelp()));
 			questions.Add(question);
 
 			question = new QuestionDefinition("DaneDoObliczeniaUlgi", "", "", _wizard.P_DaneDoObliczeniaUlgi_Visible, 6);
-			question.AddAnswer(new AnswerDefinition("DaneDoObliczeniaUlgi:KwotaKredytu", _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaKredytu.ToString(FieldType.CCYDecimal), $@"Łaczna kwota uzyskanego kredytu na cele mieszkaniowe:", AnswerType.Edit, _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaKredytu_Wrapper?.GetHelp()));
-			question.AddAnswer(new AnswerDefinition("DaneDoObliczeniaUlgi:WydatkiInne", _wizard._p_PITD_DaneDoObliczeniaUlgi_WydatkiInne.ToString(FieldType.CCYDecimal), $@"W tym wydatki niepodlegające odliczeniu (np. zakup gruntów):", AnswerType.Edit, _wizard._p_PITD_DaneDoObliczeniaUlgi_WydatkiInne_Wrapper?.GetHelp()));
-			question.AddAnswer(new AnswerDefinition("DaneDoObliczeniaUlgi:Odsetki", _wizard._p_PITD_DaneDoObliczeniaUlgi_Odsetki.ToString(FieldType.CCYDecimal), $@"Kwota zapłaconych w ciągu roku odsetek, wynikająca z zaświadczenia z banku:", AnswerType.Edit, _wizard._p_PITD_DaneDoObliczeniaUlgi_Odsetki_Wrapper?.GetHelp()));
-			question.AddAnswer(new AnswerDefinition("DaneDoObliczeniaUlgi:KwotaInwestycji", _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaInwestycji.ToString(FieldType.CCYDecimal), $@"Łączna kwota wydatków poniesiona na inwestycję:", AnswerType.Edit, _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaInwestycji_Wrapper?.GetHelp()));
+			question.AddAnswer(new AnswerDefinition("DaneDoObliczeniaUlgi:KwotaKredytu", _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaKredytu.ToString(FieldType.Currency), $@"Łaczna kwota uzyskanego kredytu na cele mieszkaniowe:", AnswerType.Decimal, _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaKredytu_Wrapper?.GetHelp()));
+			question.AddAnswer(new AnswerDefinition("DaneDoObliczeniaUlgi:WydatkiInne", _wizard._p_PITD_DaneDoObliczeniaUlgi_WydatkiInne.ToString(FieldType.Currency), $@"W tym wydatki niepodlegające odliczeniu (np. zakup gruntów):", AnswerType.Decimal, _wizard._p_PITD_DaneDoObliczeniaUlgi_WydatkiInne_Wrapper?.GetHelp()));
+			question.AddAnswer(new AnswerDefinition("DaneDoObliczeniaUlgi:Odsetki", _wizard._p_PITD_DaneDoObliczeniaUlgi_Odsetki.ToString(FieldType.Currency), $@"Kwota zapłaconych w ciągu roku odsetek, wynikająca z zaświadczenia z banku:", AnswerType.Decimal, _wizard._p_PITD_DaneDoObliczeniaUlgi_Odsetki_Wrapper?.GetHelp()));
+			question.AddAnswer(new AnswerDefinition("DaneDoObliczeniaUlgi:KwotaInwestycji", _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaInwestycji.ToString(FieldType.Currency), $@"Łączna kwota wydatków poniesiona na inwestycję:", AnswerType.Decimal, _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaInwestycji_Wrapper?.GetHelp()));
 			// Year fields take their allowed range from the wrapper; these wrappers are
 			// dereferenced without ?., so they must exist when the form is built.
-			question.AddAnswer(new AnswerDefinition("DaneDoObliczeniaUlgi:RokZakonczenia", _wizard._p_PITD_DaneDoObliczeniaUlgi_RokZakonczenia.ToString(FieldType.Year), $@"Rok, w którym zakończono inwestycję:", AnswerType.Date, "").SetMinInclusive(_wizard._p_PITD_DaneDoObliczeniaUlgi_RokZakonczenia_Wrapper.MinInclusive).SetMaxInclusive(_wizard._p_PITD_DaneDoObliczeniaUlgi_RokZakonczenia_Wrapper.MaxInclusive));
+			question.AddAnswer(new AnswerDefinition("DaneDoObliczeniaUlgi:RokZakonczenia", _wizard._p_PITD_DaneDoObliczeniaUlgi_RokZakonczenia.ToString(FieldType.Date_yyyy), $@"Rok, w którym zakończono inwestycję:", AnswerType.DateTime, "").SetMinInclusive(_wizard._p_PITD_DaneDoObliczeniaUlgi_RokZakonczenia_Wrapper.MinInclusive).SetMaxInclusive(_wizard._p_PITD_DaneDoObliczeniaUlgi_RokZakonczenia_Wrapper.MaxInclusive));
 			// The computed relief is shown alongside the inputs, with the two trailing false
 			// arguments passed to AnswerDefinition.
-			question.AddAnswer(new AnswerDefinition("DaneDoObliczeniaUlgi:UlgaDoOdliczenia", _wizard._p_PITD_DaneDoObliczeniaUlgi_UlgaDoOdliczenia.ToString(FieldType.CCYDecimal), $@"Ulga możliwa do odliczenia:", AnswerType.Edit, _wizard._p_PITD_DaneDoObliczeniaUlgi_UlgaDoOdliczenia_Wrapper?.GetHelp(), false, false));
+			question.AddAnswer(new AnswerDefinition("DaneDoObliczeniaUlgi:UlgaDoOdliczenia", _wizard._p_PITD_DaneDoObliczeniaUlgi_UlgaDoOdliczenia.ToString(FieldType.Currency), $@"Ulga możliwa do odliczenia:", AnswerType.Decimal, _wizard._p_PITD_DaneDoObliczeniaUlgi_UlgaDoOdliczenia_Wrapper?.GetHelp(), false, false));
 			questions.Add(question);
 
 			question = new QuestionDefinition("RodzajInwestycji", $@"Gdy ulga odliczana jest po raz pierwszy, proszę podać podatkowe informację:
@@ -62,9 +62,9 @@ Rodzaj inwestycji sfinansowanej kredytem:", "", _wizard.P_RodzajInwestycji_Visib
 			questions.Add(question);
 
 			question = new QuestionDefinition("RodzajInwestycjiInput", "", "", _wizard.P_RodzajInwestycjiInput_Visible, 3);
-			question.AddAnswer(new AnswerDefinition("RodzajInwestycjiInput:KwotaFaktur", _wizard._p_PITD_RodzajInwestycjiInput_KwotaFaktur.ToString(FieldType.CCYDecimal), $@"Kwota wydatków udokumentowana fakturami:", AnswerType.Edit, _wizard._p_PITD_RodzajInwestycjiInput_KwotaFaktur_Wrapper?.GetHelp()));
-			question.AddAnswer(new AnswerDefinition("RodzajInwestycjiInput:RokRozpoczecia", _wizard._p_PITD_RodzajInwestycjiInput_RokRozpoczecia.ToString(FieldType.Year), $@"Rok rozpoczęcia budowy:", AnswerType.Date, "").SetMinInclusive(_wizard._p_PITD_RodzajInwestycjiInput_RokRozpoczecia_Wrapper.MinInclusive).SetMaxInclusive(_wizard._p_PITD_RodzajInwestycjiInput_RokRozpoczecia_Wrapper.MaxInclusive));
-			question.AddAnswer(new AnswerDefinition("RodzajInwestycjiInput:RokKredytu", _wizard._p_PITD_RodzajInwestycjiInput_RokKredytu.ToString(FieldType.Year), $@"Rok udzielenia kredytu:", AnswerType.Date, "").SetMinInclusive(_wizard._p_PITD_RodzajInwestycjiInput_RokKredytu_Wrapper.MinInclusive).SetMaxInclusive(_wizard._p_PITD_RodzajInwestycjiInput_RokKredytu_Wrapper.MaxInclusive));
+			question.AddAnswer(new AnswerDefinition("RodzajInwestycjiInput:KwotaFaktur", _wizard._p_PITD_RodzajInwestycjiInput_KwotaFaktur.ToString(FieldType.Currency), $@"Kwota wydatków udokumentowana fakturami:", AnswerType.Decimal, _wizard._p_PITD_RodzajInwestycjiInput_KwotaFaktur_Wrapper?.GetHelp()));
+			question.AddAnswer(new AnswerDefinition("RodzajInwestycjiInput:RokRozpoczecia", _wizard._p_PITD_RodzajInwestycjiInput_RokRozpoczecia.ToString(FieldType.Date_yyyy), $@"Rok rozpoczęcia budowy:", AnswerType.DateTime, "").SetMinInclusive(_wizard._p_PITD_RodzajInwestycjiInput_RokRozpoczecia_Wrapper.MinInclusive).SetMaxInclusive(_wizard._p_PITD_RodzajInwestycjiInput_RokRozpoczecia_Wrapper.MaxInclusive));
+			question.AddAnswer(new AnswerDefinition("RodzajInwestycjiInput:RokKredytu", _wizard._p_PITD_RodzajInwestycjiInput_RokKredytu.ToString(FieldType.Date_yyyy), $@"Rok udzielenia kredytu:", AnswerType.DateTime, "").SetMinInclusive(_wizard._p_PITD_RodzajInwestycjiInput_RokKredytu_Wrapper.MinInclusive).SetMaxInclusive(_wizard._p_PITD_RodzajInwestycjiInput_RokKredytu_Wrapper.MaxInclusive));
 			questions.Add(question);
 
 			return questions;
@@ -86,31 +86,31 @@ Rodzaj inwestycji sfinansowanej kredytem:", "", _wizard.P_RodzajInwestycji_Visib
 					_wizard._p_PITD_Ulga_SamOblicze = bool.Parse(value);
 					break;
 				case "KwotaPodanaSamodzielnie:WlasnaKwota":
-					_wizard._p_PITD_KwotaPodanaSamodzielnie_WlasnaKwota = new NullableDecimal(FieldType.CCYDecimal, value);
+					_wizard._p_PITD_KwotaPodanaSamodzielnie_WlasnaKwota = new NullableDecimal(FieldType.Currency, value);
 					// The raw text is kept next to the parsed amount so GetUserValue can return
 					// exactly what the user typed, even when it does not parse.
 					_wizard._p_PITD_KwotaPodanaSamodzielnie_WlasnaKwota_user = value;
 					break;
 				case "DaneDoObliczeniaUlgi:KwotaKredytu":
-					_wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaKredytu = new NullableDecimal(FieldType.CCYDecimal, value);
+					_wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaKredytu = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaKredytu_user = value;
 					break;
 				case "DaneDoObliczeniaUlgi:WydatkiInne":
-					_wizard._p_PITD_DaneDoObliczeniaUlgi_WydatkiInne = new NullableDecimal(FieldType.CCYDecimal, value);
+					_wizard._p_PITD_DaneDoObliczeniaUlgi_WydatkiInne = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_PITD_DaneDoObliczeniaUlgi_WydatkiInne_user = value;
 					break;
 				case "DaneDoObliczeniaUlgi:Odsetki":
-					_wizard._p_PITD_DaneDoObliczeniaUlgi_Odsetki = new NullableDecimal(FieldType.CCYDecimal, value);
+					_wizard._p_PITD_DaneDoObliczeniaUlgi_Odsetki = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_PITD_DaneDoObliczeniaUlgi_Odsetki_user = value;
 					break;
 				case "DaneDoObliczeniaUlgi:KwotaInwestycji":
-					_wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaInwestycji = new NullableDecimal(FieldType.CCYDecimal, value);
+					_wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaInwestycji = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaInwestycji_user = value;
 					break;
 				case "DaneDoObliczeniaUlgi:RokZakonczenia":
 					// Year answers keep no raw text, so GetUserValue has no case for them and
 					// throws for their names.
-					_wizard._p_PITD_DaneDoObliczeniaUlgi_RokZakonczenia = new NullableDateTime(value, FieldType.Year);
+					_wizard._p_PITD_DaneDoObliczeniaUlgi_RokZakonczenia = new NullableDateTime(value, FieldType.Date_yyyy);
 					break;
 				case "RodzajInwestycji:1":
 				case "RodzajInwestycji:2":
@@ -145,14 +145,14 @@ Rodzaj inwestycji sfinansowanej kredytem:", "", _wizard.P_RodzajInwestycji_Visib
 					}
 					break;
 				case "RodzajInwestycjiInput:KwotaFaktur":
-					_wizard._p_PITD_RodzajInwestycjiInput_KwotaFaktur = new NullableDecimal(FieldType.CCYDecimal, value);
+					_wizard._p_PITD_RodzajInwestycjiInput_KwotaFaktur = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_PITD_RodzajInwestycjiInput_KwotaFaktur_user = value;
 					break;
 				case "RodzajInwestycjiInput:RokRozpoczecia":
-					_wizard._p_PITD_RodzajInwestycjiInput_RokRozpoczecia = new NullableDateTime(value, FieldType.Year);
+					_wizard._p_PITD_RodzajInwestycjiInput_RokRozpoczecia = new NullableDateTime(value, FieldType.Date_yyyy);
 					break;
 				case "RodzajInwestycjiInput:RokKredytu":
-					_wizard._p_PITD_RodzajInwestycjiInput_RokKredytu = new NullableDateTime(value, FieldType.Year);
+					_wizard._p_PITD_RodzajInwestycjiInput_RokKredytu = new NullableDateTime(value, FieldType.Date_yyyy);
 					break;
 				default:
 					// Any name not handled above is rejected before the cache is cleared, so an
@@ -172,14 +172,14 @@ Rodzaj inwestycji sfinansowanej kredytem:", "", _wizard.P_RodzajInwestycji_Visib
 			// instead of an exception.
 			answerUpdates.Add(new AnswerUpdate("Ulga:SamOblicze", _wizard._p_PITD_Ulga_SamOblicze.ToString(), _wizard._p_PITD_Ulga_SamOblicze_Wrapper?.Validate()));
 			answerUpdates.Add(new AnswerUpdate("KwotaPodanaSamodzielnie", _wizard.P_KwotaPodanaSamodzielnie_Visible));
-			answerUpdates.Add(new AnswerUpdate("KwotaPodanaSamodzielnie:WlasnaKwota", _wizard._p_PITD_KwotaPodanaSamodzielnie_WlasnaKwota.ToString(FieldType.CCYDecimal), _wizard._p_PITD_KwotaPodanaSamodzielnie_WlasnaKwota_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("KwotaPodanaSamodzielnie:WlasnaKwota", _wizard._p_PITD_KwotaPodanaSamodzielnie_WlasnaKwota.ToString(FieldType.Currency), _wizard._p_PITD_KwotaPodanaSamodzielnie_WlasnaKwota_Wrapper?.Validate()));
 			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi", _wizard.P_DaneDoObliczeniaUlgi_Visible));
-			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi:KwotaKredytu", _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaKredytu.ToString(FieldType.CCYDecimal), _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaKredytu_Wrapper?.Validate()));
-			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi:WydatkiInne", _wizard._p_PITD_DaneDoObliczeniaUlgi_WydatkiInne.ToString(FieldType.CCYDecimal), _wizard._p_PITD_DaneDoObliczeniaUlgi_WydatkiInne_Wrapper?.Validate()));
-			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi:Odsetki", _wizard._p_PITD_DaneDoObliczeniaUlgi_Odsetki.ToString(FieldType.CCYDecimal), _wizard._p_PITD_DaneDoObliczeniaUlgi_Odsetki_Wrapper?.Validate()));
-			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi:KwotaInwestycji", _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaInwestycji.ToString(FieldType.CCYDecimal), _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaInwestycji_Wrapper?.Validate()));
-			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi:RokZakonczenia", _wizard._p_PITD_DaneDoObliczeniaUlgi_RokZakonczenia.ToString(FieldType.Year), _wizard._p_PITD_DaneDoObliczeniaUlgi_RokZakonczenia_Wrapper?.Validate()));
-			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi:UlgaDoOdliczenia", _wizard._p_PITD_DaneDoObliczeniaUlgi_UlgaDoOdliczenia.ToString(FieldType.CCYDecimal), _wizard._p_PITD_DaneDoObliczeniaUlgi_UlgaDoOdliczenia_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi:KwotaKredytu", _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaKredytu.ToString(FieldType.Currency), _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaKredytu_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi:WydatkiInne", _wizard._p_PITD_DaneDoObliczeniaUlgi_WydatkiInne.ToString(FieldType.Currency), _wizard._p_PITD_DaneDoObliczeniaUlgi_WydatkiInne_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi:Odsetki", _wizard._p_PITD_DaneDoObliczeniaUlgi_Odsetki.ToString(FieldType.Currency), _wizard._p_PITD_DaneDoObliczeniaUlgi_Odsetki_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi:KwotaInwestycji", _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaInwestycji.ToString(FieldType.Currency), _wizard._p_PITD_DaneDoObliczeniaUlgi_KwotaInwestycji_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi:RokZakonczenia", _wizard._p_PITD_DaneDoObliczeniaUlgi_RokZakonczenia.ToString(FieldType.Date_yyyy), _wizard._p_PITD_DaneDoObliczeniaUlgi_RokZakonczenia_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("DaneDoObliczeniaUlgi:UlgaDoOdliczenia", _wizard._p_PITD_DaneDoObliczeniaUlgi_UlgaDoOdliczenia.ToString(FieldType.Currency), _wizard._p_PITD_DaneDoObliczeniaUlgi_UlgaDoOdliczenia_Wrapper?.Validate()));
 			answerUpdates.Add(new AnswerUpdate("RodzajInwestycji", _wizard.P_RodzajInwestycji_Visible));
 			// All four radio answers share one wrapper, so each of them reports the same
 			// validation result for the whole group.
@@ -188,9 +188,9 @@ Rodzaj inwestycji sfinansowanej kredytem:", "", _wizard.P_RodzajInwestycji_Visib
 			answerUpdates.Add(new AnswerUpdate("RodzajInwestycji:3", (_wizard._p_PITD_RodzajInwestycji_RodzajInwestycji == P_10_RodzajInwestycji_radio.Option_3) ? "true" : "false", _wizard._p_PITD_RodzajInwestycji_RodzajInwestycji_Wrapper?.Validate()));
 			answerUpdates.Add(new AnswerUpdate("RodzajInwestycji:4", (_wizard._p_PITD_RodzajInwestycji_RodzajInwestycji == P_10_RodzajInwestycji_radio.Option_4) ? "true" : "false", _wizard._p_PITD_RodzajInwestycji_RodzajInwestycji_Wrapper?.Validate()));
 			answerUpdates.Add(new AnswerUpdate("RodzajInwestycjiInput", _wizard.P_RodzajInwestycjiInput_Visible));
-			answerUpdates.Add(new AnswerUpdate("RodzajInwestycjiInput:KwotaFaktur", _wizard._p_PITD_RodzajInwestycjiInput_KwotaFaktur.ToString(FieldType.CCYDecimal), _wizard._p_PITD_RodzajInwestycjiInput_KwotaFaktur_Wrapper?.Validate()));
-			answerUpdates.Add(new AnswerUpdate("RodzajInwestycjiInput:RokRozpoczecia", _wizard._p_PITD_RodzajInwestycjiInput_RokRozpoczecia.ToString(FieldType.Year), _wizard._p_PITD_RodzajInwestycjiInput_RokRozpoczecia_Wrapper?.Validate()));
-			answerUpdates.Add(new AnswerUpdate("RodzajInwestycjiInput:RokKredytu", _wizard._p_PITD_RodzajInwestycjiInput_RokKredytu.ToString(FieldType.Year), _wizard._p_PITD_RodzajInwestycjiInput_RokKredytu_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("RodzajInwestycjiInput:KwotaFaktur", _wizard._p_PITD_RodzajInwestycjiInput_KwotaFaktur.ToString(FieldType.Currency), _wizard._p_PITD_RodzajInwestycjiInput_KwotaFaktur_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("RodzajInwestycjiInput:RokRozpoczecia", _wizard._p_PITD_RodzajInwestycjiInput_RokRozpoczecia.ToString(FieldType.Date_yyyy), _wizard._p_PITD_RodzajInwestycjiInput_RokRozpoczecia_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("RodzajInwestycjiInput:RokKredytu", _wizard._p_PITD_RodzajInwestycjiInput_RokKredytu.ToString(FieldType.Date_yyyy), _wizard._p_PITD_RodzajInwestycjiInput_RokKredytu_Wrapper?.Validate()));
 
 			return answerUpdates;
 		}

@@ -43,7 +43,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:E_1_1",
             _wizard._p_PITO_Dzieci_E_1_1,
             "Numer PESEL dziecka:",
-            Common.Wizards.AnswerType.NumerPesel,
+            Common.Wizards.AnswerType.Pesel,
             "Jeśli podano PESEL dziecka, nie można uzupełniać innych danych w tym imienia i nazwiska dziecka.",
             _wizard.P_Dzieci_E_1_1_Visible, false));
 
@@ -53,26 +53,26 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         // harm.
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:BrakPesel",
             _wizard._p_PITO_Dzieci_BrakPesel.ToString(),
-            "moje dziecko nie ma numeru PESEL", Common.Wizards.AnswerType.Bool,
+            "moje dziecko nie ma numeru PESEL", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_Dzieci_BrakPesel_Wrapper?.GetHelp(), false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:E_1_2",
             _wizard._p_PITO_Dzieci_E_1_2,
             "Imię:",
-            Common.Wizards.AnswerType.String,
+            Common.Wizards.AnswerType.Text,
             _wizard._p_PITO_Dzieci_E_1_2_Wrapper?.GetHelp(), _wizard.P_Dzieci_E_1_2_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:E_1_3",
             _wizard._p_PITO_Dzieci_E_1_3,
             "Nazwisko:",
-            Common.Wizards.AnswerType.String,
+            Common.Wizards.AnswerType.Text,
             _wizard._p_PITO_Dzieci_E_1_3_Wrapper?.GetHelp(), _wizard.P_Dzieci_E_1_3_Visible, false));
 
         // The birth date taken from the PESEL is shown but has no case in SetValue, so an edit
         // sent under this id throws FieldNotFoundException. The extra trailing false sets it apart
         // from the editable date below.
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:E_1_4_psl",
-            _wizard._p_PITO_Dzieci_E_1_4_psl.ToString(FieldType.DateWithTypeDialog),
+            _wizard._p_PITO_Dzieci_E_1_4_psl.ToString(FieldType.Date_dd_mm_yyyy),
             "Data urodzenia na podstawie PESEL:",
             Common.Wizards.AnswerType.Decimal,
             "", _wizard.P_Dzieci_E_1_4_psl_Visible, false, false));
@@ -80,7 +80,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         // User-entered birth date, kept apart from the PESEL-based one so that a wrong PESEL date
         // can be overridden without changing the PESEL.
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:E_1_4_nv",
-            _wizard._p_PITO_Dzieci_E_1_4_nv.ToString(FieldType.DateWithTypeDialog),
+            _wizard._p_PITO_Dzieci_E_1_4_nv.ToString(FieldType.Date_dd_mm_yyyy),
             "Data urodzenia dziecka:",
             Common.Wizards.AnswerType.Decimal,
             "Jeśli data urodzenia wyliczona na podstawie numeru PESEL jest niepoprawna wpisz w to pole poprawną",
@@ -91,17 +91,17 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         result.Add(questionDefinition);
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Rodzina4:Melsarel",
             _wizard._p_PITO_Rodzina4_Melsarel.ToString(),
-            "zaznacz, jeżeli na to dziecko przysługuje melsarelowi ulga dla rodzin 4+", Common.Wizards.AnswerType.Bool,
+            "zaznacz, jeżeli na to dziecko przysługuje melsarelowi ulga dla rodzin 4+", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_Rodzina4_Melsarel_Wrapper?.GetHelp(), false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Rodzina4:Malzonek",
             _wizard._p_PITO_Rodzina4_Malzonek.ToString(),
-            "zaznacz, jeżeli na to dziecko przysługuje małżonkowi ulga dla rodzin 4+", Common.Wizards.AnswerType.Bool,
+            "zaznacz, jeżeli na to dziecko przysługuje małżonkowi ulga dla rodzin 4+", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_Rodzina4_Malzonek_Wrapper?.GetHelp(), _wizard.P_Rodzina4_Malzonek_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Rodzina4:PominProrodzinna",
             _wizard._p_PITO_Rodzina4_PominProrodzinna.ToString(),
-            "nie naliczaj ulgi prorodzinnej dla tego dziecka", Common.Wizards.AnswerType.Bool,
+            "nie naliczaj ulgi prorodzinnej dla tego dziecka", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_Rodzina4_PominProrodzinna_Wrapper?.GetHelp(),
             _wizard.P_Rodzina4_PominProrodzinna_Visible, false));
 
@@ -111,7 +111,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Miesiace:DzieckoNiepelnosprawne",
             _wizard._p_PITO_Miesiace_DzieckoNiepelnosprawne.ToString(),
             "rozliczam tylko jedno dziecko i ma ono orzeczenie o niepełnosprawności (brak limitu dochodu rodziców)",
-            Common.Wizards.AnswerType.Bool,
+            Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_Miesiace_DzieckoNiepelnosprawne_Wrapper?.GetHelp(),
             _wizard.P_Miesiace_DzieckoNiepelnosprawne_Visible, false));
 
@@ -119,32 +119,32 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         // The same holds for BrakPesel, Rodzina4:Melsarel and the two "cały rok" answers.
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Miesiace:Recznie",
             _wizard._p_PITO_Miesiace_Recznie.ToString(),
-            "samodzielnie podam miesiące, za które przysługuje odliczenie", Common.Wizards.AnswerType.Bool,
+            "samodzielnie podam miesiące, za które przysługuje odliczenie", Common.Wizards.AnswerType.Checkbox,
             "Zaznacz w przypadku gdy okres opieki nad dzieckiem jest inny niż wyliczony przez nasz program.\r\nTą opcję wybierają osoby które chcą samodzielnie podać ilość miesięcy, za które przysługuje im odliczenie. Zazwyczaj te osoby w całości nie mogą odliczyć ulgi na dziecko ze względu na dzielenie opieki nad dzieckiem np. z  byłym mężem bądź poprzez utratę praw do sprawowania opieki nad dzieckiem\r\nUlga na dziecko nie przysługuje gdy dziecko wstąpi w związek małżeński!",
              false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Miesiace:Niepelnosprawne",
             _wizard._p_PITO_Miesiace_Niepelnosprawne.ToString(),
-            "dziecko otrzymuje dodatek pielęgnacyjny lub rentę socjalną", Common.Wizards.AnswerType.Bool,
+            "dziecko otrzymuje dodatek pielęgnacyjny lub rentę socjalną", Common.Wizards.AnswerType.Checkbox,
             "Zaznaczenie tej opcji gwarantuje pełne odliczenie ulgi bez względu na wiek dziecka. Warunkiem naliczenia pełnej ulgi jest otrzymywanie zasiłku (dodatku) pielęgnacyjnego lub rentę socjalną przez dziecko",
             _wizard.P_Miesiace_Niepelnosprawne_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Miesiace:Nauka",
             _wizard._p_PITO_Miesiace_Nauka.ToString(),
-            _wizard.P_Miesiace_Nauka_DisplayText, Common.Wizards.AnswerType.Bool,
+            _wizard.P_Miesiace_Nauka_DisplayText, Common.Wizards.AnswerType.Checkbox,
             _wizard.P_Miesiace_Nauka_Help, _wizard.P_Miesiace_Nauka_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Miesiace:NaukaKoniec",
             _wizard._p_PITO_Miesiace_NaukaKoniec.ToString(),
-            _wizard.P_Miesiace_NaukaKoniec_DisplayText, Common.Wizards.AnswerType.Bool,
+            _wizard.P_Miesiace_NaukaKoniec_DisplayText, Common.Wizards.AnswerType.Checkbox,
             "Odliczenie nalicza się do miesiąca w którym dziecko ukończyło naukę.\r\nNp. Jeżeli Twoje dziecko ukończyło edukację w sierpniu to ulga będzie przyznana do sierpnia czyli liczba miesięcy będzie równa 8",
             _wizard.P_Miesiace_NaukaKoniec_Visible, false));
 
         // The month in which study ended, as a small integer. SetValue keeps the raw text as well
         // as the parsed value, so GetUserValue can return exactly what was typed.
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Miesiace:NaukaMiesiac",
-            _wizard._p_PITO_Miesiace_NaukaMiesiac.ToString(FieldType.SmallIntegerWithTypeDialog),
-            "Miesiąc zakończenia nauki (wliczając okres wakacji):", Common.Wizards.AnswerType.NumericType,
+            _wizard._p_PITO_Miesiace_NaukaMiesiac.ToString(FieldType.Integer),
+            "Miesiąc zakończenia nauki (wliczając okres wakacji):", Common.Wizards.AnswerType.Decimal,
             "- W przypadku maturzysty który podejmuje naukę w szkole wyższej ulga przysługuje za wszystkie miesiące roku podatkowego (również te miesiące między zakończeniem nauki w szkole ponadgimnazjalnej a studiami czyli czerwiec, lipiec, sierpień, wrzesień);\r\n - W przypadku maturzysty, który nie kontynuuje nauki ulga przysługuje także za miesiące wakacyjne - do sierpnia;\r\n - W przypadku studentów którzy kształcą się w dwóch etapach (studia licencjackie i magisterskie) ulga ta przysługuje za wszystkie miesiące roku podatkowego w sytuacji, gdy student po zdaniu egzaminu został zakwalifikowany na studia magisterskie;\r\n - W przypadku gdy w rozliczanym roku podatkowym student nie podjął od razu kolejnego etapu studiów ulga będzie przysługiwała do miesiąca złożenia egzaminu dyplomowego;\r\n - W przypadku urlopu dziekańskiego obowiązuje ulga na dziecko jeżeli dziecko nie utraciło praw studenta;",
             _wizard.P_Miesiace_NaukaMiesiac_Visible, false));
 
@@ -158,8 +158,8 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         // edit sent under this id throws.
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition(
             "LiczbaMiesiecyMelsarel:MelsarelMiesiaceAutomat",
-            _wizard._p_PITO_LiczbaMiesiecyMelsarel_MelsarelMiesiaceAutomat.ToString(FieldType.SmallIntegerWithTypeDialog),
-            "Liczba miesięcy za które przysługuje odliczenie (Melsarel):", Common.Wizards.AnswerType.NumericType,
+            _wizard._p_PITO_LiczbaMiesiecyMelsarel_MelsarelMiesiaceAutomat.ToString(FieldType.Integer),
+            "Liczba miesięcy za które przysługuje odliczenie (Melsarel):", Common.Wizards.AnswerType.Decimal,
             _wizard._p_PITO_LiczbaMiesiecyMelsarel_MelsarelMiesiaceAutomat_Wrapper?.GetHelp(), false, false));
 
         questionDefinition =
@@ -168,66 +168,66 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
                 _wizard.P_MiesiaceMelsarel_Visible, 13);
         result.Add(questionDefinition);
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:MelsarelCalyRok",
-            _wizard._p_PITO_MiesiaceMelsarel_MelsarelCalyRok.ToString(), "cały rok", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMelsarel_MelsarelCalyRok.ToString(), "cały rok", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_MelsarelCalyRok_Wrapper?.GetHelp(), false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_I",
-            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_I.ToString(), "styczeń", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_I.ToString(), "styczeń", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_I_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMelsarel_Melsarel_I_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_II",
-            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_II.ToString(), "luty", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_II.ToString(), "luty", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_II_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMelsarel_Melsarel_II_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_III",
-            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_III.ToString(), "marzec", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_III.ToString(), "marzec", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_III_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMelsarel_Melsarel_III_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_IV",
-            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_IV.ToString(), "kwiecień", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_IV.ToString(), "kwiecień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_IV_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMelsarel_Melsarel_IV_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_V",
-           _wizard._p_PITO_MiesiaceMelsarel_Melsarel_V.ToString(), "maj", Common.Wizards.AnswerType.Bool,
+           _wizard._p_PITO_MiesiaceMelsarel_Melsarel_V.ToString(), "maj", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_V_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMelsarel_Melsarel_V_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_VI",
-            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VI.ToString(), "czerwiec", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VI.ToString(), "czerwiec", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VI_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMelsarel_Melsarel_VI_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_VII",
-            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VII.ToString(), "lipiec", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VII.ToString(), "lipiec", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VII_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMelsarel_Melsarel_VII_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_VIII",
-           _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VIII.ToString(), "sierpień", Common.Wizards.AnswerType.Bool,
+           _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VIII.ToString(), "sierpień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VIII_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMelsarel_Melsarel_VIII_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_IX",
-            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_IX.ToString(), "wrzesień", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_IX.ToString(), "wrzesień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_IX_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMelsarel_Melsarel_IX_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_X",
-            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_X.ToString(), "październik", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_X.ToString(), "październik", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_X_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMelsarel_Melsarel_X_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_XI",
-            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_XI.ToString(), "listopad", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_XI.ToString(), "listopad", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_XI_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMelsarel_Melsarel_XI_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_XII",
-            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_XII.ToString(), "grudzień", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_XII.ToString(), "grudzień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_XII_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMelsarel_Melsarel_XII_Visible, false));
 
@@ -239,8 +239,8 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         // Spouse counterpart of the taxpayer month count above. It also has no SetValue case.
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition(
             "LiczbaMiesiecyMalzonek:MalzonekMiesiaceAutomat",
-            _wizard._p_PITO_LiczbaMiesiecyMalzonek_MalzonekMiesiaceAutomat.ToString(FieldType.SmallIntegerWithTypeDialog),
-            "Liczba miesięcy za które przysługuje odliczenie (Małżonek):", Common.Wizards.AnswerType.NumericType,
+            _wizard._p_PITO_LiczbaMiesiecyMalzonek_MalzonekMiesiaceAutomat.ToString(FieldType.Integer),
+            "Liczba miesięcy za które przysługuje odliczenie (Małżonek):", Common.Wizards.AnswerType.Decimal,
             _wizard._p_PITO_LiczbaMiesiecyMalzonek_MalzonekMiesiaceAutomat_Wrapper?.GetHelp(), false, false));
 
         // Spouse month list. It mirrors the taxpayer list in shape and in ids, with "Malzonek" in
@@ -251,66 +251,66 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
                 _wizard.P_MiesiaceMalzonek_Visible, 13);
         result.Add(questionDefinition);
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:MalzonekCalyRok",
-            _wizard._p_PITO_MiesiaceMalzonek_MalzonekCalyRok.ToString(), "cały rok", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_MalzonekCalyRok.ToString(), "cały rok", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_MalzonekCalyRok_Wrapper?.GetHelp(), false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_I",
-            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_I.ToString(), "styczeń", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_I.ToString(), "styczeń", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_I_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMalzonek_Malzonek_I_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_II",
-            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_II.ToString(), "luty", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_II.ToString(), "luty", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_II_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMalzonek_Malzonek_II_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_III",
-            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_III.ToString(), "marzec", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_III.ToString(), "marzec", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_III_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMalzonek_Malzonek_III_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_IV",
-            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_IV.ToString(), "kwiecień", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_IV.ToString(), "kwiecień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_IV_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMalzonek_Malzonek_IV_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_V",
-            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_V.ToString(), "maj", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_V.ToString(), "maj", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_V_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMalzonek_Malzonek_V_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_VI",
-            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VI.ToString(), "czerwiec", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VI.ToString(), "czerwiec", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VI_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMalzonek_Malzonek_VI_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_VII",
-            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VII.ToString(), "lipiec", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VII.ToString(), "lipiec", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VII_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMalzonek_Malzonek_VII_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_VIII",
-            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VIII.ToString(), "sierpień", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VIII.ToString(), "sierpień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VIII_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMalzonek_Malzonek_VIII_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_IX",
-            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_IX.ToString(), "wrzesień", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_IX.ToString(), "wrzesień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_IX_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMalzonek_Malzonek_IX_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_X",
-            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_X.ToString(), "październik", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_X.ToString(), "październik", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_X_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMalzonek_Malzonek_X_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_XI",
-            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_XI.ToString(), "listopad", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_XI.ToString(), "listopad", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_XI_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMalzonek_Malzonek_XI_Visible, false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_XII",
-            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_XII.ToString(), "grudzień", Common.Wizards.AnswerType.Bool,
+            _wizard._p_PITO_MiesiaceMalzonek_Malzonek_XII.ToString(), "grudzień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_XII_Wrapper?.GetHelp(),
             _wizard.P_MiesiaceMalzonek_Malzonek_XII_Visible, false));
 
@@ -349,7 +349,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
             case "Dzieci:E_1_4_nv":
                 // A date that cannot be parsed is handled by NullableDateTime, not here. Its
                 // validation result comes back through the wrapper in the update list.
-                _wizard._p_PITO_Dzieci_E_1_4_nv = new NullableDateTime(value, FieldType.DateWithTypeDialog);
+                _wizard._p_PITO_Dzieci_E_1_4_nv = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy);
                 break;
             case "Rodzina4:Melsarel":
                 _wizard._p_PITO_Rodzina4_Melsarel = Boolean.Parse(value);
@@ -379,7 +379,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
                 // The parsed number and the raw text are stored side by side, so an entry that
                 // does not parse still shows what the user typed. GetUserValue returns only this
                 // raw text.
-                _wizard._p_PITO_Miesiace_NaukaMiesiac = new NullableDecimal(FieldType.SmallIntegerWithTypeDialog, value);
+                _wizard._p_PITO_Miesiace_NaukaMiesiac = new NullableDecimal(FieldType.Integer, value);
                 _wizard._p_PITO_Miesiace_NaukaMiesiac_user = value;
                 break;
             case "MiesiaceMelsarel:MelsarelCalyRok":
@@ -492,11 +492,11 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         // The PESEL-derived date is re-read after every edit, because entering a PESEL changes it
         // even though SetValue never writes it.
         result.Add(new Common.Wizards.AnswerUpdate("Dzieci:E_1_4_psl",
-            _wizard._p_PITO_Dzieci_E_1_4_psl.ToString(FieldType.DateWithTypeDialog), _wizard.P_Dzieci_E_1_4_psl_Visible,
+            _wizard._p_PITO_Dzieci_E_1_4_psl.ToString(FieldType.Date_dd_mm_yyyy), _wizard.P_Dzieci_E_1_4_psl_Visible,
             _wizard._p_PITO_Dzieci_E_1_4_psl_Wrapper?.Validate()));
 
         result.Add(new Common.Wizards.AnswerUpdate("Dzieci:E_1_4_nv",
-            _wizard._p_PITO_Dzieci_E_1_4_nv.ToString(FieldType.DateWithTypeDialog),
+            _wizard._p_PITO_Dzieci_E_1_4_nv.ToString(FieldType.Date_dd_mm_yyyy),
             _wizard.P_Dzieci_E_1_4_nv_Visible,
             _wizard._p_PITO_Dzieci_E_1_4_nv_Wrapper?.Validate()));
 
@@ -535,14 +535,14 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
             _wizard._p_PITO_Miesiace_NaukaKoniec_Wrapper?.Validate()));
 
         result.Add(new Common.Wizards.AnswerUpdate("Miesiace:NaukaMiesiac",
-            _wizard._p_PITO_Miesiace_NaukaMiesiac.ToString(FieldType.SmallIntegerWithTypeDialog),
+            _wizard._p_PITO_Miesiace_NaukaMiesiac.ToString(FieldType.Integer),
             _wizard.P_Miesiace_NaukaMiesiac_Visible,
             _wizard._p_PITO_Miesiace_NaukaMiesiac_Wrapper?.Validate()));
         result.Add(new Common.Wizards.AnswerUpdate("LiczbaMiesiecyMelsarel",
             _wizard.P_LiczbaMiesiecyMelsarel_Visible));
 
         result.Add(new Common.Wizards.AnswerUpdate("LiczbaMiesiecyMelsarel:MelsarelMiesiaceAutomat",
-            _wizard._p_PITO_LiczbaMiesiecyMelsarel_MelsarelMiesiaceAutomat.ToString(FieldType.SmallIntegerWithTypeDialog),
+            _wizard._p_PITO_LiczbaMiesiecyMelsarel_MelsarelMiesiaceAutomat.ToString(FieldType.Integer),
             _wizard._p_PITO_LiczbaMiesiecyMelsarel_MelsarelMiesiaceAutomat_Wrapper?.Validate()));
 
         // This group update carries a group-level validation result from a wizard method, since
@@ -607,7 +607,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
             _wizard.P_LiczbaMiesiecyMalzonek_Visible));
 
         result.Add(new Common.Wizards.AnswerUpdate("LiczbaMiesiecyMalzonek:MalzonekMiesiaceAutomat",
-            _wizard._p_PITO_LiczbaMiesiecyMalzonek_MalzonekMiesiaceAutomat.ToString(FieldType.SmallIntegerWithTypeDialog),
+            _wizard._p_PITO_LiczbaMiesiecyMalzonek_MalzonekMiesiaceAutomat.ToString(FieldType.Integer),
             _wizard._p_PITO_LiczbaMiesiecyMalzonek_MalzonekMiesiaceAutomat_Wrapper?.Validate()));
 
         result.Add(new Common.Wizards.AnswerUpdate("MiesiaceMalzonek", _wizard.P_MiesiaceMalzonek_Visible));

@@ -56,14 +56,14 @@ namespace Model.WizardsWizard
                 "Sposob:NieOdliczam",
                 _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.NieOdliczam ? "true" : "false",
                 "nie odliczam ulgi internetowej",
-                AnswerType.Radiobutton
+                AnswerType.Radio
             ));
             q.AddAnswer(new AnswerDefinition
             (
                 "Sposob:PoRazPierwszy",
                 _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.PoRazPierwszyOdliczam ? "true" : "false",
                 "po raz pierwszy odliczam ulgę internetową",
-                AnswerType.Radiobutton,
+                AnswerType.Radio,
                 "Odliczenie z tytułu użytkowania sieci Internet przysługuje wyłącznie w kolejno po sobie następujących dwóch latach podatkowych, jeżeli w okresie poprzedzającym te lata nie korzystał z tego odliczenia"
             ));
             q.AddAnswer(new AnswerDefinition
@@ -71,7 +71,7 @@ namespace Model.WizardsWizard
                 "Sposob:PoRazDrugi",
                 _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.PoRazDrugiOdliczam ? "true" : "false",
                 _wizard.P_Wybierz_Sposob_Sposob_PoRazDrugi_DisplayText,
-                AnswerType.Radiobutton,
+                AnswerType.Radio,
                 "Odliczenie z tytułu użytkowania sieci Internet przysługuje wyłącznie w kolejno po sobie następujących dwóch latach podatkowych, jeżeli w okresie poprzedzającym te lata nie korzystał z tego odliczenia"
             ));
             q.AddAnswer(new AnswerDefinition
@@ -79,7 +79,7 @@ namespace Model.WizardsWizard
                 "Sposob:OdliczoneLataPoprzednie",
                 _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.NieOdliczam_LataPoprzednie ? "true" : "false",
                 "odliczałem ulgę internetową w roku ubiegłym i latach poprzednich",
-                AnswerType.Radiobutton
+                AnswerType.Radio
             ));
             questions.Add(q);
             // #2
@@ -94,18 +94,18 @@ namespace Model.WizardsWizard
             q.AddAnswer(new AnswerDefinition
             (
                 "Kwoty:Odliczenie",
-                _wizard._p_PITO_Kwoty_Odliczenie.ToString(FieldType.Money),
+                _wizard._p_PITO_Kwoty_Odliczenie.ToString(FieldType.Currency),
                 "Proszę podać łączną kwotę wydatków na Internet:",
-                AnswerType.Input, _wizard._p_PITO_Kwoty_Odliczenie_Wrapper?.GetHelp()
+                AnswerType.Decimal, _wizard._p_PITO_Kwoty_Odliczenie_Wrapper?.GetHelp()
             ));
             // The two trailing false flags mark this answer as not editable; SetValue has no case
             // for it.
             q.AddAnswer(new AnswerDefinition
             (
                 "Kwoty:Razem",
-                _wizard._p_PITO_Kwoty_Razem.ToString(FieldType.Money),
+                _wizard._p_PITO_Kwoty_Razem.ToString(FieldType.Currency),
                 "Kwota możliwa do odliczenia:",
-                AnswerType.Input, _wizard._p_PITO_Kwoty_Razem_Wrapper?.GetHelp(),
+                AnswerType.Decimal, _wizard._p_PITO_Kwoty_Razem_Wrapper?.GetHelp(),
                 false, false
             ));
             questions.Add(q);
@@ -188,7 +188,7 @@ namespace Model.WizardsWizard
                     // Both forms of the amount are kept: the parsed money value used in
                     // calculations, and the raw text as typed. GetUserValue returns the raw text,
                     // so input that does not parse can still be shown back unchanged.
-                    _wizard._p_PITO_Kwoty_Odliczenie = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_PITO_Kwoty_Odliczenie = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITO_Kwoty_Odliczenie_user = value;
                     break;
                 // Kwoty:Razem is computed and shown read-only, so it is not accepted here; sending
@@ -211,8 +211,8 @@ namespace Model.WizardsWizard
             tmp.Add(new AnswerUpdate("Sposob:PoRazDrugi", _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.PoRazDrugiOdliczam ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
             tmp.Add(new AnswerUpdate("Sposob:OdliczoneLataPoprzednie", _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.NieOdliczam_LataPoprzednie ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
             tmp.Add(new AnswerUpdate("Kwoty", _wizard.P_Kwoty_Visible));
-            tmp.Add(new AnswerUpdate("Kwoty:Odliczenie", _wizard._p_PITO_Kwoty_Odliczenie.ToString(FieldType.Money), _wizard._p_PITO_Kwoty_Odliczenie_Wrapper?.Validate()));
-            tmp.Add(new AnswerUpdate("Kwoty:Razem", _wizard._p_PITO_Kwoty_Razem.ToString(FieldType.Money), _wizard._p_PITO_Kwoty_Razem_Wrapper?.Validate()));
+            tmp.Add(new AnswerUpdate("Kwoty:Odliczenie", _wizard._p_PITO_Kwoty_Odliczenie.ToString(FieldType.Currency), _wizard._p_PITO_Kwoty_Odliczenie_Wrapper?.Validate()));
+            tmp.Add(new AnswerUpdate("Kwoty:Razem", _wizard._p_PITO_Kwoty_Razem.ToString(FieldType.Currency), _wizard._p_PITO_Kwoty_Razem_Wrapper?.Validate()));
             tmp.Add(new AnswerUpdate("BrakUlgi", _wizard.P_BrakUlgi_Visible));
             tmp.Add(new AnswerUpdate("Blokada", _wizard.P_Blokada_Visible));
 

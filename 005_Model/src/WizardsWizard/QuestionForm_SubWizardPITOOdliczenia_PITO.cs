@@ -61,9 +61,9 @@ namespace Model.WizardsWizard
             // P_142
             var odliczenie = new QuestionDefinition("Odliczenie", "", "", _wizard.P_Odliczenie_Visible, 2);
             // P_140
-            odliczenie.AddAnswer(new AnswerDefinition("Odliczenie:Odliczenie", _wizard._p_PITO_Odliczenie_Odliczenie.ToString(FieldType.NullableDecimal), $"Podaj kwotę odliczenia{_wizard._p_PITO_Odliczenie_Odliczenie_Wrapper?.WizardFormReference}:", AnswerType.Decimal, _wizard._p_PITO_Odliczenie_Odliczenie_Wrapper?.GetHelp(), false, true));
+            odliczenie.AddAnswer(new AnswerDefinition("Odliczenie:Odliczenie", _wizard._p_PITO_Odliczenie_Odliczenie.ToString(FieldType.GenericNumber), $"Podaj kwotę odliczenia{_wizard._p_PITO_Odliczenie_Odliczenie_Wrapper?.WizardFormReference}:", AnswerType.Decimal, _wizard._p_PITO_Odliczenie_Odliczenie_Wrapper?.GetHelp(), false, true));
             // P_141
-            odliczenie.AddAnswer(new AnswerDefinition("Odliczenie:Zwrot", _wizard._p_PITO_Odliczenie_Zwrot.ToString(FieldType.NullableDecimal), "Kwota zwrotu możliwa do odliczenia:", AnswerType.Decimal, _wizard._p_PITO_Odliczenie_Zwrot_Wrapper?.GetHelp(), false, false));
+            odliczenie.AddAnswer(new AnswerDefinition("Odliczenie:Zwrot", _wizard._p_PITO_Odliczenie_Zwrot.ToString(FieldType.GenericNumber), "Kwota zwrotu możliwa do odliczenia:", AnswerType.Decimal, _wizard._p_PITO_Odliczenie_Zwrot_Wrapper?.GetHelp(), false, false));
             questionDefinitions.Add(odliczenie);
             // P_143
             questionDefinitions.Add(new QuestionDefinition("Blokada", "To pole należy uzupełniać tylko na pierwszym załączniku PIT/O", "", _wizard.P_Blokada_Visible, 0));
@@ -79,7 +79,7 @@ namespace Model.WizardsWizard
             {
                 // The parsed value is set before the raw user text; both come from the same
                 // normalized string.
-                _wizard._p_PITO_Odliczenie_Odliczenie = new NullableDecimal(FieldType.NullableDecimal, value);
+                _wizard._p_PITO_Odliczenie_Odliczenie = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Odliczenie_Odliczenie_user = value;
             }
             else
@@ -102,8 +102,8 @@ namespace Model.WizardsWizard
                 new AnswerUpdate("Zabytki", _wizard.P_Zabytki_Visible),
                 new AnswerUpdate("NabycieUdzialow", _wizard.P_NabycieUdzialow_Visible),
                 new AnswerUpdate("Odliczenie", _wizard.P_Odliczenie_Visible),
-                new AnswerUpdate("Odliczenie:Odliczenie", _wizard._p_PITO_Odliczenie_Odliczenie.ToString(FieldType.NullableDecimal), _wizard._p_PITO_Odliczenie_Odliczenie_Wrapper?.Validate()),
-                new AnswerUpdate("Odliczenie:Zwrot", _wizard._p_PITO_Odliczenie_Zwrot.ToString(FieldType.NullableDecimal), _wizard._p_PITO_Odliczenie_Zwrot_Wrapper?.Validate()),
+                new AnswerUpdate("Odliczenie:Odliczenie", _wizard._p_PITO_Odliczenie_Odliczenie.ToString(FieldType.GenericNumber), _wizard._p_PITO_Odliczenie_Odliczenie_Wrapper?.Validate()),
+                new AnswerUpdate("Odliczenie:Zwrot", _wizard._p_PITO_Odliczenie_Zwrot.ToString(FieldType.GenericNumber), _wizard._p_PITO_Odliczenie_Zwrot_Wrapper?.Validate()),
                 new AnswerUpdate("Blokada", _wizard.P_Blokada_Visible),
             };
             return answerUpdates;

@@ -46,47 +46,47 @@ public class QuestionForm_SubWizardPITORehabilitacja_PITO : AQuestionForm
             nameof(_wizard.Miesiace), _wizard.P_Miesiace_DisplayText, "", _wizard.P_Miesiace_Visible,
             Rule.P37_Line38To49_Column3);
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:I",
-            _wizard._p_PITO_Miesiace_I.ToString(FieldType.DefaultType), "I:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_I.ToString(FieldType.GenericNumber), "I:", AnswerType.Decimal,
             _wizard._p_PITO_Miesiace_I_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:II",
-            _wizard._p_PITO_Miesiace_II.ToString(FieldType.DefaultType), "II:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_II.ToString(FieldType.GenericNumber), "II:", AnswerType.Decimal,
             _wizard._p_PITO_Miesiace_II_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:III",
-            _wizard._p_PITO_Miesiace_III.ToString(FieldType.DefaultType), "III:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_III.ToString(FieldType.GenericNumber), "III:", AnswerType.Decimal,
             _wizard._p_PITO_Miesiace_III_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:IV",
-            _wizard._p_PITO_Miesiace_IV.ToString(FieldType.DefaultType), "IV:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_IV.ToString(FieldType.GenericNumber), "IV:", AnswerType.Decimal,
             _wizard._p_PITO_Miesiace_IV_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:V",
-            _wizard._p_PITO_Miesiace_V.ToString(FieldType.DefaultType), "V:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_V.ToString(FieldType.GenericNumber), "V:", AnswerType.Decimal,
             _wizard._p_PITO_Miesiace_V_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:VI",
-            _wizard._p_PITO_Miesiace_VI.ToString(FieldType.DefaultType), "VI:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_VI.ToString(FieldType.GenericNumber), "VI:", AnswerType.Decimal,
             _wizard._p_PITO_Miesiace_VI_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:VII",
-            _wizard._p_PITO_Miesiace_VII.ToString(FieldType.DefaultType), "VII:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_VII.ToString(FieldType.GenericNumber), "VII:", AnswerType.Decimal,
             _wizard._p_PITO_Miesiace_VII_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:VIII",
-            _wizard._p_PITO_Miesiace_VIII.ToString(FieldType.DefaultType), "VIII:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_VIII.ToString(FieldType.GenericNumber), "VIII:", AnswerType.Decimal,
             _wizard._p_PITO_Miesiace_VIII_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:IX",
-            _wizard._p_PITO_Miesiace_IX.ToString(FieldType.DefaultType), "IX:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_IX.ToString(FieldType.GenericNumber), "IX:", AnswerType.Decimal,
             _wizard._p_PITO_Miesiace_IX_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:X",
-            _wizard._p_PITO_Miesiace_X.ToString(FieldType.DefaultType), "X:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_X.ToString(FieldType.GenericNumber), "X:", AnswerType.Decimal,
             _wizard._p_PITO_Miesiace_X_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:XI",
-            _wizard._p_PITO_Miesiace_XI.ToString(FieldType.DefaultType), "XI:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_XI.ToString(FieldType.GenericNumber), "XI:", AnswerType.Decimal,
             _wizard._p_PITO_Miesiace_XI_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:XII",
-            _wizard._p_PITO_Miesiace_XII.ToString(FieldType.DefaultType), "XII:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_XII.ToString(FieldType.GenericNumber), "XII:", AnswerType.Decimal,
             _wizard._p_PITO_Miesiace_XII_Wrapper?.GetHelp(), false, true));
         // The monthly total is shown alongside the months. It has no SetValue case, so it can only
         // be displayed. Per its help text, only the amount above 100 zł in a month counts. For
         // example, 250 zł spent in one month gives 150 zł.
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:SumaMiesiecy",
-            _wizard._p_PITO_Miesiace_SumaMiesiecy.ToString(FieldType.DefaultType),
-            "Suma wszystkich miesięcy:", AnswerType.Number,
+            _wizard._p_PITO_Miesiace_SumaMiesiecy.ToString(FieldType.GenericNumber),
+            "Suma wszystkich miesięcy:", AnswerType.Decimal,
             "Wydatki na leki w wysokości stanowiącej różnicę pomiędzy faktycznie poniesionymi wydatkami w danym miesiącu a kwotą 100 zł, jeżeli lekarz specjalista stwierdził, że osoba niepełnosprawna powinna stosować określone leki stale lub czasowo",
             false, false));
         theList.Add(questionDefinition);
@@ -98,41 +98,41 @@ public class QuestionForm_SubWizardPITORehabilitacja_PITO : AQuestionForm
         // The help text states a yearly cap of 2 280 zł for the assistance dog. The guide expense
         // below carries the same cap in its text.
         questionDefinition.AddAnswer(new AnswerDefinition("InneWydatki:Pies",
-            _wizard._p_PITO_InneWydatki_Pies.ToString(FieldType.DefaultType),
+            _wizard._p_PITO_InneWydatki_Pies.ToString(FieldType.GenericNumber),
             "Kwota wydatku na utrzymanie przez osoby niewidome i niedowidzące psa asystującego:",
-            AnswerType.Number,
+            AnswerType.Decimal,
             "Utrzymanie przez osoby niewidome i niedowidzące zaliczone do I lub II grupy inwalidztwa oraz osoby z niepełnosprawnością narządu ruchu zaliczone do I grupy inwalidztwa psa asystującego, o którym mowa w ustawie o rehabilitacji zawodowej, w kwocie nieprzekraczającej w roku podatkowym 2 280 zł",
             false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("InneWydatki:Przewodnik",
-            _wizard._p_PITO_InneWydatki_Przewodnik.ToString(FieldType.DefaultType),
-            "Kwota wydatku na opłacenie przewodników osób niewidomych:", AnswerType.Number,
+            _wizard._p_PITO_InneWydatki_Przewodnik.ToString(FieldType.GenericNumber),
+            "Kwota wydatku na opłacenie przewodników osób niewidomych:", AnswerType.Decimal,
             "Opłacenie przewodników osób niewidomych I lub II grupy inwalidztwa oraz osób z niepełnosprawnością narządu ruchu zaliczonych do I grupy inwalidztwa – w kwocie nieprzekraczającej w roku podatkowym 2 280 zł",
             false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("InneWydatki:Samochód",
-            _wizard._p_PITO_InneWydatki_Samochod.ToString(FieldType.DefaultType),
+            _wizard._p_PITO_InneWydatki_Samochod.ToString(FieldType.GenericNumber),
             "Kwota wydatku na używanie samochodu osobowego w celu przewozu osób niepełnosprawnych:",
-            AnswerType.Number, _wizard._p_PITO_InneWydatki_Samochod_Wrapper?.GetHelp(), false, true));
+            AnswerType.Decimal, _wizard._p_PITO_InneWydatki_Samochod_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("InneWydatki:Pieluchomajtki",
-            _wizard._p_PITO_InneWydatki_Pieluchomajtki.ToString(FieldType.DefaultType),
+            _wizard._p_PITO_InneWydatki_Pieluchomajtki.ToString(FieldType.GenericNumber),
             "Kwota wydatku na zakup pieluchomajtek, pieluch anatomicznych, chłonnych majtek, podkładów, wkładów anatomicznych:",
-            AnswerType.Number, _wizard._p_PITO_InneWydatki_Pieluchomajtki_Wrapper?.GetHelp(), false, true));
+            AnswerType.Decimal, _wizard._p_PITO_InneWydatki_Pieluchomajtki_Wrapper?.GetHelp(), false, true));
         questionDefinition.AddAnswer(new AnswerDefinition("InneWydatki:BezLimitu",
-            _wizard._p_PITO_InneWydatki_BezLimitu.ToString(FieldType.DefaultType),
-            "Kwota wydatku na pozostałe cele rehabilitacyjne:", AnswerType.Number,
+            _wizard._p_PITO_InneWydatki_BezLimitu.ToString(FieldType.GenericNumber),
+            "Kwota wydatku na pozostałe cele rehabilitacyjne:", AnswerType.Decimal,
             "Pozostałe wydatki na cele rehabilitacyjne, a więc:\r\n- adaptację i wyposażenie mieszkań oraz budynków mieszkalnych stosownie do potrzeb wynikających z niepełnosprawności,\r\n- przystosowanie pojazdów mechanicznych do potrzeb wynikających z niepełnosprawności,\r\n- zakup i naprawę indywidualnego sprzętu, urządzeń i narzędzi technicznych niezbędnych w rehabilitacji oraz ułatwiających wykonywanie czynności życiowych, stosownie do potrzeb wynikających z niepełnosprawności, z wyjątkiem sprzętu gospodarstwa domowego,\r\n- zakup wydawnictw i materiałów (pomocy) szkoleniowych, stosownie do potrzeb wynikających z niepełnosprawności,\r\n- odpłatność za pobyt na turnusie rehabilitacyjnym,\r\n- odpłatność za pobyt na leczeniu w zakładzie lecznictwa uzdrowiskowego, za pobyt w zakładzie rehabilitacji leczniczej, zakładach opiekuńczo-leczniczych i pielęgnacyjno-opiekuńczych oraz odpłatność za zabiegi rehabilitacyjne,\r\n- opiekę pielęgniarską w domu nad osobą niepełnosprawną w okresie przewlekłej choroby uniemożliwiającej poruszanie się oraz usługi opiekuńcze świadczone dla osób niepełnosprawnych zaliczonych do I grupy inwalidztwa,\r\n- opłacenie tłumacza języka migowego,\r\n- kolonie i obozy dla dzieci i młodzieży niepełnosprawnej oraz dzieci osób niepełnosprawnych, które nie ukończyły 25 roku życia\r\n- odpłatny, konieczny przewóz na niezbędne zabiegi leczniczo-rehabilitacyjne osoby niepełnosprawnej (karetką transportu sanitarnego) lub osoby niepełnosprawnej, zaliczonej do I lub II grupy inwalidztwa, oraz dzieci niepełnosprawnych do lat 16 (również innymi środkami transportu niż karetką transportu sanitarnego)\r\n- odpłatne przejazdy środkami transportu publicznego związane z pobytem: na turnusie rehabilitacyjnym, w zakładzie lecznictwa uzdrowiskowego, zakładzie rehabilitacji leczniczej, zakładach opiekuńczo-leczniczych i pielęgnacyjno-opiekuńczych, na koloniach i obozach dla dzieci i młodzieży niepełnosprawnej oraz dzieci osób niepełnosprawnych, które nie ukończyły 25 roku życia",
             false, true));
         // The total and the deductible amount are derived values. Like SumaMiesiecy, they have no
         // SetValue case.
         questionDefinition.AddAnswer(new AnswerDefinition("InneWydatki:Suma",
             _wizard._p_PITO_InneWydatki_Suma.ToString(
-                FieldType.DefaultType),
+                FieldType.GenericNumber),
             "Łączna kwota wszystkich odliczeń:",
-            AnswerType.Number, _wizard._p_PITO_InneWydatki_Suma_Wrapper?.GetHelp(), false,
+            AnswerType.Decimal, _wizard._p_PITO_InneWydatki_Suma_Wrapper?.GetHelp(), false,
             false));
         questionDefinition.AddAnswer(new AnswerDefinition("InneWydatki:Odliczenie",
-            _wizard._p_PITO_InneWydatki_Odliczenie.ToString(FieldType.DefaultType),
+            _wizard._p_PITO_InneWydatki_Odliczenie.ToString(FieldType.GenericNumber),
             "Kwota zwrotu możliwa do odliczenia:",
-            AnswerType.Number, _wizard._p_PITO_InneWydatki_Odliczenie_Wrapper?.GetHelp(), false,
+            AnswerType.Decimal, _wizard._p_PITO_InneWydatki_Odliczenie_Wrapper?.GetHelp(), false,
             false));
         theList.Add(questionDefinition);
 
@@ -166,78 +166,78 @@ public class QuestionForm_SubWizardPITORehabilitacja_PITO : AQuestionForm
             case "Miesiace:I":
                 // The parsed value feeds the totals and validation, while the _user string is what
                 // GetUserValue hands back. Both must be written together or the two will disagree.
-                _wizard._p_PITO_Miesiace_I = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_Miesiace_I = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Miesiace_I_user = value;
                 break;
             case "Miesiace:II":
-                _wizard._p_PITO_Miesiace_II = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_Miesiace_II = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Miesiace_II_user = value;
                 break;
             case "Miesiace:III":
-                _wizard._p_PITO_Miesiace_III = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_Miesiace_III = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Miesiace_III_user = value;
                 break;
             case "Miesiace:IV":
-                _wizard._p_PITO_Miesiace_IV = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_Miesiace_IV = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Miesiace_IV_user = value;
                 break;
             case "Miesiace:V":
-                _wizard._p_PITO_Miesiace_V = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_Miesiace_V = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Miesiace_V_user = value;
                 break;
             case "Miesiace:VI":
-                _wizard._p_PITO_Miesiace_VI = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_Miesiace_VI = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Miesiace_VI_user = value;
                 break;
             case "Miesiace:VII":
-                _wizard._p_PITO_Miesiace_VII = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_Miesiace_VII = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Miesiace_VII_user = value;
                 break;
             case "Miesiace:VIII":
-                _wizard._p_PITO_Miesiace_VIII = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_Miesiace_VIII = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Miesiace_VIII_user = value;
                 break;
             case "Miesiace:IX":
-                _wizard._p_PITO_Miesiace_IX = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_Miesiace_IX = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Miesiace_IX_user = value;
                 break;
             case "Miesiace:X":
-                _wizard._p_PITO_Miesiace_X = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_Miesiace_X = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Miesiace_X_user = value;
                 break;
             case "Miesiace:XI":
-                _wizard._p_PITO_Miesiace_XI = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_Miesiace_XI = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Miesiace_XI_user = value;
                 break;
             case "Miesiace:XII":
-                _wizard._p_PITO_Miesiace_XII = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_Miesiace_XII = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_Miesiace_XII_user = value;
                 break;
 
             // InneWydatki 
             case "InneWydatki:Pies":
-                _wizard._p_PITO_InneWydatki_Pies = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_InneWydatki_Pies = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_InneWydatki_Pies_user = value;
                 break;
             case "InneWydatki:Przewodnik":
                 _wizard._p_PITO_InneWydatki_Przewodnik =
-                    new NullableDecimal(FieldType.DefaultType, value);
+                    new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_InneWydatki_Przewodnik_user = value;
                 break;
             // This key keeps the Polish "ó" while the wizard fields use the plain "Samochod"
             // spelling. Changing either side breaks the lookup in this switch and in GetUserValue
             // and Next.
             case "InneWydatki:Samochód":
-                _wizard._p_PITO_InneWydatki_Samochod = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_InneWydatki_Samochod = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_InneWydatki_Samochod_user = value;
                 break;
             case "InneWydatki:Pieluchomajtki":
                 _wizard._p_PITO_InneWydatki_Pieluchomajtki =
-                    new NullableDecimal(FieldType.DefaultType, value);
+                    new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_InneWydatki_Pieluchomajtki_user = value;
                 break;
             case "InneWydatki:BezLimitu":
-                _wizard._p_PITO_InneWydatki_BezLimitu = new NullableDecimal(FieldType.DefaultType, value);
+                _wizard._p_PITO_InneWydatki_BezLimitu = new NullableDecimal(FieldType.GenericNumber, value);
                 _wizard._p_PITO_InneWydatki_BezLimitu_user = value;
                 break;
 
@@ -262,51 +262,51 @@ public class QuestionForm_SubWizardPITORehabilitacja_PITO : AQuestionForm
         answerUpdates.Add(new AnswerUpdate(
             "Miesiace:I",
             _wizard._p_PITO_Miesiace_I
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_I_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_I_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "Miesiace:II",
             _wizard._p_PITO_Miesiace_II
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_II_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_II_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "Miesiace:III",
             _wizard._p_PITO_Miesiace_III
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_III_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_III_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "Miesiace:IV",
             _wizard._p_PITO_Miesiace_IV
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_IV_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_IV_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "Miesiace:V",
             _wizard._p_PITO_Miesiace_V
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_V_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_V_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "Miesiace:VI",
             _wizard._p_PITO_Miesiace_VI
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_VI_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_VI_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "Miesiace:VII",
             _wizard._p_PITO_Miesiace_VII
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_VII_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_VII_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "Miesiace:VIII", _wizard._p_PITO_Miesiace_VIII
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_VIII_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_VIII_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "Miesiace:IX", _wizard._p_PITO_Miesiace_IX
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_IX_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_IX_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "Miesiace:X", _wizard._p_PITO_Miesiace_X
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_X_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_X_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "Miesiace:XI", _wizard._p_PITO_Miesiace_XI
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_XI_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_XI_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "Miesiace:XII", _wizard._p_PITO_Miesiace_XII
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_XII_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_XII_Wrapper?.Validate()));
         // The monthly total is recomputed from the months, so it is refreshed here even though it
         // cannot be set directly.
         answerUpdates.Add(new AnswerUpdate("Miesiace:SumaMiesiecy",
             _wizard._p_PITO_Miesiace_SumaMiesiecy
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_Miesiace_SumaMiesiecy_Wrapper?.Validate()));
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_Miesiace_SumaMiesiecy_Wrapper?.Validate()));
         //--//Miesiące            
 
 
@@ -315,32 +315,32 @@ public class QuestionForm_SubWizardPITORehabilitacja_PITO : AQuestionForm
             "InneWydatki", _wizard.P_InneWydatki_Visible));
         answerUpdates.Add(new AnswerUpdate(
             "InneWydatki:Pies",
-            _wizard._p_PITO_InneWydatki_Pies.ToString(FieldType.DefaultType),
+            _wizard._p_PITO_InneWydatki_Pies.ToString(FieldType.GenericNumber),
             _wizard._p_PITO_InneWydatki_Pies_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "InneWydatki:Przewodnik",
-            _wizard._p_PITO_InneWydatki_Przewodnik.ToString(FieldType.DefaultType),
+            _wizard._p_PITO_InneWydatki_Przewodnik.ToString(FieldType.GenericNumber),
             _wizard._p_PITO_InneWydatki_Przewodnik_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "InneWydatki:Samochód",
-            _wizard._p_PITO_InneWydatki_Samochod.ToString(FieldType.DefaultType),
+            _wizard._p_PITO_InneWydatki_Samochod.ToString(FieldType.GenericNumber),
             _wizard._p_PITO_InneWydatki_Samochod_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "InneWydatki:Pieluchomajtki",
-            _wizard._p_PITO_InneWydatki_Pieluchomajtki.ToString(FieldType.DefaultType),
+            _wizard._p_PITO_InneWydatki_Pieluchomajtki.ToString(FieldType.GenericNumber),
             _wizard._p_PITO_InneWydatki_Pieluchomajtki_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate(
             "InneWydatki:BezLimitu",
-            _wizard._p_PITO_InneWydatki_BezLimitu.ToString(FieldType.DefaultType),
+            _wizard._p_PITO_InneWydatki_BezLimitu.ToString(FieldType.GenericNumber),
             _wizard._p_PITO_InneWydatki_BezLimitu_Wrapper?.Validate()));
         // The sum and the deductible amount depend on all five expense inputs and are refreshed
         // after every edit in this section.
         answerUpdates.Add(new AnswerUpdate("InneWydatki:Suma",
             _wizard._p_PITO_InneWydatki_Suma.ToString(
-                FieldType.DefaultType), _wizard._p_PITO_InneWydatki_Suma_Wrapper?.Validate()));
+                FieldType.GenericNumber), _wizard._p_PITO_InneWydatki_Suma_Wrapper?.Validate()));
         answerUpdates.Add(new AnswerUpdate("InneWydatki:Odliczenie",
             _wizard._p_PITO_InneWydatki_Odliczenie
-                .ToString(FieldType.DefaultType), _wizard._p_PITO_InneWydatki_Odliczenie_Wrapper?.Validate()));                
+                .ToString(FieldType.GenericNumber), _wizard._p_PITO_InneWydatki_Odliczenie_Wrapper?.Validate()));                
         //--//InneWydatki            
 
         // \Blokada            

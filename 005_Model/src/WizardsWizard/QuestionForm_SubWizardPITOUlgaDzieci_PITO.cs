@@ -46,14 +46,14 @@ namespace Model.WizardsWizard
             // The capacity of 4 matches the one question plus three blocking messages added below;
             // each is shown or hidden by its own visibility flag.
             var question = new QuestionDefinition("UlgaDzieci", _wizard.P_UlgaDzieci_DisplayText, "", _wizard.P_UlgaDzieci_Visible, 4);
-            question.AddAnswer(new AnswerDefinition("Automatycznie:TAK", _wizard._p_PITO_UlgaDzieci_Automatycznie == CzyAutomatycznie.TAK ? "true" : "false", "kwota ma być obliczona automatycznie, po uzupełnieniu części E formularza PIT/O", AnswerType.RadioButton, "", false, true));
-            question.AddAnswer(new AnswerDefinition("Automatycznie:NIE", _wizard._p_PITO_UlgaDzieci_Automatycznie == CzyAutomatycznie.NIE ? "true" : "false", "sam obliczę kwotę", AnswerType.RadioButton, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Automatycznie:TAK", _wizard._p_PITO_UlgaDzieci_Automatycznie == CzyAutomatycznie.TAK ? "true" : "false", "kwota ma być obliczona automatycznie, po uzupełnieniu części E formularza PIT/O", AnswerType.Radio, "", false, true));
+            question.AddAnswer(new AnswerDefinition("Automatycznie:NIE", _wizard._p_PITO_UlgaDzieci_Automatycznie == CzyAutomatycznie.NIE ? "true" : "false", "sam obliczę kwotę", AnswerType.Radio, "", false, true));
             // The automatic amount is read-only and appears only when Automatycznie is TAK.
-            question.AddAnswer(new AnswerDefinition("UlgaDzieci:UlgaAutomatyczna", _wizard._p_PITO_UlgaDzieci_UlgaAutomatyczna.ToString(FieldType.Decimal2), "Ulga wyliczona automatycznie:", AnswerType.Text, _wizard._p_PITO_UlgaDzieci_UlgaAutomatyczna_Wrapper?.GetHelp(), _wizard.P_UlgaDzieci_UlgaAutomatyczna_Visible, false, false));
-            question.AddAnswer(new AnswerDefinition("UlgaDzieci:UlgaReczna", _wizard._p_PITO_UlgaDzieci_UlgaReczna.ToString(FieldType.Decimal2), "Wypisz kwotę ulgi:", AnswerType.Text, _wizard._p_PITO_UlgaDzieci_UlgaReczna_Wrapper?.GetHelp(), _wizard.P_UlgaDzieci_UlgaReczna_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("UlgaDzieci:UlgaAutomatyczna", _wizard._p_PITO_UlgaDzieci_UlgaAutomatyczna.ToString(FieldType.Currency), "Ulga wyliczona automatycznie:", AnswerType.Text, _wizard._p_PITO_UlgaDzieci_UlgaAutomatyczna_Wrapper?.GetHelp(), _wizard.P_UlgaDzieci_UlgaAutomatyczna_Visible, false, false));
+            question.AddAnswer(new AnswerDefinition("UlgaDzieci:UlgaReczna", _wizard._p_PITO_UlgaDzieci_UlgaReczna.ToString(FieldType.Currency), "Wypisz kwotę ulgi:", AnswerType.Text, _wizard._p_PITO_UlgaDzieci_UlgaReczna_Wrapper?.GetHelp(), _wizard.P_UlgaDzieci_UlgaReczna_Visible, false, true));
             // The deductible amount is never editable; it is computed elsewhere and capped at the
             // tax due.
-            question.AddAnswer(new AnswerDefinition("UlgaDzieci:DoOdliczenia", _wizard._p_PITO_UlgaDzieci_DoOdliczenia.ToString(FieldType.Decimal2), "Z tego możliwe do odliczenia:", AnswerType.Text, "Ulga na dzieci jest naliczana do wysokości podatku, dlatego w przypadku, gdy kwota ulgi przewyższa kwotę podatku, wartość możliwa do odliczenia jest niższa niż wpisana kwota ulgi.\r\nOdliczenie nie przysługuje kiedy rozliczane jest wyłącznie jedno dziecko oraz dochód przekroczył 56000 zł (rozliczenie indywidualne) lub 112000 zł (rozliczenie wspólne)", false, false));
+            question.AddAnswer(new AnswerDefinition("UlgaDzieci:DoOdliczenia", _wizard._p_PITO_UlgaDzieci_DoOdliczenia.ToString(FieldType.Currency), "Z tego możliwe do odliczenia:", AnswerType.Text, "Ulga na dzieci jest naliczana do wysokości podatku, dlatego w przypadku, gdy kwota ulgi przewyższa kwotę podatku, wartość możliwa do odliczenia jest niższa niż wpisana kwota ulgi.\r\nOdliczenie nie przysługuje kiedy rozliczane jest wyłącznie jedno dziecko oraz dochód przekroczył 56000 zł (rozliczenie indywidualne) lub 112000 zł (rozliczenie wspólne)", false, false));
             ret.Add(question);
             question = new QuestionDefinition("BlokadaDodatkowychPITO", "Uzupełnij część E formularza PIT/O. To pole należy uzupełniać tylko na pierwszym załączniku PIT/O", "", _wizard.P_BlokadaDodatkowychPITO_Visible, 0);
             ret.Add(question);
@@ -97,7 +97,7 @@ namespace Model.WizardsWizard
                 case "UlgaDzieci:UlgaReczna":
                     // The parsed value is set first and the raw text after it, so both stay paired
                     // for GetUserValue.
-                    _wizard._p_PITO_UlgaDzieci_UlgaReczna = new NullableDecimal(FieldType.Decimal2, value);
+                    _wizard._p_PITO_UlgaDzieci_UlgaReczna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITO_UlgaDzieci_UlgaReczna_user = value;
                     break;
                 default:
@@ -112,9 +112,9 @@ namespace Model.WizardsWizard
             ret.Add(new AnswerUpdate("UlgaDzieci", _wizard.P_UlgaDzieci_Visible));
             ret.Add(new AnswerUpdate("Automatycznie:TAK", _wizard._p_PITO_UlgaDzieci_Automatycznie == CzyAutomatycznie.TAK ? "true" : "false", _wizard._p_PITO_UlgaDzieci_Automatycznie_Wrapper?.Validate()));
             ret.Add(new AnswerUpdate("Automatycznie:NIE", _wizard._p_PITO_UlgaDzieci_Automatycznie == CzyAutomatycznie.NIE ? "true" : "false", _wizard._p_PITO_UlgaDzieci_Automatycznie_Wrapper?.Validate()));
-            ret.Add(new AnswerUpdate("UlgaDzieci:UlgaAutomatyczna", _wizard._p_PITO_UlgaDzieci_UlgaAutomatyczna.ToString(FieldType.Decimal2), _wizard.P_UlgaDzieci_UlgaAutomatyczna_Visible, _wizard._p_PITO_UlgaDzieci_UlgaAutomatyczna_Wrapper?.Validate()));
-            ret.Add(new AnswerUpdate("UlgaDzieci:UlgaReczna", _wizard._p_PITO_UlgaDzieci_UlgaReczna.ToString(FieldType.Decimal2), _wizard.P_UlgaDzieci_UlgaReczna_Visible, _wizard._p_PITO_UlgaDzieci_UlgaReczna_Wrapper?.Validate()));
-            ret.Add(new AnswerUpdate("UlgaDzieci:DoOdliczenia", _wizard._p_PITO_UlgaDzieci_DoOdliczenia.ToString(FieldType.Decimal2), _wizard._p_PITO_UlgaDzieci_DoOdliczenia_Wrapper?.Validate()));
+            ret.Add(new AnswerUpdate("UlgaDzieci:UlgaAutomatyczna", _wizard._p_PITO_UlgaDzieci_UlgaAutomatyczna.ToString(FieldType.Currency), _wizard.P_UlgaDzieci_UlgaAutomatyczna_Visible, _wizard._p_PITO_UlgaDzieci_UlgaAutomatyczna_Wrapper?.Validate()));
+            ret.Add(new AnswerUpdate("UlgaDzieci:UlgaReczna", _wizard._p_PITO_UlgaDzieci_UlgaReczna.ToString(FieldType.Currency), _wizard.P_UlgaDzieci_UlgaReczna_Visible, _wizard._p_PITO_UlgaDzieci_UlgaReczna_Wrapper?.Validate()));
+            ret.Add(new AnswerUpdate("UlgaDzieci:DoOdliczenia", _wizard._p_PITO_UlgaDzieci_DoOdliczenia.ToString(FieldType.Currency), _wizard._p_PITO_UlgaDzieci_DoOdliczenia_Wrapper?.Validate()));
             ret.Add(new AnswerUpdate("BlokadaDodatkowychPITO", _wizard.P_BlokadaDodatkowychPITO_Visible));
             ret.Add(new AnswerUpdate("BlokadaPIT28PIT36L", _wizard.P_BlokadaPIT28PIT36L_Visible));
             ret.Add(new AnswerUpdate("BlokadaMalzonek", _wizard.P_BlokadaMalzonek_Visible));

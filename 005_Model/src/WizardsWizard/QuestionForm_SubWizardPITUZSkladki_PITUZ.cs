@@ -34,34 +34,34 @@ namespace Model.WizardsWizard
         {
             List<QuestionDefinition> questions = new List<QuestionDefinition>(4);
             var q1 = new QuestionDefinition("SkladkiMelsarela", "Składki społeczne i zdrowotne melsarela", "", 10);
-            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zPIT11_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna.ToString(FieldType.Decimal), "Podaj sumę składek na ubezpieczenie społeczne" + _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna_Wrapper?.WizardFormReference + ":", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna_Wrapper?.GetHelp(), false, true));
-            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zPIT11_26E_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna.ToString(FieldType.Decimal), "Podaj sumę składek na ubezpieczenie społeczne" + _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna_Wrapper?.WizardFormReference + ":", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna_Wrapper?.GetHelp(), false, true));
-            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zPIT11_nieodliczane_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna.ToString(FieldType.Decimal), "Podaj sumę składek na ubezpieczenie społeczne" + _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna_Wrapper?.WizardFormReference + ":", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna_Wrapper?.GetHelp(), false, true));
+            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zPIT11_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie społeczne" + _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna_Wrapper?.GetHelp(), false, true));
+            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zPIT11_26E_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie społeczne" + _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna_Wrapper?.GetHelp(), false, true));
+            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zPIT11_nieodliczane_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie społeczne" + _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna_Wrapper?.GetHelp(), false, true));
             // The business contribution fields take a visibility flag, unlike the payslip-based
             // fields around them, which are always present in the taxpayer group.
-            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zDG_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zDG_Spoleczna.ToString(FieldType.Decimal), "Podaj sumę faktycznie zapłaconych składek na ubezpieczenie społeczne działalności gospodarczej lub najmu, dotyczące melsarela:", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMelsarela_zDG_Spoleczna_Wrapper?.GetHelp(), _wizard.P_SkladkiMelsarela_zDG_Spoleczna_Visible, false, true));
-            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zPIT11_Zdrowotna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna.ToString(FieldType.Decimal), "Podaj sumę składek na ubezpieczenie zdrowotne" + _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna_Wrapper?.WizardFormReference + ":", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna_Wrapper?.GetHelp(), false, true));
-            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zPIT40A11A_Zdrowotna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna.ToString(FieldType.Decimal), "Podaj sumę składek na ubezpieczenie zdrowotne" + _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna_Wrapper?.WizardFormReference + ":", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna_Wrapper?.GetHelp(), false, true));
-            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zDGN_Zdrowotna", _wizard._p_PITUZ_SkladkiMelsarela_zDGN_Zdrowotna.ToString(FieldType.Decimal), "Podaj sumę faktycznie zapłaconych składek na ubezpieczenie zdrowotne działalności gospodarczej lub najmu, dotyczące melsarela:", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMelsarela_zDGN_Zdrowotna_Wrapper?.GetHelp(), _wizard.P_SkladkiMelsarela_zDGN_Zdrowotna_Visible, false, true));
+            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zDG_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zDG_Spoleczna.ToString(FieldType.Currency), "Podaj sumę faktycznie zapłaconych składek na ubezpieczenie społeczne działalności gospodarczej lub najmu, dotyczące melsarela:", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMelsarela_zDG_Spoleczna_Wrapper?.GetHelp(), _wizard.P_SkladkiMelsarela_zDG_Spoleczna_Visible, false, true));
+            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zPIT11_Zdrowotna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie zdrowotne" + _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna_Wrapper?.GetHelp(), false, true));
+            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zPIT40A11A_Zdrowotna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie zdrowotne" + _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna_Wrapper?.GetHelp(), false, true));
+            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:zDGN_Zdrowotna", _wizard._p_PITUZ_SkladkiMelsarela_zDGN_Zdrowotna.ToString(FieldType.Currency), "Podaj sumę faktycznie zapłaconych składek na ubezpieczenie zdrowotne działalności gospodarczej lub najmu, dotyczące melsarela:", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMelsarela_zDGN_Zdrowotna_Wrapper?.GetHelp(), _wizard.P_SkladkiMelsarela_zDGN_Zdrowotna_Visible, false, true));
             // This field and the Odliczenie field below are passed false where the editable fields
             // pass true. SetValue does not accept either of them, so they are display-only.
-            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:SpolZdrow", _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrow.ToString(FieldType.Decimal), "Suma składek na ubezpieczenie społeczne i zdrowotne zapłacone w roku podatkowym i podlegające odliczeniu (wykazane przez melsarela lub samodzielnie wpłacone do ZUS lub zagranicznych systemów ubezpieczeń):", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrow_Wrapper?.GetHelp(), false, false));
-            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:SpolZdrowInne", _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrowInne.ToString(FieldType.Decimal), "Podaj sumę ubezpieczeń społecznych i zdrowotnych odliczonych przez melsarela w PIT-36L, PIT-28 lub wykazane jako odliczone w PIT-16A lub PIT-19A:", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrowInne_Wrapper?.GetHelp(), false, true));
-            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:Odliczenie", _wizard._p_PITUZ_SkladkiMelsarela_Odliczenie.ToString(FieldType.Decimal), "Dodatkowa kwota odliczenia:", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMelsarela_Odliczenie_Wrapper?.GetHelp(), false, false));
+            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:SpolZdrow", _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrow.ToString(FieldType.Currency), "Suma składek na ubezpieczenie społeczne i zdrowotne zapłacone w roku podatkowym i podlegające odliczeniu (wykazane przez melsarela lub samodzielnie wpłacone do ZUS lub zagranicznych systemów ubezpieczeń):", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrow_Wrapper?.GetHelp(), false, false));
+            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:SpolZdrowInne", _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrowInne.ToString(FieldType.Currency), "Podaj sumę ubezpieczeń społecznych i zdrowotnych odliczonych przez melsarela w PIT-36L, PIT-28 lub wykazane jako odliczone w PIT-16A lub PIT-19A:", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrowInne_Wrapper?.GetHelp(), false, true));
+            q1.AddAnswer(new AnswerDefinition("SkladkiMelsarela:Odliczenie", _wizard._p_PITUZ_SkladkiMelsarela_Odliczenie.ToString(FieldType.Currency), "Dodatkowa kwota odliczenia:", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMelsarela_Odliczenie_Wrapper?.GetHelp(), false, false));
             questions.Add(q1);
             // The spouse group as a whole depends on P_SkladkiMalzonka_Visible, and its business
             // fields also depend on their own flags.
             var q2 = new QuestionDefinition("SkladkiMalzonka", "Składki społeczne i zdrowotne małżonka", "", _wizard.P_SkladkiMalzonka_Visible, 10);
-            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zPIT11_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna.ToString(FieldType.Decimal), "Podaj sumę składek na ubezpieczenie społeczne" + _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna_Wrapper?.WizardFormReference + ":", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna_Wrapper?.GetHelp(), false, true));
-            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zPIT11_26E_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna.ToString(FieldType.Decimal), "Podaj sumę składek na ubezpieczenie społeczne" + _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna_Wrapper?.WizardFormReference + ":", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna_Wrapper?.GetHelp(), false, true));
-            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zPIT11_nieodliczane_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna.ToString(FieldType.Decimal), "Podaj sumę składek na ubezpieczenie społeczne" + _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna_Wrapper?.WizardFormReference + ":", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna_Wrapper?.GetHelp(), false, true));
-            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zDG_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zDG_Spoleczna.ToString(FieldType.Decimal), "Podaj sumę faktycznie zapłaconych składek na ubezpieczenie społeczne działalności gospodarczej lub najmu, dotyczące małżonka:", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMalzonka_zDG_Spoleczna_Wrapper?.GetHelp(), _wizard.P_SkladkiMalzonka_zDG_Spoleczna_Visible, false, true));
-            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zPIT11_Zdrowotna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna.ToString(FieldType.Decimal), "Podaj sumę składek na ubezpieczenie zdrowotne" + _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna_Wrapper?.WizardFormReference + ":", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna_Wrapper?.GetHelp(), false, true));
-            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zPIT40A11A_Zdrowotna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna.ToString(FieldType.Decimal), "Podaj sumę składek na ubezpieczenie zdrowotne" + _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna_Wrapper?.WizardFormReference + ":", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna_Wrapper?.GetHelp(), false, true));
-            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zDGN_Zdrowotna", _wizard._p_PITUZ_SkladkiMalzonka_zDGN_Zdrowotna.ToString(FieldType.Decimal), "Podaj sumę faktycznie zapłaconych składek na ubezpieczenie zdrowotne działalności gospodarczej lub najmu, dotyczące małżonka:", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMalzonka_zDGN_Zdrowotna_Wrapper?.GetHelp(), _wizard.P_SkladkiMalzonka_zDGN_Zdrowotna_Visible, false, true));
-            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:SpolZdrow", _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrow.ToString(FieldType.Decimal), "Suma składek na ubezpieczenie społeczne i zdrowotne zapłacone w roku podatkowym i podlegające odliczeniu (wykazane przez melsarela lub samodzielnie wpłacone do ZUS lub zagranicznych systemów ubezpieczeń):", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrow_Wrapper?.GetHelp(), false, false));
-            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:SpolZdrowInne", _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrowInne.ToString(FieldType.Decimal), "Wpisz sumę ubezpieczeń społecznych i zdrowotnych odliczonych przez melsarela w PIT-36L, PIT-28 lub wykazane jako odliczone w PIT-16A lub PIT-19A:", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrowInne_Wrapper?.GetHelp(), false, true));
-            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:Odliczenie", _wizard._p_PITUZ_SkladkiMalzonka_Odliczenie.ToString(FieldType.Decimal), "Kwota możliwa do odliczenia:", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMalzonka_Odliczenie_Wrapper?.GetHelp(), false, false));
+            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zPIT11_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie społeczne" + _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna_Wrapper?.GetHelp(), false, true));
+            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zPIT11_26E_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie społeczne" + _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna_Wrapper?.GetHelp(), false, true));
+            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zPIT11_nieodliczane_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie społeczne" + _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna_Wrapper?.GetHelp(), false, true));
+            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zDG_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zDG_Spoleczna.ToString(FieldType.Currency), "Podaj sumę faktycznie zapłaconych składek na ubezpieczenie społeczne działalności gospodarczej lub najmu, dotyczące małżonka:", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMalzonka_zDG_Spoleczna_Wrapper?.GetHelp(), _wizard.P_SkladkiMalzonka_zDG_Spoleczna_Visible, false, true));
+            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zPIT11_Zdrowotna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie zdrowotne" + _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna_Wrapper?.GetHelp(), false, true));
+            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zPIT40A11A_Zdrowotna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie zdrowotne" + _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna_Wrapper?.GetHelp(), false, true));
+            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:zDGN_Zdrowotna", _wizard._p_PITUZ_SkladkiMalzonka_zDGN_Zdrowotna.ToString(FieldType.Currency), "Podaj sumę faktycznie zapłaconych składek na ubezpieczenie zdrowotne działalności gospodarczej lub najmu, dotyczące małżonka:", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMalzonka_zDGN_Zdrowotna_Wrapper?.GetHelp(), _wizard.P_SkladkiMalzonka_zDGN_Zdrowotna_Visible, false, true));
+            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:SpolZdrow", _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrow.ToString(FieldType.Currency), "Suma składek na ubezpieczenie społeczne i zdrowotne zapłacone w roku podatkowym i podlegające odliczeniu (wykazane przez melsarela lub samodzielnie wpłacone do ZUS lub zagranicznych systemów ubezpieczeń):", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrow_Wrapper?.GetHelp(), false, false));
+            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:SpolZdrowInne", _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrowInne.ToString(FieldType.Currency), "Wpisz sumę ubezpieczeń społecznych i zdrowotnych odliczonych przez melsarela w PIT-36L, PIT-28 lub wykazane jako odliczone w PIT-16A lub PIT-19A:", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrowInne_Wrapper?.GetHelp(), false, true));
+            q2.AddAnswer(new AnswerDefinition("SkladkiMalzonka:Odliczenie", _wizard._p_PITUZ_SkladkiMalzonka_Odliczenie.ToString(FieldType.Currency), "Kwota możliwa do odliczenia:", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMalzonka_Odliczenie_Wrapper?.GetHelp(), false, false));
             questions.Add(q2);
             // The notice group is placed before the separate spouse group and has no answers. It
             // only shows its text.
@@ -70,7 +70,7 @@ namespace Model.WizardsWizard
             // This group has an empty title and holds a single amount. It is shown only when
             // P_SkladkiMalzonkaOsobno_Visible is true.
             var q3 = new QuestionDefinition("SkladkiMalzonkaOsobno", "", "", _wizard.P_SkladkiMalzonkaOsobno_Visible, 1);
-            q3.AddAnswer(new AnswerDefinition("SkladkiMalzonkaOsobno:skladkiM", _wizard._p_PITUZ_SkladkiMalzonkaOsobno_skladkiM.ToString(FieldType.Decimal), "Wpisz sumę ubezpieczeń społecznych i zdrowotnych odliczonych przez małżonka w PIT-36 lub PIT-37, pomniejszone o sumę ubezpieczeń wykazanych przez małżonka w ewentualnych: PIT-36L, PIT-28 lub wykazane jako odliczone w PIT-16A lub PIT-19A.", AnswerType.NumericText, _wizard._p_PITUZ_SkladkiMalzonkaOsobno_skladkiM_Wrapper?.GetHelp(), false, true));
+            q3.AddAnswer(new AnswerDefinition("SkladkiMalzonkaOsobno:skladkiM", _wizard._p_PITUZ_SkladkiMalzonkaOsobno_skladkiM.ToString(FieldType.Currency), "Wpisz sumę ubezpieczeń społecznych i zdrowotnych odliczonych przez małżonka w PIT-36 lub PIT-37, pomniejszone o sumę ubezpieczeń wykazanych przez małżonka w ewentualnych: PIT-36L, PIT-28 lub wykazane jako odliczone w PIT-16A lub PIT-19A.", AnswerType.Decimal, _wizard._p_PITUZ_SkladkiMalzonkaOsobno_skladkiM_Wrapper?.GetHelp(), false, true));
             questions.Add(q3);
 
             return questions;
@@ -87,71 +87,71 @@ namespace Model.WizardsWizard
                     // Each case stores two things: the parsed NullableDecimal that the totals and
                     // validation use, and the typed text in the matching _user field, which
                     // GetUserValue returns later.
-                    _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna_user = value;
                     break;
                 case "SkladkiMelsarela:zPIT11_26E_Spoleczna":
-                    _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna_user = value;
                     break;
                 case "SkladkiMelsarela:zPIT11_nieodliczane_Spoleczna":
-                    _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna_user = value;
                     break;
                 case "SkladkiMelsarela:zDG_Spoleczna":
-                    _wizard._p_PITUZ_SkladkiMelsarela_zDG_Spoleczna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMelsarela_zDG_Spoleczna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMelsarela_zDG_Spoleczna_user = value;
                     break;
                 case "SkladkiMelsarela:zPIT11_Zdrowotna":
-                    _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna_user = value;
                     break;
                 case "SkladkiMelsarela:zPIT40A11A_Zdrowotna":
-                    _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna_user = value;
                     break;
                 case "SkladkiMelsarela:zDGN_Zdrowotna":
-                    _wizard._p_PITUZ_SkladkiMelsarela_zDGN_Zdrowotna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMelsarela_zDGN_Zdrowotna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMelsarela_zDGN_Zdrowotna_user = value;
                     break;
                 case "SkladkiMelsarela:SpolZdrowInne":
-                    _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrowInne = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrowInne = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrowInne_user = value;
                     break;
                 case "SkladkiMalzonka:zPIT11_Spoleczna":
-                    _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna_user = value;
                     break;
                 case "SkladkiMalzonka:zPIT11_26E_Spoleczna":
-                    _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna_user = value;
                     break;
                 case "SkladkiMalzonka:zPIT11_nieodliczane_Spoleczna":
-                    _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna_user = value;
                     break;
                 case "SkladkiMalzonka:zDG_Spoleczna":
-                    _wizard._p_PITUZ_SkladkiMalzonka_zDG_Spoleczna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMalzonka_zDG_Spoleczna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMalzonka_zDG_Spoleczna_user = value;
                     break;
                 case "SkladkiMalzonka:zPIT11_Zdrowotna":
-                    _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna_user = value;
                     break;
                 case "SkladkiMalzonka:zPIT40A11A_Zdrowotna":
-                    _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna_user = value;
                     break;
                 case "SkladkiMalzonka:zDGN_Zdrowotna":
-                    _wizard._p_PITUZ_SkladkiMalzonka_zDGN_Zdrowotna = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMalzonka_zDGN_Zdrowotna = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMalzonka_zDGN_Zdrowotna_user = value;
                     break;
                 case "SkladkiMalzonka:SpolZdrowInne":
-                    _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrowInne = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrowInne = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrowInne_user = value;
                     break;
                 case "SkladkiMalzonkaOsobno:skladkiM":
-                    _wizard._p_PITUZ_SkladkiMalzonkaOsobno_skladkiM = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PITUZ_SkladkiMalzonkaOsobno_skladkiM = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PITUZ_SkladkiMalzonkaOsobno_skladkiM_user = value;
                     break;
                 // SpolZdrow and Odliczenie have no case here, so an attempt to set them lands in
@@ -173,36 +173,36 @@ namespace Model.WizardsWizard
             answers.Add(new AnswerUpdate("SkladkiMelsarela"));
             // Validate is reached through ?., so a field without a wrapper sends a null validation
             // result instead of throwing.
-            answers.Add(new AnswerUpdate("SkladkiMelsarela:zPIT11_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMelsarela:zPIT11_26E_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMelsarela:zPIT11_nieodliczane_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMelsarela:zPIT11_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Spoleczna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMelsarela:zPIT11_26E_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_26E_Spoleczna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMelsarela:zPIT11_nieodliczane_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_nieodliczane_Spoleczna_Wrapper?.Validate()));
             // The business contribution fields carry their own visibility flag in the reply, so
             // the client can show or hide them after each edit.
-            answers.Add(new AnswerUpdate("SkladkiMelsarela:zDG_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zDG_Spoleczna.ToString(FieldType.Decimal), _wizard.P_SkladkiMelsarela_zDG_Spoleczna_Visible, _wizard._p_PITUZ_SkladkiMelsarela_zDG_Spoleczna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMelsarela:zPIT11_Zdrowotna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMelsarela:zPIT40A11A_Zdrowotna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMelsarela:zDGN_Zdrowotna", _wizard._p_PITUZ_SkladkiMelsarela_zDGN_Zdrowotna.ToString(FieldType.Decimal), _wizard.P_SkladkiMelsarela_zDGN_Zdrowotna_Visible, _wizard._p_PITUZ_SkladkiMelsarela_zDGN_Zdrowotna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMelsarela:SpolZdrow", _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrow.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrow_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMelsarela:SpolZdrowInne", _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrowInne.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrowInne_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMelsarela:Odliczenie", _wizard._p_PITUZ_SkladkiMelsarela_Odliczenie.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMelsarela_Odliczenie_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMelsarela:zDG_Spoleczna", _wizard._p_PITUZ_SkladkiMelsarela_zDG_Spoleczna.ToString(FieldType.Currency), _wizard.P_SkladkiMelsarela_zDG_Spoleczna_Visible, _wizard._p_PITUZ_SkladkiMelsarela_zDG_Spoleczna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMelsarela:zPIT11_Zdrowotna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMelsarela_zPIT11_Zdrowotna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMelsarela:zPIT40A11A_Zdrowotna", _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMelsarela_zPIT40A11A_Zdrowotna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMelsarela:zDGN_Zdrowotna", _wizard._p_PITUZ_SkladkiMelsarela_zDGN_Zdrowotna.ToString(FieldType.Currency), _wizard.P_SkladkiMelsarela_zDGN_Zdrowotna_Visible, _wizard._p_PITUZ_SkladkiMelsarela_zDGN_Zdrowotna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMelsarela:SpolZdrow", _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrow.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrow_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMelsarela:SpolZdrowInne", _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrowInne.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMelsarela_SpolZdrowInne_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMelsarela:Odliczenie", _wizard._p_PITUZ_SkladkiMelsarela_Odliczenie.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMelsarela_Odliczenie_Wrapper?.Validate()));
             // The spouse group is sent with its visibility so that the whole block can appear or
             // disappear as a result of this edit.
             answers.Add(new AnswerUpdate("SkladkiMalzonka", _wizard.P_SkladkiMalzonka_Visible));
-            answers.Add(new AnswerUpdate("SkladkiMalzonka:zPIT11_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMalzonka:zPIT11_26E_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMalzonka:zPIT11_nieodliczane_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMalzonka:zDG_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zDG_Spoleczna.ToString(FieldType.Decimal), _wizard.P_SkladkiMalzonka_zDG_Spoleczna_Visible, _wizard._p_PITUZ_SkladkiMalzonka_zDG_Spoleczna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMalzonka:zPIT11_Zdrowotna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMalzonka:zPIT40A11A_Zdrowotna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMalzonka:zDGN_Zdrowotna", _wizard._p_PITUZ_SkladkiMalzonka_zDGN_Zdrowotna.ToString(FieldType.Decimal), _wizard.P_SkladkiMalzonka_zDGN_Zdrowotna_Visible, _wizard._p_PITUZ_SkladkiMalzonka_zDGN_Zdrowotna_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMalzonka:SpolZdrow", _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrow.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrow_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMalzonka:SpolZdrowInne", _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrowInne.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrowInne_Wrapper?.Validate()));
-            answers.Add(new AnswerUpdate("SkladkiMalzonka:Odliczenie", _wizard._p_PITUZ_SkladkiMalzonka_Odliczenie.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMalzonka_Odliczenie_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMalzonka:zPIT11_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Spoleczna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMalzonka:zPIT11_26E_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_26E_Spoleczna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMalzonka:zPIT11_nieodliczane_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_nieodliczane_Spoleczna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMalzonka:zDG_Spoleczna", _wizard._p_PITUZ_SkladkiMalzonka_zDG_Spoleczna.ToString(FieldType.Currency), _wizard.P_SkladkiMalzonka_zDG_Spoleczna_Visible, _wizard._p_PITUZ_SkladkiMalzonka_zDG_Spoleczna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMalzonka:zPIT11_Zdrowotna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMalzonka_zPIT11_Zdrowotna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMalzonka:zPIT40A11A_Zdrowotna", _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMalzonka_zPIT40A11A_Zdrowotna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMalzonka:zDGN_Zdrowotna", _wizard._p_PITUZ_SkladkiMalzonka_zDGN_Zdrowotna.ToString(FieldType.Currency), _wizard.P_SkladkiMalzonka_zDGN_Zdrowotna_Visible, _wizard._p_PITUZ_SkladkiMalzonka_zDGN_Zdrowotna_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMalzonka:SpolZdrow", _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrow.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrow_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMalzonka:SpolZdrowInne", _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrowInne.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMalzonka_SpolZdrowInne_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMalzonka:Odliczenie", _wizard._p_PITUZ_SkladkiMalzonka_Odliczenie.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMalzonka_Odliczenie_Wrapper?.Validate()));
             // The notice group has no fields; it is listed so that the reply covers every group on
             // the form.
             answers.Add(new AnswerUpdate("SkladkaZdrowotnaUwaga"));
             answers.Add(new AnswerUpdate("SkladkiMalzonkaOsobno", _wizard.P_SkladkiMalzonkaOsobno_Visible));
-            answers.Add(new AnswerUpdate("SkladkiMalzonkaOsobno:skladkiM", _wizard._p_PITUZ_SkladkiMalzonkaOsobno_skladkiM.ToString(FieldType.Decimal), _wizard._p_PITUZ_SkladkiMalzonkaOsobno_skladkiM_Wrapper?.Validate()));
+            answers.Add(new AnswerUpdate("SkladkiMalzonkaOsobno:skladkiM", _wizard._p_PITUZ_SkladkiMalzonkaOsobno_skladkiM.ToString(FieldType.Currency), _wizard._p_PITUZ_SkladkiMalzonkaOsobno_skladkiM_Wrapper?.Validate()));
             return answers;
         }
         /// <summary>

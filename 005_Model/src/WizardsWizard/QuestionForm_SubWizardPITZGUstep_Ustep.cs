@@ -49,11 +49,11 @@ namespace Model.WizardsWizard
             name              : "Wybierz:Kraj",
             value             : _wizard._p_Ustep_Wybierz_Kraj,
             question          : "Wybierz kraj:",
-            type              : AnswerType.TYPE_CHOOSE                  ,
+            type              : AnswerType.Radio                  ,
             help              : "",
             showComputerButton: false,
             enableButtons     : true
-            ).SetSelectControlType(FieldType.SEL_CONTROL_STANDARD) ;
+            ).SetSelectControlType(FieldType.GenericText) ;
             q_wybierz.AddAnswer(a_ustep_wybierz_kraj);
             definition.Add(q_wybierz);
 
@@ -91,7 +91,7 @@ namespace Model.WizardsWizard
             name              : "Formularz:PodamSamodzielnie",
             value             : _wizard._p_Ustep_Formularz_PodamSamodzielnie.ToString(),
             question          : "chcę sam wybrać metodę unikania podwójnego opodatkowania",
-            type              : AnswerType.TYPE_BOOL,
+            type              : AnswerType.Checkbox,
             help              : _wizard._p_Ustep_Formularz_PodamSamodzielnie_Wrapper?.GetHelp(),
             showComputerButton: false,
             enableButtons     : true
@@ -103,7 +103,7 @@ namespace Model.WizardsWizard
             name              : "Wybieram:8",
             value             : _wizard._p_Ustep_Formularz_Wybieram == P_6_Ustep_radio.Option_8 ? "true" : "false",
             question          : "wybieram metodę wyłączenia z progresją",
-            type              : AnswerType.TYPE_RADIO,
+            type              : AnswerType.Radio,
             help              : "",
             _wizard.P_Formularz_Wybieram_Visible,
             showComputerButton: false,
@@ -116,7 +116,7 @@ namespace Model.WizardsWizard
             name              : "Wybieram:9",
             value             : _wizard._p_Ustep_Formularz_Wybieram == P_6_Ustep_radio.Option_9 ? "true" : "false",
             question          : "wybieram metodę odliczenia proporcjonalnego",
-            type              : AnswerType.TYPE_RADIO,
+            type              : AnswerType.Radio,
             help              : "",
             _wizard.P_Formularz_Wybieram_Visible,
             showComputerButton: false,

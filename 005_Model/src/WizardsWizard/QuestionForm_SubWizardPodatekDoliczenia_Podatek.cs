@@ -44,9 +44,9 @@ namespace Model.WizardsWizard
             // ---------------------------------------------------------------- Doliczenia:zPIT40A11A_P
             AnswerDefinition a_doliczenia_zpit40a11a_p = new AnswerDefinition(
             name              : "Doliczenia:zPIT40A11A_P",
-            value             : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P.ToString(FieldType.PLN),
+            value             : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P.ToString(FieldType.Currency),
             question          : "Podaj kwotę doliczenia do podatku dotyczące Melsarela"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_P_Wrapper?.WizardFormReference+":",
-            type              : AnswerType.TYPE_NUMBER,
+            type              : AnswerType.Decimal,
             help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_Wrapper?.GetHelp(),
             showComputerButton: false,
             enableButtons     : true
@@ -56,9 +56,9 @@ namespace Model.WizardsWizard
             // ---------------------------------------------------------------- Doliczenia:zPIT40A11A_M
             AnswerDefinition a_doliczenia_zpit40a11a_m = new AnswerDefinition(
             name              : "Doliczenia:zPIT40A11A_M",
-            value              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_M.ToString(FieldType.PLN),
+            value              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_M.ToString(FieldType.Currency),
             question          : "Podaj kwotę doliczenia do podatku dotyczące Małżonka"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_M_Wrapper?.WizardFormReference+":",
-            type              : AnswerType.TYPE_NUMBER,
+            type              : AnswerType.Decimal,
             help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_Wrapper?.GetHelp(),
             visible            : _wizard.P_Doliczenia_zPIT40A11A_M_Visible,
             showComputerButton: false,
@@ -69,9 +69,9 @@ namespace Model.WizardsWizard
             // ---------------------------------------------------------------- Doliczenia:Inne
             AnswerDefinition a_doliczenia_inne = new AnswerDefinition(
             name              : "Doliczenia:Inne",
-            value              : _wizard._p_Podatek_Doliczenia_Inne.ToString(FieldType.PLN),
+            value              : _wizard._p_Podatek_Doliczenia_Inne.ToString(FieldType.Currency),
             question          : "Podaj kwotę pozostałych doliczeń do podatku:",
-            type              : AnswerType.TYPE_NUMBER,
+            type              : AnswerType.Decimal,
             help              : _wizard._p_Podatek_Doliczenia_Inne_Wrapper?.GetHelp(),
             showComputerButton: false,
             enableButtons     : true
@@ -83,7 +83,7 @@ namespace Model.WizardsWizard
             name              : "Doliczenia:zPIT40A11A_P_txt",
             value              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_txt,
             question          : "Podaj tytuł doliczeń do podatku Melsarela"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_P_txt_Wrapper?.WizardFormReference+":",
-            type              : AnswerType.TYPE_TEXT,
+            type              : AnswerType.Text,
             help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_txt_Wrapper?.GetHelp(),
             visible            : _wizard.P_Doliczenia_zPIT40A11A_P_txt_Visible,
             showComputerButton: false,
@@ -96,7 +96,7 @@ namespace Model.WizardsWizard
             name              : "Doliczenia:zPIT40A11A_M_txt",
             value              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_txt,
             question          : "Podaj tytuł doliczeń do podatku Małżonka"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_M_txt_Wrapper?.WizardFormReference+":",
-            type              : AnswerType.TYPE_TEXT,
+            type              : AnswerType.Text,
             help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_txt_Wrapper?.GetHelp(),
             visible            : _wizard.P_Doliczenia_zPIT40A11A_M_txt_Visible,
             showComputerButton: false,
@@ -107,9 +107,9 @@ namespace Model.WizardsWizard
             // ---------------------------------------------------------------- Doliczenia:Suma
             AnswerDefinition a_doliczenia_suma= new AnswerDefinition(
             name              : "Doliczenia:Suma",
-            value              : _wizard._p_Podatek_Doliczenia_Suma.ToString(FieldType.PLN),
+            value              : _wizard._p_Podatek_Doliczenia_Suma.ToString(FieldType.Currency),
             question          : "Całkowita kwota doliczeń do podatku:",
-            type              : AnswerType.TYPE_NUMBER,
+            type              : AnswerType.Decimal,
             help              : _wizard._p_Podatek_Doliczenia_Suma_Wrapper?.GetHelp(),
             showComputerButton: false,
             enableButtons     : false
@@ -136,17 +136,17 @@ namespace Model.WizardsWizard
                     // The parsed value and the raw typed text are stored separately, so
                     // GetUserValue can hand back exactly what was typed even when it does not
                     // parse.
-                    _wizard._p_Podatek_Doliczenia_zPIT40A11A_P = new NullableDecimal(FieldType.PLN, value);
+                    _wizard._p_Podatek_Doliczenia_zPIT40A11A_P = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_user = value;
                     break;
 
                 case "Doliczenia:zPIT40A11A_M":
-                    _wizard._p_Podatek_Doliczenia_zPIT40A11A_M = new NullableDecimal(FieldType.PLN, value);
+                    _wizard._p_Podatek_Doliczenia_zPIT40A11A_M = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_user = value;
                     break;
 
                 case "Doliczenia:Inne":
-                    _wizard._p_Podatek_Doliczenia_Inne = new NullableDecimal(FieldType.PLN, value);
+                    _wizard._p_Podatek_Doliczenia_Inne = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Podatek_Doliczenia_Inne_user = value;
                     break;
 
@@ -168,12 +168,12 @@ namespace Model.WizardsWizard
             List<AnswerUpdate> result = new List<AnswerUpdate>(9);
 
             result.Add(new AnswerUpdate("Doliczenia"));
-            result.Add(new AnswerUpdate("Doliczenia:zPIT40A11A_P", _wizard._p_Podatek_Doliczenia_zPIT40A11A_P.ToString(FieldType.PLN), _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("Doliczenia:zPIT40A11A_M",  _wizard._p_Podatek_Doliczenia_zPIT40A11A_M.ToString(FieldType.PLN), _wizard.P_Doliczenia_zPIT40A11A_M_Visible, _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("Doliczenia:Inne", _wizard._p_Podatek_Doliczenia_Inne.ToString(FieldType.PLN), _wizard._p_Podatek_Doliczenia_Inne_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("Doliczenia:zPIT40A11A_P", _wizard._p_Podatek_Doliczenia_zPIT40A11A_P.ToString(FieldType.Currency), _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("Doliczenia:zPIT40A11A_M",  _wizard._p_Podatek_Doliczenia_zPIT40A11A_M.ToString(FieldType.Currency), _wizard.P_Doliczenia_zPIT40A11A_M_Visible, _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("Doliczenia:Inne", _wizard._p_Podatek_Doliczenia_Inne.ToString(FieldType.Currency), _wizard._p_Podatek_Doliczenia_Inne_Wrapper?.Validate()));
             result.Add(new AnswerUpdate("Doliczenia:zPIT40A11A_P_txt", _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_txt, _wizard.P_Doliczenia_zPIT40A11A_P_txt_Visible, _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_txt_Wrapper?.Validate()));
             result.Add(new AnswerUpdate("Doliczenia:zPIT40A11A_M_txt", _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_txt, _wizard.P_Doliczenia_zPIT40A11A_M_txt_Visible, _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_txt_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("Doliczenia:Suma", _wizard._p_Podatek_Doliczenia_Suma.ToString(FieldType.PLN), _wizard._p_Podatek_Doliczenia_Suma_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("Doliczenia:Suma", _wizard._p_Podatek_Doliczenia_Suma.ToString(FieldType.Currency), _wizard._p_Podatek_Doliczenia_Suma_Wrapper?.Validate()));
 
             return result;
         }

@@ -44,18 +44,18 @@ namespace Model.WizardsWizard
             );
             definition.AddAnswer(new AnswerDefinition(
                     "ZaliczkiInne:zPIT11_prakt",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt.ToString(Common.Forms.FieldType.GenericNumber),
                 $"Podaj sumę kwot pobranych zaliczek na podatek z tytułu praktyk absolwenckich lub staży uczniowskich{_wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_Wrapper?.WizardFormReference}:",
-                AnswerType.TextEdit,
+                AnswerType.Decimal,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_Wrapper?.GetHelp(),
                 false,
                 true
                 ));
             definition.AddAnswer(new AnswerDefinition(
                     "ZaliczkiInne:zPIT11_prakt_26",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_26.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_26.ToString(Common.Forms.FieldType.GenericNumber),
                 $"Podaj sumę kwot pobranych zaliczek na podatek z tytułu praktyk absolwenckich lub staży uczniowskich, otrzymanych przez melsarela do ukończenia 26. roku życia{_wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_26_Wrapper?.WizardFormReference}:",
-                AnswerType.TextEdit,
+                AnswerType.Decimal,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_26_Wrapper?.GetHelp(),
                 _wizard.P_ZaliczkiInne_zPIT11_prakt_26_Visible,
                 false,
@@ -63,18 +63,18 @@ namespace Model.WizardsWizard
                 ));
             definition.AddAnswer(new AnswerDefinition(
                     "ZaliczkiInne:zPIT11_mac",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac.ToString(Common.Forms.FieldType.GenericNumber),
                 $"Podaj sumę kwot pobranych zaliczek na podatek z tytułu zasiłków macierzyńskich{_wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_Wrapper?.WizardFormReference}:",
-                AnswerType.TextEdit,
+                AnswerType.Decimal,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_Wrapper?.GetHelp(),
                 false,
                 true
                 ));
             definition.AddAnswer(new AnswerDefinition(
                     "ZaliczkiInne:zPIT11_mac_26",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_26.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_26.ToString(Common.Forms.FieldType.GenericNumber),
                 $"Podaj sumę kwot pobranych zaliczek na podatek z tytułu zasiłków macierzyńskich, otrzymanych przez melsarela do ukończenia 26. roku życia{_wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_26_Wrapper?.WizardFormReference}:",
-                AnswerType.TextEdit,
+                AnswerType.Decimal,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_26_Wrapper?.GetHelp(),
                 _wizard.P_ZaliczkiInne_zPIT11_mac_26_Visible,
                 false,
@@ -82,9 +82,9 @@ namespace Model.WizardsWizard
                 ));
             definition.AddAnswer(new AnswerDefinition(
                     "ZaliczkiInne:zPIT11_mac_E",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_E.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_E.ToString(Common.Forms.FieldType.GenericNumber),
                 $"Podaj sumę kwot pobranych zaliczek na podatek z tytułu zasiłków macierzyńskich, otrzymanych przez melsarela od ukończenia wieku emerytalnego{_wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_E_Wrapper?.WizardFormReference}:",
-                AnswerType.TextEdit,
+                AnswerType.Decimal,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_E_Wrapper?.GetHelp(),
                 _wizard.P_ZaliczkiInne_zPIT11_mac_E_Visible,
                 false,
@@ -92,9 +92,9 @@ namespace Model.WizardsWizard
                 ));
             definition.AddAnswer(new AnswerDefinition(
                     "ZaliczkiInne:zPIT11_inne",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_inne.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_inne.ToString(Common.Forms.FieldType.GenericNumber),
                 $"Podaj sumę kwot pobranych zaliczek na podatek z innych źródeł{_wizard._p_PodatekInne_ZaliczkiInne_zPIT11_inne_Wrapper?.WizardFormReference}:",
-                AnswerType.TextEdit,
+                AnswerType.Decimal,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_inne_Wrapper?.GetHelp(),
                 false,
                 true
@@ -103,9 +103,9 @@ namespace Model.WizardsWizard
             // but they are stored in separate fields and controlled by their own visibility flags.
             definition.AddAnswer(new AnswerDefinition(
                     "ZaliczkiInne:zPIT40A11A_26",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_26.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_26.ToString(Common.Forms.FieldType.GenericNumber),
                 $"Podaj sumę kwot pobranych zaliczek na podatek z tytułu zasiłków macierzyńskich, otrzymanych przez melsarela do ukończenia 26. roku życia{_wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_26_Wrapper?.WizardFormReference}:",
-                AnswerType.TextEdit,
+                AnswerType.Decimal,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_26_Wrapper?.GetHelp(),
                 _wizard.P_ZaliczkiInne_zPIT40A11A_26_Visible,
                 false,
@@ -113,9 +113,9 @@ namespace Model.WizardsWizard
                 ));
             definition.AddAnswer(new AnswerDefinition(
                     "ZaliczkiInne:zPIT40A11A_E",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_E.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_E.ToString(Common.Forms.FieldType.GenericNumber),
                 $"Podaj sumę kwot pobranych zaliczek na podatek z tytułu zasiłków macierzyńskich, otrzymanych przez melsarela od ukończenia wieku emerytalnego{_wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_E_Wrapper?.WizardFormReference}:",
-                AnswerType.TextEdit,
+                AnswerType.Decimal,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_E_Wrapper?.GetHelp(),
                 _wizard.P_ZaliczkiInne_zPIT40A11A_E_Visible,
                 false,
@@ -123,18 +123,18 @@ namespace Model.WizardsWizard
                 ));
             definition.AddAnswer(new AnswerDefinition(
                     "ZaliczkiInne:zPIT40A11A_R",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_R.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_R.ToString(Common.Forms.FieldType.GenericNumber),
                 $"Podaj sumę kwot pobranych zaliczek na podatek z tytułu zasiłków macierzyńskich{_wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_R_Wrapper?.WizardFormReference}:",
-                AnswerType.TextEdit,
+                AnswerType.Decimal,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_R_Wrapper?.GetHelp(),
                 false,
                 true
                 ));
             definition.AddAnswer(new AnswerDefinition(
                     "ZaliczkiInne:zPIT40A11A",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A.ToString(Common.Forms.FieldType.GenericNumber),
                 $"Podaj sumę kwot pobranych zaliczek na podatek z zasiłków pieniężnych z ubezpieczenia społecznego{_wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_Wrapper?.WizardFormReference}:",
-                AnswerType.TextEdit,
+                AnswerType.Decimal,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_Wrapper?.GetHelp(),
                 false,
                 true
@@ -144,9 +144,9 @@ namespace Model.WizardsWizard
             // GetUserValue case, so it is display only.
             definition.AddAnswer(new AnswerDefinition(
                 "ZaliczkiInne:Suma",
-                _wizard._p_PodatekInne_ZaliczkiInne_Suma.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_Suma.ToString(Common.Forms.FieldType.GenericNumber),
                 $"Suma kwot pobranych zaliczek na podatek:",
-                AnswerType.TextEdit,
+                AnswerType.Decimal,
                 _wizard._p_PodatekInne_ZaliczkiInne_Suma_Wrapper?.GetHelp(),
                 false,
                 false
@@ -174,43 +174,43 @@ namespace Model.WizardsWizard
                 // Each case stores both the parsed value and the normalized text, so GetUserValue
                 // can give back what the user typed even when it doesn't parse as a number.
                 case "ZaliczkiInne:zPIT11_prakt":
-                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Numeric, value);
+                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_user = value;
                     break;
                 case "ZaliczkiInne:zPIT11_prakt_26":
-                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Numeric, value);
+                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_26_user = value;
                     break;
                 case "ZaliczkiInne:zPIT11_mac":
-                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Numeric, value);
+                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_user = value;
                     break;
                 case "ZaliczkiInne:zPIT11_mac_26":
-                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Numeric, value);
+                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_26_user = value;
                     break;
                 case "ZaliczkiInne:zPIT11_mac_E":
-                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Numeric, value);
+                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_E_user = value;
                     break;
                 case "ZaliczkiInne:zPIT11_inne":
-                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_inne = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Numeric, value);
+                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_inne = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_inne_user = value;
                     break;
                 case "ZaliczkiInne:zPIT40A11A_26":
-                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Numeric, value);
+                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_26 = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_26_user = value;
                     break;
                 case "ZaliczkiInne:zPIT40A11A_E":
-                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Numeric, value);
+                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_E = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_E_user = value;
                     break;
                 case "ZaliczkiInne:zPIT40A11A_R":
-                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_R = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Numeric, value);
+                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_R = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_R_user = value;
                     break;
                 case "ZaliczkiInne:zPIT40A11A":
-                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Numeric, value);
+                    _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value);
                     _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_user = value;
                     break;
                 default:
@@ -229,44 +229,44 @@ namespace Model.WizardsWizard
             // The question itself is refreshed first, ahead of its answers.
             updates.Add(new AnswerUpdate("ZaliczkiInne"));
             updates.Add(new AnswerUpdate("ZaliczkiInne:zPIT11_prakt",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt.ToString(Common.Forms.FieldType.GenericNumber),
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_Wrapper?.Validate()));
             updates.Add(new AnswerUpdate("ZaliczkiInne:zPIT11_prakt_26",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_26.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_26.ToString(Common.Forms.FieldType.GenericNumber),
                 _wizard.P_ZaliczkiInne_zPIT11_prakt_26_Visible,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_prakt_26_Wrapper?.Validate()));
             updates.Add(new AnswerUpdate("ZaliczkiInne:zPIT11_mac",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac.ToString(Common.Forms.FieldType.GenericNumber),
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_Wrapper?.Validate()));
             updates.Add(new AnswerUpdate("ZaliczkiInne:zPIT11_mac_26",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_26.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_26.ToString(Common.Forms.FieldType.GenericNumber),
                 _wizard.P_ZaliczkiInne_zPIT11_mac_26_Visible,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_26_Wrapper?.Validate()));
             updates.Add(new AnswerUpdate("ZaliczkiInne:zPIT11_mac_E",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_E.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_E.ToString(Common.Forms.FieldType.GenericNumber),
                 _wizard.P_ZaliczkiInne_zPIT11_mac_E_Visible,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_mac_E_Wrapper?.Validate()));
             updates.Add(new AnswerUpdate("ZaliczkiInne:zPIT11_inne",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_inne.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_inne.ToString(Common.Forms.FieldType.GenericNumber),
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT11_inne_Wrapper?.Validate()));
             updates.Add(new AnswerUpdate("ZaliczkiInne:zPIT40A11A_26",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_26.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_26.ToString(Common.Forms.FieldType.GenericNumber),
                 _wizard.P_ZaliczkiInne_zPIT40A11A_26_Visible,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_26_Wrapper?.Validate()));
             updates.Add(new AnswerUpdate("ZaliczkiInne:zPIT40A11A_E",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_E.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_E.ToString(Common.Forms.FieldType.GenericNumber),
                 _wizard.P_ZaliczkiInne_zPIT40A11A_E_Visible,
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_E_Wrapper?.Validate()));
             updates.Add(new AnswerUpdate("ZaliczkiInne:zPIT40A11A_R",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_R.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_R.ToString(Common.Forms.FieldType.GenericNumber),
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_R_Wrapper?.Validate()));
             updates.Add(new AnswerUpdate("ZaliczkiInne:zPIT40A11A",
-                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A.ToString(Common.Forms.FieldType.GenericNumber),
                 _wizard._p_PodatekInne_ZaliczkiInne_zPIT40A11A_Wrapper?.Validate()));
             // The sum row has no SetValue case, so it can't be typed into. It is always re-sent
             // here so the page shows the total recomputed after the cache was cleared.
             updates.Add(new AnswerUpdate("ZaliczkiInne:Suma",
-                _wizard._p_PodatekInne_ZaliczkiInne_Suma.ToString(Common.Forms.FieldType.Numeric),
+                _wizard._p_PodatekInne_ZaliczkiInne_Suma.ToString(Common.Forms.FieldType.GenericNumber),
                 _wizard._p_PodatekInne_ZaliczkiInne_Suma_Wrapper?.Validate()));
 
             return updates;

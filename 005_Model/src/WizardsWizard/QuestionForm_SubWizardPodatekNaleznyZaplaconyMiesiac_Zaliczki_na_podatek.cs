@@ -38,16 +38,16 @@ namespace Model.WizardsWizard
             // Field ids use "group:source"; Next reports validation errors under the same ids, so
             // both must change together.
             nextQ.AddAnswer(new AnswerDefinition(fieldId: "NaleznaZaliczka:DG",
-                answerText: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DG.ToString(FieldType.CW_KwotaCalkowita),
+                answerText: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DG.ToString(FieldType.Integer),
                 tip: "Podaj sumę kwot należnych zaliczek z działalności gospodarczej:",
-                        type: AnswerType.String_darkGraySunken,
+                        type: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
                         enabled: _wizard.P_NaleznaZaliczka_DG_Visible));
 
             nextQ.AddAnswer(new AnswerDefinition(fieldId: "NaleznaZaliczka:DSPR",
-                answerText: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DSPR.ToString(FieldType.CW_KwotaCalkowita),
+                answerText: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DSPR.ToString(FieldType.Integer),
                 tip: "Podaj sumę kwot należnych zaliczek z działów specjalnych produkcji rolnej:",
-                        type: AnswerType.String_darkGraySunken,
+                        type: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 97.",
                         enabled: _wizard.P_NaleznaZaliczka_DSPR_Visible));
 
@@ -61,16 +61,16 @@ namespace Model.WizardsWizard
                 rows: 2);
 
             nextQ.AddAnswer(new AnswerDefinition(fieldId: "ZaplaconaZaliczka:DG",
-                answerText: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DG.ToString(FieldType.CW_KwotaCalkowita),
+                answerText: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DG.ToString(FieldType.Integer),
                 tip: "Podaj sumę kwot zapłaconych zaliczek z działalności gospodarczej:",
-                        type: AnswerType.String_darkGraySunken,
+                        type: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
                         enabled: _wizard.P_ZaplaconaZaliczka_DG_Visible));
 
             nextQ.AddAnswer(new AnswerDefinition(fieldId: "ZaplaconaZaliczka:DSPR",
-                answerText: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DSPR.ToString(FieldType.CW_KwotaCalkowita),
+                answerText: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DSPR.ToString(FieldType.Integer),
                 tip: "Podaj sumę kwot zapłaconych zaliczek z działów specjalnych produkcji rolnej:",
-                        type: AnswerType.String_darkGraySunken,
+                        type: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 97.",
                         enabled: _wizard.P_ZaplaconaZaliczka_DSPR_Visible));
 

@@ -27,11 +27,11 @@ public class QuestionForm_SubWizardPodatekOsobiscieZlecenie_PodatekOsobiscieZlec
     {
         List<QuestionDefinition> list = new List<QuestionDefinition>(1);
         QuestionDefinition question = new QuestionDefinition("ZaliczkiOsobiscieZlecenie", "Zaliczki na podatek z działalności wykonywanej osobiście oraz umowy zlecenia i umowy o dzieło", "", 5);
-        question.AddAnswer(new AnswerDefinition("ZaliczkiOsobiscieZlecenie:zPIT11_Osobiscie", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie.ToString(FieldType.VisualEditOnly), "Podaj sumę kwot pobranych zaliczek na podatek z działalności wykonywanej osobiście" + _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie_Wrapper?.GetHelp(), false, true));
-        question.AddAnswer(new AnswerDefinition("ZaliczkiOsobiscieZlecenie:zPIT11", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11.ToString(FieldType.VisualEditOnly), "Podaj sumę kwot pobranych zaliczek na podatek z umowy zlecenia" + _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Wrapper?.GetHelp(), false, true));
-        question.AddAnswer(new AnswerDefinition("ZaliczkiOsobiscieZlecenie:zPIT11_26", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26.ToString(FieldType.VisualEditOnly), "Podaj sumę kwot pobranych zaliczek na podatek z umowy zlecenia do ukończenia 26. roku życia" + _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26_Wrapper?.GetHelp(), _wizard.P_ZaliczkiOsobiscieZlecenie_zPIT11_26_Visible, false, true));
-        question.AddAnswer(new AnswerDefinition("ZaliczkiOsobiscieZlecenie:zPIT11_E", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E.ToString(FieldType.VisualEditOnly), "Podaj sumę kwot pobranych zaliczek na podatek z umowy zlecenia od ukończenia wieku emerytalnego" + _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E_Wrapper?.GetHelp(), _wizard.P_ZaliczkiOsobiscieZlecenie_zPIT11_E_Visible, false, true));
-        question.AddAnswer(new AnswerDefinition("ZaliczkiOsobiscieZlecenie:Suma", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_Suma.ToString(FieldType.VisualEditOnly), "Suma kwot pobranych zaliczek na podatek z działalności wykonywanej osobiście oraz umowy zlecenia:", AnswerType.Decimal, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_Suma_Wrapper?.GetHelp(), false, false));
+        question.AddAnswer(new AnswerDefinition("ZaliczkiOsobiscieZlecenie:zPIT11_Osobiscie", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek z działalności wykonywanej osobiście" + _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie_Wrapper?.GetHelp(), false, true));
+        question.AddAnswer(new AnswerDefinition("ZaliczkiOsobiscieZlecenie:zPIT11", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek z umowy zlecenia" + _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Wrapper?.GetHelp(), false, true));
+        question.AddAnswer(new AnswerDefinition("ZaliczkiOsobiscieZlecenie:zPIT11_26", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek z umowy zlecenia do ukończenia 26. roku życia" + _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26_Wrapper?.GetHelp(), _wizard.P_ZaliczkiOsobiscieZlecenie_zPIT11_26_Visible, false, true));
+        question.AddAnswer(new AnswerDefinition("ZaliczkiOsobiscieZlecenie:zPIT11_E", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek z umowy zlecenia od ukończenia wieku emerytalnego" + _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E_Wrapper?.GetHelp(), _wizard.P_ZaliczkiOsobiscieZlecenie_zPIT11_E_Visible, false, true));
+        question.AddAnswer(new AnswerDefinition("ZaliczkiOsobiscieZlecenie:Suma", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_Suma.ToString(FieldType.Currency), "Suma kwot pobranych zaliczek na podatek z działalności wykonywanej osobiście oraz umowy zlecenia:", AnswerType.Decimal, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_Suma_Wrapper?.GetHelp(), false, false));
         list.Add(question);
         return list;
     }
@@ -46,19 +46,19 @@ public class QuestionForm_SubWizardPodatekOsobiscieZlecenie_PodatekOsobiscieZlec
             case "ZaliczkiOsobiscieZlecenie:zPIT11_Osobiscie": 
                 // Both the parsed value and the raw text are stored; GetUserValue returns the raw
                 // text, so unparseable input can still be shown back to the user.
-                _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie = new NullableDecimal(FieldType.VisualEditOnly, value);
+                _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie_user = value; 
                 break;
             case "ZaliczkiOsobiscieZlecenie:zPIT11": 
-                _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11 = new NullableDecimal(FieldType.VisualEditOnly, value);
+                _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_user = value; 
                 break;
             case "ZaliczkiOsobiscieZlecenie:zPIT11_26": 
-                _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26 = new NullableDecimal(FieldType.VisualEditOnly, value);
+                _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26 = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26_user = value; 
                 break;
             case "ZaliczkiOsobiscieZlecenie:zPIT11_E": 
-                _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E = new NullableDecimal(FieldType.VisualEditOnly, value);
+                _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E_user = value; 
                 break;
             // Only the four editable amounts are accepted here; the read-only Suma field has no
@@ -73,13 +73,13 @@ public class QuestionForm_SubWizardPodatekOsobiscieZlecenie_PodatekOsobiscieZlec
         List<AnswerUpdate> result = new List<AnswerUpdate>(9);
         // An update carrying only the question name comes first, ahead of the per-field updates.
         result.Add(new AnswerUpdate("ZaliczkiOsobiscieZlecenie"));
-        result.Add(new AnswerUpdate("ZaliczkiOsobiscieZlecenie:zPIT11_Osobiscie", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie.ToString(FieldType.VisualEditOnly), _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie_Wrapper?.Validate()));
-        result.Add(new AnswerUpdate("ZaliczkiOsobiscieZlecenie:zPIT11", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11.ToString(FieldType.VisualEditOnly), _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Wrapper?.Validate()));
+        result.Add(new AnswerUpdate("ZaliczkiOsobiscieZlecenie:zPIT11_Osobiscie", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie.ToString(FieldType.Currency), _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Osobiscie_Wrapper?.Validate()));
+        result.Add(new AnswerUpdate("ZaliczkiOsobiscieZlecenie:zPIT11", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11.ToString(FieldType.Currency), _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_Wrapper?.Validate()));
         // Visibility is recomputed per edit; a field hidden by the age flags reappears once its
         // own amount is above zero.
-        result.Add(new AnswerUpdate("ZaliczkiOsobiscieZlecenie:zPIT11_26", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26.ToString(FieldType.VisualEditOnly), _wizard.P_ZaliczkiOsobiscieZlecenie_zPIT11_26_Visible, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26_Wrapper?.Validate()));
-        result.Add(new AnswerUpdate("ZaliczkiOsobiscieZlecenie:zPIT11_E", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E.ToString(FieldType.VisualEditOnly), _wizard.P_ZaliczkiOsobiscieZlecenie_zPIT11_E_Visible, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E_Wrapper?.Validate()));
-        result.Add(new AnswerUpdate("ZaliczkiOsobiscieZlecenie:Suma", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_Suma.ToString(FieldType.VisualEditOnly), _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_Suma_Wrapper?.Validate()));
+        result.Add(new AnswerUpdate("ZaliczkiOsobiscieZlecenie:zPIT11_26", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26.ToString(FieldType.Currency), _wizard.P_ZaliczkiOsobiscieZlecenie_zPIT11_26_Visible, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_26_Wrapper?.Validate()));
+        result.Add(new AnswerUpdate("ZaliczkiOsobiscieZlecenie:zPIT11_E", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E.ToString(FieldType.Currency), _wizard.P_ZaliczkiOsobiscieZlecenie_zPIT11_E_Visible, _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_zPIT11_E_Wrapper?.Validate()));
+        result.Add(new AnswerUpdate("ZaliczkiOsobiscieZlecenie:Suma", _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_Suma.ToString(FieldType.Currency), _wizard._p_PodatekOsobiscieZlecenie_ZaliczkiOsobiscieZlecenie_Suma_Wrapper?.Validate()));
         return result;
     }
 

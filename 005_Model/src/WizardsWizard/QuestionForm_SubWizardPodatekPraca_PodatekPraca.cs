@@ -59,12 +59,12 @@ namespace Model.WizardsWizard
          #region ZaliczkiPraca
          l_q = new QuestionForm( "ZaliczkiPraca", _wizard.P_ZaliczkiPraca_DisplayText, "", QuestionFormType.PytanieZaliczki );
          {
-            l_q.AddAnswer( new Answer( "ZaliczkiPraca:zPIT11", _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11.ToString( FieldType.Bezpoczątkowychisufiksów ), "Podaj sumę kwot pobranych zaliczek na podatek z pracy" + _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_Wrapper?.WizardFormReference + ":", AnswerType.NullableDecimal, _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_Wrapper?.GetHelp(), false, true ) );
+            l_q.AddAnswer( new Answer( "ZaliczkiPraca:zPIT11", _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11.ToString( FieldType.Currency ), "Podaj sumę kwot pobranych zaliczek na podatek z pracy" + _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_Wrapper?.GetHelp(), false, true ) );
             // Visibility of the under-26 and retirement-age answers comes from the wizard, so this
             // form never decides it itself.
-            l_q.AddAnswer( new Answer( "ZaliczkiPraca:zPIT11_26", _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26.ToString( FieldType.Bezpoczątkowychisufiksów ), "Podaj sumę kwot pobranych zaliczek na podatek z pracy do ukończenia 26. roku życia" + _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26_Wrapper?.WizardFormReference + ":", AnswerType.NullableDecimal, _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26_Wrapper?.GetHelp(), _wizard.P_ZaliczkiPraca_zPIT11_26_Visible, false, true ) );
-            l_q.AddAnswer( new Answer( "ZaliczkiPraca:zPIT11_E", _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E.ToString( FieldType.Bezpoczątkowychisufiksów ), "Podaj sumę kwot pobranych zaliczek na podatek z pracy od ukończenia wieku emerytalnego" + _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E_Wrapper?.WizardFormReference + ":", AnswerType.NullableDecimal, _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E_Wrapper?.GetHelp(), _wizard.P_ZaliczkiPraca_zPIT11_E_Visible, false, true ) );
-            l_q.AddAnswer( new Answer( "ZaliczkiPraca:Suma", _wizard._p_PodatekPraca_ZaliczkiPraca_Suma.ToString( FieldType.Bezpoczątkowychisufiksów ), "Suma kwot pobranych zaliczek na podatek z pracy:", AnswerType.NullableDecimal, _wizard._p_PodatekPraca_ZaliczkiPraca_Suma_Wrapper?.GetHelp(), false, false ) );
+            l_q.AddAnswer( new Answer( "ZaliczkiPraca:zPIT11_26", _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26.ToString( FieldType.Currency ), "Podaj sumę kwot pobranych zaliczek na podatek z pracy do ukończenia 26. roku życia" + _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26_Wrapper?.GetHelp(), _wizard.P_ZaliczkiPraca_zPIT11_26_Visible, false, true ) );
+            l_q.AddAnswer( new Answer( "ZaliczkiPraca:zPIT11_E", _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E.ToString( FieldType.Currency ), "Podaj sumę kwot pobranych zaliczek na podatek z pracy od ukończenia wieku emerytalnego" + _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E_Wrapper?.GetHelp(), _wizard.P_ZaliczkiPraca_zPIT11_E_Visible, false, true ) );
+            l_q.AddAnswer( new Answer( "ZaliczkiPraca:Suma", _wizard._p_PodatekPraca_ZaliczkiPraca_Suma.ToString( FieldType.Currency ), "Suma kwot pobranych zaliczek na podatek z pracy:", AnswerType.Decimal, _wizard._p_PodatekPraca_ZaliczkiPraca_Suma_Wrapper?.GetHelp(), false, false ) );
          }
          questionForm.Add( l_q );
          #endregion // ZaliczkiPraca
@@ -85,17 +85,17 @@ namespace Model.WizardsWizard
          switch( name )
          {
             case "ZaliczkiPraca:zPIT11":
-               _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11 = new NullableDecimal( FieldType.Bezpoczątkowychisufiksów, value );
+               _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11 = new NullableDecimal( FieldType.Currency, value );
                // The typed text is kept next to the parsed value so GetUserValue can give back
                // what was entered even when it does not parse as a number.
                _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_user = value;
                break;
             case "ZaliczkiPraca:zPIT11_26":
-               _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26 = new NullableDecimal( FieldType.Bezpoczątkowychisufiksów, value );
+               _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26 = new NullableDecimal( FieldType.Currency, value );
                _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26_user = value;
                break;
             case "ZaliczkiPraca:zPIT11_E":
-               _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E = new NullableDecimal( FieldType.Bezpoczątkowychisufiksów, value );
+               _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E = new NullableDecimal( FieldType.Currency, value );
                _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E_user = value;
                break;
             default:
@@ -110,10 +110,10 @@ namespace Model.WizardsWizard
          // The capacity of 9 is only a sizing hint; five updates are added.
          var l = new List<UpdateAnswer>( 9 );
          l.Add( new UpdateAnswer( "ZaliczkiPraca" ) );
-         l.Add( new UpdateAnswer( "ZaliczkiPraca:zPIT11", _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11.ToString( FieldType.Bezpoczątkowychisufiksów ), _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_Wrapper?.Validate() ) );
-         l.Add( new UpdateAnswer( "ZaliczkiPraca:zPIT11_26", _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26.ToString( FieldType.Bezpoczątkowychisufiksów ), _wizard.P_ZaliczkiPraca_zPIT11_26_Visible, _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26_Wrapper?.Validate() ) );
-         l.Add( new UpdateAnswer( "ZaliczkiPraca:zPIT11_E", _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E.ToString( FieldType.Bezpoczątkowychisufiksów ), _wizard.P_ZaliczkiPraca_zPIT11_E_Visible, _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E_Wrapper?.Validate() ) );
-         l.Add( new UpdateAnswer( "ZaliczkiPraca:Suma", _wizard._p_PodatekPraca_ZaliczkiPraca_Suma.ToString( FieldType.Bezpoczątkowychisufiksów ), _wizard._p_PodatekPraca_ZaliczkiPraca_Suma_Wrapper?.Validate() ) );
+         l.Add( new UpdateAnswer( "ZaliczkiPraca:zPIT11", _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11.ToString( FieldType.Currency ), _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_Wrapper?.Validate() ) );
+         l.Add( new UpdateAnswer( "ZaliczkiPraca:zPIT11_26", _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26.ToString( FieldType.Currency ), _wizard.P_ZaliczkiPraca_zPIT11_26_Visible, _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_26_Wrapper?.Validate() ) );
+         l.Add( new UpdateAnswer( "ZaliczkiPraca:zPIT11_E", _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E.ToString( FieldType.Currency ), _wizard.P_ZaliczkiPraca_zPIT11_E_Visible, _wizard._p_PodatekPraca_ZaliczkiPraca_zPIT11_E_Wrapper?.Validate() ) );
+         l.Add( new UpdateAnswer( "ZaliczkiPraca:Suma", _wizard._p_PodatekPraca_ZaliczkiPraca_Suma.ToString( FieldType.Currency ), _wizard._p_PodatekPraca_ZaliczkiPraca_Suma_Wrapper?.Validate() ) );
          return l;
       }
 

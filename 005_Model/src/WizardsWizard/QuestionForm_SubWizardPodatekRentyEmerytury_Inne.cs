@@ -60,11 +60,11 @@ namespace Model.WizardsWizard
          #region Zaliczki
          l_q = new QuestionForm( "Zaliczki", _wizard.P_Zaliczki_DisplayText, "", QuestionFormType.ZaliczkiZeWskazaniemPIT );
          {
-            l_q.AddAnswer( new Answer( "Zaliczki:rozlicza_PIT40A", _wizard._p_Inne_Zaliczki_rozlicza_PIT40A.ToString(), _wizard.P_Zaliczki_rozlicza_PIT40A_DisplayText + _wizard._p_Inne_Zaliczki_rozlicza_PIT40A_Wrapper?.WizardFormReference + ":", AnswerType.Boolean, _wizard._p_Inne_Zaliczki_rozlicza_PIT40A_Wrapper?.GetHelp(), false, true ) );
-            l_q.AddAnswer( new Answer( "Zaliczki:zPIT40A", _wizard._p_Inne_Zaliczki_zPIT40A.ToString( FieldType.Bezpoczątkowychisufiksów ), "Podaj kwotę zaliczek od przychodów z rent i emerytur, rozliczanych w PIT-40A" + _wizard._p_Inne_Zaliczki_zPIT40A_Wrapper?.WizardFormReference + ":", AnswerType.NullableDecimal, _wizard._p_Inne_Zaliczki_zPIT40A_Wrapper?.GetHelp(), _wizard.P_Zaliczki_zPIT40A_Visible, false, true ) );
-            l_q.AddAnswer( new Answer( "Zaliczki:rozlicza_PIT11A", _wizard._p_Inne_Zaliczki_rozlicza_PIT11A.ToString(), _wizard.P_Zaliczki_rozlicza_PIT11A_DisplayText + _wizard._p_Inne_Zaliczki_rozlicza_PIT11A_Wrapper?.WizardFormReference + ":", AnswerType.Boolean, _wizard._p_Inne_Zaliczki_rozlicza_PIT11A_Wrapper?.GetHelp(), false, true ) );
-            l_q.AddAnswer( new Answer( "Zaliczki:zPIT11A", _wizard._p_Inne_Zaliczki_zPIT11A.ToString( FieldType.Bezpoczątkowychisufiksów ), "Podaj kwotę zaliczek od przychodów z rent i emerytur, rozliczanych w PIT-11A" + _wizard._p_Inne_Zaliczki_zPIT11A_Wrapper?.WizardFormReference + ":", AnswerType.NullableDecimal, _wizard._p_Inne_Zaliczki_zPIT11A_Wrapper?.GetHelp(), _wizard.P_Zaliczki_zPIT11A_Visible, false, true ) );
-            l_q.AddAnswer( new Answer( "Zaliczki:Suma", _wizard._p_Inne_Zaliczki_Suma.ToString( FieldType.Bezpoczątkowychisufiksów ), "Całkowita kwota zaliczek pobranych przez płatnika:", AnswerType.NullableDecimal, _wizard._p_Inne_Zaliczki_Suma_Wrapper?.GetHelp(), false, false ) );
+            l_q.AddAnswer( new Answer( "Zaliczki:rozlicza_PIT40A", _wizard._p_Inne_Zaliczki_rozlicza_PIT40A.ToString(), _wizard.P_Zaliczki_rozlicza_PIT40A_DisplayText + _wizard._p_Inne_Zaliczki_rozlicza_PIT40A_Wrapper?.WizardFormReference + ":", AnswerType.Checkbox, _wizard._p_Inne_Zaliczki_rozlicza_PIT40A_Wrapper?.GetHelp(), false, true ) );
+            l_q.AddAnswer( new Answer( "Zaliczki:zPIT40A", _wizard._p_Inne_Zaliczki_zPIT40A.ToString( FieldType.Currency ), "Podaj kwotę zaliczek od przychodów z rent i emerytur, rozliczanych w PIT-40A" + _wizard._p_Inne_Zaliczki_zPIT40A_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_Inne_Zaliczki_zPIT40A_Wrapper?.GetHelp(), _wizard.P_Zaliczki_zPIT40A_Visible, false, true ) );
+            l_q.AddAnswer( new Answer( "Zaliczki:rozlicza_PIT11A", _wizard._p_Inne_Zaliczki_rozlicza_PIT11A.ToString(), _wizard.P_Zaliczki_rozlicza_PIT11A_DisplayText + _wizard._p_Inne_Zaliczki_rozlicza_PIT11A_Wrapper?.WizardFormReference + ":", AnswerType.Checkbox, _wizard._p_Inne_Zaliczki_rozlicza_PIT11A_Wrapper?.GetHelp(), false, true ) );
+            l_q.AddAnswer( new Answer( "Zaliczki:zPIT11A", _wizard._p_Inne_Zaliczki_zPIT11A.ToString( FieldType.Currency ), "Podaj kwotę zaliczek od przychodów z rent i emerytur, rozliczanych w PIT-11A" + _wizard._p_Inne_Zaliczki_zPIT11A_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, _wizard._p_Inne_Zaliczki_zPIT11A_Wrapper?.GetHelp(), _wizard.P_Zaliczki_zPIT11A_Visible, false, true ) );
+            l_q.AddAnswer( new Answer( "Zaliczki:Suma", _wizard._p_Inne_Zaliczki_Suma.ToString( FieldType.Currency ), "Całkowita kwota zaliczek pobranych przez płatnika:", AnswerType.Decimal, _wizard._p_Inne_Zaliczki_Suma_Wrapper?.GetHelp(), false, false ) );
          }
          questionForm.Add( l_q );
          #endregion // Zaliczki
@@ -86,14 +86,14 @@ namespace Model.WizardsWizard
                _wizard._p_Inne_Zaliczki_rozlicza_PIT40A = Boolean.Parse( value );
                break;
             case "Zaliczki:zPIT40A":
-               _wizard._p_Inne_Zaliczki_zPIT40A = new NullableDecimal( FieldType.Bezpoczątkowychisufiksów, value );
+               _wizard._p_Inne_Zaliczki_zPIT40A = new NullableDecimal( FieldType.Currency, value );
                _wizard._p_Inne_Zaliczki_zPIT40A_user = value;
                break;
             case "Zaliczki:rozlicza_PIT11A":
                _wizard._p_Inne_Zaliczki_rozlicza_PIT11A = Boolean.Parse( value );
                break;
             case "Zaliczki:zPIT11A":
-               _wizard._p_Inne_Zaliczki_zPIT11A = new NullableDecimal( FieldType.Bezpoczątkowychisufiksów, value );
+               _wizard._p_Inne_Zaliczki_zPIT11A = new NullableDecimal( FieldType.Currency, value );
                _wizard._p_Inne_Zaliczki_zPIT11A_user = value;
                break;
             default:
@@ -108,10 +108,10 @@ namespace Model.WizardsWizard
          var l = new List<UpdateAnswer>( 8 );
          l.Add( new UpdateAnswer( "Zaliczki" ) );
          l.Add( new UpdateAnswer( "Zaliczki:rozlicza_PIT40A", _wizard._p_Inne_Zaliczki_rozlicza_PIT40A.ToString(), _wizard._p_Inne_Zaliczki_rozlicza_PIT40A_Wrapper?.Validate() ) );
-         l.Add( new UpdateAnswer( "Zaliczki:zPIT40A", _wizard._p_Inne_Zaliczki_zPIT40A.ToString( FieldType.Bezpoczątkowychisufiksów ), _wizard.P_Zaliczki_zPIT40A_Visible, _wizard._p_Inne_Zaliczki_zPIT40A_Wrapper?.Validate() ) );
+         l.Add( new UpdateAnswer( "Zaliczki:zPIT40A", _wizard._p_Inne_Zaliczki_zPIT40A.ToString( FieldType.Currency ), _wizard.P_Zaliczki_zPIT40A_Visible, _wizard._p_Inne_Zaliczki_zPIT40A_Wrapper?.Validate() ) );
          l.Add( new UpdateAnswer( "Zaliczki:rozlicza_PIT11A", _wizard._p_Inne_Zaliczki_rozlicza_PIT11A.ToString(), _wizard._p_Inne_Zaliczki_rozlicza_PIT11A_Wrapper?.Validate() ) );
-         l.Add( new UpdateAnswer( "Zaliczki:zPIT11A", _wizard._p_Inne_Zaliczki_zPIT11A.ToString( FieldType.Bezpoczątkowychisufiksów ), _wizard.P_Zaliczki_zPIT11A_Visible, _wizard._p_Inne_Zaliczki_zPIT11A_Wrapper?.Validate() ) );
-         l.Add( new UpdateAnswer( "Zaliczki:Suma", _wizard._p_Inne_Zaliczki_Suma.ToString( FieldType.Bezpoczątkowychisufiksów ), _wizard._p_Inne_Zaliczki_Suma_Wrapper?.Validate() ) );
+         l.Add( new UpdateAnswer( "Zaliczki:zPIT11A", _wizard._p_Inne_Zaliczki_zPIT11A.ToString( FieldType.Currency ), _wizard.P_Zaliczki_zPIT11A_Visible, _wizard._p_Inne_Zaliczki_zPIT11A_Wrapper?.Validate() ) );
+         l.Add( new UpdateAnswer( "Zaliczki:Suma", _wizard._p_Inne_Zaliczki_Suma.ToString( FieldType.Currency ), _wizard._p_Inne_Zaliczki_Suma_Wrapper?.Validate() ) );
          return l;
       }
 

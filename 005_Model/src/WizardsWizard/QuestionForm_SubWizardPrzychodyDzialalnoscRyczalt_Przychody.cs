@@ -34,21 +34,21 @@ namespace Model.WizardsWizard
             // PrzychodyRazem for the exempt and taxable split.
             var qd = new List<QuestionDefinition>(2);
             var q = new QuestionDefinition("Czy", _wizard.P_Czy_DisplayText, "", QuestionStyle.AlertDanger);
-            q.AddAnswer(new AnswerDefinition("Czy:Kwota", _wizard._p_Przychody_Czy_Kwota.ToString(FieldType.PLN), _wizard.P_Czy_Kwota_DisplayText, AnswerType.Decimal, _wizard._p_Przychody_Czy_Kwota_Wrapper?.GetHelp(), _wizard.P_Czy_Kwota_Visible, false, true));
-            q.AddAnswer(new AnswerDefinition("Czy:zPIT28B", _wizard._p_Przychody_Czy_zPIT28B.ToString(FieldType.PLN), _wizard.P_Czy_zPIT28B_DisplayText, AnswerType.Decimal, _wizard._p_Przychody_Czy_zPIT28B_Wrapper?.GetHelp(), _wizard.P_Czy_zPIT28B_Visible, false, false));
+            q.AddAnswer(new AnswerDefinition("Czy:Kwota", _wizard._p_Przychody_Czy_Kwota.ToString(FieldType.Currency), _wizard.P_Czy_Kwota_DisplayText, AnswerType.Decimal, _wizard._p_Przychody_Czy_Kwota_Wrapper?.GetHelp(), _wizard.P_Czy_Kwota_Visible, false, true));
+            q.AddAnswer(new AnswerDefinition("Czy:zPIT28B", _wizard._p_Przychody_Czy_zPIT28B.ToString(FieldType.Currency), _wizard.P_Czy_zPIT28B_DisplayText, AnswerType.Decimal, _wizard._p_Przychody_Czy_zPIT28B_Wrapper?.GetHelp(), _wizard.P_Czy_zPIT28B_Visible, false, false));
             // Bool answers use the overload with no visibility argument, so the relief flags are
             // never hidden by a wrapper being null.
-            q.AddAnswer(new AnswerDefinition("Czy:UlgaPowrot", _wizard._p_Przychody_Czy_UlgaPowrot.ToString(), _wizard.P_Czy_UlgaPowrot_DisplayText, AnswerType.Bool, _wizard._p_Przychody_Czy_UlgaPowrot_Wrapper?.GetHelp(), false, true));
-            q.AddAnswer(new AnswerDefinition("Czy:UlgaRodziny", _wizard._p_Przychody_Czy_UlgaRodziny.ToString(), _wizard.P_Czy_UlgaRodziny_DisplayText, AnswerType.Bool, _wizard._p_Przychody_Czy_UlgaRodziny_Wrapper?.GetHelp(), false, true));
-            q.AddAnswer(new AnswerDefinition("Czy:UlgaSenior", _wizard._p_Przychody_Czy_UlgaSenior.ToString(), _wizard.P_Czy_UlgaSenior_DisplayText, AnswerType.Bool, _wizard._p_Przychody_Czy_UlgaSenior_Wrapper?.GetHelp(), false, true));
+            q.AddAnswer(new AnswerDefinition("Czy:UlgaPowrot", _wizard._p_Przychody_Czy_UlgaPowrot.ToString(), _wizard.P_Czy_UlgaPowrot_DisplayText, AnswerType.Checkbox, _wizard._p_Przychody_Czy_UlgaPowrot_Wrapper?.GetHelp(), false, true));
+            q.AddAnswer(new AnswerDefinition("Czy:UlgaRodziny", _wizard._p_Przychody_Czy_UlgaRodziny.ToString(), _wizard.P_Czy_UlgaRodziny_DisplayText, AnswerType.Checkbox, _wizard._p_Przychody_Czy_UlgaRodziny_Wrapper?.GetHelp(), false, true));
+            q.AddAnswer(new AnswerDefinition("Czy:UlgaSenior", _wizard._p_Przychody_Czy_UlgaSenior.ToString(), _wizard.P_Czy_UlgaSenior_DisplayText, AnswerType.Checkbox, _wizard._p_Przychody_Czy_UlgaSenior_Wrapper?.GetHelp(), false, true));
             qd.Add(q);
             // The whole PrzychodyRazem question is hidden unless a relief is ticked, whatever the
             // visibility of its individual answers.
             q = new QuestionDefinition("PrzychodyRazem", _wizard.P_PrzychodyRazem_DisplayText, "", _wizard.P_PrzychodyRazem_Visible, QuestionStyle.AlertWarning);
-            q.AddAnswer(new AnswerDefinition("PrzychodyRazem:Recznie", _wizard._p_Przychody_PrzychodyRazem_Recznie.ToString(), _wizard.P_PrzychodyRazem_Recznie_DisplayText, AnswerType.Bool, _wizard._p_Przychody_PrzychodyRazem_Recznie_Wrapper?.GetHelp(), false, true));
-            q.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodZwolnionyRecznie", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie.ToString(FieldType.PLN), _wizard.P_PrzychodyRazem_PrzychodZwolnionyRecznie_DisplayText, AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_PrzychodZwolnionyRecznie_Visible, false, true));
-            q.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodZwolniony", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony.ToString(FieldType.PLN), _wizard.P_PrzychodyRazem_PrzychodZwolniony_DisplayText, AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, false, false));
-            q.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.ToString(FieldType.PLN), _wizard.P_PrzychodyRazem_PrzychodOpodatkowany_DisplayText, AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.GetHelp(), false, false));
+            q.AddAnswer(new AnswerDefinition("PrzychodyRazem:Recznie", _wizard._p_Przychody_PrzychodyRazem_Recznie.ToString(), _wizard.P_PrzychodyRazem_Recznie_DisplayText, AnswerType.Checkbox, _wizard._p_Przychody_PrzychodyRazem_Recznie_Wrapper?.GetHelp(), false, true));
+            q.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodZwolnionyRecznie", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_PrzychodZwolnionyRecznie_DisplayText, AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_PrzychodZwolnionyRecznie_Visible, false, true));
+            q.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodZwolniony", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_PrzychodZwolniony_DisplayText, AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, false, false));
+            q.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_PrzychodOpodatkowany_DisplayText, AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.GetHelp(), false, false));
             qd.Add(q);
             return qd;
         }
@@ -64,7 +64,7 @@ namespace Model.WizardsWizard
                 case "Czy:Kwota":
                     // The parsed amount is stored first, then the raw text, so the two stay paired
                     // for the same input.
-                    _wizard._p_Przychody_Czy_Kwota = new(FieldType.PLN, value);
+                    _wizard._p_Przychody_Czy_Kwota = new(FieldType.Currency, value);
                     _wizard._p_Przychody_Czy_Kwota_user = value;
                     break;
                 case "Czy:UlgaPowrot":
@@ -80,7 +80,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Przychody_PrzychodyRazem_Recznie = Boolean.Parse(value);
                     break;
                 case "PrzychodyRazem:PrzychodZwolnionyRecznie":
-                    _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie = new(FieldType.PLN, value);
+                    _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie = new(FieldType.Currency, value);
                     _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie_user = value;
                     break;
                 // Only editable answers are accepted. Computed ones such as zPIT28B or
@@ -95,17 +95,17 @@ namespace Model.WizardsWizard
             // exempt field is visible.
             var result = new List<AnswerUpdate>(14);
             result.Add(new AnswerUpdate("Czy"));
-            result.Add(new AnswerUpdate("Czy:Kwota", _wizard._p_Przychody_Czy_Kwota.ToString(FieldType.PLN), _wizard.P_Czy_Kwota_Visible, _wizard._p_Przychody_Czy_Kwota_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("Czy:zPIT28B", _wizard._p_Przychody_Czy_zPIT28B.ToString(FieldType.PLN), _wizard.P_Czy_zPIT28B_Visible, _wizard._p_Przychody_Czy_zPIT28B_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("Czy:Kwota", _wizard._p_Przychody_Czy_Kwota.ToString(FieldType.Currency), _wizard.P_Czy_Kwota_Visible, _wizard._p_Przychody_Czy_Kwota_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("Czy:zPIT28B", _wizard._p_Przychody_Czy_zPIT28B.ToString(FieldType.Currency), _wizard.P_Czy_zPIT28B_Visible, _wizard._p_Przychody_Czy_zPIT28B_Wrapper?.Validate()));
             result.Add(new AnswerUpdate("Czy:UlgaPowrot", _wizard._p_Przychody_Czy_UlgaPowrot.ToString(), _wizard._p_Przychody_Czy_UlgaPowrot_Wrapper?.Validate()));
             result.Add(new AnswerUpdate("Czy:UlgaRodziny", _wizard._p_Przychody_Czy_UlgaRodziny.ToString(), _wizard._p_Przychody_Czy_UlgaRodziny_Wrapper?.Validate()));
             result.Add(new AnswerUpdate("Czy:UlgaSenior", _wizard._p_Przychody_Czy_UlgaSenior.ToString(), _wizard._p_Przychody_Czy_UlgaSenior_Wrapper?.Validate()));
             // Carries only the question's visibility, which depends on the three relief flags.
             result.Add(new AnswerUpdate("PrzychodyRazem", _wizard.P_PrzychodyRazem_Visible));
             result.Add(new AnswerUpdate("PrzychodyRazem:Recznie", _wizard._p_Przychody_PrzychodyRazem_Recznie.ToString(), _wizard._p_Przychody_PrzychodyRazem_Recznie_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("PrzychodyRazem:PrzychodZwolnionyRecznie", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie.ToString(FieldType.PLN), _wizard.P_PrzychodyRazem_PrzychodZwolnionyRecznie_Visible, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("PrzychodyRazem:PrzychodZwolniony", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony.ToString(FieldType.PLN), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.ToString(FieldType.PLN), _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("PrzychodyRazem:PrzychodZwolnionyRecznie", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_PrzychodZwolnionyRecznie_Visible, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("PrzychodyRazem:PrzychodZwolniony", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.ToString(FieldType.Currency), _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.Validate()));
             return result;
         }
 

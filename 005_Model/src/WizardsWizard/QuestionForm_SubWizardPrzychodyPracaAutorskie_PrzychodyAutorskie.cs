@@ -55,46 +55,46 @@ namespace Model.WizardsWizard
             // present.
             group.AddAnswer(new AnswerDefinition("Czy:Autorskie", _wizard._p_PrzychodyAutorskie_Czy_Autorskie.ToString(), 
                 "zaznacz, jeżeli melsarel otrzymywał przychody z umowy o pracę, do których stosuje się 50% koszty uzyskania przychodów" + _wizard._p_PrzychodyAutorskie_Czy_Autorskie_Wrapper?.WizardFormReference, 
-                AnswerType.Bool, _wizard._p_PrzychodyAutorskie_Czy_Autorskie_Wrapper?.GetHelp(), false, true));
-            // Amounts go out through ToString(FieldType.Decimal) so the text shown matches the
+                AnswerType.Checkbox, _wizard._p_PrzychodyAutorskie_Czy_Autorskie_Wrapper?.GetHelp(), false, true));
+            // Amounts go out through ToString(FieldType.Currency) so the text shown matches the
             // format that NullableDecimal parses back in SetValue.
-            group.AddAnswer(new AnswerDefinition("Czy:zPIT11", _wizard._p_PrzychodyAutorskie_Czy_zPIT11.ToString(FieldType.Decimal), 
+            group.AddAnswer(new AnswerDefinition("Czy:zPIT11", _wizard._p_PrzychodyAutorskie_Czy_zPIT11.ToString(FieldType.Currency), 
                 _wizard.P_Czy_zPIT11_DisplayText + _wizard._p_PrzychodyAutorskie_Czy_zPIT11_Wrapper?.WizardFormReference + ":", 
-                AnswerType.Amount, _wizard._p_PrzychodyAutorskie_Czy_zPIT11_Wrapper?.GetHelp(), _wizard.P_Czy_zPIT11_Visible, false, true));
+                AnswerType.Decimal, _wizard._p_PrzychodyAutorskie_Czy_zPIT11_Wrapper?.GetHelp(), _wizard.P_Czy_zPIT11_Visible, false, true));
             group.AddAnswer(new AnswerDefinition("Czy:UlgaMlodzi", _wizard._p_PrzychodyAutorskie_Czy_UlgaMlodzi.ToString(),
                 _wizard.P_Czy_UlgaMlodzi_DisplayText,
-                AnswerType.Bool, _wizard._p_PrzychodyAutorskie_Czy_UlgaMlodzi_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaMlodzi_Visible, false, true));
+                AnswerType.Checkbox, _wizard._p_PrzychodyAutorskie_Czy_UlgaMlodzi_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaMlodzi_Visible, false, true));
             group.AddAnswer(new AnswerDefinition("Czy:UlgaPowrot", _wizard._p_PrzychodyAutorskie_Czy_UlgaPowrot.ToString(),
                 _wizard.P_Czy_UlgaPowrot_DisplayText,
-                AnswerType.Bool, _wizard._p_PrzychodyAutorskie_Czy_UlgaPowrot_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaPowrot_Visible, false, true));
+                AnswerType.Checkbox, _wizard._p_PrzychodyAutorskie_Czy_UlgaPowrot_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaPowrot_Visible, false, true));
             group.AddAnswer(new AnswerDefinition("Czy:UlgaRodziny", _wizard._p_PrzychodyAutorskie_Czy_UlgaRodziny.ToString(),
                 _wizard.P_Czy_UlgaRodziny_DisplayText,
-                AnswerType.Bool, _wizard._p_PrzychodyAutorskie_Czy_UlgaRodziny_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaRodziny_Visible, false, true));
+                AnswerType.Checkbox, _wizard._p_PrzychodyAutorskie_Czy_UlgaRodziny_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaRodziny_Visible, false, true));
             group.AddAnswer(new AnswerDefinition("Czy:UlgaSenior", _wizard._p_PrzychodyAutorskie_Czy_UlgaSenior.ToString(),
                 _wizard.P_Czy_UlgaSenior_DisplayText,
-                AnswerType.Bool, _wizard._p_PrzychodyAutorskie_Czy_UlgaSenior_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaSenior_Visible, false, true));
+                AnswerType.Checkbox, _wizard._p_PrzychodyAutorskie_Czy_UlgaSenior_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaSenior_Visible, false, true));
             fields.Add(group);
             group = new QuestionDefinition("PrzychodyRazem", _wizard.P_PrzychodyRazem_DisplayText, "", _wizard.P_PrzychodyRazem_Visible, 5);
-            group.AddAnswer(new AnswerDefinition("PrzychodyRazem:zPIT11_26", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_26.ToString(FieldType.Decimal), 
+            group.AddAnswer(new AnswerDefinition("PrzychodyRazem:zPIT11_26", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_26.ToString(FieldType.Currency), 
                 _wizard.P_PrzychodyRazem_zPIT11_26_DisplayText + _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_26_Wrapper?.WizardFormReference + ":", 
-                AnswerType.Amount, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_26_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_26_Visible, false, true));
-            group.AddAnswer(new AnswerDefinition("PrzychodyRazem:zPIT11_E", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_E.ToString(FieldType.Decimal), 
+                AnswerType.Decimal, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_26_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_26_Visible, false, true));
+            group.AddAnswer(new AnswerDefinition("PrzychodyRazem:zPIT11_E", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_E.ToString(FieldType.Currency), 
                 _wizard.P_PrzychodyRazem_zPIT11_E_DisplayText + _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_E_Wrapper?.WizardFormReference + ":", 
-                AnswerType.Amount, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_E_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_E_Visible, false, true));
-            group.AddAnswer(new AnswerDefinition("PrzychodyRazem:zPIT11_Ez", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_Ez.ToString(FieldType.Decimal),
+                AnswerType.Decimal, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_E_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_E_Visible, false, true));
+            group.AddAnswer(new AnswerDefinition("PrzychodyRazem:zPIT11_Ez", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_Ez.ToString(FieldType.Currency),
                 _wizard.P_PrzychodyRazem_zPIT11_Ez_DisplayText + _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_Ez_Wrapper?.WizardFormReference + ":",
-                AnswerType.Amount, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_Ez_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_Ez_Visible, false, true));
+                AnswerType.Decimal, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_Ez_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_Ez_Visible, false, true));
             // PrzychodZwolniony and PrzychodOpodatkowany end with false where the editable amounts
             // end with true, and SetValue has no case for either, so both are display-only; a
             // value posted for them throws FieldNotFoundException.
-            group.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodZwolniony", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodZwolniony.ToString(FieldType.Decimal),
+            group.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodZwolniony", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodZwolniony.ToString(FieldType.Currency),
                 _wizard.P_PrzychodyRazem_PrzychodZwolniony_DisplayText,
-                AnswerType.Amount, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodZwolniony_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, false, false));
+                AnswerType.Decimal, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodZwolniony_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, false, false));
             // PrzychodOpodatkowany has no visibility flag of its own and shows whenever its group
             // does.
-            group.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodOpodatkowany.ToString(FieldType.Decimal),
+            group.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodOpodatkowany.ToString(FieldType.Currency),
                 _wizard.P_PrzychodyRazem_PrzychodOpodatkowany_DisplayText,
-                AnswerType.Amount, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.GetHelp(), false, false));
+                AnswerType.Decimal, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.GetHelp(), false, false));
             fields.Add(group);
             return fields;
         }
@@ -119,7 +119,7 @@ namespace Model.WizardsWizard
                 case "Czy:zPIT11":
                     // The parsed amount and the raw text are both kept, so GetUserValue can return
                     // exactly what was typed, in the normalized upper-case, trimmed form.
-                    _wizard._p_PrzychodyAutorskie_Czy_zPIT11 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PrzychodyAutorskie_Czy_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PrzychodyAutorskie_Czy_zPIT11_user = value;
                     break;
                 case "Czy:UlgaMlodzi":
@@ -135,15 +135,15 @@ namespace Model.WizardsWizard
                     _wizard._p_PrzychodyAutorskie_Czy_UlgaSenior = bool.Parse(value);
                     break;
                 case "PrzychodyRazem:zPIT11_26":
-                    _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_26 = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_26 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_26_user = value;
                     break;
                 case "PrzychodyRazem:zPIT11_E":
-                    _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_E = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_E = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_E_user = value;
                     break;
                 case "PrzychodyRazem:zPIT11_Ez":
-                    _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_Ez = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_Ez = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_Ez_user = value;
                     break;
                 default:
@@ -162,17 +162,17 @@ namespace Model.WizardsWizard
             // The Autorskie update is built without a visibility argument, matching its
             // always-shown definition.
             result.Add(new AnswerUpdate("Czy:Autorskie", _wizard._p_PrzychodyAutorskie_Czy_Autorskie.ToString(), _wizard._p_PrzychodyAutorskie_Czy_Autorskie_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("Czy:zPIT11", _wizard._p_PrzychodyAutorskie_Czy_zPIT11.ToString(FieldType.Decimal), _wizard.P_Czy_zPIT11_Visible, _wizard._p_PrzychodyAutorskie_Czy_zPIT11_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("Czy:zPIT11", _wizard._p_PrzychodyAutorskie_Czy_zPIT11.ToString(FieldType.Currency), _wizard.P_Czy_zPIT11_Visible, _wizard._p_PrzychodyAutorskie_Czy_zPIT11_Wrapper?.Validate()));
             result.Add(new AnswerUpdate("Czy:UlgaMlodzi", _wizard._p_PrzychodyAutorskie_Czy_UlgaMlodzi.ToString(), _wizard.P_Czy_UlgaMlodzi_Visible, _wizard._p_PrzychodyAutorskie_Czy_UlgaMlodzi_Wrapper?.Validate()));
             result.Add(new AnswerUpdate("Czy:UlgaPowrot", _wizard._p_PrzychodyAutorskie_Czy_UlgaPowrot.ToString(), _wizard.P_Czy_UlgaPowrot_Visible, _wizard._p_PrzychodyAutorskie_Czy_UlgaPowrot_Wrapper?.Validate()));
             result.Add(new AnswerUpdate("Czy:UlgaRodziny", _wizard._p_PrzychodyAutorskie_Czy_UlgaRodziny.ToString(), _wizard.P_Czy_UlgaRodziny_Visible, _wizard._p_PrzychodyAutorskie_Czy_UlgaRodziny_Wrapper?.Validate()));
             result.Add(new AnswerUpdate("Czy:UlgaSenior", _wizard._p_PrzychodyAutorskie_Czy_UlgaSenior.ToString(), _wizard.P_Czy_UlgaSenior_Visible, _wizard._p_PrzychodyAutorskie_Czy_UlgaSenior_Wrapper?.Validate()));
             result.Add(new AnswerUpdate("PrzychodyRazem", _wizard.P_PrzychodyRazem_Visible));
-            result.Add(new AnswerUpdate("PrzychodyRazem:zPIT11_26", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_26.ToString(FieldType.Decimal), _wizard.P_PrzychodyRazem_zPIT11_26_Visible, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_26_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("PrzychodyRazem:zPIT11_E", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_E.ToString(FieldType.Decimal), _wizard.P_PrzychodyRazem_zPIT11_E_Visible, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_E_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("PrzychodyRazem:zPIT11_Ez", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_Ez.ToString(FieldType.Decimal), _wizard.P_PrzychodyRazem_zPIT11_Ez_Visible, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_Ez_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("PrzychodyRazem:PrzychodZwolniony", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodZwolniony.ToString(FieldType.Decimal), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodZwolniony_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodOpodatkowany.ToString(FieldType.Decimal), _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("PrzychodyRazem:zPIT11_26", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_26.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_zPIT11_26_Visible, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_26_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("PrzychodyRazem:zPIT11_E", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_E.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_zPIT11_E_Visible, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_E_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("PrzychodyRazem:zPIT11_Ez", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_Ez.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_zPIT11_Ez_Visible, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_zPIT11_Ez_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("PrzychodyRazem:PrzychodZwolniony", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodZwolniony.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodZwolniony_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodOpodatkowany.ToString(FieldType.Currency), _wizard._p_PrzychodyAutorskie_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.Validate()));
             return result;
         }
 

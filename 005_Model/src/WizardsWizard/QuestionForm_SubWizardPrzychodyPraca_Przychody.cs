@@ -50,73 +50,73 @@ namespace Model.WizardsWizard
  			// argument, so they are always shown. The other answers in this group pass a
  			// P_*_Visible flag from the wizard.
  			question.AddAnswer( 
- 				new AnswerDefinition("Czy:zPIT11", _wizard._p_Przychody_Czy_zPIT11.ToString( FieldType.Decimal ), _wizard.P_Czy_zPIT11_DisplayText + _wizard._p_Przychody_Czy_zPIT11_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_Czy_zPIT11_Wrapper?.GetHelp(), false, true));
+ 				new AnswerDefinition("Czy:zPIT11", _wizard._p_Przychody_Czy_zPIT11.ToString( FieldType.Currency ), _wizard.P_Czy_zPIT11_DisplayText + _wizard._p_Przychody_Czy_zPIT11_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_Czy_zPIT11_Wrapper?.GetHelp(), false, true));
  			question.AddAnswer( 
- 				new AnswerDefinition("Czy:zPIT40A11A", _wizard._p_Przychody_Czy_zPIT40A11A.ToString( FieldType.Decimal ), _wizard.P_Czy_zPIT40A11A_DisplayText + _wizard._p_Przychody_Czy_zPIT40A11A_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_Czy_zPIT40A11A_Wrapper?.GetHelp(), _wizard.P_Czy_zPIT40A11A_Visible, false, true));
+ 				new AnswerDefinition("Czy:zPIT40A11A", _wizard._p_Przychody_Czy_zPIT40A11A.ToString( FieldType.Currency ), _wizard.P_Czy_zPIT40A11A_DisplayText + _wizard._p_Przychody_Czy_zPIT40A11A_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_Czy_zPIT40A11A_Wrapper?.GetHelp(), _wizard.P_Czy_zPIT40A11A_Visible, false, true));
  			question.AddAnswer( 
  				new AnswerDefinition("Czy:UlgaMlodzi", _wizard._p_Przychody_Czy_UlgaMlodzi.ToString(), _wizard.P_Czy_UlgaMlodzi_DisplayText,
- 				AnswerType.CheckBoxLeft, _wizard._p_Przychody_Czy_UlgaMlodzi_Wrapper?.GetHelp(), false, true));
+ 				AnswerType.Checkbox, _wizard._p_Przychody_Czy_UlgaMlodzi_Wrapper?.GetHelp(), false, true));
  			question.AddAnswer( 
  				new AnswerDefinition("Czy:UlgaPowrot", _wizard._p_Przychody_Czy_UlgaPowrot.ToString(), _wizard.P_Czy_UlgaPowrot_DisplayText,
- 				AnswerType.CheckBoxLeft, _wizard._p_Przychody_Czy_UlgaPowrot_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaPowrot_Visible, false, true));
+ 				AnswerType.Checkbox, _wizard._p_Przychody_Czy_UlgaPowrot_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaPowrot_Visible, false, true));
  			question.AddAnswer( 
  				new AnswerDefinition("Czy:UlgaRodziny", _wizard._p_Przychody_Czy_UlgaRodziny.ToString(), _wizard.P_Czy_UlgaRodziny_DisplayText,
- 				AnswerType.CheckBoxLeft, _wizard._p_Przychody_Czy_UlgaRodziny_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaRodziny_Visible, false, true));
+ 				AnswerType.Checkbox, _wizard._p_Przychody_Czy_UlgaRodziny_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaRodziny_Visible, false, true));
  			question.AddAnswer( 
  				new AnswerDefinition("Czy:UlgaSenior", _wizard._p_Przychody_Czy_UlgaSenior.ToString(), _wizard.P_Czy_UlgaSenior_DisplayText,
- 				AnswerType.CheckBoxLeft, _wizard._p_Przychody_Czy_UlgaSenior_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaSenior_Visible, false, true));
+ 				AnswerType.Checkbox, _wizard._p_Przychody_Czy_UlgaSenior_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaSenior_Visible, false, true));
 			questionList.Add(question);
 
 			question = new QuestionDefinition("PrzychodyRazem", _wizard.P_PrzychodyRazem_DisplayText, "", QuestionType.GroupVertical);
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:zPIT11_26", _wizard._p_Przychody_PrzychodyRazem_zPIT11_26.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT11_26_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_26_Visible, false, true));
+ 				new AnswerDefinition("PrzychodyRazem:zPIT11_26", _wizard._p_Przychody_PrzychodyRazem_zPIT11_26.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT11_26_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_26_Visible, false, true));
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:zPIT11_26_Zwolniony", _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT11_26_Zwolniony_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_26_Zwolniony_Visible, false, true));
+ 				new AnswerDefinition("PrzychodyRazem:zPIT11_26_Zwolniony", _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT11_26_Zwolniony_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_26_Zwolniony_Visible, false, true));
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:zPIT11_E", _wizard._p_Przychody_PrzychodyRazem_zPIT11_E.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT11_E_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT11_E_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_zPIT11_E_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_E_Visible, false, true));
+ 				new AnswerDefinition("PrzychodyRazem:zPIT11_E", _wizard._p_Przychody_PrzychodyRazem_zPIT11_E.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT11_E_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT11_E_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_zPIT11_E_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_E_Visible, false, true));
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:zPIT11_Ez", _wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT11_Ez_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_Ez_Visible, false, true));
+ 				new AnswerDefinition("PrzychodyRazem:zPIT11_Ez", _wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT11_Ez_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_Ez_Visible, false, true));
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:zPIT11_Zwolniony", _wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT11_Zwolniony_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_Zwolniony_Visible, false, true));
+ 				new AnswerDefinition("PrzychodyRazem:zPIT11_Zwolniony", _wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT11_Zwolniony_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT11_Zwolniony_Visible, false, true));
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:zPIT40A11A_26", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT40A11A_26_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT40A11A_26_Visible, false, true));
+ 				new AnswerDefinition("PrzychodyRazem:zPIT40A11A_26", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT40A11A_26_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT40A11A_26_Visible, false, true));
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:zPIT40A11A_E", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT40A11A_E_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT40A11A_E_Visible, false, true));
+ 				new AnswerDefinition("PrzychodyRazem:zPIT40A11A_E", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT40A11A_E_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT40A11A_E_Visible, false, true));
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:zPIT40A11A_26_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT40A11A_26_Zwolnione_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT40A11A_26_Zwolnione_Visible, false, true));
+ 				new AnswerDefinition("PrzychodyRazem:zPIT40A11A_26_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT40A11A_26_Zwolnione_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT40A11A_26_Zwolnione_Visible, false, true));
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:zPIT40A11A_P_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT40A11A_P_Zwolnione_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT40A11A_P_Zwolnione_Visible, false, true));
+ 				new AnswerDefinition("PrzychodyRazem:zPIT40A11A_P_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT40A11A_P_Zwolnione_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT40A11A_P_Zwolnione_Visible, false, true));
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:zPIT40A11A_4_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT40A11A_4_Zwolnione_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT40A11A_4_Zwolnione_Visible, false, true));
+ 				new AnswerDefinition("PrzychodyRazem:zPIT40A11A_4_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT40A11A_4_Zwolnione_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT40A11A_4_Zwolnione_Visible, false, true));
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:zPIT40A11A_E_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT40A11A_E_Zwolnione_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione_Wrapper?.WizardFormReference + ":",
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT40A11A_E_Zwolnione_Visible, false, true));
+ 				new AnswerDefinition("PrzychodyRazem:zPIT40A11A_E_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT40A11A_E_Zwolnione_DisplayText + _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione_Wrapper?.WizardFormReference + ":",
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPIT40A11A_E_Zwolnione_Visible, false, true));
  			// The last three totals are built with false as their final argument, unlike the
  			// editable amounts above. SetValue has no case for them, so they can only be read and
  			// are never written back from input.
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:zPITZG", _wizard._p_Przychody_PrzychodyRazem_zPITZG.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPITZG_DisplayText,
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_zPITZG_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPITZG_Visible, false, false));
+ 				new AnswerDefinition("PrzychodyRazem:zPITZG", _wizard._p_Przychody_PrzychodyRazem_zPITZG.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPITZG_DisplayText,
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_zPITZG_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_zPITZG_Visible, false, false));
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:PrzychodZwolniony", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_PrzychodZwolniony_DisplayText,
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, false, false));
+ 				new AnswerDefinition("PrzychodyRazem:PrzychodZwolniony", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_PrzychodZwolniony_DisplayText,
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, false, false));
  			// PrzychodOpodatkowany is built with no visibility flag, so it always shows. Next
  			// validates it even though SetValue cannot change it.
  			question.AddAnswer( 
- 				new AnswerDefinition("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_PrzychodOpodatkowany_DisplayText,
- 				AnswerType.Edit, _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.GetHelp(), false, false));
+ 				new AnswerDefinition("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_PrzychodOpodatkowany_DisplayText,
+ 				AnswerType.Decimal, _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.GetHelp(), false, false));
 			questionList.Add(question);
 
 			return questionList;
@@ -140,11 +140,11 @@ namespace Model.WizardsWizard
 				// GetUserValue returns the raw string, so the field can show exactly what was
 				// typed, including text that does not parse.
 				case "Czy:zPIT11":
-					_wizard._p_Przychody_Czy_zPIT11 = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_Czy_zPIT11 = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_Czy_zPIT11_user = value;
 					break;
 				case "Czy:zPIT40A11A":
-					_wizard._p_Przychody_Czy_zPIT40A11A = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_Czy_zPIT40A11A = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_Czy_zPIT40A11A_user = value;
 					break;
 				// The checkbox cases store only the parsed bool and keep no raw user string, which
@@ -163,47 +163,47 @@ namespace Model.WizardsWizard
 					_wizard._p_Przychody_Czy_UlgaSenior = bool.Parse( value );
 					break;
 				case "PrzychodyRazem:zPIT11_26":
-					_wizard._p_Przychody_PrzychodyRazem_zPIT11_26 = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_PrzychodyRazem_zPIT11_26 = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_PrzychodyRazem_zPIT11_26_user = value;
 					break;
 				case "PrzychodyRazem:zPIT11_26_Zwolniony":
-					_wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony_user = value;
 					break;
 				case "PrzychodyRazem:zPIT11_E":
-					_wizard._p_Przychody_PrzychodyRazem_zPIT11_E = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_PrzychodyRazem_zPIT11_E = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_PrzychodyRazem_zPIT11_E_user = value;
 					break;
 				case "PrzychodyRazem:zPIT11_Ez":
-					_wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez_user = value;
 					break;
 				case "PrzychodyRazem:zPIT11_Zwolniony":
-					_wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony_user = value;
 					break;
 				case "PrzychodyRazem:zPIT40A11A_26":
-					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26 = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26 = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_user = value;
 					break;
 				case "PrzychodyRazem:zPIT40A11A_E":
-					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_user = value;
 					break;
 				case "PrzychodyRazem:zPIT40A11A_26_Zwolnione":
-					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione_user = value;
 					break;
 				case "PrzychodyRazem:zPIT40A11A_P_Zwolnione":
-					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione_user = value;
 					break;
 				case "PrzychodyRazem:zPIT40A11A_4_Zwolnione":
-					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione_user = value;
 					break;
 				case "PrzychodyRazem:zPIT40A11A_E_Zwolnione":
-					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione = new NullableDecimal( FieldType.Decimal, value );
+					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione = new NullableDecimal( FieldType.Currency, value );
 					_wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione_user = value;
 					break;
 				// Reaching here means either an unknown key or one of the read-only totals
@@ -225,27 +225,27 @@ namespace Model.WizardsWizard
 			answerUpdateList.Add( new AnswerUpdate("Czy") );
 			// Answers built without a visibility flag in GetQuestionForm are also sent here
 			// without one. Keep the two lists in step when you add or move a field.
-			answerUpdateList.Add( new AnswerUpdate("Czy:zPIT11", _wizard._p_Przychody_Czy_zPIT11.ToString( FieldType.Decimal ), _wizard._p_Przychody_Czy_zPIT11_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("Czy:zPIT40A11A", _wizard._p_Przychody_Czy_zPIT40A11A.ToString( FieldType.Decimal ), _wizard.P_Czy_zPIT40A11A_Visible, _wizard._p_Przychody_Czy_zPIT40A11A_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("Czy:zPIT11", _wizard._p_Przychody_Czy_zPIT11.ToString( FieldType.Currency ), _wizard._p_Przychody_Czy_zPIT11_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("Czy:zPIT40A11A", _wizard._p_Przychody_Czy_zPIT40A11A.ToString( FieldType.Currency ), _wizard.P_Czy_zPIT40A11A_Visible, _wizard._p_Przychody_Czy_zPIT40A11A_Wrapper?.Validate()) );
 			answerUpdateList.Add( new AnswerUpdate("Czy:UlgaMlodzi", _wizard._p_Przychody_Czy_UlgaMlodzi.ToString(), _wizard._p_Przychody_Czy_UlgaMlodzi_Wrapper?.Validate()) );
 			answerUpdateList.Add( new AnswerUpdate("Czy:UlgaPowrot", _wizard._p_Przychody_Czy_UlgaPowrot.ToString(), _wizard.P_Czy_UlgaPowrot_Visible, _wizard._p_Przychody_Czy_UlgaPowrot_Wrapper?.Validate()) );
 			answerUpdateList.Add( new AnswerUpdate("Czy:UlgaRodziny", _wizard._p_Przychody_Czy_UlgaRodziny.ToString(), _wizard.P_Czy_UlgaRodziny_Visible, _wizard._p_Przychody_Czy_UlgaRodziny_Wrapper?.Validate()) );
 			answerUpdateList.Add( new AnswerUpdate("Czy:UlgaSenior", _wizard._p_Przychody_Czy_UlgaSenior.ToString(), _wizard.P_Czy_UlgaSenior_Visible, _wizard._p_Przychody_Czy_UlgaSenior_Wrapper?.Validate()) );
 			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem") );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT11_26", _wizard._p_Przychody_PrzychodyRazem_zPIT11_26.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT11_26_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT11_26_Zwolniony", _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT11_26_Zwolniony_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT11_E", _wizard._p_Przychody_PrzychodyRazem_zPIT11_E.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT11_E_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT11_E_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT11_Ez", _wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT11_Ez_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT11_Zwolniony", _wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT11_Zwolniony_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT40A11A_26", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT40A11A_26_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT40A11A_E", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT40A11A_E_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT40A11A_26_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT40A11A_26_Zwolnione_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT40A11A_P_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT40A11A_P_Zwolnione_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT40A11A_4_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT40A11A_4_Zwolnione_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT40A11A_E_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPIT40A11A_E_Zwolnione_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPITZG", _wizard._p_Przychody_PrzychodyRazem_zPITZG.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_zPITZG_Visible, _wizard._p_Przychody_PrzychodyRazem_zPITZG_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:PrzychodZwolniony", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony.ToString( FieldType.Decimal ), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony_Wrapper?.Validate()) );
-			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.ToString( FieldType.Decimal ), _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT11_26", _wizard._p_Przychody_PrzychodyRazem_zPIT11_26.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT11_26_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT11_26_Zwolniony", _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT11_26_Zwolniony_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT11_26_Zwolniony_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT11_E", _wizard._p_Przychody_PrzychodyRazem_zPIT11_E.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT11_E_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT11_E_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT11_Ez", _wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT11_Ez_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT11_Ez_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT11_Zwolniony", _wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT11_Zwolniony_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT11_Zwolniony_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT40A11A_26", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT40A11A_26_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT40A11A_E", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT40A11A_E_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT40A11A_26_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT40A11A_26_Zwolnione_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_26_Zwolnione_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT40A11A_P_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT40A11A_P_Zwolnione_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_P_Zwolnione_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT40A11A_4_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT40A11A_4_Zwolnione_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_4_Zwolnione_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPIT40A11A_E_Zwolnione", _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPIT40A11A_E_Zwolnione_Visible, _wizard._p_Przychody_PrzychodyRazem_zPIT40A11A_E_Zwolnione_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:zPITZG", _wizard._p_Przychody_PrzychodyRazem_zPITZG.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_zPITZG_Visible, _wizard._p_Przychody_PrzychodyRazem_zPITZG_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:PrzychodZwolniony", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony.ToString( FieldType.Currency ), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony_Wrapper?.Validate()) );
+			answerUpdateList.Add( new AnswerUpdate("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.ToString( FieldType.Currency ), _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.Validate()) );
 			return answerUpdateList;
 		}
 

@@ -44,9 +44,9 @@ namespace Model.WizardsWizard
                 new AnswerDefinition
                 (
 					"Dochodowy:PodatekZGroszami",
-					(_wizard._p_Zryczaltowany_Dochodowy_PodatekZGroszami).ToString(FieldType.Input12),
+					(_wizard._p_Zryczaltowany_Dochodowy_PodatekZGroszami).ToString(FieldType.Currency),
 					"Podaj zryczałtowany podatek dochodowy wg art. 30a ust. 1 pkt 1-3 ustawy (kwotę należy zaokrąglić do pełnych groszy w górę):",
-					AnswerType.STRING,
+					AnswerType.Text,
 					_wizard._p_Zryczaltowany_Dochodowy_PodatekZGroszami_Wrapper?.GetHelp(),false, true
                 )
             );
@@ -56,9 +56,9 @@ namespace Model.WizardsWizard
 				new AnswerDefinition
 				(
 					"Dochodowy:PodatekCalkowity",
-					(_wizard._p_Zryczaltowany_Dochodowy_PodatekCalkowity).ToString(FieldType.Input14),
+					(_wizard._p_Zryczaltowany_Dochodowy_PodatekCalkowity).ToString(FieldType.Currency),
 					"Podaj zryczałtowany podatek dochodowy wg art. 29, 30, 30a ustawy z wyłączeniem art. 30a ust. 1 pkt 1-3 ustawy (kwotę podaje się po zaokrągleniu do pełnych złotych):",
-					AnswerType.STRING,
+					AnswerType.Text,
 					_wizard._p_Zryczaltowany_Dochodowy_PodatekCalkowity_Wrapper?.GetHelp(),false, true
 				)
 			);
@@ -78,11 +78,11 @@ namespace Model.WizardsWizard
 				case "Dochodowy:PodatekZGroszami":
 					// The parsed value is set before the raw text, so the user text ends up as the
 					// last thing written to the wrapper.
-					_wizard._p_Zryczaltowany_Dochodowy_PodatekZGroszami = new(FieldType.Input12, value);
+					_wizard._p_Zryczaltowany_Dochodowy_PodatekZGroszami = new(FieldType.Currency, value);
 					_wizard._p_Zryczaltowany_Dochodowy_PodatekZGroszami_user = value;
 					break;
 				case "Dochodowy:PodatekCalkowity":
-					_wizard._p_Zryczaltowany_Dochodowy_PodatekCalkowity = new(FieldType.Input14, value);
+					_wizard._p_Zryczaltowany_Dochodowy_PodatekCalkowity = new(FieldType.Currency, value);
 					_wizard._p_Zryczaltowany_Dochodowy_PodatekCalkowity_user = value;
 					break;
 				default:
@@ -99,8 +99,8 @@ namespace Model.WizardsWizard
             // Both fields are returned on every edit, not only the changed one, so the UI redraws
             // each with its current formatting and validation result.
             result.Add(new AnswerUpdate("Dochodowy"));
-            result.Add(new AnswerUpdate("Dochodowy:PodatekZGroszami", _wizard._p_Zryczaltowany_Dochodowy_PodatekZGroszami.ToString(FieldType.Input12), _wizard._p_Zryczaltowany_Dochodowy_PodatekZGroszami_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("Dochodowy:PodatekCalkowity", _wizard._p_Zryczaltowany_Dochodowy_PodatekCalkowity.ToString(FieldType.Input14), _wizard._p_Zryczaltowany_Dochodowy_PodatekCalkowity_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("Dochodowy:PodatekZGroszami", _wizard._p_Zryczaltowany_Dochodowy_PodatekZGroszami.ToString(FieldType.Currency), _wizard._p_Zryczaltowany_Dochodowy_PodatekZGroszami_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("Dochodowy:PodatekCalkowity", _wizard._p_Zryczaltowany_Dochodowy_PodatekCalkowity.ToString(FieldType.Currency), _wizard._p_Zryczaltowany_Dochodowy_PodatekCalkowity_Wrapper?.Validate()));
 
 			return result;
 		}

@@ -44,9 +44,9 @@ namespace Model.WizardsWizard
                 new AnswerDefinition
                 (
                     "Przychodowy:PodatekZGroszami",
-                    (_wizard._p_Zryczaltowany_Przychodowy_PodatekZGroszami).ToString(FieldType.Input12),
+                    (_wizard._p_Zryczaltowany_Przychodowy_PodatekZGroszami).ToString(FieldType.Currency),
                     "Podaj zryczałtowany podatek obliczony od przychodów (dochodów), o których mowa w art. 30a ust. 1 pkt 1-3, uzyskanych poza granicami Rzeczypospolitej Polskiej (kwotę należy zaokrąglić do pełnych groszy w górę):",
-                    AnswerType.STRING,
+                    AnswerType.Text,
 @"Tu należy wpisać zryczałtowany podatek od  dochodów (przychodów) uzyskanych poza granicami
 Rzeczypospolitej Polskiej obliczony od:
 - odsetek od pożyczek, z wyjątkiem gdy udzielanie pożyczek jest przedmiotem
@@ -65,9 +65,9 @@ wykonywaną działalnością gospodarczą.", false, true
                 new AnswerDefinition
                 (
                     "Przychodowy:PodatekCalkowity",
-                    (_wizard._p_Zryczaltowany_Przychodowy_PodatekCalkowity).ToString(FieldType.Input14),
+                    (_wizard._p_Zryczaltowany_Przychodowy_PodatekCalkowity).ToString(FieldType.Currency),
                     "Podaj zryczałtowany podatek obliczony od przychodów (dochodów), o których mowa w art. 30a ust. 1 pkt 4 i 5, uzyskanych poza granicami Rzeczypospolitej Polskiej (kwotę podaje się po zaokrągleniu do pełnych złotych):",
-                    AnswerType.STRING,
+                    AnswerType.Text,
 @"Tu należy wpisać zryczałtowany podatek od  dochodów (przychodów) uzyskanych poza granicami Rzeczypospolitej Polskiej obliczony od:
 – dywidend i innych przychodów z tytułu udziału w zyskach osób prawnych,
 dochodu z tytułu udziału w funduszach kapitałowych.", false, true
@@ -90,11 +90,11 @@ dochodu z tytułu udziału w funduszach kapitałowych.", false, true
 					// A new NullableDecimal is built from the text using the same field type as
 					// the display. The raw text is kept separately so it can be shown again
 					// through GetUserValue.
-					_wizard._p_Zryczaltowany_Przychodowy_PodatekZGroszami = new(FieldType.Input12, value);
+					_wizard._p_Zryczaltowany_Przychodowy_PodatekZGroszami = new(FieldType.Currency, value);
 					_wizard._p_Zryczaltowany_Przychodowy_PodatekZGroszami_user = value;
 					break;
 				case "Przychodowy:PodatekCalkowity":
-					_wizard._p_Zryczaltowany_Przychodowy_PodatekCalkowity = new(FieldType.Input14, value);
+					_wizard._p_Zryczaltowany_Przychodowy_PodatekCalkowity = new(FieldType.Currency, value);
 					_wizard._p_Zryczaltowany_Przychodowy_PodatekCalkowity_user = value;
 					break;
 				default:
@@ -109,8 +109,8 @@ dochodu z tytułu udziału w funduszach kapitałowych.", false, true
             // The group header update comes first, followed by each field with its formatted value
             // and current validation. Three updates are returned whichever field changed.
             result.Add(new AnswerUpdate("Przychodowy"));
-            result.Add(new AnswerUpdate("Przychodowy:PodatekZGroszami", _wizard._p_Zryczaltowany_Przychodowy_PodatekZGroszami.ToString(FieldType.Input12), _wizard._p_Zryczaltowany_Przychodowy_PodatekZGroszami_Wrapper?.Validate()));
-            result.Add(new AnswerUpdate("Przychodowy:PodatekCalkowity", _wizard._p_Zryczaltowany_Przychodowy_PodatekCalkowity.ToString(FieldType.Input14), _wizard._p_Zryczaltowany_Przychodowy_PodatekCalkowity_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("Przychodowy:PodatekZGroszami", _wizard._p_Zryczaltowany_Przychodowy_PodatekZGroszami.ToString(FieldType.Currency), _wizard._p_Zryczaltowany_Przychodowy_PodatekZGroszami_Wrapper?.Validate()));
+            result.Add(new AnswerUpdate("Przychodowy:PodatekCalkowity", _wizard._p_Zryczaltowany_Przychodowy_PodatekCalkowity.ToString(FieldType.Currency), _wizard._p_Zryczaltowany_Przychodowy_PodatekCalkowity_Wrapper?.Validate()));
 
 			return result;
 		}

@@ -307,19 +307,19 @@ namespace Model.WizardsWizard
             QuestionDefinition qd;
             qd = new QuestionDefinition("KwotaUlgiMelsarel", "Proszę wymienić źródła straty z lat ubiegłych melsarela:", "",
                     _wizard.P_KwotaUlgiMelsarel_Visible, 3);
-             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMelsarel:Zrodlo", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo, "Źródła strat melsarela:", AnswerType.AnswerType_Text, _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo_Wrapper?.GetHelp(), _wizard.P_KwotaUlgiMelsarel_Zrodlo_Visible, false, editorowi: true));
+             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMelsarel:Zrodlo", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo, "Źródła strat melsarela:", AnswerType.Text, _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo_Wrapper?.GetHelp(), _wizard.P_KwotaUlgiMelsarel_Zrodlo_Visible, false, editorowi: true));
              // The taxpayer amount is built with fixed visibility flags, while the spouse amount
              // below follows whether its wrapper exists.
-             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMelsarel:Kwota", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota.ToString(FieldType.Decimal), "Kwota strat melsarela:", AnswerType.AnswerType_Decimal, _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota_Wrapper?.GetHelp(), false, true));
+             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMelsarel:Kwota", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota.ToString(FieldType.Currency), "Kwota strat melsarela:", AnswerType.Decimal, _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota_Wrapper?.GetHelp(), false, true));
              // The sums are shown but not edited here; they are derived values read back from
              // their own wrappers.
-             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMelsarel:Suma", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Suma.ToString(FieldType.Decimal), "Kwota melsarela możliwa do odliczenia:", AnswerType.AnswerType_Decimal, _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Suma_Wrapper?.GetHelp(), false, false));
+             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMelsarel:Suma", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Suma.ToString(FieldType.Currency), "Kwota melsarela możliwa do odliczenia:", AnswerType.Decimal, _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Suma_Wrapper?.GetHelp(), false, false));
              lista.Add(qd);
             qd = new QuestionDefinition("KwotaUlgiMalzonek", "Proszę wymienić źródła straty z lat ubiegłych małżonka:", "",
                     _wizard.P_KwotaUlgiMalzonek_Visible, 3);
-             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMalzonek:Zrodlo", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo, "Źródła strat małżonka:", AnswerType.AnswerType_Text, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo_Wrapper?.GetHelp(), _wizard.P_KwotaUlgiMalzonek_Zrodlo_Visible, false, editorowi: true));
-             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMalzonek:Kwota", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota.ToString(FieldType.Decimal), "Kwota strat małżonka:", AnswerType.AnswerType_Decimal, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota_Wrapper?.GetHelp(), _wizard.P_KwotaUlgiMalzonek_Kwota_Visible, false, editorowi: true));
-             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMalzonek:Suma", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Suma.ToString(FieldType.Decimal), "Kwota małżonka możliwa do odliczenia:", AnswerType.AnswerType_Decimal, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Suma_Wrapper?.GetHelp(), _wizard.P_KwotaUlgiMalzonek_Suma_Visible, false, false));
+             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMalzonek:Zrodlo", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo, "Źródła strat małżonka:", AnswerType.Text, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo_Wrapper?.GetHelp(), _wizard.P_KwotaUlgiMalzonek_Zrodlo_Visible, false, editorowi: true));
+             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMalzonek:Kwota", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota.ToString(FieldType.Currency), "Kwota strat małżonka:", AnswerType.Decimal, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota_Wrapper?.GetHelp(), _wizard.P_KwotaUlgiMalzonek_Kwota_Visible, false, editorowi: true));
+             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMalzonek:Suma", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Suma.ToString(FieldType.Currency), "Kwota małżonka możliwa do odliczenia:", AnswerType.Decimal, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Suma_Wrapper?.GetHelp(), _wizard.P_KwotaUlgiMalzonek_Suma_Visible, false, false));
              lista.Add(qd);
          return lista;
         }
@@ -338,14 +338,14 @@ namespace Model.WizardsWizard
                     // The parsed amount and the raw text are both kept: the parsed value feeds the
                     // sums and validation, and the raw text is what GetUserValue hands back for
                     // redisplay.
-                    _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota_user = value;
                     break;
                 case "KwotaUlgiMalzonek:Zrodlo":
                     _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo = value;
                     break;
                 case "KwotaUlgiMalzonek:Kwota":
-                    _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota = new NullableDecimal(FieldType.Decimal, value);
+                    _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota_user = value;
                     break;
                 default:
@@ -361,12 +361,12 @@ namespace Model.WizardsWizard
             List<AnswerUpdate> up = new List<AnswerUpdate>(10);
             up.Add(new AnswerUpdate("KwotaUlgiMelsarel", _wizard.P_KwotaUlgiMelsarel_Visible));
             up.Add(new AnswerUpdate("KwotaUlgiMelsarel:Zrodlo", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo, _wizard.P_KwotaUlgiMelsarel_Zrodlo_Visible, _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo_Wrapper?.Validate()));
-            up.Add(new AnswerUpdate("KwotaUlgiMelsarel:Kwota", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota.ToString(FieldType.Decimal), _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota_Wrapper?.Validate()));
-            up.Add(new AnswerUpdate("KwotaUlgiMelsarel:Suma", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Suma.ToString(FieldType.Decimal), _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Suma_Wrapper?.Validate()));
+            up.Add(new AnswerUpdate("KwotaUlgiMelsarel:Kwota", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota.ToString(FieldType.Currency), _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota_Wrapper?.Validate()));
+            up.Add(new AnswerUpdate("KwotaUlgiMelsarel:Suma", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Suma.ToString(FieldType.Currency), _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Suma_Wrapper?.Validate()));
             up.Add(new AnswerUpdate("KwotaUlgiMalzonek", _wizard.P_KwotaUlgiMalzonek_Visible));
             up.Add(new AnswerUpdate("KwotaUlgiMalzonek:Zrodlo", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo, _wizard.P_KwotaUlgiMalzonek_Zrodlo_Visible, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo_Wrapper?.Validate()));
-            up.Add(new AnswerUpdate("KwotaUlgiMalzonek:Kwota", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota.ToString(FieldType.Decimal), _wizard.P_KwotaUlgiMalzonek_Kwota_Visible, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota_Wrapper?.Validate()));
-            up.Add(new AnswerUpdate("KwotaUlgiMalzonek:Suma", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Suma.ToString(FieldType.Decimal), _wizard.P_KwotaUlgiMalzonek_Suma_Visible, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Suma_Wrapper?.Validate()));
+            up.Add(new AnswerUpdate("KwotaUlgiMalzonek:Kwota", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota.ToString(FieldType.Currency), _wizard.P_KwotaUlgiMalzonek_Kwota_Visible, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota_Wrapper?.Validate()));
+            up.Add(new AnswerUpdate("KwotaUlgiMalzonek:Suma", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Suma.ToString(FieldType.Currency), _wizard.P_KwotaUlgiMalzonek_Suma_Visible, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Suma_Wrapper?.Validate()));
             return up;
         }
         /// <summary>

@@ -233,10 +233,10 @@ namespace Model.WizardsWizard
             QuestionDefinition question = new QuestionDefinition("ZlecenieDzielo", "Koszty uzyskania przychodów z umowy zlecenia oraz umowy o dzieło", "", QuestionType.CHECKBOX);
             // The general amount is always shown; the under-26 and pensioner amounts take their
             // visibility from the wizard rules.
-            question.AddAnswer(new AnswerDefinition("ZlecenieDzielo:zPIT11", _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11.ToString(FieldType.INTEGER), $"Podaj sumę kwot kosztów uzyskania przychodu{_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_Wrapper?.WizardFormReference}:", AnswerType.INT, _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_Wrapper?.GetHelp(), false, true));
-            question.AddAnswer(new AnswerDefinition("ZlecenieDzielo:zPIT11_26", _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26.ToString(FieldType.INTEGER), $"Podaj sumę kwot kosztów uzyskania przychodu od dochodu uzyskanego do ukończenia 26. roku życia{_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26_Wrapper?.WizardFormReference}:", AnswerType.INT, _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26_Wrapper?.GetHelp(), _wizard.P_ZlecenieDzielo_zPIT11_26_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("ZlecenieDzielo:zPIT11_E", _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E.ToString(FieldType.INTEGER), $"Podaj sumę kwot kosztów uzyskania przychodu od dochodu uzyskanego od ukończenia wieku emerytalnego{_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E_Wrapper?.WizardFormReference}:", AnswerType.INT, _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E_Wrapper?.GetHelp(), _wizard.P_ZlecenieDzielo_zPIT11_E_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("ZlecenieDzielo:Suma", _wizard._p_KUPZlecenie_ZlecenieDzielo_Suma.ToString(FieldType.INTEGER), $"Koszty możliwe do odliczenia:", AnswerType.INT, _wizard._p_KUPZlecenie_ZlecenieDzielo_Suma_Wrapper?.GetHelp(), false, false));
+            question.AddAnswer(new AnswerDefinition("ZlecenieDzielo:zPIT11", _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11.ToString(FieldType.Integer), $"Podaj sumę kwot kosztów uzyskania przychodu{_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_Wrapper?.WizardFormReference}:", AnswerType.Integer, _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_Wrapper?.GetHelp(), false, true));
+            question.AddAnswer(new AnswerDefinition("ZlecenieDzielo:zPIT11_26", _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26.ToString(FieldType.Integer), $"Podaj sumę kwot kosztów uzyskania przychodu od dochodu uzyskanego do ukończenia 26. roku życia{_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26_Wrapper?.WizardFormReference}:", AnswerType.Integer, _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26_Wrapper?.GetHelp(), _wizard.P_ZlecenieDzielo_zPIT11_26_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("ZlecenieDzielo:zPIT11_E", _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E.ToString(FieldType.Integer), $"Podaj sumę kwot kosztów uzyskania przychodu od dochodu uzyskanego od ukończenia wieku emerytalnego{_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E_Wrapper?.WizardFormReference}:", AnswerType.Integer, _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E_Wrapper?.GetHelp(), _wizard.P_ZlecenieDzielo_zPIT11_E_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("ZlecenieDzielo:Suma", _wizard._p_KUPZlecenie_ZlecenieDzielo_Suma.ToString(FieldType.Integer), $"Koszty możliwe do odliczenia:", AnswerType.Integer, _wizard._p_KUPZlecenie_ZlecenieDzielo_Suma_Wrapper?.GetHelp(), false, false));
             acDefinitions.Add(question);
             return acDefinitions;
         }
@@ -250,15 +250,15 @@ namespace Model.WizardsWizard
         case "ZlecenieDzielo:zPIT11":
                     // The parsed value is set before the raw text so both the numeric field and
                     // the text shown back to the user come from the same normalized input.
-                    _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11 = new NullableDecimal(FieldType.INTEGER,value);
+                    _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11 = new NullableDecimal(FieldType.Integer,value);
                     _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_user = value;
            break;
         case "ZlecenieDzielo:zPIT11_26":
-                    _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26 = new NullableDecimal(FieldType.INTEGER,value);
+                    _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26 = new NullableDecimal(FieldType.Integer,value);
                     _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26_user = value;
            break;
         case "ZlecenieDzielo:zPIT11_E":
-                    _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E = new NullableDecimal(FieldType.INTEGER,value);
+                    _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E = new NullableDecimal(FieldType.Integer,value);
                     _wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E_user = value;
            break;
         default:
@@ -273,12 +273,12 @@ namespace Model.WizardsWizard
     // The question-level entry carries no value; it only tells the form that the ZlecenieDzielo
     // group changed.
     list.Add(new AnswerUpdate("ZlecenieDzielo"));
-    list.Add(new AnswerUpdate("ZlecenieDzielo:zPIT11",_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11.ToString(FieldType.INTEGER),_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_Wrapper?.Validate()));
-    list.Add(new AnswerUpdate("ZlecenieDzielo:zPIT11_26",_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26.ToString(FieldType.INTEGER),_wizard.P_ZlecenieDzielo_zPIT11_26_Visible,_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26_Wrapper?.Validate()));
-    list.Add(new AnswerUpdate("ZlecenieDzielo:zPIT11_E",_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E.ToString(FieldType.INTEGER),_wizard.P_ZlecenieDzielo_zPIT11_E_Visible,_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E_Wrapper?.Validate()));
+    list.Add(new AnswerUpdate("ZlecenieDzielo:zPIT11",_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11.ToString(FieldType.Integer),_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_Wrapper?.Validate()));
+    list.Add(new AnswerUpdate("ZlecenieDzielo:zPIT11_26",_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26.ToString(FieldType.Integer),_wizard.P_ZlecenieDzielo_zPIT11_26_Visible,_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_26_Wrapper?.Validate()));
+    list.Add(new AnswerUpdate("ZlecenieDzielo:zPIT11_E",_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E.ToString(FieldType.Integer),_wizard.P_ZlecenieDzielo_zPIT11_E_Visible,_wizard._p_KUPZlecenie_ZlecenieDzielo_zPIT11_E_Wrapper?.Validate()));
     // The sum is read-only here and is reported after every edit because it is derived from the
     // entered amounts.
-    list.Add(new AnswerUpdate("ZlecenieDzielo:Suma",_wizard._p_KUPZlecenie_ZlecenieDzielo_Suma.ToString(FieldType.INTEGER),_wizard._p_KUPZlecenie_ZlecenieDzielo_Suma_Wrapper?.Validate()));
+    list.Add(new AnswerUpdate("ZlecenieDzielo:Suma",_wizard._p_KUPZlecenie_ZlecenieDzielo_Suma.ToString(FieldType.Integer),_wizard._p_KUPZlecenie_ZlecenieDzielo_Suma_Wrapper?.Validate()));
     return list;
         }
         public override string? GetUserValue(string name)

@@ -15,7 +15,7 @@ namespace Model.WizardsWizard
 	internal static class ApplicationModeExtensions
 	{
 		internal static bool IsWizardForm(this ApplicationMode mode)
-			=> mode is ApplicationMode.WizardForm or ApplicationMode.WizardImportedForm;
+			=> mode is ApplicationMode.WizardForm or ApplicationMode.WizardForm;
 	}
 }
 

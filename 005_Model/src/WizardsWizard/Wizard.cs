@@ -471,8 +471,8 @@ public class QuestionForm_PIT_B_Dane_dzialalnosci : AQuestionForm
     {
         var formDefinition = new List<QuestionDefinition>(1);
         var currentQuestion = new QuestionDefinition("Dochody z pozarolniczej działalności", _wizard.P_Dochody_z_pozarolniczej_dzialalnosci_DisplayText, "", _wizard.P_Dochody_z_pozarolniczej_dzialalnosci_Visible, 2);
-        currentQuestion.AddAnswer(new AnswerDefinition("Dochody z pozarolniczej działalności:7", _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_7.ToString(FieldType.F12), "Podaj roczne przychody:", AnswerType.MONEY, "", true, true));
-        currentQuestion.AddAnswer(new AnswerDefinition("Dochody z pozarolniczej działalności:8", _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_8.ToString(FieldType.F12), "Podaj roczne koszty uzyskania przychodów:", AnswerType.MONEY, "", false, true));
+        currentQuestion.AddAnswer(new AnswerDefinition("Dochody z pozarolniczej działalności:7", _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_7.ToString(FieldType.Currency), "Podaj roczne przychody:", AnswerType.Decimal, "", true, true));
+        currentQuestion.AddAnswer(new AnswerDefinition("Dochody z pozarolniczej działalności:8", _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_8.ToString(FieldType.Currency), "Podaj roczne koszty uzyskania przychodów:", AnswerType.Decimal, "", false, true));
         formDefinition.Add(currentQuestion);
 
         return formDefinition;
@@ -488,11 +488,11 @@ public class QuestionForm_PIT_B_Dane_dzialalnosci : AQuestionForm
             case "Dochody z pozarolniczej działalności:7":
                 // The parsed decimal and the raw user text are stored together, so a value that
                 // fails to parse keeps its text for display and validation.
-                _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_7 = new NullableDecimal(FieldType.F12, value);
+                _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_7 = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_7_user = value;
                 break;
             case "Dochody z pozarolniczej działalności:8":
-                _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_8 = new NullableDecimal(FieldType.F12, value);
+                _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_8 = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_8_user = value;
                 break;
             default:
@@ -503,8 +503,8 @@ public class QuestionForm_PIT_B_Dane_dzialalnosci : AQuestionForm
         this._wizard._wizards.ClearCache();
         var retValue = new List<AnswerUpdate>(3);
         retValue.Add(new AnswerUpdate("Dochody z pozarolniczej działalności", _wizard.P_Dochody_z_pozarolniczej_dzialalnosci_Visible));
-        retValue.Add(new AnswerUpdate("Dochody z pozarolniczej działalności:7", _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_7.ToString(FieldType.F12), _wizard._p_PIT_B.P_7_Validate()));
-        retValue.Add(new AnswerUpdate("Dochody z pozarolniczej działalności:8", _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_8.ToString(FieldType.F12), _wizard._p_PIT_B.P_8_Validate()));
+        retValue.Add(new AnswerUpdate("Dochody z pozarolniczej działalności:7", _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_7.ToString(FieldType.Currency), _wizard._p_PIT_B.P_7_Validate()));
+        retValue.Add(new AnswerUpdate("Dochody z pozarolniczej działalności:8", _wizard._p_Dane_dzialalnosci_Dochody_z_pozarolniczej_dzialalnosci_8.ToString(FieldType.Currency), _wizard._p_PIT_B.P_8_Validate()));
         return retValue;
     }
 

@@ -40,10 +40,10 @@ public class QuestionForm_SubWizardPITZGPIT36L_Dzialalnosc_gospodarcza_za_granic
 			// The final argument 4 matches the four answers below: revenue, costs, tax paid abroad
 			// and the computed income.
 			var questionDef = new QuestionDefinition("DzialalnoscGospodarcza", "Pozarolnicza działalność gospodarcza za granicą - podatek liniowy", "", _wizard.P_DzialalnoscGospodarcza_Visible, 4);
-			questionDef.AddAnswer(new AnswerDefinition("DzialalnoscGospodarcza:przychod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod.ToString(FieldType.NullableDecimal), "Podaj kwotę przychodu po przeliczeniu na polskie złote:", AnswerType.NullableDecimalWithoutLimit, "W tym polu należy wpisać kwotę przychodu z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy, po przeliczeniu na polskie złote", false, true));
-			questionDef.AddAnswer(new AnswerDefinition("DzialalnoscGospodarcza:koszt", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt.ToString(FieldType.NullableDecimal), "Podaj kwotę kosztów po przeliczeniu na polskie złote:", AnswerType.NullableDecimalWithoutLimit, "W tym polu należy wpisać kwotę kosztów uzyskania przychodu z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy, po przeliczeniu na polskie złote", false, true));
-			questionDef.AddAnswer(new AnswerDefinition("DzialalnoscGospodarcza:podatek", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek.ToString(FieldType.NullableDecimal), "Podaj kwotę podatku zapłaconego za granicą po przeliczeniu na polskie złote:", AnswerType.NullableDecimalWithoutLimit, "W tym polu należy wpisać kwotę podatku z pozarolniczej działalności gospodarczej zapłaconą za granicą - podatek liniowy, po przeliczeniu na polskie złote", false, true));
-			questionDef.AddAnswer(new AnswerDefinition("DzialalnoscGospodarcza:dochod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_dochod.ToString(FieldType.NullableDecimal), "Obliczony dochód:", AnswerType.NullableDecimalWithoutLimit, "W tym polu zostanie wyliczony dochód z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy", false, false));
+			questionDef.AddAnswer(new AnswerDefinition("DzialalnoscGospodarcza:przychod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod.ToString(FieldType.GenericNumber), "Podaj kwotę przychodu po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę przychodu z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy, po przeliczeniu na polskie złote", false, true));
+			questionDef.AddAnswer(new AnswerDefinition("DzialalnoscGospodarcza:koszt", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt.ToString(FieldType.GenericNumber), "Podaj kwotę kosztów po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę kosztów uzyskania przychodu z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy, po przeliczeniu na polskie złote", false, true));
+			questionDef.AddAnswer(new AnswerDefinition("DzialalnoscGospodarcza:podatek", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek.ToString(FieldType.GenericNumber), "Podaj kwotę podatku zapłaconego za granicą po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę podatku z pozarolniczej działalności gospodarczej zapłaconą za granicą - podatek liniowy, po przeliczeniu na polskie złote", false, true));
+			questionDef.AddAnswer(new AnswerDefinition("DzialalnoscGospodarcza:dochod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_dochod.ToString(FieldType.GenericNumber), "Obliczony dochód:", AnswerType.Decimal, "W tym polu zostanie wyliczony dochód z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy", false, false));
 			result.Add(questionDef);
 		}
 		{
@@ -64,15 +64,15 @@ public class QuestionForm_SubWizardPITZGPIT36L_Dzialalnosc_gospodarcza_za_granic
 			// The parsed value is stored before the raw text. Both go through the wizard
 			// properties, which write into the shared wrapper. If the wrapper is null, both writes
 			// are silently dropped.
-			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod = new NullableDecimal(FieldType.NullableDecimal, value);
+			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod = new NullableDecimal(FieldType.GenericNumber, value);
 			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod_user = value;
 			break;
 		case "DzialalnoscGospodarcza:koszt":
-			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt = new NullableDecimal(FieldType.NullableDecimal, value);
+			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt = new NullableDecimal(FieldType.GenericNumber, value);
 			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt_user = value;
 			break;
 		case "DzialalnoscGospodarcza:podatek":
-			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek = new NullableDecimal(FieldType.NullableDecimal, value);
+			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek = new NullableDecimal(FieldType.GenericNumber, value);
 			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek_user = value;
 			break;
 		default:
@@ -87,12 +87,12 @@ public class QuestionForm_SubWizardPITZGPIT36L_Dzialalnosc_gospodarcza_za_granic
 		// message in one round trip.
 		var answerUpdates = new List<AnswerUpdate>(8);
 		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza", _wizard.P_DzialalnoscGospodarcza_Visible));
-		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza:przychod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod.ToString(FieldType.NullableDecimal), _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod_Wrapper?.Validate()));
-		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza:koszt", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt.ToString(FieldType.NullableDecimal), _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt_Wrapper?.Validate()));
-		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza:podatek", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek.ToString(FieldType.NullableDecimal), _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek_Wrapper?.Validate()));
+		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza:przychod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod.ToString(FieldType.GenericNumber), _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod_Wrapper?.Validate()));
+		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza:koszt", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt.ToString(FieldType.GenericNumber), _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt_Wrapper?.Validate()));
+		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza:podatek", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek.ToString(FieldType.GenericNumber), _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek_Wrapper?.Validate()));
 		// The income field is read-only here. It has no case in SetValue or GetUserValue, so its
 		// value only ever comes from the wrapper's own computation.
-		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza:dochod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_dochod.ToString(FieldType.NullableDecimal), _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_dochod_Wrapper?.Validate()));
+		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza:dochod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_dochod.ToString(FieldType.GenericNumber), _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_dochod_Wrapper?.Validate()));
 		// The lock flag is resent on every change, though no field on this form alters it. The
 		// client may rely on receiving the full set.
 		answerUpdates.Add(new AnswerUpdate("Blokada", _wizard.P_Blokada_Visible));
@@ -387,10 +387,10 @@ public class QuestionForm_SubWizardPITZGPIT38_Zbycie_papierow_za_granica : AQues
 		var result = new List<QuestionDefinition>(2);
 		{
 			var questionDef = new QuestionDefinition("PapieryWartosciowe", "Odpłatne zbycie papierów wartościowych, pochodnych instrumentów finansowych oraz walut wirtualnych za granicą", "", _wizard.P_PapieryWartosciowe_Visible, 4);
-			questionDef.AddAnswer(new AnswerDefinition("PapieryWartosciowe:przychod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod.ToString(FieldType.NullableDecimal), "Podaj kwotę przychodu po przeliczeniu na polskie złote:", AnswerType.NullableDecimalWithoutLimit, "W tym polu należy wpisać kwotę przychodu z odpłatnego zbycia papierów wartościowych oraz pochodnych instrumentów finansowych za granicą, po przeliczeniu na polskie złote", false, true));
-			questionDef.AddAnswer(new AnswerDefinition("PapieryWartosciowe:koszt", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt.ToString(FieldType.NullableDecimal), "Podaj kwotę kosztów po przeliczeniu na polskie złote:", AnswerType.NullableDecimalWithoutLimit, "W tym polu należy wpisać kwotę kosztów uzyskania przychodu z odpłatnego zbycia papierów wartościowych oraz pochodnych instrumentów finansowych za granicą, po przeliczeniu na polskie złote", false, true));
-			questionDef.AddAnswer(new AnswerDefinition("PapieryWartosciowe:podatek", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek.ToString(FieldType.NullableDecimal), "Podaj kwotę podatku zapłaconego za granicą, po przeliczeniu na polskie złote:", AnswerType.NullableDecimalWithoutLimit, "W tym polu należy wpisać kwotę podatku z odpłatnego zbycia papierów wartościowych oraz pochodnych instrumentów finansowych, zapłaconą za granicą.", false, true));
-			questionDef.AddAnswer(new AnswerDefinition("PapieryWartosciowe:dochod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod.ToString(FieldType.NullableDecimal), "Obliczony dochód:", AnswerType.NullableDecimalWithoutLimit, "W tym polu zostanie wyliczony dochód z odpłatnego zbycia papierów wartościowych oraz pochodnych instrumentów finansowych, uzyskany za granicą", false, false));
+			questionDef.AddAnswer(new AnswerDefinition("PapieryWartosciowe:przychod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod.ToString(FieldType.GenericNumber), "Podaj kwotę przychodu po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę przychodu z odpłatnego zbycia papierów wartościowych oraz pochodnych instrumentów finansowych za granicą, po przeliczeniu na polskie złote", false, true));
+			questionDef.AddAnswer(new AnswerDefinition("PapieryWartosciowe:koszt", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt.ToString(FieldType.GenericNumber), "Podaj kwotę kosztów po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę kosztów uzyskania przychodu z odpłatnego zbycia papierów wartościowych oraz pochodnych instrumentów finansowych za granicą, po przeliczeniu na polskie złote", false, true));
+			questionDef.AddAnswer(new AnswerDefinition("PapieryWartosciowe:podatek", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek.ToString(FieldType.GenericNumber), "Podaj kwotę podatku zapłaconego za granicą, po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę podatku z odpłatnego zbycia papierów wartościowych oraz pochodnych instrumentów finansowych, zapłaconą za granicą.", false, true));
+			questionDef.AddAnswer(new AnswerDefinition("PapieryWartosciowe:dochod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod.ToString(FieldType.GenericNumber), "Obliczony dochód:", AnswerType.Decimal, "W tym polu zostanie wyliczony dochód z odpłatnego zbycia papierów wartościowych oraz pochodnych instrumentów finansowych, uzyskany za granicą", false, false));
 			result.Add(questionDef);
 		}
 		{
@@ -407,15 +407,15 @@ public class QuestionForm_SubWizardPITZGPIT38_Zbycie_papierow_za_granica : AQues
 		@value = @value.ToUpper(CultureInfo.GetCultureInfo("pl-PL")).Trim();
 		switch(name) {
 		case "PapieryWartosciowe:przychod":
-			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod = new NullableDecimal(FieldType.NullableDecimal, value);
+			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod = new NullableDecimal(FieldType.GenericNumber, value);
 			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_user = value;
 			break;
 		case "PapieryWartosciowe:koszt":
-			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt = new NullableDecimal(FieldType.NullableDecimal, value);
+			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt = new NullableDecimal(FieldType.GenericNumber, value);
 			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_user = value;
 			break;
 		case "PapieryWartosciowe:podatek":
-			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek = new NullableDecimal(FieldType.NullableDecimal, value);
+			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek = new NullableDecimal(FieldType.GenericNumber, value);
 			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_user = value;
 			break;
 		default:
@@ -426,10 +426,10 @@ public class QuestionForm_SubWizardPITZGPIT38_Zbycie_papierow_za_granica : AQues
 		_wizard._wizards.ClearCache();
 		var answerUpdates = new List<AnswerUpdate>(8);
 		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe", _wizard.P_PapieryWartosciowe_Visible));
-		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe:przychod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod.ToString(FieldType.NullableDecimal), _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_Wrapper?.Validate()));
-		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe:koszt", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt.ToString(FieldType.NullableDecimal), _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_Wrapper?.Validate()));
-		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe:podatek", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek.ToString(FieldType.NullableDecimal), _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_Wrapper?.Validate()));
-		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe:dochod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod.ToString(FieldType.NullableDecimal), _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod_Wrapper?.Validate()));
+		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe:przychod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod.ToString(FieldType.GenericNumber), _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_Wrapper?.Validate()));
+		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe:koszt", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt.ToString(FieldType.GenericNumber), _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_Wrapper?.Validate()));
+		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe:podatek", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek.ToString(FieldType.GenericNumber), _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_Wrapper?.Validate()));
+		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe:dochod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod.ToString(FieldType.GenericNumber), _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod_Wrapper?.Validate()));
 		answerUpdates.Add(new AnswerUpdate("Blokada", _wizard.P_Blokada_Visible));
 		return answerUpdates;
 	}

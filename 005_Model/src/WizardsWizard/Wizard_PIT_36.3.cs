@@ -132,7 +132,7 @@ public partial class Wizard_PIT_36 : AWizard
     internal bool P_DSPRmelsarelZaliczkiMiesiecznie_Visible =>
         this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(static w => w._p_Przychody_PrzychodyInne_DzialySpecjalne) &&
         this.WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(static w => w._p_Dzialy_specjalne_produkcji_rolnej_DzialySpecjalne_Opodatkowane) == "Skala" &&
-        this.WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(static w => w._p_Dzialy_specjalne_produkcji_rolnej_Ksiegi_CzyProwadzi) == "Nie" && this._p_PIT_36.P_97sposob == MiesięczneKwartalneOptional.Miesięcznie;
+        this.WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(static w => w._p_Dzialy_specjalne_produkcji_rolnej_Ksiegi_CzyProwadzi) == "Nie" && this._p_PIT_36.P_97sposob == MiesięczneKwartalneOptional.Miesięczne;
 
     internal string? _p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiMiesiecznie_310dspr_user { get => this._p_PIT_36._p_310dspr_user; set => this._p_PIT_36._p_310dspr_user = value; }
 
@@ -190,7 +190,7 @@ public partial class Wizard_PIT_36 : AWizard
     internal bool P_DSPRmelsarelZaliczkiKwartalnie_Visible =>
         this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(static w => w._p_Przychody_PrzychodyInne_DzialySpecjalne) &&
         this.WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(static w => w._p_Dzialy_specjalne_produkcji_rolnej_DzialySpecjalne_Opodatkowane) == "Skala" &&
-        this.WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(static w => w._p_Dzialy_specjalne_produkcji_rolnej_Ksiegi_CzyProwadzi) == "Nie" && this._p_PIT_36.P_97sposob == MiesięczneKwartalneOptional.Kwartalnie;
+        this.WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(static w => w._p_Dzialy_specjalne_produkcji_rolnej_Ksiegi_CzyProwadzi) == "Nie" && this._p_PIT_36.P_97sposob == MiesięczneKwartalneOptional.Kwartalne;
 
     internal string? _p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiKwartalnie_312dspr_user { get => this._p_PIT_36._p_312dspr_user; set => this._p_PIT_36._p_312dspr_user = value; }
 
@@ -215,7 +215,7 @@ public partial class Wizard_PIT_36 : AWizard
     internal bool P_DSPRmelsarelZaliczkiSuma_Visible =>
         this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(static w => w._p_Przychody_PrzychodyInne_DzialySpecjalne) &&
         this.WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(static w => w._p_Dzialy_specjalne_produkcji_rolnej_DzialySpecjalne_Opodatkowane) == "Skala" &&
-        this.WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(static w => w._p_Dzialy_specjalne_produkcji_rolnej_Ksiegi_CzyProwadzi) == "Nie" && this._p_PIT_36.P_97sposob != MiesięczneKwartalneOptional.Unselected;
+        this.WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(static w => w._p_Dzialy_specjalne_produkcji_rolnej_Ksiegi_CzyProwadzi) == "Nie" && this._p_PIT_36.P_97sposob != MiesięczneKwartalneOptional.None;
 
     /// <summary>
     /// Read-only, with no setter. P_97 is shown to the user and never written from the wizard.
@@ -229,7 +229,7 @@ public partial class Wizard_PIT_36 : AWizard
     internal bool P_DSPRmelsarelPodatekMiesiecznie_Visible =>
         this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(static w => w._p_Przychody_PrzychodyInne_DzialySpecjalne) &&
         this.WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(static w => w._p_Dzialy_specjalne_produkcji_rolnej_DzialySpecjalne_Opodatkowane) == "Skala" &&
-        this.WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(static w => w._p_Dzialy_specjalne_produkcji_rolnej_Ksiegi_CzyProwadzi) == "Nie" && this._p_PIT_36.P_97sposob == MiesięczneKwartalneOptional.Miesięcznie;
+        this.WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(static w => w._p_Dzialy_specjalne_produkcji_rolnej_Ksiegi_CzyProwadzi) == "Nie" && this._p_PIT_36.P_97sposob == MiesięczneKwartalneOptional.Miesięczne;
 
     /// <summary>
     /// A bool flag stored on the form as P_310_KopiujDSPR. It has no _user text, unlike the amount

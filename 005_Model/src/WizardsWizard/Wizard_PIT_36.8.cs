@@ -157,13 +157,13 @@ return r.ToArray();
     {
 var r = new List<string>();
 // _null marks "not chosen yet", so any actual selection passes.
-if(_p_PIT_36.P_97sposob== MiesięczneKwartalneOptional._null ) r.Add("Należy wybrać sposób w jaki zaliczki były odprowadzane");
+if(_p_PIT_36.P_97sposob== MiesięczneKwartalneOptional.None ) r.Add("Należy wybrać sposób w jaki zaliczki były odprowadzane");
 return r.ToArray();
     }
     internal string[] QuestionForm_PIT_36_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_Validate()
     {
 var r = new List<string>();
-if(_p_PIT_36.P_159sposob== MiesięczneKwartalneOptional._null ) r.Add("Należy wybrać sposób w jaki zaliczki były odprowadzane");
+if(_p_PIT_36.P_159sposob== MiesięczneKwartalneOptional.None ) r.Add("Należy wybrać sposób w jaki zaliczki były odprowadzane");
 return r.ToArray();
     }
 }

@@ -111,7 +111,7 @@ namespace Model.WizardsWizard
         /// </summary>
         internal bool P_ZaliczkiMiesiecznie_Visible => WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialalnoscGospodarcza)
             && WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_SposobOpodatkowania_Podatek) == "Liniowy"
-            && _p_PIT_36L.P_32sposob == MiesięczneKwartalneOptional.Miesięcznie;
+            && _p_PIT_36L.P_32sposob == MiesięczneKwartalneOptional.Miesięczne;
         /// <summary>
         /// Each amount comes in a pair: the _user string holds the text as entered, and the
         /// NullableDecimal holds the parsed value. Both are passed through to the form unchanged.
@@ -148,7 +148,7 @@ namespace Model.WizardsWizard
         /// </summary>
         internal bool P_ZaliczkiKwartalnie_Visible => WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialalnoscGospodarcza)
             && WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_SposobOpodatkowania_Podatek) == "Liniowy"
-            && _p_PIT_36L.P_32sposob == MiesięczneKwartalneOptional.Kwartalnie;
+            && _p_PIT_36L.P_32sposob == MiesięczneKwartalneOptional.Kwartalne;
         internal string _p_Zaliczki_na_podatek_ZaliczkiKwartalnie_87dg_user { get => _p_PIT_36L._p_87dg_user; set => _p_PIT_36L._p_87dg_user = value; }
         internal NullableDecimal _p_Zaliczki_na_podatek_ZaliczkiKwartalnie_87dg { get => _p_PIT_36L.P_87dg; set => _p_PIT_36L.P_87dg = value; }
         internal string _p_Zaliczki_na_podatek_ZaliczkiKwartalnie_90dg_user { get => _p_PIT_36L._p_90dg_user; set => _p_PIT_36L._p_90dg_user = value; }
@@ -164,13 +164,13 @@ namespace Model.WizardsWizard
         /// </summary>
         internal bool P_ZaliczkiSuma_Visible => WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialalnoscGospodarcza)
             && WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_SposobOpodatkowania_Podatek) == "Liniowy"
-            && _p_PIT_36L.P_32sposob != MiesięczneKwartalneOptional.Optional;
+            && _p_PIT_36L.P_32sposob != MiesięczneKwartalneOptional.None;
         internal NullableDecimal _p_Zaliczki_na_podatek_ZaliczkiSuma_32 { get => _p_PIT_36L.P_32; }
 
         // Podatek
         internal bool P_PodatekMiesiecznie_Visible => WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialalnoscGospodarcza)
             && WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_SposobOpodatkowania_Podatek) == "Liniowy"
-            && _p_PIT_36L.P_32sposob == MiesięczneKwartalneOptional.Miesięcznie;
+            && _p_PIT_36L.P_32sposob == MiesięczneKwartalneOptional.Miesięczne;
         /// <summary>
         /// The copy flag is one field on the form, shared by the monthly and quarterly views below.
         /// </summary>
@@ -206,7 +206,7 @@ namespace Model.WizardsWizard
         /// </summary>
         internal bool P_PodatekKwartalnie_Visible => WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialalnoscGospodarcza)
             && WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_SposobOpodatkowania_Podatek) == "Liniowy"
-            && _p_PIT_36L.P_32sposob == MiesięczneKwartalneOptional.Kwartalnie;
+            && _p_PIT_36L.P_32sposob == MiesięczneKwartalneOptional.Kwartalne;
         internal bool _p_Zaplacony_podatek_PodatekKwartalnie_103_KopiujDG { get => _p_PIT_36L.P_103_KopiujDG; set => _p_PIT_36L.P_103_KopiujDG = value; }
         internal string _p_Zaplacony_podatek_PodatekKwartalnie_105dg_user { get => _p_PIT_36L._p_105dg_user; set => _p_PIT_36L._p_105dg_user = value; }
         internal NullableDecimal _p_Zaplacony_podatek_PodatekKwartalnie_105dg { get => _p_PIT_36L.P_105dg; set => _p_PIT_36L.P_105dg = value; }
@@ -219,7 +219,7 @@ namespace Model.WizardsWizard
 
         internal bool P_PodatekSuma_Visible => WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialalnoscGospodarcza)
             && WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_SposobOpodatkowania_Podatek) == "Liniowy"
-            && _p_PIT_36L.P_32sposob != MiesięczneKwartalneOptional.Optional;
+            && _p_PIT_36L.P_32sposob != MiesięczneKwartalneOptional.None;
         internal NullableDecimal _p_Zaplacony_podatek_PodatekSuma_136dg { get => _p_PIT_36L.P_136dg; }
         
         // Działy Specjalne
@@ -239,7 +239,7 @@ namespace Model.WizardsWizard
         
         internal bool P_ZaliczkiDsprMiesiecznie_Visible => WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialySpecjalne)
             && WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Dzialy_specjalne_produkcji_rolnej_DzialySpecjalne_Opodatkowane) == "Liniowe"
-            && _p_PIT_36L.P_37sposob == MiesięczneKwartalneOptional.Miesięcznie;
+            && _p_PIT_36L.P_37sposob == MiesięczneKwartalneOptional.Miesięczne;
         internal string _p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_85dspr_user { get => _p_PIT_36L._p_85dspr_user; set => _p_PIT_36L._p_85dspr_user = value; }
         internal NullableDecimal _p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_85dspr { get => _p_PIT_36L.P_85dspr; set => _p_PIT_36L.P_85dspr = value; }
         internal string _p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprMiesiecznie_86dspr_user { get => _p_PIT_36L._p_86dspr_user; set => _p_PIT_36L._p_86dspr_user = value; }
@@ -271,7 +271,7 @@ namespace Model.WizardsWizard
         /// </summary>
         internal bool P_ZaliczkiDsprKwartalnie_Visible => WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialySpecjalne)
             && WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Dzialy_specjalne_produkcji_rolnej_DzialySpecjalne_Opodatkowane) == "Liniowe"
-            && _p_PIT_36L.P_37sposob == MiesięczneKwartalneOptional.Kwartalnie;
+            && _p_PIT_36L.P_37sposob == MiesięczneKwartalneOptional.Kwartalne;
         internal string _p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprKwartalnie_87dspr_user { get => _p_PIT_36L._p_87dspr_user; set => _p_PIT_36L._p_87dspr_user = value; }
         internal NullableDecimal _p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprKwartalnie_87dspr { get => _p_PIT_36L.P_87dspr; set => _p_PIT_36L.P_87dspr = value; }
         internal string _p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprKwartalnie_90dspr_user { get => _p_PIT_36L._p_90dspr_user; set => _p_PIT_36L._p_90dspr_user = value; }
@@ -283,13 +283,13 @@ namespace Model.WizardsWizard
 
         internal bool P_ZaliczkiDsprSuma_Visible => WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialySpecjalne)
             && WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Dzialy_specjalne_produkcji_rolnej_DzialySpecjalne_Opodatkowane) == "Liniowe"
-            && _p_PIT_36L.P_37sposob != MiesięczneKwartalneOptional.Optional;
+            && _p_PIT_36L.P_37sposob != MiesięczneKwartalneOptional.None;
         internal NullableDecimal _p_Nalezne_zaliczki_dzialy_specjalne_ZaliczkiDsprSuma_37 { get => _p_PIT_36L.P_37; }
 
         // PodatekDspr
         internal bool P_PodatekDsprMiesiecznie_Visible => WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialySpecjalne)
             && WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Dzialy_specjalne_produkcji_rolnej_DzialySpecjalne_Opodatkowane) == "Liniowe"
-            && _p_PIT_36L.P_37sposob == MiesięczneKwartalneOptional.Miesięcznie;
+            && _p_PIT_36L.P_37sposob == MiesięczneKwartalneOptional.Miesięczne;
         /// <summary>
         /// This copy flag is separate from P_103_KopiujDG, so the two activity types can be toggled
         /// independently.
@@ -326,7 +326,7 @@ namespace Model.WizardsWizard
         /// </summary>
         internal bool P_PodatekDsprKwartalnie_Visible => WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialySpecjalne)
             && WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Dzialy_specjalne_produkcji_rolnej_DzialySpecjalne_Opodatkowane) == "Liniowe"
-            && _p_PIT_36L.P_37sposob == MiesięczneKwartalneOptional.Kwartalnie;
+            && _p_PIT_36L.P_37sposob == MiesięczneKwartalneOptional.Kwartalne;
         internal bool _p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_103_KopiujDSPR { get => _p_PIT_36L.P_103_KopiujDSPR; set => _p_PIT_36L.P_103_KopiujDSPR = value; }
         internal string _p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_105dspr_user { get => _p_PIT_36L._p_105dspr_user; set => _p_PIT_36L._p_105dspr_user = value; }
         internal NullableDecimal _p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_105dspr { get => _p_PIT_36L.P_105dspr; set => _p_PIT_36L.P_105dspr = value; }
@@ -339,7 +339,7 @@ namespace Model.WizardsWizard
 
         internal bool P_PodatekDsprSuma_Visible => WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialySpecjalne)
             && WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Dzialy_specjalne_produkcji_rolnej_DzialySpecjalne_Opodatkowane) == "Liniowe"
-            && _p_PIT_36L.P_37sposob != MiesięczneKwartalneOptional.Optional;
+            && _p_PIT_36L.P_37sposob != MiesięczneKwartalneOptional.None;
         internal NullableDecimal _p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprSuma_136dspr { get => _p_PIT_36L.P_136dspr; }
 
         // Straty z lat ubieglych

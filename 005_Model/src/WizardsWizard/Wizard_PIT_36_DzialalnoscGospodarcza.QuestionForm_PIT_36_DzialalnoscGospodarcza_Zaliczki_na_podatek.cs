@@ -13,7 +13,7 @@ namespace Model.WizardsWizard
         {
             List<string> strings = [];
             // Empty is the "not chosen" state. Both Miesięczne and Kwartalne pass this check.
-            if (_p_PIT_36!.P_91sposob == MiesięczneKwartalneOptional.Empty)
+            if (_p_PIT_36!.P_91sposob == MiesięczneKwartalneOptional.None)
                 strings.Add("Należy wybrać sposób w jaki zaliczki były odprowadzane");
             return strings.ToArray();
         }

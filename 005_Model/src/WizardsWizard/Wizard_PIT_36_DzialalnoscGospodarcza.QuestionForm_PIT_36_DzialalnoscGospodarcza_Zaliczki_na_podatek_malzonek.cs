@@ -13,7 +13,7 @@ namespace Model.WizardsWizard
         {
             List<string> strings = [];
             // Checks P_153sposob, the spouse's choice, independently of the taxpayer's P_91sposob.
-            if (_p_PIT_36!.P_153sposob == MiesięczneKwartalneOptional.Empty)
+            if (_p_PIT_36!.P_153sposob == MiesięczneKwartalneOptional.None)
                 strings.Add("Należy wybrać sposób w jaki zaliczki były odprowadzane");
             return strings.ToArray();
         }

@@ -278,7 +278,7 @@ namespace Model.WizardsWizard
         internal bool P_ZaliczkiSuma_Visible =>
             WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialalnoscGospodarcza) &&
             WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_SposobOpodatkowania_Podatek) == "Skala" &&
-            _p_PIT_36!.P_91sposob != MiesięczneKwartalneOptional.Empty;
+            _p_PIT_36!.P_91sposob != MiesięczneKwartalneOptional.None;
 
         /// <summary>
         /// Read-only. The total is held by the form, not stored by this wizard.
@@ -459,7 +459,7 @@ namespace Model.WizardsWizard
         internal bool P_PodatekSuma_Visible =>
             WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_PrzychodyInne_DzialalnoscGospodarcza) &&
             WizardWizard.GetValueFrom<Wizard_SMelsarel, string>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_SposobOpodatkowania_Podatek) == "Skala" &&
-            _p_PIT_36!.P_91sposob != MiesięczneKwartalneOptional.Empty;
+            _p_PIT_36!.P_91sposob != MiesięczneKwartalneOptional.None;
 
         /// <summary>
         /// Read-only total held by the form.
@@ -633,7 +633,7 @@ namespace Model.WizardsWizard
         /// </summary>
         internal bool P_ZaliczkiMalzonekSuma_Visible =>
             WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Przychody_PrzychodyInne_DzialalnoscGospodarczaSkala) &&
-            _p_PIT_36!.P_153sposob != MiesięczneKwartalneOptional.Empty;
+            _p_PIT_36!.P_153sposob != MiesięczneKwartalneOptional.None;
 
         /// <summary>
         /// Read-only total held by the form.
@@ -809,7 +809,7 @@ namespace Model.WizardsWizard
         /// </summary>
         internal bool P_PodatekMalzonekSuma_Visible =>
             WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Przychody_PrzychodyInne_DzialalnoscGospodarczaSkala) &&
-            _p_PIT_36!.P_153sposob != MiesięczneKwartalneOptional.Empty;
+            _p_PIT_36!.P_153sposob != MiesięczneKwartalneOptional.None;
 
         /// <summary>
         /// Read-only total held by the form.

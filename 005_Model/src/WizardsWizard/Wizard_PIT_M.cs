@@ -490,15 +490,15 @@ namespace Model.WizardsWizard
       var qd =  new QuestionDefinition("Prawa majątkowe", _wizard.P_Prawa_majatkowe_DisplayText, "", _wizard.P_Prawa_majatkowe_Visible, 3);
       // Income and costs use Kwotowe (amounts with cents). Advances use IntegerKwotowe (whole
       // amounts).
-      qd.AddAnswer(new("Prawa majątkowe:6", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_6.ToString(FieldType.Kwotowe), "Kwota przychodów:", AnswerType.Text, "", false, true));
-      qd.AddAnswer(new("Prawa majątkowe:7", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_7.ToString(FieldType.Kwotowe), "Kwota kosztów uzyskania przychodów:", AnswerType.Text, "", false, true));
-      qd.AddAnswer(new("Prawa majątkowe:10", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_10.ToString(FieldType.IntegerKwotowe), "Kwota zaliczek:", AnswerType.Text, "", false, true));
+      qd.AddAnswer(new("Prawa majątkowe:6", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_6.ToString(FieldType.Currency), "Kwota przychodów:", AnswerType.Text, "", false, true));
+      qd.AddAnswer(new("Prawa majątkowe:7", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_7.ToString(FieldType.Currency), "Kwota kosztów uzyskania przychodów:", AnswerType.Text, "", false, true));
+      qd.AddAnswer(new("Prawa majątkowe:10", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_10.ToString(FieldType.Integer), "Kwota zaliczek:", AnswerType.Text, "", false, true));
       questionForm.Add(qd);
 
       qd = new QuestionDefinition("Pozostałe", _wizard.P_Pozostale_DisplayText, "", _wizard.P_Pozostale_Visible, 3);
-      qd.AddAnswer(new("Pozostałe:11", _wizard._p_Zrodla_przychodow_Pozostale_11.ToString(FieldType.Kwotowe), "Kwota przychodów:", AnswerType.Text, "", false, true));
-      qd.AddAnswer(new("Pozostałe:12", _wizard._p_Zrodla_przychodow_Pozostale_12.ToString(FieldType.Kwotowe), "Kwota kosztów uzyskania przychodów:", AnswerType.Text, "", false, true));
-      qd.AddAnswer(new("Pozostałe:15", _wizard._p_Zrodla_przychodow_Pozostale_15.ToString(FieldType.IntegerKwotowe), "Kwota zaliczek:", AnswerType.Text, "", false, true));
+      qd.AddAnswer(new("Pozostałe:11", _wizard._p_Zrodla_przychodow_Pozostale_11.ToString(FieldType.Currency), "Kwota przychodów:", AnswerType.Text, "", false, true));
+      qd.AddAnswer(new("Pozostałe:12", _wizard._p_Zrodla_przychodow_Pozostale_12.ToString(FieldType.Currency), "Kwota kosztów uzyskania przychodów:", AnswerType.Text, "", false, true));
+      qd.AddAnswer(new("Pozostałe:15", _wizard._p_Zrodla_przychodow_Pozostale_15.ToString(FieldType.Integer), "Kwota zaliczek:", AnswerType.Text, "", false, true));
       questionForm.Add(qd);
 
       return questionForm;
@@ -515,27 +515,27 @@ namespace Model.WizardsWizard
           // The parsed value and the user's text are both stored. This lets GetUserValue give back
           // what was typed even when it does not parse, while validation works on the parsed
           // value.
-          _wizard._p_Zrodla_przychodow_Prawa_majatkowe_6 = new NullableDecimal(FieldType.Kwotowe, valToUpper);
+          _wizard._p_Zrodla_przychodow_Prawa_majatkowe_6 = new NullableDecimal(FieldType.Currency, valToUpper);
           _wizard._p_Zrodla_przychodow_Prawa_majatkowe_6_user = valToUpper;
           break;
         case "Prawa majątkowe:7":
-          _wizard._p_Zrodla_przychodow_Prawa_majatkowe_7 = new NullableDecimal(FieldType.Kwotowe, valToUpper);
+          _wizard._p_Zrodla_przychodow_Prawa_majatkowe_7 = new NullableDecimal(FieldType.Currency, valToUpper);
           _wizard._p_Zrodla_przychodow_Prawa_majatkowe_7_user = valToUpper;
           break;
         case "Prawa majątkowe:10":
-          _wizard._p_Zrodla_przychodow_Prawa_majatkowe_10 = new NullableDecimal(FieldType.IntegerKwotowe, valToUpper);
+          _wizard._p_Zrodla_przychodow_Prawa_majatkowe_10 = new NullableDecimal(FieldType.Integer, valToUpper);
           _wizard._p_Zrodla_przychodow_Prawa_majatkowe_10_user = valToUpper;
           break;
         case "Pozostałe:11":
-          _wizard._p_Zrodla_przychodow_Pozostale_11 = new NullableDecimal(FieldType.Kwotowe, valToUpper);
+          _wizard._p_Zrodla_przychodow_Pozostale_11 = new NullableDecimal(FieldType.Currency, valToUpper);
           _wizard._p_Zrodla_przychodow_Pozostale_11_user = valToUpper;
           break;
         case "Pozostałe:12":
-          _wizard._p_Zrodla_przychodow_Pozostale_12 = new NullableDecimal(FieldType.Kwotowe, valToUpper);
+          _wizard._p_Zrodla_przychodow_Pozostale_12 = new NullableDecimal(FieldType.Currency, valToUpper);
           _wizard._p_Zrodla_przychodow_Pozostale_12_user = valToUpper;
           break;
         case "Pozostałe:15":
-          _wizard._p_Zrodla_przychodow_Pozostale_15 = new NullableDecimal(FieldType.IntegerKwotowe, valToUpper);
+          _wizard._p_Zrodla_przychodow_Pozostale_15 = new NullableDecimal(FieldType.Integer, valToUpper);
           _wizard._p_Zrodla_przychodow_Pozostale_15_user = valToUpper;
           break;
         default:
@@ -550,13 +550,13 @@ namespace Model.WizardsWizard
       // may depend on the values of other fields.
       List<AnswerUpdate> updates = new(8);
       updates.Add(new("Prawa majątkowe", _wizard.P_Prawa_majatkowe_Visible));
-      updates.Add(new("Prawa majątkowe:6", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_6.ToString(FieldType.Kwotowe), _wizard._p_PIT_M.P_6_Validate()));
-      updates.Add(new("Prawa majątkowe:7", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_7.ToString(FieldType.Kwotowe), _wizard._p_PIT_M.P_7_Validate()));
-      updates.Add(new("Prawa majątkowe:10", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_10.ToString(FieldType.IntegerKwotowe), _wizard._p_PIT_M.P_10_Validate()));
+      updates.Add(new("Prawa majątkowe:6", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_6.ToString(FieldType.Currency), _wizard._p_PIT_M.P_6_Validate()));
+      updates.Add(new("Prawa majątkowe:7", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_7.ToString(FieldType.Currency), _wizard._p_PIT_M.P_7_Validate()));
+      updates.Add(new("Prawa majątkowe:10", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_10.ToString(FieldType.Integer), _wizard._p_PIT_M.P_10_Validate()));
       updates.Add(new("Pozostałe", _wizard.P_Pozostale_Visible));
-      updates.Add(new("Pozostałe:11", _wizard._p_Zrodla_przychodow_Pozostale_11.ToString(FieldType.Kwotowe), _wizard._p_PIT_M.P_11_Validate()));
-      updates.Add(new("Pozostałe:12", _wizard._p_Zrodla_przychodow_Pozostale_12.ToString(FieldType.Kwotowe), _wizard._p_PIT_M.P_12_Validate()));
-      updates.Add(new("Pozostałe:15", _wizard._p_Zrodla_przychodow_Pozostale_15.ToString(FieldType.IntegerKwotowe), _wizard._p_PIT_M.P_15_Validate()));
+      updates.Add(new("Pozostałe:11", _wizard._p_Zrodla_przychodow_Pozostale_11.ToString(FieldType.Currency), _wizard._p_PIT_M.P_11_Validate()));
+      updates.Add(new("Pozostałe:12", _wizard._p_Zrodla_przychodow_Pozostale_12.ToString(FieldType.Currency), _wizard._p_PIT_M.P_12_Validate()));
+      updates.Add(new("Pozostałe:15", _wizard._p_Zrodla_przychodow_Pozostale_15.ToString(FieldType.Integer), _wizard._p_PIT_M.P_15_Validate()));
       return updates;
     }
 

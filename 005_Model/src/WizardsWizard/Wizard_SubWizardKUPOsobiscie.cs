@@ -165,27 +165,27 @@ public class QuestionForm_SubWizardKUPOsobiscie_KUP : Common.Wizards.AQuestionFo
         var _questionForm = new List<Common.Wizards.QuestionDefinition>(5);
         _questionForm.Add(
             new Common.Wizards.QuestionDefinition("ZlecenieDzielo", "Dla przychodów z działalności wykonywanej osobiście", "", 1)
-                .AddAnswer(new Common.Wizards.AnswerDefinition("ZlecenieDzielo:ZlecenieDzielo", _wizard._p_KUP_ZlecenieDzielo_ZlecenieDzielo.ToString(Common.Forms.FieldType.DECIMALNN), "Podaj koszty uzyskania przychodów" + _wizard._p_KUP_ZlecenieDzielo_ZlecenieDzielo_Wrapper?.WizardFormReference + ":", Common.Wizards.AnswerType.MONEY, "Podaj koszty uzyskania przychodów od przychodów:\r\n- z umów zlecenia i z umów o dzieło;\r\n- z osobiście wykonywanej działalności artystycznej, literackiej, naukowej, trenerskiej, oświatowej i publicystycznej, jak również przychodów z uprawiania sportu, stypendiów sportowych oraz przychodów sędziów z tytułu prowadzenia zawodów sportowych;\r\n- z działalności polskich arbitrów uczestniczących w procesach arbitrażowych z partnerami zagranicznymi;\r\n- osób, którym organ władzy lub administracji państwowej albo samorządowej, sąd lub prokurator, na podstawie właściwych przepisów, zlecił wykonanie określonych czynności (na przykład przychodów biegłych w postępowaniu sądowym, dochodzeniowym i administracyjnym) oraz płatników i inkasentów należności publicznoprawnych, a także przychodów z tytułu udziału w komisjach powoływanych przez organy władzy lub administracji państwowej albo samorządowej;\r\nJeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę", false, true))
+                .AddAnswer(new Common.Wizards.AnswerDefinition("ZlecenieDzielo:ZlecenieDzielo", _wizard._p_KUP_ZlecenieDzielo_ZlecenieDzielo.ToString(Common.Forms.FieldType.Currency), "Podaj koszty uzyskania przychodów" + _wizard._p_KUP_ZlecenieDzielo_ZlecenieDzielo_Wrapper?.WizardFormReference + ":", Common.Wizards.AnswerType.Decimal, "Podaj koszty uzyskania przychodów od przychodów:\r\n- z umów zlecenia i z umów o dzieło;\r\n- z osobiście wykonywanej działalności artystycznej, literackiej, naukowej, trenerskiej, oświatowej i publicystycznej, jak również przychodów z uprawiania sportu, stypendiów sportowych oraz przychodów sędziów z tytułu prowadzenia zawodów sportowych;\r\n- z działalności polskich arbitrów uczestniczących w procesach arbitrażowych z partnerami zagranicznymi;\r\n- osób, którym organ władzy lub administracji państwowej albo samorządowej, sąd lub prokurator, na podstawie właściwych przepisów, zlecił wykonanie określonych czynności (na przykład przychodów biegłych w postępowaniu sądowym, dochodzeniowym i administracyjnym) oraz płatników i inkasentów należności publicznoprawnych, a także przychodów z tytułu udziału w komisjach powoływanych przez organy władzy lub administracji państwowej albo samorządowej;\r\nJeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę", false, true))
         );
         _questionForm.Add(
             new Common.Wizards.QuestionDefinition("Spoleczne", "Dla przychodów osoby wykonującej czynności związane z pełnieniem obowiązków społecznych lub obywatelskich", "", 2)
-                .AddAnswer(new Common.Wizards.AnswerDefinition("Spoleczne:Spoleczne", _wizard._p_KUP_Spoleczne_Spoleczne.ToString(Common.Forms.FieldType.DECIMALNN), "Podaj koszty uzyskania przychodów:", Common.Wizards.AnswerType.MONEY, _wizard._p_KUP_Spoleczne_Spoleczne_Wrapper?.GetHelp(), false, true))
-                .AddAnswer(new Common.Wizards.AnswerDefinition("Spoleczne:SpoleczneLimit", _wizard._p_KUP_Spoleczne_SpoleczneLimit.ToString(), "przychody były uzyskane od więcej niż jednego podmiotu albo od tego samego podmiotu, ale z tytułu kilku stosunków prawnych", Common.Wizards.AnswerType.BOOLEAN, _wizard._p_KUP_Spoleczne_SpoleczneLimit_Wrapper?.GetHelp(), false, true))
+                .AddAnswer(new Common.Wizards.AnswerDefinition("Spoleczne:Spoleczne", _wizard._p_KUP_Spoleczne_Spoleczne.ToString(Common.Forms.FieldType.Currency), "Podaj koszty uzyskania przychodów:", Common.Wizards.AnswerType.Decimal, _wizard._p_KUP_Spoleczne_Spoleczne_Wrapper?.GetHelp(), false, true))
+                .AddAnswer(new Common.Wizards.AnswerDefinition("Spoleczne:SpoleczneLimit", _wizard._p_KUP_Spoleczne_SpoleczneLimit.ToString(), "przychody były uzyskane od więcej niż jednego podmiotu albo od tego samego podmiotu, ale z tytułu kilku stosunków prawnych", Common.Wizards.AnswerType.Checkbox, _wizard._p_KUP_Spoleczne_SpoleczneLimit_Wrapper?.GetHelp(), false, true))
         );
         _questionForm.Add(
             new Common.Wizards.QuestionDefinition("Zarzady", "Dla przychodów osoby należącej do składu zarządów, rad nadzorczych, komisji lub innych organów stanowiących osób prawnych", "", 2)
-                .AddAnswer(new Common.Wizards.AnswerDefinition("Zarzady:Zarzady", _wizard._p_KUP_Zarzady_Zarzady.ToString(Common.Forms.FieldType.DECIMALNN), "Podaj koszty uzyskania przychodów:", Common.Wizards.AnswerType.MONEY, _wizard._p_KUP_Zarzady_Zarzady_Wrapper?.GetHelp(), false, true))
-                .AddAnswer(new Common.Wizards.AnswerDefinition("Zarzady:ZarzadyLimit", _wizard._p_KUP_Zarzady_ZarzadyLimit.ToString(), "przychody były uzyskane od więcej niż jednego podmiotu albo od tego samego podmiotu, ale z tytułu kilku stosunków prawnych", Common.Wizards.AnswerType.BOOLEAN, _wizard._p_KUP_Zarzady_ZarzadyLimit_Wrapper?.GetHelp(), false, true))
+                .AddAnswer(new Common.Wizards.AnswerDefinition("Zarzady:Zarzady", _wizard._p_KUP_Zarzady_Zarzady.ToString(Common.Forms.FieldType.Currency), "Podaj koszty uzyskania przychodów:", Common.Wizards.AnswerType.Decimal, _wizard._p_KUP_Zarzady_Zarzady_Wrapper?.GetHelp(), false, true))
+                .AddAnswer(new Common.Wizards.AnswerDefinition("Zarzady:ZarzadyLimit", _wizard._p_KUP_Zarzady_ZarzadyLimit.ToString(), "przychody były uzyskane od więcej niż jednego podmiotu albo od tego samego podmiotu, ale z tytułu kilku stosunków prawnych", Common.Wizards.AnswerType.Checkbox, _wizard._p_KUP_Zarzady_ZarzadyLimit_Wrapper?.GetHelp(), false, true))
         );
         _questionForm.Add(
             new Common.Wizards.QuestionDefinition("Kontrakty", "Dla przychodów osoby wykonującej działalność na podstawie umowy o zarządzanie przedsiębiorstwem, kontraktów menadżerskich lub umów o podobnym charakterze", "", 2)
-                .AddAnswer(new Common.Wizards.AnswerDefinition("Kontrakty:Kontrakty", _wizard._p_KUP_Kontrakty_Kontrakty.ToString(Common.Forms.FieldType.DECIMALNN), "Podaj koszty uzyskania przychodów:", Common.Wizards.AnswerType.MONEY, _wizard._p_KUP_Kontrakty_Kontrakty_Wrapper?.GetHelp(), false, true))
-                .AddAnswer(new Common.Wizards.AnswerDefinition("Kontrakty:KontraktyLimit", _wizard._p_KUP_Kontrakty_KontraktyLimit.ToString(), "przychody były uzyskane od więcej niż jednego podmiotu albo od tego samego podmiotu, ale z tytułu kilku stosunków prawnych", Common.Wizards.AnswerType.BOOLEAN, _wizard._p_KUP_Kontrakty_KontraktyLimit_Wrapper?.GetHelp(), false, true))
+                .AddAnswer(new Common.Wizards.AnswerDefinition("Kontrakty:Kontrakty", _wizard._p_KUP_Kontrakty_Kontrakty.ToString(Common.Forms.FieldType.Currency), "Podaj koszty uzyskania przychodów:", Common.Wizards.AnswerType.Decimal, _wizard._p_KUP_Kontrakty_Kontrakty_Wrapper?.GetHelp(), false, true))
+                .AddAnswer(new Common.Wizards.AnswerDefinition("Kontrakty:KontraktyLimit", _wizard._p_KUP_Kontrakty_KontraktyLimit.ToString(), "przychody były uzyskane od więcej niż jednego podmiotu albo od tego samego podmiotu, ale z tytułu kilku stosunków prawnych", Common.Wizards.AnswerType.Checkbox, _wizard._p_KUP_Kontrakty_KontraktyLimit_Wrapper?.GetHelp(), false, true))
         );
         _questionForm.Add(
             new Common.Wizards.QuestionDefinition("Suma", "Suma kosztów do odliczenia", "", 2)
-                .AddAnswer(new Common.Wizards.AnswerDefinition("Suma:zPITZG", _wizard._p_KUP_Suma_zPITZG.ToString(Common.Forms.FieldType.DECIMALNN), "Koszty uzyskania przychodów od dochodów zagranicznych:", Common.Wizards.AnswerType.MONEY, _wizard._p_KUP_Suma_zPITZG_Wrapper?.GetHelp(), _wizard.P_Suma_zPITZG_Visible, false, false))
-                .AddAnswer(new Common.Wizards.AnswerDefinition("Suma:Suma", _wizard._p_KUP_Suma_Suma.ToString(Common.Forms.FieldType.DECIMALNN), "Koszty uzyskania przychodów:", Common.Wizards.AnswerType.MONEY, "Możliwa do odliczenia SUMA kosztów uzyskania przychodów z działalności wykonywanej osobiście", false, false))
+                .AddAnswer(new Common.Wizards.AnswerDefinition("Suma:zPITZG", _wizard._p_KUP_Suma_zPITZG.ToString(Common.Forms.FieldType.Currency), "Koszty uzyskania przychodów od dochodów zagranicznych:", Common.Wizards.AnswerType.Decimal, _wizard._p_KUP_Suma_zPITZG_Wrapper?.GetHelp(), _wizard.P_Suma_zPITZG_Visible, false, false))
+                .AddAnswer(new Common.Wizards.AnswerDefinition("Suma:Suma", _wizard._p_KUP_Suma_Suma.ToString(Common.Forms.FieldType.Currency), "Koszty uzyskania przychodów:", Common.Wizards.AnswerType.Decimal, "Możliwa do odliczenia SUMA kosztów uzyskania przychodów z działalności wykonywanej osobiście", false, false))
         );
         return _questionForm;
     }
@@ -201,11 +201,11 @@ public class QuestionForm_SubWizardKUPOsobiscie_KUP : Common.Wizards.AQuestionFo
         case "ZlecenieDzielo:ZlecenieDzielo":
             // The parsed value is stored first and the raw user text second; both go through the
             // same wrapper, which keeps the typed text for GetUserValue alongside the decimal.
-            _wizard._p_KUP_ZlecenieDzielo_ZlecenieDzielo = new Common.Forms.NullableDecimal(Common.Forms.FieldType.DECIMALNN, value);
+            _wizard._p_KUP_ZlecenieDzielo_ZlecenieDzielo = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
             _wizard._p_KUP_ZlecenieDzielo_ZlecenieDzielo_user = value;
             break;
         case "Spoleczne:Spoleczne":
-            _wizard._p_KUP_Spoleczne_Spoleczne = new Common.Forms.NullableDecimal(Common.Forms.FieldType.DECIMALNN, value);
+            _wizard._p_KUP_Spoleczne_Spoleczne = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
             _wizard._p_KUP_Spoleczne_Spoleczne_user = value;
             break;
         case "Spoleczne:SpoleczneLimit":
@@ -215,14 +215,14 @@ public class QuestionForm_SubWizardKUPOsobiscie_KUP : Common.Wizards.AQuestionFo
             _wizard._p_KUP_Spoleczne_SpoleczneLimit = bool.Parse(value);
             break;
         case "Zarzady:Zarzady":
-            _wizard._p_KUP_Zarzady_Zarzady = new Common.Forms.NullableDecimal(Common.Forms.FieldType.DECIMALNN, value);
+            _wizard._p_KUP_Zarzady_Zarzady = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
             _wizard._p_KUP_Zarzady_Zarzady_user = value;
             break;
         case "Zarzady:ZarzadyLimit":
             _wizard._p_KUP_Zarzady_ZarzadyLimit = bool.Parse(value);
             break;
         case "Kontrakty:Kontrakty":
-            _wizard._p_KUP_Kontrakty_Kontrakty = new Common.Forms.NullableDecimal(Common.Forms.FieldType.DECIMALNN, value);
+            _wizard._p_KUP_Kontrakty_Kontrakty = new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, value);
             _wizard._p_KUP_Kontrakty_Kontrakty_user = value;
             break;
         case "Kontrakty:KontraktyLimit":
@@ -239,29 +239,29 @@ public class QuestionForm_SubWizardKUPOsobiscie_KUP : Common.Wizards.AQuestionFo
         // and nine answers.
         var r = new List<Common.Wizards.AnswerUpdate>(14);
         r.Add(new Common.Wizards.AnswerUpdate("ZlecenieDzielo"));
-        r.Add(new Common.Wizards.AnswerUpdate("ZlecenieDzielo:ZlecenieDzielo", _wizard._p_KUP_ZlecenieDzielo_ZlecenieDzielo.ToString(Common.Forms.FieldType.DECIMALNN)
+        r.Add(new Common.Wizards.AnswerUpdate("ZlecenieDzielo:ZlecenieDzielo", _wizard._p_KUP_ZlecenieDzielo_ZlecenieDzielo.ToString(Common.Forms.FieldType.Currency)
         , _wizard._p_KUP_ZlecenieDzielo_ZlecenieDzielo_Wrapper?.Validate()));
         r.Add(new Common.Wizards.AnswerUpdate("Spoleczne"));
-        r.Add(new Common.Wizards.AnswerUpdate("Spoleczne:Spoleczne", _wizard._p_KUP_Spoleczne_Spoleczne.ToString(Common.Forms.FieldType.DECIMALNN)
+        r.Add(new Common.Wizards.AnswerUpdate("Spoleczne:Spoleczne", _wizard._p_KUP_Spoleczne_Spoleczne.ToString(Common.Forms.FieldType.Currency)
         , _wizard._p_KUP_Spoleczne_Spoleczne_Wrapper?.Validate()));
         r.Add(new Common.Wizards.AnswerUpdate("Spoleczne:SpoleczneLimit", _wizard._p_KUP_Spoleczne_SpoleczneLimit.ToString()
         , _wizard._p_KUP_Spoleczne_SpoleczneLimit_Wrapper?.Validate()));
         r.Add(new Common.Wizards.AnswerUpdate("Zarzady"));
-        r.Add(new Common.Wizards.AnswerUpdate("Zarzady:Zarzady", _wizard._p_KUP_Zarzady_Zarzady.ToString(Common.Forms.FieldType.DECIMALNN)
+        r.Add(new Common.Wizards.AnswerUpdate("Zarzady:Zarzady", _wizard._p_KUP_Zarzady_Zarzady.ToString(Common.Forms.FieldType.Currency)
         , _wizard._p_KUP_Zarzady_Zarzady_Wrapper?.Validate()));
         r.Add(new Common.Wizards.AnswerUpdate("Zarzady:ZarzadyLimit", _wizard._p_KUP_Zarzady_ZarzadyLimit.ToString()
         , _wizard._p_KUP_Zarzady_ZarzadyLimit_Wrapper?.Validate()));
         r.Add(new Common.Wizards.AnswerUpdate("Kontrakty"));
-        r.Add(new Common.Wizards.AnswerUpdate("Kontrakty:Kontrakty", _wizard._p_KUP_Kontrakty_Kontrakty.ToString(Common.Forms.FieldType.DECIMALNN)
+        r.Add(new Common.Wizards.AnswerUpdate("Kontrakty:Kontrakty", _wizard._p_KUP_Kontrakty_Kontrakty.ToString(Common.Forms.FieldType.Currency)
         , _wizard._p_KUP_Kontrakty_Kontrakty_Wrapper?.Validate()));
         r.Add(new Common.Wizards.AnswerUpdate("Kontrakty:KontraktyLimit", _wizard._p_KUP_Kontrakty_KontraktyLimit.ToString()
         , _wizard._p_KUP_Kontrakty_KontraktyLimit_Wrapper?.Validate()));
         r.Add(new Common.Wizards.AnswerUpdate("Suma"));
         // The foreign-cost answer is re-sent with its visibility, since it shows only while that
         // sum is above zero.
-        r.Add(new Common.Wizards.AnswerUpdate("Suma:zPITZG", _wizard._p_KUP_Suma_zPITZG.ToString(Common.Forms.FieldType.DECIMALNN)
+        r.Add(new Common.Wizards.AnswerUpdate("Suma:zPITZG", _wizard._p_KUP_Suma_zPITZG.ToString(Common.Forms.FieldType.Currency)
         , _wizard.P_Suma_zPITZG_Visible, _wizard._p_KUP_Suma_zPITZG_Wrapper?.Validate()));
-        r.Add(new Common.Wizards.AnswerUpdate("Suma:Suma", _wizard._p_KUP_Suma_Suma.ToString(Common.Forms.FieldType.DECIMALNN)
+        r.Add(new Common.Wizards.AnswerUpdate("Suma:Suma", _wizard._p_KUP_Suma_Suma.ToString(Common.Forms.FieldType.Currency)
         , _wizard._p_KUP_Suma_Suma_Wrapper?.Validate()));
         return r;
     }

@@ -115,12 +115,12 @@ namespace Model.WizardsWizard
             Common.Wizards.QuestionDefinition qf = new Common.Wizards.QuestionDefinition("Przychody z najmu", "Podaj przychody z najmu podnajmu, dzierżawy lub podobnych umów", "", Common.Wizards.QuestionType.SubWizard);
             // The checkbox label is built on every render, so it always reflects the current limit
             // and Rodzaj.
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:45_podwojnyLimit", _wizard._p_PIT28A_Przychody_z_najmu_45_podwojnyLimit.ToString(), _wizard.P_Przychody_z_najmu_45_podwojnyLimit_DisplayText, Common.Wizards.AnswerType.CheckBox, _wizard._p_PIT28A_Przychody_z_najmu_45_podwojnyLimit_Wrapper?.GetHelp()));
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:45_suma", _wizard._p_PIT28A_Przychody_z_najmu_45_suma.ToString(Common.Forms.FieldType.PIT_Number), _wizard.P_Przychody_z_najmu_45_suma_DisplayText, Common.Wizards.AnswerType.Text, _wizard._p_PIT28A_Przychody_z_najmu_45_suma_Wrapper?.GetHelp()));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:45_podwojnyLimit", _wizard._p_PIT28A_Przychody_z_najmu_45_podwojnyLimit.ToString(), _wizard.P_Przychody_z_najmu_45_podwojnyLimit_DisplayText, Common.Wizards.AnswerType.Checkbox, _wizard._p_PIT28A_Przychody_z_najmu_45_podwojnyLimit_Wrapper?.GetHelp()));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:45_suma", _wizard._p_PIT28A_Przychody_z_najmu_45_suma.ToString(Common.Forms.FieldType.GenericNumber), _wizard.P_Przychody_z_najmu_45_suma_DisplayText, Common.Wizards.AnswerType.Text, _wizard._p_PIT28A_Przychody_z_najmu_45_suma_Wrapper?.GetHelp()));
             // The 8.5% and 12.5% amounts are shown as read-only text boxes, passed with both false
             // flags. SetValue does not accept them, so any attempt to set them throws.
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:45", _wizard._p_PIT28A_Przychody_z_najmu_45.ToString(Common.Forms.FieldType.PIT_Number), "Kwota opodatkowana stawką 8,5%:", Common.Wizards.AnswerType.Text, _wizard._p_PIT28A_Przychody_z_najmu_45_Wrapper?.GetHelp(), false, false));
-            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:46", _wizard._p_PIT28A_Przychody_z_najmu_46.ToString(Common.Forms.FieldType.PIT_Number), _wizard.P_Przychody_z_najmu_46_DisplayText, Common.Wizards.AnswerType.Text, _wizard._p_PIT28A_Przychody_z_najmu_46_Wrapper?.GetHelp(), false, false));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:45", _wizard._p_PIT28A_Przychody_z_najmu_45.ToString(Common.Forms.FieldType.GenericNumber), "Kwota opodatkowana stawką 8,5%:", Common.Wizards.AnswerType.Text, _wizard._p_PIT28A_Przychody_z_najmu_45_Wrapper?.GetHelp(), false, false));
+            qf.AddAnswer(new Common.Wizards.AnswerDefinition("Przychody z najmu:46", _wizard._p_PIT28A_Przychody_z_najmu_46.ToString(Common.Forms.FieldType.GenericNumber), _wizard.P_Przychody_z_najmu_46_DisplayText, Common.Wizards.AnswerType.Text, _wizard._p_PIT28A_Przychody_z_najmu_46_Wrapper?.GetHelp(), false, false));
             qfs.Add(qf);
             return qfs;
         }
@@ -132,7 +132,7 @@ namespace Model.WizardsWizard
             switch (name)
             {
                 case "Przychody z najmu:45_podwojnyLimit": _wizard._p_PIT28A_Przychody_z_najmu_45_podwojnyLimit = bool.Parse(value); break;
-                case "Przychody z najmu:45_suma": _wizard._p_PIT28A_Przychody_z_najmu_45_suma = new Common.Forms.NullableDecimal(Common.Forms.FieldType.PIT_Number, value); _wizard._p_PIT28A_Przychody_z_najmu_45_suma_user = value; break;
+                case "Przychody z najmu:45_suma": _wizard._p_PIT28A_Przychody_z_najmu_45_suma = new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericNumber, value); _wizard._p_PIT28A_Przychody_z_najmu_45_suma_user = value; break;
                 default: throw new Common.FieldNotFoundException(name, this);
             }
             // The cache is cleared so the two derived amounts re-send their recalculated values in
@@ -143,9 +143,9 @@ namespace Model.WizardsWizard
             // the limit choice changes how the total is split.
             result.Add(new Common.Wizards.AnswerUpdate("Przychody z najmu"));
             result.Add(new Common.Wizards.AnswerUpdate("Przychody z najmu:45_podwojnyLimit", _wizard._p_PIT28A_Przychody_z_najmu_45_podwojnyLimit.ToString(), _wizard._p_PIT28A_Przychody_z_najmu_45_podwojnyLimit_Wrapper?.Validate()));
-            result.Add(new Common.Wizards.AnswerUpdate("Przychody z najmu:45_suma", _wizard._p_PIT28A_Przychody_z_najmu_45_suma.ToString(Common.Forms.FieldType.PIT_Number), _wizard._p_PIT28A_Przychody_z_najmu_45_suma_Wrapper?.Validate()));
-            result.Add(new Common.Wizards.AnswerUpdate("Przychody z najmu:45", _wizard._p_PIT28A_Przychody_z_najmu_45.ToString(Common.Forms.FieldType.PIT_Number), _wizard._p_PIT28A_Przychody_z_najmu_45_Wrapper?.Validate()));
-            result.Add(new Common.Wizards.AnswerUpdate("Przychody z najmu:46", _wizard._p_PIT28A_Przychody_z_najmu_46.ToString(Common.Forms.FieldType.PIT_Number), _wizard._p_PIT28A_Przychody_z_najmu_46_Wrapper?.Validate()));
+            result.Add(new Common.Wizards.AnswerUpdate("Przychody z najmu:45_suma", _wizard._p_PIT28A_Przychody_z_najmu_45_suma.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT28A_Przychody_z_najmu_45_suma_Wrapper?.Validate()));
+            result.Add(new Common.Wizards.AnswerUpdate("Przychody z najmu:45", _wizard._p_PIT28A_Przychody_z_najmu_45.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT28A_Przychody_z_najmu_45_Wrapper?.Validate()));
+            result.Add(new Common.Wizards.AnswerUpdate("Przychody z najmu:46", _wizard._p_PIT28A_Przychody_z_najmu_46.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT28A_Przychody_z_najmu_46_Wrapper?.Validate()));
             return result;
         }
         public override string GetUserValue(string name)

@@ -178,9 +178,9 @@ namespace Model.WizardsWizard
 		{
 			List<QuestionDefinition> list = new(1);
 			QuestionDefinition definition = new("Przychody", "Przychody objęte ryczałtem, określone przez organ podatkowy na podstawie art. 17 ustawy", "", 3);
-			definition.AddAnswer(new AnswerDefinition("Przychody:z28a", _wizard._p_PIT28Art17_Przychody_z28a.ToString(FieldType.Currency), _wizard.P_Przychody_z28a_DisplayText, AnswerType.LabelText, _wizard._p_PIT28Art17_Przychody_z28a_Wrapper?.GetHelp(), false, true));
-			definition.AddAnswer(new AnswerDefinition("Przychody:z28b", _wizard._p_PIT28Art17_Przychody_z28b.ToString(FieldType.Currency), "Kwota z załącznika PIT-28/B:", AnswerType.LabelText, _wizard._p_PIT28Art17_Przychody_z28b_Wrapper?.GetHelp(), _wizard.P_Przychody_z28b_Visible, false, false));
-			definition.AddAnswer(new AnswerDefinition("Przychody:SUMA", _wizard._p_PIT28Art17_Przychody_SUMA.ToString(FieldType.Currency), "SUMA:", AnswerType.LabelText, _wizard._p_PIT28Art17_Przychody_SUMA_Wrapper?.GetHelp(), _wizard.P_Przychody_SUMA_Visible, false, false));
+			definition.AddAnswer(new AnswerDefinition("Przychody:z28a", _wizard._p_PIT28Art17_Przychody_z28a.ToString(FieldType.Currency), _wizard.P_Przychody_z28a_DisplayText, AnswerType.Label, _wizard._p_PIT28Art17_Przychody_z28a_Wrapper?.GetHelp(), false, true));
+			definition.AddAnswer(new AnswerDefinition("Przychody:z28b", _wizard._p_PIT28Art17_Przychody_z28b.ToString(FieldType.Currency), "Kwota z załącznika PIT-28/B:", AnswerType.Label, _wizard._p_PIT28Art17_Przychody_z28b_Wrapper?.GetHelp(), _wizard.P_Przychody_z28b_Visible, false, false));
+			definition.AddAnswer(new AnswerDefinition("Przychody:SUMA", _wizard._p_PIT28Art17_Przychody_SUMA.ToString(FieldType.Currency), "SUMA:", AnswerType.Label, _wizard._p_PIT28Art17_Przychody_SUMA_Wrapper?.GetHelp(), _wizard.P_Przychody_SUMA_Visible, false, false));
 			list.Add(definition);
 			return list;
 		}

@@ -143,13 +143,13 @@ namespace Model.WizardsWizard
 		{
 			List<QuestionDefinition> list = new(2);
 			QuestionDefinition definition = new("Sam", "Kwota ryczałtu od przychodów ewidencjonowanych", "", 1);
-			definition.AddAnswer(new AnswerDefinition("Sam:SamOblicze", _wizard._p_PIT28_Sam_SamOblicze.ToString(), "Sam obliczę kwoty ryczałtu od przychodów ewidencjonowanych", AnswerType.CheckBoxMultiBool, _wizard._p_PIT28_Sam_SamOblicze_Wrapper?.GetHelp(), false, true));
+			definition.AddAnswer(new AnswerDefinition("Sam:SamOblicze", _wizard._p_PIT28_Sam_SamOblicze.ToString(), "Sam obliczę kwoty ryczałtu od przychodów ewidencjonowanych", AnswerType.Checkbox, _wizard._p_PIT28_Sam_SamOblicze_Wrapper?.GetHelp(), false, true));
 			list.Add(definition);
 			// The form text asks for only one of due or overpaid, but nothing in this form
 			// enforces that. Any exclusivity can only come from each wrapper's Validate.
 			definition = new QuestionDefinition("ZaplataNadplata", "Należy uzupełnić tylko jedno z poniższych pól", "", _wizard.P_ZaplataNadplata_Visible, 2);
-			definition.AddAnswer(new AnswerDefinition("ZaplataNadplata:DoZaplaty", _wizard._p_PIT28_ZaplataNadplata_DoZaplaty.ToString(FieldType.PIT28RyczaltKwota), "Kwota do zapłaty:", AnswerType.LabelText, _wizard._p_PIT28_ZaplataNadplata_DoZaplaty_Wrapper?.GetHelp(), false, true));
-			definition.AddAnswer(new AnswerDefinition("ZaplataNadplata:Nadplata", _wizard._p_PIT28_ZaplataNadplata_Nadplata.ToString(FieldType.PIT28RyczaltKwota), "Nadpłata:", AnswerType.LabelText, _wizard._p_PIT28_ZaplataNadplata_Nadplata_Wrapper?.GetHelp(), false, true));
+			definition.AddAnswer(new AnswerDefinition("ZaplataNadplata:DoZaplaty", _wizard._p_PIT28_ZaplataNadplata_DoZaplaty.ToString(FieldType.Currency), "Kwota do zapłaty:", AnswerType.Label, _wizard._p_PIT28_ZaplataNadplata_DoZaplaty_Wrapper?.GetHelp(), false, true));
+			definition.AddAnswer(new AnswerDefinition("ZaplataNadplata:Nadplata", _wizard._p_PIT28_ZaplataNadplata_Nadplata.ToString(FieldType.Currency), "Nadpłata:", AnswerType.Label, _wizard._p_PIT28_ZaplataNadplata_Nadplata_Wrapper?.GetHelp(), false, true));
 			list.Add(definition);
 			return list;
 		}
@@ -167,11 +167,11 @@ namespace Model.WizardsWizard
 					_wizard._p_PIT28_Sam_SamOblicze = bool.Parse(value);
 					break;
 				case "ZaplataNadplata:DoZaplaty":
-					_wizard._p_PIT28_ZaplataNadplata_DoZaplaty = new NullableDecimal(FieldType.PIT28RyczaltKwota, value);
+					_wizard._p_PIT28_ZaplataNadplata_DoZaplaty = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_PIT28_ZaplataNadplata_DoZaplaty_user = value;
 					break;
 				case "ZaplataNadplata:Nadplata":
-					_wizard._p_PIT28_ZaplataNadplata_Nadplata = new NullableDecimal(FieldType.PIT28RyczaltKwota, value);
+					_wizard._p_PIT28_ZaplataNadplata_Nadplata = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_PIT28_ZaplataNadplata_Nadplata_user = value;
 					break;
 
@@ -187,8 +187,8 @@ namespace Model.WizardsWizard
 			// The group visibility is sent back with every update, so ticking or unticking the
 			// checkbox shows or hides both amount fields in the same response.
 			list.Add(new AnswerUpdate("ZaplataNadplata", _wizard.P_ZaplataNadplata_Visible));
-			list.Add(new AnswerUpdate("ZaplataNadplata:DoZaplaty", _wizard._p_PIT28_ZaplataNadplata_DoZaplaty.ToString(FieldType.PIT28RyczaltKwota), _wizard._p_PIT28_ZaplataNadplata_DoZaplaty_Wrapper?.Validate()));
-			list.Add(new AnswerUpdate("ZaplataNadplata:Nadplata", _wizard._p_PIT28_ZaplataNadplata_Nadplata.ToString(FieldType.PIT28RyczaltKwota), _wizard._p_PIT28_ZaplataNadplata_Nadplata_Wrapper?.Validate()));
+			list.Add(new AnswerUpdate("ZaplataNadplata:DoZaplaty", _wizard._p_PIT28_ZaplataNadplata_DoZaplaty.ToString(FieldType.Currency), _wizard._p_PIT28_ZaplataNadplata_DoZaplaty_Wrapper?.Validate()));
+			list.Add(new AnswerUpdate("ZaplataNadplata:Nadplata", _wizard._p_PIT28_ZaplataNadplata_Nadplata.ToString(FieldType.Currency), _wizard._p_PIT28_ZaplataNadplata_Nadplata_Wrapper?.Validate()));
 			return list;
 		}
 

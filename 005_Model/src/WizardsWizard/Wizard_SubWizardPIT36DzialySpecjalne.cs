@@ -170,11 +170,11 @@ namespace Model.WizardsWizard
 				"",
 				3
 				);
-			// Amounts on this page use FieldType.Single, not Currency. Entry parsing and display
+			// Amounts on this page use FieldType.GenericNumber, not Currency. Entry parsing and display
 			// therefore both follow that format.
 			qDef.AddAnswer( new AnswerDefinition(
 				"DzialySpecjalne:Przychod",
-				this._wizard._p_PIT36_DzialySpecjalne_Przychod.ToString(FieldType.Single),
+				this._wizard._p_PIT36_DzialySpecjalne_Przychod.ToString(FieldType.GenericNumber),
 				"Podaj sumę rocznych przychodów obliczoną przy zastosowaniu norm szacunkowych:",
 				AnswerType.Text,
 				"Podstawę opodatkowania, obliczoną przy zastosowaniu norm szacunkowych, stanowi dochód wynikający z iloczynu właściwej dla danego rodzaju produkcji działu specjalnego normy szacunkowej dochodu i ilości jednostek produkcji, których ta norma dotyczy",
@@ -185,7 +185,7 @@ namespace Model.WizardsWizard
 			// show.
 			qDef.AddAnswer( new AnswerDefinition(
 				"DzialySpecjalne:PrzychodDS",
-				this._wizard._p_PIT36_DzialySpecjalne_PrzychodDS.ToString(FieldType.Single),
+				this._wizard._p_PIT36_DzialySpecjalne_PrzychodDS.ToString(FieldType.GenericNumber),
 				"Suma rocznych przychodów z rozliczenia w załączniku PIT/DS:",
 				AnswerType.Text,
 				( _wizard._p_PIT36_DzialySpecjalne_PrzychodDS_Wrapper as NullableDecimalWrapperRead )?.GetHelp(),
@@ -195,7 +195,7 @@ namespace Model.WizardsWizard
 				) );
 			qDef.AddAnswer( new AnswerDefinition(
 				"DzialySpecjalne:PrzychodSuma",
-				this._wizard._p_PIT36_DzialySpecjalne_PrzychodSuma.ToString(FieldType.Single),
+				this._wizard._p_PIT36_DzialySpecjalne_PrzychodSuma.ToString(FieldType.GenericNumber),
 				"Roczne przychody razem:",
 				AnswerType.Text,
 				( _wizard._p_PIT36_DzialySpecjalne_PrzychodSuma_Wrapper as NullableDecimalWrapperRead )?.GetHelp(),
@@ -212,7 +212,7 @@ namespace Model.WizardsWizard
 				);
 			qDef.AddAnswer( new AnswerDefinition(
 				"DzialySpecjalneKUP:Kup",
-				this._wizard._p_PIT36_DzialySpecjalneKUP_Kup.ToString(FieldType.Single),
+				this._wizard._p_PIT36_DzialySpecjalneKUP_Kup.ToString(FieldType.GenericNumber),
 				"Podaj sumę rocznych kosztów uzyskania przychodu:",
 				AnswerType.Text,
 				( _wizard._p_PIT36_DzialySpecjalneKUP_Kup_Wrapper as NullableDecimalWrapperRead )?.GetHelp(),
@@ -221,7 +221,7 @@ namespace Model.WizardsWizard
 				) );
 			qDef.AddAnswer( new AnswerDefinition(
 				"DzialySpecjalneKUP:KupDS",
-				this._wizard._p_PIT36_DzialySpecjalneKUP_KupDS.ToString(FieldType.Single),
+				this._wizard._p_PIT36_DzialySpecjalneKUP_KupDS.ToString(FieldType.GenericNumber),
 				"Suma rocznych kosztów uzyskania przychodu z rozliczenia w załączniku PIT/DS:",
 				AnswerType.Text,
 				( _wizard._p_PIT36_DzialySpecjalneKUP_KupDS_Wrapper as NullableDecimalWrapperRead )?.GetHelp(),
@@ -231,7 +231,7 @@ namespace Model.WizardsWizard
 				) );
 			qDef.AddAnswer( new AnswerDefinition(
 				"DzialySpecjalneKUP:KupSuma",
-				this._wizard._p_PIT36_DzialySpecjalneKUP_KupSuma.ToString(FieldType.Single),
+				this._wizard._p_PIT36_DzialySpecjalneKUP_KupSuma.ToString(FieldType.GenericNumber),
 				"Roczne koszty razem:",
 				AnswerType.Text,
 				( _wizard._p_PIT36_DzialySpecjalneKUP_KupSuma_Wrapper as NullableDecimalWrapperRead )?.GetHelp(),
@@ -254,11 +254,11 @@ namespace Model.WizardsWizard
 			switch ( name )
 			{
 				case "DzialySpecjalne:Przychod":
-					this._wizard._p_PIT36_DzialySpecjalne_Przychod = new NullableDecimal(FieldType.Single, value);
+					this._wizard._p_PIT36_DzialySpecjalne_Przychod = new NullableDecimal(FieldType.GenericNumber, value);
 					this._wizard._p_PIT36_DzialySpecjalne_Przychod_user = value;
 					break;
 				case "DzialySpecjalneKUP:Kup":
-					this._wizard._p_PIT36_DzialySpecjalneKUP_Kup = new NullableDecimal(FieldType.Single, value);
+					this._wizard._p_PIT36_DzialySpecjalneKUP_Kup = new NullableDecimal(FieldType.GenericNumber, value);
 					this._wizard._p_PIT36_DzialySpecjalneKUP_Kup_user = value;
 					break;
 				default:
@@ -271,36 +271,36 @@ namespace Model.WizardsWizard
 			result.Add( new AnswerUpdate( "DzialySpecjalne" ) );
 			result.Add( new AnswerUpdate(
 				"DzialySpecjalne:Przychod",
-				this._wizard._p_PIT36_DzialySpecjalne_Przychod.ToString(FieldType.Single),
+				this._wizard._p_PIT36_DzialySpecjalne_Przychod.ToString(FieldType.GenericNumber),
 				( _wizard._p_PIT36_DzialySpecjalne_Przychod_Wrapper as NullableDecimalWrapperRead )?.Validate()
 				) );
 			result.Add( new AnswerUpdate(
 				"DzialySpecjalne:PrzychodDS",
-				this._wizard._p_PIT36_DzialySpecjalne_PrzychodDS.ToString(FieldType.Single),
+				this._wizard._p_PIT36_DzialySpecjalne_PrzychodDS.ToString(FieldType.GenericNumber),
 				 this._wizard.P_DzialySpecjalne_PrzychodDS_Visible,
 					( _wizard._p_PIT36_DzialySpecjalne_PrzychodDS_Wrapper as NullableDecimalWrapperRead )?.Validate()
 				) );
 			result.Add( new AnswerUpdate(
 				"DzialySpecjalne:PrzychodSuma",
-				this._wizard._p_PIT36_DzialySpecjalne_PrzychodSuma.ToString(FieldType.Single),
+				this._wizard._p_PIT36_DzialySpecjalne_PrzychodSuma.ToString(FieldType.GenericNumber),
 				 this._wizard.P_DzialySpecjalne_PrzychodSuma_Visible,
 					( _wizard._p_PIT36_DzialySpecjalne_PrzychodSuma_Wrapper as NullableDecimalWrapperRead )?.Validate()
 				) );
 			result.Add( new AnswerUpdate( "DzialySpecjalneKUP" ) );
 			result.Add( new AnswerUpdate(
 				"DzialySpecjalneKUP:Kup",
-				this._wizard._p_PIT36_DzialySpecjalneKUP_Kup.ToString(FieldType.Single),
+				this._wizard._p_PIT36_DzialySpecjalneKUP_Kup.ToString(FieldType.GenericNumber),
 				( _wizard._p_PIT36_DzialySpecjalneKUP_Kup_Wrapper as NullableDecimalWrapperRead )?.Validate()
 				) );
 			result.Add( new AnswerUpdate(
 				"DzialySpecjalneKUP:KupDS",
-				this._wizard._p_PIT36_DzialySpecjalneKUP_KupDS.ToString(FieldType.Single),
+				this._wizard._p_PIT36_DzialySpecjalneKUP_KupDS.ToString(FieldType.GenericNumber),
 				 this._wizard.P_DzialySpecjalneKUP_KupDS_Visible,
 					( _wizard._p_PIT36_DzialySpecjalneKUP_KupDS_Wrapper as NullableDecimalWrapperRead )?.Validate()
 				) );
 			result.Add( new AnswerUpdate(
 				"DzialySpecjalneKUP:KupSuma",
-				this._wizard._p_PIT36_DzialySpecjalneKUP_KupSuma.ToString(FieldType.Single),
+				this._wizard._p_PIT36_DzialySpecjalneKUP_KupSuma.ToString(FieldType.GenericNumber),
 				 this._wizard.P_DzialySpecjalneKUP_KupSuma_Visible,
 					( _wizard._p_PIT36_DzialySpecjalneKUP_KupSuma_Wrapper as NullableDecimalWrapperRead )?.Validate()
 				) );

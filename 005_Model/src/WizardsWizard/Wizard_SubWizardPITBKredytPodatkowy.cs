@@ -125,8 +125,8 @@ namespace Model.WizardsWizard
 			var question = new QuestionDefinition("KredytPodatkowy", "Przychód z działalności gospodarczej", "", 2);
 				// The trailing flags are passed positionally to AnswerDefinition; the checkbox
 				// visibility follows P_KredytPodatkowy_CzyKredyt_Visible.
-				question.AddAnswer(new AnswerDefinition("KredytPodatkowy:CzyKredyt", _wizard._p_PITB_KredytPodatkowy_CzyKredyt.ToString(), "zaznacz, jeżeli przychody z tej działalności podlegają zwolnieniu na podstawie art.44 ust.7a updof. (kredyt podatkowy)", AnswerType.CHECKBOX, _wizard._p_PITB_KredytPodatkowy_CzyKredyt_Wrapper?.GetHelp(), _wizard.P_KredytPodatkowy_CzyKredyt_Visible, false, true));
-				question.AddAnswer(new AnswerDefinition("KredytPodatkowy:Przychod", _wizard._p_PITB_KredytPodatkowy_Przychod.ToString(FieldType.TYPE_NULLABLE_DECIMAL), "Przychód z działalności gospodarczej:", AnswerType.TEXT, _wizard._p_PITB_KredytPodatkowy_Przychod_Wrapper?.GetHelp(), false, true));
+				question.AddAnswer(new AnswerDefinition("KredytPodatkowy:CzyKredyt", _wizard._p_PITB_KredytPodatkowy_CzyKredyt.ToString(), "zaznacz, jeżeli przychody z tej działalności podlegają zwolnieniu na podstawie art.44 ust.7a updof. (kredyt podatkowy)", AnswerType.Checkbox, _wizard._p_PITB_KredytPodatkowy_CzyKredyt_Wrapper?.GetHelp(), _wizard.P_KredytPodatkowy_CzyKredyt_Visible, false, true));
+				question.AddAnswer(new AnswerDefinition("KredytPodatkowy:Przychod", _wizard._p_PITB_KredytPodatkowy_Przychod.ToString(FieldType.GenericNumber), "Przychód z działalności gospodarczej:", AnswerType.Text, _wizard._p_PITB_KredytPodatkowy_Przychod_Wrapper?.GetHelp(), false, true));
 			questions.Add(question);
 
 			return questions;
@@ -148,7 +148,7 @@ namespace Model.WizardsWizard
 					_wizard._p_PITB_KredytPodatkowy_CzyKredyt = bool.Parse(value);
 					break;
 				case "KredytPodatkowy:Przychod":
-					_wizard._p_PITB_KredytPodatkowy_Przychod = new NullableDecimal(FieldType.TYPE_NULLABLE_DECIMAL, value);
+					_wizard._p_PITB_KredytPodatkowy_Przychod = new NullableDecimal(FieldType.GenericNumber, value);
 					// The raw text is kept next to the parsed value so GetUserValue can echo back
 					// exactly what was typed, even when it does not parse to a number.
 					_wizard._p_PITB_KredytPodatkowy_Przychod_user = value;
@@ -163,7 +163,7 @@ namespace Model.WizardsWizard
 			var answerUpdate = new List<AnswerUpdate>(6);
 			answerUpdate.Add(new AnswerUpdate("KredytPodatkowy"));
 				answerUpdate.Add(new AnswerUpdate("KredytPodatkowy:CzyKredyt", _wizard._p_PITB_KredytPodatkowy_CzyKredyt.ToString(), _wizard.P_KredytPodatkowy_CzyKredyt_Visible, _wizard._p_PITB_KredytPodatkowy_CzyKredyt_Wrapper?.Validate()));
-				answerUpdate.Add(new AnswerUpdate("KredytPodatkowy:Przychod", _wizard._p_PITB_KredytPodatkowy_Przychod.ToString(FieldType.TYPE_NULLABLE_DECIMAL), _wizard._p_PITB_KredytPodatkowy_Przychod_Wrapper?.Validate()));
+				answerUpdate.Add(new AnswerUpdate("KredytPodatkowy:Przychod", _wizard._p_PITB_KredytPodatkowy_Przychod.ToString(FieldType.GenericNumber), _wizard._p_PITB_KredytPodatkowy_Przychod_Wrapper?.Validate()));
 
 
 			return answerUpdate;

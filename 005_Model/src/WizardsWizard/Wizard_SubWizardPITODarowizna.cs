@@ -106,7 +106,7 @@ _wizards = wizards;
 	{
 		// With no wrapper, or no value in it, the type reads as Unknown. The cross-field check
 		// treats Unknown as "no type chosen".
-		get => ((EnumWrapperRead<TypDarowiznyNowy>?)_p_PITO_KomuDarowizny_D_x_TYP_Wrapper)?.GetValue() ?? TypDarowiznyNowy.Unknown;
+		get => ((EnumWrapperRead<TypDarowiznyNowy>?)_p_PITO_KomuDarowizny_D_x_TYP_Wrapper)?.GetValue() ?? TypDarowiznyNowy.None;
 		set => _p_PITO_KomuDarowizny_D_x_TYP_Wrapper?.SetValue(value);
 	}
 
@@ -206,7 +206,7 @@ _wizards = wizards;
 	internal String[] QuestionForm_SubWizardPITODarowizna_PITO_KomuDarowizny_Validate()
 	{
 		var result = new List<String>();
-		if (!IIF(EMPTY(_p_PITO_Dane_D_x_1) && EMPTY(_p_PITO_Dane_D_x_2) && _p_PITO_Kwoty_D_x_4 + _p_PITO_Kwoty_D_x_5 == 0m, true, _p_PITO_KomuDarowizny_D_x_TYP != TypDarowiznyNowy.Unknown))
+		if (!IIF(EMPTY(_p_PITO_Dane_D_x_1) && EMPTY(_p_PITO_Dane_D_x_2) && _p_PITO_Kwoty_D_x_4 + _p_PITO_Kwoty_D_x_5 == 0m, true, _p_PITO_KomuDarowizny_D_x_TYP != TypDarowiznyNowy.None))
 			result.Add("Po wprowadzeniu kwoty na darowiznę należy wybrać rodzaj przekazanej darowizny");
 
 		return result.ToArray();

@@ -190,17 +190,17 @@ namespace Model.WizardsWizard
             );
             qst.AddAnswer(new(
                 id: "Odliczenie:Darowizna",
-                value: _wizard._p_PITO_Odliczenie_Darowizna.ToString(FieldType.money),
+                value: _wizard._p_PITO_Odliczenie_Darowizna.ToString(FieldType.Currency),
                 name: "Kwota przekazanej darowizny:",
-                type: AnswerType.txtEdit_Money,
+                type: AnswerType.Decimal,
                 help: "Kwota przekazanej darowizny została policzona na podstawie danych uzupełnionych w części D formularza PIT/O. Aby zmienić wartość w tym polu, uzupełnij część D.",
                 hideIfEmpty: false,
                 hideName: false));
             qst.AddAnswer(new(
                 id: "Odliczenie:Odliczenie",
-                value: _wizard._p_PITO_Odliczenie_Odliczenie.ToString(FieldType.money),
+                value: _wizard._p_PITO_Odliczenie_Odliczenie.ToString(FieldType.Currency),
                 name: "Kwota zwrotu możliwa do odliczenia:",
-                type: AnswerType.txtEdit_Money,
+                type: AnswerType.Decimal,
                 help: _wizard._p_PITO_Odliczenie_Odliczenie_Wrapper?.GetHelp(),
                 hideIfEmpty: false,
                 hideName: false));

@@ -108,7 +108,7 @@ namespace Model.WizardsWizard
         /// <summary>
         /// The amount is asked only for the Drugi and Nowy_Wnioskuje options, and only on page 1.
         /// </summary>
-        internal bool P_Kwoty_Visible { get => (_p_PITO_Wybierz_Sposob == UlgaInternetNowa.Drugi || _p_PITO_Wybierz_Sposob == UlgaInternetNowa.Nowy_Wnioskuje) && _p_PITO_Ukryty_Strona == 1M ; }
+        internal bool P_Kwoty_Visible { get => (_p_PITO_Wybierz_Sposob == UlgaInternetNowa.PoRazDrugi || _p_PITO_Wybierz_Sposob == UlgaInternetNowa.PoRazPierwszy) && _p_PITO_Ukryty_Strona == 1M ; }
         internal string? _p_PITO_Kwoty_Odliczenie_user {
             get {
                 return this._p_PITO_Kwoty_Odliczenie_Wrapper?.GetValueUser();
@@ -126,7 +126,7 @@ namespace Model.WizardsWizard
             }
         }
         internal NullableDecimal _p_PITO_Kwoty_Razem { get => this._p_PITO_Kwoty_Razem_Wrapper?.GetValue() ?? NullableDecimal.Empty;}
-        internal bool P_BrakUlgi_Visible { get => _p_PITO_Wybierz_Sposob == UlgaInternetNowa.BrakLubOdmowa && _p_PITO_Ukryty_Strona == 1M ; }
+        internal bool P_BrakUlgi_Visible { get => _p_PITO_Wybierz_Sposob == UlgaInternetNowa.NieOdliczam && _p_PITO_Ukryty_Strona == 1M ; }
         /// <summary>
         /// From page 2 on, only the notice shows. An empty page number shows neither it nor any
         /// input.

@@ -147,12 +147,12 @@ namespace Model.WizardsWizard
 		{
 			var definitions = new List<QuestionDefinition>(2);
 			var def = new QuestionDefinition("Przychody", "Przychody zagraniczne opodatkowane wg skali podatkowej", "", _wizard.P_Przychody_Visible, QuestionType.Answers);
-			def.AddAnswer(new("Przychody:przychod", _wizard._p_Przychody_zagraniczne_Przychody_przychod.ToString(FieldType.Grosze), "Podaj kwotę przychodu po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę przychodu z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy, po przeliczeniu na polskie złote", enabled: true));
-			def.AddAnswer(new("Przychody:koszt", _wizard._p_Przychody_zagraniczne_Przychody_koszt.ToString(FieldType.Grosze), "Podaj kwotę kosztów uzyskania przychodu po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę kosztów uzyskania przychodu z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy, po przeliczeniu na polskie złote", enabled: true));
-			def.AddAnswer(new("Przychody:podatek", _wizard._p_Przychody_zagraniczne_Przychody_podatek.ToString(FieldType.Grosze), "Podaj kwotę podatku zapłaconego za granicą po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę podatku z pozarolniczej działalności gospodarczej zapłaconą za granicą - podatek liniowy, po przeliczeniu na polskie złote", enabled: true));
+			def.AddAnswer(new("Przychody:przychod", _wizard._p_Przychody_zagraniczne_Przychody_przychod.ToString(FieldType.Currency), "Podaj kwotę przychodu po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę przychodu z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy, po przeliczeniu na polskie złote", enabled: true));
+			def.AddAnswer(new("Przychody:koszt", _wizard._p_Przychody_zagraniczne_Przychody_koszt.ToString(FieldType.Currency), "Podaj kwotę kosztów uzyskania przychodu po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę kosztów uzyskania przychodu z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy, po przeliczeniu na polskie złote", enabled: true));
+			def.AddAnswer(new("Przychody:podatek", _wizard._p_Przychody_zagraniczne_Przychody_podatek.ToString(FieldType.Currency), "Podaj kwotę podatku zapłaconego za granicą po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę podatku z pozarolniczej działalności gospodarczej zapłaconą za granicą - podatek liniowy, po przeliczeniu na polskie złote", enabled: true));
 			// Shown for display only with enabled: false. SetValue has no case for it, so any
 			// attempt to write it throws FieldNotFoundException.
-			def.AddAnswer(new("Przychody:dochod", _wizard._p_Przychody_zagraniczne_Przychody_dochod.ToString(FieldType.Grosze), "Obliczony dochód:", AnswerType.Decimal, "W tym polu zostanie wyliczony dochód z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy", readOnly: false, enabled: false));
+			def.AddAnswer(new("Przychody:dochod", _wizard._p_Przychody_zagraniczne_Przychody_dochod.ToString(FieldType.Currency), "Obliczony dochód:", AnswerType.Decimal, "W tym polu zostanie wyliczony dochód z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy", readOnly: false, enabled: false));
 			definitions.Add(def);
 			def = new QuestionDefinition("Blokada", "Część C.1 można uzupełniać tylko gdy załacznik PIT/ZG dołączony jest do PIT-36", "", _wizard.P_Blokada_Visible, QuestionType.None);
 			definitions.Add(def);
@@ -168,15 +168,15 @@ namespace Model.WizardsWizard
 				case "Przychody:przychod":
 					// The parsed amount is stored before the raw text. Both go to the same
 					// wrapper, which can return either through GetValue or GetValueUser.
-					_wizard._p_Przychody_zagraniczne_Przychody_przychod = new NullableDecimal(FieldType.Grosze, value);
+					_wizard._p_Przychody_zagraniczne_Przychody_przychod = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_zagraniczne_Przychody_przychod_user = value;
 				break;
 				case "Przychody:koszt":
-					_wizard._p_Przychody_zagraniczne_Przychody_koszt = new NullableDecimal(FieldType.Grosze, value);
+					_wizard._p_Przychody_zagraniczne_Przychody_koszt = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_zagraniczne_Przychody_koszt_user = value;
 				break;
 				case "Przychody:podatek":
-					_wizard._p_Przychody_zagraniczne_Przychody_podatek = new NullableDecimal(FieldType.Grosze, value);
+					_wizard._p_Przychody_zagraniczne_Przychody_podatek = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_zagraniczne_Przychody_podatek_user = value;
 				break;
 				default: throw new FieldNotFoundException(name, this);
@@ -188,10 +188,10 @@ namespace Model.WizardsWizard
 			// the caller refresh the computed income and its validation in one round trip.
 			List<AnswerUpdate> results = new(8);
 			results.Add(new("Przychody", _wizard.P_Przychody_Visible));
-			results.Add(new("Przychody:przychod", _wizard._p_Przychody_zagraniczne_Przychody_przychod.ToString(FieldType.Grosze), _wizard._p_Przychody_zagraniczne_Przychody_przychod_Wrapper?.Validate()));
-			results.Add(new("Przychody:koszt", _wizard._p_Przychody_zagraniczne_Przychody_koszt.ToString(FieldType.Grosze), _wizard._p_Przychody_zagraniczne_Przychody_koszt_Wrapper?.Validate()));
-			results.Add(new("Przychody:podatek", _wizard._p_Przychody_zagraniczne_Przychody_podatek.ToString(FieldType.Grosze), _wizard._p_Przychody_zagraniczne_Przychody_podatek_Wrapper?.Validate()));
-			results.Add(new("Przychody:dochod", _wizard._p_Przychody_zagraniczne_Przychody_dochod.ToString(FieldType.Grosze), _wizard._p_Przychody_zagraniczne_Przychody_dochod_Wrapper?.Validate()));
+			results.Add(new("Przychody:przychod", _wizard._p_Przychody_zagraniczne_Przychody_przychod.ToString(FieldType.Currency), _wizard._p_Przychody_zagraniczne_Przychody_przychod_Wrapper?.Validate()));
+			results.Add(new("Przychody:koszt", _wizard._p_Przychody_zagraniczne_Przychody_koszt.ToString(FieldType.Currency), _wizard._p_Przychody_zagraniczne_Przychody_koszt_Wrapper?.Validate()));
+			results.Add(new("Przychody:podatek", _wizard._p_Przychody_zagraniczne_Przychody_podatek.ToString(FieldType.Currency), _wizard._p_Przychody_zagraniczne_Przychody_podatek_Wrapper?.Validate()));
+			results.Add(new("Przychody:dochod", _wizard._p_Przychody_zagraniczne_Przychody_dochod.ToString(FieldType.Currency), _wizard._p_Przychody_zagraniczne_Przychody_dochod_Wrapper?.Validate()));
 			results.Add(new("Blokada", _wizard.P_Blokada_Visible));
 			return results;
 		}

@@ -188,19 +188,19 @@ namespace Model.WizardsWizard
       // question. That matches the five answers added to this question and none to the other.
       var qd = new QuestionDefinition("Nieruchomosci", @"Odpłatne zbycie nieruchomości i praw majątkowych za granicą", @"", _wizard.P_Nieruchomosci_Visible, 5);
       qd.AddAnswer(new AnswerDefinition("Nieruchomosci:przychod"
-        , _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_przychod.ToString(FieldType.Decimal)
+        , _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_przychod.ToString(FieldType.Currency)
         , @"Podaj kwotę przychodu po przeliczeniu na polskie złote:"
         , AnswerType.Decimal
         , @"W tym polu należy wpisać kwotę przychodu z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych za granicą, po przeliczeniu na polskie złote"
         , false, true));
       qd.AddAnswer(new AnswerDefinition("Nieruchomosci:koszt"
-        , _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_koszt.ToString(FieldType.Decimal)
+        , _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_koszt.ToString(FieldType.Currency)
         , @"Podaj kwotę kosztów po przeliczeniu na polskie złote:"
         , AnswerType.Decimal
         , @"W tym polu należy wpisać kwotę kosztów uzyskania przychodów z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych za granicą, po przeliczeniu na polskie złote"
         , false, true));
       qd.AddAnswer(new AnswerDefinition("Nieruchomosci:amortyzacja"
-        , _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_amortyzacja.ToString(FieldType.Decimal)
+        , _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_amortyzacja.ToString(FieldType.Currency)
         , @"Podaj kwotę odpisów amortyzacyjnych zapłaconych za granicą po przeliczeniu na polskie złote:"
         , AnswerType.Decimal
         , @"W tym polu należy wpisać kwotę odpisów amortyzacyjnych z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych za granicą, po przeliczeniu na polskie złote"
@@ -208,14 +208,14 @@ namespace Model.WizardsWizard
       // Unlike the other amounts, the help text for tax paid comes from the wrapper, and is null
       // if the wrapper is missing.
       qd.AddAnswer(new AnswerDefinition("Nieruchomosci:podatek"
-        , _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_podatek.ToString(FieldType.Decimal)
+        , _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_podatek.ToString(FieldType.Currency)
         , @"Podaj kwotę podatku zapłaconego za granicą po przeliczeniu na polskie złote:"
         , AnswerType.Decimal
         , ((NullableDecimalWrapperRead)_wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_podatek_Wrapper)?.GetHelp()
         , false, true));
       // The final boolean is false only for the computed income, unlike the editable amounts.
       qd.AddAnswer(new AnswerDefinition("Nieruchomosci:dochod"
-        , _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_dochod.ToString(FieldType.Decimal)
+        , _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_dochod.ToString(FieldType.Currency)
         , @"Obliczony dochód:"
         , AnswerType.Decimal
         , @"W tym polu zostanie wyliczony dochód z odpłatnego zbycia nieruchomości i praw majątkowych uzyskany za granicą"
@@ -241,19 +241,19 @@ namespace Model.WizardsWizard
         case "Nieruchomosci:przychod":
           // The parsed value is set before the raw user text. Both come from the same normalized
           // string.
-          _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_przychod = new NullableDecimal(FieldType.Decimal, value);
+          _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_przychod = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_przychod_user = value;
           break;
         case "Nieruchomosci:koszt":
-          _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_koszt = new NullableDecimal(FieldType.Decimal, value);
+          _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_koszt = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_koszt_user = value;
           break;
         case "Nieruchomosci:amortyzacja":
-          _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_amortyzacja = new NullableDecimal(FieldType.Decimal, value);
+          _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_amortyzacja = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_amortyzacja_user = value;
           break;
         case "Nieruchomosci:podatek":
-          _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_podatek = new NullableDecimal(FieldType.Decimal, value);
+          _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_podatek = new NullableDecimal(FieldType.Currency, value);
           _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_podatek_user = value;
           break;
         // Only the four editable fields are accepted. The computed income and unknown names throw
@@ -270,11 +270,11 @@ namespace Model.WizardsWizard
       var list = new List<AnswerUpdate>(9)
       {
       new AnswerUpdate(@"Nieruchomosci", _wizard.P_Nieruchomosci_Visible),
-      new AnswerUpdate(@"Nieruchomosci:przychod", _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_przychod.ToString(FieldType.Decimal), ((NullableDecimalWrapperRead)_wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_przychod_Wrapper)?.Validate()),
-      new AnswerUpdate(@"Nieruchomosci:koszt", _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_koszt.ToString(FieldType.Decimal), ((NullableDecimalWrapperRead)_wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_koszt_Wrapper)?.Validate()),
-      new AnswerUpdate(@"Nieruchomosci:amortyzacja", _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_amortyzacja.ToString(FieldType.Decimal), ((NullableDecimalWrapperRead)_wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_amortyzacja_Wrapper)?.Validate()),
-      new AnswerUpdate(@"Nieruchomosci:podatek", _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_podatek.ToString(FieldType.Decimal), ((NullableDecimalWrapperRead)_wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_podatek_Wrapper)?.Validate()),
-      new AnswerUpdate(@"Nieruchomosci:dochod", _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_dochod.ToString(FieldType.Decimal), _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_dochod_Wrapper?.Validate()),
+      new AnswerUpdate(@"Nieruchomosci:przychod", _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_przychod.ToString(FieldType.Currency), ((NullableDecimalWrapperRead)_wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_przychod_Wrapper)?.Validate()),
+      new AnswerUpdate(@"Nieruchomosci:koszt", _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_koszt.ToString(FieldType.Currency), ((NullableDecimalWrapperRead)_wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_koszt_Wrapper)?.Validate()),
+      new AnswerUpdate(@"Nieruchomosci:amortyzacja", _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_amortyzacja.ToString(FieldType.Currency), ((NullableDecimalWrapperRead)_wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_amortyzacja_Wrapper)?.Validate()),
+      new AnswerUpdate(@"Nieruchomosci:podatek", _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_podatek.ToString(FieldType.Currency), ((NullableDecimalWrapperRead)_wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_podatek_Wrapper)?.Validate()),
+      new AnswerUpdate(@"Nieruchomosci:dochod", _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_dochod.ToString(FieldType.Currency), _wizard._p_Zbycie_nieruchomosci_za_granica_Nieruchomosci_dochod_Wrapper?.Validate()),
       new AnswerUpdate(@"Blokada", _wizard.P_Blokada_Visible)
       };
       return list;

@@ -273,7 +273,7 @@ namespace Model.WizardsWizard
             {
                 // The monthly "due" group is shown only for Miesięcznie. It is mutually exclusive
                 // with the quarterly group, which requires Kwartalnie.
-                return _p_Zaliczki_na_podatek_Rozliczenie_Sposob == MiesięczneKwartalneOptional.Miesięcznie;
+                return _p_Zaliczki_na_podatek_Rozliczenie_Sposob == MiesięczneKwartalneOptional.Miesięczne;
             }
         }
         internal string P_Nalezne_zaliczki_na_podatek_DisplayText
@@ -563,7 +563,7 @@ namespace Model.WizardsWizard
                 // The quarterly "due" group is shown only for Kwartalnie. Its fields carry the
                 // same number suffixes as some monthly fields but are separate wrappers with their
                 // own values.
-                return _p_Zaliczki_na_podatek_Rozliczenie_Sposob == MiesięczneKwartalneOptional.Kwartalnie;
+                return _p_Zaliczki_na_podatek_Rozliczenie_Sposob == MiesięczneKwartalneOptional.Kwartalne;
             }
         }
         internal string P_Nalezne_zaliczki_na_podatek_kwartalnie_DisplayText
@@ -671,7 +671,7 @@ namespace Model.WizardsWizard
             {
                 // The sum is shown for any mode except Brak, so it also appears for an enum value
                 // other than the two valid modes. It is hidden only when Brak is chosen.
-                return _p_Zaliczki_na_podatek_Rozliczenie_Sposob != MiesięczneKwartalneOptional.Brak;
+                return _p_Zaliczki_na_podatek_Rozliczenie_Sposob != MiesięczneKwartalneOptional.None;
             }
         }
         internal string P_Nalezne_zaliczki_na_podatek_suma_DisplayText
@@ -698,7 +698,7 @@ namespace Model.WizardsWizard
             {
                 // The monthly "paid" group uses the same condition as the monthly "due" group, so
                 // both appear and disappear together.
-                return _p_Zaliczki_na_podatek_Rozliczenie_Sposob == MiesięczneKwartalneOptional.Miesięcznie;
+                return _p_Zaliczki_na_podatek_Rozliczenie_Sposob == MiesięczneKwartalneOptional.Miesięczne;
             }
         }
         internal string P_Zaplacone_zaliczki_na_podatek_DisplayText
@@ -1002,7 +1002,7 @@ namespace Model.WizardsWizard
             {
                 // The quarterly "paid" group is shown under the same condition as the quarterly
                 // "due" group.
-                return _p_Zaliczki_na_podatek_Rozliczenie_Sposob == MiesięczneKwartalneOptional.Kwartalnie;
+                return _p_Zaliczki_na_podatek_Rozliczenie_Sposob == MiesięczneKwartalneOptional.Kwartalne;
             }
         }
         internal string P_Zaplacone_zaliczki_na_podatek_kwartalnie_DisplayText
@@ -1127,7 +1127,7 @@ namespace Model.WizardsWizard
             get
             {
                 // The same rule as the "due" sum: this is hidden only for Brak.
-                return _p_Zaliczki_na_podatek_Rozliczenie_Sposob != MiesięczneKwartalneOptional.Brak;
+                return _p_Zaliczki_na_podatek_Rozliczenie_Sposob != MiesięczneKwartalneOptional.None;
             }
         }
         internal string P_Zaplacone_zaliczki_na_podatek_suma_DisplayText
@@ -1223,7 +1223,7 @@ namespace Model.WizardsWizard
             // Only Miesięcznie and Kwartalnie pass. Brak and any other enum value give the error,
             // and so does default when the wrapper is null, unless default happens to equal one of
             // those two.
-            if (_p_Zaliczki_na_podatek_Rozliczenie_Sposob is not MiesięczneKwartalneOptional.Miesięcznie and not MiesięczneKwartalneOptional.Kwartalnie)
+            if (_p_Zaliczki_na_podatek_Rozliczenie_Sposob is not MiesięczneKwartalneOptional.Miesięczne and not MiesięczneKwartalneOptional.Kwartalne)
             {
                 rede.Add($"Należy wybrać sposób w jaki zaliczki były odprowadzane");
             }

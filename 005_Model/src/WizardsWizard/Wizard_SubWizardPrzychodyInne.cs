@@ -302,11 +302,11 @@ namespace Model.WizardsWizard
             // The PIT/ZG answer gets its visibility from P_Przychod_zPITZG_Visible. The other four
             // answers pass false in the same position.
             var q_Przychod = new QuestionDefinition("Przychod", _wizard.P_Przychod_DisplayText, "", QuestionType.Zero);
-            q_Przychod.AddAnswer(new AnswerDefinition("Przychod:zPIT11_inne", _wizard._p_PrzychodyInne_Przychod_zPIT11_inne.ToString(FieldType.Money), $"Podaj kwotę innych przychodów{_wizard._p_PrzychodyInne_Przychod_zPIT11_inne_Wrapper?.WizardFormReference}:", AnswerType.Money, _wizard._p_PrzychodyInne_Przychod_zPIT11_inne_Wrapper?.GetHelp(), false, true));
-            q_Przychod.AddAnswer(new AnswerDefinition("Przychod:zPIT11_czescF", _wizard._p_PrzychodyInne_Przychod_zPIT11_czescF.ToString(FieldType.Money), $"Podaj kwotę z części F{_wizard._p_PrzychodyInne_Przychod_zPIT11_czescF_Wrapper?.WizardFormReference}:", AnswerType.Money, _wizard._p_PrzychodyInne_Przychod_zPIT11_czescF_Wrapper?.GetHelp(), false, true));
-            q_Przychod.AddAnswer(new AnswerDefinition("Przychod:zPIT40A11A", _wizard._p_PrzychodyInne_Przychod_zPIT40A11A.ToString(FieldType.Money), $"Podaj kwotę zasiłków pieniężnych z ubezpieczenia społecznego{_wizard._p_PrzychodyInne_Przychod_zPIT40A11A_Wrapper?.WizardFormReference}:", AnswerType.Money, _wizard._p_PrzychodyInne_Przychod_zPIT40A11A_Wrapper?.GetHelp(), false, true));
-            q_Przychod.AddAnswer(new AnswerDefinition("Przychod:zPITZG", _wizard._p_PrzychodyInne_Przychod_zPITZG.ToString(FieldType.Money), "Kwota przychodów z rent i emerytur, wykazana w załączniku PIT/ZG:", AnswerType.Money, _wizard._p_PrzychodyInne_Przychod_zPITZG_Wrapper?.GetHelp(), _wizard.P_Przychod_zPITZG_Visible, false, false));
-            q_Przychod.AddAnswer(new AnswerDefinition("Przychod:Suma", _wizard._p_PrzychodyInne_Przychod_Suma.ToString(FieldType.Money), "Całkowita kwota innych przychodów:", AnswerType.Money, _wizard._p_PrzychodyInne_Przychod_Suma_Wrapper?.GetHelp(), false, false));
+            q_Przychod.AddAnswer(new AnswerDefinition("Przychod:zPIT11_inne", _wizard._p_PrzychodyInne_Przychod_zPIT11_inne.ToString(FieldType.Currency), $"Podaj kwotę innych przychodów{_wizard._p_PrzychodyInne_Przychod_zPIT11_inne_Wrapper?.WizardFormReference}:", AnswerType.Decimal, _wizard._p_PrzychodyInne_Przychod_zPIT11_inne_Wrapper?.GetHelp(), false, true));
+            q_Przychod.AddAnswer(new AnswerDefinition("Przychod:zPIT11_czescF", _wizard._p_PrzychodyInne_Przychod_zPIT11_czescF.ToString(FieldType.Currency), $"Podaj kwotę z części F{_wizard._p_PrzychodyInne_Przychod_zPIT11_czescF_Wrapper?.WizardFormReference}:", AnswerType.Decimal, _wizard._p_PrzychodyInne_Przychod_zPIT11_czescF_Wrapper?.GetHelp(), false, true));
+            q_Przychod.AddAnswer(new AnswerDefinition("Przychod:zPIT40A11A", _wizard._p_PrzychodyInne_Przychod_zPIT40A11A.ToString(FieldType.Currency), $"Podaj kwotę zasiłków pieniężnych z ubezpieczenia społecznego{_wizard._p_PrzychodyInne_Przychod_zPIT40A11A_Wrapper?.WizardFormReference}:", AnswerType.Decimal, _wizard._p_PrzychodyInne_Przychod_zPIT40A11A_Wrapper?.GetHelp(), false, true));
+            q_Przychod.AddAnswer(new AnswerDefinition("Przychod:zPITZG", _wizard._p_PrzychodyInne_Przychod_zPITZG.ToString(FieldType.Currency), "Kwota przychodów z rent i emerytur, wykazana w załączniku PIT/ZG:", AnswerType.Decimal, _wizard._p_PrzychodyInne_Przychod_zPITZG_Wrapper?.GetHelp(), _wizard.P_Przychod_zPITZG_Visible, false, false));
+            q_Przychod.AddAnswer(new AnswerDefinition("Przychod:Suma", _wizard._p_PrzychodyInne_Przychod_Suma.ToString(FieldType.Currency), "Całkowita kwota innych przychodów:", AnswerType.Decimal, _wizard._p_PrzychodyInne_Przychod_Suma_Wrapper?.GetHelp(), false, false));
 
             questions.Add(q_Przychod);
 
@@ -324,15 +324,15 @@ namespace Model.WizardsWizard
                 case "Przychod:zPIT11_inne":
                     // The parsed amount is set before the user text, and both come from the same
                     // normalised value.
-                    _wizard._p_PrzychodyInne_Przychod_zPIT11_inne = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_PrzychodyInne_Przychod_zPIT11_inne = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PrzychodyInne_Przychod_zPIT11_inne_user = value;
                     break;
                 case "Przychod:zPIT11_czescF":
-                    _wizard._p_PrzychodyInne_Przychod_zPIT11_czescF = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_PrzychodyInne_Przychod_zPIT11_czescF = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PrzychodyInne_Przychod_zPIT11_czescF_user = value;
                     break;
                 case "Przychod:zPIT40A11A":
-                    _wizard._p_PrzychodyInne_Przychod_zPIT40A11A = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_PrzychodyInne_Przychod_zPIT40A11A = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_PrzychodyInne_Przychod_zPIT40A11A_user = value;
                     break;
                 default:
@@ -350,11 +350,11 @@ namespace Model.WizardsWizard
             var answerUpdates = new List<AnswerUpdate>(9) // Asynchroniczna aktualizacja spowoduje desynchronizację i skoki kursora
             {
                 new AnswerUpdate("Przychod"),
-                new AnswerUpdate("Przychod:zPIT11_inne", _wizard._p_PrzychodyInne_Przychod_zPIT11_inne.ToString(FieldType.Money), _wizard._p_PrzychodyInne_Przychod_zPIT11_inne_Wrapper?.Validate()),
-                new AnswerUpdate("Przychod:zPIT11_czescF", _wizard._p_PrzychodyInne_Przychod_zPIT11_czescF.ToString(FieldType.Money), _wizard._p_PrzychodyInne_Przychod_zPIT11_czescF_Wrapper?.Validate()),
-                new AnswerUpdate("Przychod:zPIT40A11A", _wizard._p_PrzychodyInne_Przychod_zPIT40A11A.ToString(FieldType.Money), _wizard._p_PrzychodyInne_Przychod_zPIT40A11A_Wrapper?.Validate()),
-                new AnswerUpdate("Przychod:zPITZG", _wizard._p_PrzychodyInne_Przychod_zPITZG.ToString(FieldType.Money), _wizard.P_Przychod_zPITZG_Visible, _wizard._p_PrzychodyInne_Przychod_zPITZG_Wrapper?.Validate()),
-                new AnswerUpdate("Przychod:Suma", _wizard._p_PrzychodyInne_Przychod_Suma.ToString(FieldType.Money), _wizard._p_PrzychodyInne_Przychod_Suma_Wrapper?.Validate()),
+                new AnswerUpdate("Przychod:zPIT11_inne", _wizard._p_PrzychodyInne_Przychod_zPIT11_inne.ToString(FieldType.Currency), _wizard._p_PrzychodyInne_Przychod_zPIT11_inne_Wrapper?.Validate()),
+                new AnswerUpdate("Przychod:zPIT11_czescF", _wizard._p_PrzychodyInne_Przychod_zPIT11_czescF.ToString(FieldType.Currency), _wizard._p_PrzychodyInne_Przychod_zPIT11_czescF_Wrapper?.Validate()),
+                new AnswerUpdate("Przychod:zPIT40A11A", _wizard._p_PrzychodyInne_Przychod_zPIT40A11A.ToString(FieldType.Currency), _wizard._p_PrzychodyInne_Przychod_zPIT40A11A_Wrapper?.Validate()),
+                new AnswerUpdate("Przychod:zPITZG", _wizard._p_PrzychodyInne_Przychod_zPITZG.ToString(FieldType.Currency), _wizard.P_Przychod_zPITZG_Visible, _wizard._p_PrzychodyInne_Przychod_zPITZG_Wrapper?.Validate()),
+                new AnswerUpdate("Przychod:Suma", _wizard._p_PrzychodyInne_Przychod_Suma.ToString(FieldType.Currency), _wizard._p_PrzychodyInne_Przychod_Suma_Wrapper?.Validate()),
             };
 
             return answerUpdates;

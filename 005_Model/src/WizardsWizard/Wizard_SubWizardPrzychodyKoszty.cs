@@ -251,9 +251,9 @@ namespace Model.WizardsWizard
             // The zPL label ends with the wrapper's form reference and a colon. The zZG and Suma
             // labels already carry their own colon.
             var q_Czy = new QuestionDefinition("Czy", _wizard.P_Czy_DisplayText, "", QuestionType.Three);
-            q_Czy.AddAnswer(new AnswerDefinition("Czy:zPL", _wizard._p_Przychody_Czy_zPL.ToString(FieldType.Money), $"{_wizard.P_Czy_zPL_DisplayText}{_wizard._p_Przychody_Czy_zPL_Wrapper?.WizardFormReference}:", AnswerType.Money, _wizard._p_Przychody_Czy_zPL_Wrapper?.GetHelp(), false, true));
-            q_Czy.AddAnswer(new AnswerDefinition("Czy:zZG", _wizard._p_Przychody_Czy_zZG.ToString(FieldType.Money), _wizard.P_Czy_zZG_DisplayText, AnswerType.Money, _wizard._p_Przychody_Czy_zZG_Wrapper?.GetHelp(), _wizard.P_Czy_zZG_Visible, false, false));
-            q_Czy.AddAnswer(new AnswerDefinition("Czy:Suma", _wizard._p_Przychody_Czy_Suma.ToString(FieldType.Money), _wizard.P_Czy_Suma_DisplayText, AnswerType.Money, _wizard._p_Przychody_Czy_Suma_Wrapper?.GetHelp(), false, false));
+            q_Czy.AddAnswer(new AnswerDefinition("Czy:zPL", _wizard._p_Przychody_Czy_zPL.ToString(FieldType.Currency), $"{_wizard.P_Czy_zPL_DisplayText}{_wizard._p_Przychody_Czy_zPL_Wrapper?.WizardFormReference}:", AnswerType.Decimal, _wizard._p_Przychody_Czy_zPL_Wrapper?.GetHelp(), false, true));
+            q_Czy.AddAnswer(new AnswerDefinition("Czy:zZG", _wizard._p_Przychody_Czy_zZG.ToString(FieldType.Currency), _wizard.P_Czy_zZG_DisplayText, AnswerType.Decimal, _wizard._p_Przychody_Czy_zZG_Wrapper?.GetHelp(), _wizard.P_Czy_zZG_Visible, false, false));
+            q_Czy.AddAnswer(new AnswerDefinition("Czy:Suma", _wizard._p_Przychody_Czy_Suma.ToString(FieldType.Currency), _wizard.P_Czy_Suma_DisplayText, AnswerType.Decimal, _wizard._p_Przychody_Czy_Suma_Wrapper?.GetHelp(), false, false));
 
             questions.Add(q_Czy);
 
@@ -269,7 +269,7 @@ namespace Model.WizardsWizard
             switch (name)
             {
                 case "Czy:zPL":
-                    _wizard._p_Przychody_Czy_zPL = new NullableDecimal(FieldType.Money, value);
+                    _wizard._p_Przychody_Czy_zPL = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Przychody_Czy_zPL_user = value;
                     break;
                 default:
@@ -287,9 +287,9 @@ namespace Model.WizardsWizard
             var answerUpdates = new List<AnswerUpdate>(7) // Asynchroniczna aktualizacja spowoduje desynchronizację i skoki kursora
             {
                 new AnswerUpdate("Czy"),
-                new AnswerUpdate("Czy:zPL", _wizard._p_Przychody_Czy_zPL.ToString(FieldType.Money), _wizard._p_Przychody_Czy_zPL_Wrapper?.Validate()),
-                new AnswerUpdate("Czy:zZG", _wizard._p_Przychody_Czy_zZG.ToString(FieldType.Money), _wizard.P_Czy_zZG_Visible, _wizard._p_Przychody_Czy_zZG_Wrapper?.Validate()),
-                new AnswerUpdate("Czy:Suma", _wizard._p_Przychody_Czy_Suma.ToString(FieldType.Money), _wizard._p_Przychody_Czy_Suma_Wrapper?.Validate()),
+                new AnswerUpdate("Czy:zPL", _wizard._p_Przychody_Czy_zPL.ToString(FieldType.Currency), _wizard._p_Przychody_Czy_zPL_Wrapper?.Validate()),
+                new AnswerUpdate("Czy:zZG", _wizard._p_Przychody_Czy_zZG.ToString(FieldType.Currency), _wizard.P_Czy_zZG_Visible, _wizard._p_Przychody_Czy_zZG_Wrapper?.Validate()),
+                new AnswerUpdate("Czy:Suma", _wizard._p_Przychody_Czy_Suma.ToString(FieldType.Currency), _wizard._p_Przychody_Czy_Suma_Wrapper?.Validate()),
             };
 
             return answerUpdates;

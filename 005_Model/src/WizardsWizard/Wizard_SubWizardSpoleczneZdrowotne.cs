@@ -270,15 +270,15 @@ public class QuestionForm_SubWizardSpoleczneZdrowotne_Odliczenie : AQuestionForm
         var qf_Kwoty = new QuestionDefinition("Kwoty", _wizard.P_Kwoty_DisplayText, "", 5);
         // The employer-statement amount has no visibility argument, unlike the three optional
         // amounts that follow.
-        qf_Kwoty.AddAnswer(new AnswerDefinition("Kwoty:zPIT11", _wizard._p_Odliczenie_Kwoty_zPIT11.ToString(FieldType.ModelOwy), _wizard.P_Kwoty_zPIT11_DisplayText + _wizard._p_Odliczenie_Kwoty_zPIT11_Wrapper?.WizardFormReference + ":"
+        qf_Kwoty.AddAnswer(new AnswerDefinition("Kwoty:zPIT11", _wizard._p_Odliczenie_Kwoty_zPIT11.ToString(FieldType.Currency), _wizard.P_Kwoty_zPIT11_DisplayText + _wizard._p_Odliczenie_Kwoty_zPIT11_Wrapper?.WizardFormReference + ":"
             , AnswerType.Decimal, _wizard._p_Odliczenie_Kwoty_zPIT11_Wrapper?.GetHelp(), false, true));
-        qf_Kwoty.AddAnswer(new AnswerDefinition("Kwoty:zPIT11_26E", _wizard._p_Odliczenie_Kwoty_zPIT11_26E.ToString(FieldType.ModelOwy), _wizard.P_Kwoty_zPIT11_26E_DisplayText + _wizard._p_Odliczenie_Kwoty_zPIT11_26E_Wrapper?.WizardFormReference + ":"
+        qf_Kwoty.AddAnswer(new AnswerDefinition("Kwoty:zPIT11_26E", _wizard._p_Odliczenie_Kwoty_zPIT11_26E.ToString(FieldType.Currency), _wizard.P_Kwoty_zPIT11_26E_DisplayText + _wizard._p_Odliczenie_Kwoty_zPIT11_26E_Wrapper?.WizardFormReference + ":"
             , AnswerType.Decimal, _wizard._p_Odliczenie_Kwoty_zPIT11_26E_Wrapper?.GetHelp(), _wizard.P_Kwoty_zPIT11_26E_Visible, false, true));
-        qf_Kwoty.AddAnswer(new AnswerDefinition("Kwoty:zPIT11_nieodliczane", _wizard._p_Odliczenie_Kwoty_zPIT11_nieodliczane.ToString(FieldType.ModelOwy), _wizard.P_Kwoty_zPIT11_nieodliczane_DisplayText + _wizard._p_Odliczenie_Kwoty_zPIT11_nieodliczane_Wrapper?.WizardFormReference + ":"
+        qf_Kwoty.AddAnswer(new AnswerDefinition("Kwoty:zPIT11_nieodliczane", _wizard._p_Odliczenie_Kwoty_zPIT11_nieodliczane.ToString(FieldType.Currency), _wizard.P_Kwoty_zPIT11_nieodliczane_DisplayText + _wizard._p_Odliczenie_Kwoty_zPIT11_nieodliczane_Wrapper?.WizardFormReference + ":"
             , AnswerType.Decimal, _wizard._p_Odliczenie_Kwoty_zPIT11_nieodliczane_Wrapper?.GetHelp(), _wizard.P_Kwoty_zPIT11_nieodliczane_Visible, false, true));
-        qf_Kwoty.AddAnswer(new AnswerDefinition("Kwoty:zDG", _wizard._p_Odliczenie_Kwoty_zDG.ToString(FieldType.ModelOwy), _wizard.P_Kwoty_zDG_DisplayText, AnswerType.Decimal, _wizard._p_Odliczenie_Kwoty_zDG_Wrapper?.GetHelp(), _wizard.P_Kwoty_zDG_Visible, false, true));
+        qf_Kwoty.AddAnswer(new AnswerDefinition("Kwoty:zDG", _wizard._p_Odliczenie_Kwoty_zDG.ToString(FieldType.Currency), _wizard.P_Kwoty_zDG_DisplayText, AnswerType.Decimal, _wizard._p_Odliczenie_Kwoty_zDG_Wrapper?.GetHelp(), _wizard.P_Kwoty_zDG_Visible, false, true));
         // The deductible total is displayed but has no handler in SetValue and cannot be edited.
-        qf_Kwoty.AddAnswer(new AnswerDefinition("Kwoty:Odliczenie", _wizard._p_Odliczenie_Kwoty_Odliczenie.ToString(FieldType.ModelOwy), "Kwota możliwa do odliczenia:", AnswerType.Decimal, _wizard._p_Odliczenie_Kwoty_Odliczenie_Wrapper?.GetHelp(), false, false));
+        qf_Kwoty.AddAnswer(new AnswerDefinition("Kwoty:Odliczenie", _wizard._p_Odliczenie_Kwoty_Odliczenie.ToString(FieldType.Currency), "Kwota możliwa do odliczenia:", AnswerType.Decimal, _wizard._p_Odliczenie_Kwoty_Odliczenie_Wrapper?.GetHelp(), false, false));
 
         qf.Add(qf_Kwoty);
 
@@ -295,19 +295,19 @@ public class QuestionForm_SubWizardSpoleczneZdrowotne_Odliczenie : AQuestionForm
             case "Kwoty:zPIT11":
                 // The parsed value and the user text are written as a pair. GetUserValue later
                 // returns the text, and the form shows the parsed value.
-                _wizard._p_Odliczenie_Kwoty_zPIT11 = new NullableDecimal(FieldType.ModelOwy, value);
+                _wizard._p_Odliczenie_Kwoty_zPIT11 = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Odliczenie_Kwoty_zPIT11_user = value;
                 break;
             case "Kwoty:zPIT11_26E":
-                _wizard._p_Odliczenie_Kwoty_zPIT11_26E = new NullableDecimal(FieldType.ModelOwy, value);
+                _wizard._p_Odliczenie_Kwoty_zPIT11_26E = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Odliczenie_Kwoty_zPIT11_26E_user = value;
                 break;
             case "Kwoty:zPIT11_nieodliczane":
-                _wizard._p_Odliczenie_Kwoty_zPIT11_nieodliczane = new NullableDecimal(FieldType.ModelOwy, value);
+                _wizard._p_Odliczenie_Kwoty_zPIT11_nieodliczane = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Odliczenie_Kwoty_zPIT11_nieodliczane_user = value;
                 break;
             case "Kwoty:zDG":
-                _wizard._p_Odliczenie_Kwoty_zDG = new NullableDecimal(FieldType.ModelOwy, value);
+                _wizard._p_Odliczenie_Kwoty_zDG = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_Odliczenie_Kwoty_zDG_user = value;
                 break;
             default:
@@ -324,13 +324,13 @@ public class QuestionForm_SubWizardSpoleczneZdrowotne_Odliczenie : AQuestionForm
         // The update list re-sends every field with freshly evaluated visibility. A positive
         // amount entered in one field can keep that field shown even when its flag is off.
         list.Add(new AnswerUpdate("Kwoty"));
-        list.Add(new AnswerUpdate("Kwoty:zPIT11", _wizard._p_Odliczenie_Kwoty_zPIT11.ToString(FieldType.ModelOwy), _wizard._p_Odliczenie_Kwoty_zPIT11_Wrapper?.Validate()));
-        list.Add(new AnswerUpdate("Kwoty:zPIT11_26E", _wizard._p_Odliczenie_Kwoty_zPIT11_26E.ToString(FieldType.ModelOwy), _wizard.P_Kwoty_zPIT11_26E_Visible, _wizard._p_Odliczenie_Kwoty_zPIT11_26E_Wrapper?.Validate()));
-        list.Add(new AnswerUpdate("Kwoty:zPIT11_nieodliczane", _wizard._p_Odliczenie_Kwoty_zPIT11_nieodliczane.ToString(FieldType.ModelOwy), _wizard.P_Kwoty_zPIT11_nieodliczane_Visible, _wizard._p_Odliczenie_Kwoty_zPIT11_nieodliczane_Wrapper?.Validate()));
-        list.Add(new AnswerUpdate("Kwoty:zDG", _wizard._p_Odliczenie_Kwoty_zDG.ToString(FieldType.ModelOwy), _wizard.P_Kwoty_zDG_Visible, _wizard._p_Odliczenie_Kwoty_zDG_Wrapper?.Validate()));
+        list.Add(new AnswerUpdate("Kwoty:zPIT11", _wizard._p_Odliczenie_Kwoty_zPIT11.ToString(FieldType.Currency), _wizard._p_Odliczenie_Kwoty_zPIT11_Wrapper?.Validate()));
+        list.Add(new AnswerUpdate("Kwoty:zPIT11_26E", _wizard._p_Odliczenie_Kwoty_zPIT11_26E.ToString(FieldType.Currency), _wizard.P_Kwoty_zPIT11_26E_Visible, _wizard._p_Odliczenie_Kwoty_zPIT11_26E_Wrapper?.Validate()));
+        list.Add(new AnswerUpdate("Kwoty:zPIT11_nieodliczane", _wizard._p_Odliczenie_Kwoty_zPIT11_nieodliczane.ToString(FieldType.Currency), _wizard.P_Kwoty_zPIT11_nieodliczane_Visible, _wizard._p_Odliczenie_Kwoty_zPIT11_nieodliczane_Wrapper?.Validate()));
+        list.Add(new AnswerUpdate("Kwoty:zDG", _wizard._p_Odliczenie_Kwoty_zDG.ToString(FieldType.Currency), _wizard.P_Kwoty_zDG_Visible, _wizard._p_Odliczenie_Kwoty_zDG_Wrapper?.Validate()));
         // The deductible total has no case in the switch above. It can only be refreshed here,
         // never set by the user.
-        list.Add(new AnswerUpdate("Kwoty:Odliczenie", _wizard._p_Odliczenie_Kwoty_Odliczenie.ToString(FieldType.ModelOwy), _wizard._p_Odliczenie_Kwoty_Odliczenie_Wrapper?.Validate()));
+        list.Add(new AnswerUpdate("Kwoty:Odliczenie", _wizard._p_Odliczenie_Kwoty_Odliczenie.ToString(FieldType.Currency), _wizard._p_Odliczenie_Kwoty_Odliczenie_Wrapper?.Validate()));
         return list;
     }
 

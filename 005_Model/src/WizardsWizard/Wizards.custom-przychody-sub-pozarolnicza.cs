@@ -120,7 +120,7 @@ namespace Model.WizardsWizard
 
 		/// <summary>
 		/// When the wrapper is absent this yields NullableDecimal.Empty rather than null, so
-		/// ToString(FieldType.Decimal) is always callable on the result.
+		/// ToString(FieldType.Currency) is always callable on the result.
 		/// </summary>
 		internal NullableDecimal _p_Przychody_Czy_zPITB
         {
@@ -435,20 +435,20 @@ namespace Model.WizardsWizard
 
 			QuestionDefinition qd_Czy = new QuestionDefinition("Czy", _wizard.P_Czy_DisplayText, "", 5);
 
-			qd_Czy.AddAnswer(new AnswerDefinition("Czy:zPITB", _wizard._p_Przychody_Czy_zPITB.ToString(FieldType.Decimal), _wizard.P_Czy_zPITB_DisplayText, AnswerType.Radio, _wizard._p_Przychody_Czy_zPITB_Wrapper?.GetHelp(), false, false));
-			qd_Czy.AddAnswer(new AnswerDefinition("Czy:zPITZG", _wizard._p_Przychody_Czy_zPITZG.ToString(FieldType.Decimal), _wizard.P_Czy_zPITZG_DisplayText, AnswerType.Radio, _wizard._p_Przychody_Czy_zPITZG_Wrapper?.GetHelp(), _wizard.P_Czy_zPITZG_Visible, false, false));
-			qd_Czy.AddAnswer(new AnswerDefinition("Czy:UlgaPowrot", _wizard._p_Przychody_Czy_UlgaPowrot.ToString(), _wizard.P_Czy_UlgaPowrot_DisplayText, AnswerType.CheckBox, _wizard._p_Przychody_Czy_UlgaPowrot_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaPowrot_Visible, false, true));
-			qd_Czy.AddAnswer(new AnswerDefinition("Czy:UlgaRodziny", _wizard._p_Przychody_Czy_UlgaRodziny.ToString(), _wizard.P_Czy_UlgaRodziny_DisplayText, AnswerType.CheckBox, _wizard._p_Przychody_Czy_UlgaRodziny_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaRodziny_Visible, false, true));
-			qd_Czy.AddAnswer(new AnswerDefinition("Czy:UlgaSenior", _wizard._p_Przychody_Czy_UlgaSenior.ToString(), _wizard.P_Czy_UlgaSenior_DisplayText, AnswerType.CheckBox, _wizard._p_Przychody_Czy_UlgaSenior_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaSenior_Visible, false, true));
+			qd_Czy.AddAnswer(new AnswerDefinition("Czy:zPITB", _wizard._p_Przychody_Czy_zPITB.ToString(FieldType.Currency), _wizard.P_Czy_zPITB_DisplayText, AnswerType.Radio, _wizard._p_Przychody_Czy_zPITB_Wrapper?.GetHelp(), false, false));
+			qd_Czy.AddAnswer(new AnswerDefinition("Czy:zPITZG", _wizard._p_Przychody_Czy_zPITZG.ToString(FieldType.Currency), _wizard.P_Czy_zPITZG_DisplayText, AnswerType.Radio, _wizard._p_Przychody_Czy_zPITZG_Wrapper?.GetHelp(), _wizard.P_Czy_zPITZG_Visible, false, false));
+			qd_Czy.AddAnswer(new AnswerDefinition("Czy:UlgaPowrot", _wizard._p_Przychody_Czy_UlgaPowrot.ToString(), _wizard.P_Czy_UlgaPowrot_DisplayText, AnswerType.Checkbox, _wizard._p_Przychody_Czy_UlgaPowrot_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaPowrot_Visible, false, true));
+			qd_Czy.AddAnswer(new AnswerDefinition("Czy:UlgaRodziny", _wizard._p_Przychody_Czy_UlgaRodziny.ToString(), _wizard.P_Czy_UlgaRodziny_DisplayText, AnswerType.Checkbox, _wizard._p_Przychody_Czy_UlgaRodziny_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaRodziny_Visible, false, true));
+			qd_Czy.AddAnswer(new AnswerDefinition("Czy:UlgaSenior", _wizard._p_Przychody_Czy_UlgaSenior.ToString(), _wizard.P_Czy_UlgaSenior_DisplayText, AnswerType.Checkbox, _wizard._p_Przychody_Czy_UlgaSenior_Wrapper?.GetHelp(), _wizard.P_Czy_UlgaSenior_Visible, false, true));
 
 			questions.Add(qd_Czy);
 
 			QuestionDefinition qd_PrzychodyRazem = new QuestionDefinition("PrzychodyRazem", _wizard.P_PrzychodyRazem_DisplayText, "", 4);
 
-			qd_PrzychodyRazem.AddAnswer(new AnswerDefinition("PrzychodyRazem:Recznie", _wizard._p_Przychody_PrzychodyRazem_Recznie.ToString(), _wizard.P_PrzychodyRazem_Recznie_DisplayText, AnswerType.CheckBox, _wizard._p_Przychody_PrzychodyRazem_Recznie_Wrapper?.GetHelp(), false, true));
-			qd_PrzychodyRazem.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodZwolnionyRecznie", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie.ToString(FieldType.Decimal), _wizard.P_PrzychodyRazem_PrzychodZwolnionyRecznie_DisplayText, AnswerType.Radio, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_PrzychodZwolnionyRecznie_Visible, false, true));
-			qd_PrzychodyRazem.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodZwolniony", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony.ToString(FieldType.Decimal), _wizard.P_PrzychodyRazem_PrzychodZwolniony_DisplayText, AnswerType.Radio, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, false, false));
-			qd_PrzychodyRazem.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.ToString(FieldType.Decimal), _wizard.P_PrzychodyRazem_PrzychodOpodatkowany_DisplayText, AnswerType.Radio, _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.GetHelp(), false, false));
+			qd_PrzychodyRazem.AddAnswer(new AnswerDefinition("PrzychodyRazem:Recznie", _wizard._p_Przychody_PrzychodyRazem_Recznie.ToString(), _wizard.P_PrzychodyRazem_Recznie_DisplayText, AnswerType.Checkbox, _wizard._p_Przychody_PrzychodyRazem_Recznie_Wrapper?.GetHelp(), false, true));
+			qd_PrzychodyRazem.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodZwolnionyRecznie", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_PrzychodZwolnionyRecznie_DisplayText, AnswerType.Radio, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_PrzychodZwolnionyRecznie_Visible, false, true));
+			qd_PrzychodyRazem.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodZwolniony", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_PrzychodZwolniony_DisplayText, AnswerType.Radio, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony_Wrapper?.GetHelp(), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, false, false));
+			qd_PrzychodyRazem.AddAnswer(new AnswerDefinition("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_PrzychodOpodatkowany_DisplayText, AnswerType.Radio, _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.GetHelp(), false, false));
 
 			questions.Add(qd_PrzychodyRazem);
 
@@ -485,7 +485,7 @@ namespace Model.WizardsWizard
 				case "PrzychodyRazem:PrzychodZwolnionyRecznie":
 					// The parsed value is stored first and the raw string second. The raw string
 					// is stored after the upper-case/trim step, not as originally passed in.
-					_wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie = new NullableDecimal(FieldType.Decimal, value);
+					_wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie = new NullableDecimal(FieldType.Currency, value);
 					_wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie_user = value;
 					break;
 
@@ -506,8 +506,8 @@ namespace Model.WizardsWizard
 
 			answerUpdates.Add(new AnswerUpdate("Czy"));
 
-			answerUpdates.Add(new AnswerUpdate("Czy:zPITB", _wizard._p_Przychody_Czy_zPITB.ToString(FieldType.Decimal), _wizard._p_Przychody_Czy_zPITB_Wrapper?.Validate()));
-			answerUpdates.Add(new AnswerUpdate("Czy:zPITZG", _wizard._p_Przychody_Czy_zPITZG.ToString(FieldType.Decimal), _wizard.P_Czy_zPITZG_Visible, _wizard._p_Przychody_Czy_zPITZG_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("Czy:zPITB", _wizard._p_Przychody_Czy_zPITB.ToString(FieldType.Currency), _wizard._p_Przychody_Czy_zPITB_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("Czy:zPITZG", _wizard._p_Przychody_Czy_zPITZG.ToString(FieldType.Currency), _wizard.P_Czy_zPITZG_Visible, _wizard._p_Przychody_Czy_zPITZG_Wrapper?.Validate()));
 			answerUpdates.Add(new AnswerUpdate("Czy:UlgaPowrot", _wizard._p_Przychody_Czy_UlgaPowrot.ToString(), _wizard.P_Czy_UlgaPowrot_Visible, _wizard._p_Przychody_Czy_UlgaPowrot_Wrapper?.Validate()));
 			answerUpdates.Add(new AnswerUpdate("Czy:UlgaRodziny", _wizard._p_Przychody_Czy_UlgaRodziny.ToString(), _wizard.P_Czy_UlgaRodziny_Visible, _wizard._p_Przychody_Czy_UlgaRodziny_Wrapper?.Validate()));
 			answerUpdates.Add(new AnswerUpdate("Czy:UlgaSenior", _wizard._p_Przychody_Czy_UlgaSenior.ToString(), _wizard.P_Czy_UlgaSenior_Visible, _wizard._p_Przychody_Czy_UlgaSenior_Wrapper?.Validate()));
@@ -517,9 +517,9 @@ namespace Model.WizardsWizard
 			answerUpdates.Add(new AnswerUpdate("PrzychodyRazem:Recznie", _wizard._p_Przychody_PrzychodyRazem_Recznie.ToString(), _wizard._p_Przychody_PrzychodyRazem_Recznie_Wrapper?.Validate()));
 			// Visibility is re-sent so the client can swap between the manual and computed exempt
 			// fields after Recznie changes.
-			answerUpdates.Add(new AnswerUpdate("PrzychodyRazem:PrzychodZwolnionyRecznie", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie.ToString(FieldType.Decimal), _wizard.P_PrzychodyRazem_PrzychodZwolnionyRecznie_Visible, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie_Wrapper?.Validate()));
-			answerUpdates.Add(new AnswerUpdate("PrzychodyRazem:PrzychodZwolniony", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony.ToString(FieldType.Decimal), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony_Wrapper?.Validate()));
-			answerUpdates.Add(new AnswerUpdate("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.ToString(FieldType.Decimal), _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("PrzychodyRazem:PrzychodZwolnionyRecznie", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_PrzychodZwolnionyRecznie_Visible, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolnionyRecznie_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("PrzychodyRazem:PrzychodZwolniony", _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony.ToString(FieldType.Currency), _wizard.P_PrzychodyRazem_PrzychodZwolniony_Visible, _wizard._p_Przychody_PrzychodyRazem_PrzychodZwolniony_Wrapper?.Validate()));
+			answerUpdates.Add(new AnswerUpdate("PrzychodyRazem:PrzychodOpodatkowany", _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.ToString(FieldType.Currency), _wizard._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany_Wrapper?.Validate()));
 
             return answerUpdates;
         }

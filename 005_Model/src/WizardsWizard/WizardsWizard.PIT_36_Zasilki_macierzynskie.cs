@@ -62,45 +62,45 @@ namespace Model.WizardsWizard
 			List<QuestionDefinition> _questionList = new List<QuestionDefinition>(8);
 			QuestionDefinition _question;
 			_question = new QuestionDefinition("ZasilkiMacierzynskie", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich (Melsarel)", "", this._wizard.P_ZasilkiMacierzynskie_Visible, 2);
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskie:133_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_133_zPIT11_mac.ToString(FieldType.Money), "Podaj sumę kwot przychodów: (PIT-11 poz. 81)", AnswerType.Line, Model.Forms.PIT_36._field_p_133_zPIT11_mac.Help, false, true));
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskie:128_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_128_zPIT11_mac.ToString(FieldType.Rate), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 83)", AnswerType.Line, Model.Forms.PIT_36._field_p_128_zPIT11_mac.Help, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskie:133_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_133_zPIT11_mac.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 81)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_133_zPIT11_mac.Help, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskie:128_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_128_zPIT11_mac.ToString(FieldType.Percent), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 83)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_128_zPIT11_mac.Help, false, true));
 			_questionList.Add(_question);
 			_question = new QuestionDefinition("ZasilkiMacierzynskieMlody", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, do ukończenia 26. roku życia (Melsarel)", "", this._wizard.P_ZasilkiMacierzynskieMlody_Visible, 3);
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMlody:133_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_133_zPIT11_mac_26.ToString(FieldType.Money), "Podaj sumę kwot przychodów: (PIT-11 poz. 84)", AnswerType.Line, Model.Forms.PIT_36._field_p_133_zPIT11_mac_26.Help, false, true));
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMlody:128_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_128_zPIT11_mac_26.ToString(FieldType.Rate), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 86)", AnswerType.Line, Model.Forms.PIT_36._field_p_128_zPIT11_mac_26.Help, false, true));
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMlody:73_zPIT11", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_73_zPIT11.ToString(FieldType.Money), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 113)", AnswerType.Line, Model.Forms.PIT_36._field_p_73_zPIT11.Help, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMlody:133_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_133_zPIT11_mac_26.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 84)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_133_zPIT11_mac_26.Help, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMlody:128_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_128_zPIT11_mac_26.ToString(FieldType.Percent), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 86)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_128_zPIT11_mac_26.Help, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMlody:73_zPIT11", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_73_zPIT11.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 113)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_73_zPIT11.Help, false, true));
 			_questionList.Add(_question);
 			_question = new QuestionDefinition("ZasilkiMacierzynskieSenior", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, dla seniorów (Melsarel)", "", this._wizard.P_ZasilkiMacierzynskieSenior_Visible, 4);
 			// Unlike the standard and under-26 questions, each senior answer also carries its own
 			// visibility flag. Single fields can therefore be hidden while the senior question
 			// itself stays visible.
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieSenior:133_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_E.ToString(FieldType.Money), "Podaj sumę kwot przychodów: (PIT-11 poz. 87)", AnswerType.Line, Model.Forms.PIT_36._field_p_133_zPIT11_mac_E.Help, this._wizard.P_ZasilkiMacierzynskieSenior_133_zPIT11_mac_E_Visible, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieSenior:133_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_E.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 87)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_133_zPIT11_mac_E.Help, this._wizard.P_ZasilkiMacierzynskieSenior_133_zPIT11_mac_E_Visible, false, true));
 			// Help for this answer comes from the wizard's own PIT_36 instance, not from the
 			// static field help used elsewhere. Keep that source if the text is moved.
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieSenior:133_zPIT11_mac_Ez", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_Ez.ToString(FieldType.Money), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 87)", AnswerType.Line, this._wizard._p_PIT_36._field_p_133_zPIT11_mac_Ez_Help, this._wizard.P_ZasilkiMacierzynskieSenior_133_zPIT11_mac_Ez_Visible, false, true));
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieSenior:128_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_128_zPIT11_mac_E.ToString(FieldType.Rate), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 89)", AnswerType.Line, Model.Forms.PIT_36._field_p_128_zPIT11_mac_E.Help, this._wizard.P_ZasilkiMacierzynskieSenior_128_zPIT11_mac_E_Visible, false, true));
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieSenior:73_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_73_zPIT11_2.ToString(FieldType.Money), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 117)", AnswerType.Line, Model.Forms.PIT_36._field_p_73_zPIT11_2.Help, this._wizard.P_ZasilkiMacierzynskieSenior_73_zPIT11_2_Visible, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieSenior:133_zPIT11_mac_Ez", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_Ez.ToString(FieldType.Currency), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 87)", AnswerType.Decimal, this._wizard._p_PIT_36._field_p_133_zPIT11_mac_Ez_Help, this._wizard.P_ZasilkiMacierzynskieSenior_133_zPIT11_mac_Ez_Visible, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieSenior:128_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_128_zPIT11_mac_E.ToString(FieldType.Percent), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 89)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_128_zPIT11_mac_E.Help, this._wizard.P_ZasilkiMacierzynskieSenior_128_zPIT11_mac_E_Visible, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieSenior:73_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_73_zPIT11_2.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 117)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_73_zPIT11_2.Help, this._wizard.P_ZasilkiMacierzynskieSenior_73_zPIT11_2_Visible, false, true));
 			_questionList.Add(_question);
 			_question = new QuestionDefinition("ZasilkiMacierzynskieZwolnione", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, zwolnionych od podatku (Melsarel)", "", this._wizard.P_ZasilkiMacierzynskieZwolnione_Visible, 1);
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieZwolnione:73_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieZwolnione_73_zPIT11_2.ToString(FieldType.Money), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 117)", AnswerType.Line, Model.Forms.PIT_36._field_p_73_zPIT11_2.Help, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieZwolnione:73_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieZwolnione_73_zPIT11_2.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 117)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_73_zPIT11_2.Help, false, true));
 			_questionList.Add(_question);
 			_question = new QuestionDefinition("ZasilkiMacierzynskieMalzonek", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich (Małżonek)", "", this._wizard.P_ZasilkiMacierzynskieMalzonek_Visible, 2);
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonek:195_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_195_zPIT11_mac.ToString(FieldType.Money), "Podaj sumę kwot przychodów: (PIT-11 poz. 81)", AnswerType.Line, Model.Forms.PIT_36._field_p_195_zPIT11_mac.Help, false, true));
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonek:190_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_190_zPIT11_mac.ToString(FieldType.Rate), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 83)", AnswerType.Line, Model.Forms.PIT_36._field_p_190_zPIT11_mac.Help, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonek:195_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_195_zPIT11_mac.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 81)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_195_zPIT11_mac.Help, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonek:190_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_190_zPIT11_mac.ToString(FieldType.Percent), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 83)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_190_zPIT11_mac.Help, false, true));
 			_questionList.Add(_question);
 			_question = new QuestionDefinition("ZasilkiMacierzynskieMalzonekMlody", "Podaj kwotę przychodów z zasiłków macierzyńskich do ukończenia 26. roku życia (Małżonek)", "", this._wizard.P_ZasilkiMacierzynskieMalzonekMlody_Visible, 3);
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekMlody:195_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_195_zPIT11_mac_26.ToString(FieldType.Money), "Podaj sumę kwot przychodów: (PIT-11 poz. 84)", AnswerType.Line, Model.Forms.PIT_36._field_p_195_zPIT11_mac_26.Help, false, true));
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekMlody:190_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_190_zPIT11_mac_26.ToString(FieldType.Rate), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 86)", AnswerType.Line, Model.Forms.PIT_36._field_p_190_zPIT11_mac_26.Help, false, true));
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekMlody:74_zPIT11", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_74_zPIT11.ToString(FieldType.Money), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 113)", AnswerType.Line, Model.Forms.PIT_36._field_p_74_zPIT11.Help, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekMlody:195_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_195_zPIT11_mac_26.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 84)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_195_zPIT11_mac_26.Help, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekMlody:190_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_190_zPIT11_mac_26.ToString(FieldType.Percent), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 86)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_190_zPIT11_mac_26.Help, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekMlody:74_zPIT11", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_74_zPIT11.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 113)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_74_zPIT11.Help, false, true));
 			_questionList.Add(_question);
 			_question = new QuestionDefinition("ZasilkiMacierzynskieMalzonekSenior", "Podaj kwotę przychodów z zasiłków macierzyńskich dla seniorów (Małżonek)", "", this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_Visible, 4);
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:195_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_E.ToString(FieldType.Money), "Podaj sumę kwot przychodów: (PIT-11 poz. 87)", AnswerType.Line, Model.Forms.PIT_36._field_p_195_zPIT11_mac_E.Help, this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_E_Visible, false, true));
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:195_zPIT11_mac_Ez", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez.ToString(FieldType.Money), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 87)", AnswerType.Line, this._wizard._p_PIT_36._field_p_195_zPIT11_mac_Ez_Help, this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez_Visible, false, true));
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:190_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E.ToString(FieldType.Rate), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 89)", AnswerType.Line, Model.Forms.PIT_36._field_p_190_zPIT11_mac_E.Help, this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E_Visible, false, true));
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:74_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_74_zPIT11_2.ToString(FieldType.Money), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 117)", AnswerType.Line, Model.Forms.PIT_36._field_p_74_zPIT11_2.Help, this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_74_zPIT11_2_Visible, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:195_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_E.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 87)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_195_zPIT11_mac_E.Help, this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_E_Visible, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:195_zPIT11_mac_Ez", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez.ToString(FieldType.Currency), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 87)", AnswerType.Decimal, this._wizard._p_PIT_36._field_p_195_zPIT11_mac_Ez_Help, this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez_Visible, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:190_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E.ToString(FieldType.Percent), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 89)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_190_zPIT11_mac_E.Help, this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E_Visible, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:74_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_74_zPIT11_2.ToString(FieldType.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 117)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_74_zPIT11_2.Help, this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_74_zPIT11_2_Visible, false, true));
 			_questionList.Add(_question);
 			_question = new QuestionDefinition("ZasilkiMacierzynskieMalzonekZwolnione", "Podaj kwotę pozostałych przychodów z umowy zlecenia oraz o dzieło zwolnionych od podatku (Małżonek)", "", this._wizard.P_ZasilkiMacierzynskieMalzonekZwolnione_Visible, 1);
-			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekZwolnione:74_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekZwolnione_74_zPIT11_2.ToString(FieldType.Money), "Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 117)", AnswerType.Line, Model.Forms.PIT_36._field_p_74_zPIT11_2.Help, false, true));
+			_question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekZwolnione:74_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekZwolnione_74_zPIT11_2.ToString(FieldType.Currency), "Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 117)", AnswerType.Decimal, Model.Forms.PIT_36._field_p_74_zPIT11_2.Help, false, true));
 			_questionList.Add(_question);
 			return _questionList;
 		}
@@ -123,86 +123,86 @@ namespace Model.WizardsWizard
 					// Each case writes two fields: the parsed value, with its FieldType, used by
 					// the form and validation, and the raw text kept for GetUserValue. Update both
 					// together, or the re-shown entry and the computed value will disagree.
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_133_zPIT11_mac = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_133_zPIT11_mac = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_133_zPIT11_mac_user = value;
 					break;
 				case "ZasilkiMacierzynskie:128_zPIT11_mac":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_128_zPIT11_mac = new NullableDecimal(FieldType.Rate, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_128_zPIT11_mac = new NullableDecimal(FieldType.Percent, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_128_zPIT11_mac_user = value;
 					break;
 				case "ZasilkiMacierzynskieMlody:133_zPIT11_mac_26":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_133_zPIT11_mac_26 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_133_zPIT11_mac_26 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_133_zPIT11_mac_26_user = value;
 					break;
 				case "ZasilkiMacierzynskieMlody:128_zPIT11_mac_26":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_128_zPIT11_mac_26 = new NullableDecimal(FieldType.Rate, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_128_zPIT11_mac_26 = new NullableDecimal(FieldType.Percent, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_128_zPIT11_mac_26_user = value;
 					break;
 				case "ZasilkiMacierzynskieMlody:73_zPIT11":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_73_zPIT11 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_73_zPIT11 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_73_zPIT11_user = value;
 					break;
 				case "ZasilkiMacierzynskieSenior:133_zPIT11_mac_E":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_E = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_E = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_E_user = value;
 					break;
 				case "ZasilkiMacierzynskieSenior:133_zPIT11_mac_Ez":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_Ez = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_Ez = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_Ez_user = value;
 					break;
 				case "ZasilkiMacierzynskieSenior:128_zPIT11_mac_E":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_128_zPIT11_mac_E = new NullableDecimal(FieldType.Rate, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_128_zPIT11_mac_E = new NullableDecimal(FieldType.Percent, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_128_zPIT11_mac_E_user = value;
 					break;
 				case "ZasilkiMacierzynskieSenior:73_zPIT11_2":
 					// This senior exempt field and the exempt-only case below are stored in
 					// separate wizard fields. Both are still checked by the same
 					// P_73_zPIT11_2_Validate.
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_73_zPIT11_2 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_73_zPIT11_2 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_73_zPIT11_2_user = value;
 					break;
 				case "ZasilkiMacierzynskieZwolnione:73_zPIT11_2":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieZwolnione_73_zPIT11_2 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieZwolnione_73_zPIT11_2 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieZwolnione_73_zPIT11_2_user = value;
 					break;
 				case "ZasilkiMacierzynskieMalzonek:195_zPIT11_mac":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_195_zPIT11_mac = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_195_zPIT11_mac = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_195_zPIT11_mac_user = value;
 					break;
 				case "ZasilkiMacierzynskieMalzonek:190_zPIT11_mac":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_190_zPIT11_mac = new NullableDecimal(FieldType.Rate, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_190_zPIT11_mac = new NullableDecimal(FieldType.Percent, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_190_zPIT11_mac_user = value;
 					break;
 				case "ZasilkiMacierzynskieMalzonekMlody:195_zPIT11_mac_26":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_195_zPIT11_mac_26 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_195_zPIT11_mac_26 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_195_zPIT11_mac_26_user = value;
 					break;
 				case "ZasilkiMacierzynskieMalzonekMlody:190_zPIT11_mac_26":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_190_zPIT11_mac_26 = new NullableDecimal(FieldType.Rate, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_190_zPIT11_mac_26 = new NullableDecimal(FieldType.Percent, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_190_zPIT11_mac_26_user = value;
 					break;
 				case "ZasilkiMacierzynskieMalzonekMlody:74_zPIT11":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_74_zPIT11 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_74_zPIT11 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_74_zPIT11_user = value;
 					break;
 				case "ZasilkiMacierzynskieMalzonekSenior:195_zPIT11_mac_E":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_E = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_E = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_E_user = value;
 					break;
 				case "ZasilkiMacierzynskieMalzonekSenior:195_zPIT11_mac_Ez":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez_user = value;
 					break;
 				case "ZasilkiMacierzynskieMalzonekSenior:190_zPIT11_mac_E":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E = new NullableDecimal(FieldType.Rate, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E = new NullableDecimal(FieldType.Percent, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E_user = value;
 					break;
 				case "ZasilkiMacierzynskieMalzonekSenior:74_zPIT11_2":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_74_zPIT11_2 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_74_zPIT11_2 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_74_zPIT11_2_user = value;
 					break;
 				case "ZasilkiMacierzynskieMalzonekZwolnione:74_zPIT11_2":
-					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekZwolnione_74_zPIT11_2 = new NullableDecimal(FieldType.Money, value);
+					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekZwolnione_74_zPIT11_2 = new NullableDecimal(FieldType.Currency, value);
 					this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekZwolnione_74_zPIT11_2_user = value;
 					break;
 				// An unknown key throws before anything is written, so the wizard state stays
@@ -219,35 +219,35 @@ namespace Model.WizardsWizard
 			// capacity if answers are added.
 			List<AnswerUpdate> _answerList = new List<AnswerUpdate>(28);
 			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskie", this._wizard.P_ZasilkiMacierzynskie_Visible));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskie:133_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_133_zPIT11_mac.ToString(FieldType.Money), this._wizard._p_PIT_36.P_133_zPIT11_mac_Validate()));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskie:128_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_128_zPIT11_mac.ToString(FieldType.Rate), this._wizard._p_PIT_36.P_128_zPIT11_mac_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskie:133_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_133_zPIT11_mac.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_133_zPIT11_mac_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskie:128_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_128_zPIT11_mac.ToString(FieldType.Percent), this._wizard._p_PIT_36.P_128_zPIT11_mac_Validate()));
 			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMlody", this._wizard.P_ZasilkiMacierzynskieMlody_Visible));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMlody:133_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_133_zPIT11_mac_26.ToString(FieldType.Money), this._wizard._p_PIT_36.P_133_zPIT11_mac_26_Validate()));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMlody:128_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_128_zPIT11_mac_26.ToString(FieldType.Rate), this._wizard._p_PIT_36.P_128_zPIT11_mac_26_Validate()));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMlody:73_zPIT11", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_73_zPIT11.ToString(FieldType.Money), this._wizard._p_PIT_36.P_73_zPIT11_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMlody:133_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_133_zPIT11_mac_26.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_133_zPIT11_mac_26_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMlody:128_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_128_zPIT11_mac_26.ToString(FieldType.Percent), this._wizard._p_PIT_36.P_128_zPIT11_mac_26_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMlody:73_zPIT11", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_73_zPIT11.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_73_zPIT11_Validate()));
 			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior", this._wizard.P_ZasilkiMacierzynskieSenior_Visible));
 			// Senior answers report their own visibility next to the validation result, matching
 			// the per-answer flags used in GetQuestionForm.
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:133_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_E.ToString(FieldType.Money), this._wizard.P_ZasilkiMacierzynskieSenior_133_zPIT11_mac_E_Visible, this._wizard._p_PIT_36.P_133_zPIT11_mac_E_Validate()));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:133_zPIT11_mac_Ez", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_Ez.ToString(FieldType.Money), this._wizard.P_ZasilkiMacierzynskieSenior_133_zPIT11_mac_Ez_Visible, this._wizard._p_PIT_36.P_133_zPIT11_mac_Ez_Validate()));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:128_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_128_zPIT11_mac_E.ToString(FieldType.Rate), this._wizard.P_ZasilkiMacierzynskieSenior_128_zPIT11_mac_E_Visible, this._wizard._p_PIT_36.P_128_zPIT11_mac_E_Validate()));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:73_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_73_zPIT11_2.ToString(FieldType.Money), this._wizard.P_ZasilkiMacierzynskieSenior_73_zPIT11_2_Visible, this._wizard._p_PIT_36.P_73_zPIT11_2_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:133_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_E.ToString(FieldType.Currency), this._wizard.P_ZasilkiMacierzynskieSenior_133_zPIT11_mac_E_Visible, this._wizard._p_PIT_36.P_133_zPIT11_mac_E_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:133_zPIT11_mac_Ez", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_133_zPIT11_mac_Ez.ToString(FieldType.Currency), this._wizard.P_ZasilkiMacierzynskieSenior_133_zPIT11_mac_Ez_Visible, this._wizard._p_PIT_36.P_133_zPIT11_mac_Ez_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:128_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_128_zPIT11_mac_E.ToString(FieldType.Percent), this._wizard.P_ZasilkiMacierzynskieSenior_128_zPIT11_mac_E_Visible, this._wizard._p_PIT_36.P_128_zPIT11_mac_E_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:73_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_73_zPIT11_2.ToString(FieldType.Currency), this._wizard.P_ZasilkiMacierzynskieSenior_73_zPIT11_2_Visible, this._wizard._p_PIT_36.P_73_zPIT11_2_Validate()));
 			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieZwolnione", this._wizard.P_ZasilkiMacierzynskieZwolnione_Visible));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieZwolnione:73_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieZwolnione_73_zPIT11_2.ToString(FieldType.Money), this._wizard._p_PIT_36.P_73_zPIT11_2_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieZwolnione:73_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieZwolnione_73_zPIT11_2.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_73_zPIT11_2_Validate()));
 			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonek", this._wizard.P_ZasilkiMacierzynskieMalzonek_Visible));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonek:195_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_195_zPIT11_mac.ToString(FieldType.Money), this._wizard._p_PIT_36.P_195_zPIT11_mac_Validate()));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonek:190_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_190_zPIT11_mac.ToString(FieldType.Rate), this._wizard._p_PIT_36.P_190_zPIT11_mac_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonek:195_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_195_zPIT11_mac.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_195_zPIT11_mac_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonek:190_zPIT11_mac", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_190_zPIT11_mac.ToString(FieldType.Percent), this._wizard._p_PIT_36.P_190_zPIT11_mac_Validate()));
 			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekMlody", this._wizard.P_ZasilkiMacierzynskieMalzonekMlody_Visible));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekMlody:195_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_195_zPIT11_mac_26.ToString(FieldType.Money), this._wizard._p_PIT_36.P_195_zPIT11_mac_26_Validate()));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekMlody:190_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_190_zPIT11_mac_26.ToString(FieldType.Rate), this._wizard._p_PIT_36.P_190_zPIT11_mac_26_Validate()));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekMlody:74_zPIT11", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_74_zPIT11.ToString(FieldType.Money), this._wizard._p_PIT_36.P_74_zPIT11_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekMlody:195_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_195_zPIT11_mac_26.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_195_zPIT11_mac_26_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekMlody:190_zPIT11_mac_26", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_190_zPIT11_mac_26.ToString(FieldType.Percent), this._wizard._p_PIT_36.P_190_zPIT11_mac_26_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekMlody:74_zPIT11", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_74_zPIT11.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_74_zPIT11_Validate()));
 			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior", this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_Visible));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:195_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_E.ToString(FieldType.Money), this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_E_Visible, this._wizard._p_PIT_36.P_195_zPIT11_mac_E_Validate()));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:195_zPIT11_mac_Ez", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez.ToString(FieldType.Money), this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez_Visible, this._wizard._p_PIT_36.P_195_zPIT11_mac_Ez_Validate()));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:190_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E.ToString(FieldType.Rate), this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E_Visible, this._wizard._p_PIT_36.P_190_zPIT11_mac_E_Validate()));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:74_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_74_zPIT11_2.ToString(FieldType.Money), this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_74_zPIT11_2_Visible, this._wizard._p_PIT_36.P_74_zPIT11_2_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:195_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_E.ToString(FieldType.Currency), this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_E_Visible, this._wizard._p_PIT_36.P_195_zPIT11_mac_E_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:195_zPIT11_mac_Ez", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez.ToString(FieldType.Currency), this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez_Visible, this._wizard._p_PIT_36.P_195_zPIT11_mac_Ez_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:190_zPIT11_mac_E", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E.ToString(FieldType.Percent), this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E_Visible, this._wizard._p_PIT_36.P_190_zPIT11_mac_E_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:74_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_74_zPIT11_2.ToString(FieldType.Currency), this._wizard.P_ZasilkiMacierzynskieMalzonekSenior_74_zPIT11_2_Visible, this._wizard._p_PIT_36.P_74_zPIT11_2_Validate()));
 			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekZwolnione", this._wizard.P_ZasilkiMacierzynskieMalzonekZwolnione_Visible));
-			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekZwolnione:74_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekZwolnione_74_zPIT11_2.ToString(FieldType.Money), this._wizard._p_PIT_36.P_74_zPIT11_2_Validate()));
+			_answerList.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekZwolnione:74_zPIT11_2", this._wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekZwolnione_74_zPIT11_2.ToString(FieldType.Currency), this._wizard._p_PIT_36.P_74_zPIT11_2_Validate()));
 			return _answerList;
 		}
 

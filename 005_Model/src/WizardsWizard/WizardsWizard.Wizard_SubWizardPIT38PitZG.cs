@@ -151,9 +151,9 @@ namespace Model.WizardsWizard
 
             {
                 var q = new QuestionDefinition("Koszty", "Kwoty kosztów uzyskania przychodów w kraju i za granicą", "", 3);
-                q.AddAnswer(new AnswerDefinition("Koszty:zPL", _wizard._p_PIT38_Koszty_zPL.ToString(FieldType.ftTMoney), "Podaj koszt uzyskania przychodów w Polsce:", AnswerType.atMoney, "W tym polu należy podać SUMĘ kosztów uzyskania przychodów dotyczących przychodów wykazanych w części E formularza PIT-8C", false, true));
-                q.AddAnswer(new AnswerDefinition("Koszty:zPITZG", _wizard._p_PIT38_Koszty_zPITZG.ToString(FieldType.ftTMoney), "Koszty uzyskania przychodów za granicą, wykazane w PIT/ZG:", AnswerType.atMoney, "Koszty uzyskania przychodu osiągniętego za granicą. Są one przepisane z załącznika PIT/ZG części C.3.", false, false));
-                q.AddAnswer(new AnswerDefinition("Koszty:Suma", _wizard._p_PIT38_Koszty_Suma.ToString(FieldType.ftTMoney), "Suma kosztów uzyskania przychodów:", AnswerType.atMoney, _wizard._p_PIT38_Koszty_Suma_Wrapper?.GetHelp(), false, false));
+                q.AddAnswer(new AnswerDefinition("Koszty:zPL", _wizard._p_PIT38_Koszty_zPL.ToString(FieldType.Currency), "Podaj koszt uzyskania przychodów w Polsce:", AnswerType.Decimal, "W tym polu należy podać SUMĘ kosztów uzyskania przychodów dotyczących przychodów wykazanych w części E formularza PIT-8C", false, true));
+                q.AddAnswer(new AnswerDefinition("Koszty:zPITZG", _wizard._p_PIT38_Koszty_zPITZG.ToString(FieldType.Currency), "Koszty uzyskania przychodów za granicą, wykazane w PIT/ZG:", AnswerType.Decimal, "Koszty uzyskania przychodu osiągniętego za granicą. Są one przepisane z załącznika PIT/ZG części C.3.", false, false));
+                q.AddAnswer(new AnswerDefinition("Koszty:Suma", _wizard._p_PIT38_Koszty_Suma.ToString(FieldType.Currency), "Suma kosztów uzyskania przychodów:", AnswerType.Decimal, _wizard._p_PIT38_Koszty_Suma_Wrapper?.GetHelp(), false, false));
                 outList.Add(q);
             }
 
@@ -168,7 +168,7 @@ namespace Model.WizardsWizard
 
             if (name == "Koszty:zPL")
             {
-                _wizard._p_PIT38_Koszty_zPL = new NullableDecimal(FieldType.ftTMoney, value);
+                _wizard._p_PIT38_Koszty_zPL = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_PIT38_Koszty_zPL_user = value;
             }
             else throw new FieldNotFoundException(name, this);
@@ -180,9 +180,9 @@ namespace Model.WizardsWizard
             // validation are refreshed together with the edited field.
             var outList = new List<AnswerUpdate>(4);
             outList.Add(new AnswerUpdate("Koszty"));
-            outList.Add(new AnswerUpdate("Koszty:zPL", _wizard._p_PIT38_Koszty_zPL.ToString(FieldType.ftTMoney), _wizard._p_PIT38_Koszty_zPL_Wrapper?.Validate()));
-            outList.Add(new AnswerUpdate("Koszty:zPITZG", _wizard._p_PIT38_Koszty_zPITZG.ToString(FieldType.ftTMoney), _wizard._p_PIT38_Koszty_zPITZG_Wrapper?.Validate()));
-            outList.Add(new AnswerUpdate("Koszty:Suma", _wizard._p_PIT38_Koszty_Suma.ToString(FieldType.ftTMoney), _wizard._p_PIT38_Koszty_Suma_Wrapper?.Validate()));
+            outList.Add(new AnswerUpdate("Koszty:zPL", _wizard._p_PIT38_Koszty_zPL.ToString(FieldType.Currency), _wizard._p_PIT38_Koszty_zPL_Wrapper?.Validate()));
+            outList.Add(new AnswerUpdate("Koszty:zPITZG", _wizard._p_PIT38_Koszty_zPITZG.ToString(FieldType.Currency), _wizard._p_PIT38_Koszty_zPITZG_Wrapper?.Validate()));
+            outList.Add(new AnswerUpdate("Koszty:Suma", _wizard._p_PIT38_Koszty_Suma.ToString(FieldType.Currency), _wizard._p_PIT38_Koszty_Suma_Wrapper?.Validate()));
             return outList;
         }
 
@@ -382,9 +382,9 @@ namespace Model.WizardsWizard
                 var q = new QuestionDefinition("Przychody", "Kwoty przychodów (dochodów) uzyskanych w kraju i za granicą", "", 3);
                 // The label takes the wrapper's form reference text before the colon. Without a
                 // wrapper, the concatenation adds nothing and the label ends in a bare colon.
-                q.AddAnswer(new AnswerDefinition("Przychody:zPL", _wizard._p_PIT38_Przychody_zPL.ToString(FieldType.ftTMoney), "Podaj przychód (dochód) osiągnięty w Polsce" + _wizard._p_PIT38_Przychody_zPL_Wrapper?.WizardFormReference + ":", AnswerType.atMoney, "W tym polu należy podać SUMĘ przychodów wskazanych w części E formularza PIT-8C", false, true));
-                q.AddAnswer(new AnswerDefinition("Przychody:zPITZG", _wizard._p_PIT38_Przychody_zPITZG.ToString(FieldType.ftTMoney), "Przychód (dochód) osiągnięty za granicą, wykazany w PIT/ZG:", AnswerType.atMoney, "Przychód osiągnięty za granicą. Jest on przepisany z załącznika PIT/ZG części C.3.", false, false));
-                q.AddAnswer(new AnswerDefinition("Przychody:Suma", _wizard._p_PIT38_Przychody_Suma.ToString(FieldType.ftTMoney), "Suma przychodów:", AnswerType.atMoney, _wizard._p_PIT38_Przychody_Suma_Wrapper?.GetHelp(), false, false));
+                q.AddAnswer(new AnswerDefinition("Przychody:zPL", _wizard._p_PIT38_Przychody_zPL.ToString(FieldType.Currency), "Podaj przychód (dochód) osiągnięty w Polsce" + _wizard._p_PIT38_Przychody_zPL_Wrapper?.WizardFormReference + ":", AnswerType.Decimal, "W tym polu należy podać SUMĘ przychodów wskazanych w części E formularza PIT-8C", false, true));
+                q.AddAnswer(new AnswerDefinition("Przychody:zPITZG", _wizard._p_PIT38_Przychody_zPITZG.ToString(FieldType.Currency), "Przychód (dochód) osiągnięty za granicą, wykazany w PIT/ZG:", AnswerType.Decimal, "Przychód osiągnięty za granicą. Jest on przepisany z załącznika PIT/ZG części C.3.", false, false));
+                q.AddAnswer(new AnswerDefinition("Przychody:Suma", _wizard._p_PIT38_Przychody_Suma.ToString(FieldType.Currency), "Suma przychodów:", AnswerType.Decimal, _wizard._p_PIT38_Przychody_Suma_Wrapper?.GetHelp(), false, false));
                 outList.Add(q);
             }
 
@@ -399,7 +399,7 @@ namespace Model.WizardsWizard
 
             if (name == "Przychody:zPL")
             {
-                _wizard._p_PIT38_Przychody_zPL = new NullableDecimal(FieldType.ftTMoney, value);
+                _wizard._p_PIT38_Przychody_zPL = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_PIT38_Przychody_zPL_user = value;
             }
             else throw new FieldNotFoundException(name, this);
@@ -411,9 +411,9 @@ namespace Model.WizardsWizard
             // changes the total as well.
             var outList = new List<AnswerUpdate>(4);
             outList.Add(new AnswerUpdate("Przychody"));
-            outList.Add(new AnswerUpdate("Przychody:zPL", _wizard._p_PIT38_Przychody_zPL.ToString(FieldType.ftTMoney), _wizard._p_PIT38_Przychody_zPL_Wrapper?.Validate()));
-            outList.Add(new AnswerUpdate("Przychody:zPITZG", _wizard._p_PIT38_Przychody_zPITZG.ToString(FieldType.ftTMoney), _wizard._p_PIT38_Przychody_zPITZG_Wrapper?.Validate()));
-            outList.Add(new AnswerUpdate("Przychody:Suma", _wizard._p_PIT38_Przychody_Suma.ToString(FieldType.ftTMoney), _wizard._p_PIT38_Przychody_Suma_Wrapper?.Validate()));
+            outList.Add(new AnswerUpdate("Przychody:zPL", _wizard._p_PIT38_Przychody_zPL.ToString(FieldType.Currency), _wizard._p_PIT38_Przychody_zPL_Wrapper?.Validate()));
+            outList.Add(new AnswerUpdate("Przychody:zPITZG", _wizard._p_PIT38_Przychody_zPITZG.ToString(FieldType.Currency), _wizard._p_PIT38_Przychody_zPITZG_Wrapper?.Validate()));
+            outList.Add(new AnswerUpdate("Przychody:Suma", _wizard._p_PIT38_Przychody_Suma.ToString(FieldType.Currency), _wizard._p_PIT38_Przychody_Suma_Wrapper?.Validate()));
             return outList;
         }
 

@@ -152,9 +152,9 @@ namespace Model.WizardsWizard
 
             {
                 var q = new QuestionDefinition("Przychod", "Kwoty przychodów uzyskanych w kraju i za granicą", "", 3);
-                q.AddAnswer(new AnswerDefinition("Przychod:zPL", _wizard._p_PIT39_Przychod_zPL.ToString(FieldType.ftTMoney), "Podaj sumę przychodów osiągniętych w Polsce:", AnswerType.atMoney, "Pamiętaj! W tym polu należy wpisać SUMĘ przychodów z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych w kraju.", false, true));
-                q.AddAnswer(new AnswerDefinition("Przychod:zPITZG", _wizard._p_PIT39_Przychod_zPITZG.ToString(FieldType.ftTMoney), "Przychód osiągnięty za granicą, wykazany w PIT/ZG:", AnswerType.atMoney, "Przychód osiągnięty z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych za granicą. Jest on przepisany z załącznika PIT/ZG części C.4.", false, false));
-                q.AddAnswer(new AnswerDefinition("Przychod:Suma", _wizard._p_PIT39_Przychod_Suma.ToString(FieldType.ftTMoney), "Suma przychodów:", AnswerType.atMoney, _wizard._p_PIT39_Przychod_Suma_Wrapper?.GetHelp(), false, false));
+                q.AddAnswer(new AnswerDefinition("Przychod:zPL", _wizard._p_PIT39_Przychod_zPL.ToString(FieldType.Currency), "Podaj sumę przychodów osiągniętych w Polsce:", AnswerType.Decimal, "Pamiętaj! W tym polu należy wpisać SUMĘ przychodów z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych w kraju.", false, true));
+                q.AddAnswer(new AnswerDefinition("Przychod:zPITZG", _wizard._p_PIT39_Przychod_zPITZG.ToString(FieldType.Currency), "Przychód osiągnięty za granicą, wykazany w PIT/ZG:", AnswerType.Decimal, "Przychód osiągnięty z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych za granicą. Jest on przepisany z załącznika PIT/ZG części C.4.", false, false));
+                q.AddAnswer(new AnswerDefinition("Przychod:Suma", _wizard._p_PIT39_Przychod_Suma.ToString(FieldType.Currency), "Suma przychodów:", AnswerType.Decimal, _wizard._p_PIT39_Przychod_Suma_Wrapper?.GetHelp(), false, false));
                 outList.Add(q);
             }
 
@@ -169,7 +169,7 @@ namespace Model.WizardsWizard
 
             if (name == "Przychod:zPL")
             {
-                _wizard._p_PIT39_Przychod_zPL = new NullableDecimal(FieldType.ftTMoney, value);
+                _wizard._p_PIT39_Przychod_zPL = new NullableDecimal(FieldType.Currency, value);
                 _wizard._p_PIT39_Przychod_zPL_user = value;
             }
             else throw new FieldNotFoundException(name, this);
@@ -182,9 +182,9 @@ namespace Model.WizardsWizard
             // domestic amount.
             var outList = new List<AnswerUpdate>(4);
             outList.Add(new AnswerUpdate("Przychod"));
-            outList.Add(new AnswerUpdate("Przychod:zPL", _wizard._p_PIT39_Przychod_zPL.ToString(FieldType.ftTMoney), _wizard._p_PIT39_Przychod_zPL_Wrapper?.Validate()));
-            outList.Add(new AnswerUpdate("Przychod:zPITZG", _wizard._p_PIT39_Przychod_zPITZG.ToString(FieldType.ftTMoney), _wizard._p_PIT39_Przychod_zPITZG_Wrapper?.Validate()));
-            outList.Add(new AnswerUpdate("Przychod:Suma", _wizard._p_PIT39_Przychod_Suma.ToString(FieldType.ftTMoney), _wizard._p_PIT39_Przychod_Suma_Wrapper?.Validate()));
+            outList.Add(new AnswerUpdate("Przychod:zPL", _wizard._p_PIT39_Przychod_zPL.ToString(FieldType.Currency), _wizard._p_PIT39_Przychod_zPL_Wrapper?.Validate()));
+            outList.Add(new AnswerUpdate("Przychod:zPITZG", _wizard._p_PIT39_Przychod_zPITZG.ToString(FieldType.Currency), _wizard._p_PIT39_Przychod_zPITZG_Wrapper?.Validate()));
+            outList.Add(new AnswerUpdate("Przychod:Suma", _wizard._p_PIT39_Przychod_Suma.ToString(FieldType.Currency), _wizard._p_PIT39_Przychod_Suma_Wrapper?.Validate()));
             return outList;
         }
 

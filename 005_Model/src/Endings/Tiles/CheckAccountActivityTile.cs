@@ -29,7 +29,7 @@ namespace Model.Endings.Tiles
         /// A custom message is used only in the error state and only when non-empty; Error has no
         /// default comment.
         /// </summary>
-        public string Comment => State == CheckAccountActivityState.Error && !string.IsNullOrEmpty(CustomErrorMessage) ? CustomErrorMessage : Display[State].Comment;
+        public string Comment => State == CheckAccountActivityState.CustomError && !string.IsNullOrEmpty(CustomErrorMessage) ? CustomErrorMessage : Display[State].Comment;
 
         public string AdditionalInfo => Display[State].AdditionalInfo;
 
@@ -43,14 +43,14 @@ namespace Model.Endings.Tiles
 
         private static readonly Dictionary<CheckAccountActivityState, TileText> Display = new Dictionary<CheckAccountActivityState, TileText>
         {
-            { CheckAccountActivityState.Waiting, new TileText
+            { CheckAccountActivityState.WaitForResponse, new TileText
                 {
                     Icon = Icon.Wait,
                     Name = "Oczekiwanie na odpowiedź",
                     Comment = "Trwa weryfikacja statusu aktywności konta w rozliczenia.example"
                 }
             },
-            { CheckAccountActivityState.Joined, new TileText
+            { CheckAccountActivityState.AccountInactive, new TileText
                 {
                     Icon = Icon.Warning,
                     Name = "Konto nieaktywne",
@@ -58,14 +58,14 @@ namespace Model.Endings.Tiles
                     AdditionalInfo = "WAŻNE:\n\rWiadomość potwierdzająca rejestrację może trafić do zakładki SPAM Twojej poczty. Sprawdź zakładkę SPAM swojej poczty."
                 }
             },
-            { CheckAccountActivityState.Active, new TileText
+            { CheckAccountActivityState.AccountActive, new TileText
                 {
                     Icon = Icon.Ok,
                     Name = "Konto aktywne",
                     Comment = "Posiadasz aktywne konto w rozliczenia.example. W każdej chwili możesz sprawdzić stan swojego rozliczenia i pobrać Urzędowe Poświadczenie Odbioru.\r\nUwaga: wiadomość może zostać umieszczona w spamie"
                 }
             },
-            { CheckAccountActivityState.Error, new TileText
+            { CheckAccountActivityState.CustomError, new TileText
                 {
                     Icon = Icon.Warning,
                     Name = "Wystąpił błąd",

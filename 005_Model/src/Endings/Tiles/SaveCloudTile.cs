@@ -29,7 +29,7 @@ namespace Model.Endings.Tiles
 					Comment = "Twoja deklaracja jest w trakcie zapisywania. Proszę czekać i nie wyłączać aplikacji, w przeciwnym wypadku proces zapisywania zostanie przerwany."
 				}
 			},
-			{ SendingSaveState.Saved, new TileText
+			{ SendingSaveState.Success, new TileText
 				{
 					Icon = Icon.MFVerificationOK,
 					Name = "Twoja deklaracja została pomyślnie zapisana",
@@ -38,7 +38,7 @@ namespace Model.Endings.Tiles
 					ButtonUri = new Uri("https://portal.example/konto/print")
 				}
 			},
-			{ SendingSaveState.Error, new TileText
+			{ SendingSaveState.Failure, new TileText
 				{
 					Icon = Icon.MFVerificationERR,
 					Name = "Twoja deklaracja nie została zapisana",
@@ -73,7 +73,7 @@ namespace Model.Endings.Tiles
 		/// Only the Error text ends with a colon and space, so ExceptionMessage is appended there
 		/// as the detail to report; other states ignore it.
 		/// </summary>
-		public string Comment => State != SendingSaveState.Error ? Display[State].Comment : Display[State].Comment + ExceptionMessage;
+		public string Comment => State != SendingSaveState.Failure ? Display[State].Comment : Display[State].Comment + ExceptionMessage;
 
 		public string AdditionalInfo => Display[State].AdditionalInfo;
 

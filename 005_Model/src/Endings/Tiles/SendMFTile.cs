@@ -29,7 +29,7 @@ namespace Model.Endings.Tiles
 		/// </summary>
 		static private readonly Dictionary<SendingToMFState, TileText> Display = new Dictionary<SendingToMFState, TileText>
 		{
-			{ SendingToMFState.WaitingForSave, new TileText
+			{ SendingToMFState.Waiting, new TileText
 				{
 					Icon = Icon.SendingToMF,
 					Name = "Oczekiwanie na zapis formularza",
@@ -43,21 +43,21 @@ namespace Model.Endings.Tiles
 					Comment = "Rozpoczął się proces elektronicznego składania PIT do Ministerstwa Finansów. Proszę nie wyłączać programu, w przeciwnym wypadku wysyłka zostanie wstrzymana."
 				}
 			},
-			{ SendingToMFState.SendOK, new TileText
+			{ SendingToMFState.Success, new TileText
 				{
 					Icon = Icon.MFVerificationOK,
 					Name = "Ministerstwo Finansów otrzymało Twój PIT",
 					Comment = "Gratulacje! Twoja deklaracja podatkowa właśnie dotarła do Ministerstwa Finansów, gdzie nastąpi proces weryfikacji formularza. Sprawdź status swojego rozliczenia w swoim koncie w Centrum Melsarela wchodząc na stronę https://portal.example/konto/checkstatus."
 				}
 			},
-			{ SendingToMFState.EDeclarationSend, new TileText
+			{ SendingToMFState.PartialSuccess, new TileText
 				{
 					Icon = Icon.MFVerificationOK,
 					Name = "Twoja deklaracja podatkowa zostanie wysłana przez nasz serwer",
 					Comment = "Nie udało się przesłać Twojej deklaracji do Ministerstwa Finansów, ale jest ona zapisana na naszym serwerze. Nie musisz się martwić, teraz my zajmiemy się jej wysyłką. Twoja deklaracja będzie wysyłana przez nas aż do skutku. W tej chwili bez obaw możesz zamknąć program lecz pamiętaj o codziennym sprawdzaniu swojej skrzynki e-mail. Gdy Ministerstwo Finansów zaakceptuje Twoją deklarację, otrzymasz od nas wiadomość e-mailem. Status swojej deklaracji możesz także sprawdzić na swoim koncie, wchodząc na stronę https://portal.example/konto/checkstatus."
 				}
 			},
-			{ SendingToMFState.SendError, new TileText
+			{ SendingToMFState.Failure, new TileText
 				{
 					Icon = Icon.MFVerificationERR,
 					Name = "Błąd w składaniu deklaracji",
@@ -121,7 +121,7 @@ namespace Model.Endings.Tiles
 		/// On SendError a non-empty ExceptionMessage replaces the stock text entirely rather than
 		/// being appended; in all other cases the stock text is shown.
 		/// </summary>
-		public string Comment => State != SendingToMFState.SendError || string.IsNullOrEmpty(ExceptionMessage) ? Display[State].Comment : ExceptionMessage;
+		public string Comment => State != SendingToMFState.Failure || string.IsNullOrEmpty(ExceptionMessage) ? Display[State].Comment : ExceptionMessage;
 
 		public string AdditionalInfo => Display[State].AdditionalInfo;
 

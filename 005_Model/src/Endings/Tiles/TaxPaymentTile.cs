@@ -24,21 +24,21 @@ namespace Model.Endings.Tiles
 		/// </summary>
 		static private readonly Dictionary<TaxPaymentState, TileText> Display = new Dictionary<TaxPaymentState, TileText>
 		{
-			{TaxPaymentState.WaitingForAnswer, new TileText
+			{TaxPaymentState.WaitForSend, new TileText
 				{
 					Icon = Icon.SavingInProgress,
 					Name = "Oczekiwanie na odpowiedź",
 					Comment = "Trwa oczekiwanie na potwierdzenie odbioru deklaracji podatkowej przez Ministerstwo Finansów"
 				}
 			},
-			{TaxPaymentState.MFIllegibleDeclaration, new TileText
+			{TaxPaymentState.DeclarationRejected, new TileText
 				{
 					Icon = Icon.MFCommunicationBroken,
 					Name = "Ministerstwo Finansów odrzuciło deklarację podatkową",
 					Comment = "Informacje o podatku pojawią się, gdy Twoja deklaracja zostanie poprawnie przyjęta przez Ministerstwo Finansów"
 				}
 			},
-			{TaxPaymentState.RefundWithoutIndividualAccount, new TileText
+			{TaxPaymentState.TaxReturnOnAccount, new TileText
 				{
 					Icon = Icon.MFVerificationOK,
 					Name = "Oczekuj na zwrot podatku",
@@ -46,7 +46,7 @@ namespace Model.Endings.Tiles
 					AdditionalInfo = "Podatek do zwrotu ({1} zł) zostanie zwrócony na konto {2} należące do \"{3}\""
 				}
 			},
-			{TaxPaymentState.RefundWithoutAccountNumber, new TileText
+			{TaxPaymentState.TaxReturn, new TileText
 				{
 					Icon = Icon.MFVerificationOK,
 					Name = "Oczekuj na zwrot podatku",
@@ -54,7 +54,7 @@ namespace Model.Endings.Tiles
 					AdditionalInfo = "Podatek do zwrotu ({1} zł) zostanie zwrócony w ten sam sposób jak w latach poprzednich (na konto lub przekazem pocztowym)"
 				}
 			},
-			{TaxPaymentState.Payment, new TileText
+			{TaxPaymentState.TaxPaymentRequired, new TileText
 				{
 					Icon = Icon.MFCommunicationBroken,
 					Name = "Zapłać należny podatek",
@@ -82,12 +82,12 @@ namespace Model.Endings.Tiles
 		/// </summary>
 		internal void SendSuccess()
 		{
-			State = doplata > decimal.Zero ? TaxPaymentState.Payment : !string.IsNullOrEmpty(accountNumber) ? TaxPaymentState.RefundWithoutIndividualAccount : TaxPaymentState.RefundWithoutAccountNumber;
+			State = doplata > decimal.Zero ? TaxPaymentState.TaxPaymentRequired : !string.IsNullOrEmpty(accountNumber) ? TaxPaymentState.TaxReturnOnAccount : TaxPaymentState.TaxReturn;
 		}
 
 		internal void DeclarationRejected()
 		{
-			State = TaxPaymentState.MFIllegibleDeclaration;
+			State = TaxPaymentState.DeclarationRejected;
 		}
 
 		public TaxPaymentState State { get; set; }
@@ -103,13 +103,13 @@ namespace Model.Endings.Tiles
 		/// string.Format throws ArgumentNullException when the state's text is null, so every state
 		/// used needs a Comment.
 		/// </summary>
-		public string Comment => string.Format(Display[State].Comment, doplata.ToString(FieldType.Money), zwrot.ToString(FieldType.Money), accountNumber, accountOwner, name);
+		public string Comment => string.Format(Display[State].Comment, doplata.ToString(FieldType.Currency), zwrot.ToString(FieldType.Currency), accountNumber, accountOwner, name);
 
 		/// <summary>
 		/// Payment, WaitingForAnswer and MFIllegibleDeclaration have no AdditionalInfo, so reading
 		/// this in those states makes string.Format throw.
 		/// </summary>
-		public string AdditionalInfo => string.Format(Display[State].AdditionalInfo, doplata.ToString(FieldType.Money), zwrot.ToString(FieldType.Money), accountNumber, accountOwner, name);
+		public string AdditionalInfo => string.Format(Display[State].AdditionalInfo, doplata.ToString(FieldType.Currency), zwrot.ToString(FieldType.Currency), accountNumber, accountOwner, name);
 
 		/// <summary>
 		/// Always hidden, whatever the display entry says.
