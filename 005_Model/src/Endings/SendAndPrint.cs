@@ -351,12 +351,12 @@ namespace Model.Endings
 
             if (IncomePayer.hasValue)
             {
-                writer.WriteElementString("incomePayer", IncomePayer.ToString(FieldType.GenericText));
+                writer.WriteElementString("incomePayer", IncomePayer.ToString(FieldType.Currency));
             }
 
             if (IncomePartner.hasValue)
             {
-                writer.WriteElementString("incomePartner", IncomePartner.ToString(FieldType.GenericText));
+                writer.WriteElementString("incomePartner", IncomePartner.ToString(FieldType.Currency));
             }
 
 
@@ -387,10 +387,10 @@ namespace Model.Endings
                         ending.AFModel.CloudName = reader.ReadString();
                         break;
                     case "incomePayer":
-                        IncomePayer = new NullableDecimal(FieldType.GenericText, reader.ReadString());
+                        IncomePayer = new NullableDecimal(FieldType.Currency, reader.ReadString());
                         break;
                     case "incomePartner":
-                        IncomePartner = new NullableDecimal(FieldType.GenericText, reader.ReadString());
+                        IncomePartner = new NullableDecimal(FieldType.Currency, reader.ReadString());
                         break;
                     case "Correction":
                         reader.ReadString();

@@ -1,13 +1,11 @@
 using System.Xml;
 using Common;
-using Common.BigTools;
 using Common.Custom;
 using Common.Exceptions;
 using Common.Forms;
 using Common.Navigation;
 using Common.Wizards;
 using Model;
-using Model.Exceptions;
 using Model.WizardsWizard;
 using static Common.Forms.EnumerableExtension;
 using static Common.Forms.NullableDecimal;

@@ -2,8 +2,6 @@ using Common;
 using Common.Forms;
 using Common.Helpers;
 using Common.WebService.Model.Ocr;
-using Common.Xml;
-using Common.Xsd;
 using System;
 using System.Collections.Generic;
 using System.Text;

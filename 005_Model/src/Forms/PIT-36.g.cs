@@ -2,15 +2,10 @@ using System.Collections.Generic;
 
 using Newtonsoft.Json.Linq;
 
-using Core.Helpers;
 
 using Common.Forms;
-using Common.Forms.Serialization;
-using Common.Miscellaneous;
-using Common.Xml;
 
 using static Common.Forms.APit;
-using static Common.Forms.AEnums;
 
 namespace Model.Forms
 {

@@ -1,22 +1,13 @@
 using System;
 using System.Collections.Generic;
 using Common;
-using Common.ViewModel;
 using Common.Forms;
-using Common.FormsXsd;  
 using Common.Helpers;
-using Common.LocalExtensions;
-using Common.Structs;
-using Common.PlatnosciInterfejs;
-using Common.IPrint;
 using static Common.Forms.APit;
 
 
-using Common.IForm1xml_interface; 
-using Common.Zapis;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using Common.Text.Xsd;
 
 namespace Model.Forms
 {

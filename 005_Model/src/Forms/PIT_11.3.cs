@@ -1,5 +1,4 @@
 using Common;
-using Common.Business.Config;
 using Common.Forms;
 using System.Xml.Serialization;
 

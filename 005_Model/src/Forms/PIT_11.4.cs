@@ -1,11 +1,6 @@
-using Model.Extend;
 using System;
 using Common.Forms;
 using System.Xml;
-using Model.Forms.Logic;
-using Model.Interface;
-using Model.Interface.Api;
-using Model.HashedDictionary;
 
 namespace Model.Forms
 {

@@ -1,12 +1,11 @@
 using Common.Forms;
 using System.Xml;
-using ViewModel.Resources;
 
 namespace Model.Forms {
     /// <summary>
     /// Zeznanie roczne sporządzone przez ryczałtowca (formularz) 
     /// </summary>
-    public class PIT_28 : PIT_28_dummy {
+    public partial class PIT_28 : PIT_28_dummy {
         
         /// <summary>
         /// Writes the whole return as one PIT_28 element. All header attributes come first and the

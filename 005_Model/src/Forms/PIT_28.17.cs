@@ -8,7 +8,7 @@ namespace Model.Forms
 	public partial class PIT_28 : PIT_28_dummy
 	{
 		
-		public partial IEnumerable<string> P_231_Validate()
+		public IEnumerable<string> P_231_Validate()
 		{
 			// A text that was typed but could not be parsed stops the method here. The later
 			// comparisons would otherwise run on an empty value and add misleading messages.
@@ -23,7 +23,7 @@ namespace Model.Forms
 				yield return "Kwota powinna być większa od 0";
 
 			if (!(P_231 <= P_230))
-				yield return "Kwota odliczenia mieszkaniowego nie może przekroczyć kwoty z poz. 230 (czyli " + ((NullableDecimal)0 + P_230).ToString(FieldType.GenericText) + " zł)";
+				yield return "Kwota odliczenia mieszkaniowego nie może przekroczyć kwoty z poz. 230 (czyli " + ((NullableDecimal)0 + P_230).ToString(FieldType.Currency) + " zł)";
 
             // The recalculation check runs only when 231 holds a parsed value, so an empty field
             // never gets the "liczy się samo" message.
@@ -35,11 +35,11 @@ namespace Model.Forms
                 // amount is added, then the spouse amount of each PIT_28 whose P_rodzaj differs
                 // from this one, then the spouse amount from field 265 when P_263_MalzonekInne is
                 // set. Example: shares of 300, 200 and 100 with field 230 at 500 give 500.
-                if (_p_231 != new NullableDecimal(FieldType.GenericText, APit.MIN(APit.IIF((P_rodzaj == Rodzaj.STRING_1), _form._PIT_37._PIT_D.P_C2_DoPit28melsarela + _form._PIT_36._PIT_D.P_C2_DoPit28melsarela, _form._PIT_37._PIT_D.P_C2_DoPit28malzonka + _form._PIT_36._PIT_D.P_C2_DoPit28malzonka) + _PIT_D.P_C2_DoPit28melsarela + APit.IIF(!(_form._PIT_28[0].P_rodzaj == P_rodzaj), _form._PIT_28[0]._PIT_D.P_C2_DoPit28malzonka) + APit.IIF(!(_form._PIT_28[1].P_rodzaj == P_rodzaj), _form._PIT_28[1]._PIT_D.P_C2_DoPit28malzonka) + APit.IIF(P_263_MalzonekInne, P_265_KwotaC2malzonka), P_230)))
+                if (_p_231 != new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF((P_rodzaj == Rodzaj.STRING_1), _form._PIT_37._PIT_D.P_C2_DoPit28melsarela + _form._PIT_36._PIT_D.P_C2_DoPit28melsarela, _form._PIT_37._PIT_D.P_C2_DoPit28malzonka + _form._PIT_36._PIT_D.P_C2_DoPit28malzonka) + _PIT_D.P_C2_DoPit28melsarela + APit.IIF(!(_form._PIT_28[0].P_rodzaj == P_rodzaj), _form._PIT_28[0]._PIT_D.P_C2_DoPit28malzonka) + APit.IIF(!(_form._PIT_28[1].P_rodzaj == P_rodzaj), _form._PIT_28[1]._PIT_D.P_C2_DoPit28malzonka) + APit.IIF(P_263_MalzonekInne, P_265_KwotaC2malzonka), P_230)))
                     yield return "Pole 231 liczy się samo w oparciu o dane wpisane w pole 230 oraz formularz PIT/D (pola 30, 32, 33). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
             }
 		}
-public partial IEnumerable<string> P_232_Validate()
+public IEnumerable<string> P_232_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_232_user) && !_p_232.hasValue)
 			{
@@ -51,10 +51,10 @@ public partial IEnumerable<string> P_232_Validate()
             // Field 232 must equal 230 minus 231, floored at zero and rounded to whole units.
             // Example: 230 = 1000.40 and 231 = 200 give 800; if 231 is larger than 230, the result
             // is 0 and not a negative number.
-            if (_p_232.hasValue && _p_232 != new NullableDecimal(FieldType.GenericText, APit.ROUND(APit.MAX(P_230 - P_231, 0), 0)))
+            if (_p_232.hasValue && _p_232 != new NullableDecimal(FieldType.Currency, APit.ROUND(APit.MAX(P_230 - P_231, 0), 0)))
                 yield return "Pole 232 liczy się samo w oparciu o dane wpisane w pola 230, 231. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 		}
-public partial IEnumerable<string> P_233_Validate()
+public IEnumerable<string> P_233_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_233.text) && !_p_233.hasValue)
 			{
@@ -68,7 +68,7 @@ public partial IEnumerable<string> P_233_Validate()
 			if (!APit.IIF(P_234 > 0, !APit.EMPTY(P_233), true))
 				yield return "Podając 20% kwoty należnego ryczałtu, należy podać rok podatkowy objęty zwolnieniem. Jeżeli nie byłeś objęty zwolnieniem to pole 233 i 234 pozostaw puste";
 		}
-public partial IEnumerable<string> P_234_Validate()
+public IEnumerable<string> P_234_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_234_user) && !_p_234.hasValue)
 			{
@@ -89,14 +89,14 @@ public partial IEnumerable<string> P_234_Validate()
 			if (!APit.EMPTY(P_234) && P_234 == 0 && APit.EMPTY(P_233))
 				yield return "Nie można uzupełniać pola 234 wartością zero. Należy pozostawić to pole puste";
 		}
-public partial IEnumerable<string> P_235_Validate()
+public IEnumerable<string> P_235_Validate()
 		{
 			// Exactly one of the three radio options must be chosen; any other value, including
 			// none, is reported.
 			if (!(P_235 == P_235_radio.Option_1 || P_235 == P_235_radio.Option_2 || P_235 == P_235_radio.Option_3))
 				yield return "Należy zaznaczyć jedno z pól";
 		}
-public partial IEnumerable<string> P_236_Validate()
+public IEnumerable<string> P_236_Validate()
 		{
 			if (!(P_236 >= 0))
 				yield return "Kwota powinna być większa od 0";
@@ -105,7 +105,7 @@ public partial IEnumerable<string> P_236_Validate()
 			if (!APit.IIF(P_235 == P_235_radio.Option_2 || P_235 == P_235_radio.Option_3, !APit.EMPTY(P_236), true))
 				yield return "Powyższe pole wymaga uzupełnienia";
 		}
-public partial IEnumerable<string> P_236_Recznie_Validate()
+public IEnumerable<string> P_236_Recznie_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_236_Recznie_user) && !_p_236_Recznie.hasValue)
 			{
@@ -114,7 +114,7 @@ public partial IEnumerable<string> P_236_Recznie_Validate()
 				yield break;
 			}
 		}
-public partial IEnumerable<string> P_237_Validate()
+public IEnumerable<string> P_237_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_237_user) && !_p_237.hasValue)
 			{
@@ -126,7 +126,7 @@ public partial IEnumerable<string> P_237_Validate()
 			// When P_237_3 is positive, 237 must be filled, and the message offers P_237_3 as the
 			// hint.
 			if (!APit.IIF(P_237_3 > 0, !APit.EMPTY(P_237), true))
-				yield return "Należy uzupełnić to pole. Sugerowana kwota to " + ((NullableDecimal)0 + P_237_3).ToString(FieldType.GenericText) + " zł";
+				yield return "Należy uzupełnić to pole. Sugerowana kwota to " + ((NullableDecimal)0 + P_237_3).ToString(FieldType.Currency) + " zł";
 
 			// Tax due (237) and overpayment (238) are mutually exclusive; at most one of them may
 			// be filled.
@@ -143,11 +143,11 @@ public partial IEnumerable<string> P_237_Validate()
 				// When P_237_SamOblicze is set, the expected value is the self-computed
 				// P_237_DoZaplaty. Otherwise, it is P_237_3, but only for option 3 of field 235.
 				// MAX with null acts as the pick of the one defined operand.
-				if (_p_237 != new NullableDecimal(FieldType.GenericText, APit.MAX(null, APit.IIF(P_237_SamOblicze, P_237_DoZaplaty, APit.IIF((P_235 == P_235_radio.Option_3), P_237_3)))))
+				if (_p_237 != new NullableDecimal(FieldType.Currency, APit.MAX(null, APit.IIF(P_237_SamOblicze, P_237_DoZaplaty, APit.IIF((P_235 == P_235_radio.Option_3), P_237_3)))))
 					yield return "Pole 237 liczy się samo w oparciu o dane wpisane w pola 232, 234, 235, 236. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			}
 		}
-public partial IEnumerable<string> P_237_DoZaplaty_Validate()
+public IEnumerable<string> P_237_DoZaplaty_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_237_DoZaplaty_user) && !_p_237_DoZaplaty.hasValue)
 			{
@@ -159,7 +159,7 @@ public partial IEnumerable<string> P_237_DoZaplaty_Validate()
 			if (!(P_237_DoZaplaty >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_238_Validate()
+public IEnumerable<string> P_238_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_238_user) && !_p_238.hasValue)
 			{
@@ -171,7 +171,7 @@ public partial IEnumerable<string> P_238_Validate()
 			// The suggested amount is demanded only for option 2 of field 235 with a positive
 			// P_238_3.
 			if (!APit.IIF(P_235 == P_235_radio.Option_2 && P_238_3 > 0, !APit.EMPTY(P_238), true))
-				yield return "Należy uzupełnić to pole. Sugerowana kwota to " + ((NullableDecimal)0 + P_238_3).ToString(FieldType.GenericText) + " zł";
+				yield return "Należy uzupełnić to pole. Sugerowana kwota to " + ((NullableDecimal)0 + P_238_3).ToString(FieldType.Currency) + " zł";
 
 			// A zero in 238 is flagged only when 237 is also filled. A zero next to an empty 237
 			// matches the expected value computed below and passes.
@@ -183,11 +183,11 @@ public partial IEnumerable<string> P_238_Validate()
 				// The expected overpayment is 0 while 237 is empty, raised to P_238_Nadplata or,
 				// for option 3, to P_238_3. So an empty 237 with nothing computed still expects
 				// 238 to be 0.
-				if (_p_238 != new NullableDecimal(FieldType.GenericText, APit.MAX(APit.IIF(APit.EMPTY(P_237), 0), APit.IIF(P_237_SamOblicze, P_238_Nadplata, APit.IIF((P_235 == P_235_radio.Option_3), P_238_3)))))
+				if (_p_238 != new NullableDecimal(FieldType.Currency, APit.MAX(APit.IIF(APit.EMPTY(P_237), 0), APit.IIF(P_237_SamOblicze, P_238_Nadplata, APit.IIF((P_235 == P_235_radio.Option_3), P_238_3)))))
 					yield return "Pole 238 liczy się samo w oparciu o dane wpisane w pola 232, 234, 235, 236, 237. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 			}
 		}
-public partial IEnumerable<string> P_238_Nadplata_Validate()
+public IEnumerable<string> P_238_Nadplata_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_238_Nadplata_user) && !_p_238_Nadplata.hasValue)
 			{
@@ -199,7 +199,7 @@ public partial IEnumerable<string> P_238_Nadplata_Validate()
 			if (!(P_238_Nadplata >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_239_Validate()
+public IEnumerable<string> P_239_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_239_user) && !_p_239.hasValue)
 			{
@@ -211,7 +211,7 @@ public partial IEnumerable<string> P_239_Validate()
 			if (!(P_239 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_240_Validate()
+public IEnumerable<string> P_240_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_240_user) && !_p_240.hasValue)
 			{
@@ -223,7 +223,7 @@ public partial IEnumerable<string> P_240_Validate()
 			if (!(P_240 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_241_Validate()
+public IEnumerable<string> P_241_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_241_user) && !_p_241.hasValue)
 			{
@@ -235,7 +235,7 @@ public partial IEnumerable<string> P_241_Validate()
 			if (!(P_241 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_242_Validate()
+public IEnumerable<string> P_242_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_242_user) && !_p_242.hasValue)
 			{
@@ -247,7 +247,7 @@ public partial IEnumerable<string> P_242_Validate()
 			if (!(P_242 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_243_Validate()
+public IEnumerable<string> P_243_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_243_user) && !_p_243.hasValue)
 			{
@@ -259,7 +259,7 @@ public partial IEnumerable<string> P_243_Validate()
 			if (!(P_243 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_244_Validate()
+public IEnumerable<string> P_244_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_244_user) && !_p_244.hasValue)
 			{
@@ -271,7 +271,7 @@ public partial IEnumerable<string> P_244_Validate()
 			if (!(P_244 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_245_Validate()
+public IEnumerable<string> P_245_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_245_user) && !_p_245.hasValue)
 			{
@@ -283,7 +283,7 @@ public partial IEnumerable<string> P_245_Validate()
 			if (!(P_245 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_246_Validate()
+public IEnumerable<string> P_246_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_246_user) && !_p_246.hasValue)
 			{
@@ -295,7 +295,7 @@ public partial IEnumerable<string> P_246_Validate()
 			if (!(P_246 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_247_Validate()
+public IEnumerable<string> P_247_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_247_user) && !_p_247.hasValue)
 			{
@@ -307,7 +307,7 @@ public partial IEnumerable<string> P_247_Validate()
 			if (!(P_247 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_248_Validate()
+public IEnumerable<string> P_248_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_248_user) && !_p_248.hasValue)
 			{
@@ -319,7 +319,7 @@ public partial IEnumerable<string> P_248_Validate()
 			if (!(P_248 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_249_Validate()
+public IEnumerable<string> P_249_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_249_user) && !_p_249.hasValue)
 			{
@@ -331,7 +331,7 @@ public partial IEnumerable<string> P_249_Validate()
 			if (!(P_249 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_250_Validate()
+public IEnumerable<string> P_250_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_250_user) && !_p_250.hasValue)
 			{
@@ -343,7 +343,7 @@ public partial IEnumerable<string> P_250_Validate()
 			if (!(P_250 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_251_Validate()
+public IEnumerable<string> P_251_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_251_user) && !_p_251.hasValue)
 			{
@@ -355,7 +355,7 @@ public partial IEnumerable<string> P_251_Validate()
 			if (!(P_251 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_252_Validate()
+public IEnumerable<string> P_252_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_252_user) && !_p_252.hasValue)
 			{
@@ -367,14 +367,14 @@ public partial IEnumerable<string> P_252_Validate()
 			if (!(P_252 >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_253_Validate()
+public IEnumerable<string> P_253_Validate()
 		{
 			// This checks P_255 and not P_253. "wybierz" is the unchanged placeholder of the
 			// drop-down, meaning no choice was made.
 			if (P_255 == "wybierz")
 				yield return "Należy wybrać organizacje pożytku publicznego!";
 		}
-public partial IEnumerable<string> P_253_p_Validate()
+public IEnumerable<string> P_253_p_Validate()
         {
 			if (!string.IsNullOrEmpty(P_253_p))
             {
@@ -390,7 +390,7 @@ public partial IEnumerable<string> P_253_p_Validate()
                     }
                 }
             }}
-public partial IEnumerable<string> P_255_Validate()
+public IEnumerable<string> P_255_Validate()
         {
 			if (!string.IsNullOrEmpty(P_255))
             {
@@ -407,7 +407,7 @@ public partial IEnumerable<string> P_255_Validate()
 			if (P_255 == "wybierz")
 				yield return "Należy wybrać cel szczegółowy!";
 		}
-public partial IEnumerable<string> P_255_p_Validate()
+public IEnumerable<string> P_255_p_Validate()
         {
 			if (!string.IsNullOrEmpty(P_255_p))
             {
@@ -421,7 +421,7 @@ public partial IEnumerable<string> P_255_p_Validate()
                     }
                 }
             }}
-public partial IEnumerable<string> P_257_Validate()
+public IEnumerable<string> P_257_Validate()
         {
 			if (!string.IsNullOrEmpty(P_257))
             {
@@ -435,7 +435,7 @@ public partial IEnumerable<string> P_257_Validate()
                     }
                 }
             }}
-public partial IEnumerable<string> P_258_Validate()
+public IEnumerable<string> P_258_Validate()
 		{
 			// This is only a loose shape test: something, an @, then something. Length is checked
 			// after it, so an over-long address that fails the pattern reports only the pattern
@@ -455,7 +455,7 @@ public partial IEnumerable<string> P_258_Validate()
 				yield break;
 			}
 		}
-public partial IEnumerable<string> P_263_1_Validate()
+public IEnumerable<string> P_263_1_Validate()
 		{
             // When any 264 box is ticked, one of the 263 boxes must be ticked too. The same rule
             // is checked from the 264 side, so the message appears on whichever field is being
@@ -468,7 +468,7 @@ public partial IEnumerable<string> P_263_1_Validate()
 			if (!(P_260 == 0) && P_263_1)
 				yield return "Formularz PIT/D jest już dołączony do obecnego zestawu deklaracji. Pozycję 263 i 264 zaznaczają podatnicy, którzy formularz PIT/D dołączyli do innego niż składane zeznanie";
 		}
-public partial IEnumerable<string> P_263_2_Validate()
+public IEnumerable<string> P_263_2_Validate()
 		{
 			// Data in 265 requires box 263_2; P_265_Validate enforces the converse.
 			if (!APit.IIF(APit.EMPTY(P_265), true, P_263_2))
@@ -480,7 +480,7 @@ public partial IEnumerable<string> P_263_2_Validate()
 			if (!(P_260 == 0) && P_263_2)
 				yield return "Formularz PIT/D jest już dołączony do obecnego zestawu deklaracji. Pozycję 263 i 264 zaznaczają podatnicy, którzy formularz PIT/D dołączyli do innego niż składane zeznanie";
 		}
-public partial IEnumerable<string> P_263_MalzonekInne_Validate()
+public IEnumerable<string> P_263_MalzonekInne_Validate()
 		{
 			// Declaring that the spouse attached PIT/D elsewhere requires picking one of the three
 			// target forms.
@@ -495,7 +495,7 @@ public partial IEnumerable<string> P_263_MalzonekInne_Validate()
 					yield return "Formularz PIT/D jest już dołączony do obecnego zestawu deklaracji";
 			}
 		}
-public partial IEnumerable<string> P_263_MelsarelInne_Validate()
+public IEnumerable<string> P_263_MelsarelInne_Validate()
 		{
 			// PIT/D cannot be declared as attached elsewhere for both taxpayer and spouse at once.
 			if (P_263_MelsarelInne && P_263_MalzonekInne)
@@ -507,7 +507,7 @@ public partial IEnumerable<string> P_263_MelsarelInne_Validate()
 					yield return "Formularz PIT/D jest już dołączony do obecnego zestawu deklaracji";
 			}
 		}
-public partial IEnumerable<string> P_264_1_Validate()
+public IEnumerable<string> P_264_1_Validate()
 		{
 			if (!APit.IIF(P_263_1 || P_263_2, P_264_1 || P_264_2 || P_264_3, true))
 				yield return "Należy zaznaczyć jedno z dostępnych pól";
@@ -515,7 +515,7 @@ public partial IEnumerable<string> P_264_1_Validate()
 			if (!(P_260 == 0) && P_264_1)
 				yield return "Formularz PIT/D jest już dołączony do obecnego zestawu deklaracji. Pozycję 263 i 264 zaznaczają podatnicy, którzy formularz PIT/D dołączyli do innego niż składane zeznanie";
 		}
-public partial IEnumerable<string> P_264_2_Validate()
+public IEnumerable<string> P_264_2_Validate()
 		{
 			if (!APit.IIF(P_263_1 || P_263_2, P_264_1 || P_264_2 || P_264_3, true))
 				yield return "Należy zaznaczyć jedno z dostępnych pól";
@@ -523,7 +523,7 @@ public partial IEnumerable<string> P_264_2_Validate()
 			if (!(P_260 == 0) && P_264_2)
 				yield return "Formularz PIT/D jest już dołączony do obecnego zestawu deklaracji. Pozycję 263 i 264 zaznaczają podatnicy, którzy formularz PIT/D dołączyli do innego niż składane zeznanie";
 		}
-public partial IEnumerable<string> P_264_3_Validate()
+public IEnumerable<string> P_264_3_Validate()
 		{
 			if (!APit.IIF(P_263_1 || P_263_2, P_264_1 || P_264_2 || P_264_3, true))
 				yield return "Należy zaznaczyć jedno z dostępnych pól";
@@ -531,7 +531,7 @@ public partial IEnumerable<string> P_264_3_Validate()
 			if (!(P_260 == 0) && P_264_3)
 				yield return "Formularz PIT/D jest już dołączony do obecnego zestawu deklaracji. Pozycję 263 i 264 zaznaczają podatnicy, którzy formularz PIT/D dołączyli do innego niż składane zeznanie";
 		}
-public partial IEnumerable<string> P_265_Validate()
+public IEnumerable<string> P_265_Validate()
         {
 			if (!string.IsNullOrEmpty(P_265))
             {
@@ -548,7 +548,7 @@ public partial IEnumerable<string> P_265_Validate()
 							if (!APit.IIF(P_263_2, !APit.EMPTY(P_265), true))
 				yield return "Powyższe pole wymaga uzupełnienia";
 		}
-public partial IEnumerable<string> P_265_DaneMalzonka_Validate()
+public IEnumerable<string> P_265_DaneMalzonka_Validate()
         {
 			if (!string.IsNullOrEmpty(P_265_DaneMalzonka))
             {
@@ -565,7 +565,7 @@ public partial IEnumerable<string> P_265_DaneMalzonka_Validate()
 							if (!APit.IIF(P_263_MalzonekInne, !APit.EMPTY(P_265_DaneMalzonka), true))
 				yield return "Należy wpisać dane małżonka";
 		}
-public partial IEnumerable<string> P_265_KwotaB1malzonka_Validate()
+public IEnumerable<string> P_265_KwotaB1malzonka_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_265_KwotaB1malzonka_user) && !_p_265_KwotaB1malzonka.hasValue)
 			{
@@ -582,7 +582,7 @@ public partial IEnumerable<string> P_265_KwotaB1malzonka_Validate()
 			if (!(P_265_KwotaB1malzonka > 0 || P_265_KwotaB3malzonka > 0 || P_265_KwotaC2malzonka > 0))
 				yield return "Należy uzupełnić jedno z pól";
 		}
-public partial IEnumerable<string> P_265_KwotaB3malzonka_Validate()
+public IEnumerable<string> P_265_KwotaB3malzonka_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_265_KwotaB3malzonka_user) && !_p_265_KwotaB3malzonka.hasValue)
 			{
@@ -594,7 +594,7 @@ public partial IEnumerable<string> P_265_KwotaB3malzonka_Validate()
 			if (!(P_265_KwotaB3malzonka >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_265_KwotaC2malzonka_Validate()
+public IEnumerable<string> P_265_KwotaC2malzonka_Validate()
 		{
 			if (!string.IsNullOrEmpty(_p_265_KwotaC2malzonka_user) && !_p_265_KwotaC2malzonka.hasValue)
 			{
@@ -606,7 +606,7 @@ public partial IEnumerable<string> P_265_KwotaC2malzonka_Validate()
 			if (!(P_265_KwotaC2malzonka >= 0))
 				yield return "Kwota powinna być większa od 0";
 		}
-public partial IEnumerable<string> P_269A_Validate()
+public IEnumerable<string> P_269A_Validate()
         {
 			if (!string.IsNullOrEmpty(P_269A))
             {
@@ -620,7 +620,7 @@ public partial IEnumerable<string> P_269A_Validate()
                     }
                 }
             }}
-public partial IEnumerable<string> P_270_Validate()
+public IEnumerable<string> P_270_Validate()
         {
 			if (!string.IsNullOrEmpty(P_270))
             {
@@ -639,7 +639,7 @@ public partial IEnumerable<string> P_270_Validate()
 							if (!APit.EMPTY(P_270) && !JEST_KOD_WALUTY(P_270))
 				yield return "Podany kod waluty jest niepoprawny. Jeśli chciałeś wpisać polską walutę to wpisz PLN";
 		}
-public partial IEnumerable<string> P_270_Waluta_Validate()
+public IEnumerable<string> P_270_Waluta_Validate()
         {
 			if (!string.IsNullOrEmpty(P_270_Waluta))
             {
@@ -656,7 +656,7 @@ public partial IEnumerable<string> P_270_Waluta_Validate()
 							if (!JEST_KOD_WALUTY(P_270_Waluta))
 				yield return "Podany kod waluty jest niepoprawny. Jeśli chciałeś wpisać polską walutę to wpisz PLN";
 		}
-public partial IEnumerable<string> P_271_1_Validate()
+public IEnumerable<string> P_271_1_Validate()
 		{
 			// An IBAN that fails the checksum stops here, so the missing-number and PL-prefix
 			// messages are not added on top.

@@ -5,10 +5,7 @@ using Common;
 using Common.Forms;
 using Common.Geography;
 using Common.Navigation;
-using Common.Serializers;
 using Model.FormsXsd.PIT28;
-using Model.Utilities;
-using static Model.ModelConst;
 
 namespace Model.Forms
 {

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using Common;
 using Common.Forms;
-using Model.InputOutput;
 
 namespace Model.Forms
 {

@@ -3,12 +3,7 @@ using System.Linq;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Common;
-using Common.Basic.PlatnikB;
-using Common.Basic.PositionsAndInstitutions;
-using Common.Xml.SchemasMf.PIT_28_9;
 using Common.Forms;
-using Deklaracje.Dni;
-using Deklaracje;
 using Microsoft.Win32;
 
 namespace Model.Forms {

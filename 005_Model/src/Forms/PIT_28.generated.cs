@@ -3,12 +3,9 @@ namespace Model.Forms
     using System.Collections.Generic;
     using Common;
     using Common.Geography;
-    using Common.Xsd;
-    using Common.Interface;
     using Model.FormsXsd;
     using Model.FormsXsd.SharedV12;
     using Model.FormsXsd.PIT28;
-    using Model.Messages;
 
     public partial class PIT_28
     {

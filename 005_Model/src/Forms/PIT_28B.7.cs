@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Model;
-using Common.Xml.SchemaORPO;
-using Common.Xml;
 using Common.Forms;
-using static Common.Xml.XmlHelper;
-using static Common.Forms.FieldValueHelper;
 using Newtonsoft.Json;
 
 namespace Model.Forms

@@ -7,7 +7,7 @@ using Common.Forms;
 using CODE = Common.Forms.APit;
 
 using Model.Forms;
-using static Model.Forms.APit;
+using static Common.Forms.APit;
 namespace Model.Forms
 {
 	public partial class PIT_28B : PIT_28B_dummy

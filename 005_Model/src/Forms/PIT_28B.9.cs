@@ -1,5 +1,4 @@
 using Common.Forms;
-using Model.FormsUtil;
 using System;
 using System.Collections.Generic;
 using static Common.Forms.APit;

@@ -1,12 +1,11 @@
 namespace Model.Forms;
 
-using static Common.Forms;
+using Common.Forms;
 
 using Common;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Model.FormsXsd.PIT28.Zalaczniki;
-using Model.FormsXsd.Shared;
 
 public partial class PIT_28B : PIT_28B_dummy
 {

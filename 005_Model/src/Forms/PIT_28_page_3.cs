@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text.Json.Serialization;
 using Common;
 using Common.Forms;
-using Common.Xml;
 using Common.Wizards;
 using Model.WizardsWizard;
 

@@ -40,29 +40,29 @@ namespace Model.Forms
             new FieldDefinition(PIT_28._field_p_206, _parent.P_206.ToString(FieldType.GenericNumber), errors:_parent.P_206_Validate()),
             new FieldDefinition(PIT_28._field_p_207, _parent.P_207.ToString(FieldType.GenericNumber), errors:_parent.P_207_Validate()),
             new FieldDefinition(PIT_28._field_p_208, _parent.P_208.ToString(FieldType.GenericNumber), errors:_parent.P_208_Validate()),
-            new FieldDefinition(PIT_28._field_p_209, _parent.P_209.ToString(FieldType.GenericText), errors:_parent.P_209_Validate()),
-            new FieldDefinition(PIT_28._field_p_210, _parent.P_210.ToString(FieldType.GenericText), errors:_parent.P_210_Validate()),
-            new FieldDefinition(PIT_28._field_p_211, _parent.P_211.ToString(FieldType.GenericText), errors:_parent.P_211_Validate()),
-            new FieldDefinition(PIT_28._field_p_212, _parent.P_212.ToString(FieldType.GenericText), errors:_parent.P_212_Validate()),
-            new FieldDefinition(PIT_28._field_p_213, _parent.P_213.ToString(FieldType.GenericText), errors:_parent.P_213_Validate()),
-            new FieldDefinition(PIT_28._field_p_214, _parent.P_214.ToString(FieldType.GenericText), errors:_parent.P_214_Validate()),
-            new FieldDefinition(PIT_28._field_p_215, _parent.P_215.ToString(FieldType.GenericText), errors:_parent.P_215_Validate()),
-            new FieldDefinition(PIT_28._field_p_216, _parent.P_216.ToString(FieldType.GenericText), errors:_parent.P_216_Validate()),
-            new FieldDefinition(PIT_28._field_p_217, _parent.P_217.ToString(FieldType.GenericText), errors:_parent.P_217_Validate()),
-            new FieldDefinition(PIT_28._field_p_218, _parent.P_218.ToString(FieldType.GenericText), errors:_parent.P_218_Validate()),
-            new FieldDefinition(PIT_28._field_p_219, _parent.P_219.ToString(FieldType.GenericText), errors:_parent.P_219_Validate()),
-            new FieldDefinition(PIT_28._field_p_220, _parent.P_220.ToString(FieldType.GenericText), errors:_parent.P_220_Validate()),
-            new FieldDefinition(PIT_28._field_p_221, _parent.P_221.ToString(FieldType.GenericText), errors:_parent.P_221_Validate()),
-            new FieldDefinition(PIT_28._field_p_222, _parent.P_222.ToString(FieldType.GenericText), errors:_parent.P_222_Validate()),
-            new FieldDefinition(PIT_28._field_p_223, _parent.P_223.ToString(FieldType.GenericText), errors:_parent.P_223_Validate()),
-            new FieldDefinition(PIT_28._field_p_224, _parent.P_224.ToString(FieldType.GenericText), errors:_parent.P_224_Validate()),
-            new FieldDefinition(PIT_28._field_p_225, _parent.P_225.ToString(FieldType.GenericText), errors:_parent.P_225_Validate()),
-            new FieldDefinition(PIT_28._field_p_226, _parent.P_226.ToString(FieldType.GenericText), errors:_parent.P_226_Validate()),
-            new FieldDefinition(PIT_28._field_p_227, _parent.P_227.ToString(FieldType.GenericText), errors:_parent.P_227_Validate()),
-            new FieldDefinition(PIT_28._field_p_228, _parent.P_228.ToString(FieldType.GenericText), errors:_parent.P_228_Validate()),
-            new FieldDefinition(PIT_28._field_p_229, _parent.P_229.ToString(FieldType.GenericText), errors:_parent.P_229_Validate()),
-            new FieldDefinition(PIT_28._field_p_230, _parent.P_230.ToString(FieldType.GenericText), errors:_parent.P_230_Validate()),
-            new FieldDefinition(PIT_28._field_p_231, _parent.P_231.ToString(FieldType.GenericText), errors:_parent.P_231_Validate()),
+            new FieldDefinition(PIT_28._field_p_209, _parent.P_209.ToString(FieldType.Currency), errors:_parent.P_209_Validate()),
+            new FieldDefinition(PIT_28._field_p_210, _parent.P_210.ToString(FieldType.Currency), errors:_parent.P_210_Validate()),
+            new FieldDefinition(PIT_28._field_p_211, _parent.P_211.ToString(FieldType.Currency), errors:_parent.P_211_Validate()),
+            new FieldDefinition(PIT_28._field_p_212, _parent.P_212.ToString(FieldType.Currency), errors:_parent.P_212_Validate()),
+            new FieldDefinition(PIT_28._field_p_213, _parent.P_213.ToString(FieldType.Currency), errors:_parent.P_213_Validate()),
+            new FieldDefinition(PIT_28._field_p_214, _parent.P_214.ToString(FieldType.Currency), errors:_parent.P_214_Validate()),
+            new FieldDefinition(PIT_28._field_p_215, _parent.P_215.ToString(FieldType.Currency), errors:_parent.P_215_Validate()),
+            new FieldDefinition(PIT_28._field_p_216, _parent.P_216.ToString(FieldType.Currency), errors:_parent.P_216_Validate()),
+            new FieldDefinition(PIT_28._field_p_217, _parent.P_217.ToString(FieldType.Currency), errors:_parent.P_217_Validate()),
+            new FieldDefinition(PIT_28._field_p_218, _parent.P_218.ToString(FieldType.Currency), errors:_parent.P_218_Validate()),
+            new FieldDefinition(PIT_28._field_p_219, _parent.P_219.ToString(FieldType.Currency), errors:_parent.P_219_Validate()),
+            new FieldDefinition(PIT_28._field_p_220, _parent.P_220.ToString(FieldType.Currency), errors:_parent.P_220_Validate()),
+            new FieldDefinition(PIT_28._field_p_221, _parent.P_221.ToString(FieldType.Currency), errors:_parent.P_221_Validate()),
+            new FieldDefinition(PIT_28._field_p_222, _parent.P_222.ToString(FieldType.Currency), errors:_parent.P_222_Validate()),
+            new FieldDefinition(PIT_28._field_p_223, _parent.P_223.ToString(FieldType.Currency), errors:_parent.P_223_Validate()),
+            new FieldDefinition(PIT_28._field_p_224, _parent.P_224.ToString(FieldType.Currency), errors:_parent.P_224_Validate()),
+            new FieldDefinition(PIT_28._field_p_225, _parent.P_225.ToString(FieldType.Currency), errors:_parent.P_225_Validate()),
+            new FieldDefinition(PIT_28._field_p_226, _parent.P_226.ToString(FieldType.Currency), errors:_parent.P_226_Validate()),
+            new FieldDefinition(PIT_28._field_p_227, _parent.P_227.ToString(FieldType.Currency), errors:_parent.P_227_Validate()),
+            new FieldDefinition(PIT_28._field_p_228, _parent.P_228.ToString(FieldType.Currency), errors:_parent.P_228_Validate()),
+            new FieldDefinition(PIT_28._field_p_229, _parent.P_229.ToString(FieldType.Currency), errors:_parent.P_229_Validate()),
+            new FieldDefinition(PIT_28._field_p_230, _parent.P_230.ToString(FieldType.Currency), errors:_parent.P_230_Validate()),
+            new FieldDefinition(PIT_28._field_p_231, _parent.P_231.ToString(FieldType.Currency), errors:_parent.P_231_Validate()),
             new FieldDefinition(PIT_28._field_p_232, _parent.P_232.ToString(FieldType.GenericNumber), errors:_parent.P_232_Validate()),
             new FieldDefinition(PIT_28._field_p_233, _parent.P_233.ToString(FieldType.Date_dd_mm_yyyy), errors:_parent.P_233_Validate()),
             new FieldDefinition(PIT_28._field_p_234, _parent.P_234.ToString(FieldType.GenericNumber), errors:_parent.P_234_Validate()),
@@ -151,95 +151,95 @@ namespace Model.Forms
                     // These boxes are built as NullableDecimal but with the
                     // StringWithoutPolishLetters type, and read back with that same type in
                     // GetPage. Keep the parse and format types matching for each box.
-                    _parent.P_209 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_209 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_209_user = value;
                     break;
                 case "210":
-                    _parent.P_210 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_210 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_210_user = value;
                     break;
                 case "211":
-                    _parent.P_211 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_211 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_211_user = value;
                     break;
                 case "212":
-                    _parent.P_212 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_212 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_212_user = value;
                     break;
                 case "213":
-                    _parent.P_213 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_213 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_213_user = value;
                     break;
                 case "214":
-                    _parent.P_214 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_214 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_214_user = value;
                     break;
                 case "215":
-                    _parent.P_215 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_215 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_215_user = value;
                     break;
                 case "216":
-                    _parent.P_216 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_216 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_216_user = value;
                     break;
                 case "217":
-                    _parent.P_217 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_217 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_217_user = value;
                     break;
                 case "218":
-                    _parent.P_218 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_218 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_218_user = value;
                     break;
                 case "219":
-                    _parent.P_219 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_219 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_219_user = value;
                     break;
                 case "220":
-                    _parent.P_220 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_220 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_220_user = value;
                     break;
                 case "221":
-                    _parent.P_221 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_221 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_221_user = value;
                     break;
                 case "222":
-                    _parent.P_222 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_222 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_222_user = value;
                     break;
                 case "223":
-                    _parent.P_223 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_223 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_223_user = value;
                     break;
                 case "224":
-                    _parent.P_224 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_224 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_224_user = value;
                     break;
                 case "225":
-                    _parent.P_225 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_225 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_225_user = value;
                     break;
                 case "226":
-                    _parent.P_226 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_226 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_226_user = value;
                     break;
                 case "227":
-                    _parent.P_227 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_227 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_227_user = value;
                     break;
                 case "228":
-                    _parent.P_228 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_228 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_228_user = value;
                     break;
                 case "229":
-                    _parent.P_229 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_229 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_229_user = value;
                     break;
                 case "230":
-                    _parent.P_230 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_230 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_230_user = value;
                     break;
                 case "231":
-                    _parent.P_231 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_231 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_231_user = value;
                     break;
                 case "232":
@@ -292,29 +292,29 @@ namespace Model.Forms
                 new FieldUpdate("206", _parent.P_206.ToString(FieldType.GenericNumber), errors:_parent.P_206_Validate()),
                 new FieldUpdate("207", _parent.P_207.ToString(FieldType.GenericNumber), errors:_parent.P_207_Validate()),
                 new FieldUpdate("208", _parent.P_208.ToString(FieldType.GenericNumber), errors:_parent.P_208_Validate()),
-                new FieldUpdate("209", _parent.P_209.ToString(FieldType.GenericText), errors:_parent.P_209_Validate()),
-                new FieldUpdate("210", _parent.P_210.ToString(FieldType.GenericText), errors:_parent.P_210_Validate()),
-                new FieldUpdate("211", _parent.P_211.ToString(FieldType.GenericText), errors:_parent.P_211_Validate()),
-                new FieldUpdate("212", _parent.P_212.ToString(FieldType.GenericText), errors:_parent.P_212_Validate()),
-                new FieldUpdate("213", _parent.P_213.ToString(FieldType.GenericText), errors:_parent.P_213_Validate()),
-                new FieldUpdate("214", _parent.P_214.ToString(FieldType.GenericText), errors:_parent.P_214_Validate()),
-                new FieldUpdate("215", _parent.P_215.ToString(FieldType.GenericText), errors:_parent.P_215_Validate()),
-                new FieldUpdate("216", _parent.P_216.ToString(FieldType.GenericText), errors:_parent.P_216_Validate()),
-                new FieldUpdate("217", _parent.P_217.ToString(FieldType.GenericText), errors:_parent.P_217_Validate()),
-                new FieldUpdate("218", _parent.P_218.ToString(FieldType.GenericText), errors:_parent.P_218_Validate()),
-                new FieldUpdate("219", _parent.P_219.ToString(FieldType.GenericText), errors:_parent.P_219_Validate()),
-                new FieldUpdate("220", _parent.P_220.ToString(FieldType.GenericText), errors:_parent.P_220_Validate()),
-                new FieldUpdate("221", _parent.P_221.ToString(FieldType.GenericText), errors:_parent.P_221_Validate()),
-                new FieldUpdate("222", _parent.P_222.ToString(FieldType.GenericText), errors:_parent.P_222_Validate()),
-                new FieldUpdate("223", _parent.P_223.ToString(FieldType.GenericText), errors:_parent.P_223_Validate()),
-                new FieldUpdate("224", _parent.P_224.ToString(FieldType.GenericText), errors:_parent.P_224_Validate()),
-                new FieldUpdate("225", _parent.P_225.ToString(FieldType.GenericText), errors:_parent.P_225_Validate()),
-                new FieldUpdate("226", _parent.P_226.ToString(FieldType.GenericText), errors:_parent.P_226_Validate()),
-                new FieldUpdate("227", _parent.P_227.ToString(FieldType.GenericText), errors:_parent.P_227_Validate()),
-                new FieldUpdate("228", _parent.P_228.ToString(FieldType.GenericText), errors:_parent.P_228_Validate()),
-                new FieldUpdate("229", _parent.P_229.ToString(FieldType.GenericText), errors:_parent.P_229_Validate()),
-                new FieldUpdate("230", _parent.P_230.ToString(FieldType.GenericText), errors:_parent.P_230_Validate()),
-                new FieldUpdate("231", _parent.P_231.ToString(FieldType.GenericText), errors:_parent.P_231_Validate()),
+                new FieldUpdate("209", _parent.P_209.ToString(FieldType.Currency), errors:_parent.P_209_Validate()),
+                new FieldUpdate("210", _parent.P_210.ToString(FieldType.Currency), errors:_parent.P_210_Validate()),
+                new FieldUpdate("211", _parent.P_211.ToString(FieldType.Currency), errors:_parent.P_211_Validate()),
+                new FieldUpdate("212", _parent.P_212.ToString(FieldType.Currency), errors:_parent.P_212_Validate()),
+                new FieldUpdate("213", _parent.P_213.ToString(FieldType.Currency), errors:_parent.P_213_Validate()),
+                new FieldUpdate("214", _parent.P_214.ToString(FieldType.Currency), errors:_parent.P_214_Validate()),
+                new FieldUpdate("215", _parent.P_215.ToString(FieldType.Currency), errors:_parent.P_215_Validate()),
+                new FieldUpdate("216", _parent.P_216.ToString(FieldType.Currency), errors:_parent.P_216_Validate()),
+                new FieldUpdate("217", _parent.P_217.ToString(FieldType.Currency), errors:_parent.P_217_Validate()),
+                new FieldUpdate("218", _parent.P_218.ToString(FieldType.Currency), errors:_parent.P_218_Validate()),
+                new FieldUpdate("219", _parent.P_219.ToString(FieldType.Currency), errors:_parent.P_219_Validate()),
+                new FieldUpdate("220", _parent.P_220.ToString(FieldType.Currency), errors:_parent.P_220_Validate()),
+                new FieldUpdate("221", _parent.P_221.ToString(FieldType.Currency), errors:_parent.P_221_Validate()),
+                new FieldUpdate("222", _parent.P_222.ToString(FieldType.Currency), errors:_parent.P_222_Validate()),
+                new FieldUpdate("223", _parent.P_223.ToString(FieldType.Currency), errors:_parent.P_223_Validate()),
+                new FieldUpdate("224", _parent.P_224.ToString(FieldType.Currency), errors:_parent.P_224_Validate()),
+                new FieldUpdate("225", _parent.P_225.ToString(FieldType.Currency), errors:_parent.P_225_Validate()),
+                new FieldUpdate("226", _parent.P_226.ToString(FieldType.Currency), errors:_parent.P_226_Validate()),
+                new FieldUpdate("227", _parent.P_227.ToString(FieldType.Currency), errors:_parent.P_227_Validate()),
+                new FieldUpdate("228", _parent.P_228.ToString(FieldType.Currency), errors:_parent.P_228_Validate()),
+                new FieldUpdate("229", _parent.P_229.ToString(FieldType.Currency), errors:_parent.P_229_Validate()),
+                new FieldUpdate("230", _parent.P_230.ToString(FieldType.Currency), errors:_parent.P_230_Validate()),
+                new FieldUpdate("231", _parent.P_231.ToString(FieldType.Currency), errors:_parent.P_231_Validate()),
                 new FieldUpdate("232", _parent.P_232.ToString(FieldType.GenericNumber), errors:_parent.P_232_Validate()),
                 new FieldUpdate("233", _parent.P_233.ToString(FieldType.Date_dd_mm_yyyy), errors:_parent.P_233_Validate()),
                 new FieldUpdate("234", _parent.P_234.ToString(FieldType.GenericNumber), errors:_parent.P_234_Validate()),

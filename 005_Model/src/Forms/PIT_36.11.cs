@@ -1,9 +1,7 @@
-using Common.Xsd.PIT._36_v22_przed2025;
 
 using static Common.Forms.APit;
 using Common.Forms;
 using Common;
-using Common.Xsd.PIT._36_v22_od2025;
 
 
 namespace Model.Forms

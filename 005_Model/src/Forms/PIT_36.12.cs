@@ -1,9 +1,6 @@
 using System;
-using Common.CommonForms;
-using Common.Contracts;
 using Common.Forms;
 using Model.Forms;
-using Model.Defaultable2025;
 
 #nullable enable
 

@@ -8,7 +8,7 @@ namespace Model.Forms;
 /// Display layout for the PIT-36 return: every field's page position, input type, alignment, limits
 /// and help text, set once for the type and shared by all instances.
 /// </summary>
-public class PIT_36 : PIT_36_dummy
+public partial class PIT_36 : PIT_36_dummy
 {
    /// <summary>
    /// A static constructor runs once, before first use of the type, so every field must be assigned

@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using Common;
 using Common.Forms;
-using Common.Forms.FormValidation.Messages;
-using Common.Forms.FormValidation.Messages.Rules;
 using Common.Geography;
-using Common.Uncs.Deklaracja;
-using Model.FormsSerializer.PIT36;
 using Model.FormsXsd.PIT36;
 using Newtonsoft.Json;
-using static Common.PozycjeSzczegolowe;
 using static System.Globalization.CultureInfo;
 using Model.FormsXsd.SharedV12;
 

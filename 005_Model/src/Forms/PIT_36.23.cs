@@ -1,6 +1,4 @@
-using Common.DTO;
 using Common.Forms;
-using Common.Xml;
 
 namespace Model.Forms
 {

@@ -125,7 +125,7 @@ namespace Model.Forms
 
         /// <summary>
         /// The value entered here must equal the sum of P_ILE_M over all PIT/DS attachments, built
-        /// with FieldType.GenericText rather than Suma.
+        /// with FieldType.Currency rather than Suma.
         /// </summary>
         public System.Collections.Generic.IEnumerable<string> P_155_CzyDS_Validate()
         {
@@ -136,7 +136,7 @@ namespace Model.Forms
             }
             if (_p_155_CzyDS.hasValue)
             {
-                if (_p_155_CzyDS != new Common.Forms.NullableDecimal(Common.Forms.FieldType.GenericText, Common.Forms.APit.SUMA<PIT_DS_dummy>(this._PIT_DS, (_PIT_DS) => _PIT_DS.P_ILE_M)))
+                if (_p_155_CzyDS != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.SUMA<PIT_DS_dummy>(this._PIT_DS, (_PIT_DS) => _PIT_DS.P_ILE_M)))
                 {
                     yield return "Wpisana wartość jest inna niż wyliczona";
                 }

@@ -8,8 +8,6 @@ using Common;
 using Common.Forms;
 using Newtonsoft.Json;
 
-using Model.Tools;
-using Model.Tools.XMLfromJSON;
 
 public partial class PIT_36 : global::Model.Forms.PIT_36_dummy {
 

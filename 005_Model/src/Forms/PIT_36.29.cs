@@ -2,7 +2,6 @@ namespace Model.Forms {
     using System;
     using Common;
     using Common.Forms;
-    using ModelExtensions;
     using System.Collections.Generic;
     
     /// <summary>
@@ -12,7 +11,7 @@ namespace Model.Forms {
     /// and odd-numbered ones to the spouse, and most rules come in such pairs. The computed fields
     /// here are only compared with their formula, never written.
     /// </summary>
-    public class PIT_36 : PIT_36_dummy {
+    public partial class PIT_36 : PIT_36_dummy {
         public IEnumerable<string> P_228_Validate() {
             // Text was typed but did not parse into a value. The method stops here so that the
             // checks below never run against a missing number. An empty input string passes this

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Common.Forms;
-using Common.Model.Structs;
-using Common.XmlSer;
 
 namespace Model.Forms
 {

@@ -1,5 +1,4 @@
 using Common.Forms;
-using static Model.PitData;
 
 namespace Model.Forms;
 

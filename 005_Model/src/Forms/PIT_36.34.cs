@@ -2,13 +2,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using Common.Forms;
 using static Common.Forms.APit;
-using static Common.Forms.EKrs;
-using static Common.Forms.KodyKrajowUE;
-using static Common.Forms.KodUrzedu;
-using static Common.Forms.Pesel;
-using static Common.Forms.Waluta;
-using static Common.Forms.Wytwarzany;
-using static Model.Enums;
 
 namespace Model.Forms;
 public partial class PIT_36 : PIT_36_dummy

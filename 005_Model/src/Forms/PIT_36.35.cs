@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Common.Forms;
-using Common.Logic;
-using Common.Xml;
-using Common.X509;
 using System.Net.Http;
 using Common;
 using Common.Helpers;
-using Common.Helpers.Http;
 using System.Xml.Schema;
 
 

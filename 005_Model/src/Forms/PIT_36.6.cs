@@ -1,4 +1,3 @@
-using Model.Interfaces;
 using Common.Forms;
 namespace Model.Forms;
 
@@ -7,7 +6,7 @@ namespace Model.Forms;
 /// integer key per field; a cached value is returned until the cache entry is removed, so inputs
 /// changed after a read do not show until then.
 /// </summary>
-public class PIT_36 : PIT_36_dummy
+public partial class PIT_36 : PIT_36_dummy
 {
     public override NullableDecimal P_143_zPIT11
     {

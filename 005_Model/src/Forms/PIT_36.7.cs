@@ -10,7 +10,7 @@ namespace Model.Forms
   /// value hides a manual entry made after the first read, and the cache must be cleared whenever
   /// an input line changes.
   /// </summary>
-  public class PIT_36 : PIT_36_dummy
+  public partial class PIT_36 : PIT_36_dummy
   {
     public override NullableDecimal P_162
     {

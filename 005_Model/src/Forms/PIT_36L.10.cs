@@ -1,6 +1,4 @@
-using ENUM = Enums;
 using Common.Forms;
-using Common.Interfaces;
 using Newtonsoft.Json;
 using System.Xml;
 

@@ -11,7 +11,7 @@ namespace Model.Forms
 	/// built as child objects that share the same reader. Any element name not listed goes to
 	/// DeserializeAddOn.
 	/// </summary>
-	public class PIT_36L : PIT_36L_dummy
+	public partial class PIT_36L : PIT_36L_dummy
 	{
 		/// <summary>
 		/// The reader must be on this form's start tag when the method is called. The first Read()

@@ -1,17 +1,11 @@
 using Common;
-using Common.Email;
 using Common.Extensions;
 using Common.Forms;
-using Common.Forms.Interfaces;
 using Common.Geography;
-using Messages;
-using Messages.EntityModels;
 using Model.FormsXsd.PIT36L;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using static Common.Forms.Interfaces.FormExport;
-using static Model.Forms.Common;
 
 namespace Model.Forms
 {

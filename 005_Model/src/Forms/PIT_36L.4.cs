@@ -8,16 +8,6 @@ using Common.Forms;
 using Common.Geography;
 using Model.FormsXsd.PIT36L;
 using Model.FormsXsd.PIT36L.Zalaczniki;
-using Model.Rules.PIT36L;
-using Model.Rules.PITB;
-using Model.Rules.PITBR;
-using Model.Rules.PITIP;
-using Model.Rules.PITMIT;
-using Model.Rules.PITNZI;
-using Model.Rules.PITPM;
-using Model.Rules.PITSE;
-using Model.Rules.PITWOT;
-using Model.Rules.PITZG;
 
 namespace Model.Forms
 {
@@ -61,7 +51,7 @@ namespace Model.Forms
         /// own key, and reusing a key would return another field's value. The UPO status is read
         /// once and stays cached until ClearCache.
         /// </summary>
-        public override NullableDecimal P_3 { get { return _internalCache.ContainsKey(0) ? _internalCache[(int)0] : _internalCache[(int)0] = new NullableDecimal(FieldType.GenericText, _UPO.P_Status); } }
+        public override NullableDecimal P_3 { get { return _internalCache.ContainsKey(0) ? _internalCache[(int)0] : _internalCache[(int)0] = new NullableDecimal(FieldType.Currency, _UPO.P_Status); } }
 
         public override NullableDateTime Rok { get { return P_4; } set { P_4 = value; } }
         public override NullableDateTime P_4
@@ -69,7 +59,7 @@ namespace Model.Forms
             get { return _p_4; }
             set { _p_4 = value; }
         }
-        public override NullableDecimal P_4_Rok { get { return _internalCache.ContainsKey(1) ? _internalCache[(int)1] : _internalCache[(int)1] = new NullableDecimal(FieldType.GenericText, P_4.Year); } }
+        public override NullableDecimal P_4_Rok { get { return _internalCache.ContainsKey(1) ? _internalCache[(int)1] : _internalCache[(int)1] = new NullableDecimal(FieldType.Currency, P_4.Year); } }
 
         public override string MelsarelUrzadSkarbowy { get { return P_5; } set { P_5 = value; } }
         public override string P_5

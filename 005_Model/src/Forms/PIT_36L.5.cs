@@ -1,7 +1,4 @@
 using Common.Forms;
-using Model.Morphs;
-using Model.MorphsParams;
-using Model.SpecialCases;
 using Newtonsoft.Json;
 namespace Model.Forms
 {

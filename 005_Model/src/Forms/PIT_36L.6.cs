@@ -1,9 +1,6 @@
-using Model.Linq;
-using Model.Util.XmlSchema;
 using Common.Forms;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Model.Util;
 using System;
 
 namespace Model.Forms

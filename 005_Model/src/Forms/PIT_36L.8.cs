@@ -2,15 +2,12 @@ using System;
 using System.Xml.Schema;
 using Common.Forms;
 using Model.FormsXsd.PIT36L;
-using Common.Structures;
-using Common.Util;
-using Model.Forms.PIT36L;
 using Newtonsoft.Json;
 using Model.FormsXsd;
 
 namespace Model.Forms
 {
-	public class PIT_36L : PIT_36L_dummy
+	public partial class PIT_36L : PIT_36L_dummy
 	{
 		/// <summary>
 		/// Static constructor: it runs once, before the first use of PIT_36L. If any line here

@@ -2,8 +2,6 @@ namespace Model.Forms
 {
   using Common.Forms;
   using System.Xml.Serialization;
-  using Deklaracje.PIT;
-  using Deklaracje.PIT.Validation;
   using System.Collections.Generic;
   using System.Text.RegularExpressions;
   public partial class PIT_36 : PIT_36_dummy

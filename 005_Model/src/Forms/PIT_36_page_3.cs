@@ -8,7 +8,7 @@ namespace Model.Forms;
 /// Third page of the PIT-36 form. It holds no values of its own, and every field reads from the
 /// owning PIT_36 instance, so changes there show up on the next GetPage call.
 /// </summary>
-public class PIT_36_page_3 : APage
+public partial class PIT_36_page_3 : APage
 {
 	/// <summary>
 	/// The typed reference is needed to reach PIT_36 members (P_xx values, P_xx_Validate,

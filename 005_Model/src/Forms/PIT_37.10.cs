@@ -1,5 +1,4 @@
 using Common.Forms;
-using Pity2025;
 namespace Model.Forms
     {
     public partial class PIT_37 : PIT_37_dummy

@@ -4,7 +4,7 @@ using System;
 
 namespace Model.Forms
 {
-    public class PIT_37 : PIT_37_dummy
+    public partial class PIT_37 : PIT_37_dummy
     {
 
 

@@ -1,13 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
 using Model;
-using Common.Attributes;
-using InstantPit.DataModel;
 using Common;
 using Common.Forms;
-using Common.Forms.Helpers;
 using static Common.Forms.APit;
-using Common.Xchange;
 
 namespace Model.Forms {
 public partial class PIT_37 : PIT_37_dummy

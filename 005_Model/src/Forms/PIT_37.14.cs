@@ -1,13 +1,9 @@
 namespace Model.Forms;
 
 using Common;
-using Common.Xsd;
 using Common.Forms;
-using bool_enum = global::Common.Forms.BoolEnum;
 using ClrType = global::System.Decimal;
-using static global::Common.Forms.BoolEnum;
 using static global::Common.Forms.APit;
-using static global::Model.Compilator;
 using System.Collections.Generic;
 using System;
 

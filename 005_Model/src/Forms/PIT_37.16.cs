@@ -1,13 +1,8 @@
 namespace Model.Forms {
   using System;
   using System.Collections.Generic;
-  using Common.Model;
-  using Common.Model.Forms;
-  using Common.Xml;
   using Common.Forms;
-  using Common.Forms.PIT;
   using Common;
-  using Common.Model.Forms.PIT;
   using static Common.Forms.APit;
 
 
@@ -16,7 +11,7 @@ namespace Model.Forms {
   /// Field validators for this return: each method yields zero or more user-facing warnings for one
   /// field, and yields nothing when the field passes.
   /// </summary>
-  public class PIT_37: PIT_37_dummy {
+  public partial class PIT_37: PIT_37_dummy {
 
       public IEnumerable<string> P_116_Validate() {
         // A non-empty raw entry that failed to parse short-circuits every other check, so a range

@@ -1,6 +1,5 @@
 using Common;
 using Common.Forms;
-using Model.Forms.Xml.Schemas;
 
 namespace Model.Forms
 {

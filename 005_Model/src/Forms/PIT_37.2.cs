@@ -7,8 +7,6 @@ using Common.Extensions;
 using Common.Forms;
 using Common.Geography;
 using Common.Navigation;
-using Model.Forms.PIT.PIT_36;
-using Model.Forms.PIT.PIT_O;
 using Model.FormsXsd.PIT37;
 namespace Model.Forms
 {
@@ -494,7 +492,7 @@ namespace Model.Forms
         {
             // Key 0 of the internal cache holds P_4. It is built once from the UPO status and
             // reused until ClearCache runs, so a later status change is not seen before then.
-            get => _internalCache.ContainsKey(0) ? _internalCache[0] : _internalCache[0] = new NullableDecimal(FieldType.GenericText, _UPO.P_Status);
+            get => _internalCache.ContainsKey(0) ? _internalCache[0] : _internalCache[0] = new NullableDecimal(FieldType.Currency, _UPO.P_Status);
         }
         public override NullableDateTime Rok
         {

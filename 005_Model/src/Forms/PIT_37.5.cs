@@ -1,8 +1,5 @@
 using Common.Forms;
-using Defit;
-using static Model.Dictionaries;
 using static Common.Forms.APit;
-using Deklaracje.Pity2025;
 
 namespace Model.Forms
 {

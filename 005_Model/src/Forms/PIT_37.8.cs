@@ -6,7 +6,7 @@ using Deklaracja = Model.FormsXsd.PIT37.Deklaracja;
 
 namespace Model.Forms
 {
-    public class PIT_37 : PIT_37_dummy
+    public partial class PIT_37 : PIT_37_dummy
     {
         /// <summary>
         /// The static constructor builds every box of the return once per type. Each box gets its

@@ -1,5 +1,4 @@
 using Common;
-using Common.Business;
 using Common.Forms;
 using Common.Helpers;
 using System.Collections.Generic;
@@ -7,12 +6,10 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Text.RegularExpressions;
 using Model;
-using static Model.Functions;
 using System.Linq.Expressions;
 
 namespace Model.Forms
 {
-	using FlowCommand = Common.Forms.AFlowCommand;
 
     public partial class PIT_37
     {

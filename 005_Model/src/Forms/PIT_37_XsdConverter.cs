@@ -1,10 +1,7 @@
 using System;
 using Common;
 using Common.Forms;
-using Model.System_;
 using Model.Forms;
-using Model.Forms.Xml.Schemas;
-using Model.Interfaces;
 
 namespace Model.Forms
 {

@@ -1,7 +1,5 @@
 using Common;
 using Common.Forms;
-using Common.Logika;
-using Common.Validators;
 using Common.Wizards;
 using Model.SubWizards;
 using Model.WizardsWizard;

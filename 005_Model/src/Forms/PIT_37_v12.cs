@@ -1,6 +1,5 @@
 using Common;
 using Common.Geography;
-using Common.Repository;
 using Model.FormsXsd.PIT37;
 using Model.FormsXsd.SharedV12;
 using System;

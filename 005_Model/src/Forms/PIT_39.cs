@@ -1,12 +1,9 @@
 using Common;
 using Common.Forms;
 using Common.Geography;
-using Model.Helpers;
 using Model.FormsXsd.PIT39;
 using Model.FormsXsd.PIT39.Zalaczniki;
-using Model.FormsXsd.Shared;
 using Model.FormsXsd.SharedV12;
-using Model.FormsXsd.Zalaczniki;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;

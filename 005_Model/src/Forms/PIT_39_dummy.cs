@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using Common;
-using Common.Xml.SchemaORDZU7;
 using Common.Forms;
 using Model;
 using Model.Forms;

@@ -1,8 +1,7 @@
 using Common;
 using Common.Forms;
 
-using static Common.Helpers;
-using static Common.Xml.XmlParserExtention;
+using Common.Helpers;
 
 namespace Model.Forms
 {

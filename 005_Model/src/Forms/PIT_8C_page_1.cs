@@ -4,11 +4,9 @@ using System.Globalization;
 
 using Common;
 using Common.Forms;
-using Common.Xml;
 
-using static Common.Helpers;
+using Common.Helpers;
 
-using static Model.Helpers.ValidationHelpers;
 
 using static Model.Forms.PIT_8C;
 

@@ -1,11 +1,9 @@
 using Common;
 using Common.Forms;
 using Common.Helpers;
-using Common.Localization;
 using Model;
 using Model.FormsXsd.PITD2K;
 using Model.Wizard;
-using Model.Xsd;
 using System;
 using System.Collections.Generic;
 using System.Linq;

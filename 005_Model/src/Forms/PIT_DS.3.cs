@@ -1,11 +1,5 @@
 using Common.Forms;
-using Common.Helper;
-using ComputationEngine;
-using ComputationEngine.Abstract;
-using ComputationEngine.Generic;
-using ComputationEngine.XmlDto;
 using static Common.Forms.APit;
-using static Helpers.AppHelpers;
 
 namespace Model.Forms
 {

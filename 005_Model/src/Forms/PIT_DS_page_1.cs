@@ -34,31 +34,31 @@ namespace Model.Forms
             [
                 new FieldDefinition(PIT_DS._field_p_1, _parent.P_1, _parent.P_1_Validate()),
                 new FieldDefinition(PIT_DS._field_p_2, _parent.P_2.ToString(FieldType.GenericText)),
-                new FieldDefinition(PIT_DS._field_p_3, _parent.P_3.ToString(FieldType.GenericText)),
+                new FieldDefinition(PIT_DS._field_p_3, _parent.P_3.ToString(FieldType.Currency)),
                 new FieldDefinition(PIT_DS._field_p_4 ,_parent.P_4),
                 new FieldDefinition(PIT_DS._field_p_5,_parent.P_5),
                 new FieldDefinition(PIT_DS._field_p_6 ,_parent.P_6.ToString(FieldType.GenericText)),
                 new FieldDefinition(PIT_DS._field_p_B_1_7, _parent.P_B_1_7, _parent.P_B_1_7_Validate()),
                 new FieldDefinition(PIT_DS._field_p_B_1_8, _parent.P_B_1_8, _parent.P_B_1_8_Validate()),
                 new FieldDefinition(PIT_DS._field_p_B_1_9, _parent.P_B_1_9, _parent.P_B_1_9_Validate()),
-                new FieldDefinition(PIT_DS._field_p_B_1_10, _parent.P_B_1_10.ToString(FieldType.GenericText),_parent.P_B_1_10_Validate()),
-                new FieldDefinition(PIT_DS._field_p_B_1_11, _parent.P_B_1_11.ToString(FieldType.GenericText),_parent.P_B_1_11_Validate()),
-                new FieldDefinition(PIT_DS._field_p_B_1_12, _parent.P_B_1_12.ToString(FieldType.GenericText),_parent.P_B_1_12_Validate()),
-                new FieldDefinition(PIT_DS._field_p_B_1_13, _parent.P_B_1_13.ToString(FieldType.GenericText),_parent.P_B_1_13_Validate()),
+                new FieldDefinition(PIT_DS._field_p_B_1_10, _parent.P_B_1_10.ToString(FieldType.Currency),_parent.P_B_1_10_Validate()),
+                new FieldDefinition(PIT_DS._field_p_B_1_11, _parent.P_B_1_11.ToString(FieldType.Currency),_parent.P_B_1_11_Validate()),
+                new FieldDefinition(PIT_DS._field_p_B_1_12, _parent.P_B_1_12.ToString(FieldType.Currency),_parent.P_B_1_12_Validate()),
+                new FieldDefinition(PIT_DS._field_p_B_1_13, _parent.P_B_1_13.ToString(FieldType.Currency),_parent.P_B_1_13_Validate()),
                 new FieldDefinition(PIT_DS._field_p_B_2_7, _parent.P_B_2_7, _parent.P_B_2_7_Validate()),
                 new FieldDefinition(PIT_DS._field_p_B_2_8, _parent.P_B_2_8, _parent.P_B_2_8_Validate()),
                 new FieldDefinition(PIT_DS._field_p_B_2_9, _parent.P_B_2_9, _parent.P_B_2_9_Validate()),
-                new FieldDefinition(PIT_DS._field_p_B_2_10, _parent.P_B_2_10.ToString(FieldType.GenericText),_parent.P_B_2_10_Validate()),
-                new FieldDefinition(PIT_DS._field_p_B_2_11, _parent.P_B_2_11.ToString(FieldType.GenericText),_parent.P_B_2_11_Validate()),
-                new FieldDefinition(PIT_DS._field_p_B_2_12, _parent.P_B_2_12.ToString(FieldType.GenericText),_parent.P_B_2_12_Validate()),
-                new FieldDefinition(PIT_DS._field_p_B_2_13, _parent.P_B_2_13.ToString(FieldType.GenericText),_parent.P_B_2_13_Validate()),
+                new FieldDefinition(PIT_DS._field_p_B_2_10, _parent.P_B_2_10.ToString(FieldType.Currency),_parent.P_B_2_10_Validate()),
+                new FieldDefinition(PIT_DS._field_p_B_2_11, _parent.P_B_2_11.ToString(FieldType.Currency),_parent.P_B_2_11_Validate()),
+                new FieldDefinition(PIT_DS._field_p_B_2_12, _parent.P_B_2_12.ToString(FieldType.Currency),_parent.P_B_2_12_Validate()),
+                new FieldDefinition(PIT_DS._field_p_B_2_13, _parent.P_B_2_13.ToString(FieldType.Currency),_parent.P_B_2_13_Validate()),
                 new FieldDefinition(PIT_DS._field_p_B_3_7, _parent.P_B_3_7, _parent.P_B_3_7_Validate()),
                 new FieldDefinition(PIT_DS._field_p_B_3_8, _parent.P_B_3_8, _parent.P_B_3_8_Validate()),
                 new FieldDefinition(PIT_DS._field_p_B_3_9, _parent.P_B_3_9, _parent.P_B_3_9_Validate()),
-                new FieldDefinition(PIT_DS._field_p_B_3_10, _parent.P_B_3_10.ToString(FieldType.GenericText),_parent.P_B_3_10_Validate()),
-                new FieldDefinition(PIT_DS._field_p_B_3_11, _parent.P_B_3_11.ToString(FieldType.GenericText),_parent.P_B_3_11_Validate()),
-                new FieldDefinition(PIT_DS._field_p_B_3_12, _parent.P_B_3_12.ToString(FieldType.GenericText),_parent.P_B_3_12_Validate()),
-                new FieldDefinition(PIT_DS._field_p_B_3_13, _parent.P_B_3_13.ToString(FieldType.GenericText),_parent.P_B_3_13_Validate()),
+                new FieldDefinition(PIT_DS._field_p_B_3_10, _parent.P_B_3_10.ToString(FieldType.Currency),_parent.P_B_3_10_Validate()),
+                new FieldDefinition(PIT_DS._field_p_B_3_11, _parent.P_B_3_11.ToString(FieldType.Currency),_parent.P_B_3_11_Validate()),
+                new FieldDefinition(PIT_DS._field_p_B_3_12, _parent.P_B_3_12.ToString(FieldType.Currency),_parent.P_B_3_12_Validate()),
+                new FieldDefinition(PIT_DS._field_p_B_3_13, _parent.P_B_3_13.ToString(FieldType.Currency),_parent.P_B_3_13_Validate()),
             ];
         }
         public override string GetUserValue(string field)
@@ -121,22 +121,22 @@ namespace Model.Forms
                     // and validation, and the upper-cased, trimmed text in the matching "_user"
                     // field. The copy is kept even when it does not parse as an amount, so
                     // GetUserValue can show back exactly what was entered.
-                    _parent.P_B_1_10 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_B_1_10 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_B_1_10_user = value;
                     break;
                 case @"B_1_11":
                     // Columns 11 to 13 use the TEXT12 format and column 10 uses TEXT14. This
                     // format must match the one GetPage and the returned update list use for the
                     // same field.
-                    _parent.P_B_1_11 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_B_1_11 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_B_1_11_user = value;
                     break;
                 case @"B_1_12":
-                    _parent.P_B_1_12 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_B_1_12 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_B_1_12_user = value;
                     break;
                 case @"B_1_13":
-                    _parent.P_B_1_13 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_B_1_13 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_B_1_13_user = value;
                     break;
                 case @"B_2_7":
@@ -149,19 +149,19 @@ namespace Model.Forms
                     _parent.P_B_2_9 = value;
                     break;
                 case @"B_2_10":
-                    _parent.P_B_2_10 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_B_2_10 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_B_2_10_user = value;
                     break;
                 case @"B_2_11":
-                    _parent.P_B_2_11 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_B_2_11 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_B_2_11_user = value;
                     break;
                 case @"B_2_12":
-                    _parent.P_B_2_12 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_B_2_12 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_B_2_12_user = value;
                     break;
                 case @"B_2_13":
-                    _parent.P_B_2_13 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_B_2_13 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_B_2_13_user = value;
                     break;
                 case @"B_3_7":
@@ -174,19 +174,19 @@ namespace Model.Forms
                     _parent.P_B_3_9 = value;
                     break;
                 case @"B_3_10":
-                    _parent.P_B_3_10 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_B_3_10 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_B_3_10_user = value;
                     break;
                 case @"B_3_11":
-                    _parent.P_B_3_11 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_B_3_11 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_B_3_11_user = value;
                     break;
                 case @"B_3_12":
-                    _parent.P_B_3_12 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_B_3_12 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_B_3_12_user = value;
                     break;
                 case @"B_3_13":
-                    _parent.P_B_3_13 = new NullableDecimal(FieldType.GenericText, value);
+                    _parent.P_B_3_13 = new NullableDecimal(FieldType.Currency, value);
                     _parent._p_B_3_13_user = value;
                     break;
 
@@ -205,31 +205,31 @@ namespace Model.Forms
             {
                 new FieldUpdate("1", _parent.P_1, _parent.P_1_Validate()),
                 new FieldUpdate("2", _parent.P_2.ToString(FieldType.GenericText)),
-                new FieldUpdate("3", _parent.P_3.ToString(FieldType.GenericText)),
+                new FieldUpdate("3", _parent.P_3.ToString(FieldType.Currency)),
                 new FieldUpdate("4" ,_parent.P_4),
                 new FieldUpdate("5",_parent.P_5),
                 new FieldUpdate("6" ,_parent.P_6.ToString(FieldType.GenericText)),
                 new FieldUpdate("B_1_7", _parent.P_B_1_7, _parent.P_B_1_7_Validate()),
                 new FieldUpdate("B_1_8", _parent.P_B_1_8, _parent.P_B_1_8_Validate()),
                 new FieldUpdate("B_1_9", _parent.P_B_1_9, _parent.P_B_1_9_Validate()),
-                new FieldUpdate("B_1_10", _parent.P_B_1_10.ToString(FieldType.GenericText),_parent.P_B_1_10_Validate()),
-                new FieldUpdate("B_1_11", _parent.P_B_1_11.ToString(FieldType.GenericText),_parent.P_B_1_11_Validate()),
-                new FieldUpdate("B_1_12", _parent.P_B_1_12.ToString(FieldType.GenericText),_parent.P_B_1_12_Validate()),
-                new FieldUpdate("B_1_13", _parent.P_B_1_13.ToString(FieldType.GenericText),_parent.P_B_1_13_Validate()),
+                new FieldUpdate("B_1_10", _parent.P_B_1_10.ToString(FieldType.Currency),_parent.P_B_1_10_Validate()),
+                new FieldUpdate("B_1_11", _parent.P_B_1_11.ToString(FieldType.Currency),_parent.P_B_1_11_Validate()),
+                new FieldUpdate("B_1_12", _parent.P_B_1_12.ToString(FieldType.Currency),_parent.P_B_1_12_Validate()),
+                new FieldUpdate("B_1_13", _parent.P_B_1_13.ToString(FieldType.Currency),_parent.P_B_1_13_Validate()),
                 new FieldUpdate("B_2_7", _parent.P_B_2_7, _parent.P_B_2_7_Validate()),
                 new FieldUpdate("B_2_8", _parent.P_B_2_8, _parent.P_B_2_8_Validate()),
                 new FieldUpdate("B_2_9", _parent.P_B_2_9, _parent.P_B_2_9_Validate()),
-                new FieldUpdate("B_2_10", _parent.P_B_2_10.ToString(FieldType.GenericText),_parent.P_B_2_10_Validate()),
-                new FieldUpdate("B_2_11", _parent.P_B_2_11.ToString(FieldType.GenericText),_parent.P_B_2_11_Validate()),
-                new FieldUpdate("B_2_12", _parent.P_B_2_12.ToString(FieldType.GenericText),_parent.P_B_2_12_Validate()),
-                new FieldUpdate("B_2_13", _parent.P_B_2_13.ToString(FieldType.GenericText),_parent.P_B_2_13_Validate()),
+                new FieldUpdate("B_2_10", _parent.P_B_2_10.ToString(FieldType.Currency),_parent.P_B_2_10_Validate()),
+                new FieldUpdate("B_2_11", _parent.P_B_2_11.ToString(FieldType.Currency),_parent.P_B_2_11_Validate()),
+                new FieldUpdate("B_2_12", _parent.P_B_2_12.ToString(FieldType.Currency),_parent.P_B_2_12_Validate()),
+                new FieldUpdate("B_2_13", _parent.P_B_2_13.ToString(FieldType.Currency),_parent.P_B_2_13_Validate()),
                 new FieldUpdate("B_3_7", _parent.P_B_3_7, _parent.P_B_3_7_Validate()),
                 new FieldUpdate("B_3_8", _parent.P_B_3_8, _parent.P_B_3_8_Validate()),
                 new FieldUpdate("B_3_9", _parent.P_B_3_9, _parent.P_B_3_9_Validate()),
-                new FieldUpdate("B_3_10", _parent.P_B_3_10.ToString(FieldType.GenericText),_parent.P_B_3_10_Validate()),
-                new FieldUpdate("B_3_11", _parent.P_B_3_11.ToString(FieldType.GenericText),_parent.P_B_3_11_Validate()),
-                new FieldUpdate("B_3_12", _parent.P_B_3_12.ToString(FieldType.GenericText),_parent.P_B_3_12_Validate()),
-                new FieldUpdate("B_3_13", _parent.P_B_3_13.ToString(FieldType.GenericText),_parent.P_B_3_13_Validate()),
+                new FieldUpdate("B_3_10", _parent.P_B_3_10.ToString(FieldType.Currency),_parent.P_B_3_10_Validate()),
+                new FieldUpdate("B_3_11", _parent.P_B_3_11.ToString(FieldType.Currency),_parent.P_B_3_11_Validate()),
+                new FieldUpdate("B_3_12", _parent.P_B_3_12.ToString(FieldType.Currency),_parent.P_B_3_12_Validate()),
+                new FieldUpdate("B_3_13", _parent.P_B_3_13.ToString(FieldType.Currency),_parent.P_B_3_13_Validate()),
             };
         }
         /// <summary>

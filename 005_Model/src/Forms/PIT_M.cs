@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Common.Forms;
 using Model.FormsXsd.PIT36.Zalaczniki;
-using Model.FormsInterface;
 
 namespace Model.Forms
 {

@@ -1,6 +1,5 @@
 using Common.Forms;
 using System;
-using Model.Options;
 using Model.Forms;
 using System.Security;
 

@@ -9,7 +9,7 @@ namespace Model.Forms {
     /// fields are memoised in _internalCache under fixed integer keys. Every key must stay unique
     /// across the class, or two fields would read back each other's values.
     /// </summary>
-    public class PIT_O : PIT_O_dummy {
+    public partial class PIT_O : PIT_O_dummy {
         #region P_E_3
         /// <summary>
         /// Six child slots per attachment, so the number continues across attachments. For example,

@@ -2,7 +2,7 @@ using Common.Forms;
 
 namespace Model.Forms;
 
-public class PIT_O : PIT_O_dummy
+public partial class PIT_O : PIT_O_dummy
 {
     /// <summary>
     /// The static constructor builds each field's display once per type. Each entry's key string,

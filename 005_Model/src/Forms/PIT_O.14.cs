@@ -3,7 +3,6 @@ using System.Linq;
 using Common.Forms;
 using System.Xml.Serialization;
 
-using Model.Templates;
 
 
 namespace Model.Forms
@@ -12,7 +11,7 @@ namespace Model.Forms
   /// Annual relief attachment model. Adds the mobile wizard captions and fills some deduction
   /// fields from income and pension statements.
   /// </summary>
-  public class PIT_O : PIT_O_dummy
+  public partial class PIT_O : PIT_O_dummy
   {
     
     /// <summary>
@@ -246,16 +245,16 @@ namespace Model.Forms
       // one expression, so both hold the same computed sum. P_26 (spouse) and P_25 (taxpayer) take
       // it from P_51 of the PIT_40A_11A statements; P_34 and P_33 take it from P_123 of the PIT_11
       // statements.
-      P_26_Odliczenie = new NullableDecimal(FieldType.GenericText, _p_26_Odliczenie_user = WizardFormSuma(dictPIT_11a[Rodzaj.Maz], PIT_40A_11A_NotNull, FieldType.GenericText, _PIT_40A_11A => _PIT_40A_11A.P_51));
-      // Spouse sum over the PIT_11 statements. FieldType.GenericText is passed both to the summing call
+      P_26_Odliczenie = new NullableDecimal(FieldType.Currency, _p_26_Odliczenie_user = WizardFormSuma(dictPIT_11a[Rodzaj.Maz], PIT_40A_11A_NotNull, FieldType.Currency, _PIT_40A_11A => _PIT_40A_11A.P_51));
+      // Spouse sum over the PIT_11 statements. FieldType.Currency is passed both to the summing call
       // and to the NullableDecimal, so the two should stay in step if either changes.
-      P_34_Odliczenie = new NullableDecimal(FieldType.GenericText, _p_34_Odliczenie_user = WizardFormSuma(dictPIT_11[Rodzaj.Maz], PIT_11_NotNull, FieldType.GenericText, _PIT_11 => _PIT_11.P_123));
+      P_34_Odliczenie = new NullableDecimal(FieldType.Currency, _p_34_Odliczenie_user = WizardFormSuma(dictPIT_11[Rodzaj.Maz], PIT_11_NotNull, FieldType.Currency, _PIT_11 => _PIT_11.P_123));
       // Same as the spouse line above but reads the taxpayer's group. The caption table pairs 25
       // with 26 and 33 with 34, so swapping the Rodzaj key would put one person's total into the
       // other's field.
-      P_25_Odliczenie = new NullableDecimal(FieldType.GenericText, _p_25_Odliczenie_user = WizardFormSuma(dictPIT_11a[Rodzaj.Melsarel], PIT_40A_11A_NotNull, FieldType.GenericText, _PIT_40A_11A => _PIT_40A_11A.P_51));
+      P_25_Odliczenie = new NullableDecimal(FieldType.Currency, _p_25_Odliczenie_user = WizardFormSuma(dictPIT_11a[Rodzaj.Melsarel], PIT_40A_11A_NotNull, FieldType.Currency, _PIT_40A_11A => _PIT_40A_11A.P_51));
       // Taxpayer sum over the PIT_11 statements, counterpart of the P_34 line.
-      P_33_Odliczenie = new NullableDecimal(FieldType.GenericText, _p_33_Odliczenie_user = WizardFormSuma(dictPIT_11[Rodzaj.Melsarel], PIT_11_NotNull, FieldType.GenericText, _PIT_11 => _PIT_11.P_123));
+      P_33_Odliczenie = new NullableDecimal(FieldType.Currency, _p_33_Odliczenie_user = WizardFormSuma(dictPIT_11[Rodzaj.Melsarel], PIT_11_NotNull, FieldType.Currency, _PIT_11 => _PIT_11.P_123));
     }
     
   }

@@ -8,8 +8,6 @@ using Newtonsoft.Json;
 
 using Common.Forms;
 using Common;
-using Model.MetadataInternal;
-using Model.Interfaces;
 using static Common.Forms.APit;
 
 namespace Model.Forms

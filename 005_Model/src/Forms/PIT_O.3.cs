@@ -5,12 +5,12 @@ using Model.FormsXsd.PITO;
 using Model.FormsXsd.SharedV12;
 using System;
 using System.Collections.Generic;
-using static Model.FormsXsd.XsdConverter;
-using static Model.FormsXsd.XsdConverter.ByteSuplement;
-using static Model.FormsXsd.XsdConverter.TKwota2NieujemnaSuplement;
-using static Model.FormsXsd.XsdConverter.TNaturalnySuplement;
-using static Model.FormsXsd.XsdConverter.TZnakowySuplement;
-using static Model.FormsXsd.XsdConverterV12;
+using static Model.Forms.XsdConverter;
+using static Model.Forms.XsdConverter.ByteSuplement;
+using static Model.Forms.XsdConverter.TKwota2NieujemnaSuplement;
+using static Model.Forms.XsdConverter.TNaturalnySuplement;
+using static Model.Forms.XsdConverter.TZnakowySuplement;
+using static Model.Forms.XsdConverterV12;
 using static System.String;
 
 namespace Model.Forms;

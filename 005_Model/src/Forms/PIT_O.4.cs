@@ -1,11 +1,6 @@
-using Common.CL;
 using Common.Forms;
 using Common.Geography;
-using Common.Nationalities;
 using Common.Navigation;
-using Controller.Fields;
-using Controller.Validations;
-using Model.Fields;
 using Model.FormsXsd;
 using Model.FormsXsd.PIT28.Zalaczniki;
 using Model.FormsXsd.PIT36L.Zalaczniki;
@@ -14,9 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using static Common.Forms.NullableDecimal;
-using static Common.Forms.NullableObject;
 using static Model.Forms.PIT_O;
-using static Model.MojeAF;
 
 namespace Model.Forms
 {

@@ -5,7 +5,7 @@ using static Common.Forms.APit;
 
 namespace Model.Forms
 {
-	public class PIT_O : PIT_O_dummy
+	public partial class PIT_O : PIT_O_dummy
 	{	
 		// ******************** Z11: Składki na rzecz związków zawodowych
 		public override NullableDecimal P_33 

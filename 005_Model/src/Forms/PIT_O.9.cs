@@ -5,7 +5,7 @@ using static Common.Forms.APit;
 namespace Model.Forms {
   // ULGA NA DZIECI
 
-  public class PIT_O : PIT_O_dummy {
+  public partial class PIT_O : PIT_O_dummy {
     /// <summary>
     /// Counts children flagged in column 9. Each IIF turns true into 1, so eight set flags give 8.
     /// </summary>

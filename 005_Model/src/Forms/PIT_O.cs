@@ -1,7 +1,3 @@
-using Model.Shared;
-using static Common.Forms.Enums;
-using static Common.Forms.FormConstants;
-using static Common.Forms.FormHelper;
 
 namespace Model.Forms
 {
@@ -11,9 +7,9 @@ namespace Model.Forms
         private Common.Forms.InternalCache137 _internalCache;
         /// <summary>
         /// The only public field in this list, so code outside the assembly can both read and
-        /// replace the window reference held by a document.
+        /// replace the Form that holds this document.
         /// </summary>
-        public System.Windows.Forms.Form _form;
+        public Model.Forms.Form _form;
         internal bool IsSpouseDeceased;
         /// <summary>
         /// The spouse box is held twice: as a MalzonekDodany value here and as a bool on the next

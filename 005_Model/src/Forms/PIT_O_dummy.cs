@@ -1,12 +1,8 @@
 namespace Model.Forms;
-using Model.FormsXsd.PIT30.Zalaczniki;
 using Model.FormsXsd.PITO;
 using Model.FormsXsd.PIT28.Zalaczniki;
-using Attributes;
-using Common.Attributes;
 using Common.Extensions;
 using Common.Forms;
-using Converters;
 
 public class PIT_O_dummy : APit
 {

@@ -1,5 +1,4 @@
 using Common;
-using Common.Attributes;
 using Common.Forms;
 using Common.Wizards;
 using Model.WizardsWizard;
@@ -35,23 +34,23 @@ public class PIT_O_page_3 : APage
     public override IReadOnlyList<FieldDefinition> GetPage() => [
         new FieldDefinition(PIT_O._field_p_D_5_1, _parent.P_D_5_1, _parent.P_D_5_1_Validate()),
         new FieldDefinition(PIT_O._field_p_D_5_2, _parent.P_D_5_2, _parent.P_D_5_2_Validate()),
-        new FieldDefinition(PIT_O._field_p_D_5_4, _parent.P_D_5_4.ToString(FieldType.GenericText), _parent.P_D_5_4_Validate()),
-        new FieldDefinition(PIT_O._field_p_D_5_5, _parent.P_D_5_5.ToString(FieldType.GenericText), _parent.P_D_5_5_Validate()),
+        new FieldDefinition(PIT_O._field_p_D_5_4, _parent.P_D_5_4.ToString(FieldType.Currency), _parent.P_D_5_4_Validate()),
+        new FieldDefinition(PIT_O._field_p_D_5_5, _parent.P_D_5_5.ToString(FieldType.Currency), _parent.P_D_5_5_Validate()),
 
         new FieldDefinition(PIT_O._field_p_D_6_1, _parent.P_D_6_1, _parent.P_D_6_1_Validate()),
         new FieldDefinition(PIT_O._field_p_D_6_2, _parent.P_D_6_2, _parent.P_D_6_2_Validate()),
-        new FieldDefinition(PIT_O._field_p_D_6_4, _parent.P_D_6_4.ToString(FieldType.GenericText), _parent.P_D_6_4_Validate()),
-        new FieldDefinition(PIT_O._field_p_D_6_5, _parent.P_D_6_5.ToString(FieldType.GenericText), _parent.P_D_6_5_Validate()),
+        new FieldDefinition(PIT_O._field_p_D_6_4, _parent.P_D_6_4.ToString(FieldType.Currency), _parent.P_D_6_4_Validate()),
+        new FieldDefinition(PIT_O._field_p_D_6_5, _parent.P_D_6_5.ToString(FieldType.Currency), _parent.P_D_6_5_Validate()),
 
         new FieldDefinition(PIT_O._field_p_D_7_1, _parent.P_D_7_1, _parent.P_D_7_1_Validate()),
         new FieldDefinition(PIT_O._field_p_D_7_2, _parent.P_D_7_2, _parent.P_D_7_2_Validate()),
-        new FieldDefinition(PIT_O._field_p_D_7_4, _parent.P_D_7_4.ToString(FieldType.GenericText), _parent.P_D_7_4_Validate()),
-        new FieldDefinition(PIT_O._field_p_D_7_5, _parent.P_D_7_5.ToString(FieldType.GenericText), _parent.P_D_7_5_Validate()),
+        new FieldDefinition(PIT_O._field_p_D_7_4, _parent.P_D_7_4.ToString(FieldType.Currency), _parent.P_D_7_4_Validate()),
+        new FieldDefinition(PIT_O._field_p_D_7_5, _parent.P_D_7_5.ToString(FieldType.Currency), _parent.P_D_7_5_Validate()),
 
         new FieldDefinition(PIT_O._field_p_D_8_1, _parent.P_D_8_1, _parent.P_D_8_1_Validate()),
         new FieldDefinition(PIT_O._field_p_D_8_2, _parent.P_D_8_2, _parent.P_D_8_2_Validate()),
-        new FieldDefinition(PIT_O._field_p_D_8_4, _parent.P_D_8_4.ToString(FieldType.GenericText), _parent.P_D_8_4_Validate()),
-        new FieldDefinition(PIT_O._field_p_D_8_5, _parent.P_D_8_5.ToString(FieldType.GenericText), _parent.P_D_8_5_Validate()),
+        new FieldDefinition(PIT_O._field_p_D_8_4, _parent.P_D_8_4.ToString(FieldType.Currency), _parent.P_D_8_4_Validate()),
+        new FieldDefinition(PIT_O._field_p_D_8_5, _parent.P_D_8_5.ToString(FieldType.Currency), _parent.P_D_8_5_Validate()),
 
         new FieldDefinition(PIT_O._field_p_E_1_1, _parent.P_E_1_1, _parent.P_E_1_1_Validate()),
         new FieldDefinition(PIT_O._field_p_E_1_2, _parent.P_E_1_2, _parent.P_E_1_2_Validate()),
@@ -61,8 +60,8 @@ public class PIT_O_page_3 : APage
 
         new FieldDefinition(PIT_O._field_p_E_1_6, _parent.P_E_1_6.ToString(FieldType.Integer)),
 
-        new FieldDefinition(PIT_O._field_p_E_1_7.AppendHelp(_parent._field_p_E_1_7_Help), _parent.P_E_1_7.ToString(FieldType.GenericText), _parent.P_E_1_7_Validate()),
-        new FieldDefinition(PIT_O._field_p_E_1_8.AppendHelp(_parent._field_p_E_1_8_Help), _parent.P_E_1_8.ToString(FieldType.GenericText), _parent.P_E_1_8_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_1_7.AppendHelp(_parent._field_p_E_1_7_Help), _parent.P_E_1_7.ToString(FieldType.Currency), _parent.P_E_1_7_Validate()),
+        new FieldDefinition(PIT_O._field_p_E_1_8.AppendHelp(_parent._field_p_E_1_8_Help), _parent.P_E_1_8.ToString(FieldType.Currency), _parent.P_E_1_8_Validate()),
 
         new FieldDefinition(PIT_O._field_p_E_1_9, _parent.P_E_1_9.ToString()),
         new FieldDefinition(PIT_O._field_p_E_1_10, _parent.P_E_1_10.ToString()),
@@ -133,11 +132,11 @@ public class PIT_O_page_3 : APage
                 // as the user typed it. GetUserValue returns the raw text, so an entry that does
                 // not parse can still be shown back to the user for correction. Both assignments
                 // must stay together or the two copies drift apart.
-                _parent.P_D_5_4 = new NullableDecimal(FieldType.GenericText, value);
+                _parent.P_D_5_4 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_D_5_4_user = value;
                 break;
             case "D_5_5":
-                _parent.P_D_5_5 = new NullableDecimal(FieldType.GenericText, value);
+                _parent.P_D_5_5 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_D_5_5_user = value;
                 break;
             case "D_6_1":
@@ -147,11 +146,11 @@ public class PIT_O_page_3 : APage
                 _parent.P_D_6_2 = value;
                 break;
             case "D_6_4":
-                _parent.P_D_6_4 = new NullableDecimal(FieldType.GenericText, value);
+                _parent.P_D_6_4 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_D_6_4_user = value;
                 break;
             case "D_6_5":
-                _parent.P_D_6_5 = new NullableDecimal(FieldType.GenericText, value);
+                _parent.P_D_6_5 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_D_6_5_user = value;
                 break;
             case "D_7_1":
@@ -161,11 +160,11 @@ public class PIT_O_page_3 : APage
                 _parent.P_D_7_2 = value;
                 break;
             case "D_7_4":
-                _parent.P_D_7_4 = new NullableDecimal(FieldType.GenericText, value);
+                _parent.P_D_7_4 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_D_7_4_user = value;
                 break;
             case "D_7_5":
-                _parent.P_D_7_5 = new NullableDecimal(FieldType.GenericText, value);
+                _parent.P_D_7_5 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_D_7_5_user = value;
                 break;
             case "D_8_1":
@@ -175,20 +174,20 @@ public class PIT_O_page_3 : APage
                 _parent.P_D_8_2 = value;
                 break;
             case "D_8_4":
-                _parent.P_D_8_4 = new NullableDecimal(FieldType.GenericText, value);
+                _parent.P_D_8_4 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_D_8_4_user = value;
                 break;
             case "D_8_5":
-                _parent.P_D_8_5 = new NullableDecimal(FieldType.GenericText, value);
+                _parent.P_D_8_5 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_D_8_5_user = value;
                 break;
 
             case "E_1_7":
-                _parent.P_E_1_7 = new NullableDecimal(FieldType.GenericText, value);
+                _parent.P_E_1_7 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_E_1_7_user = value;
                 break;
             case "E_1_8":
-                _parent.P_E_1_8 = new NullableDecimal(FieldType.GenericText, value);
+                _parent.P_E_1_8 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_E_1_8_user = value;
                 break;
 
@@ -215,23 +214,23 @@ public class PIT_O_page_3 : APage
         return [
             new FieldUpdate("D_5_1", _parent.P_D_5_1, _parent.P_D_5_1_Validate()),
             new FieldUpdate("D_5_2", _parent.P_D_5_2, _parent.P_D_5_2_Validate()),
-            new FieldUpdate("D_5_4", _parent.P_D_5_4.ToString(FieldType.GenericText), _parent.P_D_5_4_Validate()),
-            new FieldUpdate("D_5_5", _parent.P_D_5_5.ToString(FieldType.GenericText), _parent.P_D_5_5_Validate()),
+            new FieldUpdate("D_5_4", _parent.P_D_5_4.ToString(FieldType.Currency), _parent.P_D_5_4_Validate()),
+            new FieldUpdate("D_5_5", _parent.P_D_5_5.ToString(FieldType.Currency), _parent.P_D_5_5_Validate()),
 
             new FieldUpdate("D_6_1", _parent.P_D_6_1, _parent.P_D_6_1_Validate()),
             new FieldUpdate("D_6_2", _parent.P_D_6_2, _parent.P_D_6_2_Validate()),
-            new FieldUpdate("D_6_4", _parent.P_D_6_4.ToString(FieldType.GenericText), _parent.P_D_6_4_Validate()),
-            new FieldUpdate("D_6_5", _parent.P_D_6_5.ToString(FieldType.GenericText), _parent.P_D_6_5_Validate()),
+            new FieldUpdate("D_6_4", _parent.P_D_6_4.ToString(FieldType.Currency), _parent.P_D_6_4_Validate()),
+            new FieldUpdate("D_6_5", _parent.P_D_6_5.ToString(FieldType.Currency), _parent.P_D_6_5_Validate()),
 
             new FieldUpdate("D_7_1", _parent.P_D_7_1, _parent.P_D_7_1_Validate()),
             new FieldUpdate("D_7_2", _parent.P_D_7_2, _parent.P_D_7_2_Validate()),
-            new FieldUpdate("D_7_4", _parent.P_D_7_4.ToString(FieldType.GenericText), _parent.P_D_7_4_Validate()),
-            new FieldUpdate("D_7_5", _parent.P_D_7_5.ToString(FieldType.GenericText), _parent.P_D_7_5_Validate()),
+            new FieldUpdate("D_7_4", _parent.P_D_7_4.ToString(FieldType.Currency), _parent.P_D_7_4_Validate()),
+            new FieldUpdate("D_7_5", _parent.P_D_7_5.ToString(FieldType.Currency), _parent.P_D_7_5_Validate()),
 
             new FieldUpdate("D_8_1", _parent.P_D_8_1, _parent.P_D_8_1_Validate()),
             new FieldUpdate("D_8_2", _parent.P_D_8_2, _parent.P_D_8_2_Validate()),
-            new FieldUpdate("D_8_4", _parent.P_D_8_4.ToString(FieldType.GenericText), _parent.P_D_8_4_Validate()),
-            new FieldUpdate("D_8_5", _parent.P_D_8_5.ToString(FieldType.GenericText), _parent.P_D_8_5_Validate()),
+            new FieldUpdate("D_8_4", _parent.P_D_8_4.ToString(FieldType.Currency), _parent.P_D_8_4_Validate()),
+            new FieldUpdate("D_8_5", _parent.P_D_8_5.ToString(FieldType.Currency), _parent.P_D_8_5_Validate()),
 
             new FieldUpdate("E_1_1", _parent.P_E_1_1, _parent.P_E_1_1_Validate()),
             new FieldUpdate("E_1_2", _parent.P_E_1_2, _parent.P_E_1_2_Validate()),
@@ -241,8 +240,8 @@ public class PIT_O_page_3 : APage
 
             new FieldUpdate("E_1_6", _parent.P_E_1_6.ToString(FieldType.Integer)),
 
-            new FieldUpdate("E_1_7", _parent.P_E_1_7.ToString(FieldType.GenericText), _parent.P_E_1_7_Validate()),
-            new FieldUpdate("E_1_8", _parent.P_E_1_8.ToString(FieldType.GenericText), _parent.P_E_1_8_Validate()),
+            new FieldUpdate("E_1_7", _parent.P_E_1_7.ToString(FieldType.Currency), _parent.P_E_1_7_Validate()),
+            new FieldUpdate("E_1_8", _parent.P_E_1_8.ToString(FieldType.Currency), _parent.P_E_1_8_Validate()),
 
             new FieldUpdate("E_1_9", _parent.P_E_1_9.ToString()),
             new FieldUpdate("E_1_10", _parent.P_E_1_10.ToString())

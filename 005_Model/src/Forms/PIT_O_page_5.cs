@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Common;
 using Common.Forms;
 using Common.Wizards;
-using Model.Forms.PITOClasses;
 using Model.WizardsWizard;
 
 namespace Model.Forms

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Common;
 using Common.Forms;
-using Pity2025;
 
 namespace Model.Forms
 {

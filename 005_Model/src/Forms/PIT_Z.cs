@@ -1,6 +1,4 @@
 using Common.Forms;
-using Model.Helpers;
-using Model.Page;
 using System;
 using System.Collections.Generic;
 using System.Linq;

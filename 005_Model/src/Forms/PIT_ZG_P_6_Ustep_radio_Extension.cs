@@ -1,8 +1,6 @@
 using System;
 using Common;
-using Common.Attributes;
 using Common.Forms;
-using Common.Forms.EndDocument;
 
 namespace Model.Forms
 {

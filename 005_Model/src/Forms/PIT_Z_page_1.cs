@@ -1,6 +1,5 @@
 using Common;
 using Common.Forms;
-using Common.Interfaces;
 using Common.Wizards;
 using Model.WizardsWizard;
 using System.Globalization;

@@ -1,6 +1,5 @@
 using Common;
 using Common.Forms;
-using Common.Interfaces;
 using System.Globalization;
 
 namespace Model.Forms

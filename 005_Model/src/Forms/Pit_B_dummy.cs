@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Common;
 using Common.Forms;
-using Common.Xsd;
 using Model.FormsXsd.PIT36;
 
 

@@ -2,7 +2,6 @@ using Common;
 using Common.Custom;
 using Common.Exceptions;
 using Common.Forms;
-using Common.Interfaces;
 using Common.Navigation;
 using Common.Wizards;
 using Model.Forms;

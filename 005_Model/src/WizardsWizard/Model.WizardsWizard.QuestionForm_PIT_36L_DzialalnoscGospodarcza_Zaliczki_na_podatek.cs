@@ -3,7 +3,6 @@
 #pragma warning disable CS1573
 #pragma warning disable CS0162
 using Common;
-using Common.Xml.SchemaGen;
 using Common.Wizards;
 using Common.Forms;
 using Common.Custom;

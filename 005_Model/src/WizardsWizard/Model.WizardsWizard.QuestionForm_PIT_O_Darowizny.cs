@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Common;
-using Common.KsiegaPrzychodowRozchodow;
 using Model.Forms;
 using Common.Forms;
 using Common.Wizards;
 using Common.Custom;
-using Model.KodyUrzedow;
 
 namespace Model.WizardsWizard
 {

@@ -1,15 +1,12 @@
 using Common;
-using Common.Application;
 using Common.Custom;
 using Common.Forms;
 using Common.Wizards;
-using Controls.DataGrids;
 using Model;
 using Model.Forms;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using Validator;
 
 namespace Model.WizardsWizard
 {

@@ -2,7 +2,6 @@ using System;
 using Common.Wizards;
 using System.Collections.Generic;
 using Common;
-using Common.Wizards.JumpConditionOperations;
 
 namespace Model.WizardsWizard
 {

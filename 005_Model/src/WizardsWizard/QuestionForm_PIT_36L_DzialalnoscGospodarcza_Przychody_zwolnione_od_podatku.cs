@@ -1,7 +1,6 @@
 using Common;
 using Common.Custom;
 using Common.Forms;
-using Common.Language;
 using Common.Wizards;
 using System;
 using System.Collections.Generic;

@@ -3,12 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using Common;
 using Common.Wizards;
-using Common.Validators;
 using Common.Forms;
-using Common.Numerator;
-using Model.FormEngine;
-using Model.Controls;
-using Model.Validators;
 
 namespace Model.WizardsWizard
 {

@@ -3,7 +3,6 @@ using System.Globalization;
 using Common;
 using Common.Custom;
 using Common.Forms;
-using Common.Html;
 using Common.Wizards;
 using Model.Forms;
 

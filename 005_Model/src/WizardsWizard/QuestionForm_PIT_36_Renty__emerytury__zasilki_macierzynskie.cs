@@ -1,5 +1,4 @@
 using Common;
-using Common.Comparers;
 using Common.Custom;
 using Common.Forms;
 using Common.Wizards;

@@ -3,8 +3,6 @@ using Common.Wizards;
 using System;
 using System.Collections.Generic;
 using Model.Forms;
-using Model.WizardsWizard.Sections;
-using Common.Xml;
 using Common;
 using Common.Forms;
 

@@ -1,10 +1,8 @@
 using Common;
 using Common.Custom;
 using Common.Forms;
-using Common.WebApi;
 using Common.Wizards;
 using Model.Forms;
-using Model.Nodes;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

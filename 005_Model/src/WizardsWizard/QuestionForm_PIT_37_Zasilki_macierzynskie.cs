@@ -57,11 +57,11 @@ namespace Model.WizardsWizard
             // rows and Next must all use exactly the same strings.
             var question = new QuestionDefinition("ZasilkiMacierzynskie", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich (Melsarel)", "", _wizard.P_ZasilkiMacierzynskie_Visible, 2);
             question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskie:82_zPIT11_mac", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_82_zPIT11_mac.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 81)", AnswerType.Decimal, PIT_37._field_p_82_zPIT11_mac.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskie:80_zPIT11_mac", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_80_zPIT11_mac.ToString(FieldType.GenericText), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 83)", AnswerType.Decimal, PIT_37._field_p_80_zPIT11_mac.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskie:80_zPIT11_mac", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_80_zPIT11_mac.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 83)", AnswerType.Decimal, PIT_37._field_p_80_zPIT11_mac.Help, false, true));
             result.Add(question);
             question = new QuestionDefinition("ZasilkiMacierzynskieMlody", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, do ukończenia 26. roku życia (Melsarel)", "", _wizard.P_ZasilkiMacierzynskieMlody_Visible, 3);
             question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMlody:82_zPIT11_mac_26", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_82_zPIT11_mac_26.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 84)", AnswerType.Decimal, PIT_37._field_p_82_zPIT11_mac_26.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMlody:80_zPIT11_mac_26", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_80_zPIT11_mac_26.ToString(FieldType.GenericText), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 86)", AnswerType.Decimal, PIT_37._field_p_80_zPIT11_mac_26.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMlody:80_zPIT11_mac_26", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_80_zPIT11_mac_26.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 86)", AnswerType.Decimal, PIT_37._field_p_80_zPIT11_mac_26.Help, false, true));
             question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMlody:48_zPIT11", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_48_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 113)", AnswerType.Decimal, PIT_37._field_p_48_zPIT11.Help, false, true));
             result.Add(question);
             question = new QuestionDefinition("ZasilkiMacierzynskieSenior", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, dla seniorów (Melsarel)", "", _wizard.P_ZasilkiMacierzynskieSenior_Visible, 4);
@@ -72,7 +72,7 @@ namespace Model.WizardsWizard
             // Help for the "Ez" rows comes from the wizard's own PIT_37 instance rather than from
             // a static field, so its text can depend on the current return.
             question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieSenior:82_zPIT11_mac_Ez", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_82_zPIT11_mac_Ez.ToString(FieldType.Integer), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 87)", AnswerType.Decimal, _wizard._p_PIT_37._field_p_82_zPIT11_mac_Ez_Help, _wizard.P_ZasilkiMacierzynskieSenior_82_zPIT11_mac_Ez_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieSenior:80_zPIT11_mac_E", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_80_zPIT11_mac_E.ToString(FieldType.GenericText), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 89)", AnswerType.Decimal, PIT_37._field_p_80_zPIT11_mac_E.Help, _wizard.P_ZasilkiMacierzynskieSenior_80_zPIT11_mac_E_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieSenior:80_zPIT11_mac_E", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_80_zPIT11_mac_E.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 89)", AnswerType.Decimal, PIT_37._field_p_80_zPIT11_mac_E.Help, _wizard.P_ZasilkiMacierzynskieSenior_80_zPIT11_mac_E_Visible, false, true));
             question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieSenior:48_zPIT11_2", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_48_zPIT11_2.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 117)", AnswerType.Decimal, PIT_37._field_p_48_zPIT11_2.Help, _wizard.P_ZasilkiMacierzynskieSenior_48_zPIT11_2_Visible, false, true));
             result.Add(question);
             question = new QuestionDefinition("ZasilkiMacierzynskieZwolnione", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich, zwolnionych od podatku (Melsarel)", "", _wizard.P_ZasilkiMacierzynskieZwolnione_Visible, 1);
@@ -80,17 +80,17 @@ namespace Model.WizardsWizard
             result.Add(question);
             question = new QuestionDefinition("ZasilkiMacierzynskieMalzonek", "Podaj kwotę rocznych przychodów z zasiłków macierzyńskich (Małżonek)", "", _wizard.P_ZasilkiMacierzynskieMalzonek_Visible, 2);
             question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonek:119_zPIT11_mac", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_119_zPIT11_mac.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 81)", AnswerType.Decimal, PIT_37._field_p_119_zPIT11_mac.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonek:117_zPIT11_mac", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_117_zPIT11_mac.ToString(FieldType.GenericText), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 83)", AnswerType.Decimal, PIT_37._field_p_117_zPIT11_mac.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonek:117_zPIT11_mac", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_117_zPIT11_mac.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 83)", AnswerType.Decimal, PIT_37._field_p_117_zPIT11_mac.Help, false, true));
             result.Add(question);
             question = new QuestionDefinition("ZasilkiMacierzynskieMalzonekMlody", "Podaj kwotę przychodów z zasiłków macierzyńskich do ukończenia 26. roku życia (Małżonek)", "", _wizard.P_ZasilkiMacierzynskieMalzonekMlody_Visible, 3);
             question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekMlody:119_zPIT11_mac_26", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_119_zPIT11_mac_26.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 84)", AnswerType.Decimal, PIT_37._field_p_119_zPIT11_mac_26.Help, false, true));
-            question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekMlody:117_zPIT11_mac_26", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_117_zPIT11_mac_26.ToString(FieldType.GenericText), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 86)", AnswerType.Decimal, PIT_37._field_p_117_zPIT11_mac_26.Help, false, true));
+            question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekMlody:117_zPIT11_mac_26", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_117_zPIT11_mac_26.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 86)", AnswerType.Decimal, PIT_37._field_p_117_zPIT11_mac_26.Help, false, true));
             question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekMlody:49_zPIT11", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_49_zPIT11.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 113)", AnswerType.Decimal, PIT_37._field_p_49_zPIT11.Help, false, true));
             result.Add(question);
             question = new QuestionDefinition("ZasilkiMacierzynskieMalzonekSenior", "Podaj kwotę przychodów z zasiłków macierzyńskich dla seniorów (Małżonek)", "", _wizard.P_ZasilkiMacierzynskieMalzonekSenior_Visible, 4);
             question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:119_zPIT11_mac_E", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_119_zPIT11_mac_E.ToString(FieldType.Integer), "Podaj sumę kwot przychodów: (PIT-11 poz. 87)", AnswerType.Decimal, PIT_37._field_p_119_zPIT11_mac_E.Help, _wizard.P_ZasilkiMacierzynskieMalzonekSenior_119_zPIT11_mac_E_Visible, false, true));
             question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:119_zPIT11_mac_Ez", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_119_zPIT11_mac_Ez.ToString(FieldType.Integer), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 87)", AnswerType.Decimal, _wizard._p_PIT_37._field_p_119_zPIT11_mac_Ez_Help, _wizard.P_ZasilkiMacierzynskieMalzonekSenior_119_zPIT11_mac_Ez_Visible, false, true));
-            question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:117_zPIT11_mac_E", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_117_zPIT11_mac_E.ToString(FieldType.GenericText), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 89)", AnswerType.Decimal, PIT_37._field_p_117_zPIT11_mac_E.Help, _wizard.P_ZasilkiMacierzynskieMalzonekSenior_117_zPIT11_mac_E_Visible, false, true));
+            question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:117_zPIT11_mac_E", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_117_zPIT11_mac_E.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 89)", AnswerType.Decimal, PIT_37._field_p_117_zPIT11_mac_E.Help, _wizard.P_ZasilkiMacierzynskieMalzonekSenior_117_zPIT11_mac_E_Visible, false, true));
             question.AddAnswer(new AnswerDefinition("ZasilkiMacierzynskieMalzonekSenior:49_zPIT11_2", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_49_zPIT11_2.ToString(FieldType.Integer), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 117)", AnswerType.Decimal, PIT_37._field_p_49_zPIT11_2.Help, _wizard.P_ZasilkiMacierzynskieMalzonekSenior_49_zPIT11_2_Visible, false, true));
             result.Add(question);
             question = new QuestionDefinition("ZasilkiMacierzynskieMalzonekZwolnione", "Podaj kwotę pozostałych przychodów z umowy zlecenia oraz o dzieło zwolnionych od podatku (Małżonek)", "", _wizard.P_ZasilkiMacierzynskieMalzonekZwolnione_Visible, 1);
@@ -118,11 +118,11 @@ namespace Model.WizardsWizard
                     _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_82_zPIT11_mac_user = value;
                     break;
                 case "ZasilkiMacierzynskie:80_zPIT11_mac":
-                    // Advance-tax answers are parsed and rendered with FieldType.GenericText, while
+                    // Advance-tax answers are parsed and rendered with FieldType.Currency, while
                     // income answers use FieldType.Integer. The same FieldType must be used here, in
                     // GetQuestionForm and in the AnswerUpdate rows, so the value round-trips
                     // unchanged.
-                    _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_80_zPIT11_mac = new NullableDecimal(FieldType.GenericText, value);
+                    _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_80_zPIT11_mac = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_80_zPIT11_mac_user = value;
                     break;
                 case "ZasilkiMacierzynskieMlody:82_zPIT11_mac_26":
@@ -130,7 +130,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_82_zPIT11_mac_26_user = value;
                     break;
                 case "ZasilkiMacierzynskieMlody:80_zPIT11_mac_26":
-                    _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_80_zPIT11_mac_26 = new NullableDecimal(FieldType.GenericText, value);
+                    _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_80_zPIT11_mac_26 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_80_zPIT11_mac_26_user = value;
                     break;
                 case "ZasilkiMacierzynskieMlody:48_zPIT11":
@@ -146,7 +146,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_82_zPIT11_mac_Ez_user = value;
                     break;
                 case "ZasilkiMacierzynskieSenior:80_zPIT11_mac_E":
-                    _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_80_zPIT11_mac_E = new NullableDecimal(FieldType.GenericText, value);
+                    _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_80_zPIT11_mac_E = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_80_zPIT11_mac_E_user = value;
                     break;
                 case "ZasilkiMacierzynskieSenior:48_zPIT11_2":
@@ -162,7 +162,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_119_zPIT11_mac_user = value;
                     break;
                 case "ZasilkiMacierzynskieMalzonek:117_zPIT11_mac":
-                    _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_117_zPIT11_mac = new NullableDecimal(FieldType.GenericText, value);
+                    _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_117_zPIT11_mac = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_117_zPIT11_mac_user = value;
                     break;
                 case "ZasilkiMacierzynskieMalzonekMlody:119_zPIT11_mac_26":
@@ -170,7 +170,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_119_zPIT11_mac_26_user = value;
                     break;
                 case "ZasilkiMacierzynskieMalzonekMlody:117_zPIT11_mac_26":
-                    _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_117_zPIT11_mac_26 = new NullableDecimal(FieldType.GenericText, value);
+                    _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_117_zPIT11_mac_26 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_117_zPIT11_mac_26_user = value;
                     break;
                 case "ZasilkiMacierzynskieMalzonekMlody:49_zPIT11":
@@ -186,7 +186,7 @@ namespace Model.WizardsWizard
                     _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_119_zPIT11_mac_Ez_user = value;
                     break;
                 case "ZasilkiMacierzynskieMalzonekSenior:117_zPIT11_mac_E":
-                    _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_117_zPIT11_mac_E = new NullableDecimal(FieldType.GenericText, value);
+                    _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_117_zPIT11_mac_E = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_117_zPIT11_mac_E_user = value;
                     break;
                 case "ZasilkiMacierzynskieMalzonekSenior:49_zPIT11_2":
@@ -214,17 +214,17 @@ namespace Model.WizardsWizard
             // valid.
             result.Add(new AnswerUpdate("ZasilkiMacierzynskie", _wizard.P_ZasilkiMacierzynskie_Visible));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskie:82_zPIT11_mac", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_82_zPIT11_mac.ToString(FieldType.Integer), _wizard._p_PIT_37.P_82_zPIT11_mac_Validate()));
-            result.Add(new AnswerUpdate("ZasilkiMacierzynskie:80_zPIT11_mac", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_80_zPIT11_mac.ToString(FieldType.GenericText), _wizard._p_PIT_37.P_80_zPIT11_mac_Validate()));
+            result.Add(new AnswerUpdate("ZasilkiMacierzynskie:80_zPIT11_mac", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskie_80_zPIT11_mac.ToString(FieldType.Currency), _wizard._p_PIT_37.P_80_zPIT11_mac_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMlody", _wizard.P_ZasilkiMacierzynskieMlody_Visible));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMlody:82_zPIT11_mac_26", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_82_zPIT11_mac_26.ToString(FieldType.Integer), _wizard._p_PIT_37.P_82_zPIT11_mac_26_Validate()));
-            result.Add(new AnswerUpdate("ZasilkiMacierzynskieMlody:80_zPIT11_mac_26", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_80_zPIT11_mac_26.ToString(FieldType.GenericText), _wizard._p_PIT_37.P_80_zPIT11_mac_26_Validate()));
+            result.Add(new AnswerUpdate("ZasilkiMacierzynskieMlody:80_zPIT11_mac_26", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_80_zPIT11_mac_26.ToString(FieldType.Currency), _wizard._p_PIT_37.P_80_zPIT11_mac_26_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMlody:48_zPIT11", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMlody_48_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_37.P_48_zPIT11_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior", _wizard.P_ZasilkiMacierzynskieSenior_Visible));
             // Senior answers carry their own visibility flag in addition to the question's, so the
             // client can hide a single row inside a visible question.
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:82_zPIT11_mac_E", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_82_zPIT11_mac_E.ToString(FieldType.Integer), _wizard.P_ZasilkiMacierzynskieSenior_82_zPIT11_mac_E_Visible, _wizard._p_PIT_37.P_82_zPIT11_mac_E_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:82_zPIT11_mac_Ez", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_82_zPIT11_mac_Ez.ToString(FieldType.Integer), _wizard.P_ZasilkiMacierzynskieSenior_82_zPIT11_mac_Ez_Visible, _wizard._p_PIT_37.P_82_zPIT11_mac_Ez_Validate()));
-            result.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:80_zPIT11_mac_E", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_80_zPIT11_mac_E.ToString(FieldType.GenericText), _wizard.P_ZasilkiMacierzynskieSenior_80_zPIT11_mac_E_Visible, _wizard._p_PIT_37.P_80_zPIT11_mac_E_Validate()));
+            result.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:80_zPIT11_mac_E", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_80_zPIT11_mac_E.ToString(FieldType.Currency), _wizard.P_ZasilkiMacierzynskieSenior_80_zPIT11_mac_E_Visible, _wizard._p_PIT_37.P_80_zPIT11_mac_E_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieSenior:48_zPIT11_2", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieSenior_48_zPIT11_2.ToString(FieldType.Integer), _wizard.P_ZasilkiMacierzynskieSenior_48_zPIT11_2_Visible, _wizard._p_PIT_37.P_48_zPIT11_2_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieZwolnione", _wizard.P_ZasilkiMacierzynskieZwolnione_Visible));
             // This row and the Senior "48_zPIT11_2" row are checked by the same validator, so they
@@ -232,15 +232,15 @@ namespace Model.WizardsWizard
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieZwolnione:48_zPIT11_2", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieZwolnione_48_zPIT11_2.ToString(FieldType.Integer), _wizard._p_PIT_37.P_48_zPIT11_2_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonek", _wizard.P_ZasilkiMacierzynskieMalzonek_Visible));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonek:119_zPIT11_mac", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_119_zPIT11_mac.ToString(FieldType.Integer), _wizard._p_PIT_37.P_119_zPIT11_mac_Validate()));
-            result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonek:117_zPIT11_mac", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_117_zPIT11_mac.ToString(FieldType.GenericText), _wizard._p_PIT_37.P_117_zPIT11_mac_Validate()));
+            result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonek:117_zPIT11_mac", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonek_117_zPIT11_mac.ToString(FieldType.Currency), _wizard._p_PIT_37.P_117_zPIT11_mac_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekMlody", _wizard.P_ZasilkiMacierzynskieMalzonekMlody_Visible));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekMlody:119_zPIT11_mac_26", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_119_zPIT11_mac_26.ToString(FieldType.Integer), _wizard._p_PIT_37.P_119_zPIT11_mac_26_Validate()));
-            result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekMlody:117_zPIT11_mac_26", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_117_zPIT11_mac_26.ToString(FieldType.GenericText), _wizard._p_PIT_37.P_117_zPIT11_mac_26_Validate()));
+            result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekMlody:117_zPIT11_mac_26", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_117_zPIT11_mac_26.ToString(FieldType.Currency), _wizard._p_PIT_37.P_117_zPIT11_mac_26_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekMlody:49_zPIT11", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekMlody_49_zPIT11.ToString(FieldType.Integer), _wizard._p_PIT_37.P_49_zPIT11_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior", _wizard.P_ZasilkiMacierzynskieMalzonekSenior_Visible));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:119_zPIT11_mac_E", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_119_zPIT11_mac_E.ToString(FieldType.Integer), _wizard.P_ZasilkiMacierzynskieMalzonekSenior_119_zPIT11_mac_E_Visible, _wizard._p_PIT_37.P_119_zPIT11_mac_E_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:119_zPIT11_mac_Ez", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_119_zPIT11_mac_Ez.ToString(FieldType.Integer), _wizard.P_ZasilkiMacierzynskieMalzonekSenior_119_zPIT11_mac_Ez_Visible, _wizard._p_PIT_37.P_119_zPIT11_mac_Ez_Validate()));
-            result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:117_zPIT11_mac_E", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_117_zPIT11_mac_E.ToString(FieldType.GenericText), _wizard.P_ZasilkiMacierzynskieMalzonekSenior_117_zPIT11_mac_E_Visible, _wizard._p_PIT_37.P_117_zPIT11_mac_E_Validate()));
+            result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:117_zPIT11_mac_E", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_117_zPIT11_mac_E.ToString(FieldType.Currency), _wizard.P_ZasilkiMacierzynskieMalzonekSenior_117_zPIT11_mac_E_Visible, _wizard._p_PIT_37.P_117_zPIT11_mac_E_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekSenior:49_zPIT11_2", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_49_zPIT11_2.ToString(FieldType.Integer), _wizard.P_ZasilkiMacierzynskieMalzonekSenior_49_zPIT11_2_Visible, _wizard._p_PIT_37.P_49_zPIT11_2_Validate()));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekZwolnione", _wizard.P_ZasilkiMacierzynskieMalzonekZwolnione_Visible));
             result.Add(new AnswerUpdate("ZasilkiMacierzynskieMalzonekZwolnione:49_zPIT11_2", _wizard._p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekZwolnione_49_zPIT11_2.ToString(FieldType.Integer), _wizard._p_PIT_37.P_49_zPIT11_2_Validate()));

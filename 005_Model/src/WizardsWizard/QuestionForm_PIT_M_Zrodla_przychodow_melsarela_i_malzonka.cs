@@ -5,8 +5,6 @@ using Common;
 using Common.Wizards;
 using Common.Custom;
 using Common.Forms;
-using Common.Xml;
-using Model.PojoXmlApi;
 
 namespace Model.WizardsWizard
 {

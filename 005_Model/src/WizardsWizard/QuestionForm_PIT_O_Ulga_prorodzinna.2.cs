@@ -1,8 +1,6 @@
 using Common;
 using Common.Forms;
-using Common.Serialization;
 using Common.Wizards;
-using Model.Counters;
 using Model.Forms;
 
 namespace Model.WizardsWizard

@@ -11,7 +11,7 @@ namespace Model.WizardsWizard;
 /// constructor. It keeps no state of its own, apart from _enabled, which the shown code never
 /// reads.
 /// </summary>
-public class QuestionForm_PIT_O_Ulga_prorodzinna:AQuestionForm
+public partial class QuestionForm_PIT_O_Ulga_prorodzinna:AQuestionForm
 {
     private Wizard_PIT_O _wizard;
 

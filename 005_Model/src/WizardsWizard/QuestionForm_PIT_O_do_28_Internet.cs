@@ -4,11 +4,9 @@ using System.Globalization;
 using Common;
 using Common.Custom;
 using Common.Forms;
-using Common.Verifiers;
 using Common.Wizards;
 using Model;
 using Model.Forms;
-using Model.Verifiers;
 
 namespace Model.WizardsWizard
 {

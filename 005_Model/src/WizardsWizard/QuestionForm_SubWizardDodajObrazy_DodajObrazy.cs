@@ -4,7 +4,6 @@ using Common.Custom;
 using Common.Forms;
 using Common.WebService.Model.Ocr;
 using Common.Wizards;
-using Model.Dao.Ocr;
 
 namespace Model.WizardsWizard;
 

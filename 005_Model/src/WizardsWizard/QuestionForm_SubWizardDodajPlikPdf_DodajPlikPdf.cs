@@ -2,7 +2,6 @@ using Common;
 using Common.Custom;
 using Common.Forms;
 using Common.Wizards;
-using Common.Wizards.CommonWizards;
 using System.Collections.Generic;
 using Common.WebService.Model.Ocr;
 

@@ -4,8 +4,6 @@ using Common.Forms;
 using System;
 using Common.Wizards;
 using System.Collections.Generic;
-using Kontrahenci;
-using Common.Wizards.CommonWizards;
 using System.Globalization;
 using System.ComponentModel.Design;
 using Common.WebService.Model.Ocr;

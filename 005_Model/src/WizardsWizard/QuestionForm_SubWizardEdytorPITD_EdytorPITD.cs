@@ -1,7 +1,6 @@
 using Common;
 using Common.Forms;
 using Common.Wizards;
-using Model.WizardsDefinition;
 using System.Collections.Generic;
 using System.Globalization;
 

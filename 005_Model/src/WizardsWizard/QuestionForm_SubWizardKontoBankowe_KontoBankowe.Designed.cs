@@ -8,7 +8,6 @@ namespace Model.WizardsWizard
 
 	using Common;
 	using Common.Custom;
-	using Common.Economy;
 	using Common.Forms;
 	using Common.Wizards;
 

@@ -1,10 +1,7 @@
 using Common;
 using Common.Forms;
 using Common.Wizards;
-using Common.Forms.Notification;
-using Common.Types;
 using Common.Custom;
-using Common.Validator;
 using Model.Wizard;
 
 using System;

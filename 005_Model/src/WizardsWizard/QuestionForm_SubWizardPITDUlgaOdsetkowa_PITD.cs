@@ -1,9 +1,7 @@
 using Common;
 using Common.Forms;
-using Common.SimpleTools;
 using Common.Wizards;
-using Model.Forms.PIT_D;
-using Model.Wizards;
+using static Model.Forms.PIT_D;
 using System.Collections.Generic;
 using System.Globalization;
 

@@ -4,7 +4,6 @@ using Common.Wizards;
 using Common.Custom;
 using Common.Forms;
 using System.Globalization;
-using Model.MyPitExtensions;
 using Common;
 
 namespace Model.WizardsWizard

@@ -6,13 +6,8 @@ using System.Xml;
 using Common;
 using Common.Custom;
 using Common.Forms;
-using Common.Forms.UPL1;
 using Common.Wizards;
-using Common.Wizards.PIT28.Model;
-using Common.Wizards.PIT37.Model;
 using Model.Forms;
-using Model.Forms.JST;
-using Model.Forms.UPL1;
 
 namespace Model.WizardsWizard;
 public class Wizard_PIT_B : AWizard

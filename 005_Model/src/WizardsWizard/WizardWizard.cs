@@ -4,15 +4,12 @@ using Common.Wizards;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Common.Forms;
-using Common.Wizards.Attributes;
 using System.Globalization;
 using Common;
 using Common.Custom;
-using PitXmlStructCommon.Logic;
 using Common.Navigation;
 using Model.Wizard;
 using System.Linq;
-using PitXmlStructCommon.HiddenFields;
 using System;
 using System.Collections.Immutable;
 namespace Model.WizardsWizard {

@@ -2,7 +2,6 @@ using Common;
 using Common.Forms;
 using Common.Navigation;
 using Common.Custom;
-using Common.Validators;
 using Common.Wizards;
 using Model.Wizard;
 using Newtonsoft.Json;

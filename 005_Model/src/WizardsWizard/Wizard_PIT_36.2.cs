@@ -1,7 +1,6 @@
 using System;
 using Common.Forms;
 using Common.Wizards;
-using Common.Wizards.Attributes.Validate;
 using Model.Forms;
 using Model.Wizard;
 

@@ -1,4 +1,3 @@
-using Common.DataStructures;
 using Common.Forms;
 using Common.Wizards;
 using Model.Forms;

@@ -1,5 +1,4 @@
 using Common.Forms;
-using Common.Forms.Extensions;
 using Common.Wizards;
 using Model.Wizard;
 using System;

@@ -2,7 +2,6 @@ using System.Linq;
 using Common.Forms;
 using Common.Wizards;
 using Model.Forms;
-using Model.WizardsForms;
 
 namespace Model.WizardsWizard;
 

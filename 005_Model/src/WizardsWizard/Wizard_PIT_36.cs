@@ -1,11 +1,9 @@
 using System;
 using Model.Wizard;
 using Model.Forms;
-using Model.Controls;
 using Common;
 using Common.Forms;
 using Common.Wizards;
-using Common.Xml.SchemaGen.Gov.Mf.Gfpw.Struktura.Wzor20251;
 
 namespace Model.WizardsWizard
 {

@@ -2,10 +2,8 @@ using System;
 
 using Common;
 using Common.Forms;
-using Common.Modyfikator;
 using Common.Wizards;
 
-using Shared.Helpers;
 
 using Model.Forms;
 using Model.Wizard;

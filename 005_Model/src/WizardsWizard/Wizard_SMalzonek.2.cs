@@ -2,12 +2,7 @@ using Model;
 using Model.Forms;
 using Common.Forms;
 using Common.Wizards;
-using Model.WizardsWizard.DataPrep;
-using Model.WpfControls.Output;
-using Model.WpfControls.Input;
 using Common.Custom;
-using Model.Custom;
-using Common.Interfaces;
 
 namespace Model.WizardsWizard
 {

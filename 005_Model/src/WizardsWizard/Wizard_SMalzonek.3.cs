@@ -1,23 +1,10 @@
-using ABI.Interfaces.Attributes;
-using ABI.Interfaces.Link;
 using Common;
-using Common.Attributes;
 using Common.Custom;
-using Common.Factories;
 using Common.Forms;
-using Common.ng;
-using Common.Parameters;
-using Common.ValueObjects;
 using Common.Wizards;
 using Model.Forms;
-using Model.Wizardy;
 using Model.WizardsWizard;
-using ModelXmlHandler.ng;
 using Newtonsoft.Json;
-using Pity2025.api;
-using Pity2025.classes.components.json;
-using Pity2025.classes.components.staticFun;
-using Pity2025.classes.components.vm;
 using System.IO.Compression;
 using System.Web;
 

@@ -2,7 +2,6 @@ using Common;
 using Common.Extensions;
 using Common.Wizards;
 using Model.Wizard;
-using Model.Converter;
 
 namespace Model.WizardsWizard
 {

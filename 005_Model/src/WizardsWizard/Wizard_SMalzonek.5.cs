@@ -1,6 +1,5 @@
 using System.Linq;
 
-using Common.Opcje;
 using Common.Wizards;
 
 namespace Model.WizardsWizard

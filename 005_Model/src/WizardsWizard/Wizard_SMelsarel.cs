@@ -8,12 +8,9 @@ using Model.Wizard;
 using Model.WizardsWizard;
 
 using Common;
-using static Model.Forms.Forms;
 using Model;
 using Common.Custom;
 using Common.Navigation;
-using Common.Settings;
-using Model.WizardForm;
 using System.Xml;
 using Common.Forms;
 using System.Xml.XPath;

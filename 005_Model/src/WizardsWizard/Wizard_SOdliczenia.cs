@@ -4,7 +4,6 @@ using Common.Forms;
 using Common.Navigation;
 using Common.Wizards;
 using Model.Forms;
-using Model.DodajDoSerializerow;
 using Model.Wizard;
 using System;
 using System.Collections.Generic;

@@ -6,8 +6,6 @@ using Common.Wizards;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Kontrahenci;
-using Common.Wizards.CommonWizards;
 using Common.WebService.Model.Ocr;
 using Common.Navigation;
 using Model.Wizard;

@@ -4,8 +4,6 @@ using Common.Forms;
 using Common.Wizards;
 using System.Collections.Generic;
 using System.Linq;
-using Kontrahenci;
-using Common.Wizards.CommonWizards;
 using Common.WebService.Model.Ocr;
 using Common.Navigation;
 using Model.Wizard;

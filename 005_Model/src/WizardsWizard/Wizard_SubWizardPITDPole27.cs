@@ -1,11 +1,8 @@
 using Common;
 using Common.Forms;
 using Common.Wizards;
-using Common.Forms.Notification;
 using Common.Navigation;
-using Common.Types;
 using Common.Custom;
-using Common.Validator;
 using Model.Wizard;
 
 using System.Collections.Generic;

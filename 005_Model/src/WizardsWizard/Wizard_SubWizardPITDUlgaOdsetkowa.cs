@@ -1,8 +1,7 @@
 using Common.Forms;
 using Common.Wizards;
-using Model.Enums;
 using Model.Forms;
-using Model.Forms.PIT_D;
+using static Model.Forms.PIT_D;
 using Model.Wizard;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 
-using EGInwestycje;
 
 using Common;
 using Common.Custom;
@@ -12,7 +11,6 @@ using Common.Wizards;
 
 using Newtonsoft.Json.Serialization;
 using System.Transactions;
-using Common.Html;
 using Model.Wizard;
 
 namespace Model.WizardsWizard

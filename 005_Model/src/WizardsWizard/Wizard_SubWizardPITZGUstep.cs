@@ -4,7 +4,7 @@ using Common;
 using Common.Custom;
 using Common.Forms;
 using Common.Wizards;
-using Model.Forms.PIT_ZG;
+using static Model.Forms.PIT_ZG;
 using Model.Wizard;
 
 namespace Model.WizardsWizard

@@ -4,7 +4,6 @@ using Common;
 using Common.Custom;
 using Common.Forms;
 using Common.Navigation;
-using Common.Utils;
 using Common.Wizards;
 
 namespace Model.WizardsWizard

@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Model.WizardsWizard;
-using Model.MyPitExtensions;
 
 namespace Model.WizardsWizard
 {

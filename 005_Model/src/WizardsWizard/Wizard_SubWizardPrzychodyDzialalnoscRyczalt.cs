@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using Common;
 using Common.Forms;
 using Common.Wizards;
-using Common.Export;
 using Common.Custom;
 using Common.Navigation;
-using Common.Xml;
-using Common.Print.Pdf;
-using Common.Print.Html;
 using System.Xml.Serialization;
 using Model.Wizard;
 //---

@@ -1,15 +1,12 @@
 using Common;
 using Common.Custom;
-using Common.DataModels;
 using Common.Forms;
-using Common.Indexes;
 using Common.Navigation;
 using Common.Wizards;
 using Model.Wizard;
 using Model.WizardsWizard;
 using System.Collections.Generic;
 using System.Linq;
-using static Model.UiHelpers;
 
 namespace Model.WizardsWizard
 {

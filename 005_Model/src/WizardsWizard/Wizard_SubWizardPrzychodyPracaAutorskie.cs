@@ -3,11 +3,8 @@ using System.Linq;
 using Common;
 using Common.Extensions;
 using Common.Forms;
-using Common.Messages;
 using Common.Navigation;
 using Common.Wizards;
-using Common.Wizards.Attributes;
-using Common.Wizards.SubWizard;
 using Model.Wizard;
 
 namespace Model.WizardsWizard;

@@ -1,6 +1,5 @@
 using Common;
 using Common.Forms;
-using Model.Zaladowany;
 
 namespace Model.WizardsWizard
 {

@@ -3,10 +3,7 @@ using System.Linq;
 using Common;
 using Common.Custom;
 using Common.Forms;
-using Common.Validation;
 using Common.Wizards;
-using Common.XmlSerializer;
-using Model.Declaration2025;
 using Model.Wizard;
 using static System.Reflection.Metadata.BlobBuilder;
 

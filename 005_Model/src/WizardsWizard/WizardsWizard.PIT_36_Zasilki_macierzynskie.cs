@@ -1,6 +1,5 @@
 using Common.Custom;
 using Common.Forms;
-using Common.Interfaces;
 using Common.Wizards;
 using System.Collections.Generic;
 using System.Globalization;
