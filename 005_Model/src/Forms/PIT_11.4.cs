@@ -1,11 +1,6 @@
-using Model.Extend;
 using System;
 using Common.Forms;
 using System.Xml;
-using Model.Forms.Logic;
-using Model.Interface;
-using Model.Interface.Api;
-using Model.HashedDictionary;
 
 namespace Model.Forms
 {
@@ -175,9 +170,9 @@ namespace Model.Forms
             writer.WriteAttributeString("MelsarelPESEL", P_12_PESEL);
             writer.WriteAttributeString("MelsarelNazwisko", P_16);
             writer.WriteAttributeString("MelsarelImie", P_17);
-            // The date is formatted through FieldType.Date, so the attribute carries the same date
+            // The date is formatted through FieldType.Date_dd_mm_yyyy, so the attribute carries the same date
             // form as the P_18 element written later.
-            writer.WriteAttributeString("MelsarelDataUrodzenia", P_18.ToString(FieldType.Date));
+            writer.WriteAttributeString("MelsarelDataUrodzenia", P_18.ToString(FieldType.Date_dd_mm_yyyy));
             writer.WriteAttributeString("MelsarelKraj", P_19);
             writer.WriteAttributeString("MelsarelWojewodztwo", P_20);
             writer.WriteAttributeString("MelsarelPowiat", P_21);
@@ -190,7 +185,7 @@ namespace Model.Forms
             writer.WriteAttributeString("MelsarelKodPocztowy", P_27);
             // The income attribute is formatted as a decimal here, while most income boxes below
             // are written as the raw text the user typed.
-            writer.WriteAttributeString("MelsarelPrzychod", P_Przychod.ToString(FieldType.Decimal));
+            writer.WriteAttributeString("MelsarelPrzychod", P_Przychod.ToString(FieldType.Currency));
             writer.WriteAttributeString("Rok", "");
 
             // The attribute is always written from P_rodzaj, even when it holds the default value.
@@ -220,7 +215,7 @@ namespace Model.Forms
             // dropped. Year formatting is used only for output.
             if (_p_4.hasValue || !string.IsNullOrEmpty(_p_4.text))
             {
-                writer.WriteElementString("P_4", _p_4.ToString(FieldType.Year));
+                writer.WriteElementString("P_4", _p_4.ToString(FieldType.Date_yyyy));
             }
             if (!string.IsNullOrEmpty(_p_5_user))
             {
@@ -278,7 +273,7 @@ namespace Model.Forms
             // applied when writing.
             if (_p_18.hasValue || !string.IsNullOrEmpty(_p_18.text))
             {
-                writer.WriteElementString("P_18", _p_18.ToString(FieldType.Date));
+                writer.WriteElementString("P_18", _p_18.ToString(FieldType.Date_dd_mm_yyyy));
             }
             if (!string.IsNullOrEmpty(_p_19))
             {
@@ -410,18 +405,18 @@ namespace Model.Forms
             // They follow the same rule: written if parsed or if raw text exists.
             if (P_50.hasValue || !string.IsNullOrEmpty(P_50.text))
             {
-                writer.WriteElementString("P_50", P_50.ToString(FieldType.Decimal));
+                writer.WriteElementString("P_50", P_50.ToString(FieldType.Currency));
             }
             if (P_51.hasValue || !string.IsNullOrEmpty(P_51.text))
             {
-                writer.WriteElementString("P_51", P_51.ToString(FieldType.Decimal));
+                writer.WriteElementString("P_51", P_51.ToString(FieldType.Currency));
             }
             if (P_52.hasValue || !string.IsNullOrEmpty(P_52.text))
             {
-                writer.WriteElementString("P_52", P_52.ToString(FieldType.Decimal));
+                writer.WriteElementString("P_52", P_52.ToString(FieldType.Currency));
             }
             // This box is formatted with FieldType.Integer, while P_50 to P_52 use
-            // FieldType.Decimal.
+            // FieldType.Currency.
             if (P_53.hasValue || !string.IsNullOrEmpty(P_53.text))
             {
                 writer.WriteElementString("P_53", P_53.ToString(FieldType.Integer));
@@ -726,12 +721,12 @@ namespace Model.Forms
             // year rule as P_4 applies.
             if (_p_Rok.hasValue || !string.IsNullOrEmpty(_p_Rok.text))
             {
-                writer.WriteElementString("P_Rok", _p_Rok.ToString(FieldType.Year));
+                writer.WriteElementString("P_Rok", _p_Rok.ToString(FieldType.Date_yyyy));
             }
             // Enum boxes are left out when they equal domyślnaWartość, so the default value never
             // appears as an element. A reader that finds no element must fall back to that
             // default.
-            if (_p_ZrodloDanych != Common.Forms.ZrodloDanych.domyślnaWartość)
+            if (_p_ZrodloDanych != Common.Forms.ZrodloDanych.None)
             {
                 writer.WriteElementString("P_ZrodloDanych", _p_ZrodloDanych.ToString());
             }

@@ -35,20 +35,20 @@ namespace Model.Forms
                 new(PIT_2K._field_p_2_s_Pesel, _parent.P_2_s == PIT_2K.P_2_s_radio.Pesel ? @"true" : @"false"),
                 new(PIT_2K._field_p_3, _parent.P_3),
                 new(PIT_2K._field_p_4, _parent.P_4),
-                new(PIT_2K._field_p_5, _parent.P_5.ToString(FieldType.Date)),
+                new(PIT_2K._field_p_5, _parent.P_5.ToString(FieldType.Date_dd_mm_yyyy)),
                 new(PIT_2K._field_p_6, _parent.P_6),
                 new(PIT_2K._field_p_7, _parent.P_7),
-                new(PIT_2K._field_p_8, _parent.P_8.ToString(FieldType.Date)),
+                new(PIT_2K._field_p_8, _parent.P_8.ToString(FieldType.Date_dd_mm_yyyy)),
                 new(PIT_2K._field_p_9_1, _parent.P_9_1.ToString(), _parent.P_9_1_Validate()),
                 new(PIT_2K._field_p_9_2, _parent.P_9_2.ToString()),
                 new(PIT_2K._field_p_9_3, _parent.P_9_3.ToString()),
                 new(PIT_2K._field_p_9_4, _parent.P_9_4.ToString()),
-                new(PIT_2K._field_p_10, _parent.P_10.ToString(FieldType.Money), _parent.P_10_Validate()),
-                new(PIT_2K._field_p_11, _parent.P_11.ToString(FieldType.Money), _parent.P_11_Validate()),
-                new(PIT_2K._field_p_12, _parent.P_12.ToString(FieldType.Year), _parent.P_12_Validate()),
-                new(PIT_2K._field_p_13, _parent.P_13.ToString(FieldType.Year), _parent.P_13_Validate()),
-                new(PIT_2K._field_p_14, _parent.P_14.ToString(FieldType.Year)),
-                new(PIT_2K._field_p_15, _parent.P_15.ToString(FieldType.Money), _parent.P_15_Validate())
+                new(PIT_2K._field_p_10, _parent.P_10.ToString(FieldType.Currency), _parent.P_10_Validate()),
+                new(PIT_2K._field_p_11, _parent.P_11.ToString(FieldType.Currency), _parent.P_11_Validate()),
+                new(PIT_2K._field_p_12, _parent.P_12.ToString(FieldType.Date_yyyy), _parent.P_12_Validate()),
+                new(PIT_2K._field_p_13, _parent.P_13.ToString(FieldType.Date_yyyy), _parent.P_13_Validate()),
+                new(PIT_2K._field_p_14, _parent.P_14.ToString(FieldType.Date_yyyy)),
+                new(PIT_2K._field_p_15, _parent.P_15.ToString(FieldType.Currency), _parent.P_15_Validate())
             ];
         }
 

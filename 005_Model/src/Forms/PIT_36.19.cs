@@ -41,10 +41,10 @@ namespace Model.Forms
             writer.WriteAttributeString("RodzajKorekty", P_11.ToString());
             writer.WriteAttributeString("MelsarelNazwisko", P_12);
             writer.WriteAttributeString("MelsarelImie", P_13);
-            // Dates and amounts in the header go through ToString(FieldType.Date) or
-            // ToString(FieldType.Money), so their text follows that formatter's rules rather than
+            // Dates and amounts in the header go through ToString(FieldType.Date_dd_mm_yyyy) or
+            // ToString(FieldType.Currency), so their text follows that formatter's rules rather than
             // the current culture's default.
-            writer.WriteAttributeString("MelsarelDataUrodzenia", P_14.ToString(FieldType.Date));
+            writer.WriteAttributeString("MelsarelDataUrodzenia", P_14.ToString(FieldType.Date_dd_mm_yyyy));
             writer.WriteAttributeString("MelsarelKraj", P_15);
             writer.WriteAttributeString("MelsarelWojewodztwo", P_16);
             writer.WriteAttributeString("MelsarelPowiat", P_17);
@@ -57,7 +57,7 @@ namespace Model.Forms
             writer.WriteAttributeString("MelsarelPoczta", P_23_poczta);
             writer.WriteAttributeString("MalzonekNazwisko", P_24);
             writer.WriteAttributeString("MalzonekImie", P_25);
-            writer.WriteAttributeString("MalzonekDataUrodzenia", P_26.ToString(FieldType.Date));
+            writer.WriteAttributeString("MalzonekDataUrodzenia", P_26.ToString(FieldType.Date_dd_mm_yyyy));
             writer.WriteAttributeString("MalzonekKraj", P_27);
             writer.WriteAttributeString("MalzonekWojewodztwo", P_28);
             writer.WriteAttributeString("MalzonekPowiat", P_29);
@@ -70,25 +70,25 @@ namespace Model.Forms
             writer.WriteAttributeString("MalzonekPoczta", P_35_poczta);
             // The income attributes come in taxpayer and spouse pairs: P_67/P_68, P_69/P_70,
             // P_71/P_72 and P_73/P_74. Each pair shares the suffix AltN.
-            writer.WriteAttributeString("MelsarelPrzychodAlt1", P_67.ToString(FieldType.Money));
-            writer.WriteAttributeString("MalzonekPrzychodAlt1", P_68.ToString(FieldType.Money));
-            writer.WriteAttributeString("MelsarelPrzychodAlt2", P_69.ToString(FieldType.Money));
-            writer.WriteAttributeString("MalzonekPrzychodAlt2", P_70.ToString(FieldType.Money));
-            writer.WriteAttributeString("MelsarelPrzychodAlt3", P_71.ToString(FieldType.Money));
-            writer.WriteAttributeString("MalzonekPrzychodAlt3", P_72.ToString(FieldType.Money));
-            writer.WriteAttributeString("MelsarelPrzychodAlt4", P_73.ToString(FieldType.Money));
-            writer.WriteAttributeString("MalzonekPrzychodAlt4", P_74.ToString(FieldType.Money));
+            writer.WriteAttributeString("MelsarelPrzychodAlt1", P_67.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MalzonekPrzychodAlt1", P_68.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MelsarelPrzychodAlt2", P_69.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MalzonekPrzychodAlt2", P_70.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MelsarelPrzychodAlt3", P_71.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MalzonekPrzychodAlt3", P_72.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MelsarelPrzychodAlt4", P_73.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MalzonekPrzychodAlt4", P_74.ToString(FieldType.Currency));
             // P_135 is written as the taxpayer total and P_197 as the spouse total. The same
             // pairing continues in the field list below, where each spouse block repeats the
             // taxpayer block 62 numbers higher, as in 73 and 135 against 135 and 197.
-            writer.WriteAttributeString("MelsarelPrzychod", P_135.ToString(FieldType.Money));
-            writer.WriteAttributeString("MalzonekPrzychod", P_197.ToString(FieldType.Money));
+            writer.WriteAttributeString("MelsarelPrzychod", P_135.ToString(FieldType.Currency));
+            writer.WriteAttributeString("MalzonekPrzychod", P_197.ToString(FieldType.Currency));
             // Doplata and Zwrot both come out of the header unconditionally. A zero amount still
             // produces an attribute, formatted by the Money formatter.
-            writer.WriteAttributeString("Doplata", P_434.ToString(FieldType.Money));
-            writer.WriteAttributeString("Zwrot", P_436.ToString(FieldType.Money));
+            writer.WriteAttributeString("Doplata", P_434.ToString(FieldType.Currency));
+            writer.WriteAttributeString("Zwrot", P_436.ToString(FieldType.Currency));
             writer.WriteAttributeString("NumerKRS", P_510_p);
-            writer.WriteAttributeString("Kwota_OPP", P_511.ToString(FieldType.Money));
+            writer.WriteAttributeString("Kwota_OPP", P_511.ToString(FieldType.Currency));
             writer.WriteAttributeString("CELOPP", P_512_p);
             // Zgoda_OPP is written with bool.ToString(), so its value is "True" or "False".
             writer.WriteAttributeString("Zgoda_OPP", P_513_sw.ToString());
@@ -120,7 +120,7 @@ namespace Model.Forms
             // A date is kept when it has a parsed value or when some text was typed. Text that did
             // not parse as a date still reaches the file, so what the user entered survives a
             // save.
-            if (_p_5.hasValue || !String.IsNullOrEmpty(_p_5.text)) writer.WriteElementString("P_5", _p_5.ToString(FieldType.DateTime));
+            if (_p_5.hasValue || !String.IsNullOrEmpty(_p_5.text)) writer.WriteElementString("P_5", _p_5.ToString(FieldType.Date_dd_mm_yyyy));
             // P_6 and P_10 are always written, including their default enum value. This differs
             // from P_11 and the other optional enums, which drop zero.
             writer.WriteElementString("P_6", _p_6.ToString());
@@ -135,9 +135,9 @@ namespace Model.Forms
             if (_p_11 != (RodzajKorekty)0) writer.WriteElementString("P_11", _p_11.ToString());
             if (!String.IsNullOrEmpty(_p_12)) writer.WriteElementString("P_12", _p_12);
             if (!String.IsNullOrEmpty(_p_13)) writer.WriteElementString("P_13", _p_13);
-            // The birth dates use FieldType.Date while P_5 uses FieldType.DateTime, so the stored
+            // The birth dates use FieldType.Date_dd_mm_yyyy while P_5 uses FieldType.Date_dd_mm_yyyy, so the stored
             // precision differs between these fields.
-            if (_p_14.hasValue || !String.IsNullOrEmpty(_p_14.text)) writer.WriteElementString("P_14", _p_14.ToString(FieldType.Date));
+            if (_p_14.hasValue || !String.IsNullOrEmpty(_p_14.text)) writer.WriteElementString("P_14", _p_14.ToString(FieldType.Date_dd_mm_yyyy));
             if (!String.IsNullOrEmpty(_p_15)) writer.WriteElementString("P_15", _p_15);
             if (!String.IsNullOrEmpty(_p_16)) writer.WriteElementString("P_16", _p_16);
             if (!String.IsNullOrEmpty(_p_17)) writer.WriteElementString("P_17", _p_17);
@@ -152,7 +152,7 @@ namespace Model.Forms
             if (!String.IsNullOrEmpty(_p_23_poczta)) writer.WriteElementString("P_23_poczta", _p_23_poczta);
             if (!String.IsNullOrEmpty(_p_24)) writer.WriteElementString("P_24", _p_24);
             if (!String.IsNullOrEmpty(_p_25)) writer.WriteElementString("P_25", _p_25);
-            if (_p_26.hasValue || !String.IsNullOrEmpty(_p_26.text)) writer.WriteElementString("P_26", _p_26.ToString(FieldType.Date));
+            if (_p_26.hasValue || !String.IsNullOrEmpty(_p_26.text)) writer.WriteElementString("P_26", _p_26.ToString(FieldType.Date_dd_mm_yyyy));
             if (!String.IsNullOrEmpty(_p_27)) writer.WriteElementString("P_27", _p_27);
             if (!String.IsNullOrEmpty(_p_28)) writer.WriteElementString("P_28", _p_28);
             if (!String.IsNullOrEmpty(_p_29)) writer.WriteElementString("P_29", _p_29);

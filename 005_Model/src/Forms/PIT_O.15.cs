@@ -20,18 +20,18 @@ namespace Model.Forms
 			writer.WriteStartElement("PIT_O");
 			// Summary attributes are written even when the amount is zero or the line is blank. A
 			// reader can rely on them being present, unlike the child elements below.
-			writer.WriteAttributeString("Z11_ZwrotSwiadczen_P", P_25_Odliczenie.ToString(FieldType.Number));
+			writer.WriteAttributeString("Z11_ZwrotSwiadczen_P", P_25_Odliczenie.ToString(FieldType.GenericNumber));
 			// This is the only attribute formatted with plain ToString rather than a FieldType.
 			// For an enum that gives the member name, so renaming a member changes the saved text.
 			writer.WriteAttributeString("Rodzaj", P_25_Rodzaj.ToString());
-			writer.WriteAttributeString("Z11_ZwrotSwiadczen_M", P_26_Odliczenie.ToString(FieldType.Number));
-			writer.WriteAttributeString("Z11_ZwiazkiZawodowe_P", P_33_Odliczenie.ToString(FieldType.Number));
-			writer.WriteAttributeString("Z11_ZwiazkiZawodowe_M", P_34_Odliczenie.ToString(FieldType.Number));
+			writer.WriteAttributeString("Z11_ZwrotSwiadczen_M", P_26_Odliczenie.ToString(FieldType.GenericNumber));
+			writer.WriteAttributeString("Z11_ZwiazkiZawodowe_P", P_33_Odliczenie.ToString(FieldType.GenericNumber));
+			writer.WriteAttributeString("Z11_ZwiazkiZawodowe_M", P_34_Odliczenie.ToString(FieldType.GenericNumber));
 			// The child count uses Integer formatting, while the taxpayer and spouse amounts next
 			// to it use Number formatting.
 			writer.WriteAttributeString("UlgaDzieci", P_48.ToString(FieldType.Integer));
-			writer.WriteAttributeString("UlgaDzieciMelsarel", P_50.ToString(FieldType.Number));
-			writer.WriteAttributeString("UlgaDzieciMalzonek", P_51.ToString(FieldType.Number));
+			writer.WriteAttributeString("UlgaDzieciMelsarel", P_50.ToString(FieldType.GenericNumber));
+			writer.WriteAttributeString("UlgaDzieciMalzonek", P_51.ToString(FieldType.GenericNumber));
 			// This flag is always written as the bool's text ("True" or "False"), so both states
 			// are stored explicitly.
 			writer.WriteElementString("P_2_MalzonekCheck", _p_2_MalzonekCheck.ToString());
@@ -54,10 +54,10 @@ namespace Model.Forms
 			if (!String.IsNullOrEmpty(_p_8_MalzonekNazwisko)) writer.WriteElementString("P_8_MalzonekNazwisko", _p_8_MalzonekNazwisko);
 			if (!String.IsNullOrEmpty(_p_9_MalzonekImie)) writer.WriteElementString("P_9_MalzonekImie", _p_9_MalzonekImie);
 			// A date is written when it holds a parsed value or when its raw text is non-empty.
-			// This keeps text that was typed but not yet a valid date. FieldType.Date formatting
+			// This keeps text that was typed but not yet a valid date. FieldType.Date_dd_mm_yyyy formatting
 			// decides which of the two ends up in the element.
 			if (_p_10_MalzonekDataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_10_MalzonekDataUrodzenia.text))
-				writer.WriteElementString("P_10_MalzonekDataUrodzenia", _p_10_MalzonekDataUrodzenia.ToString(FieldType.Date));
+				writer.WriteElementString("P_10_MalzonekDataUrodzenia", _p_10_MalzonekDataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_11_user)) writer.WriteElementString("P_11", _p_11_user);
 			if (!String.IsNullOrEmpty(_p_12_user)) writer.WriteElementString("P_12", _p_12_user);
 			if (!String.IsNullOrEmpty(_p_13_user)) writer.WriteElementString("P_13", _p_13_user);
@@ -199,42 +199,42 @@ namespace Model.Forms
 			if (!String.IsNullOrEmpty(_p_D_1_5_user)) writer.WriteElementString("P_D_1_5", _p_D_1_5_user);
 			// The donation type is written only when it differs from nie_wybrany. An unselected
 			// type leaves no element, so a reader must treat absence as nie_wybrany.
-			if (_p_D_1_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_1_TYP", _p_D_1_TYP.ToString());
+			if (_p_D_1_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_1_TYP", _p_D_1_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_2_1)) writer.WriteElementString("P_D_2_1", _p_D_2_1);
 			if (!String.IsNullOrEmpty(_p_D_2_2)) writer.WriteElementString("P_D_2_2", _p_D_2_2);
 			if (!String.IsNullOrEmpty(_p_D_2_4_user)) writer.WriteElementString("P_D_2_4", _p_D_2_4_user);
 			if (!String.IsNullOrEmpty(_p_D_2_5_user)) writer.WriteElementString("P_D_2_5", _p_D_2_5_user);
-			if (_p_D_2_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_2_TYP", _p_D_2_TYP.ToString());
+			if (_p_D_2_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_2_TYP", _p_D_2_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_3_1)) writer.WriteElementString("P_D_3_1", _p_D_3_1);
 			if (!String.IsNullOrEmpty(_p_D_3_2)) writer.WriteElementString("P_D_3_2", _p_D_3_2);
 			if (!String.IsNullOrEmpty(_p_D_3_4_user)) writer.WriteElementString("P_D_3_4", _p_D_3_4_user);
 			if (!String.IsNullOrEmpty(_p_D_3_5_user)) writer.WriteElementString("P_D_3_5", _p_D_3_5_user);
-			if (_p_D_3_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_3_TYP", _p_D_3_TYP.ToString());
+			if (_p_D_3_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_3_TYP", _p_D_3_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_4_1)) writer.WriteElementString("P_D_4_1", _p_D_4_1);
 			if (!String.IsNullOrEmpty(_p_D_4_2)) writer.WriteElementString("P_D_4_2", _p_D_4_2);
 			if (!String.IsNullOrEmpty(_p_D_4_4_user)) writer.WriteElementString("P_D_4_4", _p_D_4_4_user);
 			if (!String.IsNullOrEmpty(_p_D_4_5_user)) writer.WriteElementString("P_D_4_5", _p_D_4_5_user);
-			if (_p_D_4_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_4_TYP", _p_D_4_TYP.ToString());
+			if (_p_D_4_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_4_TYP", _p_D_4_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_5_1)) writer.WriteElementString("P_D_5_1", _p_D_5_1);
 			if (!String.IsNullOrEmpty(_p_D_5_2)) writer.WriteElementString("P_D_5_2", _p_D_5_2);
 			if (!String.IsNullOrEmpty(_p_D_5_4_user)) writer.WriteElementString("P_D_5_4", _p_D_5_4_user);
 			if (!String.IsNullOrEmpty(_p_D_5_5_user)) writer.WriteElementString("P_D_5_5", _p_D_5_5_user);
-			if (_p_D_5_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_5_TYP", _p_D_5_TYP.ToString());
+			if (_p_D_5_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_5_TYP", _p_D_5_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_6_1)) writer.WriteElementString("P_D_6_1", _p_D_6_1);
 			if (!String.IsNullOrEmpty(_p_D_6_2)) writer.WriteElementString("P_D_6_2", _p_D_6_2);
 			if (!String.IsNullOrEmpty(_p_D_6_4_user)) writer.WriteElementString("P_D_6_4", _p_D_6_4_user);
 			if (!String.IsNullOrEmpty(_p_D_6_5_user)) writer.WriteElementString("P_D_6_5", _p_D_6_5_user);
-			if (_p_D_6_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_6_TYP", _p_D_6_TYP.ToString());
+			if (_p_D_6_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_6_TYP", _p_D_6_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_7_1)) writer.WriteElementString("P_D_7_1", _p_D_7_1);
 			if (!String.IsNullOrEmpty(_p_D_7_2)) writer.WriteElementString("P_D_7_2", _p_D_7_2);
 			if (!String.IsNullOrEmpty(_p_D_7_4_user)) writer.WriteElementString("P_D_7_4", _p_D_7_4_user);
 			if (!String.IsNullOrEmpty(_p_D_7_5_user)) writer.WriteElementString("P_D_7_5", _p_D_7_5_user);
-			if (_p_D_7_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_7_TYP", _p_D_7_TYP.ToString());
+			if (_p_D_7_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_7_TYP", _p_D_7_TYP.ToString());
 			if (!String.IsNullOrEmpty(_p_D_8_1)) writer.WriteElementString("P_D_8_1", _p_D_8_1);
 			if (!String.IsNullOrEmpty(_p_D_8_2)) writer.WriteElementString("P_D_8_2", _p_D_8_2);
 			if (!String.IsNullOrEmpty(_p_D_8_4_user)) writer.WriteElementString("P_D_8_4", _p_D_8_4_user);
 			if (!String.IsNullOrEmpty(_p_D_8_5_user)) writer.WriteElementString("P_D_8_5", _p_D_8_5_user);
-			if (_p_D_8_TYP != TypDarowiznyNowy.nie_wybrany) writer.WriteElementString("P_D_8_TYP", _p_D_8_TYP.ToString());
+			if (_p_D_8_TYP != TypDarowiznyNowy.None) writer.WriteElementString("P_D_8_TYP", _p_D_8_TYP.ToString());
 			// Each child record begins with an optional nested P_E_n element. Its content comes
 			// from that object's own Serialize, and it is written only when that object reports
 			// ShouldSerialize.
@@ -271,7 +271,7 @@ namespace Model.Forms
 			}
 			// The same rule as the spouse's birth date applies: a parsed value or non-empty raw
 			// text causes the element to be written.
-			if (_p_E_1_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_1_DataUrodzenia.text)) writer.WriteElementString("P_E_1_DataUrodzenia", _p_E_1_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_1_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_1_DataUrodzenia.text)) writer.WriteElementString("P_E_1_DataUrodzenia", _p_E_1_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_1_Imie)) writer.WriteElementString("P_E_1_Imie", _p_E_1_Imie);
 			if (!String.IsNullOrEmpty(_p_E_1_Nazwisko)) writer.WriteElementString("P_E_1_Nazwisko", _p_E_1_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_1_Pesel)) writer.WriteElementString("P_E_1_Pesel", _p_E_1_Pesel);
@@ -300,7 +300,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_2_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_2_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_2_DataUrodzenia.text)) writer.WriteElementString("P_E_2_DataUrodzenia", _p_E_2_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_2_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_2_DataUrodzenia.text)) writer.WriteElementString("P_E_2_DataUrodzenia", _p_E_2_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_2_Imie)) writer.WriteElementString("P_E_2_Imie", _p_E_2_Imie);
 			if (!String.IsNullOrEmpty(_p_E_2_Nazwisko)) writer.WriteElementString("P_E_2_Nazwisko", _p_E_2_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_2_Pesel)) writer.WriteElementString("P_E_2_Pesel", _p_E_2_Pesel);
@@ -328,7 +328,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_3_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_3_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_3_DataUrodzenia.text)) writer.WriteElementString("P_E_3_DataUrodzenia", _p_E_3_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_3_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_3_DataUrodzenia.text)) writer.WriteElementString("P_E_3_DataUrodzenia", _p_E_3_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_3_Imie)) writer.WriteElementString("P_E_3_Imie", _p_E_3_Imie);
 			if (!String.IsNullOrEmpty(_p_E_3_Nazwisko)) writer.WriteElementString("P_E_3_Nazwisko", _p_E_3_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_3_Pesel)) writer.WriteElementString("P_E_3_Pesel", _p_E_3_Pesel);
@@ -356,7 +356,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_4_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_4_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_4_DataUrodzenia.text)) writer.WriteElementString("P_E_4_DataUrodzenia", _p_E_4_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_4_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_4_DataUrodzenia.text)) writer.WriteElementString("P_E_4_DataUrodzenia", _p_E_4_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_4_Imie)) writer.WriteElementString("P_E_4_Imie", _p_E_4_Imie);
 			if (!String.IsNullOrEmpty(_p_E_4_Nazwisko)) writer.WriteElementString("P_E_4_Nazwisko", _p_E_4_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_4_Pesel)) writer.WriteElementString("P_E_4_Pesel", _p_E_4_Pesel);
@@ -384,7 +384,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_5_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_5_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_5_DataUrodzenia.text)) writer.WriteElementString("P_E_5_DataUrodzenia", _p_E_5_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_5_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_5_DataUrodzenia.text)) writer.WriteElementString("P_E_5_DataUrodzenia", _p_E_5_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_5_Imie)) writer.WriteElementString("P_E_5_Imie", _p_E_5_Imie);
 			if (!String.IsNullOrEmpty(_p_E_5_Nazwisko)) writer.WriteElementString("P_E_5_Nazwisko", _p_E_5_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_5_Pesel)) writer.WriteElementString("P_E_5_Pesel", _p_E_5_Pesel);
@@ -412,7 +412,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_6_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_6_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_6_DataUrodzenia.text)) writer.WriteElementString("P_E_6_DataUrodzenia", _p_E_6_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_6_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_6_DataUrodzenia.text)) writer.WriteElementString("P_E_6_DataUrodzenia", _p_E_6_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_6_Imie)) writer.WriteElementString("P_E_6_Imie", _p_E_6_Imie);
 			if (!String.IsNullOrEmpty(_p_E_6_Nazwisko)) writer.WriteElementString("P_E_6_Nazwisko", _p_E_6_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_6_Pesel)) writer.WriteElementString("P_E_6_Pesel", _p_E_6_Pesel);
@@ -440,7 +440,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_7_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_7_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_7_DataUrodzenia.text)) writer.WriteElementString("P_E_7_DataUrodzenia", _p_E_7_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_7_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_7_DataUrodzenia.text)) writer.WriteElementString("P_E_7_DataUrodzenia", _p_E_7_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_7_Imie)) writer.WriteElementString("P_E_7_Imie", _p_E_7_Imie);
 			if (!String.IsNullOrEmpty(_p_E_7_Nazwisko)) writer.WriteElementString("P_E_7_Nazwisko", _p_E_7_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_7_Pesel)) writer.WriteElementString("P_E_7_Pesel", _p_E_7_Pesel);
@@ -468,7 +468,7 @@ namespace Model.Forms
 				writer.WriteStartElement("P_E_8_BrakPesel");
 				writer.WriteEndElement();
 			}
-			if (_p_E_8_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_8_DataUrodzenia.text)) writer.WriteElementString("P_E_8_DataUrodzenia", _p_E_8_DataUrodzenia.ToString(FieldType.Date));
+			if (_p_E_8_DataUrodzenia.hasValue || !string.IsNullOrEmpty(_p_E_8_DataUrodzenia.text)) writer.WriteElementString("P_E_8_DataUrodzenia", _p_E_8_DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy));
 			if (!String.IsNullOrEmpty(_p_E_8_Imie)) writer.WriteElementString("P_E_8_Imie", _p_E_8_Imie);
 			if (!String.IsNullOrEmpty(_p_E_8_Nazwisko)) writer.WriteElementString("P_E_8_Nazwisko", _p_E_8_Nazwisko);
 			if (!String.IsNullOrEmpty(_p_E_8_Pesel)) writer.WriteElementString("P_E_8_Pesel", _p_E_8_Pesel);
