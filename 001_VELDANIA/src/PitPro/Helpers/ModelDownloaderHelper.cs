@@ -58,7 +58,7 @@ namespace PitPro.Helpers
             // start.
             mem.Seek(0, SeekOrigin.Begin);
 
-            using (var z = ZipStorer.Open(mem, FileAccess.Read))
+            using (var z = new ZipArchive(mem, ZipArchiveMode.Read, true))
             {
                 DirectoryInfo modelDir = FileHelper.ModelDir(FileHelper.AppDataMelsarelDirectory);
 
@@ -66,7 +66,7 @@ namespace PitPro.Helpers
                 {
                     modelDir.Create();
                 }
-                List<ZipStorer.ZipFileEntry> entries = z.ReadCentralDir();
+                IReadOnlyCollection<ZipArchiveEntry> entries = z.Entries;
 
                 // The archive must hold exactly one entry. Empty or multi-entry archives are
                 // rejected.
@@ -75,7 +75,7 @@ namespace PitPro.Helpers
                     throw new Exception("Niepowodzenie odczytu danych. Skontaktuj się z pomocą techniczną programu.");
                 }
 
-                ZipStorer.ZipFileEntry entry = entries[0];
+                ZipArchiveEntry entry = z.Entries[0];
                 string modelDirPath = Path.GetFullPath(modelDir.FullName);
                 // The trailing separator stops the prefix check below from accepting a sibling
                 // folder such as "ModelsX".
@@ -83,7 +83,7 @@ namespace PitPro.Helpers
                 {
                     modelDirPath += Path.DirectorySeparatorChar;
                 }
-                string tempfile = Path.GetFullPath(Path.Combine(modelDirPath, entry.FilenameInZip));
+                string tempfile = Path.GetFullPath(Path.Combine(modelDirPath, entry.FullName));
 
                 // Rejects entry names that resolve outside the Models folder, such as ones with
                 // ".." or an absolute path.
@@ -94,7 +94,8 @@ namespace PitPro.Helpers
 
                 using (FileStream outputFile = File.Open(tempfile, FileMode.Create, FileAccess.Write, FileShare.None))
                 {
-                    z.ExtractFile(entry, outputFile);
+                    using (Stream entryStream = entry.Open())
+                        entryStream.CopyTo(outputFile);
                 }
 
                 // A file that fails the signature check is removed and not hashed.
