@@ -46,6 +46,46 @@ namespace VELDANIA.WebService.Client
 		{
 		}
 
+		/// <summary>
+		/// Opens the hub link for the given client over WebSockets, replacing a link still open;
+		/// the hub's calls go to the listener, and a dropped link reconnects on its own.
+		/// </summary>
+		public async Task ConnectAsync(Guid clientId, CancellationToken cancellationToken = default)
+		{
+			await _gate.WaitAsync(cancellationToken);
+			try
+			{
+				await CloseConnectionAsync();
+				var uri = new UriBuilder(_hubUri) { Query = $"{ClientIdQueryKey}={clientId}" }.Uri;
+				HubConnection connection = new HubConnectionBuilder()
+					.WithUrl(uri, HttpTransportType.WebSockets, ConfigureTransport)
+					.WithAutomaticReconnect()
+					.Build();
+				connection.On<Guid, Common.WebService.Model.ApiMessage>(nameof(_listener.ScrapeProgress), _listener.ScrapeProgress);
+				connection.On<Guid, Common.WebService.Model.Ocr.ScrapeEPitQRCodeResult>(nameof(_listener.ScrapeQrCode), _listener.ScrapeQrCode);
+				connection.On<Guid, Guid>(nameof(_listener.ScrapeRestarted), _listener.ScrapeRestarted);
+				connection.On<Common.WebService.Model.Ocr.ScrapeEPitSessionEnd>(nameof(_listener.ScrapeSessionEnded), _listener.ScrapeSessionEnded);
+				connection.On<string>(nameof(_listener.DeclarationStatusChanged), _listener.DeclarationStatusChanged);
+				connection.Reconnected += OnReconnected;
+				connection.Closed += OnClosed;
+				try
+				{
+					await connection.StartAsync(cancellationToken);
+				}
+				catch
+				{
+					await connection.DisposeAsync();
+					throw;
+				}
+				_stopping = false;
+				_connection = connection;
+			}
+			finally
+			{
+				_gate.Release();
+			}
+		}
+
 		public async Task DisconnectAsync()
 		{
 			await _gate.WaitAsync();
