@@ -107,12 +107,12 @@ namespace VELDANIA.Controllers
                     catch (Common.Exceptions.WebServiceException ex)
                     {
                         checkTile.CustomErrorMessage = ex.Message;
-                        checkTile.State = CheckAccountActivityState.Error;
+                        checkTile.State = CheckAccountActivityState.CustomError;
                     }
                     catch (Exception ex)
                     {
                         checkTile.CustomErrorMessage = ex.Message;
-                        checkTile.State = CheckAccountActivityState.Error;
+                        checkTile.State = CheckAccountActivityState.CustomError;
                         _wsClient.SendException(ex, AssemblyHelper.ExecutingAssemblyVersion);
                     }
                 }
@@ -141,7 +141,7 @@ namespace VELDANIA.Controllers
                     }
                     catch (Exception ex)
                     {
-                        saveCloudTile.State = SendingSaveState.Error;
+                        saveCloudTile.State = SendingSaveState.Failure;
                         saveCloudTile.ExceptionMessage = ex.Message;
                         _wsClient.SendException(ex, AssemblyHelper.ExecutingAssemblyVersion);
                         // A save failure stops the whole run, since nothing after it can proceed

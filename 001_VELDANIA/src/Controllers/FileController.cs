@@ -32,7 +32,7 @@ namespace VELDANIA.Controllers
                 model.SentMF = false;
 
             string deklaracja = ModelSerialization.Serialize(model);
-            string[] nazwyFormularzy = model.GetFormsName();
+            IReadOnlyList<string> nazwyFormularzy = model.GetFormsName();
 
             // Form names are joined with a pipe, e.g. two forms give "A|B".
             string typDeklaracji = string.Join("|", nazwyFormularzy);

@@ -132,10 +132,10 @@ namespace VELDANIA.Controllers
                         // throws.
                         switch (modelType)
                         {
-                            case "AF": mode = ApplicationMode.AmendmentFirst; break;
-                            case "W": mode = ApplicationMode.PitZero; break;
-                            case "WF": mode = ApplicationMode.PitZeroFirst; break;
-                            case "WM": mode = ApplicationMode.PitZeroTraceable; break;
+                            case "AF": mode = ApplicationMode.ActiveForm; break;
+                            case "W": mode = ApplicationMode.Wizard; break;
+                            case "WF": mode = ApplicationMode.WizardForm; break;
+                            case "WM": mode = ApplicationMode.WizardMobile; break;
                             default: throw new Exception($"Tryb {modelType} nie został rozpoznany");
                         }
 

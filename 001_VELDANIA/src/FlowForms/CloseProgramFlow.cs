@@ -164,7 +164,7 @@ namespace VELDANIA.FlowForms
                     }
                     // Once logged in with a name, the open model is replaced by a fresh default
                     // one.
-                    modelSet(CreatModelInstance(Common.ApplicationMode.Default, Common.LibraryName.Pity2025, null));
+                    modelSet(CreatModelInstance(Common.ApplicationMode.Start, Common.LibraryName.Pity2025, null));
                 }               
                 else
                 {

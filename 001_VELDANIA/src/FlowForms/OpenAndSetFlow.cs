@@ -76,7 +76,7 @@ namespace VELDANIA.FlowForms
                 IAFModel model = modelGet();
 
                 // Only a model not in default mode counts as work in progress that could be lost.
-                bool modelAlreadyOpen = downloadedModel != null && model != null && model.ApplicationMode != ApplicationMode.Default;
+                bool modelAlreadyOpen = downloadedModel != null && model != null && model.ApplicationMode != ApplicationMode.Start;
                 // Being logged out never counts as a different account; downloadedCredential must
                 // be non-null here or this throws into the general error path.
                 bool credentialOnDifferentAccount = actualCredential != null && actualCredential?.Email != downloadedCredential.Email;
