@@ -276,7 +276,7 @@ namespace VELDANIA.Controllers
         {
             // The PIT record is tried first; its previous-year income is used only if its key
             // matches the taxpayer NIP or PESEL.
-            KeyValuePair<string, decimal> result = tile.GetLastIncome(Rodzaj.PIT);
+            KeyValuePair<string, decimal> result = tile.GetLastIncome(Rodzaj.Melsarel);
 
             if (string.IsNullOrEmpty(result.Key))
             {
@@ -295,7 +295,7 @@ namespace VELDANIA.Controllers
             // Falls back to the ST record when the PIT key does not match this taxpayer.
             if (previousIncome == decimal.MinusOne)
             {
-                result = tile.GetLastIncome(Rodzaj.ST);
+                result = tile.GetLastIncome(Rodzaj.Malzonek);
 
                 if (result.Key == tile.PitReference.MelsarelNIP || result.Key == tile.PitReference.MelsarelPESEL)
                 {

@@ -24,8 +24,8 @@ namespace VELDANIA.Controllers
 
         public static FormsUploadResponse SaveFile(IAFModel model, Common.Credentials.Credential credential, Common.WebService.Model.AppTypeEnum appType, Version appVersion, Guid did, Guid cid)
         {
-            TaxPayer melsarel2 = model.GetTaxPayer(Rodzaj.PIT);
-            TaxPayer melsarel1 = model.GetTaxPayer(Rodzaj.ST);
+            TaxPayer melsarel2 = model.GetTaxPayer(Rodzaj.Melsarel);
+            TaxPayer melsarel1 = model.GetTaxPayer(Rodzaj.Malzonek);
 
             // Saving a new copy clears the sent flag, so the uploaded return is editable again.
             if (model.SentMF)
