@@ -20,12 +20,14 @@ public static class Gate
     public record Document(string RefId, byte[] Content, byte[] Attachment, DateTime Received);
 
     /// <summary>
-    /// Builds the gate on the address given by --urls (e.g. http://127.0.0.1:5081).
+    /// Builds the gate on the address given by --urls, by default http://127.0.0.1:5081.
     /// </summary>
     public static WebApplication Build(string[] args)
     {
         var builder = WebApplication.CreateBuilder(args);
         builder.Logging.SetMinimumLevel(LogLevel.Warning);
+        if (string.IsNullOrEmpty(builder.Configuration["urls"]))
+            builder.WebHost.UseUrls("http://127.0.0.1:5081");
         var app = builder.Build();
         var documents = new ConcurrentDictionary<string, Document>();
         var processing = TimeSpan.FromSeconds(app.Configuration.GetValue("Gate:ProcessingSeconds", 2.0));
