@@ -24,7 +24,7 @@ public class GeographyTests
         Assert.Empty(Geography.Instance.PostCodeMatch("99-999"));
         Assert.Empty(Geography.Instance.GetTaxOffices("DOLNOŚLĄSKIE", "NIE MA TAKIEGO"));
         Assert.Empty(Geography.Instance.GetPowiaty("NIE MA TAKIEGO"));
-        Assert.Same(Common.TaxOfficeStruct.Empty, TaxOffice.GetTaxOfficeByID("9999"));
+        Assert.Same(global::Common.TaxOfficeStruct.Empty, TaxOffice.GetTaxOfficeByID("9999"));
         Assert.Null(Geography.Instance.GetKraj("Atlantyda"));
     }
 }
