@@ -13,8 +13,8 @@ public interface IPitFormDraftRepository
     bool IsInitialized { get; }
 
     Task InitializeAsync(CancellationToken cancellationToken = default);
-    Task<(PitFormDraft Draft, string Value)> GetAsync(Guid id, CancellationToken cancellationToken = default);
-    Task<IReadOnlyList<(PitFormDraft Draft, string Value)>> GetAllAsync(CancellationToken cancellationToken = default);
+    Task<(PitFormDraft Draft, string SerializedModel)> GetAsync(Guid id, CancellationToken cancellationToken = default);
+    Task<IReadOnlyList<(PitFormDraft Draft, string SerializedModel)>> GetAllAsync(CancellationToken cancellationToken = default);
     Task AddAsync(PitFormDraft draft, CancellationToken cancellationToken = default);
     /// <summary>
     /// The serialized model is passed alongside the draft and stored together with it.

@@ -12,8 +12,8 @@ namespace ApplicationLogic.Abstraction;
 public interface IPitFormDraftService
 {
     Task AddDraftAsync(PitFormDraft draft, CancellationToken cancellationToken = default);
-    Task<(PitFormDraft Draft, string Value)> GetDraftAsync(Guid id, CancellationToken cancellationToken = default);
-    Task<IReadOnlyList<(PitFormDraft Draft, string Value)>> GetAllDraftsAsync(CancellationToken cancellationToken = default);
+    Task<(PitFormDraft Draft, string SerializedModel)> GetDraftAsync(Guid id, CancellationToken cancellationToken = default);
+    Task<IReadOnlyList<(PitFormDraft Draft, string SerializedModel)>> GetAllDraftsAsync(CancellationToken cancellationToken = default);
     /// <summary>
     /// The caller supplies the serialized model for the draft.
     /// </summary>

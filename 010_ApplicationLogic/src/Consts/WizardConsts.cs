@@ -8,7 +8,7 @@ namespace ApplicationLogic.Consts;
 /// </summary>
 public static class WizardConsts
 {
-    public const SettlementMode DefaultSettlementMode = SettlementMode.Full;
+    public const SettlementMode DefaultSettlementMode = SettlementMode.Wizard;
     public const TaxYearLibrary DefaultTaxYearLibrary = TaxYearLibrary.Pit2025;
 
     /// <summary>

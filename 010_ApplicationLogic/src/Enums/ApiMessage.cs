@@ -15,5 +15,6 @@ public enum ApiMessageActionKind
 public enum ApiMessageSeverity
 {
     Error,
-    Info
+    Info,
+    Success
 }

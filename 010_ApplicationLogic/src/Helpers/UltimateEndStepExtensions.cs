@@ -10,12 +10,12 @@ namespace ApplicationLogic.Helpers
             => declaration.ResultState == FeedBackFromMFState.Success;
 
         /// <summary>
-        /// This relies on every FeedBackFromMFState value from Warning up counting as a rejection,
-        /// so the enum order matters.
+        /// This relies on every FeedBackFromMFState value from FailureSendingError up counting as a
+        /// rejection, so the enum order matters.
         /// </summary>
         public static bool IsRejected(this UltimateEndDeclaration declaration)
             => (declaration.SendState is SendingToMFState.Failure)
-               || declaration.ResultState is >= FeedBackFromMFState.Warning;
+               || declaration.ResultState is >= FeedBackFromMFState.FailureSendingError;
 
         /// <summary>
         /// A declaration is queued only when it is neither accepted nor rejected, and either partly
@@ -47,7 +47,7 @@ namespace ApplicationLogic.Helpers
                 return UltimateEndStatus.Restored;
 
             // An unsaved step counts as processing even with no declarations.
-            var hasPending = step.SaveState == SendingSaveState.NotSaved
+            var hasPending = step.SaveState == SendingSaveState.InProgress
                              || step.Declarations.Any(d => d.IsPending(step.SaveState));
             if (hasPending)
                 return UltimateEndStatus.Processing;

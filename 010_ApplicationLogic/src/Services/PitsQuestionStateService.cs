@@ -29,7 +29,7 @@ namespace ApplicationLogic.Services
             if (recorded.EntryCount != input.Entries.Count)
             {
                 answers.Remove(key);
-                return new PitsAnswerRestoreItem(IsMismatched: true);
+                return new PitsAnswerRestoreItem(NeedsOtherIncomeReset: true);
             }
 
             return new PitsAnswerRestoreItem(recorded.IsYes);

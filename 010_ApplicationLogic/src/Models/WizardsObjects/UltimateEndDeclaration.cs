@@ -1,6 +1,4 @@
 using ApplicationLogic.Enums;
-using ApplicationLogic.Models.Entities.TaxInformation;
-using ApplicationLogic.Models.Interfaces.TaxDeclarations;
 
 namespace ApplicationLogic.Models.WizardsObjects;
 

@@ -13,7 +13,7 @@ namespace ApplicationLogic.Models.WizardsObjects;
 
     public record OptionButtonItem(WizardField Field, string Title, string? SubTitle, string? Badge, IconType Icon);
 
-    public record PitsAnswerRestoreItem(bool? Answer, bool NeedsOtherIncomeReset);
+    public record PitsAnswerRestoreItem(bool? Answer = null, bool NeedsOtherIncomeReset = false);
 
     /// <summary>
     /// ResetInputs is also compared by reference in record equality, not by its items.
