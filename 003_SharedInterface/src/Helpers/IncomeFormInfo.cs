@@ -14,7 +14,7 @@ public static class IncomeFormInfo
     public static string Text(FormType formType, string formName) =>
         formType switch
         {
-            FormType.Pit28 => PagePreviewViewResources.IncomeFormText,
+            FormType.PIT28 => PagePreviewViewResources.IncomeFormText,
             _ => string.Format(PagePreviewViewResources.IncomeFormMoreText, formName)
         };
 }

@@ -112,8 +112,8 @@ internal sealed class LoginService : ILoginService
         LoginScreen nextScreen = status.Value switch
         {
             AccountStatus.Active => LoginScreen.Password,
-            AccountStatus.PendingActivation => LoginScreen.Activation,
-            AccountStatus.PendingGoogle => LoginScreen.GoogleAccount,
+            AccountStatus.Inactive => LoginScreen.Activation,
+            AccountStatus.Google => LoginScreen.GoogleAccount,
             _ => LoginScreen.Register
         };
 
@@ -134,7 +134,7 @@ internal sealed class LoginService : ILoginService
                 null,
                 Completion: null,
                 NextScreen: null,
-                MfaResendNotBefore: null);
+                CodeResendAvailableAt: null);
         }
 
         var result = await authService.LoginAsync(email, password, rememberPassword, cancellationToken);
@@ -146,7 +146,7 @@ internal sealed class LoginService : ILoginService
                 null,
                 Completion: LoginCompletion.LoggedIn,
                 NextScreen: null,
-                MfaResendNotBefore: null);
+                CodeResendAvailableAt: null);
         }
 
         // The resend deadline is set at the moment the MFA screen is first shown, which means the
@@ -158,13 +158,13 @@ internal sealed class LoginService : ILoginService
                 false,
                 null,
                 Completion: null,
-                NextScreen: LoginScreen.Mfa,
-                MfaResendNotBefore: timeProvider.GetUtcNow() + LoginConsts.CodeResendDelay);
+                NextScreen: LoginScreen.Code,
+                CodeResendAvailableAt: timeProvider.GetUtcNow() + LoginConsts.CodeResendDelay);
         }
 
-        // PromptForResend gives only the flag set to true and no error, so the caller shows its
+        // WrongPassword gives only the flag set to true and no error, so the caller shows its
         // resend prompt rather than a message.
-        if (result.Error.Failure == LoginFailure.PromptForResend)
+        if (result.Error.Failure == LoginFailure.WrongPassword)
         {
             return new PasswordStepResult(null, true, null, null, null, null);
         }
@@ -177,7 +177,7 @@ internal sealed class LoginService : ILoginService
             error,
             Completion: null,
             NextScreen: null,
-            MfaResendNotBefore: null);
+            CodeResendAvailableAt: null);
     }
 
     public async Task<CodeStepResult> ConfirmCodeAsync(string code, CancellationToken cancellationToken)
@@ -195,7 +195,7 @@ internal sealed class LoginService : ILoginService
             return new CodeStepResult(false, null, LoginCompletion.LoggedInWithCode);
         }
 
-        if (result.Error.Failure == LoginFailure.InvalidCode)
+        if (result.Error.Failure == LoginFailure.WrongVerificationCode)
         {
             return new CodeStepResult(true, null);
         }
@@ -239,7 +239,7 @@ internal sealed class LoginService : ILoginService
             return new CodeStepResult(false, null, LoginCompletion.Activated);
         }
 
-        if (result.Error.Failure == LoginFailure.InvalidCode)
+        if (result.Error.Failure == LoginFailure.WrongVerificationCode)
         {
             return new CodeStepResult(true, null);
         }
@@ -282,23 +282,23 @@ internal sealed class LoginService : ILoginService
 
         return response.Outcome switch
         {
-            GoogleLoginOutcome.Success => new GoogleStepResult(
+            GoogleLoginOutcome.LoggedIn => new GoogleStepResult(
                 null,
                 Completion: LoginCompletion.LoggedInWithGoogle,
                 NextScreen: null,
-                PendingEmail: null,
+                Email: null,
                 PendingIdToken: null),
-            GoogleLoginOutcome.NeedsConsents => new GoogleStepResult(
+            GoogleLoginOutcome.RegistrationRequired => new GoogleStepResult(
                 null,
                 Completion: null,
                 NextScreen: LoginScreen.GoogleRegister,
-                PendingEmail: response.Email,
+                Email: response.Email,
                 PendingIdToken: idToken),
             _ => new GoogleStepResult(
                 response.Error,
                 Completion: null,
                 NextScreen: null,
-                PendingEmail: null,
+                Email: null,
                 PendingIdToken: null),
         };
     }
@@ -315,19 +315,19 @@ internal sealed class LoginService : ILoginService
         // including NeedsConsents again, is treated as an error.
         var response = await authService.LoginGoogleAsync(idToken, consents, cancellationToken);
 
-        return response.Outcome == GoogleLoginOutcome.Success
+        return response.Outcome == GoogleLoginOutcome.LoggedIn
             ? new AccountStepResult(null, null, LoginCompletion.RegisteredWithGoogle)
             : new AccountStepResult(null, response.Error);
     }
 
     /// <summary>
-    /// Only an OpenLink action whose Url equals the configured reset-password URL is rewritten, and
+    /// Only an OpenUrl action whose Url equals the configured reset-password URL is rewritten, and
     /// the link gets the entered email through ResetPasswordLink.For. Any other message, including
     /// null, is returned as it came in.
     /// </summary>
     private ApiMessage? WithResetPasswordEmail(ApiMessage? message, string email)
     {
-        if (message?.Action is { Kind: ApiMessageActionKind.OpenLink } action && action.Url is not null && action.Url == pitProSettings.ResetPasswordUrl)
+        if (message?.Action is { Kind: ApiMessageActionKind.OpenUrl } action && action.Url is not null && action.Url == pitProSettings.ResetPasswordUrl)
         {
             // ApiMessage is a value type here, hence message.Value; the "with" copies change only
             // Url and leave every other field as it was.

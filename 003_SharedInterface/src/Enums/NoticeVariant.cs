@@ -1,0 +1,7 @@
+namespace SharedInterface.Enums;
+
+public enum NoticeVariant
+{
+    Info,
+    Warning
+}

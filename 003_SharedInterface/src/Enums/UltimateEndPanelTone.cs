@@ -1,0 +1,9 @@
+namespace SharedInterface.Enums;
+
+public enum UltimateEndPanelTone
+{
+    Neutral,
+    Queued,
+    Bad,
+    Error
+}

@@ -1,0 +1,48 @@
+namespace SharedInterface.Resources.Translations.Modals;
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "18.0.0.0")]
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+public class PreviousYearsDialogResources {
+    
+    private static global::System.Resources.ResourceManager resourceMan;
+    
+    private static global::System.Globalization.CultureInfo resourceCulture;
+    
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+    internal PreviousYearsDialogResources() {
+    }
+    
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    public static global::System.Resources.ResourceManager ResourceManager {
+        get {
+            if (object.Equals(null, resourceMan)) {
+                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("SharedInterface.Resources.Translations.Modals.PreviousYearsDialogResources", typeof(PreviousYearsDialogResources).Assembly);
+                resourceMan = temp;
+            }
+            return resourceMan;
+        }
+    }
+    
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    public static global::System.Globalization.CultureInfo Culture {
+        get {
+            return resourceCulture;
+        }
+        set {
+            resourceCulture = value;
+        }
+    }
+    
+    public static string GoToWeb {
+        get {
+            return ResourceManager.GetString("GoToWeb", resourceCulture);
+        }
+    }
+    
+    public static string Message {
+        get {
+            return ResourceManager.GetString("Message", resourceCulture);
+        }
+    }
+}
