@@ -17,5 +17,17 @@ public enum FieldSubType
     Manual,
     NextStep,
     PostalCode,
-    Name
+    Name,
+    Radio,
+    Button,
+    Select,
+    Year,
+    Option,
+    EPitImportButton,
+    BarcodeBeforePrint,
+    ManualBeforePrint,
+    PrintBeforePrint,
+    MoneyAndDateTime,
+    CurrencyCountry,
+    ManualMillitary
 }

@@ -7,6 +7,7 @@ namespace ApplicationLogic.Enums
     {
         None,
         WrongPassword,
-        WrongVerificationCode
+        WrongVerificationCode,
+        Other
     }
 }

@@ -7,6 +7,9 @@ namespace ApplicationLogic.Enums
     {
         Default,
         Print,
-        CheckStatus
+        CheckStatus,
+        Activation,
+        MFAToken,
+        ResetPassword
     }
 }

@@ -8,6 +8,11 @@ namespace ApplicationLogic.Enums
         None,    
         Manual,
         OCR,
-        Edit
+        Edit,
+        MultiPit,
+        SelectAgain,
+        SubWizard,
+        WithoutSave,
+        ApplicationForm
     }
 }

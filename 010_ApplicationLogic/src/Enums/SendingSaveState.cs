@@ -7,6 +7,8 @@ namespace ApplicationLogic.Enums
     {
         InProgress,
         Success,
-        Failure
+        Failure,
+        ConfirmAllowed,
+        ConfirmProhibited
     }
 }

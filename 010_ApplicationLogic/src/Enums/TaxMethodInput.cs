@@ -9,6 +9,10 @@ namespace ApplicationLogic.Enums
         Individually,
         Jointly,
         WithDeceased,
-        SingleParent
+        SingleParent,
+        Document,
+        Electronic,
+        MobileApp,
+        MObywatel
     }
 }

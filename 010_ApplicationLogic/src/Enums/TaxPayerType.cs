@@ -6,6 +6,7 @@ namespace ApplicationLogic.Enums
     public enum TaxPayerType
     {
         Taxpayer,
-        Spouse
+        Spouse,
+        Obligated
     }
 }

@@ -16,6 +16,25 @@ namespace ApplicationLogic.Enums
         Succeeded,
         Failed,
         Warning,
-        Transfer
+        Transfer,
+        Credit,
+        Debit,
+        Documents,
+        Eureka,
+        Lock,
+        Paper,
+        Pay,
+        Smile,
+        Text,
+        Completed,
+        Correction,
+        FileSigned,
+        InPostalOffice,
+        InfoPending,
+        InfoSuccess,
+        NotSentYet,
+        NotSubmitted,
+        Sent,
+        UserInteractionRequired
     }
 }

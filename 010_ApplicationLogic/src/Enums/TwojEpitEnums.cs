@@ -8,7 +8,10 @@ namespace ApplicationLogic.Enums
         NIP,
         PESEL,
         mObywatel,
-        MfSso
+        MfSso,
+        Http,
+        Credentials,
+        Rced
     }
 
     /// <summary>
@@ -20,7 +23,8 @@ namespace ApplicationLogic.Enums
         Attempted,
         Succeeded,
         Empty,      
-        Failed
+        Failed,
+        Switched
     }
 
     /// <summary>
