@@ -7,6 +7,21 @@ namespace Model.FormsXsd.PIT28 {
     public partial class DeklaracjaPozycjeSzczegolowe {
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("P_133")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_133Value {
+            get;
+            set;
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_133ValueSpecified {
+            get;
+            set;
+        }
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_133
         {

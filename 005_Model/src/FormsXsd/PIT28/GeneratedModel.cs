@@ -74,6 +74,14 @@ namespace Model.FormsXsd.PIT28 {
         
         private string p_271_1Field;
 
+        [System.Xml.Serialization.XmlElementAttribute("P_254")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public decimal P_254Value { get; set; }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool P_254ValueSpecified { get; set; }
+
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_254 {
             get {

@@ -5,6 +5,66 @@ namespace Model.FormsXsd.PIT36.Zalaczniki {
 
 
     [GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1188.0")]
+    [XmlTypeAttribute("TNaglowek_PIT_Z", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2023/10/30/eD/PITZ36/")]
+    public class TNaglowek_PIT_Z {
+        
+        [XmlElementAttribute("KodFormularza")]
+        public TNaglowek_PIT_ZKodFormularza KodFormularza { get; set; }
+        
+        [XmlElementAttribute("WariantFormularza")]
+        public TNaglowek_PIT_ZWariantFormularza WariantFormularza { get; set; }
+    }
+    
+    [GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1188.0")]
+    [XmlTypeAttribute("TNaglowek_PIT_ZKodFormularza", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2023/10/30/eD/PITZ36/")]
+    public class TNaglowek_PIT_ZKodFormularza {
+        
+        [XmlIgnoreAttribute()]
+        private string _kodSystemowy = "PIT/Z (11)";
+        
+        [XmlIgnoreAttribute()]
+        private string _wersjaSchemy = "1-0E";
+        
+        [XmlTextAttribute()]
+        public TKodFormularza_PIT_Z Value { get; set; }
+        
+        [XmlAttributeAttribute("kodSystemowy")]
+        public string kodSystemowy {
+            get {
+                return this._kodSystemowy;
+            }
+            set {
+                this._kodSystemowy = value;
+            }
+        }
+        
+        [XmlAttributeAttribute("wersjaSchemy")]
+        public string wersjaSchemy {
+            get {
+                return this._wersjaSchemy;
+            }
+            set {
+                this._wersjaSchemy = value;
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1188.0")]
+    [XmlTypeAttribute("Zalacznik_PIT_Z", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2023/10/30/eD/PITZ36/", AnonymousType=true)]
+    [XmlRootAttribute("Zalacznik_PIT_Z", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2023/10/30/eD/PITZ36/")]
+    public class Zalacznik_PIT_Z {
+
+        [XmlElementAttribute("Naglowek")]
+        public TNaglowek_PIT_Z Naglowek { get; set; }
+        
+        [XmlElementAttribute("Podmiot1")]
+        public global::Model.FormsXsd.SharedV12.TIdentyfikatorOsobyFizycznej2 Podmiot1 { get; set; }
+        
+        [XmlElementAttribute("PozycjeSzczegolowe")]
+        public Zalacznik_PIT_ZPozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
+    }
+
+    [GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1188.0")]
     [XmlTypeAttribute("Zalacznik_PIT_ZPozycjeSzczegolowe", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2023/10/30/eD/PITZ36/", AnonymousType=true)]
     public class Zalacznik_PIT_ZPozycjeSzczegolowe {
         

@@ -1578,7 +1578,7 @@ public class Zalacznik_PIT_BRPozycjeSzczegolowe
     }
 
     [XmlElement("P_F")]
-    public List<DetailItem> P_F { get; set; } = [];
+    public List<Zalacznik_PIT_BRPozycjeSzczegoloweP_F> P_F { get; set; } = [];
 
     [XmlIgnore]
     public bool P_FSpecified => P_F is { Count: > 0 };

@@ -1404,10 +1404,10 @@ namespace Model.FormsXsd.PIT36.Unused.Melsarel {
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private System.Collections.Generic.List<DetailItem> _items;
+        private System.Collections.Generic.List<Zalacznik_PIT_BRPozycjeSzczegoloweP_F> _items;
 
         [System.Xml.Serialization.XmlElementAttribute("P_F")]
-        public System.Collections.Generic.List<DetailItem> Items {
+        public System.Collections.Generic.List<Zalacznik_PIT_BRPozycjeSzczegoloweP_F> Items {
             get {
                 return this._items;
             }
@@ -1425,7 +1425,7 @@ namespace Model.FormsXsd.PIT36.Unused.Melsarel {
         }
 
         public Zalacznik_PIT_BRPozycjeSzczegolowe() {
-            this._items = new System.Collections.Generic.List<DetailItem>();
+            this._items = new System.Collections.Generic.List<Zalacznik_PIT_BRPozycjeSzczegoloweP_F>();
         }
     }
 }

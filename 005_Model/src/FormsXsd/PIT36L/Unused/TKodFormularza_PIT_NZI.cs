@@ -1,0 +1,15 @@
+namespace Model.FormsXsd.PIT36L.Unused
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1188.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute("TKodFormularza_PIT_NZI", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2023/11/06/eD/PITNZI36X/")]
+    public enum TKodFormularza_PIT_NZI {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("PIT/NZI")]
+        PITSlashNZI,
+    }
+}

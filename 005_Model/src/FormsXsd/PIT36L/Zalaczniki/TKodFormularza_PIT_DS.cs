@@ -1,0 +1,15 @@
+namespace Model.FormsXsd.PIT36L.Zalaczniki
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1188.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute("TKodFormularza_PIT_DS", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2023/11/20/eD/PITDS36L/")]
+    public enum TKodFormularza_PIT_DS {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("PIT/DS")]
+        PITSlashDS,
+    }
+}

@@ -1,0 +1,15 @@
+namespace Model.FormsXsd.PIT36L.Zalaczniki
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1188.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute("TKodFormularza_PIT_Z", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2023/11/20/eD/PITZ36LX/")]
+    public enum TKodFormularza_PIT_Z {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("PIT/Z")]
+        PITSlashZ,
+    }
+}
