@@ -16,8 +16,8 @@ namespace Model.Forms
     internal static class XsdConverter
     {
         /// <summary>
-        /// Produces at most two attachments, one for scanned sources (Rodzaj.Skan) and one for
-        /// form-entered sources (Rodzaj.Formularz), in that order; a kind with no existing sources
+        /// Produces at most two attachments, one for the taxpayer's sources (Rodzaj.Melsarel) and
+        /// one for the spouse's (Rodzaj.Malzonek), in that order; a kind with no existing sources
         /// is left out of the list.
         /// </summary>
         internal static List<TResult> ZalacznikGeneratePM<TSource, TResult>(
@@ -28,12 +28,12 @@ namespace Model.Forms
         {
             TResult wynikZalacznikOsw = ZalacznikGenerate<TSource, TResult>(
                 sourceList,
-                Rodzaj.Skan,
+                Rodzaj.Melsarel,
                 getAddonXSD);
 
             TResult wynikZalacznikDod = ZalacznikGenerate<TSource, TResult>(
                 sourceList,
-                Rodzaj.Formularz,
+                Rodzaj.Malzonek,
                 getAddonXSD);
 
             TResult[] wynikArray = { wynikZalacznikOsw, wynikZalacznikDod };

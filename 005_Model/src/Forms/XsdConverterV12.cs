@@ -245,13 +245,13 @@ namespace Model.Forms
             switch (occurance)
             {
                 case XsdConverter.Occurance.Obligatory:
-                // An optional correction kind of NULL writes nothing, whereas an obligatory NULL
+                // An optional correction kind of None writes nothing, whereas an obligatory None
                 // reaches the default arm and throws.
-                case XsdConverter.Occurance.Optional when field != RodzajKorekty.NULL:
+                case XsdConverter.Occurance.Optional when field != RodzajKorekty.None:
                     FormsXsd.SharedV12.TWybor1_2 value = field switch
                     {
-                        RodzajKorekty.KA => FormsXsd.SharedV12.TWybor1_2.Item1,
-                        RodzajKorekty.KZ => FormsXsd.SharedV12.TWybor1_2.Item2,
+                        RodzajKorekty.Normalna => FormsXsd.SharedV12.TWybor1_2.Item1,
+                        RodzajKorekty.UnikanieOpodatkowania => FormsXsd.SharedV12.TWybor1_2.Item2,
                         _ => throw new System.ArgumentException($"Podany w polu {fieldName} RodzajKorekty jest nieprawidłowy")
                     };
                     setValue.Invoke(value);
