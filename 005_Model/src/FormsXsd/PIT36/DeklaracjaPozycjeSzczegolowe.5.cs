@@ -920,9 +920,8 @@ namespace Model.FormsXsd.PIT36 {
         public bool P_255ValueSpecified { get; set; }
 
         /// <summary>
-        /// P_256 has only the raw pair and no nullable wrapper in this listing. A caller must set
-        /// P_256Value and also set P_256ValueSpecified to true, or the element is left out. Setting
-        /// only the flag writes 0.
+        /// P_256's nullable wrapper is in the next piece of this class. Without it, P_256Value is
+        /// written only when P_256ValueSpecified is true; setting only the flag writes 0.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("P_256")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

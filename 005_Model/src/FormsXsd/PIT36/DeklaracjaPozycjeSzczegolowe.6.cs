@@ -12,7 +12,7 @@ namespace Model.FormsXsd.PIT36 {
         private decimal p_257Field;
         
         /// <summary>
-        /// Starts false, so a new instance writes no P_257 element until Box257 or
+        /// Starts false, so a new instance writes no P_257 element until P_257 or
         /// P_257ValueSpecified is set.
         /// </summary>
         private bool p_257FieldSpecified;
@@ -185,15 +185,15 @@ namespace Model.FormsXsd.PIT36 {
         private string p_297Field;
         
         /// <summary>
-        /// Named unlike the other fields, but it backs P_298 the same way. It has no flag, so P_298
-        /// is always written, 0 when unset.
+        /// Named unlike the other fields, but it backs P_298 the same way; its flag is
+        /// P_298ValueSpecified.
         /// </summary>
         private decimal p_298ValueField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box256 {
-            // Box256 reads P_256Value and P_256ValueSpecified, the same raw pair the XML mapping
+        public System.Nullable<decimal> P_256 {
+            // P_256 reads P_256Value and P_256ValueSpecified, the same raw pair the XML mapping
             // uses. It returns null whenever the flag is false, even if a value is still stored
             // behind it.
             get {
@@ -208,8 +208,8 @@ namespace Model.FormsXsd.PIT36 {
                 // GetValueOrDefault stores 0 for null, so a cleared box keeps no earlier amount in
                 // the field.
                 this.P_256Value = value.GetValueOrDefault();
-                // Taking the flag from HasValue is what makes null remove the element. Box256 =
-                // 100m writes P_256 as 100, Box256 = 0m writes it as 0, and Box256 = null leaves
+                // Taking the flag from HasValue is what makes null remove the element. P_256 =
+                // 100m writes P_256 as 100, P_256 = 0m writes it as 0, and P_256 = null leaves
                 // it out.
                 this.P_256ValueSpecified = value.HasValue;
             }
@@ -221,7 +221,7 @@ namespace Model.FormsXsd.PIT36 {
         public decimal P_257Value {
             // Raw value for P_257. It is public so XmlSerializer can map it, and hidden from
             // IntelliSense. Assigning it alone leaves P_257ValueSpecified unchanged, so a new
-            // amount is not written while the flag is false. Box257 sets both at once.
+            // amount is not written while the flag is false. P_257 sets both at once.
             get {
                 return this.p_257Field;
             }
@@ -249,7 +249,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box257 {
+        public System.Nullable<decimal> P_257 {
             get {
                 // Reads the fields directly rather than through the P_257 properties, with the
                 // same result. A document without P_257 leaves the flag false, so this returns
@@ -262,12 +262,12 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null stores 0 and clears the flag. For example, Box257 = 12.50m stores 12.50
-                // with the flag true, and Box257 = null stores 0 with the flag false, so P_257 is
+                // Null stores 0 and clears the flag. For example, P_257 = 12.50m stores 12.50
+                // with the flag true, and P_257 = null stores 0 with the flag false, so P_257 is
                 // left out.
                 this.p_257Field = value.GetValueOrDefault();
                 // Value and flag are set in one setter so the two cannot disagree when callers use
-                // Box257.
+                // P_257.
                 this.p_257FieldSpecified = value.HasValue;
             }
         }
@@ -298,7 +298,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box258 {
+        public System.Nullable<decimal> P_258 {
             // Returns null, not 0, when P_258 was absent from the document or never set.
             get {
                 if ((this.p_258FieldSpecified == true)) {
@@ -342,7 +342,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box259 {
+        public System.Nullable<decimal> P_259 {
             // Returns null, not 0, when P_259 was absent from the document or never set.
             get {
                 if ((this.p_259FieldSpecified == true)) {
@@ -386,7 +386,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box260 {
+        public System.Nullable<decimal> P_260 {
             get {
                 if ((this.p_260FieldSpecified == true)) {
                     return this.p_260Field;
@@ -396,7 +396,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_260 is omitted. Box260 = 0m
+                // Null clears the flag and zeroes the value, so P_260 is omitted. P_260 = 0m
                 // still writes P_260 as 0.
                 this.p_260Field = value.GetValueOrDefault();
                 this.p_260FieldSpecified = value.HasValue;
@@ -429,7 +429,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box261 {
+        public System.Nullable<decimal> P_261 {
             get {
                 if ((this.p_261FieldSpecified == true)) {
                     return this.p_261Field;
@@ -439,7 +439,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_261 is omitted. Box261 = 0m
+                // Null clears the flag and zeroes the value, so P_261 is omitted. P_261 = 0m
                 // still writes P_261 as 0.
                 this.p_261Field = value.GetValueOrDefault();
                 this.p_261FieldSpecified = value.HasValue;
@@ -472,7 +472,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box262 {
+        public System.Nullable<decimal> P_262 {
             get {
                 if ((this.p_262FieldSpecified == true)) {
                     return this.p_262Field;
@@ -482,7 +482,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_262 is omitted. Box262 = 0m
+                // Null clears the flag and zeroes the value, so P_262 is omitted. P_262 = 0m
                 // still writes P_262 as 0.
                 this.p_262Field = value.GetValueOrDefault();
                 this.p_262FieldSpecified = value.HasValue;
@@ -515,7 +515,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box263 {
+        public System.Nullable<decimal> P_263 {
             get {
                 if ((this.p_263FieldSpecified == true)) {
                     return this.p_263Field;
@@ -525,7 +525,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_263 is omitted. Box263 = 0m
+                // Null clears the flag and zeroes the value, so P_263 is omitted. P_263 = 0m
                 // still writes P_263 as 0.
                 this.p_263Field = value.GetValueOrDefault();
                 this.p_263FieldSpecified = value.HasValue;
@@ -558,7 +558,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box264 {
+        public System.Nullable<decimal> P_264 {
             get {
                 if ((this.p_264FieldSpecified == true)) {
                     return this.p_264Field;
@@ -568,7 +568,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_264 is omitted. Box264 = 0m
+                // Null clears the flag and zeroes the value, so P_264 is omitted. P_264 = 0m
                 // still writes P_264 as 0.
                 this.p_264Field = value.GetValueOrDefault();
                 this.p_264FieldSpecified = value.HasValue;
@@ -601,7 +601,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box265 {
+        public System.Nullable<decimal> P_265 {
             get {
                 if ((this.p_265FieldSpecified == true)) {
                     return this.p_265Field;
@@ -611,7 +611,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_265 is omitted. Box265 = 0m
+                // Null clears the flag and zeroes the value, so P_265 is omitted. P_265 = 0m
                 // still writes P_265 as 0.
                 this.p_265Field = value.GetValueOrDefault();
                 this.p_265FieldSpecified = value.HasValue;
@@ -644,7 +644,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box266 {
+        public System.Nullable<decimal> P_266 {
             get {
                 if ((this.p_266FieldSpecified == true)) {
                     return this.p_266Field;
@@ -654,7 +654,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_266 is omitted. Box266 = 0m
+                // Null clears the flag and zeroes the value, so P_266 is omitted. P_266 = 0m
                 // still writes P_266 as 0.
                 this.p_266Field = value.GetValueOrDefault();
                 this.p_266FieldSpecified = value.HasValue;
@@ -687,7 +687,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box267 {
+        public System.Nullable<decimal> P_267 {
             get {
                 if ((this.p_267FieldSpecified == true)) {
                     return this.p_267Field;
@@ -697,7 +697,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_267 is omitted. Box267 = 0m
+                // Null clears the flag and zeroes the value, so P_267 is omitted. P_267 = 0m
                 // still writes P_267 as 0.
                 this.p_267Field = value.GetValueOrDefault();
                 this.p_267FieldSpecified = value.HasValue;
@@ -730,7 +730,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box268 {
+        public System.Nullable<decimal> P_268 {
             get {
                 if ((this.p_268FieldSpecified == true)) {
                     return this.p_268Field;
@@ -740,7 +740,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_268 is omitted. Box268 = 0m
+                // Null clears the flag and zeroes the value, so P_268 is omitted. P_268 = 0m
                 // still writes P_268 as 0.
                 this.p_268Field = value.GetValueOrDefault();
                 this.p_268FieldSpecified = value.HasValue;
@@ -773,7 +773,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box269 {
+        public System.Nullable<decimal> P_269 {
             get {
                 if ((this.p_269FieldSpecified == true)) {
                     return this.p_269Field;
@@ -783,7 +783,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_269 is omitted. Box269 = 0m
+                // Null clears the flag and zeroes the value, so P_269 is omitted. P_269 = 0m
                 // still writes P_269 as 0.
                 this.p_269Field = value.GetValueOrDefault();
                 this.p_269FieldSpecified = value.HasValue;
@@ -816,7 +816,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box270 {
+        public System.Nullable<decimal> P_270 {
             get {
                 if ((this.p_270FieldSpecified == true)) {
                     return this.p_270Field;
@@ -826,7 +826,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_270 is omitted. Box270 = 0m
+                // Null clears the flag and zeroes the value, so P_270 is omitted. P_270 = 0m
                 // still writes P_270 as 0.
                 this.p_270Field = value.GetValueOrDefault();
                 this.p_270FieldSpecified = value.HasValue;
@@ -859,7 +859,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box271 {
+        public System.Nullable<decimal> P_271 {
             get {
                 if ((this.p_271FieldSpecified == true)) {
                     return this.p_271Field;
@@ -869,7 +869,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_271 is omitted. Box271 = 0m
+                // Null clears the flag and zeroes the value, so P_271 is omitted. P_271 = 0m
                 // still writes P_271 as 0.
                 this.p_271Field = value.GetValueOrDefault();
                 this.p_271FieldSpecified = value.HasValue;
@@ -902,7 +902,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box272 {
+        public System.Nullable<decimal> P_272 {
             get {
                 if ((this.p_272FieldSpecified == true)) {
                     return this.p_272Field;
@@ -912,7 +912,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_272 is omitted. Box272 = 0m
+                // Null clears the flag and zeroes the value, so P_272 is omitted. P_272 = 0m
                 // still writes P_272 as 0.
                 this.p_272Field = value.GetValueOrDefault();
                 this.p_272FieldSpecified = value.HasValue;
@@ -945,7 +945,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box273 {
+        public System.Nullable<decimal> P_273 {
             get {
                 if ((this.p_273FieldSpecified == true)) {
                     return this.p_273Field;
@@ -955,7 +955,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_273 is omitted. Box273 = 0m
+                // Null clears the flag and zeroes the value, so P_273 is omitted. P_273 = 0m
                 // still writes P_273 as 0.
                 this.p_273Field = value.GetValueOrDefault();
                 this.p_273FieldSpecified = value.HasValue;
@@ -988,7 +988,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box274 {
+        public System.Nullable<decimal> P_274 {
             get {
                 if ((this.p_274FieldSpecified == true)) {
                     return this.p_274Field;
@@ -998,7 +998,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_274 is omitted. Box274 = 0m
+                // Null clears the flag and zeroes the value, so P_274 is omitted. P_274 = 0m
                 // still writes P_274 as 0.
                 this.p_274Field = value.GetValueOrDefault();
                 this.p_274FieldSpecified = value.HasValue;
@@ -1031,7 +1031,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box275 {
+        public System.Nullable<decimal> P_275 {
             get {
                 if ((this.p_275FieldSpecified == true)) {
                     return this.p_275Field;
@@ -1041,7 +1041,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_275 is omitted. Box275 = 0m
+                // Null clears the flag and zeroes the value, so P_275 is omitted. P_275 = 0m
                 // still writes P_275 as 0.
                 this.p_275Field = value.GetValueOrDefault();
                 this.p_275FieldSpecified = value.HasValue;
@@ -1074,7 +1074,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box276 {
+        public System.Nullable<decimal> P_276 {
             get {
                 if ((this.p_276FieldSpecified == true)) {
                     return this.p_276Field;
@@ -1084,7 +1084,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_276 is omitted. Box276 = 0m
+                // Null clears the flag and zeroes the value, so P_276 is omitted. P_276 = 0m
                 // still writes P_276 as 0.
                 this.p_276Field = value.GetValueOrDefault();
                 this.p_276FieldSpecified = value.HasValue;
@@ -1117,7 +1117,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box277 {
+        public System.Nullable<decimal> P_277 {
             get {
                 if ((this.p_277FieldSpecified == true)) {
                     return this.p_277Field;
@@ -1127,7 +1127,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_277 is omitted. Box277 = 0m
+                // Null clears the flag and zeroes the value, so P_277 is omitted. P_277 = 0m
                 // still writes P_277 as 0.
                 this.p_277Field = value.GetValueOrDefault();
                 this.p_277FieldSpecified = value.HasValue;
@@ -1160,7 +1160,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box278 {
+        public System.Nullable<decimal> P_278 {
             get {
                 if ((this.p_278FieldSpecified == true)) {
                     return this.p_278Field;
@@ -1170,7 +1170,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_278 is omitted. Box278 = 0m
+                // Null clears the flag and zeroes the value, so P_278 is omitted. P_278 = 0m
                 // still writes P_278 as 0.
                 this.p_278Field = value.GetValueOrDefault();
                 this.p_278FieldSpecified = value.HasValue;
@@ -1203,7 +1203,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box279 {
+        public System.Nullable<decimal> P_279 {
             get {
                 if ((this.p_279FieldSpecified == true)) {
                     return this.p_279Field;
@@ -1213,7 +1213,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_279 is omitted. Box279 = 0m
+                // Null clears the flag and zeroes the value, so P_279 is omitted. P_279 = 0m
                 // still writes P_279 as 0.
                 this.p_279Field = value.GetValueOrDefault();
                 this.p_279FieldSpecified = value.HasValue;
@@ -1246,7 +1246,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box280 {
+        public System.Nullable<decimal> P_280 {
             get {
                 if ((this.p_280FieldSpecified == true)) {
                     return this.p_280Field;
@@ -1256,7 +1256,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_280 is omitted. Box280 = 0m
+                // Null clears the flag and zeroes the value, so P_280 is omitted. P_280 = 0m
                 // still writes P_280 as 0.
                 this.p_280Field = value.GetValueOrDefault();
                 this.p_280FieldSpecified = value.HasValue;
@@ -1289,7 +1289,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box281 {
+        public System.Nullable<decimal> P_281 {
             get {
                 if ((this.p_281FieldSpecified == true)) {
                     return this.p_281Field;
@@ -1299,7 +1299,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_281 is omitted. Box281 = 0m
+                // Null clears the flag and zeroes the value, so P_281 is omitted. P_281 = 0m
                 // still writes P_281 as 0.
                 this.p_281Field = value.GetValueOrDefault();
                 this.p_281FieldSpecified = value.HasValue;
@@ -1332,7 +1332,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box282 {
+        public System.Nullable<decimal> P_282 {
             get {
                 if ((this.p_282FieldSpecified == true)) {
                     return this.p_282Field;
@@ -1342,7 +1342,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_282 is omitted. Box282 = 0m
+                // Null clears the flag and zeroes the value, so P_282 is omitted. P_282 = 0m
                 // still writes P_282 as 0.
                 this.p_282Field = value.GetValueOrDefault();
                 this.p_282FieldSpecified = value.HasValue;
@@ -1375,7 +1375,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box283 {
+        public System.Nullable<decimal> P_283 {
             get {
                 if ((this.p_283FieldSpecified == true)) {
                     return this.p_283Field;
@@ -1385,7 +1385,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_283 is omitted. Box283 = 0m
+                // Null clears the flag and zeroes the value, so P_283 is omitted. P_283 = 0m
                 // still writes P_283 as 0.
                 this.p_283Field = value.GetValueOrDefault();
                 this.p_283FieldSpecified = value.HasValue;
@@ -1418,7 +1418,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box284 {
+        public System.Nullable<decimal> P_284 {
             get {
                 if ((this.p_284FieldSpecified == true)) {
                     return this.p_284Field;
@@ -1428,7 +1428,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_284 is omitted. Box284 = 0m
+                // Null clears the flag and zeroes the value, so P_284 is omitted. P_284 = 0m
                 // still writes P_284 as 0.
                 this.p_284Field = value.GetValueOrDefault();
                 this.p_284FieldSpecified = value.HasValue;
@@ -1461,7 +1461,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box285 {
+        public System.Nullable<decimal> P_285 {
             get {
                 if ((this.p_285FieldSpecified == true)) {
                     return this.p_285Field;
@@ -1471,7 +1471,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_285 is omitted. Box285 = 0m
+                // Null clears the flag and zeroes the value, so P_285 is omitted. P_285 = 0m
                 // still writes P_285 as 0.
                 this.p_285Field = value.GetValueOrDefault();
                 this.p_285FieldSpecified = value.HasValue;
@@ -1504,7 +1504,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box286 {
+        public System.Nullable<decimal> P_286 {
             get {
                 if ((this.p_286FieldSpecified == true)) {
                     return this.p_286Field;
@@ -1514,7 +1514,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_286 is omitted. Box286 = 0m
+                // Null clears the flag and zeroes the value, so P_286 is omitted. P_286 = 0m
                 // still writes P_286 as 0.
                 this.p_286Field = value.GetValueOrDefault();
                 this.p_286FieldSpecified = value.HasValue;
@@ -1547,7 +1547,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box287 {
+        public System.Nullable<decimal> P_287 {
             get {
                 if ((this.p_287FieldSpecified == true)) {
                     return this.p_287Field;
@@ -1557,7 +1557,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_287 is omitted. Box287 = 0m
+                // Null clears the flag and zeroes the value, so P_287 is omitted. P_287 = 0m
                 // still writes P_287 as 0.
                 this.p_287Field = value.GetValueOrDefault();
                 this.p_287FieldSpecified = value.HasValue;
@@ -1590,7 +1590,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box288 {
+        public System.Nullable<decimal> P_288 {
             get {
                 if ((this.p_288FieldSpecified == true)) {
                     return this.p_288Field;
@@ -1600,7 +1600,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_288 is omitted. Box288 = 0m
+                // Null clears the flag and zeroes the value, so P_288 is omitted. P_288 = 0m
                 // still writes P_288 as 0.
                 this.p_288Field = value.GetValueOrDefault();
                 this.p_288FieldSpecified = value.HasValue;
@@ -1633,7 +1633,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box289 {
+        public System.Nullable<decimal> P_289 {
             get {
                 if ((this.p_289FieldSpecified == true)) {
                     return this.p_289Field;
@@ -1643,7 +1643,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_289 is omitted. Box289 = 0m
+                // Null clears the flag and zeroes the value, so P_289 is omitted. P_289 = 0m
                 // still writes P_289 as 0.
                 this.p_289Field = value.GetValueOrDefault();
                 this.p_289FieldSpecified = value.HasValue;
@@ -1676,7 +1676,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box290 {
+        public System.Nullable<decimal> P_290 {
             get {
                 if ((this.p_290FieldSpecified == true)) {
                     return this.p_290Field;
@@ -1686,7 +1686,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_290 is omitted. Box290 = 0m
+                // Null clears the flag and zeroes the value, so P_290 is omitted. P_290 = 0m
                 // still writes P_290 as 0.
                 this.p_290Field = value.GetValueOrDefault();
                 this.p_290FieldSpecified = value.HasValue;
@@ -1719,7 +1719,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box291 {
+        public System.Nullable<decimal> P_291 {
             get {
                 if ((this.p_291FieldSpecified == true)) {
                     return this.p_291Field;
@@ -1729,7 +1729,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_291 is omitted. Box291 = 0m
+                // Null clears the flag and zeroes the value, so P_291 is omitted. P_291 = 0m
                 // still writes P_291 as 0.
                 this.p_291Field = value.GetValueOrDefault();
                 this.p_291FieldSpecified = value.HasValue;
@@ -1738,8 +1738,8 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(ElementName="P_292")]
-        public decimal Box292 {
-            // Box292 is a plain decimal mapped straight to P_292, with no Specified pair and no
+        public decimal P_292 {
+            // P_292 is a plain decimal mapped straight to P_292, with no Specified pair and no
             // nullable wrapper. It is always written, and a box never filled in cannot be told
             // apart from one entered as 0.
             get {
@@ -1757,7 +1757,7 @@ namespace Model.FormsXsd.PIT36 {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_293Value {
             // Raw value for P_293. Assigning it without P_293ValueSpecified leaves the element
-            // out, so callers set Box293 to change both.
+            // out, so callers set P_293 to change both.
             get {
                 return this.p_293Field;
             }
@@ -1782,7 +1782,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box293 {
+        public System.Nullable<decimal> P_293 {
             get {
                 if ((this.p_293FieldSpecified == true)) {
                     return this.p_293Field;
@@ -1792,7 +1792,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_293 is omitted. Box293 = 0m
+                // Null clears the flag and zeroes the value, so P_293 is omitted. P_293 = 0m
                 // still writes P_293 as 0.
                 this.p_293Field = value.GetValueOrDefault();
                 this.p_293FieldSpecified = value.HasValue;
@@ -1825,7 +1825,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Nullable<decimal> Box294 {
+        public System.Nullable<decimal> P_294 {
             get {
                 if ((this.p_294FieldSpecified == true)) {
                     return this.p_294Field;
@@ -1835,7 +1835,7 @@ namespace Model.FormsXsd.PIT36 {
                 }
             }
             set {
-                // Null clears the flag and zeroes the value, so P_294 is omitted. Box294 = 0m
+                // Null clears the flag and zeroes the value, so P_294 is omitted. P_294 = 0m
                 // still writes P_294 as 0.
                 this.p_294Field = value.GetValueOrDefault();
                 this.p_294FieldSpecified = value.HasValue;
@@ -1844,7 +1844,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(ElementName="P_295")]
-        public long Box295 {
+        public long P_295 {
             // Always written, with no Specified pair. On reading, a P_295 value with a fractional
             // part or outside the long range makes deserialization throw instead of being rounded
             // or clipped.
@@ -1859,7 +1859,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(ElementName="P_296")]
-        public decimal Box296 {
+        public decimal P_296 {
             // Always written, with no Specified pair, so an unset value goes out as 0.
             get {
                 return this.p_296Field;
@@ -1871,7 +1871,7 @@ namespace Model.FormsXsd.PIT36 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(ElementName="P_297")]
-        public string Box297 {
+        public string P_297 {
             // Returns null when P_297 was absent from the document or never assigned.
             get {
                 return this.p_297Field;
@@ -1887,8 +1887,7 @@ namespace Model.FormsXsd.PIT36 {
         [System.Xml.Serialization.XmlElementAttribute(ElementName="P_298")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_298Value {
-            // Backs P_298 and is hidden from IntelliSense like the raw pairs. It has no Specified
-            // flag, so P_298 is always written, as 0 when unset.
+            // Backs P_298 and is hidden from IntelliSense like the raw pairs.
             get {
                 return this.p_298ValueField;
             }

@@ -21,7 +21,7 @@ namespace Model.FormsXsd.PIT36 {
         /// filled-in zero.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public decimal? Box298 {
+        public decimal? P_298 {
             get {
                 // Reads go through the flag, so a number put straight into P_298Value without
                 // raising the flag still reads as null here and is not written.
@@ -62,7 +62,7 @@ namespace Model.FormsXsd.PIT36 {
         public bool P_299ValueSpecified { get; set; }
 
         /// <summary>
-        /// Same contract as Box298. For example, P_299 = 12.50m writes an element with 12.50 and
+        /// Same contract as P_298. For example, P_299 = 12.50m writes an element with 12.50 and
         /// sets the flag, and P_299 = null clears it so nothing is written.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore()]
