@@ -1206,639 +1206,287 @@ namespace Model.FormsXsd.PIT28
         [System.Xml.Serialization.XmlElementAttribute("P_211")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_211Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_211ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_211
         {
-            get
-            {
-                if (this.P_211ValueSpecified)
-                {
-                    return this.P_211Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_211Value = value.GetValueOrDefault();
-                this.P_211ValueSpecified = value.HasValue;
-            }
+            get => this.P_211ValueSpecified ? this.P_211Value : default(decimal?);
+            set { this.P_211Value = value.GetValueOrDefault(); this.P_211ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_212")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_212Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_212ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_212
         {
-            get
-            {
-                if (this.P_212ValueSpecified)
-                {
-                    return this.P_212Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_212Value = value.GetValueOrDefault();
-                this.P_212ValueSpecified = value.HasValue;
-            }
+            get => this.P_212ValueSpecified ? this.P_212Value : default(decimal?);
+            set { this.P_212Value = value.GetValueOrDefault(); this.P_212ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_213")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_213Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_213ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_213
         {
-            get
-            {
-                if (this.P_213ValueSpecified)
-                {
-                    return this.P_213Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_213Value = value.GetValueOrDefault();
-                this.P_213ValueSpecified = value.HasValue;
-            }
+            get => this.P_213ValueSpecified ? this.P_213Value : default(decimal?);
+            set { this.P_213Value = value.GetValueOrDefault(); this.P_213ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_214")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_214Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_214ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_214
         {
-            get
-            {
-                if (this.P_214ValueSpecified)
-                {
-                    return this.P_214Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_214Value = value.GetValueOrDefault();
-                this.P_214ValueSpecified = value.HasValue;
-            }
+            get => this.P_214ValueSpecified ? this.P_214Value : default(decimal?);
+            set { this.P_214Value = value.GetValueOrDefault(); this.P_214ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_215")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_215Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_215ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_215
         {
-            get
-            {
-                if (this.P_215ValueSpecified)
-                {
-                    return this.P_215Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_215Value = value.GetValueOrDefault();
-                this.P_215ValueSpecified = value.HasValue;
-            }
+            get => this.P_215ValueSpecified ? this.P_215Value : default(decimal?);
+            set { this.P_215Value = value.GetValueOrDefault(); this.P_215ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_216")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_216Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_216ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_216
         {
-            get
-            {
-                if (this.P_216ValueSpecified)
-                {
-                    return this.P_216Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_216Value = value.GetValueOrDefault();
-                this.P_216ValueSpecified = value.HasValue;
-            }
+            get => this.P_216ValueSpecified ? this.P_216Value : default(decimal?);
+            set { this.P_216Value = value.GetValueOrDefault(); this.P_216ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_217")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_217Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_217ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_217
         {
-            get
-            {
-                if (this.P_217ValueSpecified)
-                {
-                    return this.P_217Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_217Value = value.GetValueOrDefault();
-                this.P_217ValueSpecified = value.HasValue;
-            }
+            get => this.P_217ValueSpecified ? this.P_217Value : default(decimal?);
+            set { this.P_217Value = value.GetValueOrDefault(); this.P_217ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_218")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_218Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_218ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_218
         {
-            get
-            {
-                if (this.P_218ValueSpecified)
-                {
-                    return this.P_218Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_218Value = value.GetValueOrDefault();
-                this.P_218ValueSpecified = value.HasValue;
-            }
+            get => this.P_218ValueSpecified ? this.P_218Value : default(decimal?);
+            set { this.P_218Value = value.GetValueOrDefault(); this.P_218ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_219")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_219Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_219ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_219
         {
-            get
-            {
-                if (this.P_219ValueSpecified)
-                {
-                    return this.P_219Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_219Value = value.GetValueOrDefault();
-                this.P_219ValueSpecified = value.HasValue;
-            }
+            get => this.P_219ValueSpecified ? this.P_219Value : default(decimal?);
+            set { this.P_219Value = value.GetValueOrDefault(); this.P_219ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_220")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_220Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_220ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_220
         {
-            get
-            {
-                if (this.P_220ValueSpecified)
-                {
-                    return this.P_220Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_220Value = value.GetValueOrDefault();
-                this.P_220ValueSpecified = value.HasValue;
-            }
+            get => this.P_220ValueSpecified ? this.P_220Value : default(decimal?);
+            set { this.P_220Value = value.GetValueOrDefault(); this.P_220ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_221")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_221Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_221ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_221
         {
-            get
-            {
-                if (this.P_221ValueSpecified)
-                {
-                    return this.P_221Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_221Value = value.GetValueOrDefault();
-                this.P_221ValueSpecified = value.HasValue;
-            }
+            get => this.P_221ValueSpecified ? this.P_221Value : default(decimal?);
+            set { this.P_221Value = value.GetValueOrDefault(); this.P_221ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_222")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_222Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_222ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_222
         {
-            get
-            {
-                if (this.P_222ValueSpecified)
-                {
-                    return this.P_222Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_222Value = value.GetValueOrDefault();
-                this.P_222ValueSpecified = value.HasValue;
-            }
+            get => this.P_222ValueSpecified ? this.P_222Value : default(decimal?);
+            set { this.P_222Value = value.GetValueOrDefault(); this.P_222ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_223")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_223Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_223ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_223
         {
-            get
-            {
-                if (this.P_223ValueSpecified)
-                {
-                    return this.P_223Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_223Value = value.GetValueOrDefault();
-                this.P_223ValueSpecified = value.HasValue;
-            }
+            get => this.P_223ValueSpecified ? this.P_223Value : default(decimal?);
+            set { this.P_223Value = value.GetValueOrDefault(); this.P_223ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_224")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_224Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_224ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_224
         {
-            get
-            {
-                if (this.P_224ValueSpecified)
-                {
-                    return this.P_224Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_224Value = value.GetValueOrDefault();
-                this.P_224ValueSpecified = value.HasValue;
-            }
+            get => this.P_224ValueSpecified ? this.P_224Value : default(decimal?);
+            set { this.P_224Value = value.GetValueOrDefault(); this.P_224ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_225")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_225Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_225ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_225
         {
-            get
-            {
-                if (this.P_225ValueSpecified)
-                {
-                    return this.P_225Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_225Value = value.GetValueOrDefault();
-                this.P_225ValueSpecified = value.HasValue;
-            }
+            get => this.P_225ValueSpecified ? this.P_225Value : default(decimal?);
+            set { this.P_225Value = value.GetValueOrDefault(); this.P_225ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_226")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_226Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_226ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_226
         {
-            get
-            {
-                if (this.P_226ValueSpecified)
-                {
-                    return this.P_226Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_226Value = value.GetValueOrDefault();
-                this.P_226ValueSpecified = value.HasValue;
-            }
+            get => this.P_226ValueSpecified ? this.P_226Value : default(decimal?);
+            set { this.P_226Value = value.GetValueOrDefault(); this.P_226ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_227")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_227Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_227ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_227
         {
-            get
-            {
-                if (this.P_227ValueSpecified)
-                {
-                    return this.P_227Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_227Value = value.GetValueOrDefault();
-                this.P_227ValueSpecified = value.HasValue;
-            }
+            get => this.P_227ValueSpecified ? this.P_227Value : default(decimal?);
+            set { this.P_227Value = value.GetValueOrDefault(); this.P_227ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_228")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_228Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_228ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_228
         {
-            get
-            {
-                if (this.P_228ValueSpecified)
-                {
-                    return this.P_228Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_228Value = value.GetValueOrDefault();
-                this.P_228ValueSpecified = value.HasValue;
-            }
+            get => this.P_228ValueSpecified ? this.P_228Value : default(decimal?);
+            set { this.P_228Value = value.GetValueOrDefault(); this.P_228ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_229")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_229Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_229ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_229
         {
-            get
-            {
-                if (this.P_229ValueSpecified)
-                {
-                    return this.P_229Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_229Value = value.GetValueOrDefault();
-                this.P_229ValueSpecified = value.HasValue;
-            }
+            get => this.P_229ValueSpecified ? this.P_229Value : default(decimal?);
+            set { this.P_229Value = value.GetValueOrDefault(); this.P_229ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_230")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_230Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_230ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_230
         {
-            get
-            {
-                if (this.P_230ValueSpecified)
-                {
-                    return this.P_230Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_230Value = value.GetValueOrDefault();
-                this.P_230ValueSpecified = value.HasValue;
-            }
+            get => this.P_230ValueSpecified ? this.P_230Value : default(decimal?);
+            set { this.P_230Value = value.GetValueOrDefault(); this.P_230ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_231")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_231Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_231ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_231
         {
-            get
-            {
-                if (this.P_231ValueSpecified)
-                {
-                    return this.P_231Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_231Value = value.GetValueOrDefault();
-                this.P_231ValueSpecified = value.HasValue;
-            }
+            get => this.P_231ValueSpecified ? this.P_231Value : default(decimal?);
+            set { this.P_231Value = value.GetValueOrDefault(); this.P_231ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_232")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_232Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_232ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_232
         {
-            get
-            {
-                if (this.P_232ValueSpecified)
-                {
-                    return this.P_232Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_232Value = value.GetValueOrDefault();
-                this.P_232ValueSpecified = value.HasValue;
-            }
+            get => this.P_232ValueSpecified ? this.P_232Value : default(long?);
+            set { this.P_232Value = value.GetValueOrDefault(); this.P_232ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_233")]
@@ -1847,552 +1495,248 @@ namespace Model.FormsXsd.PIT28
         [System.Xml.Serialization.XmlElementAttribute("P_234")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_234Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_234ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_234
         {
-            get
-            {
-                if (this.P_234ValueSpecified)
-                {
-                    return this.P_234Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_234Value = value.GetValueOrDefault();
-                this.P_234ValueSpecified = value.HasValue;
-            }
+            get => this.P_234ValueSpecified ? this.P_234Value : default(long?);
+            set { this.P_234Value = value.GetValueOrDefault(); this.P_234ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_235")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public Model.FormsXsd.SharedV12.TWybor1_3 P_235Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_235ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public Model.FormsXsd.SharedV12.TWybor1_3? P_235
         {
-            get
-            {
-                if (this.P_235ValueSpecified)
-                {
-                    return this.P_235Value;
-                }
-                else
-                {
-                    return default(Model.FormsXsd.SharedV12.TWybor1_3?);
-                }
-            }
-            set
-            {
-                this.P_235Value = value.GetValueOrDefault();
-                this.P_235ValueSpecified = value.HasValue;
-            }
+            get => this.P_235ValueSpecified ? this.P_235Value : default(Model.FormsXsd.SharedV12.TWybor1_3?);
+            set { this.P_235Value = value.GetValueOrDefault(); this.P_235ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_236")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_236Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_236ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_236
         {
-            get
-            {
-                if (this.P_236ValueSpecified)
-                {
-                    return this.P_236Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_236Value = value.GetValueOrDefault();
-                this.P_236ValueSpecified = value.HasValue;
-            }
+            get => this.P_236ValueSpecified ? this.P_236Value : default(long?);
+            set { this.P_236Value = value.GetValueOrDefault(); this.P_236ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_237")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_237Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_237ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_237
         {
-            get
-            {
-                if (this.P_237ValueSpecified)
-                {
-                    return this.P_237Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_237Value = value.GetValueOrDefault();
-                this.P_237ValueSpecified = value.HasValue;
-            }
+            get => this.P_237ValueSpecified ? this.P_237Value : default(long?);
+            set { this.P_237Value = value.GetValueOrDefault(); this.P_237ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_238")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_238Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_238ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_238
         {
-            get
-            {
-                if (this.P_238ValueSpecified)
-                {
-                    return this.P_238Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_238Value = value.GetValueOrDefault();
-                this.P_238ValueSpecified = value.HasValue;
-            }
+            get => this.P_238ValueSpecified ? this.P_238Value : default(long?);
+            set { this.P_238Value = value.GetValueOrDefault(); this.P_238ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_239")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_239Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_239ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_239
         {
-            get
-            {
-                if (this.P_239ValueSpecified)
-                {
-                    return this.P_239Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_239Value = value.GetValueOrDefault();
-                this.P_239ValueSpecified = value.HasValue;
-            }
+            get => this.P_239ValueSpecified ? this.P_239Value : default(long?);
+            set { this.P_239Value = value.GetValueOrDefault(); this.P_239ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_240")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_240Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_240ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_240
         {
-            get
-            {
-                if (this.P_240ValueSpecified)
-                {
-                    return this.P_240Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_240Value = value.GetValueOrDefault();
-                this.P_240ValueSpecified = value.HasValue;
-            }
+            get => this.P_240ValueSpecified ? this.P_240Value : default(long?);
+            set { this.P_240Value = value.GetValueOrDefault(); this.P_240ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_241")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_241Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_241ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_241
         {
-            get
-            {
-                if (this.P_241ValueSpecified)
-                {
-                    return this.P_241Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_241Value = value.GetValueOrDefault();
-                this.P_241ValueSpecified = value.HasValue;
-            }
+            get => this.P_241ValueSpecified ? this.P_241Value : default(long?);
+            set { this.P_241Value = value.GetValueOrDefault(); this.P_241ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_242")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_242Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_242ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_242
         {
-            get
-            {
-                if (this.P_242ValueSpecified)
-                {
-                    return this.P_242Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_242Value = value.GetValueOrDefault();
-                this.P_242ValueSpecified = value.HasValue;
-            }
+            get => this.P_242ValueSpecified ? this.P_242Value : default(long?);
+            set { this.P_242Value = value.GetValueOrDefault(); this.P_242ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_243")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_243Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_243ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_243
         {
-            get
-            {
-                if (this.P_243ValueSpecified)
-                {
-                    return this.P_243Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_243Value = value.GetValueOrDefault();
-                this.P_243ValueSpecified = value.HasValue;
-            }
+            get => this.P_243ValueSpecified ? this.P_243Value : default(long?);
+            set { this.P_243Value = value.GetValueOrDefault(); this.P_243ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_244")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_244Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_244ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_244
         {
-            get
-            {
-                if (this.P_244ValueSpecified)
-                {
-                    return this.P_244Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_244Value = value.GetValueOrDefault();
-                this.P_244ValueSpecified = value.HasValue;
-            }
+            get => this.P_244ValueSpecified ? this.P_244Value : default(long?);
+            set { this.P_244Value = value.GetValueOrDefault(); this.P_244ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_245")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_245Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_245ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_245
         {
-            get
-            {
-                if (this.P_245ValueSpecified)
-                {
-                    return this.P_245Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_245Value = value.GetValueOrDefault();
-                this.P_245ValueSpecified = value.HasValue;
-            }
+            get => this.P_245ValueSpecified ? this.P_245Value : default(long?);
+            set { this.P_245Value = value.GetValueOrDefault(); this.P_245ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_246")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_246Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_246ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_246
         {
-            get
-            {
-                if (this.P_246ValueSpecified)
-                {
-                    return this.P_246Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_246Value = value.GetValueOrDefault();
-                this.P_246ValueSpecified = value.HasValue;
-            }
+            get => this.P_246ValueSpecified ? this.P_246Value : default(long?);
+            set { this.P_246Value = value.GetValueOrDefault(); this.P_246ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_247")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_247Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_247ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_247
         {
-            get
-            {
-                if (this.P_247ValueSpecified)
-                {
-                    return this.P_247Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_247Value = value.GetValueOrDefault();
-                this.P_247ValueSpecified = value.HasValue;
-            }
+            get => this.P_247ValueSpecified ? this.P_247Value : default(long?);
+            set { this.P_247Value = value.GetValueOrDefault(); this.P_247ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_248")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_248Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_248ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_248
         {
-            get
-            {
-                if (this.P_248ValueSpecified)
-                {
-                    return this.P_248Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_248Value = value.GetValueOrDefault();
-                this.P_248ValueSpecified = value.HasValue;
-            }
+            get => this.P_248ValueSpecified ? this.P_248Value : default(long?);
+            set { this.P_248Value = value.GetValueOrDefault(); this.P_248ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_249")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_249Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_249ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_249
         {
-            get
-            {
-                if (this.P_249ValueSpecified)
-                {
-                    return this.P_249Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_249Value = value.GetValueOrDefault();
-                this.P_249ValueSpecified = value.HasValue;
-            }
+            get => this.P_249ValueSpecified ? this.P_249Value : default(long?);
+            set { this.P_249Value = value.GetValueOrDefault(); this.P_249ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_250")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_250Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_250ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_250
         {
-            get
-            {
-                if (this.P_250ValueSpecified)
-                {
-                    return this.P_250Value;
-                }
-                else
-                {
-                    return default(long?);
-                }
-            }
-            set
-            {
-                this.P_250Value = value.GetValueOrDefault();
-                this.P_250ValueSpecified = value.HasValue;
-            }
+            get => this.P_250ValueSpecified ? this.P_250Value : default(long?);
+            set { this.P_250Value = value.GetValueOrDefault(); this.P_250ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_251")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_251Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_251ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_251
         {
-            get
-            {
-                if (this.P_251ValueSpecified)
-                {
-                    return this.P_251Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_251Value = value.GetValueOrDefault();
-                this.P_251ValueSpecified = value.HasValue;
-            }
+            get => this.P_251ValueSpecified ? this.P_251Value : default(decimal?);
+            set { this.P_251Value = value.GetValueOrDefault(); this.P_251ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_252")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_252Value { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_252ValueSpecified { get; set; }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_252
         {
-            get
-            {
-                if (this.P_252ValueSpecified)
-                {
-                    return this.P_252Value;
-                }
-                else
-                {
-                    return default(decimal?);
-                }
-            }
-            set
-            {
-                this.P_252Value = value.GetValueOrDefault();
-                this.P_252ValueSpecified = value.HasValue;
-            }
+            get => this.P_252ValueSpecified ? this.P_252Value : default(decimal?);
+            set { this.P_252Value = value.GetValueOrDefault(); this.P_252ValueSpecified = value.HasValue; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("P_253")]

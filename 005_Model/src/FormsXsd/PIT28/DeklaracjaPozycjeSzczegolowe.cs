@@ -788,19 +788,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_56ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_56 {
-        get {
-            if (this.P_56ValueSpecified) {
-                return this.P_56Value;
-            }
-            return null;
-        }
-        set {
-            this.P_56Value = value.GetValueOrDefault();
-            this.P_56ValueSpecified = value != null;
-        }
+        get => this.P_56ValueSpecified ? this.P_56Value : null;
+        set { this.P_56Value = value.GetValueOrDefault(); this.P_56ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_57")]
@@ -809,19 +800,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_57ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_57 {
-        get {
-            if (this.P_57ValueSpecified) {
-                return this.P_57Value;
-            }
-            return null;
-        }
-        set {
-            this.P_57Value = value.GetValueOrDefault();
-            this.P_57ValueSpecified = value != null;
-        }
+        get => this.P_57ValueSpecified ? this.P_57Value : null;
+        set { this.P_57Value = value.GetValueOrDefault(); this.P_57ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_58")]
@@ -830,19 +812,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_58ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_58 {
-        get {
-            if (this.P_58ValueSpecified) {
-                return this.P_58Value;
-            }
-            return null;
-        }
-        set {
-            this.P_58Value = value.GetValueOrDefault();
-            this.P_58ValueSpecified = value != null;
-        }
+        get => this.P_58ValueSpecified ? this.P_58Value : null;
+        set { this.P_58Value = value.GetValueOrDefault(); this.P_58ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_59")]
@@ -851,19 +824,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_59ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_59 {
-        get {
-            if (this.P_59ValueSpecified) {
-                return this.P_59Value;
-            }
-            return null;
-        }
-        set {
-            this.P_59Value = value.GetValueOrDefault();
-            this.P_59ValueSpecified = value != null;
-        }
+        get => this.P_59ValueSpecified ? this.P_59Value : null;
+        set { this.P_59Value = value.GetValueOrDefault(); this.P_59ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_60")]
@@ -872,19 +836,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_60ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_60 {
-        get {
-            if (this.P_60ValueSpecified) {
-                return this.P_60Value;
-            }
-            return null;
-        }
-        set {
-            this.P_60Value = value.GetValueOrDefault();
-            this.P_60ValueSpecified = value != null;
-        }
+        get => this.P_60ValueSpecified ? this.P_60Value : null;
+        set { this.P_60Value = value.GetValueOrDefault(); this.P_60ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_61")]
@@ -893,19 +848,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_61ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_61 {
-        get {
-            if (this.P_61ValueSpecified) {
-                return this.P_61Value;
-            }
-            return null;
-        }
-        set {
-            this.P_61Value = value.GetValueOrDefault();
-            this.P_61ValueSpecified = value != null;
-        }
+        get => this.P_61ValueSpecified ? this.P_61Value : null;
+        set { this.P_61Value = value.GetValueOrDefault(); this.P_61ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_62")]
@@ -914,19 +860,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_62ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_62 {
-        get {
-            if (this.P_62ValueSpecified) {
-                return this.P_62Value;
-            }
-            return null;
-        }
-        set {
-            this.P_62Value = value.GetValueOrDefault();
-            this.P_62ValueSpecified = value != null;
-        }
+        get => this.P_62ValueSpecified ? this.P_62Value : null;
+        set { this.P_62Value = value.GetValueOrDefault(); this.P_62ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_63")]
@@ -935,19 +872,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_63ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_63 {
-        get {
-            if (this.P_63ValueSpecified) {
-                return this.P_63Value;
-            }
-            return null;
-        }
-        set {
-            this.P_63Value = value.GetValueOrDefault();
-            this.P_63ValueSpecified = value != null;
-        }
+        get => this.P_63ValueSpecified ? this.P_63Value : null;
+        set { this.P_63Value = value.GetValueOrDefault(); this.P_63ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_64")]
@@ -956,19 +884,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_64ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_64 {
-        get {
-            if (this.P_64ValueSpecified) {
-                return this.P_64Value;
-            }
-            return null;
-        }
-        set {
-            this.P_64Value = value.GetValueOrDefault();
-            this.P_64ValueSpecified = value != null;
-        }
+        get => this.P_64ValueSpecified ? this.P_64Value : null;
+        set { this.P_64Value = value.GetValueOrDefault(); this.P_64ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_65")]
@@ -977,19 +896,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_65ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_65 {
-        get {
-            if (this.P_65ValueSpecified) {
-                return this.P_65Value;
-            }
-            return null;
-        }
-        set {
-            this.P_65Value = value.GetValueOrDefault();
-            this.P_65ValueSpecified = value != null;
-        }
+        get => this.P_65ValueSpecified ? this.P_65Value : null;
+        set { this.P_65Value = value.GetValueOrDefault(); this.P_65ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_66")]
@@ -998,19 +908,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_66ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_66 {
-        get {
-            if (this.P_66ValueSpecified) {
-                return this.P_66Value;
-            }
-            return null;
-        }
-        set {
-            this.P_66Value = value.GetValueOrDefault();
-            this.P_66ValueSpecified = value != null;
-        }
+        get => this.P_66ValueSpecified ? this.P_66Value : null;
+        set { this.P_66Value = value.GetValueOrDefault(); this.P_66ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_67")]
@@ -1019,19 +920,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_67ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_67 {
-        get {
-            if (this.P_67ValueSpecified) {
-                return this.P_67Value;
-            }
-            return null;
-        }
-        set {
-            this.P_67Value = value.GetValueOrDefault();
-            this.P_67ValueSpecified = value != null;
-        }
+        get => this.P_67ValueSpecified ? this.P_67Value : null;
+        set { this.P_67Value = value.GetValueOrDefault(); this.P_67ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_68")]
@@ -1040,19 +932,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_68ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_68 {
-        get {
-            if (this.P_68ValueSpecified) {
-                return this.P_68Value;
-            }
-            return null;
-        }
-        set {
-            this.P_68Value = value.GetValueOrDefault();
-            this.P_68ValueSpecified = value != null;
-        }
+        get => this.P_68ValueSpecified ? this.P_68Value : null;
+        set { this.P_68Value = value.GetValueOrDefault(); this.P_68ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_69")]
@@ -1061,19 +944,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_69ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_69 {
-        get {
-            if (this.P_69ValueSpecified) {
-                return this.P_69Value;
-            }
-            return null;
-        }
-        set {
-            this.P_69Value = value.GetValueOrDefault();
-            this.P_69ValueSpecified = value != null;
-        }
+        get => this.P_69ValueSpecified ? this.P_69Value : null;
+        set { this.P_69Value = value.GetValueOrDefault(); this.P_69ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_70")]
@@ -1082,19 +956,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_70ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_70 {
-        get {
-            if (this.P_70ValueSpecified) {
-                return this.P_70Value;
-            }
-            return null;
-        }
-        set {
-            this.P_70Value = value.GetValueOrDefault();
-            this.P_70ValueSpecified = value != null;
-        }
+        get => this.P_70ValueSpecified ? this.P_70Value : null;
+        set { this.P_70Value = value.GetValueOrDefault(); this.P_70ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_71")]
@@ -1103,19 +968,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_71ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_71 {
-        get {
-            if (this.P_71ValueSpecified) {
-                return this.P_71Value;
-            }
-            return null;
-        }
-        set {
-            this.P_71Value = value.GetValueOrDefault();
-            this.P_71ValueSpecified = value != null;
-        }
+        get => this.P_71ValueSpecified ? this.P_71Value : null;
+        set { this.P_71Value = value.GetValueOrDefault(); this.P_71ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_72")]
@@ -1124,19 +980,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_72ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_72 {
-        get {
-            if (this.P_72ValueSpecified) {
-                return this.P_72Value;
-            }
-            return null;
-        }
-        set {
-            this.P_72Value = value.GetValueOrDefault();
-            this.P_72ValueSpecified = value != null;
-        }
+        get => this.P_72ValueSpecified ? this.P_72Value : null;
+        set { this.P_72Value = value.GetValueOrDefault(); this.P_72ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_73")]
@@ -1145,19 +992,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_73ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_73 {
-        get {
-            if (this.P_73ValueSpecified) {
-                return this.P_73Value;
-            }
-            return null;
-        }
-        set {
-            this.P_73Value = value.GetValueOrDefault();
-            this.P_73ValueSpecified = value != null;
-        }
+        get => this.P_73ValueSpecified ? this.P_73Value : null;
+        set { this.P_73Value = value.GetValueOrDefault(); this.P_73ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_74")]
@@ -1166,19 +1004,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_74ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_74 {
-        get {
-            if (this.P_74ValueSpecified) {
-                return this.P_74Value;
-            }
-            return null;
-        }
-        set {
-            this.P_74Value = value.GetValueOrDefault();
-            this.P_74ValueSpecified = value != null;
-        }
+        get => this.P_74ValueSpecified ? this.P_74Value : null;
+        set { this.P_74Value = value.GetValueOrDefault(); this.P_74ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_75")]
@@ -1187,19 +1016,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_75ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_75 {
-        get {
-            if (this.P_75ValueSpecified) {
-                return this.P_75Value;
-            }
-            return null;
-        }
-        set {
-            this.P_75Value = value.GetValueOrDefault();
-            this.P_75ValueSpecified = value != null;
-        }
+        get => this.P_75ValueSpecified ? this.P_75Value : null;
+        set { this.P_75Value = value.GetValueOrDefault(); this.P_75ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_76")]
@@ -1208,19 +1028,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_76ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_76 {
-        get {
-            if (this.P_76ValueSpecified) {
-                return this.P_76Value;
-            }
-            return null;
-        }
-        set {
-            this.P_76Value = value.GetValueOrDefault();
-            this.P_76ValueSpecified = value != null;
-        }
+        get => this.P_76ValueSpecified ? this.P_76Value : null;
+        set { this.P_76Value = value.GetValueOrDefault(); this.P_76ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_77")]
@@ -1229,19 +1040,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_77ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_77 {
-        get {
-            if (this.P_77ValueSpecified) {
-                return this.P_77Value;
-            }
-            return null;
-        }
-        set {
-            this.P_77Value = value.GetValueOrDefault();
-            this.P_77ValueSpecified = value != null;
-        }
+        get => this.P_77ValueSpecified ? this.P_77Value : null;
+        set { this.P_77Value = value.GetValueOrDefault(); this.P_77ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_78")]
@@ -1250,19 +1052,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_78ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_78 {
-        get {
-            if (this.P_78ValueSpecified) {
-                return this.P_78Value;
-            }
-            return null;
-        }
-        set {
-            this.P_78Value = value.GetValueOrDefault();
-            this.P_78ValueSpecified = value != null;
-        }
+        get => this.P_78ValueSpecified ? this.P_78Value : null;
+        set { this.P_78Value = value.GetValueOrDefault(); this.P_78ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_79")]
@@ -1271,19 +1064,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_79ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_79 {
-        get {
-            if (this.P_79ValueSpecified) {
-                return this.P_79Value;
-            }
-            return null;
-        }
-        set {
-            this.P_79Value = value.GetValueOrDefault();
-            this.P_79ValueSpecified = value != null;
-        }
+        get => this.P_79ValueSpecified ? this.P_79Value : null;
+        set { this.P_79Value = value.GetValueOrDefault(); this.P_79ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_80")]
@@ -1292,19 +1076,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_80ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_80 {
-        get {
-            if (this.P_80ValueSpecified) {
-                return this.P_80Value;
-            }
-            return null;
-        }
-        set {
-            this.P_80Value = value.GetValueOrDefault();
-            this.P_80ValueSpecified = value != null;
-        }
+        get => this.P_80ValueSpecified ? this.P_80Value : null;
+        set { this.P_80Value = value.GetValueOrDefault(); this.P_80ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_81")]
@@ -1313,19 +1088,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_81ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_81 {
-        get {
-            if (this.P_81ValueSpecified) {
-                return this.P_81Value;
-            }
-            return null;
-        }
-        set {
-            this.P_81Value = value.GetValueOrDefault();
-            this.P_81ValueSpecified = value != null;
-        }
+        get => this.P_81ValueSpecified ? this.P_81Value : null;
+        set { this.P_81Value = value.GetValueOrDefault(); this.P_81ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_82")]
@@ -1334,19 +1100,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_82ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_82 {
-        get {
-            if (this.P_82ValueSpecified) {
-                return this.P_82Value;
-            }
-            return null;
-        }
-        set {
-            this.P_82Value = value.GetValueOrDefault();
-            this.P_82ValueSpecified = value != null;
-        }
+        get => this.P_82ValueSpecified ? this.P_82Value : null;
+        set { this.P_82Value = value.GetValueOrDefault(); this.P_82ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_83")]
@@ -1355,19 +1112,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_83ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_83 {
-        get {
-            if (this.P_83ValueSpecified) {
-                return this.P_83Value;
-            }
-            return null;
-        }
-        set {
-            this.P_83Value = value.GetValueOrDefault();
-            this.P_83ValueSpecified = value != null;
-        }
+        get => this.P_83ValueSpecified ? this.P_83Value : null;
+        set { this.P_83Value = value.GetValueOrDefault(); this.P_83ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_84")]
@@ -1376,19 +1124,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_84ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_84 {
-        get {
-            if (this.P_84ValueSpecified) {
-                return this.P_84Value;
-            }
-            return null;
-        }
-        set {
-            this.P_84Value = value.GetValueOrDefault();
-            this.P_84ValueSpecified = value != null;
-        }
+        get => this.P_84ValueSpecified ? this.P_84Value : null;
+        set { this.P_84Value = value.GetValueOrDefault(); this.P_84ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_85")]
@@ -1397,19 +1136,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_85ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_85 {
-        get {
-            if (this.P_85ValueSpecified) {
-                return this.P_85Value;
-            }
-            return null;
-        }
-        set {
-            this.P_85Value = value.GetValueOrDefault();
-            this.P_85ValueSpecified = value != null;
-        }
+        get => this.P_85ValueSpecified ? this.P_85Value : null;
+        set { this.P_85Value = value.GetValueOrDefault(); this.P_85ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_86")]
@@ -1418,19 +1148,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_86ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_86 {
-        get {
-            if (this.P_86ValueSpecified) {
-                return this.P_86Value;
-            }
-            return null;
-        }
-        set {
-            this.P_86Value = value.GetValueOrDefault();
-            this.P_86ValueSpecified = value != null;
-        }
+        get => this.P_86ValueSpecified ? this.P_86Value : null;
+        set { this.P_86Value = value.GetValueOrDefault(); this.P_86ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_87")]
@@ -1439,19 +1160,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_87ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_87 {
-        get {
-            if (this.P_87ValueSpecified) {
-                return this.P_87Value;
-            }
-            return null;
-        }
-        set {
-            this.P_87Value = value.GetValueOrDefault();
-            this.P_87ValueSpecified = value != null;
-        }
+        get => this.P_87ValueSpecified ? this.P_87Value : null;
+        set { this.P_87Value = value.GetValueOrDefault(); this.P_87ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_88")]
@@ -1460,19 +1172,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_88ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_88 {
-        get {
-            if (this.P_88ValueSpecified) {
-                return this.P_88Value;
-            }
-            return null;
-        }
-        set {
-            this.P_88Value = value.GetValueOrDefault();
-            this.P_88ValueSpecified = value != null;
-        }
+        get => this.P_88ValueSpecified ? this.P_88Value : null;
+        set { this.P_88Value = value.GetValueOrDefault(); this.P_88ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_89")]
@@ -1481,19 +1184,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_89ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_89 {
-        get {
-            if (this.P_89ValueSpecified) {
-                return this.P_89Value;
-            }
-            return null;
-        }
-        set {
-            this.P_89Value = value.GetValueOrDefault();
-            this.P_89ValueSpecified = value != null;
-        }
+        get => this.P_89ValueSpecified ? this.P_89Value : null;
+        set { this.P_89Value = value.GetValueOrDefault(); this.P_89ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_90")]
@@ -1502,19 +1196,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_90ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_90 {
-        get {
-            if (this.P_90ValueSpecified) {
-                return this.P_90Value;
-            }
-            return null;
-        }
-        set {
-            this.P_90Value = value.GetValueOrDefault();
-            this.P_90ValueSpecified = value != null;
-        }
+        get => this.P_90ValueSpecified ? this.P_90Value : null;
+        set { this.P_90Value = value.GetValueOrDefault(); this.P_90ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_91")]
@@ -1523,19 +1208,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_91ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_91 {
-        get {
-            if (this.P_91ValueSpecified) {
-                return this.P_91Value;
-            }
-            return null;
-        }
-        set {
-            this.P_91Value = value.GetValueOrDefault();
-            this.P_91ValueSpecified = value != null;
-        }
+        get => this.P_91ValueSpecified ? this.P_91Value : null;
+        set { this.P_91Value = value.GetValueOrDefault(); this.P_91ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_92")]
@@ -1544,19 +1220,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_92ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_92 {
-        get {
-            if (this.P_92ValueSpecified) {
-                return this.P_92Value;
-            }
-            return null;
-        }
-        set {
-            this.P_92Value = value.GetValueOrDefault();
-            this.P_92ValueSpecified = value != null;
-        }
+        get => this.P_92ValueSpecified ? this.P_92Value : null;
+        set { this.P_92Value = value.GetValueOrDefault(); this.P_92ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_93")]
@@ -1565,19 +1232,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_93ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_93 {
-        get {
-            if (this.P_93ValueSpecified) {
-                return this.P_93Value;
-            }
-            return null;
-        }
-        set {
-            this.P_93Value = value.GetValueOrDefault();
-            this.P_93ValueSpecified = value != null;
-        }
+        get => this.P_93ValueSpecified ? this.P_93Value : null;
+        set { this.P_93Value = value.GetValueOrDefault(); this.P_93ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_94")]
@@ -1586,19 +1244,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_94ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_94 {
-        get {
-            if (this.P_94ValueSpecified) {
-                return this.P_94Value;
-            }
-            return null;
-        }
-        set {
-            this.P_94Value = value.GetValueOrDefault();
-            this.P_94ValueSpecified = value != null;
-        }
+        get => this.P_94ValueSpecified ? this.P_94Value : null;
+        set { this.P_94Value = value.GetValueOrDefault(); this.P_94ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_95")]
@@ -1607,19 +1256,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_95ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_95 {
-        get {
-            if (this.P_95ValueSpecified) {
-                return this.P_95Value;
-            }
-            return null;
-        }
-        set {
-            this.P_95Value = value.GetValueOrDefault();
-            this.P_95ValueSpecified = value != null;
-        }
+        get => this.P_95ValueSpecified ? this.P_95Value : null;
+        set { this.P_95Value = value.GetValueOrDefault(); this.P_95ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_96")]
@@ -1628,19 +1268,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_96ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_96 {
-        get {
-            if (this.P_96ValueSpecified) {
-                return this.P_96Value;
-            }
-            return null;
-        }
-        set {
-            this.P_96Value = value.GetValueOrDefault();
-            this.P_96ValueSpecified = value != null;
-        }
+        get => this.P_96ValueSpecified ? this.P_96Value : null;
+        set { this.P_96Value = value.GetValueOrDefault(); this.P_96ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_97")]
@@ -1649,19 +1280,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_97ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_97 {
-        get {
-            if (this.P_97ValueSpecified) {
-                return this.P_97Value;
-            }
-            return null;
-        }
-        set {
-            this.P_97Value = value.GetValueOrDefault();
-            this.P_97ValueSpecified = value != null;
-        }
+        get => this.P_97ValueSpecified ? this.P_97Value : null;
+        set { this.P_97Value = value.GetValueOrDefault(); this.P_97ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_98")]
@@ -1670,19 +1292,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_98ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_98 {
-        get {
-            if (this.P_98ValueSpecified) {
-                return this.P_98Value;
-            }
-            return null;
-        }
-        set {
-            this.P_98Value = value.GetValueOrDefault();
-            this.P_98ValueSpecified = value != null;
-        }
+        get => this.P_98ValueSpecified ? this.P_98Value : null;
+        set { this.P_98Value = value.GetValueOrDefault(); this.P_98ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_99")]
@@ -1691,19 +1304,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_99ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_99 {
-        get {
-            if (this.P_99ValueSpecified) {
-                return this.P_99Value;
-            }
-            return null;
-        }
-        set {
-            this.P_99Value = value.GetValueOrDefault();
-            this.P_99ValueSpecified = value != null;
-        }
+        get => this.P_99ValueSpecified ? this.P_99Value : null;
+        set { this.P_99Value = value.GetValueOrDefault(); this.P_99ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_100")]
@@ -1712,19 +1316,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_100ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_100 {
-        get {
-            if (this.P_100ValueSpecified) {
-                return this.P_100Value;
-            }
-            return null;
-        }
-        set {
-            this.P_100Value = value.GetValueOrDefault();
-            this.P_100ValueSpecified = value != null;
-        }
+        get => this.P_100ValueSpecified ? this.P_100Value : null;
+        set { this.P_100Value = value.GetValueOrDefault(); this.P_100ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_101")]
@@ -1733,19 +1328,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_101ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_101 {
-        get {
-            if (this.P_101ValueSpecified) {
-                return this.P_101Value;
-            }
-            return null;
-        }
-        set {
-            this.P_101Value = value.GetValueOrDefault();
-            this.P_101ValueSpecified = value != null;
-        }
+        get => this.P_101ValueSpecified ? this.P_101Value : null;
+        set { this.P_101Value = value.GetValueOrDefault(); this.P_101ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_102")]
@@ -1754,19 +1340,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_102ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_102 {
-        get {
-            if (this.P_102ValueSpecified) {
-                return this.P_102Value;
-            }
-            return null;
-        }
-        set {
-            this.P_102Value = value.GetValueOrDefault();
-            this.P_102ValueSpecified = value != null;
-        }
+        get => this.P_102ValueSpecified ? this.P_102Value : null;
+        set { this.P_102Value = value.GetValueOrDefault(); this.P_102ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_103")]
@@ -1775,19 +1352,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_103ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_103 {
-        get {
-            if (this.P_103ValueSpecified) {
-                return this.P_103Value;
-            }
-            return null;
-        }
-        set {
-            this.P_103Value = value.GetValueOrDefault();
-            this.P_103ValueSpecified = value != null;
-        }
+        get => this.P_103ValueSpecified ? this.P_103Value : null;
+        set { this.P_103Value = value.GetValueOrDefault(); this.P_103ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_104")]
@@ -1796,19 +1364,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_104ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_104 {
-        get {
-            if (this.P_104ValueSpecified) {
-                return this.P_104Value;
-            }
-            return null;
-        }
-        set {
-            this.P_104Value = value.GetValueOrDefault();
-            this.P_104ValueSpecified = value != null;
-        }
+        get => this.P_104ValueSpecified ? this.P_104Value : null;
+        set { this.P_104Value = value.GetValueOrDefault(); this.P_104ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_105")]
@@ -1817,19 +1376,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_105ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_105 {
-        get {
-            if (this.P_105ValueSpecified) {
-                return this.P_105Value;
-            }
-            return null;
-        }
-        set {
-            this.P_105Value = value.GetValueOrDefault();
-            this.P_105ValueSpecified = value != null;
-        }
+        get => this.P_105ValueSpecified ? this.P_105Value : null;
+        set { this.P_105Value = value.GetValueOrDefault(); this.P_105ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_106")]
@@ -1838,19 +1388,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_106ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_106 {
-        get {
-            if (this.P_106ValueSpecified) {
-                return this.P_106Value;
-            }
-            return null;
-        }
-        set {
-            this.P_106Value = value.GetValueOrDefault();
-            this.P_106ValueSpecified = value != null;
-        }
+        get => this.P_106ValueSpecified ? this.P_106Value : null;
+        set { this.P_106Value = value.GetValueOrDefault(); this.P_106ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_107")]
@@ -1859,19 +1400,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_107ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_107 {
-        get {
-            if (this.P_107ValueSpecified) {
-                return this.P_107Value;
-            }
-            return null;
-        }
-        set {
-            this.P_107Value = value.GetValueOrDefault();
-            this.P_107ValueSpecified = value != null;
-        }
+        get => this.P_107ValueSpecified ? this.P_107Value : null;
+        set { this.P_107Value = value.GetValueOrDefault(); this.P_107ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_108")]
@@ -1880,19 +1412,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_108ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_108 {
-        get {
-            if (this.P_108ValueSpecified) {
-                return this.P_108Value;
-            }
-            return null;
-        }
-        set {
-            this.P_108Value = value.GetValueOrDefault();
-            this.P_108ValueSpecified = value != null;
-        }
+        get => this.P_108ValueSpecified ? this.P_108Value : null;
+        set { this.P_108Value = value.GetValueOrDefault(); this.P_108ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_109")]
@@ -1901,19 +1424,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_109ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_109 {
-        get {
-            if (this.P_109ValueSpecified) {
-                return this.P_109Value;
-            }
-            return null;
-        }
-        set {
-            this.P_109Value = value.GetValueOrDefault();
-            this.P_109ValueSpecified = value != null;
-        }
+        get => this.P_109ValueSpecified ? this.P_109Value : null;
+        set { this.P_109Value = value.GetValueOrDefault(); this.P_109ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_110")]
@@ -1922,19 +1436,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_110ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_110 {
-        get {
-            if (this.P_110ValueSpecified) {
-                return this.P_110Value;
-            }
-            return null;
-        }
-        set {
-            this.P_110Value = value.GetValueOrDefault();
-            this.P_110ValueSpecified = value != null;
-        }
+        get => this.P_110ValueSpecified ? this.P_110Value : null;
+        set { this.P_110Value = value.GetValueOrDefault(); this.P_110ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_111")]
@@ -1943,19 +1448,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_111ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_111 {
-        get {
-            if (this.P_111ValueSpecified) {
-                return this.P_111Value;
-            }
-            return null;
-        }
-        set {
-            this.P_111Value = value.GetValueOrDefault();
-            this.P_111ValueSpecified = value != null;
-        }
+        get => this.P_111ValueSpecified ? this.P_111Value : null;
+        set { this.P_111Value = value.GetValueOrDefault(); this.P_111ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_112")]
@@ -1964,19 +1460,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_112ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_112 {
-        get {
-            if (this.P_112ValueSpecified) {
-                return this.P_112Value;
-            }
-            return null;
-        }
-        set {
-            this.P_112Value = value.GetValueOrDefault();
-            this.P_112ValueSpecified = value != null;
-        }
+        get => this.P_112ValueSpecified ? this.P_112Value : null;
+        set { this.P_112Value = value.GetValueOrDefault(); this.P_112ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_113")]
@@ -1985,19 +1472,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_113ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_113 {
-        get {
-            if (this.P_113ValueSpecified) {
-                return this.P_113Value;
-            }
-            return null;
-        }
-        set {
-            this.P_113Value = value.GetValueOrDefault();
-            this.P_113ValueSpecified = value != null;
-        }
+        get => this.P_113ValueSpecified ? this.P_113Value : null;
+        set { this.P_113Value = value.GetValueOrDefault(); this.P_113ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_114")]
@@ -2006,19 +1484,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_114ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_114 {
-        get {
-            if (this.P_114ValueSpecified) {
-                return this.P_114Value;
-            }
-            return null;
-        }
-        set {
-            this.P_114Value = value.GetValueOrDefault();
-            this.P_114ValueSpecified = value != null;
-        }
+        get => this.P_114ValueSpecified ? this.P_114Value : null;
+        set { this.P_114Value = value.GetValueOrDefault(); this.P_114ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_115")]
@@ -2027,19 +1496,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_115ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_115 {
-        get {
-            if (this.P_115ValueSpecified) {
-                return this.P_115Value;
-            }
-            return null;
-        }
-        set {
-            this.P_115Value = value.GetValueOrDefault();
-            this.P_115ValueSpecified = value != null;
-        }
+        get => this.P_115ValueSpecified ? this.P_115Value : null;
+        set { this.P_115Value = value.GetValueOrDefault(); this.P_115ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_116")]
@@ -2048,19 +1508,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_116ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_116 {
-        get {
-            if (this.P_116ValueSpecified) {
-                return this.P_116Value;
-            }
-            return null;
-        }
-        set {
-            this.P_116Value = value.GetValueOrDefault();
-            this.P_116ValueSpecified = value != null;
-        }
+        get => this.P_116ValueSpecified ? this.P_116Value : null;
+        set { this.P_116Value = value.GetValueOrDefault(); this.P_116ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_117")]
@@ -2069,19 +1520,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_117ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_117 {
-        get {
-            if (this.P_117ValueSpecified) {
-                return this.P_117Value;
-            }
-            return null;
-        }
-        set {
-            this.P_117Value = value.GetValueOrDefault();
-            this.P_117ValueSpecified = value != null;
-        }
+        get => this.P_117ValueSpecified ? this.P_117Value : null;
+        set { this.P_117Value = value.GetValueOrDefault(); this.P_117ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_118")]
@@ -2090,19 +1532,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_118ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_118 {
-        get {
-            if (this.P_118ValueSpecified) {
-                return this.P_118Value;
-            }
-            return null;
-        }
-        set {
-            this.P_118Value = value.GetValueOrDefault();
-            this.P_118ValueSpecified = value != null;
-        }
+        get => this.P_118ValueSpecified ? this.P_118Value : null;
+        set { this.P_118Value = value.GetValueOrDefault(); this.P_118ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_119")]
@@ -2111,19 +1544,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_119ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_119 {
-        get {
-            if (this.P_119ValueSpecified) {
-                return this.P_119Value;
-            }
-            return null;
-        }
-        set {
-            this.P_119Value = value.GetValueOrDefault();
-            this.P_119ValueSpecified = value != null;
-        }
+        get => this.P_119ValueSpecified ? this.P_119Value : null;
+        set { this.P_119Value = value.GetValueOrDefault(); this.P_119ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_120")]
@@ -2132,19 +1556,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_120ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_120 {
-        get {
-            if (this.P_120ValueSpecified) {
-                return this.P_120Value;
-            }
-            return null;
-        }
-        set {
-            this.P_120Value = value.GetValueOrDefault();
-            this.P_120ValueSpecified = value != null;
-        }
+        get => this.P_120ValueSpecified ? this.P_120Value : null;
+        set { this.P_120Value = value.GetValueOrDefault(); this.P_120ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_121")]
@@ -2153,19 +1568,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_121ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_121 {
-        get {
-            if (this.P_121ValueSpecified) {
-                return this.P_121Value;
-            }
-            return null;
-        }
-        set {
-            this.P_121Value = value.GetValueOrDefault();
-            this.P_121ValueSpecified = value != null;
-        }
+        get => this.P_121ValueSpecified ? this.P_121Value : null;
+        set { this.P_121Value = value.GetValueOrDefault(); this.P_121ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_122")]
@@ -2174,19 +1580,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_122ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_122 {
-        get {
-            if (this.P_122ValueSpecified) {
-                return this.P_122Value;
-            }
-            return null;
-        }
-        set {
-            this.P_122Value = value.GetValueOrDefault();
-            this.P_122ValueSpecified = value != null;
-        }
+        get => this.P_122ValueSpecified ? this.P_122Value : null;
+        set { this.P_122Value = value.GetValueOrDefault(); this.P_122ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_123")]
@@ -2195,19 +1592,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_123ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_123 {
-        get {
-            if (this.P_123ValueSpecified) {
-                return this.P_123Value;
-            }
-            return null;
-        }
-        set {
-            this.P_123Value = value.GetValueOrDefault();
-            this.P_123ValueSpecified = value != null;
-        }
+        get => this.P_123ValueSpecified ? this.P_123Value : null;
+        set { this.P_123Value = value.GetValueOrDefault(); this.P_123ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_124")]
@@ -2216,19 +1604,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_124ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_124 {
-        get {
-            if (this.P_124ValueSpecified) {
-                return this.P_124Value;
-            }
-            return null;
-        }
-        set {
-            this.P_124Value = value.GetValueOrDefault();
-            this.P_124ValueSpecified = value != null;
-        }
+        get => this.P_124ValueSpecified ? this.P_124Value : null;
+        set { this.P_124Value = value.GetValueOrDefault(); this.P_124ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_125")]
@@ -2237,19 +1616,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_125ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_125 {
-        get {
-            if (this.P_125ValueSpecified) {
-                return this.P_125Value;
-            }
-            return null;
-        }
-        set {
-            this.P_125Value = value.GetValueOrDefault();
-            this.P_125ValueSpecified = value != null;
-        }
+        get => this.P_125ValueSpecified ? this.P_125Value : null;
+        set { this.P_125Value = value.GetValueOrDefault(); this.P_125ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_126")]
@@ -2258,19 +1628,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_126ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_126 {
-        get {
-            if (this.P_126ValueSpecified) {
-                return this.P_126Value;
-            }
-            return null;
-        }
-        set {
-            this.P_126Value = value.GetValueOrDefault();
-            this.P_126ValueSpecified = value != null;
-        }
+        get => this.P_126ValueSpecified ? this.P_126Value : null;
+        set { this.P_126Value = value.GetValueOrDefault(); this.P_126ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_127")]
@@ -2279,19 +1640,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_127ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_127 {
-        get {
-            if (this.P_127ValueSpecified) {
-                return this.P_127Value;
-            }
-            return null;
-        }
-        set {
-            this.P_127Value = value.GetValueOrDefault();
-            this.P_127ValueSpecified = value != null;
-        }
+        get => this.P_127ValueSpecified ? this.P_127Value : null;
+        set { this.P_127Value = value.GetValueOrDefault(); this.P_127ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_128")]
@@ -2300,19 +1652,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_128ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_128 {
-        get {
-            if (this.P_128ValueSpecified) {
-                return this.P_128Value;
-            }
-            return null;
-        }
-        set {
-            this.P_128Value = value.GetValueOrDefault();
-            this.P_128ValueSpecified = value != null;
-        }
+        get => this.P_128ValueSpecified ? this.P_128Value : null;
+        set { this.P_128Value = value.GetValueOrDefault(); this.P_128ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_129")]
@@ -2321,19 +1664,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_129ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_129 {
-        get {
-            if (this.P_129ValueSpecified) {
-                return this.P_129Value;
-            }
-            return null;
-        }
-        set {
-            this.P_129Value = value.GetValueOrDefault();
-            this.P_129ValueSpecified = value != null;
-        }
+        get => this.P_129ValueSpecified ? this.P_129Value : null;
+        set { this.P_129Value = value.GetValueOrDefault(); this.P_129ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_130")]
@@ -2342,19 +1676,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_130ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_130 {
-        get {
-            if (this.P_130ValueSpecified) {
-                return this.P_130Value;
-            }
-            return null;
-        }
-        set {
-            this.P_130Value = value.GetValueOrDefault();
-            this.P_130ValueSpecified = value != null;
-        }
+        get => this.P_130ValueSpecified ? this.P_130Value : null;
+        set { this.P_130Value = value.GetValueOrDefault(); this.P_130ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_131")]
@@ -2363,19 +1688,10 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_131ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_131 {
-        get {
-            if (this.P_131ValueSpecified) {
-                return this.P_131Value;
-            }
-            return null;
-        }
-        set {
-            this.P_131Value = value.GetValueOrDefault();
-            this.P_131ValueSpecified = value != null;
-        }
+        get => this.P_131ValueSpecified ? this.P_131Value : null;
+        set { this.P_131Value = value.GetValueOrDefault(); this.P_131ValueSpecified = value != null; }
     }
     
     [XmlElementAttribute("P_132")]
@@ -2384,18 +1700,9 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlIgnoreAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public bool P_132ValueSpecified {get; set;}
-    
     [XmlIgnoreAttribute()]
     public decimal? P_132 {
-        get {
-            if (this.P_132ValueSpecified) {
-                return this.P_132Value;
-            }
-            return null;
-        }
-        set {
-            this.P_132Value = value.GetValueOrDefault();
-            this.P_132ValueSpecified = value != null;
-        }
+        get => this.P_132ValueSpecified ? this.P_132Value : null;
+        set { this.P_132Value = value.GetValueOrDefault(); this.P_132ValueSpecified = value != null; }
     }
 }

@@ -32,691 +32,391 @@ namespace Model.FormsXsd.PIT36.Zalaczniki
         [System.Xml.Serialization.XmlElementAttribute("P_6")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_6Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_6ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_6
         {
-            get {
-                if ((P_6ValueSpecified == false)) {
-                    return null;
-                }
-                return P_6Value;
-            }
-            set {
-                P_6Value = value.GetValueOrDefault();
-                P_6ValueSpecified = value.HasValue;
-            }
+            get => P_6ValueSpecified ? P_6Value : default(decimal?);
+            set { P_6Value = value.GetValueOrDefault(); P_6ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_7")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_7Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_7ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_7
         {
-            get {
-                if ((P_7ValueSpecified == false)) {
-                    return null;
-                }
-                return P_7Value;
-            }
-            set {
-                P_7Value = value.GetValueOrDefault();
-                P_7ValueSpecified = value.HasValue;
-            }
+            get => P_7ValueSpecified ? P_7Value : default(decimal?);
+            set { P_7Value = value.GetValueOrDefault(); P_7ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_8")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_8Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_8ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_8
         {
-            get {
-                if ((P_8ValueSpecified == false)) {
-                    return null;
-                }
-                return P_8Value;
-            }
-            set {
-                P_8Value = value.GetValueOrDefault();
-                P_8ValueSpecified = value.HasValue;
-            }
+            get => P_8ValueSpecified ? P_8Value : default(decimal?);
+            set { P_8Value = value.GetValueOrDefault(); P_8ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_9")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_9Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_9ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_9
         {
-            get {
-                if ((P_9ValueSpecified == false)) {
-                    return null;
-                }
-                return P_9Value;
-            }
-            set {
-                P_9Value = value.GetValueOrDefault();
-                P_9ValueSpecified = value.HasValue;
-            }
+            get => P_9ValueSpecified ? P_9Value : default(decimal?);
+            set { P_9Value = value.GetValueOrDefault(); P_9ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_10")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_10Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_10ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_10
         {
-            get {
-                if ((P_10ValueSpecified == false)) {
-                    return null;
-                }
-                return P_10Value;
-            }
-            set {
-                P_10Value = value.GetValueOrDefault();
-                P_10ValueSpecified = value.HasValue;
-            }
+            get => P_10ValueSpecified ? P_10Value : default(long?);
+            set { P_10Value = value.GetValueOrDefault(); P_10ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_11")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_11Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_11ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_11
         {
-            get {
-                if ((P_11ValueSpecified == false)) {
-                    return null;
-                }
-                return P_11Value;
-            }
-            set {
-                P_11Value = value.GetValueOrDefault();
-                P_11ValueSpecified = value.HasValue;
-            }
+            get => P_11ValueSpecified ? P_11Value : default(decimal?);
+            set { P_11Value = value.GetValueOrDefault(); P_11ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_12")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_12Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_12ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_12
         {
-            get {
-                if ((P_12ValueSpecified == false)) {
-                    return null;
-                }
-                return P_12Value;
-            }
-            set {
-                P_12Value = value.GetValueOrDefault();
-                P_12ValueSpecified = value.HasValue;
-            }
+            get => P_12ValueSpecified ? P_12Value : default(decimal?);
+            set { P_12Value = value.GetValueOrDefault(); P_12ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_13")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_13Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_13ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_13
         {
-            get {
-                if ((P_13ValueSpecified == false)) {
-                    return null;
-                }
-                return P_13Value;
-            }
-            set {
-                P_13Value = value.GetValueOrDefault();
-                P_13ValueSpecified = value.HasValue;
-            }
+            get => P_13ValueSpecified ? P_13Value : default(decimal?);
+            set { P_13Value = value.GetValueOrDefault(); P_13ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_14")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_14Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_14ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_14
         {
-            get {
-                if ((P_14ValueSpecified == false)) {
-                    return null;
-                }
-                return P_14Value;
-            }
-            set {
-                P_14Value = value.GetValueOrDefault();
-                P_14ValueSpecified = value.HasValue;
-            }
+            get => P_14ValueSpecified ? P_14Value : default(decimal?);
+            set { P_14Value = value.GetValueOrDefault(); P_14ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_15")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_15Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_15ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_15
         {
-            get {
-                if ((P_15ValueSpecified == false)) {
-                    return null;
-                }
-                return P_15Value;
-            }
-            set {
-                P_15Value = value.GetValueOrDefault();
-                P_15ValueSpecified = value.HasValue;
-            }
+            get => P_15ValueSpecified ? P_15Value : default(long?);
+            set { P_15Value = value.GetValueOrDefault(); P_15ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_16")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_16Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_16ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_16
         {
-            get {
-                if ((P_16ValueSpecified == false)) {
-                    return null;
-                }
-                return P_16Value;
-            }
-            set {
-                P_16Value = value.GetValueOrDefault();
-                P_16ValueSpecified = value.HasValue;
-            }
+            get => P_16ValueSpecified ? P_16Value : default(decimal?);
+            set { P_16Value = value.GetValueOrDefault(); P_16ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_17")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_17Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_17ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_17
         {
-            get {
-                if ((P_17ValueSpecified == false)) {
-                    return null;
-                }
-                return P_17Value;
-            }
-            set {
-                P_17Value = value.GetValueOrDefault();
-                P_17ValueSpecified = value.HasValue;
-            }
+            get => P_17ValueSpecified ? P_17Value : default(decimal?);
+            set { P_17Value = value.GetValueOrDefault(); P_17ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_18")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_18Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_18ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_18
         {
-            get {
-                if ((P_18ValueSpecified == false)) {
-                    return null;
-                }
-                return P_18Value;
-            }
-            set {
-                P_18Value = value.GetValueOrDefault();
-                P_18ValueSpecified = value.HasValue;
-            }
+            get => P_18ValueSpecified ? P_18Value : default(decimal?);
+            set { P_18Value = value.GetValueOrDefault(); P_18ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_19")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_19Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_19ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_19
         {
-            get {
-                if ((P_19ValueSpecified == false)) {
-                    return null;
-                }
-                return P_19Value;
-            }
-            set {
-                P_19Value = value.GetValueOrDefault();
-                P_19ValueSpecified = value.HasValue;
-            }
+            get => P_19ValueSpecified ? P_19Value : default(long?);
+            set { P_19Value = value.GetValueOrDefault(); P_19ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_20")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_20Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_20ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_20
         {
-            get {
-                if ((P_20ValueSpecified == false)) {
-                    return null;
-                }
-                return P_20Value;
-            }
-            set {
-                P_20Value = value.GetValueOrDefault();
-                P_20ValueSpecified = value.HasValue;
-            }
+            get => P_20ValueSpecified ? P_20Value : default(decimal?);
+            set { P_20Value = value.GetValueOrDefault(); P_20ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_21")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_21Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_21ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_21
         {
-            get {
-                if ((P_21ValueSpecified == false)) {
-                    return null;
-                }
-                return P_21Value;
-            }
-            set {
-                P_21Value = value.GetValueOrDefault();
-                P_21ValueSpecified = value.HasValue;
-            }
+            get => P_21ValueSpecified ? P_21Value : default(decimal?);
+            set { P_21Value = value.GetValueOrDefault(); P_21ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_22")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_22Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_22ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_22
         {
-            get {
-                if ((P_22ValueSpecified == false)) {
-                    return null;
-                }
-                return P_22Value;
-            }
-            set {
-                P_22Value = value.GetValueOrDefault();
-                P_22ValueSpecified = value.HasValue;
-            }
+            get => P_22ValueSpecified ? P_22Value : default(decimal?);
+            set { P_22Value = value.GetValueOrDefault(); P_22ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_23")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_23Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_23ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_23
         {
-            get {
-                if ((P_23ValueSpecified == false)) {
-                    return null;
-                }
-                return P_23Value;
-            }
-            set {
-                P_23Value = value.GetValueOrDefault();
-                P_23ValueSpecified = value.HasValue;
-            }
+            get => P_23ValueSpecified ? P_23Value : default(decimal?);
+            set { P_23Value = value.GetValueOrDefault(); P_23ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_24")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_24Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_24ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_24
         {
-            get {
-                if ((P_24ValueSpecified == false)) {
-                    return null;
-                }
-                return P_24Value;
-            }
-            set {
-                P_24Value = value.GetValueOrDefault();
-                P_24ValueSpecified = value.HasValue;
-            }
+            get => P_24ValueSpecified ? P_24Value : default(long?);
+            set { P_24Value = value.GetValueOrDefault(); P_24ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_25")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_25Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_25ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_25
         {
-            get {
-                if ((P_25ValueSpecified == false)) {
-                    return null;
-                }
-                return P_25Value;
-            }
-            set {
-                P_25Value = value.GetValueOrDefault();
-                P_25ValueSpecified = value.HasValue;
-            }
+            get => P_25ValueSpecified ? P_25Value : default(decimal?);
+            set { P_25Value = value.GetValueOrDefault(); P_25ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_26")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_26Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_26ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_26
         {
-            get {
-                if ((P_26ValueSpecified == false)) {
-                    return null;
-                }
-                return P_26Value;
-            }
-            set {
-                P_26Value = value.GetValueOrDefault();
-                P_26ValueSpecified = value.HasValue;
-            }
+            get => P_26ValueSpecified ? P_26Value : default(decimal?);
+            set { P_26Value = value.GetValueOrDefault(); P_26ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_27")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_27Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_27ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_27
         {
-            get {
-                if ((P_27ValueSpecified == false)) {
-                    return null;
-                }
-                return P_27Value;
-            }
-            set {
-                P_27Value = value.GetValueOrDefault();
-                P_27ValueSpecified = value.HasValue;
-            }
+            get => P_27ValueSpecified ? P_27Value : default(decimal?);
+            set { P_27Value = value.GetValueOrDefault(); P_27ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_28")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_28Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_28ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_28
         {
-            get {
-                if ((P_28ValueSpecified == false)) {
-                    return null;
-                }
-                return P_28Value;
-            }
-            set {
-                P_28Value = value.GetValueOrDefault();
-                P_28ValueSpecified = value.HasValue;
-            }
+            get => P_28ValueSpecified ? P_28Value : default(decimal?);
+            set { P_28Value = value.GetValueOrDefault(); P_28ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_29")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_29Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_29ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_29
         {
-            get {
-                if ((P_29ValueSpecified == false)) {
-                    return null;
-                }
-                return P_29Value;
-            }
-            set {
-                P_29Value = value.GetValueOrDefault();
-                P_29ValueSpecified = value.HasValue;
-            }
+            get => P_29ValueSpecified ? P_29Value : default(long?);
+            set { P_29Value = value.GetValueOrDefault(); P_29ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_30")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_30Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_30ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_30
         {
-            get {
-                if ((P_30ValueSpecified == false)) {
-                    return null;
-                }
-                return P_30Value;
-            }
-            set {
-                P_30Value = value.GetValueOrDefault();
-                P_30ValueSpecified = value.HasValue;
-            }
+            get => P_30ValueSpecified ? P_30Value : default(decimal?);
+            set { P_30Value = value.GetValueOrDefault(); P_30ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_31")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_31Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_31ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_31
         {
-            get {
-                if ((P_31ValueSpecified == false)) {
-                    return null;
-                }
-                return P_31Value;
-            }
-            set {
-                P_31Value = value.GetValueOrDefault();
-                P_31ValueSpecified = value.HasValue;
-            }
+            get => P_31ValueSpecified ? P_31Value : default(decimal?);
+            set { P_31Value = value.GetValueOrDefault(); P_31ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_32")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_32Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_32ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_32
         {
-            get {
-                if ((P_32ValueSpecified == false)) {
-                    return null;
-                }
-                return P_32Value;
-            }
-            set {
-                P_32Value = value.GetValueOrDefault();
-                P_32ValueSpecified = value.HasValue;
-            }
+            get => P_32ValueSpecified ? P_32Value : default(decimal?);
+            set { P_32Value = value.GetValueOrDefault(); P_32ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_33")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public long P_33Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_33ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public long? P_33
         {
-            get {
-                if ((P_33ValueSpecified == false)) {
-                    return null;
-                }
-                return P_33Value;
-            }
-            set {
-                P_33Value = value.GetValueOrDefault();
-                P_33ValueSpecified = value.HasValue;
-            }
+            get => P_33ValueSpecified ? P_33Value : default(long?);
+            set { P_33Value = value.GetValueOrDefault(); P_33ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_34")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_34Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_34ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_34
         {
-            get {
-                if ((P_34ValueSpecified == false)) {
-                    return null;
-                }
-                return P_34Value;
-            }
-            set {
-                P_34Value = value.GetValueOrDefault();
-                P_34ValueSpecified = value.HasValue;
-            }
+            get => P_34ValueSpecified ? P_34Value : default(decimal?);
+            set { P_34Value = value.GetValueOrDefault(); P_34ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_35")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public decimal P_35Value { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public bool P_35ValueSpecified { get; set; }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal? P_35
         {
-            get {
-                if ((P_35ValueSpecified == false)) {
-                    return null;
-                }
-                return P_35Value;
-            }
-            set {
-                P_35Value = value.GetValueOrDefault();
-                P_35ValueSpecified = value.HasValue;
-            }
+            get => P_35ValueSpecified ? P_35Value : default(decimal?);
+            set { P_35Value = value.GetValueOrDefault(); P_35ValueSpecified = value.HasValue; }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("P_36")]
