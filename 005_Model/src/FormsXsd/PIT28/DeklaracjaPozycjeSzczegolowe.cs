@@ -4,8 +4,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-[GeneratedCodeAttribute("XmlSchemaClassGenerator", "3.0.1188.0")]
-[XmlType("DeklaracjaPozycjeSzczegolowe", AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2025/10/10/13916/")]
 public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlElementAttribute("P_7")]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -787,4 +785,924 @@ public partial class DeklaracjaPozycjeSzczegolowe {
     [XmlElementAttribute("P_56")]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public decimal P_56Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_56ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_56 {
+        get => this.P_56ValueSpecified ? this.P_56Value : null;
+        set { this.P_56Value = value.GetValueOrDefault(); this.P_56ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_57")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_57Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_57ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_57 {
+        get => this.P_57ValueSpecified ? this.P_57Value : null;
+        set { this.P_57Value = value.GetValueOrDefault(); this.P_57ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_58")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_58Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_58ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_58 {
+        get => this.P_58ValueSpecified ? this.P_58Value : null;
+        set { this.P_58Value = value.GetValueOrDefault(); this.P_58ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_59")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_59Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_59ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_59 {
+        get => this.P_59ValueSpecified ? this.P_59Value : null;
+        set { this.P_59Value = value.GetValueOrDefault(); this.P_59ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_60")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_60Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_60ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_60 {
+        get => this.P_60ValueSpecified ? this.P_60Value : null;
+        set { this.P_60Value = value.GetValueOrDefault(); this.P_60ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_61")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_61Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_61ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_61 {
+        get => this.P_61ValueSpecified ? this.P_61Value : null;
+        set { this.P_61Value = value.GetValueOrDefault(); this.P_61ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_62")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_62Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_62ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_62 {
+        get => this.P_62ValueSpecified ? this.P_62Value : null;
+        set { this.P_62Value = value.GetValueOrDefault(); this.P_62ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_63")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_63Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_63ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_63 {
+        get => this.P_63ValueSpecified ? this.P_63Value : null;
+        set { this.P_63Value = value.GetValueOrDefault(); this.P_63ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_64")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_64Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_64ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_64 {
+        get => this.P_64ValueSpecified ? this.P_64Value : null;
+        set { this.P_64Value = value.GetValueOrDefault(); this.P_64ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_65")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_65Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_65ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_65 {
+        get => this.P_65ValueSpecified ? this.P_65Value : null;
+        set { this.P_65Value = value.GetValueOrDefault(); this.P_65ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_66")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_66Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_66ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_66 {
+        get => this.P_66ValueSpecified ? this.P_66Value : null;
+        set { this.P_66Value = value.GetValueOrDefault(); this.P_66ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_67")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_67Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_67ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_67 {
+        get => this.P_67ValueSpecified ? this.P_67Value : null;
+        set { this.P_67Value = value.GetValueOrDefault(); this.P_67ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_68")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_68Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_68ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_68 {
+        get => this.P_68ValueSpecified ? this.P_68Value : null;
+        set { this.P_68Value = value.GetValueOrDefault(); this.P_68ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_69")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_69Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_69ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_69 {
+        get => this.P_69ValueSpecified ? this.P_69Value : null;
+        set { this.P_69Value = value.GetValueOrDefault(); this.P_69ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_70")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_70Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_70ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_70 {
+        get => this.P_70ValueSpecified ? this.P_70Value : null;
+        set { this.P_70Value = value.GetValueOrDefault(); this.P_70ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_71")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_71Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_71ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_71 {
+        get => this.P_71ValueSpecified ? this.P_71Value : null;
+        set { this.P_71Value = value.GetValueOrDefault(); this.P_71ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_72")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_72Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_72ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_72 {
+        get => this.P_72ValueSpecified ? this.P_72Value : null;
+        set { this.P_72Value = value.GetValueOrDefault(); this.P_72ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_73")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_73Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_73ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_73 {
+        get => this.P_73ValueSpecified ? this.P_73Value : null;
+        set { this.P_73Value = value.GetValueOrDefault(); this.P_73ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_74")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_74Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_74ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_74 {
+        get => this.P_74ValueSpecified ? this.P_74Value : null;
+        set { this.P_74Value = value.GetValueOrDefault(); this.P_74ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_75")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_75Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_75ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_75 {
+        get => this.P_75ValueSpecified ? this.P_75Value : null;
+        set { this.P_75Value = value.GetValueOrDefault(); this.P_75ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_76")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_76Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_76ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_76 {
+        get => this.P_76ValueSpecified ? this.P_76Value : null;
+        set { this.P_76Value = value.GetValueOrDefault(); this.P_76ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_77")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_77Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_77ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_77 {
+        get => this.P_77ValueSpecified ? this.P_77Value : null;
+        set { this.P_77Value = value.GetValueOrDefault(); this.P_77ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_78")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_78Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_78ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_78 {
+        get => this.P_78ValueSpecified ? this.P_78Value : null;
+        set { this.P_78Value = value.GetValueOrDefault(); this.P_78ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_79")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_79Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_79ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_79 {
+        get => this.P_79ValueSpecified ? this.P_79Value : null;
+        set { this.P_79Value = value.GetValueOrDefault(); this.P_79ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_80")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_80Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_80ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_80 {
+        get => this.P_80ValueSpecified ? this.P_80Value : null;
+        set { this.P_80Value = value.GetValueOrDefault(); this.P_80ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_81")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_81Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_81ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_81 {
+        get => this.P_81ValueSpecified ? this.P_81Value : null;
+        set { this.P_81Value = value.GetValueOrDefault(); this.P_81ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_82")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_82Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_82ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_82 {
+        get => this.P_82ValueSpecified ? this.P_82Value : null;
+        set { this.P_82Value = value.GetValueOrDefault(); this.P_82ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_83")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_83Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_83ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_83 {
+        get => this.P_83ValueSpecified ? this.P_83Value : null;
+        set { this.P_83Value = value.GetValueOrDefault(); this.P_83ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_84")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_84Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_84ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_84 {
+        get => this.P_84ValueSpecified ? this.P_84Value : null;
+        set { this.P_84Value = value.GetValueOrDefault(); this.P_84ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_85")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_85Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_85ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_85 {
+        get => this.P_85ValueSpecified ? this.P_85Value : null;
+        set { this.P_85Value = value.GetValueOrDefault(); this.P_85ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_86")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_86Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_86ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_86 {
+        get => this.P_86ValueSpecified ? this.P_86Value : null;
+        set { this.P_86Value = value.GetValueOrDefault(); this.P_86ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_87")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_87Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_87ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_87 {
+        get => this.P_87ValueSpecified ? this.P_87Value : null;
+        set { this.P_87Value = value.GetValueOrDefault(); this.P_87ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_88")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_88Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_88ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_88 {
+        get => this.P_88ValueSpecified ? this.P_88Value : null;
+        set { this.P_88Value = value.GetValueOrDefault(); this.P_88ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_89")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_89Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_89ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_89 {
+        get => this.P_89ValueSpecified ? this.P_89Value : null;
+        set { this.P_89Value = value.GetValueOrDefault(); this.P_89ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_90")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_90Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_90ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_90 {
+        get => this.P_90ValueSpecified ? this.P_90Value : null;
+        set { this.P_90Value = value.GetValueOrDefault(); this.P_90ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_91")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_91Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_91ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_91 {
+        get => this.P_91ValueSpecified ? this.P_91Value : null;
+        set { this.P_91Value = value.GetValueOrDefault(); this.P_91ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_92")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_92Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_92ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_92 {
+        get => this.P_92ValueSpecified ? this.P_92Value : null;
+        set { this.P_92Value = value.GetValueOrDefault(); this.P_92ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_93")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_93Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_93ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_93 {
+        get => this.P_93ValueSpecified ? this.P_93Value : null;
+        set { this.P_93Value = value.GetValueOrDefault(); this.P_93ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_94")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_94Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_94ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_94 {
+        get => this.P_94ValueSpecified ? this.P_94Value : null;
+        set { this.P_94Value = value.GetValueOrDefault(); this.P_94ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_95")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_95Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_95ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_95 {
+        get => this.P_95ValueSpecified ? this.P_95Value : null;
+        set { this.P_95Value = value.GetValueOrDefault(); this.P_95ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_96")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_96Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_96ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_96 {
+        get => this.P_96ValueSpecified ? this.P_96Value : null;
+        set { this.P_96Value = value.GetValueOrDefault(); this.P_96ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_97")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_97Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_97ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_97 {
+        get => this.P_97ValueSpecified ? this.P_97Value : null;
+        set { this.P_97Value = value.GetValueOrDefault(); this.P_97ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_98")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_98Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_98ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_98 {
+        get => this.P_98ValueSpecified ? this.P_98Value : null;
+        set { this.P_98Value = value.GetValueOrDefault(); this.P_98ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_99")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_99Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_99ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_99 {
+        get => this.P_99ValueSpecified ? this.P_99Value : null;
+        set { this.P_99Value = value.GetValueOrDefault(); this.P_99ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_100")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_100Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_100ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_100 {
+        get => this.P_100ValueSpecified ? this.P_100Value : null;
+        set { this.P_100Value = value.GetValueOrDefault(); this.P_100ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_101")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_101Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_101ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_101 {
+        get => this.P_101ValueSpecified ? this.P_101Value : null;
+        set { this.P_101Value = value.GetValueOrDefault(); this.P_101ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_102")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_102Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_102ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_102 {
+        get => this.P_102ValueSpecified ? this.P_102Value : null;
+        set { this.P_102Value = value.GetValueOrDefault(); this.P_102ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_103")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_103Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_103ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_103 {
+        get => this.P_103ValueSpecified ? this.P_103Value : null;
+        set { this.P_103Value = value.GetValueOrDefault(); this.P_103ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_104")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_104Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_104ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_104 {
+        get => this.P_104ValueSpecified ? this.P_104Value : null;
+        set { this.P_104Value = value.GetValueOrDefault(); this.P_104ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_105")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_105Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_105ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_105 {
+        get => this.P_105ValueSpecified ? this.P_105Value : null;
+        set { this.P_105Value = value.GetValueOrDefault(); this.P_105ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_106")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_106Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_106ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_106 {
+        get => this.P_106ValueSpecified ? this.P_106Value : null;
+        set { this.P_106Value = value.GetValueOrDefault(); this.P_106ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_107")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_107Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_107ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_107 {
+        get => this.P_107ValueSpecified ? this.P_107Value : null;
+        set { this.P_107Value = value.GetValueOrDefault(); this.P_107ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_108")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_108Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_108ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_108 {
+        get => this.P_108ValueSpecified ? this.P_108Value : null;
+        set { this.P_108Value = value.GetValueOrDefault(); this.P_108ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_109")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_109Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_109ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_109 {
+        get => this.P_109ValueSpecified ? this.P_109Value : null;
+        set { this.P_109Value = value.GetValueOrDefault(); this.P_109ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_110")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_110Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_110ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_110 {
+        get => this.P_110ValueSpecified ? this.P_110Value : null;
+        set { this.P_110Value = value.GetValueOrDefault(); this.P_110ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_111")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_111Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_111ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_111 {
+        get => this.P_111ValueSpecified ? this.P_111Value : null;
+        set { this.P_111Value = value.GetValueOrDefault(); this.P_111ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_112")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_112Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_112ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_112 {
+        get => this.P_112ValueSpecified ? this.P_112Value : null;
+        set { this.P_112Value = value.GetValueOrDefault(); this.P_112ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_113")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_113Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_113ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_113 {
+        get => this.P_113ValueSpecified ? this.P_113Value : null;
+        set { this.P_113Value = value.GetValueOrDefault(); this.P_113ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_114")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_114Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_114ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_114 {
+        get => this.P_114ValueSpecified ? this.P_114Value : null;
+        set { this.P_114Value = value.GetValueOrDefault(); this.P_114ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_115")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_115Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_115ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_115 {
+        get => this.P_115ValueSpecified ? this.P_115Value : null;
+        set { this.P_115Value = value.GetValueOrDefault(); this.P_115ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_116")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_116Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_116ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_116 {
+        get => this.P_116ValueSpecified ? this.P_116Value : null;
+        set { this.P_116Value = value.GetValueOrDefault(); this.P_116ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_117")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_117Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_117ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_117 {
+        get => this.P_117ValueSpecified ? this.P_117Value : null;
+        set { this.P_117Value = value.GetValueOrDefault(); this.P_117ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_118")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_118Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_118ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_118 {
+        get => this.P_118ValueSpecified ? this.P_118Value : null;
+        set { this.P_118Value = value.GetValueOrDefault(); this.P_118ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_119")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_119Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_119ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_119 {
+        get => this.P_119ValueSpecified ? this.P_119Value : null;
+        set { this.P_119Value = value.GetValueOrDefault(); this.P_119ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_120")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_120Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_120ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_120 {
+        get => this.P_120ValueSpecified ? this.P_120Value : null;
+        set { this.P_120Value = value.GetValueOrDefault(); this.P_120ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_121")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_121Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_121ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_121 {
+        get => this.P_121ValueSpecified ? this.P_121Value : null;
+        set { this.P_121Value = value.GetValueOrDefault(); this.P_121ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_122")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_122Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_122ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_122 {
+        get => this.P_122ValueSpecified ? this.P_122Value : null;
+        set { this.P_122Value = value.GetValueOrDefault(); this.P_122ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_123")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_123Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_123ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_123 {
+        get => this.P_123ValueSpecified ? this.P_123Value : null;
+        set { this.P_123Value = value.GetValueOrDefault(); this.P_123ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_124")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_124Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_124ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_124 {
+        get => this.P_124ValueSpecified ? this.P_124Value : null;
+        set { this.P_124Value = value.GetValueOrDefault(); this.P_124ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_125")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_125Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_125ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_125 {
+        get => this.P_125ValueSpecified ? this.P_125Value : null;
+        set { this.P_125Value = value.GetValueOrDefault(); this.P_125ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_126")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_126Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_126ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_126 {
+        get => this.P_126ValueSpecified ? this.P_126Value : null;
+        set { this.P_126Value = value.GetValueOrDefault(); this.P_126ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_127")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_127Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_127ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_127 {
+        get => this.P_127ValueSpecified ? this.P_127Value : null;
+        set { this.P_127Value = value.GetValueOrDefault(); this.P_127ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_128")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_128Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_128ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_128 {
+        get => this.P_128ValueSpecified ? this.P_128Value : null;
+        set { this.P_128Value = value.GetValueOrDefault(); this.P_128ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_129")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_129Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_129ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_129 {
+        get => this.P_129ValueSpecified ? this.P_129Value : null;
+        set { this.P_129Value = value.GetValueOrDefault(); this.P_129ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_130")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_130Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_130ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_130 {
+        get => this.P_130ValueSpecified ? this.P_130Value : null;
+        set { this.P_130Value = value.GetValueOrDefault(); this.P_130ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_131")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_131Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_131ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_131 {
+        get => this.P_131ValueSpecified ? this.P_131Value : null;
+        set { this.P_131Value = value.GetValueOrDefault(); this.P_131ValueSpecified = value != null; }
+    }
+    
+    [XmlElementAttribute("P_132")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public decimal P_132Value {get; set;}
+    [XmlIgnoreAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public bool P_132ValueSpecified {get; set;}
+    [XmlIgnoreAttribute()]
+    public decimal? P_132 {
+        get => this.P_132ValueSpecified ? this.P_132Value : null;
+        set { this.P_132Value = value.GetValueOrDefault(); this.P_132ValueSpecified = value != null; }
+    }
 }
