@@ -1,0 +1,364 @@
+// A stand-in for the program's web API: the Forms controller as FormsClient calls it. Forms uploaded
+// to an account, their payers and the e-declarations sent for them are kept and come back on the
+// list, download, tax-payer, income and status calls. An e-declaration is taken as the ministry's
+// gateway would: in processing (301) at once, then accepted (200) when its XML is well formed or
+// refused (401) when not, and the client is told over the hub. The income amounts are not read
+// out of the stored returns (the stand-in does not know each form's income field), so Income and
+// Value come back empty.
+// FormsUploadRequest, TaxPayersResponse and EDeclarationStatusResponse are still kept out of
+// 006_Common's build, so those three are read and written as plain JSON of the same shape.
+using System.Globalization;
+using System.Xml.Linq;
+using Common.Helpers;
+using Common.Protocol;
+using Common.WebService.Model;
+using Common.WebService.Model.Account;
+using Common.WebService.Model.Forms;
+using Microsoft.AspNetCore.SignalR;
+using Newtonsoft.Json.Linq;
+
+namespace WebApi;
+
+public static class FormsRoutes
+{
+    /// <summary>How long the stand-in "processes" an e-declaration before its final status.</summary>
+    public static TimeSpan ProcessingTime { get; set; } = TimeSpan.FromSeconds(1);
+
+    public static void Map(IEndpointRouteBuilder app, State state, IHubContext<ClientEventsHub, IClientEvents> hub)
+    {
+        const string C = "Forms";
+
+        app.Post<FormsListRequest>(C, "List", (r, context) =>
+        {
+            lock (state.Gate)
+            {
+                Account account = state.Caller(context);
+                List<StoredForm> mine = state.Forms.Values.Where(f => f.Owner == account.Email).ToList();
+                if (mine.Count == 0)
+                {
+                    throw ApiError.Invalid(Messages.Forms.NoDeclarationsSavedYet);
+                }
+                List<StoredForm> found = mine.Where(f => (r.TaxYear <= 0 || f.TaxYear == r.TaxYear) && Matches(f, r.Search)).OrderByDescending(f => f.Created).ToList();
+                if (found.Count == 0)
+                {
+                    throw ApiError.Invalid(Messages.Forms.SearchCriteriaTooNarrow, nameof(r.Search));
+                }
+                int perPage = r.PerPage > 0 ? r.PerPage : found.Count;
+                return new FormsListResponse
+                {
+                    TotalItems = found.Count,
+                    TaxYears = mine.Select(f => f.TaxYear).Distinct().OrderDescending().ToList(),
+                    Forms = found.Skip((Math.Max(r.Page, 1) - 1) * perPage).Take(perPage).Select(ToDto).ToList()
+                };
+            }
+        });
+
+        app.Post<JObject>(C, "Upload", (r, context) =>
+        {
+            string content = (string)r["Pd3ContentBase64"];
+            string md5 = (string)r["Md5"];
+            CheckMd5(content, md5, "Pd3ContentBase64");
+            lock (state.Gate)
+            {
+                Account account = state.Caller(context);
+                string token = (string)r["Token"];
+                StoredForm form;
+                if (string.IsNullOrEmpty(token))
+                {
+                    form = new StoredForm { Owner = account.Email, Token = Guid.NewGuid().ToString("N"), Created = DateTime.Now };
+                    state.Forms[form.Token] = form;
+                }
+                else
+                {
+                    form = Owned(state, account, token);
+                }
+                form.TaxYear = (int?)r["TaxYear"] ?? 0;
+                form.Forms = (string)r["Forms"];
+                form.ClientID = (Guid?)r["ClientID"] ?? Guid.Empty;
+                form.ApplicationType = (string)r["ApplicationType"];
+                form.Md5 = md5;
+                form.Description = (string)r["Description"];
+                form.Pd3ContentBase64 = content;
+                form.Payer = r["Payer"] as JObject;
+                form.Partner = r["Partner"] as JObject;
+                return new FormsUploadResponse { Token = form.Token };
+            }
+        });
+
+        app.Post<FormsRequest>(C, "Download", (r, context) =>
+        {
+            lock (state.Gate)
+            {
+                StoredForm form = Owned(state, state.Caller(context), r?.Token);
+                return new FormsDownloadResponse { Md5 = form.Md5, Description = form.Description, Pd3ContentBase64 = form.Pd3ContentBase64 };
+            }
+        });
+
+        app.Post<FormsMigrationTokenRequest>(C, "MigrationToken", (r, context) =>
+        {
+            lock (state.Gate)
+            {
+                Account account = state.Caller(context);
+                StoredForm form = Owned(state, account, r?.Token);
+                string token = Guid.NewGuid().ToString("N");
+                state.MigrationTokens[token] = (account.Email, form.Token, r.FormAction);
+                return new FormsMigrationTokenResponse { MigrationToken = token };
+            }
+        });
+
+        // Signs in by the token alone; a token is used once.
+        app.Post<FormsDownloadByMigrationTokenRequest>(C, "DownloadByMigrationToken", (r, _) =>
+        {
+            lock (state.Gate)
+            {
+                if (r?.MigrationToken == null || !state.MigrationTokens.Remove(r.MigrationToken, out var issued) || !state.Accounts.TryGetValue(issued.Email, out Account account))
+                {
+                    throw ApiError.Invalid(Messages.Account.IncorrectToken, nameof(r.MigrationToken));
+                }
+                state.Forms.TryGetValue(issued.FormToken ?? string.Empty, out StoredForm form);
+                return new FormsDownloadByMigrationTokenResponse
+                {
+                    Md5 = form?.Md5,
+                    Description = form?.Description,
+                    Pd3ContentBase64 = form?.Pd3ContentBase64,
+                    Token = state.SignIn(account, r.TokenFor).Token,
+                    Email = account.Email,
+                    FormToken = form?.Token,
+                    FormAction = issued.Action
+                };
+            }
+        });
+
+        app.Post<EDeclarationUploadRequest>(C, "EDeclarationUpload", (r, context) =>
+        {
+            CheckMd5(r?.XmlBase64, r?.Md5, nameof(r.XmlBase64));
+            StoredDeclaration declaration;
+            lock (state.Gate)
+            {
+                StoredForm form = Owned(state, state.Caller(context), r.Token);
+                declaration = new StoredDeclaration
+                {
+                    Refid = Guid.NewGuid().ToString("N"),
+                    Form = form,
+                    FormName = r.Form,
+                    Xml = Base64Helper.DecodeToString(r.XmlBase64),
+                    Status = 301,
+                    StatusOpis = "Dokument w trakcie przetwarzania, sprawdź wynik następnej weryfikacji dokumentu",
+                    Created = DateTime.Now
+                };
+                form.Declarations.Add(declaration);
+                state.Declarations[declaration.Refid] = declaration;
+            }
+            _ = Process(state, hub, declaration);
+            return new EDeclarationUploadResponse { Refid = declaration.Refid, Status = declaration.Status, StatusOpis = declaration.StatusOpis };
+        });
+
+        // The outcome of a declaration the client sent to the ministry itself.
+        app.Post<EDeclarationReportRequest>(C, "EDeclarationReport", (r, context) =>
+        {
+            lock (state.Gate)
+            {
+                StoredForm form = Owned(state, state.Caller(context), r?.Token);
+                if (!state.Declarations.TryGetValue(r.Refid ?? string.Empty, out StoredDeclaration declaration) || declaration.Form != form)
+                {
+                    declaration = new StoredDeclaration { Refid = r.Refid, Form = form, Created = DateTime.Now };
+                    form.Declarations.Add(declaration);
+                    state.Declarations[r.Refid ?? string.Empty] = declaration;
+                }
+                else
+                {
+                    declaration.Modified = DateTime.Now;
+                }
+                declaration.FormName = r.Form;
+                declaration.Status = r.Status;
+                declaration.StatusOpis = r.StatusOpis;
+                return null;
+            }
+        });
+
+        app.Post<EDeclarationStatusRequest>(C, "EDeclarationStatus", (r, context) =>
+        {
+            lock (state.Gate)
+            {
+                Account account = state.Caller(context);
+                if (!state.Declarations.TryGetValue(r?.Refid ?? string.Empty, out StoredDeclaration declaration) || declaration.Form.Owner != account.Email)
+                {
+                    throw ApiError.Invalid(Messages.Forms.EDeclarationNotSent, nameof(r.Refid));
+                }
+                ApiMessage message = (declaration.Status / 100) switch
+                {
+                    2 => Messages.Forms.EDeclarationSuccess,
+                    0 or 3 => Messages.Forms.EDeclarationAwait,
+                    4 => Messages.Forms.EDeclarationRejected,
+                    _ => Messages.Forms.EDeclarationError
+                };
+                return new { declaration.Status, Opis = message.Message, message.Code, NearestNames = (List<string>)null, NearestSurnames = (List<string>)null };
+            }
+        });
+
+        app.Post<IncomeRequest>(C, "IncomeList", (r, context) =>
+        {
+            lock (state.Gate)
+            {
+                List<StoredForm> found = PayersForms(state, state.Caller(context), r, null);
+                return new IncomeResponse { Incomes = found.Select(f => new Income { Description = f.Description, Form = f.Forms, TaxYear = f.TaxYear }).ToList() };
+            }
+        });
+
+        app.Post<FormAuthorizationRequest>(C, "Autorization", (r, context) =>
+        {
+            lock (state.Gate)
+            {
+                StoredForm form = PayersForms(state, state.Caller(context), r, r.Forms).First();
+                return new FormAuthorizationResponse { Description = form.Description, Form = form.Forms, TaxYear = form.TaxYear, RequireCorrection = [] };
+            }
+        });
+
+        app.Post<TaxPayersRequest>(C, "TaxPayers", (r, context) =>
+        {
+            lock (state.Gate)
+            {
+                Account account = state.Caller(context);
+                var found = state.Forms.Values.Where(f => f.Owner == account.Email).OrderByDescending(f => f.Created)
+                    .SelectMany(f => new[] { f.Payer, f.Partner }.Where(p => p != null).Select(p => (Form: f, Payer: p)))
+                    .Where(x => string.IsNullOrWhiteSpace(r?.Search) || new[] { "Name", "Surname", "Nip", "Pesel" }.Any(k => ((string)x.Payer[k])?.Contains(r.Search.Trim(), StringComparison.OrdinalIgnoreCase) == true))
+                    .DistinctBy(x => (string)x.Payer["Pesel"] ?? (string)x.Payer["Nip"] ?? (string)x.Payer["Name"] + " " + (string)x.Payer["Surname"])
+                    .ToList();
+                if (found.Count == 0)
+                {
+                    throw ApiError.Invalid(Messages.Forms.NoDeclarationsToGetTaxPayers);
+                }
+                return new
+                {
+                    TaxPayersData = found.Select(x => new
+                    {
+                        x.Form.Description,
+                        x.Form.TaxYear,
+                        TaxPayer = new { PierwszeImie = (string)x.Payer["Name"], Nazwisko = (string)x.Payer["Surname"], NIP = (string)x.Payer["Nip"], PESEL = (string)x.Payer["Pesel"], DataUrodzenia = BirthDate((string)x.Payer["Pesel"]) }
+                    }).ToList()
+                };
+            }
+        });
+
+        app.Post<NameAndSurnameHintsRequest>(C, "NameAndSurnameHints", (r, _) =>
+        {
+            lock (state.Gate)
+            {
+                List<JObject> payers = state.Forms.Values.SelectMany(f => new[] { f.Payer, f.Partner }).Where(p => p != null).ToList();
+                return new NameAndSurnameHintsResponse { NearestNames = Nearest(payers, "Name", r?.Name), NearestSurnames = Nearest(payers, "Surname", r?.Surname) };
+            }
+        });
+    }
+
+    private static StoredForm Owned(State state, Account account, string token) =>
+        token != null && state.Forms.TryGetValue(token, out StoredForm form) && form.Owner == account.Email ? form : throw ApiError.Invalid(Messages.Forms.FormNotFoundInDatabase, "Token");
+
+    private static void CheckMd5(string base64, string md5, string property)
+    {
+        try
+        {
+            if (base64 != null && string.Equals(CryptHelper.Md5(Base64Helper.DecodeToString(base64)), md5, StringComparison.OrdinalIgnoreCase))
+            {
+                return;
+            }
+        }
+        catch (FormatException)
+        {
+        }
+        throw ApiError.Invalid(Messages.Forms.FormMD5Error, property);
+    }
+
+    private static bool Matches(StoredForm form, string search) =>
+        string.IsNullOrWhiteSpace(search) || new[] { form.Description, form.Forms }
+            .Concat(new[] { form.Payer, form.Partner }.Where(p => p != null).SelectMany(p => new[] { (string)p["Name"], (string)p["Surname"], (string)p["Nip"], (string)p["Pesel"] }))
+            .Any(text => text?.Contains(search.Trim(), StringComparison.OrdinalIgnoreCase) == true);
+
+    /// <summary>
+    /// The account's forms of the request's year whose payer or partner is the one asked about,
+    /// newest first, of the named forms when any are named.
+    /// </summary>
+    private static List<StoredForm> PayersForms(State state, Account account, IncomeRequest request, List<string> forms)
+    {
+        List<StoredForm> found = state.Forms.Values
+            .Where(f => f.Owner == account.Email && f.TaxYear == request.Year)
+            .Where(f => new[] { f.Payer, f.Partner }.Any(p => p != null && request.PayerMatches((string)p["Pesel"], (string)p["Nip"])))
+            .Where(f => forms == null || forms.Count == 0 || (f.Forms ?? string.Empty).Split('|').Intersect(forms, StringComparer.OrdinalIgnoreCase).Any())
+            .OrderByDescending(f => f.Created).ToList();
+        return found.Count > 0 ? found : throw ApiError.Invalid(Messages.Forms.NoDeclarationsToLoadIncomeForYear(request.Year), "Year");
+    }
+
+    /// <summary>The date of birth a PESEL carries: YYMMDD, the century in the month (+80 1800s, +20 2000s, +40 2100s, +60 2200s).</summary>
+    private static string BirthDate(string pesel)
+    {
+        if (pesel is not { Length: 11 } || !pesel.All(char.IsAsciiDigit))
+        {
+            return null;
+        }
+        int month = int.Parse(pesel[2..4]);
+        int century = month switch { > 80 => 1800, > 60 => 2200, > 40 => 2100, > 20 => 2000, _ => 1900 };
+        return DateTime.TryParseExact($"{century + int.Parse(pesel[..2])}-{month % 20:D2}-{pesel[4..6]}", "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime date)
+            ? date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : null;
+    }
+
+    /// <summary>Known spellings within two edits of the one asked about, closest first.</summary>
+    private static List<string> Nearest(IEnumerable<JObject> payers, string key, string asked)
+    {
+        if (string.IsNullOrWhiteSpace(asked))
+        {
+            return [];
+        }
+        string wanted = asked.Trim().ToUpperInvariant();
+        return payers.Select(p => ((string)p[key])?.Trim().ToUpperInvariant()).Where(n => !string.IsNullOrEmpty(n)).Distinct()
+            .Select(n => (Name: n, Distance: Distance(n, wanted))).Where(x => x.Distance <= 2)
+            .OrderBy(x => x.Distance).ThenBy(x => x.Name, StringComparer.Ordinal).Select(x => x.Name).Take(5).ToList();
+    }
+
+    private static int Distance(string a, string b)
+    {
+        int[] previous = Enumerable.Range(0, b.Length + 1).ToArray();
+        for (int i = 1; i <= a.Length; i++)
+        {
+            int[] current = new int[b.Length + 1];
+            current[0] = i;
+            for (int j = 1; j <= b.Length; j++)
+            {
+                current[j] = Math.Min(Math.Min(current[j - 1], previous[j]) + 1, previous[j - 1] + (a[i - 1] == b[j - 1] ? 0 : 1));
+            }
+            previous = current;
+        }
+        return previous[b.Length];
+    }
+
+    private static FormDto ToDto(StoredForm form) => new()
+    {
+        Md5 = form.Md5,
+        Token = form.Token,
+        Forms = form.Forms,
+        Description = form.Description,
+        ApplicationType = form.ApplicationType,
+        Created = form.Created,
+        EDeclarations = form.Declarations.Select(d => new EDeclarationDto { Refid = d.Refid, Status = d.Status, StatusOpis = d.StatusOpis, Form = d.FormName, Created = d.Created, Modified = d.Modified }).ToList()
+    };
+
+    private static async Task Process(State state, IHubContext<ClientEventsHub, IClientEvents> hub, StoredDeclaration declaration)
+    {
+        await Task.Delay(ProcessingTime);
+        bool wellFormed;
+        try
+        {
+            XDocument.Parse(declaration.Xml);
+            wellFormed = true;
+        }
+        catch (System.Xml.XmlException)
+        {
+            wellFormed = false;
+        }
+        lock (state.Gate)
+        {
+            declaration.Status = wellFormed ? 200 : 401;
+            declaration.StatusOpis = wellFormed ? "Przetwarzanie dokumentu zakończone poprawnie, pobierz UPO" : "Weryfikacja negatywna – dokument niezgodny ze wzorem (xsd)";
+            declaration.Modified = DateTime.Now;
+        }
+        await hub.Clients.Group(declaration.Form.ClientID.ToString()).DeclarationStatusChanged(declaration.Refid);
+    }
+}

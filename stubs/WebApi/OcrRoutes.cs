@@ -1,0 +1,132 @@
+// A stand-in for the program's web API: the Ocr controller (OcrClient, multipart form: File,
+// Password, Metadata[key]) and the Mobile controller (MobileClient, multipart photo/pdf, signed with
+// X-Token = Base64(HMAC-SHA256(PhoneAuthSecret, "timestamp:nonce")), X-Timestamp, X-Nonce). A plain
+// stand-in that answers from what it is sent: it reads no images; a document sent as text in the
+// "field = value" lines the program itself saves OCR results in is read back field by field, and
+// anything else is refused as unsupported.
+using System.Collections.Concurrent;
+using System.Security.Cryptography;
+using System.Text;
+using Common.Helpers;
+using Common.WebService.Model;
+using Common.WebService.Model.Ocr;
+
+namespace WebApi;
+
+public static class OcrRoutes
+{
+    private static readonly TimeSpan SignatureLifetime = TimeSpan.FromMinutes(5);
+
+    public static void Map(IEndpointRouteBuilder app, string phoneAuthSecret, ILogger logger)
+    {
+        app.MapPost("/Ocr/Perform", async (HttpContext context) =>
+        {
+            try
+            {
+                IFormCollection form = await context.Request.ReadFormAsync();
+                byte[] file = await FileBytes(form.Files["File"]);
+                var response = new OcrResponse { Result = Read(file), DocumentReference = CryptHelper.Md5(new MemoryStream(file)) };
+                if (form.TryGetValue("Metadata[FormName]", out var formName) && !string.IsNullOrEmpty(formName))
+                {
+                    response.FormName = formName;
+                }
+                return Wire.Reply(response);
+            }
+            catch (ApiError error)
+            {
+                return Wire.Refuse(error);
+            }
+        });
+
+        app.Post<object>("Ocr", "GetSettings", (_, _) => new OcrSettingsResponse { OcrEnabled = true, PdfEnabled = true, EpitEnabled = true, MObywatelEnabled = true });
+
+        app.Post<ExceptionLogRequest>("Ocr", "Errors", (r, _) => { logger.LogWarning("OCR error reported: {Text}", r?.Text); return null; });
+
+        var nonces = new ConcurrentDictionary<string, DateTimeOffset>();
+        foreach (string method in new[] { "Photo", "Pdf" })
+        {
+            app.MapPost($"/Mobile/{method}", async (HttpContext context) =>
+            {
+                if (!Signed(context.Request, phoneAuthSecret, nonces))
+                {
+                    return Results.StatusCode(401);
+                }
+                try
+                {
+                    IFormCollection form = await context.Request.ReadFormAsync();
+                    List<OcrElement> result = Read(await FileBytes(form.Files[method == "Photo" ? "photo" : "pdf"]));
+                    return Wire.Reply(result.GroupBy(e => e.Field).ToDictionary(g => g.Key, g => g.Last().Value));
+                }
+                catch (ApiError error)
+                {
+                    return Wire.Refuse(error);
+                }
+            });
+        }
+    }
+
+    /// <summary>
+    /// The client's own signature recomputed; a stale timestamp or a nonce seen before is refused.
+    /// </summary>
+    private static bool Signed(HttpRequest request, string secret, ConcurrentDictionary<string, DateTimeOffset> nonces)
+    {
+        string token = request.Headers["X-Token"], timestamp = request.Headers["X-Timestamp"], nonce = request.Headers["X-Nonce"];
+        if (string.IsNullOrEmpty(secret) || token == null || nonce == null || !long.TryParse(timestamp, out long seconds))
+        {
+            return false;
+        }
+        DateTimeOffset now = DateTimeOffset.UtcNow;
+        if ((now - DateTimeOffset.FromUnixTimeSeconds(seconds)).Duration() > SignatureLifetime)
+        {
+            return false;
+        }
+        byte[] expected = HMACSHA256.HashData(Encoding.UTF8.GetBytes(secret), Encoding.UTF8.GetBytes(timestamp + ":" + nonce));
+        byte[] given;
+        try
+        {
+            given = Convert.FromBase64String(token);
+        }
+        catch (FormatException)
+        {
+            return false;
+        }
+        foreach (var old in nonces.Where(n => now - n.Value > SignatureLifetime))
+        {
+            nonces.TryRemove(old.Key, out _);
+        }
+        return CryptographicOperations.FixedTimeEquals(expected, given) && nonces.TryAdd(nonce, now);
+    }
+
+    private static async Task<byte[]> FileBytes(IFormFile file)
+    {
+        if (file == null)
+        {
+            throw ApiError.Invalid(Messages.Ocr.FileUnsupported, "File");
+        }
+        using var stream = new MemoryStream();
+        await file.CopyToAsync(stream);
+        return stream.ToArray();
+    }
+
+    /// <summary>
+    /// "field = value" lines, '#' lines skipped - the layout of OcrElementExtension's saved results.
+    /// </summary>
+    private static List<OcrElement> Read(byte[] file)
+    {
+        string text;
+        try
+        {
+            text = new UTF8Encoding(false, true).GetString(file);
+        }
+        catch (DecoderFallbackException)
+        {
+            throw ApiError.Invalid(Messages.Ocr.FileUnsupported, "File");
+        }
+        var lines = text.Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith('#')).ToList();
+        if (lines.Count == 0 || text.Contains('\0') || lines.Any(l => !l.Contains(" = ")))
+        {
+            throw ApiError.Invalid(Messages.Ocr.FileUnsupported, "File");
+        }
+        return lines.Select(l => l.Split(" = ", 2)).Select(p => new OcrElement { Field = p[0].Trim(), Value = p[1].Trim() }).ToList();
+    }
+}

@@ -1,0 +1,222 @@
+// A stand-in for the program's web API: the Scrape controller (e-PIT import) as ScrapeClient calls
+// it, a plain stand-in that answers from what it is sent. One session per client; its progress,
+// QR code, restart and end go out over the client-events hub. By tax data it checks the data and
+// ends with the authorization amount it was given and no forms; by mObywatel it shows a QR code
+// that nobody can scan here, so the session expires; by an e-PIT portal session it can't reach the
+// portal, so the session fails as unavailable.
+using System.Globalization;
+using Common.WebService.Model;
+using Common.WebService.Model.Ocr;
+using Common.WebService.Model.Scrape;
+using Microsoft.AspNetCore.SignalR;
+
+namespace WebApi;
+
+public class ScrapeSessions(IHubContext<ClientEventsHub, IClientEvents> hub, ILogger<ScrapeSessions> logger)
+{
+    public static TimeSpan Step { get; set; } = TimeSpan.FromMilliseconds(400);
+    public static TimeSpan QrTimeout { get; set; } = TimeSpan.FromMinutes(2);
+
+    private readonly Dictionary<Guid, (ScrapeEPitSessionState State, CancellationTokenSource Stop)> sessions = [];
+
+    /// <summary>One running session: each step waits a moment, records itself and tells the client.</summary>
+    public class Run(ScrapeSessions owner, IClientEvents client, ScrapeEPitSessionState state, CancellationToken stop)
+    {
+        public Guid CorrelationId => state.CorrelationId.Value;
+        public CancellationToken Stop => stop;
+
+        public async Task Progress(ApiMessage message, ScrapeSessionState next = ScrapeSessionState.Started)
+        {
+            await Task.Delay(Step, stop);
+            lock (owner.sessions)
+            {
+                state.State = next;
+                state.LastProgress = message;
+            }
+            await client.ScrapeProgress(CorrelationId, message);
+        }
+
+        public async Task QrCode(ScrapeEPitQRCodeResult qrCode)
+        {
+            await Task.Delay(Step, stop);
+            lock (owner.sessions)
+            {
+                state.State = ScrapeSessionState.AwaitingConfirmation;
+                state.QrCode = qrCode;
+            }
+            await client.ScrapeQrCode(CorrelationId, qrCode);
+        }
+
+        public Task End(ScrapeSessionState end, ScrapeFailureReason? reason = null, string message = null, ScrapeEPitResponse result = null)
+        {
+            lock (owner.sessions)
+            {
+                state.State = end;
+                state.Reason = reason;
+                state.Message = message;
+                state.Result = result;
+                state.QrCode = null;
+            }
+            return client.ScrapeSessionEnded(new ScrapeEPitSessionEnd { CorrelationId = CorrelationId, EndedWith = ScrapeSessionEnds.EndedWith(end), Reason = reason, Message = message, Result = result });
+        }
+    }
+
+    /// <summary>
+    /// A new start replaces the client's running session, which the client is told has restarted.
+    /// </summary>
+    public Guid Start(Guid clientId, string pipeline, Func<Run, Task> script)
+    {
+        var state = new ScrapeEPitSessionState { CorrelationId = Guid.NewGuid(), State = ScrapeSessionState.Queued, Pipeline = pipeline };
+        var stop = new CancellationTokenSource();
+        lock (sessions)
+        {
+            if (sessions.Remove(clientId, out var old))
+            {
+                old.Stop.Cancel();
+                if (!ScrapeSessionEnds.HasEnded(old.State.State))
+                {
+                    state.RestartedFrom = old.State.CorrelationId;
+                }
+            }
+            sessions[clientId] = (state, stop);
+        }
+        IClientEvents client = hub.Clients.Group(clientId.ToString());
+        var run = new Run(this, client, state, stop.Token);
+        _ = Task.Run(async () =>
+        {
+            try
+            {
+                if (state.RestartedFrom is Guid previous)
+                {
+                    await client.ScrapeRestarted(previous, run.CorrelationId);
+                }
+                await script(run);
+            }
+            catch (OperationCanceledException) when (stop.IsCancellationRequested)
+            {
+            }
+            catch (Exception ex)
+            {
+                logger.LogError(ex, "Scrape session {CorrelationId} failed", run.CorrelationId);
+                await run.End(ScrapeSessionState.Failed, ScrapeFailureReason.ScrapeError, ex.Message);
+            }
+        });
+        return run.CorrelationId;
+    }
+
+    /// <summary>The client's session as it stands, or none.</summary>
+    public string Resume(Guid clientId)
+    {
+        lock (sessions)
+        {
+            return Wire.Serialize(sessions.TryGetValue(clientId, out var session) ? session.State : new ScrapeEPitSessionState { State = ScrapeSessionState.None });
+        }
+    }
+
+    /// <summary>
+    /// Completing lets the session go; cancelling stops it first and tells the client it ended so.
+    /// </summary>
+    public async Task Finish(ScrapeSessionRequest request, bool cancel)
+    {
+        ScrapeEPitSessionState state;
+        lock (sessions)
+        {
+            if (!sessions.TryGetValue(request.ClientID, out var session) || session.State.CorrelationId != request.CorrelationId)
+            {
+                return;
+            }
+            sessions.Remove(request.ClientID);
+            session.Stop.Cancel();
+            state = session.State;
+        }
+        if (cancel && !ScrapeSessionEnds.HasEnded(state.State))
+        {
+            await new Run(this, hub.Clients.Group(request.ClientID.ToString()), state, CancellationToken.None).End(ScrapeSessionState.Cancelled);
+        }
+    }
+}
+
+public static class ScrapeRoutes
+{
+    public static void Map(IEndpointRouteBuilder app, ScrapeSessions sessions)
+    {
+        const string C = "Scrape";
+
+        app.Post<ScrapeTaxDataStartRequest>(C, "StartTaxData", (r, _) =>
+        {
+            bool byPesel = !string.IsNullOrEmpty(r.Pesel);
+            if (byPesel ? !IsDigits(r.Pesel, 11) : !IsDigits(r.Nip, 10))
+            {
+                throw ApiError.Invalid(Messages.EPit.InvalidPeselOrNip, byPesel ? nameof(r.Pesel) : nameof(r.Nip));
+            }
+            if (!byPesel && (r.Birthday == null || r.Birthday > DateTime.Today))
+            {
+                throw ApiError.Invalid(Messages.EPit.InvalidBirthday, nameof(r.Birthday));
+            }
+            if (r.IncomePrevYear <= 0)
+            {
+                throw ApiError.Invalid(Messages.EPit.IncomePrevYearNotPositive, nameof(r.IncomePrevYear));
+            }
+            if (r.IncomeThisYear <= 0)
+            {
+                throw ApiError.Invalid(Messages.EPit.IncomeThisYearNotPositive, nameof(r.IncomeThisYear));
+            }
+            if (r.TaxReturn < 0)
+            {
+                throw ApiError.Invalid(Messages.EPit.TaxReturnNotPositive, nameof(r.TaxReturn));
+            }
+            Guid id = sessions.Start(r.ClientID, "taxdata", async run =>
+            {
+                await run.Progress(Messages.EPit.Connecting);
+                await run.Progress(byPesel ? Messages.EPit.LoggingByPesel : Messages.EPit.LoggingByNip);
+                await run.Progress(Messages.EPit.ProvideAuthorizationData);
+                await run.Progress(Messages.EPit.Scraping, ScrapeSessionState.Scraping);
+                await run.Progress(Messages.EPit.ScrapingTaxPayerData, ScrapeSessionState.Scraping);
+                await run.Progress(Messages.EPit.ScrapingAuthorizationAmount, ScrapeSessionState.Scraping);
+                await run.Progress(Messages.EPit.ScrapingSubmittedForms, ScrapeSessionState.Scraping);
+                await run.End(ScrapeSessionState.Result, result: new ScrapeEPitResponse
+                {
+                    Forms = [],
+                    AuthorizationAmount = new AuthorizationAmount { Income = r.IncomePrevYear.ToString(CultureInfo.InvariantCulture), RequireCorrection = [] }
+                });
+            });
+            return new { CorrelationId = id };
+        });
+
+        app.Post<ScrapeMObywatelStartRequest>(C, "StartMObywatel", (r, _) =>
+        {
+            Guid id = sessions.Start(r.ClientID, "mobywatel", async run =>
+            {
+                await run.Progress(Messages.EPit.Connecting);
+                await run.Progress(Messages.EPit.AcquiringQR);
+                await run.QrCode(new ScrapeEPitQRCodeResult { QRCodeText = $"mobywatel-stand-in:{run.CorrelationId:N}", Timeout = ScrapeSessions.QrTimeout });
+                await run.Progress(Messages.EPit.AwaitingScanQR, ScrapeSessionState.AwaitingConfirmation);
+                await Task.Delay(ScrapeSessions.QrTimeout, run.Stop);
+                await run.End(ScrapeSessionState.Expired, ScrapeFailureReason.QrTimeout, Messages.EPit.ExpiredQR.Message);
+            });
+            return new { CorrelationId = id };
+        });
+
+        app.Post<ScrapeHttpStartRequest>(C, "StartHttp", (r, _) =>
+        {
+            if (string.IsNullOrEmpty(r.AccessToken) || string.IsNullOrEmpty(r.SessionId))
+            {
+                throw ApiError.Invalid(Messages.EPit.SessionCredentialsMissing, string.IsNullOrEmpty(r.AccessToken) ? nameof(r.AccessToken) : nameof(r.SessionId));
+            }
+            Guid id = sessions.Start(r.ClientID, "http", async run =>
+            {
+                await run.Progress(Messages.EPit.Connecting);
+                await run.End(ScrapeSessionState.Failed, ScrapeFailureReason.ServiceUnavailable, Messages.EPit.ServiceUnavailable.Message);
+            });
+            return new { CorrelationId = id };
+        });
+
+        app.Post<ScrapeEPitResumeRequest>(C, "ResumeScrape", (r, _) => Results.Text(sessions.Resume(r.ClientID), "application/json"));
+
+        app.Post<ScrapeSessionRequest>(C, "CancelScrape", (r, _) => { sessions.Finish(r, cancel: true).Wait(); return null; });
+
+        app.Post<ScrapeSessionRequest>(C, "CompleteScrape", (r, _) => { sessions.Finish(r, cancel: false).Wait(); return null; });
+    }
+
+    private static bool IsDigits(string text, int length) => text?.Length == length && text.All(char.IsAsciiDigit);
+}
