@@ -308,8 +308,8 @@ public static class FormsRoutes
             return [];
         }
         string wanted = asked.Trim().ToUpperInvariant();
-        return payers.Select(p => ((string)p[key])?.Trim().ToUpperInvariant()).Where(n => !string.IsNullOrEmpty(n)).Distinct()
-            .Select(n => (Name: n, Distance: Distance(n, wanted))).Where(x => x.Distance <= 2)
+        return payers.Select(p => ((string)p[key])?.Trim()).Where(n => !string.IsNullOrEmpty(n)).DistinctBy(n => n.ToUpperInvariant())
+            .Select(n => (Name: n, Distance: Distance(n.ToUpperInvariant(), wanted))).Where(x => x.Distance <= 2)
             .OrderBy(x => x.Distance).ThenBy(x => x.Name, StringComparer.Ordinal).Select(x => x.Name).Take(5).ToList();
     }
 
