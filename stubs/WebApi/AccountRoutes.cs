@@ -170,7 +170,7 @@ public static class AccountRoutes
         });
 
         // Without an address the account is the bearer's (WSClient.RequestActivationEmail).
-        app.Post<EmailRequest>(C, "RequestActivationLinkEmail", (r, context) => SendActivation(state, r?.Email ?? state.Caller(context, active: false).Email, "Link aktywacyjny konta"));
+        app.Post<EmailRequest>(C, "RequestActivationLinkEmail", (r, context) => { lock (state.Gate) return SendActivation(state, r?.Email ?? state.Caller(context, active: false).Email, "Link aktywacyjny konta"); });
 
         app.Post<EmailRequest>(C, "RequestActivationOtpEmail", (r, _) => SendActivation(state, r?.Email, "Kod aktywacji konta"));
 

@@ -116,7 +116,7 @@ public class ScrapeSessions(IHubContext<ClientEventsHub, IClientEvents> hub, ILo
     /// <summary>
     /// Completing lets the session go; cancelling stops it first and tells the client it ended so.
     /// </summary>
-    public async Task Finish(ScrapeSessionRequest request, bool cancel)
+    public void Finish(ScrapeSessionRequest request, bool cancel)
     {
         ScrapeEPitSessionState state;
         lock (sessions)
@@ -131,7 +131,7 @@ public class ScrapeSessions(IHubContext<ClientEventsHub, IClientEvents> hub, ILo
         }
         if (cancel && !ScrapeSessionEnds.HasEnded(state.State))
         {
-            await new Run(this, hub.Clients.Group(request.ClientID.ToString()), state, CancellationToken.None).End(ScrapeSessionState.Cancelled);
+            _ = new Run(this, hub.Clients.Group(request.ClientID.ToString()), state, CancellationToken.None).End(ScrapeSessionState.Cancelled);
         }
     }
 }
@@ -213,9 +213,9 @@ public static class ScrapeRoutes
 
         app.Post<ScrapeEPitResumeRequest>(C, "ResumeScrape", (r, _) => Results.Text(sessions.Resume(r.ClientID), "application/json"));
 
-        app.Post<ScrapeSessionRequest>(C, "CancelScrape", (r, _) => { sessions.Finish(r, cancel: true).Wait(); return null; });
+        app.Post<ScrapeSessionRequest>(C, "CancelScrape", (r, _) => { sessions.Finish(r, cancel: true); return null; });
 
-        app.Post<ScrapeSessionRequest>(C, "CompleteScrape", (r, _) => { sessions.Finish(r, cancel: false).Wait(); return null; });
+        app.Post<ScrapeSessionRequest>(C, "CompleteScrape", (r, _) => { sessions.Finish(r, cancel: false); return null; });
     }
 
     private static bool IsDigits(string text, int length) => text?.Length == length && text.All(char.IsAsciiDigit);
