@@ -1,10 +1,12 @@
-// A stand-in for the program's web API: the ServerLogger, Installer, Analytics and Widget
+// A stand-in for the program's web API: the ServerLogger, Installer, Analytics, Widget and WebPush
 // controllers as their clients call them. Reports are written to the console log; the installer is
-// told no newer version is known, and the widget has no message to show.
+// told no newer version is known, the widget has no message to show, and push subscriptions are
+// kept by their endpoint (nothing is pushed to them).
 using Common.WebService.Model;
 using Common.WebService.Model.Analytics;
 using Common.WebService.Model.Installer;
 using Common.WebService.Model.ServerLogger;
+using Common.WebService.Model.WebPush;
 using Common.WebService.Model.Widget;
 
 namespace WebApi;
@@ -37,6 +39,11 @@ public static class OtherRoutes
 
         app.Post<WidgetMessageRequest>("Widget", "Message", (r, _) => null);
         app.Post<WidgetMessageShownRequest>("Widget", "MessageShown", (r, _) => Log(logger, "Widget message {0} shown to {1}", r?.MessageID, r?.ClientID));
+
+        var subscriptions = new Dictionary<string, WebPushRequest>();
+        app.Post<WebPushRequest>("WebPush", "Subscribe", (r, _) => { lock (subscriptions) subscriptions[r?.Endpoint ?? string.Empty] = r; return null; });
+        app.Post<WebPushRequest>("WebPush", "Update", (r, _) => { lock (subscriptions) subscriptions[r?.Endpoint ?? string.Empty] = r; return null; });
+        app.Post<WebPushRequest>("WebPush", "Unsubscribe", (r, _) => { lock (subscriptions) subscriptions.Remove(r?.Endpoint ?? string.Empty); return null; });
     }
 
     private static object Log(ILogger logger, string format, params object[] args)
