@@ -57,10 +57,10 @@ public static class FormsRoutes
         {
             string content = (string)r["Pd3ContentBase64"];
             string md5 = (string)r["Md5"];
-            CheckMd5(content, md5, "Pd3ContentBase64");
             lock (state.Gate)
             {
                 Account account = state.Caller(context);
+                CheckMd5(content, md5, "Pd3ContentBase64");
                 string token = (string)r["Token"];
                 StoredForm form;
                 if (string.IsNullOrEmpty(token))
@@ -131,11 +131,12 @@ public static class FormsRoutes
 
         app.Post<EDeclarationUploadRequest>(C, "EDeclarationUpload", (r, context) =>
         {
-            CheckMd5(r?.XmlBase64, r?.Md5, nameof(r.XmlBase64));
             StoredDeclaration declaration;
             lock (state.Gate)
             {
-                StoredForm form = Owned(state, state.Caller(context), r.Token);
+                Account account = state.Caller(context);
+                CheckMd5(r?.XmlBase64, r?.Md5, nameof(r.XmlBase64));
+                StoredForm form = Owned(state, account, r.Token);
                 declaration = new StoredDeclaration
                 {
                     Refid = Guid.NewGuid().ToString("N"),
