@@ -33,16 +33,9 @@ public static class FormsRoutes
             lock (state.Gate)
             {
                 Account account = state.Caller(context);
+                // An empty page is an answer, not a refusal: the program shows its own "no forms" text.
                 List<StoredForm> mine = state.Forms.Values.Where(f => f.Owner == account.Email).ToList();
-                if (mine.Count == 0)
-                {
-                    throw ApiError.Invalid(Messages.Forms.NoDeclarationsSavedYet);
-                }
                 List<StoredForm> found = mine.Where(f => (r.TaxYear <= 0 || f.TaxYear == r.TaxYear) && Matches(f, r.Search)).OrderByDescending(f => f.Created).ToList();
-                if (found.Count == 0)
-                {
-                    throw ApiError.Invalid(Messages.Forms.SearchCriteriaTooNarrow, nameof(r.Search));
-                }
                 int perPage = r.PerPage > 0 ? r.PerPage : found.Count;
                 return new FormsListResponse
                 {

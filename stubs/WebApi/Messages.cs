@@ -75,10 +75,6 @@ public class Messages
             new ApiMessage("FORMS.NO_DECLARATIONS_TO_LOAD_INCOME_FOR_YEAR", $"Brak rozliczeń za rok {year} dla tego Melsarela. Wpisz kwotę przychodu ręcznie i naciśnij przycisk dalej. Z funkcji 'wczytaj przychód' będziesz mógł skorzystać w przyszłym roku",
                 new Dictionary<string, object> { { "year", year } });
 
-        public static ApiMessage NoDeclarationsSavedYet { get; } = new ApiMessage("FORMS.NO_DECLARATIONS_SAVED_YET", "Nie posiadasz jeszcze deklaracji na swoim koncie.<br/>Rozlicz już teraz swój PIT korzystając z programu Melsarel.info");
-
-        public static ApiMessage SearchCriteriaTooNarrow { get; } = new ApiMessage("FORMS.SEARCH_CRITERIA_TOO_NARROW", "Nie odnaleziono deklaracji podatkowych spełniających podane kryteria.<br/>Zmień kryteria i spróbuj wyszukać jeszcze raz.");
-
         public static ApiMessage NoDeclarationsToGetTaxPayers { get; } = new ApiMessage("FORMS.NO_DECLARATIONS_TO_GET_TAX_PAYERS",
 
             "<b>Nie znaleziono deklaracji na Twoim koncie, z których można pobrać dane osobowe.</b>" + "<br/><br/>" +
