@@ -2,8 +2,8 @@
 // Password, Metadata[key]) and the Mobile controller (MobileClient, multipart photo/pdf, signed with
 // X-Token = Base64(HMAC-SHA256(PhoneAuthSecret, "timestamp:nonce")), X-Timestamp, X-Nonce). A plain
 // stand-in that answers from what it is sent: it reads no images; a document sent as text in the
-// "field = value" lines the program itself saves OCR results in is read back field by field, and
-// anything else is refused as unsupported.
+// "field = value" lines the program itself saves OCR results in is read back field by field (a
+// "FormName = ..." line names the form), and anything else is refused as unsupported.
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
 using System.Text;
@@ -25,8 +25,11 @@ public static class OcrRoutes
             {
                 IFormCollection form = await context.Request.ReadFormAsync();
                 byte[] file = await FileBytes(form.Files["File"]);
-                var response = new OcrResponse { Result = Read(file), DocumentReference = CryptHelper.Md5(new MemoryStream(file)) };
-                if (form.TryGetValue("Metadata[FormName]", out var formName) && !string.IsNullOrEmpty(formName))
+                List<OcrElement> result = Read(file);
+                var response = new OcrResponse { Result = result.Where(e => e.Field != "FormName").ToList(), DocumentReference = CryptHelper.Md5(new MemoryStream(file)) };
+                // The form's name as the document gives it ("FormName = PIT-11"), else as the metadata does.
+                string formName = result.LastOrDefault(e => e.Field == "FormName")?.Value ?? form["Metadata[FormName]"].ToString();
+                if (!string.IsNullOrEmpty(formName))
                 {
                     response.FormName = formName;
                 }
@@ -51,6 +54,8 @@ public static class OcrRoutes
                 {
                     return Results.StatusCode(401);
                 }
+                // A document it can't read is answered with an "Error" entry, which the program
+                // shows as the reason.
                 try
                 {
                     IFormCollection form = await context.Request.ReadFormAsync();
@@ -59,7 +64,7 @@ public static class OcrRoutes
                 }
                 catch (ApiError error)
                 {
-                    return Wire.Refuse(error);
+                    return Wire.Reply(new Dictionary<string, string> { ["Error"] = error.ApiMessage.Message });
                 }
             });
         }
@@ -113,6 +118,10 @@ public static class OcrRoutes
     /// </summary>
     private static List<OcrElement> Read(byte[] file)
     {
+        if (file.AsSpan().StartsWith("%PDF"u8))
+        {
+            throw ApiError.Invalid(Messages.Ocr.OcrOperationError, "File");
+        }
         string text;
         try
         {
