@@ -1,10 +1,10 @@
 // A stand-in for the program's web API: the Forms controller as FormsClient calls it. Forms uploaded
 // to an account, their payers and the e-declarations sent for them are kept and come back on the
-// list, download, tax-payer, income and status calls. An e-declaration is taken as the ministry's
-// gateway would: in processing (301) at once, then accepted (200) when its XML is well formed or
-// refused (401) when not, and the client is told over the hub. The income amounts are not read
-// out of the stored returns (the stand-in does not know each form's income field), so Income and
-// Value come back empty.
+// list, download, tax-payer, income and status calls; the payer's and partner's data and income
+// are read from the Melsarel*/Malzonek* attributes of the saved return, under what the upload names
+// them. An e-declaration is taken as the ministry's gateway would: in processing (301) at once, then
+// accepted (200) when its XML is well formed or refused (401) when not, and the client is told over
+// the hub.
 // FormsUploadRequest, TaxPayersResponse and EDeclarationStatusResponse are still kept out of
 // 006_Common's build, so those three are read and written as plain JSON of the same shape.
 using System.Globalization;
@@ -54,6 +54,8 @@ public static class FormsRoutes
             {
                 Account account = state.Caller(context);
                 CheckMd5(content, md5, "Pd3ContentBase64");
+                XElement saved = SavedReturn(Base64Helper.DecodeToString(content));
+                Dictionary<string, string> payer = Person(r["Payer"] as JObject, saved, "Melsarel"), partner = Person(r["Partner"] as JObject, saved, "Malzonek");
                 string token = (string)r["Token"];
                 StoredForm form;
                 if (string.IsNullOrEmpty(token))
@@ -72,8 +74,8 @@ public static class FormsRoutes
                 form.Md5 = md5;
                 form.Description = (string)r["Description"];
                 form.Pd3ContentBase64 = content;
-                form.Payer = r["Payer"] as JObject;
-                form.Partner = r["Partner"] as JObject;
+                form.Payer = payer;
+                form.Partner = partner;
                 return new FormsUploadResponse { Token = form.Token };
             }
         });
@@ -195,7 +197,7 @@ public static class FormsRoutes
             lock (state.Gate)
             {
                 List<StoredForm> found = PayersForms(state, state.Caller(context), r, null);
-                return new IncomeResponse { Incomes = found.Select(f => new Income { Description = f.Description, Form = f.Forms, TaxYear = f.TaxYear }).ToList() };
+                return new IncomeResponse { Incomes = found.Select(f => new Income { Description = f.Description, Form = f.Forms, TaxYear = f.TaxYear, Value = Matching(f, r).Get("Przychod") }).ToList() };
             }
         });
 
@@ -204,7 +206,7 @@ public static class FormsRoutes
             lock (state.Gate)
             {
                 StoredForm form = PayersForms(state, state.Caller(context), r, r.Forms).First();
-                return new FormAuthorizationResponse { Description = form.Description, Form = form.Forms, TaxYear = form.TaxYear, RequireCorrection = [] };
+                return new FormAuthorizationResponse { Description = form.Description, Form = form.Forms, Income = Matching(form, r).Get("Przychod"), TaxYear = form.TaxYear, RequireCorrection = [] };
             }
         });
 
@@ -215,8 +217,8 @@ public static class FormsRoutes
                 Account account = state.Caller(context);
                 var found = state.Forms.Values.Where(f => f.Owner == account.Email).OrderByDescending(f => f.Created)
                     .SelectMany(f => new[] { f.Payer, f.Partner }.Where(p => p != null).Select(p => (Form: f, Payer: p)))
-                    .Where(x => string.IsNullOrWhiteSpace(r?.Search) || new[] { "Name", "Surname", "Nip", "Pesel" }.Any(k => ((string)x.Payer[k])?.Contains(r.Search.Trim(), StringComparison.OrdinalIgnoreCase) == true))
-                    .DistinctBy(x => (string)x.Payer["Pesel"] ?? (string)x.Payer["Nip"] ?? (string)x.Payer["Name"] + " " + (string)x.Payer["Surname"])
+                    .Where(x => string.IsNullOrWhiteSpace(r?.Search) || Identity.Any(k => x.Payer.Get(k)?.Contains(r.Search.Trim(), StringComparison.OrdinalIgnoreCase) == true))
+                    .DistinctBy(x => x.Payer.Get("PESEL") ?? x.Payer.Get("NIP") ?? x.Payer.Get("PierwszeImie") + " " + x.Payer.Get("Nazwisko"))
                     .ToList();
                 if (found.Count == 0)
                 {
@@ -228,7 +230,7 @@ public static class FormsRoutes
                     {
                         x.Form.Description,
                         x.Form.TaxYear,
-                        TaxPayer = new { PierwszeImie = (string)x.Payer["Name"], Nazwisko = (string)x.Payer["Surname"], NIP = (string)x.Payer["Nip"], PESEL = (string)x.Payer["Pesel"], DataUrodzenia = BirthDate((string)x.Payer["Pesel"]) }
+                        TaxPayer = TaxPayerFields.ToDictionary(k => k, k => x.Payer.Get(k))
                     }).ToList()
                 };
             }
@@ -238,8 +240,8 @@ public static class FormsRoutes
         {
             lock (state.Gate)
             {
-                List<JObject> payers = state.Forms.Values.SelectMany(f => new[] { f.Payer, f.Partner }).Where(p => p != null).ToList();
-                return new NameAndSurnameHintsResponse { NearestNames = Nearest(payers, "Name", r?.Name), NearestSurnames = Nearest(payers, "Surname", r?.Surname) };
+                var payers = state.Forms.Values.SelectMany(f => new[] { f.Payer, f.Partner }).Where(p => p != null).ToList();
+                return new NameAndSurnameHintsResponse { NearestNames = Nearest(payers, "PierwszeImie", r?.Name), NearestSurnames = Nearest(payers, "Nazwisko", r?.Surname) };
             }
         });
     }
@@ -264,7 +266,7 @@ public static class FormsRoutes
 
     private static bool Matches(StoredForm form, string search) =>
         string.IsNullOrWhiteSpace(search) || new[] { form.Description, form.Forms }
-            .Concat(new[] { form.Payer, form.Partner }.Where(p => p != null).SelectMany(p => new[] { (string)p["Name"], (string)p["Surname"], (string)p["Nip"], (string)p["Pesel"] }))
+            .Concat(new[] { form.Payer, form.Partner }.Where(p => p != null).SelectMany(p => Identity.Select(p.Get)))
             .Any(text => text?.Contains(search.Trim(), StringComparison.OrdinalIgnoreCase) == true);
 
     /// <summary>
@@ -275,7 +277,7 @@ public static class FormsRoutes
     {
         List<StoredForm> found = state.Forms.Values
             .Where(f => f.Owner == account.Email && f.TaxYear == request.Year)
-            .Where(f => new[] { f.Payer, f.Partner }.Any(p => p != null && request.PayerMatches((string)p["Pesel"], (string)p["Nip"])))
+            .Where(f => Matching(f, request) != null)
             .Where(f => forms == null || forms.Count == 0 || (f.Forms ?? string.Empty).Split('|').Intersect(forms, StringComparer.OrdinalIgnoreCase).Any())
             .OrderByDescending(f => f.Created).ToList();
         return found.Count > 0 ? found : throw ApiError.Invalid(Messages.Forms.NoDeclarationsToLoadIncomeForYear(request.Year), "Year");
@@ -295,14 +297,14 @@ public static class FormsRoutes
     }
 
     /// <summary>Known spellings within two edits of the one asked about, closest first.</summary>
-    private static List<string> Nearest(IEnumerable<JObject> payers, string key, string asked)
+    private static List<string> Nearest(IEnumerable<Dictionary<string, string>> payers, string key, string asked)
     {
         if (string.IsNullOrWhiteSpace(asked))
         {
             return [];
         }
         string wanted = asked.Trim().ToUpperInvariant();
-        return payers.Select(p => ((string)p[key])?.Trim()).Where(n => !string.IsNullOrEmpty(n)).DistinctBy(n => n.ToUpperInvariant())
+        return payers.Select(p => p.Get(key)?.Trim()).Where(n => !string.IsNullOrEmpty(n)).DistinctBy(n => n.ToUpperInvariant())
             .Select(n => (Name: n, Distance: Distance(n.ToUpperInvariant(), wanted))).Where(x => x.Distance <= 2)
             .OrderBy(x => x.Distance).ThenBy(x => x.Name, StringComparer.Ordinal).Select(x => x.Name).Take(5).ToList();
     }
@@ -321,6 +323,53 @@ public static class FormsRoutes
             previous = current;
         }
         return previous[b.Length];
+    }
+
+    private static readonly string[] Identity = ["PierwszeImie", "Nazwisko", "NIP", "PESEL"];
+
+    private static readonly string[] TaxPayerFields = ["PierwszeImie", "Nazwisko", "NIP", "PESEL", "DataUrodzenia", "Kraj", "Wojewodztwo", "Powiat", "Gmina", "Ulica", "NrDomu", "NrLokalu", "Miejscowosc", "KodPocztowy", "Poczta", "Email", "Telefon", "UrzadSkarbowy"];
+
+    private static string Get(this Dictionary<string, string> person, string key) => person != null && person.TryGetValue(key, out string value) && !string.IsNullOrEmpty(value) ? value : null;
+
+    /// <summary>The payer, else the partner, the request asks about.</summary>
+    private static Dictionary<string, string> Matching(StoredForm form, IncomeRequest request) =>
+        new[] { form.Payer, form.Partner }.FirstOrDefault(p => p != null && request.PayerMatches(p.Get("PESEL"), p.Get("NIP")));
+
+    /// <summary>The form in the saved return that carries the payer's attributes, if it is XML.</summary>
+    private static XElement SavedReturn(string pd3)
+    {
+        try
+        {
+            return XDocument.Parse(pd3).Descendants().FirstOrDefault(e => e.Attribute("MelsarelPESEL") != null || e.Attribute("MelsarelNIP") != null);
+        }
+        catch (System.Xml.XmlException)
+        {
+            return null;
+        }
+    }
+
+    /// <summary>
+    /// One person from the return's attributes of that prefix (MelsarelImie becomes PierwszeImie),
+    /// with what the upload names them over it; none when neither says who it is.
+    /// </summary>
+    private static Dictionary<string, string> Person(JObject named, XElement saved, string prefix)
+    {
+        Dictionary<string, string> person = saved?.Attributes().Where(a => a.Name.LocalName.StartsWith(prefix) && a.Value.Length > 0)
+            .ToDictionary(a => a.Name.LocalName[prefix.Length..] is "Imie" ? "PierwszeImie" : a.Name.LocalName[prefix.Length..], a => a.Value) ?? [];
+        foreach ((string key, string wire) in new[] { ("PierwszeImie", "Name"), ("Nazwisko", "Surname"), ("NIP", "Nip"), ("PESEL", "Pesel") })
+        {
+            if ((string)named?[wire] is { Length: > 0 } value)
+            {
+                person[key] = value;
+            }
+        }
+        if (Identity.All(k => person.Get(k) == null))
+        {
+            return null;
+        }
+        person["DataUrodzenia"] = DateTime.TryParseExact(person.Get("DataUrodzenia"), ["dd-MM-yyyy", "dd.MM.yyyy", "yyyy-MM-dd", "d-M-yyyy", "d.M.yyyy"], CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime date)
+            ? date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : BirthDate(person.Get("PESEL"));
+        return person;
     }
 
     private static FormDto ToDto(StoredForm form) => new()
