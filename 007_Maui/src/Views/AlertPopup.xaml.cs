@@ -1,7 +1,6 @@
 using ApplicationLogic;
 using ApplicationLogic.Enums;
 using ApplicationLogic.Interfaces;
-using CommunityToolkit.Maui.Animations;
 using CommunityToolkit.Maui.Views;
 using CommunityToolkit.Mvvm.Input;
 
