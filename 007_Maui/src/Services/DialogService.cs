@@ -7,6 +7,7 @@ using CommunityToolkit.Maui.Views;
 using Maui.Abstraction;
 using Maui.Resources.Translations.Status;
 using Microsoft.Maui.Graphics;
+using Font = Microsoft.Maui.Font;
 using System.Globalization;
 
 namespace Maui.Services;

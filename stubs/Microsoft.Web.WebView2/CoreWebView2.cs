@@ -1,0 +1,129 @@
+// Stand-in for WebView2 (Microsoft.Web.WebView2.Core; not served here, Windows only). There is no browser engine
+// behind it: Navigate announces the navigation to the NavigationStarting handlers and records where the view is;
+// requests and cookies are only what is handed to it.
+using Windows.Foundation;
+
+namespace Microsoft.Web.WebView2.Core;
+
+public class CoreWebView2Environment
+{
+	public string? BrowserExecutableFolder { get; private init; }
+	public string? UserDataFolder { get; private init; }
+
+	public static Task<CoreWebView2Environment> CreateWithOptionsAsync(string? browserExecutableFolder, string? userDataFolder, CoreWebView2EnvironmentOptions? options)
+		=> Task.FromResult(new CoreWebView2Environment { BrowserExecutableFolder = browserExecutableFolder, UserDataFolder = userDataFolder });
+}
+
+public class CoreWebView2EnvironmentOptions
+{
+}
+
+public enum CoreWebView2WebResourceContext
+{
+	All = 0,
+	Document = 1,
+	Stylesheet = 2,
+	Image = 3,
+	Script = 10,
+	XmlHttpRequest = 11,
+	Fetch = 12,
+}
+
+public class CoreWebView2
+{
+	readonly List<(string Uri, CoreWebView2WebResourceContext Context)> filters = [];
+
+	public CoreWebView2(CoreWebView2Environment environment) => Environment = environment;
+
+	public CoreWebView2Environment Environment { get; }
+
+	/// <summary>The address of the last navigation that went ahead.</summary>
+	public string Source { get; private set; } = "about:blank";
+
+	public CoreWebView2CookieManager CookieManager { get; } = new();
+
+	public event TypedEventHandler<CoreWebView2, CoreWebView2NavigationStartingEventArgs>? NavigationStarting;
+
+	public event TypedEventHandler<CoreWebView2, CoreWebView2WebResourceRequestedEventArgs>? WebResourceRequested;
+
+	public void AddWebResourceRequestedFilter(string uri, CoreWebView2WebResourceContext resourceContext) => filters.Add((uri, resourceContext));
+
+	public void Navigate(string uri)
+	{
+		var args = new CoreWebView2NavigationStartingEventArgs(uri);
+		NavigationStarting?.Invoke(this, args);
+		if (!args.Cancel)
+			Source = uri;
+	}
+
+	/// <summary>Hands a request the page makes to the WebResourceRequested handlers when it matches a filter
+	/// (a trailing * matches any rest).</summary>
+	public void OnWebResourceRequested(CoreWebView2WebResourceRequest request, CoreWebView2WebResourceContext context)
+	{
+		if (filters.Any(f => (f.Context == CoreWebView2WebResourceContext.All || f.Context == context) && Matches(f.Uri, request.Uri)))
+			WebResourceRequested?.Invoke(this, new CoreWebView2WebResourceRequestedEventArgs(request, context));
+	}
+
+	static bool Matches(string filter, string uri)
+		=> filter.EndsWith('*') ? uri.StartsWith(filter[..^1], StringComparison.OrdinalIgnoreCase) : string.Equals(filter, uri, StringComparison.OrdinalIgnoreCase);
+}
+
+public class CoreWebView2NavigationStartingEventArgs(string uri) : EventArgs
+{
+	public string Uri { get; } = uri;
+	public bool Cancel { get; set; }
+}
+
+public class CoreWebView2WebResourceRequestedEventArgs(CoreWebView2WebResourceRequest request, CoreWebView2WebResourceContext resourceContext) : EventArgs
+{
+	public CoreWebView2WebResourceRequest Request { get; } = request;
+	public CoreWebView2WebResourceContext ResourceContext { get; } = resourceContext;
+}
+
+public class CoreWebView2WebResourceRequest(string uri, string method = "GET")
+{
+	public string Uri { get; set; } = uri;
+	public string Method { get; set; } = method;
+	public CoreWebView2HttpRequestHeaders Headers { get; } = new();
+}
+
+public class CoreWebView2HttpRequestHeaders
+{
+	readonly Dictionary<string, string> headers = new(StringComparer.OrdinalIgnoreCase);
+
+	public bool Contains(string name) => headers.ContainsKey(name);
+
+	public string GetHeader(string name) => headers[name];
+
+	public void SetHeader(string name, string value) => headers[name] = value;
+}
+
+public class CoreWebView2Cookie(string name, string value, string domain, string path)
+{
+	public string Name { get; } = name;
+	public string Value { get; set; } = value;
+	public string Domain { get; } = domain;
+	public string Path { get; } = path;
+}
+
+public class CoreWebView2CookieManager
+{
+	readonly List<CoreWebView2Cookie> cookies = [];
+
+	public void AddOrUpdateCookie(CoreWebView2Cookie cookie)
+	{
+		cookies.RemoveAll(c => c.Name == cookie.Name && c.Domain == cookie.Domain && c.Path == cookie.Path);
+		cookies.Add(cookie);
+	}
+
+	/// <summary>The cookies whose domain and path cover the address.</summary>
+	public Task<IReadOnlyList<CoreWebView2Cookie>> GetCookiesAsync(string uri)
+	{
+		var target = new Uri(uri);
+		IReadOnlyList<CoreWebView2Cookie> result = cookies
+			.Where(c => target.Host.EndsWith(c.Domain.TrimStart('.'), StringComparison.OrdinalIgnoreCase)
+				&& target.AbsolutePath.StartsWith(c.Path, StringComparison.Ordinal))
+			.ToList();
+		return Task.FromResult(result);
+	}
+}
