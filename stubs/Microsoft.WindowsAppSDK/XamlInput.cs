@@ -67,7 +67,6 @@ public class FocusManagerGotFocusEventArgs(DependencyObject newFocusedElement) :
 public static class FocusManager
 {
 	static readonly Dictionary<XamlRoot, DependencyObject> focused = [];
-	static readonly object noRoot = new();
 	static DependencyObject? focusedWithoutRoot;
 
 	public static event EventHandler<FocusManagerGotFocusEventArgs>? GotFocus;
