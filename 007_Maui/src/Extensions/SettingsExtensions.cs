@@ -1,5 +1,6 @@
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
+using Maui.Settings;
 
 namespace Maui.Extensions;
 
@@ -25,11 +26,12 @@ public static class SettingsExtensions
     /// Gets a settings object populated from configuration.
     /// </summary>
     public static TSettings GetSettings<TSettings>(this ConfigurationManager configuration)
-        where TSettings : class, new()
+        where TSettings : class
     {
         // For example, a LoggingSettings type reads the "Logging" section.
         var section = configuration.GetSection(GetSectionName<TSettings>());
-        return BindSection<TSettings>(section);
+        // Get, not BindSection: settings classes with required members have no new() to satisfy.
+        return section.Get<TSettings>()!;
     }
 
     /// <summary>
