@@ -2,6 +2,8 @@ namespace Maui.Resources.Styles;
 
 public partial class LoginDesktop
 {
+	partial void AddLoginSubmitTemplate() => this["LoginSubmitTemplate"] = new global::Microsoft.Maui.Controls.ControlTemplate(CreateLoginSubmitTemplateContent);
+
 	/// <summary>
 	/// Builds the login submit template: a button bound to the templated parent's Text and Command,
 	/// overlaid by a spinner shown while that command runs.

@@ -6,6 +6,12 @@ namespace Maui.Resources.Styles {
         /// </summary>
         public LoginDesktop() {
             InitializeComponent();
+            AddLoginSubmitTemplate();
         }
+
+        /// <summary>
+        /// Adds LoginSubmitTemplate, whose content is built in code (Login.Desktop.cs).
+        /// </summary>
+        partial void AddLoginSubmitTemplate();
     }
 }
