@@ -110,6 +110,11 @@ namespace Maui.Resources.Translations {
                 return ResourceManager.GetString("Field", resourceCulture);
             }
         }
+        public static string FixPhoto {
+            get {
+                return ResourceManager.GetString("FixPhoto", resourceCulture);
+            }
+        }
         public static string IncomeHelpText {
             get {
                 return ResourceManager.GetString("IncomeHelpText", resourceCulture);
