@@ -6,6 +6,7 @@ using GlobalLoadingPopupOptions = Maui.Views.GlobalLoadingPopupOptions;
 
 namespace Tests.Maui;
 
+[Collection("Maui app")] // Application.Current is one for the process
 public class PopupTests
 {
 	[Fact]
