@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Starts the stand-in servers (web API on 127.0.0.1:5080, the ministry's gate on 127.0.0.1:5081)
+# and the app through the host stand-in in this terminal. Server logs (with the mailed codes) go to
+# $LOGS (default /tmp/pitpro-logs).
+set -euo pipefail
+cd "$(dirname "$0")/.."
+LOGS=${LOGS:-/tmp/pitpro-logs}
+mkdir -p "$LOGS"
+dotnet build PitPro.sln -v q -nologo -clp:NoSummary >"$LOGS/build.log" || { tail -20 "$LOGS/build.log"; exit 1; }
+dotnet run --no-build --project stubs/WebApi -- --urls http://127.0.0.1:5080 >"$LOGS/webapi.log" 2>&1 &
+web=$!
+dotnet run --no-build --project stubs/GateServer -- --urls http://127.0.0.1:5081 >"$LOGS/gate.log" 2>&1 &
+gate=$!
+trap 'kill $web $gate 2>/dev/null' EXIT
+echo "servers: web API http://127.0.0.1:5080, gate http://127.0.0.1:5081 (logs in $LOGS)"
+dotnet run --no-build --project stubs/Host -- "${APPDATA_DIR:-$HOME/.local/share/PitPro}"
