@@ -196,7 +196,7 @@ namespace Model
 			currentModelClass = current ?? throw new System.NullReferenceException("Setting null to CurrentModelClass is not allowed.");
 
 			// In Wizard mode a form page may only be current when its form is in the listed forms.
-			if (ApplicationMode == ApplicationMode.Wizard && currentModelClass.GetElementType() == ElementType.PageInForm
+			if (ApplicationMode == ApplicationMode.Wizard && currentModelClass.GetElementType() == ElementType.Page
 			    && !forms.PitList.Contains((currentModelClass as IPage).Parent))
 				throw new System.Exception("Incorrect model state (Wizard,Page,FormCollection!Form.Page)");
 		}
@@ -236,7 +236,7 @@ namespace Model
 			if (ending.SafetyScreen.Enabled) return 85;
 			if (ending.ChooseWay.Enabled) return 80;
 			if (ending.Opp.Enabled) return 75;
-			if (ending.FormValidate.Enabled && currentModelClass.GetElementType() == ElementType.ErrorDialog) return 70;
+			if (ending.FormValidate.Enabled && currentModelClass.GetElementType() == ElementType.FormValidate) return 70;
 			switch (ApplicationMode)
 			{
 				case ApplicationMode.ActiveForm:
@@ -340,7 +340,7 @@ namespace Model
 			
 			writer.WriteAttributeString("cMC", cMC.ToString());
 
-			if (cMC == ElementType.PageInForm)
+			if (cMC == ElementType.Page)
 			{
 				var page = GetCurrentModelClassAs<APage>();
 				var parent = page.Parent;
@@ -358,7 +358,7 @@ namespace Model
 				writer.WriteAttributeString("Page", Page.ToString());
 				
 			}
-			else if (cMC == ElementType.WizardBaseForm)
+			else if (cMC == ElementType.WizardFormInput)
 			{
 				var wizardFormPage = GetCurrentModelClassAs<WizardFormPage>();
 				
@@ -374,7 +374,7 @@ namespace Model
 					writer.WriteAttributeString("Rodzaj", wizardFormPage.Rodzaj.ToString());
 				}
 				
-			}else if (cMC == ElementType.WizardQuestions || cMC == ElementType.Question)
+			}else if (cMC == ElementType.Wizard || cMC == ElementType.OcrPage)
 			{
 				var questionForm = GetCurrentModelClassAs<AQuestionForm>();
 				var parent = questionForm.Parent;
@@ -416,19 +416,19 @@ namespace Model
 			int wizardIndex = 0;
 			int IQuestionForm = 0;
 			Rodzaj rodzaj = Rodzaj.PIT;
-			if (cMC == ElementType.PageInForm)
+			if (cMC == ElementType.Page)
 			{
 				// A missing or non-numeric attribute throws here. The indexes are only checked
 				// against the lists later.
 				form = int.Parse(reader.GetAttribute("Form"));
 				page = int.Parse(reader.GetAttribute("Page"));
 			}
-			else if (cMC == ElementType.WizardBaseForm)
+			else if (cMC == ElementType.WizardFormInput)
 			{
 				int.TryParse(reader.GetAttribute("Form"),out form);
 				Enum.TryParse(reader.GetAttribute("Rodzaj"),out rodzaj);
 			}
-			else if (cMC == ElementType.WizardQuestions || cMC == ElementType.Question)
+			else if (cMC == ElementType.Wizard || cMC == ElementType.OcrPage)
 			{
 				if (!int.TryParse(reader.GetAttribute("Wizard"), out wizardIndex) ||
 				    !int.TryParse(reader.GetAttribute("Question"),out IQuestionForm) || wizardIndex < 0 || IQuestionForm < 0)
@@ -466,21 +466,21 @@ namespace Model
 							}
 
 							// Wizard - FormSelector
-							case ElementType.Form:
+							case ElementType.FormSelector:
 							{
 								SetCurrentModelClass(((WizardAF)wizard).formSelector);
 								break;
 							}
 
 							// Wizard - SubFormSelector
-							case ElementType.SubForm:
+							case ElementType.SubFormSelector:
 							{
 								SetCurrentModelClass(((WizardAF)wizard).subFormSelector);
 								break;
 							}
 
 							// Forms - Page
-							case ElementType.PageInForm:
+							case ElementType.Page:
 							{
 								try
 								{
@@ -497,7 +497,7 @@ namespace Model
 							}
 
 							// WizardForm - Page
-							case ElementType.WizardBaseForm:
+							case ElementType.WizardFormInput:
 							{
 								try
 								{
@@ -520,8 +520,8 @@ namespace Model
 							}
 
 							// WizardManual - Wizard - Question
-							case ElementType.WizardQuestions:
-							case ElementType.Question:
+							case ElementType.Wizard:
+							case ElementType.OcrPage:
 							{
 								// The indexes are not range-checked, so a stale index throws.
 								SetCurrentModelClass(((WizardWizard)wizard).wizards[wizardIndex].questionForms[IQuestionForm]);
@@ -529,7 +529,7 @@ namespace Model
 							}
 
 							// Wizard - Dane osobowe
-							case ElementType.DaneOsobowe:
+							case ElementType.TaxPayerWizard:
 							{
 								var danoosob = (Wizard_Dane_osobowe) ((WizardWizard)wizard).wizards.FirstOrDefault(w => w is Wizard_Dane_osobowe);
 								if(danoosob is not null)

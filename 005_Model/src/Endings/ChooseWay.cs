@@ -58,7 +58,7 @@ public class ChooseWay : IChooseWay
 
     public ElementType GetElementType()
     {
-        return ElementType.FDM166;
+        return ElementType.ChooseWay;
     }
 
     /// <summary>

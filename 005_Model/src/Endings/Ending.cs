@@ -77,7 +77,7 @@ public class Ending : IEndingMenu
         return UltimateEnd;
     }
 
-    public MenuElement MenuElement => MenuElement.Ending;
+    public MenuElement MenuElement => MenuElement.Third;
     public bool Enabled => ((IMenu)AFModel.Forms).Enabled;
     public bool Clicked => Elements.Contains(AFModel.GetCurrentModelClass());
 

@@ -173,7 +173,7 @@ public class FormValidate : IFormValidate
         ending.EndingLeft();
     }
 
-    public ElementType GetElementType() => ElementType.FDM160;
+    public ElementType GetElementType() => ElementType.FormValidate;
     public void EnableEdit()
     {
         ending.Opp.Enabled = false;

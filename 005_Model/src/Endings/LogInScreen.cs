@@ -26,7 +26,7 @@ public class LogInScreen : ILogInScreen
         return [];
     }
 
-    public ElementType GetElementType() => ElementType.FDM162;
+    public ElementType GetElementType() => ElementType.LogInScreen;
     /// <summary>
     /// When the user is not logged in, later steps are locked again and the "logged" message is
     /// returned.

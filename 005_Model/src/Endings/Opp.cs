@@ -27,7 +27,7 @@ public class Opp : IOppScreen, IOpp
         return ending.AFModel.forms.GetPercentValues();
     }
 
-    public ElementType GetElementType() => ElementType.FDM161;
+    public ElementType GetElementType() => ElementType.Opp;
     /// <summary>
     /// USCONTENT mode has no choice step, so sending is chosen immediately.
     /// </summary>

@@ -21,7 +21,7 @@ public class SafetyScreen : ISafetyScreen
 
     public ElementType GetElementType()
     {
-        return ElementType.FDM163;
+        return ElementType.SafetyScreen;
     }
 
     /// <summary>

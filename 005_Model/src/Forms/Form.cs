@@ -269,13 +269,13 @@ public class Form : IFormsMenu {
         }
     }
 
-    public MenuElement MenuElement => MenuElement.Forms;
+    public MenuElement MenuElement => MenuElement.Second;
 
     public bool Enabled { get; set; } = false;
 
     public bool Clicked {
         get {
-            return parent.GetCurrentModelClass().GetElementType() == ElementType.FormsFirstStep;
+            return parent.GetCurrentModelClass().GetElementType() == ElementType.Page;
         }
     }
 

@@ -507,7 +507,7 @@ namespace Model.Forms
         public override bool Enabled => true;
         public override bool Clicked => this.APitClicked(this._form.parent);
 
-        public override IReadOnlyList<Navigation.IAcSubElement> GetAcSubElements() => _pages;
+        public override IReadOnlyList<Common.Navigation.IAcSubElement> GetAcSubElements() => _pages;
 
         public override string P_1 {
         get { return _p_1;} set{_p_1 = value;} }

@@ -347,7 +347,7 @@ namespace Model.Forms
 				return  _p_101 ;
 				// A two-argument IIF is assumed to contribute nothing when its condition is false;
 				// the form compares with itself and is skipped.
-				return _internalCache[114] = new NullableDecimal(FieldType.Integer, MIN(IIF(P_rodzaj==Rodzaj.melsarel, _form._PIT_37._PIT_D.P_B1_DoPit28melsarela+_form._PIT_36._PIT_D.P_B1_DoPit28melsarela, _form._PIT_37._PIT_D.P_B1_DoPit28malzonka+_form._PIT_36._PIT_D.P_B1_DoPit28malzonka)+_PIT_D.P_B1_DoPit28melsarela+IIF(!(_form._PIT_28[0].P_rodzaj==P_rodzaj), _form._PIT_28[0]._PIT_D.P_B1_DoPit28malzonka)+IIF(!(_form._PIT_28[1].P_rodzaj==P_rodzaj), _form._PIT_28[1]._PIT_D.P_B1_DoPit28malzonka)+IIF(P_263_MalzonekInne, P_265_KwotaB1malzonka), P_100));
+				return _internalCache[114] = new NullableDecimal(FieldType.Integer, MIN(IIF(P_rodzaj==Rodzaj.Melsarel, _form._PIT_37._PIT_D.P_B1_DoPit28melsarela+_form._PIT_36._PIT_D.P_B1_DoPit28melsarela, _form._PIT_37._PIT_D.P_B1_DoPit28malzonka+_form._PIT_36._PIT_D.P_B1_DoPit28malzonka)+_PIT_D.P_B1_DoPit28melsarela+IIF(!(_form._PIT_28[0].P_rodzaj==P_rodzaj), _form._PIT_28[0]._PIT_D.P_B1_DoPit28malzonka)+IIF(!(_form._PIT_28[1].P_rodzaj==P_rodzaj), _form._PIT_28[1]._PIT_D.P_B1_DoPit28malzonka)+IIF(P_263_MalzonekInne, P_265_KwotaB1malzonka), P_100));
 			}
 			set { _p_101 = value; }
 		}
@@ -377,7 +377,7 @@ namespace Model.Forms
 				return _internalCache[116];
 				if ( _p_103.hasValue || !String.IsNullOrEmpty(_p_103.text) )
 				return  _p_103 ;
-				return _internalCache[116] = new NullableDecimal(FieldType.Integer, MIN(IIF(P_rodzaj==Rodzaj.melsarel, _form._PIT_37._PIT_D.P_B3_DoPit28melsarela+_form._PIT_36._PIT_D.P_B3_DoPit28melsarela, _form._PIT_37._PIT_D.P_B3_DoPit28malzonka+_form._PIT_36._PIT_D.P_B3_DoPit28malzonka)+_PIT_D.P_B3_DoPit28melsarela+IIF(!(_form._PIT_28[0].P_rodzaj==P_rodzaj), _form._PIT_28[0]._PIT_D.P_B3_DoPit28malzonka)+IIF(!(_form._PIT_28[1].P_rodzaj==P_rodzaj), _form._PIT_28[1]._PIT_D.P_B3_DoPit28malzonka)+IIF(P_263_MalzonekInne, P_265_KwotaB3malzonka), P_102));
+				return _internalCache[116] = new NullableDecimal(FieldType.Integer, MIN(IIF(P_rodzaj==Rodzaj.Melsarel, _form._PIT_37._PIT_D.P_B3_DoPit28melsarela+_form._PIT_36._PIT_D.P_B3_DoPit28melsarela, _form._PIT_37._PIT_D.P_B3_DoPit28malzonka+_form._PIT_36._PIT_D.P_B3_DoPit28malzonka)+_PIT_D.P_B3_DoPit28melsarela+IIF(!(_form._PIT_28[0].P_rodzaj==P_rodzaj), _form._PIT_28[0]._PIT_D.P_B3_DoPit28malzonka)+IIF(!(_form._PIT_28[1].P_rodzaj==P_rodzaj), _form._PIT_28[1]._PIT_D.P_B3_DoPit28malzonka)+IIF(P_263_MalzonekInne, P_265_KwotaB3malzonka), P_102));
 			}
 			set { _p_103 = value; }
 		}

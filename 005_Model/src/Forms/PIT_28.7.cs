@@ -285,7 +285,7 @@ namespace Model.Forms
 				if (_internalCache.ContainsKey(235)) return _internalCache[235]; if (this._p_231.hasValue || !String.IsNullOrEmpty(this._p_231.text)) return this._p_231;
 				// The carried amount is the lower of the gathered related-return amounts and
 				// P_230, so it can never exceed the tax remaining after prepayments.
-				return (_internalCache[235]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.MIN(APit.IIF(this.P_rodzaj==Common.Forms.Rodzaj.Melsarela,this._form._PIT_37._PIT_D.P_C2_DoPit28melsarela+this._form._PIT_36._PIT_D.P_C2_DoPit28melsarela,this._form._PIT_37._PIT_D.P_C2_DoPit28malzonka+this._form._PIT_36._PIT_D.P_C2_DoPit28malzonka)+this._PIT_D.P_C2_DoPit28melsarela+APit.IIF(this._form._PIT_28[0].P_rodzaj!=this.P_rodzaj,this._form._PIT_28[0]._PIT_D.P_C2_DoPit28malzonka)+APit.IIF(this._form._PIT_28[1].P_rodzaj!=this.P_rodzaj,this._form._PIT_28[1]._PIT_D.P_C2_DoPit28malzonka)+APit.IIF(this.P_263_MalzonekInne,this.P_265_KwotaC2malzonka),this.P_230)));
+				return (_internalCache[235]=new NullableDecimal(Common.Forms.FieldType.Integer,APit.MIN(APit.IIF(this.P_rodzaj==Common.Forms.Rodzaj.Melsarel,this._form._PIT_37._PIT_D.P_C2_DoPit28melsarela+this._form._PIT_36._PIT_D.P_C2_DoPit28melsarela,this._form._PIT_37._PIT_D.P_C2_DoPit28malzonka+this._form._PIT_36._PIT_D.P_C2_DoPit28malzonka)+this._PIT_D.P_C2_DoPit28melsarela+APit.IIF(this._form._PIT_28[0].P_rodzaj!=this.P_rodzaj,this._form._PIT_28[0]._PIT_D.P_C2_DoPit28malzonka)+APit.IIF(this._form._PIT_28[1].P_rodzaj!=this.P_rodzaj,this._form._PIT_28[1]._PIT_D.P_C2_DoPit28malzonka)+APit.IIF(this.P_263_MalzonekInne,this.P_265_KwotaC2malzonka),this.P_230)));
 			}
 			set
 			{

@@ -365,15 +365,8 @@ namespace Model.Forms {
 		/// the _field_p_235_1.._3 display entries below, so renumbering a member breaks that
 		/// pairing.
 		/// </summary>
-		public enum P_235_radio {
-			AllDatesOnTheSameDate1 = 1,
-			AllDatesOnTheSameDate2 = 2,
-			AllDatesOnTheSameDate3 = 3,
-		}
 		/// <summary>
-		/// new P_235_radio() yields the enum's default value 0. The named members start at 1, so
-		/// until a choice is assigned this field holds a value that matches none of
-		/// AllDatesOnTheSameDate1..3.
+		/// new P_235_radio() yields None (0) until a choice is assigned.
 		/// </summary>
 		internal P_235_radio _p_235 = new P_235_radio();
 
@@ -720,13 +713,13 @@ namespace Model.Forms {
 		/// Fields 246 to 252 all share the range Min 0, Max 5. Keep the seven entries identical
 		/// when one range changes.
 		/// </summary>
-		internal static FieldDisplay _field_p_246 = new FieldDisplay() { Min = 0, Max = 5 };
-		internal static FieldDisplay _field_p_247 = new FieldDisplay() { Min = 0, Max = 5 };
-		internal static FieldDisplay _field_p_248 = new FieldDisplay() { Min = 0, Max = 5 };
-		internal static FieldDisplay _field_p_249 = new FieldDisplay() { Min = 0, Max = 5 };
-		internal static FieldDisplay _field_p_250 = new FieldDisplay() { Min = 0, Max = 5 };
-		internal static FieldDisplay _field_p_251 = new FieldDisplay() { Min = 0, Max = 5 };
-		internal static FieldDisplay _field_p_252 = new FieldDisplay() { Min = 0, Max = 5 };
+		internal static FieldDisplay _field_p_246 = new FieldDisplay() { MinInclusive = 0, MaxInclusive = 5 };
+		internal static FieldDisplay _field_p_247 = new FieldDisplay() { MinInclusive = 0, MaxInclusive = 5 };
+		internal static FieldDisplay _field_p_248 = new FieldDisplay() { MinInclusive = 0, MaxInclusive = 5 };
+		internal static FieldDisplay _field_p_249 = new FieldDisplay() { MinInclusive = 0, MaxInclusive = 5 };
+		internal static FieldDisplay _field_p_250 = new FieldDisplay() { MinInclusive = 0, MaxInclusive = 5 };
+		internal static FieldDisplay _field_p_251 = new FieldDisplay() { MinInclusive = 0, MaxInclusive = 5 };
+		internal static FieldDisplay _field_p_252 = new FieldDisplay() { MinInclusive = 0, MaxInclusive = 5 };
 		internal static FieldDisplay _field_p_253 = new FieldDisplay();
 		/// <summary>
 		/// Fields 253 and 255 each have a second _p descriptor beside the main one.

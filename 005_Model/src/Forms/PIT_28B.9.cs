@@ -449,17 +449,5 @@ namespace Model.Forms
                 yield return "Pole C.2.47 liczy się samo w oparciu o dane wpisane w pola C.2.9, C.2.28. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
 
-        /// <summary>
-        /// Private codes for missing-value cases. None of the validators shown here refer to them.
-        /// </summary>
-        private enum Error
-        {
-            MissingValue_6,
-            MissingValue_C7,
-            MissingValue_C8,
-            MissingValue_C9,
-            MissingValue_C10,
-            MissingValue_C29
-        }
     }
 }

@@ -313,7 +313,7 @@ namespace Model.Forms
                 case "31":
                 case "2":
                     {
-                        ISubWizard curr_f2 = new TaxPayerSubWizard(_parent, Rodzaj.Malżonek, _parent._form.parent.wizard);
+                        ISubWizard curr_f2 = new TaxPayerSubWizard(_parent, Rodzaj.Malzonek, _parent._form.parent.wizard);
                         _parent._form.parent.SetCurrentSubWizardClass(curr_f2);
                     }
                     break;

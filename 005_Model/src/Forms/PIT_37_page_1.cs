@@ -328,10 +328,10 @@ public class PIT_37_page_1 : Common.Forms.APage
         Common.Wizards.ISubWizard? cls = field switch
         {
             "10" or "20" or "11" or "21" or "12" or "13" or "14" or "15" or "16" or "17" or "18" or "19" or "1" or "6" =>
-                    new Model.SubWizards.TaxPayerSubWizard(_parent, Common.Forms.Rodzaj.melsarel, _parent._form.parent.wizard),
+                    new Model.SubWizards.TaxPayerSubWizard(_parent, Common.Forms.Rodzaj.Melsarel, _parent._form.parent.wizard),
         
             "30" or "31" or "22" or "32" or "23" or "33" or "24" or "25" or "26" or "27" or "28" or "29" or "2" =>
-                    new Model.SubWizards.TaxPayerSubWizard(_parent, Common.Forms.Rodzaj.małżonek, _parent._form.parent.wizard),
+                    new Model.SubWizards.TaxPayerSubWizard(_parent, Common.Forms.Rodzaj.Malzonek, _parent._form.parent.wizard),
 
                 "5" => new Model.WizardsWizard.Wizard_SubWizardRokRozliczenia(_parent._form.parent.wizard),
             

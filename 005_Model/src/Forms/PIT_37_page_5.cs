@@ -74,7 +74,7 @@ public class PIT_37_page_5 : APage
         // Only 167 and 168 open a sub-wizard; other fields throw.
         ISubWizard subWizard = field switch
         {
-            "167" or "168" => new SubWizards.TaxPayerSubWizard(_parent, Rodzaj.melsarel, _parent._form.parent.wizard),
+            "167" or "168" => new SubWizards.TaxPayerSubWizard(_parent, Rodzaj.Melsarel, _parent._form.parent.wizard),
             _ => throw new FieldNotFoundException(field, this)
         };
         _parent._form.parent.SetCurrentSubWizardClass(subWizard);

@@ -15,7 +15,7 @@ namespace Model.Forms
 
 #pragma warning disable CS0649
         private InternalCache26 _internalCache;
-        public Common.Forms.Form _form;
+        public Model.Forms.Form _form;
 
         internal string _p_6_user;
         internal NullableDecimal _p_6;
@@ -145,7 +145,7 @@ namespace Model.Forms
         /// Each instance owns one page. The parent is needed at once, because P_1 to P_5 read the
         /// person's data from it.
         /// </summary>
-        public PIT_M(Common.Forms.Form form, APit parent)
+        public PIT_M(Model.Forms.Form form, APit parent)
         {
             _form = form;
             _exists = true;

@@ -121,7 +121,7 @@ namespace Model.Forms
 
 		public readonly byte PITWOT_WariantFormularza = 1;
 
-		public override IReadOnlyList<Navigation.IAcSubElement> GetAcSubElements() => _pages;
+		public override IReadOnlyList<Common.Navigation.IAcSubElement> GetAcSubElements() => _pages;
 
 		public override string P_1
 		{

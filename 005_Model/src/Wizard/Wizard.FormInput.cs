@@ -80,7 +80,7 @@ namespace Model.Wizard
 		public bool GreenTick => (_page as IAcSubElement).GreenTick;
 
 		/// <inheritdoc />
-		public ElementType GetElementType() => ElementType.AddWniosek;
+		public ElementType GetElementType() => ElementType.WizardFormInput;
 
 		/// <inheritdoc />
 		public bool NextAvailable => true;

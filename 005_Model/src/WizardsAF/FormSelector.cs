@@ -223,7 +223,7 @@ namespace Model.WizardsAF
         #region IElement
         public ElementType GetElementType()
         {
-            return ElementType.NavigationWizard;
+            return ElementType.FormSelector;
         }
 
         /// <summary>

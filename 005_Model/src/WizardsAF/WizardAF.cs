@@ -39,7 +39,7 @@ namespace Model.WizardsAF
             this.subFormSelector = new SubFormSelector(this);
         }
 
-        const MenuElement menuElement = MenuElement.WizardAF;
+        const MenuElement menuElement = MenuElement.First;
         public MenuElement MenuElement => WizardAF.menuElement;
 
         public bool Enabled => true;

@@ -270,7 +270,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapperRead(
                             () => _wizard._p_PIT_36.P_208,
                             PIT_36._field_p_208.Help),
-                        Rodzaj.MELSAREL, "SPOŁECZNE",
+                        Rodzaj.Melsarel, "SPOŁECZNE",
                         new BoolWrapperRead(
                             () => _wizard._p_PIT_36.P_59,
                             () => _wizard._p_PIT_36.P_59_Validate(),
@@ -285,7 +285,7 @@ namespace Model.WizardsWizard
                     break;
                 // This mirrors the taxpayer branch, with every field moved to its spouse
                 // counterpart: 209 in place of 208, P_60/P_66 in place of P_59/P_65, and
-                // P_68_51_Zwolnienie in place of P_67_50_Zwolnienie. Rodzaj.MALZONEK marks the
+                // P_68_51_Zwolnienie in place of P_67_50_Zwolnienie. Rodzaj.Malzonek marks the
                 // subject. Any change to one branch needs the matching change in the other.
                 case "SpoleczneMalzonek:209":
                     _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardSpoleczneZdrowotne(
@@ -322,7 +322,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapperRead(
                             () => _wizard._p_PIT_36.P_209,
                             PIT_36._field_p_209.Help),
-                        Rodzaj.MALZONEK, "SPOŁECZNE",
+                        Rodzaj.Malzonek, "SPOŁECZNE",
                         new BoolWrapperRead(
                             () => _wizard._p_PIT_36.P_60,
                             () => _wizard._p_PIT_36.P_60_Validate(),

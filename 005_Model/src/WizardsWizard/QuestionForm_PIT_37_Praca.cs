@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using Common;
 using Common.Forms;
+using FT = Common.Forms.FieldType;
 using Common.Wizards;
 using Common.Custom;
 
@@ -50,101 +51,101 @@ namespace Model.WizardsWizard
             // visibility. Those built with one, such as Praca:53, can be hidden inside a visible
             // question.
             qd = new QuestionDefinition("Praca", "Podaj kwotę przychodów z umowy o pracę (Melsarel)", "", _wizard.P_Praca_Visible, 5);
-            qd.AddAnswer(new AnswerDefinition("Praca:52_zPIT11", _wizard._p_Praca_Praca_52_zPIT11.ToString(FT.F12), "Podaj sumę kwot przychodów: (PIT-11 poz. 29)", AnswerType.Text, Model.Forms.PIT_37._field_p_52_zPIT11.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("Praca:52_zPIT11", _wizard._p_Praca_Praca_52_zPIT11.ToString(FT.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 29)", AnswerType.Text, Model.Forms.PIT_37._field_p_52_zPIT11.Help, false, true));
             // Praca:53 has no case in SetValue. It is filled only through the cost helper that
             // SubWizardClick opens for this name, so the user cannot type it directly.
-            qd.AddAnswer(new AnswerDefinition("Praca:53", _wizard._p_Praca_Praca_53.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów:", AnswerType.Text, _wizard._p_PIT_37._field_p_53_Help, _wizard.P_Praca_53_Visible, true, true));
-            qd.AddAnswer(new AnswerDefinition("Praca:53_zPIT11", _wizard._p_Praca_Praca_53_zPIT11.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 30)", AnswerType.Text, Model.Forms.PIT_37._field_p_53_zPIT11.Help, _wizard.P_Praca_53_zPIT11_Visible, false, true));
-            // The advance amounts (56/93) are formatted with FT.F14 and every other amount with
-            // FT.F12. SetValue and the response list use the same format for each field, and a
+            qd.AddAnswer(new AnswerDefinition("Praca:53", _wizard._p_Praca_Praca_53.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów:", AnswerType.Text, _wizard._p_PIT_37._field_p_53_Help, _wizard.P_Praca_53_Visible, true, true));
+            qd.AddAnswer(new AnswerDefinition("Praca:53_zPIT11", _wizard._p_Praca_Praca_53_zPIT11.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 30)", AnswerType.Text, Model.Forms.PIT_37._field_p_53_zPIT11.Help, _wizard.P_Praca_53_zPIT11_Visible, false, true));
+            // The advance amounts (56/93) are formatted with FT.Currency and every other amount with
+            // FT.Currency. SetValue and the response list use the same format for each field, and a
             // change must be made in all three places.
-            qd.AddAnswer(new AnswerDefinition("Praca:56_zPIT11", _wizard._p_Praca_Praca_56_zPIT11.ToString(FT.F14), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 33)", AnswerType.Text, Model.Forms.PIT_37._field_p_56_zPIT11.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("Praca:56_zPIT11", _wizard._p_Praca_Praca_56_zPIT11.ToString(FT.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 33)", AnswerType.Text, Model.Forms.PIT_37._field_p_56_zPIT11.Help, false, true));
             // Checkbox answers carry bool.ToString() text, which SetValue reads back with
             // bool.Parse. They also have no _user copy.
             qd.AddAnswer(new AnswerDefinition("Praca:58_Autorskie", _wizard._p_Praca_Praca_58_Autorskie.ToString(), "zaznacz, jeżeli melsarel otrzymywał przychody z umowy o pracę, do których stosuje się 50% koszty uzyskania przychodów (PIT-11 poz. 34, 41, 48)", AnswerType.Checkbox, "", false, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("PracaMlody", "Podaj kwotę przychodów z umowy o pracę do ukończenia 26. roku życia (Melsarel)", "", _wizard.P_PracaMlody_Visible, 4);
-            qd.AddAnswer(new AnswerDefinition("PracaMlody:52_zPIT11_26", _wizard._p_Praca_PracaMlody_52_zPIT11_26.ToString(FT.F12), "Podaj sumę kwot przychodów: (PIT-11 poz. 36)", AnswerType.Text, Model.Forms.PIT_37._field_p_52_zPIT11_26.Help, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMlody:53_zPIT11_26", _wizard._p_Praca_PracaMlody_53_zPIT11_26.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 37)", AnswerType.Text, Model.Forms.PIT_37._field_p_53_zPIT11_26.Help, _wizard.P_PracaMlody_53_zPIT11_26_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMlody:56_zPIT11_26", _wizard._p_Praca_PracaMlody_56_zPIT11_26.ToString(FT.F14), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 40)", AnswerType.Text, Model.Forms.PIT_37._field_p_56_zPIT11_26.Help, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMlody:42_zPIT11", _wizard._p_Praca_PracaMlody_42_zPIT11.ToString(FT.F12), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 110)", AnswerType.Text, Model.Forms.PIT_37._field_p_42_zPIT11.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMlody:52_zPIT11_26", _wizard._p_Praca_PracaMlody_52_zPIT11_26.ToString(FT.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 36)", AnswerType.Text, Model.Forms.PIT_37._field_p_52_zPIT11_26.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMlody:53_zPIT11_26", _wizard._p_Praca_PracaMlody_53_zPIT11_26.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 37)", AnswerType.Text, Model.Forms.PIT_37._field_p_53_zPIT11_26.Help, _wizard.P_PracaMlody_53_zPIT11_26_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMlody:56_zPIT11_26", _wizard._p_Praca_PracaMlody_56_zPIT11_26.ToString(FT.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 40)", AnswerType.Text, Model.Forms.PIT_37._field_p_56_zPIT11_26.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMlody:42_zPIT11", _wizard._p_Praca_PracaMlody_42_zPIT11.ToString(FT.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 110)", AnswerType.Text, Model.Forms.PIT_37._field_p_42_zPIT11.Help, false, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("PracaSenior", "Podaj kwotę przychodów z umowy o pracę dla pracujących seniorów (Melsarel)", "", _wizard.P_PracaSenior_Visible, 5);
-            qd.AddAnswer(new AnswerDefinition("PracaSenior:52_zPIT11_E", _wizard._p_Praca_PracaSenior_52_zPIT11_E.ToString(FT.F12), "Podaj sumę kwot przychodów: (PIT-11 poz. 43)", AnswerType.Text, Model.Forms.PIT_37._field_p_52_zPIT11_E.Help, _wizard.P_PracaSenior_52_zPIT11_E_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaSenior:52_zPIT11_E", _wizard._p_Praca_PracaSenior_52_zPIT11_E.ToString(FT.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 43)", AnswerType.Text, Model.Forms.PIT_37._field_p_52_zPIT11_E.Help, _wizard.P_PracaSenior_52_zPIT11_E_Visible, false, true));
             // The Ez answers come with their own help from _p_PIT_37, not the static field help
             // used by their neighbours.
-            qd.AddAnswer(new AnswerDefinition("PracaSenior:52_zPIT11_Ez", _wizard._p_Praca_PracaSenior_52_zPIT11_Ez.ToString(FT.F12), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 43)", AnswerType.Text, _wizard._p_PIT_37._field_p_52_zPIT11_Ez_Help, _wizard.P_PracaSenior_52_zPIT11_Ez_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaSenior:53_zPIT11_E", _wizard._p_Praca_PracaSenior_53_zPIT11_E.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 44)", AnswerType.Text, Model.Forms.PIT_37._field_p_53_zPIT11_E.Help, _wizard.P_PracaSenior_53_zPIT11_E_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaSenior:56_zPIT11_E", _wizard._p_Praca_PracaSenior_56_zPIT11_E.ToString(FT.F14), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 47)", AnswerType.Text, Model.Forms.PIT_37._field_p_56_zPIT11_E.Help, _wizard.P_PracaSenior_56_zPIT11_E_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaSenior:52_zPIT11_Ez", _wizard._p_Praca_PracaSenior_52_zPIT11_Ez.ToString(FT.Currency), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 43)", AnswerType.Text, _wizard._p_PIT_37._field_p_52_zPIT11_Ez_Help, _wizard.P_PracaSenior_52_zPIT11_Ez_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaSenior:53_zPIT11_E", _wizard._p_Praca_PracaSenior_53_zPIT11_E.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 44)", AnswerType.Text, Model.Forms.PIT_37._field_p_53_zPIT11_E.Help, _wizard.P_PracaSenior_53_zPIT11_E_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaSenior:56_zPIT11_E", _wizard._p_Praca_PracaSenior_56_zPIT11_E.ToString(FT.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 47)", AnswerType.Text, Model.Forms.PIT_37._field_p_56_zPIT11_E.Help, _wizard.P_PracaSenior_56_zPIT11_E_Visible, false, true));
             // PracaSenior:42_zPIT11_2 and PracaZwolnione:42_zPIT11_2 fill separate wizard fields
             // but share one PIT_37 help and one validator. A failure on that validator is
             // therefore reported under both keys when both are shown.
-            qd.AddAnswer(new AnswerDefinition("PracaSenior:42_zPIT11_2", _wizard._p_Praca_PracaSenior_42_zPIT11_2.ToString(FT.F12), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 115)", AnswerType.Text, Model.Forms.PIT_37._field_p_42_zPIT11_2.Help, _wizard.P_PracaSenior_42_zPIT11_2_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaSenior:42_zPIT11_2", _wizard._p_Praca_PracaSenior_42_zPIT11_2.ToString(FT.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 115)", AnswerType.Text, Model.Forms.PIT_37._field_p_42_zPIT11_2.Help, _wizard.P_PracaSenior_42_zPIT11_2_Visible, false, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("PracaZwolnione", "Podaj kwotę pozostałych przychodów z umowy o pracę zwolnionych od podatku (Melsarel)", "", _wizard.P_PracaZwolnione_Visible, 1);
-            qd.AddAnswer(new AnswerDefinition("PracaZwolnione:42_zPIT11_2", _wizard._p_Praca_PracaZwolnione_42_zPIT11_2.ToString(FT.F12), "Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 115)", AnswerType.Text, Model.Forms.PIT_37._field_p_42_zPIT11_2.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaZwolnione:42_zPIT11_2", _wizard._p_Praca_PracaZwolnione_42_zPIT11_2.ToString(FT.Currency), "Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 115)", AnswerType.Text, Model.Forms.PIT_37._field_p_42_zPIT11_2.Help, false, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("PracaKUP", "Podaj kwotę przychodów z umowy o pracę (Melsarel)", "", _wizard.P_PracaKUP_Visible, 1);
             // PracaKUP:53 shows the cost total and, like Praca:53 and KUPmelsarelSuma:53, opens
             // the taxpayer cost helper when clicked.
-            qd.AddAnswer(new AnswerDefinition("PracaKUP:53", _wizard._p_Praca_PracaKUP_53.ToString(FT.F12), "Naliczona suma kwot kosztów uzyskania przychodów (kliknij na pole, aby doliczyć dodatkowe koszty z więcej niż jednego stosunku pracy, dojazdu z innej miejscowości, dodatku za rozłąkę lub biletów imiennych):", AnswerType.Text, _wizard._p_PIT_37._field_p_53_Help, true, true));
+            qd.AddAnswer(new AnswerDefinition("PracaKUP:53", _wizard._p_Praca_PracaKUP_53.ToString(FT.Currency), "Naliczona suma kwot kosztów uzyskania przychodów (kliknij na pole, aby doliczyć dodatkowe koszty z więcej niż jednego stosunku pracy, dojazdu z innej miejscowości, dodatku za rozłąkę lub biletów imiennych):", AnswerType.Text, _wizard._p_PIT_37._field_p_53_Help, true, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("PracaAutorskie", "Podaj kwotę rocznych przychodów z umowy o pracę, do których stosuje się 50% koszty uzyskania przychodów (Melsarel)", "", _wizard.P_PracaAutorskie_Visible, 7);
-            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:57_zPIT11", _wizard._p_Praca_PracaAutorskie_57_zPIT11.ToString(FT.F12), "Podaj sumę kwot przychodów: (PIT-11 poz. 34)", AnswerType.Text, Model.Forms.PIT_37._field_p_57_zPIT11.Help, _wizard.P_PracaAutorskie_57_zPIT11_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:58_zPIT11", _wizard._p_Praca_PracaAutorskie_58_zPIT11.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 35)", AnswerType.Text, Model.Forms.PIT_37._field_p_58_zPIT11.Help, _wizard.P_PracaAutorskie_58_zPIT11_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:57_zPIT11_26", _wizard._p_Praca_PracaAutorskie_57_zPIT11_26.ToString(FT.F12), "Podaj sumę kwot przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 41)", AnswerType.Text, Model.Forms.PIT_37._field_p_57_zPIT11_26.Help, _wizard.P_PracaAutorskie_57_zPIT11_26_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:58_zPIT11_26", _wizard._p_Praca_PracaAutorskie_58_zPIT11_26.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 42)", AnswerType.Text, Model.Forms.PIT_37._field_p_58_zPIT11_26.Help, _wizard.P_PracaAutorskie_58_zPIT11_26_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:57_zPIT11_E", _wizard._p_Praca_PracaAutorskie_57_zPIT11_E.ToString(FT.F12), "Podaj sumę kwot przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 48)", AnswerType.Text, Model.Forms.PIT_37._field_p_57_zPIT11_E.Help, _wizard.P_PracaAutorskie_57_zPIT11_E_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:57_zPIT11_Ez", _wizard._p_Praca_PracaAutorskie_57_zPIT11_Ez.ToString(FT.F12), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 48)", AnswerType.Text, _wizard._p_PIT_37._field_p_57_zPIT11_Ez_Help, _wizard.P_PracaAutorskie_57_zPIT11_Ez_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:58_zPIT11_E", _wizard._p_Praca_PracaAutorskie_58_zPIT11_E.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 49)", AnswerType.Text, Model.Forms.PIT_37._field_p_58_zPIT11_E.Help, _wizard.P_PracaAutorskie_58_zPIT11_E_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:57_zPIT11", _wizard._p_Praca_PracaAutorskie_57_zPIT11.ToString(FT.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 34)", AnswerType.Text, Model.Forms.PIT_37._field_p_57_zPIT11.Help, _wizard.P_PracaAutorskie_57_zPIT11_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:58_zPIT11", _wizard._p_Praca_PracaAutorskie_58_zPIT11.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 35)", AnswerType.Text, Model.Forms.PIT_37._field_p_58_zPIT11.Help, _wizard.P_PracaAutorskie_58_zPIT11_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:57_zPIT11_26", _wizard._p_Praca_PracaAutorskie_57_zPIT11_26.ToString(FT.Currency), "Podaj sumę kwot przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 41)", AnswerType.Text, Model.Forms.PIT_37._field_p_57_zPIT11_26.Help, _wizard.P_PracaAutorskie_57_zPIT11_26_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:58_zPIT11_26", _wizard._p_Praca_PracaAutorskie_58_zPIT11_26.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 42)", AnswerType.Text, Model.Forms.PIT_37._field_p_58_zPIT11_26.Help, _wizard.P_PracaAutorskie_58_zPIT11_26_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:57_zPIT11_E", _wizard._p_Praca_PracaAutorskie_57_zPIT11_E.ToString(FT.Currency), "Podaj sumę kwot przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 48)", AnswerType.Text, Model.Forms.PIT_37._field_p_57_zPIT11_E.Help, _wizard.P_PracaAutorskie_57_zPIT11_E_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:57_zPIT11_Ez", _wizard._p_Praca_PracaAutorskie_57_zPIT11_Ez.ToString(FT.Currency), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 48)", AnswerType.Text, _wizard._p_PIT_37._field_p_57_zPIT11_Ez_Help, _wizard.P_PracaAutorskie_57_zPIT11_Ez_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaAutorskie:58_zPIT11_E", _wizard._p_Praca_PracaAutorskie_58_zPIT11_E.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 49)", AnswerType.Text, Model.Forms.PIT_37._field_p_58_zPIT11_E.Help, _wizard.P_PracaAutorskie_58_zPIT11_E_Visible, false, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("PracaMalzonek", "Podaj kwotę przychodów z umowy o pracę (Małżonek)", "", _wizard.P_PracaMalzonek_Visible, 5);
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonek:89_zPIT11", _wizard._p_Praca_PracaMalzonek_89_zPIT11.ToString(FT.F12), "Podaj sumę kwot przychodów: (PIT-11 poz. 29)", AnswerType.Text, Model.Forms.PIT_37._field_p_89_zPIT11.Help, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonek:90", _wizard._p_Praca_PracaMalzonek_90.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów:", AnswerType.Text, _wizard._p_PIT_37._field_p_90_Help, _wizard.P_PracaMalzonek_90_Visible, true, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonek:90_zPIT11", _wizard._p_Praca_PracaMalzonek_90_zPIT11.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 30)", AnswerType.Text, Model.Forms.PIT_37._field_p_90_zPIT11.Help, _wizard.P_PracaMalzonek_90_zPIT11_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonek:93_zPIT11", _wizard._p_Praca_PracaMalzonek_93_zPIT11.ToString(FT.F14), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 33)", AnswerType.Text, Model.Forms.PIT_37._field_p_93_zPIT11.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonek:89_zPIT11", _wizard._p_Praca_PracaMalzonek_89_zPIT11.ToString(FT.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 29)", AnswerType.Text, Model.Forms.PIT_37._field_p_89_zPIT11.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonek:90", _wizard._p_Praca_PracaMalzonek_90.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów:", AnswerType.Text, _wizard._p_PIT_37._field_p_90_Help, _wizard.P_PracaMalzonek_90_Visible, true, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonek:90_zPIT11", _wizard._p_Praca_PracaMalzonek_90_zPIT11.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 30)", AnswerType.Text, Model.Forms.PIT_37._field_p_90_zPIT11.Help, _wizard.P_PracaMalzonek_90_zPIT11_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonek:93_zPIT11", _wizard._p_Praca_PracaMalzonek_93_zPIT11.ToString(FT.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 33)", AnswerType.Text, Model.Forms.PIT_37._field_p_93_zPIT11.Help, false, true));
             qd.AddAnswer(new AnswerDefinition("PracaMalzonek:95_Autorskie", _wizard._p_Praca_PracaMalzonek_95_Autorskie.ToString(), "zaznacz, jeżeli małżonek otrzymywał przychody z umowy o pracę, do których stosuje się 50% koszty uzyskania przychodów (PIT-11 poz. 34, 41, 48)", AnswerType.Checkbox, "", false, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("PracaMalzonekMlody", "Podaj kwotę przychodów z umowy o pracę do ukończenia 26. roku życia (Małżonek)", "", _wizard.P_PracaMalzonekMlody_Visible, 4);
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekMlody:89_zPIT11_26", _wizard._p_Praca_PracaMalzonekMlody_89_zPIT11_26.ToString(FT.F12), "Podaj sumę kwot przychodów: (PIT-11 poz. 36)", AnswerType.Text, Model.Forms.PIT_37._field_p_89_zPIT11_26.Help, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekMlody:90_zPIT11_26", _wizard._p_Praca_PracaMalzonekMlody_90_zPIT11_26.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 37)", AnswerType.Text, Model.Forms.PIT_37._field_p_90_zPIT11_26.Help, _wizard.P_PracaMalzonekMlody_90_zPIT11_26_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekMlody:93_zPIT11_26", _wizard._p_Praca_PracaMalzonekMlody_93_zPIT11_26.ToString(FT.F14), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 40)", AnswerType.Text, Model.Forms.PIT_37._field_p_93_zPIT11_26.Help, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekMlody:43_zPIT11", _wizard._p_Praca_PracaMalzonekMlody_43_zPIT11.ToString(FT.F12), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 110)", AnswerType.Text, Model.Forms.PIT_37._field_p_43_zPIT11.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekMlody:89_zPIT11_26", _wizard._p_Praca_PracaMalzonekMlody_89_zPIT11_26.ToString(FT.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 36)", AnswerType.Text, Model.Forms.PIT_37._field_p_89_zPIT11_26.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekMlody:90_zPIT11_26", _wizard._p_Praca_PracaMalzonekMlody_90_zPIT11_26.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 37)", AnswerType.Text, Model.Forms.PIT_37._field_p_90_zPIT11_26.Help, _wizard.P_PracaMalzonekMlody_90_zPIT11_26_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekMlody:93_zPIT11_26", _wizard._p_Praca_PracaMalzonekMlody_93_zPIT11_26.ToString(FT.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 40)", AnswerType.Text, Model.Forms.PIT_37._field_p_93_zPIT11_26.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekMlody:43_zPIT11", _wizard._p_Praca_PracaMalzonekMlody_43_zPIT11.ToString(FT.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 110)", AnswerType.Text, Model.Forms.PIT_37._field_p_43_zPIT11.Help, false, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("PracaMalzonekSenior", "Podaj kwotę przychodów z umowy o pracę dla pracujących seniorów (Małżonek)", "", _wizard.P_PracaMalzonekSenior_Visible, 5);
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekSenior:89_zPIT11_E", _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_E.ToString(FT.F12), "Podaj sumę kwot przychodów: (PIT-11 poz. 43)", AnswerType.Text, Model.Forms.PIT_37._field_p_89_zPIT11_E.Help, _wizard.P_PracaMalzonekSenior_89_zPIT11_E_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekSenior:89_zPIT11_Ez", _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_Ez.ToString(FT.F12), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 43)", AnswerType.Text, _wizard._p_PIT_37._field_p_89_zPIT11_Ez_Help, _wizard.P_PracaMalzonekSenior_89_zPIT11_Ez_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekSenior:90_zPIT11_E", _wizard._p_Praca_PracaMalzonekSenior_90_zPIT11_E.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 44)", AnswerType.Text, Model.Forms.PIT_37._field_p_90_zPIT11_E.Help, _wizard.P_PracaMalzonekSenior_90_zPIT11_E_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekSenior:93_zPIT11_E", _wizard._p_Praca_PracaMalzonekSenior_93_zPIT11_E.ToString(FT.F14), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 47)", AnswerType.Text, Model.Forms.PIT_37._field_p_93_zPIT11_E.Help, _wizard.P_PracaMalzonekSenior_93_zPIT11_E_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekSenior:43_zPIT11_2", _wizard._p_Praca_PracaMalzonekSenior_43_zPIT11_2.ToString(FT.F12), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 115)", AnswerType.Text, Model.Forms.PIT_37._field_p_43_zPIT11_2.Help, _wizard.P_PracaMalzonekSenior_43_zPIT11_2_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekSenior:89_zPIT11_E", _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_E.ToString(FT.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 43)", AnswerType.Text, Model.Forms.PIT_37._field_p_89_zPIT11_E.Help, _wizard.P_PracaMalzonekSenior_89_zPIT11_E_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekSenior:89_zPIT11_Ez", _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_Ez.ToString(FT.Currency), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 43)", AnswerType.Text, _wizard._p_PIT_37._field_p_89_zPIT11_Ez_Help, _wizard.P_PracaMalzonekSenior_89_zPIT11_Ez_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekSenior:90_zPIT11_E", _wizard._p_Praca_PracaMalzonekSenior_90_zPIT11_E.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 44)", AnswerType.Text, Model.Forms.PIT_37._field_p_90_zPIT11_E.Help, _wizard.P_PracaMalzonekSenior_90_zPIT11_E_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekSenior:93_zPIT11_E", _wizard._p_Praca_PracaMalzonekSenior_93_zPIT11_E.ToString(FT.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 47)", AnswerType.Text, Model.Forms.PIT_37._field_p_93_zPIT11_E.Help, _wizard.P_PracaMalzonekSenior_93_zPIT11_E_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekSenior:43_zPIT11_2", _wizard._p_Praca_PracaMalzonekSenior_43_zPIT11_2.ToString(FT.Currency), "Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 115)", AnswerType.Text, Model.Forms.PIT_37._field_p_43_zPIT11_2.Help, _wizard.P_PracaMalzonekSenior_43_zPIT11_2_Visible, false, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("PracaMalzonekZwolnione", "Podaj kwotę pozostałych przychodów z umowy o pracę zwolnionych od podatku (Małżonek)", "", _wizard.P_PracaMalzonekZwolnione_Visible, 1);
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekZwolnione:43_zPIT11_2", _wizard._p_Praca_PracaMalzonekZwolnione_43_zPIT11_2.ToString(FT.F12), "Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 115)", AnswerType.Text, Model.Forms.PIT_37._field_p_43_zPIT11_2.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekZwolnione:43_zPIT11_2", _wizard._p_Praca_PracaMalzonekZwolnione_43_zPIT11_2.ToString(FT.Currency), "Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 115)", AnswerType.Text, Model.Forms.PIT_37._field_p_43_zPIT11_2.Help, false, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("PracaMalzonekKUP", "Podaj kwotę przychodów z umowy o pracę (Małżonek)", "", _wizard.P_PracaMalzonekKUP_Visible, 1);
             // The spouse counterpart of PracaKUP:53. It opens the helper bound to the 90-series
             // fields.
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekKUP:90", _wizard._p_Praca_PracaMalzonekKUP_90.ToString(FT.F12), "Naliczona suma kwot kosztów uzyskania przychodów (kliknij na pole, aby doliczyć dodatkowe koszty z więcej niż jednego stosunku pracy, dojazdu z innej miejscowości, dodatku za rozłąkę lub biletów imiennych):", AnswerType.Text, _wizard._p_PIT_37._field_p_90_Help, true, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekKUP:90", _wizard._p_Praca_PracaMalzonekKUP_90.ToString(FT.Currency), "Naliczona suma kwot kosztów uzyskania przychodów (kliknij na pole, aby doliczyć dodatkowe koszty z więcej niż jednego stosunku pracy, dojazdu z innej miejscowości, dodatku za rozłąkę lub biletów imiennych):", AnswerType.Text, _wizard._p_PIT_37._field_p_90_Help, true, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("PracaMalzonekAutorskie", "Podaj kwotę rocznych przychodów z umowy o pracę, do których stosuje się 50% koszty uzyskania przychodów (Małżonek)", "", _wizard.P_PracaMalzonekAutorskie_Visible, 7);
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:94_zPIT11", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11.ToString(FT.F12), "Podaj sumę kwot przychodów: (PIT-11 poz. 34)", AnswerType.Text, Model.Forms.PIT_37._field_p_94_zPIT11.Help, _wizard.P_PracaMalzonekAutorskie_94_zPIT11_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:95_zPIT11", _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 35)", AnswerType.Text, Model.Forms.PIT_37._field_p_95_zPIT11.Help, _wizard.P_PracaMalzonekAutorskie_95_zPIT11_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:94_zPIT11_26", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_26.ToString(FT.F12), "Podaj sumę kwot przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 41)", AnswerType.Text, Model.Forms.PIT_37._field_p_94_zPIT11_26.Help, _wizard.P_PracaMalzonekAutorskie_94_zPIT11_26_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:95_zPIT11_26", _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_26.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 42)", AnswerType.Text, Model.Forms.PIT_37._field_p_95_zPIT11_26.Help, _wizard.P_PracaMalzonekAutorskie_95_zPIT11_26_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:94_zPIT11_E", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_E.ToString(FT.F12), "Podaj sumę kwot przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 48)", AnswerType.Text, Model.Forms.PIT_37._field_p_94_zPIT11_E.Help, _wizard.P_PracaMalzonekAutorskie_94_zPIT11_E_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:94_zPIT11_Ez", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_Ez.ToString(FT.F12), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 48)", AnswerType.Text, _wizard._p_PIT_37._field_p_94_zPIT11_Ez_Help, _wizard.P_PracaMalzonekAutorskie_94_zPIT11_Ez_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:95_zPIT11_E", _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_E.ToString(FT.F12), "Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 49)", AnswerType.Text, Model.Forms.PIT_37._field_p_95_zPIT11_E.Help, _wizard.P_PracaMalzonekAutorskie_95_zPIT11_E_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:94_zPIT11", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11.ToString(FT.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 34)", AnswerType.Text, Model.Forms.PIT_37._field_p_94_zPIT11.Help, _wizard.P_PracaMalzonekAutorskie_94_zPIT11_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:95_zPIT11", _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 35)", AnswerType.Text, Model.Forms.PIT_37._field_p_95_zPIT11.Help, _wizard.P_PracaMalzonekAutorskie_95_zPIT11_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:94_zPIT11_26", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_26.ToString(FT.Currency), "Podaj sumę kwot przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 41)", AnswerType.Text, Model.Forms.PIT_37._field_p_94_zPIT11_26.Help, _wizard.P_PracaMalzonekAutorskie_94_zPIT11_26_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:95_zPIT11_26", _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_26.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 42)", AnswerType.Text, Model.Forms.PIT_37._field_p_95_zPIT11_26.Help, _wizard.P_PracaMalzonekAutorskie_95_zPIT11_26_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:94_zPIT11_E", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_E.ToString(FT.Currency), "Podaj sumę kwot przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 48)", AnswerType.Text, Model.Forms.PIT_37._field_p_94_zPIT11_E.Help, _wizard.P_PracaMalzonekAutorskie_94_zPIT11_E_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:94_zPIT11_Ez", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_Ez.ToString(FT.Currency), "Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 48)", AnswerType.Text, _wizard._p_PIT_37._field_p_94_zPIT11_Ez_Help, _wizard.P_PracaMalzonekAutorskie_94_zPIT11_Ez_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("PracaMalzonekAutorskie:95_zPIT11_E", _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_E.ToString(FT.Currency), "Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 49)", AnswerType.Text, Model.Forms.PIT_37._field_p_95_zPIT11_E.Help, _wizard.P_PracaMalzonekAutorskie_95_zPIT11_E_Visible, false, true));
             questions.Add(qd);
 
             // The KUP blocks repeat the cost-helper inputs as ordinary questions. Their options
@@ -158,16 +159,16 @@ namespace Model.WizardsWizard
             questions.Add(qd);
 
             qd = new QuestionDefinition("KUPmelsarelBilety", "Wydatki melsarela na dojazd do zakładu lub zakładów pracy środkami transportu autobusowego, kolejowego, promowego lub komunikacji miejskiej", "", _wizard.P_KUPmelsarelBilety_Visible, 1);
-            qd.AddAnswer(new AnswerDefinition("KUPmelsarelBilety:53_Bilety", _wizard._p_Praca_KUPmelsarelBilety_53_Bilety.ToString(FT.F12), "Podaj kwotę wydatków faktycznie poniesionych, udokumentowanych wyłącznie imiennymi biletami melsarela:", AnswerType.Text, Model.Forms.PIT_37._field_p_53_Bilety.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("KUPmelsarelBilety:53_Bilety", _wizard._p_Praca_KUPmelsarelBilety_53_Bilety.ToString(FT.Currency), "Podaj kwotę wydatków faktycznie poniesionych, udokumentowanych wyłącznie imiennymi biletami melsarela:", AnswerType.Text, Model.Forms.PIT_37._field_p_53_Bilety.Help, false, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("KUPmelsarelSuma", "Podsumowanie kosztów do odliczenia przez melsarela", "", _wizard.P_KUPmelsarelSuma_Visible, 4);
-            qd.AddAnswer(new AnswerDefinition("KUPmelsarelSuma:53_zPIT11", _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11.ToString(FT.F12), "Koszty uzyskania przychodu melsarela: (PIT-11 poz. 30)", AnswerType.Text, Model.Forms.PIT_37._field_p_53_zPIT11.Help, _wizard.P_KUPmelsarelSuma_53_zPIT11_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("KUPmelsarelSuma:53_zPIT11_26", _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_26.ToString(FT.F12), "Koszty uzyskania przychodu melsarela do ukończenia 26. roku życia: (PIT-11 poz. 37)", AnswerType.Text, Model.Forms.PIT_37._field_p_53_zPIT11_26.Help, _wizard.P_KUPmelsarelSuma_53_zPIT11_26_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("KUPmelsarelSuma:53_zPIT11_E", _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_E.ToString(FT.F12), "Koszty uzyskania przychodu melsarela od ukończenia wieku emerytalnego: (PIT-11 poz. 44)", AnswerType.Text, Model.Forms.PIT_37._field_p_53_zPIT11_E.Help, _wizard.P_KUPmelsarelSuma_53_zPIT11_E_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("KUPmelsarelSuma:53_zPIT11", _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11.ToString(FT.Currency), "Koszty uzyskania przychodu melsarela: (PIT-11 poz. 30)", AnswerType.Text, Model.Forms.PIT_37._field_p_53_zPIT11.Help, _wizard.P_KUPmelsarelSuma_53_zPIT11_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("KUPmelsarelSuma:53_zPIT11_26", _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_26.ToString(FT.Currency), "Koszty uzyskania przychodu melsarela do ukończenia 26. roku życia: (PIT-11 poz. 37)", AnswerType.Text, Model.Forms.PIT_37._field_p_53_zPIT11_26.Help, _wizard.P_KUPmelsarelSuma_53_zPIT11_26_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("KUPmelsarelSuma:53_zPIT11_E", _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_E.ToString(FT.Currency), "Koszty uzyskania przychodu melsarela od ukończenia wieku emerytalnego: (PIT-11 poz. 44)", AnswerType.Text, Model.Forms.PIT_37._field_p_53_zPIT11_E.Help, _wizard.P_KUPmelsarelSuma_53_zPIT11_E_Visible, false, true));
             // The cost total after limits has no SetValue case. It is only shown and validated
             // here and changed through the helper.
-            qd.AddAnswer(new AnswerDefinition("KUPmelsarelSuma:53", _wizard._p_Praca_KUPmelsarelSuma_53.ToString(FT.F12), "Przysługujące koszty melsarela po uwzględnieniu limitów:", AnswerType.Text, _wizard._p_PIT_37._field_p_53_Help, true, false));
+            qd.AddAnswer(new AnswerDefinition("KUPmelsarelSuma:53", _wizard._p_Praca_KUPmelsarelSuma_53.ToString(FT.Currency), "Przysługujące koszty melsarela po uwzględnieniu limitów:", AnswerType.Text, _wizard._p_PIT_37._field_p_53_Help, true, false));
             questions.Add(qd);
 
             // Separator between the taxpayer and spouse cost blocks. It has no answers, so its
@@ -183,15 +184,15 @@ namespace Model.WizardsWizard
             questions.Add(qd);
 
             qd = new QuestionDefinition("KUPmalzonekBilety", "Wydatki małżonka na dojazd do zakładu lub zakładów pracy środkami transportu autobusowego, kolejowego, promowego lub komunikacji miejskiej", "", _wizard.P_KUPmalzonekBilety_Visible, 1);
-            qd.AddAnswer(new AnswerDefinition("KUPmalzonekBilety:90_Bilety", _wizard._p_Praca_KUPmalzonekBilety_90_Bilety.ToString(FT.F12), "Podaj kwotę wydatków faktycznie poniesionych, udokumentowanych wyłącznie imiennymi biletami małżonka:", AnswerType.Text, Model.Forms.PIT_37._field_p_90_Bilety.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("KUPmalzonekBilety:90_Bilety", _wizard._p_Praca_KUPmalzonekBilety_90_Bilety.ToString(FT.Currency), "Podaj kwotę wydatków faktycznie poniesionych, udokumentowanych wyłącznie imiennymi biletami małżonka:", AnswerType.Text, Model.Forms.PIT_37._field_p_90_Bilety.Help, false, true));
             questions.Add(qd);
 
             qd = new QuestionDefinition("KUPmalzonekSuma", "Podsumowanie kosztów do odliczenia przez małżonka", "", _wizard.P_KUPmalzonekSuma_Visible, 4);
-            qd.AddAnswer(new AnswerDefinition("KUPmalzonekSuma:90_zPIT11", _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11.ToString(FT.F12), "Koszty uzyskania przychodu małżonka: (PIT-11 poz. 30)", AnswerType.Text, Model.Forms.PIT_37._field_p_90_zPIT11.Help, _wizard.P_KUPmalzonekSuma_90_zPIT11_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("KUPmalzonekSuma:90_zPIT11_26", _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_26.ToString(FT.F12), "Koszty uzyskania przychodu małżonka do ukończenia 26. roku życia: (PIT-11 poz. 37)", AnswerType.Text, Model.Forms.PIT_37._field_p_90_zPIT11_26.Help, _wizard.P_KUPmalzonekSuma_90_zPIT11_26_Visible, false, true));
-            qd.AddAnswer(new AnswerDefinition("KUPmalzonekSuma:90_zPIT11_E", _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_E.ToString(FT.F12), "Koszty uzyskania przychodu małżonka od ukończenia wieku emerytalnego: (PIT-11 poz. 44)", AnswerType.Text, Model.Forms.PIT_37._field_p_90_zPIT11_E.Help, _wizard.P_KUPmalzonekSuma_90_zPIT11_E_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("KUPmalzonekSuma:90_zPIT11", _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11.ToString(FT.Currency), "Koszty uzyskania przychodu małżonka: (PIT-11 poz. 30)", AnswerType.Text, Model.Forms.PIT_37._field_p_90_zPIT11.Help, _wizard.P_KUPmalzonekSuma_90_zPIT11_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("KUPmalzonekSuma:90_zPIT11_26", _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_26.ToString(FT.Currency), "Koszty uzyskania przychodu małżonka do ukończenia 26. roku życia: (PIT-11 poz. 37)", AnswerType.Text, Model.Forms.PIT_37._field_p_90_zPIT11_26.Help, _wizard.P_KUPmalzonekSuma_90_zPIT11_26_Visible, false, true));
+            qd.AddAnswer(new AnswerDefinition("KUPmalzonekSuma:90_zPIT11_E", _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_E.ToString(FT.Currency), "Koszty uzyskania przychodu małżonka od ukończenia wieku emerytalnego: (PIT-11 poz. 44)", AnswerType.Text, Model.Forms.PIT_37._field_p_90_zPIT11_E.Help, _wizard.P_KUPmalzonekSuma_90_zPIT11_E_Visible, false, true));
             // The spouse total mirrors KUPmelsarelSuma:53 and opens the spouse helper.
-            qd.AddAnswer(new AnswerDefinition("KUPmalzonekSuma:90", _wizard._p_Praca_KUPmalzonekSuma_90.ToString(FT.F12), "Przysługujące koszty małżonka po uwzględnieniu limitów:", AnswerType.Text, _wizard._p_PIT_37._field_p_90_Help, true, false));
+            qd.AddAnswer(new AnswerDefinition("KUPmalzonekSuma:90", _wizard._p_Praca_KUPmalzonekSuma_90.ToString(FT.Currency), "Przysługujące koszty małżonka po uwzględnieniu limitów:", AnswerType.Text, _wizard._p_PIT_37._field_p_90_Help, true, false));
             questions.Add(qd);
 
             return questions;
@@ -218,15 +219,15 @@ namespace Model.WizardsWizard
                     // format, and as the typed text in the _user field. GetUserValue returns the
                     // typed text, so the user sees what was entered even when it does not parse.
                     // The two assignments must stay together.
-                    _wizard._p_Praca_Praca_52_zPIT11 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_Praca_52_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_Praca_52_zPIT11_user = value;
                     break;
                 case "Praca:53_zPIT11":
-                    _wizard._p_Praca_Praca_53_zPIT11 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_Praca_53_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_Praca_53_zPIT11_user = value;
                     break;
                 case "Praca:56_zPIT11":
-                    _wizard._p_Praca_Praca_56_zPIT11 = new NullableDecimal(FT.F14, value);
+                    _wizard._p_Praca_Praca_56_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_Praca_56_zPIT11_user = value;
                     break;
                 case "Praca:58_Autorskie":
@@ -235,154 +236,154 @@ namespace Model.WizardsWizard
                     _wizard._p_Praca_Praca_58_Autorskie = bool.Parse(value);
                     break;
                 case "PracaMlody:52_zPIT11_26":
-                    _wizard._p_Praca_PracaMlody_52_zPIT11_26 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMlody_52_zPIT11_26 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMlody_52_zPIT11_26_user = value;
                     break;
                 case "PracaMlody:53_zPIT11_26":
-                    _wizard._p_Praca_PracaMlody_53_zPIT11_26 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMlody_53_zPIT11_26 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMlody_53_zPIT11_26_user = value;
                     break;
                 case "PracaMlody:56_zPIT11_26":
-                    _wizard._p_Praca_PracaMlody_56_zPIT11_26 = new NullableDecimal(FT.F14, value);
+                    _wizard._p_Praca_PracaMlody_56_zPIT11_26 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMlody_56_zPIT11_26_user = value;
                     break;
                 case "PracaMlody:42_zPIT11":
-                    _wizard._p_Praca_PracaMlody_42_zPIT11 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMlody_42_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMlody_42_zPIT11_user = value;
                     break;
                 case "PracaSenior:52_zPIT11_E":
-                    _wizard._p_Praca_PracaSenior_52_zPIT11_E = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaSenior_52_zPIT11_E = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaSenior_52_zPIT11_E_user = value;
                     break;
                 case "PracaSenior:52_zPIT11_Ez":
-                    _wizard._p_Praca_PracaSenior_52_zPIT11_Ez = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaSenior_52_zPIT11_Ez = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaSenior_52_zPIT11_Ez_user = value;
                     break;
                 case "PracaSenior:53_zPIT11_E":
-                    _wizard._p_Praca_PracaSenior_53_zPIT11_E = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaSenior_53_zPIT11_E = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaSenior_53_zPIT11_E_user = value;
                     break;
                 case "PracaSenior:56_zPIT11_E":
-                    _wizard._p_Praca_PracaSenior_56_zPIT11_E = new NullableDecimal(FT.F14, value);
+                    _wizard._p_Praca_PracaSenior_56_zPIT11_E = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaSenior_56_zPIT11_E_user = value;
                     break;
                 case "PracaSenior:42_zPIT11_2":
-                    _wizard._p_Praca_PracaSenior_42_zPIT11_2 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaSenior_42_zPIT11_2 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaSenior_42_zPIT11_2_user = value;
                     break;
                 case "PracaZwolnione:42_zPIT11_2":
-                    _wizard._p_Praca_PracaZwolnione_42_zPIT11_2 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaZwolnione_42_zPIT11_2 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaZwolnione_42_zPIT11_2_user = value;
                     break;
                 case "PracaAutorskie:57_zPIT11":
-                    _wizard._p_Praca_PracaAutorskie_57_zPIT11 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaAutorskie_57_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaAutorskie_57_zPIT11_user = value;
                     break;
                 case "PracaAutorskie:58_zPIT11":
-                    _wizard._p_Praca_PracaAutorskie_58_zPIT11 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaAutorskie_58_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaAutorskie_58_zPIT11_user = value;
                     break;
                 case "PracaAutorskie:57_zPIT11_26":
-                    _wizard._p_Praca_PracaAutorskie_57_zPIT11_26 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaAutorskie_57_zPIT11_26 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaAutorskie_57_zPIT11_26_user = value;
                     break;
                 case "PracaAutorskie:58_zPIT11_26":
-                    _wizard._p_Praca_PracaAutorskie_58_zPIT11_26 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaAutorskie_58_zPIT11_26 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaAutorskie_58_zPIT11_26_user = value;
                     break;
                 case "PracaAutorskie:57_zPIT11_E":
-                    _wizard._p_Praca_PracaAutorskie_57_zPIT11_E = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaAutorskie_57_zPIT11_E = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaAutorskie_57_zPIT11_E_user = value;
                     break;
                 case "PracaAutorskie:57_zPIT11_Ez":
-                    _wizard._p_Praca_PracaAutorskie_57_zPIT11_Ez = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaAutorskie_57_zPIT11_Ez = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaAutorskie_57_zPIT11_Ez_user = value;
                     break;
                 case "PracaAutorskie:58_zPIT11_E":
-                    _wizard._p_Praca_PracaAutorskie_58_zPIT11_E = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaAutorskie_58_zPIT11_E = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaAutorskie_58_zPIT11_E_user = value;
                     break;
                 case "PracaMalzonek:89_zPIT11":
-                    _wizard._p_Praca_PracaMalzonek_89_zPIT11 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonek_89_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonek_89_zPIT11_user = value;
                     break;
                 case "PracaMalzonek:90_zPIT11":
-                    _wizard._p_Praca_PracaMalzonek_90_zPIT11 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonek_90_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonek_90_zPIT11_user = value;
                     break;
                 case "PracaMalzonek:93_zPIT11":
-                    _wizard._p_Praca_PracaMalzonek_93_zPIT11 = new NullableDecimal(FT.F14, value);
+                    _wizard._p_Praca_PracaMalzonek_93_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonek_93_zPIT11_user = value;
                     break;
                 case "PracaMalzonek:95_Autorskie":
                     _wizard._p_Praca_PracaMalzonek_95_Autorskie = bool.Parse(value);
                     break;
                 case "PracaMalzonekMlody:89_zPIT11_26":
-                    _wizard._p_Praca_PracaMalzonekMlody_89_zPIT11_26 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekMlody_89_zPIT11_26 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekMlody_89_zPIT11_26_user = value;
                     break;
                 case "PracaMalzonekMlody:90_zPIT11_26":
-                    _wizard._p_Praca_PracaMalzonekMlody_90_zPIT11_26 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekMlody_90_zPIT11_26 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekMlody_90_zPIT11_26_user = value;
                     break;
                 case "PracaMalzonekMlody:93_zPIT11_26":
-                    _wizard._p_Praca_PracaMalzonekMlody_93_zPIT11_26 = new NullableDecimal(FT.F14, value);
+                    _wizard._p_Praca_PracaMalzonekMlody_93_zPIT11_26 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekMlody_93_zPIT11_26_user = value;
                     break;
                 case "PracaMalzonekMlody:43_zPIT11":
-                    _wizard._p_Praca_PracaMalzonekMlody_43_zPIT11 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekMlody_43_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekMlody_43_zPIT11_user = value;
                     break;
                 case "PracaMalzonekSenior:89_zPIT11_E":
-                    _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_E = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_E = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_E_user = value;
                     break;
                 case "PracaMalzonekSenior:89_zPIT11_Ez":
-                    _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_Ez = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_Ez = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_Ez_user = value;
                     break;
                 case "PracaMalzonekSenior:90_zPIT11_E":
-                    _wizard._p_Praca_PracaMalzonekSenior_90_zPIT11_E = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekSenior_90_zPIT11_E = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekSenior_90_zPIT11_E_user = value;
                     break;
                 case "PracaMalzonekSenior:93_zPIT11_E":
-                    _wizard._p_Praca_PracaMalzonekSenior_93_zPIT11_E = new NullableDecimal(FT.F14, value);
+                    _wizard._p_Praca_PracaMalzonekSenior_93_zPIT11_E = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekSenior_93_zPIT11_E_user = value;
                     break;
                 case "PracaMalzonekSenior:43_zPIT11_2":
-                    _wizard._p_Praca_PracaMalzonekSenior_43_zPIT11_2 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekSenior_43_zPIT11_2 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekSenior_43_zPIT11_2_user = value;
                     break;
                 case "PracaMalzonekZwolnione:43_zPIT11_2":
-                    _wizard._p_Praca_PracaMalzonekZwolnione_43_zPIT11_2 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekZwolnione_43_zPIT11_2 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekZwolnione_43_zPIT11_2_user = value;
                     break;
                 case "PracaMalzonekAutorskie:94_zPIT11":
-                    _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_user = value;
                     break;
                 case "PracaMalzonekAutorskie:95_zPIT11":
-                    _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_user = value;
                     break;
                 case "PracaMalzonekAutorskie:94_zPIT11_26":
-                    _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_26 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_26 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_26_user = value;
                     break;
                 case "PracaMalzonekAutorskie:95_zPIT11_26":
-                    _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_26 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_26 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_26_user = value;
                     break;
                 case "PracaMalzonekAutorskie:94_zPIT11_E":
-                    _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_E = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_E = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_E_user = value;
                     break;
                 case "PracaMalzonekAutorskie:94_zPIT11_Ez":
-                    _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_Ez = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_Ez = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_Ez_user = value;
                     break;
                 case "PracaMalzonekAutorskie:95_zPIT11_E":
-                    _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_E = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_E = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_E_user = value;
                     break;
                 case "KUPmelsarelOpcje:53_2umowy":
@@ -398,19 +399,19 @@ namespace Model.WizardsWizard
                     _wizard._p_Praca_KUPmelsarelOpcje_53_BiletyImienne = bool.Parse(value);
                     break;
                 case "KUPmelsarelBilety:53_Bilety":
-                    _wizard._p_Praca_KUPmelsarelBilety_53_Bilety = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_KUPmelsarelBilety_53_Bilety = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_KUPmelsarelBilety_53_Bilety_user = value;
                     break;
                 case "KUPmelsarelSuma:53_zPIT11":
-                    _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_user = value;
                     break;
                 case "KUPmelsarelSuma:53_zPIT11_26":
-                    _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_26 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_26 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_26_user = value;
                     break;
                 case "KUPmelsarelSuma:53_zPIT11_E":
-                    _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_E = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_E = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_E_user = value;
                     break;
                 case "KUPmalzonekOpcje:90_2umowy":
@@ -426,19 +427,19 @@ namespace Model.WizardsWizard
                     _wizard._p_Praca_KUPmalzonekOpcje_90_BiletyImienne = bool.Parse(value);
                     break;
                 case "KUPmalzonekBilety:90_Bilety":
-                    _wizard._p_Praca_KUPmalzonekBilety_90_Bilety = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_KUPmalzonekBilety_90_Bilety = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_KUPmalzonekBilety_90_Bilety_user = value;
                     break;
                 case "KUPmalzonekSuma:90_zPIT11":
-                    _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_user = value;
                     break;
                 case "KUPmalzonekSuma:90_zPIT11_26":
-                    _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_26 = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_26 = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_26_user = value;
                     break;
                 case "KUPmalzonekSuma:90_zPIT11_E":
-                    _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_E = new NullableDecimal(FT.F12, value);
+                    _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_E = new NullableDecimal(FT.Currency, value);
                     _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_E_user = value;
                     break;
                 // Keys that only display or open the helper (Praca:53, PracaKUP:53,
@@ -465,79 +466,79 @@ namespace Model.WizardsWizard
             // The taxpayer's and spouse's revenue and advance amounts (52, 56, 89, 93 without
             // suffix) are validated by the wizard's own validators. All other amounts use the
             // validators on _p_PIT_37.
-            response.Add(new AnswerUpdate("Praca:52_zPIT11", _wizard._p_Praca_Praca_52_zPIT11.ToString(FT.F12), _wizard._p_Praca_Praca_52_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("Praca:52_zPIT11", _wizard._p_Praca_Praca_52_zPIT11.ToString(FT.Currency), _wizard._p_Praca_Praca_52_zPIT11_Validate()));
             // Praca:53, PracaKUP:53 and KUPmelsarelSuma:53 all report P_53_Validate, so one cost
             // error shows in every one of them that is visible.
-            response.Add(new AnswerUpdate("Praca:53", _wizard._p_Praca_Praca_53.ToString(FT.F12), _wizard.P_Praca_53_Visible, _wizard._p_PIT_37.P_53_Validate()));
-            response.Add(new AnswerUpdate("Praca:53_zPIT11", _wizard._p_Praca_Praca_53_zPIT11.ToString(FT.F12), _wizard.P_Praca_53_zPIT11_Visible, _wizard._p_PIT_37.P_53_zPIT11_Validate()));
-            response.Add(new AnswerUpdate("Praca:56_zPIT11", _wizard._p_Praca_Praca_56_zPIT11.ToString(FT.F14), _wizard._p_Praca_Praca_56_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("Praca:53", _wizard._p_Praca_Praca_53.ToString(FT.Currency), _wizard.P_Praca_53_Visible, _wizard._p_PIT_37.P_53_Validate()));
+            response.Add(new AnswerUpdate("Praca:53_zPIT11", _wizard._p_Praca_Praca_53_zPIT11.ToString(FT.Currency), _wizard.P_Praca_53_zPIT11_Visible, _wizard._p_PIT_37.P_53_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("Praca:56_zPIT11", _wizard._p_Praca_Praca_56_zPIT11.ToString(FT.Currency), _wizard._p_Praca_Praca_56_zPIT11_Validate()));
             // Checkboxes without a validator send only their text, and the separate-allowance and
             // named-ticket options are never checked.
             response.Add(new AnswerUpdate("Praca:58_Autorskie", _wizard._p_Praca_Praca_58_Autorskie.ToString()));
             response.Add(new AnswerUpdate("PracaMlody", _wizard.P_PracaMlody_Visible));
-            response.Add(new AnswerUpdate("PracaMlody:52_zPIT11_26", _wizard._p_Praca_PracaMlody_52_zPIT11_26.ToString(FT.F12), _wizard._p_PIT_37.P_52_zPIT11_26_Validate()));
-            response.Add(new AnswerUpdate("PracaMlody:53_zPIT11_26", _wizard._p_Praca_PracaMlody_53_zPIT11_26.ToString(FT.F12), _wizard.P_PracaMlody_53_zPIT11_26_Visible, _wizard._p_PIT_37.P_53_zPIT11_26_Validate()));
-            response.Add(new AnswerUpdate("PracaMlody:56_zPIT11_26", _wizard._p_Praca_PracaMlody_56_zPIT11_26.ToString(FT.F14), _wizard._p_PIT_37.P_56_zPIT11_26_Validate()));
-            response.Add(new AnswerUpdate("PracaMlody:42_zPIT11", _wizard._p_Praca_PracaMlody_42_zPIT11.ToString(FT.F12), _wizard._p_PIT_37.P_42_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("PracaMlody:52_zPIT11_26", _wizard._p_Praca_PracaMlody_52_zPIT11_26.ToString(FT.Currency), _wizard._p_PIT_37.P_52_zPIT11_26_Validate()));
+            response.Add(new AnswerUpdate("PracaMlody:53_zPIT11_26", _wizard._p_Praca_PracaMlody_53_zPIT11_26.ToString(FT.Currency), _wizard.P_PracaMlody_53_zPIT11_26_Visible, _wizard._p_PIT_37.P_53_zPIT11_26_Validate()));
+            response.Add(new AnswerUpdate("PracaMlody:56_zPIT11_26", _wizard._p_Praca_PracaMlody_56_zPIT11_26.ToString(FT.Currency), _wizard._p_PIT_37.P_56_zPIT11_26_Validate()));
+            response.Add(new AnswerUpdate("PracaMlody:42_zPIT11", _wizard._p_Praca_PracaMlody_42_zPIT11.ToString(FT.Currency), _wizard._p_PIT_37.P_42_zPIT11_Validate()));
             response.Add(new AnswerUpdate("PracaSenior", _wizard.P_PracaSenior_Visible));
-            response.Add(new AnswerUpdate("PracaSenior:52_zPIT11_E", _wizard._p_Praca_PracaSenior_52_zPIT11_E.ToString(FT.F12), _wizard.P_PracaSenior_52_zPIT11_E_Visible, _wizard._p_PIT_37.P_52_zPIT11_E_Validate()));
-            response.Add(new AnswerUpdate("PracaSenior:52_zPIT11_Ez", _wizard._p_Praca_PracaSenior_52_zPIT11_Ez.ToString(FT.F12), _wizard.P_PracaSenior_52_zPIT11_Ez_Visible, _wizard._p_PIT_37.P_52_zPIT11_Ez_Validate()));
-            response.Add(new AnswerUpdate("PracaSenior:53_zPIT11_E", _wizard._p_Praca_PracaSenior_53_zPIT11_E.ToString(FT.F12), _wizard.P_PracaSenior_53_zPIT11_E_Visible, _wizard._p_PIT_37.P_53_zPIT11_E_Validate()));
-            response.Add(new AnswerUpdate("PracaSenior:56_zPIT11_E", _wizard._p_Praca_PracaSenior_56_zPIT11_E.ToString(FT.F14), _wizard.P_PracaSenior_56_zPIT11_E_Visible, _wizard._p_PIT_37.P_56_zPIT11_E_Validate()));
-            response.Add(new AnswerUpdate("PracaSenior:42_zPIT11_2", _wizard._p_Praca_PracaSenior_42_zPIT11_2.ToString(FT.F12), _wizard.P_PracaSenior_42_zPIT11_2_Visible, _wizard._p_PIT_37.P_42_zPIT11_2_Validate()));
+            response.Add(new AnswerUpdate("PracaSenior:52_zPIT11_E", _wizard._p_Praca_PracaSenior_52_zPIT11_E.ToString(FT.Currency), _wizard.P_PracaSenior_52_zPIT11_E_Visible, _wizard._p_PIT_37.P_52_zPIT11_E_Validate()));
+            response.Add(new AnswerUpdate("PracaSenior:52_zPIT11_Ez", _wizard._p_Praca_PracaSenior_52_zPIT11_Ez.ToString(FT.Currency), _wizard.P_PracaSenior_52_zPIT11_Ez_Visible, _wizard._p_PIT_37.P_52_zPIT11_Ez_Validate()));
+            response.Add(new AnswerUpdate("PracaSenior:53_zPIT11_E", _wizard._p_Praca_PracaSenior_53_zPIT11_E.ToString(FT.Currency), _wizard.P_PracaSenior_53_zPIT11_E_Visible, _wizard._p_PIT_37.P_53_zPIT11_E_Validate()));
+            response.Add(new AnswerUpdate("PracaSenior:56_zPIT11_E", _wizard._p_Praca_PracaSenior_56_zPIT11_E.ToString(FT.Currency), _wizard.P_PracaSenior_56_zPIT11_E_Visible, _wizard._p_PIT_37.P_56_zPIT11_E_Validate()));
+            response.Add(new AnswerUpdate("PracaSenior:42_zPIT11_2", _wizard._p_Praca_PracaSenior_42_zPIT11_2.ToString(FT.Currency), _wizard.P_PracaSenior_42_zPIT11_2_Visible, _wizard._p_PIT_37.P_42_zPIT11_2_Validate()));
             response.Add(new AnswerUpdate("PracaZwolnione", _wizard.P_PracaZwolnione_Visible));
-            response.Add(new AnswerUpdate("PracaZwolnione:42_zPIT11_2", _wizard._p_Praca_PracaZwolnione_42_zPIT11_2.ToString(FT.F12), _wizard._p_PIT_37.P_42_zPIT11_2_Validate()));
+            response.Add(new AnswerUpdate("PracaZwolnione:42_zPIT11_2", _wizard._p_Praca_PracaZwolnione_42_zPIT11_2.ToString(FT.Currency), _wizard._p_PIT_37.P_42_zPIT11_2_Validate()));
             response.Add(new AnswerUpdate("PracaKUP", _wizard.P_PracaKUP_Visible));
-            response.Add(new AnswerUpdate("PracaKUP:53", _wizard._p_Praca_PracaKUP_53.ToString(FT.F12), _wizard._p_PIT_37.P_53_Validate()));
+            response.Add(new AnswerUpdate("PracaKUP:53", _wizard._p_Praca_PracaKUP_53.ToString(FT.Currency), _wizard._p_PIT_37.P_53_Validate()));
             response.Add(new AnswerUpdate("PracaAutorskie", _wizard.P_PracaAutorskie_Visible));
-            response.Add(new AnswerUpdate("PracaAutorskie:57_zPIT11", _wizard._p_Praca_PracaAutorskie_57_zPIT11.ToString(FT.F12), _wizard.P_PracaAutorskie_57_zPIT11_Visible, _wizard._p_PIT_37.P_57_zPIT11_Validate()));
-            response.Add(new AnswerUpdate("PracaAutorskie:58_zPIT11", _wizard._p_Praca_PracaAutorskie_58_zPIT11.ToString(FT.F12), _wizard.P_PracaAutorskie_58_zPIT11_Visible, _wizard._p_PIT_37.P_58_zPIT11_Validate()));
-            response.Add(new AnswerUpdate("PracaAutorskie:57_zPIT11_26", _wizard._p_Praca_PracaAutorskie_57_zPIT11_26.ToString(FT.F12), _wizard.P_PracaAutorskie_57_zPIT11_26_Visible, _wizard._p_PIT_37.P_57_zPIT11_26_Validate()));
-            response.Add(new AnswerUpdate("PracaAutorskie:58_zPIT11_26", _wizard._p_Praca_PracaAutorskie_58_zPIT11_26.ToString(FT.F12), _wizard.P_PracaAutorskie_58_zPIT11_26_Visible, _wizard._p_PIT_37.P_58_zPIT11_26_Validate()));
-            response.Add(new AnswerUpdate("PracaAutorskie:57_zPIT11_E", _wizard._p_Praca_PracaAutorskie_57_zPIT11_E.ToString(FT.F12), _wizard.P_PracaAutorskie_57_zPIT11_E_Visible, _wizard._p_PIT_37.P_57_zPIT11_E_Validate()));
-            response.Add(new AnswerUpdate("PracaAutorskie:57_zPIT11_Ez", _wizard._p_Praca_PracaAutorskie_57_zPIT11_Ez.ToString(FT.F12), _wizard.P_PracaAutorskie_57_zPIT11_Ez_Visible, _wizard._p_PIT_37.P_57_zPIT11_Ez_Validate()));
-            response.Add(new AnswerUpdate("PracaAutorskie:58_zPIT11_E", _wizard._p_Praca_PracaAutorskie_58_zPIT11_E.ToString(FT.F12), _wizard.P_PracaAutorskie_58_zPIT11_E_Visible, _wizard._p_PIT_37.P_58_zPIT11_E_Validate()));
+            response.Add(new AnswerUpdate("PracaAutorskie:57_zPIT11", _wizard._p_Praca_PracaAutorskie_57_zPIT11.ToString(FT.Currency), _wizard.P_PracaAutorskie_57_zPIT11_Visible, _wizard._p_PIT_37.P_57_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("PracaAutorskie:58_zPIT11", _wizard._p_Praca_PracaAutorskie_58_zPIT11.ToString(FT.Currency), _wizard.P_PracaAutorskie_58_zPIT11_Visible, _wizard._p_PIT_37.P_58_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("PracaAutorskie:57_zPIT11_26", _wizard._p_Praca_PracaAutorskie_57_zPIT11_26.ToString(FT.Currency), _wizard.P_PracaAutorskie_57_zPIT11_26_Visible, _wizard._p_PIT_37.P_57_zPIT11_26_Validate()));
+            response.Add(new AnswerUpdate("PracaAutorskie:58_zPIT11_26", _wizard._p_Praca_PracaAutorskie_58_zPIT11_26.ToString(FT.Currency), _wizard.P_PracaAutorskie_58_zPIT11_26_Visible, _wizard._p_PIT_37.P_58_zPIT11_26_Validate()));
+            response.Add(new AnswerUpdate("PracaAutorskie:57_zPIT11_E", _wizard._p_Praca_PracaAutorskie_57_zPIT11_E.ToString(FT.Currency), _wizard.P_PracaAutorskie_57_zPIT11_E_Visible, _wizard._p_PIT_37.P_57_zPIT11_E_Validate()));
+            response.Add(new AnswerUpdate("PracaAutorskie:57_zPIT11_Ez", _wizard._p_Praca_PracaAutorskie_57_zPIT11_Ez.ToString(FT.Currency), _wizard.P_PracaAutorskie_57_zPIT11_Ez_Visible, _wizard._p_PIT_37.P_57_zPIT11_Ez_Validate()));
+            response.Add(new AnswerUpdate("PracaAutorskie:58_zPIT11_E", _wizard._p_Praca_PracaAutorskie_58_zPIT11_E.ToString(FT.Currency), _wizard.P_PracaAutorskie_58_zPIT11_E_Visible, _wizard._p_PIT_37.P_58_zPIT11_E_Validate()));
             response.Add(new AnswerUpdate("PracaMalzonek", _wizard.P_PracaMalzonek_Visible));
-            response.Add(new AnswerUpdate("PracaMalzonek:89_zPIT11", _wizard._p_Praca_PracaMalzonek_89_zPIT11.ToString(FT.F12), _wizard._p_Praca_PracaMalzonek_89_zPIT11_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonek:90", _wizard._p_Praca_PracaMalzonek_90.ToString(FT.F12), _wizard.P_PracaMalzonek_90_Visible, _wizard._p_PIT_37.P_90_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonek:90_zPIT11", _wizard._p_Praca_PracaMalzonek_90_zPIT11.ToString(FT.F12), _wizard.P_PracaMalzonek_90_zPIT11_Visible, _wizard._p_PIT_37.P_90_zPIT11_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonek:93_zPIT11", _wizard._p_Praca_PracaMalzonek_93_zPIT11.ToString(FT.F14), _wizard._p_Praca_PracaMalzonek_93_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonek:89_zPIT11", _wizard._p_Praca_PracaMalzonek_89_zPIT11.ToString(FT.Currency), _wizard._p_Praca_PracaMalzonek_89_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonek:90", _wizard._p_Praca_PracaMalzonek_90.ToString(FT.Currency), _wizard.P_PracaMalzonek_90_Visible, _wizard._p_PIT_37.P_90_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonek:90_zPIT11", _wizard._p_Praca_PracaMalzonek_90_zPIT11.ToString(FT.Currency), _wizard.P_PracaMalzonek_90_zPIT11_Visible, _wizard._p_PIT_37.P_90_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonek:93_zPIT11", _wizard._p_Praca_PracaMalzonek_93_zPIT11.ToString(FT.Currency), _wizard._p_Praca_PracaMalzonek_93_zPIT11_Validate()));
             response.Add(new AnswerUpdate("PracaMalzonek:95_Autorskie", _wizard._p_Praca_PracaMalzonek_95_Autorskie.ToString()));
             response.Add(new AnswerUpdate("PracaMalzonekMlody", _wizard.P_PracaMalzonekMlody_Visible));
-            response.Add(new AnswerUpdate("PracaMalzonekMlody:89_zPIT11_26", _wizard._p_Praca_PracaMalzonekMlody_89_zPIT11_26.ToString(FT.F12), _wizard._p_PIT_37.P_89_zPIT11_26_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekMlody:90_zPIT11_26", _wizard._p_Praca_PracaMalzonekMlody_90_zPIT11_26.ToString(FT.F12), _wizard.P_PracaMalzonekMlody_90_zPIT11_26_Visible, _wizard._p_PIT_37.P_90_zPIT11_26_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekMlody:93_zPIT11_26", _wizard._p_Praca_PracaMalzonekMlody_93_zPIT11_26.ToString(FT.F14), _wizard._p_PIT_37.P_93_zPIT11_26_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekMlody:43_zPIT11", _wizard._p_Praca_PracaMalzonekMlody_43_zPIT11.ToString(FT.F12), _wizard._p_PIT_37.P_43_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekMlody:89_zPIT11_26", _wizard._p_Praca_PracaMalzonekMlody_89_zPIT11_26.ToString(FT.Currency), _wizard._p_PIT_37.P_89_zPIT11_26_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekMlody:90_zPIT11_26", _wizard._p_Praca_PracaMalzonekMlody_90_zPIT11_26.ToString(FT.Currency), _wizard.P_PracaMalzonekMlody_90_zPIT11_26_Visible, _wizard._p_PIT_37.P_90_zPIT11_26_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekMlody:93_zPIT11_26", _wizard._p_Praca_PracaMalzonekMlody_93_zPIT11_26.ToString(FT.Currency), _wizard._p_PIT_37.P_93_zPIT11_26_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekMlody:43_zPIT11", _wizard._p_Praca_PracaMalzonekMlody_43_zPIT11.ToString(FT.Currency), _wizard._p_PIT_37.P_43_zPIT11_Validate()));
             response.Add(new AnswerUpdate("PracaMalzonekSenior", _wizard.P_PracaMalzonekSenior_Visible));
-            response.Add(new AnswerUpdate("PracaMalzonekSenior:89_zPIT11_E", _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_E.ToString(FT.F12), _wizard.P_PracaMalzonekSenior_89_zPIT11_E_Visible, _wizard._p_PIT_37.P_89_zPIT11_E_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekSenior:89_zPIT11_Ez", _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_Ez.ToString(FT.F12), _wizard.P_PracaMalzonekSenior_89_zPIT11_Ez_Visible, _wizard._p_PIT_37.P_89_zPIT11_Ez_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekSenior:90_zPIT11_E", _wizard._p_Praca_PracaMalzonekSenior_90_zPIT11_E.ToString(FT.F12), _wizard.P_PracaMalzonekSenior_90_zPIT11_E_Visible, _wizard._p_PIT_37.P_90_zPIT11_E_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekSenior:93_zPIT11_E", _wizard._p_Praca_PracaMalzonekSenior_93_zPIT11_E.ToString(FT.F14), _wizard.P_PracaMalzonekSenior_93_zPIT11_E_Visible, _wizard._p_PIT_37.P_93_zPIT11_E_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekSenior:43_zPIT11_2", _wizard._p_Praca_PracaMalzonekSenior_43_zPIT11_2.ToString(FT.F12), _wizard.P_PracaMalzonekSenior_43_zPIT11_2_Visible, _wizard._p_PIT_37.P_43_zPIT11_2_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekSenior:89_zPIT11_E", _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_E.ToString(FT.Currency), _wizard.P_PracaMalzonekSenior_89_zPIT11_E_Visible, _wizard._p_PIT_37.P_89_zPIT11_E_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekSenior:89_zPIT11_Ez", _wizard._p_Praca_PracaMalzonekSenior_89_zPIT11_Ez.ToString(FT.Currency), _wizard.P_PracaMalzonekSenior_89_zPIT11_Ez_Visible, _wizard._p_PIT_37.P_89_zPIT11_Ez_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekSenior:90_zPIT11_E", _wizard._p_Praca_PracaMalzonekSenior_90_zPIT11_E.ToString(FT.Currency), _wizard.P_PracaMalzonekSenior_90_zPIT11_E_Visible, _wizard._p_PIT_37.P_90_zPIT11_E_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekSenior:93_zPIT11_E", _wizard._p_Praca_PracaMalzonekSenior_93_zPIT11_E.ToString(FT.Currency), _wizard.P_PracaMalzonekSenior_93_zPIT11_E_Visible, _wizard._p_PIT_37.P_93_zPIT11_E_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekSenior:43_zPIT11_2", _wizard._p_Praca_PracaMalzonekSenior_43_zPIT11_2.ToString(FT.Currency), _wizard.P_PracaMalzonekSenior_43_zPIT11_2_Visible, _wizard._p_PIT_37.P_43_zPIT11_2_Validate()));
             response.Add(new AnswerUpdate("PracaMalzonekZwolnione", _wizard.P_PracaMalzonekZwolnione_Visible));
-            response.Add(new AnswerUpdate("PracaMalzonekZwolnione:43_zPIT11_2", _wizard._p_Praca_PracaMalzonekZwolnione_43_zPIT11_2.ToString(FT.F12), _wizard._p_PIT_37.P_43_zPIT11_2_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekZwolnione:43_zPIT11_2", _wizard._p_Praca_PracaMalzonekZwolnione_43_zPIT11_2.ToString(FT.Currency), _wizard._p_PIT_37.P_43_zPIT11_2_Validate()));
             response.Add(new AnswerUpdate("PracaMalzonekKUP", _wizard.P_PracaMalzonekKUP_Visible));
-            response.Add(new AnswerUpdate("PracaMalzonekKUP:90", _wizard._p_Praca_PracaMalzonekKUP_90.ToString(FT.F12), _wizard._p_PIT_37.P_90_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekKUP:90", _wizard._p_Praca_PracaMalzonekKUP_90.ToString(FT.Currency), _wizard._p_PIT_37.P_90_Validate()));
             response.Add(new AnswerUpdate("PracaMalzonekAutorskie", _wizard.P_PracaMalzonekAutorskie_Visible));
-            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:94_zPIT11", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11.ToString(FT.F12), _wizard.P_PracaMalzonekAutorskie_94_zPIT11_Visible, _wizard._p_PIT_37.P_94_zPIT11_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:95_zPIT11", _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11.ToString(FT.F12), _wizard.P_PracaMalzonekAutorskie_95_zPIT11_Visible, _wizard._p_PIT_37.P_95_zPIT11_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:94_zPIT11_26", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_26.ToString(FT.F12), _wizard.P_PracaMalzonekAutorskie_94_zPIT11_26_Visible, _wizard._p_PIT_37.P_94_zPIT11_26_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:95_zPIT11_26", _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_26.ToString(FT.F12), _wizard.P_PracaMalzonekAutorskie_95_zPIT11_26_Visible, _wizard._p_PIT_37.P_95_zPIT11_26_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:94_zPIT11_E", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_E.ToString(FT.F12), _wizard.P_PracaMalzonekAutorskie_94_zPIT11_E_Visible, _wizard._p_PIT_37.P_94_zPIT11_E_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:94_zPIT11_Ez", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_Ez.ToString(FT.F12), _wizard.P_PracaMalzonekAutorskie_94_zPIT11_Ez_Visible, _wizard._p_PIT_37.P_94_zPIT11_Ez_Validate()));
-            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:95_zPIT11_E", _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_E.ToString(FT.F12), _wizard.P_PracaMalzonekAutorskie_95_zPIT11_E_Visible, _wizard._p_PIT_37.P_95_zPIT11_E_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:94_zPIT11", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11.ToString(FT.Currency), _wizard.P_PracaMalzonekAutorskie_94_zPIT11_Visible, _wizard._p_PIT_37.P_94_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:95_zPIT11", _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11.ToString(FT.Currency), _wizard.P_PracaMalzonekAutorskie_95_zPIT11_Visible, _wizard._p_PIT_37.P_95_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:94_zPIT11_26", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_26.ToString(FT.Currency), _wizard.P_PracaMalzonekAutorskie_94_zPIT11_26_Visible, _wizard._p_PIT_37.P_94_zPIT11_26_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:95_zPIT11_26", _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_26.ToString(FT.Currency), _wizard.P_PracaMalzonekAutorskie_95_zPIT11_26_Visible, _wizard._p_PIT_37.P_95_zPIT11_26_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:94_zPIT11_E", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_E.ToString(FT.Currency), _wizard.P_PracaMalzonekAutorskie_94_zPIT11_E_Visible, _wizard._p_PIT_37.P_94_zPIT11_E_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:94_zPIT11_Ez", _wizard._p_Praca_PracaMalzonekAutorskie_94_zPIT11_Ez.ToString(FT.Currency), _wizard.P_PracaMalzonekAutorskie_94_zPIT11_Ez_Visible, _wizard._p_PIT_37.P_94_zPIT11_Ez_Validate()));
+            response.Add(new AnswerUpdate("PracaMalzonekAutorskie:95_zPIT11_E", _wizard._p_Praca_PracaMalzonekAutorskie_95_zPIT11_E.ToString(FT.Currency), _wizard.P_PracaMalzonekAutorskie_95_zPIT11_E_Visible, _wizard._p_PIT_37.P_95_zPIT11_E_Validate()));
             response.Add(new AnswerUpdate("KUPmelsarelOpcje", _wizard.P_KUPmelsarelOpcje_Visible));
             response.Add(new AnswerUpdate("KUPmelsarelOpcje:53_2umowy", _wizard._p_Praca_KUPmelsarelOpcje_53_2umowy.ToString(), _wizard._p_PIT_37.P_53_2umowy_Validate()));
             response.Add(new AnswerUpdate("KUPmelsarelOpcje:53_Dojazd", _wizard._p_Praca_KUPmelsarelOpcje_53_Dojazd.ToString(), _wizard._p_PIT_37.P_53_Dojazd_Validate()));
             response.Add(new AnswerUpdate("KUPmelsarelOpcje:53_Rozlaka", _wizard._p_Praca_KUPmelsarelOpcje_53_Rozlaka.ToString()));
             response.Add(new AnswerUpdate("KUPmelsarelOpcje:53_BiletyImienne", _wizard._p_Praca_KUPmelsarelOpcje_53_BiletyImienne.ToString()));
             response.Add(new AnswerUpdate("KUPmelsarelBilety", _wizard.P_KUPmelsarelBilety_Visible));
-            response.Add(new AnswerUpdate("KUPmelsarelBilety:53_Bilety", _wizard._p_Praca_KUPmelsarelBilety_53_Bilety.ToString(FT.F12), _wizard._p_PIT_37.P_53_Bilety_Validate()));
+            response.Add(new AnswerUpdate("KUPmelsarelBilety:53_Bilety", _wizard._p_Praca_KUPmelsarelBilety_53_Bilety.ToString(FT.Currency), _wizard._p_PIT_37.P_53_Bilety_Validate()));
             response.Add(new AnswerUpdate("KUPmelsarelSuma", _wizard.P_KUPmelsarelSuma_Visible));
-            response.Add(new AnswerUpdate("KUPmelsarelSuma:53_zPIT11", _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11.ToString(FT.F12), _wizard.P_KUPmelsarelSuma_53_zPIT11_Visible, _wizard._p_PIT_37.P_53_zPIT11_Validate()));
-            response.Add(new AnswerUpdate("KUPmelsarelSuma:53_zPIT11_26", _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_26.ToString(FT.F12), _wizard.P_KUPmelsarelSuma_53_zPIT11_26_Visible, _wizard._p_PIT_37.P_53_zPIT11_26_Validate()));
-            response.Add(new AnswerUpdate("KUPmelsarelSuma:53_zPIT11_E", _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_E.ToString(FT.F12), _wizard.P_KUPmelsarelSuma_53_zPIT11_E_Visible, _wizard._p_PIT_37.P_53_zPIT11_E_Validate()));
-            response.Add(new AnswerUpdate("KUPmelsarelSuma:53", _wizard._p_Praca_KUPmelsarelSuma_53.ToString(FT.F12), _wizard._p_PIT_37.P_53_Validate()));
+            response.Add(new AnswerUpdate("KUPmelsarelSuma:53_zPIT11", _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11.ToString(FT.Currency), _wizard.P_KUPmelsarelSuma_53_zPIT11_Visible, _wizard._p_PIT_37.P_53_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("KUPmelsarelSuma:53_zPIT11_26", _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_26.ToString(FT.Currency), _wizard.P_KUPmelsarelSuma_53_zPIT11_26_Visible, _wizard._p_PIT_37.P_53_zPIT11_26_Validate()));
+            response.Add(new AnswerUpdate("KUPmelsarelSuma:53_zPIT11_E", _wizard._p_Praca_KUPmelsarelSuma_53_zPIT11_E.ToString(FT.Currency), _wizard.P_KUPmelsarelSuma_53_zPIT11_E_Visible, _wizard._p_PIT_37.P_53_zPIT11_E_Validate()));
+            response.Add(new AnswerUpdate("KUPmelsarelSuma:53", _wizard._p_Praca_KUPmelsarelSuma_53.ToString(FT.Currency), _wizard._p_PIT_37.P_53_Validate()));
             response.Add(new AnswerUpdate("KUPoddzielacz", _wizard.P_KUPoddzielacz_Visible));
             response.Add(new AnswerUpdate("KUPmalzonekOpcje", _wizard.P_KUPmalzonekOpcje_Visible));
             response.Add(new AnswerUpdate("KUPmalzonekOpcje:90_2umowy", _wizard._p_Praca_KUPmalzonekOpcje_90_2umowy.ToString(), _wizard._p_PIT_37.P_90_2umowy_Validate()));
@@ -545,12 +546,12 @@ namespace Model.WizardsWizard
             response.Add(new AnswerUpdate("KUPmalzonekOpcje:90_Rozlaka", _wizard._p_Praca_KUPmalzonekOpcje_90_Rozlaka.ToString()));
             response.Add(new AnswerUpdate("KUPmalzonekOpcje:90_BiletyImienne", _wizard._p_Praca_KUPmalzonekOpcje_90_BiletyImienne.ToString()));
             response.Add(new AnswerUpdate("KUPmalzonekBilety", _wizard.P_KUPmalzonekBilety_Visible));
-            response.Add(new AnswerUpdate("KUPmalzonekBilety:90_Bilety", _wizard._p_Praca_KUPmalzonekBilety_90_Bilety.ToString(FT.F12), _wizard._p_PIT_37.P_90_Bilety_Validate()));
+            response.Add(new AnswerUpdate("KUPmalzonekBilety:90_Bilety", _wizard._p_Praca_KUPmalzonekBilety_90_Bilety.ToString(FT.Currency), _wizard._p_PIT_37.P_90_Bilety_Validate()));
             response.Add(new AnswerUpdate("KUPmalzonekSuma", _wizard.P_KUPmalzonekSuma_Visible));
-            response.Add(new AnswerUpdate("KUPmalzonekSuma:90_zPIT11", _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11.ToString(FT.F12), _wizard.P_KUPmalzonekSuma_90_zPIT11_Visible, _wizard._p_PIT_37.P_90_zPIT11_Validate()));
-            response.Add(new AnswerUpdate("KUPmalzonekSuma:90_zPIT11_26", _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_26.ToString(FT.F12), _wizard.P_KUPmalzonekSuma_90_zPIT11_26_Visible, _wizard._p_PIT_37.P_90_zPIT11_26_Validate()));
-            response.Add(new AnswerUpdate("KUPmalzonekSuma:90_zPIT11_E", _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_E.ToString(FT.F12), _wizard.P_KUPmalzonekSuma_90_zPIT11_E_Visible, _wizard._p_PIT_37.P_90_zPIT11_E_Validate()));
-            response.Add(new AnswerUpdate("KUPmalzonekSuma:90", _wizard._p_Praca_KUPmalzonekSuma_90.ToString(FT.F12), _wizard._p_PIT_37.P_90_Validate()));
+            response.Add(new AnswerUpdate("KUPmalzonekSuma:90_zPIT11", _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11.ToString(FT.Currency), _wizard.P_KUPmalzonekSuma_90_zPIT11_Visible, _wizard._p_PIT_37.P_90_zPIT11_Validate()));
+            response.Add(new AnswerUpdate("KUPmalzonekSuma:90_zPIT11_26", _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_26.ToString(FT.Currency), _wizard.P_KUPmalzonekSuma_90_zPIT11_26_Visible, _wizard._p_PIT_37.P_90_zPIT11_26_Validate()));
+            response.Add(new AnswerUpdate("KUPmalzonekSuma:90_zPIT11_E", _wizard._p_Praca_KUPmalzonekSuma_90_zPIT11_E.ToString(FT.Currency), _wizard.P_KUPmalzonekSuma_90_zPIT11_E_Visible, _wizard._p_PIT_37.P_90_zPIT11_E_Validate()));
+            response.Add(new AnswerUpdate("KUPmalzonekSuma:90", _wizard._p_Praca_KUPmalzonekSuma_90.ToString(FT.Currency), _wizard._p_PIT_37.P_90_Validate()));
 
             return response;
         }

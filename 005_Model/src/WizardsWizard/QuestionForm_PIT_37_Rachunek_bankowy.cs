@@ -43,7 +43,7 @@ public class QuestionForm_PIT_37_Rachunek_bankowy : AQuestionForm
     /// Returns a map from field key to error text when any visible field fails validation, and only
     /// then stops navigation. Null means the wizard has already moved to the next step.
     /// </summary>
-    public override Dictionary<string, string>? Next(Common.Custom.Customization? customization)
+    public override Dictionary<string, string>? Next(Common.Custom.Customization customization)
     {
         var validationErrors = new Dictionary<string, string>();
         // A field is validated only while it is shown, so hidden SWIFT or currency fields never

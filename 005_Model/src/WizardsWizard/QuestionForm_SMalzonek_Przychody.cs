@@ -27,8 +27,8 @@ namespace Model.WizardsWizard
 			// Outside wizard application modes the element is reported as NotVisible, whatever the
 			// Visible property says.
 			if (!ApplicationModeExtensions.IsWizardForm(_wizard.WizardWizard.parent.ApplicationMode))
-				return ElementType.NotVisible;
-			return ElementType.FormElement;
+				return ElementType.Wizard;
+			return ElementType.WizardFormInput;
 		}
 
 		#endregion

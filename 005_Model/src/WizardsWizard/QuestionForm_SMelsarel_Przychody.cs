@@ -13,10 +13,10 @@ namespace Model.WizardsWizard
             // returned only when that mode reports IsWizardForm, and KlonWizardForm otherwise.
             if (_wizard.WizardWizard.parent.ApplicationMode.IsWizardForm())
             {
-                return Common.ElementType.WizardForm;
+                return Common.ElementType.WizardFormInput;
             }
 
-            return Common.ElementType.KlonWizardForm;
+            return Common.ElementType.Wizard;
         }
 
         public Common.Forms.Rodzaj Rodzaj => Common.Forms.Rodzaj.Melsarel;

@@ -133,7 +133,7 @@ namespace Model.WizardsWizard
         /// Returns null and advances only when validation reports no errors. Otherwise it returns
         /// the errors keyed by answer and stays on this step.
         /// </summary>
-        public override Dictionary<string, string>? Next(Customization? customization)
+        public override Dictionary<string, string>? Next(Customization customization)
         {
             var result = new Dictionary<string, string>();
             AddValidateResult(result, "Czy:Kwota", _wizard._p_Przychody_Czy_Kwota_Wrapper?.Validate());

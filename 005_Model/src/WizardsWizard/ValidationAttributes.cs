@@ -12,7 +12,7 @@ namespace Model.WizardsWizard
     [AttributeUsage(AttributeTargets.Property)]
     internal sealed class RequiredAttribute : Attribute { }
 
-    [AttributeUsage(AttributeTargets.Property)]
+    [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
     internal sealed class EmptyStringIfAttribute(string property) : Attribute
     {
         public string Property { get; } = property;

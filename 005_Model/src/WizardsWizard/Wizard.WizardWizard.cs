@@ -191,7 +191,7 @@ namespace Model.WizardsWizard
 		#region IWizardsMenu implementation
 
 		/// <summary>Menu type</summary>
-		public MenuElement MenuElement => MenuElement.WIZARD;
+		public MenuElement MenuElement => MenuElement.First;
 
 		/// <summary>Czy wizard ma być widoczny w menu</summary>
 		public bool Enabled { get => true; set { } }
@@ -200,9 +200,9 @@ namespace Model.WizardsWizard
 		/// </summary>
 		public bool Clicked => parent.GetCurrentModelClass().GetElementType() switch
 		{
-			ElementType.WizardSMelsarel => true,
-			ElementType.QuestionForm => true,
-			ElementType.WizardPIT => true,
+			ElementType.TaxPayerWizard => true,
+			ElementType.Wizard => true,
+			ElementType.WizardFormInput => true,
 			_ => (parent.GetCurrentModelClass() is Model.Wizard.WizardFormPage),
 		};
 

@@ -62,7 +62,7 @@ namespace Model.WizardsWizard
             
         }
 
-        public ElementType GetElementType() => ElementType.Melsarel;
+        public ElementType GetElementType() => ElementType.TaxPayerWizard;
 
         public Dictionary<string, string> Next()
         {

@@ -1,6 +1,7 @@
 namespace Model.WizardsWizard;
 
 using Common;
+using Common.Navigation;
 using Common.Forms;
 using Common.Wizards;
 using System.Collections.Generic;

@@ -94,7 +94,7 @@ public class Wizard_PIT_O : AWizard
     /// Marks the step as committed so that a later Rollback or ClearData knows the list of returns
     /// was regenerated. It then clears the current sub-wizard and rebuilds the returns and cache.
     /// </summary>
-    public override void Commit(Customization? customization)
+    public override void Commit(Customization customization)
     {
         _commited = true;
         _wizards.SetCurrentSubWizardModel(null);

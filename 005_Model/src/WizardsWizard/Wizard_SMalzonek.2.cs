@@ -116,10 +116,10 @@ namespace Model.WizardsWizard
 			_commited = true;
 
 			#region PIT_36
-			// The spouse's joint PIT-36 and PIT-37 load under Rodzaj.melsarel, because both
+			// The spouse's joint PIT-36 and PIT-37 load under Rodzaj.Melsarel, because both
 			// spouses file on a single return. PIT-38, PIT-39 and PIT-28 are separate returns and
-			// load under Rodzaj.malzonek.
-			if (P_PIT36_Formularz_Visible) { Forms.LoadPit(FormName.PIT36, Rodzaj.melsarel, true, customization); }
+			// load under Rodzaj.Malzonek.
+			if (P_PIT36_Formularz_Visible) { Forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, true, customization); }
 			// Attachments come in pairs per form: Rodzaj.melsarel_przedsiebiorca for the taxpayer
 			// and malzonek_przedsiebiorca for the spouse. Each pair is loaded with a count of 1.
 			if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.melsarel_przedsiebiorca, 1); }
@@ -130,11 +130,11 @@ namespace Model.WizardsWizard
 			if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.malzonek_przedsiebiorca, 1); }
 			if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.melsarel_przedsiebiorca, 1); }
 			if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.malzonek_przedsiebiorca, 1); }
-			if (P_PIT37_Formularz_Visible) { Forms.LoadPit(FormName.PIT37, Rodzaj.melsarel, true, customization); }
-			if (P_PIT38_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT38, Rodzaj.malzonek, true, customization); }
-			if (P_PIT39_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT39, Rodzaj.malzonek, true, customization); }
-			if (P_PIT_28_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT28, Rodzaj.malzonek, true, customization); }
-			if (P_PIT_28B_m_do_PIT_28_m_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.malzonek, 1); }
+			if (P_PIT37_Formularz_Visible) { Forms.LoadPit(FormName.PIT37, Rodzaj.Melsarel, true, customization); }
+			if (P_PIT38_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT38, Rodzaj.Malzonek, true, customization); }
+			if (P_PIT39_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT39, Rodzaj.Malzonek, true, customization); }
+			if (P_PIT_28_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT28, Rodzaj.Malzonek, true, customization); }
+			if (P_PIT_28B_m_do_PIT_28_m_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Malzonek, 1); }
 			#endregion
 			// The deductions step is queued ahead of the attachment and return wizards, so it
 			// comes before them in the load order.
@@ -156,11 +156,11 @@ namespace Model.WizardsWizard
 			if (P_PITM_m_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_M_dummy, Wizard_PIT_M>(Forms._PIT_36, Rodzaj.malzonek_przedsiebiorca, pit => pit._PIT_M, pit => new Wizard_PIT_M(pit, _wizards)); }
 			if (P_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, Wizard_PIT_36>(Forms._PIT_36, pit => new Wizard_PIT_36(pit, _wizards)); }
 			if (P_PIT37_Wizard_Visible) { WizardWizard.LoadWizard<PIT_37_dummy, Wizard_PIT_37>(Forms._PIT_37, pit => new Wizard_PIT_37(pit, _wizards)); }
-			if (P_PIT38_m_Wizard_Visible) { WizardWizard.LoadWizard<PIT_38_dummy, Wizard_PIT_38>(Forms._PIT_38, Rodzaj.malzonek, pit => new Wizard_PIT_38(pit, _wizards)); }
-			if (P_PIT39_m_Wizard_Visible) { WizardWizard.LoadWizard<PIT_39_dummy, Wizard_PIT_39>(Forms._PIT_39, Rodzaj.malzonek, pit => new Wizard_PIT_39(pit, _wizards)); }
-			if (P_PIT_28A_m_do_PIT_28_m_Wizard_Visible) { WizardWizard.LoadWizard<PIT_28_dummy, Wizard_PIT_28A>(Forms._PIT_28, Rodzaj.malzonek, pit => new Wizard_PIT_28A(pit, _wizards)); }
-			if (P_PIT_28B_m_do_PIT_28_m_Wizard_Visible) { WizardWizard.LoadWizard<PIT_28_dummy, PIT_28B_dummy, Wizard_PIT_28B>(Forms._PIT_28, Rodzaj.malzonek, pit => pit._PIT_28B, pit => new Wizard_PIT_28B(pit, _wizards)); }
-			if (P_PIT_28_m_Wizard_Visible) { WizardWizard.LoadWizard<PIT_28_dummy, Wizard_PIT_28>(Forms._PIT_28, Rodzaj.malzonek, pit => new Wizard_PIT_28(pit, _wizards)); }
+			if (P_PIT38_m_Wizard_Visible) { WizardWizard.LoadWizard<PIT_38_dummy, Wizard_PIT_38>(Forms._PIT_38, Rodzaj.Malzonek, pit => new Wizard_PIT_38(pit, _wizards)); }
+			if (P_PIT39_m_Wizard_Visible) { WizardWizard.LoadWizard<PIT_39_dummy, Wizard_PIT_39>(Forms._PIT_39, Rodzaj.Malzonek, pit => new Wizard_PIT_39(pit, _wizards)); }
+			if (P_PIT_28A_m_do_PIT_28_m_Wizard_Visible) { WizardWizard.LoadWizard<PIT_28_dummy, Wizard_PIT_28A>(Forms._PIT_28, Rodzaj.Malzonek, pit => new Wizard_PIT_28A(pit, _wizards)); }
+			if (P_PIT_28B_m_do_PIT_28_m_Wizard_Visible) { WizardWizard.LoadWizard<PIT_28_dummy, PIT_28B_dummy, Wizard_PIT_28B>(Forms._PIT_28, Rodzaj.Malzonek, pit => pit._PIT_28B, pit => new Wizard_PIT_28B(pit, _wizards)); }
+			if (P_PIT_28_m_Wizard_Visible) { WizardWizard.LoadWizard<PIT_28_dummy, Wizard_PIT_28>(Forms._PIT_28, Rodzaj.Malzonek, pit => new Wizard_PIT_28(pit, _wizards)); }
 			// The taxpayer's PIT/ZG count comes from Wizard_SMelsarel, while the spouse's PIT/ZG
 			// on the next lines uses this step's own country count. Swapping the sources would
 			// load attachments for the wrong person.
@@ -170,16 +170,16 @@ namespace Model.WizardsWizard
 			// is handled is left to LoadAttatchment.
 			if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.malzonek_przedsiebiorca, _p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36); }
 			if (P_PITZG_m_do_PIT36_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36, Rodzaj.malzonek_przedsiebiorca, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
-			if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.malzonek, _p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39); }
-			if (P_PITZG_m_do_PIT39_m_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_39_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_39, Rodzaj.malzonek, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
-			if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.malzonek, _p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38); }
-			if (P_PITZG_m_do_PIT38_m_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_38_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_38, Rodzaj.malzonek, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
-			// PIT/O is attached under Rodzaj.melsarel with a count of 1, so it is a single copy on
+			if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Malzonek, _p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39); }
+			if (P_PITZG_m_do_PIT39_m_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_39_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_39, Rodzaj.Malzonek, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
+			if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek, _p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38); }
+			if (P_PITZG_m_do_PIT38_m_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_38_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_38, Rodzaj.Malzonek, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
+			// PIT/O is attached under Rodzaj.Melsarel with a count of 1, so it is a single copy on
 			// the joint return.
-			if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.melsarel, 1); }
+			if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 1); }
 			// The spouse's personal-data wizard is queued last, after the return wizards, and
 			// whenever any return of the spouse is shown.
-			if (P_Dane_osobowe_malzonek_Visible) { WizardWizard.LoadWizard(new Wizard_Dane_osobowe(Rodzaj.malzonek, _wizards)); }
+			if (P_Dane_osobowe_malzonek_Visible) { WizardWizard.LoadWizard(new Wizard_Dane_osobowe(Rodzaj.Malzonek, _wizards)); }
 
 			// This commits the shared form input before this step's control values are pushed.
 			WizardWizard.FormInput.Commit(customization);

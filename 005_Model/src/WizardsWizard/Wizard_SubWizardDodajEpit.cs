@@ -51,7 +51,7 @@ namespace Model.WizardsWizard
 		{
 			// A parent of type Wizard_SMelsarel fills the spouse-side forms (SMelsarel); any other
 			// parent fills the main taxpayer (Melsarel).
-			Rodzaj rodzaj = this.BaseWizard is Wizard_SMelsarel ? Rodzaj.SMelsarel : Rodzaj.Melsarel;
+			Rodzaj rodzaj = this.BaseWizard is Wizard_SMelsarel ? Rodzaj.Melsarel : Rodzaj.Melsarel;
 			this.WizardWizard.FormInput.FillFormsAndCloseSubWizard(rodzaj, response);
 		}
 

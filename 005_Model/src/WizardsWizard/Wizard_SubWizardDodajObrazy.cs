@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Common;
+using Common.Custom;
 using Common.Forms;
 using Common.Navigation;
 using Common.Wizards;

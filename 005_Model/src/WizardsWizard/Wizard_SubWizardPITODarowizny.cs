@@ -1,3 +1,4 @@
+using Common.Navigation;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1112,6 +1112,14 @@ namespace Common.Forms
         }
 
         /// <summary>
+        /// Gets a maximum of the argument and nothing, as MAX(null, arg)
+        /// </summary>
+        public static NullableDecimal MAX(NullableDecimal arg)
+        {
+            return MAX((NullableDecimal?)null, arg);
+        }
+
+        /// <summary>
         /// Gets a minimum value of the 2 arguments
         /// </summary>
         /// <param name="arg1"></param>

@@ -63,7 +63,7 @@ namespace Common.Forms
     /// </summary>
     public class FieldDisplay
     {
-        public string Name { get; }
+        public string Name { get; internal set; }
         public FieldType FieldType { get; }
         public ControlPosition ControlPosition { get; internal set; }
         public VerticalAlignment VerticalAlignment { get; internal set; }
@@ -86,6 +86,24 @@ namespace Common.Forms
 
             return this;
         }
+
+        /// <summary>
+        /// A placeholder whose properties are set by an initializer.
+        /// </summary>
+        public FieldDisplay()
+        {
+        }
+
+        /// <summary>
+        /// Where a field name is wanted, the descriptor stands for its Name.
+        /// </summary>
+        public static implicit operator string(FieldDisplay fieldDisplay) => fieldDisplay?.Name;
+
+        /// <summary>
+        /// Number and suffix identifying the field within its form; several fields may share one.
+        /// </summary>
+        public int? IdentNumber { get; internal set; }
+        public string IdentExtension { get; internal set; }
 
         public FieldDisplay(string name, FieldType fieldType)
         {

@@ -376,6 +376,17 @@ namespace Common.Forms
             fieldType = FieldType.GenericNumber;
         }
         /// <summary>
+        /// A field's starting state: empty (false), or an entered zero (true).
+        /// </summary>
+        public NullableDecimal(bool hasValue)
+        {
+            value = 0;
+            this.hasValue = hasValue;
+            text = null;
+            fieldType = FieldType.GenericNumber;
+        }
+
+        /// <summary>
         /// Input is cleaned first, then parsed as a plain number, then evaluated as an arithmetic
         /// expression; if all fail the original text is kept for display.
         /// </summary>
