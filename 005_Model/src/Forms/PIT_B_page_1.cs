@@ -369,20 +369,20 @@ namespace Model.Forms
 					// wizard can only read them.
 					wizard = new Wizard_SubWizardPITBKredytPodatkowy(
 						czyKredytView: new BoolWrapper(
-							getter: () => _parent.P_7_CzyKredyt,
+							get: () => _parent.P_7_CzyKredyt,
 							setter: value => _parent.P_7_CzyKredyt = value
 						),
 						kwotaView: new NullableDecimalWrapper(
-						getter: () => _parent.P_7,
+						get: () => _parent.P_7,
 						setter: value => _parent.P_7 = value,
 						gettrer_display: () => _parent._p_7_user,
 						setter_display: value => _parent._p_7_user = value,
 						validateView: () => _parent.P_7_Validate()
 					),
 						czyPITZView: new BoolWrapperRead(
-							getter: () => _parent.P_7_CzyPITZ),
+							get: () => _parent.P_7_CzyPITZ),
 						czyPIT36LView: new BoolWrapperRead(
-							getter: () => _parent.P_7_CzyPIT36L),
+							get: () => _parent.P_7_CzyPIT36L),
 						parent: _parent._form.parent.wizard);
 					break;
 				default:

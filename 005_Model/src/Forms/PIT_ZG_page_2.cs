@@ -58,7 +58,7 @@ namespace Model.Forms
 				case "34":
 					// The parsed value and the raw text are both stored; validation reads the
 					// parsed value while the editor redisplays the text.
-					_parent.P_34 = new NullableDecimal(type: FieldType.Currency, value: value);
+					_parent.P_34 = new NullableDecimal(fieldType: FieldType.Currency, value: value);
 					_parent._p_34_user = value;
 					break;
 				default:
@@ -71,8 +71,8 @@ namespace Model.Forms
 			// validates.
 			return new List<FieldUpdate>(capacity: 2)
 			{
-	/*33*/ new FieldUpdate("33", _parent.P_33.ToString(type: FieldType.Currency), _parent.P_33_Validate()),
-	/*34*/ new FieldUpdate("34", _parent.P_34.ToString(type: FieldType.Currency), _parent.P_34_Validate()),
+	/*33*/ new FieldUpdate("33", _parent.P_33.ToString(fieldType: FieldType.Currency), _parent.P_33_Validate()),
+	/*34*/ new FieldUpdate("34", _parent.P_34.ToString(fieldType: FieldType.Currency), _parent.P_34_Validate()),
 			};
 		}
 
@@ -87,7 +87,7 @@ namespace Model.Forms
 					// Each wrapper binds getter, setter, raw text and validator to the parent, so
 					// edits made in the helper land directly on the form; field 33 and the
 					// taxpayer name are passed read-only.
-					ISubWizard subWizard = new Wizard_SubWizardPITZGPIT39(kwota_przychodu: new NullableDecimalWrapper(getter: () => _parent.P_33_przychod, setter: value => _parent.P_33_przychod = value, userInput: () => _parent._p_33_przychod_user, setterUser: (value) => _parent._p_33_przychod_user = value, validator: () => _parent.P_33_przychod_Validate()), kwota_kosztow: new NullableDecimalWrapper(getter: () => _parent.P_33_koszt, setter: value => _parent.P_33_koszt = value, userInput: () => _parent._p_33_koszt_user, setterUser: (value) => _parent._p_33_koszt_user = value, validator: () => _parent.P_33_koszt_Validate()), kwota_amortyzacji: new NullableDecimalWrapper(getter: () => _parent.P_33_amortyzacja, setter: value => _parent.P_33_amortyzacja = value, userInput: () => _parent._p_33_amortyzacja_user, setterUser: (value) => _parent._p_33_amortyzacja_user = value, validator: () => _parent.P_33_amortyzacja_Validate()), dochod: new NullableDecimalWrapper(getter: () => _parent.P_34, setter: value => _parent.P_34 = value, userInput: () => _parent._p_34_user, setterUser: (value) => _parent._p_34_user = value, validator: () => _parent.P_34_Validate()), dochod_strata: new NullableDecimalWrapperRead(getter: () => _parent.P_33, validator: () => _parent.P_33_Validate()), nazwa_melsarela: new StringWrapperRead(getter: () => _parent.P_1_Parent, validator: () => _parent.P_1_Parent_Validate()).SetMaxLength(PIT_ZG._field_p_1_Parent.MaxLength), wizard: _parent._form.parent.wizard);
+					ISubWizard subWizard = new Wizard_SubWizardPITZGPIT39(kwota_przychodu: new NullableDecimalWrapper(get: () => _parent.P_33_przychod, setter: value => _parent.P_33_przychod = value, userInput: () => _parent._p_33_przychod_user, setterUser: (value) => _parent._p_33_przychod_user = value, validator: () => _parent.P_33_przychod_Validate()), kwota_kosztow: new NullableDecimalWrapper(get: () => _parent.P_33_koszt, setter: value => _parent.P_33_koszt = value, userInput: () => _parent._p_33_koszt_user, setterUser: (value) => _parent._p_33_koszt_user = value, validator: () => _parent.P_33_koszt_Validate()), kwota_amortyzacji: new NullableDecimalWrapper(get: () => _parent.P_33_amortyzacja, setter: value => _parent.P_33_amortyzacja = value, userInput: () => _parent._p_33_amortyzacja_user, setterUser: (value) => _parent._p_33_amortyzacja_user = value, validator: () => _parent.P_33_amortyzacja_Validate()), dochod: new NullableDecimalWrapper(get: () => _parent.P_34, setter: value => _parent.P_34 = value, userInput: () => _parent._p_34_user, setterUser: (value) => _parent._p_34_user = value, validator: () => _parent.P_34_Validate()), dochod_strata: new NullableDecimalWrapperRead(get: () => _parent.P_33, validator: () => _parent.P_33_Validate()), nazwa_melsarela: new StringWrapperRead(get: () => _parent.P_1_Parent, validator: () => _parent.P_1_Parent_Validate()).SetMaxLength(PIT_ZG._field_p_1_Parent.MaxLength), wizard: _parent._form.parent.wizard);
 					_parent._form.parent.SetCurrentSubWizardClass(subWizard);
 					break;
 				default:

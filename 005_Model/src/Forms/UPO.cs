@@ -148,7 +148,7 @@ namespace Model.Forms
 			if (!string.IsNullOrEmpty(_p_ShortIdenticDoc)) writer.WriteElementString(localName: "P_ShortIdenticDoc", value: _p_ShortIdenticDoc);
 			// Status is written when it holds a number or unparsed text, so text that failed to
 			// parse survives a save and reload.
-			if (P_Status.hasValue || !string.IsNullOrEmpty(P_Status.text)) writer.WriteElementString(localName: "P_Status", value: P_Status.ToString(type: FieldType.Integer));
+			if (P_Status.hasValue || !string.IsNullOrEmpty(P_Status.text)) writer.WriteElementString(localName: "P_Status", value: P_Status.ToString(fieldType: FieldType.Integer));
 			if (!string.IsNullOrEmpty(_p_TimeStamp)) writer.WriteElementString(localName: "P_TimeStamp", value: _p_TimeStamp);
 			if (!string.IsNullOrEmpty(_p_USname)) writer.WriteElementString(localName: "P_USname", value: _p_USname);
 			writer.WriteEndElement();
@@ -213,7 +213,7 @@ namespace Model.Forms
 						break;
 
 					case "P_Status":
-						_p_Status = new NullableDecimal(type: FieldType.Integer, value: reader.ReadString());
+						_p_Status = new NullableDecimal(fieldType: FieldType.Integer, value: reader.ReadString());
 						break;
 
 					case "P_TimeStamp":
@@ -239,16 +239,16 @@ namespace Model.Forms
 		/// Position and size are coordinates on the background image; every field is read-only and
 		/// capped at 100 characters.
 		/// </summary>
-		internal static FieldDisplay _field_p_Date = new FieldDisplay(name: "Date", type: FieldType.GenericText).Position(414, 278, 351, 43).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_GeneratedDate = new FieldDisplay(name: "GeneratedDate", type: FieldType.GenericText).Position(296, 783, 467, 28).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_LogicVerify = new FieldDisplay(name: "LogicVerify", type: FieldType.GenericText).Position(70, 471, 693, 43).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_MalzonekId = new FieldDisplay(name: "MałżonekId", type: FieldType.GenericText).Position(414, 548, 349, 35).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_MelsarelId = new FieldDisplay(name: "MelsarelId", type: FieldType.GenericText).Position(70, 548, 342, 34).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_REFID = new FieldDisplay(name: "REFID", type: FieldType.GenericText).Position(70, 278, 342, 43).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_Reciver = new FieldDisplay(name: "Reciver", type: FieldType.GenericText).Position(70, 135, 693, 55).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_ShortDoc = new FieldDisplay(name: "ShortDoc", type: FieldType.GenericText).Position(70, 409, 693, 39).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_ShortIdenticDoc = new FieldDisplay(name: "ShortIdenticDoc", type: FieldType.GenericText).Position(70, 343, 693, 45).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_TimeStamp = new FieldDisplay(name: "TimeStamp", type: FieldType.GenericText).Position(70, 663, 693, 99).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_USname = new FieldDisplay(name: "USname", type: FieldType.GenericText).Position(70, 603, 693, 40).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_Date = new FieldDisplay(name: "Date", fieldType: FieldType.GenericText).Position(414, 278, 351, 43).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_GeneratedDate = new FieldDisplay(name: "GeneratedDate", fieldType: FieldType.GenericText).Position(296, 783, 467, 28).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_LogicVerify = new FieldDisplay(name: "LogicVerify", fieldType: FieldType.GenericText).Position(70, 471, 693, 43).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_MalzonekId = new FieldDisplay(name: "MałżonekId", fieldType: FieldType.GenericText).Position(414, 548, 349, 35).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_MelsarelId = new FieldDisplay(name: "MelsarelId", fieldType: FieldType.GenericText).Position(70, 548, 342, 34).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_REFID = new FieldDisplay(name: "REFID", fieldType: FieldType.GenericText).Position(70, 278, 342, 43).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_Reciver = new FieldDisplay(name: "Reciver", fieldType: FieldType.GenericText).Position(70, 135, 693, 55).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_ShortDoc = new FieldDisplay(name: "ShortDoc", fieldType: FieldType.GenericText).Position(70, 409, 693, 39).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_ShortIdenticDoc = new FieldDisplay(name: "ShortIdenticDoc", fieldType: FieldType.GenericText).Position(70, 343, 693, 45).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_TimeStamp = new FieldDisplay(name: "TimeStamp", fieldType: FieldType.GenericText).Position(70, 663, 693, 99).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_USname = new FieldDisplay(name: "USname", fieldType: FieldType.GenericText).Position(70, 603, 693, 40).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
 	}
 }

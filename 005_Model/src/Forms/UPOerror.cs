@@ -147,7 +147,7 @@ namespace Model.Forms
 			if (!string.IsNullOrEmpty(_p_ShortIdenticDoc)) writer.WriteElementString(localName: "P_ShortIdenticDoc", value: _p_ShortIdenticDoc);
 			// Status is written when it holds a number or unparsed text, so unparsed input
 			// survives a reload.
-			if (P_Status.hasValue || !string.IsNullOrEmpty(P_Status.text)) writer.WriteElementString(localName: "P_Status", value: P_Status.ToString(type: FieldType.Integer));
+			if (P_Status.hasValue || !string.IsNullOrEmpty(P_Status.text)) writer.WriteElementString(localName: "P_Status", value: P_Status.ToString(fieldType: FieldType.Integer));
 			if (!string.IsNullOrEmpty(_p_TimeStamp)) writer.WriteElementString(localName: "P_TimeStamp", value: _p_TimeStamp);
 			if (!string.IsNullOrEmpty(_p_USname)) writer.WriteElementString(localName: "P_USname", value: _p_USname);
 			writer.WriteEndElement();
@@ -209,7 +209,7 @@ namespace Model.Forms
 						break;
 
 					case "P_Status":
-						_p_Status = new NullableDecimal(type: FieldType.Integer, value: reader.ReadString());
+						_p_Status = new NullableDecimal(fieldType: FieldType.Integer, value: reader.ReadString());
 						break;
 
 					case "P_TimeStamp":
@@ -235,20 +235,20 @@ namespace Model.Forms
 		/// Fields with no position are still loaded and saved, but have no place on the notice
 		/// image.
 		/// </summary>
-		internal static FieldDisplay _field_p_Date = new FieldDisplay(name: "Date", type: FieldType.GenericText).Position(411, 365, 351, 45).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_GeneratedDate = new FieldDisplay(name: "GeneratedDate", type: FieldType.GenericText).SetMaxLength(100);
+		internal static FieldDisplay _field_p_Date = new FieldDisplay(name: "Date", fieldType: FieldType.GenericText).Position(411, 365, 351, 45).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_GeneratedDate = new FieldDisplay(name: "GeneratedDate", fieldType: FieldType.GenericText).SetMaxLength(100);
 		/// <summary>
 		/// The logic check result is shown in a tall top-left multi-line box, unlike the one-line
 		/// box on the receipt.
 		/// </summary>
-		internal static FieldDisplay _field_p_LogicVerify = new FieldDisplay(name: "LogicVerify", type: FieldType.TextMultiline).Position(65, 610, 697, 299).Alignment(VerticalAlignment.Top, HorizontalAlignment.Left).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_MalzonekId = new FieldDisplay(name: "MałżonekId", type: FieldType.GenericText).SetMaxLength(100);
-		internal static FieldDisplay _field_p_MelsarelId = new FieldDisplay(name: "MelsarelId", type: FieldType.GenericText).SetMaxLength(100);
-		internal static FieldDisplay _field_p_REFID = new FieldDisplay(name: "REFID", type: FieldType.GenericText).Position(66, 365, 343, 45).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_Reciver = new FieldDisplay(name: "Reciver", type: FieldType.GenericText).Position(66, 224, 696, 56).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_ShortDoc = new FieldDisplay(name: "ShortDoc", type: FieldType.GenericText).Position(65, 555, 697, 35).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_ShortIdenticDoc = new FieldDisplay(name: "ShortIdenticDoc", type: FieldType.GenericText).Position(66, 431, 696, 105).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
-		internal static FieldDisplay _field_p_TimeStamp = new FieldDisplay(name: "TimeStamp", type: FieldType.GenericText).SetMaxLength(100);
-		internal static FieldDisplay _field_p_USname = new FieldDisplay(name: "USname", type: FieldType.GenericText).SetMaxLength(100);
+		internal static FieldDisplay _field_p_LogicVerify = new FieldDisplay(name: "LogicVerify", fieldType: FieldType.TextMultiline).Position(65, 610, 697, 299).Alignment(VerticalAlignment.Top, HorizontalAlignment.Left).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_MalzonekId = new FieldDisplay(name: "MałżonekId", fieldType: FieldType.GenericText).SetMaxLength(100);
+		internal static FieldDisplay _field_p_MelsarelId = new FieldDisplay(name: "MelsarelId", fieldType: FieldType.GenericText).SetMaxLength(100);
+		internal static FieldDisplay _field_p_REFID = new FieldDisplay(name: "REFID", fieldType: FieldType.GenericText).Position(66, 365, 343, 45).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_Reciver = new FieldDisplay(name: "Reciver", fieldType: FieldType.GenericText).Position(66, 224, 696, 56).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_ShortDoc = new FieldDisplay(name: "ShortDoc", fieldType: FieldType.GenericText).Position(65, 555, 697, 35).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_ShortIdenticDoc = new FieldDisplay(name: "ShortIdenticDoc", fieldType: FieldType.GenericText).Position(66, 431, 696, 105).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetReadOnly().SetMaxLength(100);
+		internal static FieldDisplay _field_p_TimeStamp = new FieldDisplay(name: "TimeStamp", fieldType: FieldType.GenericText).SetMaxLength(100);
+		internal static FieldDisplay _field_p_USname = new FieldDisplay(name: "USname", fieldType: FieldType.GenericText).SetMaxLength(100);
 	}
 }

@@ -221,9 +221,9 @@ namespace Model.WizardsWizard
             qd.AddAnswer(new AnswerDefinition("InneUlgi:OdliczenieMelsarel", _wizard._p_PITO_InneUlgi_OdliczenieMelsarel.ToString(FieldType.Currency), _wizard.P_InneUlgi_OdliczenieMelsarel_DisplayText, AnswerType.Decimal, _wizard._p_PITO_InneUlgi_OdliczenieMelsarel_Wrapper?.GetHelp()));
             // The sums are computed values sent hidden (IsVisible false) so the client still gets
             // them and their help.
-            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMelsarel", _wizard._p_PITO_InneUlgi_SumaMelsarel.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez melsarela:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMelsarel_Wrapper?.GetHelp(), IsVisible: false));
+            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMelsarel", _wizard._p_PITO_InneUlgi_SumaMelsarel.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez melsarela:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMelsarel_Wrapper?.GetHelp(), visible: false));
             qd.AddAnswer(new AnswerDefinition("InneUlgi:OdliczenieMalzonek", _wizard._p_PITO_InneUlgi_OdliczenieMalzonek.ToString(FieldType.Currency), _wizard.P_InneUlgi_OdliczenieMalzonek_DisplayText, AnswerType.Decimal, _wizard._p_PITO_InneUlgi_OdliczenieMalzonek_Wrapper?.GetHelp(), _wizard.P_InneUlgi_OdliczenieMalzonek_Visible));
-            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMalzonek", _wizard._p_PITO_InneUlgi_SumaMalzonek.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez małżonka:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMalzonek_Wrapper?.GetHelp(), _wizard.P_InneUlgi_SumaMalzonek_Visible, IsVisible: false));
+            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMalzonek", _wizard._p_PITO_InneUlgi_SumaMalzonek.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez małżonka:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMalzonek_Wrapper?.GetHelp(), _wizard.P_InneUlgi_SumaMalzonek_Visible, visible: false));
             questionForm.Add(qd);
             qd = new QuestionDefinition("Blokada", "To pole należy uzupełniać tylko na pierwszym załączniku PIT/O", "", _wizard.P_Blokada_Visible, emptyLinesCountAfterTitleField:0);
             questionForm.Add(qd);

@@ -43,7 +43,7 @@ namespace Model.WizardsWizard
                 {
                     var questionDefinition = new QuestionDefinition(
                         name: @"PrzychodyZwolnione",
-                        text: @"Podaj kwoty przychodów zwolnionych od podatku",
+                        displayText: @"Podaj kwoty przychodów zwolnionych od podatku",
                         info: "",
                         visible: _wizard.P_PrzychodyZwolnione_Visible,
                         colspan: 3

@@ -47,7 +47,7 @@ namespace Model.WizardsWizard
             {
                 QuestionDefinition question = new QuestionDefinition(
                     name: "PodatekDsprMiesiecznie",
-                    title: $@"Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej opodatkowanych liniowo za poszczególne miesiące (Melsarel)",
+                    displayText: $@"Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej opodatkowanych liniowo za poszczególne miesiące (Melsarel)",
                     tooltip: @"",
                     visible: _wizard.P_PodatekDsprMiesiecznie_Visible,
                     nested: 13);
@@ -56,154 +56,154 @@ namespace Model.WizardsWizard
                 // or "False". SetValue upper-cases them on the way back, which bool.Parse still
                 // accepts.
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:103_KopiujDSPR",
+                    name: "PodatekDsprMiesiecznie:103_KopiujDSPR",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_103_KopiujDSPR.ToString(),
-                    title: "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki",
-                    type: AnswerType.Checkbox,
+                    displayText: "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki",
+                    answerType: AnswerType.Checkbox,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:103dspr",
+                    name: "PodatekDsprMiesiecznie:103dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_103dspr.ToString(FieldType.Currency),
-                    title: "I:",
-                    type: AnswerType.Decimal,
+                    displayText: "I:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:104dspr",
+                    name: "PodatekDsprMiesiecznie:104dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_104dspr.ToString(FieldType.Currency),
-                    title: "II:",
-                    type: AnswerType.Decimal,
+                    displayText: "II:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:105dspr",
+                    name: "PodatekDsprMiesiecznie:105dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_105dspr.ToString(FieldType.Currency),
-                    title: "III:",
-                    type: AnswerType.Decimal,
+                    displayText: "III:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:106dspr",
+                    name: "PodatekDsprMiesiecznie:106dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_106dspr.ToString(FieldType.Currency),
-                    title: "IV:",
-                    type: AnswerType.Decimal,
+                    displayText: "IV:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:107dspr",
+                    name: "PodatekDsprMiesiecznie:107dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_107dspr.ToString(FieldType.Currency),
-                    title: "V:",
-                    type: AnswerType.Decimal,
+                    displayText: "V:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:108dspr",
+                    name: "PodatekDsprMiesiecznie:108dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_108dspr.ToString(FieldType.Currency),
-                    title: "VI:",
-                    type: AnswerType.Decimal,
+                    displayText: "VI:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:130dspr",
+                    name: "PodatekDsprMiesiecznie:130dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_130dspr.ToString(FieldType.Currency),
-                    title: "VII:",
-                    type: AnswerType.Decimal,
+                    displayText: "VII:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:131dspr",
+                    name: "PodatekDsprMiesiecznie:131dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_131dspr.ToString(FieldType.Currency),
-                    title: "VIII:",
-                    type: AnswerType.Decimal,
+                    displayText: "VIII:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:132dspr",
+                    name: "PodatekDsprMiesiecznie:132dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_132dspr.ToString(FieldType.Currency),
-                    title: "IX:",
-                    type: AnswerType.Decimal,
+                    displayText: "IX:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:133dspr",
+                    name: "PodatekDsprMiesiecznie:133dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_133dspr.ToString(FieldType.Currency),
-                    title: "X:",
-                    type: AnswerType.Decimal,
+                    displayText: "X:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:134dspr",
+                    name: "PodatekDsprMiesiecznie:134dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_134dspr.ToString(FieldType.Currency),
-                    title: "XI:",
-                    type: AnswerType.Decimal,
+                    displayText: "XI:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprMiesiecznie:135dspr",
+                    name: "PodatekDsprMiesiecznie:135dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprMiesiecznie_135dspr.ToString(FieldType.Currency),
-                    title: "XII:",
-                    type: AnswerType.Decimal,
+                    displayText: "XII:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
                 form.Add(question);
             }
             {
                 QuestionDefinition question = new QuestionDefinition(
                     name: "PodatekDsprKwartalnie",
-                    title: $@"Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej opodatkowanych liniowo za poszczególne kwartały (Melsarel)",
+                    displayText: $@"Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej opodatkowanych liniowo za poszczególne kwartały (Melsarel)",
                     tooltip: @"",
                     visible: _wizard.P_PodatekDsprKwartalnie_Visible,
                     nested: 5);
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprKwartalnie:103_KopiujDSPR",
+                    name: "PodatekDsprKwartalnie:103_KopiujDSPR",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_103_KopiujDSPR.ToString(),
-                    title: "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki",
-                    type: AnswerType.Checkbox,
+                    displayText: "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki",
+                    answerType: AnswerType.Checkbox,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprKwartalnie:105dspr",
+                    name: "PodatekDsprKwartalnie:105dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_105dspr.ToString(FieldType.Currency),
-                    title: "I kwartał:",
-                    type: AnswerType.Decimal,
+                    displayText: "I kwartał:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprKwartalnie:108dspr",
+                    name: "PodatekDsprKwartalnie:108dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_108dspr.ToString(FieldType.Currency),
-                    title: "II kwartał:",
-                    type: AnswerType.Decimal,
+                    displayText: "II kwartał:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprKwartalnie:132dspr",
+                    name: "PodatekDsprKwartalnie:132dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_132dspr.ToString(FieldType.Currency),
-                    title: "III kwartał:",
-                    type: AnswerType.Decimal,
+                    displayText: "III kwartał:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprKwartalnie:135dspr",
+                    name: "PodatekDsprKwartalnie:135dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprKwartalnie_135dspr.ToString(FieldType.Currency),
-                    title: "IV kwartał:",
-                    type: AnswerType.Decimal,
+                    displayText: "IV kwartał:",
+                    answerType: AnswerType.Decimal,
                     "", false, true));
                 form.Add(question);
             }
             {
                 QuestionDefinition question = new QuestionDefinition(
                     name: "PodatekDsprSuma",
-                    title: $@"Suma zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej opodatkowanych liniowo (Melsarel)",
+                    displayText: $@"Suma zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej opodatkowanych liniowo (Melsarel)",
                     tooltip: @"",
                     visible: _wizard.P_PodatekDsprSuma_Visible,
                     nested: 1);
 
                 question.AddAnswer(new AnswerDefinition(
-                    field: "PodatekDsprSuma:136dspr",
+                    name: "PodatekDsprSuma:136dspr",
                     value: _wizard._p_Zaplacony_podatek_dzialy_specjalne_PodatekDsprSuma_136dspr.ToString(FieldType.Currency),
-                    title: "Suma zapłaconych zaliczek na podatek:",
-                    type: AnswerType.Decimal,
+                    displayText: "Suma zapłaconych zaliczek na podatek:",
+                    answerType: AnswerType.Decimal,
                     "", false, false));
                 form.Add(question);
             }

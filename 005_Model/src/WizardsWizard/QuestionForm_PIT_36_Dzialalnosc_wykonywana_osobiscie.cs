@@ -161,7 +161,7 @@ namespace Model.WizardsWizard
                     // shown with its validator and help, but the sub-wizard cannot set it.
                     _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardKUPOsobiscie(
                         new NullableDecimalWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_99_zPIT11; },
+                            get: () => { return _wizard._p_PIT_36.P_99_zPIT11; },
                             setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_zPIT11 = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_99_zPIT11_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_99_zPIT11_user = value; },
@@ -169,36 +169,36 @@ namespace Model.WizardsWizard
                             validateFunc: () => _wizard._p_PIT_36.P_99_zPIT11_Validate(),
                             help: PIT_36._field_p_99_zPIT11.Help),
                         new NullableDecimalWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_99_Spoleczne; },
+                            get: () => { return _wizard._p_PIT_36.P_99_Spoleczne; },
                             setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Spoleczne = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_99_Spoleczne_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Spoleczne_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Spoleczne_Validate()),
                         new BoolWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_99_SpoleczneLimit; },
+                            get: () => { return _wizard._p_PIT_36.P_99_SpoleczneLimit; },
                             setAction: (bool value) => { _wizard._p_PIT_36.P_99_SpoleczneLimit = value; }),
                         new NullableDecimalWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_99_Zarzady; },
+                            get: () => { return _wizard._p_PIT_36.P_99_Zarzady; },
                             setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Zarzady = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_99_Zarzady_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Zarzady_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Zarzady_Validate()),
                         new BoolWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_99_ZarzadyLimit; },
+                            get: () => { return _wizard._p_PIT_36.P_99_ZarzadyLimit; },
                             setAction: (bool value) => { _wizard._p_PIT_36.P_99_ZarzadyLimit = value; }),
                         new NullableDecimalWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_99_Kontrakty; },
+                            get: () => { return _wizard._p_PIT_36.P_99_Kontrakty; },
                             setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Kontrakty = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_99_Kontrakty_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Kontrakty_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Kontrakty_Validate()),
                         new BoolWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_99_KontraktyLimit; },
+                            get: () => { return _wizard._p_PIT_36.P_99_KontraktyLimit; },
                             setAction: (bool value) => { _wizard._p_PIT_36.P_99_KontraktyLimit = value; }),
                         new NullableDecimalWrapperRead(
-                            getFunc: () => { return _wizard._p_PIT_36.P_99_zPITZG; }),
+                            get: () => { return _wizard._p_PIT_36.P_99_zPITZG; }),
                         new NullableDecimalWrapperRead(
-                            getFunc: () => { return _wizard._p_PIT_36.P_99; },
+                            get: () => { return _wizard._p_PIT_36.P_99; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Validate(),
                             help: PIT_36._field_p_99.Help),
                         _wizard._wizards));
@@ -208,7 +208,7 @@ namespace Model.WizardsWizard
                     // place of the 99 fields. Keep both branches in step when either one changes.
                     _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardKUPOsobiscie(
                         new NullableDecimalWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_161_zPIT11; },
+                            get: () => { return _wizard._p_PIT_36.P_161_zPIT11; },
                             setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_zPIT11 = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_161_zPIT11_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_161_zPIT11_user = value; },
@@ -216,36 +216,36 @@ namespace Model.WizardsWizard
                             validateFunc: () => _wizard._p_PIT_36.P_161_zPIT11_Validate(),
                             help: PIT_36._field_p_161_zPIT11.Help),
                         new NullableDecimalWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_161_Spoleczne; },
+                            get: () => { return _wizard._p_PIT_36.P_161_Spoleczne; },
                             setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Spoleczne = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_161_Spoleczne_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Spoleczne_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Spoleczne_Validate()),
                         new BoolWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_161_SpoleczneLimit; },
+                            get: () => { return _wizard._p_PIT_36.P_161_SpoleczneLimit; },
                             setAction: (bool value) => { _wizard._p_PIT_36.P_161_SpoleczneLimit = value; }),
                         new NullableDecimalWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_161_Zarzady; },
+                            get: () => { return _wizard._p_PIT_36.P_161_Zarzady; },
                             setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Zarzady = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_161_Zarzady_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Zarzady_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Zarzady_Validate()),
                         new BoolWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_161_ZarzadyLimit; },
+                            get: () => { return _wizard._p_PIT_36.P_161_ZarzadyLimit; },
                             setAction: (bool value) => { _wizard._p_PIT_36.P_161_ZarzadyLimit = value; }),
                         new NullableDecimalWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_161_Kontrakty; },
+                            get: () => { return _wizard._p_PIT_36.P_161_Kontrakty; },
                             setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Kontrakty = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_161_Kontrakty_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Kontrakty_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Kontrakty_Validate()),
                         new BoolWrapper(
-                            getFunc: () => { return _wizard._p_PIT_36.P_161_KontraktyLimit; },
+                            get: () => { return _wizard._p_PIT_36.P_161_KontraktyLimit; },
                             setAction: (bool value) => { _wizard._p_PIT_36.P_161_KontraktyLimit = value; }),
                         new NullableDecimalWrapperRead(
-                            getFunc: () => { return _wizard._p_PIT_36.P_161_zPITZG; }),
+                            get: () => { return _wizard._p_PIT_36.P_161_zPITZG; }),
                         new NullableDecimalWrapperRead(
-                            getFunc: () => { return _wizard._p_PIT_36.P_161; },
+                            get: () => { return _wizard._p_PIT_36.P_161; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Validate(),
                             help: PIT_36._field_p_161.Help),
                         _wizard._wizards));

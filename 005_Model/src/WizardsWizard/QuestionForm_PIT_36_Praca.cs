@@ -73,42 +73,42 @@ namespace Model.WizardsWizard
 
 				_wizard.P_Praca_Visible,
 				
-				group:5
+				displayText:5
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:77_zPIT11",
 				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 29)",
-				tooltip:Model.Forms.PIT_36._field_p_77_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_77_zPIT11.Help,
 				
 				value:_wizard._p_Praca_Praca_77_zPIT11.ToString(Model.Forms.PIT_36._field_p_77_zPIT11.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			// This answer is enabled while most siblings are disabled, and it has no case in
 			// SetValue. It is edited through SubWizardClick, which opens the cost sub-wizard.
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:78",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów:",
-				tooltip:_wizard._p_PIT_36._field_p_78_Help,
+				help:_wizard._p_PIT_36._field_p_78_Help,
 				
 				value:_wizard._p_Praca_Praca_78.ToString(Model.Forms.PIT_36._field_p_78.FieldType),
-				isVisible:_wizard.P_Praca_78_Visible,
-				isEnabled:true, isBool:true)
+				visible:_wizard.P_Praca_78_Visible,
+				editable:true)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:78_zPIT11",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 30)",
-				tooltip:Model.Forms.PIT_36._field_p_78_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_78_zPIT11.Help,
 				
-				value:_wizard._p_Praca_Praca_78_zPIT11.ToString(Model.Forms.PIT_36._field_p_78_zPIT11.FieldType), isVisible:_wizard.P_Praca_78_zPIT11_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_Praca_78_zPIT11.ToString(Model.Forms.PIT_36._field_p_78_zPIT11.FieldType), visible:_wizard.P_Praca_78_zPIT11_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:81_zPIT11",
 				name:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 33)",
-				tooltip:Model.Forms.PIT_36._field_p_81_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_81_zPIT11.Help,
 				
 				value:_wizard._p_Praca_Praca_81_zPIT11.ToString(Model.Forms.PIT_36._field_p_81_zPIT11.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			// A true/false answer stores a bool, so it has no "_user" text copy and no case in
 			// GetUserValue.
@@ -118,7 +118,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_Praca_83_Autorskie.ToString(),
 				answerType:AnswerType.Radio,
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -130,39 +130,39 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMlody_Visible,
 				
-				group:4
+				displayText:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMlody:77_zPIT11_26",
 				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 36)",
-				tooltip:Model.Forms.PIT_36._field_p_77_zPIT11_26.Help,
+				help:Model.Forms.PIT_36._field_p_77_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMlody_77_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_26.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMlody:78_zPIT11_26",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 37)",
-				tooltip:Model.Forms.PIT_36._field_p_78_zPIT11_26.Help,
+				help:Model.Forms.PIT_36._field_p_78_zPIT11_26.Help,
 				
-				value:_wizard._p_Praca_PracaMlody_78_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_26.FieldType), isVisible:_wizard.P_PracaMlody_78_zPIT11_26_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMlody_78_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_26.FieldType), visible:_wizard.P_PracaMlody_78_zPIT11_26_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMlody:81_zPIT11_26",
 				name:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 40)",
-				tooltip:Model.Forms.PIT_36._field_p_81_zPIT11_26.Help,
+				help:Model.Forms.PIT_36._field_p_81_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMlody_81_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_81_zPIT11_26.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMlody:67_zPIT11",
 				name:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 110)",
-				tooltip:Model.Forms.PIT_36._field_p_67_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_67_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMlody_67_zPIT11.ToString(Model.Forms.PIT_36._field_p_67_zPIT11.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -174,40 +174,40 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaSenior_Visible,
 				
-				group:5
+				displayText:5
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:77_zPIT11_E",
 				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 43)",
-				tooltip:Model.Forms.PIT_36._field_p_77_zPIT11_E.Help,
+				help:Model.Forms.PIT_36._field_p_77_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaSenior_77_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_E.FieldType),
-				isVisible:_wizard.P_PracaSenior_77_zPIT11_E_Visible,
-				isEnabled:false, isBool:true)
+				visible:_wizard.P_PracaSenior_77_zPIT11_E_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:77_zPIT11_Ez",
 				name:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 43)",
-				tooltip:_wizard._p_PIT_36._field_p_77_zPIT11_Ez_Help,
+				help:_wizard._p_PIT_36._field_p_77_zPIT11_Ez_Help,
 				
-				value:_wizard._p_Praca_PracaSenior_77_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_Ez.FieldType), isVisible:_wizard.P_PracaSenior_77_zPIT11_Ez_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaSenior_77_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_Ez.FieldType), visible:_wizard.P_PracaSenior_77_zPIT11_Ez_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:78_zPIT11_E",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 44)",
-				tooltip:Model.Forms.PIT_36._field_p_78_zPIT11_E.Help,
+				help:Model.Forms.PIT_36._field_p_78_zPIT11_E.Help,
 				
-				value:_wizard._p_Praca_PracaSenior_78_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_E.FieldType), isVisible:_wizard.P_PracaSenior_78_zPIT11_E_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaSenior_78_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_E.FieldType), visible:_wizard.P_PracaSenior_78_zPIT11_E_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:81_zPIT11_E",
 				name:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 47)",
-				tooltip:Model.Forms.PIT_36._field_p_81_zPIT11_E.Help,
+				help:Model.Forms.PIT_36._field_p_81_zPIT11_E.Help,
 				
-				value:_wizard._p_Praca_PracaSenior_81_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_81_zPIT11_E.FieldType), isVisible:_wizard.P_PracaSenior_81_zPIT11_E_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaSenior_81_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_81_zPIT11_E.FieldType), visible:_wizard.P_PracaSenior_81_zPIT11_E_Visible,
+				editable:false)
 			);
 			// Shares field help and validator P_67_zPIT11_2 with PracaZwolnione below, but is
 			// stored in its own wizard field. An error from that validator can therefore appear
@@ -215,10 +215,10 @@ namespace Model.WizardsWizard
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:67_zPIT11_2",
 				name:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 115)",
-				tooltip:Model.Forms.PIT_36._field_p_67_zPIT11_2.Help,
+				help:Model.Forms.PIT_36._field_p_67_zPIT11_2.Help,
 				
-				value:_wizard._p_Praca_PracaSenior_67_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_67_zPIT11_2.FieldType), isVisible:_wizard.P_PracaSenior_67_zPIT11_2_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaSenior_67_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_67_zPIT11_2.FieldType), visible:_wizard.P_PracaSenior_67_zPIT11_2_Visible,
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -230,15 +230,15 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaZwolnione_Visible,
 				
-				group:1
+				displayText:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaZwolnione:67_zPIT11_2",
 				name:"Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 115)",
-				tooltip:Model.Forms.PIT_36._field_p_67_zPIT11_2.Help,
+				help:Model.Forms.PIT_36._field_p_67_zPIT11_2.Help,
 				
 				value:_wizard._p_Praca_PracaZwolnione_67_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_67_zPIT11_2.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -250,17 +250,17 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaKUP_Visible,
 				
-				group:1
+				displayText:1
 			);
 			// Like "Praca:78", this value is changed only through the sub-wizard opened by
 			// SubWizardClick. SetValue has no case for it.
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaKUP:78",
 				name:"Naliczona suma kwot kosztów uzyskania przychodów (kliknij na pole, aby doliczyć dodatkowe koszty z więcej niż jednego stosunku pracy, dojazdu z innej miejscowości, dodatku za rozłąkę lub biletów imiennych):",
-				tooltip:_wizard._p_PIT_36._field_p_78_Help,
+				help:_wizard._p_PIT_36._field_p_78_Help,
 				
 				value:_wizard._p_Praca_PracaKUP_78.ToString(Model.Forms.PIT_36._field_p_78.FieldType),
-				isEnabled:true, isBool:true)
+				editable:true)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -272,63 +272,63 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaAutorskie_Visible,
 				
-				group:7
+				displayText:7
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:82_zPIT11",
 				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 34)",
-				tooltip:Model.Forms.PIT_36._field_p_82_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_82_zPIT11.Help,
 				
-				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11.ToString(Model.Forms.PIT_36._field_p_82_zPIT11.FieldType), isVisible:_wizard.P_PracaAutorskie_82_zPIT11_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11.ToString(Model.Forms.PIT_36._field_p_82_zPIT11.FieldType), visible:_wizard.P_PracaAutorskie_82_zPIT11_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:83_zPIT11",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 35)",
-				tooltip:Model.Forms.PIT_36._field_p_83_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_83_zPIT11.Help,
 				
-				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11.ToString(Model.Forms.PIT_36._field_p_83_zPIT11.FieldType), isVisible:_wizard.P_PracaAutorskie_83_zPIT11_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11.ToString(Model.Forms.PIT_36._field_p_83_zPIT11.FieldType), visible:_wizard.P_PracaAutorskie_83_zPIT11_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:82_zPIT11_26",
 				name:"Podaj sumę kwot przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 41)",
-				tooltip:Model.Forms.PIT_36._field_p_82_zPIT11_26.Help,
+				help:Model.Forms.PIT_36._field_p_82_zPIT11_26.Help,
 				
-				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_26.FieldType), isVisible:_wizard.P_PracaAutorskie_82_zPIT11_26_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_26.FieldType), visible:_wizard.P_PracaAutorskie_82_zPIT11_26_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:83_zPIT11_26",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 42)",
-				tooltip:Model.Forms.PIT_36._field_p_83_zPIT11_26.Help,
+				help:Model.Forms.PIT_36._field_p_83_zPIT11_26.Help,
 				
-				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_83_zPIT11_26.FieldType), isVisible:_wizard.P_PracaAutorskie_83_zPIT11_26_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_83_zPIT11_26.FieldType), visible:_wizard.P_PracaAutorskie_83_zPIT11_26_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:82_zPIT11_E",
 				name:"Podaj sumę kwot przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 48)",
-				tooltip:Model.Forms.PIT_36._field_p_82_zPIT11_E.Help,
+				help:Model.Forms.PIT_36._field_p_82_zPIT11_E.Help,
 				
-				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_E.FieldType), isVisible:_wizard.P_PracaAutorskie_82_zPIT11_E_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_E.FieldType), visible:_wizard.P_PracaAutorskie_82_zPIT11_E_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:82_zPIT11_Ez",
 				name:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 48)",
-				tooltip:_wizard._p_PIT_36._field_p_82_zPIT11_Ez_Help,
+				help:_wizard._p_PIT_36._field_p_82_zPIT11_Ez_Help,
 				
-				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_Ez.FieldType), isVisible:_wizard.P_PracaAutorskie_82_zPIT11_Ez_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_Ez.FieldType), visible:_wizard.P_PracaAutorskie_82_zPIT11_Ez_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:83_zPIT11_E",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 49)",
-				tooltip:Model.Forms.PIT_36._field_p_83_zPIT11_E.Help,
+				help:Model.Forms.PIT_36._field_p_83_zPIT11_E.Help,
 				
-				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_83_zPIT11_E.FieldType), isVisible:_wizard.P_PracaAutorskie_83_zPIT11_E_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_83_zPIT11_E.FieldType), visible:_wizard.P_PracaAutorskie_83_zPIT11_E_Visible,
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -340,42 +340,42 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMalzonek_Visible,
 				
-				group:5
+				displayText:5
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:139_zPIT11",
 				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 29)",
-				tooltip:Model.Forms.PIT_36._field_p_139_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_139_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonek_139_zPIT11.ToString(Model.Forms.PIT_36._field_p_139_zPIT11.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			// The spouse counterpart of "Praca:78". It opens the same sub-wizard, bound to the 140
 			// fields instead of the 78 fields.
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:140",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów:",
-				tooltip:_wizard._p_PIT_36._field_p_140_Help,
+				help:_wizard._p_PIT_36._field_p_140_Help,
 				
 				value:_wizard._p_Praca_PracaMalzonek_140.ToString(Model.Forms.PIT_36._field_p_140.FieldType),
-				isVisible:_wizard.P_PracaMalzonek_140_Visible,
-				isEnabled:true, isBool:true)
+				visible:_wizard.P_PracaMalzonek_140_Visible,
+				editable:true)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:140_zPIT11",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 30)",
-				tooltip:Model.Forms.PIT_36._field_p_140_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_140_zPIT11.Help,
 				
-				value:_wizard._p_Praca_PracaMalzonek_140_zPIT11.ToString(Model.Forms.PIT_36._field_p_140_zPIT11.FieldType), isVisible:_wizard.P_PracaMalzonek_140_zPIT11_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonek_140_zPIT11.ToString(Model.Forms.PIT_36._field_p_140_zPIT11.FieldType), visible:_wizard.P_PracaMalzonek_140_zPIT11_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:143_zPIT11",
 				name:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 33)",
-				tooltip:Model.Forms.PIT_36._field_p_143_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_143_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonek_143_zPIT11.ToString(Model.Forms.PIT_36._field_p_143_zPIT11.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:145_Autorskie",
@@ -383,7 +383,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_PracaMalzonek_145_Autorskie.ToString(),
 				answerType:AnswerType.Radio,
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -395,39 +395,39 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMalzonekMlody_Visible,
 				
-				group:4
+				displayText:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekMlody:139_zPIT11_26",
 				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 36)",
-				tooltip:Model.Forms.PIT_36._field_p_139_zPIT11_26.Help,
+				help:Model.Forms.PIT_36._field_p_139_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekMlody_139_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_26.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekMlody:140_zPIT11_26",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 37)",
-				tooltip:Model.Forms.PIT_36._field_p_140_zPIT11_26.Help,
+				help:Model.Forms.PIT_36._field_p_140_zPIT11_26.Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekMlody_140_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_26.FieldType), isVisible:_wizard.P_PracaMalzonekMlody_140_zPIT11_26_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekMlody_140_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_26.FieldType), visible:_wizard.P_PracaMalzonekMlody_140_zPIT11_26_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekMlody:143_zPIT11_26",
 				name:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 40)",
-				tooltip:Model.Forms.PIT_36._field_p_143_zPIT11_26.Help,
+				help:Model.Forms.PIT_36._field_p_143_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekMlody_143_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_143_zPIT11_26.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekMlody:68_zPIT11",
 				name:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 110)",
-				tooltip:Model.Forms.PIT_36._field_p_68_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_68_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekMlody_68_zPIT11.ToString(Model.Forms.PIT_36._field_p_68_zPIT11.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -439,47 +439,47 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMalzonekSenior_Visible,
 				
-				group:5
+				displayText:5
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:139_zPIT11_E",
 				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 43)",
-				tooltip:Model.Forms.PIT_36._field_p_139_zPIT11_E.Help,
+				help:Model.Forms.PIT_36._field_p_139_zPIT11_E.Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekSenior_139_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_E.FieldType), isVisible:_wizard.P_PracaMalzonekSenior_139_zPIT11_E_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekSenior_139_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekSenior_139_zPIT11_E_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:139_zPIT11_Ez",
 				name:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 43)",
-				tooltip:_wizard._p_PIT_36._field_p_139_zPIT11_Ez_Help,
+				help:_wizard._p_PIT_36._field_p_139_zPIT11_Ez_Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekSenior_139_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_Ez.FieldType), isVisible:_wizard.P_PracaMalzonekSenior_139_zPIT11_Ez_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekSenior_139_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_Ez.FieldType), visible:_wizard.P_PracaMalzonekSenior_139_zPIT11_Ez_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:140_zPIT11_E",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 44)",
-				tooltip:Model.Forms.PIT_36._field_p_140_zPIT11_E.Help,
+				help:Model.Forms.PIT_36._field_p_140_zPIT11_E.Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekSenior_140_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_E.FieldType), isVisible:_wizard.P_PracaMalzonekSenior_140_zPIT11_E_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekSenior_140_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekSenior_140_zPIT11_E_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:143_zPIT11_E",
 				name:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 47)",
-				tooltip:Model.Forms.PIT_36._field_p_143_zPIT11_E.Help,
+				help:Model.Forms.PIT_36._field_p_143_zPIT11_E.Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekSenior_143_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_143_zPIT11_E.FieldType), isVisible:_wizard.P_PracaMalzonekSenior_143_zPIT11_E_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekSenior_143_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_143_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekSenior_143_zPIT11_E_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:68_zPIT11_2",
 				name:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 115)",
-				tooltip:Model.Forms.PIT_36._field_p_68_zPIT11_2.Help,
+				help:Model.Forms.PIT_36._field_p_68_zPIT11_2.Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekSenior_68_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_68_zPIT11_2.FieldType), isVisible:_wizard.P_PracaMalzonekSenior_68_zPIT11_2_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekSenior_68_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_68_zPIT11_2.FieldType), visible:_wizard.P_PracaMalzonekSenior_68_zPIT11_2_Visible,
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -491,15 +491,15 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMalzonekZwolnione_Visible,
 				
-				group:1
+				displayText:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekZwolnione:68_zPIT11_2",
 				name:"Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 115)",
-				tooltip:Model.Forms.PIT_36._field_p_68_zPIT11_2.Help,
+				help:Model.Forms.PIT_36._field_p_68_zPIT11_2.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekZwolnione_68_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_68_zPIT11_2.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -511,15 +511,15 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMalzonekKUP_Visible,
 				
-				group:1
+				displayText:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekKUP:140",
 				name:"Naliczona suma kwot kosztów uzyskania przychodów (kliknij na pole, aby doliczyć dodatkowe koszty z więcej niż jednego stosunku pracy, dojazdu z innej miejscowości, dodatku za rozłąkę lub biletów imiennych):",
-				tooltip:_wizard._p_PIT_36._field_p_140_Help,
+				help:_wizard._p_PIT_36._field_p_140_Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekKUP_140.ToString(Model.Forms.PIT_36._field_p_140.FieldType),
-				isEnabled:true, isBool:true)
+				editable:true)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -531,63 +531,63 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMalzonekAutorskie_Visible,
 				
-				group:7
+				displayText:7
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:144_zPIT11",
 				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 34)",
-				tooltip:Model.Forms.PIT_36._field_p_144_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_144_zPIT11.Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11.ToString(Model.Forms.PIT_36._field_p_144_zPIT11.FieldType), isVisible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11.ToString(Model.Forms.PIT_36._field_p_144_zPIT11.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:145_zPIT11",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 35)",
-				tooltip:Model.Forms.PIT_36._field_p_145_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_145_zPIT11.Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11.ToString(Model.Forms.PIT_36._field_p_145_zPIT11.FieldType), isVisible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11.ToString(Model.Forms.PIT_36._field_p_145_zPIT11.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:144_zPIT11_26",
 				name:"Podaj sumę kwot przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 41)",
-				tooltip:Model.Forms.PIT_36._field_p_144_zPIT11_26.Help,
+				help:Model.Forms.PIT_36._field_p_144_zPIT11_26.Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_26.FieldType), isVisible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_26_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_26.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_26_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:145_zPIT11_26",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 42)",
-				tooltip:Model.Forms.PIT_36._field_p_145_zPIT11_26.Help,
+				help:Model.Forms.PIT_36._field_p_145_zPIT11_26.Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_145_zPIT11_26.FieldType), isVisible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_26_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_145_zPIT11_26.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_26_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:144_zPIT11_E",
 				name:"Podaj sumę kwot przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 48)",
-				tooltip:Model.Forms.PIT_36._field_p_144_zPIT11_E.Help,
+				help:Model.Forms.PIT_36._field_p_144_zPIT11_E.Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_E.FieldType), isVisible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_E_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_E_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:144_zPIT11_Ez",
 				name:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 48)",
-				tooltip:_wizard._p_PIT_36._field_p_144_zPIT11_Ez_Help,
+				help:_wizard._p_PIT_36._field_p_144_zPIT11_Ez_Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_Ez.FieldType), isVisible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_Ez_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_Ez.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_Ez_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:145_zPIT11_E",
 				name:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 49)",
-				tooltip:Model.Forms.PIT_36._field_p_145_zPIT11_E.Help,
+				help:Model.Forms.PIT_36._field_p_145_zPIT11_E.Help,
 				
-				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_145_zPIT11_E.FieldType), isVisible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_E_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_145_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_E_Visible,
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -599,25 +599,25 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPmelsarelOpcje_Visible,
 				
-				group:4
+				displayText:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelOpcje:78_2umowy",
 				name:"melsarel otrzymywał wynagrodzenie z więcej niż jednego stosunku pracy",
-				tooltip:Model.Forms.PIT_36._field_p_78_2umowy.Help,
+				help:Model.Forms.PIT_36._field_p_78_2umowy.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_2umowy.ToString(),
 				answerType:AnswerType.Radio,
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelOpcje:78_Dojazd",
 				name:"miejsce zamieszkania melsarela znajduje się w innej miejscowości niż zakład pracy",
-				tooltip:Model.Forms.PIT_36._field_p_78_Dojazd.Help,
+				help:Model.Forms.PIT_36._field_p_78_Dojazd.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_Dojazd.ToString(),
 				answerType:AnswerType.Radio,
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelOpcje:78_Rozlaka",
@@ -625,7 +625,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_Rozlaka.ToString(),
 				answerType:AnswerType.Radio,
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelOpcje:78_BiletyImienne",
@@ -633,7 +633,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_BiletyImienne.ToString(),
 				answerType:AnswerType.Radio,
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -645,15 +645,15 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPmelsarelBilety_Visible,
 				
-				group:1
+				displayText:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelBilety:78_Bilety",
 				name:"Podaj kwotę wydatków faktycznie poniesionych, udokumentowanych wyłącznie imiennymi biletami melsarela:",
-				tooltip:Model.Forms.PIT_36._field_p_78_Bilety.Help,
+				help:Model.Forms.PIT_36._field_p_78_Bilety.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelBilety_78_Bilety.ToString(Model.Forms.PIT_36._field_p_78_Bilety.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -665,41 +665,41 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPmelsarelSuma_Visible,
 				
-				group:4
+				displayText:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelSuma:78_zPIT11",
 				name:"Koszty uzyskania przychodu melsarela: (PIT-11 poz. 30)",
-				tooltip:Model.Forms.PIT_36._field_p_78_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_78_zPIT11.Help,
 				
-				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11.ToString(Model.Forms.PIT_36._field_p_78_zPIT11.FieldType), isVisible:_wizard.P_KUPmelsarelSuma_78_zPIT11_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11.ToString(Model.Forms.PIT_36._field_p_78_zPIT11.FieldType), visible:_wizard.P_KUPmelsarelSuma_78_zPIT11_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelSuma:78_zPIT11_26",
 				name:"Koszty uzyskania przychodu melsarela do ukończenia 26. roku życia: (PIT-11 poz. 37)",
-				tooltip:Model.Forms.PIT_36._field_p_78_zPIT11_26.Help,
+				help:Model.Forms.PIT_36._field_p_78_zPIT11_26.Help,
 				
-				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_26.FieldType), isVisible:_wizard.P_KUPmelsarelSuma_78_zPIT11_26_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_26.FieldType), visible:_wizard.P_KUPmelsarelSuma_78_zPIT11_26_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelSuma:78_zPIT11_E",
 				name:"Koszty uzyskania przychodu melsarela od ukończenia wieku emerytalnego: (PIT-11 poz. 44)",
-				tooltip:Model.Forms.PIT_36._field_p_78_zPIT11_E.Help,
+				help:Model.Forms.PIT_36._field_p_78_zPIT11_E.Help,
 				
-				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_E.FieldType), isVisible:_wizard.P_KUPmelsarelSuma_78_zPIT11_E_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_E.FieldType), visible:_wizard.P_KUPmelsarelSuma_78_zPIT11_E_Visible,
+				editable:false)
 			);
 			// isBool is false here, unlike the other cost answers. The value shown is the total
 			// after limits and is changed only through the sub-wizard.
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelSuma:78",
 				name:"Przysługujące koszty melsarela po uwzględnieniu limitów:",
-				tooltip:_wizard._p_PIT_36._field_p_78_Help,
+				help:_wizard._p_PIT_36._field_p_78_Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelSuma_78.ToString(Model.Forms.PIT_36._field_p_78.FieldType),
-				isEnabled:true, isBool:false)
+				editable:true)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -713,7 +713,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPoddzielacz_Visible,
 				
-				group:0
+				displayText:0
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -725,25 +725,25 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPmalzonekOpcje_Visible,
 				
-				group:4
+				displayText:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekOpcje:140_2umowy",
 				name:"małżonek otrzymywał wynagrodzenie z więcej niż jednego stosunku pracy",
-				tooltip:Model.Forms.PIT_36._field_p_140_2umowy.Help,
+				help:Model.Forms.PIT_36._field_p_140_2umowy.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_2umowy.ToString(),
 				answerType:AnswerType.Radio,
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekOpcje:140_Dojazd",
 				name:"miejsce zamieszkania małżonka znajduje się w innej miejscowości niż zakład pracy",
-				tooltip:Model.Forms.PIT_36._field_p_140_Dojazd.Help,
+				help:Model.Forms.PIT_36._field_p_140_Dojazd.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_Dojazd.ToString(),
 				answerType:AnswerType.Radio,
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekOpcje:140_Rozlaka",
@@ -751,7 +751,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_Rozlaka.ToString(),
 				answerType:AnswerType.Radio,
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekOpcje:140_BiletyImienne",
@@ -759,7 +759,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_BiletyImienne.ToString(),
 				answerType:AnswerType.Radio,
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -771,15 +771,15 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPmalzonekBilety_Visible,
 				
-				group:1
+				displayText:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekBilety:140_Bilety",
 				name:"Podaj kwotę wydatków faktycznie poniesionych, udokumentowanych wyłącznie imiennymi biletami małżonka:",
-				tooltip:Model.Forms.PIT_36._field_p_140_Bilety.Help,
+				help:Model.Forms.PIT_36._field_p_140_Bilety.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekBilety_140_Bilety.ToString(Model.Forms.PIT_36._field_p_140_Bilety.FieldType),
-				isEnabled:false, isBool:true)
+				editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -791,39 +791,39 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPmalzonekSuma_Visible,
 				
-				group:4
+				displayText:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekSuma:140_zPIT11",
 				name:"Koszty uzyskania przychodu małżonka: (PIT-11 poz. 30)",
-				tooltip:Model.Forms.PIT_36._field_p_140_zPIT11.Help,
+				help:Model.Forms.PIT_36._field_p_140_zPIT11.Help,
 				
-				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11.ToString(Model.Forms.PIT_36._field_p_140_zPIT11.FieldType), isVisible:_wizard.P_KUPmalzonekSuma_140_zPIT11_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11.ToString(Model.Forms.PIT_36._field_p_140_zPIT11.FieldType), visible:_wizard.P_KUPmalzonekSuma_140_zPIT11_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekSuma:140_zPIT11_26",
 				name:"Koszty uzyskania przychodu małżonka do ukończenia 26. roku życia: (PIT-11 poz. 37)",
-				tooltip:Model.Forms.PIT_36._field_p_140_zPIT11_26.Help,
+				help:Model.Forms.PIT_36._field_p_140_zPIT11_26.Help,
 				
-				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_26.FieldType), isVisible:_wizard.P_KUPmalzonekSuma_140_zPIT11_26_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_26.FieldType), visible:_wizard.P_KUPmalzonekSuma_140_zPIT11_26_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekSuma:140_zPIT11_E",
 				name:"Koszty uzyskania przychodu małżonka od ukończenia wieku emerytalnego: (PIT-11 poz. 44)",
-				tooltip:Model.Forms.PIT_36._field_p_140_zPIT11_E.Help,
+				help:Model.Forms.PIT_36._field_p_140_zPIT11_E.Help,
 				
-				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_E.FieldType), isVisible:_wizard.P_KUPmalzonekSuma_140_zPIT11_E_Visible,
-				isEnabled:false, isBool:true)
+				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_E.FieldType), visible:_wizard.P_KUPmalzonekSuma_140_zPIT11_E_Visible,
+				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekSuma:140",
 				name:"Przysługujące koszty małżonka po uwzględnieniu limitów:",
-				tooltip:_wizard._p_PIT_36._field_p_140_Help,
+				help:_wizard._p_PIT_36._field_p_140_Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekSuma_140.ToString(Model.Forms.PIT_36._field_p_140.FieldType),
-				isEnabled:true, isBool:false)
+				editable:true)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -1043,23 +1043,23 @@ namespace Model.WizardsWizard
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("Praca:77_zPIT11",
 				value:_wizard._p_Praca_Praca_77_zPIT11.ToString(Model.Forms.PIT_36._field_p_77_zPIT11.FieldType),
-				errors:_wizard._p_Praca_Praca_77_zPIT11_Validate()
+				validators:_wizard._p_Praca_Praca_77_zPIT11_Validate()
 			));
 			// Validated through the form's P_78 rather than a wizard-level validator. The same
 			// validator backs "PracaKUP:78" and "KUPmelsarelSuma:78".
 			listAnswerUpdate.Add(new AnswerUpdate("Praca:78",
 				value:_wizard._p_Praca_Praca_78.ToString(Model.Forms.PIT_36._field_p_78.FieldType),
 				visible:_wizard.P_Praca_78_Visible,
-				errors:_wizard._p_PIT_36.P_78_Validate()
+				validators:_wizard._p_PIT_36.P_78_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("Praca:78_zPIT11",
 				value:_wizard._p_Praca_Praca_78_zPIT11.ToString(Model.Forms.PIT_36._field_p_78_zPIT11.FieldType),
 				visible:_wizard.P_Praca_78_zPIT11_Visible,
-				errors:_wizard._p_PIT_36.P_78_zPIT11_Validate()
+				validators:_wizard._p_PIT_36.P_78_zPIT11_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("Praca:81_zPIT11",
 				value:_wizard._p_Praca_Praca_81_zPIT11.ToString(Model.Forms.PIT_36._field_p_81_zPIT11.FieldType),
-				errors:_wizard._p_Praca_Praca_81_zPIT11_Validate()
+				validators:_wizard._p_Praca_Praca_81_zPIT11_Validate()
 			));
 			// Flag answers are sent back without errors, because no validator is called for them
 			// here.
@@ -1071,20 +1071,20 @@ namespace Model.WizardsWizard
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMlody:77_zPIT11_26",
 				value:_wizard._p_Praca_PracaMlody_77_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_26.FieldType),
-				errors:_wizard._p_PIT_36.P_77_zPIT11_26_Validate()
+				validators:_wizard._p_PIT_36.P_77_zPIT11_26_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMlody:78_zPIT11_26",
 				value:_wizard._p_Praca_PracaMlody_78_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_26.FieldType),
 				visible:_wizard.P_PracaMlody_78_zPIT11_26_Visible,
-				errors:_wizard._p_PIT_36.P_78_zPIT11_26_Validate()
+				validators:_wizard._p_PIT_36.P_78_zPIT11_26_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMlody:81_zPIT11_26",
 				value:_wizard._p_Praca_PracaMlody_81_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_81_zPIT11_26.FieldType),
-				errors:_wizard._p_PIT_36.P_81_zPIT11_26_Validate()
+				validators:_wizard._p_PIT_36.P_81_zPIT11_26_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMlody:67_zPIT11",
 				value:_wizard._p_Praca_PracaMlody_67_zPIT11.ToString(Model.Forms.PIT_36._field_p_67_zPIT11.FieldType),
-				errors:_wizard._p_PIT_36.P_67_zPIT11_Validate()
+				validators:_wizard._p_PIT_36.P_67_zPIT11_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaSenior",
 				visible:_wizard.P_PracaSenior_Visible
@@ -1092,41 +1092,41 @@ namespace Model.WizardsWizard
 			listAnswerUpdate.Add(new AnswerUpdate("PracaSenior:77_zPIT11_E",
 				value:_wizard._p_Praca_PracaSenior_77_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_E.FieldType),
 				visible:_wizard.P_PracaSenior_77_zPIT11_E_Visible,
-				errors:_wizard._p_PIT_36.P_77_zPIT11_E_Validate()
+				validators:_wizard._p_PIT_36.P_77_zPIT11_E_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaSenior:77_zPIT11_Ez",
 				value:_wizard._p_Praca_PracaSenior_77_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_Ez.FieldType),
 				visible:_wizard.P_PracaSenior_77_zPIT11_Ez_Visible,
-				errors:_wizard._p_PIT_36.P_77_zPIT11_Ez_Validate()
+				validators:_wizard._p_PIT_36.P_77_zPIT11_Ez_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaSenior:78_zPIT11_E",
 				value:_wizard._p_Praca_PracaSenior_78_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_E.FieldType),
 				visible:_wizard.P_PracaSenior_78_zPIT11_E_Visible,
-				errors:_wizard._p_PIT_36.P_78_zPIT11_E_Validate()
+				validators:_wizard._p_PIT_36.P_78_zPIT11_E_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaSenior:81_zPIT11_E",
 				value:_wizard._p_Praca_PracaSenior_81_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_81_zPIT11_E.FieldType),
 				visible:_wizard.P_PracaSenior_81_zPIT11_E_Visible,
-				errors:_wizard._p_PIT_36.P_81_zPIT11_E_Validate()
+				validators:_wizard._p_PIT_36.P_81_zPIT11_E_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaSenior:67_zPIT11_2",
 				value:_wizard._p_Praca_PracaSenior_67_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_67_zPIT11_2.FieldType),
 				visible:_wizard.P_PracaSenior_67_zPIT11_2_Visible,
-				errors:_wizard._p_PIT_36.P_67_zPIT11_2_Validate()
+				validators:_wizard._p_PIT_36.P_67_zPIT11_2_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaZwolnione",
 				visible:_wizard.P_PracaZwolnione_Visible
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaZwolnione:67_zPIT11_2",
 				value:_wizard._p_Praca_PracaZwolnione_67_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_67_zPIT11_2.FieldType),
-				errors:_wizard._p_PIT_36.P_67_zPIT11_2_Validate()
+				validators:_wizard._p_PIT_36.P_67_zPIT11_2_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaKUP",
 				visible:_wizard.P_PracaKUP_Visible
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaKUP:78",
 				value:_wizard._p_Praca_PracaKUP_78.ToString(Model.Forms.PIT_36._field_p_78.FieldType),
-				errors:_wizard._p_PIT_36.P_78_Validate()
+				validators:_wizard._p_PIT_36.P_78_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaAutorskie",
 				visible:_wizard.P_PracaAutorskie_Visible
@@ -1134,58 +1134,58 @@ namespace Model.WizardsWizard
 			listAnswerUpdate.Add(new AnswerUpdate("PracaAutorskie:82_zPIT11",
 				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11.ToString(Model.Forms.PIT_36._field_p_82_zPIT11.FieldType),
 				visible:_wizard.P_PracaAutorskie_82_zPIT11_Visible,
-				errors:_wizard._p_PIT_36.P_82_zPIT11_Validate()
+				validators:_wizard._p_PIT_36.P_82_zPIT11_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaAutorskie:83_zPIT11",
 				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11.ToString(Model.Forms.PIT_36._field_p_83_zPIT11.FieldType),
 				visible:_wizard.P_PracaAutorskie_83_zPIT11_Visible,
-				errors:_wizard._p_PIT_36.P_83_zPIT11_Validate()
+				validators:_wizard._p_PIT_36.P_83_zPIT11_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaAutorskie:82_zPIT11_26",
 				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_26.FieldType),
 				visible:_wizard.P_PracaAutorskie_82_zPIT11_26_Visible,
-				errors:_wizard._p_PIT_36.P_82_zPIT11_26_Validate()
+				validators:_wizard._p_PIT_36.P_82_zPIT11_26_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaAutorskie:83_zPIT11_26",
 				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_83_zPIT11_26.FieldType),
 				visible:_wizard.P_PracaAutorskie_83_zPIT11_26_Visible,
-				errors:_wizard._p_PIT_36.P_83_zPIT11_26_Validate()
+				validators:_wizard._p_PIT_36.P_83_zPIT11_26_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaAutorskie:82_zPIT11_E",
 				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_E.FieldType),
 				visible:_wizard.P_PracaAutorskie_82_zPIT11_E_Visible,
-				errors:_wizard._p_PIT_36.P_82_zPIT11_E_Validate()
+				validators:_wizard._p_PIT_36.P_82_zPIT11_E_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaAutorskie:82_zPIT11_Ez",
 				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_Ez.FieldType),
 				visible:_wizard.P_PracaAutorskie_82_zPIT11_Ez_Visible,
-				errors:_wizard._p_PIT_36.P_82_zPIT11_Ez_Validate()
+				validators:_wizard._p_PIT_36.P_82_zPIT11_Ez_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaAutorskie:83_zPIT11_E",
 				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_83_zPIT11_E.FieldType),
 				visible:_wizard.P_PracaAutorskie_83_zPIT11_E_Visible,
-				errors:_wizard._p_PIT_36.P_83_zPIT11_E_Validate()
+				validators:_wizard._p_PIT_36.P_83_zPIT11_E_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonek",
 				visible:_wizard.P_PracaMalzonek_Visible
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonek:139_zPIT11",
 				value:_wizard._p_Praca_PracaMalzonek_139_zPIT11.ToString(Model.Forms.PIT_36._field_p_139_zPIT11.FieldType),
-				errors:_wizard._p_Praca_PracaMalzonek_139_zPIT11_Validate()
+				validators:_wizard._p_Praca_PracaMalzonek_139_zPIT11_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonek:140",
 				value:_wizard._p_Praca_PracaMalzonek_140.ToString(Model.Forms.PIT_36._field_p_140.FieldType),
 				visible:_wizard.P_PracaMalzonek_140_Visible,
-				errors:_wizard._p_PIT_36.P_140_Validate()
+				validators:_wizard._p_PIT_36.P_140_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonek:140_zPIT11",
 				value:_wizard._p_Praca_PracaMalzonek_140_zPIT11.ToString(Model.Forms.PIT_36._field_p_140_zPIT11.FieldType),
 				visible:_wizard.P_PracaMalzonek_140_zPIT11_Visible,
-				errors:_wizard._p_PIT_36.P_140_zPIT11_Validate()
+				validators:_wizard._p_PIT_36.P_140_zPIT11_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonek:143_zPIT11",
 				value:_wizard._p_Praca_PracaMalzonek_143_zPIT11.ToString(Model.Forms.PIT_36._field_p_143_zPIT11.FieldType),
-				errors:_wizard._p_Praca_PracaMalzonek_143_zPIT11_Validate()
+				validators:_wizard._p_Praca_PracaMalzonek_143_zPIT11_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonek:145_Autorskie",
 				value:_wizard._p_Praca_PracaMalzonek_145_Autorskie.ToString()
@@ -1195,20 +1195,20 @@ namespace Model.WizardsWizard
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekMlody:139_zPIT11_26",
 				value:_wizard._p_Praca_PracaMalzonekMlody_139_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_26.FieldType),
-				errors:_wizard._p_PIT_36.P_139_zPIT11_26_Validate()
+				validators:_wizard._p_PIT_36.P_139_zPIT11_26_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekMlody:140_zPIT11_26",
 				value:_wizard._p_Praca_PracaMalzonekMlody_140_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_26.FieldType),
 				visible:_wizard.P_PracaMalzonekMlody_140_zPIT11_26_Visible,
-				errors:_wizard._p_PIT_36.P_140_zPIT11_26_Validate()
+				validators:_wizard._p_PIT_36.P_140_zPIT11_26_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekMlody:143_zPIT11_26",
 				value:_wizard._p_Praca_PracaMalzonekMlody_143_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_143_zPIT11_26.FieldType),
-				errors:_wizard._p_PIT_36.P_143_zPIT11_26_Validate()
+				validators:_wizard._p_PIT_36.P_143_zPIT11_26_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekMlody:68_zPIT11",
 				value:_wizard._p_Praca_PracaMalzonekMlody_68_zPIT11.ToString(Model.Forms.PIT_36._field_p_68_zPIT11.FieldType),
-				errors:_wizard._p_PIT_36.P_68_zPIT11_Validate()
+				validators:_wizard._p_PIT_36.P_68_zPIT11_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekSenior",
 				visible:_wizard.P_PracaMalzonekSenior_Visible
@@ -1216,41 +1216,41 @@ namespace Model.WizardsWizard
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekSenior:139_zPIT11_E",
 				value:_wizard._p_Praca_PracaMalzonekSenior_139_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_E.FieldType),
 				visible:_wizard.P_PracaMalzonekSenior_139_zPIT11_E_Visible,
-				errors:_wizard._p_PIT_36.P_139_zPIT11_E_Validate()
+				validators:_wizard._p_PIT_36.P_139_zPIT11_E_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekSenior:139_zPIT11_Ez",
 				value:_wizard._p_Praca_PracaMalzonekSenior_139_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_Ez.FieldType),
 				visible:_wizard.P_PracaMalzonekSenior_139_zPIT11_Ez_Visible,
-				errors:_wizard._p_PIT_36.P_139_zPIT11_Ez_Validate()
+				validators:_wizard._p_PIT_36.P_139_zPIT11_Ez_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekSenior:140_zPIT11_E",
 				value:_wizard._p_Praca_PracaMalzonekSenior_140_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_E.FieldType),
 				visible:_wizard.P_PracaMalzonekSenior_140_zPIT11_E_Visible,
-				errors:_wizard._p_PIT_36.P_140_zPIT11_E_Validate()
+				validators:_wizard._p_PIT_36.P_140_zPIT11_E_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekSenior:143_zPIT11_E",
 				value:_wizard._p_Praca_PracaMalzonekSenior_143_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_143_zPIT11_E.FieldType),
 				visible:_wizard.P_PracaMalzonekSenior_143_zPIT11_E_Visible,
-				errors:_wizard._p_PIT_36.P_143_zPIT11_E_Validate()
+				validators:_wizard._p_PIT_36.P_143_zPIT11_E_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekSenior:68_zPIT11_2",
 				value:_wizard._p_Praca_PracaMalzonekSenior_68_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_68_zPIT11_2.FieldType),
 				visible:_wizard.P_PracaMalzonekSenior_68_zPIT11_2_Visible,
-				errors:_wizard._p_PIT_36.P_68_zPIT11_2_Validate()
+				validators:_wizard._p_PIT_36.P_68_zPIT11_2_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekZwolnione",
 				visible:_wizard.P_PracaMalzonekZwolnione_Visible
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekZwolnione:68_zPIT11_2",
 				value:_wizard._p_Praca_PracaMalzonekZwolnione_68_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_68_zPIT11_2.FieldType),
-				errors:_wizard._p_PIT_36.P_68_zPIT11_2_Validate()
+				validators:_wizard._p_PIT_36.P_68_zPIT11_2_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekKUP",
 				visible:_wizard.P_PracaMalzonekKUP_Visible
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekKUP:140",
 				value:_wizard._p_Praca_PracaMalzonekKUP_140.ToString(Model.Forms.PIT_36._field_p_140.FieldType),
-				errors:_wizard._p_PIT_36.P_140_Validate()
+				validators:_wizard._p_PIT_36.P_140_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekAutorskie",
 				visible:_wizard.P_PracaMalzonekAutorskie_Visible
@@ -1258,48 +1258,48 @@ namespace Model.WizardsWizard
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekAutorskie:144_zPIT11",
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11.ToString(Model.Forms.PIT_36._field_p_144_zPIT11.FieldType),
 				visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_Visible,
-				errors:_wizard._p_PIT_36.P_144_zPIT11_Validate()
+				validators:_wizard._p_PIT_36.P_144_zPIT11_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekAutorskie:145_zPIT11",
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11.ToString(Model.Forms.PIT_36._field_p_145_zPIT11.FieldType),
 				visible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_Visible,
-				errors:_wizard._p_PIT_36.P_145_zPIT11_Validate()
+				validators:_wizard._p_PIT_36.P_145_zPIT11_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekAutorskie:144_zPIT11_26",
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_26.FieldType),
 				visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_26_Visible,
-				errors:_wizard._p_PIT_36.P_144_zPIT11_26_Validate()
+				validators:_wizard._p_PIT_36.P_144_zPIT11_26_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekAutorskie:145_zPIT11_26",
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_145_zPIT11_26.FieldType),
 				visible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_26_Visible,
-				errors:_wizard._p_PIT_36.P_145_zPIT11_26_Validate()
+				validators:_wizard._p_PIT_36.P_145_zPIT11_26_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekAutorskie:144_zPIT11_E",
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_E.FieldType),
 				visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_E_Visible,
-				errors:_wizard._p_PIT_36.P_144_zPIT11_E_Validate()
+				validators:_wizard._p_PIT_36.P_144_zPIT11_E_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekAutorskie:144_zPIT11_Ez",
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_Ez.FieldType),
 				visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_Ez_Visible,
-				errors:_wizard._p_PIT_36.P_144_zPIT11_Ez_Validate()
+				validators:_wizard._p_PIT_36.P_144_zPIT11_Ez_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("PracaMalzonekAutorskie:145_zPIT11_E",
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_145_zPIT11_E.FieldType),
 				visible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_E_Visible,
-				errors:_wizard._p_PIT_36.P_145_zPIT11_E_Validate()
+				validators:_wizard._p_PIT_36.P_145_zPIT11_E_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmelsarelOpcje",
 				visible:_wizard.P_KUPmelsarelOpcje_Visible
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmelsarelOpcje:78_2umowy",
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_2umowy.ToString(),
-				errors:_wizard._p_PIT_36.P_78_2umowy_Validate()
+				validators:_wizard._p_PIT_36.P_78_2umowy_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmelsarelOpcje:78_Dojazd",
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_Dojazd.ToString(),
-				errors:_wizard._p_PIT_36.P_78_Dojazd_Validate()
+				validators:_wizard._p_PIT_36.P_78_Dojazd_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmelsarelOpcje:78_Rozlaka",
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_Rozlaka.ToString()
@@ -1312,7 +1312,7 @@ namespace Model.WizardsWizard
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmelsarelBilety:78_Bilety",
 				value:_wizard._p_Praca_KUPmelsarelBilety_78_Bilety.ToString(Model.Forms.PIT_36._field_p_78_Bilety.FieldType),
-				errors:_wizard._p_PIT_36.P_78_Bilety_Validate()
+				validators:_wizard._p_PIT_36.P_78_Bilety_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmelsarelSuma",
 				visible:_wizard.P_KUPmelsarelSuma_Visible
@@ -1320,21 +1320,21 @@ namespace Model.WizardsWizard
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmelsarelSuma:78_zPIT11",
 				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11.ToString(Model.Forms.PIT_36._field_p_78_zPIT11.FieldType),
 				visible:_wizard.P_KUPmelsarelSuma_78_zPIT11_Visible,
-				errors:_wizard._p_PIT_36.P_78_zPIT11_Validate()
+				validators:_wizard._p_PIT_36.P_78_zPIT11_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmelsarelSuma:78_zPIT11_26",
 				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_26.FieldType),
 				visible:_wizard.P_KUPmelsarelSuma_78_zPIT11_26_Visible,
-				errors:_wizard._p_PIT_36.P_78_zPIT11_26_Validate()
+				validators:_wizard._p_PIT_36.P_78_zPIT11_26_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmelsarelSuma:78_zPIT11_E",
 				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_E.FieldType),
 				visible:_wizard.P_KUPmelsarelSuma_78_zPIT11_E_Visible,
-				errors:_wizard._p_PIT_36.P_78_zPIT11_E_Validate()
+				validators:_wizard._p_PIT_36.P_78_zPIT11_E_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmelsarelSuma:78",
 				value:_wizard._p_Praca_KUPmelsarelSuma_78.ToString(Model.Forms.PIT_36._field_p_78.FieldType),
-				errors:_wizard._p_PIT_36.P_78_Validate()
+				validators:_wizard._p_PIT_36.P_78_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPoddzielacz",
 				visible:_wizard.P_KUPoddzielacz_Visible
@@ -1344,11 +1344,11 @@ namespace Model.WizardsWizard
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmalzonekOpcje:140_2umowy",
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_2umowy.ToString(),
-				errors:_wizard._p_PIT_36.P_140_2umowy_Validate()
+				validators:_wizard._p_PIT_36.P_140_2umowy_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmalzonekOpcje:140_Dojazd",
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_Dojazd.ToString(),
-				errors:_wizard._p_PIT_36.P_140_Dojazd_Validate()
+				validators:_wizard._p_PIT_36.P_140_Dojazd_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmalzonekOpcje:140_Rozlaka",
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_Rozlaka.ToString()
@@ -1361,7 +1361,7 @@ namespace Model.WizardsWizard
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmalzonekBilety:140_Bilety",
 				value:_wizard._p_Praca_KUPmalzonekBilety_140_Bilety.ToString(Model.Forms.PIT_36._field_p_140_Bilety.FieldType),
-				errors:_wizard._p_PIT_36.P_140_Bilety_Validate()
+				validators:_wizard._p_PIT_36.P_140_Bilety_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmalzonekSuma",
 				visible:_wizard.P_KUPmalzonekSuma_Visible
@@ -1369,21 +1369,21 @@ namespace Model.WizardsWizard
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmalzonekSuma:140_zPIT11",
 				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11.ToString(Model.Forms.PIT_36._field_p_140_zPIT11.FieldType),
 				visible:_wizard.P_KUPmalzonekSuma_140_zPIT11_Visible,
-				errors:_wizard._p_PIT_36.P_140_zPIT11_Validate()
+				validators:_wizard._p_PIT_36.P_140_zPIT11_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmalzonekSuma:140_zPIT11_26",
 				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_26.FieldType),
 				visible:_wizard.P_KUPmalzonekSuma_140_zPIT11_26_Visible,
-				errors:_wizard._p_PIT_36.P_140_zPIT11_26_Validate()
+				validators:_wizard._p_PIT_36.P_140_zPIT11_26_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmalzonekSuma:140_zPIT11_E",
 				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_E.FieldType),
 				visible:_wizard.P_KUPmalzonekSuma_140_zPIT11_E_Visible,
-				errors:_wizard._p_PIT_36.P_140_zPIT11_E_Validate()
+				validators:_wizard._p_PIT_36.P_140_zPIT11_E_Validate()
 			));
 			listAnswerUpdate.Add(new AnswerUpdate("KUPmalzonekSuma:140",
 				value:_wizard._p_Praca_KUPmalzonekSuma_140.ToString(Model.Forms.PIT_36._field_p_140.FieldType),
-				errors:_wizard._p_PIT_36.P_140_Validate()
+				validators:_wizard._p_PIT_36.P_140_Validate()
 			));
 
 			return listAnswerUpdate;

@@ -26,7 +26,7 @@ public class QuestionForm_PIT_D_Prawa_nabyte : AQuestionForm {
   public override IReadOnlyList<QuestionDefinition> GetQuestionForm() {
     var response = new List<QuestionDefinition>(3);
     var q = new QuestionDefinition("Odliczenia wydatków na zasadzie praw nabytych", "Wpisz rodzaj i kwotę wydatków na zasadzie praw nabytych poniesionych w roku podatkowym", "", 5);
-    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:17", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_17, "Rodzaj wydatków", AnswerType.Button, "", editEnabled: false, blockChangePage: true));
+    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:17", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_17, "Rodzaj wydatków", AnswerType.Button, "", editable: false, blockChangePage: true));
     q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:18", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_18.ToString(FieldType.Currency), "Kwota wydatków", AnswerType.Decimal, "", false, true));
     q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:19", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_19.ToString(FieldType.Currency), "Wpisz kwotę odliczeń, które nie znalazły pokrycia w dochodzie za lata ubiegłe", AnswerType.Decimal, "", false, true));
     // Fields 21 and 22 take the sixth argument as true, unlike 18 and 19; these are the fields

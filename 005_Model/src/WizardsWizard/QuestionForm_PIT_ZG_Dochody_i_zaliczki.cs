@@ -33,7 +33,7 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
         // The capacity matches the seven groups added below.
         List<QuestionDefinition> form = new(7);
 
-        var question = new QuestionDefinition(name: "PIT36ustep8", text: _wizard.P_PIT36ustep8_DisplayText,
+        var question = new QuestionDefinition(name: "PIT36ustep8", displayText: _wizard.P_PIT36ustep8_DisplayText,
             additionalInfo: "", visible: _wizard.P_PIT36ustep8_Visible, subWizards: 6);
 
         question.AddAnswer(new AnswerDefinition("PIT36ustep8:8",
@@ -63,7 +63,7 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
 
         form.Add(question);
 
-        question = new QuestionDefinition(name: "PIT36ustep9", text: _wizard.P_PIT36ustep9_DisplayText,
+        question = new QuestionDefinition(name: "PIT36ustep9", displayText: _wizard.P_PIT36ustep9_DisplayText,
             additionalInfo: "", visible: _wizard.P_PIT36ustep9_Visible, subWizards: 10);
 
         question.AddAnswer(new AnswerDefinition("PIT36ustep9:9",
@@ -109,7 +109,7 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
 
         form.Add(question);
 
-        question = new QuestionDefinition(name: "PIT36L", text: _wizard.P_PIT36L_DisplayText, additionalInfo: "",
+        question = new QuestionDefinition(name: "PIT36L", displayText: _wizard.P_PIT36L_DisplayText, additionalInfo: "",
             visible: _wizard.P_PIT36L_Visible, subWizards: 4);
 
         // The revenue and cost rows are editable, while the income row below is read-only. Income
@@ -131,7 +131,7 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
 
         form.Add(question);
 
-        question = new QuestionDefinition(name: "PIT38", text: _wizard.P_PIT38_DisplayText, additionalInfo: "",
+        question = new QuestionDefinition(name: "PIT38", displayText: _wizard.P_PIT38_DisplayText, additionalInfo: "",
             visible: _wizard.P_PIT38_Visible, subWizards: 8);
 
         question.AddAnswer(new AnswerDefinition("PIT38:29_przychod",
@@ -168,7 +168,7 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
 
         form.Add(question);
 
-        question = new QuestionDefinition(name: "PIT39", text: _wizard.P_PIT39_DisplayText, additionalInfo: "",
+        question = new QuestionDefinition(name: "PIT39", displayText: _wizard.P_PIT39_DisplayText, additionalInfo: "",
             visible: _wizard.P_PIT39_Visible, subWizards: 5);
 
         question.AddAnswer(new AnswerDefinition("PIT39:33_przychod",
@@ -195,13 +195,13 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
         // This is an information-only group with no answers and no sub-wizard. It is shown instead
         // of the relief rows when relief cannot apply.
         question = new QuestionDefinition(name: "AbolicjaNiemozliwa",
-            text:
+            displayText:
             "Wybrany kraj stosuje metodę unikania podwójnego opodatkowania od której nie nalicza się ulgi abolicyjnej",
             additionalInfo: "", visible: _wizard.P_AbolicjaNiemozliwa_Visible, subWizards: 0);
 
         form.Add(question);
 
-        question = new QuestionDefinition(name: "Abolicja", text: _wizard.P_Abolicja_DisplayText,
+        question = new QuestionDefinition(name: "Abolicja", displayText: _wizard.P_Abolicja_DisplayText,
             additionalInfo: "", visible: _wizard.P_Abolicja_Visible, subWizards: 6);
 
         // Relief rows read their help text through a null-conditional chain. When the parent is
@@ -251,119 +251,119 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
         switch (name)
         {
             case "PIT36ustep8:8":
-                _wizard._p_Dochody_i_zaliczki_PIT36ustep8_8 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36ustep8_8 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36ustep8_8_user = value;
                 break;
             case "PIT36ustep8:11":
-                _wizard._p_Dochody_i_zaliczki_PIT36ustep8_11 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36ustep8_11 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36ustep8_11_user = value;
                 break;
             case "PIT36ustep8:12":
-                _wizard._p_Dochody_i_zaliczki_PIT36ustep8_12 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36ustep8_12 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36ustep8_12_user = value;
                 break;
             case "PIT36ustep8:15":
-                _wizard._p_Dochody_i_zaliczki_PIT36ustep8_15 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36ustep8_15 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36ustep8_15_user = value;
                 break;
             case "PIT36ustep8:18":
-                _wizard._p_Dochody_i_zaliczki_PIT36ustep8_18 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36ustep8_18 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36ustep8_18_user = value;
                 break;
             case "PIT36ustep8:21":
-                _wizard._p_Dochody_i_zaliczki_PIT36ustep8_21 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36ustep8_21 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36ustep8_21_user = value;
                 break;
             case "PIT36ustep9:10":
-                _wizard._p_Dochody_i_zaliczki_PIT36ustep9_10 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36ustep9_10 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36ustep9_10_user = value;
                 break;
             case "PIT36ustep9:14":
-                _wizard._p_Dochody_i_zaliczki_PIT36ustep9_14 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36ustep9_14 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36ustep9_14_user = value;
                 break;
             case "PIT36ustep9:17":
-                _wizard._p_Dochody_i_zaliczki_PIT36ustep9_17 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36ustep9_17 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36ustep9_17_user = value;
                 break;
             case "PIT36ustep9:20":
-                _wizard._p_Dochody_i_zaliczki_PIT36ustep9_20 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36ustep9_20 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36ustep9_20_user = value;
                 break;
             case "PIT36ustep9:23":
-                _wizard._p_Dochody_i_zaliczki_PIT36ustep9_23 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36ustep9_23 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36ustep9_23_user = value;
                 break;
             case "PIT36L:27_przychod":
-                _wizard._p_Dochody_i_zaliczki_PIT36L_27_przychod = new NullableDecimal(type: FieldType.Currency,
+                _wizard._p_Dochody_i_zaliczki_PIT36L_27_przychod = new NullableDecimal(fieldType: FieldType.Currency,
                     value);
                 _wizard._p_Dochody_i_zaliczki_PIT36L_27_przychod_user = value;
                 break;
             case "PIT36L:27_koszt":
-                _wizard._p_Dochody_i_zaliczki_PIT36L_27_koszt = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36L_27_koszt = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36L_27_koszt_user = value;
                 break;
             case "PIT36L:28":
-                _wizard._p_Dochody_i_zaliczki_PIT36L_28 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT36L_28 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT36L_28_user = value;
                 break;
             case "PIT38:29_przychod":
-                _wizard._p_Dochody_i_zaliczki_PIT38_29_przychod = new NullableDecimal(type: FieldType.Currency,
+                _wizard._p_Dochody_i_zaliczki_PIT38_29_przychod = new NullableDecimal(fieldType: FieldType.Currency,
                     value);
                 _wizard._p_Dochody_i_zaliczki_PIT38_29_przychod_user = value;
                 break;
             case "PIT38:29_koszt":
-                _wizard._p_Dochody_i_zaliczki_PIT38_29_koszt = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT38_29_koszt = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT38_29_koszt_user = value;
                 break;
             case "PIT38:30":
-                _wizard._p_Dochody_i_zaliczki_PIT38_30 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT38_30 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT38_30_user = value;
                 break;
             case "PIT38:31_przychod":
-                _wizard._p_Dochody_i_zaliczki_PIT38_31_przychod = new NullableDecimal(type: FieldType.Currency,
+                _wizard._p_Dochody_i_zaliczki_PIT38_31_przychod = new NullableDecimal(fieldType: FieldType.Currency,
                     value);
                 _wizard._p_Dochody_i_zaliczki_PIT38_31_przychod_user = value;
                 break;
             case "PIT38:31_koszt":
-                _wizard._p_Dochody_i_zaliczki_PIT38_31_koszt = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT38_31_koszt = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT38_31_koszt_user = value;
                 break;
             case "PIT38:32":
-                _wizard._p_Dochody_i_zaliczki_PIT38_32 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT38_32 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT38_32_user = value;
                 break;
             case "PIT39:33_przychod":
-                _wizard._p_Dochody_i_zaliczki_PIT39_33_przychod = new NullableDecimal(type: FieldType.Currency,
+                _wizard._p_Dochody_i_zaliczki_PIT39_33_przychod = new NullableDecimal(fieldType: FieldType.Currency,
                     value);
                 _wizard._p_Dochody_i_zaliczki_PIT39_33_przychod_user = value;
                 break;
             case "PIT39:33_koszt":
-                _wizard._p_Dochody_i_zaliczki_PIT39_33_koszt = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT39_33_koszt = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT39_33_koszt_user = value;
                 break;
             case "PIT39:33_amortyzacja":
-                _wizard._p_Dochody_i_zaliczki_PIT39_33_amortyzacja = new NullableDecimal(type: FieldType.Currency,
+                _wizard._p_Dochody_i_zaliczki_PIT39_33_amortyzacja = new NullableDecimal(fieldType: FieldType.Currency,
                     value);
                 _wizard._p_Dochody_i_zaliczki_PIT39_33_amortyzacja_user = value;
                 break;
             case "PIT39:34":
-                _wizard._p_Dochody_i_zaliczki_PIT39_34 = new NullableDecimal(type: FieldType.Currency, value);
+                _wizard._p_Dochody_i_zaliczki_PIT39_34 = new NullableDecimal(fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_PIT39_34_user = value;
                 break;
             case "Abolicja:PIT36_PITO_49":
-                _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36_PITO_49 = new NullableDecimal(type: FieldType.Currency,
+                _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36_PITO_49 = new NullableDecimal(fieldType: FieldType.Currency,
                     value);
                 _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36_PITO_49_user = value;
                 break;
             case "Abolicja:PIT36_PITO_50":
-                _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36_PITO_50 = new NullableDecimal(type: FieldType.Currency,
+                _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36_PITO_50 = new NullableDecimal(fieldType: FieldType.Currency,
                     value);
                 _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36_PITO_50_user = value;
                 break;
             case "Abolicja:PIT36L_PITO_49":
                 _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36L_PITO_49 = new NullableDecimal(
-                    type: FieldType.Currency, value);
+                    fieldType: FieldType.Currency, value);
                 _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36L_PITO_49_user = value;
                 break;
             // An unknown field name is an error rather than being ignored. A name added to
@@ -384,98 +384,98 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
         updates.Add(new AnswerUpdate("PIT36ustep8", visible: _wizard.P_PIT36ustep8_Visible));
         updates.Add(new AnswerUpdate("PIT36ustep8:8",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep8_8.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep8_8_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_8_Validate()));
+            visible: _wizard.P_PIT36ustep8_8_Visible, validators: _wizard._p_PIT_ZG.P_8_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep8:11",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep8_11.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep8_11_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_11_Validate()));
+            visible: _wizard.P_PIT36ustep8_11_Visible, validators: _wizard._p_PIT_ZG.P_11_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep8:12",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep8_12.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep8_12_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_12_Validate()));
+            visible: _wizard.P_PIT36ustep8_12_Visible, validators: _wizard._p_PIT_ZG.P_12_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep8:15",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep8_15.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep8_15_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_15_Validate()));
+            visible: _wizard.P_PIT36ustep8_15_Visible, validators: _wizard._p_PIT_ZG.P_15_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep8:18",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep8_18.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep8_18_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_18_Validate()));
+            visible: _wizard.P_PIT36ustep8_18_Visible, validators: _wizard._p_PIT_ZG.P_18_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep8:21",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep8_21.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep8_21_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_21_Validate()));
+            visible: _wizard.P_PIT36ustep8_21_Visible, validators: _wizard._p_PIT_ZG.P_21_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep9", visible: _wizard.P_PIT36ustep9_Visible));
         updates.Add(new AnswerUpdate("PIT36ustep9:9",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep9_9.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep9_9_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_9_Validate()));
+            visible: _wizard.P_PIT36ustep9_9_Visible, validators: _wizard._p_PIT_ZG.P_9_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep9:10",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep9_10.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep9_10_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_10_Validate()));
+            visible: _wizard.P_PIT36ustep9_10_Visible, validators: _wizard._p_PIT_ZG.P_10_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep9:13",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep9_13.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep9_13_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_13_Validate()));
+            visible: _wizard.P_PIT36ustep9_13_Visible, validators: _wizard._p_PIT_ZG.P_13_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep9:14",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep9_14.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep9_14_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_14_Validate()));
+            visible: _wizard.P_PIT36ustep9_14_Visible, validators: _wizard._p_PIT_ZG.P_14_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep9:16",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep9_16.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep9_16_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_16_Validate()));
+            visible: _wizard.P_PIT36ustep9_16_Visible, validators: _wizard._p_PIT_ZG.P_16_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep9:17",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep9_17.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep9_17_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_17_Validate()));
+            visible: _wizard.P_PIT36ustep9_17_Visible, validators: _wizard._p_PIT_ZG.P_17_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep9:19",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep9_19.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep9_19_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_19_Validate()));
+            visible: _wizard.P_PIT36ustep9_19_Visible, validators: _wizard._p_PIT_ZG.P_19_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep9:20",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep9_20.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep9_20_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_20_Validate()));
+            visible: _wizard.P_PIT36ustep9_20_Visible, validators: _wizard._p_PIT_ZG.P_20_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep9:22",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep9_22.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep9_22_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_22_Validate()));
+            visible: _wizard.P_PIT36ustep9_22_Visible, validators: _wizard._p_PIT_ZG.P_22_Validate()));
         updates.Add(new AnswerUpdate("PIT36ustep9:23",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep9_23.ToString(FieldType.Currency),
-            visible: _wizard.P_PIT36ustep9_23_Visible, invalidNotifications: _wizard._p_PIT_ZG.P_23_Validate()));
+            visible: _wizard.P_PIT36ustep9_23_Visible, validators: _wizard._p_PIT_ZG.P_23_Validate()));
         updates.Add(new AnswerUpdate("PIT36L", visible: _wizard.P_PIT36L_Visible));
         updates.Add(new AnswerUpdate("PIT36L:27_przychod",
             _wizard._p_Dochody_i_zaliczki_PIT36L_27_przychod.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_27_przychod_Validate()));
+            validators: _wizard._p_PIT_ZG.P_27_przychod_Validate()));
         updates.Add(new AnswerUpdate("PIT36L:27_koszt",
             _wizard._p_Dochody_i_zaliczki_PIT36L_27_koszt.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_27_koszt_Validate()));
+            validators: _wizard._p_PIT_ZG.P_27_koszt_Validate()));
         updates.Add(new AnswerUpdate("PIT36L:27", _wizard._p_Dochody_i_zaliczki_PIT36L_27.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_27_Validate()));
+            validators: _wizard._p_PIT_ZG.P_27_Validate()));
         updates.Add(new AnswerUpdate("PIT36L:28", _wizard._p_Dochody_i_zaliczki_PIT36L_28.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_28_Validate()));
+            validators: _wizard._p_PIT_ZG.P_28_Validate()));
         updates.Add(new AnswerUpdate("PIT38", visible: _wizard.P_PIT38_Visible));
         updates.Add(new AnswerUpdate("PIT38:29_przychod",
             _wizard._p_Dochody_i_zaliczki_PIT38_29_przychod.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_29_przychod_Validate()));
+            validators: _wizard._p_PIT_ZG.P_29_przychod_Validate()));
         updates.Add(new AnswerUpdate("PIT38:29_koszt",
             _wizard._p_Dochody_i_zaliczki_PIT38_29_koszt.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_29_koszt_Validate()));
+            validators: _wizard._p_PIT_ZG.P_29_koszt_Validate()));
         updates.Add(new AnswerUpdate("PIT38:29", _wizard._p_Dochody_i_zaliczki_PIT38_29.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_29_Validate()));
+            validators: _wizard._p_PIT_ZG.P_29_Validate()));
         updates.Add(new AnswerUpdate("PIT38:30", _wizard._p_Dochody_i_zaliczki_PIT38_30.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_30_Validate()));
+            validators: _wizard._p_PIT_ZG.P_30_Validate()));
         updates.Add(new AnswerUpdate("PIT38:31_przychod",
             _wizard._p_Dochody_i_zaliczki_PIT38_31_przychod.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_31_przychod_Validate()));
+            validators: _wizard._p_PIT_ZG.P_31_przychod_Validate()));
         updates.Add(new AnswerUpdate("PIT38:31_koszt",
             _wizard._p_Dochody_i_zaliczki_PIT38_31_koszt.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_31_koszt_Validate()));
+            validators: _wizard._p_PIT_ZG.P_31_koszt_Validate()));
         updates.Add(new AnswerUpdate("PIT38:31", _wizard._p_Dochody_i_zaliczki_PIT38_31.ToString(FieldType.Currency)));
         updates.Add(new AnswerUpdate("PIT38:32", _wizard._p_Dochody_i_zaliczki_PIT38_32.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_32_Validate()));
+            validators: _wizard._p_PIT_ZG.P_32_Validate()));
         updates.Add(new AnswerUpdate("PIT39", visible: _wizard.P_PIT39_Visible));
         updates.Add(new AnswerUpdate("PIT39:33_przychod",
             _wizard._p_Dochody_i_zaliczki_PIT39_33_przychod.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_33_przychod_Validate()));
+            validators: _wizard._p_PIT_ZG.P_33_przychod_Validate()));
         updates.Add(new AnswerUpdate("PIT39:33_koszt",
             _wizard._p_Dochody_i_zaliczki_PIT39_33_koszt.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_33_koszt_Validate()));
+            validators: _wizard._p_PIT_ZG.P_33_koszt_Validate()));
         updates.Add(new AnswerUpdate("PIT39:33_amortyzacja",
             _wizard._p_Dochody_i_zaliczki_PIT39_33_amortyzacja.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_33_amortyzacja_Validate()));
+            validators: _wizard._p_PIT_ZG.P_33_amortyzacja_Validate()));
         updates.Add(new AnswerUpdate("PIT39:33", _wizard._p_Dochody_i_zaliczki_PIT39_33.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_33_Validate()));
+            validators: _wizard._p_PIT_ZG.P_33_Validate()));
         updates.Add(new AnswerUpdate("PIT39:34", _wizard._p_Dochody_i_zaliczki_PIT39_34.ToString(FieldType.Currency),
-            invalidNotifications: _wizard._p_PIT_ZG.P_34_Validate()));
+            validators: _wizard._p_PIT_ZG.P_34_Validate()));
         updates.Add(new AnswerUpdate("AbolicjaNiemozliwa", visible: _wizard.P_AbolicjaNiemozliwa_Visible));
         updates.Add(new AnswerUpdate("Abolicja", visible: _wizard.P_Abolicja_Visible));
         // The abolition rows read their notifications from the first PIT/O attachment of a PIT_36
@@ -484,32 +484,32 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
         updates.Add(new AnswerUpdate("Abolicja:PIT36_PITO_49",
             _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36_PITO_49.ToString(FieldType.Currency),
             visible: _wizard.P_Abolicja_PIT36_PITO_49_Visible,
-            invalidNotifications: _wizard._p_PIT_ZG.ParentAs<PIT_36>()?._PIT_O[0]?.AsForm()
+            validators: _wizard._p_PIT_ZG.ParentAs<PIT_36>()?._PIT_O[0]?.AsForm()
                 ?.P_52_Odliczenie_Validate()));
         updates.Add(new AnswerUpdate("Abolicja:PIT36_PITO_49_odliczenie",
             _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36_PITO_49_odliczenie.ToString(FieldType.Currency),
             visible: _wizard.P_Abolicja_PIT36_PITO_49_odliczenie_Visible,
-            invalidNotifications: _wizard._p_PIT_ZG.ParentAs<PIT_36>()?._PIT_O[0]?.AsForm()?.P_52_Validate()));
+            validators: _wizard._p_PIT_ZG.ParentAs<PIT_36>()?._PIT_O[0]?.AsForm()?.P_52_Validate()));
         updates.Add(new AnswerUpdate("Abolicja:PIT36_PITO_50",
             _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36_PITO_50.ToString(FieldType.Currency),
             visible: _wizard.P_Abolicja_PIT36_PITO_50_Visible,
-            invalidNotifications: _wizard._p_PIT_ZG.ParentAs<PIT_36>()?._PIT_O[0]?.AsForm()
+            validators: _wizard._p_PIT_ZG.ParentAs<PIT_36>()?._PIT_O[0]?.AsForm()
                 ?.P_53_Odliczenie_Validate()));
         updates.Add(new AnswerUpdate("Abolicja:PIT36_PITO_50_odliczenie",
             _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36_PITO_50_odliczenie.ToString(FieldType.Currency),
             visible: _wizard.P_Abolicja_PIT36_PITO_50_odliczenie_Visible,
-            invalidNotifications: _wizard._p_PIT_ZG.ParentAs<PIT_36>()?._PIT_O[0]?.AsForm()?.P_53_Validate()));
+            validators: _wizard._p_PIT_ZG.ParentAs<PIT_36>()?._PIT_O[0]?.AsForm()?.P_53_Validate()));
         // The PIT_36L variant has a single PIT/O attachment rather than a list, hence no index
         // here.
         updates.Add(new AnswerUpdate("Abolicja:PIT36L_PITO_49",
             _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36L_PITO_49.ToString(FieldType.Currency),
             visible: _wizard.P_Abolicja_PIT36L_PITO_49_Visible,
-            invalidNotifications: _wizard._p_PIT_ZG.ParentAs<PIT_36L>()?._PIT_O?.AsForm()
+            validators: _wizard._p_PIT_ZG.ParentAs<PIT_36L>()?._PIT_O?.AsForm()
                 ?.P_52_Odliczenie_Validate()));
         updates.Add(new AnswerUpdate("Abolicja:PIT36L_PITO_49_odliczenie",
             _wizard._p_Dochody_i_zaliczki_Abolicja_PIT36L_PITO_49_odliczenie.ToString(FieldType.Currency),
             visible: _wizard.P_Abolicja_PIT36L_PITO_49_odliczenie_Visible,
-            invalidNotifications: _wizard._p_PIT_ZG.ParentAs<PIT_36L>()?._PIT_O?.AsForm()?.P_52_Validate()));
+            validators: _wizard._p_PIT_ZG.ParentAs<PIT_36L>()?._PIT_O?.AsForm()?.P_52_Validate()));
 
         return updates;
     }

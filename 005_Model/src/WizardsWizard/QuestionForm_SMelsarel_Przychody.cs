@@ -64,24 +64,24 @@ namespace Model.WizardsWizard
         {
             var ret = new System.Collections.Generic.List<Common.Wizards.QuestionDefinition>(4);
             var page = new Common.Wizards.QuestionDefinition(
-                field: "OpcjeDodawania",
-                text: "Dodaj przychody melsarela, korzystając z dostępnych opcji:",
+                name: "OpcjeDodawania",
+                displayText: "Dodaj przychody melsarela, korzystając z dostępnych opcji:",
                 tag: string.Empty,
                 visible: _wizard.P_OpcjeDodawania_Visible,
                 fieldRenderingColumns: 4);
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "OpcjeDodawania:IMG",
+                name: "OpcjeDodawania:IMG",
                 value: string.Empty,
-                text: "Zrób zdjęcie PIT",
+                displayText: "Zrób zdjęcie PIT",
                 answerType: Common.Wizards.AnswerType.Button,
-                tooltip: "Dotyczy osób które otrzymały od pracodawcy dokument przychodowy w formie wydrukowanej i chcą dokonać automatycznego rozpoznania kwot i wprowadzenia danych do programu",
+                help: "Dotyczy osób które otrzymały od pracodawcy dokument przychodowy w formie wydrukowanej i chcą dokonać automatycznego rozpoznania kwot i wprowadzenia danych do programu",
                 visible: _wizard.P_OpcjeDodawania_IMG_Visible));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "OpcjeDodawania:PDF",
+                name: "OpcjeDodawania:PDF",
                 value: string.Empty,
-                text: "Wczytaj plik PDF",
+                displayText: "Wczytaj plik PDF",
                 answerType: Common.Wizards.AnswerType.Button,
-                tooltip: "Skorzystaj z tej opcji, jeśli masz na swoim komputerze dokumenty źródłowe takie jak PIT-11, PIT-8C, PIT-40A/11A – w formacie PDF lub XML." + @"
+                help: "Skorzystaj z tej opcji, jeśli masz na swoim komputerze dokumenty źródłowe takie jak PIT-11, PIT-8C, PIT-40A/11A – w formacie PDF lub XML." + @"
 Wystarczy, że prześlesz plik, a my odczytamy z niego dane i automatycznie uzupełnimy odpowiednie pola w Twoim zeznaniu." + @"
 Na końcu poprosimy Cię o sprawdzenie i potwierdzenie, czy wszystko się zgadza." + @"
 Jeśli plik jest zahasłowany, poprosimy Cię o podanie hasła, aby móc go otworzyć." + @"
@@ -89,20 +89,20 @@ Maksymalny rozmiar przesyłanego pliku to 20 MB." + @"
 Ta opcja służy do wgrywania dokumentów źródłowych, a nie gotowych deklaracji typu PIT-37.",
                 visible: _wizard.P_OpcjeDodawania_PDF_Visible));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "OpcjeDodawania:ePit",
+                name: "OpcjeDodawania:ePit",
                 value: string.Empty,
-                text: "Pobierz z e-Urząd Skarbowy",
+                displayText: "Pobierz z e-Urząd Skarbowy",
                 answerType: Common.Wizards.AnswerType.Button,
-                tooltip: "Możesz skorzystać z tej opcji, jeśli chcesz automatycznie pobrać swoje dane PIT bezpośrednio z e-Urzędu Skarbowego." + @"
+                help: "Możesz skorzystać z tej opcji, jeśli chcesz automatycznie pobrać swoje dane PIT bezpośrednio z e-Urzędu Skarbowego." + @"
 Poprosimy Cię o zalogowanie się do e-US, a następnie – za Twoją zgodą – pobierzemy potrzebne dane i uzupełnimy nimi formularz." + @"
 To szybki i wygodny sposób, aby nie wpisywać wszystkiego ręcznie.",
                 visible: _wizard.P_OpcjeDodawania_ePit_Visible));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "OpcjeDodawania:Recznie",
+                name: "OpcjeDodawania:Recznie",
                 value: string.Empty,
-                text: "Przepisz dane z formularza",
+                displayText: "Przepisz dane z formularza",
                 answerType: Common.Wizards.AnswerType.Button,
-                tooltip: "Dotyczy osób, które chcą przepisać dane z dokumentów przychodowych, np. PIT-11." + @"
+                help: "Dotyczy osób, które chcą przepisać dane z dokumentów przychodowych, np. PIT-11." + @"
 Jeśli masz więcej niż jeden PIT-11, możesz dodać je kolejno, klikając ponownie ""+ PIT-11"" po zapisaniu każdego formularza.",
                 visible: true,
                 options: new Common.Wizards.Option[]
@@ -113,8 +113,8 @@ Jeśli masz więcej niż jeden PIT-11, możesz dodać je kolejno, klikając pono
                 }));
             ret.Add(page);
             page = new Common.Wizards.QuestionDefinition(
-                field: "Opcje",
-                text: "Czy melsarel, otrzymał inne przychody (np. z działalności gospodarczej, najmu lub z zagranicy) i nie ma więcej dokumentów do dodania powyżej?",
+                name: "Opcje",
+                displayText: "Czy melsarel, otrzymał inne przychody (np. z działalności gospodarczej, najmu lub z zagranicy) i nie ma więcej dokumentów do dodania powyżej?",
                 tag: string.Empty,
                 visible: _wizard.P_Opcje_Visible,
                 fieldRenderingColumns: 1);
@@ -122,41 +122,41 @@ Jeśli masz więcej niż jeden PIT-11, możesz dodać je kolejno, klikając pono
             // string as two booleans, and only the one matching the stored "Tak" or "Nie" is
             // "true". A null answer renders both boxes as "false".
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "CzyInnePrzychody:Tak",
+                name: "CzyInnePrzychody:Tak",
                 value: _wizard._p_Przychody_Opcje_CzyInnePrzychody == "Tak" ? "true" : "false",
-                text: "Tak",
+                displayText: "Tak",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: string.Empty,
+                help: string.Empty,
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "CzyInnePrzychody:Nie",
+                name: "CzyInnePrzychody:Nie",
                 value: _wizard._p_Przychody_Opcje_CzyInnePrzychody == "Nie" ? "true" : "false",
-                text: "Nie",
+                displayText: "Nie",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: string.Empty,
+                help: string.Empty,
                 visible: false));
             ret.Add(page);
             page = new Common.Wizards.QuestionDefinition(
-                field: "Przychody",
-                text: "Zaznacz źródła przychodów melsarela:",
+                name: "Przychody",
+                displayText: "Zaznacz źródła przychodów melsarela:",
                 tag: string.Empty,
                 visible: _wizard.P_Przychody_Visible,
                 fieldRenderingColumns: 7);
             // bool.ToString gives "True" or "False". After the upper-casing in SetValue, both
             // forms are accepted back by bool.Parse.
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "Przychody:Praca",
+                name: "Przychody:Praca",
                 value: _wizard._p_Przychody_Przychody_Praca.ToString(),
-                text: @"wynagrodzenia ze stosunku pracy (wymienione w części E.1, E.2, E.3 lub PIT-11 poz. 110, 115 formularza PIT-11)",
+                displayText: @"wynagrodzenia ze stosunku pracy (wymienione w części E.1, E.2, E.3 lub PIT-11 poz. 110, 115 formularza PIT-11)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: "Wybierają podatnicy, którzy uzyskują przychody ze stosunku pracy (w tym także wartość otrzymanych świadczeń w naturze), w szczególności: wynagrodzenia zasadnicze, wynagrodzenia za godziny nadliczbowe, różnego rodzaju dodatki, nagrody, ekwiwalenty za niewykorzystany urlop i wszelkie inne kwoty. Melsarel powinien szukać ich w części E informacji PIT-11.",
+                help: "Wybierają podatnicy, którzy uzyskują przychody ze stosunku pracy (w tym także wartość otrzymanych świadczeń w naturze), w szczególności: wynagrodzenia zasadnicze, wynagrodzenia za godziny nadliczbowe, różnego rodzaju dodatki, nagrody, ekwiwalenty za niewykorzystany urlop i wszelkie inne kwoty. Melsarel powinien szukać ich w części E informacji PIT-11.",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "Przychody:WykonywanaOsobiscie",
+                name: "Przychody:WykonywanaOsobiscie",
                 value: _wizard._p_Przychody_Przychody_WykonywanaOsobiscie.ToString(),
-                text: "działalność wykonywana osobiście o której mowa w art. 13 pkt 2, 4-9 Ustawy (wymienione w części E.5 formularza PIT-11)",
+                displayText: "działalność wykonywana osobiście o której mowa w art. 13 pkt 2, 4-9 Ustawy (wymienione w części E.5 formularza PIT-11)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: @"Za przychody z działalności wykonywanej osobiście, o której mowa w Art. 10 źródła przychodów ust. 1 pkt 2, uważa się:
+                help: @"Za przychody z działalności wykonywanej osobiście, o której mowa w Art. 10 źródła przychodów ust. 1 pkt 2, uważa się:
 2) przychody z osobiście wykonywanej działalności artystycznej, literackiej, naukowej, trenerskiej, oświatowej i publicystycznej, w tym z tytułu udziału w konkursach z dziedziny nauki, kultury i sztuki oraz dziennikarstwa, jak również przychody z uprawiania sportu, stypendia sportowe przyznawane na podstawie odrębnych przepisów oraz przychody sędziów z tytułu prowadzenia zawodów sportowych;
 4) przychody z działalności polskich arbitrów uczestniczących w procesach arbitrażowych z partnerami zagranicznymi;
 5) przychody otrzymywane przez osoby wykonujące czynności związane z pełnieniem obowiązków społecznych lub obywatelskich, bez względu na sposób powoływania tych osób, nie wyłączając odszkodowania za utracony zarobek, z wyjątkiem przychodów, o których mowa w pkt 7;
@@ -166,29 +166,29 @@ Jeśli masz więcej niż jeden PIT-11, możesz dodać je kolejno, klikając pono
 9) przychody uzyskane na podstawie umów o zarządzanie przedsiębiorstwem, kontraktów menedżerskich lub umów o podobnym charakterze, w tym przychody z tego rodzaju umów zawieranych w ramach prowadzonej przez melsarela pozarolniczej działalności gospodarczej – z wyjątkiem przychodów, o których mowa w pkt 7.",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "Przychody:ZlecenieDzielo",
+                name: "Przychody:ZlecenieDzielo",
                 value: _wizard._p_Przychody_Przychody_ZlecenieDzielo.ToString(),
-                text: "umowy zlecenia (wymienione w części E.6, E.7 lub E.8 formularza PIT-11)",
+                displayText: "umowy zlecenia (wymienione w części E.6, E.7 lub E.8 formularza PIT-11)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: @"Za przychody z tytułu umowy zlecenia zgodnie z art. 13 pkt 8 ustawy uważa się przychody z tytułu wykonywania usług, na podstawie umowy zlecenia lub umowy o dzieło, uzyskiwane wyłącznie od:
+                help: @"Za przychody z tytułu umowy zlecenia zgodnie z art. 13 pkt 8 ustawy uważa się przychody z tytułu wykonywania usług, na podstawie umowy zlecenia lub umowy o dzieło, uzyskiwane wyłącznie od:
 -osoby fizycznej prowadzącej działalność gospodarczą, osoby prawnej i jej jednostki organizacyjnej oraz jednostki organizacyjnej niemającej osobowości prawnej;
 -właściciela (posiadacza) nieruchomości, w której lokale są wynajmowane, lub działającego w jego imieniu zarządcy albo administratora - jeżeli melsarel wykonuje te usługi wyłącznie dla potrzeb związanych z tą nieruchomością;
 -przedsiębiorstwa w spadku;
 Z wyjątkiem przychodów uzyskanych na podstawie umów o zarządzanie przedsiębiorstwem, kontraktów menedżerskich lub umów o podobnym charakterze, w tym przychody z tego rodzaju umów zawieranych w ramach prowadzonej przez melsarela pozarolniczej działalności gospodarczej.",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "Przychody:PrawaAutorskie",
+                name: "Przychody:PrawaAutorskie",
                 value: _wizard._p_Przychody_Przychody_PrawaAutorskie.ToString(),
-                text: "prawa autorskie i inne prawa (wymienione w części E.9 formularza PIT-11)",
+                displayText: "prawa autorskie i inne prawa (wymienione w części E.9 formularza PIT-11)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z praw majątkowych, w szczególności przychody z praw autorskich i praw pokrewnych, praw do projektów wynalazczych, praw do topografii układów scalonych, znaków towarowych i wzorów zdobniczych, w tym również z odpłatnego zbycia tych praw. Melsarel powinien ich szukać w części E informacji PIT-11",
+                help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z praw majątkowych, w szczególności przychody z praw autorskich i praw pokrewnych, praw do projektów wynalazczych, praw do topografii układów scalonych, znaków towarowych i wzorów zdobniczych, w tym również z odpłatnego zbycia tych praw. Melsarel powinien ich szukać w części E informacji PIT-11",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "Przychody:PraktykiStaze",
+                name: "Przychody:PraktykiStaze",
                 value: _wizard._p_Przychody_Przychody_PraktykiStaze.ToString(),
-                text: "przychody z tytułu praktyk absolwenckich lub staży uczniowskich (wymienione w części E.10 lub E.11 formularza PIT-11)",
+                displayText: "przychody z tytułu praktyk absolwenckich lub staży uczniowskich (wymienione w części E.10 lub E.11 formularza PIT-11)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: @"Praktykant to osoba, która ukończyła co najmniej gimnazjum lub 8-letnią szkołę podstawową oraz w dzień rozpoczęcia praktyki nie ukończyła 30. roku życia
+                help: @"Praktykant to osoba, która ukończyła co najmniej gimnazjum lub 8-letnią szkołę podstawową oraz w dzień rozpoczęcia praktyki nie ukończyła 30. roku życia
 Umowa z tytułu praktyki absolwenckiej powinna określać w szczególności:
 1) rodzaj pracy, w ramach której praktykant ma uzyskiwać doświadczenie i nabywać umiejętności praktyczne;
 2) termin odbywania praktyki(początek rozpoczęcia oraz zakończenia praktyki);
@@ -204,22 +204,22 @@ Umowa o staż uczniowski powinna określać w szczególności:
 6) wysokość świadczenia pieniężnego, o którym mowa w ust. 7, w przypadku odpłatnego stażu uczniowskiego.",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "Przychody:Macierzynskie",
+                name: "Przychody:Macierzynskie",
                 value: _wizard._p_Przychody_Przychody_Macierzynskie.ToString(),
-                text: "przychody z tytułu zasiłków macierzyńskich (wymienione w części E.12, E.13 lub E.14 formularza PIT-11)",
+                displayText: "przychody z tytułu zasiłków macierzyńskich (wymienione w części E.12, E.13 lub E.14 formularza PIT-11)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: @"Wybierają podatnicy, którzy w roku podatkowym pobierali zasiłek macierzyński zaliczany jako źródło przychodu i został wykazany na PIT-11. UWAGA: jeśli zasiłek został wykazany na druku PIT-40A/11A, należy wybrać inne niż to źródło przychodu.
+                help: @"Wybierają podatnicy, którzy w roku podatkowym pobierali zasiłek macierzyński zaliczany jako źródło przychodu i został wykazany na PIT-11. UWAGA: jeśli zasiłek został wykazany na druku PIT-40A/11A, należy wybrać inne niż to źródło przychodu.
 Prawo do zasiłku macierzyńskiego przysługuje ubezpieczonej, która w okresie ubezpieczenia chorobowego lub podczas urlopu wychowawczego:
 - urodziła dziecko, 
 - przyjęła pod opiekę dziecko w wieku do 7. roku życia, a w przypadku dziecka, wobec którego podjęto decyzję o odroczeniu obowiązku szkolnego – do 10. roku życia, i wystąpiła do sądu opiekuńczego w sprawie jego przysposobienia;
 - przyjęła na wychowanie w ramach rodziny zastępczej, z wyjątkiem rodziny zastępczej zawodowej, dziecko w wieku do 7. roku życia, a w przypadku dziecka, wobec którego podjęto decyzję o odroczeniu obowiązku szkolnego – do 10. roku życia.",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "Przychody:RentyEmeryturyMacierzynskie",
+                name: "Przychody:RentyEmeryturyMacierzynskie",
                 value: _wizard._p_Przychody_Przychody_RentyEmeryturyMacierzynskie.ToString(),
-                text: "PIT-40A lub PIT-11A renty, emerytury, zasiłki macierzyńskie (wymienione w części D formularza PIT-40A lub PIT-11A), oraz inne świadczenia krajowe",
+                displayText: "PIT-40A lub PIT-11A renty, emerytury, zasiłki macierzyńskie (wymienione w części D formularza PIT-40A lub PIT-11A), oraz inne świadczenia krajowe",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: @"Wybierają podatnicy, którzy w roku podatkowym uzyskali PIT-40A/11A i otrzymują lub pobierają:
+                help: @"Wybierają podatnicy, którzy w roku podatkowym uzyskali PIT-40A/11A i otrzymują lub pobierają:
 1) emeryturę lub rentę
 2) świadczenia przedemerytalne lub zasiłki przedemerytalne
 3) nauczycielskie świadczenia kompensacyjne lub rodzicielskie świadczenia uzupełniające
@@ -229,31 +229,31 @@ Formularz PIT-11A jest informacją którą należy uwzględnić w rocznym zeznan
                 visible: false));
             ret.Add(page);
             page = new Common.Wizards.QuestionDefinition(
-                field: "PrzychodyInne",
-                text: "Zaznacz źródła pozostałych przychodów melsarela:",
+                name: "PrzychodyInne",
+                displayText: "Zaznacz źródła pozostałych przychodów melsarela:",
                 tag: string.Empty,
                 visible: _wizard.P_PrzychodyInne_Visible,
                 fieldRenderingColumns: 16);
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:DzialalnoscGospodarcza",
+                name: "PrzychodyInne:DzialalnoscGospodarcza",
                 value: _wizard._p_Przychody_PrzychodyInne_DzialalnoscGospodarcza.ToString(),
-                text: "pozarolnicza działalność gospodarcza (rozliczana w PIT-36 lub PIT-36L)",
+                displayText: "pozarolnicza działalność gospodarcza (rozliczana w PIT-36 lub PIT-36L)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z pozarolniczej działalności gospodarczej.",
+                help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z pozarolniczej działalności gospodarczej.",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:NajemDzierzawaRyczalt",
+                name: "PrzychodyInne:NajemDzierzawaRyczalt",
                 value: _wizard._p_Przychody_PrzychodyInne_NajemDzierzawaRyczalt.ToString(),
-                text: "najem lub dzierżawa - ryczałt (rozliczane w PIT-28)",
+                displayText: "najem lub dzierżawa - ryczałt (rozliczane w PIT-28)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody objęte ryczałtem z tytułu najmu, podnajmu, dzierżawy, poddzierżawy lub innych umów o podobnym charakterze (PIT-28).",
+                help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody objęte ryczałtem z tytułu najmu, podnajmu, dzierżawy, poddzierżawy lub innych umów o podobnym charakterze (PIT-28).",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:InneDoPIT36",
+                name: "PrzychodyInne:InneDoPIT36",
                 value: _wizard._p_Przychody_PrzychodyInne_InneDoPIT36.ToString(),
-                text: "inne źródła (rozliczane w PIT-36)",
+                displayText: "inne źródła (rozliczane w PIT-36)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: @"Przychody z innych źródeł, w szczególności:
+                help: @"Przychody z innych źródeł, w szczególności:
 - emerytury - renty z zagranicy,
 - kwoty wypłacone z OFE po śmierci członka rodziny,
 - zasiłki pieniężne z ubezpieczenia społecznego,
@@ -264,11 +264,11 @@ Formularz PIT-11A jest informacją którą należy uwzględnić w rocznym zeznan
 W miejscu tym mogą zostać ujęte np. bony towarowe otrzymane na święta, sfinansowane badania medyczne, udział w programie lojalnościowym, prezenty o wartości powyżej 100 zł, umorzone odsetki oraz prowizje i inne otrzymane w trakcie roku nagrody od których nie został pobrany podatek.",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:InneDoPIT37",
+                name: "PrzychodyInne:InneDoPIT37",
                 value: _wizard._p_Przychody_PrzychodyInne_InneDoPIT37.ToString(),
-                text: "inne źródła (rozliczane w PIT-37)",
+                displayText: "inne źródła (rozliczane w PIT-37)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: @"Wybierają podatnicy, którzy:
+                help: @"Wybierają podatnicy, którzy:
 1) uzyskali przychody m.in. w postaci:
 - członkostwa w rolniczej spółdzielni produkcyjnej,
 - należności za pracę przypadających tymczasowo aresztowanym oraz skazanym,
@@ -284,39 +284,39 @@ W miejscu tym mogą zostać ujęte np. bony towarowe otrzymane na święta, sfin
 Przychody z innych źródeł wymienione są między innymi w części E.15 formularza PIT-11.",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:Zagranica",
+                name: "PrzychodyInne:Zagranica",
                 value: _wizard._p_Przychody_PrzychodyInne_Zagranica.ToString(),
-                text: "przychody osiągnięte poza granicami Polski (rozliczane w załączniku PIT/ZG)",
+                displayText: "przychody osiągnięte poza granicami Polski (rozliczane w załączniku PIT/ZG)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: "Wybierają podatnicy, którzy osiągnęli dochodem z zagranicy tj. wykazują kwotę zarobku brutto pomniejszoną o diety (dot. wyłącznie dochodów z pracy najemnej) oraz koszty uzyskania przychodu. Do rozliczenia zostanie dołączony PIT/ZG. Formularz składa się odrębnie dla każdego państwa  zyskania dochodu oraz odrębnie dla każdego zeznania. Małżonkowie, bez względu na sposób rozliczenia rocznego (indywidualnie czy wspólnie z małżonkiem), składają odrębny załącznik PIT/ZG.",
+                help: "Wybierają podatnicy, którzy osiągnęli dochodem z zagranicy tj. wykazują kwotę zarobku brutto pomniejszoną o diety (dot. wyłącznie dochodów z pracy najemnej) oraz koszty uzyskania przychodu. Do rozliczenia zostanie dołączony PIT/ZG. Formularz składa się odrębnie dla każdego państwa  zyskania dochodu oraz odrębnie dla każdego zeznania. Małżonkowie, bez względu na sposób rozliczenia rocznego (indywidualnie czy wspólnie z małżonkiem), składają odrębny załącznik PIT/ZG.",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:RyczaltDzialalnosc",
+                name: "PrzychodyInne:RyczaltDzialalnosc",
                 value: _wizard._p_Przychody_PrzychodyInne_RyczaltDzialalnosc.ToString(),
-                text: "ryczałt - jednoosobowa działalność (PIT-28)",
+                displayText: "ryczałt - jednoosobowa działalność (PIT-28)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działalności prowadzonej na własne nazwisko opodatkowanej w formie ryczałtu od przychodów ewidencjonowanych (PIT-28).",
+                help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działalności prowadzonej na własne nazwisko opodatkowanej w formie ryczałtu od przychodów ewidencjonowanych (PIT-28).",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:RyczaltSpolka",
+                name: "PrzychodyInne:RyczaltSpolka",
                 value: _wizard._p_Przychody_PrzychodyInne_RyczaltSpolka.ToString(),
-                text: "ryczałt - spółka cywilna (PIT-28 + PIT-28/B)",
+                displayText: "ryczałt - spółka cywilna (PIT-28 + PIT-28/B)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działalności prowadzonej w formie spółki (spółek) osób fizycznych.",
+                help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działalności prowadzonej w formie spółki (spółek) osób fizycznych.",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:RyczaltProduktyRolne",
+                name: "PrzychodyInne:RyczaltProduktyRolne",
                 value: _wizard._p_Przychody_PrzychodyInne_RyczaltProduktyRolne.ToString(),
-                text: "ryczałt - przychody ze sprzedaży przetworzonych produktów roślinnych i zwierzęcych (PIT-28)",
+                displayText: "ryczałt - przychody ze sprzedaży przetworzonych produktów roślinnych i zwierzęcych (PIT-28)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody ze sprzedaży przetworzonych produktów roślinnych i zwierzęcych w formie ryczałtu od przychodów ewidencjonowanych PIT-28",
+                help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody ze sprzedaży przetworzonych produktów roślinnych i zwierzęcych w formie ryczałtu od przychodów ewidencjonowanych PIT-28",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:PapieryWartosciowe",
+                name: "PrzychodyInne:PapieryWartosciowe",
                 value: _wizard._p_Przychody_PrzychodyInne_PapieryWartosciowe.ToString(),
-                text: "PIT-8C papiery wartościowe (rozliczane w PIT-38)",
+                displayText: "PIT-8C papiery wartościowe (rozliczane w PIT-38)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: @"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z tytułu:
+                help: @"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z tytułu:
 1) odpłatnego zbycia:
 - papierów wartościowych,
 - pożyczonych papierów wartościowych (sprzedaż krótka),
@@ -325,55 +325,55 @@ Przychody z innych źródeł wymienione są między innymi w części E.15 formu
 2) objęcia udziałów (akcji) w spółkach mających osobowość prawną albo wkładów w spółdzielniach w zamian za wkład niepieniężny w innej postaci niż przedsiębiorstwo lub jego zorganizowana część (PIT-38).",
                 visible: _wizard.P_PrzychodyInne_PapieryWartosciowe_Visible));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:Kryptowaluty",
+                name: "PrzychodyInne:Kryptowaluty",
                 value: _wizard._p_Przychody_PrzychodyInne_Kryptowaluty.ToString(),
-                text: "przychody z kryptowalut (rozliczane w PIT-38)",
+                displayText: "przychody z kryptowalut (rozliczane w PIT-38)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: string.Empty,
+                help: string.Empty,
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:MaloletnieDzieci",
+                name: "PrzychodyInne:MaloletnieDzieci",
                 value: _wizard._p_Przychody_PrzychodyInne_MaloletnieDzieci.ToString(),
-                text: "dochody małoletnich dzieci (wymienione w części E formularza PIT-11)",
+                displayText: "dochody małoletnich dzieci (wymienione w części E formularza PIT-11)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: "Wybierają podatnicy, którzy są zobowiązani doliczyć do swoich dochodów dochody małoletnich dzieci (własnych lub przysposobionych do lat 18). Jeżeli małżonkowie opodatkowują swoje dochody indywidualnie, dochody małoletnich dzieci dolicza się po połowie do dochodu każdego z małżonków, chyba że prawo pobierania pożytków przysługuje tylko jednemu z małżonków (PIT/M).",
+                help: "Wybierają podatnicy, którzy są zobowiązani doliczyć do swoich dochodów dochody małoletnich dzieci (własnych lub przysposobionych do lat 18). Jeżeli małżonkowie opodatkowują swoje dochody indywidualnie, dochody małoletnich dzieci dolicza się po połowie do dochodu każdego z małżonków, chyba że prawo pobierania pożytków przysługuje tylko jednemu z małżonków (PIT/M).",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:ZbycieRzeczy",
+                name: "PrzychodyInne:ZbycieRzeczy",
                 value: _wizard._p_Przychody_PrzychodyInne_ZbycieRzeczy.ToString(),
-                text: @"odpłatne zbycie rzeczy określonych w art. 10 ust. 1 pkt 8 lit. d ustawy",
+                displayText: @"odpłatne zbycie rzeczy określonych w art. 10 ust. 1 pkt 8 lit. d ustawy",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: string.Empty,
+                help: string.Empty,
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:DzialySpecjalne",
+                name: "PrzychodyInne:DzialySpecjalne",
                 value: _wizard._p_Przychody_PrzychodyInne_DzialySpecjalne.ToString(),
-                text: "działy specjalne produkcji rolnej",
+                displayText: "działy specjalne produkcji rolnej",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: @"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działów specjalnych produkcji rolnej, tj. przychody należne, choćby nie zostały faktycznie otrzymane, w sytuacji gdy melsarel prowadzi księgi. W przypadku melsarelów nieprowadzących ksiąg, należy wykazać dochód ustalony przy zastosowaniu norm szacunkowych, o których mowa w załączniku nr 2 do ustawy. W kolumnie tej należy również wykazać kwoty zwiększające przychód z tytułu utraty przez melsarela prawa do ulg inwestycyjnych.",
+                help: @"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działów specjalnych produkcji rolnej, tj. przychody należne, choćby nie zostały faktycznie otrzymane, w sytuacji gdy melsarel prowadzi księgi. W przypadku melsarelów nieprowadzących ksiąg, należy wykazać dochód ustalony przy zastosowaniu norm szacunkowych, o których mowa w załączniku nr 2 do ustawy. W kolumnie tej należy również wykazać kwoty zwiększające przychód z tytułu utraty przez melsarela prawa do ulg inwestycyjnych.",
                 visible: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:SprzedazNieruchomosciDo2009",
+                name: "PrzychodyInne:SprzedazNieruchomosciDo2009",
                 value: _wizard._p_Przychody_PrzychodyInne_SprzedazNieruchomosciDo2009.ToString(),
-                text: "sprzedaż nieruchomości wybudowanej lub zakupionej przed rokiem 2009",
+                displayText: "sprzedaż nieruchomości wybudowanej lub zakupionej przed rokiem 2009",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: "Wybierają podatnicy, którzy są obowiązani do zapłacenia podatku od dochodu z tytułu zbycia nieruchomości lub praw majątkowych, nabytych lub wybudowanych w latach 2007-2008. Podatek ten płatny jest w terminie określonym dla złożenia zeznania za rok, w którym nastąpiło zbycie.",
+                help: "Wybierają podatnicy, którzy są obowiązani do zapłacenia podatku od dochodu z tytułu zbycia nieruchomości lub praw majątkowych, nabytych lub wybudowanych w latach 2007-2008. Podatek ten płatny jest w terminie określonym dla złożenia zeznania za rok, w którym nastąpiło zbycie.",
                 visible: _wizard.P_PrzychodyInne_SprzedazNieruchomosciDo2009_Visible));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:SprzedazNieruchomosciOd2009",
+                name: "PrzychodyInne:SprzedazNieruchomosciOd2009",
                 value: _wizard._p_Przychody_PrzychodyInne_SprzedazNieruchomosciOd2009.ToString(),
-                text: "zbycie nieruchomości i praw majątkowych nabytych od 2009 roku (rozliczane w PIT-39)",
+                displayText: "zbycie nieruchomości i praw majątkowych nabytych od 2009 roku (rozliczane w PIT-39)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z odpłatnego zbycia nieruchomości i praw majątkowych nabytych lub wybudowanych po dniu 31 grudnia 2008 r. opodatkowanych na zasadach określonych w art. 30e ustawy (PIT-39).",
+                help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z odpłatnego zbycia nieruchomości i praw majątkowych nabytych lub wybudowanych po dniu 31 grudnia 2008 r. opodatkowanych na zasadach określonych w art. 30e ustawy (PIT-39).",
                 visible: false));
             // The limits in the tooltip are fixed amounts formatted as NullableDecimal values. The
             // yearly figure is the monthly one times twelve: 3499.50 × 12 = 41994.00.
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
-                field: "PrzychodyInne:DzialalnoscNierejestrowana",
+                name: "PrzychodyInne:DzialalnoscNierejestrowana",
                 value: _wizard._p_Przychody_PrzychodyInne_DzialalnoscNierejestrowana.ToString(),
-                text: "działalność nierejestrowana",
+                displayText: "działalność nierejestrowana",
                 answerType: Common.Wizards.AnswerType.Checkbox,
-                tooltip: "Działalność nierejestrowaną można prowadzić, jeśli miesięczne przychody z działalności nie przekroczą limitu 75 proc. kwoty minimalnego wynagrodzenia obowiązującego w danym roku. Maksymalny przychód miesięczny wynosi " + (new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, 3499.50M)).ToString() + " zł, co daje " + (new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, 41994.00M)).ToString() + " zł rocznie. Jeżeli kwoty przekraczają limity należy należy wykazać je jako działalność gospodarczą na PIT-36 z załącznikiem PIT/B oraz w ciągu 7 dni zarejestrować firmę w CEIDG. Nawet jeśli tego nie zrobiłeś, z mocy prawa stałeś się przedsiębiorcą i obowiązują Cię związane z tym obowiązki.",
+                help: "Działalność nierejestrowaną można prowadzić, jeśli miesięczne przychody z działalności nie przekroczą limitu 75 proc. kwoty minimalnego wynagrodzenia obowiązującego w danym roku. Maksymalny przychód miesięczny wynosi " + (new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, 3499.50M)).ToString() + " zł, co daje " + (new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, 41994.00M)).ToString() + " zł rocznie. Jeżeli kwoty przekraczają limity należy należy wykazać je jako działalność gospodarczą na PIT-36 z załącznikiem PIT/B oraz w ciągu 7 dni zarejestrować firmę w CEIDG. Nawet jeśli tego nie zrobiłeś, z mocy prawa stałeś się przedsiębiorcą i obowiązują Cię związane z tym obowiązki.",
                 visible: false));
             ret.Add(page);
 

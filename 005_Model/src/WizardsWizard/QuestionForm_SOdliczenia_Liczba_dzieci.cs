@@ -35,7 +35,7 @@ namespace Model.WizardsWizard
 			List<QuestionDefinition> list = new List<QuestionDefinition>(1);
 			// The options list offers 1 to 16 with a default of 1, but the box is an IntBox, so a
 			// typed value outside that list still reaches SetValue.
-			list.Add(new QuestionDefinition("Liczba", visible: _wizard.P_Liczba_Visible, answersLength: 1).AddAnswer(new AnswerDefinition("Liczba:Dzieci",  _wizard._p_Liczba_dzieci_Liczba_Dzieci.ToString(), "Podaj liczbę dzieci, do których przysługuje ulga:", AnswerType.Integer, "", false, true, new Option[16]
+			list.Add(new QuestionDefinition("Liczba", visible: _wizard.P_Liczba_Visible, answersCount: 1).AddAnswer(new AnswerDefinition("Liczba:Dzieci",  _wizard._p_Liczba_dzieci_Liczba_Dzieci.ToString(), "Podaj liczbę dzieci, do których przysługuje ulga:", AnswerType.Integer, "", false, true, new Option[16]
 			 {
 			 	new Option("1", "1"),
 			 	new Option("2", "2"),

@@ -35,7 +35,7 @@ namespace Model.WizardsWizard
 			List<QuestionDefinition> list = new List<QuestionDefinition>(1);
 			// The list offers 1 to 14 with a default of 1; as an IntBox it does not restrict typed
 			// values to that list.
-			list.Add(new QuestionDefinition("LiczbaObdarowanych", visible: _wizard.P_LiczbaObdarowanych_Visible, answersLength: 1).AddAnswer(new AnswerDefinition("LiczbaObdarowanych:Instytucji",  _wizard._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji.ToString(), "Podaj liczbę obdarowanych instytucji:", AnswerType.Integer, "", false, true, new Option[14]
+			list.Add(new QuestionDefinition("LiczbaObdarowanych", visible: _wizard.P_LiczbaObdarowanych_Visible, answersCount: 1).AddAnswer(new AnswerDefinition("LiczbaObdarowanych:Instytucji",  _wizard._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji.ToString(), "Podaj liczbę obdarowanych instytucji:", AnswerType.Integer, "", false, true, new Option[14]
 			 {
 			 	new Option("1", "1"),
 			 	new Option("2", "2"),

@@ -33,15 +33,15 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          // ZgodaLicencyjna
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"ZgodaLicencyjna",
-                                                        title     : "Aby kontynuować musisz zaakceptować Regulamin i Politykę Prywatności",
+                                                        displayText     : "Aby kontynuować musisz zaakceptować Regulamin i Politykę Prywatności",
                                                         hintText  : "",
                                                         inputType : 1
                                                        );
          qd.AddAnswer(new AnswerDefinition(name         : $"ZgodaLicencyjna:ZgodaLicencyjna",
-                                           preValue     : _wizard._p_DodajEpit_ZgodaLicencyjna_ZgodaLicencyjna.ToString(),
-                                           text         : "Zapoznałem(-am) się z treścią <a href=\"https://www.taxportal.example/oswiadczenie-twoj-epit.pdf\" target=\"_blank\">Oświadczenia o wyrażeniu zgody na pobranie, przetwarzanie i wczytanie danych z usługi „Twój e-PIT”</a> i wyrażam zgodę na opisane w nim czynności.",
-                                           type         : AnswerType.Text,
-                                           hintText     : "",
+                                           value     : _wizard._p_DodajEpit_ZgodaLicencyjna_ZgodaLicencyjna.ToString(),
+                                           displayText         : "Zapoznałem(-am) się z treścią <a href=\"https://www.taxportal.example/oswiadczenie-twoj-epit.pdf\" target=\"_blank\">Oświadczenia o wyrażeniu zgody na pobranie, przetwarzanie i wczytanie danych z usługi „Twój e-PIT”</a> i wyrażam zgodę na opisane w nim czynności.",
+                                           answerType         : AnswerType.Text,
+                                           help     : "",
                                            enabled      : false
                                           ));
          list.Add(qd);
@@ -49,7 +49,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          // WybierzIdentyfikator
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"WybierzIdentyfikator",
-                                                        title     : "Wybierz w jaki sposób chcesz zalogować się do usługi 'Twój e-PIT' Ministerstwa Finansów:",
+                                                        displayText     : "Wybierz w jaki sposób chcesz zalogować się do usługi 'Twój e-PIT' Ministerstwa Finansów:",
                                                         hintText  : "",
                                                         visible   : _wizard.P_WybierzIdentyfikator_Visible,
                                                         inputType : 1
@@ -57,24 +57,24 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          // The three radio answers share one wizard field holding "PESEL", "NIP", "mObywatel" or
          // null. Each preValue is "true" only when that field equals this answer's key.
          qd.AddAnswer(new AnswerDefinition(name         : $"IdentyfikatorPodatkowy:PESEL",
-                                           preValue     : _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "PESEL" ? "true" : "false",
-                                           text         : "za pomocą numeru PESEL",
-                                           type         : AnswerType.Radio,
-                                           hintText     : "",
+                                           value     : _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "PESEL" ? "true" : "false",
+                                           displayText         : "za pomocą numeru PESEL",
+                                           answerType         : AnswerType.Radio,
+                                           help     : "",
                                            enabled      : false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"IdentyfikatorPodatkowy:NIP",
-                                           preValue     : _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "NIP" ? "true" : "false",
-                                           text         : "za pomocą numeru NIP",
-                                           type         : AnswerType.Radio,
-                                           hintText     : "",
+                                           value     : _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "NIP" ? "true" : "false",
+                                           displayText         : "za pomocą numeru NIP",
+                                           answerType         : AnswerType.Radio,
+                                           help     : "",
                                            enabled      : false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"IdentyfikatorPodatkowy:mObywatel",
-                                           preValue     : _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "mObywatel" ? "true" : "false",
-                                           text         : "za pomocą aplikacji mObywatel",
-                                           type         : AnswerType.Radio,
-                                           hintText     : "",
+                                           value     : _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "mObywatel" ? "true" : "false",
+                                           displayText         : "za pomocą aplikacji mObywatel",
+                                           answerType         : AnswerType.Radio,
+                                           help     : "",
                                            visible      : _wizard.P_WybierzIdentyfikator_IdentyfikatorPodatkowy_mObywatel_Visible,
                                            enabled      : false
                                           ));
@@ -83,42 +83,42 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          // DaneLogowania
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"DaneLogowania",
-                                                        title     : "Uzupełnij dane logowania do usługi 'Twój e-PIT' Ministerstwa Finansów:",
+                                                        displayText     : "Uzupełnij dane logowania do usługi 'Twój e-PIT' Ministerstwa Finansów:",
                                                         hintText  : "",
                                                         visible   : _wizard.P_DaneLogowania_Visible,
                                                         inputType : 7
                                                        );
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:PESEL",
-                                           preValue     : _wizard._p_DodajEpit_DaneLogowania_PESEL,
-                                           text         : "PESEL:",
-                                           type         : AnswerType.Text,
-                                           hintText     : "",
+                                           value     : _wizard._p_DodajEpit_DaneLogowania_PESEL,
+                                           displayText         : "PESEL:",
+                                           answerType         : AnswerType.Text,
+                                           help     : "",
                                            visible      : _wizard.P_DaneLogowania_PESEL_Visible,
                                            enabled      : false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:NIP",
-                                           preValue     : _wizard._p_DodajEpit_DaneLogowania_NIP,
-                                           text         : "NIP:",
-                                           type         : AnswerType.Nip,
-                                           hintText     : "",
+                                           value     : _wizard._p_DodajEpit_DaneLogowania_NIP,
+                                           displayText         : "NIP:",
+                                           answerType         : AnswerType.Nip,
+                                           help     : "",
                                            visible      : _wizard.P_DaneLogowania_NIP_Visible,
                                            enabled      : false
                                           ));
          // Date, integer and decimal fields are formatted with the same FieldType here and in
          // SetValue's update list, so the first render and later refreshes show the same text.
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:Birthday",
-                                           preValue     : _wizard._p_DodajEpit_DaneLogowania_Birthday.ToString(FieldType.Date_dd_mm_yyyy),
-                                           text         : "Data urodzenia:",
-                                           type         : AnswerType.DateTime,
-                                           hintText     : "Wybierając logowanie za pomocą NIP, należy podać datę urodzenia",
+                                           value     : _wizard._p_DodajEpit_DaneLogowania_Birthday.ToString(FieldType.Date_dd_mm_yyyy),
+                                           displayText         : "Data urodzenia:",
+                                           answerType         : AnswerType.DateTime,
+                                           help     : "Wybierając logowanie za pomocą NIP, należy podać datę urodzenia",
                                            visible      : _wizard.P_DaneLogowania_Birthday_Visible,
                                            enabled      : false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:IncomePrevYear",
-                                           preValue     : _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear.ToString(FieldType.Integer),
-                                           text         : "Podaj przychód za rok 2024:",
-                                           type         : AnswerType.Integer,
-                                           hintText     : "Gdzie znaleźć przychód za 2024 r.? Przepisz kwotę ze swojego zeszłorocznego zeznania:\r\n"+
+                                           value     : _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear.ToString(FieldType.Integer),
+                                           displayText         : "Podaj przychód za rok 2024:",
+                                           answerType         : AnswerType.Integer,
+                                           help     : "Gdzie znaleźć przychód za 2024 r.? Przepisz kwotę ze swojego zeszłorocznego zeznania:\r\n"+
                                                           " • PIT-37: poz. 50, 83 (lub 51, 118 jeśli w zeszłym roku rozliczałeś się jako małżonek)\r\n"+
                                                           " • PIT-36: poz. 67, 69, 71, 73, 75, 131 (lub 68, 70, 72, 74, 76, 189 jeśli w zeszłym roku rozliczałeś się jako małżonek)\r\n"+
                                                           " • PIT-28: poz. 20, 22, 24 i 62 lub 73\r\n"+
@@ -130,10 +130,10 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                            enabled      : false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:IncomeThisYear",
-                                           preValue     : _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear.ToString(FieldType.Integer),
-                                           text         : "Podaj przychód za rok 2025:",
-                                           type         : AnswerType.Integer,
-                                           hintText     : "Gdzie znaleźć przychód za 2025 r.? Przepisz kwotę z informacji od płatnika (np. od pracodawcy) z PIT, który dostałeś w tym roku.\r\n"+
+                                           value     : _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear.ToString(FieldType.Integer),
+                                           displayText         : "Podaj przychód za rok 2025:",
+                                           answerType         : AnswerType.Integer,
+                                           help     : "Gdzie znaleźć przychód za 2025 r.? Przepisz kwotę z informacji od płatnika (np. od pracodawcy) z PIT, który dostałeś w tym roku.\r\n"+
                                                           "WAŻNE: Nie sumuj kwot! Wpisz tylko jedną kwotę (większą niż 0) z jednej z poniższych pozycji:\r\n"+
                                                           " • PIT-11: poz. 29, 34, 36, 41, 43, 48, 50, 54, 58, 62, 66, 70, 73, 75, 78, 81, 84, 87, 90, 98, 100, 102, 104, 106-117\r\n"+
                                                           " • PIT-40A/11A : poz. 36, 38, 40, 42, 44, 46-50\r\n"+
@@ -143,10 +143,10 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                            enabled      : false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:TaxReturn",
-                                           preValue     : _wizard._p_DodajEpit_DaneLogowania_TaxReturn.ToString(FieldType.Currency),
-                                           text         : "Kwota nadpłaty/do zapłaty z PIT za rok 2024:",
-                                           type         : AnswerType.Decimal,
-                                           hintText     : "Gdzie znaleźć kwotę nadpłaty / do zapłaty za 2024 r.? Przepisz kwotę ze swojego zeszłorocznego zeznania. Wpisz jedną kwotę (większą niż 0) z pozycji:\r\n"+
+                                           value     : _wizard._p_DodajEpit_DaneLogowania_TaxReturn.ToString(FieldType.Currency),
+                                           displayText         : "Kwota nadpłaty/do zapłaty z PIT za rok 2024:",
+                                           answerType         : AnswerType.Decimal,
+                                           help     : "Gdzie znaleźć kwotę nadpłaty / do zapłaty za 2024 r.? Przepisz kwotę ze swojego zeszłorocznego zeznania. Wpisz jedną kwotę (większą niż 0) z pozycji:\r\n"+
                                                           " • PIT-37: poz. 138 lub 145\r\n"+
                                                           " • PIT-36: poz. 423–426\r\n"+
                                                           " • PIT-28: poz. 236 lub 237\r\n"+
@@ -160,10 +160,10 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          // The button's preValue is always empty because it carries no data. Clicks reach
          // SubWizardClick, not a stored value.
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:Zaladuj",
-                                           preValue     : string.Empty,
-                                           text         : "Pobierz dane z usługi 'Twój e-PIT' Ministerstwa Finansów",
-                                           type         : AnswerType.Button,
-                                           hintText     : "",
+                                           value     : string.Empty,
+                                           displayText         : "Pobierz dane z usługi 'Twój e-PIT' Ministerstwa Finansów",
+                                           answerType         : AnswerType.Button,
+                                           help     : "",
                                            enabled      : true
                                           ));
          list.Add(qd);
@@ -171,16 +171,16 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          // LogowanieQR
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"LogowanieQR",
-                                                        title     : "Zeskanuj poniższy kod QR za pomocą aplikacji mObywatel:",
+                                                        displayText     : "Zeskanuj poniższy kod QR za pomocą aplikacji mObywatel:",
                                                         hintText  : "",
                                                         visible   : _wizard.P_LogowanieQR_Visible,
                                                         inputType : 1
                                                        );
          qd.AddAnswer(new AnswerDefinition(name         : $"LogowanieQR:Perform",
-                                           preValue     : string.Empty,
-                                           text         : "Pobierz nowy kod QR",
-                                           type         : AnswerType.Button,
-                                           hintText     : "",
+                                           value     : string.Empty,
+                                           displayText         : "Pobierz nowy kod QR",
+                                           answerType         : AnswerType.Button,
+                                           help     : "",
                                            enabled      : true
                                           ));
          list.Add(qd);
@@ -295,32 +295,32 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          // ZgodaLicencyjna
          {
          list.Add(new AnswerUpdate(name: "ZgodaLicencyjna"));
-         list.Add(new AnswerUpdate(name: "ZgodaLicencyjna:ZgodaLicencyjna", newValue: _wizard._p_DodajEpit_ZgodaLicencyjna_ZgodaLicencyjna.ToString()));
+         list.Add(new AnswerUpdate(name: "ZgodaLicencyjna:ZgodaLicencyjna", value: _wizard._p_DodajEpit_ZgodaLicencyjna_ZgodaLicencyjna.ToString()));
          }
          // WybierzIdentyfikator
          {
          list.Add(new AnswerUpdate(name: "WybierzIdentyfikator", visible: _wizard.P_WybierzIdentyfikator_Visible));
          // All three radios report the same validation result because they validate one shared
          // field.
-         list.Add(new AnswerUpdate(name: "IdentyfikatorPodatkowy:PESEL", newValue: _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "PESEL" ? "true" : "false", validate: _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy_Validate()));
-         list.Add(new AnswerUpdate(name: "IdentyfikatorPodatkowy:NIP", newValue: _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "NIP" ? "true" : "false", validate: _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy_Validate()));
-         list.Add(new AnswerUpdate(name: "IdentyfikatorPodatkowy:mObywatel", newValue: _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "mObywatel" ? "true" : "false", visible: _wizard.P_WybierzIdentyfikator_IdentyfikatorPodatkowy_mObywatel_Visible, validate: _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy_Validate()));
+         list.Add(new AnswerUpdate(name: "IdentyfikatorPodatkowy:PESEL", value: _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "PESEL" ? "true" : "false", validators: _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy_Validate()));
+         list.Add(new AnswerUpdate(name: "IdentyfikatorPodatkowy:NIP", value: _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "NIP" ? "true" : "false", validators: _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy_Validate()));
+         list.Add(new AnswerUpdate(name: "IdentyfikatorPodatkowy:mObywatel", value: _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "mObywatel" ? "true" : "false", visible: _wizard.P_WybierzIdentyfikator_IdentyfikatorPodatkowy_mObywatel_Visible, validators: _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy_Validate()));
          }
          // DaneLogowania
          {
          list.Add(new AnswerUpdate(name: "DaneLogowania", visible: _wizard.P_DaneLogowania_Visible));
-         list.Add(new AnswerUpdate(name: "DaneLogowania:PESEL", newValue: _wizard._p_DodajEpit_DaneLogowania_PESEL, visible: _wizard.P_DaneLogowania_PESEL_Visible, validate: _wizard._p_DodajEpit_DaneLogowania_PESEL_Validate()));
-         list.Add(new AnswerUpdate(name: "DaneLogowania:NIP", newValue: _wizard._p_DodajEpit_DaneLogowania_NIP, visible: _wizard.P_DaneLogowania_NIP_Visible, validate: _wizard._p_DodajEpit_DaneLogowania_NIP_Validate()));
-         list.Add(new AnswerUpdate(name: "DaneLogowania:Birthday", newValue: _wizard._p_DodajEpit_DaneLogowania_Birthday.ToString(FieldType.Date_dd_mm_yyyy), visible: _wizard.P_DaneLogowania_Birthday_Visible, validate: _wizard._p_DodajEpit_DaneLogowania_Birthday_Validate()));
-         list.Add(new AnswerUpdate(name: "DaneLogowania:IncomePrevYear", newValue: _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear.ToString(FieldType.Integer), validate: _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear_Validate()));
-         list.Add(new AnswerUpdate(name: "DaneLogowania:IncomeThisYear", newValue: _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear.ToString(FieldType.Integer), validate: _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear_Validate()));
-         list.Add(new AnswerUpdate(name: "DaneLogowania:TaxReturn", newValue: _wizard._p_DodajEpit_DaneLogowania_TaxReturn.ToString(FieldType.Currency), validate: _wizard._p_DodajEpit_DaneLogowania_TaxReturn_Validate()));
-         list.Add(new AnswerUpdate(name: "DaneLogowania:Zaladuj", newValue: string.Empty, validate: _wizard._p_DodajEpit_DaneLogowania_Zaladuj_Validate()));
+         list.Add(new AnswerUpdate(name: "DaneLogowania:PESEL", value: _wizard._p_DodajEpit_DaneLogowania_PESEL, visible: _wizard.P_DaneLogowania_PESEL_Visible, validators: _wizard._p_DodajEpit_DaneLogowania_PESEL_Validate()));
+         list.Add(new AnswerUpdate(name: "DaneLogowania:NIP", value: _wizard._p_DodajEpit_DaneLogowania_NIP, visible: _wizard.P_DaneLogowania_NIP_Visible, validators: _wizard._p_DodajEpit_DaneLogowania_NIP_Validate()));
+         list.Add(new AnswerUpdate(name: "DaneLogowania:Birthday", value: _wizard._p_DodajEpit_DaneLogowania_Birthday.ToString(FieldType.Date_dd_mm_yyyy), visible: _wizard.P_DaneLogowania_Birthday_Visible, validators: _wizard._p_DodajEpit_DaneLogowania_Birthday_Validate()));
+         list.Add(new AnswerUpdate(name: "DaneLogowania:IncomePrevYear", value: _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear.ToString(FieldType.Integer), validators: _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear_Validate()));
+         list.Add(new AnswerUpdate(name: "DaneLogowania:IncomeThisYear", value: _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear.ToString(FieldType.Integer), validators: _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear_Validate()));
+         list.Add(new AnswerUpdate(name: "DaneLogowania:TaxReturn", value: _wizard._p_DodajEpit_DaneLogowania_TaxReturn.ToString(FieldType.Currency), validators: _wizard._p_DodajEpit_DaneLogowania_TaxReturn_Validate()));
+         list.Add(new AnswerUpdate(name: "DaneLogowania:Zaladuj", value: string.Empty, validators: _wizard._p_DodajEpit_DaneLogowania_Zaladuj_Validate()));
          }
          // LogowanieQR
          {
          list.Add(new AnswerUpdate(name: "LogowanieQR", visible: _wizard.P_LogowanieQR_Visible));
-         list.Add(new AnswerUpdate(name: "LogowanieQR:Perform", newValue: string.Empty, validate: _wizard._p_DodajEpit_LogowanieQR_Perform_Validate()));
+         list.Add(new AnswerUpdate(name: "LogowanieQR:Perform", value: string.Empty, validators: _wizard._p_DodajEpit_LogowanieQR_Perform_Validate()));
          }
 
       return list;

@@ -60,22 +60,22 @@ public class QuestionForm_SubWizardDodajObrazy_DodajObrazy : AQuestionForm, IOcr
          // Dane
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"Dane",
-                                                        title     : "Dane dokumenty (debug)",
+                                                        displayText     : "Dane dokumenty (debug)",
                                                         hintText  : "", 
                                                         inputType : 2
                                                        );
          qd.AddAnswer(new AnswerDefinition(name         : $"Dane:SourceFile",
-                                           preValue     : _wizard._p_DodajObrazy_Dane_SourceFile,
-                                           text         : "Podaj plik wejściowy (debug)",
-                                           type         : AnswerType.FileDialog,
-                                           hintText     : "Podaj plik debug w formacie JSON zwrócony przez metodę Ocr lub archiwizacja/podglad"
+                                           value     : _wizard._p_DodajObrazy_Dane_SourceFile,
+                                           displayText         : "Podaj plik wejściowy (debug)",
+                                           answerType         : AnswerType.FileDialog,
+                                           help     : "Podaj plik debug w formacie JSON zwrócony przez metodę Ocr lub archiwizacja/podglad"
                                           ).SetFileFilter("Dokument debug JSON|*.json")
                      );
          qd.AddAnswer(new AnswerDefinition(name         : $"Dane:Perform",
-                                           preValue     : string.Empty,
-                                           text         : "Wczytaj (debug)",
-                                           type         : AnswerType.Button,
-                                           hintText     : "",
+                                           value     : string.Empty,
+                                           displayText         : "Wczytaj (debug)",
+                                           answerType         : AnswerType.Button,
+                                           help     : "",
                                            visible      : _wizard.P_Dane_Perform_Visible,
                                            enabled      : true
                                           ));
@@ -111,8 +111,8 @@ public class QuestionForm_SubWizardDodajObrazy_DodajObrazy : AQuestionForm, IOcr
          // Dane
          {
          list.Add(new AnswerUpdate(name: "Dane"));
-         list.Add(new AnswerUpdate(name: "Dane:SourceFile", newValue: _wizard._p_DodajObrazy_Dane_SourceFile));
-         list.Add(new AnswerUpdate(name: "Dane:Perform", newValue: string.Empty, visible: _wizard.P_Dane_Perform_Visible, validate: _wizard._p_DodajObrazy_Dane_Perform_Validate()));
+         list.Add(new AnswerUpdate(name: "Dane:SourceFile", value: _wizard._p_DodajObrazy_Dane_SourceFile));
+         list.Add(new AnswerUpdate(name: "Dane:Perform", value: string.Empty, visible: _wizard.P_Dane_Perform_Visible, validators: _wizard._p_DodajObrazy_Dane_Perform_Validate()));
          }
 
       return list;

@@ -39,8 +39,8 @@ namespace Model.WizardsWizard
             // ---------------------------------------------------------------- Wybierz
             QuestionDefinition q_wybierz = new QuestionDefinition(
             name              : "Wybierz",
-            title             : "Wybierz kraj, którego dotyczy rozliczenie podatku zagranicznego",
-            text              : "",
+            displayText             : "Wybierz kraj, którego dotyczy rozliczenie podatku zagranicznego",
+            displayText              : "",
             1
             ) ;
 
@@ -48,8 +48,8 @@ namespace Model.WizardsWizard
             AnswerDefinition a_ustep_wybierz_kraj = new AnswerDefinition(
             name              : "Wybierz:Kraj",
             value             : _wizard._p_Ustep_Wybierz_Kraj,
-            question          : "Wybierz kraj:",
-            type              : AnswerType.Radio                  ,
+            displayText          : "Wybierz kraj:",
+            answerType              : AnswerType.Radio                  ,
             help              : "",
             showComputerButton: false,
             enableButtons     : true
@@ -60,8 +60,8 @@ namespace Model.WizardsWizard
             // ---------------------------------------------------------------- WylaczenieZProgresja
             QuestionDefinition q_WylaczenieZProgresja = new QuestionDefinition(
             name              : "WylaczenieZProgresja",
-            title             : "Wybrany kraj stosuje metodę wyłączenia z progresją",
-            text              : "",
+            displayText             : "Wybrany kraj stosuje metodę wyłączenia z progresją",
+            displayText              : "",
             _wizard.P_WylaczenieZProgresja_Visible,
             level             : 0
             ) ;
@@ -70,8 +70,8 @@ namespace Model.WizardsWizard
             // ---------------------------------------------------------------- OdliczenieProporcjonalne
             QuestionDefinition q_OdliczenieProporcjonalne = new QuestionDefinition(
             name              : "OdliczenieProporcjonalne",
-            title             : "Wybrany kraj stosuje metodę odliczenia proporcjonalnego",
-            text              : "",
+            displayText             : "Wybrany kraj stosuje metodę odliczenia proporcjonalnego",
+            displayText              : "",
             _wizard.P_OdliczenieProporcjonalne_Visible,
             level             : 0
             ) ;
@@ -80,8 +80,8 @@ namespace Model.WizardsWizard
             // ---------------------------------------------------------------- Formularz
             QuestionDefinition q_formularz = new QuestionDefinition(
             name              : "Formularz",
-            title             : "",
-            text              : "",
+            displayText             : "",
+            displayText              : "",
             _wizard.P_Formularz_Visible,
             level             : 2
             ) ;
@@ -90,8 +90,8 @@ namespace Model.WizardsWizard
             AnswerDefinition a_ustep_formularz_podam = new AnswerDefinition(
             name              : "Formularz:PodamSamodzielnie",
             value             : _wizard._p_Ustep_Formularz_PodamSamodzielnie.ToString(),
-            question          : "chcę sam wybrać metodę unikania podwójnego opodatkowania",
-            type              : AnswerType.Checkbox,
+            displayText          : "chcę sam wybrać metodę unikania podwójnego opodatkowania",
+            answerType              : AnswerType.Checkbox,
             help              : _wizard._p_Ustep_Formularz_PodamSamodzielnie_Wrapper?.GetHelp(),
             showComputerButton: false,
             enableButtons     : true
@@ -102,8 +102,8 @@ namespace Model.WizardsWizard
             AnswerDefinition a_ustep_formularz_wybieram_8 = new AnswerDefinition(
             name              : "Wybieram:8",
             value             : _wizard._p_Ustep_Formularz_Wybieram == P_6_Ustep_radio.Option_8 ? "true" : "false",
-            question          : "wybieram metodę wyłączenia z progresją",
-            type              : AnswerType.Radio,
+            displayText          : "wybieram metodę wyłączenia z progresją",
+            answerType              : AnswerType.Radio,
             help              : "",
             _wizard.P_Formularz_Wybieram_Visible,
             showComputerButton: false,
@@ -115,8 +115,8 @@ namespace Model.WizardsWizard
             AnswerDefinition a_ustep_formularz_wybieram_9 = new AnswerDefinition(
             name              : "Wybieram:9",
             value             : _wizard._p_Ustep_Formularz_Wybieram == P_6_Ustep_radio.Option_9 ? "true" : "false",
-            question          : "wybieram metodę odliczenia proporcjonalnego",
-            type              : AnswerType.Radio,
+            displayText          : "wybieram metodę odliczenia proporcjonalnego",
+            answerType              : AnswerType.Radio,
             help              : "",
             _wizard.P_Formularz_Wybieram_Visible,
             showComputerButton: false,

@@ -36,8 +36,8 @@ namespace Model.WizardsWizard
             // ---------------------------------------------------------------- Doliczenia
             QuestionDefinition q_doliczenia = new QuestionDefinition(
             name              : "Doliczenia",
-            title             : "Doliczenia do podatku",
-            text              : "",
+            displayText             : "Doliczenia do podatku",
+            displayText              : "",
             level             : 6
             );
 
@@ -45,8 +45,8 @@ namespace Model.WizardsWizard
             AnswerDefinition a_doliczenia_zpit40a11a_p = new AnswerDefinition(
             name              : "Doliczenia:zPIT40A11A_P",
             value             : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P.ToString(FieldType.Currency),
-            question          : "Podaj kwotę doliczenia do podatku dotyczące Melsarela"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_P_Wrapper?.WizardFormReference+":",
-            type              : AnswerType.Decimal,
+            displayText          : "Podaj kwotę doliczenia do podatku dotyczące Melsarela"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_P_Wrapper?.WizardFormReference+":",
+            answerType              : AnswerType.Decimal,
             help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_Wrapper?.GetHelp(),
             showComputerButton: false,
             enableButtons     : true
@@ -57,8 +57,8 @@ namespace Model.WizardsWizard
             AnswerDefinition a_doliczenia_zpit40a11a_m = new AnswerDefinition(
             name              : "Doliczenia:zPIT40A11A_M",
             value              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_M.ToString(FieldType.Currency),
-            question          : "Podaj kwotę doliczenia do podatku dotyczące Małżonka"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_M_Wrapper?.WizardFormReference+":",
-            type              : AnswerType.Decimal,
+            displayText          : "Podaj kwotę doliczenia do podatku dotyczące Małżonka"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_M_Wrapper?.WizardFormReference+":",
+            answerType              : AnswerType.Decimal,
             help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_Wrapper?.GetHelp(),
             visible            : _wizard.P_Doliczenia_zPIT40A11A_M_Visible,
             showComputerButton: false,
@@ -70,8 +70,8 @@ namespace Model.WizardsWizard
             AnswerDefinition a_doliczenia_inne = new AnswerDefinition(
             name              : "Doliczenia:Inne",
             value              : _wizard._p_Podatek_Doliczenia_Inne.ToString(FieldType.Currency),
-            question          : "Podaj kwotę pozostałych doliczeń do podatku:",
-            type              : AnswerType.Decimal,
+            displayText          : "Podaj kwotę pozostałych doliczeń do podatku:",
+            answerType              : AnswerType.Decimal,
             help              : _wizard._p_Podatek_Doliczenia_Inne_Wrapper?.GetHelp(),
             showComputerButton: false,
             enableButtons     : true
@@ -82,8 +82,8 @@ namespace Model.WizardsWizard
             AnswerDefinition a_doliczenia_zpit40a11a_p_txt = new AnswerDefinition(
             name              : "Doliczenia:zPIT40A11A_P_txt",
             value              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_txt,
-            question          : "Podaj tytuł doliczeń do podatku Melsarela"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_P_txt_Wrapper?.WizardFormReference+":",
-            type              : AnswerType.Text,
+            displayText          : "Podaj tytuł doliczeń do podatku Melsarela"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_P_txt_Wrapper?.WizardFormReference+":",
+            answerType              : AnswerType.Text,
             help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_txt_Wrapper?.GetHelp(),
             visible            : _wizard.P_Doliczenia_zPIT40A11A_P_txt_Visible,
             showComputerButton: false,
@@ -95,8 +95,8 @@ namespace Model.WizardsWizard
             AnswerDefinition a_doliczenia_zpit40a11a_m_txt = new AnswerDefinition(
             name              : "Doliczenia:zPIT40A11A_M_txt",
             value              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_txt,
-            question          : "Podaj tytuł doliczeń do podatku Małżonka"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_M_txt_Wrapper?.WizardFormReference+":",
-            type              : AnswerType.Text,
+            displayText          : "Podaj tytuł doliczeń do podatku Małżonka"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_M_txt_Wrapper?.WizardFormReference+":",
+            answerType              : AnswerType.Text,
             help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_txt_Wrapper?.GetHelp(),
             visible            : _wizard.P_Doliczenia_zPIT40A11A_M_txt_Visible,
             showComputerButton: false,
@@ -108,8 +108,8 @@ namespace Model.WizardsWizard
             AnswerDefinition a_doliczenia_suma= new AnswerDefinition(
             name              : "Doliczenia:Suma",
             value              : _wizard._p_Podatek_Doliczenia_Suma.ToString(FieldType.Currency),
-            question          : "Całkowita kwota doliczeń do podatku:",
-            type              : AnswerType.Decimal,
+            displayText          : "Całkowita kwota doliczeń do podatku:",
+            answerType              : AnswerType.Decimal,
             help              : _wizard._p_Podatek_Doliczenia_Suma_Wrapper?.GetHelp(),
             showComputerButton: false,
             enableButtons     : false

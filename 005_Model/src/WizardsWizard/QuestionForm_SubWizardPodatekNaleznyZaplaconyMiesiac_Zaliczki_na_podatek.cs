@@ -29,21 +29,21 @@ namespace Model.WizardsWizard
 
             // pierwsza grupa
 
-            QuestionDefinition nextQ = new QuestionDefinition(titleId: "NaleznaZaliczka",
-                title: _wizard.P_NaleznaZaliczka_DisplayText,
+            QuestionDefinition nextQ = new QuestionDefinition(name: "NaleznaZaliczka",
+                displayText: _wizard.P_NaleznaZaliczka_DisplayText,
                 altTitle: "",
                 rows: 2);
 
             // Field ids use "group:source"; Next reports validation errors under the same ids, so
             // both must change together.
-            nextQ.AddAnswer(new AnswerDefinition(fieldId: "NaleznaZaliczka:DG",
+            nextQ.AddAnswer(new AnswerDefinition(name: "NaleznaZaliczka:DG",
                 answerText: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DG.ToString(FieldType.Integer),
                 tip: "Podaj sumę kwot należnych zaliczek z działalności gospodarczej:",
                         type: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
                         enabled: _wizard.P_NaleznaZaliczka_DG_Visible));
 
-            nextQ.AddAnswer(new AnswerDefinition(fieldId: "NaleznaZaliczka:DSPR",
+            nextQ.AddAnswer(new AnswerDefinition(name: "NaleznaZaliczka:DSPR",
                 answerText: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DSPR.ToString(FieldType.Integer),
                 tip: "Podaj sumę kwot należnych zaliczek z działów specjalnych produkcji rolnej:",
                         type: AnswerType.Text,
@@ -54,19 +54,19 @@ namespace Model.WizardsWizard
 
             // druga grupa 
 
-            nextQ = new QuestionDefinition(titleId: "ZaplaconaZaliczka",
-                title: _wizard.P_ZaplaconaZaliczka_DisplayText,
+            nextQ = new QuestionDefinition(name: "ZaplaconaZaliczka",
+                displayText: _wizard.P_ZaplaconaZaliczka_DisplayText,
                 altTitle: "",
                 rows: 2);
 
-            nextQ.AddAnswer(new AnswerDefinition(fieldId: "ZaplaconaZaliczka:DG",
+            nextQ.AddAnswer(new AnswerDefinition(name: "ZaplaconaZaliczka:DG",
                 answerText: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DG.ToString(FieldType.Integer),
                 tip: "Podaj sumę kwot zapłaconych zaliczek z działalności gospodarczej:",
                         type: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
                         enabled: _wizard.P_ZaplaconaZaliczka_DG_Visible));
 
-            nextQ.AddAnswer(new AnswerDefinition(fieldId: "ZaplaconaZaliczka:DSPR",
+            nextQ.AddAnswer(new AnswerDefinition(name: "ZaplaconaZaliczka:DSPR",
                 answerText: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DSPR.ToString(FieldType.Integer),
                 tip: "Podaj sumę kwot zapłaconych zaliczek z działów specjalnych produkcji rolnej:",
                         type: AnswerType.Text,

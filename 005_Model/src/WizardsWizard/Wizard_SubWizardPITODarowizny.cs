@@ -181,7 +181,7 @@ namespace Model.WizardsWizard
         {
             List<QuestionDefinition> qsts = new(2);
             QuestionDefinition qst = new(
-                id: "Odliczenie",
+                name: "Odliczenie",
                 name: _wizard.P_Odliczenie_DisplayText,
                 description: "",
                 visible: _wizard.P_Odliczenie_Visible,
@@ -206,7 +206,7 @@ namespace Model.WizardsWizard
             qsts.Add(qst);
 
             qst = new QuestionDefinition(
-                id: "Blokada",
+                name: "Blokada",
                 name: "Uzupełnij część D formularza PIT/O. Pole samo obliczy swoją wartość na pierwszym załączniku PIT/O.",
                 description: "",
                 visible: _wizard.P_Blokada_Visible,

@@ -11,7 +11,7 @@ namespace Common.Wizards
     /// Base for one page of a wizard; its ID combines the parent wizard's type name and this form's
     /// type name, for example "TaxWizard.IncomeForm".
     /// </summary>
-    public abstract class AQuestionForm : IQuestionForm, ICustomizableElement
+    public abstract class AQuestionForm : IQuestionForm, ICustomizableElement, IAcSubElement
     {
         public string ID => Parent.GetType().Name + "." + GetType().Name;
         public string WizardName => Parent.Name;
