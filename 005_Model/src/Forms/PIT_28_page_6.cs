@@ -78,30 +78,30 @@ public class PIT_28_page_6 : APage
     {
         return field switch
         {
-            PIT_28._field_p_159 => _parent._p_159_user,
-            PIT_28._field_p_160 => _parent._p_160_user,
-            PIT_28._field_p_161 => _parent._p_161_user,
-            PIT_28._field_p_162 => _parent._p_162_user,
-            PIT_28._field_p_163 => _parent._p_163_user,
-            PIT_28._field_p_164 => _parent._p_164_user,
-            PIT_28._field_p_165 => _parent._p_165_user,
-            PIT_28._field_p_166 => _parent._p_166_user,
-            PIT_28._field_p_167 => _parent._p_167_user,
-            PIT_28._field_p_168 => _parent._p_168_user,
-            PIT_28._field_p_169 => _parent._p_169_user,
-            PIT_28._field_p_170 => _parent._p_170_user,
-            PIT_28._field_p_171 => _parent._p_171_user,
-            PIT_28._field_p_172 => _parent._p_172_user,
-            PIT_28._field_p_173 => _parent._p_173_user,
-            PIT_28._field_p_174 => _parent._p_174_user,
-            PIT_28._field_p_175 => _parent._p_175_user,
-            PIT_28._field_p_176 => _parent._p_176_user,
-            PIT_28._field_p_177 => _parent._p_177_user,
-            PIT_28._field_p_178 => _parent._p_178_user,
-            PIT_28._field_p_179 => _parent._p_179_user,
-            PIT_28._field_p_180 => _parent._p_180_user,
-            PIT_28._field_p_181 => _parent._p_181_user,
-            PIT_28._field_p_182 => _parent._p_182_user,
+            "159" => _parent._p_159_user,
+            "160" => _parent._p_160_user,
+            "161" => _parent._p_161_user,
+            "162" => _parent._p_162_user,
+            "163" => _parent._p_163_user,
+            "164" => _parent._p_164_user,
+            "165" => _parent._p_165_user,
+            "166" => _parent._p_166_user,
+            "167" => _parent._p_167_user,
+            "168" => _parent._p_168_user,
+            "169" => _parent._p_169_user,
+            "170" => _parent._p_170_user,
+            "171" => _parent._p_171_user,
+            "172" => _parent._p_172_user,
+            "173" => _parent._p_173_user,
+            "174" => _parent._p_174_user,
+            "175" => _parent._p_175_user,
+            "176" => _parent._p_176_user,
+            "177" => _parent._p_177_user,
+            "178" => _parent._p_178_user,
+            "179" => _parent._p_179_user,
+            "180" => _parent._p_180_user,
+            "181" => _parent._p_181_user,
+            "182" => _parent._p_182_user,
             _ => throw new FieldNotFoundException(field, this),
         };
     }
@@ -122,99 +122,99 @@ public class PIT_28_page_6 : APage
             // Each case writes the parsed value first and the normalised raw text second. Both
             // must stay in step: GetUserValue reads the raw text and GetPage reads the parsed
             // value, so updating only one would make the two disagree.
-            case PIT_28._field_p_159:
+            case "159":
                 _parent.P_159 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_159_user = value;
                 break;
-            case PIT_28._field_p_160:
+            case "160":
                 _parent.P_160 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_160_user = value;
                 break;
-            case PIT_28._field_p_161:
+            case "161":
                 _parent.P_161 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_161_user = value;
                 break;
-            case PIT_28._field_p_162:
+            case "162":
                 _parent.P_162 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_162_user = value;
                 break;
-            case PIT_28._field_p_163:
+            case "163":
                 _parent.P_163 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_163_user = value;
                 break;
-            case PIT_28._field_p_164:
+            case "164":
                 _parent.P_164 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_164_user = value;
                 break;
-            case PIT_28._field_p_165:
+            case "165":
                 _parent.P_165 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_165_user = value;
                 break;
-            case PIT_28._field_p_166:
+            case "166":
                 _parent.P_166 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_166_user = value;
                 break;
-            case PIT_28._field_p_167:
+            case "167":
                 _parent.P_167 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_167_user = value;
                 break;
-            case PIT_28._field_p_168:
+            case "168":
                 _parent.P_168 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_168_user = value;
                 break;
-            case PIT_28._field_p_169:
+            case "169":
                 _parent.P_169 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_169_user = value;
                 break;
-            case PIT_28._field_p_170:
+            case "170":
                 _parent.P_170 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_170_user = value;
                 break;
-            case PIT_28._field_p_171:
+            case "171":
                 _parent.P_171 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_171_user = value;
                 break;
-            case PIT_28._field_p_172:
+            case "172":
                 _parent.P_172 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_172_user = value;
                 break;
-            case PIT_28._field_p_173:
+            case "173":
                 _parent.P_173 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_173_user = value;
                 break;
-            case PIT_28._field_p_174:
+            case "174":
                 _parent.P_174 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_174_user = value;
                 break;
-            case PIT_28._field_p_175:
+            case "175":
                 _parent.P_175 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_175_user = value;
                 break;
-            case PIT_28._field_p_176:
+            case "176":
                 _parent.P_176 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_176_user = value;
                 break;
-            case PIT_28._field_p_177:
+            case "177":
                 _parent.P_177 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_177_user = value;
                 break;
-            case PIT_28._field_p_178:
+            case "178":
                 _parent.P_178 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_178_user = value;
                 break;
-            case PIT_28._field_p_179:
+            case "179":
                 _parent.P_179 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_179_user = value;
                 break;
-            case PIT_28._field_p_180:
+            case "180":
                 _parent.P_180 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_180_user = value;
                 break;
-            case PIT_28._field_p_181:
+            case "181":
                 _parent.P_181 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_181_user = value;
                 break;
-            case PIT_28._field_p_182:
+            case "182":
                 _parent.P_182 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_182_user = value;
                 break;

@@ -73,29 +73,29 @@ public class PIT_28_page_7 : APage
     {
         return field switch
         {
-            PIT_28._field_p_183 => _parent._p_183_user,
-            PIT_28._field_p_184 => _parent._p_184_user,
-            PIT_28._field_p_185 => _parent._p_185_user,
-            PIT_28._field_p_186 => _parent._p_186_user,
-            PIT_28._field_p_187 => _parent._p_187_user,
-            PIT_28._field_p_188 => _parent._p_188_user,
-            PIT_28._field_p_189 => _parent._p_189_user,
-            PIT_28._field_p_190 => _parent._p_190_user,
-            PIT_28._field_p_191 => _parent._p_191_user,
-            PIT_28._field_p_192 => _parent._p_192_user,
-            PIT_28._field_p_193 => _parent._p_193_user,
-            PIT_28._field_p_194 => _parent._p_194_user,
-            PIT_28._field_p_195 => _parent._p_195_user,
-            PIT_28._field_p_196 => _parent._p_196_user,
-            PIT_28._field_p_197 => _parent._p_197_user,
-            PIT_28._field_p_198 => _parent._p_198_user,
-            PIT_28._field_p_199 => _parent._p_199_user,
-            PIT_28._field_p_200 => _parent._p_200_user,
-            PIT_28._field_p_201 => _parent._p_201_user,
-            PIT_28._field_p_202 => _parent._p_202_user,
-            PIT_28._field_p_203 => _parent._p_203_user,
-            PIT_28._field_p_204 => _parent._p_204_user,
-            PIT_28._field_p_205 => _parent._p_205_user,
+            "183" => _parent._p_183_user,
+            "184" => _parent._p_184_user,
+            "185" => _parent._p_185_user,
+            "186" => _parent._p_186_user,
+            "187" => _parent._p_187_user,
+            "188" => _parent._p_188_user,
+            "189" => _parent._p_189_user,
+            "190" => _parent._p_190_user,
+            "191" => _parent._p_191_user,
+            "192" => _parent._p_192_user,
+            "193" => _parent._p_193_user,
+            "194" => _parent._p_194_user,
+            "195" => _parent._p_195_user,
+            "196" => _parent._p_196_user,
+            "197" => _parent._p_197_user,
+            "198" => _parent._p_198_user,
+            "199" => _parent._p_199_user,
+            "200" => _parent._p_200_user,
+            "201" => _parent._p_201_user,
+            "202" => _parent._p_202_user,
+            "203" => _parent._p_203_user,
+            "204" => _parent._p_204_user,
+            "205" => _parent._p_205_user,
             _ => throw new FieldNotFoundException(field, this),
         };
     }
@@ -112,98 +112,98 @@ public class PIT_28_page_7 : APage
 
         switch (field)
         {
-            case PIT_28._field_p_183:
+            case "183":
                 _parent.P_183 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_183_user = value;
                 break;
-            case PIT_28._field_p_184:
+            case "184":
                 _parent.P_184 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_184_user = value;
                 break;
-            case PIT_28._field_p_185:
+            case "185":
                 _parent.P_185 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_185_user = value;
                 break;
-            case PIT_28._field_p_186:
+            case "186":
                 _parent.P_186 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_186_user = value;
                 break;
-            case PIT_28._field_p_187:
+            case "187":
                 _parent.P_187 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_187_user = value;
                 break;
-            case PIT_28._field_p_188:
+            case "188":
                 _parent.P_188 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_188_user = value;
                 break;
-            case PIT_28._field_p_189:
+            case "189":
                 _parent.P_189 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_189_user = value;
                 break;
-            case PIT_28._field_p_190:
+            case "190":
                 _parent.P_190 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_190_user = value;
                 break;
-            case PIT_28._field_p_191:
+            case "191":
                 _parent.P_191 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_191_user = value;
                 break;
-            case PIT_28._field_p_192:
+            case "192":
                 _parent.P_192 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_192_user = value;
                 break;
-            case PIT_28._field_p_193:
+            case "193":
                 _parent.P_193 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_193_user = value;
                 break;
-            case PIT_28._field_p_194:
+            case "194":
                 _parent.P_194 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_194_user = value;
                 break;
-            case PIT_28._field_p_195:
+            case "195":
                 _parent.P_195 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_195_user = value;
                 break;
             // From here on, input is parsed as CurrencyNoPennies, matching how these boxes are
             // formatted in GetPage and in the update list. Changing the type in only one of those
             // places makes the parsed value and the shown value disagree.
-            case PIT_28._field_p_196:
+            case "196":
                 _parent.P_196 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_196_user = value;
                 break;
-            case PIT_28._field_p_197:
+            case "197":
                 _parent.P_197 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_197_user = value;
                 break;
-            case PIT_28._field_p_198:
+            case "198":
                 _parent.P_198 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_198_user = value;
                 break;
-            case PIT_28._field_p_199:
+            case "199":
                 _parent.P_199 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_199_user = value;
                 break;
-            case PIT_28._field_p_200:
+            case "200":
                 _parent.P_200 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_200_user = value;
                 break;
-            case PIT_28._field_p_201:
+            case "201":
                 _parent.P_201 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_201_user = value;
                 break;
-            case PIT_28._field_p_202:
+            case "202":
                 _parent.P_202 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_202_user = value;
                 break;
-            case PIT_28._field_p_203:
+            case "203":
                 _parent.P_203 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_203_user = value;
                 break;
-            case PIT_28._field_p_204:
+            case "204":
                 _parent.P_204 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_204_user = value;
                 break;
-            case PIT_28._field_p_205:
+            case "205":
                 _parent.P_205 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_205_user = value;
                 break;

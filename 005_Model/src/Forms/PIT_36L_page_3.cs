@@ -63,27 +63,27 @@ namespace Model.Forms
         {
             switch (field)
             {
-                case PIT_36L._field_p_59: return _parent._p_59_user;
-                case PIT_36L._field_p_60: return _parent._p_60_user;
-                case PIT_36L._field_p_61: return _parent._p_61_user;
-                case PIT_36L._field_p_62: return _parent._p_62_user;
-                case PIT_36L._field_p_63: return _parent._p_63_user;
-                case PIT_36L._field_p_64: return _parent._p_64_user;
-                case PIT_36L._field_p_65: return _parent._p_65_user;
-                case PIT_36L._field_p_66: return _parent._p_66_user;
-                case PIT_36L._field_p_67: return _parent._p_67_user;
-                case PIT_36L._field_p_68: return _parent._p_68_user;
-                case PIT_36L._field_p_69: return _parent._p_69_user;
-                case PIT_36L._field_p_70: return _parent._p_70_user;
-                case PIT_36L._field_p_71: return _parent._p_71_user;
-                case PIT_36L._field_p_72: return _parent._p_72_user;
-                case PIT_36L._field_p_73: return _parent._p_73_user;
-                case PIT_36L._field_p_74: return _parent._p_74_user;
+                case "59": return _parent._p_59_user;
+                case "60": return _parent._p_60_user;
+                case "61": return _parent._p_61_user;
+                case "62": return _parent._p_62_user;
+                case "63": return _parent._p_63_user;
+                case "64": return _parent._p_64_user;
+                case "65": return _parent._p_65_user;
+                case "66": return _parent._p_66_user;
+                case "67": return _parent._p_67_user;
+                case "68": return _parent._p_68_user;
+                case "69": return _parent._p_69_user;
+                case "70": return _parent._p_70_user;
+                case "71": return _parent._p_71_user;
+                case "72": return _parent._p_72_user;
+                case "73": return _parent._p_73_user;
+                case "74": return _parent._p_74_user;
                 // Box 75 has no separate _user copy; its stored text is the value itself.
-                case PIT_36L._field_p_75: return _parent._p_75;
-                case PIT_36L._field_p_76: return _parent._p_76_user;
-                case PIT_36L._field_p_77: return _parent._p_77_user;
-                case PIT_36L._field_p_78: return _parent._p_78_user;
+                case "75": return _parent._p_75;
+                case "76": return _parent._p_76_user;
+                case "77": return _parent._p_77_user;
+                case "78": return _parent._p_78_user;
                 default:
                     // Any field name not on this page is an error rather than an empty result.
                     throw new FieldNotFoundException(field, this);
@@ -102,28 +102,28 @@ namespace Model.Forms
             {
                 // Both the parsed amount and the normalised text are kept. The text is what
                 // GetUserValue returns later.
-                case PIT_36L._field_p_59: _parent.P_59 = new NullableDecimal(FieldType.Integer, value); _parent._p_59_user = value; break;
-                case PIT_36L._field_p_60: _parent.P_60 = new NullableDecimal(FieldType.Integer, value); _parent._p_60_user = value; break;
-                case PIT_36L._field_p_61: _parent.P_61 = new NullableDecimal(FieldType.Integer, value); _parent._p_61_user = value; break;
-                case PIT_36L._field_p_62: _parent.P_62 = new NullableDecimal(FieldType.Integer, value); _parent._p_62_user = value; break;
-                case PIT_36L._field_p_63: _parent.P_63 = new NullableDecimal(FieldType.Integer, value); _parent._p_63_user = value; break;
-                case PIT_36L._field_p_64: _parent.P_64 = new NullableDecimal(FieldType.Integer, value); _parent._p_64_user = value; break;
-                case PIT_36L._field_p_65: _parent.P_65 = new NullableDecimal(FieldType.Integer, value); _parent._p_65_user = value; break;
-                case PIT_36L._field_p_66: _parent.P_66 = new NullableDecimal(FieldType.Integer, value); _parent._p_66_user = value; break;
-                case PIT_36L._field_p_67: _parent.P_67 = new NullableDecimal(FieldType.Integer, value); _parent._p_67_user = value; break;
-                case PIT_36L._field_p_68: _parent.P_68 = new NullableDecimal(FieldType.Integer, value); _parent._p_68_user = value; break;
-                case PIT_36L._field_p_69: _parent.P_69 = new NullableDecimal(FieldType.Integer, value); _parent._p_69_user = value; break;
-                case PIT_36L._field_p_70: _parent.P_70 = new NullableDecimal(FieldType.Integer, value); _parent._p_70_user = value; break;
-                case PIT_36L._field_p_71: _parent.P_71 = new NullableDecimal(FieldType.Integer, value); _parent._p_71_user = value; break;
-                case PIT_36L._field_p_72: _parent.P_72 = new NullableDecimal(FieldType.Integer, value); _parent._p_72_user = value; break;
+                case "59": _parent.P_59 = new NullableDecimal(FieldType.Integer, value); _parent._p_59_user = value; break;
+                case "60": _parent.P_60 = new NullableDecimal(FieldType.Integer, value); _parent._p_60_user = value; break;
+                case "61": _parent.P_61 = new NullableDecimal(FieldType.Integer, value); _parent._p_61_user = value; break;
+                case "62": _parent.P_62 = new NullableDecimal(FieldType.Integer, value); _parent._p_62_user = value; break;
+                case "63": _parent.P_63 = new NullableDecimal(FieldType.Integer, value); _parent._p_63_user = value; break;
+                case "64": _parent.P_64 = new NullableDecimal(FieldType.Integer, value); _parent._p_64_user = value; break;
+                case "65": _parent.P_65 = new NullableDecimal(FieldType.Integer, value); _parent._p_65_user = value; break;
+                case "66": _parent.P_66 = new NullableDecimal(FieldType.Integer, value); _parent._p_66_user = value; break;
+                case "67": _parent.P_67 = new NullableDecimal(FieldType.Integer, value); _parent._p_67_user = value; break;
+                case "68": _parent.P_68 = new NullableDecimal(FieldType.Integer, value); _parent._p_68_user = value; break;
+                case "69": _parent.P_69 = new NullableDecimal(FieldType.Integer, value); _parent._p_69_user = value; break;
+                case "70": _parent.P_70 = new NullableDecimal(FieldType.Integer, value); _parent._p_70_user = value; break;
+                case "71": _parent.P_71 = new NullableDecimal(FieldType.Integer, value); _parent._p_71_user = value; break;
+                case "72": _parent.P_72 = new NullableDecimal(FieldType.Integer, value); _parent._p_72_user = value; break;
                 // Box 73 is parsed as FieldType.Integer, not I0, matching how GetPage formats it.
-                case PIT_36L._field_p_73: _parent.P_73 = new NullableDecimal(FieldType.Integer, value); _parent._p_73_user = value; break;
-                case PIT_36L._field_p_74: _parent.P_74 = new NullableDecimal(FieldType.Integer, value); _parent._p_74_user = value; break;
+                case "73": _parent.P_73 = new NullableDecimal(FieldType.Integer, value); _parent._p_73_user = value; break;
+                case "74": _parent.P_74 = new NullableDecimal(FieldType.Integer, value); _parent._p_74_user = value; break;
                 // Box 75 stores the normalised text directly, with no numeric parsing.
-                case PIT_36L._field_p_75: _parent.P_75 = value; break;
-                case PIT_36L._field_p_76: _parent.P_76 = new NullableDecimal(FieldType.Integer, value); _parent._p_76_user = value; break;
-                case PIT_36L._field_p_77: _parent.P_77 = new NullableDecimal(FieldType.Integer, value); _parent._p_77_user = value; break;
-                case PIT_36L._field_p_78: _parent.P_78 = new NullableDecimal(FieldType.Integer, value); _parent._p_78_user = value; break;
+                case "75": _parent.P_75 = value; break;
+                case "76": _parent.P_76 = new NullableDecimal(FieldType.Integer, value); _parent._p_76_user = value; break;
+                case "77": _parent.P_77 = new NullableDecimal(FieldType.Integer, value); _parent._p_77_user = value; break;
+                case "78": _parent.P_78 = new NullableDecimal(FieldType.Integer, value); _parent._p_78_user = value; break;
                 default:
                     throw new FieldNotFoundException(field, this);
             }

@@ -180,99 +180,99 @@ public class PIT_36_page_9 : APage
 	public override string GetUserValue(string field) =>
 		field switch
 		{
-			PIT_36._field_p_473 => _parent._p_473_user,
+			"473" => _parent._p_473_user,
 
-			PIT_36._field_p_474 => _parent._p_474_user,
+			"474" => _parent._p_474_user,
 
-			PIT_36._field_p_475 => _parent._p_475_user,
+			"475" => _parent._p_475_user,
 
-			PIT_36._field_p_476 => _parent._p_476_user,
+			"476" => _parent._p_476_user,
 
-			PIT_36._field_p_477 => _parent._p_477_user,
+			"477" => _parent._p_477_user,
 
-			PIT_36._field_p_478 => _parent._p_478_user,
+			"478" => _parent._p_478_user,
 
-			PIT_36._field_p_479 => _parent._p_479_user,
+			"479" => _parent._p_479_user,
 
-			PIT_36._field_p_480 => _parent._p_480_user,
+			"480" => _parent._p_480_user,
 
-			PIT_36._field_p_481 => _parent._p_481_user,
+			"481" => _parent._p_481_user,
 
-			PIT_36._field_p_482 => _parent._p_482_user,
+			"482" => _parent._p_482_user,
 
-			PIT_36._field_p_483 => _parent._p_483_user,
+			"483" => _parent._p_483_user,
 
-			PIT_36._field_p_484 => _parent._p_484_user,
+			"484" => _parent._p_484_user,
 
-			PIT_36._field_p_485 => _parent._p_485_user,
+			"485" => _parent._p_485_user,
 
-			PIT_36._field_p_486 => _parent._p_486_user,
+			"486" => _parent._p_486_user,
 
-			PIT_36._field_p_487 => _parent._p_487_user,
+			"487" => _parent._p_487_user,
 
-			PIT_36._field_p_488 => _parent._p_488_user,
+			"488" => _parent._p_488_user,
 
-			PIT_36._field_p_489 => _parent._p_489_user,
+			"489" => _parent._p_489_user,
 
-			PIT_36._field_p_490 => _parent._p_490_user,
+			"490" => _parent._p_490_user,
 
-			PIT_36._field_p_491 => _parent._p_491_user,
+			"491" => _parent._p_491_user,
 
-			PIT_36._field_p_492 => _parent._p_492_user,
+			"492" => _parent._p_492_user,
 
-			PIT_36._field_p_493 => _parent._p_493_user,
+			"493" => _parent._p_493_user,
 
-			PIT_36._field_p_494 => _parent._p_494_user,
+			"494" => _parent._p_494_user,
 
-			PIT_36._field_p_495 => _parent._p_495_user,
+			"495" => _parent._p_495_user,
 
-			PIT_36._field_p_496 => _parent._p_496_user,
+			"496" => _parent._p_496_user,
 
-			PIT_36._field_p_497 => _parent._p_497_user,
+			"497" => _parent._p_497_user,
 
-			PIT_36._field_p_498 => _parent._p_498_user,
+			"498" => _parent._p_498_user,
 
-			PIT_36._field_p_499 => _parent._p_499_user,
+			"499" => _parent._p_499_user,
 
-			PIT_36._field_p_500 => _parent._p_500_user,
+			"500" => _parent._p_500_user,
 
-			PIT_36._field_p_501 => _parent._p_501_user,
+			"501" => _parent._p_501_user,
 
-			PIT_36._field_p_502 => _parent._p_502_user,
+			"502" => _parent._p_502_user,
 
-			PIT_36._field_p_503 => _parent._p_503_user,
+			"503" => _parent._p_503_user,
 
-			PIT_36._field_p_504 => _parent._p_504_user,
+			"504" => _parent._p_504_user,
 
-			PIT_36._field_p_505 => _parent._p_505_user,
+			"505" => _parent._p_505_user,
 
-			PIT_36._field_p_506 => _parent._p_506_user,
+			"506" => _parent._p_506_user,
 
-			PIT_36._field_p_507 => _parent._p_507_user,
+			"507" => _parent._p_507_user,
 
-			PIT_36._field_p_508 => _parent._p_508_user,
+			"508" => _parent._p_508_user,
 
-			PIT_36._field_p_509 => _parent._p_509_user,
+			"509" => _parent._p_509_user,
 
-			PIT_36._field_p_514 => _parent._p_514,
+			"514" => _parent._p_514,
 
-			PIT_36._field_p_515 => _parent._p_515,
+			"515" => _parent._p_515,
 
-			PIT_36._field_p_517 => _parent._p_517_user,
+			"517" => _parent._p_517_user,
 
-			PIT_36._field_p_519 => _parent._p_519_user,
+			"519" => _parent._p_519_user,
 
-			PIT_36._field_p_520 => _parent._p_520_user,
+			"520" => _parent._p_520_user,
 
-			PIT_36._field_p_521 => _parent._p_521_user,
+			"521" => _parent._p_521_user,
 
-			PIT_36._field_p_528 => _parent._p_528_user,
+			"528" => _parent._p_528_user,
 
-			PIT_36._field_p_530 => _parent._p_530_user,
+			"530" => _parent._p_530_user,
 
-			PIT_36._field_p_531 => _parent._p_531_user,
+			"531" => _parent._p_531_user,
 
-			PIT_36._field_p_532 => _parent._p_532_user,
+			"532" => _parent._p_532_user,
 			_ => throw new FieldNotFoundException(field, this)
 		};
 
@@ -294,241 +294,241 @@ public class PIT_36_page_9 : APage
 			// property, and the normalised text goes to the matching _user field. GetUserValue
 			// returns that text, so a value that does not parse can still be shown back to the
 			// user as typed. Both steps are needed for each case.
-			case PIT_36._field_p_473:
+			case "473":
 				_parent.P_473 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_473_user = value;
 				break;
 
-			case PIT_36._field_p_474:
+			case "474":
 				_parent.P_474 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_474_user = value;
 				break;
 
-			case PIT_36._field_p_475:
+			case "475":
 				_parent.P_475 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_475_user = value;
 				break;
 
-			case PIT_36._field_p_476:
+			case "476":
 				_parent.P_476 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_476_user = value;
 				break;
 
-			case PIT_36._field_p_477:
+			case "477":
 				_parent.P_477 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_477_user = value;
 				break;
 
-			case PIT_36._field_p_478:
+			case "478":
 				_parent.P_478 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_478_user = value;
 				break;
 
-			case PIT_36._field_p_479:
+			case "479":
 				_parent.P_479 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_479_user = value;
 				break;
 
-			case PIT_36._field_p_480:
+			case "480":
 				_parent.P_480 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_480_user = value;
 				break;
 
-			case PIT_36._field_p_481:
+			case "481":
 				_parent.P_481 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_481_user = value;
 				break;
 
-			case PIT_36._field_p_482:
+			case "482":
 				_parent.P_482 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_482_user = value;
 				break;
 
-			case PIT_36._field_p_483:
+			case "483":
 				_parent.P_483 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_483_user = value;
 				break;
 
-			case PIT_36._field_p_484:
+			case "484":
 				_parent.P_484 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_484_user = value;
 				break;
 
-			case PIT_36._field_p_485:
+			case "485":
 				_parent.P_485 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_485_user = value;
 				break;
 
-			case PIT_36._field_p_486:
+			case "486":
 				_parent.P_486 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_486_user = value;
 				break;
 
-			case PIT_36._field_p_487:
+			case "487":
 				_parent.P_487 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_487_user = value;
 				break;
 
-			case PIT_36._field_p_488:
+			case "488":
 				_parent.P_488 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_488_user = value;
 				break;
 
-			case PIT_36._field_p_489:
+			case "489":
 				_parent.P_489 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_489_user = value;
 				break;
 
-			case PIT_36._field_p_490:
+			case "490":
 				_parent.P_490 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_490_user = value;
 				break;
 
-			case PIT_36._field_p_491:
+			case "491":
 				_parent.P_491 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_491_user = value;
 				break;
 
-			case PIT_36._field_p_492:
+			case "492":
 				_parent.P_492 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_492_user = value;
 				break;
 
-			case PIT_36._field_p_493:
+			case "493":
 				_parent.P_493 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_493_user = value;
 				break;
 
-			case PIT_36._field_p_494:
+			case "494":
 				_parent.P_494 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_494_user = value;
 				break;
 
-			case PIT_36._field_p_495:
+			case "495":
 				_parent.P_495 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_495_user = value;
 				break;
 
-			case PIT_36._field_p_496:
+			case "496":
 				_parent.P_496 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_496_user = value;
 				break;
 
-			case PIT_36._field_p_497:
+			case "497":
 				_parent.P_497 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_497_user = value;
 				break;
 
-			case PIT_36._field_p_498:
+			case "498":
 				_parent.P_498 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_498_user = value;
 				break;
 
-			case PIT_36._field_p_499:
+			case "499":
 				_parent.P_499 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_499_user = value;
 				break;
 
-			case PIT_36._field_p_500:
+			case "500":
 				_parent.P_500 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_500_user = value;
 				break;
 
-			case PIT_36._field_p_501:
+			case "501":
 				_parent.P_501 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_501_user = value;
 				break;
 
-			case PIT_36._field_p_502:
+			case "502":
 				_parent.P_502 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_502_user = value;
 				break;
 
-			case PIT_36._field_p_503:
+			case "503":
 				_parent.P_503 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_503_user = value;
 				break;
 
-			case PIT_36._field_p_504:
+			case "504":
 				_parent.P_504 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_504_user = value;
 				break;
 
-			case PIT_36._field_p_505:
+			case "505":
 				_parent.P_505 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_505_user = value;
 				break;
 
-			case PIT_36._field_p_506:
+			case "506":
 				_parent.P_506 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_506_user = value;
 				break;
 
-			case PIT_36._field_p_507:
+			case "507":
 				_parent.P_507 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_507_user = value;
 				break;
 
-			case PIT_36._field_p_508:
+			case "508":
 				_parent.P_508 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_508_user = value;
 				break;
 
 			// P_509 is parsed as FieldType.Currency while its neighbours use Int. The parse type
 			// here must match the format type used for P_509 in GetPage and in the update list.
-			case PIT_36._field_p_509:
+			case "509":
 				_parent.P_509 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_509_user = value;
 				break;
 
 			// P_514 and P_515 are plain strings. They have no separate _user copy, and
 			// GetUserValue reads the backing fields _p_514 and _p_515 directly.
-			case PIT_36._field_p_514:
+			case "514":
 				_parent.P_514 = value;
 				break;
 
-			case PIT_36._field_p_515:
+			case "515":
 				_parent.P_515 = value;
 				break;
 
-			case PIT_36._field_p_517:
+			case "517":
 				_parent.P_517 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_517_user = value;
 				break;
 
-			case PIT_36._field_p_519:
+			case "519":
 				_parent.P_519 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_519_user = value;
 				break;
 
-			case PIT_36._field_p_520:
+			case "520":
 				_parent.P_520 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_520_user = value;
 				break;
 
-			case PIT_36._field_p_521:
+			case "521":
 				_parent.P_521 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_521_user = value;
 				break;
 
-			case PIT_36._field_p_528:
+			case "528":
 				_parent.P_528 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_528_user = value;
 				break;
 
-			case PIT_36._field_p_530:
+			case "530":
 				_parent.P_530 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_530_user = value;
 				break;
 
-			case PIT_36._field_p_531:
+			case "531":
 				_parent.P_531 = new NullableDecimal(FieldType.Integer, value);
 				_parent._p_531_user = value;
 				break;
 
 			// P_532 is the other Decimal field in this method. Its parse type must match the
 			// FieldType.Currency formatting used for it in GetPage.
-			case PIT_36._field_p_532:
+			case "532":
 				_parent.P_532 = new NullableDecimal(FieldType.Currency, value);
 				_parent._p_532_user = value;
 				break;
@@ -697,11 +697,11 @@ public class PIT_36_page_9 : APage
 		// the parent, so that dialog edits the return in place.
 		ISubWizard swizard = field switch
 		{
-			PIT_36._field_p_510 or PIT_36._field_p_511 or PIT_36._field_p_512 or PIT_36._field_p_513 => new OppSubWizard(_parent, _parent._form.parent.wizard),
+			"510" or "511" or "512" or "513" => new OppSubWizard(_parent, _parent._form.parent.wizard),
 
-			PIT_36._field_p_522 or PIT_36._field_p_523 or PIT_36._field_p_524 or PIT_36._field_p_525 or PIT_36._field_p_526 or PIT_36._field_p_527 or PIT_36._field_p_516x or PIT_36._field_p_518x or PIT_36._field_p_529x => new AttachmentSubWizard(_parent, new NullableDecimalWrapperRead(() => _parent.P_516_Bp), new NullableDecimalWrapperRead(() => _parent.P_516_Bm), new NullableDecimalWrapperRead(() => _parent.P_522), new NullableDecimalWrapperRead(() => _parent.P_523), new NullableDecimalWrapperRead(() => _parent.P_524_Mp), new NullableDecimalWrapperRead(() => _parent.P_524_Mm), new NullableDecimalWrapperRead(() => _parent.P_525), new NullableDecimalWrapperRead(() => _parent.P_526_ZGp), new NullableDecimalWrapperRead(() => _parent.P_526_ZGm), new NullableDecimalWrapperRead(() => _parent.P_518_DSp), new NullableDecimalWrapperRead(() => _parent.P_518_DSm), new NullableDecimalWrapperRead(() => _parent.P_527_Zp), new NullableDecimalWrapperRead(() => _parent.P_527_Zm), new NullableDecimalWrapperRead(() => _parent.P_529_WOTp), new NullableDecimalWrapperRead(() => _parent.P_529_WOTm), _parent._form.parent.wizard),
+			"522" or "523" or "524" or "525" or "526" or "527" or "516x" or "518x" or "529x" => new AttachmentSubWizard(_parent, new NullableDecimalWrapperRead(() => _parent.P_516_Bp), new NullableDecimalWrapperRead(() => _parent.P_516_Bm), new NullableDecimalWrapperRead(() => _parent.P_522), new NullableDecimalWrapperRead(() => _parent.P_523), new NullableDecimalWrapperRead(() => _parent.P_524_Mp), new NullableDecimalWrapperRead(() => _parent.P_524_Mm), new NullableDecimalWrapperRead(() => _parent.P_525), new NullableDecimalWrapperRead(() => _parent.P_526_ZGp), new NullableDecimalWrapperRead(() => _parent.P_526_ZGm), new NullableDecimalWrapperRead(() => _parent.P_518_DSp), new NullableDecimalWrapperRead(() => _parent.P_518_DSm), new NullableDecimalWrapperRead(() => _parent.P_527_Zp), new NullableDecimalWrapperRead(() => _parent.P_527_Zm), new NullableDecimalWrapperRead(() => _parent.P_529_WOTp), new NullableDecimalWrapperRead(() => _parent.P_529_WOTm), _parent._form.parent.wizard),
 
-			PIT_36._field_p_535 or PIT_36._field_p_533_1 or PIT_36._field_p_534_1 or PIT_36._field_p_533_2 or PIT_36._field_p_534_2 or PIT_36._field_p_534_3 => new Wizard_SubWizardEdytorPITD(new BoolWrapper(() => _parent.P_533_MelsarelInne, value => _parent.P_533_MelsarelInne = value, () => _parent.P_533_MelsarelInne_Validate()), new BoolWrapper(() => _parent.P_533_MalzonekInne, value => _parent.P_533_MalzonekInne = value, () => _parent.P_533_MalzonekInne_Validate()), new EnumWrapper<EdytorPITD>(() => _parent.P_534_PitDw, value => _parent.P_534_PitDw = value), new StringWrapper(() => _parent.P_535_DaneMalzonka, value => _parent.P_535_DaneMalzonka = value, () => _parent.P_535_DaneMalzonka_Validate()).SetMaxLength(PIT_36._field_p_535_DaneMalzonka.MaxLength), new NullableDecimalWrapper(() => _parent.P_535_KwotaB1malzonka, value => _parent.P_535_KwotaB1malzonka = value, () => _parent._p_535_KwotaB1malzonka_user, value => _parent._p_535_KwotaB1malzonka_user = value, () => _parent.P_535_KwotaB1malzonka_Validate()), new NullableDecimalWrapper(() => _parent.P_535_KwotaB3malzonka, value => _parent.P_535_KwotaB3malzonka = value, () => _parent._p_535_KwotaB3malzonka_user, value => _parent._p_535_KwotaB3malzonka_user = value, () => _parent.P_535_KwotaB3malzonka_Validate()), new NullableDecimalWrapper(() => _parent.P_535_KwotaC2malzonka, value => _parent.P_535_KwotaC2malzonka = value, () => _parent._p_535_KwotaC2malzonka_user, value => _parent._p_535_KwotaC2malzonka_user = value, () => _parent.P_535_KwotaC2malzonka_Validate()), new NullableDecimalWrapper(() => _parent.P_535_KwotaB1malzonka, value => _parent.P_535_KwotaB1malzonka = value, () => _parent._p_535_KwotaB1malzonka_user, value => _parent._p_535_KwotaB1malzonka_user = value, () => _parent.P_535_KwotaB1malzonka_Validate()), new NullableDecimalWrapper(() => _parent.P_535_KwotaB3malzonka, value => _parent.P_535_KwotaB3malzonka = value, () => _parent._p_535_KwotaB3malzonka_user, value => _parent._p_535_KwotaB3malzonka_user = value, () => _parent.P_535_KwotaB3malzonka_Validate()), new NullableDecimalWrapper(() => _parent.P_535_KwotaC2malzonka, value => _parent.P_535_KwotaC2malzonka = value, () => _parent._p_535_KwotaC2malzonka_user, value => _parent._p_535_KwotaC2malzonka_user = value, () => _parent.P_535_KwotaC2malzonka_Validate()), "36", _parent._form.parent.wizard),
+			"535" or "533_1" or "534_1" or "533_2" or "534_2" or "534_3" => new Wizard_SubWizardEdytorPITD(new BoolWrapper(() => _parent.P_533_MelsarelInne, value => _parent.P_533_MelsarelInne = value, () => _parent.P_533_MelsarelInne_Validate()), new BoolWrapper(() => _parent.P_533_MalzonekInne, value => _parent.P_533_MalzonekInne = value, () => _parent.P_533_MalzonekInne_Validate()), new EnumWrapper<EdytorPITD>(() => _parent.P_534_PitDw, value => _parent.P_534_PitDw = value), new StringWrapper(() => _parent.P_535_DaneMalzonka, value => _parent.P_535_DaneMalzonka = value, () => _parent.P_535_DaneMalzonka_Validate()).SetMaxLength(PIT_36._field_p_535_DaneMalzonka.MaxLength), new NullableDecimalWrapper(() => _parent.P_535_KwotaB1malzonka, value => _parent.P_535_KwotaB1malzonka = value, () => _parent._p_535_KwotaB1malzonka_user, value => _parent._p_535_KwotaB1malzonka_user = value, () => _parent.P_535_KwotaB1malzonka_Validate()), new NullableDecimalWrapper(() => _parent.P_535_KwotaB3malzonka, value => _parent.P_535_KwotaB3malzonka = value, () => _parent._p_535_KwotaB3malzonka_user, value => _parent._p_535_KwotaB3malzonka_user = value, () => _parent.P_535_KwotaB3malzonka_Validate()), new NullableDecimalWrapper(() => _parent.P_535_KwotaC2malzonka, value => _parent.P_535_KwotaC2malzonka = value, () => _parent._p_535_KwotaC2malzonka_user, value => _parent._p_535_KwotaC2malzonka_user = value, () => _parent.P_535_KwotaC2malzonka_Validate()), new NullableDecimalWrapper(() => _parent.P_535_KwotaB1malzonka, value => _parent.P_535_KwotaB1malzonka = value, () => _parent._p_535_KwotaB1malzonka_user, value => _parent._p_535_KwotaB1malzonka_user = value, () => _parent.P_535_KwotaB1malzonka_Validate()), new NullableDecimalWrapper(() => _parent.P_535_KwotaB3malzonka, value => _parent.P_535_KwotaB3malzonka = value, () => _parent._p_535_KwotaB3malzonka_user, value => _parent._p_535_KwotaB3malzonka_user = value, () => _parent.P_535_KwotaB3malzonka_Validate()), new NullableDecimalWrapper(() => _parent.P_535_KwotaC2malzonka, value => _parent.P_535_KwotaC2malzonka = value, () => _parent._p_535_KwotaC2malzonka_user, value => _parent._p_535_KwotaC2malzonka_user = value, () => _parent.P_535_KwotaC2malzonka_Validate()), "36", _parent._form.parent.wizard),
 			_ => throw new FieldNotFoundException(field, this),
 		};
 

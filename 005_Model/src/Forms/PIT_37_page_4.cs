@@ -80,17 +80,17 @@ namespace Model.Forms
         {
             return field switch
             {
-                PIT_37._field_p_141       => _parent._p_141_user,
-                PIT_37._field_p_142       => _parent._p_142_user,
-                PIT_37._field_p_143       => _parent._p_143_user,
-                PIT_37._field_p_144       => _parent._p_144_user,
-                PIT_37._field_p_145       => _parent._p_145_user,
-                PIT_37._field_p_146       => _parent._p_146_user,
-                PIT_37._field_p_147       => _parent._p_147_user,
-                PIT_37._field_p_148       => _parent._p_148_user,
-                PIT_37._field_p_149       => _parent._p_149_user,
-                PIT_37._field_p_150       => _parent._p_150_user,
-                PIT_37._field_p_156       => _parent._p_156_user,
+                "141"       => _parent._p_141_user,
+                "142"       => _parent._p_142_user,
+                "143"       => _parent._p_143_user,
+                "144"       => _parent._p_144_user,
+                "145"       => _parent._p_145_user,
+                "146"       => _parent._p_146_user,
+                "147"       => _parent._p_147_user,
+                "148"       => _parent._p_148_user,
+                "149"       => _parent._p_149_user,
+                "150"       => _parent._p_150_user,
+                "156"       => _parent._p_156_user,
                 _ => throw new FieldNotFoundException(field, this)
             };
         }
@@ -111,19 +111,19 @@ namespace Model.Forms
                 // exactly as entered. Money keeps grosze, while MoneyRound (P_144 to P_150) is the
                 // rounded-to-whole-złoty type. Parse and display must use the same FieldType, or
                 // the value shown will differ from the value saved.
-                case PIT_37._field_p_141: _parent.P_141 = new NullableDecimal(FieldType.Currency, value); _parent._p_141_user = value; break;
-                case PIT_37._field_p_142: _parent.P_142 = new NullableDecimal(FieldType.Currency, value); _parent._p_142_user = value; break;
-                case PIT_37._field_p_143: _parent.P_143 = new NullableDecimal(FieldType.Currency, value); _parent._p_143_user = value; break;
-                case PIT_37._field_p_144: _parent.P_144 = new NullableDecimal(FieldType.Integer, value); _parent._p_144_user = value; break;
-                case PIT_37._field_p_145: _parent.P_145 = new NullableDecimal(FieldType.Integer, value); _parent._p_145_user = value; break;
-                case PIT_37._field_p_146: _parent.P_146 = new NullableDecimal(FieldType.Integer, value); _parent._p_146_user = value; break;
-                case PIT_37._field_p_147: _parent.P_147 = new NullableDecimal(FieldType.Integer, value); _parent._p_147_user = value; break;
-                case PIT_37._field_p_148: _parent.P_148 = new NullableDecimal(FieldType.Integer, value); _parent._p_148_user = value; break;
-                case PIT_37._field_p_149: _parent.P_149 = new NullableDecimal(FieldType.Integer, value); _parent._p_149_user = value; break;
-                case PIT_37._field_p_150: _parent.P_150 = new NullableDecimal(FieldType.Integer, value); _parent._p_150_user = value; break;
+                case "141": _parent.P_141 = new NullableDecimal(FieldType.Currency, value); _parent._p_141_user = value; break;
+                case "142": _parent.P_142 = new NullableDecimal(FieldType.Currency, value); _parent._p_142_user = value; break;
+                case "143": _parent.P_143 = new NullableDecimal(FieldType.Currency, value); _parent._p_143_user = value; break;
+                case "144": _parent.P_144 = new NullableDecimal(FieldType.Integer, value); _parent._p_144_user = value; break;
+                case "145": _parent.P_145 = new NullableDecimal(FieldType.Integer, value); _parent._p_145_user = value; break;
+                case "146": _parent.P_146 = new NullableDecimal(FieldType.Integer, value); _parent._p_146_user = value; break;
+                case "147": _parent.P_147 = new NullableDecimal(FieldType.Integer, value); _parent._p_147_user = value; break;
+                case "148": _parent.P_148 = new NullableDecimal(FieldType.Integer, value); _parent._p_148_user = value; break;
+                case "149": _parent.P_149 = new NullableDecimal(FieldType.Integer, value); _parent._p_149_user = value; break;
+                case "150": _parent.P_150 = new NullableDecimal(FieldType.Integer, value); _parent._p_150_user = value; break;
                 // P_156 is the only editable field below P_150. It uses Money, not MoneyRound,
                 // matching how it is formatted in GetPage.
-                case PIT_37._field_p_156: _parent.P_156 = new NullableDecimal(FieldType.Currency, value); _parent._p_156_user = value; break;
+                case "156": _parent.P_156 = new NullableDecimal(FieldType.Currency, value); _parent._p_156_user = value; break;
                 default: throw new FieldNotFoundException(field, this);
             }
             // The form cache is cleared after the new value is stored and before the field list
@@ -176,7 +176,7 @@ namespace Model.Forms
             // wizard and this page write through to the same properties on the parent return.
             ISubWizard subWizardClass = field switch
             {
-                PIT_37._field_p_144 or PIT_37._field_p_145 => new Wizard_SubWizardPITUZSkladki(
+                "144" or "145" => new Wizard_SubWizardPITUZSkladki(
                                                                                               new NullableDecimalWrapper(() => _parent.P_126_zPIT11,                            value => _parent.P_126_zPIT11 = value,                            () => _parent._p_126_zPIT11_user,                            value => _parent._p_126_zPIT11_user = value,                            " (PIT-11 poz. 95)",      () => _parent.P_126_zPIT11_Validate(),                            PIT_37._field_p_126_zPIT11.Help               ),
                                                                                               new NullableDecimalWrapper(() => _parent.P_126_zPIT11_26E,                        value => _parent.P_126_zPIT11_26E = value,                        () => _parent._p_126_zPIT11_26E_user,                        value => _parent._p_126_zPIT11_26E_user = value,                        " (PIT-11 poz. 96)",      () => _parent.P_126_zPIT11_26E_Validate(),                        PIT_37._field_p_126_zPIT11_26E.Help           ),
                                                                                               new NullableDecimalWrapper(() => _parent.P_126_zPIT11_nieodliczane,               value => _parent.P_126_zPIT11_nieodliczane = value,               () => _parent._p_126_zPIT11_nieodliczane_user,               value => _parent._p_126_zPIT11_nieodliczane_user = value,               " (PIT-11 poz. 97)",      () => _parent.P_126_zPIT11_nieodliczane_Validate(),               PIT_37._field_p_126_zPIT11_nieodliczane.Help  ),
@@ -203,15 +203,15 @@ namespace Model.Forms
                                                                                               false,
                                                                                               _parent._form.parent.wizard
                                                                                               ),
-                PIT_37._field_p_154                      => new OppSubWizard(_parent, _parent._form.parent.wizard),
-                PIT_37._field_p_151 or PIT_37._field_p_152 or PIT_37._field_p_153 => new OppSubWizard(_parent, _parent._form.parent.wizard),
-                PIT_37._field_p_155 or PIT_37._field_p_157 or PIT_37._field_p_158 => new AttachmentSubWizard(_parent, 
+                "154"                      => new OppSubWizard(_parent, _parent._form.parent.wizard),
+                "151" or "152" or "153" => new OppSubWizard(_parent, _parent._form.parent.wizard),
+                "155" or "157" or "158" => new AttachmentSubWizard(_parent, 
                                                                                                              new NullableDecimalWrapperRead(() => _parent.P_155), 
                                                                                                              new NullableDecimalWrapperRead(() => _parent.P_158),
                                                                                                              new NullableDecimalWrapperRead(() => _parent.P_157),
                                                                                                              _parent._form.parent.wizard
                                                                                                              ),
-                PIT_37._field_p_161 or PIT_37._field_p_159_1 or PIT_37._field_p_160_1 or PIT_37._field_p_159_2 or PIT_37._field_p_160_2 or PIT_37._field_p_160_3
+                "161" or "159_1" or "160_1" or "159_2" or "160_2" or "160_3"
                                                                           => new Wizard_SubWizardEdytorPITD(
                                                                                                             new BoolWrapper  (() => _parent.P_159_MelsarelInne,     value => _parent.P_159_MelsarelInne = value,     () => _parent.P_159_MelsarelInne_Validate()),
                                                                                                             new BoolWrapper  (() => _parent.P_159_MalzonekInne,     value => _parent.P_159_MalzonekInne = value,     () => _parent.P_159_MalzonekInne_Validate()),
@@ -225,7 +225,7 @@ namespace Model.Forms
                                                                                                             new NullableDecimalWrapper(() => _parent.P_161_KwotaC2malzonka,         value => _parent.P_161_KwotaC2malzonka = value,        () => _parent._p_161_KwotaC2malzonka_user,   value => _parent._p_161_KwotaC2malzonka_user = value,   () => _parent.P_161_KwotaC2malzonka_Validate()),
                                                                                                             "37",   // Stały symbol formularza PIT, którego dotyczy wybór korekty
                                                                                                             _parent._form.parent.wizard),
-                PIT_37._field_p_164 or PIT_37._field_p_163 or PIT_37._field_p_162_1 or PIT_37._field_p_165_1 or PIT_37._field_p_162_2 or PIT_37._field_p_165_2
+                "164" or "163" or "162_1" or "165_1" or "162_2" or "165_2"
                                                                           => new Wizard_SubWizardKontoBankowe(
                                                                                                             new BoolWrapper(() => _parent.P_162_melsarel,           value => _parent.P_162_melsarel = value),
                                                                                                             new BoolWrapper(() => _parent.P_162_malzonek,           value => _parent.P_162_malzonek = value),

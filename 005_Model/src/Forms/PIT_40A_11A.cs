@@ -160,34 +160,34 @@ public class PIT_40A_11A_page_1 : APage
             // This returns the text the user typed, not the formatted value from GetPage. Fields
             // the user cannot edit, such as P_37 and P_57, have no case here and throw
             // FieldNotFoundException, just like unknown names.
-            case PIT_40A_11A._field_p_4: return _parent._p_4.ToString(FieldType.Date_dd_mm_yyyy);
-            case PIT_40A_11A._field_p_8: return _parent._p_8;
-            case PIT_40A_11A._field_p_36: return _parent._p_36_user;
-            case PIT_40A_11A._field_p_37_Zaliczka: return _parent._p_37_Zaliczka_user;
-            case PIT_40A_11A._field_p_38: return _parent._p_38_user;
-            case PIT_40A_11A._field_p_39: return _parent._p_39_user;
-            case PIT_40A_11A._field_p_40: return _parent._p_40_user;
-            case PIT_40A_11A._field_p_41: return _parent._p_41_user;
-            case PIT_40A_11A._field_p_42: return _parent._p_42_user;
-            case PIT_40A_11A._field_p_43: return _parent._p_43_user;
-            case PIT_40A_11A._field_p_44: return _parent._p_44_user;
-            case PIT_40A_11A._field_p_45: return _parent._p_45_user;
-            case PIT_40A_11A._field_p_46: return _parent._p_46_user;
-            case PIT_40A_11A._field_p_47: return _parent._p_47_user;
-            case PIT_40A_11A._field_p_48: return _parent._p_48_user;
-            case PIT_40A_11A._field_p_49: return _parent._p_49_user;
-            case PIT_40A_11A._field_p_50: return _parent._p_50_user;
-            case PIT_40A_11A._field_p_51: return _parent._p_51_user;
-            case PIT_40A_11A._field_p_52: return _parent._p_52_user;
-            case PIT_40A_11A._field_p_53: return _parent._p_53_user;
-            case PIT_40A_11A._field_p_54: return _parent._p_54_user;
-            case PIT_40A_11A._field_p_55: return _parent._p_55_user;
-            case PIT_40A_11A._field_p_56: return _parent._p_56_user;
-            case PIT_40A_11A._field_p_57_Zaliczka: return _parent._p_57_Zaliczka_user;
+            case "4": return _parent._p_4.ToString(FieldType.Date_dd_mm_yyyy);
+            case "8": return _parent._p_8;
+            case "36": return _parent._p_36_user;
+            case "37_Zaliczka": return _parent._p_37_Zaliczka_user;
+            case "38": return _parent._p_38_user;
+            case "39": return _parent._p_39_user;
+            case "40": return _parent._p_40_user;
+            case "41": return _parent._p_41_user;
+            case "42": return _parent._p_42_user;
+            case "43": return _parent._p_43_user;
+            case "44": return _parent._p_44_user;
+            case "45": return _parent._p_45_user;
+            case "46": return _parent._p_46_user;
+            case "47": return _parent._p_47_user;
+            case "48": return _parent._p_48_user;
+            case "49": return _parent._p_49_user;
+            case "50": return _parent._p_50_user;
+            case "51": return _parent._p_51_user;
+            case "52": return _parent._p_52_user;
+            case "53": return _parent._p_53_user;
+            case "54": return _parent._p_54_user;
+            case "55": return _parent._p_55_user;
+            case "56": return _parent._p_56_user;
+            case "57_Zaliczka": return _parent._p_57_Zaliczka_user;
             // The two radio buttons share one enum value. Each button reports "true" only when the
             // enum holds its own member, so at most one of them is ever checked.
-            case PIT_40A_11A._field_p_RodzajPit_PIT11A: return _parent._p_RodzajPit==PIT_40A_11A.P_RodzajPit_radio.PIT11A?"true":"false";
-            case PIT_40A_11A._field_p_RodzajPit_PIT40A: return _parent._p_RodzajPit==PIT_40A_11A.P_RodzajPit_radio.PIT40A?"true":"false";
+            case "RodzajPit:PIT11A": return _parent._p_RodzajPit==PIT_40A_11A.P_RodzajPit_radio.PIT11A?"true":"false";
+            case "RodzajPit:PIT40A": return _parent._p_RodzajPit==PIT_40A_11A.P_RodzajPit_radio.PIT40A?"true":"false";
             default:
                 throw new FieldNotFoundException(field, this);
         }
@@ -202,8 +202,8 @@ public class PIT_40A_11A_page_1 : APage
         value = value.ToUpper(CultureInfo.GetCultureInfo("pl-PL")).Trim();
         switch (field)
         {
-            case PIT_40A_11A._field_p_1: _parent.P_1 = value; break;
-            case PIT_40A_11A._field_p_2: _parent.P_2 = value; break;
+            case "1": _parent.P_1 = value; break;
+            case "2": _parent.P_2 = value; break;
             // For amount fields the parsed value and the raw typed text are both kept.
             // GetUserValue hands the raw text back, so input that does not parse can still be
             // shown to the user as it was typed.
@@ -214,138 +214,138 @@ public class PIT_40A_11A_page_1 : APage
             // This field is parsed as FieldType.Date_dd_mm_yyyy. Field P_26 below uses DateNoTodayHack
             // instead, so the two dates are not handled the same way. Swapping the types changes
             // how the input is read.
-            case PIT_40A_11A._field_p_4: _parent.P_4 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy); break;
+            case "4": _parent.P_4 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy); break;
             case PIT_40A_11A._field_p_5: _parent.P_5 = value; break;
-            case PIT_40A_11A._field_p_6: _parent.P_6 = value; break;
-            case PIT_40A_11A._field_p_7: _parent.P_7 = value; break;
-            case PIT_40A_11A._field_p_8: _parent.P_8 = value; break;
-            case PIT_40A_11A._field_p_9: _parent.P_9 = value; break;
-            case PIT_40A_11A._field_p_10: _parent.P_10 = value; break;
-            case PIT_40A_11A._field_p_11: _parent.P_11 = value; break;
-            case PIT_40A_11A._field_p_12: _parent.P_12 = value; break;
-            case PIT_40A_11A._field_p_13: _parent.P_13 = value; break;
-            case PIT_40A_11A._field_p_14: _parent.P_14 = value; break;
-            case PIT_40A_11A._field_p_15: _parent.P_15 = value; break;
-            case PIT_40A_11A._field_p_16: _parent.P_16 = value; break;
-            case PIT_40A_11A._field_p_17: _parent.P_17 = value; break;
-            case PIT_40A_11A._field_p_18: _parent.P_18 = value; break;
-            case PIT_40A_11A._field_p_19: _parent.P_19 = value; break;
-            case PIT_40A_11A._field_p_20: _parent.P_20 = value; break;
-            case PIT_40A_11A._field_p_21: _parent.P_21 = value; break;
-            case PIT_40A_11A._field_p_22: _parent.P_22 = value; break;
-            case PIT_40A_11A._field_p_23: _parent.P_23 = value; break;
-            case PIT_40A_11A._field_p_24: _parent.P_24 = value; break;
-            case PIT_40A_11A._field_p_25: _parent.P_25 = value; break;
+            case "6": _parent.P_6 = value; break;
+            case "7": _parent.P_7 = value; break;
+            case "8": _parent.P_8 = value; break;
+            case "9": _parent.P_9 = value; break;
+            case "10": _parent.P_10 = value; break;
+            case "11": _parent.P_11 = value; break;
+            case "12": _parent.P_12 = value; break;
+            case "13": _parent.P_13 = value; break;
+            case "14": _parent.P_14 = value; break;
+            case "15": _parent.P_15 = value; break;
+            case "16": _parent.P_16 = value; break;
+            case "17": _parent.P_17 = value; break;
+            case "18": _parent.P_18 = value; break;
+            case "19": _parent.P_19 = value; break;
+            case "20": _parent.P_20 = value; break;
+            case "21": _parent.P_21 = value; break;
+            case "22": _parent.P_22 = value; break;
+            case "23": _parent.P_23 = value; break;
+            case "24": _parent.P_24 = value; break;
+            case "25": _parent.P_25 = value; break;
             // The type here is DateNoTodayHack rather than the Date type used for P_4. The two are
             // not interchangeable, so keep this type when the field is edited.
-            case PIT_40A_11A._field_p_26: _parent.P_26 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy); break;
-            case PIT_40A_11A._field_p_27: _parent.P_27 = value; break;
-            case PIT_40A_11A._field_p_28: _parent.P_28 = value; break;
-            case PIT_40A_11A._field_p_29: _parent.P_29 = value; break;
-            case PIT_40A_11A._field_p_30: _parent.P_30 = value; break;
-            case PIT_40A_11A._field_p_31: _parent.P_31 = value; break;
-            case PIT_40A_11A._field_p_32: _parent.P_32 = value; break;
-            case PIT_40A_11A._field_p_33: _parent.P_33 = value; break;
-            case PIT_40A_11A._field_p_34: _parent.P_34 = value; break;
-            case PIT_40A_11A._field_p_35: _parent.P_35 = value; break;
+            case "26": _parent.P_26 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy); break;
+            case "27": _parent.P_27 = value; break;
+            case "28": _parent.P_28 = value; break;
+            case "29": _parent.P_29 = value; break;
+            case "30": _parent.P_30 = value; break;
+            case "31": _parent.P_31 = value; break;
+            case "32": _parent.P_32 = value; break;
+            case "33": _parent.P_33 = value; break;
+            case "34": _parent.P_34 = value; break;
+            case "35": _parent.P_35 = value; break;
             // This amount is parsed as Money, while some fields beside it use MoneyWZlotowkach.
             // The type chosen here must match the one used for the same field in GetPage and in
             // the update list, or the value is shown in a different format from the one it was
             // stored in.
-            case PIT_40A_11A._field_p_36: 
+            case "36": 
                 _parent.P_36 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_36_user = value;
                 break;
-            case PIT_40A_11A._field_p_37_Zaliczka: 
+            case "37_Zaliczka": 
                 _parent.P_37_Zaliczka = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_37_Zaliczka_user = value;
                 break;
-            case PIT_40A_11A._field_p_38: 
+            case "38": 
                 _parent.P_38 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_38_user = value;
                 break;
-            case PIT_40A_11A._field_p_39: 
+            case "39": 
                 _parent.P_39 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_39_user = value;
                 break;
-            case PIT_40A_11A._field_p_40: 
+            case "40": 
                 _parent.P_40 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_40_user = value;
                 break;
-            case PIT_40A_11A._field_p_41: 
+            case "41": 
                 _parent.P_41 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_41_user = value;
                 break;
-            case PIT_40A_11A._field_p_42: 
+            case "42": 
                 _parent.P_42 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_42_user = value;
                 break;
-            case PIT_40A_11A._field_p_43: 
+            case "43": 
                 _parent.P_43 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_43_user = value;
                 break;
-            case PIT_40A_11A._field_p_44: 
+            case "44": 
                 _parent.P_44 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_44_user = value;
                 break;
-            case PIT_40A_11A._field_p_45: 
+            case "45": 
                 _parent.P_45 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_45_user = value;
                 break;
-            case PIT_40A_11A._field_p_46: 
+            case "46": 
                 _parent.P_46 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_46_user = value;
                 break;
-            case PIT_40A_11A._field_p_47: 
+            case "47": 
                 _parent.P_47 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_47_user = value;
                 break;
-            case PIT_40A_11A._field_p_48: 
+            case "48": 
                 _parent.P_48 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_48_user = value;
                 break;
-            case PIT_40A_11A._field_p_49: 
+            case "49": 
                 _parent.P_49 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_49_user = value;
                 break;
-            case PIT_40A_11A._field_p_50: 
+            case "50": 
                 _parent.P_50 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_50_user = value;
                 break;
-            case PIT_40A_11A._field_p_51: 
+            case "51": 
                 _parent.P_51 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_51_user = value;
                 break;
-            case PIT_40A_11A._field_p_52: 
+            case "52": 
                 _parent.P_52 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_52_user = value;
                 break;
-            case PIT_40A_11A._field_p_53: 
+            case "53": 
                 _parent.P_53 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_53_user = value;
                 break;
-            case PIT_40A_11A._field_p_54: 
+            case "54": 
                 _parent.P_54 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_54_user = value;
                 break;
-            case PIT_40A_11A._field_p_55: 
+            case "55": 
                 _parent.P_55 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_55_user = value;
                 break;
-            case PIT_40A_11A._field_p_56: 
+            case "56": 
                 _parent.P_56 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_56_user = value;
                 break;
-            case PIT_40A_11A._field_p_57_Zaliczka: 
+            case "57_Zaliczka": 
                 _parent.P_57_Zaliczka = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_57_Zaliczka_user = value;
                 break;
-            case PIT_40A_11A._field_p_58: _parent.P_58 = value; break;
+            case "58": _parent.P_58 = value; break;
             // The value "TRUE" selects PIT11A, and any other value resets the choice to None.
             // Unchecking this button therefore clears the choice even when PIT40A was the one
             // selected. The PIT40A case below follows the same rule.
-            case PIT_40A_11A._field_p_RodzajPit_PIT11A: _parent.P_RodzajPit=value=="TRUE"?PIT_40A_11A.P_RodzajPit_radio.PIT11A:PIT_40A_11A.P_RodzajPit_radio.None; break;
-            case PIT_40A_11A._field_p_RodzajPit_PIT40A: _parent.P_RodzajPit=value=="TRUE"?PIT_40A_11A.P_RodzajPit_radio.PIT40A:PIT_40A_11A.P_RodzajPit_radio.None; break;
+            case "RodzajPit:PIT11A": _parent.P_RodzajPit=value=="TRUE"?PIT_40A_11A.P_RodzajPit_radio.PIT11A:PIT_40A_11A.P_RodzajPit_radio.None; break;
+            case "RodzajPit:PIT40A": _parent.P_RodzajPit=value=="TRUE"?PIT_40A_11A.P_RodzajPit_radio.PIT40A:PIT_40A_11A.P_RodzajPit_radio.None; break;
             default:
                 throw new FieldNotFoundException(field, this);
         }

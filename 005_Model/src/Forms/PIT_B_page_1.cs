@@ -85,67 +85,67 @@ namespace Model.Forms
 		{
 			switch (field)
 			{
-				case PIT_B._field_p_7:
+				case "7":
 					return _parent._p_7_user;
-				case PIT_B._field_p_8:
+				case "8":
 					return _parent._p_8_user;
-				case PIT_B._field_p_9:
+				case "9":
 					return _parent._p_9_user;
-				case PIT_B._field_p_10:
+				case "10":
 					return _parent._p_10_user;
-				case PIT_B._field_p_22:
+				case "22":
 					return _parent._p_22_user;
-				case PIT_B._field_p_23:
+				case "23":
 					return _parent._p_23_user;
-				case PIT_B._field_p_24:
+				case "24":
 					return _parent._p_24_user;
-				case PIT_B._field_p_25:
+				case "25":
 					return _parent._p_25_user;
 				// Fields 11 and 13 of each C block have no separate raw copy. They are stored as
 				// plain strings, so the stored value is already the user's text.
-				case PIT_B._field_p_C_1_11:
+				case "C_1_11":
 					return _parent._p_C_1_11;
-				case PIT_B._field_p_C_1_12:
+				case "C_1_12":
 					return _parent._p_C_1_12_user;
-				case PIT_B._field_p_C_1_13:
+				case "C_1_13":
 					return _parent._p_C_1_13;
-				case PIT_B._field_p_C_1_14:
+				case "C_1_14":
 					return _parent._p_C_1_14_user;
-				case PIT_B._field_p_C_1_15:
+				case "C_1_15":
 					return _parent._p_C_1_15_user;
-				case PIT_B._field_p_C_1_16:
+				case "C_1_16":
 					return _parent._p_C_1_16_user;
-				case PIT_B._field_p_C_1_17:
+				case "C_1_17":
 					return _parent._p_C_1_17_user;
-				case PIT_B._field_p_C_1_18:
+				case "C_1_18":
 					return _parent._p_C_1_18_user;
-				case PIT_B._field_p_C_1_19:
+				case "C_1_19":
 					return _parent._p_C_1_19_user;
-				case PIT_B._field_p_C_1_20:
+				case "C_1_20":
 					return _parent._p_C_1_20_user;
-				case PIT_B._field_p_C_1_21:
+				case "C_1_21":
 					return _parent._p_C_1_21_user;
-				case PIT_B._field_p_C_2_11:
+				case "C_2_11":
 					return _parent._p_C_2_11;
-				case PIT_B._field_p_C_2_12:
+				case "C_2_12":
 					return _parent._p_C_2_12_user;
-				case PIT_B._field_p_C_2_13:
+				case "C_2_13":
 					return _parent._p_C_2_13;
-				case PIT_B._field_p_C_2_14:
+				case "C_2_14":
 					return _parent._p_C_2_14_user;
-				case PIT_B._field_p_C_2_15:
+				case "C_2_15":
 					return _parent._p_C_2_15_user;
-				case PIT_B._field_p_C_2_16:
+				case "C_2_16":
 					return _parent._p_C_2_16_user;
-				case PIT_B._field_p_C_2_17:
+				case "C_2_17":
 					return _parent._p_C_2_17_user;
-				case PIT_B._field_p_C_2_18:
+				case "C_2_18":
 					return _parent._p_C_2_18_user;
-				case PIT_B._field_p_C_2_19:
+				case "C_2_19":
 					return _parent._p_C_2_19_user;
-				case PIT_B._field_p_C_2_20:
+				case "C_2_20":
 					return _parent._p_C_2_20_user;
-				case PIT_B._field_p_C_2_21:
+				case "C_2_21":
 					return _parent._p_C_2_21_user;
 				default:
 					throw new FieldNotFoundException(field, this);
@@ -166,126 +166,126 @@ namespace Model.Forms
 
 			switch (field)
 			{
-				case PIT_B._field_p_7:
+				case "7":
 					// The parsed value is assigned first and the raw text is kept next to it. A
 					// value that fails to parse still leaves the user's text available through
 					// GetUserValue.
 					_parent.P_7 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_7_user = value;
 					break;
-				case PIT_B._field_p_8:
+				case "8":
 					_parent.P_8 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_8_user = value;
 					break;
-				case PIT_B._field_p_9:
+				case "9":
 					_parent.P_9 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_9_user = value;
 					break;
-				case PIT_B._field_p_10:
+				case "10":
 					_parent.P_10 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_10_user = value;
 					break;
-				case PIT_B._field_p_22:
+				case "22":
 					_parent.P_22 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_22_user = value;
 					break;
-				case PIT_B._field_p_23:
+				case "23":
 					_parent.P_23 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_23_user = value;
 					break;
-				case PIT_B._field_p_24:
+				case "24":
 					_parent.P_24 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_24_user = value;
 					break;
-				case PIT_B._field_p_25:
+				case "25":
 					_parent.P_25 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_25_user = value;
 					break;
 				// Plain-text field. The normalized string is stored directly, with no parsing and
 				// no separate raw copy.
-				case PIT_B._field_p_C_1_11:
+				case "C_1_11":
 					_parent.P_C_1_11 = value;
 					break;
-				case PIT_B._field_p_C_1_12:
+				case "C_1_12":
 					// Field 12 of each C block is a share and is parsed as Procent, unlike the
 					// Kwota amounts around it.
 					_parent.P_C_1_12 = new NullableDecimal(FieldType.Percent, value);
 					_parent._p_C_1_12_user = value;
 					break;
-				case PIT_B._field_p_C_1_13:
+				case "C_1_13":
 					_parent.P_C_1_13 = value;
 					break;
-				case PIT_B._field_p_C_1_14:
+				case "C_1_14":
 					_parent.P_C_1_14 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_14_user = value;
 					break;
-				case PIT_B._field_p_C_1_15:
+				case "C_1_15":
 					_parent.P_C_1_15 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_15_user = value;
 					break;
-				case PIT_B._field_p_C_1_16:
+				case "C_1_16":
 					_parent.P_C_1_16 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_16_user = value;
 					break;
-				case PIT_B._field_p_C_1_17:
+				case "C_1_17":
 					_parent.P_C_1_17 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_17_user = value;
 					break;
-				case PIT_B._field_p_C_1_18:
+				case "C_1_18":
 					_parent.P_C_1_18 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_18_user = value;
 					break;
-				case PIT_B._field_p_C_1_19:
+				case "C_1_19":
 					_parent.P_C_1_19 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_19_user = value;
 					break;
-				case PIT_B._field_p_C_1_20:
+				case "C_1_20":
 					_parent.P_C_1_20 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_20_user = value;
 					break;
-				case PIT_B._field_p_C_1_21:
+				case "C_1_21":
 					_parent.P_C_1_21 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_1_21_user = value;
 					break;
-				case PIT_B._field_p_C_2_11:
+				case "C_2_11":
 					_parent.P_C_2_11 = value;
 					break;
-				case PIT_B._field_p_C_2_12:
+				case "C_2_12":
 					_parent.P_C_2_12 = new NullableDecimal(FieldType.Percent, value);
 					_parent._p_C_2_12_user = value;
 					break;
-				case PIT_B._field_p_C_2_13:
+				case "C_2_13":
 					_parent.P_C_2_13 = value;
 					break;
-				case PIT_B._field_p_C_2_14:
+				case "C_2_14":
 					_parent.P_C_2_14 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_14_user = value;
 					break;
-				case PIT_B._field_p_C_2_15:
+				case "C_2_15":
 					_parent.P_C_2_15 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_15_user = value;
 					break;
-				case PIT_B._field_p_C_2_16:
+				case "C_2_16":
 					_parent.P_C_2_16 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_16_user = value;
 					break;
-				case PIT_B._field_p_C_2_17:
+				case "C_2_17":
 					_parent.P_C_2_17 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_17_user = value;
 					break;
-				case PIT_B._field_p_C_2_18:
+				case "C_2_18":
 					_parent.P_C_2_18 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_18_user = value;
 					break;
-				case PIT_B._field_p_C_2_19:
+				case "C_2_19":
 					_parent.P_C_2_19 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_19_user = value;
 					break;
-				case PIT_B._field_p_C_2_20:
+				case "C_2_20":
 					_parent.P_C_2_20 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_20_user = value;
 					break;
-				case PIT_B._field_p_C_2_21:
+				case "C_2_21":
 					_parent.P_C_2_21 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_C_2_21_user = value;
 					break;
@@ -353,16 +353,16 @@ namespace Model.Forms
 			Common.Wizards.ISubWizard wizard;
 			switch (field)
 			{
-				case PIT_B._field_p_1:
-				case PIT_B._field_p_4:
-				case PIT_B._field_p_5:
-				case PIT_B._field_p_6:
+				case "1":
+				case "4":
+				case "5":
+				case "6":
 					wizard = new Wizard_SubWizardDaneOsoboweZalacznik(_parent._form.parent.wizard);
 					break;
-				case PIT_B._field_p_2:
+				case "2":
 					wizard = new Wizard_SubWizardRokRozliczenia(_parent._form.parent.wizard);
 					break;
-				case PIT_B._field_p_7:
+				case "7":
 					// The credit wizard gets getter and setter wrappers instead of copies. Its
 					// edits therefore go straight into P_7, its raw text and the credit flag on
 					// the parent. The PIT-Z and PIT-36L flags are passed as read-only, so the

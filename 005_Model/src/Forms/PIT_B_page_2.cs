@@ -55,33 +55,33 @@ namespace Model.Forms
 		{
 			switch (field)
 			{
-				case PIT_B._field_p_26:
+				case "26":
 					return _parent._p_26_user;
-				case PIT_B._field_p_27:
+				case "27":
 					return _parent._p_27_user;
-				case PIT_B._field_p_28:
+				case "28":
 					return _parent._p_28_user;
-				case PIT_B._field_p_29:
+				case "29":
 					return _parent._p_29_user;
-				case PIT_B._field_p_30:
+				case "30":
 					return _parent._p_30_user;
-				case PIT_B._field_p_31:
+				case "31":
 					return _parent._p_31_user;
-				case PIT_B._field_p_32:
+				case "32":
 					return _parent._p_32_user;
-				case PIT_B._field_p_33:
+				case "33":
 					return _parent._p_33_user;
-				case PIT_B._field_p_34:
+				case "34":
 					return _parent._p_34_user;
-				case PIT_B._field_p_35:
+				case "35":
 					return _parent._p_35_user;
-				case PIT_B._field_p_36:
+				case "36":
 					return _parent._p_36_user;
-				case PIT_B._field_p_37:
+				case "37":
 					return _parent._p_37_user;
-				case PIT_B._field_p_38:
+				case "38":
 					return _parent._p_38_user;
-				case PIT_B._field_p_39:
+				case "39":
 					return _parent._p_39;
 				default:
 					throw new FieldNotFoundException(field, this);
@@ -98,59 +98,59 @@ namespace Model.Forms
 
 			switch (field)
 			{
-				case PIT_B._field_p_26:
+				case "26":
 					_parent.P_26 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_26_user = value;
 					break;
-				case PIT_B._field_p_27:
+				case "27":
 					_parent.P_27 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_27_user = value;
 					break;
-				case PIT_B._field_p_28:
+				case "28":
 					_parent.P_28 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_28_user = value;
 					break;
-				case PIT_B._field_p_29:
+				case "29":
 					_parent.P_29 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_29_user = value;
 					break;
-				case PIT_B._field_p_30:
+				case "30":
 					_parent.P_30 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_30_user = value;
 					break;
-				case PIT_B._field_p_31:
+				case "31":
 					_parent.P_31 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_31_user = value;
 					break;
-				case PIT_B._field_p_32:
+				case "32":
 					_parent.P_32 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_32_user = value;
 					break;
-				case PIT_B._field_p_33:
+				case "33":
 					_parent.P_33 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_33_user = value;
 					break;
-				case PIT_B._field_p_34:
+				case "34":
 					_parent.P_34 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_34_user = value;
 					break;
-				case PIT_B._field_p_35:
+				case "35":
 					_parent.P_35 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_35_user = value;
 					break;
-				case PIT_B._field_p_36:
+				case "36":
 					_parent.P_36 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_36_user = value;
 					break;
-				case PIT_B._field_p_37:
+				case "37":
 					_parent.P_37 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_37_user = value;
 					break;
-				case PIT_B._field_p_38:
+				case "38":
 					_parent.P_38 = new NullableDecimal(FieldType.Currency, value);
 					_parent._p_38_user = value;
 					break;
-				case PIT_B._field_p_39:
+				case "39":
 					_parent.P_39 = value;
 					break;
 				default:

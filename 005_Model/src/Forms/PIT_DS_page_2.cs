@@ -79,46 +79,46 @@ public class PIT_DS_page_2 : APage
     /// </summary>
     public override string GetUserValue(string field) => field switch
     {
-        PIT_DS._field_p_25 => _parent._p_25_user,
-        PIT_DS._field_p_26 => _parent._p_26_user,
-        PIT_DS._field_p_27 => _parent._p_27_user,
-        PIT_DS._field_p_28 => _parent._p_28_user,
+        "25" => _parent._p_25_user,
+        "26" => _parent._p_26_user,
+        "27" => _parent._p_27_user,
+        "28" => _parent._p_28_user,
 
-        PIT_DS._field_p_C_1_14 => _parent._p_C_1_14,
-        PIT_DS._field_p_C_1_15 => _parent._p_C_1_15,
-        PIT_DS._field_p_C_1_16 => _parent._p_C_1_16,
-        PIT_DS._field_p_C_1_17 => _parent._p_C_1_17_user,
-        PIT_DS._field_p_C_1_18 => _parent._p_C_1_18_user,
-        PIT_DS._field_p_C_1_19 => _parent._p_C_1_19_user,
-        PIT_DS._field_p_C_1_20 => _parent._p_C_1_20_user,
-        PIT_DS._field_p_C_1_21 => _parent._p_C_1_21_user,
-        PIT_DS._field_p_C_1_22 => _parent._p_C_1_22_user,
-        PIT_DS._field_p_C_1_23 => _parent._p_C_1_23_user,
-        PIT_DS._field_p_C_1_24 => _parent._p_C_1_24_user,
+        "C_1_14" => _parent._p_C_1_14,
+        "C_1_15" => _parent._p_C_1_15,
+        "C_1_16" => _parent._p_C_1_16,
+        "C_1_17" => _parent._p_C_1_17_user,
+        "C_1_18" => _parent._p_C_1_18_user,
+        "C_1_19" => _parent._p_C_1_19_user,
+        "C_1_20" => _parent._p_C_1_20_user,
+        "C_1_21" => _parent._p_C_1_21_user,
+        "C_1_22" => _parent._p_C_1_22_user,
+        "C_1_23" => _parent._p_C_1_23_user,
+        "C_1_24" => _parent._p_C_1_24_user,
 
-        PIT_DS._field_p_C_2_14 => _parent._p_C_2_14,
-        PIT_DS._field_p_C_2_15 => _parent._p_C_2_15,
-        PIT_DS._field_p_C_2_16 => _parent._p_C_2_16,
-        PIT_DS._field_p_C_2_17 => _parent._p_C_2_17_user,
-        PIT_DS._field_p_C_2_18 => _parent._p_C_2_18_user,
-        PIT_DS._field_p_C_2_19 => _parent._p_C_2_19_user,
-        PIT_DS._field_p_C_2_20 => _parent._p_C_2_20_user,
-        PIT_DS._field_p_C_2_21 => _parent._p_C_2_21_user,
-        PIT_DS._field_p_C_2_22 => _parent._p_C_2_22_user,
-        PIT_DS._field_p_C_2_23 => _parent._p_C_2_23_user,
-        PIT_DS._field_p_C_2_24 => _parent._p_C_2_24_user,
+        "C_2_14" => _parent._p_C_2_14,
+        "C_2_15" => _parent._p_C_2_15,
+        "C_2_16" => _parent._p_C_2_16,
+        "C_2_17" => _parent._p_C_2_17_user,
+        "C_2_18" => _parent._p_C_2_18_user,
+        "C_2_19" => _parent._p_C_2_19_user,
+        "C_2_20" => _parent._p_C_2_20_user,
+        "C_2_21" => _parent._p_C_2_21_user,
+        "C_2_22" => _parent._p_C_2_22_user,
+        "C_2_23" => _parent._p_C_2_23_user,
+        "C_2_24" => _parent._p_C_2_24_user,
 
-        PIT_DS._field_p_C_3_14 => _parent._p_C_3_14,
-        PIT_DS._field_p_C_3_15 => _parent._p_C_3_15,
-        PIT_DS._field_p_C_3_16 => _parent._p_C_3_16,
-        PIT_DS._field_p_C_3_17 => _parent._p_C_3_17_user,
-        PIT_DS._field_p_C_3_18 => _parent._p_C_3_18_user,
-        PIT_DS._field_p_C_3_19 => _parent._p_C_3_19_user,
-        PIT_DS._field_p_C_3_20 => _parent._p_C_3_20_user,
-        PIT_DS._field_p_C_3_21 => _parent._p_C_3_21_user,
-        PIT_DS._field_p_C_3_22 => _parent._p_C_3_22_user,
-        PIT_DS._field_p_C_3_23 => _parent._p_C_3_23_user,
-        PIT_DS._field_p_C_3_24 => _parent._p_C_3_24_user,
+        "C_3_14" => _parent._p_C_3_14,
+        "C_3_15" => _parent._p_C_3_15,
+        "C_3_16" => _parent._p_C_3_16,
+        "C_3_17" => _parent._p_C_3_17_user,
+        "C_3_18" => _parent._p_C_3_18_user,
+        "C_3_19" => _parent._p_C_3_19_user,
+        "C_3_20" => _parent._p_C_3_20_user,
+        "C_3_21" => _parent._p_C_3_21_user,
+        "C_3_22" => _parent._p_C_3_22_user,
+        "C_3_23" => _parent._p_C_3_23_user,
+        "C_3_24" => _parent._p_C_3_24_user,
 
         _ => throw new FieldNotFoundException(field, this),
     };
@@ -139,149 +139,149 @@ public class PIT_DS_page_2 : APage
             // For numeric fields the parsed value and the raw typed text are both kept, in this
             // order. If only the parsed value were stored, GetUserValue would lose what the user
             // typed whenever parsing fails.
-            case PIT_DS._field_p_25:
+            case "25":
                 _parent.P_25 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_25_user = value;
                 break;
-            case PIT_DS._field_p_26:
+            case "26":
                 _parent.P_26 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_26_user = value;
                 break;
-            case PIT_DS._field_p_27:
+            case "27":
                 _parent.P_27 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_27_user = value;
                 break;
-            case PIT_DS._field_p_28:
+            case "28":
                 _parent.P_28 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_28_user = value;
                 break;
 
             // Text fields have no parsed form, so the normalised string is the only copy.
-            case PIT_DS._field_p_C_1_14:
+            case "C_1_14":
                 _parent.P_C_1_14 = value;
                 break;
-            case PIT_DS._field_p_C_1_15:
+            case "C_1_15":
                 _parent.P_C_1_15 = value;
                 break;
-            case PIT_DS._field_p_C_1_16:
+            case "C_1_16":
                 _parent.P_C_1_16 = value;
                 break;
             // Row 17 of each group is parsed as a year and row 18 as a percent. The other numeric
             // rows are parsed as amounts, and the same FieldType has to be used again when
             // formatting in GetPage and in the returned list.
-            case PIT_DS._field_p_C_1_17:
+            case "C_1_17":
                 _parent.P_C_1_17 = new NullableDecimal(FieldType.Date_yyyy, value);
                 _parent._p_C_1_17_user = value;
                 break;
-            case PIT_DS._field_p_C_1_18:
+            case "C_1_18":
                 _parent.P_C_1_18 = new NullableDecimal(FieldType.Percent, value);
                 _parent._p_C_1_18_user = value;
                 break;
-            case PIT_DS._field_p_C_1_19:
+            case "C_1_19":
                 _parent.P_C_1_19 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_1_19_user = value;
                 break;
-            case PIT_DS._field_p_C_1_20:
+            case "C_1_20":
                 _parent.P_C_1_20 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_1_20_user = value;
                 break;
-            case PIT_DS._field_p_C_1_21:
+            case "C_1_21":
                 _parent.P_C_1_21 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_1_21_user = value;
                 break;
-            case PIT_DS._field_p_C_1_22:
+            case "C_1_22":
                 _parent.P_C_1_22 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_1_22_user = value;
                 break;
-            case PIT_DS._field_p_C_1_23:
+            case "C_1_23":
                 _parent.P_C_1_23 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_1_23_user = value;
                 break;
-            case PIT_DS._field_p_C_1_24:
+            case "C_1_24":
                 _parent.P_C_1_24 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_1_24_user = value;
                 break;
 
-            case PIT_DS._field_p_C_2_14:
+            case "C_2_14":
                 _parent.P_C_2_14 = value;
                 break;
-            case PIT_DS._field_p_C_2_15:
+            case "C_2_15":
                 _parent.P_C_2_15 = value;
                 break;
-            case PIT_DS._field_p_C_2_16:
+            case "C_2_16":
                 _parent.P_C_2_16 = value;
                 break;
-            case PIT_DS._field_p_C_2_17:
+            case "C_2_17":
                 _parent.P_C_2_17 = new NullableDecimal(FieldType.Date_yyyy, value);
                 _parent._p_C_2_17_user = value;
                 break;
-            case PIT_DS._field_p_C_2_18:
+            case "C_2_18":
                 _parent.P_C_2_18 = new NullableDecimal(FieldType.Percent, value);
                 _parent._p_C_2_18_user = value;
                 break;
-            case PIT_DS._field_p_C_2_19:
+            case "C_2_19":
                 _parent.P_C_2_19 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_2_19_user = value;
                 break;
-            case PIT_DS._field_p_C_2_20:
+            case "C_2_20":
                 _parent.P_C_2_20 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_2_20_user = value;
                 break;
-            case PIT_DS._field_p_C_2_21:
+            case "C_2_21":
                 _parent.P_C_2_21 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_2_21_user = value;
                 break;
-            case PIT_DS._field_p_C_2_22:
+            case "C_2_22":
                 _parent.P_C_2_22 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_2_22_user = value;
                 break;
-            case PIT_DS._field_p_C_2_23:
+            case "C_2_23":
                 _parent.P_C_2_23 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_2_23_user = value;
                 break;
-            case PIT_DS._field_p_C_2_24:
+            case "C_2_24":
                 _parent.P_C_2_24 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_2_24_user = value;
                 break;
 
-            case PIT_DS._field_p_C_3_14:
+            case "C_3_14":
                 _parent.P_C_3_14 = value;
                 break;
-            case PIT_DS._field_p_C_3_15:
+            case "C_3_15":
                 _parent.P_C_3_15 = value;
                 break;
-            case PIT_DS._field_p_C_3_16:
+            case "C_3_16":
                 _parent.P_C_3_16 = value;
                 break;
-            case PIT_DS._field_p_C_3_17:
+            case "C_3_17":
                 _parent.P_C_3_17 = new NullableDecimal(FieldType.Date_yyyy, value);
                 _parent._p_C_3_17_user = value;
                 break;
-            case PIT_DS._field_p_C_3_18:
+            case "C_3_18":
                 _parent.P_C_3_18 = new NullableDecimal(FieldType.Percent, value);
                 _parent._p_C_3_18_user = value;
                 break;
-            case PIT_DS._field_p_C_3_19:
+            case "C_3_19":
                 _parent.P_C_3_19 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_3_19_user = value;
                 break;
-            case PIT_DS._field_p_C_3_20:
+            case "C_3_20":
                 _parent.P_C_3_20 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_3_20_user = value;
                 break;
-            case PIT_DS._field_p_C_3_21:
+            case "C_3_21":
                 _parent.P_C_3_21 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_3_21_user = value;
                 break;
-            case PIT_DS._field_p_C_3_22:
+            case "C_3_22":
                 _parent.P_C_3_22 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_3_22_user = value;
                 break;
-            case PIT_DS._field_p_C_3_23:
+            case "C_3_23":
                 _parent.P_C_3_23 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_3_23_user = value;
                 break;
-            case PIT_DS._field_p_C_3_24:
+            case "C_3_24":
                 _parent.P_C_3_24 = new NullableDecimal(FieldType.Currency, value);
                 _parent._p_C_3_24_user = value;
                 break;

@@ -81,38 +81,38 @@ public class PIT_M_page_1 : APage
 	/// </summary>
 	public override string GetUserValue( string field ) => field switch
 	{
-		PIT_M._field_p_6 => _parent._p_6_user,
-		PIT_M._field_p_7 => _parent._p_7_user,
-		PIT_M._field_p_8 => _parent._p_8_user,
-		PIT_M._field_p_9 => _parent._p_9_user,
-		PIT_M._field_p_10 => _parent._p_10_user,
-		PIT_M._field_p_11 => _parent._p_11_user,
-		PIT_M._field_p_12 => _parent._p_12_user,
-		PIT_M._field_p_13 => _parent._p_13_user,
-		PIT_M._field_p_14 => _parent._p_14_user,
-		PIT_M._field_p_15 => _parent._p_15_user,
-		PIT_M._field_p_16 => _parent._p_16_user,
-		PIT_M._field_p_17 => _parent._p_17_user,
-		PIT_M._field_p_18 => _parent._p_18_user,
-		PIT_M._field_p_19 => _parent._p_19_user,
-		PIT_M._field_p_20 => _parent._p_20_user,
-		PIT_M._field_p_21 => _parent._p_21_user,
-		PIT_M._field_p_22 => _parent._p_22_user,
-		PIT_M._field_p_23 => _parent._p_23_user,
-		PIT_M._field_p_24 => _parent._p_24_user,
-		PIT_M._field_p_25 => _parent._p_25_user,
-		PIT_M._field_p_26 => _parent._p_26_user,
-		PIT_M._field_p_27 => _parent._p_27_user,
-		PIT_M._field_p_28 => _parent._p_28_user,
-		PIT_M._field_p_29 => _parent._p_29_user,
-		PIT_M._field_p_30 => _parent._p_30_user,
-		PIT_M._field_p_31 => _parent._p_31_user,
-		PIT_M._field_p_32 => _parent._p_32_user,
-		PIT_M._field_p_33 => _parent._p_33_user,
-		PIT_M._field_p_34 => _parent._p_34_user,
-		PIT_M._field_p_35 => _parent._p_35_user,
-		PIT_M._field_p_36 => _parent._p_36_user,
-		PIT_M._field_p_37 => _parent._p_37_user,
+		"6" => _parent._p_6_user,
+		"7" => _parent._p_7_user,
+		"8" => _parent._p_8_user,
+		"9" => _parent._p_9_user,
+		"10" => _parent._p_10_user,
+		"11" => _parent._p_11_user,
+		"12" => _parent._p_12_user,
+		"13" => _parent._p_13_user,
+		"14" => _parent._p_14_user,
+		"15" => _parent._p_15_user,
+		"16" => _parent._p_16_user,
+		"17" => _parent._p_17_user,
+		"18" => _parent._p_18_user,
+		"19" => _parent._p_19_user,
+		"20" => _parent._p_20_user,
+		"21" => _parent._p_21_user,
+		"22" => _parent._p_22_user,
+		"23" => _parent._p_23_user,
+		"24" => _parent._p_24_user,
+		"25" => _parent._p_25_user,
+		"26" => _parent._p_26_user,
+		"27" => _parent._p_27_user,
+		"28" => _parent._p_28_user,
+		"29" => _parent._p_29_user,
+		"30" => _parent._p_30_user,
+		"31" => _parent._p_31_user,
+		"32" => _parent._p_32_user,
+		"33" => _parent._p_33_user,
+		"34" => _parent._p_34_user,
+		"35" => _parent._p_35_user,
+		"36" => _parent._p_36_user,
+		"37" => _parent._p_37_user,
 		_ => throw new FieldNotFoundException( field, this ),
 	};
 	/// <summary>
@@ -129,7 +129,7 @@ public class PIT_M_page_1 : APage
 		// default case and throw without changing anything.
 		switch ( field )
 		{
-			case PIT_M._field_p_6:
+			case "6":
 				// The field type used for parsing must match the one used for display in GetPage,
 				// or the value would be read with one format and shown with another.
 				_parent.P_6 = new NullableDecimal( FieldType.Integer, value );
@@ -138,159 +138,159 @@ public class PIT_M_page_1 : APage
 				_parent._p_6_user = value;
 				break;
 
-			case PIT_M._field_p_7:
+			case "7":
 				_parent.P_7 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_7_user = value;
 				break;
 
-			case PIT_M._field_p_8:
+			case "8":
 				_parent.P_8 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_8_user = value;
 				break;
 
-			case PIT_M._field_p_9:
+			case "9":
 				_parent.P_9 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_9_user = value;
 				break;
 
-			case PIT_M._field_p_10:
+			case "10":
 				// Fields 10, 15, 19, 24, 29 and 33 are plain numbers, not amounts in złoty, so
 				// they parse with Number rather than Zl.
 				_parent.P_10 = new NullableDecimal( FieldType.GenericNumber, value );
 				_parent._p_10_user = value;
 				break;
 
-			case PIT_M._field_p_11:
+			case "11":
 				_parent.P_11 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_11_user = value;
 				break;
 
-			case PIT_M._field_p_12:
+			case "12":
 				_parent.P_12 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_12_user = value;
 				break;
 
-			case PIT_M._field_p_13:
+			case "13":
 				_parent.P_13 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_13_user = value;
 				break;
 
-			case PIT_M._field_p_14:
+			case "14":
 				_parent.P_14 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_14_user = value;
 				break;
 
-			case PIT_M._field_p_15:
+			case "15":
 				_parent.P_15 = new NullableDecimal( FieldType.GenericNumber, value );
 				_parent._p_15_user = value;
 				break;
 
-			case PIT_M._field_p_16:
+			case "16":
 				_parent.P_16 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_16_user = value;
 				break;
 
-			case PIT_M._field_p_17:
+			case "17":
 				_parent.P_17 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_17_user = value;
 				break;
 
-			case PIT_M._field_p_18:
+			case "18":
 				_parent.P_18 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_18_user = value;
 				break;
 
-			case PIT_M._field_p_19:
+			case "19":
 				_parent.P_19 = new NullableDecimal( FieldType.GenericNumber, value );
 				_parent._p_19_user = value;
 				break;
 
-			case PIT_M._field_p_20:
+			case "20":
 				_parent.P_20 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_20_user = value;
 				break;
 
-			case PIT_M._field_p_21:
+			case "21":
 				_parent.P_21 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_21_user = value;
 				break;
 
-			case PIT_M._field_p_22:
+			case "22":
 				_parent.P_22 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_22_user = value;
 				break;
 
-			case PIT_M._field_p_23:
+			case "23":
 				_parent.P_23 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_23_user = value;
 				break;
 
-			case PIT_M._field_p_24:
+			case "24":
 				_parent.P_24 = new NullableDecimal( FieldType.GenericNumber, value );
 				_parent._p_24_user = value;
 				break;
 
-			case PIT_M._field_p_25:
+			case "25":
 				_parent.P_25 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_25_user = value;
 				break;
 
-			case PIT_M._field_p_26:
+			case "26":
 				_parent.P_26 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_26_user = value;
 				break;
 
-			case PIT_M._field_p_27:
+			case "27":
 				_parent.P_27 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_27_user = value;
 				break;
 
-			case PIT_M._field_p_28:
+			case "28":
 				_parent.P_28 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_28_user = value;
 				break;
 
-			case PIT_M._field_p_29:
+			case "29":
 				_parent.P_29 = new NullableDecimal( FieldType.GenericNumber, value );
 				_parent._p_29_user = value;
 				break;
 
-			case PIT_M._field_p_30:
+			case "30":
 				_parent.P_30 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_30_user = value;
 				break;
 
-			case PIT_M._field_p_31:
+			case "31":
 				_parent.P_31 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_31_user = value;
 				break;
 
-			case PIT_M._field_p_32:
+			case "32":
 				_parent.P_32 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_32_user = value;
 				break;
 
-			case PIT_M._field_p_33:
+			case "33":
 				_parent.P_33 = new NullableDecimal( FieldType.GenericNumber, value );
 				_parent._p_33_user = value;
 				break;
 
-			case PIT_M._field_p_34:
+			case "34":
 				_parent.P_34 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_34_user = value;
 				break;
 
-			case PIT_M._field_p_35:
+			case "35":
 				_parent.P_35 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_35_user = value;
 				break;
 
-			case PIT_M._field_p_36:
+			case "36":
 				_parent.P_36 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_36_user = value;
 				break;
 
-			case PIT_M._field_p_37:
+			case "37":
 				_parent.P_37 = new NullableDecimal( FieldType.Integer, value );
 				_parent._p_37_user = value;
 				break;
@@ -355,15 +355,15 @@ public class PIT_M_page_1 : APage
 	/// </summary>
 	public override void SubWizardClick( string field ) => _parent._form.parent.SetCurrentSubWizardClass( field switch
 	{
-		PIT_M._field_p_1
-	 or PIT_M._field_p_1_s_NIP
-	 or PIT_M._field_p_1_s_Pesel
-	 or PIT_M._field_p_3
-	 or PIT_M._field_p_4
-	 or PIT_M._field_p_5
+		"1"
+	 or "1_s:NIP"
+	 or "1_s:Pesel"
+	 or "3"
+	 or "4"
+	 or "5"
 	=> new Model.WizardsWizard.Wizard_SubWizardDaneOsoboweZalacznik( _parent._form.parent.wizard ),
 
-		PIT_M._field_p_2
+		"2"
 	=> new Model.WizardsWizard.Wizard_SubWizardRokRozliczenia( _parent._form.parent.wizard ),
 
 		_ => throw new FieldNotFoundException( field, this ),
