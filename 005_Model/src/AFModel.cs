@@ -415,7 +415,7 @@ namespace Model
 			int page = 0;
 			int wizardIndex = 0;
 			int IQuestionForm = 0;
-			Rodzaj rodzaj = Rodzaj.PIT;
+			Rodzaj rodzaj = Rodzaj.None;
 			if (cMC == ElementType.Page)
 			{
 				// A missing or non-numeric attribute throws here. The indexes are only checked
@@ -510,7 +510,7 @@ namespace Model
 									// The fallback is the first question of the spouse wizard for
 									// PIT_MZ, otherwise of the taxpayer wizard.
 									AWizard targetWizard = null;
-									if (rodzaj == Rodzaj.PIT_MZ)
+									if (rodzaj == Rodzaj.Malzonek)
 										targetWizard = ((WizardWizard)wizard).wizards.FirstOrDefault(w => w is Wizard_SMalzonek);
 									if (targetWizard is null)
 										targetWizard = ((WizardWizard)wizard).wizards.FirstOrDefault(w => w is Wizard_SMelsarel);

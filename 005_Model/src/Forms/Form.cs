@@ -206,7 +206,7 @@ public class Form : IFormsMenu {
     /// (MelsareliZPitDorecznym) also copies the spouse block. Any other Rodzaj copies nothing.
     /// </summary>
     internal void SetFormPayerData(APit pitToSet, APit from) {
-        if (pitToSet.Rodzaj == Rodzaj.MelsareliZPitDorecznym || pitToSet.Rodzaj == Rodzaj.Melsarel) {
+        if (pitToSet.Rodzaj == Rodzaj.None || pitToSet.Rodzaj == Rodzaj.Melsarel) {
             pitToSet.MelsarelImie = from.MelsarelImie;
             pitToSet.MelsarelNazwisko = from.MelsarelNazwisko;
             pitToSet.MelsarelPESEL = from.MelsarelPESEL;
@@ -244,10 +244,10 @@ public class Form : IFormsMenu {
             pitToSet.MelsarelNrLokalu = from.MalzonekNrLokalu;
             pitToSet.MelsarelPoczta = from.MalzonekPoczta;
             // Any spouse check other than PESEL, including Brak, becomes NIP.
-            pitToSet.MelsarelCheck = from.MalzonekCheck == MalzonekCheck.Pesel ? Common.Forms.MelsarelCheck.PESEL : Common.Forms.MelsarelCheck.NIP;
+            pitToSet.MelsarelCheck = from.MalzonekCheck == MalzonekCheck.Pesel ? Common.Forms.MelsarelCheck.Pesel : Common.Forms.MelsarelCheck.NIP;
         }
 
-        if (pitToSet.Rodzaj == Rodzaj.MelsareliZPitDorecznym) {
+        if (pitToSet.Rodzaj == Rodzaj.None) {
             pitToSet.MalzonekImie = from.MalzonekImie;
             pitToSet.MalzonekNazwisko = from.MalzonekNazwisko;
             pitToSet.MalzonekPESEL = from.MalzonekPESEL;
@@ -1089,12 +1089,12 @@ public class Form : IFormsMenu {
 
         foreach (APit pit in PitList) {
             if (tpData.Rodzaj == Rodzaj.Melsarel) {
-                if (pit.Rodzaj == Rodzaj.Melsarel || pit.Rodzaj == Rodzaj.MelsareliZPitDorecznym) {
+                if (pit.Rodzaj == Rodzaj.Melsarel || pit.Rodzaj == Rodzaj.None) {
                     SetMelsarelData(pit, tpData);
                 }
 
                 if (forceMalzonekAdres) {
-                    if (pit.Rodzaj == Rodzaj.MelsareliZPitDorecznym) {
+                    if (pit.Rodzaj == Rodzaj.None) {
                         SetMalzonekAdres(pit, tpData);
                     } else if (pit.Rodzaj == Rodzaj.Malzonek) {
                         SetMelsarelAdres(pit, tpData);
@@ -1102,7 +1102,7 @@ public class Form : IFormsMenu {
                 }
             } else if (pit.Rodzaj == Rodzaj.Malzonek) {
                 SetMelsarelData(pit, tpData, melsarel);
-            } else if (pit.Rodzaj == Rodzaj.MelsareliZPitDorecznym) {
+            } else if (pit.Rodzaj == Rodzaj.None) {
                 SetMalzonekData(pit, tpData, melsarel);
             }
         }

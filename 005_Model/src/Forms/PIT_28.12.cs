@@ -294,7 +294,7 @@ namespace Model.Forms
 			// APit.IIF yields true whenever the PESEL option is not selected, so this message
 			// appears only when PESEL is chosen and P_1 is empty. The NIP check below follows the
 			// same rule, so at most one of the two messages can apply.
-			if (!APit.IIF(P_1_s == MelsarelCheck.PESEL, !APit.EMPTY(P_1), true))
+			if (!APit.IIF(P_1_s == MelsarelCheck.Pesel, !APit.EMPTY(P_1), true))
 			{
 				yield return "Nie podano numeru PESEL. Należy podać numer PESEL lub wybrać rozliczenie za pomocą numeru NIP";
 			}

@@ -181,7 +181,7 @@ namespace Model.Forms
 		/// The identifier sent in the header follows the chosen kind: the PESEL number when PESEL
 		/// is selected, otherwise the NIP.
 		/// </summary>
-		public override string P_1 => IIF(P_1_s == MelsarelCheck.PESEL, P_1_Pesel, P_1_NIP);
+		public override string P_1 => IIF(P_1_s == MelsarelCheck.Pesel, P_1_Pesel, P_1_NIP);
 
 		#region P_1
 		public override string MelsarelNIP { get { return P_1_NIP; } set { P_1_NIP = value; } }

@@ -235,10 +235,10 @@ namespace Model.Forms
 		}
 
 		public override string P_1 =>
-			IIF(_parent.MelsarelCheck == Common.Forms.MelsarelCheck.PESEL, _parent.MelsarelPESEL, _parent.MelsarelNIP);
+			IIF(_parent.MelsarelCheck == Common.Forms.MelsarelCheck.Pesel, _parent.MelsarelPESEL, _parent.MelsarelNIP);
 
 		public override PIT_2K.P_1_s_radio P_1_s =>
-			(IIF(_parent.MelsarelCheck == Common.Forms.MelsarelCheck.PESEL, P_1_s_radio.Pesel, P_1_s_radio.NIP));
+			(IIF(_parent.MelsarelCheck == Common.Forms.MelsarelCheck.Pesel, P_1_s_radio.Pesel, P_1_s_radio.NIP));
 
 		/// <summary>
 		/// The strings from the three parent types are joined, so the spouse identifier comes from

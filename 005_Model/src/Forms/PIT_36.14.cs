@@ -334,7 +334,7 @@ namespace Model.Forms {
 					APit.IIF<string>(
 						this._form._PIT_28[0].P_rodzaj == Rodzaj._1 && this._form._PIT_28[0]._PIT_D.Exists,
 						APit.IIF<string>(
-							this._form._PIT_28[0].P_1_s == MelsarelCheck.PESEL,
+							this._form._PIT_28[0].P_1_s == MelsarelCheck.Pesel,
 							@"PESEL:",
 							@"NIP:"
 						) + this._form._PIT_28[0].P_1 + @", " + this._form._PIT_28[0].MelsarelNazwisko + @" " + this._form._PIT_28[0].MelsarelImie,
@@ -342,7 +342,7 @@ namespace Model.Forms {
 					) + APit.IIF<string>(
 						this._form._PIT_28[1].P_rodzaj == Rodzaj._1 && this._form._PIT_28[1]._PIT_D.Exists,
 						APit.IIF<string>(
-							this._form._PIT_28[1].P_1_s == MelsarelCheck.PESEL,
+							this._form._PIT_28[1].P_1_s == MelsarelCheck.Pesel,
 							@"PESEL:",
 							@"NIP:"
 						) + this._form._PIT_28[1].P_1 + @", " + this._form._PIT_28[1].MelsarelNazwisko + @" " + this._form._PIT_28[1].MelsarelImie,

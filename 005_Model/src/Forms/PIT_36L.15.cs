@@ -39,7 +39,7 @@ namespace Model.Forms
 			// The sum check runs only when a value was parsed, so a blank total is never reported.
 			// For example, P_111dg = 100 and P_111dspr = 50 give 150, and entering 140 yields the
 			// mismatch message.
-			if (_p_111.hasValue && _p_111 != new NullableDecimal(FieldType.@decimal, P_111dg + P_111dspr))
+			if (_p_111.hasValue && _p_111 != new NullableDecimal(FieldType.GenericNumber, P_111dg + P_111dspr))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -89,7 +89,7 @@ namespace Model.Forms
 			// The dg term enters through APit.IIF gated on P_32sposob, and the dspr term is gated
 			// on P_37sposob. Each side depends on its own payment choice being _1, so the two
 			// sides are not tied to a single switch.
-			if (_p_112.hasValue && _p_112 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_112dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_112dspr)))
+			if (_p_112.hasValue && _p_112 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_112dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_112dspr)))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -140,7 +140,7 @@ namespace Model.Forms
 			}
 			// Same gating as P_112: the dg part follows P_32sposob and the dspr part follows
 			// P_37sposob.
-			if (_p_113.hasValue && _p_113 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_113dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_113dspr)))
+			if (_p_113.hasValue && _p_113 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_113dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_113dspr)))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -187,7 +187,7 @@ namespace Model.Forms
 			}
 			// Unlike P_112, this sum is not gated on the payment choice, so both parts always
 			// count.
-			if (_p_114.hasValue && _p_114 != new NullableDecimal(FieldType.@decimal, P_114dg + P_114dspr))
+			if (_p_114.hasValue && _p_114 != new NullableDecimal(FieldType.GenericNumber, P_114dg + P_114dspr))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -234,7 +234,7 @@ namespace Model.Forms
 			}
 			// P_115 is compared against P_32 + P_37. The message points the user to those source
 			// fields instead of saying the entered value differs.
-			if (_p_115.hasValue && _p_115 != new NullableDecimal(FieldType.@decimal, P_32 + P_37))
+			if (_p_115.hasValue && _p_115 != new NullableDecimal(FieldType.GenericNumber, P_32 + P_37))
 			{
 				{
 					yield return "Pole 115 liczy się samo w oparciu o dane wpisane w pola 32, 37. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -350,7 +350,7 @@ namespace Model.Forms
 			// P_122 gets both the range check and the sum check, so one call can yield two
 			// messages. The sum spans two runs of fields, 91–96 and 116–121. The message text
 			// lists the same fields, so keep both in step when the formula changes.
-			if (_p_122.hasValue && _p_122 != new NullableDecimal(FieldType.@decimal, P_91 + P_92 + P_93 + P_94 + P_95 + P_96 + P_116 + P_117 + P_118 + P_119 + P_120 + P_121))
+			if (_p_122.hasValue && _p_122 != new NullableDecimal(FieldType.GenericNumber, P_91 + P_92 + P_93 + P_94 + P_95 + P_96 + P_116 + P_117 + P_118 + P_119 + P_120 + P_121))
 			{
 				{
 					yield return "Pole 122 liczy się samo w oparciu o dane wpisane w pola 91, 92, 93, 94, 95, 96, 116, 117, 118, 119, 120, 121. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -465,7 +465,7 @@ namespace Model.Forms
 			}
 			// Same pattern as P_122, built from fields 97–102 and 123–128. The field list in the
 			// message must match the formula.
-			if (_p_129.hasValue && _p_129 != new NullableDecimal(FieldType.@decimal, P_97 + P_98 + P_99 + P_100 + P_101 + P_102 + P_123 + P_124 + P_125 + P_126 + P_127 + P_128))
+			if (_p_129.hasValue && _p_129 != new NullableDecimal(FieldType.GenericNumber, P_97 + P_98 + P_99 + P_100 + P_101 + P_102 + P_123 + P_124 + P_125 + P_126 + P_127 + P_128))
 			{
 				{
 					yield return "Pole 129 liczy się samo w oparciu o dane wpisane w pola 97, 98, 99, 100, 101, 102, 123, 124, 125, 126, 127, 128. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -482,7 +482,7 @@ namespace Model.Forms
 			}
 			// Same gating as P_112: the dg part follows P_32sposob and the dspr part follows
 			// P_37sposob.
-			if (_p_130.hasValue && _p_130 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dspr)))
+			if (_p_130.hasValue && _p_130 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dspr)))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -529,7 +529,7 @@ namespace Model.Forms
 			}
 			// Same gating as P_112: the dg part follows P_32sposob and the dspr part follows
 			// P_37sposob.
-			if (_p_131.hasValue && _p_131 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dspr)))
+			if (_p_131.hasValue && _p_131 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dspr)))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -576,7 +576,7 @@ namespace Model.Forms
 			}
 			// Unlike P_112, this sum is not gated on the payment choice, so both parts always
 			// count.
-			if (_p_132.hasValue && _p_132 != new NullableDecimal(FieldType.@decimal, P_132dg + P_132dspr))
+			if (_p_132.hasValue && _p_132 != new NullableDecimal(FieldType.GenericNumber, P_132dg + P_132dspr))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -625,7 +625,7 @@ namespace Model.Forms
 			}
 			// Same gating as P_112: the dg part follows P_32sposob and the dspr part follows
 			// P_37sposob.
-			if (_p_133.hasValue && _p_133 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dspr)))
+			if (_p_133.hasValue && _p_133 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dspr)))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -672,7 +672,7 @@ namespace Model.Forms
 			}
 			// Same gating as P_112: the dg part follows P_32sposob and the dspr part follows
 			// P_37sposob.
-			if (_p_134.hasValue && _p_134 != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dspr)))
+			if (_p_134.hasValue && _p_134 != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dg) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dspr)))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -719,7 +719,7 @@ namespace Model.Forms
 			}
 			// Unlike P_112, this sum is not gated on the payment choice, so both parts always
 			// count.
-			if (_p_135.hasValue && _p_135 != new NullableDecimal(FieldType.@decimal, P_135dg + P_135dspr))
+			if (_p_135.hasValue && _p_135 != new NullableDecimal(FieldType.GenericNumber, P_135dg + P_135dspr))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -768,7 +768,7 @@ namespace Model.Forms
 			}
 			// P_136 is the plain sum of its two subtotals. Each subtotal carries the gated
 			// formulas, which are checked in P_136dg_Validate and P_136dspr_Validate.
-			if (_p_136.hasValue && _p_136 != new NullableDecimal(FieldType.@decimal, P_136dg + P_136dspr))
+			if (_p_136.hasValue && _p_136 != new NullableDecimal(FieldType.GenericNumber, P_136dg + P_136dspr))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -786,7 +786,7 @@ namespace Model.Forms
 			// Only six of the twelve terms go through APit.IIF gated on P_32sposob being _1.
 			// P_105dg, P_108dg, P_132dg and P_135dg are always added whatever that choice is. Keep
 			// this split when fields are added or moved.
-			if (_p_136dg.hasValue && _p_136dg != new NullableDecimal(FieldType.@decimal, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_103dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_104dg) + P_105dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_106dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_107dg) + P_108dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dg) + P_132dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dg) + P_135dg))
+			if (_p_136dg.hasValue && _p_136dg != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_103dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_104dg) + P_105dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_106dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_107dg) + P_108dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dg) + P_132dg + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dg) + APit.IIF(P_32sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dg) + P_135dg))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -803,7 +803,7 @@ namespace Model.Forms
 			}
 			// Mirrors the check above for the dspr side, gated on P_37sposob instead of
 			// P_32sposob. P_105dspr, P_108dspr, P_132dspr and P_135dspr are added without a gate.
-			if (_p_136dspr.hasValue && _p_136dspr != new NullableDecimal(FieldType.@decimal, APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_103dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_104dspr) + P_105dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_106dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_107dspr) + P_108dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dspr) + P_132dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dspr) + P_135dspr))
+			if (_p_136dspr.hasValue && _p_136dspr != new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_103dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_104dspr) + P_105dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_106dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_107dspr) + P_108dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_130dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_131dspr) + P_132dspr + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_133dspr) + APit.IIF(P_37sposob == MiesięczneKwartalneOptional.Miesięczne, P_134dspr) + P_135dspr))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -820,7 +820,7 @@ namespace Model.Forms
 			}
 			// Both P_129 and P_136 are totals that have their own checks. A wrong part can
 			// therefore surface here and also at its own field.
-			if (_p_137.hasValue && _p_137 != new NullableDecimal(FieldType.@decimal, P_129 + P_136))
+			if (_p_137.hasValue && _p_137 != new NullableDecimal(FieldType.GenericNumber, P_129 + P_136))
 			{
 				{
 					yield return "Pole 137 liczy się samo w oparciu o dane wpisane w pola 129, 136. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -837,7 +837,7 @@ namespace Model.Forms
 			}
 			// The expected value is clamped at zero, so it never goes negative. For example, P_122
 			// = 900 and P_81 = 800 give 100, while P_122 = 500 and P_81 = 800 give 0.
-			if (_p_138.hasValue && _p_138 != new NullableDecimal(FieldType.@decimal, APit.MAX(P_122 - P_81, 0m)))
+			if (_p_138.hasValue && _p_138 != new NullableDecimal(FieldType.GenericNumber, APit.MAX(P_122 - P_81, 0m)))
 			{
 				{
 					yield return "Pole 138 liczy się samo w oparciu o dane wpisane w pola 81, 122. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
@@ -858,7 +858,7 @@ namespace Model.Forms
 					yield return "Kwota powinna być większa od 0";
 				}
 			}
-			if (_p_139.hasValue && _p_139 != new NullableDecimal(FieldType.@string, P_139_zGroszami + P_139_Calkowity))
+			if (_p_139.hasValue && _p_139 != new NullableDecimal(FieldType.GenericText, P_139_zGroszami + P_139_Calkowity))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -917,7 +917,7 @@ namespace Model.Forms
 					yield return "Kwota powinna być większa od 0";
 				}
 			}
-			if (_p_140.hasValue && _p_140 != new NullableDecimal(FieldType.@string, P_140_zGroszami + P_140_Calkowity))
+			if (_p_140.hasValue && _p_140 != new NullableDecimal(FieldType.GenericText, P_140_zGroszami + P_140_Calkowity))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";

@@ -364,7 +364,7 @@ namespace Model.Forms
         /// <para><see cref="P_1_s"/></para>
         /// </summary>
         [XmlIgnore]
-        public override string P_1 => IIF(P_1_s == MelsarelCheck.PESEL, P_1_Pesel, P_1_NIP);
+        public override string P_1 => IIF(P_1_s == MelsarelCheck.Pesel, P_1_Pesel, P_1_NIP);
 
         [XmlIgnore]
         public override string MelsarelNIP

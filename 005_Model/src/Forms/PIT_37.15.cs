@@ -29,7 +29,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_96)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_96)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -75,7 +75,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_98)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_98)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -129,7 +129,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_99)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_99)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -141,7 +141,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_100)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_100)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -281,7 +281,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_103)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_103)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -353,7 +353,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_104)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_104)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -425,7 +425,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_105)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_105)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -493,7 +493,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_106)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_106)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -512,7 +512,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_107)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_107)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -587,7 +587,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_110)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_110)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -606,7 +606,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_111)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_111)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -634,7 +634,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_112)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_112)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -649,7 +649,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_113)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_113)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 
@@ -713,7 +713,7 @@ namespace Model.Forms
 
 
 #pragma warning disable CS0472
-			if (P_9 == SposobZlozenia.online_wspólnie || P_9 == SposobZlozenia.papierowa_wspólnie) { if (!EMPTY(P_114)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
+			if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki) { if (!EMPTY(P_114)) { yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22"; } }
 #pragma warning restore CS0472
 		}
 

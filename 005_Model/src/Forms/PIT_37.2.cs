@@ -384,7 +384,7 @@ namespace Model.Forms
         /// <summary>
         /// Only PESEL selects the PESEL number. Any other MelsarelCheck value returns the NIP.
         /// </summary>
-        public override string P_1 => APit.IIF(P_1_s == MelsarelCheck.PESEL, P_1_Pesel, P_1_NIP);
+        public override string P_1 => APit.IIF(P_1_s == MelsarelCheck.Pesel, P_1_Pesel, P_1_NIP);
         public override string MelsarelNIP
         {
             get => P_1_NIP;

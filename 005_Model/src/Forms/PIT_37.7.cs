@@ -294,8 +294,8 @@ namespace Model.Forms
         /// <summary>'45' _p_161 = dane_malzonka</summary>
         public override string P_161 { get { return APit.IIF<string>((P_159_MelsarelInne || P_159_MalzonekInne),
             APit.IIF<string>(P_159_MalzonekInne, P_161_DaneMalzonka, ""),
-            APit.IIF<string>(_form._PIT_28[0].P_rodzaj == Rodzaj.SpolkaOsobowa && _form._PIT_28[0]._PIT_D.Exists, APit.IIF<string>(_form._PIT_28[0].P_1_s == MelsarelCheck.PESEL, "PESEL:", "NIP:") + _form._PIT_28[0].P_1 + ", " + _form._PIT_28[0].MelsarelNazwisko + " " + _form._PIT_28[0].MelsarelImie, "")
-              + APit.IIF<string>(_form._PIT_28[1].P_rodzaj == Rodzaj.SpolkaOsobowa && _form._PIT_28[1]._PIT_D.Exists, APit.IIF<string>(_form._PIT_28[1].P_1_s == MelsarelCheck.PESEL, "PESEL:", "NIP:") + _form._PIT_28[1].P_1 + ", " + _form._PIT_28[1].MelsarelNazwisko + " " + _form._PIT_28[1].MelsarelImie, "")
+            APit.IIF<string>(_form._PIT_28[0].P_rodzaj == Rodzaj.SpolkaOsobowa && _form._PIT_28[0]._PIT_D.Exists, APit.IIF<string>(_form._PIT_28[0].P_1_s == MelsarelCheck.Pesel, "PESEL:", "NIP:") + _form._PIT_28[0].P_1 + ", " + _form._PIT_28[0].MelsarelNazwisko + " " + _form._PIT_28[0].MelsarelImie, "")
+              + APit.IIF<string>(_form._PIT_28[1].P_rodzaj == Rodzaj.SpolkaOsobowa && _form._PIT_28[1]._PIT_D.Exists, APit.IIF<string>(_form._PIT_28[1].P_1_s == MelsarelCheck.Pesel, "PESEL:", "NIP:") + _form._PIT_28[1].P_1 + ", " + _form._PIT_28[1].MelsarelNazwisko + " " + _form._PIT_28[1].MelsarelImie, "")
             );
         } }
         public override string P_161_DaneMalzonka

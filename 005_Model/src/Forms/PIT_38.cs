@@ -808,7 +808,7 @@ public class PIT_38
     /// <summary>
     /// Returns the PESEL when PESEL is selected and the NIP in every other case.
     /// </summary>
-    public override string P_1 { get { return (APit.IIF<string>(this.P_1_s == MelsarelCheck.PESEL, this.P_1_Pesel, this.P_1_NIP)); } }
+    public override string P_1 { get { return (APit.IIF<string>(this.P_1_s == MelsarelCheck.Pesel, this.P_1_Pesel, this.P_1_NIP)); } }
 
     public override string MelsarelNIP { get { return (this.P_1_NIP); } set { this.P_1_NIP = value; } }
     public override string P_1_NIP { get { return (this._p_1_NIP); } set { this._p_1_NIP = value; } }
@@ -1761,7 +1761,7 @@ public class PIT_38
                     break;
                 case "P_1_s":
                     // When the text does not parse, the choice falls back to PESEL.
-                    this._p_1_s = MelsarelCheckExtension.Parse(MelsarelCheck.PESEL, reader.ReadString());
+                    this._p_1_s = MelsarelCheckExtension.Parse(MelsarelCheck.Pesel, reader.ReadString());
                     break;
                 case "P_4":
                     this._p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
@@ -2133,7 +2133,7 @@ public class PIT_38
         }
 
         // This applies only when PESEL is selected: a PESEL choice with an empty P_1 is reported.
-        if (!APit.IIF<bool>(this.P_1_s == MelsarelCheck.PESEL, !APit.EMPTY(this.P_1), true)) yield return ("Nie podano numeru PESEL. Należy podać numer PESEL lub wybrać rozliczenie za pomocą numeru NIP");
+        if (!APit.IIF<bool>(this.P_1_s == MelsarelCheck.Pesel, !APit.EMPTY(this.P_1), true)) yield return ("Nie podano numeru PESEL. Należy podać numer PESEL lub wybrać rozliczenie za pomocą numeru NIP");
         if (!APit.IIF<bool>(this.P_1_s == MelsarelCheck.NIP, !APit.EMPTY(this.P_1), true)) yield return ("Nie podano numeru NIP. Należy podać numer NIP lub wybrać rozliczenie za pomocą numeru PESEL");
     }
 

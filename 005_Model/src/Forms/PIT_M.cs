@@ -286,7 +286,7 @@ namespace Model.Forms
             {
                 // The identifier comes from the parent return, not from this attachment. For the
                 // spouse, when neither PESEL nor NIP is selected, the result is null.
-                return IIF(P_rodzaj == Rodzaj.Melsarel, IIF(_parent.MelsarelCheck == MelsarelCheck.PESEL, _parent.MelsarelPESEL, _parent.MelsarelNIP), IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, _parent.MalzonekPESEL, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, _parent.MalzonekNIP, null)));
+                return IIF(P_rodzaj == Rodzaj.Melsarel, IIF(_parent.MelsarelCheck == MelsarelCheck.Pesel, _parent.MelsarelPESEL, _parent.MelsarelNIP), IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, _parent.MalzonekPESEL, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, _parent.MalzonekNIP, null)));
             }
         }
 

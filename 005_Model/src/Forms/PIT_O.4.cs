@@ -145,7 +145,7 @@ namespace Model.Forms
                 // Under a PIT-36L parent the taxpayer's NIP is always used. Under any other
                 // parent, the PESEL is used when the parent's taxpayer check is PESEL, and the NIP
                 // otherwise.
-                return IIF(ParentIs<PIT_36L>(), _parent.MelsarelNIP, IIF(_parent.MelsarelCheck == MelsarelCheck.PESEL, _parent.MelsarelPESEL, _parent.MelsarelNIP));
+                return IIF(ParentIs<PIT_36L>(), _parent.MelsarelNIP, IIF(_parent.MelsarelCheck == MelsarelCheck.Pesel, _parent.MelsarelPESEL, _parent.MelsarelNIP));
             }
         }
         #endregion
@@ -171,7 +171,7 @@ namespace Model.Forms
 
         public override P_1_s_radio P_1_s
         {
-            get { return IIF(ParentIs<PIT_36L>(), P_1_s_radio.Pesel, (IIF(_parent.MelsarelCheck == MelsarelCheck.PESEL, P_1_s_radio.NIP, P_1_s_radio.Pesel))); }
+            get { return IIF(ParentIs<PIT_36L>(), P_1_s_radio.Pesel, (IIF(_parent.MelsarelCheck == MelsarelCheck.Pesel, P_1_s_radio.NIP, P_1_s_radio.Pesel))); }
         }
 
         #endregion

@@ -740,7 +740,7 @@ namespace Model.Forms
                 // The parts are concatenated. Only the ParentAs call that matches the actual
                 // parent type contributes text, so the result is that parent's identifier. For
                 // PIT-36, the spouse's P_2 is used unless Rodzaj is PIT_36.
-                return APit.IIF(P_rodzaj == Rodzaj.PIT_36, ParentAs<PIT_36_dummy, string>(p => p.P_1), ParentAs<PIT_36_dummy, string>(p => p.P_2)) +
+                return APit.IIF(P_rodzaj == Rodzaj.Melsarel, ParentAs<PIT_36_dummy, string>(p => p.P_1), ParentAs<PIT_36_dummy, string>(p => p.P_2)) +
                     ParentAs<PIT_36L_dummy, string>(p => p.P_1) +
                     ParentAs<PIT_38_dummy, string>(p => p.P_1) +
                     ParentAs<PIT_39_dummy, string>(p => p.P_1);
@@ -763,7 +763,7 @@ namespace Model.Forms
         /// Rodzaj is not PIT_36, the taxpayer's flag otherwise. A PIT-36L parent always gives
         /// Pesel, whatever it holds. Anything not marked Pesel becomes NIP.
         /// </summary>
-        public override P_1_s_radio P_1_s { get { return APit.IIF(APit.IIF(P_rodzaj == Rodzaj.PIT_36, ParentAs<PIT_36_dummy, MelsarelCheck>(p => p.P_1_s) == MelsarelCheck.Pesel, ParentAs<PIT_36_dummy, MalzonekCheck>(p => p.P_2_s) == MalzonekCheck.Pesel) || (ParentAs<PIT_38_dummy, MelsarelCheck>(p => p.P_1_s) == MelsarelCheck.Pesel) || (ParentAs<PIT_39_dummy, MelsarelCheck>(p => p.P_1_s) == MelsarelCheck.Pesel) || ParentIs<PIT_36L>(), P_1_s_radio.Pesel, P_1_s_radio.NIP); } }
+        public override P_1_s_radio P_1_s { get { return APit.IIF(APit.IIF(P_rodzaj == Rodzaj.Melsarel, ParentAs<PIT_36_dummy, MelsarelCheck>(p => p.P_1_s) == MelsarelCheck.Pesel, ParentAs<PIT_36_dummy, MalzonekCheck>(p => p.P_2_s) == MalzonekCheck.Pesel) || (ParentAs<PIT_38_dummy, MelsarelCheck>(p => p.P_1_s) == MelsarelCheck.Pesel) || (ParentAs<PIT_39_dummy, MelsarelCheck>(p => p.P_1_s) == MelsarelCheck.Pesel) || ParentIs<PIT_36L>(), P_1_s_radio.Pesel, P_1_s_radio.NIP); } }
         #endregion
 
         #region Pole 2
@@ -773,17 +773,17 @@ namespace Model.Forms
 
         #region Pole 3
         [Field(name: "3")]
-        public override string P_3 { get { return APit.IIF(ParentIs<PIT_36>() && (P_rodzaj == Rodzaj.Małżonka), _parent.MalzonekNazwisko, _parent.MelsarelNazwisko); } }
+        public override string P_3 { get { return APit.IIF(ParentIs<PIT_36>() && (P_rodzaj == Rodzaj.Malzonek), _parent.MalzonekNazwisko, _parent.MelsarelNazwisko); } }
         #endregion
 
         #region Pole 4
         [Field(name: "4")]
-        public override string P_4 { get { return APit.IIF(ParentIs<PIT_36>() && (P_rodzaj == Rodzaj.Małżonka), _parent.MalzonekImie, _parent.MelsarelImie); } }
+        public override string P_4 { get { return APit.IIF(ParentIs<PIT_36>() && (P_rodzaj == Rodzaj.Malzonek), _parent.MalzonekImie, _parent.MelsarelImie); } }
         #endregion
 
         #region Pole 5
         [Field(name: "5", help: true)]
-        public override Common.Forms.NullableDateTime P_5 { get { return APit.IIF(ParentIs<PIT_36>() && (P_rodzaj == Rodzaj.Małżonka), _parent.MalzonekDataUrodzenia, _parent.MelsarelDataUrodzenia); } }
+        public override Common.Forms.NullableDateTime P_5 { get { return APit.IIF(ParentIs<PIT_36>() && (P_rodzaj == Rodzaj.Malzonek), _parent.MalzonekDataUrodzenia, _parent.MelsarelDataUrodzenia); } }
         #endregion
 
         #region Pole 6
@@ -850,15 +850,15 @@ namespace Model.Forms
         /// otherwise, so parent totals can sum them without checking the owner.
         /// </summary>
         [Field(name: "9kM")]
-        public override Common.Forms.NullableDecimal P_9_kM { get { return _internalCache.ContainsKey(2) ? _internalCache[2] : _internalCache[2] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_9_koszt)); } }
+        public override Common.Forms.NullableDecimal P_9_kM { get { return _internalCache.ContainsKey(2) ? _internalCache[2] : _internalCache[2] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_9_koszt)); } }
         [Field(name: "9kP")]
-        public override Common.Forms.NullableDecimal P_9_kP { get { return _internalCache.ContainsKey(3) ? _internalCache[3] : _internalCache[3] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_9_koszt)); } }
+        public override Common.Forms.NullableDecimal P_9_kP { get { return _internalCache.ContainsKey(3) ? _internalCache[3] : _internalCache[3] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_9_koszt)); } }
         [Field(independent: true, name: "9koszt")]
         public override Common.Forms.NullableDecimal P_9_koszt { get { return _p_9_koszt; } set { _p_9_koszt = value; } }
         [Field(name: "9pM")]
-        public override Common.Forms.NullableDecimal P_9_pM { get { return _internalCache.ContainsKey(4) ? _internalCache[4] : _internalCache[4] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_9_przychod)); } }
+        public override Common.Forms.NullableDecimal P_9_pM { get { return _internalCache.ContainsKey(4) ? _internalCache[4] : _internalCache[4] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_9_przychod)); } }
         [Field(name: "9pP")]
-        public override Common.Forms.NullableDecimal P_9_pP { get { return _internalCache.ContainsKey(5) ? _internalCache[5] : _internalCache[5] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_9_przychod)); } }
+        public override Common.Forms.NullableDecimal P_9_pP { get { return _internalCache.ContainsKey(5) ? _internalCache[5] : _internalCache[5] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_9_przychod)); } }
         [Field(independent: true, name: "9przychod")]
         public override Common.Forms.NullableDecimal P_9_przychod { get { return _p_9_przychod; } set { _p_9_przychod = value; } }
         [Field(independent: true, name: "10")]
@@ -870,15 +870,15 @@ namespace Model.Forms
         [Field(name: "13")]
         public override Common.Forms.NullableDecimal P_13 { get { return _internalCache.ContainsKey(6) ? _internalCache[6] : _internalCache[6] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_13_przychod - P_13_koszt, (decimal)0)); } }
         [Field(name: "13kM")]
-        public override Common.Forms.NullableDecimal P_13_kM { get { return _internalCache.ContainsKey(7) ? _internalCache[7] : _internalCache[7] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_13_koszt)); } }
+        public override Common.Forms.NullableDecimal P_13_kM { get { return _internalCache.ContainsKey(7) ? _internalCache[7] : _internalCache[7] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_13_koszt)); } }
         [Field(name: "13kP")]
-        public override Common.Forms.NullableDecimal P_13_kP { get { return _internalCache.ContainsKey(8) ? _internalCache[8] : _internalCache[8] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_13_koszt)); } }
+        public override Common.Forms.NullableDecimal P_13_kP { get { return _internalCache.ContainsKey(8) ? _internalCache[8] : _internalCache[8] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_13_koszt)); } }
         [Field(independent: true, name: "13koszt")]
         public override Common.Forms.NullableDecimal P_13_koszt { get { return _p_13_koszt; } set { _p_13_koszt = value; } }
         [Field(name: "13pM")]
-        public override Common.Forms.NullableDecimal P_13_pM { get { return _internalCache.ContainsKey(9) ? _internalCache[9] : _internalCache[9] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_13_przychod)); } }
+        public override Common.Forms.NullableDecimal P_13_pM { get { return _internalCache.ContainsKey(9) ? _internalCache[9] : _internalCache[9] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_13_przychod)); } }
         [Field(name: "13pP")]
-        public override Common.Forms.NullableDecimal P_13_pP { get { return _internalCache.ContainsKey(10) ? _internalCache[10] : _internalCache[10] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_13_przychod)); } }
+        public override Common.Forms.NullableDecimal P_13_pP { get { return _internalCache.ContainsKey(10) ? _internalCache[10] : _internalCache[10] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_13_przychod)); } }
         [Field(independent: true, name: "13przychod")]
         public override Common.Forms.NullableDecimal P_13_przychod { get { return _p_13_przychod; } set { _p_13_przychod = value; } }
         [Field(independent: true, name: "14")]
@@ -888,15 +888,15 @@ namespace Model.Forms
         [Field(name: "16")]
         public override Common.Forms.NullableDecimal P_16 { get { return _internalCache.ContainsKey(11) ? _internalCache[11] : _internalCache[11] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_16_przychod - P_16_koszt, (decimal)0)); } }
         [Field(name: "16kM")]
-        public override Common.Forms.NullableDecimal P_16_kM { get { return _internalCache.ContainsKey(12) ? _internalCache[12] : _internalCache[12] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_16_koszt)); } }
+        public override Common.Forms.NullableDecimal P_16_kM { get { return _internalCache.ContainsKey(12) ? _internalCache[12] : _internalCache[12] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_16_koszt)); } }
         [Field(name: "16kP")]
-        public override Common.Forms.NullableDecimal P_16_kP { get { return _internalCache.ContainsKey(13) ? _internalCache[13] : _internalCache[13] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_16_koszt)); } }
+        public override Common.Forms.NullableDecimal P_16_kP { get { return _internalCache.ContainsKey(13) ? _internalCache[13] : _internalCache[13] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_16_koszt)); } }
         [Field(independent: true, name: "16koszt")]
         public override Common.Forms.NullableDecimal P_16_koszt { get { return _p_16_koszt; } set { _p_16_koszt = value; } }
         [Field(name: "16pM")]
-        public override Common.Forms.NullableDecimal P_16_pM { get { return _internalCache.ContainsKey(14) ? _internalCache[14] : _internalCache[14] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_16_przychod)); } }
+        public override Common.Forms.NullableDecimal P_16_pM { get { return _internalCache.ContainsKey(14) ? _internalCache[14] : _internalCache[14] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_16_przychod)); } }
         [Field(name: "16pP")]
-        public override Common.Forms.NullableDecimal P_16_pP { get { return _internalCache.ContainsKey(15) ? _internalCache[15] : _internalCache[15] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_16_przychod)); } }
+        public override Common.Forms.NullableDecimal P_16_pP { get { return _internalCache.ContainsKey(15) ? _internalCache[15] : _internalCache[15] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_16_przychod)); } }
         [Field(independent: true, name: "16przychod")]
         public override Common.Forms.NullableDecimal P_16_przychod { get { return _p_16_przychod; } set { _p_16_przychod = value; } }
         [Field(independent: true, name: "17")]
@@ -906,15 +906,15 @@ namespace Model.Forms
         [Field(name: "19")]
         public override Common.Forms.NullableDecimal P_19 { get { return _internalCache.ContainsKey(16) ? _internalCache[16] : _internalCache[16] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_19_przychod - P_19_koszt, (decimal)0)); } }
         [Field(name: "19kM")]
-        public override Common.Forms.NullableDecimal P_19_kM { get { return _internalCache.ContainsKey(17) ? _internalCache[17] : _internalCache[17] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_19_koszt)); } }
+        public override Common.Forms.NullableDecimal P_19_kM { get { return _internalCache.ContainsKey(17) ? _internalCache[17] : _internalCache[17] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_19_koszt)); } }
         [Field(name: "19kP")]
-        public override Common.Forms.NullableDecimal P_19_kP { get { return _internalCache.ContainsKey(18) ? _internalCache[18] : _internalCache[18] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_19_koszt)); } }
+        public override Common.Forms.NullableDecimal P_19_kP { get { return _internalCache.ContainsKey(18) ? _internalCache[18] : _internalCache[18] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_19_koszt)); } }
         [Field(independent: true, name: "19koszt")]
         public override Common.Forms.NullableDecimal P_19_koszt { get { return _p_19_koszt; } set { _p_19_koszt = value; } }
         [Field(name: "19pM")]
-        public override Common.Forms.NullableDecimal P_19_pM { get { return _internalCache.ContainsKey(19) ? _internalCache[19] : _internalCache[19] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_19_przychod)); } }
+        public override Common.Forms.NullableDecimal P_19_pM { get { return _internalCache.ContainsKey(19) ? _internalCache[19] : _internalCache[19] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_19_przychod)); } }
         [Field(name: "19pP")]
-        public override Common.Forms.NullableDecimal P_19_pP { get { return _internalCache.ContainsKey(20) ? _internalCache[20] : _internalCache[20] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_19_przychod)); } }
+        public override Common.Forms.NullableDecimal P_19_pP { get { return _internalCache.ContainsKey(20) ? _internalCache[20] : _internalCache[20] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_19_przychod)); } }
         [Field(independent: true, name: "19przychod")]
         public override Common.Forms.NullableDecimal P_19_przychod { get { return _p_19_przychod; } set { _p_19_przychod = value; } }
         [Field(independent: true, name: "20")]
@@ -924,15 +924,15 @@ namespace Model.Forms
         [Field(name: "22")]
         public override Common.Forms.NullableDecimal P_22 { get { return _internalCache.ContainsKey(21) ? _internalCache[21] : _internalCache[21] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.MAX(P_22_przychod - P_22_koszt, (decimal)0)); } }
         [Field(name: "22kM")]
-        public override Common.Forms.NullableDecimal P_22_kM { get { return _internalCache.ContainsKey(22) ? _internalCache[22] : _internalCache[22] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_22_koszt)); } }
+        public override Common.Forms.NullableDecimal P_22_kM { get { return _internalCache.ContainsKey(22) ? _internalCache[22] : _internalCache[22] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_22_koszt)); } }
         [Field(name: "22kP")]
-        public override Common.Forms.NullableDecimal P_22_kP { get { return _internalCache.ContainsKey(23) ? _internalCache[23] : _internalCache[23] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_22_koszt)); } }
+        public override Common.Forms.NullableDecimal P_22_kP { get { return _internalCache.ContainsKey(23) ? _internalCache[23] : _internalCache[23] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_22_koszt)); } }
         [Field(independent: true, name: "22koszt")]
         public override Common.Forms.NullableDecimal P_22_koszt { get { return _p_22_koszt; } set { _p_22_koszt = value; } }
         [Field(name: "22pM")]
-        public override Common.Forms.NullableDecimal P_22_pM { get { return _internalCache.ContainsKey(24) ? _internalCache[24] : _internalCache[24] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_22_przychod)); } }
+        public override Common.Forms.NullableDecimal P_22_pM { get { return _internalCache.ContainsKey(24) ? _internalCache[24] : _internalCache[24] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_22_przychod)); } }
         [Field(name: "22pP")]
-        public override Common.Forms.NullableDecimal P_22_pP { get { return _internalCache.ContainsKey(25) ? _internalCache[25] : _internalCache[25] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_22_przychod)); } }
+        public override Common.Forms.NullableDecimal P_22_pP { get { return _internalCache.ContainsKey(25) ? _internalCache[25] : _internalCache[25] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_22_przychod)); } }
         [Field(independent: true, name: "22przychod")]
         public override Common.Forms.NullableDecimal P_22_przychod { get { return _p_22_przychod; } set { _p_22_przychod = value; } }
         [Field(independent: true, name: "23")]
@@ -944,9 +944,9 @@ namespace Model.Forms
         [Field(name: "24")]
         public override Common.Forms.NullableDecimal P_24 { get { return _internalCache.ContainsKey(26) ? _internalCache[26] : _internalCache[26] = new Common.Forms.NullableDecimal(FieldType.Currency, P_8 + P_12 + P_15 + P_18 + P_21); } }
         [Field(name: "24M")]
-        public override Common.Forms.NullableDecimal P_24_M { get { return _internalCache.ContainsKey(27) ? _internalCache[27] : _internalCache[27] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_24)); } }
+        public override Common.Forms.NullableDecimal P_24_M { get { return _internalCache.ContainsKey(27) ? _internalCache[27] : _internalCache[27] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_24)); } }
         [Field(name: "24P")]
-        public override Common.Forms.NullableDecimal P_24_P { get { return _internalCache.ContainsKey(28) ? _internalCache[28] : _internalCache[28] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_24)); } }
+        public override Common.Forms.NullableDecimal P_24_P { get { return _internalCache.ContainsKey(28) ? _internalCache[28] : _internalCache[28] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_24)); } }
         /// <summary>
         /// Total of the computed income fields 9, 13, 16, 19 and 22. Each of these is already
         /// clamped at zero, so a loss in one row never reduces the total.
@@ -954,18 +954,18 @@ namespace Model.Forms
         [Field(name: "25")]
         public override Common.Forms.NullableDecimal P_25 { get { return _internalCache.ContainsKey(29) ? _internalCache[29] : _internalCache[29] = new Common.Forms.NullableDecimal(FieldType.Currency, P_9 + P_13 + P_16 + P_19 + P_22); } }
         [Field(name: "25M")]
-        public override Common.Forms.NullableDecimal P_25_M { get { return _internalCache.ContainsKey(30) ? _internalCache[30] : _internalCache[30] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_25)); } }
+        public override Common.Forms.NullableDecimal P_25_M { get { return _internalCache.ContainsKey(30) ? _internalCache[30] : _internalCache[30] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_25)); } }
         [Field(name: "25P")]
-        public override Common.Forms.NullableDecimal P_25_P { get { return _internalCache.ContainsKey(31) ? _internalCache[31] : _internalCache[31] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_25)); } }
+        public override Common.Forms.NullableDecimal P_25_P { get { return _internalCache.ContainsKey(31) ? _internalCache[31] : _internalCache[31] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_25)); } }
         /// <summary>
         /// Total of the tax fields 10, 14, 17, 20 and 23.
         /// </summary>
         [Field(name: "26")]
         public override Common.Forms.NullableDecimal P_26 { get { return _internalCache.ContainsKey(32) ? _internalCache[32] : _internalCache[32] = new Common.Forms.NullableDecimal(FieldType.Currency, P_10 + P_14 + P_17 + P_20 + P_23); } }
         [Field(name: "26M")]
-        public override Common.Forms.NullableDecimal P_26_M { get { return _internalCache.ContainsKey(33) ? _internalCache[33] : _internalCache[33] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Małżonka, P_26)); } }
+        public override Common.Forms.NullableDecimal P_26_M { get { return _internalCache.ContainsKey(33) ? _internalCache[33] : _internalCache[33] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Malzonek, P_26)); } }
         [Field(name: "26P")]
-        public override Common.Forms.NullableDecimal P_26_P { get { return _internalCache.ContainsKey(34) ? _internalCache[34] : _internalCache[34] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.PIT_36, P_26)); } }
+        public override Common.Forms.NullableDecimal P_26_P { get { return _internalCache.ContainsKey(34) ? _internalCache[34] : _internalCache[34] = new Common.Forms.NullableDecimal(FieldType.Currency, APit.IIF(P_rodzaj == Rodzaj.Melsarel, P_26)); } }
 
         // PIT-36
         [Field(name: "27")]
@@ -998,12 +998,12 @@ namespace Model.Forms
         /// <summary>
         /// Liczba uzupełnionych podatniczek
         /// </summary>
-        public override NullableDecimal P_ILE_M { get { return _internalCache.ContainsKey(38) ? _internalCache[38] : _internalCache[38] = new NullableDecimal(FieldType.Integer, APit.IIF(P_rodzaj == Rodzaj.Małżonka, (decimal)1, (decimal)0)); } }
+        public override NullableDecimal P_ILE_M { get { return _internalCache.ContainsKey(38) ? _internalCache[38] : _internalCache[38] = new NullableDecimal(FieldType.Integer, APit.IIF(P_rodzaj == Rodzaj.Malzonek, (decimal)1, (decimal)0)); } }
 
         /// <summary>
         /// Liczba uzupełnionych melsarelów
         /// </summary>
-        public override NullableDecimal P_ILE_P { get { return _internalCache.ContainsKey(39) ? _internalCache[39] : _internalCache[39] = new NullableDecimal(FieldType.Integer, APit.IIF(P_rodzaj == Rodzaj.PIT_36, (decimal)1, (decimal)0)); } }
+        public override NullableDecimal P_ILE_P { get { return _internalCache.ContainsKey(39) ? _internalCache[39] : _internalCache[39] = new NullableDecimal(FieldType.Integer, APit.IIF(P_rodzaj == Rodzaj.Melsarel, (decimal)1, (decimal)0)); } }
         /// <summary>
         /// Rodzaj and P_rodzaj are the same value exposed under two names; both write the same
         /// field.

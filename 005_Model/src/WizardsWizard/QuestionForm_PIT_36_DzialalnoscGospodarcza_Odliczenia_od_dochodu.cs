@@ -128,7 +128,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_214.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy",
-							rodzaj: Rodzaj.PIT_P,
+							rodzaj: Rodzaj.Melsarel,
 							wizards: _wizard._wizards
 						)
 					);
@@ -148,7 +148,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_216.Help
 							),
 							nazwaOdliczenia: "kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy",
-							rodzaj: Rodzaj.PIT_P,
+							rodzaj: Rodzaj.Melsarel,
 							wizards: _wizard._wizards
 						)
 					);
@@ -168,7 +168,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_218.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy",
-							rodzaj: Rodzaj.PIT_P,
+							rodzaj: Rodzaj.Melsarel,
 							wizards: _wizard._wizards
 						)
 					);
@@ -188,7 +188,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_220.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższę i naukę, na podstawie art. 26ha ustawy",
-							rodzaj: Rodzaj.PIT_P,
+							rodzaj: Rodzaj.Melsarel,
 							wizards: _wizard._wizards
 						)
 					);
@@ -211,7 +211,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_222.Help
 							),
 							nazwaOdliczenia: "wydatków na nabycie terminala płatniczego oraz wydatków związancyh z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy",
-							rodzaj: Rodzaj.PIT_P,
+							rodzaj: Rodzaj.Melsarel,
 							wizards: _wizard._wizards
 						)
 					);
@@ -231,13 +231,13 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_226.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na robotyzację, na podstawie art. 52jb ustawy",
-							rodzaj: Rodzaj.PIT_P,
+							rodzaj: Rodzaj.Melsarel,
 							wizards: _wizard._wizards
 						)
 					);
 					break;
 				// From here on, the cases are the spouse's fields, and they use
-				// Rodzaj.Malzonek_PIT_P instead of Rodzaj.PIT_P. The rest matches the taxpayer
+				// Rodzaj.Malzonek instead of Rodzaj.Melsarel. The rest matches the taxpayer
 				// case one number below.
 				case "OdliczeniaOdDochoduMalzonek:215":
 					_wizard._wizards.SetCurrentSubWizardModel(
@@ -254,7 +254,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_215.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy",
-							rodzaj: Rodzaj.Malzonek_PIT_P,
+							rodzaj: Rodzaj.Malzonek,
 							wizards: _wizard._wizards
 						)
 					);
@@ -274,7 +274,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_217.Help
 							),
 							nazwaOdliczenia: "kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy",
-							rodzaj: Rodzaj.Malzonek_PIT_P,
+							rodzaj: Rodzaj.Malzonek,
 							wizards: _wizard._wizards
 						)
 					);
@@ -294,7 +294,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_219.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy",
-							rodzaj: Rodzaj.Malzonek_PIT_P,
+							rodzaj: Rodzaj.Malzonek,
 							wizards: _wizard._wizards
 						)
 					);
@@ -314,7 +314,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_221.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższę i naukę, na podstawie art. 26ha ustawy",
-							rodzaj: Rodzaj.Malzonek_PIT_P,
+							rodzaj: Rodzaj.Malzonek,
 							wizards: _wizard._wizards
 						)
 					);
@@ -334,7 +334,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_223.Help
 							),
 							nazwaOdliczenia: "wydatków na nabycie terminala płatniczego oraz wydatków związancyh z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy",
-							rodzaj: Rodzaj.Malzonek_PIT_P,
+							rodzaj: Rodzaj.Malzonek,
 							wizards: _wizard._wizards
 						)
 					);
@@ -354,7 +354,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_227.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na robotyzację, na podstawie art. 52jb ustawy",
-							rodzaj: Rodzaj.Malzonek_PIT_P,
+							rodzaj: Rodzaj.Malzonek,
 							wizards: _wizard._wizards
 						)
 					);

@@ -202,7 +202,7 @@ namespace Model.WizardsWizard
                             PIT_37._field_p_126_zPIT11_nieodliczane.Help),
                         null,
                         new NullableDecimalWrapperRead(() => _wizard._p_PIT_37.P_126, () => _wizard._p_PIT_37.P_126_Validate(), PIT_37._field_p_126.Help),
-                        Rodzaj.SpoleczneZdrowotne,
+                        Rodzaj.Melsarel,
                         "SPOŁECZNE",
                         new BoolWrapperRead(() => _wizard._p_PIT_37.P_34, () => _wizard._p_PIT_37.P_34_Validate(), _wizard._p_PIT_37._field_p_34_Help),
                         new BoolWrapperRead(() => _wizard._p_PIT_37.P_40, () => _wizard._p_PIT_37.P_40_Validate(), _wizard._p_PIT_37._field_p_40_Help),
@@ -214,7 +214,7 @@ namespace Model.WizardsWizard
 
                 case "SpoleczneMalzonek:127":
                     // This mirrors the taxpayer branch, using the 127 fields and
-                    // Rodzaj.SpoleczneZdrowotneMalzonka.
+                    // Rodzaj.Malzonek.
                     _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardSpoleczneZdrowotne(
                         new NullableDecimalWrapper(
                             () => _wizard._p_PIT_37.P_127_zPIT11,
@@ -242,7 +242,7 @@ namespace Model.WizardsWizard
                             PIT_37._field_p_127_zPIT11_nieodliczane.Help),
                         null,
                         new NullableDecimalWrapperRead(() => _wizard._p_PIT_37.P_127, () => _wizard._p_PIT_37.P_127_Validate(), PIT_37._field_p_127.Help),
-                        Rodzaj.SpoleczneZdrowotneMalzonka,
+                        Rodzaj.Malzonek,
                         "SPOŁECZNE",
                         new BoolWrapperRead(() => _wizard._p_PIT_37.P_35, () => _wizard._p_PIT_37.P_35_Validate(), _wizard._p_PIT_37._field_p_35_Help),
                         new BoolWrapperRead(() => _wizard._p_PIT_37.P_41, () => _wizard._p_PIT_37.P_41_Validate(), _wizard._p_PIT_37._field_p_41_Help),

@@ -177,7 +177,7 @@ namespace Model.WizardsWizard
 						new Common.Forms.NullableDecimalWrapper(() => _wizard._p_PIT_O.P_23_BezLimitu, (value) => _wizard._p_PIT_O.P_23_BezLimitu = value, () => _wizard._p_PIT_O._p_23_BezLimitu_user, (value) => _wizard._p_PIT_O._p_23_BezLimitu_user = value, () => _wizard._p_PIT_O.P_23_BezLimitu_Validate()),
 						new Common.Forms.NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_23_Suma),
 						new Common.Forms.NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_23, () => _wizard._p_PIT_O.P_23_Validate(), _wizard._p_PIT_O._field_p_23_Help),
-						Common.Forms.Rodzaj.PIT_O,
+						Common.Forms.Rodzaj.Melsarel,
 						new Common.Forms.NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_4_Strona, () => _wizard._p_PIT_O.P_4_Strona_Validate()),
 						_wizard._wizards));
 				}
@@ -207,7 +207,7 @@ namespace Model.WizardsWizard
 						new Common.Forms.NullableDecimalWrapper(() => _wizard._p_PIT_O.P_24_BezLimitu, (value) => _wizard._p_PIT_O.P_24_BezLimitu = value, () => _wizard._p_PIT_O._p_24_BezLimitu_user, (value) => _wizard._p_PIT_O._p_24_BezLimitu_user = value, () => _wizard._p_PIT_O.P_24_BezLimitu_Validate()),
 						new Common.Forms.NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_24_Suma),
 						new Common.Forms.NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_24, () => _wizard._p_PIT_O.P_24_Validate(), _wizard._p_PIT_O._field_p_24_Help),
-						Common.Forms.Rodzaj.PIT_OMalzonka,
+						Common.Forms.Rodzaj.Malzonek,
 						new Common.Forms.NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_4_Strona, () => _wizard._p_PIT_O.P_4_Strona_Validate()),
 						_wizard._wizards));
 				}

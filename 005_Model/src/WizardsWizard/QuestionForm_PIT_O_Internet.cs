@@ -174,7 +174,7 @@ public class QuestionForm_PIT_O_Internet : AQuestionForm
                         () => _wizard._p_PIT_O.P_27_Validate(),
                         PIT_O._field_p_27.Help
                     ),
-                    Rodzaj.Internet,
+                    Rodzaj.Melsarel,
                     new NullableDecimalWrapperRead(
                         () => _wizard._p_PIT_O.P_3_Rok,
                         () => _wizard._p_PIT_O.P_3_Rok_Validate()
@@ -206,7 +206,7 @@ public class QuestionForm_PIT_O_Internet : AQuestionForm
                         () => _wizard._p_PIT_O.P_28_Validate(),
                         PIT_O._field_p_28.Help
                     ),
-                    Rodzaj.InternetMalzonek,
+                    Rodzaj.Malzonek,
                     new NullableDecimalWrapperRead(
                         () => _wizard._p_PIT_O.P_3_Rok,
                         () => _wizard._p_PIT_O.P_3_Rok_Validate()

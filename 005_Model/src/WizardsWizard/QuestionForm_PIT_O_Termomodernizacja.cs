@@ -172,7 +172,7 @@ public class QuestionForm_PIT_O_Termomodernizacja : AQuestionForm
                         () => _wizard._p_PIT_O.P_29_Validate(),
                         _wizard._p_PIT_O._field_p_29_Help
                     ),
-                    Rodzaj.Termomodernizacja,
+                    Rodzaj.Melsarel,
                     "TERMOMODERNIZACJA",
                     new NullableDecimalWrapperRead(
                         () => _wizard._p_PIT_O.P_3_Rok,
@@ -204,7 +204,7 @@ public class QuestionForm_PIT_O_Termomodernizacja : AQuestionForm
                         () => _wizard._p_PIT_O.P_30_Validate(),
                         _wizard._p_PIT_O._field_p_30_Help
                     ),
-                    Rodzaj.TermomodernizacjaMalzonek,
+                    Rodzaj.Malzonek,
                     "TERMOMODERNIZACJA",
                     new NullableDecimalWrapperRead(
                         () => _wizard._p_PIT_O.P_3_Rok,

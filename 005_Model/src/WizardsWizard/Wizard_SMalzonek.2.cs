@@ -120,16 +120,16 @@ namespace Model.WizardsWizard
 			// spouses file on a single return. PIT-38, PIT-39 and PIT-28 are separate returns and
 			// load under Rodzaj.Malzonek.
 			if (P_PIT36_Formularz_Visible) { Forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, true, customization); }
-			// Attachments come in pairs per form: Rodzaj.melsarel_przedsiebiorca for the taxpayer
+			// Attachments come in pairs per form: Rodzaj.Melsarel for the taxpayer
 			// and malzonek_przedsiebiorca for the spouse. Each pair is loaded with a count of 1.
-			if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.melsarel_przedsiebiorca, 1); }
-			if (P_PITB_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.malzonek_przedsiebiorca, 1); }
-			if (P_PITZ_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.melsarel_przedsiebiorca, 1); }
-			if (P_PITZ_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.malzonek_przedsiebiorca, 1); }
-			if (P_PITDS_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.melsarel_przedsiebiorca, 1); }
-			if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.malzonek_przedsiebiorca, 1); }
-			if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.melsarel_przedsiebiorca, 1); }
-			if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.malzonek_przedsiebiorca, 1); }
+			if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, 1); }
+			if (P_PITB_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek, 1); }
+			if (P_PITZ_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, 1); }
+			if (P_PITZ_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek, 1); }
+			if (P_PITDS_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, 1); }
+			if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek, 1); }
+			if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, 1); }
+			if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek, 1); }
 			if (P_PIT37_Formularz_Visible) { Forms.LoadPit(FormName.PIT37, Rodzaj.Melsarel, true, customization); }
 			if (P_PIT38_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT38, Rodzaj.Malzonek, true, customization); }
 			if (P_PIT39_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT39, Rodzaj.Malzonek, true, customization); }
@@ -145,15 +145,15 @@ namespace Model.WizardsWizard
 			// Each attachment wizard is resolved through its selector, such as pit => pit._PIT_B,
 			// on the already loaded PIT-36, together with the matching Rodzaj. That attachment
 			// therefore has to be loaded above first.
-			if (P_PITB_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_B_dummy, Wizard_PIT_B>(Forms._PIT_36, Rodzaj.melsarel_przedsiebiorca, pit => pit._PIT_B, pit => new Wizard_PIT_B(pit, _wizards)); }
-			if (P_PITB_m_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_B_dummy, Wizard_PIT_B>(Forms._PIT_36, Rodzaj.malzonek_przedsiebiorca, pit => pit._PIT_B, pit => new Wizard_PIT_B(pit, _wizards)); }
+			if (P_PITB_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_B_dummy, Wizard_PIT_B>(Forms._PIT_36, Rodzaj.Melsarel, pit => pit._PIT_B, pit => new Wizard_PIT_B(pit, _wizards)); }
+			if (P_PITB_m_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_B_dummy, Wizard_PIT_B>(Forms._PIT_36, Rodzaj.Malzonek, pit => pit._PIT_B, pit => new Wizard_PIT_B(pit, _wizards)); }
 			if (P_Dzialalnosc_Gospodarcza_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, Wizard_PIT_36_DzialalnoscGospodarcza>(Forms._PIT_36, pit => new Wizard_PIT_36_DzialalnoscGospodarcza(pit, _wizards)); }
-			if (P_PITZ_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_Z_dummy, Wizard_PIT_Z>(Forms._PIT_36, Rodzaj.melsarel_przedsiebiorca, pit => pit._PIT_Z, pit => new Wizard_PIT_Z(pit, _wizards)); }
-			if (P_PITZ_m_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_Z_dummy, Wizard_PIT_Z>(Forms._PIT_36, Rodzaj.malzonek_przedsiebiorca, pit => pit._PIT_Z, pit => new Wizard_PIT_Z(pit, _wizards)); }
-			if (P_PITDS_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_DS_dummy, Wizard_PIT_DS>(Forms._PIT_36, Rodzaj.melsarel_przedsiebiorca, pit => pit._PIT_DS, pit => new Wizard_PIT_DS(pit, _wizards)); }
-			if (P_PITDS_m_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_DS_dummy, Wizard_PIT_DS>(Forms._PIT_36, Rodzaj.malzonek_przedsiebiorca, pit => pit._PIT_DS, pit => new Wizard_PIT_DS(pit, _wizards)); }
-			if (P_PITM_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_M_dummy, Wizard_PIT_M>(Forms._PIT_36, Rodzaj.melsarel_przedsiebiorca, pit => pit._PIT_M, pit => new Wizard_PIT_M(pit, _wizards)); }
-			if (P_PITM_m_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_M_dummy, Wizard_PIT_M>(Forms._PIT_36, Rodzaj.malzonek_przedsiebiorca, pit => pit._PIT_M, pit => new Wizard_PIT_M(pit, _wizards)); }
+			if (P_PITZ_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_Z_dummy, Wizard_PIT_Z>(Forms._PIT_36, Rodzaj.Melsarel, pit => pit._PIT_Z, pit => new Wizard_PIT_Z(pit, _wizards)); }
+			if (P_PITZ_m_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_Z_dummy, Wizard_PIT_Z>(Forms._PIT_36, Rodzaj.Malzonek, pit => pit._PIT_Z, pit => new Wizard_PIT_Z(pit, _wizards)); }
+			if (P_PITDS_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_DS_dummy, Wizard_PIT_DS>(Forms._PIT_36, Rodzaj.Melsarel, pit => pit._PIT_DS, pit => new Wizard_PIT_DS(pit, _wizards)); }
+			if (P_PITDS_m_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_DS_dummy, Wizard_PIT_DS>(Forms._PIT_36, Rodzaj.Malzonek, pit => pit._PIT_DS, pit => new Wizard_PIT_DS(pit, _wizards)); }
+			if (P_PITM_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_M_dummy, Wizard_PIT_M>(Forms._PIT_36, Rodzaj.Melsarel, pit => pit._PIT_M, pit => new Wizard_PIT_M(pit, _wizards)); }
+			if (P_PITM_m_do_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_M_dummy, Wizard_PIT_M>(Forms._PIT_36, Rodzaj.Malzonek, pit => pit._PIT_M, pit => new Wizard_PIT_M(pit, _wizards)); }
 			if (P_PIT36_Wizard_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, Wizard_PIT_36>(Forms._PIT_36, pit => new Wizard_PIT_36(pit, _wizards)); }
 			if (P_PIT37_Wizard_Visible) { WizardWizard.LoadWizard<PIT_37_dummy, Wizard_PIT_37>(Forms._PIT_37, pit => new Wizard_PIT_37(pit, _wizards)); }
 			if (P_PIT38_m_Wizard_Visible) { WizardWizard.LoadWizard<PIT_38_dummy, Wizard_PIT_38>(Forms._PIT_38, Rodzaj.Malzonek, pit => new Wizard_PIT_38(pit, _wizards)); }
@@ -164,12 +164,12 @@ namespace Model.WizardsWizard
 			// The taxpayer's PIT/ZG count comes from Wizard_SMelsarel, while the spouse's PIT/ZG
 			// on the next lines uses this step's own country count. Swapping the sources would
 			// load attachments for the wrong person.
-			if (P_PITZG_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.melsarel_przedsiebiorca, WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36)); }
-			if (P_PITZG_do_PIT36_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36, Rodzaj.melsarel_przedsiebiorca, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
+			if (P_PITZG_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36)); }
+			if (P_PITZG_do_PIT36_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36, Rodzaj.Melsarel, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
 			// The number of PIT/ZG copies equals the declared country count. How a count of zero
 			// is handled is left to LoadAttatchment.
-			if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.malzonek_przedsiebiorca, _p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36); }
-			if (P_PITZG_m_do_PIT36_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36, Rodzaj.malzonek_przedsiebiorca, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
+			if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek, _p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36); }
+			if (P_PITZG_m_do_PIT36_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36, Rodzaj.Malzonek, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
 			if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Malzonek, _p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39); }
 			if (P_PITZG_m_do_PIT39_m_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_39_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_39, Rodzaj.Malzonek, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
 			if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek, _p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38); }

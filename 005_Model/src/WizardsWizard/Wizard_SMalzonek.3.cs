@@ -30,7 +30,7 @@ namespace Model.WizardsWizard
       if (P_PIT37_Formularz_Visible) { PIT_37 P_PIT_37 = Forms.LoadPit(FormName.PIT37, default, true) as PIT_37; P_PIT_37._p_34 = WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_UlgaMlodzi26); P_PIT_37._p_36 = WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_UlgaPowrot); P_PIT_37._p_38 = WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4); P_PIT_37._p_40 = WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_UlgaSenior); P_PIT_37._p_35 = _p_Odliczenia_Odliczenia_UlgaMlodzi26; P_PIT_37._p_37 = _p_Odliczenia_Odliczenia_UlgaPowrot; P_PIT_37._p_39 = _p_Odliczenia_Odliczenia_UlgaRodzina4; P_PIT_37._p_41 = _p_Odliczenia_Odliczenia_UlgaSenior; }
       // The spouse's PIT-28 is the WLACZNIK kind and gets only this spouse's choices. The under-26
       // relief is not copied here, and no taxpayer values are written.
-      if (P_PIT_28_m_Formularz_Visible) { PIT_28 P_28 = Forms.LoadPit(FormName.PIT28, Rodzaj.WLACZNIK, true) as PIT_28; P_28._p_20 = _p_Odliczenia_Odliczenia_UlgaPowrot; P_28._p_22 = _p_Odliczenia_Odliczenia_UlgaRodzina4; P_28._p_24 = _p_Odliczenia_Odliczenia_UlgaSenior; }
+      if (P_PIT_28_m_Formularz_Visible) { PIT_28 P_28 = Forms.LoadPit(FormName.PIT28, Rodzaj.Malzonek, true) as PIT_28; P_28._p_20 = _p_Odliczenia_Odliczenia_UlgaPowrot; P_28._p_22 = _p_Odliczenia_Odliczenia_UlgaRodzina4; P_28._p_24 = _p_Odliczenia_Odliczenia_UlgaSenior; }
     }
 
     /// <summary>
@@ -50,20 +50,20 @@ namespace Model.WizardsWizard
       if (P_Dane_osobowe_malzonek_Visible) { WizardWizard.UnloadWizard<Wizard_Dane_osobowe>(); }
       if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITO); }
       if (P_PITZG_m_do_PIT38_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.WLACZNIK); }
+      if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT39_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.WLACZNIK); }
+      if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT36_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.WLACZNIK); }
+      if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_do_PIT36_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.WYLACZNIK); }
+      if (P_PITZG_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek); }
       // Only the WLACZNIK-kind PIT-28 wizard is unloaded. A PIT-28 wizard of any other kind stays
       // loaded.
-      if (P_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28>(_p_PIT_28 => _p_PIT_28._p_PIT_28.Rodzaj == Rodzaj.WLACZNIK); }
+      if (P_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28>(_p_PIT_28 => _p_PIT_28._p_PIT_28.Rodzaj == Rodzaj.Malzonek); }
       if (P_PIT_28B_m_do_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28B>(); }
-      if (P_PIT_28A_m_do_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28A>(_p_PIT_28A => _p_PIT_28A._p_PIT_28.Rodzaj == Rodzaj.WLACZNIK); }
-      if (P_PIT39_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_39>(_p_PIT_39 => _p_PIT_39._p_PIT_39.Rodzaj == Rodzaj.WLACZNIK); }
-      if (P_PIT38_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_38>(_p_PIT_38 => _p_PIT_38._p_PIT_38.Rodzaj == Rodzaj.WLACZNIK); }
+      if (P_PIT_28A_m_do_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28A>(_p_PIT_28A => _p_PIT_28A._p_PIT_28.Rodzaj == Rodzaj.Malzonek); }
+      if (P_PIT39_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_39>(_p_PIT_39 => _p_PIT_39._p_PIT_39.Rodzaj == Rodzaj.Malzonek); }
+      if (P_PIT38_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_38>(_p_PIT_38 => _p_PIT_38._p_PIT_38.Rodzaj == Rodzaj.Malzonek); }
       if (P_PIT37_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_37>(); }
       if (P_PIT36_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_36>(); }
       if (P_PITM_m_do_PIT36_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_M>(); }
@@ -77,23 +77,23 @@ namespace Model.WizardsWizard
       if (P_PITB_do_PIT36_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_B>(); }
       if (P_Odliczenia_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_SOdliczenia>(); }
       // The PIT-28B attachment is removed before its parent PIT-28 on the next line.
-      if (P_PIT_28B_m_do_PIT_28_m_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.WLACZNIK); }
+      if (P_PIT_28B_m_do_PIT_28_m_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Malzonek); }
       // Passing false to LoadPit removes the WLACZNIK-kind PIT-28 that PushControlValues loaded
       // with true.
-      if (P_PIT_28_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT28, Rodzaj.WLACZNIK, false); }
-      if (P_PIT39_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT39, Rodzaj.WLACZNIK, false); }
-      if (P_PIT38_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT38, Rodzaj.WLACZNIK, false); }
+      if (P_PIT_28_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT28, Rodzaj.Malzonek, false); }
+      if (P_PIT39_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT39, Rodzaj.Malzonek, false); }
+      if (P_PIT38_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT38, Rodzaj.Malzonek, false); }
       if (P_PIT37_Formularz_Visible) { Forms.LoadPit(FormName.PIT37, default, false); }
       // Attachments to PIT-36 come in two kinds, WLACZNIK and WYLACZNIK. Each kind is guarded by
       // its own flag and removed separately.
-      if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.WLACZNIK); }
-      if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.WYLACZNIK); }
-      if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.WLACZNIK); }
-      if (P_PITDS_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.WYLACZNIK); }
-      if (P_PITZ_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.WLACZNIK); }
-      if (P_PITZ_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.WYLACZNIK); }
-      if (P_PITB_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.WLACZNIK); }
-      if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.WYLACZNIK); }
+      if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek); }
+      if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek); }
+      if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek); }
+      if (P_PITDS_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek); }
+      if (P_PITZ_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek); }
+      if (P_PITZ_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek); }
+      if (P_PITB_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek); }
+      if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek); }
       // PIT-36 is removed only after all of its PITM, PITDS, PITZ and PITB attachments have been
       // removed.
       if (P_PIT36_Formularz_Visible) { Forms.LoadPit(FormName.PIT36, default, false); }
@@ -114,18 +114,18 @@ namespace Model.WizardsWizard
       if (P_Dane_osobowe_malzonek_Visible) { WizardWizard.UnloadWizard<Wizard_Dane_osobowe>(); }
       if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITO); }
       if (P_PITZG_m_do_PIT38_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.WLACZNIK); }
+      if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT39_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.WLACZNIK); }
+      if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT36_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.WLACZNIK); }
+      if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_do_PIT36_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.WYLACZNIK); }
-      if (P_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28>(_p_PIT_28 => _p_PIT_28._p_PIT_28.Rodzaj == Rodzaj.WLACZNIK); }
+      if (P_PITZG_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek); }
+      if (P_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28>(_p_PIT_28 => _p_PIT_28._p_PIT_28.Rodzaj == Rodzaj.Malzonek); }
       if (P_PIT_28B_m_do_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28B>(); }
-      if (P_PIT_28A_m_do_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28A>(_p_PIT_28A => _p_PIT_28A._p_PIT_28.Rodzaj == Rodzaj.WLACZNIK); }
-      if (P_PIT39_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_39>(_p_PIT_39 => _p_PIT_39._p_PIT_39.Rodzaj == Rodzaj.WLACZNIK); }
-      if (P_PIT38_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_38>(_p_PIT_38 => _p_PIT_38._p_PIT_38.Rodzaj == Rodzaj.WLACZNIK); }
+      if (P_PIT_28A_m_do_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28A>(_p_PIT_28A => _p_PIT_28A._p_PIT_28.Rodzaj == Rodzaj.Malzonek); }
+      if (P_PIT39_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_39>(_p_PIT_39 => _p_PIT_39._p_PIT_39.Rodzaj == Rodzaj.Malzonek); }
+      if (P_PIT38_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_38>(_p_PIT_38 => _p_PIT_38._p_PIT_38.Rodzaj == Rodzaj.Malzonek); }
       if (P_PIT37_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_37>(); }
       if (P_PIT36_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_36>(); }
       if (P_PITM_m_do_PIT36_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_M>(); }
@@ -138,19 +138,19 @@ namespace Model.WizardsWizard
       if (P_PITB_m_do_PIT36_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_B>(); }
       if (P_PITB_do_PIT36_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_B>(); }
       if (P_Odliczenia_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_SOdliczenia>(); }
-      if (P_PIT_28B_m_do_PIT_28_m_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.WLACZNIK); }
-      if (P_PIT_28_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT28, Rodzaj.WLACZNIK, false); }
-      if (P_PIT39_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT39, Rodzaj.WLACZNIK, false); }
-      if (P_PIT38_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT38, Rodzaj.WLACZNIK, false); }
+      if (P_PIT_28B_m_do_PIT_28_m_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Malzonek); }
+      if (P_PIT_28_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT28, Rodzaj.Malzonek, false); }
+      if (P_PIT39_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT39, Rodzaj.Malzonek, false); }
+      if (P_PIT38_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT38, Rodzaj.Malzonek, false); }
       if (P_PIT37_Formularz_Visible) { Forms.LoadPit(FormName.PIT37, default, false); }
-      if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.WLACZNIK); }
-      if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.WYLACZNIK); }
-      if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.WLACZNIK); }
-      if (P_PITDS_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.WYLACZNIK); }
-      if (P_PITZ_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.WLACZNIK); }
-      if (P_PITZ_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.WYLACZNIK); }
-      if (P_PITB_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.WLACZNIK); }
-      if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.WYLACZNIK); }
+      if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek); }
+      if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek); }
+      if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek); }
+      if (P_PITDS_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek); }
+      if (P_PITZ_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek); }
+      if (P_PITZ_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek); }
+      if (P_PITB_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek); }
+      if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek); }
       if (P_PIT36_Formularz_Visible) { Forms.LoadPit(FormName.PIT36, default, false); }
       _wizards.GeneratePitList();
       _wizards.ClearCache();

@@ -243,32 +243,32 @@ namespace Model.WizardsWizard
             // co ma być w PIT-36L
 
             if (P_PIT36L_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT36L, Rodzaj.POPRZEDNIA_PODATKOWY, true, customization);
+                Forms.LoadPit(FormName.PIT36L, Rodzaj.Melsarel, true, customization);
             if (P_PITB_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITB, Rodzaj.POPRZEDNIA_PODATKOWY, 1);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITB, Rodzaj.Melsarel, 1);
             if (P_PITZ_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZ, Rodzaj.POPRZEDNIA_PODATKOWY, 1);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZ, Rodzaj.Melsarel, 1);
             if (P_PITDS_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITDS, Rodzaj.POPRZEDNIA_PODATKOWY, 1);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITDS, Rodzaj.Melsarel, 1);
 
 
 
             // co ma być w PIT-36
 
             if (P_PIT36_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT36, Rodzaj.UZUPELNIENIE, true, customization);
+                Forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, true, customization);
 
             if (P_PITB_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.POPRZEDNIA_PODATKOWY, 1);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, 1);
 
             if (P_PITZ_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.POPRZEDNIA_PODATKOWY, 1);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, 1);
 
             if (P_PITDS_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.POPRZEDNIA_PODATKOWY, 1);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, 1);
 
             if (P_PITM_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.POPRZEDNIA_PODATKOWY, 1);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, 1);
 
 
 
@@ -276,30 +276,30 @@ namespace Model.WizardsWizard
             // co ma być w PIT-37
 
             if (P_PIT37_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT37, Rodzaj.UZUPELNIENIE, true, customization);
+                Forms.LoadPit(FormName.PIT37, Rodzaj.Melsarel, true, customization);
 
 
 
             // co ma być w PIT-38
 
             if (P_PIT38_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT38, Rodzaj.POPRZEDNIA_PODATKOWY, true, customization);
+                Forms.LoadPit(FormName.PIT38, Rodzaj.Melsarel, true, customization);
 
 
 
             // co ma być w PIT-39
 
             if (P_PIT39_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT39, Rodzaj.POPRZEDNIA_PODATKOWY, true, customization);
+                Forms.LoadPit(FormName.PIT39, Rodzaj.Melsarel, true, customization);
 
 
 
             // co ma być w PIT-28
 
             if (P_PIT_28_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT28, Rodzaj.POPRZEDNIA_PODATKOWY, true, customization);
+                Forms.LoadPit(FormName.PIT28, Rodzaj.Melsarel, true, customization);
             if (P_PIT_28B_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.POPRZEDNIA_PODATKOWY, 1);
+                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Melsarel, 1);
 
 
 
@@ -332,15 +332,15 @@ namespace Model.WizardsWizard
             // do PIT-36
 
             if (P_PITB_do_PIT36_Wizard_Visible)
-                WizardWizard.LoadWizard<PIT_36_dummy, PIT_B_dummy, Wizard_PIT_B>(Forms._PIT_36, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => pit._PIT_B, (pit) => new Wizard_PIT_B(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_36_dummy, PIT_B_dummy, Wizard_PIT_B>(Forms._PIT_36, Rodzaj.Melsarel, (pit) => pit._PIT_B, (pit) => new Wizard_PIT_B(pit, _wizards));
             if (P_Dzialalnosc_Gospodarcza_do_PIT36_Wizard_Visible)
                 WizardWizard.LoadWizard<PIT_36_dummy, Wizard_PIT_36_DzialalnoscGospodarcza>(Forms._PIT_36, (pit) => new Wizard_PIT_36_DzialalnoscGospodarcza(pit, _wizards));
             if (P_PITZ_do_PIT36_Wizard_Visible)
-                WizardWizard.LoadWizard<PIT_36_dummy, PIT_Z_dummy, Wizard_PIT_Z>(Forms._PIT_36, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => pit._PIT_Z, (pit) => new Wizard_PIT_Z(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_36_dummy, PIT_Z_dummy, Wizard_PIT_Z>(Forms._PIT_36, Rodzaj.Melsarel, (pit) => pit._PIT_Z, (pit) => new Wizard_PIT_Z(pit, _wizards));
             if (P_PITDS_do_PIT36_Wizard_Visible)
-                WizardWizard.LoadWizard<PIT_36_dummy, PIT_DS_dummy, Wizard_PIT_DS>(Forms._PIT_36, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => pit._PIT_DS, (pit) => new Wizard_PIT_DS(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_36_dummy, PIT_DS_dummy, Wizard_PIT_DS>(Forms._PIT_36, Rodzaj.Melsarel, (pit) => pit._PIT_DS, (pit) => new Wizard_PIT_DS(pit, _wizards));
             if (P_PITM_do_PIT36_Wizard_Visible)
-                WizardWizard.LoadWizard<PIT_36_dummy, PIT_M_dummy, Wizard_PIT_M>(Forms._PIT_36, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => pit._PIT_M, (pit) => new Wizard_PIT_M(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_36_dummy, PIT_M_dummy, Wizard_PIT_M>(Forms._PIT_36, Rodzaj.Melsarel, (pit) => pit._PIT_M, (pit) => new Wizard_PIT_M(pit, _wizards));
             // Visible only for PIT-36 together with a source that the wizard handles. Foreign
             // income alone (other than pensions) does not load it; that income gets only PIT-ZG.
             if (P_PIT36_Wizard_Visible)
@@ -358,17 +358,17 @@ namespace Model.WizardsWizard
 
 
             if (P_PIT38_Wizard_Visible)
-                WizardWizard.LoadWizard<PIT_38_dummy, Wizard_PIT_38>(Forms._PIT_38, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => new Wizard_PIT_38(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_38_dummy, Wizard_PIT_38>(Forms._PIT_38, Rodzaj.Melsarel, (pit) => new Wizard_PIT_38(pit, _wizards));
 
             if (P_PIT39_Wizard_Visible)
-                WizardWizard.LoadWizard<PIT_39_dummy, Wizard_PIT_39>(Forms._PIT_39, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => new Wizard_PIT_39(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_39_dummy, Wizard_PIT_39>(Forms._PIT_39, Rodzaj.Melsarel, (pit) => new Wizard_PIT_39(pit, _wizards));
 
             if (P_PIT_28A_do_PIT_28_Wizard_Visible)
-                WizardWizard.LoadWizard<PIT_28_dummy, Wizard_PIT_28A>(Forms._PIT_28, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => new Wizard_PIT_28A(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_28_dummy, Wizard_PIT_28A>(Forms._PIT_28, Rodzaj.Melsarel, (pit) => new Wizard_PIT_28A(pit, _wizards));
             if (P_PIT_28B_do_PIT_28_Wizard_Visible)
-                WizardWizard.LoadWizard<PIT_28_dummy, PIT_28B_dummy, Wizard_PIT_28B>(Forms._PIT_28, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => pit._PIT_28B, (pit) => new Wizard_PIT_28B(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_28_dummy, PIT_28B_dummy, Wizard_PIT_28B>(Forms._PIT_28, Rodzaj.Melsarel, (pit) => pit._PIT_28B, (pit) => new Wizard_PIT_28B(pit, _wizards));
             if (P_PIT_28_Wizard_Visible)
-                WizardWizard.LoadWizard<PIT_28_dummy, Wizard_PIT_28>(Forms._PIT_28, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => new Wizard_PIT_28(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_28_dummy, Wizard_PIT_28>(Forms._PIT_28, Rodzaj.Melsarel, (pit) => new Wizard_PIT_28(pit, _wizards));
 
 
 
@@ -377,30 +377,30 @@ namespace Model.WizardsWizard
             // The attachment count is the number of countries entered; the same count is used for
             // each PIT below. Rollback passes 0 to remove all of them.
             if (P_PITZG_do_PIT36_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.POPRZEDNIA_PODATKOWY, _p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, _p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36);
             if (P_PITZG_do_PIT36_Wizardy_Visible)
-                WizardWizard.LoadWizard<PIT_36_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => pit._PIT_ZG, (pit) => new Wizard_PIT_ZG(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_36_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36, Rodzaj.Melsarel, (pit) => pit._PIT_ZG, (pit) => new Wizard_PIT_ZG(pit, _wizards));
 
             if (P_PITZG_do_PIT36L_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZG, Rodzaj.POPRZEDNIA_PODATKOWY, _p_Przychody_zagraniczne_Zagraniczne36Lkraje_Ile36L);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZG, Rodzaj.Melsarel, _p_Przychody_zagraniczne_Zagraniczne36Lkraje_Ile36L);
             if (P_PITZG_do_PIT36L_Wizardy_Visible)
-                WizardWizard.LoadWizard<PIT_36L_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36L, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => pit._PIT_ZG, (pit) => new Wizard_PIT_ZG(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_36L_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36L, Rodzaj.Melsarel, (pit) => pit._PIT_ZG, (pit) => new Wizard_PIT_ZG(pit, _wizards));
 
 
 
 
             if (P_PITZG_do_PIT39_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.POPRZEDNIA_PODATKOWY, _p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39);
+                Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Melsarel, _p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39);
             if (P_PITZG_do_PIT39_Wizardy_Visible)
-                WizardWizard.LoadWizard<PIT_39_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_39, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => pit._PIT_ZG, (pit) => new Wizard_PIT_ZG(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_39_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_39, Rodzaj.Melsarel, (pit) => pit._PIT_ZG, (pit) => new Wizard_PIT_ZG(pit, _wizards));
 
 
 
 
             if (P_PITZG_do_PIT38_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.POPRZEDNIA_PODATKOWY, _p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38);
+                Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel, _p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38);
             if (P_PITZG_do_PIT38_Wizardy_Visible)
-                WizardWizard.LoadWizard<PIT_38_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_38, Rodzaj.POPRZEDNIA_PODATKOWY, (pit) => pit._PIT_ZG, (pit) => new Wizard_PIT_ZG(pit, _wizards));
+                WizardWizard.LoadWizard<PIT_38_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_38, Rodzaj.Melsarel, (pit) => pit._PIT_ZG, (pit) => new Wizard_PIT_ZG(pit, _wizards));
 
 
 
@@ -408,16 +408,16 @@ namespace Model.WizardsWizard
             // PIT-O loads with UZUPELNIENIE, unlike the other attachments, which use
             // POPRZEDNIA_PODATKOWY. Rollback and ClearData unload it with the same Rodzaj.
             if (P_PITO_do_PIT36_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.UZUPELNIENIE, 1);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 1);
             if (P_PITO_do_PIT36L_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.UZUPELNIENIE, 1);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 1);
 
 
 
 
             // The personal-data wizard is always loaded, whatever income was chosen, and Rollback
             // and ClearData always unload it first.
-            WizardWizard.LoadWizard(new Wizard_Dane_osobowe(Rodzaj.POPRZEDNIA_PODATKOWY, _wizards));
+            WizardWizard.LoadWizard(new Wizard_Dane_osobowe(Rodzaj.Melsarel, _wizards));
 
             // FormInput is committed only for a single filer. With a partner, HasPartner also
             // hides every joint-capable PIT above, and Wizard_SMalzonek is loaded instead.
@@ -453,7 +453,7 @@ namespace Model.WizardsWizard
             {
                 // The Rodzaj passed here must match the one used in Commit, or a different form
                 // instance would be targeted.
-                PIT_36L PIT36L = Forms.LoadPit(FormName.PIT36L, Rodzaj.POPRZEDNIA_PODATKOWY, true) as PIT_36L;
+                PIT_36L PIT36L = Forms.LoadPit(FormName.PIT36L, Rodzaj.Melsarel, true) as PIT_36L;
 
                 PIT36L._p_22 = _p_Odliczenia_Odliczenia_UlgaPowrot;
                 PIT36L._p_24 = _p_Odliczenia_Odliczenia_UlgaRodzina4;
@@ -463,7 +463,7 @@ namespace Model.WizardsWizard
 
             if (P_PIT36_Formularz_Visible)
             {
-                PIT_36 PIT36 = Forms.LoadPit(FormName.PIT36, Rodzaj.UZUPELNIENIE, true) as PIT_36;
+                PIT_36 PIT36 = Forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, true) as PIT_36;
 
                 PIT36._p_59 = _p_Odliczenia_Odliczenia_UlgaMlodzi26;
                 PIT36._p_61 = _p_Odliczenia_Odliczenia_UlgaPowrot;
@@ -474,7 +474,7 @@ namespace Model.WizardsWizard
 
             if (P_PIT37_Formularz_Visible)
             {
-                PIT_37 PIT37 = Forms.LoadPit(FormName.PIT37, Rodzaj.UZUPELNIENIE, true) as PIT_37;
+                PIT_37 PIT37 = Forms.LoadPit(FormName.PIT37, Rodzaj.Melsarel, true) as PIT_37;
 
                 PIT37._p_34 = _p_Odliczenia_Odliczenia_UlgaMlodzi26;
                 PIT37._p_36 = _p_Odliczenia_Odliczenia_UlgaPowrot;
@@ -484,7 +484,7 @@ namespace Model.WizardsWizard
 
             if (P_PIT_28_Formularz_Visible)
             {
-                PIT_28 PIT28 = Forms.LoadPit(FormName.PIT28, Rodzaj.POPRZEDNIA_PODATKOWY, true) as PIT_28;
+                PIT_28 PIT28 = Forms.LoadPit(FormName.PIT28, Rodzaj.Melsarel, true) as PIT_28;
 
                 PIT28._p_20 = _p_Odliczenia_Odliczenia_UlgaPowrot;
                 PIT28._p_22 = _p_Odliczenia_Odliczenia_UlgaRodzina4;
@@ -510,9 +510,9 @@ namespace Model.WizardsWizard
 
 
             if (P_PITO_do_PIT36L_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.UZUPELNIENIE, 0);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 0);
             if (P_PITO_do_PIT36_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.UZUPELNIENIE, 0);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 0);
 
 
 
@@ -524,7 +524,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); // skoro renderery działają równolegle, to muszę usunąć wszystkie wizardy ZG i później je stworzyć od nowa
 
             if (P_PITZG_do_PIT38_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -533,7 +533,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>();
 
             if (P_PITZG_do_PIT39_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -541,7 +541,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>();
 
             if (P_PITZG_do_PIT36L_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZG, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -549,28 +549,28 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>();
 
             if (P_PITZG_do_PIT36_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
             // Only wizards bound to the POPRZEDNIA_PODATKOWY PIT-28 are removed, so a PIT-28
             // wizard for another Rodzaj stays loaded.
             if (P_PIT_28_Wizard_Visible)
-                WizardWizard.UnloadWizard<Wizard_PIT_28>(_p_PIT_28 => _p_PIT_28._p_PIT_28.Rodzaj == Rodzaj.POPRZEDNIA_PODATKOWY);
+                WizardWizard.UnloadWizard<Wizard_PIT_28>(_p_PIT_28 => _p_PIT_28._p_PIT_28.Rodzaj == Rodzaj.Melsarel);
             if (P_PIT_28B_do_PIT_28_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_28B>();
             if (P_PIT_28A_do_PIT_28_Wizard_Visible)
-                WizardWizard.UnloadWizard<Wizard_PIT_28A>(_p_PIT_28A =>  _p_PIT_28A._p_PIT_28.Rodzaj == Rodzaj.POPRZEDNIA_PODATKOWY);
+                WizardWizard.UnloadWizard<Wizard_PIT_28A>(_p_PIT_28A =>  _p_PIT_28A._p_PIT_28.Rodzaj == Rodzaj.Melsarel);
 
 
 
             if (P_PIT39_Wizard_Visible)
-                WizardWizard.UnloadWizard<Wizard_PIT_39>(_p_PIT_39 => _p_PIT_39._p_PIT_39.Rodzaj == Rodzaj.POPRZEDNIA_PODATKOWY);
+                WizardWizard.UnloadWizard<Wizard_PIT_39>(_p_PIT_39 => _p_PIT_39._p_PIT_39.Rodzaj == Rodzaj.Melsarel);
 
 
 
             if (P_PIT38_Wizard_Visible)
-                WizardWizard.UnloadWizard<Wizard_PIT_38>(_p_PIT_38 => _p_PIT_38._p_PIT_38.Rodzaj == Rodzaj.POPRZEDNIA_PODATKOWY);
+                WizardWizard.UnloadWizard<Wizard_PIT_38>(_p_PIT_38 => _p_PIT_38._p_PIT_38.Rodzaj == Rodzaj.Melsarel);
 
 
 
@@ -613,55 +613,55 @@ namespace Model.WizardsWizard
 
 
             if (P_PIT_28B_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Melsarel, 0);
 
             // Passing false unloads the PIT; attachments were removed just above, with a count of
             // 0.
             if (P_PIT_28_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT28, Rodzaj.POPRZEDNIA_PODATKOWY, false);
+                Forms.LoadPit(FormName.PIT28, Rodzaj.Melsarel, false);
 
 
 
 
             if (P_PIT39_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT39, Rodzaj.POPRZEDNIA_PODATKOWY, false);
+                Forms.LoadPit(FormName.PIT39, Rodzaj.Melsarel, false);
 
 
 
             if (P_PIT38_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT38, Rodzaj.POPRZEDNIA_PODATKOWY, false);
+                Forms.LoadPit(FormName.PIT38, Rodzaj.Melsarel, false);
 
 
 
             if (P_PIT37_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT37, Rodzaj.UZUPELNIENIE, false);
+                Forms.LoadPit(FormName.PIT37, Rodzaj.Melsarel, false);
 
 
 
 
             if (P_PITM_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, 0);
             if (P_PITDS_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, 0);
             if (P_PITZ_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, 0);
             if (P_PITB_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, 0);
 
             if (P_PIT36_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT36, Rodzaj.UZUPELNIENIE, false);
+                Forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, false);
 
 
 
             if (P_PITDS_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITDS, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITDS, Rodzaj.Melsarel, 0);
             if (P_PITZ_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZ, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZ, Rodzaj.Melsarel, 0);
             if (P_PITB_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITB, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITB, Rodzaj.Melsarel, 0);
 
             if (P_PIT36L_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT36L, Rodzaj.POPRZEDNIA_PODATKOWY, false);
+                Forms.LoadPit(FormName.PIT36L, Rodzaj.Melsarel, false);
 
 
 
@@ -687,9 +687,9 @@ namespace Model.WizardsWizard
 
 
             if (P_PITO_do_PIT36L_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.UZUPELNIENIE, 0);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 0);
             if (P_PITO_do_PIT36_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.UZUPELNIENIE, 0);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 0);
 
 
 
@@ -700,7 +700,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); // skoro renderery działają równolegle, to muszę usunąć wszystkie wizardy ZG i później je stworzyć od nowa
 
             if (P_PITZG_do_PIT38_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -709,7 +709,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>();
 
             if (P_PITZG_do_PIT39_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -717,7 +717,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>();
 
             if (P_PITZG_do_PIT36L_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZG, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -725,26 +725,26 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>();
 
             if (P_PITZG_do_PIT36_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
             if (P_PIT_28_Wizard_Visible)
-                WizardWizard.UnloadWizard<Wizard_PIT_28>(_p_PIT_28 => _p_PIT_28._p_PIT_28.Rodzaj == Rodzaj.POPRZEDNIA_PODATKOWY);
+                WizardWizard.UnloadWizard<Wizard_PIT_28>(_p_PIT_28 => _p_PIT_28._p_PIT_28.Rodzaj == Rodzaj.Melsarel);
             if (P_PIT_28B_do_PIT_28_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_28B>();
             if (P_PIT_28A_do_PIT_28_Wizard_Visible)
-                WizardWizard.UnloadWizard<Wizard_PIT_28A>(_p_PIT_28A =>  _p_PIT_28A._p_PIT_28.Rodzaj == Rodzaj.POPRZEDNIA_PODATKOWY);
+                WizardWizard.UnloadWizard<Wizard_PIT_28A>(_p_PIT_28A =>  _p_PIT_28A._p_PIT_28.Rodzaj == Rodzaj.Melsarel);
 
 
 
             if (P_PIT39_Wizard_Visible)
-                WizardWizard.UnloadWizard<Wizard_PIT_39>(_p_PIT_39 => _p_PIT_39._p_PIT_39.Rodzaj == Rodzaj.POPRZEDNIA_PODATKOWY);
+                WizardWizard.UnloadWizard<Wizard_PIT_39>(_p_PIT_39 => _p_PIT_39._p_PIT_39.Rodzaj == Rodzaj.Melsarel);
 
 
 
             if (P_PIT38_Wizard_Visible)
-                WizardWizard.UnloadWizard<Wizard_PIT_38>(_p_PIT_38 => _p_PIT_38._p_PIT_38.Rodzaj == Rodzaj.POPRZEDNIA_PODATKOWY);
+                WizardWizard.UnloadWizard<Wizard_PIT_38>(_p_PIT_38 => _p_PIT_38._p_PIT_38.Rodzaj == Rodzaj.Melsarel);
 
 
 
@@ -787,53 +787,53 @@ namespace Model.WizardsWizard
 
 
             if (P_PIT_28B_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Melsarel, 0);
 
             if (P_PIT_28_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT28, Rodzaj.POPRZEDNIA_PODATKOWY, false);
+                Forms.LoadPit(FormName.PIT28, Rodzaj.Melsarel, false);
 
 
 
 
             if (P_PIT39_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT39, Rodzaj.POPRZEDNIA_PODATKOWY, false);
+                Forms.LoadPit(FormName.PIT39, Rodzaj.Melsarel, false);
 
 
 
             if (P_PIT38_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT38, Rodzaj.POPRZEDNIA_PODATKOWY, false);
+                Forms.LoadPit(FormName.PIT38, Rodzaj.Melsarel, false);
 
 
 
             if (P_PIT37_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT37, Rodzaj.UZUPELNIENIE, false);
+                Forms.LoadPit(FormName.PIT37, Rodzaj.Melsarel, false);
 
 
 
 
             if (P_PITM_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, 0);
             if (P_PITDS_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, 0);
             if (P_PITZ_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, 0);
             if (P_PITB_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, 0);
 
             if (P_PIT36_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT36, Rodzaj.UZUPELNIENIE, false);
+                Forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, false);
 
 
 
             if (P_PITDS_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITDS, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITDS, Rodzaj.Melsarel, 0);
             if (P_PITZ_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZ, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZ, Rodzaj.Melsarel, 0);
             if (P_PITB_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITB, Rodzaj.POPRZEDNIA_PODATKOWY, 0);
+                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITB, Rodzaj.Melsarel, 0);
 
             if (P_PIT36L_Formularz_Visible)
-                Forms.LoadPit(FormName.PIT36L, Rodzaj.POPRZEDNIA_PODATKOWY, false);
+                Forms.LoadPit(FormName.PIT36L, Rodzaj.Melsarel, false);
 
 
 
@@ -940,7 +940,7 @@ namespace Model.WizardsWizard
 
         public string[] WizardFormInput_Validate()
         {
-            string[] errors = _wizards.FormInput.ValidateInputForms(Rodzaj.POPRZEDNIA_PODATKOWY);
+            string[] errors = _wizards.FormInput.ValidateInputForms(Rodzaj.Melsarel);
             return errors;
         }
 

@@ -105,7 +105,7 @@ namespace Model.Endings.Tiles
 		{
 			TaxPayer tp = _ultimateEnd.GetTaxPayer(rodzaj);
 			string key = string.IsNullOrEmpty(tp.PESEL) ? tp.NIP : tp.PESEL;
-			decimal value = rodzaj == Rodzaj.TaxPayer ? _ultimateEnd.IncomePayer.value : _ultimateEnd.IncomePartner.value;
+			decimal value = rodzaj == Rodzaj.Melsarel ? _ultimateEnd.IncomePayer.value : _ultimateEnd.IncomePartner.value;
 			return new KeyValuePair<string, decimal>(key, value);
 		}
 
