@@ -16,6 +16,7 @@ namespace Common
         /// </summary>
         public FieldNotFoundException(string field, IPage page) : base($"Field \"{field}\" not found on page \"{page.Parent.FormName}.{page.Name}\"") {}
         public FieldNotFoundException(string field, Wizards.IQuestionForm questionForm) : base($"Field \"{field}\" not found on questionform \"{questionForm.WizardName}.{questionForm.Name}\"") {}
+        public FieldNotFoundException(string field, Navigation.ICustomizableElement element) : base($"Field \"{field}\" not found in \"{element.GetElementType()}\"") {}
         /// <summary>
         /// The reader is cast to IXmlLineInfo to report "line:position"; an XmlReader that does not
         /// implement it throws InvalidCastException here.

@@ -9,7 +9,7 @@ namespace Model.Endings;
 /// Menu of the closing steps. Elements is the menu order and index 0 is always FormValidate.
 /// USCONTENT mode leaves out ChooseWay and SafetyScreen, so the indices differ by mode.
 /// </summary>
-public class Ending : IEndingMenu
+public class Ending : IEndingMenu, ISerializable
 {
     readonly internal AFModel AFModel;
     readonly internal FormValidate FormValidate;

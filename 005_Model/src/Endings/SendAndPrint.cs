@@ -140,11 +140,11 @@ namespace Model.Endings
         {
             switch (state)
             {
-                case FeedBackFromMFState.NotValid:
-                case FeedBackFromMFState.FormNumberNotValid:
+                case FeedBackFromMFState.FailureSendingError411:
+                case FeedBackFromMFState.FailureSendingError426:
                     this.ending.AFModel.SetCurrentSubWizardClass(new SubWizards.FixAndResendSubWizard(this.ending.AFModel.wizard, this, pit, state, suggestedNames, suggestedSurnames, false));
                     break;
-                case FeedBackFromMFState.WasAlreadyAccepted:
+                case FeedBackFromMFState.FailureSendingError401:
                     // Only a return whose filing purpose is still zero is switched to a
                     // correction; an existing correction keeps its settings.
                     if (pit.CelZlozenia == 0)
@@ -156,7 +156,7 @@ namespace Model.Endings
                     // correction.
                     PrepareTiles();
                     break;
-                case FeedBackFromMFState.NotAccepted:
+                case FeedBackFromMFState.FailureSendingError:
                     this.ending.AFModel.SetCurrentSubWizardClass(new SubWizards.FixAndResendSubWizard(this.ending.AFModel.wizard, this, pit, state, suggestedNames, suggestedSurnames, true));
                     break;
             }

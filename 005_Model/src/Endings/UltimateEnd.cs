@@ -84,7 +84,7 @@ namespace Model.Endings
             {
                 if (tile is ICheckMFResultTile r)
                 {
-                    if (r.State == FeedBackFromMFState.Waiting || r.State == FeedBackFromMFState.Error)
+                    if (r.State == FeedBackFromMFState.WaitingForMFResponse || r.State == FeedBackFromMFState.FailureSendingError)
                     {
                         CurrentTile = tile;
                         return true;

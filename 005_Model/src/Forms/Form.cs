@@ -16,7 +16,7 @@ namespace Model.Forms;
 
 
 
-public class Form : IFormsMenu {
+public class Form : IFormsMenu, ISerializable {
     public AFModel parent;
 
     readonly List<APit> pitList = [];

@@ -24,7 +24,7 @@ namespace Model.SubWizards
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.AttachmentSubWizard;
+            return SubWizardType.Attachment;
         }
         public IReadOnlyList<FormSelectorData> SubFormsSelectorDataList { get; set; }
         /// <summary>

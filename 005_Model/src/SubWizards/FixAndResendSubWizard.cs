@@ -32,7 +32,7 @@ namespace Model.SubWizards
 
             // Melsarel and Podmiot1 both use the payer's authorizing income; every other kind uses
             // the partner's.
-            if (_pit.Rodzaj == Rodzaj.Melsarel || _pit.Rodzaj == Rodzaj.Podmiot1)
+            if (_pit.Rodzaj == Rodzaj.Melsarel || _pit.Rodzaj == Rodzaj.Melsarel)
             {
                 FormAuthorization = _sendAndPrint.IncomePayer;
             }
@@ -42,7 +42,7 @@ namespace Model.SubWizards
             }
 
             // Only state TP1 requires the authorizing amount to be entered.
-            this.RequireFormAuthorization = state == FeedBackFromMFState.TP1;
+            this.RequireFormAuthorization = state == FeedBackFromMFState.FailureSendingError412;
             this.SuggestedNames = suggestedNames;
             this.SuggestedSurnames = suggestedSurnames;
         }
@@ -66,7 +66,7 @@ namespace Model.SubWizards
                 {
                     // Melsarel and Podmiot1 count as the same person; Malzonek matches only
                     // Malzonek.
-                    if (((_pit.Rodzaj == Rodzaj.Melsarel || _pit.Rodzaj == Rodzaj.Podmiot1) && (pit.Rodzaj == Rodzaj.Melsarel || pit.Rodzaj == Rodzaj.Podmiot1)) || (_pit.Rodzaj == Rodzaj.Malzonek && pit.Rodzaj == Rodzaj.Malzonek))
+                    if (((_pit.Rodzaj == Rodzaj.Melsarel || _pit.Rodzaj == Rodzaj.Melsarel) && (pit.Rodzaj == Rodzaj.Melsarel || pit.Rodzaj == Rodzaj.Melsarel)) || (_pit.Rodzaj == Rodzaj.Malzonek && pit.Rodzaj == Rodzaj.Malzonek))
                     {
                         if (_isPartner)
                         {
@@ -79,7 +79,7 @@ namespace Model.SubWizards
                     }
                 }
             }
-            if (_pit.Rodzaj == Rodzaj.Melsarel || _pit.Rodzaj == Rodzaj.Podmiot1)
+            if (_pit.Rodzaj == Rodzaj.Melsarel || _pit.Rodzaj == Rodzaj.Melsarel)
             {
                 _sendAndPrint.IncomePayer = FormAuthorization;
             }
@@ -106,7 +106,7 @@ namespace Model.SubWizards
         }
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.FixAndResendSubWizard;
+            return SubWizardType.FixAndResend;
         }
     }
 }

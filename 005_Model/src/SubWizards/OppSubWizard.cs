@@ -51,7 +51,7 @@ namespace Model.SubWizards
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.OppSubWizard;
+            return SubWizardType.OPP;
         }
     }
 }

@@ -79,7 +79,7 @@ namespace Model.SubWizards
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.OrdZuSubWizard;
+            return SubWizardType.Correction;
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Model.SubWizards
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.ManualTaxPayer;
+            return SubWizardType.TaxPayer;
         }
 
         public ITaxPayer GetTaxPayerData()

@@ -9,8 +9,8 @@ namespace Model.Wizard;
 /// </summary>
 internal class DeleteFormDialogSubWizard: IDialogSubWizard
 {
-	public SubWizardType GetSubWizardType() => SubWizardType.Delete;
-	public MessageBoxButtons Buttons => MessageBoxButtons.RefuseConfirm;
+	public SubWizardType GetSubWizardType() => SubWizardType.Dialog;
+	public MessageBoxButtons Buttons => MessageBoxButtons.YesNo;
 	public string Title { get; set; } = "Usuwanie deklaracji " ;
 	public string Text { get; set; } = "Czy jesteś pewien że chcesz usunać deklarację ";
 	private readonly Action cancel;

@@ -169,7 +169,7 @@ namespace Model.Wizard
             var names = field.Split(':');
             if (names.Length == 3)
             {
-                AddWizardFormPageAndEdit(rodzaj, questionForm, names[2], null, ZrodloDanych.PityWizard, null);
+                AddWizardFormPageAndEdit(rodzaj, questionForm, names[2], null, ZrodloDanych.Manual, null);
             }
             else throw new Common.FieldNotFoundException(field, questionForm);
         }
@@ -308,7 +308,7 @@ namespace Model.Wizard
                 var authorizationAmount = scrapeResponse?.AuthorizationAmount;
                 string source = authorizationAmount.FormName == null ? null : $"{authorizationAmount.FormName}, z pola {authorizationAmount.Field}";
                 var result = new Common.Ending.FormAuthorization(
-                    Common.Ending.FormAuthorizationSource.ScrapeEPit,
+                    Common.Ending.FormAuthorizationSource.EPit,
                     null,
                     source,
                     new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, authorizationAmount.Income), 2024,
@@ -619,7 +619,7 @@ namespace Model.Wizard
         {
             if (pitMelsarel != null)
             {
-                if (pit.Rodzaj == Common.Forms.Rodzaj.Melsarel || pit.Rodzaj == Common.Forms.Rodzaj.Deklaracja)
+                if (pit.Rodzaj == Common.Forms.Rodzaj.Melsarel || pit.Rodzaj == Common.Forms.Rodzaj.None)
                 {
                     var taxPayerMelsarel = wizard.Form.GetMelsarelTaxPayer(pitMelsarel);
                     wizard.Form.SetMelsarelData(pit, taxPayerMelsarel);
@@ -628,7 +628,7 @@ namespace Model.Wizard
 
             if (pitMalzonek != null)
             {
-                if (pit.Rodzaj == Common.Forms.Rodzaj.Melsarel || pit.Rodzaj == Common.Forms.Rodzaj.Deklaracja)
+                if (pit.Rodzaj == Common.Forms.Rodzaj.Melsarel || pit.Rodzaj == Common.Forms.Rodzaj.None)
                 {
                     var taxPayerMalzonek = wizard.Form.GetMelsarelTaxPayer(pitMalzonek);
                     wizard.Form.SetMalzonekData(pit, taxPayerMalzonek);
@@ -697,7 +697,7 @@ namespace Model.Wizard
                     wizardFormPage.DocumentReference = reader.GetAttribute("DocumentReference");
                     // The source copy is built as a plain form with no OCR data, then cleaned and
                     // filled from the stored XML.
-                    wizardFormPage.SourcePit = CreateWizardFormPage(Common.Forms.Rodzaj.Deklaracja, wizardFormPage.Pit.FormName, null, ZrodloDanych.None, null).Pit as Common.Forms.IOcrable;
+                    wizardFormPage.SourcePit = CreateWizardFormPage(Common.Forms.Rodzaj.None, wizardFormPage.Pit.FormName, null, ZrodloDanych.None, null).Pit as Common.Forms.IOcrable;
                     reader.Read();
                     wizardFormPage.SourcePit.CleanForm();
                     (wizardFormPage.SourcePit as Common.Forms.APit).Deserialize(reader);
@@ -712,7 +712,7 @@ namespace Model.Wizard
                     // AddWizardFormPage returns null for a page that matches one already loaded
                     // (same Rodzaj, Name and source). That element's content is then not read into
                     // any page.
-                    wizardFormPage = AddWizardFormPage(Common.Forms.Rodzaj.Deklaracja, name, null, ZrodloDanych.None, null);
+                    wizardFormPage = AddWizardFormPage(Common.Forms.Rodzaj.None, name, null, ZrodloDanych.None, null);
                     if (wizardFormPage != null)
                     {
                         wizardFormPage.Ocrable.CleanForm();

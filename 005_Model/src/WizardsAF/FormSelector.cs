@@ -10,7 +10,7 @@ namespace Model.WizardsAF
     /// Klasa odpowiedzialna za logikę pierwszego generycznego kafelka ("Wybór formularzy")
     /// przejmwoanego ze schematu PIT rocznego.
     /// </summary>
-	public class FormSelector : IFormSelector
+	public class FormSelector : IFormSelector, IAcElement
     {
         private const string noFormSingle = @"Wybierz przynajmniej jeden formularz główny zeznania";
         private const string noFormPartner = @"Aby rozliczyć się wspólnie, należy wybrać zeznanie PIT-36 lub PIT-37";

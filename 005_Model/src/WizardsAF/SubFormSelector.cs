@@ -92,18 +92,18 @@ namespace Model.WizardsAF
             bool pit36 = _parent.formSelector.Pit36.Val;
             if (pit37)
             {
-                forms.LoadPit(FormName.PIT37, Rodzaj.Wspolny, true, customization);                
+                forms.LoadPit(FormName.PIT37, Rodzaj.Melsarel, true, customization);                
             }
             else
             {
                 if (pit36)
                 {
-                    forms.LoadPit(FormName.PIT36, Rodzaj.Wspolny, true, customization);
+                    forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, true, customization);
                 }
                 else
                 {
-                    forms.LoadPit(FormName.PIT37, Rodzaj.Wspolny, false, customization);
-                    forms.LoadPit(FormName.PIT36, Rodzaj.Wspolny, false, customization);
+                    forms.LoadPit(FormName.PIT37, Rodzaj.Melsarel, false, customization);
+                    forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, false, customization);
                 }                
             }
             // PIT-37
@@ -111,11 +111,11 @@ namespace Model.WizardsAF
             forms.LoadAttatchment(FormName.PIT37, FormName.PIT2K, Rodzaj.Melsarel, pit3x.pit2k.Payer.Checked && pit37 ? 1 : 0);
             // A multi-copy attachment passes the chosen Number, for example 3 for three PIT/O
             // copies. Single-form attachments always pass 1.
-            forms.LoadAttatchment(FormName.PIT37, FormName.PITO, Rodzaj.Wspolny, pit3x.pitO.Payer.Checked && pit37 ? pit3x.pitO.Payer.Number : 0);
+            forms.LoadAttatchment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel, pit3x.pitO.Payer.Checked && pit37 ? pit3x.pitO.Payer.Number : 0);
             // PIT-36
             forms.LoadAttatchment(FormName.PIT36, FormName.PITD, Rodzaj.Melsarel, pit3x.pitD.Payer.Checked && pit36 ? 1 : 0);
             forms.LoadAttatchment(FormName.PIT36, FormName.PIT2K, Rodzaj.Melsarel, pit3x.pit2k.Payer.Checked && pit36 ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Wspolny, pit3x.pitO.Payer.Checked && pit36 ? pit3x.pitO.Payer.Number : 0);
+            forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, pit3x.pitO.Payer.Checked && pit36 ? pit3x.pitO.Payer.Number : 0);
             forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, pit3x.pitB.Payer.Checked && pit36 ? pit3x.pitB.Payer.Number : 0);
             // Spouse attachments also require a partner. Without one, ticked spouse entries load
             // as 0.
@@ -200,7 +200,7 @@ namespace Model.WizardsAF
         }
 
         private bool ShouldLoadOrdZuAttatchment(bool formUsesOrdZu) =>
-            formUsesOrdZu || (_parent.TaxWay.Correction == CelZlozenia.Korekta && _parent.TaxWay.RodzajKorekty == RodzajKorekty.NowyOrderZUS);
+            formUsesOrdZu || (_parent.TaxWay.Correction == CelZlozenia.Korekta && _parent.TaxWay.RodzajKorekty == RodzajKorekty.Normalna);
 
         public SubFormSelector(WizardAF Parent)
         {
@@ -300,7 +300,7 @@ namespace Model.WizardsAF
                 // form. Payer and partner checkboxes are added only when that side is visible for
                 // the form.
                 if (!fsd.Visible) continue;
-                QuestionDefinition qd = new QuestionDefinition(fsd.SerializableName, fsd.DisplayText, string.Empty, AnswerType.Label);
+                QuestionDefinition qd = new QuestionDefinition(fsd.SerializableName, fsd.DisplayText, string.Empty, validators: null);
                 foreach (SubFormSelectorData sfsd in fsd.SubForms)
                 {
                     if (!sfsd.Visible) continue;

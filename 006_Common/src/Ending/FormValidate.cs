@@ -12,7 +12,7 @@ namespace Common.Ending
     /// </summary>
     public enum FormAuthorizationSource
     {
-        CentrumMelsarela, EPit
+        CentrumMelsarela, EPit, No
     }
 
     /// <summary>

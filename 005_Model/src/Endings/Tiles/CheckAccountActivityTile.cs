@@ -14,7 +14,7 @@ namespace Model.Endings.Tiles
 
         public string CustomErrorMessage { get; set; }
 
-        public Icon HeaderIcon => Icon.Check;
+        public Icon HeaderIcon => Icon.CheckAccount;
 
         /// <summary>
         /// Display must hold every state value, otherwise the lookup throws.
@@ -60,7 +60,7 @@ namespace Model.Endings.Tiles
             },
             { CheckAccountActivityState.AccountActive, new TileText
                 {
-                    Icon = Icon.Ok,
+                    Icon = Icon.Succeeded,
                     Name = "Konto aktywne",
                     Comment = "Posiadasz aktywne konto w rozliczenia.example. W każdej chwili możesz sprawdzić stan swojego rozliczenia i pobrać Urzędowe Poświadczenie Odbioru.\r\nUwaga: wiadomość może zostać umieszczona w spamie"
                 }

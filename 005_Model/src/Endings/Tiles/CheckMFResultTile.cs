@@ -32,33 +32,33 @@ namespace Model.Endings.Tiles
 		/// </summary>
 		private static readonly Dictionary<FeedBackFromMFState, TileText> Display = new Dictionary<FeedBackFromMFState, TileText>
 		{
-			{ FeedBackFromMFState.WaitingForPIT, new TileText
+			{ FeedBackFromMFState.NotYetSended, new TileText
 				{
-					Icon = Icon.SendingToMF,
+					Icon = Icon.Wait,
 					Name = "Oczekiwanie na PIT",
 					Comment = "Ministerstwo Finansów nie otrzymało jeszcze Twojego formularza podatkowego. Wysyłka w trakcie."
 				}
 			},
-			{ FeedBackFromMFState.Checking, new TileText
+			{ FeedBackFromMFState.WaitingForMFResponse, new TileText
 				{
-					Icon = Icon.SavingInProgress,
+					Icon = Icon.Running,
 					Name = "Weryfikacja w trakcie",
 					Comment =
 						"Ministerstwo Finansów otrzymało Twoją deklarację podatkową i rozpoczęło proces weryfikacji. Możesz zamknąć program bez obaw, że weryfikacja zostanie przerwana. Weryfikacja może trwać kilka minut, lecz w skrajnych przypadkach może zająć nawet 24 godziny. Prosimy o cierpliwość. O zakończonej weryfikacji powiadomimy Cię e-mailem. W każdej chwili możesz sprawdzić status swojego rozliczenia na swoim koncie w Centrum Melsarela, wchodząc na stronę https://portal.example/konto/checkstatus"
 				}
 			},
-			{ FeedBackFromMFState.Verified, new TileText
+			{ FeedBackFromMFState.Success, new TileText
 				{
-					Icon = Icon.MFVerificationOK,
+					Icon = Icon.Succeeded,
 					Name = "Pozytywna weryfikacja PIT",
 					Comment = "Gratulacje! Twój PIT został rozliczony prawidłowo i otrzymałeś Urzędowe Poświadczenie Odbioru od Ministerstwa Finansów. W każdej chwili możesz sprawdzić UPO na swoim koncie w Centrum Melsarela dostępnym na stronie https://portal.example/konto/checkstatus oraz pobrać je na swój komputer.\r\nUwaga: UPO jest jedynym dokumentem potwierdzającym wysłanie deklaracji do Ministerstwa Finansów i należy je przechowywać przez 5 lat.",
 					ButtonText = "Pobierz UPO",
 					ButtonUri = new Uri("https://portal.example/konto/checkstatus")
 				}
 			},
-			{ FeedBackFromMFState.CheckTimeout, new TileText
+			{ FeedBackFromMFState.FailureConnectionProblem, new TileText
 				{
-					Icon = Icon.MFCommunicationBroken,
+					Icon = Icon.Warning,
 					Name = "Weryfikacja w trakcie",
 					Comment =
 						"Twoje połączenie z serwerem chwilowo zostało zerwane, jednak w dalszym ciągu Twoja deklaracja jest weryfikowana przez Ministerstwo Finansów i nie musisz ponownie jej wysyłać. Sprawdź czy masz połączenie z Internetem i poczekaj na aktualizację komunikatu. Jeśli komunikat nie odświeży się w ciągu 5 minut, możesz zamknąć program i zalogować się w Centrum Melsarela https://portal.example/konto/checkstatus gdzie znajdziesz informacje czy Twoja deklaracja została już zweryfikowana przez Ministerstwo Finansów. O zakończonej weryfikacji zostaniesz również powiadomiony e-mailem.",
@@ -66,46 +66,46 @@ namespace Model.Endings.Tiles
 					ButtonUri = new Uri("https://portal.example/konto/checkstatus")
 				}
 			},
-			{ FeedBackFromMFState.Error, new TileText
+			{ FeedBackFromMFState.FailureSendingError, new TileText
 				{
-					Icon = Icon.MFVerificationERR,
+					Icon = Icon.Failed,
 					Name = "Negatywna weryfikacja PIT",
 					Comment = "Ministerstwo Finansów wykryło błąd w Twoim formularzu podatkowym. Na swoim koncie w Centrum Melsarela dostępnym na stronie https://portal.example/konto/checkstatus znajdziesz szczegółowe informacje z Ministerstwa Finansów o rodzaju błędu. Dodatkowe informacje o błędzie wysłaliśmy także na Twój e-mail podany podczas rejestracji. Popraw rozliczenie i wyślij deklarację raz jeszcze.",
 					ButtonText = "Przeczytaj więcej",
 					ButtonUri = new Uri("https://portal.example/konto/checkstatus")
 				}
 			},
-			{ FeedBackFromMFState.AlreadySent, new TileText
+			{ FeedBackFromMFState.FailureSendingError401, new TileText
 				{
-					Icon = Icon.MFVerificationERR,
+					Icon = Icon.Failed,
 					Name = "Negatywna weryfikacja PIT",
 					Comment = "Ministerstwo Finansów nie przyjęło Twojej deklaracji, gdyż w systemie jest już złożony dokument z takim identyfikatorem podatkowym. Jeśli chcesz, aby Ministerstwo przyjęło wysyłaną deklarację, wystarczy, że złożysz korektę. Aby to zrobić wystarczy, że naciśniesz poniższy przycisk.",
 					ButtonText = "Złóż deklarację jako korekta",
 				}
 			},
 
-			{ FeedBackFromMFState.WrongDictValues, new TileText
+			{ FeedBackFromMFState.FailureSendingError411, new TileText
 					{
 
-						Icon = Icon.MFVerificationERR,
+						Icon = Icon.Failed,
 						Name = "Negatywna weryfikacja PIT",
 						Comment = "Ministerstwo Finansów wykryło błąd w Twoich danych osobowych (niezgodność pierwszego imienia, nazwiska, daty urodzenia, numeru NIP lub PESEL). Kliknij przycisk \"Popraw rozliczenie\" i wyślij deklarację raz jeszcze.",
 						ButtonText = "Popraw rozliczenie",
 					}
 			},
 
-			{ FeedBackFromMFState.WrongPrevIncomeValue, new TileText
+			{ FeedBackFromMFState.FailureSendingError412, new TileText
 					{
-						Icon = Icon.MFVerificationERR,
+						Icon = Icon.Failed,
 						Name = "Negatywna weryfikacja PIT",
 						Comment = "Ministerstwo Finansów wykryło błąd w Twoich danych osobowych (niezgodność kwoty przychodu za ubiegły rok, pierwszego imienia, nazwiska, daty urodzenia, numeru NIP lub PESEL). Kliknij przycisk \"Popraw rozliczenie\" i wyślij deklarację raz jeszcze.",
 						ButtonText = "Popraw rozliczenie",
 					}
 			},
 
-			{ FeedBackFromMFState.WrongSpouseValues, new TileText
+			{ FeedBackFromMFState.FailureSendingError414, new TileText
 					{
-						Icon = Icon.MFVerificationERR,
+						Icon = Icon.Failed,
 						Name = "Negatywna weryfikacja PIT",
 						Comment = "Ministerstwo Finansów wykryło błąd w danych osobowych MAŁŻONKA (niezgodność pierwszego imienia, nazwiska, daty urodzenia, numeru NIP lub PESEL). Kliknij przycisk \"Popraw rozliczenie\" i wyślij deklarację raz jeszcze.",
 						ButtonText = "Popraw rozliczenie",
@@ -129,14 +129,14 @@ namespace Model.Endings.Tiles
 				{
 					_state = value;
 					// Reaching Verified moves the payment tile to its payment or refund message.
-					if (_state == FeedBackFromMFState.Verified)
+					if (_state == FeedBackFromMFState.Success)
 					{
 						_taxPaymentTile?.SendSuccess();
 					}
 					// Relies on enum order: every state declared after Verified counts as a
 					// rejection and moves the payment tile to its rejected message. A new state
 					// added after Verified is treated the same way.
-					if (_state > FeedBackFromMFState.Verified)
+					if (_state > FeedBackFromMFState.Success)
 					{
 						_taxPaymentTile?.DeclarationRejected();
 					}
@@ -153,9 +153,9 @@ namespace Model.Endings.Tiles
 			{
 				switch (State)
 				{
-					case FeedBackFromMFState.Error:
-					case FeedBackFromMFState.Expired:
-						return FeedBackFromMFState.Error;
+					case FeedBackFromMFState.FailureSendingError:
+					case FeedBackFromMFState.FailureSendingError426:
+						return FeedBackFromMFState.FailureSendingError;
 				}
 				return State;
 			}
@@ -167,7 +167,7 @@ namespace Model.Endings.Tiles
 
 		public List<string> Surnames { get; set; }
 
-		public Icon HeaderIcon => Icon.MF;
+		public Icon HeaderIcon => Icon.SendMF;
 
 		public Icon Icon => Display[CorrectedState].Icon;
 
@@ -179,7 +179,7 @@ namespace Model.Endings.Tiles
 		/// Relies on enum order: states from CheckTimeout onward append ExceptionMessage to the
 		/// text, earlier ones show the text alone. A null ExceptionMessage appends nothing.
 		/// </summary>
-		public string Comment => CorrectedState < FeedBackFromMFState.CheckTimeout ? Display[CorrectedState].Comment : Display[CorrectedState].Comment + ExceptionMessage;
+		public string Comment => CorrectedState < FeedBackFromMFState.FailureConnectionProblem ? Display[CorrectedState].Comment : Display[CorrectedState].Comment + ExceptionMessage;
 
 		public string AdditionalInfo => Display[CorrectedState].AdditionalInfo;
 

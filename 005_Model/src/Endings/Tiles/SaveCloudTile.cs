@@ -24,14 +24,14 @@ namespace Model.Endings.Tiles
 		{
 			{ SendingSaveState.InProgress, new TileText
 				{
-					Icon = Icon.SavingInProgress,
+					Icon = Icon.Running,
 					Name = "Trwa zapisywanie",
 					Comment = "Twoja deklaracja jest w trakcie zapisywania. Proszę czekać i nie wyłączać aplikacji, w przeciwnym wypadku proces zapisywania zostanie przerwany."
 				}
 			},
 			{ SendingSaveState.Success, new TileText
 				{
-					Icon = Icon.MFVerificationOK,
+					Icon = Icon.Succeeded,
 					Name = "Twoja deklaracja została pomyślnie zapisana",
 					Comment = "Twój PIT został poprawnie zapisany. W każdej chwili możesz pobrać wydruk za pomocą swojego prywatnego konta w Centrum Melsarela.",
 					ButtonText = "Pobierz wydruk",
@@ -40,7 +40,7 @@ namespace Model.Endings.Tiles
 			},
 			{ SendingSaveState.Failure, new TileText
 				{
-					Icon = Icon.MFVerificationERR,
+					Icon = Icon.Failed,
 					Name = "Twoja deklaracja nie została zapisana",
 					Comment = "Przepraszamy, ale Twój formularz nie został poprawnie zapisany. Sprawdź dostęp do Internetu i ponów zapisywanie. Jeżeli sytuacja się powtórzy, zgłoś problem pomocy technicznej, podając następującą informację: "
 				}
@@ -61,7 +61,7 @@ namespace Model.Endings.Tiles
 			}
 		}
 
-		public Icon HeaderIcon => Icon.Cloud;
+		public Icon HeaderIcon => Icon.SaveCloud;
 
 		public Icon Icon => Display[State].Icon;
 

@@ -31,35 +31,35 @@ namespace Model.Endings.Tiles
 		{
 			{ SendingToMFState.Waiting, new TileText
 				{
-					Icon = Icon.SendingToMF,
+					Icon = Icon.Wait,
 					Name = "Oczekiwanie na zapis formularza",
 					Comment = "Wysyłanie formularza PIT do Ministerstwa Finansów rozpocznie się po skutecznym zapisaniu deklaracji w Centrum Melsarela."
 				}
 			},
 			{ SendingToMFState.InProgress, new TileText
 				{
-					Icon = Icon.SavingInProgress,
+					Icon = Icon.Running,
 					Name = "Deklaracja PIT w trakcie wysyłania",
 					Comment = "Rozpoczął się proces elektronicznego składania PIT do Ministerstwa Finansów. Proszę nie wyłączać programu, w przeciwnym wypadku wysyłka zostanie wstrzymana."
 				}
 			},
 			{ SendingToMFState.Success, new TileText
 				{
-					Icon = Icon.MFVerificationOK,
+					Icon = Icon.Succeeded,
 					Name = "Ministerstwo Finansów otrzymało Twój PIT",
 					Comment = "Gratulacje! Twoja deklaracja podatkowa właśnie dotarła do Ministerstwa Finansów, gdzie nastąpi proces weryfikacji formularza. Sprawdź status swojego rozliczenia w swoim koncie w Centrum Melsarela wchodząc na stronę https://portal.example/konto/checkstatus."
 				}
 			},
 			{ SendingToMFState.PartialSuccess, new TileText
 				{
-					Icon = Icon.MFVerificationOK,
+					Icon = Icon.Succeeded,
 					Name = "Twoja deklaracja podatkowa zostanie wysłana przez nasz serwer",
 					Comment = "Nie udało się przesłać Twojej deklaracji do Ministerstwa Finansów, ale jest ona zapisana na naszym serwerze. Nie musisz się martwić, teraz my zajmiemy się jej wysyłką. Twoja deklaracja będzie wysyłana przez nas aż do skutku. W tej chwili bez obaw możesz zamknąć program lecz pamiętaj o codziennym sprawdzaniu swojej skrzynki e-mail. Gdy Ministerstwo Finansów zaakceptuje Twoją deklarację, otrzymasz od nas wiadomość e-mailem. Status swojej deklaracji możesz także sprawdzić na swoim koncie, wchodząc na stronę https://portal.example/konto/checkstatus."
 				}
 			},
 			{ SendingToMFState.Failure, new TileText
 				{
-					Icon = Icon.MFVerificationERR,
+					Icon = Icon.Failed,
 					Name = "Błąd w składaniu deklaracji",
 					Comment = "Przepraszamy, ale Ministerstwo Finansów nie otrzymało Twojej deklaracji podatkowej. Sprawdź łącze internetowe i ponów wysyłkę formularza. Jeżeli sytuacja się powtórzy, zgłoś problem pomocy technicznej."
 				}
@@ -109,7 +109,7 @@ namespace Model.Endings.Tiles
 			return new KeyValuePair<string, decimal>(key, value);
 		}
 
-		public Icon HeaderIcon => Icon.MF;
+		public Icon HeaderIcon => Icon.SendMF;
 
 		public Icon Icon => Display[State].Icon;
 

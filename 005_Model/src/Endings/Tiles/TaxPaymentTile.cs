@@ -26,21 +26,21 @@ namespace Model.Endings.Tiles
 		{
 			{TaxPaymentState.WaitForSend, new TileText
 				{
-					Icon = Icon.SavingInProgress,
+					Icon = Icon.Running,
 					Name = "Oczekiwanie na odpowiedź",
 					Comment = "Trwa oczekiwanie na potwierdzenie odbioru deklaracji podatkowej przez Ministerstwo Finansów"
 				}
 			},
 			{TaxPaymentState.DeclarationRejected, new TileText
 				{
-					Icon = Icon.MFCommunicationBroken,
+					Icon = Icon.Warning,
 					Name = "Ministerstwo Finansów odrzuciło deklarację podatkową",
 					Comment = "Informacje o podatku pojawią się, gdy Twoja deklaracja zostanie poprawnie przyjęta przez Ministerstwo Finansów"
 				}
 			},
 			{TaxPaymentState.TaxReturnOnAccount, new TileText
 				{
-					Icon = Icon.MFVerificationOK,
+					Icon = Icon.Succeeded,
 					Name = "Oczekuj na zwrot podatku",
 					Comment = "Twoja złożona deklaracja podatkowa wskazuje, że Urząd Skarbowy dokona ZWROTU nadpłaconego podatku. Pamiętaj! Ma na to 45 dni!",
 					AdditionalInfo = "Podatek do zwrotu ({1} zł) zostanie zwrócony na konto {2} należące do \"{3}\""
@@ -48,7 +48,7 @@ namespace Model.Endings.Tiles
 			},
 			{TaxPaymentState.TaxReturn, new TileText
 				{
-					Icon = Icon.MFVerificationOK,
+					Icon = Icon.Succeeded,
 					Name = "Oczekuj na zwrot podatku",
 					Comment = "Twoja złożona deklaracja podatkowa wskazuje, że Urząd Skarbowy dokona ZWROTU nadpłaconego podatku. Pamiętaj! Ma na to 45 dni!",
 					AdditionalInfo = "Podatek do zwrotu ({1} zł) zostanie zwrócony w ten sam sposób jak w latach poprzednich (na konto lub przekazem pocztowym)"
@@ -56,7 +56,7 @@ namespace Model.Endings.Tiles
 			},
 			{TaxPaymentState.TaxPaymentRequired, new TileText
 				{
-					Icon = Icon.MFCommunicationBroken,
+					Icon = Icon.Warning,
 					Name = "Zapłać należny podatek",
 					Comment = "Z Twojej deklaracji {4} - wynika, że masz niedopłatę podatku w wysokości {0} zł. Kwotę do zapłaty należy przelać na indywidualne konto melsarela {2}. Uwaga! Rachunek został wygenerowany automatycznie w oparciu o schemat generowania rachunków Ministerstwa Finansów. Upewnij się, że numer rachunku do wpłaty jest właściwy."
 				}
@@ -92,7 +92,7 @@ namespace Model.Endings.Tiles
 
 		public TaxPaymentState State { get; set; }
 
-		public Icon HeaderIcon => Icon.TaxPayment;
+		public Icon HeaderIcon => Icon.Transfer;
 
 		public Icon Icon => Display[State].Icon;
 

@@ -13,12 +13,12 @@ namespace Common.WebService.Api
         /// <summary>
         /// Metoda odpowiedzialna za wykonanie rozpoznania OCR z dokumentu
         /// </summary>
-        Task<OcrResponse> Perform(OcrRequest request, CancellationToken cancellationToken);
+        Task<OcrResponse> Perform(OcrRequest request, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Metoda odpowiedzialna za pobranie konfiguracji OCR
         /// </summary>
-        Task<OcrSettingsResponse> GetSettings(CancellationToken cancellationToken);
+        Task<OcrSettingsResponse> GetSettings(CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Metoda odpowiedzialna za przekazanie informacji do logu o błędzie ocr-a
