@@ -77,7 +77,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:77_zPIT11",
-				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 29)",
+				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 29)",
 				help:Model.Forms.PIT_36._field_p_77_zPIT11.Help,
 				
 				value:_wizard._p_Praca_Praca_77_zPIT11.ToString(Model.Forms.PIT_36._field_p_77_zPIT11.FieldType),
@@ -87,7 +87,7 @@ namespace Model.WizardsWizard
 			// SetValue. It is edited through SubWizardClick, which opens the cost sub-wizard.
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:78",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów:",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów:",
 				help:_wizard._p_PIT_36._field_p_78_Help,
 				
 				value:_wizard._p_Praca_Praca_78.ToString(Model.Forms.PIT_36._field_p_78.FieldType),
@@ -96,7 +96,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:78_zPIT11",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 30)",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 30)",
 				help:Model.Forms.PIT_36._field_p_78_zPIT11.Help,
 				
 				value:_wizard._p_Praca_Praca_78_zPIT11.ToString(Model.Forms.PIT_36._field_p_78_zPIT11.FieldType), visible:_wizard.P_Praca_78_zPIT11_Visible,
@@ -104,7 +104,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:81_zPIT11",
-				name:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 33)",
+				displayText:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 33)",
 				help:Model.Forms.PIT_36._field_p_81_zPIT11.Help,
 				
 				value:_wizard._p_Praca_Praca_81_zPIT11.ToString(Model.Forms.PIT_36._field_p_81_zPIT11.FieldType),
@@ -114,7 +114,7 @@ namespace Model.WizardsWizard
 			// GetUserValue.
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:83_Autorskie",
-				name:"zaznacz, jeżeli melsarel otrzymywał przychody z umowy o pracę, do których stosuje się 50% koszty uzyskania przychodów (PIT-11 poz. 34, 41, 48)",
+				displayText:"zaznacz, jeżeli melsarel otrzymywał przychody z umowy o pracę, do których stosuje się 50% koszty uzyskania przychodów (PIT-11 poz. 34, 41, 48)",
 				
 				value:_wizard._p_Praca_Praca_83_Autorskie.ToString(),
 				answerType:AnswerType.Radio,
@@ -134,7 +134,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMlody:77_zPIT11_26",
-				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 36)",
+				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 36)",
 				help:Model.Forms.PIT_36._field_p_77_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMlody_77_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_26.FieldType),
@@ -142,7 +142,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMlody:78_zPIT11_26",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 37)",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 37)",
 				help:Model.Forms.PIT_36._field_p_78_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMlody_78_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_26.FieldType), visible:_wizard.P_PracaMlody_78_zPIT11_26_Visible,
@@ -150,7 +150,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMlody:81_zPIT11_26",
-				name:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 40)",
+				displayText:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 40)",
 				help:Model.Forms.PIT_36._field_p_81_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMlody_81_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_81_zPIT11_26.FieldType),
@@ -158,7 +158,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMlody:67_zPIT11",
-				name:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 110)",
+				displayText:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 110)",
 				help:Model.Forms.PIT_36._field_p_67_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMlody_67_zPIT11.ToString(Model.Forms.PIT_36._field_p_67_zPIT11.FieldType),
@@ -178,7 +178,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:77_zPIT11_E",
-				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 43)",
+				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 43)",
 				help:Model.Forms.PIT_36._field_p_77_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaSenior_77_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_E.FieldType),
@@ -187,7 +187,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:77_zPIT11_Ez",
-				name:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 43)",
+				displayText:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 43)",
 				help:_wizard._p_PIT_36._field_p_77_zPIT11_Ez_Help,
 				
 				value:_wizard._p_Praca_PracaSenior_77_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_Ez.FieldType), visible:_wizard.P_PracaSenior_77_zPIT11_Ez_Visible,
@@ -195,7 +195,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:78_zPIT11_E",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 44)",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 44)",
 				help:Model.Forms.PIT_36._field_p_78_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaSenior_78_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_E.FieldType), visible:_wizard.P_PracaSenior_78_zPIT11_E_Visible,
@@ -203,7 +203,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:81_zPIT11_E",
-				name:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 47)",
+				displayText:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 47)",
 				help:Model.Forms.PIT_36._field_p_81_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaSenior_81_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_81_zPIT11_E.FieldType), visible:_wizard.P_PracaSenior_81_zPIT11_E_Visible,
@@ -214,7 +214,7 @@ namespace Model.WizardsWizard
 			// under both answer ids.
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:67_zPIT11_2",
-				name:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 115)",
+				displayText:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 115)",
 				help:Model.Forms.PIT_36._field_p_67_zPIT11_2.Help,
 				
 				value:_wizard._p_Praca_PracaSenior_67_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_67_zPIT11_2.FieldType), visible:_wizard.P_PracaSenior_67_zPIT11_2_Visible,
@@ -234,7 +234,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaZwolnione:67_zPIT11_2",
-				name:"Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 115)",
+				displayText:"Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 115)",
 				help:Model.Forms.PIT_36._field_p_67_zPIT11_2.Help,
 				
 				value:_wizard._p_Praca_PracaZwolnione_67_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_67_zPIT11_2.FieldType),
@@ -256,7 +256,7 @@ namespace Model.WizardsWizard
 			// SubWizardClick. SetValue has no case for it.
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaKUP:78",
-				name:"Naliczona suma kwot kosztów uzyskania przychodów (kliknij na pole, aby doliczyć dodatkowe koszty z więcej niż jednego stosunku pracy, dojazdu z innej miejscowości, dodatku za rozłąkę lub biletów imiennych):",
+				displayText:"Naliczona suma kwot kosztów uzyskania przychodów (kliknij na pole, aby doliczyć dodatkowe koszty z więcej niż jednego stosunku pracy, dojazdu z innej miejscowości, dodatku za rozłąkę lub biletów imiennych):",
 				help:_wizard._p_PIT_36._field_p_78_Help,
 				
 				value:_wizard._p_Praca_PracaKUP_78.ToString(Model.Forms.PIT_36._field_p_78.FieldType),
@@ -276,7 +276,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:82_zPIT11",
-				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 34)",
+				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 34)",
 				help:Model.Forms.PIT_36._field_p_82_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11.ToString(Model.Forms.PIT_36._field_p_82_zPIT11.FieldType), visible:_wizard.P_PracaAutorskie_82_zPIT11_Visible,
@@ -284,7 +284,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:83_zPIT11",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 35)",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 35)",
 				help:Model.Forms.PIT_36._field_p_83_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11.ToString(Model.Forms.PIT_36._field_p_83_zPIT11.FieldType), visible:_wizard.P_PracaAutorskie_83_zPIT11_Visible,
@@ -292,7 +292,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:82_zPIT11_26",
-				name:"Podaj sumę kwot przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 41)",
+				displayText:"Podaj sumę kwot przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 41)",
 				help:Model.Forms.PIT_36._field_p_82_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_26.FieldType), visible:_wizard.P_PracaAutorskie_82_zPIT11_26_Visible,
@@ -300,7 +300,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:83_zPIT11_26",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 42)",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 42)",
 				help:Model.Forms.PIT_36._field_p_83_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_83_zPIT11_26.FieldType), visible:_wizard.P_PracaAutorskie_83_zPIT11_26_Visible,
@@ -308,7 +308,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:82_zPIT11_E",
-				name:"Podaj sumę kwot przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 48)",
+				displayText:"Podaj sumę kwot przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 48)",
 				help:Model.Forms.PIT_36._field_p_82_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_E.FieldType), visible:_wizard.P_PracaAutorskie_82_zPIT11_E_Visible,
@@ -316,7 +316,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:82_zPIT11_Ez",
-				name:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 48)",
+				displayText:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 48)",
 				help:_wizard._p_PIT_36._field_p_82_zPIT11_Ez_Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_Ez.FieldType), visible:_wizard.P_PracaAutorskie_82_zPIT11_Ez_Visible,
@@ -324,7 +324,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:83_zPIT11_E",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 49)",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 49)",
 				help:Model.Forms.PIT_36._field_p_83_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_83_zPIT11_E.FieldType), visible:_wizard.P_PracaAutorskie_83_zPIT11_E_Visible,
@@ -344,7 +344,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:139_zPIT11",
-				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 29)",
+				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 29)",
 				help:Model.Forms.PIT_36._field_p_139_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonek_139_zPIT11.ToString(Model.Forms.PIT_36._field_p_139_zPIT11.FieldType),
@@ -354,7 +354,7 @@ namespace Model.WizardsWizard
 			// fields instead of the 78 fields.
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:140",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów:",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów:",
 				help:_wizard._p_PIT_36._field_p_140_Help,
 				
 				value:_wizard._p_Praca_PracaMalzonek_140.ToString(Model.Forms.PIT_36._field_p_140.FieldType),
@@ -363,7 +363,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:140_zPIT11",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 30)",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 30)",
 				help:Model.Forms.PIT_36._field_p_140_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonek_140_zPIT11.ToString(Model.Forms.PIT_36._field_p_140_zPIT11.FieldType), visible:_wizard.P_PracaMalzonek_140_zPIT11_Visible,
@@ -371,7 +371,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:143_zPIT11",
-				name:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 33)",
+				displayText:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 33)",
 				help:Model.Forms.PIT_36._field_p_143_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonek_143_zPIT11.ToString(Model.Forms.PIT_36._field_p_143_zPIT11.FieldType),
@@ -379,7 +379,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:145_Autorskie",
-				name:"zaznacz, jeżeli małżonek otrzymywał przychody z umowy o pracę, do których stosuje się 50% koszty uzyskania przychodów (PIT-11 poz. 34, 41, 48)",
+				displayText:"zaznacz, jeżeli małżonek otrzymywał przychody z umowy o pracę, do których stosuje się 50% koszty uzyskania przychodów (PIT-11 poz. 34, 41, 48)",
 				
 				value:_wizard._p_Praca_PracaMalzonek_145_Autorskie.ToString(),
 				answerType:AnswerType.Radio,
@@ -399,7 +399,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekMlody:139_zPIT11_26",
-				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 36)",
+				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 36)",
 				help:Model.Forms.PIT_36._field_p_139_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekMlody_139_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_26.FieldType),
@@ -407,7 +407,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekMlody:140_zPIT11_26",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 37)",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 37)",
 				help:Model.Forms.PIT_36._field_p_140_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekMlody_140_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_26.FieldType), visible:_wizard.P_PracaMalzonekMlody_140_zPIT11_26_Visible,
@@ -415,7 +415,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekMlody:143_zPIT11_26",
-				name:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 40)",
+				displayText:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 40)",
 				help:Model.Forms.PIT_36._field_p_143_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekMlody_143_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_143_zPIT11_26.FieldType),
@@ -423,7 +423,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekMlody:68_zPIT11",
-				name:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 110)",
+				displayText:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 110)",
 				help:Model.Forms.PIT_36._field_p_68_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekMlody_68_zPIT11.ToString(Model.Forms.PIT_36._field_p_68_zPIT11.FieldType),
@@ -443,7 +443,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:139_zPIT11_E",
-				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 43)",
+				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 43)",
 				help:Model.Forms.PIT_36._field_p_139_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekSenior_139_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekSenior_139_zPIT11_E_Visible,
@@ -451,7 +451,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:139_zPIT11_Ez",
-				name:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 43)",
+				displayText:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 43)",
 				help:_wizard._p_PIT_36._field_p_139_zPIT11_Ez_Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekSenior_139_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_Ez.FieldType), visible:_wizard.P_PracaMalzonekSenior_139_zPIT11_Ez_Visible,
@@ -459,7 +459,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:140_zPIT11_E",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 44)",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 44)",
 				help:Model.Forms.PIT_36._field_p_140_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekSenior_140_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekSenior_140_zPIT11_E_Visible,
@@ -467,7 +467,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:143_zPIT11_E",
-				name:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 47)",
+				displayText:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 47)",
 				help:Model.Forms.PIT_36._field_p_143_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekSenior_143_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_143_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekSenior_143_zPIT11_E_Visible,
@@ -475,7 +475,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:68_zPIT11_2",
-				name:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 115)",
+				displayText:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 115)",
 				help:Model.Forms.PIT_36._field_p_68_zPIT11_2.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekSenior_68_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_68_zPIT11_2.FieldType), visible:_wizard.P_PracaMalzonekSenior_68_zPIT11_2_Visible,
@@ -495,7 +495,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekZwolnione:68_zPIT11_2",
-				name:"Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 115)",
+				displayText:"Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 115)",
 				help:Model.Forms.PIT_36._field_p_68_zPIT11_2.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekZwolnione_68_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_68_zPIT11_2.FieldType),
@@ -515,7 +515,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekKUP:140",
-				name:"Naliczona suma kwot kosztów uzyskania przychodów (kliknij na pole, aby doliczyć dodatkowe koszty z więcej niż jednego stosunku pracy, dojazdu z innej miejscowości, dodatku za rozłąkę lub biletów imiennych):",
+				displayText:"Naliczona suma kwot kosztów uzyskania przychodów (kliknij na pole, aby doliczyć dodatkowe koszty z więcej niż jednego stosunku pracy, dojazdu z innej miejscowości, dodatku za rozłąkę lub biletów imiennych):",
 				help:_wizard._p_PIT_36._field_p_140_Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekKUP_140.ToString(Model.Forms.PIT_36._field_p_140.FieldType),
@@ -535,7 +535,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:144_zPIT11",
-				name:"Podaj sumę kwot przychodów: (PIT-11 poz. 34)",
+				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 34)",
 				help:Model.Forms.PIT_36._field_p_144_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11.ToString(Model.Forms.PIT_36._field_p_144_zPIT11.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_Visible,
@@ -543,7 +543,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:145_zPIT11",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 35)",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 35)",
 				help:Model.Forms.PIT_36._field_p_145_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11.ToString(Model.Forms.PIT_36._field_p_145_zPIT11.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_Visible,
@@ -551,7 +551,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:144_zPIT11_26",
-				name:"Podaj sumę kwot przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 41)",
+				displayText:"Podaj sumę kwot przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 41)",
 				help:Model.Forms.PIT_36._field_p_144_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_26.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_26_Visible,
@@ -559,7 +559,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:145_zPIT11_26",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 42)",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 42)",
 				help:Model.Forms.PIT_36._field_p_145_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_145_zPIT11_26.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_26_Visible,
@@ -567,7 +567,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:144_zPIT11_E",
-				name:"Podaj sumę kwot przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 48)",
+				displayText:"Podaj sumę kwot przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 48)",
 				help:Model.Forms.PIT_36._field_p_144_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_E_Visible,
@@ -575,7 +575,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:144_zPIT11_Ez",
-				name:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 48)",
+				displayText:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 48)",
 				help:_wizard._p_PIT_36._field_p_144_zPIT11_Ez_Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_Ez.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_Ez_Visible,
@@ -583,7 +583,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:145_zPIT11_E",
-				name:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 49)",
+				displayText:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 49)",
 				help:Model.Forms.PIT_36._field_p_145_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_145_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_E_Visible,
@@ -603,7 +603,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelOpcje:78_2umowy",
-				name:"melsarel otrzymywał wynagrodzenie z więcej niż jednego stosunku pracy",
+				displayText:"melsarel otrzymywał wynagrodzenie z więcej niż jednego stosunku pracy",
 				help:Model.Forms.PIT_36._field_p_78_2umowy.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_2umowy.ToString(),
@@ -612,7 +612,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelOpcje:78_Dojazd",
-				name:"miejsce zamieszkania melsarela znajduje się w innej miejscowości niż zakład pracy",
+				displayText:"miejsce zamieszkania melsarela znajduje się w innej miejscowości niż zakład pracy",
 				help:Model.Forms.PIT_36._field_p_78_Dojazd.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_Dojazd.ToString(),
@@ -621,7 +621,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelOpcje:78_Rozlaka",
-				name:"melsarelowi wypłacano dodatek za rozłąkę",
+				displayText:"melsarelowi wypłacano dodatek za rozłąkę",
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_Rozlaka.ToString(),
 				answerType:AnswerType.Radio,
@@ -629,7 +629,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelOpcje:78_BiletyImienne",
-				name:"melsarel posiadał bilety imienne na dojazd do zakładu pracy",
+				displayText:"melsarel posiadał bilety imienne na dojazd do zakładu pracy",
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_BiletyImienne.ToString(),
 				answerType:AnswerType.Radio,
@@ -649,7 +649,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelBilety:78_Bilety",
-				name:"Podaj kwotę wydatków faktycznie poniesionych, udokumentowanych wyłącznie imiennymi biletami melsarela:",
+				displayText:"Podaj kwotę wydatków faktycznie poniesionych, udokumentowanych wyłącznie imiennymi biletami melsarela:",
 				help:Model.Forms.PIT_36._field_p_78_Bilety.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelBilety_78_Bilety.ToString(Model.Forms.PIT_36._field_p_78_Bilety.FieldType),
@@ -669,7 +669,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelSuma:78_zPIT11",
-				name:"Koszty uzyskania przychodu melsarela: (PIT-11 poz. 30)",
+				displayText:"Koszty uzyskania przychodu melsarela: (PIT-11 poz. 30)",
 				help:Model.Forms.PIT_36._field_p_78_zPIT11.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11.ToString(Model.Forms.PIT_36._field_p_78_zPIT11.FieldType), visible:_wizard.P_KUPmelsarelSuma_78_zPIT11_Visible,
@@ -677,7 +677,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelSuma:78_zPIT11_26",
-				name:"Koszty uzyskania przychodu melsarela do ukończenia 26. roku życia: (PIT-11 poz. 37)",
+				displayText:"Koszty uzyskania przychodu melsarela do ukończenia 26. roku życia: (PIT-11 poz. 37)",
 				help:Model.Forms.PIT_36._field_p_78_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_26.FieldType), visible:_wizard.P_KUPmelsarelSuma_78_zPIT11_26_Visible,
@@ -685,7 +685,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelSuma:78_zPIT11_E",
-				name:"Koszty uzyskania przychodu melsarela od ukończenia wieku emerytalnego: (PIT-11 poz. 44)",
+				displayText:"Koszty uzyskania przychodu melsarela od ukończenia wieku emerytalnego: (PIT-11 poz. 44)",
 				help:Model.Forms.PIT_36._field_p_78_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_E.FieldType), visible:_wizard.P_KUPmelsarelSuma_78_zPIT11_E_Visible,
@@ -695,7 +695,7 @@ namespace Model.WizardsWizard
 			// after limits and is changed only through the sub-wizard.
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelSuma:78",
-				name:"Przysługujące koszty melsarela po uwzględnieniu limitów:",
+				displayText:"Przysługujące koszty melsarela po uwzględnieniu limitów:",
 				help:_wizard._p_PIT_36._field_p_78_Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelSuma_78.ToString(Model.Forms.PIT_36._field_p_78.FieldType),
@@ -729,7 +729,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekOpcje:140_2umowy",
-				name:"małżonek otrzymywał wynagrodzenie z więcej niż jednego stosunku pracy",
+				displayText:"małżonek otrzymywał wynagrodzenie z więcej niż jednego stosunku pracy",
 				help:Model.Forms.PIT_36._field_p_140_2umowy.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_2umowy.ToString(),
@@ -738,7 +738,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekOpcje:140_Dojazd",
-				name:"miejsce zamieszkania małżonka znajduje się w innej miejscowości niż zakład pracy",
+				displayText:"miejsce zamieszkania małżonka znajduje się w innej miejscowości niż zakład pracy",
 				help:Model.Forms.PIT_36._field_p_140_Dojazd.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_Dojazd.ToString(),
@@ -747,7 +747,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekOpcje:140_Rozlaka",
-				name:"małżonkowi wypłacano dodatek za rozłąkę",
+				displayText:"małżonkowi wypłacano dodatek za rozłąkę",
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_Rozlaka.ToString(),
 				answerType:AnswerType.Radio,
@@ -755,7 +755,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekOpcje:140_BiletyImienne",
-				name:"małzonek posiadał bilety imienne na dojazd do zakładu pracy",
+				displayText:"małzonek posiadał bilety imienne na dojazd do zakładu pracy",
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_BiletyImienne.ToString(),
 				answerType:AnswerType.Radio,
@@ -775,7 +775,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekBilety:140_Bilety",
-				name:"Podaj kwotę wydatków faktycznie poniesionych, udokumentowanych wyłącznie imiennymi biletami małżonka:",
+				displayText:"Podaj kwotę wydatków faktycznie poniesionych, udokumentowanych wyłącznie imiennymi biletami małżonka:",
 				help:Model.Forms.PIT_36._field_p_140_Bilety.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekBilety_140_Bilety.ToString(Model.Forms.PIT_36._field_p_140_Bilety.FieldType),
@@ -795,7 +795,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekSuma:140_zPIT11",
-				name:"Koszty uzyskania przychodu małżonka: (PIT-11 poz. 30)",
+				displayText:"Koszty uzyskania przychodu małżonka: (PIT-11 poz. 30)",
 				help:Model.Forms.PIT_36._field_p_140_zPIT11.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11.ToString(Model.Forms.PIT_36._field_p_140_zPIT11.FieldType), visible:_wizard.P_KUPmalzonekSuma_140_zPIT11_Visible,
@@ -803,7 +803,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekSuma:140_zPIT11_26",
-				name:"Koszty uzyskania przychodu małżonka do ukończenia 26. roku życia: (PIT-11 poz. 37)",
+				displayText:"Koszty uzyskania przychodu małżonka do ukończenia 26. roku życia: (PIT-11 poz. 37)",
 				help:Model.Forms.PIT_36._field_p_140_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_26.FieldType), visible:_wizard.P_KUPmalzonekSuma_140_zPIT11_26_Visible,
@@ -811,7 +811,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekSuma:140_zPIT11_E",
-				name:"Koszty uzyskania przychodu małżonka od ukończenia wieku emerytalnego: (PIT-11 poz. 44)",
+				displayText:"Koszty uzyskania przychodu małżonka od ukończenia wieku emerytalnego: (PIT-11 poz. 44)",
 				help:Model.Forms.PIT_36._field_p_140_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_E.FieldType), visible:_wizard.P_KUPmalzonekSuma_140_zPIT11_E_Visible,
@@ -819,7 +819,7 @@ namespace Model.WizardsWizard
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekSuma:140",
-				name:"Przysługujące koszty małżonka po uwzględnieniu limitów:",
+				displayText:"Przysługujące koszty małżonka po uwzględnieniu limitów:",
 				help:_wizard._p_PIT_36._field_p_140_Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekSuma_140.ToString(Model.Forms.PIT_36._field_p_140.FieldType),

@@ -77,7 +77,7 @@ public class QuestionForm_SubWizardDodajObrazy_DodajObrazy : AQuestionForm, IOcr
                                            answerType         : AnswerType.Button,
                                            help     : "",
                                            visible      : _wizard.P_Dane_Perform_Visible,
-                                           enabled      : true
+                                           editable      : true
                                           ));
          list.Add(qd);
          }
