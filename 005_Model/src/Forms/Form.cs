@@ -579,7 +579,7 @@ public class Form : IFormsMenu, ISerializable {
         return loadedPit!;
     }
 
-    internal void LoadAttatchment(FormName formName, FormName subFormName, Rodzaj rodzaj, int number) {
+    internal void LoadAttatchment(FormName formName, FormName subFormName, Rodzaj rodzaj, int number = 1) {
         switch (formName) {
             case FormName.PIT37:
                 Pit37Attachments(subFormName, number);

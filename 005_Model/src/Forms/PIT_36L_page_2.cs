@@ -99,26 +99,26 @@ public class PIT_36L_page_2 : APage
     {
         return field switch
         {
-            PIT_36L._p_28_name => _parent._p_28_user,
-            PIT_36L._p_29_name => _parent._p_29_user,
-            PIT_36L._p_30_name => _parent._p_30_user,
-            PIT_36L._p_31_name => _parent._p_31_user,
-            PIT_36L._p_33_name => _parent._p_33_user,
-            PIT_36L._p_34_name => _parent._p_34_user,
-            PIT_36L._p_35_name => _parent._p_35_user,
-            PIT_36L._p_36_name => _parent._p_36_user,
-            PIT_36L._p_38_name => _parent._p_38,
-            PIT_36L._p_42_name => _parent._p_42_user,
-            PIT_36L._p_48_name => _parent._p_48_user,
-            PIT_36L._p_50_name => _parent._p_50_user,
-            PIT_36L._p_51_name => _parent._p_51_user,
-            PIT_36L._p_52_name => _parent._p_52_user,
-            PIT_36L._p_53_name => _parent._p_53_user,
-            PIT_36L._p_54_name => _parent._p_54_user,
-            PIT_36L._p_55_name => _parent._p_55_user,
-            PIT_36L._p_56_name => _parent._p_56_user,
-            PIT_36L._p_57_name => _parent._p_57_user,
-            PIT_36L._p_58_name => _parent._p_58_user,
+            "28" => _parent._p_28_user,
+            "29" => _parent._p_29_user,
+            "30" => _parent._p_30_user,
+            "31" => _parent._p_31_user,
+            "33" => _parent._p_33_user,
+            "34" => _parent._p_34_user,
+            "35" => _parent._p_35_user,
+            "36" => _parent._p_36_user,
+            "38" => _parent._p_38,
+            "42" => _parent._p_42_user,
+            "48" => _parent._p_48_user,
+            "50" => _parent._p_50_user,
+            "51" => _parent._p_51_user,
+            "52" => _parent._p_52_user,
+            "53" => _parent._p_53_user,
+            "54" => _parent._p_54_user,
+            "55" => _parent._p_55_user,
+            "56" => _parent._p_56_user,
+            "57" => _parent._p_57_user,
+            "58" => _parent._p_58_user,
             _ => throw new FieldNotFoundException(field, this),
         };
     }
@@ -139,7 +139,7 @@ public class PIT_36L_page_2 : APage
         // form partly changed.
         switch (field)
         {
-            case PIT_36L._p_28_name:
+            case "28":
                 // Each field keeps two things: the parsed value, used in calculations and
                 // validation, and the text that was typed. An empty or unparseable entry still
                 // keeps its text, so GetUserValue can give it back.
@@ -147,98 +147,98 @@ public class PIT_36L_page_2 : APage
                 _parent._p_28_user = value;
                 break;
 
-            case PIT_36L._p_29_name:
+            case "29":
                 _parent.P_29 = new(FieldType.Integer, value);
                 _parent._p_29_user = value;
                 break;
 
-            case PIT_36L._p_30_name:
+            case "30":
                 _parent.P_30 = new(FieldType.Integer, value);
                 _parent._p_30_user = value;
                 break;
 
-            case PIT_36L._p_31_name:
+            case "31":
                 _parent.P_31 = new(FieldType.Integer, value);
                 _parent._p_31_user = value;
                 break;
 
-            case PIT_36L._p_33_name:
+            case "33":
                 _parent.P_33 = new(FieldType.Integer, value);
                 _parent._p_33_user = value;
                 break;
 
-            case PIT_36L._p_34_name:
+            case "34":
                 _parent.P_34 = new(FieldType.Integer, value);
                 _parent._p_34_user = value;
                 break;
 
-            case PIT_36L._p_35_name:
+            case "35":
                 _parent.P_35 = new(FieldType.Integer, value);
                 _parent._p_35_user = value;
                 break;
 
-            case PIT_36L._p_36_name:
+            case "36":
                 _parent.P_36 = new(FieldType.Integer, value);
                 _parent._p_36_user = value;
                 break;
 
             // Field 38 is free text with no parsing. The value itself is the user text, which is
             // why there is no separate _user copy and GetUserValue reads _p_38.
-            case PIT_36L._p_38_name:
+            case "38":
                 _parent.P_38 = value;
                 break;
 
-            case PIT_36L._p_42_name:
+            case "42":
                 _parent.P_42 = new(FieldType.Integer, value);
                 _parent._p_42_user = value;
                 break;
 
-            case PIT_36L._p_48_name:
+            case "48":
                 _parent.P_48 = new(FieldType.Integer, value);
                 _parent._p_48_user = value;
                 break;
 
-            case PIT_36L._p_50_name:
+            case "50":
                 _parent.P_50 = new(FieldType.Integer, value);
                 _parent._p_50_user = value;
                 break;
 
-            case PIT_36L._p_51_name:
+            case "51":
                 _parent.P_51 = new(FieldType.Integer, value);
                 _parent._p_51_user = value;
                 break;
 
-            case PIT_36L._p_52_name:
+            case "52":
                 _parent.P_52 = new(FieldType.Integer, value);
                 _parent._p_52_user = value;
                 break;
 
-            case PIT_36L._p_53_name:
+            case "53":
                 _parent.P_53 = new(FieldType.Integer, value);
                 _parent._p_53_user = value;
                 break;
 
-            case PIT_36L._p_54_name:
+            case "54":
                 _parent.P_54 = new(FieldType.Integer, value);
                 _parent._p_54_user = value;
                 break;
 
-            case PIT_36L._p_55_name:
+            case "55":
                 _parent.P_55 = new(FieldType.Integer, value);
                 _parent._p_55_user = value;
                 break;
 
-            case PIT_36L._p_56_name:
+            case "56":
                 _parent.P_56 = new(FieldType.Integer, value);
                 _parent._p_56_user = value;
                 break;
 
-            case PIT_36L._p_57_name:
+            case "57":
                 _parent.P_57 = new(FieldType.Integer, value);
                 _parent._p_57_user = value;
                 break;
 
-            case PIT_36L._p_58_name:
+            case "58":
                 _parent.P_58 = new(FieldType.Integer, value);
                 _parent._p_58_user = value;
                 break;
@@ -255,37 +255,37 @@ public class PIT_36L_page_2 : APage
         // Decimal). A field missing here would not refresh on screen after an edit.
         return new List<FieldUpdate>
         {
-            new(PIT_36L._p_28_name, _parent.P_28.ToString(FieldType.Integer), _parent.P_28_Validate()),
-            new(PIT_36L._p_29_name, _parent.P_29.ToString(FieldType.Integer), _parent.P_29_Validate()),
-            new(PIT_36L._p_30_name, _parent.P_30.ToString(FieldType.Integer), _parent.P_30_Validate()),
-            new(PIT_36L._p_31_name, _parent.P_31.ToString(FieldType.Integer), _parent.P_31_Validate()),
-            new(PIT_36L._p_32_name, _parent.P_32.ToString(FieldType.Currency), _parent.P_32_Validate()),
-            new(PIT_36L._p_33_name, _parent.P_33.ToString(FieldType.Integer), _parent.P_33_Validate()),
-            new(PIT_36L._p_34_name, _parent.P_34.ToString(FieldType.Integer), _parent.P_34_Validate()),
-            new(PIT_36L._p_35_name, _parent.P_35.ToString(FieldType.Integer), _parent.P_35_Validate()),
-            new(PIT_36L._p_36_name, _parent.P_36.ToString(FieldType.Integer), _parent.P_36_Validate()),
-            new(PIT_36L._p_37_name, _parent.P_37.ToString(FieldType.Currency), _parent.P_37_Validate()),
-            new(PIT_36L._p_38_name, _parent.P_38, _parent.P_38_Validate()),
-            new(PIT_36L._p_39_name, _parent.P_39.ToString(FieldType.Integer), _parent.P_39_Validate()),
-            new(PIT_36L._p_40_name, _parent.P_40.ToString(FieldType.Integer)),
-            new(PIT_36L._p_41_name, _parent.P_41.ToString(FieldType.Integer)),
-            new(PIT_36L._p_42_name, _parent.P_42.ToString(FieldType.Integer), _parent.P_42_Validate()),
-            new(PIT_36L._p_43_name, _parent.P_43.ToString(FieldType.Integer)),
-            new(PIT_36L._p_44_name, _parent.P_44.ToString(FieldType.Integer)),
-            new(PIT_36L._p_45_name, _parent.P_45.ToString(FieldType.Integer)),
-            new(PIT_36L._p_46_name, _parent.P_46.ToString(FieldType.Integer)),
-            new(PIT_36L._p_47_name, _parent.P_47.ToString(FieldType.Integer)),
-            new(PIT_36L._p_48_name, _parent.P_48.ToString(FieldType.Integer), _parent.P_48_Validate()),
-            new(PIT_36L._p_49_name, _parent.P_49.ToString(FieldType.Integer)),
-            new(PIT_36L._p_50_name, _parent.P_50.ToString(FieldType.Integer), _parent.P_50_Validate()),
-            new(PIT_36L._p_51_name, _parent.P_51.ToString(FieldType.Integer), _parent.P_51_Validate()),
-            new(PIT_36L._p_52_name, _parent.P_52.ToString(FieldType.Integer), _parent.P_52_Validate()),
-            new(PIT_36L._p_53_name, _parent.P_53.ToString(FieldType.Integer), _parent.P_53_Validate()),
-            new(PIT_36L._p_54_name, _parent.P_54.ToString(FieldType.Integer), _parent.P_54_Validate()),
-            new(PIT_36L._p_55_name, _parent.P_55.ToString(FieldType.Integer), _parent.P_55_Validate()),
-            new(PIT_36L._p_56_name, _parent.P_56.ToString(FieldType.Integer), _parent.P_56_Validate()),
-            new(PIT_36L._p_57_name, _parent.P_57.ToString(FieldType.Integer), _parent.P_57_Validate()),
-            new(PIT_36L._p_58_name, _parent.P_58.ToString(FieldType.Integer), _parent.P_58_Validate())
+            new(PIT_36L._field_p_28, _parent.P_28.ToString(FieldType.Integer), _parent.P_28_Validate()),
+            new(PIT_36L._field_p_29, _parent.P_29.ToString(FieldType.Integer), _parent.P_29_Validate()),
+            new(PIT_36L._field_p_30, _parent.P_30.ToString(FieldType.Integer), _parent.P_30_Validate()),
+            new(PIT_36L._field_p_31, _parent.P_31.ToString(FieldType.Integer), _parent.P_31_Validate()),
+            new(PIT_36L._field_p_32, _parent.P_32.ToString(FieldType.Currency), _parent.P_32_Validate()),
+            new(PIT_36L._field_p_33, _parent.P_33.ToString(FieldType.Integer), _parent.P_33_Validate()),
+            new(PIT_36L._field_p_34, _parent.P_34.ToString(FieldType.Integer), _parent.P_34_Validate()),
+            new(PIT_36L._field_p_35, _parent.P_35.ToString(FieldType.Integer), _parent.P_35_Validate()),
+            new(PIT_36L._field_p_36, _parent.P_36.ToString(FieldType.Integer), _parent.P_36_Validate()),
+            new(PIT_36L._field_p_37, _parent.P_37.ToString(FieldType.Currency), _parent.P_37_Validate()),
+            new(PIT_36L._field_p_38, _parent.P_38, _parent.P_38_Validate()),
+            new(PIT_36L._field_p_39, _parent.P_39.ToString(FieldType.Integer), _parent.P_39_Validate()),
+            new(PIT_36L._field_p_40, _parent.P_40.ToString(FieldType.Integer)),
+            new(PIT_36L._field_p_41, _parent.P_41.ToString(FieldType.Integer)),
+            new(PIT_36L._field_p_42, _parent.P_42.ToString(FieldType.Integer), _parent.P_42_Validate()),
+            new(PIT_36L._field_p_43, _parent.P_43.ToString(FieldType.Integer)),
+            new(PIT_36L._field_p_44, _parent.P_44.ToString(FieldType.Integer)),
+            new(PIT_36L._field_p_45, _parent.P_45.ToString(FieldType.Integer)),
+            new(PIT_36L._field_p_46, _parent.P_46.ToString(FieldType.Integer)),
+            new(PIT_36L._field_p_47, _parent.P_47.ToString(FieldType.Integer)),
+            new(PIT_36L._field_p_48, _parent.P_48.ToString(FieldType.Integer), _parent.P_48_Validate()),
+            new(PIT_36L._field_p_49, _parent.P_49.ToString(FieldType.Integer)),
+            new(PIT_36L._field_p_50, _parent.P_50.ToString(FieldType.Integer), _parent.P_50_Validate()),
+            new(PIT_36L._field_p_51, _parent.P_51.ToString(FieldType.Integer), _parent.P_51_Validate()),
+            new(PIT_36L._field_p_52, _parent.P_52.ToString(FieldType.Integer), _parent.P_52_Validate()),
+            new(PIT_36L._field_p_53, _parent.P_53.ToString(FieldType.Integer), _parent.P_53_Validate()),
+            new(PIT_36L._field_p_54, _parent.P_54.ToString(FieldType.Integer), _parent.P_54_Validate()),
+            new(PIT_36L._field_p_55, _parent.P_55.ToString(FieldType.Integer), _parent.P_55_Validate()),
+            new(PIT_36L._field_p_56, _parent.P_56.ToString(FieldType.Integer), _parent.P_56_Validate()),
+            new(PIT_36L._field_p_57, _parent.P_57.ToString(FieldType.Integer), _parent.P_57_Validate()),
+            new(PIT_36L._field_p_58, _parent.P_58.ToString(FieldType.Integer), _parent.P_58_Validate())
         };
     }
 
@@ -307,7 +307,7 @@ public class PIT_36L_page_2 : APage
             // position. The order of the wrappers, including the ones that repeat an earlier
             // property, must match the dialog's parameter list. Moving or dropping one would bind
             // a value to the wrong row.
-            case PIT_36L._p_32_name:
+            case "32":
                 // The read-only wrapper over P_32 shows the resulting total. The dialog cannot
                 // write it; it comes from the "dg" values above.
                 subWizard = new Wizard_SubWizardPodatekNaleznyZaplacony(
@@ -356,7 +356,7 @@ public class PIT_36L_page_2 : APage
             // Same dialog as field 32, but bound to the special agricultural production values
             // (the "dspr" properties) and feeding P_37. The positions must line up with the call
             // above.
-            case PIT_36L._p_37_name:
+            case "37":
                 // The two nulls mark the inputs that do not apply to this income type. Here that
                 // is the copy flag the business-income variant passes as P_103_KopiujDG. They stay
                 // as nulls so the positions of the following arguments do not shift.
@@ -405,8 +405,8 @@ public class PIT_36L_page_2 : APage
 
             // Fields 38 and 39 open the same losses dialog, so clicking either one edits both the
             // description and the amount.
-            case PIT_36L._p_38_name:
-            case PIT_36L._p_39_name:
+            case "38":
+            case "39":
                 // The text wrapper is limited to field 38's own MaxLength, so the dialog cannot
                 // store longer text than the page field allows.
                 subWizard = new Wizard_SubWizardDzialalnoscStraty(
@@ -422,7 +422,7 @@ public class PIT_36L_page_2 : APage
 
             // The social contributions dialog is used here with every extra section turned off. It
             // only collects P_40_Spoleczne, and P_40 is shown read-only as the result.
-            case PIT_36L._p_40_name:
+            case "40":
                 // The nulls line up with the flags set to false below. Passing a wrapper while its
                 // flag is off would give the dialog an input it never shows.
                 subWizard = new Wizard_SubWizardSpoleczneZdrowotne(
@@ -442,7 +442,7 @@ public class PIT_36L_page_2 : APage
 
             // Same dialog as field 40, set up for health contributions. It writes P_41_Zdrowotne,
             // and P_41 is derived from it.
-            case PIT_36L._p_41_name:
+            case "41":
                 subWizard = new Wizard_SubWizardSpoleczneZdrowotne(
                     new NullableDecimalWrapper(() => _parent.P_41_Zdrowotne, (value) => _parent.P_41_Zdrowotne = value, () => _parent._p_41_Zdrowotne_user, (value) => _parent._p_41_Zdrowotne_user = value, _parent.P_41_Zdrowotne_Validate),
                     null,   // NA_PODSTAWIE
@@ -461,7 +461,7 @@ public class PIT_36L_page_2 : APage
             // Each tax-relief field from 43 on uses the same deduction dialog. The dialog writes
             // only the _Kwota value, and the page field is derived from it. The text passed in is
             // the label shown in the dialog.
-            case PIT_36L._p_43_name:
+            case "43":
                 subWizard = new Wizard_SubWizardDzialalnoscOdliczenia(
                     new NullableDecimalWrapper(() => _parent.P_43_Kwota, (value) => _parent.P_43_Kwota = value, () => _parent._p_43_Kwota_user, (value) => _parent._p_43_Kwota_user = value, _parent.P_43_Kwota_Validate),
                     new NullableDecimalWrapperRead(() => _parent.P_43, _parent._field_p_43_Help),
@@ -470,7 +470,7 @@ public class PIT_36L_page_2 : APage
                     _parent._form.parent.wizard);
                 break;
 
-            case PIT_36L._p_44_name:
+            case "44":
                 subWizard = new Wizard_SubWizardDzialalnoscOdliczenia(
                     new NullableDecimalWrapper(() => _parent.P_44_Kwota, (value) => _parent.P_44_Kwota = value, () => _parent._p_44_Kwota_user, (value) => _parent._p_44_Kwota_user = value, _parent.P_44_Kwota_Validate),
                     new NullableDecimalWrapperRead(() => _parent.P_44, _parent._field_p_44_Help),
@@ -479,7 +479,7 @@ public class PIT_36L_page_2 : APage
                     _parent._form.parent.wizard);
                 break;
 
-            case PIT_36L._p_45_name:
+            case "45":
                 subWizard = new Wizard_SubWizardDzialalnoscOdliczenia(
                     new NullableDecimalWrapper(() => _parent.P_45_Kwota, (value) => _parent.P_45_Kwota = value, () => _parent._p_45_Kwota_user, (value) => _parent._p_45_Kwota_user = value, _parent.P_45_Kwota_Validate),
                     new NullableDecimalWrapperRead(() => _parent.P_45, _parent._field_p_45_Help),
@@ -488,7 +488,7 @@ public class PIT_36L_page_2 : APage
                     _parent._form.parent.wizard);
                 break;
 
-            case PIT_36L._p_46_name:
+            case "46":
                 subWizard = new Wizard_SubWizardDzialalnoscOdliczenia(
                     new NullableDecimalWrapper(() => _parent.P_46_Kwota, (value) => _parent.P_46_Kwota = value, () => _parent._p_46_Kwota_user, (value) => _parent._p_46_Kwota_user = value, _parent.P_46_Kwota_Validate),
                     new NullableDecimalWrapperRead(() => _parent.P_46, _parent._field_p_46_Help),
@@ -499,7 +499,7 @@ public class PIT_36L_page_2 : APage
 
             // Only this relief passes an extra help text for the amount input, taken from its own
             // _Kwota field definition.
-            case PIT_36L._p_47_name:
+            case "47":
                 subWizard = new Wizard_SubWizardDzialalnoscOdliczenia(
                     new NullableDecimalWrapper(() => _parent.P_47_Kwota, (value) => _parent.P_47_Kwota = value, () => _parent._p_47_Kwota_user, (value) => _parent._p_47_Kwota_user = value, _parent.P_47_Kwota_Validate, PIT_36L._field_p_47_Kwota.Help),
                     new NullableDecimalWrapperRead(() => _parent.P_47, _parent._field_p_47_Help),
@@ -508,7 +508,7 @@ public class PIT_36L_page_2 : APage
                     _parent._form.parent.wizard);
                 break;
 
-            case PIT_36L._p_49_name:
+            case "49":
                 subWizard = new Wizard_SubWizardDzialalnoscOdliczenia(
                     new NullableDecimalWrapper(() => _parent.P_49_Kwota, (value) => _parent.P_49_Kwota = value, () => _parent._p_49_Kwota_user, (value) => _parent._p_49_Kwota_user = value, _parent.P_49_Kwota_Validate),
                     new NullableDecimalWrapperRead(() => _parent.P_49, _parent._field_p_49_Help),

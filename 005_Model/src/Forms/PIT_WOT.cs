@@ -1050,7 +1050,7 @@ namespace Model.Forms
 		private Model.FormsXsd.PITWOT.Zalacznik_PIT_WOTPozycjeSzczegolowe PozycjeSzczegoloweGenerateForPITWOT()
 		{
 			var pozycje = new Model.FormsXsd.PITWOT.Zalacznik_PIT_WOTPozycjeSzczegolowe(); XsdConverterV12.Set_TWybor1(P_7, "7", (value) => { pozycje.P_7 = value; }, XsdConverter.Occurance.Optional); XsdConverterV12.Set_TWybor1(P_8, "8", (value) => { pozycje.P_8 = value; }, XsdConverter.Occurance.Optional); XsdConverterV12.Set_TWybor1(P_9, "9", (value) => { pozycje.P_9 = value; }, XsdConverter.Occurance.Optional); XsdConverterV12.Set_TWybor1(P_10, "10", (value) => { pozycje.P_10 = value; }, XsdConverter.Occurance.Optional); XsdConverter.Set_TKwota2Nieujemna(P_16, "16", value => pozycje.P_16 = value, XsdConverter.Occurance.Obligatory, () =>
-					Raise(Error.MissingValue_16, 16), suplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+					Raise(Error.MissingValue_16, 16), typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 			return pozycje;
 		}
 
@@ -1071,7 +1071,7 @@ namespace Model.Forms
 				Raise(Error.MissingValue_B13, 13));
 			Set_TMiesiac(P_B14, "B.14", value => pozycje.P_B14 = value, XsdConverter.Occurance.Optional, TMiesiacSuplement.MaxInclusive_11);
 			XsdConverter.Set_TKwota2Nieujemna(P_B15, "B.15", value => pozycje.P_B15 = value, XsdConverter.Occurance.Obligatory, () => 
-				Raise(Error.MissingValue_B15, 15), suplement: XsdConverter.TKwota2NieujemnaSuplement.MaxInclusive_36000);
+				Raise(Error.MissingValue_B15, 15), typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.MaxInclusive_36000);
 			return pozycje;
 		}
 
@@ -1097,7 +1097,7 @@ namespace Model.Forms
 			}
 
 			XsdConverter.Set_TKwota2Nieujemna(field, fieldName, (value) => setValue((int)value),
-				occurance: occurance, suplement: suplement);
+				occurance: occurance, typeSuplement: suplement);
 		}
 
 		/// <summary>
@@ -1121,7 +1121,7 @@ namespace Model.Forms
 			}
 
 			XsdConverter.Set_TKwota2Nieujemna(field, fieldName, (value) => setValue((sbyte)value),
-				occurance: occurance, suplement: suplement);
+				occurance: occurance, typeSuplement: suplement);
 		}
 
 		/// <summary>

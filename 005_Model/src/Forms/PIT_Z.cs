@@ -617,7 +617,7 @@ namespace Model.Forms
                 // present, the other becomes obligatory.
                 if (P_31.hasValue || P_32.hasValue)
                 {
-                    XsdConverter.Set_TRok(P_31, "31", value => { pozycje.P_31 = value; }, XsdConverter.Occurance.Obligatory, suplement: XsdConverter.TRokSuplement.MinInclusive_2018);
+                    XsdConverter.Set_TRok(P_31, "31", value => { pozycje.P_31 = value; }, XsdConverter.Occurance.Obligatory, typeSuplement: XsdConverter.TRokSuplement.MinInclusive_2018);
                     XsdConverter.Set_TKwota2Nieujemna(P_32, "32", value => { pozycje.P_32 = value; }, XsdConverter.Occurance.Obligatory);
                 }
                 // Fields 33 and 34 are optional in the XML, so either may be left out. All other
@@ -650,7 +650,7 @@ namespace Model.Forms
             XsdConverter.Set_TKwota2Nieujemna(P_30, "30", value => { pozycje.P_30 = value; }, XsdConverter.Occurance.Obligatory, () => Raise(PIT_Z_Error.MissingValue_30, 30));
             if (P_31.hasValue || P_32.hasValue)
             {
-                XsdConverter.Set_TRok(P_31, "31", value => { pozycje.P_31 = value; }, XsdConverter.Occurance.Obligatory, suplement: XsdConverter.TRokSuplement.MinInclusive_2018);
+                XsdConverter.Set_TRok(P_31, "31", value => { pozycje.P_31 = value; }, XsdConverter.Occurance.Obligatory, typeSuplement: XsdConverter.TRokSuplement.MinInclusive_2018);
                 XsdConverter.Set_TKwota2Nieujemna(P_32, "32", value => { pozycje.P_32 = value; }, XsdConverter.Occurance.Obligatory);
             }
             XsdConverter.Set_TKwota2Nieujemna(P_33, "33", value => { pozycje.P_33 = value; }, XsdConverter.Occurance.Optional);

@@ -200,22 +200,22 @@ namespace Model.Forms
             if ((this.P_8.hasValue) || (this.P_9.hasValue) || (this.P_10.hasValue))
             {
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_8,
-                    xmlName: "8",
+                    field: this.P_8,
+                    fieldName: "8",
                     setXmlValue: value => pozycje.P_8 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_9,
-                    xmlName: "9",
+                    field: this.P_9,
+                    fieldName: "9",
                     setXmlValue: value => pozycje.P_9 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_10,
-                    xmlName: "10",
+                    field: this.P_10,
+                    fieldName: "10",
                     setXmlValue: value => pozycje.P_10 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
@@ -224,29 +224,29 @@ namespace Model.Forms
             if ((this.P_11.hasValue) || (this.P_12.hasValue) || (this.P_13.hasValue) || (this.P_14.hasValue))
             {
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_11,
-                    xmlName: "11",
+                    field: this.P_11,
+                    fieldName: "11",
                     setXmlValue: value => pozycje.P_11 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_12,
-                    xmlName: "12",
+                    field: this.P_12,
+                    fieldName: "12",
                     setXmlValue: value => pozycje.P_12 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_13,
-                    xmlName: "13",
+                    field: this.P_13,
+                    fieldName: "13",
                     setXmlValue: value => pozycje.P_13 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_14,
-                    xmlName: "14",
+                    field: this.P_14,
+                    fieldName: "14",
                     setXmlValue: value => pozycje.P_14 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
@@ -255,22 +255,22 @@ namespace Model.Forms
             if ((this.P_15.hasValue) || (this.P_16.hasValue) || (this.P_17.hasValue))
             {
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_15,
-                    xmlName: "15",
+                    field: this.P_15,
+                    fieldName: "15",
                     setXmlValue: value => pozycje.P_15 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_16,
-                    xmlName: "16",
+                    field: this.P_16,
+                    fieldName: "16",
                     setXmlValue: value => pozycje.P_16 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_17,
-                    xmlName: "17",
+                    field: this.P_17,
+                    fieldName: "17",
                     setXmlValue: value => pozycje.P_17 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
@@ -279,22 +279,22 @@ namespace Model.Forms
             if ((this.P_18.hasValue) || (this.P_19.hasValue) || (this.P_20.hasValue))
             {
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_18,
-                    xmlName: "18",
+                    field: this.P_18,
+                    fieldName: "18",
                     setXmlValue: value => pozycje.P_18 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_19,
-                    xmlName: "19",
+                    field: this.P_19,
+                    fieldName: "19",
                     setXmlValue: value => pozycje.P_19 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_20,
-                    xmlName: "20",
+                    field: this.P_20,
+                    fieldName: "20",
                     setXmlValue: value => pozycje.P_20 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
@@ -303,22 +303,22 @@ namespace Model.Forms
             if ((this.P_21.hasValue) || (this.P_22.hasValue) || (this.P_23.hasValue))
             {
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_21,
-                    xmlName: "21",
+                    field: this.P_21,
+                    fieldName: "21",
                     setXmlValue: value => pozycje.P_21 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_22,
-                    xmlName: "22",
+                    field: this.P_22,
+                    fieldName: "22",
                     setXmlValue: value => pozycje.P_22 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_23,
-                    xmlName: "23",
+                    field: this.P_23,
+                    fieldName: "23",
                     setXmlValue: value => pozycje.P_23 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
@@ -329,22 +329,22 @@ namespace Model.Forms
             if ((this.P_24.hasValue) || (this.P_25.hasValue) || (this.P_26.hasValue))
             {
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_24,
-                    xmlName: "24",
+                    field: this.P_24,
+                    fieldName: "24",
                     setXmlValue: value => pozycje.P_24 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_25,
-                    xmlName: "25",
+                    field: this.P_25,
+                    fieldName: "25",
                     setXmlValue: value => pozycje.P_25 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_26,
-                    xmlName: "26",
+                    field: this.P_26,
+                    fieldName: "26",
                     setXmlValue: value => pozycje.P_26 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
@@ -372,8 +372,8 @@ namespace Model.Forms
 
             // przychód po przewalutowaniu na złotówki *) pomniejszony o koszty uzyskania*)
             XsdConverter.Set_TKwota2Nieujemna(
-                source: this.P_27,
-                xmlName: "27",
+                field: this.P_27,
+                fieldName: "27",
                 setXmlValue: value => pozycje.P_27 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
                 supplement: XsdConverter.TKwota2NieujemnaSuplement.MinExclusive_0,
@@ -382,8 +382,8 @@ namespace Model.Forms
 
             // podatku zapłaconego za granicą w złotych
             XsdConverter.Set_TKwota2Nieujemna(
-                source: this.P_28,
-                xmlName: "28",
+                field: this.P_28,
+                fieldName: "28",
                 setXmlValue: value => pozycje.P_28 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
                 raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_28, 28)
@@ -416,15 +416,15 @@ namespace Model.Forms
             if ((this.P_29.hasValue) || (this.P_30.hasValue))
             {
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_29,
-                    xmlName: "29",
+                    field: this.P_29,
+                    fieldName: "29",
                     setXmlValue: value => pozycje.P_29 = value,
                     occurance: XsdConverter.Occurance.Obligatory,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_30,
-                    xmlName: "30",
+                    field: this.P_30,
+                    fieldName: "30",
                     setXmlValue: value => pozycje.P_30 = value,
                     occurance: XsdConverter.Occurance.Obligatory,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
@@ -435,15 +435,15 @@ namespace Model.Forms
             if ((this.P_31.hasValue) || (this.P_32.hasValue))
             {
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_31,
-                    xmlName: "31",
+                    field: this.P_31,
+                    fieldName: "31",
                     setXmlValue: value => pozycje.P_31 = value,
                     occurance: XsdConverter.Occurance.Obligatory,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
-                    source: this.P_32,
-                    xmlName: "32",
+                    field: this.P_32,
+                    fieldName: "32",
                     setXmlValue: value => pozycje.P_32 = value,
                     occurance: XsdConverter.Occurance.Obligatory,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
@@ -470,8 +470,8 @@ namespace Model.Forms
 
             // dochód
             XsdConverter.Set_TKwota2Nieujemna(
-                source: this.P_33,
-                xmlName: "33",
+                field: this.P_33,
+                fieldName: "33",
                 setXmlValue: value => pozycje.P_33 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
                 supplement: XsdConverter.TKwota2NieujemnaSuplement.MinExclusive_0,
@@ -480,8 +480,8 @@ namespace Model.Forms
 
             // podatek zapłacony za granicą
             XsdConverter.Set_TKwota2Nieujemna(
-                source: this.P_34,
-                xmlName: "34",
+                field: this.P_34,
+                fieldName: "34",
                 setXmlValue: value => pozycje.P_34 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
                 raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_34, 34)

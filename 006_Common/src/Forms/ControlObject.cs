@@ -138,6 +138,15 @@ namespace Common.Forms
             return this;
         }
 
+        /// <summary>
+        /// Sets only the vertical alignment; the horizontal one stays as it is.
+        /// </summary>
+        public FieldDisplay Alignment(VerticalAlignment verticalAlignment)
+        {
+            VerticalAlignment = verticalAlignment;
+            return this;
+        }
+
         public FieldDisplay SetHelp(string help)
         {
             Help = help;
