@@ -7,6 +7,14 @@ namespace Model.Forms
 {
     public partial class PIT_O : PIT_O_dummy
     {
+        /// <summary>
+        /// The value cached under key, computed and stored on first use.
+        /// </summary>
+        private NullableDecimal CacheLocal(int key, Func<NullableDecimal> compute)
+        {
+            return _internalCache.TryGet(key) ?? (_internalCache[key] = compute());
+        }
+
         public override NullableDecimal P_C_Podatek_28_36_37_36L
         {
             get

@@ -202,21 +202,21 @@ namespace Model.Forms
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_8,
                     fieldName: "8",
-                    setXmlValue: value => pozycje.P_8 = value,
+                    setValue: value => pozycje.P_8 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_9,
                     fieldName: "9",
-                    setXmlValue: value => pozycje.P_9 = value,
+                    setValue: value => pozycje.P_9 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_10,
                     fieldName: "10",
-                    setXmlValue: value => pozycje.P_10 = value,
+                    setValue: value => pozycje.P_10 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
@@ -226,28 +226,28 @@ namespace Model.Forms
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_11,
                     fieldName: "11",
-                    setXmlValue: value => pozycje.P_11 = value,
+                    setValue: value => pozycje.P_11 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_12,
                     fieldName: "12",
-                    setXmlValue: value => pozycje.P_12 = value,
+                    setValue: value => pozycje.P_12 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_13,
                     fieldName: "13",
-                    setXmlValue: value => pozycje.P_13 = value,
+                    setValue: value => pozycje.P_13 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_14,
                     fieldName: "14",
-                    setXmlValue: value => pozycje.P_14 = value,
+                    setValue: value => pozycje.P_14 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
@@ -257,21 +257,21 @@ namespace Model.Forms
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_15,
                     fieldName: "15",
-                    setXmlValue: value => pozycje.P_15 = value,
+                    setValue: value => pozycje.P_15 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_16,
                     fieldName: "16",
-                    setXmlValue: value => pozycje.P_16 = value,
+                    setValue: value => pozycje.P_16 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_17,
                     fieldName: "17",
-                    setXmlValue: value => pozycje.P_17 = value,
+                    setValue: value => pozycje.P_17 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
@@ -281,21 +281,21 @@ namespace Model.Forms
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_18,
                     fieldName: "18",
-                    setXmlValue: value => pozycje.P_18 = value,
+                    setValue: value => pozycje.P_18 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_19,
                     fieldName: "19",
-                    setXmlValue: value => pozycje.P_19 = value,
+                    setValue: value => pozycje.P_19 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_20,
                     fieldName: "20",
-                    setXmlValue: value => pozycje.P_20 = value,
+                    setValue: value => pozycje.P_20 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
@@ -305,21 +305,21 @@ namespace Model.Forms
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_21,
                     fieldName: "21",
-                    setXmlValue: value => pozycje.P_21 = value,
+                    setValue: value => pozycje.P_21 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_22,
                     fieldName: "22",
-                    setXmlValue: value => pozycje.P_22 = value,
+                    setValue: value => pozycje.P_22 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_23,
                     fieldName: "23",
-                    setXmlValue: value => pozycje.P_23 = value,
+                    setValue: value => pozycje.P_23 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
@@ -331,21 +331,21 @@ namespace Model.Forms
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_24,
                     fieldName: "24",
-                    setXmlValue: value => pozycje.P_24 = value,
+                    setValue: value => pozycje.P_24 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_25,
                     fieldName: "25",
-                    setXmlValue: value => pozycje.P_25 = value,
+                    setValue: value => pozycje.P_25 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_26,
                     fieldName: "26",
-                    setXmlValue: value => pozycje.P_26 = value,
+                    setValue: value => pozycje.P_26 = value,
                     occurance: XsdConverter.Occurance.Optional,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
@@ -374,7 +374,7 @@ namespace Model.Forms
             XsdConverter.Set_TKwota2Nieujemna(
                 field: this.P_27,
                 fieldName: "27",
-                setXmlValue: value => pozycje.P_27 = value,
+                setValue: value => pozycje.P_27 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
                 supplement: XsdConverter.TKwota2NieujemnaSuplement.MinExclusive_0,
                 raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_27, 27)
@@ -384,7 +384,7 @@ namespace Model.Forms
             XsdConverter.Set_TKwota2Nieujemna(
                 field: this.P_28,
                 fieldName: "28",
-                setXmlValue: value => pozycje.P_28 = value,
+                setValue: value => pozycje.P_28 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
                 raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_28, 28)
                 );
@@ -418,14 +418,14 @@ namespace Model.Forms
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_29,
                     fieldName: "29",
-                    setXmlValue: value => pozycje.P_29 = value,
+                    setValue: value => pozycje.P_29 = value,
                     occurance: XsdConverter.Occurance.Obligatory,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_30,
                     fieldName: "30",
-                    setXmlValue: value => pozycje.P_30 = value,
+                    setValue: value => pozycje.P_30 = value,
                     occurance: XsdConverter.Occurance.Obligatory,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
@@ -437,14 +437,14 @@ namespace Model.Forms
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_31,
                     fieldName: "31",
-                    setXmlValue: value => pozycje.P_31 = value,
+                    setValue: value => pozycje.P_31 = value,
                     occurance: XsdConverter.Occurance.Obligatory,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_32,
                     fieldName: "32",
-                    setXmlValue: value => pozycje.P_32 = value,
+                    setValue: value => pozycje.P_32 = value,
                     occurance: XsdConverter.Occurance.Obligatory,
                     supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
@@ -472,7 +472,7 @@ namespace Model.Forms
             XsdConverter.Set_TKwota2Nieujemna(
                 field: this.P_33,
                 fieldName: "33",
-                setXmlValue: value => pozycje.P_33 = value,
+                setValue: value => pozycje.P_33 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
                 supplement: XsdConverter.TKwota2NieujemnaSuplement.MinExclusive_0,
                 raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_33, 33)
@@ -482,7 +482,7 @@ namespace Model.Forms
             XsdConverter.Set_TKwota2Nieujemna(
                 field: this.P_34,
                 fieldName: "34",
-                setXmlValue: value => pozycje.P_34 = value,
+                setValue: value => pozycje.P_34 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
                 raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_34, 34)
                 );

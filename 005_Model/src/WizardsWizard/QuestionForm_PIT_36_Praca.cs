@@ -76,7 +76,7 @@ namespace Model.WizardsWizard
 				displayText:5
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"Praca:77_zPIT11",
+				"Praca:77_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 29)",
 				help:Model.Forms.PIT_36._field_p_77_zPIT11.Help,
 				
@@ -86,7 +86,7 @@ namespace Model.WizardsWizard
 			// This answer is enabled while most siblings are disabled, and it has no case in
 			// SetValue. It is edited through SubWizardClick, which opens the cost sub-wizard.
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"Praca:78",
+				"Praca:78", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów:",
 				help:_wizard._p_PIT_36._field_p_78_Help,
 				
@@ -95,7 +95,7 @@ namespace Model.WizardsWizard
 				editable:true)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"Praca:78_zPIT11",
+				"Praca:78_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 30)",
 				help:Model.Forms.PIT_36._field_p_78_zPIT11.Help,
 				
@@ -103,7 +103,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"Praca:81_zPIT11",
+				"Praca:81_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 33)",
 				help:Model.Forms.PIT_36._field_p_81_zPIT11.Help,
 				
@@ -133,7 +133,7 @@ namespace Model.WizardsWizard
 				displayText:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMlody:77_zPIT11_26",
+				"PracaMlody:77_zPIT11_26", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 36)",
 				help:Model.Forms.PIT_36._field_p_77_zPIT11_26.Help,
 				
@@ -141,7 +141,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMlody:78_zPIT11_26",
+				"PracaMlody:78_zPIT11_26", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 37)",
 				help:Model.Forms.PIT_36._field_p_78_zPIT11_26.Help,
 				
@@ -149,7 +149,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMlody:81_zPIT11_26",
+				"PracaMlody:81_zPIT11_26", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 40)",
 				help:Model.Forms.PIT_36._field_p_81_zPIT11_26.Help,
 				
@@ -157,7 +157,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMlody:67_zPIT11",
+				"PracaMlody:67_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 110)",
 				help:Model.Forms.PIT_36._field_p_67_zPIT11.Help,
 				
@@ -177,7 +177,7 @@ namespace Model.WizardsWizard
 				displayText:5
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaSenior:77_zPIT11_E",
+				"PracaSenior:77_zPIT11_E", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 43)",
 				help:Model.Forms.PIT_36._field_p_77_zPIT11_E.Help,
 				
@@ -186,7 +186,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaSenior:77_zPIT11_Ez",
+				"PracaSenior:77_zPIT11_Ez", answerType: AnswerType.Decimal,
 				displayText:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 43)",
 				help:_wizard._p_PIT_36._field_p_77_zPIT11_Ez_Help,
 				
@@ -194,7 +194,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaSenior:78_zPIT11_E",
+				"PracaSenior:78_zPIT11_E", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 44)",
 				help:Model.Forms.PIT_36._field_p_78_zPIT11_E.Help,
 				
@@ -202,7 +202,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaSenior:81_zPIT11_E",
+				"PracaSenior:81_zPIT11_E", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 47)",
 				help:Model.Forms.PIT_36._field_p_81_zPIT11_E.Help,
 				
@@ -213,7 +213,7 @@ namespace Model.WizardsWizard
 			// stored in its own wizard field. An error from that validator can therefore appear
 			// under both answer ids.
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaSenior:67_zPIT11_2",
+				"PracaSenior:67_zPIT11_2", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 115)",
 				help:Model.Forms.PIT_36._field_p_67_zPIT11_2.Help,
 				
@@ -233,7 +233,7 @@ namespace Model.WizardsWizard
 				displayText:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaZwolnione:67_zPIT11_2",
+				"PracaZwolnione:67_zPIT11_2", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 115)",
 				help:Model.Forms.PIT_36._field_p_67_zPIT11_2.Help,
 				
@@ -255,7 +255,7 @@ namespace Model.WizardsWizard
 			// Like "Praca:78", this value is changed only through the sub-wizard opened by
 			// SubWizardClick. SetValue has no case for it.
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaKUP:78",
+				"PracaKUP:78", answerType: AnswerType.Decimal,
 				displayText:"Naliczona suma kwot kosztów uzyskania przychodów (kliknij na pole, aby doliczyć dodatkowe koszty z więcej niż jednego stosunku pracy, dojazdu z innej miejscowości, dodatku za rozłąkę lub biletów imiennych):",
 				help:_wizard._p_PIT_36._field_p_78_Help,
 				
@@ -275,7 +275,7 @@ namespace Model.WizardsWizard
 				displayText:7
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaAutorskie:82_zPIT11",
+				"PracaAutorskie:82_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 34)",
 				help:Model.Forms.PIT_36._field_p_82_zPIT11.Help,
 				
@@ -283,7 +283,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaAutorskie:83_zPIT11",
+				"PracaAutorskie:83_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 35)",
 				help:Model.Forms.PIT_36._field_p_83_zPIT11.Help,
 				
@@ -291,7 +291,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaAutorskie:82_zPIT11_26",
+				"PracaAutorskie:82_zPIT11_26", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 41)",
 				help:Model.Forms.PIT_36._field_p_82_zPIT11_26.Help,
 				
@@ -299,7 +299,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaAutorskie:83_zPIT11_26",
+				"PracaAutorskie:83_zPIT11_26", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 42)",
 				help:Model.Forms.PIT_36._field_p_83_zPIT11_26.Help,
 				
@@ -307,7 +307,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaAutorskie:82_zPIT11_E",
+				"PracaAutorskie:82_zPIT11_E", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 48)",
 				help:Model.Forms.PIT_36._field_p_82_zPIT11_E.Help,
 				
@@ -315,7 +315,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaAutorskie:82_zPIT11_Ez",
+				"PracaAutorskie:82_zPIT11_Ez", answerType: AnswerType.Decimal,
 				displayText:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 48)",
 				help:_wizard._p_PIT_36._field_p_82_zPIT11_Ez_Help,
 				
@@ -323,7 +323,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaAutorskie:83_zPIT11_E",
+				"PracaAutorskie:83_zPIT11_E", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 49)",
 				help:Model.Forms.PIT_36._field_p_83_zPIT11_E.Help,
 				
@@ -343,7 +343,7 @@ namespace Model.WizardsWizard
 				displayText:5
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonek:139_zPIT11",
+				"PracaMalzonek:139_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 29)",
 				help:Model.Forms.PIT_36._field_p_139_zPIT11.Help,
 				
@@ -353,7 +353,7 @@ namespace Model.WizardsWizard
 			// The spouse counterpart of "Praca:78". It opens the same sub-wizard, bound to the 140
 			// fields instead of the 78 fields.
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonek:140",
+				"PracaMalzonek:140", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów:",
 				help:_wizard._p_PIT_36._field_p_140_Help,
 				
@@ -362,7 +362,7 @@ namespace Model.WizardsWizard
 				editable:true)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonek:140_zPIT11",
+				"PracaMalzonek:140_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 30)",
 				help:Model.Forms.PIT_36._field_p_140_zPIT11.Help,
 				
@@ -370,7 +370,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonek:143_zPIT11",
+				"PracaMalzonek:143_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 33)",
 				help:Model.Forms.PIT_36._field_p_143_zPIT11.Help,
 				
@@ -398,7 +398,7 @@ namespace Model.WizardsWizard
 				displayText:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekMlody:139_zPIT11_26",
+				"PracaMalzonekMlody:139_zPIT11_26", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 36)",
 				help:Model.Forms.PIT_36._field_p_139_zPIT11_26.Help,
 				
@@ -406,7 +406,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekMlody:140_zPIT11_26",
+				"PracaMalzonekMlody:140_zPIT11_26", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 37)",
 				help:Model.Forms.PIT_36._field_p_140_zPIT11_26.Help,
 				
@@ -414,7 +414,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekMlody:143_zPIT11_26",
+				"PracaMalzonekMlody:143_zPIT11_26", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 40)",
 				help:Model.Forms.PIT_36._field_p_143_zPIT11_26.Help,
 				
@@ -422,7 +422,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekMlody:68_zPIT11",
+				"PracaMalzonekMlody:68_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 110)",
 				help:Model.Forms.PIT_36._field_p_68_zPIT11.Help,
 				
@@ -442,7 +442,7 @@ namespace Model.WizardsWizard
 				displayText:5
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekSenior:139_zPIT11_E",
+				"PracaMalzonekSenior:139_zPIT11_E", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 43)",
 				help:Model.Forms.PIT_36._field_p_139_zPIT11_E.Help,
 				
@@ -450,7 +450,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekSenior:139_zPIT11_Ez",
+				"PracaMalzonekSenior:139_zPIT11_Ez", answerType: AnswerType.Decimal,
 				displayText:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 43)",
 				help:_wizard._p_PIT_36._field_p_139_zPIT11_Ez_Help,
 				
@@ -458,7 +458,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekSenior:140_zPIT11_E",
+				"PracaMalzonekSenior:140_zPIT11_E", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 44)",
 				help:Model.Forms.PIT_36._field_p_140_zPIT11_E.Help,
 				
@@ -466,7 +466,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekSenior:143_zPIT11_E",
+				"PracaMalzonekSenior:143_zPIT11_E", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 47)",
 				help:Model.Forms.PIT_36._field_p_143_zPIT11_E.Help,
 				
@@ -474,7 +474,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekSenior:68_zPIT11_2",
+				"PracaMalzonekSenior:68_zPIT11_2", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów, zwolnionych z podatku: (PIT-11 poz. 115)",
 				help:Model.Forms.PIT_36._field_p_68_zPIT11_2.Help,
 				
@@ -494,7 +494,7 @@ namespace Model.WizardsWizard
 				displayText:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekZwolnione:68_zPIT11_2",
+				"PracaMalzonekZwolnione:68_zPIT11_2", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów ze stosunku pracy i stosunków pokrewnych, zwolnionych z podatku: (PIT-11 poz. 115)",
 				help:Model.Forms.PIT_36._field_p_68_zPIT11_2.Help,
 				
@@ -514,7 +514,7 @@ namespace Model.WizardsWizard
 				displayText:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekKUP:140",
+				"PracaMalzonekKUP:140", answerType: AnswerType.Decimal,
 				displayText:"Naliczona suma kwot kosztów uzyskania przychodów (kliknij na pole, aby doliczyć dodatkowe koszty z więcej niż jednego stosunku pracy, dojazdu z innej miejscowości, dodatku za rozłąkę lub biletów imiennych):",
 				help:_wizard._p_PIT_36._field_p_140_Help,
 				
@@ -534,7 +534,7 @@ namespace Model.WizardsWizard
 				displayText:7
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekAutorskie:144_zPIT11",
+				"PracaMalzonekAutorskie:144_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów: (PIT-11 poz. 34)",
 				help:Model.Forms.PIT_36._field_p_144_zPIT11.Help,
 				
@@ -542,7 +542,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekAutorskie:145_zPIT11",
+				"PracaMalzonekAutorskie:145_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 35)",
 				help:Model.Forms.PIT_36._field_p_145_zPIT11.Help,
 				
@@ -550,7 +550,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekAutorskie:144_zPIT11_26",
+				"PracaMalzonekAutorskie:144_zPIT11_26", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 41)",
 				help:Model.Forms.PIT_36._field_p_144_zPIT11_26.Help,
 				
@@ -558,7 +558,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekAutorskie:145_zPIT11_26",
+				"PracaMalzonekAutorskie:145_zPIT11_26", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla młodych (do 26. roku życia): (PIT-11 poz. 42)",
 				help:Model.Forms.PIT_36._field_p_145_zPIT11_26.Help,
 				
@@ -566,7 +566,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekAutorskie:144_zPIT11_E",
+				"PracaMalzonekAutorskie:144_zPIT11_E", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 48)",
 				help:Model.Forms.PIT_36._field_p_144_zPIT11_E.Help,
 				
@@ -574,7 +574,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekAutorskie:144_zPIT11_Ez",
+				"PracaMalzonekAutorskie:144_zPIT11_Ez", answerType: AnswerType.Decimal,
 				displayText:"Wskaż jaka wartość kwot przychodów od ukończenia wieku emerytalnego podlega uldze dla pracujących seniorów. Zwyczajowo będzie to ta sama wartość co w wierszu powyżej: (PIT-11 poz. 48)",
 				help:_wizard._p_PIT_36._field_p_144_zPIT11_Ez_Help,
 				
@@ -582,7 +582,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"PracaMalzonekAutorskie:145_zPIT11_E",
+				"PracaMalzonekAutorskie:145_zPIT11_E", answerType: AnswerType.Decimal,
 				displayText:"Podaj sumę kwot kosztów uzyskania przychodów do których zastosowano ulgę dla pracujących emerytów: (PIT-11 poz. 49)",
 				help:Model.Forms.PIT_36._field_p_145_zPIT11_E.Help,
 				
@@ -648,7 +648,7 @@ namespace Model.WizardsWizard
 				displayText:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"KUPmelsarelBilety:78_Bilety",
+				"KUPmelsarelBilety:78_Bilety", answerType: AnswerType.Decimal,
 				displayText:"Podaj kwotę wydatków faktycznie poniesionych, udokumentowanych wyłącznie imiennymi biletami melsarela:",
 				help:Model.Forms.PIT_36._field_p_78_Bilety.Help,
 				
@@ -668,7 +668,7 @@ namespace Model.WizardsWizard
 				displayText:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"KUPmelsarelSuma:78_zPIT11",
+				"KUPmelsarelSuma:78_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Koszty uzyskania przychodu melsarela: (PIT-11 poz. 30)",
 				help:Model.Forms.PIT_36._field_p_78_zPIT11.Help,
 				
@@ -676,7 +676,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"KUPmelsarelSuma:78_zPIT11_26",
+				"KUPmelsarelSuma:78_zPIT11_26", answerType: AnswerType.Decimal,
 				displayText:"Koszty uzyskania przychodu melsarela do ukończenia 26. roku życia: (PIT-11 poz. 37)",
 				help:Model.Forms.PIT_36._field_p_78_zPIT11_26.Help,
 				
@@ -684,7 +684,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"KUPmelsarelSuma:78_zPIT11_E",
+				"KUPmelsarelSuma:78_zPIT11_E", answerType: AnswerType.Decimal,
 				displayText:"Koszty uzyskania przychodu melsarela od ukończenia wieku emerytalnego: (PIT-11 poz. 44)",
 				help:Model.Forms.PIT_36._field_p_78_zPIT11_E.Help,
 				
@@ -694,7 +694,7 @@ namespace Model.WizardsWizard
 			// isBool is false here, unlike the other cost answers. The value shown is the total
 			// after limits and is changed only through the sub-wizard.
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"KUPmelsarelSuma:78",
+				"KUPmelsarelSuma:78", answerType: AnswerType.Decimal,
 				displayText:"Przysługujące koszty melsarela po uwzględnieniu limitów:",
 				help:_wizard._p_PIT_36._field_p_78_Help,
 				
@@ -774,7 +774,7 @@ namespace Model.WizardsWizard
 				displayText:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"KUPmalzonekBilety:140_Bilety",
+				"KUPmalzonekBilety:140_Bilety", answerType: AnswerType.Decimal,
 				displayText:"Podaj kwotę wydatków faktycznie poniesionych, udokumentowanych wyłącznie imiennymi biletami małżonka:",
 				help:Model.Forms.PIT_36._field_p_140_Bilety.Help,
 				
@@ -794,7 +794,7 @@ namespace Model.WizardsWizard
 				displayText:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"KUPmalzonekSuma:140_zPIT11",
+				"KUPmalzonekSuma:140_zPIT11", answerType: AnswerType.Decimal,
 				displayText:"Koszty uzyskania przychodu małżonka: (PIT-11 poz. 30)",
 				help:Model.Forms.PIT_36._field_p_140_zPIT11.Help,
 				
@@ -802,7 +802,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"KUPmalzonekSuma:140_zPIT11_26",
+				"KUPmalzonekSuma:140_zPIT11_26", answerType: AnswerType.Decimal,
 				displayText:"Koszty uzyskania przychodu małżonka do ukończenia 26. roku życia: (PIT-11 poz. 37)",
 				help:Model.Forms.PIT_36._field_p_140_zPIT11_26.Help,
 				
@@ -810,7 +810,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"KUPmalzonekSuma:140_zPIT11_E",
+				"KUPmalzonekSuma:140_zPIT11_E", answerType: AnswerType.Decimal,
 				displayText:"Koszty uzyskania przychodu małżonka od ukończenia wieku emerytalnego: (PIT-11 poz. 44)",
 				help:Model.Forms.PIT_36._field_p_140_zPIT11_E.Help,
 				
@@ -818,7 +818,7 @@ namespace Model.WizardsWizard
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
-				"KUPmalzonekSuma:140",
+				"KUPmalzonekSuma:140", answerType: AnswerType.Decimal,
 				displayText:"Przysługujące koszty małżonka po uwzględnieniu limitów:",
 				help:_wizard._p_PIT_36._field_p_140_Help,
 				
