@@ -26,7 +26,7 @@ public class Wizard_SubWizardDaneOsoboweZalacznik : AWizard, IWizardSubWizard
 	}
 	public SubWizardType GetSubWizardType()
 	{
-		return SubWizardType.NewForm;
+		return SubWizardType.WizardSubWizard;
 	}
 	public override void Commit(Customization customization)
 	{

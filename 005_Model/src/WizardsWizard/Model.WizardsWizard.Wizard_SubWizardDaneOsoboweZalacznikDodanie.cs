@@ -47,7 +47,7 @@ public class Wizard_SubWizardDaneOsoboweZalacznikDodanie : AWizard, IWizardSubWi
 	}
 	public SubWizardType GetSubWizardType()
 	{
-		return SubWizardType.NewForm;
+		return SubWizardType.WizardSubWizard;
 	}
 	public override void Commit(Customization customization)
 	{

@@ -63,7 +63,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.OneTimeInFormsTree;
+            return SubWizardType.WizardSubWizard;
         }
 
         /// <summary>

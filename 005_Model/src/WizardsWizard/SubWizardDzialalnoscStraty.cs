@@ -45,7 +45,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.Exclusive;
+            return SubWizardType.WizardSubWizard;
         }
 
         /// <summary>

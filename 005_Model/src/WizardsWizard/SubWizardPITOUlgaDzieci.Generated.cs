@@ -167,7 +167,7 @@ namespace Model.WizardsWizard
 
         public Common.Wizards.SubWizardType GetSubWizardType()
         {
-            return Common.Wizards.SubWizardType.PITOUlgaDzieci;
+            return Common.Wizards.SubWizardType.WizardSubWizard;
         }
 
         /// <summary>

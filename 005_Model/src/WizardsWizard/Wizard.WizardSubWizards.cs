@@ -33,7 +33,7 @@ namespace Model.WizardsWizard
         }
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.CUSTOM;
+            return SubWizardType.WizardSubWizard;
         }
         /// <summary>
         /// Commit leaves the values as they are and only detaches the sub-wizard, rebuilds the list
@@ -374,7 +374,7 @@ namespace Model.WizardsWizard
         }
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.CUSTOM;
+            return SubWizardType.WizardSubWizard;
         }
         public override void Commit(Customization customization)
         {

@@ -214,7 +214,7 @@ public class Wizard_SubWizardPITZGPIT38 : AWizard, IWizardSubWizard {
 		};
 	}
 	public SubWizardType GetSubWizardType() {
-		return SubWizardType.Short;
+		return SubWizardType.WizardSubWizard;
 	}
 	/// <summary>
 	/// Commit keeps the entered values and only leaves the sub-wizard. It then rebuilds the return

@@ -47,7 +47,7 @@ namespace Model.WizardsWizard
     public SubWizardType GetSubWizardType()
     {
       // Reports this sub-wizard as a validating one to the navigation code.
-      return SubWizardType.Validate;
+      return SubWizardType.WizardSubWizard;
     }
 
     /// <summary>

@@ -78,7 +78,7 @@ namespace Model.WizardsWizard
 
 		public SubWizardType GetSubWizardType()
 		{
-			return SubWizardType.ImportEPit;
+			return SubWizardType.OcrSubWizard;
 		}
 
 		/// <summary>

@@ -43,7 +43,7 @@ public class Wizard_SubWizardDodajObrazy : AWizard, IWizardSubWizard, ISubWizard
    }
 
    public SubWizardType GetSubWizardType() =>
-      SubWizardType.Forms;
+      SubWizardType.OcrSubWizard;
 
    /// <summary>
    /// Commit, Rollback and ClearData all do the same three steps: drop the current sub-wizard

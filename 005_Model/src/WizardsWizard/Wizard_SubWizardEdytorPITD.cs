@@ -56,7 +56,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.RenderAsButton;
+            return SubWizardType.WizardSubWizard;
         }
 
         public override void Commit(Customization customization)

@@ -43,7 +43,7 @@ public class Wizard_SubWizardKUPOsobiscie : Common.Wizards.AWizard, Common.Wizar
 
     public Common.Wizards.SubWizardType GetSubWizardType()
     {
-        return Common.Wizards.SubWizardType.PIT36L_8D12;
+        return Common.Wizards.SubWizardType.WizardSubWizard;
     }
 
     public override void Commit(Common.Custom.Customization customization)

@@ -85,7 +85,7 @@ namespace Model.WizardsWizard
         /// </summary>
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.KUP20;
+            return SubWizardType.WizardSubWizard;
         }
 
         /// <summary>

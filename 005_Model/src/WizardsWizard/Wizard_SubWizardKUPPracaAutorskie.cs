@@ -48,7 +48,7 @@ namespace Model.WizardsWizard
 
 		public SubWizardType GetSubWizardType()
 		{
-			return SubWizardType.ModalDialog;
+			return SubWizardType.Dialog;
 		}
 
 		public override void Commit(Customization customization)

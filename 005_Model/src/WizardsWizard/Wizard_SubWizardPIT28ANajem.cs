@@ -27,7 +27,7 @@ namespace Model.WizardsWizard
         /// Replacement type: this sub-wizard is used in place of another step rather than nested
         /// inside one.
         /// </summary>
-        public Common.Wizards.SubWizardType GetSubWizardType() => Common.Wizards.SubWizardType.Replacement;
+        public Common.Wizards.SubWizardType GetSubWizardType() => Common.Wizards.SubWizardType.WizardSubWizard;
         public override void Commit(Common.Custom.Customization customization)
         {
             // The current sub-wizard model is detached first, then the list of returns is

@@ -43,7 +43,7 @@ namespace Model.WizardsWizard
 
 		#region ISubWizard
 
-		public SubWizardType GetSubWizardType() => SubWizardType.EmpWOPITW;
+		public SubWizardType GetSubWizardType() => SubWizardType.WizardSubWizard;
 
 		public override void Commit(Customization customization)
 		{

@@ -41,7 +41,7 @@ namespace Model.WizardsWizard
 
 		#region ISubWizard
 
-		public SubWizardType GetSubWizardType() => SubWizardType.EmpWOPITW;
+		public SubWizardType GetSubWizardType() => SubWizardType.WizardSubWizard;
 
 		public override void Commit(Customization customization)
 		{

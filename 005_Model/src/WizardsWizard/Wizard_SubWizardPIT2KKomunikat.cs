@@ -24,7 +24,7 @@ namespace Model.WizardsWizard
 
 		public SubWizardType GetSubWizardType()
 		{
-			return SubWizardType.OneOfMany;
+			return SubWizardType.WizardSubWizard;
 		}
 
 		/// <summary>

@@ -56,7 +56,7 @@ namespace Model.WizardsWizard
 
 		public SubWizardType GetSubWizardType()
 		{
-			return SubWizardType.OneOfMany;
+			return SubWizardType.WizardSubWizard;
 		}
 
 		/// <summary>

@@ -74,7 +74,7 @@ namespace Model.WizardsWizard
       };
     }
 
-    public SubWizardType GetSubWizardType() => SubWizardType.Wizard;
+    public SubWizardType GetSubWizardType() => SubWizardType.WizardSubWizard;
 
     #endregion
 

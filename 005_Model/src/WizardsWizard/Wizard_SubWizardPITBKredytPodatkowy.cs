@@ -40,7 +40,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.SUBWIZARD;
+            return SubWizardType.WizardSubWizard;
         }
 
         /// <summary>

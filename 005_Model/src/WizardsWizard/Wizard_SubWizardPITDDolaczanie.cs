@@ -48,7 +48,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.SUBWIZARD;
+            return SubWizardType.WizardSubWizard;
         }
 
         public override void Commit(Common.Custom.Customization customization)

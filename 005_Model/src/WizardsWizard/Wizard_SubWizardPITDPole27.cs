@@ -37,7 +37,7 @@ namespace Model.WizardsWizard
         public SubWizardType GetSubWizardType()
         {
             // Marks this sub-wizard as a Pole kind.
-            return SubWizardType.Pole;
+            return SubWizardType.WizardSubWizard;
         }
 
         public override void Commit(Customization customization)

@@ -232,7 +232,7 @@ namespace Model.WizardsWizard
 	/// </summary>
 	public SubWizardType GetSubWizardType()
 	{
-		return SubWizardType.Final;
+		return SubWizardType.WizardSubWizard;
 	}
 
 	/// <summary>

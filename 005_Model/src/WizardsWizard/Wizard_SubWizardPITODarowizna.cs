@@ -55,7 +55,7 @@ _wizards = wizards;
 		};
 	}
 
-	public SubWizardType GetSubWizardType() => SubWizardType.PositiveNumber;
+	public SubWizardType GetSubWizardType() => SubWizardType.WizardSubWizard;
 	internal readonly IInternalWizard _wizards;
 
 	/// <summary>

@@ -51,7 +51,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.showModifyValuesInTheWindow;
+            return SubWizardType.WizardSubWizard;
         }
 
         #endregion

@@ -1090,7 +1090,7 @@ public class Wizard_SubWizardPITODzieci : AWizard, IWizardSubWizard, ISubWizard
 	/// </summary>
 	public SubWizardType GetSubWizardType()
 	{
-		return SubWizardType.Subwizard1;
+		return SubWizardType.WizardSubWizard;
 	}
 
 	/// <summary>

@@ -30,7 +30,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.None;
+            return SubWizardType.WizardSubWizard;
         }
         #endregion
 

@@ -46,7 +46,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.None;
+            return SubWizardType.WizardSubWizard;
         }
         #endregion
 

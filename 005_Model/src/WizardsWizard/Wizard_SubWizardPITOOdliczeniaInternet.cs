@@ -53,7 +53,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.OneTimeInFormsTree;
+            return SubWizardType.WizardSubWizard;
         }
 
         public override void Commit(Customization customization)

@@ -113,7 +113,7 @@ namespace Model.WizardsWizard
         /// <summary>
         /// This identifies the step as the rehabilitation sub-wizard to the wizard that owns it.
         /// </summary>
-        public SubWizardType GetSubWizardType() => SubWizardType.PITO_rehabilitacja;
+        public SubWizardType GetSubWizardType() => SubWizardType.WizardSubWizard;
 
         /// <summary>
         /// Confirming writes no field values itself. It detaches the current model, rebuilds the

@@ -86,7 +86,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.SubWizardPITUZSkladki;
+            return SubWizardType.WizardSubWizard;
         }
 
 

@@ -36,7 +36,7 @@ namespace Model.WizardsWizard
 
     public SubWizardType GetSubWizardType()
     {
-      return SubWizardType.Self;
+      return SubWizardType.WizardSubWizard;
     }
 
     public override void Commit(Customization customization)

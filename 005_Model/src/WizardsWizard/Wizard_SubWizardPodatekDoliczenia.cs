@@ -54,7 +54,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.Dane;
+            return SubWizardType.WizardSubWizard;
         }
         
         /// <summary>

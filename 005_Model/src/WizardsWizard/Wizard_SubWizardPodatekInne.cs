@@ -68,7 +68,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.Podatek;
+            return SubWizardType.WizardSubWizard;
         }
 
         public override void Commit(Customization customization)

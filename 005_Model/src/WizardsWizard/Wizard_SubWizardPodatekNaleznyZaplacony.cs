@@ -121,7 +121,7 @@ namespace Model.WizardsWizard
         /// </summary>
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.PodatekDochodowyDoZaplaty;
+            return SubWizardType.WizardSubWizard;
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.Dodaj_ZMODYFIKUJ;
+            return SubWizardType.WizardSubWizard;
         }
 
         public override void Commit(Customization customization)

@@ -48,7 +48,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.Dodaj_ZMODYFIKUJ;
+            return SubWizardType.WizardSubWizard;
         }
 
         /// <summary>

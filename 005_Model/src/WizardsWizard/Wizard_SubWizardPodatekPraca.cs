@@ -50,7 +50,7 @@ public class Wizard_SubWizardPodatekPraca : AWizard, IWizardSubWizard, ISubWizar
     // type of sub wizard (SubWizardType.EditValue - replace current value, SubWizardType.ManyChoice - add choice & return false)
     public SubWizardType GetSubWizardType()
     {
-        return SubWizardType.EditValue;
+        return SubWizardType.WizardSubWizard;
     }
     #endregion IWizardSubWizard
 

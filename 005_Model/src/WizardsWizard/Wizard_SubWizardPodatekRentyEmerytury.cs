@@ -65,7 +65,7 @@ namespace Model.WizardsWizard
       #region IWizardSubWizard implementation
       public SubWizardType GetSubWizardType()
       {
-         return SubWizardType.PodatekRentyEmerytury;
+         return SubWizardType.WizardSubWizard;
       }
       #endregion // IWizardSubWizard implementation
 

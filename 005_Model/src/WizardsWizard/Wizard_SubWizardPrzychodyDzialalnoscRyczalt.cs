@@ -58,7 +58,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.CALC96;
+            return SubWizardType.WizardSubWizard;
         }
 
         public override void Commit(Customization customization)

@@ -44,7 +44,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.None;
+            return SubWizardType.WizardSubWizard;
         }
 
         /// <summary>

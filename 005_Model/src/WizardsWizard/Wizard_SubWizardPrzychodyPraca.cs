@@ -93,7 +93,7 @@ namespace Model.WizardsWizard
 
 		public SubWizardType GetSubWizardType()
 		{
-			return SubWizardType.Przychody;
+			return SubWizardType.WizardSubWizard;
 		}
 
 		/// <summary>

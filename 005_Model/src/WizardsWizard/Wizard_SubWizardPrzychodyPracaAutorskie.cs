@@ -71,7 +71,7 @@ public class Wizard_SubWizardPrzychodyPracaAutorskie : AWizard, IWizardSubWizard
     /// <summary>
     /// The step registers under the general income sub-wizard type, not a type of its own.
     /// </summary>
-    public SubWizardType GetSubWizardType() => SubWizardType.Wizard_Przychody;
+    public SubWizardType GetSubWizardType() => SubWizardType.WizardSubWizard;
 
     /// <summary>
     /// Nothing is written to the wrappers on commit. Their current values stand, and the PIT list

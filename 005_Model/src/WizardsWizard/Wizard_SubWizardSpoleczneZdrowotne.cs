@@ -68,7 +68,7 @@ public class Wizard_SubWizardSpoleczneZdrowotne : AWizard, IWizardSubWizard
         };
     }
 
-    public SubWizardType GetSubWizardType() => SubWizardType.Default;
+    public SubWizardType GetSubWizardType() => SubWizardType.WizardSubWizard;
 
     #endregion
 

@@ -35,7 +35,7 @@ public class Wizard_SubWizardZryczaltowanyDochodowy : AWizard, IWizardSubWizard
         };
     }
 
-    public SubWizardType GetSubWizardType() => SubWizardType.Default;
+    public SubWizardType GetSubWizardType() => SubWizardType.WizardSubWizard;
 
     #endregion
 

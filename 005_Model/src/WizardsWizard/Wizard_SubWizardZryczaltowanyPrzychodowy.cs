@@ -109,7 +109,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return Common.Wizards.SubWizardType.Normal;
+            return Common.Wizards.SubWizardType.WizardSubWizard;
         }
     } // class Wizard_SubWizardZryczaltowanyPrzychodowy
 } // namespace

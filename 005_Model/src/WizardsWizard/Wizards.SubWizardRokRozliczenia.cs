@@ -38,7 +38,7 @@ namespace Model.WizardsWizard
         /// </summary>
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.Insert;
+            return SubWizardType.WizardSubWizard;
         }
 
         public override void Commit(Customization customization)

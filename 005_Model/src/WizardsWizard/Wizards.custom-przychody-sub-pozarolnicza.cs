@@ -50,7 +50,7 @@ namespace Model.WizardsWizard
 
 		public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.DzialalnoscGospodarcza;
+            return SubWizardType.WizardSubWizard;
         }
 
 		/// <summary>

@@ -50,7 +50,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.SUB_WIZARD_RELATED_TO_FORM;
+            return SubWizardType.WizardSubWizard;
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.SUB_WIZARD_RELATED_TO_FORM;
+            return SubWizardType.WizardSubWizard;
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.SUB_WIZARD_RELATED_TO_FORM;
+            return SubWizardType.WizardSubWizard;
         }
 
         /// <summary>
