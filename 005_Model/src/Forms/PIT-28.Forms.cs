@@ -117,9 +117,9 @@ public partial class PIT_28 : PIT_28_dummy
     /// Codes are tested in order 1, 2, 3, and the first true one wins.
     /// </summary>
     public override NullableDecimal P_264 => _internalCache.ContainsKey(248) ? _internalCache[248] : (_internalCache[248] = new NullableDecimal(FieldType.GenericNumber, APit.IIF(P_264_1, 1m, APit.IIF(P_264_2, 2m, APit.IIF(P_264_3, 3m, (NullableDecimal?)null)))));
-    public override bool P_264_1 => APit.IIF(P_263_MelsarelInne || P_263_MalzonekInne, P_264_PitDw == EdytorPITD.D, !_PIT_D.Exists && (_form._PIT_28[0]._PIT_D.Exists || _form._PIT_28[1]._PIT_D.Exists));
-    public override bool P_264_2 => APit.IIF(P_263_MelsarelInne || P_263_MalzonekInne, P_264_PitDw == EdytorPITD.D_W, _form._PIT_36._PIT_D.Exists);
-    public override bool P_264_3 => APit.IIF(P_263_MelsarelInne || P_263_MalzonekInne, P_264_PitDw == EdytorPITD.D_Malzonek, _form._PIT_37._PIT_D.Exists);
+    public override bool P_264_1 => APit.IIF(P_263_MelsarelInne || P_263_MalzonekInne, P_264_PitDw == EdytorPITD.PIT28, !_PIT_D.Exists && (_form._PIT_28[0]._PIT_D.Exists || _form._PIT_28[1]._PIT_D.Exists));
+    public override bool P_264_2 => APit.IIF(P_263_MelsarelInne || P_263_MalzonekInne, P_264_PitDw == EdytorPITD.PIT36, _form._PIT_36._PIT_D.Exists);
+    public override bool P_264_3 => APit.IIF(P_263_MelsarelInne || P_263_MalzonekInne, P_264_PitDw == EdytorPITD.PIT37, _form._PIT_37._PIT_D.Exists);
     public override EdytorPITD P_264_PitDw { get => _p_264_PitDw; set => _p_264_PitDw = value; }
     /// <summary>
     /// The texts for the PIT_36, PIT_37 and PIT_28 sources are concatenated without a separator. If

@@ -1396,7 +1396,7 @@ namespace Model.Forms {
 
             // Zawsze is the value left out here, not a Brak or None member as elsewhere. A missing
             // P_264_PitDw element has to be read back as Zawsze.
-            if (_p_264_PitDw != EdytorPITD.Zawsze)
+            if (_p_264_PitDw != EdytorPITD.None)
 
                 writer.WriteElementString("P_264_PitDw", _p_264_PitDw.ToString());
 

@@ -484,7 +484,7 @@ public IEnumerable<string> P_263_MalzonekInne_Validate()
 		{
 			// Declaring that the spouse attached PIT/D elsewhere requires picking one of the three
 			// target forms.
-			if (!APit.IIF(P_263_MalzonekInne, P_264_PitDw == EdytorPITD.Option_1 || P_264_PitDw == EdytorPITD.Option_2 || P_264_PitDw == EdytorPITD.Option_3, true))
+			if (!APit.IIF(P_263_MalzonekInne, P_264_PitDw == EdytorPITD.PIT28 || P_264_PitDw == EdytorPITD.PIT36 || P_264_PitDw == EdytorPITD.PIT37, true))
 				yield return "Należy zaznaczyć do jakiego formularza małżonek dołączył załącznik PIT/D";
 
 			// Any PIT/D present on the PIT-36, the PIT-37 or either PIT-28 counts as already

@@ -580,10 +580,9 @@ namespace Model.Forms
         public virtual bool P_264_2 { get { return false; } }
         public virtual bool P_264_3 { get { return false; } }
         /// <summary>
-        /// Not blank: the placeholder reports EdytorPITD.Info. Code choosing an editor mode from it
-        /// takes the Info path.
+        /// The placeholder reports EdytorPITD.None: no PIT/D attached to a spouse's form.
         /// </summary>
-        public virtual EdytorPITD P_264_PitDw { get { return EdytorPITD.Info; } set { return; } }
+        public virtual EdytorPITD P_264_PitDw { get { return EdytorPITD.None; } set { return; } }
         /// <summary>
         /// P_265 is get-only; the spouse details and the three spouse amounts below have setters
         /// that drop their values.

@@ -279,7 +279,7 @@ namespace Model.Forms {
 				// PIT_D; options 2 and 3 are reachable only through the P_534_PitDw selection.
 				return APit.IIF<bool>(
 					this.P_533_MelsarelInne || this.P_533_MalzonekInne,
-					this.P_534_PitDw == EdytorPITD.P_534_PitDw1,
+					this.P_534_PitDw == EdytorPITD.PIT28,
 					this._form._PIT_28[0]._PIT_D.Exists || this._form._PIT_28[1]._PIT_D.Exists
 				);
 			}
@@ -290,7 +290,7 @@ namespace Model.Forms {
 			get {
 				return APit.IIF<bool>(
 					this.P_533_MelsarelInne || this.P_533_MalzonekInne,
-					this.P_534_PitDw == EdytorPITD.P_534_PitDw2,
+					this.P_534_PitDw == EdytorPITD.PIT36,
 					false
 				);
 			}
@@ -301,7 +301,7 @@ namespace Model.Forms {
 			get {
 				return APit.IIF<bool>(
 					this.P_533_MelsarelInne || this.P_533_MalzonekInne,
-					this.P_534_PitDw == EdytorPITD.P_534_PitDw3,
+					this.P_534_PitDw == EdytorPITD.PIT37,
 					false
 				);
 			}

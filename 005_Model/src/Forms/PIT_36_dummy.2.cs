@@ -1095,9 +1095,9 @@ namespace Model.Forms {
         public virtual bool P_534_2 => false;
         public virtual bool P_534_3 => false;
         /// <summary>
-        /// The getter always reports EdytorPITD.Nie.
+        /// The getter always reports EdytorPITD.None.
         /// </summary>
-        public virtual EdytorPITD P_534_PitDw { get => EdytorPITD.Nie; set { } }
+        public virtual EdytorPITD P_534_PitDw { get => EdytorPITD.None; set { } }
         public virtual string P_535 => null;
         public virtual string P_535_DaneMalzonka { get => null; set { } }
         public virtual NullableDecimal P_535_KwotaB1malzonka { get => NullableDecimal.Empty; set { } }

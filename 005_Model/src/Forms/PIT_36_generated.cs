@@ -769,7 +769,7 @@ namespace Model.Forms
     {
       // Spouse box ticked requires P_534_PitDw to be one of the three listed choices; any other
       // value, including a default, fails.
-      if (!APit.IIF(P_533_MalzonekInne, ((P_534_PitDw == EdytorPITD._1) || (P_534_PitDw == EdytorPITD._2) || (P_534_PitDw == EdytorPITD._3)), true))
+      if (!APit.IIF(P_533_MalzonekInne, ((P_534_PitDw == EdytorPITD.PIT28) || (P_534_PitDw == EdytorPITD.PIT36) || (P_534_PitDw == EdytorPITD.PIT37)), true))
       {
         yield return "Należy zaznaczyć do jakiego formularza małżonek dołączył załącznik PIT/D";
       }

@@ -451,7 +451,7 @@ namespace Model.Forms
             if (!String.IsNullOrEmpty(_p_156_user)) writer.WriteElementString("P_156", _p_156_user); // 1,*
             if (_p_159_MalzonekInne) { writer.WriteStartElement("P_159_MalzonekInne"); writer.WriteEndElement(); }
             // Malzonek is the value left implicit; any other choice is written out.
-            if (_p_159_PitDw != EdytorPITD.Malzonek) writer.WriteElementString("P_159_PitDw", _p_159_PitDw.ToString()); // 0,1
+            if (_p_159_PitDw != EdytorPITD.None) writer.WriteElementString("P_159_PitDw", _p_159_PitDw.ToString()); // 0,1
             if (_p_159_MelsarelInne) { writer.WriteStartElement("P_159_MelsarelInne"); writer.WriteEndElement(); }
             if (!String.IsNullOrEmpty(_p_161_DaneMalzonka)) writer.WriteElementString("P_161_DaneMalzonka", _p_161_DaneMalzonka); // 0,1
             if (!String.IsNullOrEmpty(_p_161_KwotaB1malzonka_user)) writer.WriteElementString("P_161_KwotaB1malzonka", _p_161_KwotaB1malzonka_user); // 0,1

@@ -1217,7 +1217,7 @@ namespace Model.Forms
               break;
             case "P_159_PitDw":
               // Parsed through EdytorPITDExtension in the same way as the other enum fields.
-              _p_159_PitDw = EdytorPITDExtension.Parse(EdytorPITD.inny, reader.ReadString());
+              _p_159_PitDw = EdytorPITDExtension.Parse(EdytorPITD.None, reader.ReadString());
               break;
             case "P_159_MelsarelInne":
               _p_159_MelsarelInne = true;

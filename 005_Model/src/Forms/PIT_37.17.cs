@@ -367,7 +367,7 @@ namespace Model.Forms
         {
             // When the spouse's PIT/D is filed elsewhere, the user must say which of the three
             // listed forms it went with. Any other P_159_PitDw value fails.
-            if (!APit.IIF(P_159_MalzonekInne, P_159_PitDw == EdytorPITD.MezaDolaczony_zPIT37 || P_159_PitDw == EdytorPITD.MezaDolaczony_zPIT37BC || P_159_PitDw == EdytorPITD.MezaDolaczony_zPIT28 ? true : false, true))
+            if (!APit.IIF(P_159_MalzonekInne, P_159_PitDw == EdytorPITD.PIT37 || P_159_PitDw == EdytorPITD.PIT36 || P_159_PitDw == EdytorPITD.PIT28 ? true : false, true))
             { yield return @"Należy zaznaczyć do jakiego formularza małżonek dołączył załącznik PIT/D"; }
 
             // Any PIT/D present in the current set, on PIT-36, PIT-37 or either PIT-28, rules out

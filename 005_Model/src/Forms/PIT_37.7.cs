@@ -279,17 +279,17 @@ namespace Model.Forms
         public override bool P_160_1 { get {
             // When either manual flag is set, the editor choice decides the box. Otherwise the box
             // follows whether either PIT_28 has a PIT_D.
-            return APit.IIF<bool>(P_159_MelsarelInne || P_159_MalzonekInne, P_159_PitDw == EdytorPITD.Pleed, _form._PIT_28[0]._PIT_D.Exists || _form._PIT_28[1]._PIT_D.Exists);
+            return APit.IIF<bool>(P_159_MelsarelInne || P_159_MalzonekInne, P_159_PitDw == EdytorPITD.PIT28, _form._PIT_28[0]._PIT_D.Exists || _form._PIT_28[1]._PIT_D.Exists);
         } }
         /// <summary>'sw2'</summary>
         public override bool P_160_2 { get {
             // Boxes 2 and 3 come only from the editor choice. They stay false when no manual flag
             // is set.
-            return APit.IIF<bool>(P_159_MelsarelInne || P_159_MalzonekInne, P_159_PitDw == EdytorPITD.Peset, false);
+            return APit.IIF<bool>(P_159_MelsarelInne || P_159_MalzonekInne, P_159_PitDw == EdytorPITD.PIT36, false);
         } }
         /// <summary>'sw3'</summary>
         public override bool P_160_3 { get {
-            return APit.IIF<bool>(P_159_MelsarelInne || P_159_MalzonekInne, P_159_PitDw == EdytorPITD.Potepuem, false);
+            return APit.IIF<bool>(P_159_MelsarelInne || P_159_MalzonekInne, P_159_PitDw == EdytorPITD.PIT37, false);
         } }
         /// <summary>'45' _p_161 = dane_malzonka</summary>
         public override string P_161 { get { return APit.IIF<string>((P_159_MelsarelInne || P_159_MalzonekInne),

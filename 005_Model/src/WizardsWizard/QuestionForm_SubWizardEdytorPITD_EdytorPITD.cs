@@ -68,7 +68,7 @@ namespace Model.WizardsWizard
                 displayType: _wizard.P_GdziePITD_Visible
                 );
             // The three radio answers share one enum field. At most one answer reads "true", and
-            // when the field is EdytorPITD.Null all three read "false".
+            // when the field is EdytorPITD.None all three read "false".
             question.AddAnswer(new(
                 name: "PitDw:PIT28",
                 value: _wizard._p_EdytorPITD_GdziePITD_PitDw == EdytorPITD.PIT28 ? "true" : "false",
@@ -200,9 +200,9 @@ namespace Model.WizardsWizard
                 case "PitDw:PIT36":
                 case "PitDw:PIT37":
                     // An empty value from any of the three radio answers clears the choice to
-                    // EdytorPITD.Null. This happens whichever radio answer sent it.
+                    // EdytorPITD.None. This happens whichever radio answer sent it.
                     if (value == string.Empty)
-                        _wizard._p_EdytorPITD_GdziePITD_PitDw = EdytorPITD.Null;
+                        _wizard._p_EdytorPITD_GdziePITD_PitDw = EdytorPITD.None;
                     else
                         switch (name)
                         {

@@ -47,7 +47,7 @@ public class Wizard_SubWizardPodatekPraca : AWizard, IWizardSubWizard, ISubWizar
     #endregion constructor & fields
 
     #region IWizardSubWizard
-    // type of sub wizard (SubWizardType.EditValue - replace current value, SubWizardType.ManyChoice - add choice & return false)
+    // type of sub wizard (SubWizardType.WizardSubWizard - replace current value, SubWizardType.ManyChoice - add choice & return false)
     public SubWizardType GetSubWizardType()
     {
         return SubWizardType.WizardSubWizard;
