@@ -370,11 +370,11 @@ namespace Model.Forms
 					wizard = new Wizard_SubWizardPITBKredytPodatkowy(
 						czyKredytView: new BoolWrapper(
 							get: () => _parent.P_7_CzyKredyt,
-							setter: value => _parent.P_7_CzyKredyt = value
+							set: value => _parent.P_7_CzyKredyt = value
 						),
 						kwotaView: new NullableDecimalWrapper(
 						get: () => _parent.P_7,
-						setter: value => _parent.P_7 = value,
+						set: value => _parent.P_7 = value,
 						gettrer_display: () => _parent._p_7_user,
 						setter_display: value => _parent._p_7_user = value,
 						validateView: () => _parent.P_7_Validate()

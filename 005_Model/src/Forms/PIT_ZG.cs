@@ -204,21 +204,21 @@ namespace Model.Forms
                     fieldName: "8",
                     setValue: value => pozycje.P_8 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_9,
                     fieldName: "9",
                     setValue: value => pozycje.P_9 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_10,
                     fieldName: "10",
                     setValue: value => pozycje.P_10 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
             // This row has four fields (11 to 14), while the other rows have three.
             if ((this.P_11.hasValue) || (this.P_12.hasValue) || (this.P_13.hasValue) || (this.P_14.hasValue))
@@ -228,28 +228,28 @@ namespace Model.Forms
                     fieldName: "11",
                     setValue: value => pozycje.P_11 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_12,
                     fieldName: "12",
                     setValue: value => pozycje.P_12 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_13,
                     fieldName: "13",
                     setValue: value => pozycje.P_13 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_14,
                     fieldName: "14",
                     setValue: value => pozycje.P_14 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
 
             if ((this.P_15.hasValue) || (this.P_16.hasValue) || (this.P_17.hasValue))
@@ -259,21 +259,21 @@ namespace Model.Forms
                     fieldName: "15",
                     setValue: value => pozycje.P_15 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_16,
                     fieldName: "16",
                     setValue: value => pozycje.P_16 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_17,
                     fieldName: "17",
                     setValue: value => pozycje.P_17 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
 
             if ((this.P_18.hasValue) || (this.P_19.hasValue) || (this.P_20.hasValue))
@@ -283,21 +283,21 @@ namespace Model.Forms
                     fieldName: "18",
                     setValue: value => pozycje.P_18 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_19,
                     fieldName: "19",
                     setValue: value => pozycje.P_19 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_20,
                     fieldName: "20",
                     setValue: value => pozycje.P_20 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
 
             if ((this.P_21.hasValue) || (this.P_22.hasValue) || (this.P_23.hasValue))
@@ -307,21 +307,21 @@ namespace Model.Forms
                     fieldName: "21",
                     setValue: value => pozycje.P_21 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_22,
                     fieldName: "22",
                     setValue: value => pozycje.P_22 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_23,
                     fieldName: "23",
                     setValue: value => pozycje.P_23 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
 
             // Fields 24 to 26 are the computed column totals. They follow the same rule: they are
@@ -333,21 +333,21 @@ namespace Model.Forms
                     fieldName: "24",
                     setValue: value => pozycje.P_24 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_25,
                     fieldName: "25",
                     setValue: value => pozycje.P_25 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_26,
                     fieldName: "26",
                     setValue: value => pozycje.P_26 = value,
                     occurance: XsdConverter.Occurance.Optional,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
             return pozycje;
         }
@@ -376,7 +376,7 @@ namespace Model.Forms
                 fieldName: "27",
                 setValue: value => pozycje.P_27 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
-                supplement: XsdConverter.TKwota2NieujemnaSuplement.MinExclusive_0,
+                typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.MinExclusive_0,
                 raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_27, 27)
                 );
 
@@ -420,14 +420,14 @@ namespace Model.Forms
                     fieldName: "29",
                     setValue: value => pozycje.P_29 = value,
                     occurance: XsdConverter.Occurance.Obligatory,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_30,
                     fieldName: "30",
                     setValue: value => pozycje.P_30 = value,
                     occurance: XsdConverter.Occurance.Obligatory,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
 
             // The second PIT-38 pair (31/32) is handled independently of 29/30. Either pair, or
@@ -439,14 +439,14 @@ namespace Model.Forms
                     fieldName: "31",
                     setValue: value => pozycje.P_31 = value,
                     occurance: XsdConverter.Occurance.Obligatory,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
 
                 XsdConverter.Set_TKwota2Nieujemna(
                     field: this.P_32,
                     fieldName: "32",
                     setValue: value => pozycje.P_32 = value,
                     occurance: XsdConverter.Occurance.Obligatory,
-                    supplement: XsdConverter.TKwota2NieujemnaSuplement.None);
+                    typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.None);
             }
 
             return pozycje;
@@ -474,7 +474,7 @@ namespace Model.Forms
                 fieldName: "33",
                 setValue: value => pozycje.P_33 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
-                supplement: XsdConverter.TKwota2NieujemnaSuplement.MinExclusive_0,
+                typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.MinExclusive_0,
                 raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_33, 33)
                 );
 

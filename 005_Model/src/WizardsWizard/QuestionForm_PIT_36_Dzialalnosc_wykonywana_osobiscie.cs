@@ -162,7 +162,7 @@ namespace Model.WizardsWizard
                     _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardKUPOsobiscie(
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_zPIT11; },
-                            setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_zPIT11 = value; },
+                            set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_zPIT11 = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_99_zPIT11_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_99_zPIT11_user = value; },
                             question: " (PIT-11 poz. 55)",
@@ -170,31 +170,31 @@ namespace Model.WizardsWizard
                             help: PIT_36._field_p_99_zPIT11.Help),
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_Spoleczne; },
-                            setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Spoleczne = value; },
+                            set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Spoleczne = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_99_Spoleczne_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Spoleczne_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Spoleczne_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_SpoleczneLimit; },
-                            setAction: (bool value) => { _wizard._p_PIT_36.P_99_SpoleczneLimit = value; }),
+                            set: (bool value) => { _wizard._p_PIT_36.P_99_SpoleczneLimit = value; }),
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_Zarzady; },
-                            setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Zarzady = value; },
+                            set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Zarzady = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_99_Zarzady_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Zarzady_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Zarzady_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_ZarzadyLimit; },
-                            setAction: (bool value) => { _wizard._p_PIT_36.P_99_ZarzadyLimit = value; }),
+                            set: (bool value) => { _wizard._p_PIT_36.P_99_ZarzadyLimit = value; }),
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_Kontrakty; },
-                            setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Kontrakty = value; },
+                            set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Kontrakty = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_99_Kontrakty_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Kontrakty_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Kontrakty_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_KontraktyLimit; },
-                            setAction: (bool value) => { _wizard._p_PIT_36.P_99_KontraktyLimit = value; }),
+                            set: (bool value) => { _wizard._p_PIT_36.P_99_KontraktyLimit = value; }),
                         new NullableDecimalWrapperRead(
                             get: () => { return _wizard._p_PIT_36.P_99_zPITZG; }),
                         new NullableDecimalWrapperRead(
@@ -209,7 +209,7 @@ namespace Model.WizardsWizard
                     _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardKUPOsobiscie(
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_zPIT11; },
-                            setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_zPIT11 = value; },
+                            set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_zPIT11 = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_161_zPIT11_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_161_zPIT11_user = value; },
                             question: " (PIT-11 poz. 55)",
@@ -217,31 +217,31 @@ namespace Model.WizardsWizard
                             help: PIT_36._field_p_161_zPIT11.Help),
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_Spoleczne; },
-                            setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Spoleczne = value; },
+                            set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Spoleczne = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_161_Spoleczne_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Spoleczne_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Spoleczne_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_SpoleczneLimit; },
-                            setAction: (bool value) => { _wizard._p_PIT_36.P_161_SpoleczneLimit = value; }),
+                            set: (bool value) => { _wizard._p_PIT_36.P_161_SpoleczneLimit = value; }),
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_Zarzady; },
-                            setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Zarzady = value; },
+                            set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Zarzady = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_161_Zarzady_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Zarzady_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Zarzady_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_ZarzadyLimit; },
-                            setAction: (bool value) => { _wizard._p_PIT_36.P_161_ZarzadyLimit = value; }),
+                            set: (bool value) => { _wizard._p_PIT_36.P_161_ZarzadyLimit = value; }),
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_Kontrakty; },
-                            setAction: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Kontrakty = value; },
+                            set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Kontrakty = value; },
                             getUserFunc: () => { return _wizard._p_PIT_36._p_161_Kontrakty_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Kontrakty_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Kontrakty_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_KontraktyLimit; },
-                            setAction: (bool value) => { _wizard._p_PIT_36.P_161_KontraktyLimit = value; }),
+                            set: (bool value) => { _wizard._p_PIT_36.P_161_KontraktyLimit = value; }),
                         new NullableDecimalWrapperRead(
                             get: () => { return _wizard._p_PIT_36.P_161_zPITZG; }),
                         new NullableDecimalWrapperRead(
