@@ -789,7 +789,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (_p_295.hasValue || !string.IsNullOrEmpty(_p_295.text)) ? _p_295 : (NullableDecimal)(_internalCache[228] = new NullableDecimal(FieldType.Integer, ROUND(P_292 * IIF(P_6 == SposobZlozenia._1, 1m, 0.5M), 0)));
+					result = (_p_295.hasValue || !string.IsNullOrEmpty(_p_295.text)) ? _p_295 : (NullableDecimal)(_internalCache[228] = new NullableDecimal(FieldType.Integer, ROUND(P_292 * IIF(P_6 == SposobZlozenia.Indywidualnie, 1m, 0.5M), 0)));
 				}
 				return result;
 			}
@@ -810,7 +810,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (NullableDecimal)(_internalCache[229] = new NullableDecimal(FieldType.Integer, ROUND(IIF(P_6 == SposobZlozenia._1, (P_292 + P_293), ((P_292 + P_293 + P_294) / (NullableDecimal)2)), 0)));
+					result = (NullableDecimal)(_internalCache[229] = new NullableDecimal(FieldType.Integer, ROUND(IIF(P_6 == SposobZlozenia.Indywidualnie, (P_292 + P_293), ((P_292 + P_293 + P_294) / (NullableDecimal)2)), 0)));
 				}
 				return result;
 			}
@@ -850,7 +850,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (NullableDecimal)(_internalCache[231] = new NullableDecimal(FieldType.Currency, ROUND((IIF(P_295 <= (NullableDecimal)30000, 0m) + IIF(P_295 > (NullableDecimal)30000 && P_295 <= (NullableDecimal)120000, 0.12M * P_295 - 3600) + IIF((P_295 > (NullableDecimal)120000), 10800 + 0.32M * (P_295 - 120000))), 2) * IIF(P_6 == SposobZlozenia._1, 1m, 2)));
+					result = (NullableDecimal)(_internalCache[231] = new NullableDecimal(FieldType.Currency, ROUND((IIF(P_295 <= (NullableDecimal)30000, 0m) + IIF(P_295 > (NullableDecimal)30000 && P_295 <= (NullableDecimal)120000, 0.12M * P_295 - 3600) + IIF((P_295 > (NullableDecimal)120000), 10800 + 0.32M * (P_295 - 120000))), 2) * IIF(P_6 == SposobZlozenia.Indywidualnie, 1m, 2)));
 				}
 				return result;
 			}
@@ -869,7 +869,7 @@ namespace Model.Forms
 				}
 				else
 				{
-					result = (NullableDecimal)(_internalCache[232] = new NullableDecimal(FieldType.Currency, P_295 * (ROUND(((IIF(P_295_ZG <= (NullableDecimal)30000, 0m) + IIF(P_295_ZG > (NullableDecimal)30000 && P_295_ZG <= (NullableDecimal)120000, 0.12M * P_295_ZG - 3600) + IIF((P_295_ZG > (NullableDecimal)120000), 10800 + 0.32M * (P_295_ZG - 120000))) / P_295_ZG), 4)) * IIF(P_6 == SposobZlozenia._1, 1m, 2)));
+					result = (NullableDecimal)(_internalCache[232] = new NullableDecimal(FieldType.Currency, P_295 * (ROUND(((IIF(P_295_ZG <= (NullableDecimal)30000, 0m) + IIF(P_295_ZG > (NullableDecimal)30000 && P_295_ZG <= (NullableDecimal)120000, 0.12M * P_295_ZG - 3600) + IIF((P_295_ZG > (NullableDecimal)120000), 10800 + 0.32M * (P_295_ZG - 120000))) / P_295_ZG), 4)) * IIF(P_6 == SposobZlozenia.Indywidualnie, 1m, 2)));
 				}
 				return result;
 			}

@@ -54,14 +54,14 @@ namespace Model.WizardsWizard
             q.AddAnswer(new AnswerDefinition
             (
                 "Sposob:NieOdliczam",
-                _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.NieOdliczam ? "true" : "false",
+                _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.NieOdliczam ? "true" : "false",
                 "nie odliczam ulgi internetowej",
                 AnswerType.Radio
             ));
             q.AddAnswer(new AnswerDefinition
             (
                 "Sposob:PoRazPierwszy",
-                _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.PoRazPierwszyOdliczam ? "true" : "false",
+                _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.PoRazPierwszy ? "true" : "false",
                 "po raz pierwszy odliczam ulgę internetową",
                 AnswerType.Radio,
                 "Odliczenie z tytułu użytkowania sieci Internet przysługuje wyłącznie w kolejno po sobie następujących dwóch latach podatkowych, jeżeli w okresie poprzedzającym te lata nie korzystał z tego odliczenia"
@@ -69,7 +69,7 @@ namespace Model.WizardsWizard
             q.AddAnswer(new AnswerDefinition
             (
                 "Sposob:PoRazDrugi",
-                _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.PoRazDrugiOdliczam ? "true" : "false",
+                _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.PoRazDrugi ? "true" : "false",
                 _wizard.P_Wybierz_Sposob_Sposob_PoRazDrugi_DisplayText,
                 AnswerType.Radio,
                 "Odliczenie z tytułu użytkowania sieci Internet przysługuje wyłącznie w kolejno po sobie następujących dwóch latach podatkowych, jeżeli w okresie poprzedzającym te lata nie korzystał z tego odliczenia"
@@ -77,7 +77,7 @@ namespace Model.WizardsWizard
             q.AddAnswer(new AnswerDefinition
             (
                 "Sposob:OdliczoneLataPoprzednie",
-                _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.NieOdliczam_LataPoprzednie ? "true" : "false",
+                _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.OdliczoneLataPoprzednie ? "true" : "false",
                 "odliczałem ulgę internetową w roku ubiegłym i latach poprzednich",
                 AnswerType.Radio
             ));
@@ -163,16 +163,16 @@ namespace Model.WizardsWizard
                             switch (sposobI)
                             {
                                 case 0:
-                                    _wizard._p_PITO_Wybierz_Sposob = value == "TRUE" ? Forms.UlgaInternetNowa.NieOdliczam : Forms.UlgaInternetNowa.PoRazPierwszyOdliczam;
+                                    _wizard._p_PITO_Wybierz_Sposob = value == "TRUE" ? Common.Forms.UlgaInternetNowa.NieOdliczam : Common.Forms.UlgaInternetNowa.PoRazPierwszy;
                                     break;
                                 case 1:
-                                    _wizard._p_PITO_Wybierz_Sposob = value == "TRUE" ? Forms.UlgaInternetNowa.PoRazPierwszyOdliczam : Forms.UlgaInternetNowa.PoRazDrugiOdliczam;
+                                    _wizard._p_PITO_Wybierz_Sposob = value == "TRUE" ? Common.Forms.UlgaInternetNowa.PoRazPierwszy : Common.Forms.UlgaInternetNowa.PoRazDrugi;
                                     break;
                                 case 2:
-                                    _wizard._p_PITO_Wybierz_Sposob = value == "TRUE" ? Forms.UlgaInternetNowa.PoRazDrugiOdliczam : Forms.UlgaInternetNowa.NieOdliczam_LataPoprzednie;
+                                    _wizard._p_PITO_Wybierz_Sposob = value == "TRUE" ? Common.Forms.UlgaInternetNowa.PoRazDrugi : Common.Forms.UlgaInternetNowa.OdliczoneLataPoprzednie;
                                     break;
                                 case 3:
-                                    _wizard._p_PITO_Wybierz_Sposob = value == "TRUE" ? Forms.UlgaInternetNowa.NieOdliczam_LataPoprzednie : Forms.UlgaInternetNowa.NieOdliczam;
+                                    _wizard._p_PITO_Wybierz_Sposob = value == "TRUE" ? Common.Forms.UlgaInternetNowa.OdliczoneLataPoprzednie : Common.Forms.UlgaInternetNowa.NieOdliczam;
                                     break;
                             }
                         }
@@ -206,10 +206,10 @@ namespace Model.WizardsWizard
             List<AnswerUpdate> tmp = new List<AnswerUpdate>(11);
 
             tmp.Add(new AnswerUpdate("Wybierz", _wizard.P_Wybierz_Visible));
-            tmp.Add(new AnswerUpdate("Sposob:NieOdliczam", _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.NieOdliczam ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
-            tmp.Add(new AnswerUpdate("Sposob:PoRazPierwszy", _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.PoRazPierwszyOdliczam ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
-            tmp.Add(new AnswerUpdate("Sposob:PoRazDrugi", _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.PoRazDrugiOdliczam ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
-            tmp.Add(new AnswerUpdate("Sposob:OdliczoneLataPoprzednie", _wizard._p_PITO_Wybierz_Sposob == Forms.UlgaInternetNowa.NieOdliczam_LataPoprzednie ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
+            tmp.Add(new AnswerUpdate("Sposob:NieOdliczam", _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.NieOdliczam ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
+            tmp.Add(new AnswerUpdate("Sposob:PoRazPierwszy", _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.PoRazPierwszy ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
+            tmp.Add(new AnswerUpdate("Sposob:PoRazDrugi", _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.PoRazDrugi ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
+            tmp.Add(new AnswerUpdate("Sposob:OdliczoneLataPoprzednie", _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.OdliczoneLataPoprzednie ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
             tmp.Add(new AnswerUpdate("Kwoty", _wizard.P_Kwoty_Visible));
             tmp.Add(new AnswerUpdate("Kwoty:Odliczenie", _wizard._p_PITO_Kwoty_Odliczenie.ToString(FieldType.Currency), _wizard._p_PITO_Kwoty_Odliczenie_Wrapper?.Validate()));
             tmp.Add(new AnswerUpdate("Kwoty:Razem", _wizard._p_PITO_Kwoty_Razem.ToString(FieldType.Currency), _wizard._p_PITO_Kwoty_Razem_Wrapper?.Validate()));

@@ -1462,6 +1462,14 @@ namespace Common.Forms
         }
 
         /// <summary>
+        /// Round the given number to whole units, as ROUND(value, 0).
+        /// </summary>
+        public static NullableDecimal ROUND(NullableDecimal value)
+        {
+            return ROUND(value, 0);
+        }
+
+        /// <summary>
         /// Round the given decimal number to the specified precision.
         /// </summary>
         /// <param name="value">The number to round.</param>
