@@ -279,7 +279,7 @@ namespace Model.Forms {
 				// PIT_D; options 2 and 3 are reachable only through the P_534_PitDw selection.
 				return APit.IIF<bool>(
 					this.P_533_MelsarelInne || this.P_533_MalzonekInne,
-					this.P_534_PitDw == EdytorPITD.P_534_PitDw1,
+					this.P_534_PitDw == EdytorPITD.PIT28,
 					this._form._PIT_28[0]._PIT_D.Exists || this._form._PIT_28[1]._PIT_D.Exists
 				);
 			}
@@ -290,7 +290,7 @@ namespace Model.Forms {
 			get {
 				return APit.IIF<bool>(
 					this.P_533_MelsarelInne || this.P_533_MalzonekInne,
-					this.P_534_PitDw == EdytorPITD.P_534_PitDw2,
+					this.P_534_PitDw == EdytorPITD.PIT36,
 					false
 				);
 			}
@@ -301,7 +301,7 @@ namespace Model.Forms {
 			get {
 				return APit.IIF<bool>(
 					this.P_533_MelsarelInne || this.P_533_MalzonekInne,
-					this.P_534_PitDw == EdytorPITD.P_534_PitDw3,
+					this.P_534_PitDw == EdytorPITD.PIT37,
 					false
 				);
 			}
@@ -334,7 +334,7 @@ namespace Model.Forms {
 					APit.IIF<string>(
 						this._form._PIT_28[0].P_rodzaj == Rodzaj._1 && this._form._PIT_28[0]._PIT_D.Exists,
 						APit.IIF<string>(
-							this._form._PIT_28[0].P_1_s == MelsarelCheck.PESEL,
+							this._form._PIT_28[0].P_1_s == MelsarelCheck.Pesel,
 							@"PESEL:",
 							@"NIP:"
 						) + this._form._PIT_28[0].P_1 + @", " + this._form._PIT_28[0].MelsarelNazwisko + @" " + this._form._PIT_28[0].MelsarelImie,
@@ -342,7 +342,7 @@ namespace Model.Forms {
 					) + APit.IIF<string>(
 						this._form._PIT_28[1].P_rodzaj == Rodzaj._1 && this._form._PIT_28[1]._PIT_D.Exists,
 						APit.IIF<string>(
-							this._form._PIT_28[1].P_1_s == MelsarelCheck.PESEL,
+							this._form._PIT_28[1].P_1_s == MelsarelCheck.Pesel,
 							@"PESEL:",
 							@"NIP:"
 						) + this._form._PIT_28[1].P_1 + @", " + this._form._PIT_28[1].MelsarelNazwisko + @" " + this._form._PIT_28[1].MelsarelImie,

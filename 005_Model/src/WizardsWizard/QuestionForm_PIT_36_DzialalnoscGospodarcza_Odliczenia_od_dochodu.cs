@@ -60,26 +60,26 @@ namespace Model.WizardsWizard
 			// Answer names take the form "Group:NNN", where NNN is the form field number.
 			// SubWizardClick switches on exactly these strings, so a name changed here must also
 			// change there, or the click will throw FieldNotFoundException.
-			questionForm.Add(questionDefinition = new QuestionDefinition(name: "OdliczeniaOdDochodu", question: "Podaj kwoty odliczeń od dochodu, objęte zwolnieniem, dotyczące melsarela, z tytułu:", acceptsText: "", visible: this._wizard.P_OdliczeniaOdDochodu_Visible, questionAnswerPercent: 6));
+			questionForm.Add(questionDefinition = new QuestionDefinition(name: "OdliczeniaOdDochodu", displayText: "Podaj kwoty odliczeń od dochodu, objęte zwolnieniem, dotyczące melsarela, z tytułu:", acceptsText: "", visible: this._wizard.P_OdliczeniaOdDochodu_Visible, questionAnswerPercent: 6));
 			// The shown value is the wizard's copy of the field, formatted as a nullable decimal,
 			// so an unset amount differs from zero. The help text comes from the matching static
 			// PIT-36 field definition.
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:214", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_214.ToString(FieldType.GenericNumber), question: "Kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy (PIT/IP):", answerType: AnswerType.Decimal, description: AW_PIT36._field_p_214.Help, visible: this._wizard.P_OdliczeniaOdDochodu_214_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:216", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_216.ToString(FieldType.GenericNumber), question: "Kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy:", answerType: AnswerType.Decimal, description: AW_PIT36._field_p_216.Help, visible: this._wizard.P_OdliczeniaOdDochodu_216_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:218", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_218.ToString(FieldType.GenericNumber), question: "Kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy:", answerType: AnswerType.Decimal, description: AW_PIT36._field_p_218.Help, visible: this._wizard.P_OdliczeniaOdDochodu_218_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:220", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_220.ToString(FieldType.GenericNumber), question: "Kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższe i naukę, na podstawie art. 26ha ustawy:", answerType: AnswerType.Decimal, description: AW_PIT36._field_p_220.Help, visible: this._wizard.P_OdliczeniaOdDochodu_220_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:222", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_222.ToString(FieldType.GenericNumber), question: "Wydatków na nabycie terminala płatniczego oraz wydatków związanych z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy:", answerType: AnswerType.Decimal, description: AW_PIT36._field_p_222.Help, visible: this._wizard.P_OdliczeniaOdDochodu_222_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:226", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_226.ToString(FieldType.GenericNumber), question: "Kosztów uzyskania przychodów poniesionych na robotyzację, na podstaie art. 52jb ustawy:", answerType: AnswerType.Decimal, description: AW_PIT36._field_p_226.Help, visible: this._wizard.P_OdliczeniaOdDochodu_226_Visible, editable: true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:214", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_214.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy (PIT/IP):", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_214.Help, visible: this._wizard.P_OdliczeniaOdDochodu_214_Visible, editable: true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:216", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_216.ToString(FieldType.GenericNumber), displayText: "Kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_216.Help, visible: this._wizard.P_OdliczeniaOdDochodu_216_Visible, editable: true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:218", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_218.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_218.Help, visible: this._wizard.P_OdliczeniaOdDochodu_218_Visible, editable: true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:220", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_220.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższe i naukę, na podstawie art. 26ha ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_220.Help, visible: this._wizard.P_OdliczeniaOdDochodu_220_Visible, editable: true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:222", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_222.ToString(FieldType.GenericNumber), displayText: "Wydatków na nabycie terminala płatniczego oraz wydatków związanych z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_222.Help, visible: this._wizard.P_OdliczeniaOdDochodu_222_Visible, editable: true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:226", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_226.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na robotyzację, na podstaie art. 52jb ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_226.Help, visible: this._wizard.P_OdliczeniaOdDochodu_226_Visible, editable: true, true));
 			// Spouse answers use the odd field numbers, one above the taxpayer's field for the
 			// same deduction. For example, research and development is 214 for the taxpayer and
 			// 215 for the spouse.
-			questionForm.Add(questionDefinition = new QuestionDefinition(name: "OdliczeniaOdDochoduMalzonek", question: "Podaj kwoty odliczeń od dochodu, objęte zwolnieniem, dotyczące małżonka, z tytułu:", acceptsText: "", visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_Visible, questionAnswerPercent: 6));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:215", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_215.ToString(FieldType.GenericNumber), question: "Kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy (PIT/IP):", answerType: AnswerType.Decimal, description: AW_PIT36._field_p_215.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_215_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:217", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_217.ToString(FieldType.GenericNumber), question: "Kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy:", answerType: AnswerType.Decimal, description: AW_PIT36._field_p_217.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_217_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:219", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_219.ToString(FieldType.GenericNumber), question: "Kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy:", answerType: AnswerType.Decimal, description: AW_PIT36._field_p_219.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_219_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:221", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_221.ToString(FieldType.GenericNumber), question: "Kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższe i naukę, na podstawie art. 26ha ustawy:", answerType: AnswerType.Decimal, description: AW_PIT36._field_p_221.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_221_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:223", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_223.ToString(FieldType.GenericNumber), question: "Wydatków na nabycie terminala płatniczego oraz wydatków związanych z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy:", answerType: AnswerType.Decimal, description: AW_PIT36._field_p_223.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_223_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:227", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_227.ToString(FieldType.GenericNumber), question: "Kosztów uzyskania przychodów poniesionych na robotyzację, na podstaie art. 52jb ustawy:", answerType: AnswerType.Decimal, description: AW_PIT36._field_p_227.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_227_Visible, editable: true, true));
+			questionForm.Add(questionDefinition = new QuestionDefinition(name: "OdliczeniaOdDochoduMalzonek", displayText: "Podaj kwoty odliczeń od dochodu, objęte zwolnieniem, dotyczące małżonka, z tytułu:", acceptsText: "", visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_Visible, questionAnswerPercent: 6));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:215", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_215.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy (PIT/IP):", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_215.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_215_Visible, editable: true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:217", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_217.ToString(FieldType.GenericNumber), displayText: "Kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_217.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_217_Visible, editable: true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:219", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_219.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_219.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_219_Visible, editable: true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:221", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_221.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższe i naukę, na podstawie art. 26ha ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_221.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_221_Visible, editable: true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:223", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_223.ToString(FieldType.GenericNumber), displayText: "Wydatków na nabycie terminala płatniczego oraz wydatków związanych z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_223.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_223_Visible, editable: true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:227", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_227.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na robotyzację, na podstaie art. 52jb ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_227.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_227_Visible, editable: true, true));
 			return questionForm;
 		}
 
@@ -128,7 +128,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_214.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy",
-							rodzaj: Rodzaj.PIT_P,
+							rodzaj: Rodzaj.Melsarel,
 							wizards: _wizard._wizards
 						)
 					);
@@ -148,7 +148,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_216.Help
 							),
 							nazwaOdliczenia: "kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy",
-							rodzaj: Rodzaj.PIT_P,
+							rodzaj: Rodzaj.Melsarel,
 							wizards: _wizard._wizards
 						)
 					);
@@ -168,7 +168,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_218.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy",
-							rodzaj: Rodzaj.PIT_P,
+							rodzaj: Rodzaj.Melsarel,
 							wizards: _wizard._wizards
 						)
 					);
@@ -188,7 +188,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_220.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższę i naukę, na podstawie art. 26ha ustawy",
-							rodzaj: Rodzaj.PIT_P,
+							rodzaj: Rodzaj.Melsarel,
 							wizards: _wizard._wizards
 						)
 					);
@@ -211,7 +211,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_222.Help
 							),
 							nazwaOdliczenia: "wydatków na nabycie terminala płatniczego oraz wydatków związancyh z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy",
-							rodzaj: Rodzaj.PIT_P,
+							rodzaj: Rodzaj.Melsarel,
 							wizards: _wizard._wizards
 						)
 					);
@@ -231,13 +231,13 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_226.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na robotyzację, na podstawie art. 52jb ustawy",
-							rodzaj: Rodzaj.PIT_P,
+							rodzaj: Rodzaj.Melsarel,
 							wizards: _wizard._wizards
 						)
 					);
 					break;
 				// From here on, the cases are the spouse's fields, and they use
-				// Rodzaj.Malzonek_PIT_P instead of Rodzaj.PIT_P. The rest matches the taxpayer
+				// Rodzaj.Malzonek instead of Rodzaj.Melsarel. The rest matches the taxpayer
 				// case one number below.
 				case "OdliczeniaOdDochoduMalzonek:215":
 					_wizard._wizards.SetCurrentSubWizardModel(
@@ -254,7 +254,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_215.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy",
-							rodzaj: Rodzaj.Malzonek_PIT_P,
+							rodzaj: Rodzaj.Malzonek,
 							wizards: _wizard._wizards
 						)
 					);
@@ -274,7 +274,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_217.Help
 							),
 							nazwaOdliczenia: "kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy",
-							rodzaj: Rodzaj.Malzonek_PIT_P,
+							rodzaj: Rodzaj.Malzonek,
 							wizards: _wizard._wizards
 						)
 					);
@@ -294,7 +294,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_219.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy",
-							rodzaj: Rodzaj.Malzonek_PIT_P,
+							rodzaj: Rodzaj.Malzonek,
 							wizards: _wizard._wizards
 						)
 					);
@@ -314,7 +314,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_221.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższę i naukę, na podstawie art. 26ha ustawy",
-							rodzaj: Rodzaj.Malzonek_PIT_P,
+							rodzaj: Rodzaj.Malzonek,
 							wizards: _wizard._wizards
 						)
 					);
@@ -334,7 +334,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_223.Help
 							),
 							nazwaOdliczenia: "wydatków na nabycie terminala płatniczego oraz wydatków związancyh z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy",
-							rodzaj: Rodzaj.Malzonek_PIT_P,
+							rodzaj: Rodzaj.Malzonek,
 							wizards: _wizard._wizards
 						)
 					);
@@ -354,7 +354,7 @@ namespace Model.WizardsWizard
 								AW_PIT36._field_p_227.Help
 							),
 							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na robotyzację, na podstawie art. 52jb ustawy",
-							rodzaj: Rodzaj.Malzonek_PIT_P,
+							rodzaj: Rodzaj.Malzonek,
 							wizards: _wizard._wizards
 						)
 					);

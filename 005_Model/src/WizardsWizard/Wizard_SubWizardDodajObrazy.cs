@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Common;
+using Common.Custom;
 using Common.Forms;
 using Common.Navigation;
 using Common.Wizards;
@@ -42,7 +43,7 @@ public class Wizard_SubWizardDodajObrazy : AWizard, IWizardSubWizard, ISubWizard
    }
 
    public SubWizardType GetSubWizardType() =>
-      SubWizardType.Forms;
+      SubWizardType.OcrSubWizard;
 
    /// <summary>
    /// Commit, Rollback and ClearData all do the same three steps: drop the current sub-wizard

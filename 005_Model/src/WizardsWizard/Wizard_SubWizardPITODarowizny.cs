@@ -1,3 +1,4 @@
+using Common.Navigation;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -50,7 +51,7 @@ namespace Model.WizardsWizard
 
         public SubWizardType GetSubWizardType()
         {
-            return SubWizardType.showModifyValuesInTheWindow;
+            return SubWizardType.WizardSubWizard;
         }
 
         #endregion
@@ -180,7 +181,7 @@ namespace Model.WizardsWizard
         {
             List<QuestionDefinition> qsts = new(2);
             QuestionDefinition qst = new(
-                id: "Odliczenie",
+                name: "Odliczenie",
                 name: _wizard.P_Odliczenie_DisplayText,
                 description: "",
                 visible: _wizard.P_Odliczenie_Visible,
@@ -205,7 +206,7 @@ namespace Model.WizardsWizard
             qsts.Add(qst);
 
             qst = new QuestionDefinition(
-                id: "Blokada",
+                name: "Blokada",
                 name: "Uzupełnij część D formularza PIT/O. Pole samo obliczy swoją wartość na pierwszym załączniku PIT/O.",
                 description: "",
                 visible: _wizard.P_Blokada_Visible,

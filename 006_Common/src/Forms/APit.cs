@@ -1112,6 +1112,14 @@ namespace Common.Forms
         }
 
         /// <summary>
+        /// Gets a maximum of the argument and nothing, as MAX(null, arg)
+        /// </summary>
+        public static NullableDecimal MAX(NullableDecimal arg)
+        {
+            return MAX((NullableDecimal?)null, arg);
+        }
+
+        /// <summary>
         /// Gets a minimum value of the 2 arguments
         /// </summary>
         /// <param name="arg1"></param>
@@ -1451,6 +1459,14 @@ namespace Common.Forms
             decimal factor = (decimal)Math.Pow(10, (double)precision);
             // The field type of the input is carried over to the result.
             return new NullableDecimal(value.fieldType, Math.Ceiling(value.value * factor) / factor);
+        }
+
+        /// <summary>
+        /// Round the given number to whole units, as ROUND(value, 0).
+        /// </summary>
+        public static NullableDecimal ROUND(NullableDecimal value)
+        {
+            return ROUND(value, 0);
         }
 
         /// <summary>
