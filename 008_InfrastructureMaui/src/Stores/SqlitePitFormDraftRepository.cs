@@ -73,7 +73,7 @@ internal class SqlitePitFormDraftRepository : IPitFormDraftRepository
     /// <param name="id">Draft identifier.</param>
     /// <param name="cancellationToken">Cancels the operation.</param>
     /// <returns>The draft domain object and its serialized model payload, or null both when not found.</returns>
-    public async Task<(PitFormDraft? Draft, string? SerializedModel)> GetAsync(Guid id, CancellationToken cancellationToken = default)
+    public async Task<(PitFormDraft?, string?)> GetAsync(Guid id, CancellationToken cancellationToken = default)
     {
         // FindAsync looks up by primary key and yields null for an unknown id, which maps to the
         // (null, null) pair rather than an exception.
@@ -86,7 +86,7 @@ internal class SqlitePitFormDraftRepository : IPitFormDraftRepository
     /// </summary>
     /// <param name="cancellationToken">Cancels the operation.</param>
     /// <returns>Collection of draft domain objects and their serialized model payloads.</returns>
-    public async Task<IReadOnlyList<(PitFormDraft Draft, string SerializedModel)>> GetAllAsync(CancellationToken cancellationToken = default)
+    public async Task<IReadOnlyList<(PitFormDraft, string)>> GetAllAsync(CancellationToken cancellationToken = default)
     {
         // Sorting runs in SQLite before mapping, so the list is newest first; an empty table gives
         // an empty list.
@@ -176,7 +176,7 @@ internal class SqlitePitFormDraftRepository : IPitFormDraftRepository
             settlementMode: entity.SettlementMode,
             currentStep: entity.CurrentStep,
             currentSubQuestionIndex: entity.CurrentSubQuestionIndex,
-            taxPayers: JsonSerializer.Deserialize<List<TaxPayerOcrData>>(entity.OcrDataJson) ?? [],
+            taxpayers: JsonSerializer.Deserialize<List<TaxPayerOcrData>>(entity.OcrDataJson) ?? [],
             hasBeenSaved: entity.HasBeenSaved,
             consumedScrapeSessions: JsonSerializer.Deserialize<List<Guid>>(entity.ConsumedScrapeSessionsJson ?? "[]")
         );
