@@ -2,6 +2,7 @@ using VELDANIA.Controllers;
 using ApplicationLogic.Abstraction;
 using Domain.Wizard;
 using Infrastructure.Mappers;
+using Infrastructure.Services;
 
 namespace Infrastructure.Maui.Services
 {
