@@ -1,5 +1,4 @@
 using ApplicationLogic.Models.Geography;
-using Common.Services;
 
 namespace Infrastructure.Abstraction;
 /// <summary>

@@ -86,7 +86,7 @@ internal sealed class PagePreviewStepAdapter : PageStepAdapterBase<PagePreviewSt
         // Nothing is reported once shown or while no settlement mode is chosen.
         if (draft.GeneratedFormsInfoShown || draft.SettlementMode == default(SettlementMode))
             return null;
-        if (persistence.GetMenus()[(int)MenuName.SetFormTypeSendType] is not IFormsMenu formsMenu)
+        if (persistence.GetMenus()[(int)AccordionGroupType.Forms] is not IFormsMenu formsMenu)
             return null;
         // Only the first step of the forms menu carries the list.
         if (!ReferenceEquals(element, formsMenu.GetFirstStep()))

@@ -168,6 +168,11 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
     protected virtual FieldMapper.TypeMapping MapFieldType(FieldType fieldType) =>
         FieldMapper.PageMap(fieldType);
 
+    /// <summary>
+    /// Pages of the income information forms (PIT-11, PIT-8C, PIT-40A/11A).
+    /// </summary>
+    protected static bool IsIncomeForm(IPage page) => page.Parent.GetIncomeFormType() is not null;
+
     private static void PrepareIncomeForm(IPage element)
     {
         var fields = element.GetPage();

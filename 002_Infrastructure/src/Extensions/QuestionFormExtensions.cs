@@ -32,7 +32,7 @@ internal static class QuestionFormExtensions
     /// Returns null when the date is valid. Blank input gets the incomplete-date message instead of
     /// the invalid-date one, so this check must run first.
     /// </summary>
-    public static string? DateInputError(string? input)
+    public static string? DateInputError(this string? input)
     {
         if (string.IsNullOrWhiteSpace(input))
             return Infrastructure.Resources.ErrorResources.IncompleteDate;

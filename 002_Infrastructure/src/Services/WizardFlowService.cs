@@ -132,7 +132,7 @@ internal sealed class WizardFlowService : IWizardFlowService
     {
         InvalidateStepCache();
         var result = await persistence.TryResumeAsync(cancellationToken);
-        if (result == WizardResumeResult.Success)
+        if (result == WizardResumeResult.Resumed)
             persistence.SetLoggedModel(authService.HasCredentials);
         return result;
     }
@@ -193,15 +193,15 @@ internal sealed class WizardFlowService : IWizardFlowService
     {
         var groupTypes = new[]
         {
-            AccordionGroupType.Deklaracja,
-            AccordionGroupType.ZbywcyIPrzychody,
-            AccordionGroupType.Licznik,
+            AccordionGroupType.Wizard,
+            AccordionGroupType.Forms,
+            AccordionGroupType.Ending,
         };
 
         var menus = persistence.GetMenus();
 
         // Zip pairs menus with group types by position and stops at the shorter sequence, so the
-        // persistence menu order must match Deklaracja, ZbywcyIPrzychody, Licznik; extra menus are
+        // persistence menu order must match Wizard, Forms, Ending; extra menus are
         // dropped.
         return
         [
