@@ -3,9 +3,6 @@ using ApplicationLogic.Models;
 using Custom;
 using CSharpFunctionalExtensions;
 using Infrastructure.Models;
-using PitProClient.Api.Auth;
-using PitProClient.Api.Client;
-using PitProClient.Api.GateLogin;
 
 namespace Infrastructure.Abstraction;
 

@@ -1,4 +1,3 @@
-using Consent.Repository;
 using Infrastructure.Models;
 using System.Text.Json;
 

@@ -1,8 +1,6 @@
 using Common;
-using Consent.Repository;
 using CSharpFunctionalExtensions;
 using Infrastructure.Models;
-using Pity2025.Serialization;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 

@@ -3,7 +3,6 @@ using Common;
 using Common.Ending;
 using System.Runtime.InteropServices;
 using VELDANIA;
-using Common.Footnote;
 using CSharpFunctionalExtensions;
 using TaxPayer = Common.TaxPayer;
 

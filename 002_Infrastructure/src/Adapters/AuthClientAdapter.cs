@@ -1,3 +1,4 @@
+using CSharpFunctionalExtensions;
 using VELDANIA.WebService;
 using ApplicationLogic.Enums;
 using ApplicationLogic.Models;

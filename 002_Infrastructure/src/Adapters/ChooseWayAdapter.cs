@@ -1,3 +1,4 @@
+using Common.Wizards;
 using ApplicationLogic.Models.WizardsInputs;
 using ApplicationLogic.Models.WizardsObjects;
 using ApplicationLogic.Models.WizardsSteps;

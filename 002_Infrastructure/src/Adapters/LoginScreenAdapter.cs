@@ -1,5 +1,6 @@
 namespace Infrastructure.Adapters;
 
+using Common;
 using Common.Ending;
 using Common.Wizards;
 using Domain.Wizard;

@@ -1,5 +1,6 @@
 namespace Infrastructure.Adapters;
 
+using Common;
 using Common.Wizards;
 using Common.WebService.Model.Ocr;
 using Domain.Wizard;

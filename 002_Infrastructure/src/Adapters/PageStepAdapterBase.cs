@@ -1,3 +1,4 @@
+using Common.Wizards;
 using ApplicationLogic.Enums;
 using ApplicationLogic.Models.WizardsInputs;
 using ApplicationLogic.Models.WizardsObjects;

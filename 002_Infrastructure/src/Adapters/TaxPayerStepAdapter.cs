@@ -1,5 +1,4 @@
 using ApplicationLogic.Enums;
-using ApplicationLogic.Models.Wizard;
 using ApplicationLogic.Models.WizardsInputs;
 using ApplicationLogic.Models.WizardsObjects;
 using ApplicationLogic.Models.WizardsSteps;

@@ -1,3 +1,4 @@
+using Microsoft.Extensions.Logging;
 using VELDANIA.WebService;
 
 using ApplicationLogic.Abstraction;

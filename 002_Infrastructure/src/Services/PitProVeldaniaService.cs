@@ -1,3 +1,4 @@
+using Microsoft.Extensions.Logging;
 using ApplicationLogic.Abstraction;
 using ApplicationLogic.Models;
 
