@@ -42,5 +42,5 @@ internal interface IWizardPersistenceService
     IReadOnlyList<string> GetFormsNames();
     string? GetCurrentSerializedModel();
     Task ClearSessionAsync(CancellationToken cancellationToken = default);
-    void SetLoggedModel(bool loggedIn);
+    void SetLoggedModel(bool isLogged);
 }

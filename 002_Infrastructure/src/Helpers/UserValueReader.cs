@@ -3,6 +3,7 @@ using Common;
 using Common.Forms;
 using Common.Wizards;
 using System;
+using FieldType = ApplicationLogic.Enums.FieldType;
 
 namespace Infrastructure.Helpers;
 

@@ -147,12 +147,12 @@ internal abstract class WizardPersistenceService : IWizardPersistenceService
 
     public string? GetCurrentSerializedModel() => model == null ? null : ModelSerialization.Serialize(model);
 
-    public void SetLoggedModel(bool loggedIn)
+    public void SetLoggedModel(bool isLogged)
     {
         if (model == null)
             return;
 
-        if (loggedIn)
+        if (isLogged)
             model.LogIn();
         else
             model.LogOut();
