@@ -51,10 +51,10 @@ internal class AuthClientAdapter : IAuthClientAdapter
             // existing both ways.
             AccountStatus appStatus = sdkStatus switch
             {
-                Common.WebService.Model.Account.AccountStatusEnum.EMAIL_NOT_EXISTS => AccountStatus.EmailNotExists,
-                Common.WebService.Model.Account.AccountStatusEnum.EMAIL_EXISTS_ONLY_GOOGLE => AccountStatus.EmailExistsOnlyGoogle,
-                Common.WebService.Model.Account.AccountStatusEnum.EMAIL_EXISTS_ONLY_USERNAME_PASSWORD => AccountStatus.EmailExistsUsernamePassword,
-                _ => AccountStatus.EmailExistsBothWays,
+                Common.WebService.Model.Account.AccountStatusEnum.EMAIL_NOT_EXISTS => AccountStatus.NotFound,
+                Common.WebService.Model.Account.AccountStatusEnum.EMAIL_EXISTS_ONLY_GOOGLE => AccountStatus.Google,
+                Common.WebService.Model.Account.AccountStatusEnum.EMAIL_EXISTS_ONLY_USERNAME_PASSWORD => AccountStatus.Active,
+                _ => AccountStatus.Active,
             };
 
             return appStatus;
@@ -94,7 +94,7 @@ internal class AuthClientAdapter : IAuthClientAdapter
             if (string.IsNullOrEmpty(token) || JwtReader.ReadSubject(token) is not string subject)
             {
                 logger.LogWarning("Google login returned no usable token, Code={Code}", loginResult.Code);
-                return new GoogleLoginResponse(GoogleLoginOutcome.LoginFailed, null, apiMessageMapper.Map(loginResult.Code));
+                return new GoogleLoginResponse(GoogleLoginOutcome.Failed, null, apiMessageMapper.Map(loginResult.Code));
             }
 
             pitProAuthContext.SetCredential(new Common.Credentials.Credential(subject, null, options.TokenFor) { Token = token });
@@ -104,13 +104,13 @@ internal class AuthClientAdapter : IAuthClientAdapter
         catch (Exception ex) when (ex is WebServiceValidationException or WebServiceException)
         {
             pitProAuthContext.Clear();
-            return new GoogleLoginResponse(GoogleLoginOutcome.LoginFailed, null, apiMessageMapper.Map(ErrorCode(ex)));
+            return new GoogleLoginResponse(GoogleLoginOutcome.Failed, null, apiMessageMapper.Map(ErrorCode(ex)));
         }
         catch (Exception ex)
         {
             logger.LogError(ex, "Unhandled exception during Google login");
             pitProAuthContext.Clear();
-            return new GoogleLoginResponse(GoogleLoginOutcome.LoginFailed, null, apiMessageMapper.Map(null));
+            return new GoogleLoginResponse(GoogleLoginOutcome.Failed, null, apiMessageMapper.Map(null));
         }
     }
 
@@ -219,7 +219,7 @@ internal class AuthClientAdapter : IAuthClientAdapter
     }
 
     /// <inheritdoc />
-    public async Task<ApiMessage?> RequestMfaCodeAsync(string login, string password, CancellationToken cancellationToken)
+    public async Task<ApiMessage> RequestMfaCodeAsync(string login, string password, CancellationToken cancellationToken)
     {
         try
         {
@@ -235,7 +235,7 @@ internal class AuthClientAdapter : IAuthClientAdapter
     }
 
     /// <inheritdoc />
-    public async Task<ApiMessage?> RequestActivationLinkAsync(string email, CancellationToken cancellationToken)
+    public async Task<ApiMessage> RequestActivationLinkAsync(string email, CancellationToken cancellationToken)
     {
         try
         {
@@ -249,7 +249,7 @@ internal class AuthClientAdapter : IAuthClientAdapter
     }
 
     /// <inheritdoc />
-    public async Task<ApiMessage?> RequestActivationCodeAsync(string email, CancellationToken cancellationToken)
+    public async Task<ApiMessage> RequestActivationCodeAsync(string email, CancellationToken cancellationToken)
     {
         try
         {
@@ -298,10 +298,10 @@ internal class AuthClientAdapter : IAuthClientAdapter
         }
     }
 
-    private ApiMessage? EmailSentMessage(string successCode) =>
+    private ApiMessage EmailSentMessage(string successCode) =>
         apiMessageMapper.Map(successCode) with { Severity = ApiMessageSeverity.Success };
 
-    private ApiMessage? EmailRequestFailedMessage(Exception ex, string login)
+    private ApiMessage EmailRequestFailedMessage(Exception ex, string login)
     {
         // Web service errors are expected and are not logged here. They still map through their
         // error code.

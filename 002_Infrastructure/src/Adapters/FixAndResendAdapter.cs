@@ -14,6 +14,7 @@ using Infrastructure.Abstraction;
 using Infrastructure.Mappers;
 using Resources;
 using System.Globalization;
+using FieldType = ApplicationLogic.Enums.FieldType;
 
 /// <summary>
 /// Adapter for FixAndResendSubWizard - handles error correction and resubmission.
@@ -59,8 +60,8 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
         // on the authorization flag.
         var fields = new List<WizardField>
         {
-            CreateField(lastNameKey, CommonResources.LastNameLabel, FieldType.TextBox, element.TaxPayer.Nazwisko),
-            CreateField(firstNameKey, CommonResources.FirstNameLabel, FieldType.TextBox, element.TaxPayer.PierwszeImie)
+            CreateField(lastNameKey, CommonResources.LastNameLabel, FieldType.Text, element.TaxPayer.Nazwisko),
+            CreateField(firstNameKey, CommonResources.FirstNameLabel, FieldType.Text, element.TaxPayer.PierwszeImie)
         };
 
         // Add PESEL and DataUrodzenia only when MelsarelCheck is Fizyczna (value 0)
@@ -80,7 +81,7 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
         {
             // The amount is shown with two decimals and a comma separator, e.g. 1234.5 becomes
             // "1234,50", and is parsed back with the same culture.
-            fields.Add(CreateField(formAuthorizationKey, CommonResources.FormAuthorizationLabel, FieldType.Currency, FormatIncome(element.FormAuthorization)));
+            fields.Add(CreateField(formAuthorizationKey, CommonResources.FormAuthorizationLabel, FieldType.Decimal, FormatIncome(element.FormAuthorization)));
         }
 
         return new FixAndResendStep(
@@ -137,10 +138,10 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
         IReadOnlyList<WizardUpdate> updates = input.FieldKey switch
         {
             lastNameKey => [
-                new WizardUpdate(lastNameKey, element.TaxPayer.Nazwisko, [], RegeneratePayload: true)
+                new WizardUpdate(lastNameKey, element.TaxPayer.Nazwisko, [])
             ],
             firstNameKey => [
-                new WizardUpdate(firstNameKey, element.TaxPayer.PierwszeImie, [], RegeneratePayload: true)
+                new WizardUpdate(firstNameKey, element.TaxPayer.PierwszeImie, [])
             ],
             _ => []
         };
@@ -202,19 +203,21 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
         return new WizardField(
             Key: key,
             Label: label,
-            Type: type,
+            Group: "FixAndResend",
+            DataType: type,
             SubType: FieldSubType.None,
             Value: value,
-            RawValue: value,
-            IsRequired: true,
-            IsPrimary: true,
-            IsVisible: true,
-            IsReadOnly: false,
+            DisplayValue: value,
+            Editable: true,
+            Visible: true,
+            Required: true,
+            RequireSubwizard: false,
+            Help: null,
+            SubTitle: null,
+            MinInclusive: null,
+            MaxInclusive: null,
+            Options: null,
             IconType: IconType.None,
-            IsHindecMaskMvpVisible: true,
-            IsAutoAuthorizationMvpVisible: false,
-            IsFormAuthorizationVisible: false,
-            IsDefaultValueVisible: false,
             IsSensitive: isAutoFilled || FieldMapper.IsSensitive(key, type));
     }
 

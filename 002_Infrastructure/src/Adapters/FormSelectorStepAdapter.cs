@@ -26,16 +26,16 @@ internal class FormSelectorStepAdapter : WizardStepAdapterBase<IFormSelector, Fo
 
         var popularForms = new List<FormSelectorStepForm>
         {
-            MapForm(FormType.Pit37, element.Pit37, element.Pit37_p, element.Pit37_m, isSpouseMode, false, AdaptersResources.PIT37Label, AdaptersResources.PIT37Help),
-            MapForm(FormType.Pit36, element.Pit36, element.Pit36_p, element.Pit36_m, isSpouseMode, false, AdaptersResources.PIT36Label, AdaptersResources.PIT36Help)
+            MapForm(FormType.PIT37, element.Pit37, element.Pit37_p, element.Pit37_m, isSpouseMode, false, AdaptersResources.PIT37Label, AdaptersResources.PIT37Help),
+            MapForm(FormType.PIT36, element.Pit36, element.Pit36_p, element.Pit36_m, isSpouseMode, false, AdaptersResources.PIT36Label, AdaptersResources.PIT36Help)
         };
 
         var otherForms = new List<FormSelectorStepForm>
         {
-            MapForm(FormType.Pit36L, element.Pit36L, element.Pit36L, element.Pit36L, isSpouseMode, true, AdaptersResources.PIT36LLabel, AdaptersResources.PIT36LHelp),
-            MapForm(FormType.Pit28, element.Pit28, element.Pit28_p, element.Pit28_m, isSpouseMode, false, AdaptersResources.PIT28Label, AdaptersResources.PIT28Help),
-            MapForm(FormType.Pit38, element.Pit38, element.Pit38_p, element.Pit38_m, isSpouseMode, false, AdaptersResources.PIT38Label, AdaptersResources.PIT38Help),
-            MapForm(FormType.Pit39, element.Pit39, element.Pit39_p, element.Pit39_m, isSpouseMode, false, AdaptersResources.PIT39Label, AdaptersResources.PIT39Help)
+            MapForm(FormType.PIT36L, element.Pit36L, element.Pit36L, element.Pit36L, isSpouseMode, true, AdaptersResources.PIT36LLabel, AdaptersResources.PIT36LHelp),
+            MapForm(FormType.PIT28, element.Pit28, element.Pit28_p, element.Pit28_m, isSpouseMode, false, AdaptersResources.PIT28Label, AdaptersResources.PIT28Help),
+            MapForm(FormType.PIT38, element.Pit38, element.Pit38_p, element.Pit38_m, isSpouseMode, false, AdaptersResources.PIT38Label, AdaptersResources.PIT38Help),
+            MapForm(FormType.PIT39, element.Pit39, element.Pit39_p, element.Pit39_m, isSpouseMode, false, AdaptersResources.PIT39Label, AdaptersResources.PIT39Help)
         };
 
         var groups = new List<FormSelectorStepFormGroup>

@@ -27,7 +27,7 @@ internal class FormValidateStepAdapter : WizardStepAdapterBase<IFormValidate, Fo
         if (element.IsWrongTaxationYear())
         {
             warnings.Add(
-                new ValidationWarningAction("WrongTaxationYear"));
+                new ValidationWarningAction("WrongTaxationYear", null));
         }
 
         var errors = new List<ValidationErrorAction>();
@@ -127,6 +127,6 @@ internal class FormValidateStepAdapter : WizardStepAdapterBase<IFormValidate, Fo
                 return StepApplyResult.WithErrors(new Dictionary<string, string> { { "ActionType", "Unsupported action" } });
         }
 
-        return StepApplyResult.WithFieldUpdates([new WizardUpdate("FormValidateAction", input.ActionType)]);
+        return StepApplyResult.WithFieldUpdates([new WizardUpdate("FormValidateAction", input.ActionType, [])]);
     }
 }

@@ -22,10 +22,10 @@ internal sealed class LoginScreenAdapter : WizardStepAdapterBase<ILogInScreen, L
     public override LoginScreenStep MapToStep(ILogInScreen element, PitFormDraft draft)
     {
         return new LoginScreenStep(
-            ApiId: "LogIn",
-            StepType: "LogIn",
+            StepId: "LogIn",
+            UniqueId: "LogIn",
             Title: "Logowanie",
-            ShowBackButton: false);
+            IsLoggedIn: false);
     }
 
     public override StepApplyResult ApplyInput(ILogInScreen element, LoginScreenInput input)

@@ -119,9 +119,9 @@ internal sealed class PagePreviewStepAdapter : PageStepAdapterBase<PagePreviewSt
             {
                 case FieldType.CheckBox:
                 case FieldType.Radio:
-                    type = FieldRenderType.Checkbox;
+                    type = FieldRenderType.Radio;
                     break;
-                case FieldType.Select:
+                case FieldType.Dropdown:
                 case FieldType.Year:
                 case FieldType.SubwizardYear:
                 {
@@ -146,7 +146,7 @@ internal sealed class PagePreviewStepAdapter : PageStepAdapterBase<PagePreviewSt
             };
             var verticalAlignment = display.VerticalAlignment switch
             {
-                VerticalAlignment.Middle => RenderVAlign.Middle,
+                VerticalAlignment.Middle => RenderVAlign.Center,
                 VerticalAlignment.Bottom => RenderVAlign.Bottom,
                 _ => RenderVAlign.Top
             };

@@ -110,8 +110,8 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
                 // Only editable fields that are not sub-wizard fields report a user-input flag;
                 // the rest get null.
                 var inputModeOnly = !fd.FieldDisplay.ReadOnly && !fd.FieldDisplay.SubWizardField
-                                 ? UserValueReader.Read(element, fd.FieldDisplay.Name, fieldType)
-                                 : (bool?)null;
+                                 ? UserValueReader.Read(element, fd.FieldDisplay.Name, fd.FieldDisplay.FieldType)
+                                 : (string?)null;
                 var isSecondary = false;
                 var restrictToValues = (IReadOnlyCollection<string>?)null;
                 var priorityHeader = (PriorityHeader?)null;
@@ -213,15 +213,12 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
         foreach (var upd in setResult)
         {
             updates.Add(new WizardUpdate(
-                key: upd.Name,
-                defaultValue: upd.Value,
-                validators: upd.Validators,
-                values: null,
-                claimed: true,
-                claimedEditable: null,
-                hasValidators: null,
-                subWizardFields: null,
-                priorityHeader: null
+                Name: upd.Name,
+                Value: upd.Value,
+                Validators: upd.Validators,
+                Options: null,
+                Visible: true,
+                PriorityHeader: null
             ));
 
             // Fields with no validator messages are updated but put nothing in the errors map.

@@ -55,11 +55,11 @@ internal sealed class QuestionFormStepAdapter : WizardStepAdapterBase<IQuestionF
         if (visibleQuestions.Count == 0)
         {
             return new QuestionFormStep(
-                Id: "EmptyForm",
-                UiId: "EmptyForm",
+                StepId: "EmptyForm",
+                UniqueId: "EmptyForm",
                 Title: "No questions available",
-                ElementName: "EmptyForm",
-                FormQuestions: []);
+                FormName: "EmptyForm",
+                Questions: []);
         }
 
         var forms = new List<FormQuestion>();
@@ -78,15 +78,12 @@ internal sealed class QuestionFormStepAdapter : WizardStepAdapterBase<IQuestionF
 
             forms.Add(
                 new FormQuestion(
-                    Name: question.Name,
+                    Key: question.Name,
                     Title: OverrideStepTitle(layout, question.DisplayText),
                     Fields: formQuestionFields,
                     Layout: layout,
-                    TaxPayerType: DetermineTaxPayerType(question.DisplayText),
-                    IsMandatory: true,
-                    Visible: question.Visible,
-                    NavigateUrl: null,
-                    NavigateUrlDisplayText: null));
+                    TaxPayer: DetermineTaxPayerType(question.DisplayText),
+                    Visible: question.Visible));
         }
 
         // Split mode titles the step after its single question; otherwise the first visible
@@ -96,11 +93,11 @@ internal sealed class QuestionFormStepAdapter : WizardStepAdapterBase<IQuestionF
             : forms.FirstOrDefault(fq => fq.Visible)?.Title ?? element.Name;
 
         return new QuestionFormStep(
-            Id: $"QuestionForm:{element.Name}",
-            UiId: $"QuestionForm:{element.ID}",
+            StepId: $"QuestionForm:{element.Name}",
+            UniqueId: $"QuestionForm:{element.ID}",
             Title: title,
-            ElementName: element.Name,
-            FormQuestions: forms);
+            FormName: element.Name,
+            Questions: forms);
     }
 
     /// <summary>
@@ -110,13 +107,13 @@ internal sealed class QuestionFormStepAdapter : WizardStepAdapterBase<IQuestionF
     {
         return questionName switch
         {
-            "MiesiaceMelsarel" => QuestionFormLayout.TwoColumnMonth,
-            "MiesiaceMalzonek" => QuestionFormLayout.TwoColumnMonth,
-            "DaneLogowania" => QuestionFormLayout.TwoColumnTaxPayer,
-            "ZgodaLicencyjna" => QuestionFormLayout.Checkbox,
-            "DodajPlikPdf" => QuestionFormLayout.FileUpload,
-            "LogowanieQR" => QuestionFormLayout.ExternalBrowserButton,
-            _ => QuestionFormLayout.OneColumn
+            "MiesiaceMelsarel" => QuestionFormLayout.MonthSelector,
+            "MiesiaceMalzonek" => QuestionFormLayout.MonthSelector,
+            "DaneLogowania" => QuestionFormLayout.LoginData,
+            "ZgodaLicencyjna" => QuestionFormLayout.LicenseAgreement,
+            "DodajPlikPdf" => QuestionFormLayout.Pdf,
+            "LogowanieQR" => QuestionFormLayout.MObywatel,
+            _ => QuestionFormLayout.Standard
         };
     }
 
@@ -128,10 +125,10 @@ internal sealed class QuestionFormStepAdapter : WizardStepAdapterBase<IQuestionF
     {
         if (title.Contains("małżonka", StringComparison.OrdinalIgnoreCase))
         {
-            return TaxPayerType.Partner;
+            return TaxPayerType.Spouse;
         }
 
-        return TaxPayerType.Payer;
+        return TaxPayerType.Taxpayer;
     }
 
     /// <summary>
@@ -141,7 +138,7 @@ internal sealed class QuestionFormStepAdapter : WizardStepAdapterBase<IQuestionF
     {
         return layout switch
         {
-            QuestionFormLayout.ExternalBrowserButton => CommonResources.MObywatelAuthorizationTitle,
+            QuestionFormLayout.MObywatel => CommonResources.MObywatelAuthorizationTitle,
             _ => defaultTitle
         };
     }
@@ -194,7 +191,7 @@ internal sealed class QuestionFormStepAdapter : WizardStepAdapterBase<IQuestionF
 
             wizardUpdates.Add(
                 new WizardUpdate(
-                    Id: update.Name,
+                    Name: update.Name,
                     Value: update.Value,
                     Validators: update.Validators,
                     Options: dictionary,

@@ -26,10 +26,10 @@ internal sealed class SafetyScreenAdapter : WizardStepAdapterBase<ISafetyScreen,
     public override SafetyScreenStep MapToStep(ISafetyScreen element, PitFormDraft draft)
     {
         return new SafetyScreenStep(
-            Id: "SafetyScreen",
-            UiId: "SafetyScreen",
+            StepId: "SafetyScreen",
+            UniqueId: "SafetyScreen",
             Title: "Bezpieczeństwo PIT",
-            SendMode: element.SendMode);
+            SentMode: element.SendMode);
     }
 
     /// <summary>

@@ -91,7 +91,7 @@ namespace Infrastructure.Adapters
                     // width. Each one copies fields with `with`, so the flags set earlier are
                     // kept.
                     var markedFields = MarkFieldWidths(MarkReversedCheckFields(MarkAddressFields(fields, isPolishAddress)));
-                    return new FormQuestion(q.Name, q.DisplayText, markedFields, QuestionFormLayout.TwoColumn, taxPayerType);
+                    return new FormQuestion(q.Name, q.DisplayText, markedFields, QuestionFormLayout.Standard, taxPayerType);
                 })
                 .ToList();
 
@@ -153,7 +153,7 @@ namespace Infrastructure.Adapters
                 PriorityHeader? priorityHeader = preferredOptions.Count > 0 ? PriorityHeaderFor(update.Name, allQuestions, input.Name, mappedValue) : null;
                 mappedUpdates.Add(new WizardUpdate(update.Name, update.Value, update.Validators, options, update.Visible,
                     IsPolishAddress: null, Locked: null,
-                    PreferredOptions: preferredOptions,
+                    PriorityOptions: preferredOptions,
                     PriorityHeader: priorityHeader));
 
                 // Validation messages are reported only for visible fields. Blank validators are

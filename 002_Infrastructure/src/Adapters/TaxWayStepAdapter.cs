@@ -10,6 +10,7 @@ using Domain.Wizard;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using FieldType = ApplicationLogic.Enums.FieldType;
 
 namespace Infrastructure.Adapters;
 
@@ -71,7 +72,7 @@ internal sealed class TaxWayStepAdapter
         fields.AddRange(correctionTypes.Select(t => Radio(correctionTypePrefix + t.Value, t.Label, element.RodzajKorekty == t.Value, correctionTypeVisible)));
         // The reason text is both value and display value; it is sent even when hidden, so a prior
         // answer survives toggling the correction off and on.
-        fields.Add(Field(correctionReasonField, Infrastructure.Resources.AdaptersResources.TaxWayCorrectionReasonLabel, FieldType.TextArea, FieldSubType.None, element.CorrectionReason, element.CorrectionReason, correctionReasonVisible));
+        fields.Add(Field(correctionReasonField, Infrastructure.Resources.AdaptersResources.TaxWayCorrectionReasonLabel, FieldType.Editor, FieldSubType.None, element.CorrectionReason, element.CorrectionReason, correctionReasonVisible));
 
         var questions = new List<FormQuestion>
         {
@@ -79,27 +80,28 @@ internal sealed class TaxWayStepAdapter
                 "WybierzSposobRozliczenia",
                 Infrastructure.Resources.AdaptersResources.TaxWayMethodQuestion,
                 taxMethods.Select(m => Radio(taxMethodPrefix + m.Value, m.Label, element.TaxMethod == m.Value)).ToList(),
-                QuestionFormLayout.Normal),
+                QuestionFormLayout.Standard),
             new(
                 "CzyKorektaDeklaracji",
                 Infrastructure.Resources.AdaptersResources.TaxWayCorrectionQuestion,
                 fields,
-                QuestionFormLayout.Normal),
+                QuestionFormLayout.Standard),
             new(
                 "WybierzUrzadSkarbowy",
                 Infrastructure.Resources.AdaptersResources.TaxWayTaxOfficeQuestion,
                 new[]
                 {
-                    Field(taxOfficeField, Infrastructure.Resources.AdaptersResources.TaxWayTaxOfficeLabel, FieldType.Select, FieldSubType.TaxOffice, element.SelectedUS, TaxOfficeName(element.SelectedUS), true, taxOffices)
+                    Field(taxOfficeField, Infrastructure.Resources.AdaptersResources.TaxWayTaxOfficeLabel, FieldType.Dropdown, FieldSubType.TaxOffice, element.SelectedUS, TaxOfficeName(element.SelectedUS), true, taxOffices)
                 },
-                QuestionFormLayout.Normal)
+                QuestionFormLayout.Standard)
         };
 
+        // The step is titled after its first question, as QuestionFormStepAdapter titles its steps.
         return new QuestionFormStep(
-            Key: "QuestionForm:TaxWay",
-            Title: "QuestionForm:Wizard_STaxWay.TaxWay",
-            HeaderName: element.Name,
-            Description: element.Name,
+            StepId: "QuestionForm:TaxWay",
+            UniqueId: "QuestionForm:Wizard_STaxWay.TaxWay",
+            Title: questions[0].Title,
+            FormName: "TaxWay",
             Questions: questions);
     }
 
@@ -140,7 +142,7 @@ internal sealed class TaxWayStepAdapter
         }
         else if (input.Name == taxOfficeField)
         {
-            element.SelectedUS = Mappers.FieldValueMapper.MapInputValue(FieldType.Select, FieldSubType.TaxOffice, value);
+            element.SelectedUS = Mappers.FieldValueMapper.MapInputValue(FieldType.Dropdown, FieldSubType.TaxOffice, value);
         }
         else
         {
@@ -183,7 +185,7 @@ internal sealed class TaxWayStepAdapter
 
     private static WizardField Radio(string key, string label, bool value, bool visible = true)
     {
-        return Field(key, label, FieldType.CheckBox, FieldSubType.None, value ? "true" : "false", null, visible);
+        return Field(key, label, FieldType.Checkbox, FieldSubType.None, value ? "true" : "false", null, visible);
     }
 
     private static WizardField Field(string key, string label, FieldType dataType, FieldSubType subType, string value, string? displayValue, bool visible, IReadOnlyDictionary<string, string>? options = null)
@@ -215,7 +217,7 @@ internal sealed class TaxWayStepAdapter
             Optional: false,
             Tip: false,
             CustomValue: null,
-            Width: FieldWidth.Left,
+            Width: FieldWidth.Default,
             Description: null,
             Manual: false,
             Options2: null,

@@ -9,6 +9,7 @@ using ApplicationLogic.Models.WizardsSteps;
 using Domain.Wizard;
 using Infrastructure.Extensions;
 using System.Linq;
+using FeedBackFromMFState = Common.Ending.FeedBackFromMFState;
 
 namespace Infrastructure.Adapters;
 
@@ -49,7 +50,7 @@ internal class UltimateEndAdapter
         {
             Icon.SaveAllowed => SendingSaveState.ConfirmAllowed,
             Icon.SaveProhibited => SendingSaveState.ConfirmProhibited,
-            _ => SendingSaveState.None
+            _ => SendingSaveState.InProgress
         };
 
         // Send and result tiles are paired by their order in the list; Zip stops at the shorter
@@ -58,16 +59,17 @@ internal class UltimateEndAdapter
             .Zip(element.TileList.OfType<ICheckMFResultTile>(), MapDeclaration)
             .ToList();
 
+        // A restored ending has no tiles yet.
         return new UltimateEndStep(
-            Key: "UltimateEnd",
-            Title: "UltimateEnd",
-            HeaderName: "Wysyłka pitów do MF",
-            Description: element.SendMode,
+            StepId: "UltimateEnd",
+            UniqueId: "UltimateEnd",
+            Title: "Wysyłka pitów do MF",
+            SendMode: element.SendMode,
             Tiles: tiles,
-            SendingSaveState: sendingState,
+            SaveState: sendingState,
             Declarations: declarations,
-            IsEmpty: element.TileList.Count == 0,
-            DeclarationSaved: draft.SendReported);
+            IsRestored: element.TileList.Count == 0,
+            IsSendReported: draft.SendReported);
     }
 
     public override StepApplyResult ApplyInput(IUltimateEnd element, UltimateEndInput input)
@@ -166,7 +168,8 @@ internal class UltimateEndAdapter
                     spouseIsPersonSubmittingPit,
                     spouseName,
                     spouseIdentifier,
-                    spouseBirthDate);
+                    spouseBirthDate,
+                    null);
             default:
                 return null;
         }

@@ -360,7 +360,7 @@ internal class VeldaniaAdapter(
         // Unlike the other calls, exceptions here are not caught and reach the caller.
         var hints = await Task.Run(() => WSClient.Instance.GetNameAndSurnameHints(firstName, lastName), cancellationToken);
         if (hints.Status)
-            return Result.Success(new NameHints(hints.PierwszeImie, hints.Nazwisko, hints.Kobieta));
+            return Result.Success(new NameHints(hints.PierwszeImie, hints.Nazwisko));
         // If the status is false and either name is blank, the result is "no hints". If both names
         // are filled in, the hints are treated as invalid.
         return string.IsNullOrWhiteSpace(hints.Nazwisko) || string.IsNullOrWhiteSpace(hints.PierwszeImie)

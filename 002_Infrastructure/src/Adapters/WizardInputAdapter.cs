@@ -148,7 +148,7 @@ internal sealed class WizardInputAdapter(
                 q.Name,
                 isOtherIncomeQuestion ? GetOtherIncomeTitle(taxPayerType) : q.DisplayText,
                 rawFields,
-                QuestionFormLayout.ButtonGroup,
+                QuestionFormLayout.Options,
                 taxPayerType,
                 false,
                 q.Visible,
@@ -201,12 +201,12 @@ internal sealed class WizardInputAdapter(
             pitsQuestion);
 
         return new WizardInputFormStep(
-            pageId: "WizardInputForm:" + element.Name,
-            id: "WizardInputForm:" + element.ID,
-            title: titleQuestion,
-            name: element.Name,
-            formInput: formInput,
-            questions: formQuestions);
+            StepId: "WizardInputForm:" + element.Name,
+            UniqueId: "WizardInputForm:" + element.ID,
+            Title: titleQuestion,
+            FormName: element.Name,
+            Input: formInput,
+            Questions: formQuestions);
     }
 
     /// <summary>
@@ -306,7 +306,7 @@ internal sealed class WizardInputAdapter(
         // so choosing an answer here also clears those selections.
         var activeFields = formQuestions
             .SelectMany(q => q.Fields)
-            .Where(f => f.DataType == FieldType.CheckBox &&
+            .Where(f => f.DataType == FieldType.Checkbox &&
                         string.Equals(f.Value, bool.TrueString, StringComparison.OrdinalIgnoreCase))
             .Select(f => new QuestionFormInput(f.Key, "false"));
 
@@ -331,7 +331,7 @@ internal sealed class WizardInputAdapter(
         Key: key,
         Label: label,
         Group: "CzySaPity",
-        DataType: FieldType.RadioButton,
+        DataType: FieldType.Radio,
         SubType: FieldSubType.None,
         Value: null,
         DisplayValue: null,

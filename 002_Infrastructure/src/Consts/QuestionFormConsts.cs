@@ -91,11 +91,11 @@ internal static class QuestionFormConsts
     public static readonly System.Collections.Generic.IReadOnlyDictionary<string, FieldWidth> TaxpayerFieldWidths =
         new System.Collections.Generic.Dictionary<string, FieldWidth>
         {
-            [TaxpayerCheck]    = FieldWidth.HalfWidth,
-            ["DataUrodzenia"]  = FieldWidth.HalfWidth,
-            ["AdresMelsarela"] = FieldWidth.FullWidth,
-            ["Gmina"]          = FieldWidth.HalfWidth,
-            [TaxOffice]        = FieldWidth.HalfWidth,
+            [TaxpayerCheck]    = FieldWidth.Wide,
+            ["DataUrodzenia"]  = FieldWidth.Wide,
+            ["AdresMelsarela"] = FieldWidth.Full,
+            ["Gmina"]          = FieldWidth.Wide,
+            [TaxOffice]        = FieldWidth.Wide,
         };
 
     // ---------------------------------------------------------------------

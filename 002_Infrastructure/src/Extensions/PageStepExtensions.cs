@@ -79,9 +79,9 @@ internal static class PageStepExtensions
     {
         return pit switch
         {
-            PIT_11 => FormType.Pit11,
-            PIT_8C => FormType.Pit8C,
-            PIT_40A_11A => FormType.Pit40A11A,
+            PIT_11 => FormType.PIT11,
+            PIT_8C => FormType.PIT8C,
+            PIT_40A_11A => FormType.PIT40A11A,
             _ => null
         };
     }

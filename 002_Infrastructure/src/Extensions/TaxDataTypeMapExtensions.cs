@@ -27,8 +27,8 @@ namespace Infrastructure.Extensions
         /// </summary>
         public static CelZlozenia ToDomain(this FilingPurposeInput input) => input switch
         {
-            FilingPurposeInput.FKoryta => CelZlozenia.Koryta,
-            FilingPurposeInput.FZlozenie => CelZlozenia.Zlozenie,
+            FilingPurposeInput.Correction => CelZlozenia.Koryta,
+            FilingPurposeInput.Initial => CelZlozenia.Zlozenie,
             _ => CelZlozenia.Zlozenie,
         };
 
@@ -38,8 +38,8 @@ namespace Infrastructure.Extensions
         /// </summary>
         public static RodzajKorekty ToDomain(this CorrectionTypeInput input) => input switch
         {
-            CorrectionTypeInput.KZlozenie => RodzajKorekty.Zlozenie,
-            CorrectionTypeInput.KUstalenie => RodzajKorekty.Ustalenie,
+            CorrectionTypeInput.Normal => RodzajKorekty.Zlozenie,
+            CorrectionTypeInput.TaxAvoidance => RodzajKorekty.Ustalenie,
             _ => RodzajKorekty.Brak,
         };
 
@@ -62,9 +62,9 @@ namespace Infrastructure.Extensions
         /// </summary>
         public static FilingPurposeInput ToInput(this CelZlozenia domain) => domain switch
         {
-            CelZlozenia.Koryta => FilingPurposeInput.FKoryta,
-            CelZlozenia.Zlozenie => FilingPurposeInput.FZlozenie,
-            _ => FilingPurposeInput.FZlozenie,
+            CelZlozenia.Koryta => FilingPurposeInput.Correction,
+            CelZlozenia.Zlozenie => FilingPurposeInput.Initial,
+            _ => FilingPurposeInput.Initial,
         };
 
         /// <summary>
@@ -73,9 +73,9 @@ namespace Infrastructure.Extensions
         /// </summary>
         public static CorrectionTypeInput ToInput(this RodzajKorekty domain) => domain switch
         {
-            RodzajKorekty.Zlozenie => CorrectionTypeInput.KZlozenie,
-            RodzajKorekty.Ustalenie => CorrectionTypeInput.KUstalenie,
-            _ => CorrectionTypeInput.KZlozenie,
+            RodzajKorekty.Zlozenie => CorrectionTypeInput.Normal,
+            RodzajKorekty.Ustalenie => CorrectionTypeInput.TaxAvoidance,
+            _ => CorrectionTypeInput.Normal,
         };
     }
 }

@@ -18,16 +18,16 @@ namespace Infrastructure.Extensions
             Icon.Credit => TaxSendIcons.Credit,
             Icon.Debit => TaxSendIcons.Debit,
             Icon.Documents => TaxSendIcons.Documents,
-            Icon.Error => TaxSendIcons.Error,
+            Icon.Error => TaxSendIcons.Failed,
             Icon.Eureka => TaxSendIcons.Eureka,
             Icon.Lock => TaxSendIcons.Lock,
-            Icon.Nothing => TaxSendIcons.Nothing,
+            Icon.Nothing => TaxSendIcons.None,
             Icon.Paper => TaxSendIcons.Paper,
             Icon.Pay => TaxSendIcons.Pay,
-            Icon.Send => TaxSendIcons.Send,
+            Icon.Send => TaxSendIcons.SendMF,
             Icon.Smile => TaxSendIcons.Smile,
             Icon.Text => TaxSendIcons.Text,
-            _ => TaxSendIcons.Nothing,
+            _ => TaxSendIcons.None,
         };
     }
 }

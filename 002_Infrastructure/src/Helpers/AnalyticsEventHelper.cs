@@ -130,9 +130,9 @@ internal static partial class AnalyticsEventHelper
     /// </summary>
     public static string GetBasePath(SettlementMode mode) => mode switch
     {
-        SettlementMode.Portal => "/online/kreator/",
-        SettlementMode.Print => "/online/druki/",
-        SettlementMode.Mobile => "/mobile/pit11/",
+        SettlementMode.Wizard => "/online/kreator/",
+        SettlementMode.ActiveForm => "/online/druki/",
+        SettlementMode.WizardMobile => "/mobile/pit11/",
         _ => "/online/pit11/",
     };
 
@@ -146,7 +146,7 @@ internal static partial class AnalyticsEventHelper
         var basePath = GetBasePath(mode);
         // This is what unmatched element types return. The mobile fallback has no slashes, but the
         // online fallback is a full "/online/" path.
-        var fallbackUrl = mode == SettlementMode.Mobile ? mobileFallback : onlineFallback;
+        var fallbackUrl = mode == SettlementMode.WizardMobile ? mobileFallback : onlineFallback;
 
         return currentElement.GetElementType() switch
         {

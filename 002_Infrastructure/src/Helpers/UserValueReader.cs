@@ -3,7 +3,7 @@ using Common;
 using Common.Forms;
 using Common.Wizards;
 using System;
-using FieldType = ApplicationLogic.Enums.FieldType;
+using FieldType = Common.Forms.FieldType;
 
 namespace Infrastructure.Helpers;
 

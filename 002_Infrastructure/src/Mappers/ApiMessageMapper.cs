@@ -57,7 +57,7 @@ internal sealed class ApiMessageMapper(PrineLorSettings settings, ILogger<ApiMes
         "ACCOUNT_VERIFICATION_CODE_MISSING" or
         "ACCOUNT_ACCOUNT_ACTIVATION_FAILED" or
         "ACCOUNT_INVALID_OTP" or
-        "ACCOUNT_EXPIRED_OTP" => LoginFailure.Otp,
+        "ACCOUNT_EXPIRED_OTP" => LoginFailure.WrongVerificationCode,
 
         _ => LoginFailure.Other,
     };
@@ -77,20 +77,20 @@ internal sealed class ApiMessageMapper(PrineLorSettings settings, ILogger<ApiMes
                  "ACCOUNT_LOG_IN_INCORRECT_2" or
                  "ACCOUNT_LOG_IN_INCORRECT_1" or
                  "ACCOUNT_USER_TEMPORARY_BLOCKED":
-                return new ApiMessageAction(ApiMessageActionKind.OpenLink, ApiMessageResources.ACTION_RESET_PASSWORD, settings.ResetPasswordUrl);
+                return new ApiMessageAction(ApiMessageActionKind.OpenUrl, ApiMessageResources.ACTION_RESET_PASSWORD, settings.ResetPasswordUrl);
 
             case "ACCOUNT_USER_PERMANENTLY_BLOCKED":
-                return new ApiMessageAction(ApiMessageActionKind.OpenLink, ApiMessageResources.ACTION_CONTACT, settings.ContactPageUrl);
+                return new ApiMessageAction(ApiMessageActionKind.OpenUrl, ApiMessageResources.ACTION_CONTACT, settings.ContactPageUrl);
 
             case "ACCOUNT_EMAIL_NOT_FOUND":
-                return new ApiMessageAction(ApiMessageActionKind.Register, ApiMessageResources.ACTION_REGISTER);
+                return new ApiMessageAction(ApiMessageActionKind.ShowRegister, ApiMessageResources.ACTION_REGISTER);
 
             case "ACCOUNT_ACCOUNT_EXISTS":
-                return new ApiMessageAction(ApiMessageActionKind.Login, ApiMessageResources.ACTION_LOGIN);
+                return new ApiMessageAction(ApiMessageActionKind.ShowLogin, ApiMessageResources.ACTION_LOGIN);
 
             case "ACCOUNT_VERIFICATION_CODE_MISSING" or
                  "ACCOUNT_INVALID_VERIFICATION_CODE":
-                return new ApiMessageAction(ApiMessageActionKind.ResendVerificationCode, ApiMessageResources.ACTION_RESEND_CODE);
+                return new ApiMessageAction(ApiMessageActionKind.ResendMfaCode, ApiMessageResources.ACTION_RESEND_CODE);
 
             case "ACCOUNT_ACCOUNT_INACTIVE" or
                  "ACCOUNT_ACCOUNT_INACTIVE_APP":

@@ -50,7 +50,7 @@ internal static class FieldMapper
         // These two names get a numeric input whatever answer type they carry.
         if (fieldName is "Liczba:Dzieci" or "LiczbaObdarowanych:Instytucji")
         {
-            dataType = FieldType.NumberField;
+            dataType = FieldType.Int;
         }
 
         // Fields under this prefix become multi-selects while keeping the subtype and options from
@@ -64,12 +64,12 @@ internal static class FieldMapper
         // ToPrint and NoCheck branches last decide the subtype for those data types.
         if (fieldName == QuestionFieldNames.KodPocztowy)
         {
-            subType = FieldSubType.Postcode;
+            subType = FieldSubType.PostalCode;
         }
 
         if (QuestionFormConsts.TaxpayerNameFields.Contains(fieldName))
         {
-            subType = FieldSubType.TaxpayerName;
+            subType = FieldSubType.Name;
         }
 
         // Only fields that end up as ToPrint reach this; any name other than the two listed falls
@@ -96,11 +96,11 @@ internal static class FieldMapper
         // The icon depends only on the field name, never on the data type.
         IconType icon = fieldName switch
         {
-            QuestionFieldNames.PrintIMG => IconType.Add,
+            QuestionFieldNames.PrintIMG => IconType.Plus,
             QuestionFieldNames.PrintPDF => IconType.Pdf,
-            QuestionFieldNames.ePIT => IconType.Print,
+            QuestionFieldNames.ePIT => IconType.Printer,
             QuestionFieldNames.MobywatelFetchData => IconType.Pdf,
-            _ => IconType.Empty
+            _ => IconType.None
         };
 
         // A subtitle is sent only for the children count field; every other field gets null.
@@ -119,19 +119,19 @@ internal static class FieldMapper
     /// Returns <see langword="true"/> if the field name or type should be treated as sensitive (e.g. PESEL, NIP, bank account) and redacted in responses.
     /// </summary>
     public static bool IsSensitive(string fieldName, FieldType dataType) =>
-        dataType is FieldType.Peselfield or FieldType.Nipfield or FieldType.Kontofield
+        dataType is FieldType.Pesel or FieldType.Nip or FieldType.Nrb
         || QuestionFormConsts.SensitiveFields.Contains(fieldName, StringComparer.OrdinalIgnoreCase);
 
     /// <summary>Maps onboarding <see cref="Domain.PageStructure"/> field kinds to <see cref="FieldType"/> for page toggles and sections.</summary>
     public static TypeMapping PageMap(Common.Forms.FieldType fieldType) =>
         fieldType switch
         {
-            Common.Forms.FieldType.CheckField or Common.Forms.FieldType.RadioField => Plain(FieldType.CheckField, FieldSubType.RadioButton),
+            Common.Forms.FieldType.CheckField or Common.Forms.FieldType.RadioField => Plain(FieldType.CheckField, FieldSubType.Radio),
             Common.Forms.FieldType.TextFormField => Plain(FieldType.CheckField, FieldSubType.None),
             Common.Forms.FieldType.ButtonField => Plain(FieldType.CheckField, FieldSubType.Button),
             Common.Forms.FieldType.QuestionSectionField => Plain(FieldType.SectionTitle, FieldSubType.None),
             Common.Forms.FieldType.SelectSectionField => Plain(FieldType.CheckField, FieldSubType.None),
-            Common.Forms.FieldType.CountryListField or Common.Forms.FieldType.CountryNonPlListField or Common.Forms.FieldType.TaxOfficeListField => Select(FieldType.SelectField, fieldType),
+            Common.Forms.FieldType.CountryListField or Common.Forms.FieldType.CountryNonPlListField or Common.Forms.FieldType.TaxOfficeListField => Select(FieldType.Dropdown, fieldType),
             _ => Plain(FieldType.Text, FieldSubType.None)
         };
 
@@ -143,22 +143,22 @@ internal static class FieldMapper
         {
             AnswerType.Text => Plain(FieldType.Text),
             AnswerType.Header => Plain(FieldType.SectionTitle),
-            AnswerType.Date => Plain(FieldType.DateTime),
+            AnswerType.Date => Plain(FieldType.Date),
             AnswerType.Amount => MapDecimal(fieldType),
             AnswerType.NoType => Plain(FieldType.NoCheck),
-            AnswerType.PESEL => Plain(FieldType.Peselfield),
-            AnswerType.NIP => Plain(FieldType.Nipfield),
-            AnswerType.ZipCode => Plain(FieldType.Zipfield),
-            AnswerType.IDCardNumber => Plain(FieldType.AlphaNumeric),
-            AnswerType.Description => Plain(FieldType.TextArea),
+            AnswerType.PESEL => Plain(FieldType.Pesel),
+            AnswerType.NIP => Plain(FieldType.Nip),
+            AnswerType.ZipCode => Plain(FieldType.Text),
+            AnswerType.IDCardNumber => Plain(FieldType.Text),
+            AnswerType.Description => Plain(FieldType.Editor),
             AnswerType.YesNo => Plain(FieldType.YesNo),
-            AnswerType.CountryCode => Plain(FieldType.Countryfield),
-            AnswerType.FromList => Choice(FieldType.FromList, answerOptions),
+            AnswerType.CountryCode => Plain(FieldType.Dropdown),
+            AnswerType.FromList => Choice(FieldType.Dropdown, answerOptions),
             AnswerType.ToPrint => Choice(FieldType.ToPrint, answerOptions),
-            AnswerType.OneOf => Choice(FieldType.SelectField, answerOptions, fieldType),
+            AnswerType.OneOf => Choice(FieldType.Dropdown, answerOptions, fieldType),
             AnswerType.Uniform => Choice(FieldType.GridMultiSelect, answerOptions, fieldType),
-            AnswerType.Dictionary => Select(FieldType.SelectField, fieldType),
-            _ => Plain(FieldType.UnknownValue)
+            AnswerType.Dictionary => Select(FieldType.Dropdown, fieldType),
+            _ => Plain(FieldType.Unknown)
         };
     
     /// <summary>Immutable result of mapping onboarding or page field metadata to <see cref="FieldType"/> and <see cref="FieldSubType"/>, with optional dictionary options.</summary>
@@ -181,8 +181,8 @@ internal static class FieldMapper
     private static TypeMapping MapDecimal(Common.Forms.FieldType fieldType) =>
         fieldType switch
         {
-            Common.Forms.FieldType.CheckField => Plain(FieldType.CheckField, FieldSubType.RadioButton),
-            Common.Forms.FieldType.TextFormField => Plain(FieldType.CheckField, FieldSubType.Amount),
+            Common.Forms.FieldType.CheckField => Plain(FieldType.CheckField, FieldSubType.Radio),
+            Common.Forms.FieldType.TextFormField => Plain(FieldType.CheckField, FieldSubType.Currency),
             Common.Forms.FieldType.ButtonField => Plain(FieldType.CheckField, FieldSubType.Button),
             _ => Plain(FieldType.CheckField)
         };
@@ -191,9 +191,9 @@ internal static class FieldMapper
     private static FieldSubType SubTypeFor(Common.Forms.FieldType fieldType) =>
         fieldType switch
         {
-            Common.Forms.FieldType.CountryListField => FieldSubType.CountryList,
-            Common.Forms.FieldType.CountryNonPlListField => FieldSubType.CountryNonPlList,
-            Common.Forms.FieldType.TaxOfficeListField => FieldSubType.TaxOfficesList,
+            Common.Forms.FieldType.CountryListField => FieldSubType.Country,
+            Common.Forms.FieldType.CountryNonPlListField => FieldSubType.CountryNonPL,
+            Common.Forms.FieldType.TaxOfficeListField => FieldSubType.TaxOffice,
             _ => FieldSubType.None
         };
 

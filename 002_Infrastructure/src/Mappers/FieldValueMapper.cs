@@ -30,11 +30,11 @@ internal static class FieldValueMapper
         // and subtype passes through as given.
         return type switch
         {
-            FieldType.SelectField => subType switch
+            FieldType.Dropdown => subType switch
             {
-                FieldSubType.CountryList => MapCountryNameToCode(input),
-                FieldSubType.CountryNonPlList => MapCountryNameToCode(input),
-                FieldSubType.TaxOfficesList => MapTaxOfficeNameToId(input),
+                FieldSubType.Country => MapCountryNameToCode(input),
+                FieldSubType.CountryNonPL => MapCountryNameToCode(input),
+                FieldSubType.TaxOffice => MapTaxOfficeNameToId(input),
                 _ => input
             },
             _ => input

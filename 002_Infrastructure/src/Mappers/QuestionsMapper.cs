@@ -56,7 +56,7 @@ internal static class QuestionsMapper
             Options: mapping.Options,
             IconType: mapping.IconType,
             Validators: validators,
-            UserValue: form is null ? null : UserValueReader.Read(form, answer.Name, mapping.DataType),
+            UserValue: form is null ? null : UserValueReader.Read(form, answer.Name, answer.SelectFieldType),
             Clearable: answer.Clearable,
             IsSensitive: FieldMapper.IsSensitive(answer.Name, mapping.DataType));
     }

@@ -5,7 +5,7 @@ namespace Infrastructure.Mappers;
 
 /// <summary>
 /// Converts tax payers between the model's TaxPayer and the application's records. The birth date
-/// travels as text formatted with FieldType.DateTime, as in the local store.
+/// travels as text formatted with FieldType.Date_dd_mm_yyyy, as in the local store.
 /// </summary>
 internal static class TaxPayerMapper
 {
@@ -41,7 +41,7 @@ internal static class TaxPayerMapper
         PierwszeImie = source.PierwszeImie,
         NIP = source.NIP,
         PESEL = source.PESEL,
-        DataUrodzenia = new NullableDateTime(source.DataUrodzenia, FieldType.DateTime),
+        DataUrodzenia = new NullableDateTime(source.DataUrodzenia, FieldType.Date_dd_mm_yyyy),
         Kraj = source.Kraj,
         Wojewodztwo = source.Wojewodztwo,
         Powiat = source.Powiat,
@@ -63,7 +63,7 @@ internal static class TaxPayerMapper
         source.PierwszeImie,
         source.NIP,
         source.PESEL,
-        source.DataUrodzenia.ToString(FieldType.DateTime),
+        source.DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy),
         source.Kraj,
         source.Wojewodztwo,
         source.Powiat,

@@ -24,11 +24,11 @@ internal sealed record TaxPayerEntry(Guid Id,
 	string Email, string Telefon, string UrzadSkarbowy)
 {
 	/// <summary>
-	/// DataUrodzenia is stored as text formatted with FieldType.DateTime; ToTaxPayer parses it back
+	/// DataUrodzenia is stored as text formatted with FieldType.Date_dd_mm_yyyy; ToTaxPayer parses it back
 	/// with the same field type, so both must change together.
 	/// </summary>
 	public static TaxPayerEntry From(TaxPayer tp) => new TaxPayerEntry(tp.Id,
-		tp.Nazwisko, tp.PierwszeImie, tp.NIP, tp.PESEL, tp.DataUrodzenia.ToString(FieldType.DateTime),
+		tp.Nazwisko, tp.PierwszeImie, tp.NIP, tp.PESEL, tp.DataUrodzenia.ToString(FieldType.Date_dd_mm_yyyy),
 		tp.Kraj, tp.Wojewodztwo, tp.Powiat, tp.Gmina, tp.Ulica,
 		tp.NrDomu, tp.NrLokalu, tp.Miejscowosc, tp.KodPocztowy, tp.Poczta,
 		tp.Email, tp.Telefon, tp.UrzadSkarbowy);
@@ -44,7 +44,7 @@ internal sealed record TaxPayerEntry(Guid Id,
 		PierwszeImie = PierwszeImie,
 		NIP = NIP,
 		PESEL = PESEL,
-		DataUrodzenia = new NullableDateTime(DataUrodzenia, FieldType.DateTime),
+		DataUrodzenia = new NullableDateTime(DataUrodzenia, FieldType.Date_dd_mm_yyyy),
 		Kraj = Kraj,
 		Wojewodztwo = Wojewodztwo,
 		Powiat = Powiat,

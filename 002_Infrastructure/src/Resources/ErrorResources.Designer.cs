@@ -190,5 +190,23 @@ namespace Infrastructure.Resources {
                 return ResourceManager.GetString("TaxPayerNotFound", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Brak podpowiedzi dla podanego imienia i nazwiska.
+        /// </summary>
+        internal static string NoNameHints {
+            get {
+                return ResourceManager.GetString("NoNameHints", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sprawdź poprawność imienia i nazwiska.
+        /// </summary>
+        internal static string InvalidNameHints {
+            get {
+                return ResourceManager.GetString("InvalidNameHints", resourceCulture);
+            }
+        }
     }
 }

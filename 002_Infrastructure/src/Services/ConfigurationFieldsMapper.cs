@@ -3,6 +3,7 @@ using ApplicationLogic.Enums;
 using ApplicationLogic.Models;
 using Common.Forms;
 using global::Infrastructure.Mappers;
+using FieldType = ApplicationLogic.Enums.FieldType;
 
 namespace Infrastructure.Services;
 
@@ -46,14 +47,14 @@ public class ConfigurationFieldsMapper : IConfigurationFieldsMapper
         // overridden for the form it is paired with.
         if (formType == FormType.PIT11 && key == "12" ||
             formType == FormType.PIT8C && key == "10" ||
-            formType == FormType.PIT40A11A && key == "20") return FieldType.CheckBox;
+            formType == FormType.PIT40A11A && key == "20") return FieldType.Checkbox;
 
         // Keys 118 to 120 become bank identifier fields, and only on PIT11; every other key and
         // form gets null, meaning no override.
         var isBankIdentifierField = formType == FormType.PIT11  &&
                                     (key == "118" || key == "119" || key == "120");
 
-        return isBankIdentifierField ? FieldType.BankIdentifier : null;
+        return isBankIdentifierField ? FieldType.Nrb : null;
     }
 
 

@@ -90,13 +90,13 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 			return Result.Failure<ScrappingQrCode>(accepted.Error);
 		}
 
-		metricsService.RecordTwojEpit(TwojEpitPath.MObywatel, TwojEpitOutcome.Started);
+		metricsService.RecordTwojEpit(TwojEpitPath.mObywatel, TwojEpitOutcome.Attempted);
 
 		ScrapeSessionTracker tracker;
 
 		try
 		{
-			tracker = await BeginAsync(clientId, TwojEpitPath.MObywatel, progress);
+			tracker = await BeginAsync(clientId, TwojEpitPath.mObywatel, progress);
 
 			var start = await Task.Run(() => Scrape.StartMObywatel(new ScrapeMObywatelStartRequest
 			{
@@ -116,7 +116,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 		}
 		catch (Exception ex)
 		{
-			return Result.Failure<ScrappingQrCode>(await FailAsync(TwojEpitPath.MObywatel, ex));
+			return Result.Failure<ScrappingQrCode>(await FailAsync(TwojEpitPath.mObywatel, ex));
 		}
 
 		return await AwaitQrCodeAsync(tracker);
@@ -222,7 +222,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 			TaxReturn = taxReturn,
 		};
 
-		return await ScrapByTaxDataAsync(TwojEpitPath.Pesel, request, progress);
+		return await ScrapByTaxDataAsync(TwojEpitPath.PESEL, request, progress);
 	}
 
 	public async Task<Result> ScrapByNipAsync(Guid clientId, DateTime birthDay, decimal lastYearIncome, decimal thisYearIncome, string nip,
@@ -240,7 +240,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 			TaxReturn = taxReturn,
 		};
 
-		return await ScrapByTaxDataAsync(TwojEpitPath.Nip, request, progress);
+		return await ScrapByTaxDataAsync(TwojEpitPath.NIP, request, progress);
 	}
 
 	#endregion
@@ -256,7 +256,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 			return accepted;
 		}
 
-		metricsService.RecordTwojEpit(TwojEpitPath.Http, TwojEpitOutcome.Started);
+		metricsService.RecordTwojEpit(TwojEpitPath.Http, TwojEpitOutcome.Attempted);
 
 		try
 		{
@@ -362,7 +362,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 					{
 						// For example, a result with no forms is recorded as NoData, and one with
 						// three forms as Succeeded.
-						metricsService.RecordTwojEpit(tracker.Path, formCount == 0 ? TwojEpitOutcome.NoData : TwojEpitOutcome.Succeeded);
+						metricsService.RecordTwojEpit(tracker.Path, formCount == 0 ? TwojEpitOutcome.Empty : TwojEpitOutcome.Succeeded);
 					}
 
 					return Result.Success();
@@ -381,7 +381,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 					return Result.Failure(sessionEnd.Message ?? ErrorResources.FailedToReadGovData);
 				default:
 				{
-					RecordFailure(tracker.Path, TwojEpitFailureReason.WebServiceError, sessionEnd.Reason?.ToString());
+					RecordFailure(tracker.Path, TwojEpitFailureReason.Unknown, sessionEnd.Reason?.ToString());
 
 					await CancelOnServerAsync(tracker);
 
@@ -440,7 +440,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 			var qrCode = state.QrCode is { } qr ? ScrapeSessionSnapshots.ToQrCode(qr) : null;
 
 			// A mObywatel session in these states still awaits its QR code, which the server sends only in the message announcing it.
-			var awaitsQrCode = path == TwojEpitPath.MObywatel && qrCode is null
+			var awaitsQrCode = path == TwojEpitPath.mObywatel && qrCode is null
 				&& state.State is ScrapeSessionState.Pending or ScrapeSessionState.Authenticating or ScrapeSessionState.AwaitingInput;
 
 			return Result.Success<ScrappingResume?>(new ScrappingResume(path, qrCode, awaitsQrCode, state.LastProgress?.Message));
@@ -519,7 +519,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 		}
 
 		session = null;
-		disconnectReason = TwojEpitFailureReason.Abandoned;
+		disconnectReason = TwojEpitFailureReason.Cancelled;
 
 		tracker.Cancel();
 	}
@@ -540,7 +540,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 			return accepted;
 		}
 
-		metricsService.RecordTwojEpit(path, TwojEpitOutcome.Started);
+		metricsService.RecordTwojEpit(path, TwojEpitOutcome.Attempted);
 
 		try
 		{
@@ -783,7 +783,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 	/// </summary>
 	private async Task<string> RejectedAsync(ScrapeSessionTracker tracker, ScrapeStartResponse start)
 	{
-		RecordFailure(tracker.Path, TwojEpitFailureReason.WebServiceError, start.Reason?.ToString());
+		RecordFailure(tracker.Path, TwojEpitFailureReason.Unknown, start.Reason?.ToString());
 
 		await CloseAsync();
 
@@ -804,19 +804,19 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 				message = ErrorResources.FailedToReadGovData;
 				break;
 			case ScrapeChannelLostException:
-				RecordFailure(path, TwojEpitFailureReason.Abandoned);
+				RecordFailure(path, TwojEpitFailureReason.Cancelled);
 				message = ErrorResources.GovDataNetworkError;
 				break;
 			// These exceptions count as network errors and are logged with the exception. Any
 			// other type is logged as an error and recorded as a scraper error.
 			case Common.Exceptions.WebServiceException or HttpRequestException or IOException or TimeoutException or InvalidOperationException:
-				RecordFailure(path, TwojEpitFailureReason.NetworkError, exception.GetType().Name, exception);
+				RecordFailure(path, TwojEpitFailureReason.Network, exception.GetType().Name, exception);
 				message = ErrorResources.GovDataNetworkError;
 				break;
 			default:
 				logger.LogError(exception, "Scraping failed");
 
-				RecordFailure(path, TwojEpitFailureReason.ScraperError, exception.GetType().Name);
+				RecordFailure(path, TwojEpitFailureReason.Unknown, exception.GetType().Name);
 				message = ErrorResources.FailedToReadGovData;
 				break;
 		}
@@ -959,8 +959,8 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 
 	private static bool IsCausedByUser(TwojEpitFailureReason reason, string? detail) => reason switch
 	{
-		TwojEpitFailureReason.WebServiceError => detail is "InvalidCredentials" or "AccountLocked",
-		TwojEpitFailureReason.Abandoned => true,
+		TwojEpitFailureReason.Unknown => detail is "InvalidCredentials" or "AccountLocked",
+		TwojEpitFailureReason.Cancelled => true,
 		_ => false,
 	};
 
@@ -969,9 +969,9 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 	/// </summary>
 	private static TwojEpitPath PathOf(string pipeline) => pipeline switch
 	{
-		"epit.mobywatel" => TwojEpitPath.MObywatel,
+		"epit.mobywatel" => TwojEpitPath.mObywatel,
 		"epit.http" => TwojEpitPath.Http,
-		_ => TwojEpitPath.Pesel,
+		_ => TwojEpitPath.PESEL,
 	};
 
 	#endregion

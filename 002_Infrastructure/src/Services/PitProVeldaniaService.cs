@@ -169,8 +169,8 @@ internal class PitProVeldaniaService : IVeldaniaService
         {
             SettlementMode.ActiveForm => BugReportResources.ModeActiveForm,
             SettlementMode.Wizard => BugReportResources.ModeWizard,
-            SettlementMode.WizardFromForm => BugReportResources.ModeWizardForm,
-            SettlementMode.WizardFromMobile => BugReportResources.ModeWizardMobile,
+            SettlementMode.WizardForm => BugReportResources.ModeWizardForm,
+            SettlementMode.WizardMobile => BugReportResources.ModeWizardMobile,
             _ => draft.SettlementMode.ToString()
         };
 

@@ -575,7 +575,7 @@ internal sealed class WizardFlowService : IWizardFlowService
         if (persistence.GetCurrentElement() is not IFormValidate formValidate)
             throw new InvalidOperationException("Account subwizard can be opened only from the validation step.");
 
-        if (action == WarningActionType.AccountEdit)
+        if (action == WarningActionType.AccountChange)
             formValidate.LoadAccountSubWizard(formHashCode);
         else
             formValidate.LoadAccountOwnerSubWizard(formHashCode);
@@ -688,8 +688,8 @@ internal sealed class WizardFlowService : IWizardFlowService
         persistence.IsSentToMF &&
         Enumerable.Contains(sentDeclarationPromptElements, persistence.GetCurrentElement().GetElementType())
             ? persistence.SentMFStatus == 200
-                ? SentDeclarationStatus.Sent
-                : SentDeclarationStatus.NotSent
+                ? SentDeclarationStatus.Accepted
+                : SentDeclarationStatus.Rejected
             : null;
 
     /// <summary>
@@ -698,8 +698,8 @@ internal sealed class WizardFlowService : IWizardFlowService
     public SentDeclarationStatus? GetSentDeclarationStatus() =>
         persistence.IsSentToMF
             ? persistence.SentMFStatus == 200
-                ? SentDeclarationStatus.Sent
-                : SentDeclarationStatus.NotSent
+                ? SentDeclarationStatus.Accepted
+                : SentDeclarationStatus.Rejected
             : null;
 
     public async Task EnableEditAfterSendAsync(CancellationToken cancellationToken = default)
@@ -791,8 +791,8 @@ internal sealed class WizardFlowService : IWizardFlowService
         ultimateEnd.TileList.OfType<ISendMFTile>()
             .Select(tile => tile.State switch
             {
-                SendingToMFState.Sent => SettlementReportStatus.Success,
-                SendingToMFState.SendingError => SettlementReportStatus.Error,
+                SendingToMFState.Success => SettlementReportStatus.Success,
+                SendingToMFState.Failure => SettlementReportStatus.Failure,
                 _ => SettlementReportStatus.None
             })
             .Aggregate(SettlementReportStatus.None, (aggregate, status) => aggregate | status);
@@ -809,7 +809,7 @@ internal sealed class WizardFlowService : IWizardFlowService
                 FeedBackFromMFState.NotSend
                     or FeedBackFromMFState.ReceivedNegative
                     or FeedBackFromMFState.ReceivedWarnings => SettlementReportStatus.None,
-                _ => SettlementReportStatus.Error
+                _ => SettlementReportStatus.Failure
             })
             .Aggregate(SettlementReportStatus.None, (aggregate, status) => aggregate | status);
 
