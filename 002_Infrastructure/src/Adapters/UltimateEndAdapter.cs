@@ -10,6 +10,7 @@ using Domain.Wizard;
 using Infrastructure.Extensions;
 using System.Linq;
 using FeedBackFromMFState = Common.Ending.FeedBackFromMFState;
+using SendingSaveState = ApplicationLogic.Enums.SendingSaveState;
 
 namespace Infrastructure.Adapters;
 
@@ -35,7 +36,7 @@ internal class UltimateEndAdapter
             // A tile counts as a result only if it is a result tile whose state is Succeed; every
             // other tile kind is false.
             var result = t is ICheckMFResultTile resultTile
-                && resultTile.State == FeedBackFromMFState.Succeed;
+                && resultTile.State == FeedBackFromMFState.Success;
 
             return new UltimateEndTile(headerIcon, icon, headerName, name, comment,
                 additionalInfo, buttonVisible, buttonText, buttonUri, result);
@@ -101,8 +102,9 @@ internal class UltimateEndAdapter
         var declarantName = PersonName(pit.MelsarelImie, pit.MelsarelNazwisko);
         // Missing year falls back to 2025.
         var year = pit.Rok.hasValue ? pit.Rok.value.Year : 2025;
-        var sendingState = sendTile.State;
-        var feedbackState = state;
+        // The 010 enums list the same states in the same order as the tiles' Common ones.
+        var sendingState = (ApplicationLogic.Enums.SendingToMFState)sendTile.State;
+        var feedbackState = (ApplicationLogic.Enums.FeedBackFromMFState)state;
         var declarationTax = tax;
         var declarationRefund = refund;
         var taxAccount = !string.IsNullOrEmpty(pit.FullAccNumber)

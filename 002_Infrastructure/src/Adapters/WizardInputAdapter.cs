@@ -11,6 +11,7 @@ using Infrastructure.Extensions;
 using Infrastructure.Mappers;
 using Infrastructure.Resources;
 using Microsoft.Extensions.Logging;
+using FieldType = ApplicationLogic.Enums.FieldType;
 
 namespace Infrastructure.Adapters;
 
@@ -41,7 +42,7 @@ internal sealed class WizardInputAdapter(
         // The answer name alone locates the question, so the first question owning an answer with
         // that name wins.
         var question = questionForm.FirstOrDefault(qq => qq.AnswerDefinitions.Any(a => a.Name == input.Name));
-        if (question == default)
+        if (Equals(question, default(QuestionDefinition)))
         {
             return StepApplyResult.Empty;
         }
@@ -337,7 +338,14 @@ internal sealed class WizardInputAdapter(
         DisplayValue: null,
         Editable: true,
         Visible: true,
-        DisplayLabel: false);
+        Required: false,
+        RequireSubwizard: false,
+        Help: null,
+        SubTitle: null,
+        MinInclusive: null,
+        MaxInclusive: null,
+        Options: null,
+        IconType: IconType.None);
 
     /// <summary>
     /// Finds the taxpayer whose role equals the enum name, makes it current if it is not already,

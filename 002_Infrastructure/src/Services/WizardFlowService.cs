@@ -17,6 +17,8 @@ using Infrastructure.Extensions;
 using Infrastructure.Helpers;
 using Infrastructure.Resources;
 using Microsoft.Extensions.Logging;
+using FeedBackFromMFState = Common.Ending.FeedBackFromMFState;
+using SendingToMFState = Common.Ending.SendingToMFState;
 
 namespace Infrastructure.Services;
 
@@ -805,8 +807,8 @@ internal sealed class WizardFlowService : IWizardFlowService
         ultimateEnd.TileList.OfType<ICheckMFResultTile>()
             .Select(tile => tile.State switch
             {
-                FeedBackFromMFState.ReceivedPositive => SettlementReportStatus.Success,
-                FeedBackFromMFState.NotSend
+                FeedBackFromMFState.Success => SettlementReportStatus.Success,
+                FeedBackFromMFState.NotYetSended
                     or FeedBackFromMFState.ReceivedNegative
                     or FeedBackFromMFState.ReceivedWarnings => SettlementReportStatus.None,
                 _ => SettlementReportStatus.Failure
