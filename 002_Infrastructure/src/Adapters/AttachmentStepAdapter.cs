@@ -19,7 +19,7 @@ internal class AttachmentStepAdapter : WizardStepAdapterBase<ISubFormSelector, A
     protected override Common.ElementType? SupportedElementType => Common.ElementType.SubFormSelector;
 
     /// <inheritdoc />
-    protected override SubWizardType? SupportedSubWizardType => SubWizardType.SubFormSelector;
+    protected override SubWizardType? SupportedSubWizardType => SubWizardType.Attachment;
 
     /// <inheritdoc />
     public override AttachmentSelectorStep MapToStep(ISubFormSelector element, PitFormDraft draft)

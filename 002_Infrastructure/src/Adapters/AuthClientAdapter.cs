@@ -51,9 +51,9 @@ internal class AuthClientAdapter : IAuthClientAdapter
             // existing both ways.
             AccountStatus appStatus = sdkStatus switch
             {
-                Common.WebService.Model.Account.AccountStatusEnum.EMAIL_NOT_EXISTS => AccountStatus.NotFound,
-                Common.WebService.Model.Account.AccountStatusEnum.EMAIL_EXISTS_ONLY_GOOGLE => AccountStatus.Google,
-                Common.WebService.Model.Account.AccountStatusEnum.EMAIL_EXISTS_ONLY_USERNAME_PASSWORD => AccountStatus.Active,
+                Common.WebService.Model.Account.AccountStatusEnum.NotFound => AccountStatus.NotFound,
+                Common.WebService.Model.Account.AccountStatusEnum.Google => AccountStatus.Google,
+                Common.WebService.Model.Account.AccountStatusEnum.Active => AccountStatus.Active,
                 _ => AccountStatus.Active,
             };
 

@@ -17,7 +17,7 @@ internal sealed class CorrectionAdapter
     protected override Common.ElementType? SupportedElementType => null;
 
     /// <inheritdoc />
-    protected override SubWizardType? SupportedSubWizardType => SubWizardType.OrdZu;
+    protected override SubWizardType? SupportedSubWizardType => SubWizardType.Correction;
 
     /// <inheritdoc />
     public override CorrectionStep MapToStep(IOrdZuSubWizard element, PitFormDraft draft)

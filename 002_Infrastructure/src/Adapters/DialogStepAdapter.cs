@@ -21,7 +21,7 @@ internal sealed class DialogStepAdapter(IWizardPersistenceService persistence) :
     /// </summary>
     protected override ElementType? SupportedElementType => null;
 
-    protected override SubWizardType? SupportedSubWizardType => SubWizardType.DialogSubWizard;
+    protected override SubWizardType? SupportedSubWizardType => SubWizardType.Dialog;
 
     public override DialogStep MapToStep(IDialogSubWizard element, PitFormDraft draft)
     {

@@ -50,7 +50,7 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
 
     protected override ElementType? SupportedElementType => null;
 
-    protected override SubWizardType? SupportedSubWizardType => SubWizardType.FixAndResendSubWizard;
+    protected override SubWizardType? SupportedSubWizardType => SubWizardType.FixAndResend;
 
     public override FixAndResendStep MapToStep(IFixAndResendSubWizard element, PitFormDraft draft)
     {
@@ -64,15 +64,15 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
             CreateField(firstNameKey, CommonResources.FirstNameLabel, FieldType.Text, element.TaxPayer.PierwszeImie)
         };
 
-        // Add PESEL and DataUrodzenia only when MelsarelCheck is Fizyczna (value 0)
-        if (element.MelsarelCheck == MelsarelCheck.Fizyczna)
+        // Add PESEL and DataUrodzenia only when MelsarelCheck is Pesel
+        if (element.MelsarelCheck == MelsarelCheck.Pesel)
         {
             fields.Add(CreateField(peselKey, CommonResources.PeselLabel, FieldType.Pesel, element.TaxPayer.PESEL));
             fields.Add(CreateField(dateOfBirthKey, CommonResources.DateOfBirthLabel, FieldType.Date, FormatDate(element.TaxPayer.DataUrodzenia)));
         }
 
-        // Add NIP only when MelsarelCheck is Prawna (value 1)
-        if (element.MelsarelCheck == MelsarelCheck.Prawna)
+        // Add NIP only when MelsarelCheck is NIP
+        if (element.MelsarelCheck == MelsarelCheck.NIP)
         {
             fields.Add(CreateField(nipKey, CommonResources.NipLabel, FieldType.Nip, element.TaxPayer.NIP));
         }
@@ -166,7 +166,7 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
         }
 
         // Validate PESEL and DataUrodzenia only for individual taxpayers (Fizyczna)
-        if (element.MelsarelCheck == MelsarelCheck.Fizyczna)
+        if (element.MelsarelCheck == MelsarelCheck.Pesel)
         {
             if (string.IsNullOrWhiteSpace(element.TaxPayer.PESEL))
             {
@@ -180,7 +180,7 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
         }
 
         // Validate NIP only for business taxpayers (Prawna)
-        if (element.MelsarelCheck == MelsarelCheck.Prawna && string.IsNullOrWhiteSpace(element.TaxPayer.NIP))
+        if (element.MelsarelCheck == MelsarelCheck.NIP && string.IsNullOrWhiteSpace(element.TaxPayer.NIP))
         {
             errors[nipKey] = CommonResources.FillNip;
         }

@@ -16,7 +16,7 @@ using Domain.Wizard;
 /// </summary>
 internal class FormValidateStepAdapter : WizardStepAdapterBase<IFormValidate, FormValidateInput, ValidationStep>
 {
-    protected override ElementType? SupportedElementType => ElementType.FormValidateForm;
+    protected override ElementType? SupportedElementType => ElementType.FormValidate;
 
     protected override SubWizardType? SupportedSubWizardType => null;
 

@@ -23,7 +23,7 @@ internal class OPPAdapter : WizardStepAdapterBase<IOppScreen, OppInput, OppStep>
 
 	protected override ElementType? SupportedElementType => ElementType.Opp;
 
-	protected override SubWizardType? SupportedSubWizardType => SubWizardType.Opp;
+	protected override SubWizardType? SupportedSubWizardType => SubWizardType.OPP;
 
 	public override OppStep MapToStep(IOppScreen element, PitFormDraft draft)
 	{

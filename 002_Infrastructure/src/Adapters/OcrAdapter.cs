@@ -18,7 +18,7 @@ internal class OcrAdapter(IConfigurationFieldsMapper configurationFieldsMapper) 
 {
     protected override ElementType? SupportedElementType => null;
 
-    protected override SubWizardType? SupportedSubWizardType => SubWizardType.OcrQuestionForm;
+    protected override SubWizardType? SupportedSubWizardType => SubWizardType.OcrSubWizard;
 
     /// <summary>
     /// Produces an OCR step payload from a sub-wizard.
@@ -44,7 +44,7 @@ internal class OcrAdapter(IConfigurationFieldsMapper configurationFieldsMapper) 
     public override bool CanApply<TActualInput>(SubWizardType subWizardType, TActualInput input)
     {
         // Both OCR sub-wizard types are accepted, but only when the input is an OcrInput.
-        return input is OcrInput && subWizardType is SubWizardType.OcrInputType or SubWizardType.OcrQuestionForm;
+        return input is OcrInput && subWizardType is SubWizardType.OcrSubWizard or SubWizardType.OcrSubWizard;
     }
 
     /// <summary>

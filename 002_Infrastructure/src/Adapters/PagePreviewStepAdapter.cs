@@ -48,8 +48,8 @@ internal sealed class PagePreviewStepAdapter : PageStepAdapterBase<PagePreviewSt
     /// Tax-year fields become a select over recentTaxYears; other types use the shared mapping.
     /// </summary>
     protected override FieldMapper.TypeMapping MapFieldType(FieldType fieldType)
-        => fieldType is FieldType.TaxYear
-            ? new(ApplicationLogic.Enums.FieldType.Select, FieldSubType.None, recentTaxYears)
+        => fieldType is FieldType.Date_yyyy
+            ? new(ApplicationLogic.Enums.FieldType.Dropdown, FieldSubType.None, recentTaxYears)
             : base.MapFieldType(fieldType);
 
     protected override PagePreviewStep CreateStep(IPage element, string stepId, string uniqueId, string title,
@@ -117,12 +117,12 @@ internal sealed class PagePreviewStepAdapter : PageStepAdapterBase<PagePreviewSt
 
             switch (display.FieldType)
             {
-                case FieldType.CheckBox:
+                case FieldType.Checkbox:
                 case FieldType.Radio:
                     type = FieldRenderType.Radio;
                     break;
-                case FieldType.Dropdown:
-                case FieldType.Year:
+                case FieldType.SelectKraj:
+                case FieldType.Date_yyyy:
                 case FieldType.SubwizardYear:
                 {
                     // Uses the shared PageMap, not the tax-year override, to turn keys into
@@ -146,7 +146,7 @@ internal sealed class PagePreviewStepAdapter : PageStepAdapterBase<PagePreviewSt
             };
             var verticalAlignment = display.VerticalAlignment switch
             {
-                VerticalAlignment.Middle => RenderVAlign.Center,
+                VerticalAlignment.Center => RenderVAlign.Center,
                 VerticalAlignment.Bottom => RenderVAlign.Bottom,
                 _ => RenderVAlign.Top
             };

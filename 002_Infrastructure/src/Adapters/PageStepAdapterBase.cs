@@ -44,7 +44,7 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
     /// subclass claims them.
     /// </summary>
     public override bool CanMap(ElementType elementType, IElement element) =>
-        elementType is ElementType.Page or ElementType.FormularzDochodowy
+        elementType is ElementType.Page or ElementType.OcrPage
         && element is IPage page
         && CanHandle(page);
 
@@ -193,7 +193,7 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
         // First throws if the input names a field absent from this page.
         var fieldDef = element.GetPage().First(f => f.FieldDisplay.Name == input.Name);
 
-        if (fieldDef.FieldDisplay.FieldType == FieldType.Date)
+        if (fieldDef.FieldDisplay.FieldType == FieldType.Date_dd_mm_yyyy)
         {
             // A bad date is rejected before SetValue, so the form is left unchanged and only that
             // field's error is returned.

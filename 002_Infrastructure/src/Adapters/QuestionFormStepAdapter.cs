@@ -24,8 +24,8 @@ internal sealed class QuestionFormStepAdapter : WizardStepAdapterBase<IQuestionF
         this.screenCustomizationStrategy = screenCustomizationStrategy;
     }
 
-    protected override ElementType? SupportedElementType => ElementType.QuestionsSubwizard;
-    protected override SubWizardType? SupportedSubWizardType => SubWizardType.Questions;
+    protected override ElementType? SupportedElementType => ElementType.Wizard;
+    protected override SubWizardType? SupportedSubWizardType => SubWizardType.WizardSubWizard;
 
     protected override IWizardUiStep MapToStepFromSubWizard(ISubWizard subwizard, PitFormDraft draft)
     {

@@ -26,7 +26,7 @@ internal class SendAndPrintAdapter : WizardStepAdapterBase<ISendAndPrint, SendAn
         this.authService = authService;
     }
 
-    protected override ElementType? SupportedElementType => ElementType.SendAndPrintSubwizard;
+    protected override ElementType? SupportedElementType => ElementType.SendAndPrint;
     protected override SubWizardType? SupportedSubWizardType => null;
 
     /// <summary>
@@ -60,7 +60,7 @@ internal class SendAndPrintAdapter : WizardStepAdapterBase<ISendAndPrint, SendAn
         }
 
         return element.PitList
-            .Where(pit => pit.PitReference is APit a && a.CelZlozenia == CelZlozenia.Correction && IsPayerPit(pit, payer))
+            .Where(pit => pit.PitReference is APit a && a.CelZlozenia == CelZlozenia.Korekta && IsPayerPit(pit, payer))
             .Select(pit => pit.PitReference.FormName)
             .Where(requireCorrection.Contains)
             .ToList();

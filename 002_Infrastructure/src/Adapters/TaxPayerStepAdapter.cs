@@ -20,7 +20,7 @@ namespace Infrastructure.Adapters
         ITaxPayerDataCache dataCache)
         : WizardStepAdapterBase<ITaxPayerWizard, QuestionFormInput, TaxPayerFormStep>, ITaxPayerClearer
     {
-        protected override ElementType? SupportedElementType => ElementType.TaxPayer;
+        protected override ElementType? SupportedElementType => ElementType.TaxPayerWizard;
         protected override SubWizardType? SupportedSubWizardType => SubWizardType.TaxPayer;
 
         public override TaxPayerFormStep MapToStep(ITaxPayerWizard element, PitFormDraft draft) =>
@@ -52,7 +52,7 @@ namespace Infrastructure.Adapters
         private TaxPayerFormStep BuildStep(ITaxPayer d, Rodzaj rodzaj, PitFormDraft draft)
         {
             var allQuestions = d.GetQuestionForm();
-            var taxPayerType = rodzaj == Rodzaj.PodmiotZobowiazany ? TaxPayerType.Obligated : TaxPayerType.Taxpayer;
+            var taxPayerType = rodzaj == Rodzaj.Melsarel ? TaxPayerType.Obligated : TaxPayerType.Taxpayer;
 
             // When splitting is on, only the question at the current sub-wizard index is shown,
             // falling back to the sub-question index. ElementAt throws if that index is outside
@@ -70,10 +70,10 @@ namespace Infrastructure.Adapters
             if (questions.Count == 0)
             {
                 return new TaxPayerFormStep(
-                    nameof(TaxPayerFormStep.EmptyForm),
-                    nameof(TaxPayerFormStep.EmptyForm),
+                    "EmptyForm",
+                    "EmptyForm",
                     "No questions available",
-                    nameof(TaxPayerFormStep.EmptyForm),
+                    "EmptyForm",
                     [],
                     taxPayerType
                 );

@@ -37,22 +37,22 @@ internal sealed class TaxWayStepAdapter
     /// </summary>
     private static readonly (SposobZlozenia Value, string Label)[] taxMethods =
     {
-        (SposobZlozenia.OsobaFizyczna, Infrastructure.Resources.AdaptersResources.TaxWayMethodIndividual),
-        (SposobZlozenia.CzlonekPara, Infrastructure.Resources.AdaptersResources.TaxWayMethodJoint),
-        (SposobZlozenia.MalzenstwoPoJegoSmierci, Infrastructure.Resources.AdaptersResources.TaxWayMethodDeceasedSpouse),
-        (SposobZlozenia.RodzicSamotnieWychowujacyDziecko, Infrastructure.Resources.AdaptersResources.TaxWayMethodSingleParent)
+        (SposobZlozenia.Indywidualnie, Infrastructure.Resources.AdaptersResources.TaxWayMethodIndividual),
+        (SposobZlozenia.Wspolnie, Infrastructure.Resources.AdaptersResources.TaxWayMethodJoint),
+        (SposobZlozenia.ZeZmarlym, Infrastructure.Resources.AdaptersResources.TaxWayMethodDeceasedSpouse),
+        (SposobZlozenia.SamotneMatki, Infrastructure.Resources.AdaptersResources.TaxWayMethodSingleParent)
     };
 
     private static readonly (CelZlozenia Value, string Label)[] corrections =
     {
-        (CelZlozenia.ZlozenieDeklaracji, Infrastructure.Resources.AdaptersResources.TaxWayCorrectionSubmission),
-        (CelZlozenia.ZlozenieKorekty, Infrastructure.Resources.AdaptersResources.TaxWayCorrectionCorrection)
+        (CelZlozenia.Zlozenie, Infrastructure.Resources.AdaptersResources.TaxWayCorrectionSubmission),
+        (CelZlozenia.Korekta, Infrastructure.Resources.AdaptersResources.TaxWayCorrectionCorrection)
     };
 
     private static readonly (RodzajKorekty Value, string Label)[] correctionTypes =
     {
-        (RodzajKorekty.Standardowa, Infrastructure.Resources.AdaptersResources.TaxWayCorrectionTypeStandard),
-        (RodzajKorekty.Unikajaca, Infrastructure.Resources.AdaptersResources.TaxWayCorrectionTypeTaxAvoidance)
+        (RodzajKorekty.Normalna, Infrastructure.Resources.AdaptersResources.TaxWayCorrectionTypeStandard),
+        (RodzajKorekty.UnikanieOpodatkowania, Infrastructure.Resources.AdaptersResources.TaxWayCorrectionTypeTaxAvoidance)
     };
 
     protected override ElementType? SupportedElementType => ElementType.TaxWay;
@@ -174,8 +174,8 @@ internal sealed class TaxWayStepAdapter
     {
         // The correction type shows only for a correction when UseRodzajKorekty is set; the reason
         // additionally needs the tax avoidance type, so it is never visible without the type.
-        var correction = element.Correction == CelZlozenia.ZlozenieKorekty && element.UseRodzajKorekty;
-        return (correction, correction && element.RodzajKorekty == RodzajKorekty.Unikajaca);
+        var correction = element.Correction == CelZlozenia.Korekta && element.UseRodzajKorekty;
+        return (correction, correction && element.RodzajKorekty == RodzajKorekty.UnikanieOpodatkowania);
     }
 
     private static ApplicationLogic.Models.WizardsStepsUpdates.WizardUpdate Update(string name, bool value, bool visible = true)

@@ -17,7 +17,7 @@ namespace Infrastructure.Adapters;
 internal class UltimateEndAdapter
     : WizardStepAdapterBase<IUltimateEnd, UltimateEndInput, UltimateEndStep>
 {
-    protected override ElementType? SupportedElementType => ElementType.UE;
+    protected override ElementType? SupportedElementType => ElementType.UltimateEnd;
     protected override SubWizardType? SupportedSubWizardType => null;
 
     public override UltimateEndStep MapToStep(IUltimateEnd element, PitFormDraft draft)
@@ -98,7 +98,7 @@ internal class UltimateEndAdapter
         var refund = pit.Zwrot.hasValue ? pit.Zwrot.value : decimal.Zero;
         var headerName = resultTile.HeaderName;
         var declarationType = pit.FormName;
-        var isSpouseDeclaration = pit.Rodzaj == Rodzaj.PIT_0S;
+        var isSpouseDeclaration = pit.Rodzaj == Rodzaj.Malzonek;
         var declarantName = PersonName(pit.MelsarelImie, pit.MelsarelNazwisko);
         // Missing year falls back to 2025.
         var year = pit.Rok.hasValue ? pit.Rok.value.Year : 2025;
@@ -147,7 +147,7 @@ internal class UltimateEndAdapter
             case FeedBackFromMFState.AssessmentWait:
                 var taxpayerIdentifier = Identifier(pit.MelsarelPESEL, pit.MelsarelNIP);
                 var taxpayerName = PersonName(pit.MelsarelImie, pit.MelsarelNazwisko);
-                var authorizedPerson = pit.Rodzaj == Rodzaj.PIT_0S;
+                var authorizedPerson = pit.Rodzaj == Rodzaj.Malzonek;
                 System.DateTime? taxpayerBirthDate = pit.MelsarelDataUrodzenia.hasValue
                     ? pit.MelsarelDataUrodzenia.value : null;
                 decimal? taxpayerIncome = state == FeedBackFromMFState.AssessmentWait
@@ -181,13 +181,13 @@ internal class UltimateEndAdapter
     {
         // Use the PIT_11 income when its key matches the taxpayer's PESEL or NIP; otherwise fall
         // back to the PIT_0S value, which is returned whatever its key.
-        var personal = sendTile.GetLastIncome(Rodzaj.PIT_11);
+        var personal = sendTile.GetLastIncome(Rodzaj.Melsarel);
         if (personal.Key == pit.MelsarelPESEL || personal.Key == pit.MelsarelNIP)
         {
             return personal.Value;
         }
 
-        return sendTile.GetLastIncome(Rodzaj.PIT_0S).Value;
+        return sendTile.GetLastIncome(Rodzaj.Malzonek).Value;
     }
 
     private static string PersonName(string firstName, string lastName)

@@ -24,7 +24,7 @@ internal sealed class WizardInputAdapter(
     ILogger<WizardInputAdapter> logger) :
     WizardStepAdapterBase<IWizardFormInput, QuestionFormInput, WizardInputFormStep>
 {
-    protected override Common.ElementType? SupportedElementType => Common.ElementType.WizardInput;
+    protected override Common.ElementType? SupportedElementType => Common.ElementType.WizardFormInput;
 
     /// <summary>
     /// Null means this adapter never matches a sub-wizard type through the base CanMap overload.

@@ -9,16 +9,16 @@ namespace Infrastructure.Extensions
     {
         /// <summary>
         /// Any input value without a listed case, including undefined casts, maps to
-        /// SposobZlozenia.Brak rather than throwing, so callers must handle Brak as "no method
+        /// SposobZlozenia.None rather than throwing, so callers must handle None as "no method
         /// chosen".
         /// </summary>
         public static SposobZlozenia ToDomain(this TaxMethodInput input) => input switch
         {
-            TaxMethodInput.Document => SposobZlozenia.Papier,
-            TaxMethodInput.Electronic => SposobZlozenia.Elektronicznie,
-            TaxMethodInput.MobileApp => SposobZlozenia.Mobilnie,
-            TaxMethodInput.MObywatel => SposobZlozenia.MObywatel,
-            _ => SposobZlozenia.Brak,
+            TaxMethodInput.Individually => SposobZlozenia.Indywidualnie,
+            TaxMethodInput.Jointly => SposobZlozenia.Wspolnie,
+            TaxMethodInput.WithDeceased => SposobZlozenia.ZeZmarlym,
+            TaxMethodInput.SingleParent => SposobZlozenia.SamotneMatki,
+            _ => SposobZlozenia.None,
         };
 
         /// <summary>
@@ -27,33 +27,33 @@ namespace Infrastructure.Extensions
         /// </summary>
         public static CelZlozenia ToDomain(this FilingPurposeInput input) => input switch
         {
-            FilingPurposeInput.Correction => CelZlozenia.Koryta,
+            FilingPurposeInput.Correction => CelZlozenia.Korekta,
             FilingPurposeInput.Initial => CelZlozenia.Zlozenie,
             _ => CelZlozenia.Zlozenie,
         };
 
         /// <summary>
-        /// Unlisted correction types map to RodzajKorekty.Brak, unlike the purpose mapping, which
+        /// Unlisted correction types map to RodzajKorekty.None, unlike the purpose mapping, which
         /// never yields an empty value.
         /// </summary>
         public static RodzajKorekty ToDomain(this CorrectionTypeInput input) => input switch
         {
-            CorrectionTypeInput.Normal => RodzajKorekty.Zlozenie,
-            CorrectionTypeInput.TaxAvoidance => RodzajKorekty.Ustalenie,
-            _ => RodzajKorekty.Brak,
+            CorrectionTypeInput.Normal => RodzajKorekty.Normalna,
+            CorrectionTypeInput.TaxAvoidance => RodzajKorekty.UnikanieOpodatkowania,
+            _ => RodzajKorekty.None,
         };
 
         /// <summary>
-        /// Not a strict inverse of the input-to-domain mapping: Brak and any unlisted value come
-        /// back as Document, so Brak round-trips to Papier.
+        /// Not a strict inverse of the input-to-domain mapping: None and any unlisted value come
+        /// back as Individually, so None round-trips to Indywidualnie.
         /// </summary>
         public static TaxMethodInput ToInput(this SposobZlozenia domain) => domain switch
         {
-            SposobZlozenia.Papier => TaxMethodInput.Document,
-            SposobZlozenia.Elektronicznie => TaxMethodInput.Electronic,
-            SposobZlozenia.Mobilnie => TaxMethodInput.MobileApp,
-            SposobZlozenia.MObywatel => TaxMethodInput.MObywatel,
-            _ => TaxMethodInput.Document,
+            SposobZlozenia.Indywidualnie => TaxMethodInput.Individually,
+            SposobZlozenia.Wspolnie => TaxMethodInput.Jointly,
+            SposobZlozenia.ZeZmarlym => TaxMethodInput.WithDeceased,
+            SposobZlozenia.SamotneMatki => TaxMethodInput.SingleParent,
+            _ => TaxMethodInput.Individually,
         };
 
         /// <summary>
@@ -62,19 +62,19 @@ namespace Infrastructure.Extensions
         /// </summary>
         public static FilingPurposeInput ToInput(this CelZlozenia domain) => domain switch
         {
-            CelZlozenia.Koryta => FilingPurposeInput.Correction,
+            CelZlozenia.Korekta => FilingPurposeInput.Correction,
             CelZlozenia.Zlozenie => FilingPurposeInput.Initial,
             _ => FilingPurposeInput.Initial,
         };
 
         /// <summary>
-        /// Brak has no input counterpart and becomes KZlozenie, so a round trip turns "no
-        /// correction" into Zlozenie.
+        /// None has no input counterpart and becomes Normal, so a round trip turns "no
+        /// correction" into Normalna.
         /// </summary>
         public static CorrectionTypeInput ToInput(this RodzajKorekty domain) => domain switch
         {
-            RodzajKorekty.Zlozenie => CorrectionTypeInput.Normal,
-            RodzajKorekty.Ustalenie => CorrectionTypeInput.TaxAvoidance,
+            RodzajKorekty.Normalna => CorrectionTypeInput.Normal,
+            RodzajKorekty.UnikanieOpodatkowania => CorrectionTypeInput.TaxAvoidance,
             _ => CorrectionTypeInput.Normal,
         };
     }

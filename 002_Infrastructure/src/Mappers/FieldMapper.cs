@@ -126,12 +126,12 @@ internal static class FieldMapper
     public static TypeMapping PageMap(Common.Forms.FieldType fieldType) =>
         fieldType switch
         {
-            Common.Forms.FieldType.CheckField or Common.Forms.FieldType.RadioField => Plain(FieldType.CheckField, FieldSubType.Radio),
-            Common.Forms.FieldType.TextFormField => Plain(FieldType.CheckField, FieldSubType.None),
+            Common.Forms.FieldType.Checkbox or Common.Forms.FieldType.Radio => Plain(FieldType.CheckField, FieldSubType.Radio),
+            Common.Forms.FieldType.GenericText => Plain(FieldType.CheckField, FieldSubType.None),
             Common.Forms.FieldType.ButtonField => Plain(FieldType.CheckField, FieldSubType.Button),
             Common.Forms.FieldType.QuestionSectionField => Plain(FieldType.SectionTitle, FieldSubType.None),
             Common.Forms.FieldType.SelectSectionField => Plain(FieldType.CheckField, FieldSubType.None),
-            Common.Forms.FieldType.CountryListField or Common.Forms.FieldType.CountryNonPlListField or Common.Forms.FieldType.TaxOfficeListField => Select(FieldType.Dropdown, fieldType),
+            Common.Forms.FieldType.SelectKraj or Common.Forms.FieldType.SelectKrajNonPL or Common.Forms.FieldType.SelectUrządSkarbowy => Select(FieldType.Dropdown, fieldType),
             _ => Plain(FieldType.Text, FieldSubType.None)
         };
 
@@ -142,22 +142,19 @@ internal static class FieldMapper
         answerType switch
         {
             AnswerType.Text => Plain(FieldType.Text),
-            AnswerType.Header => Plain(FieldType.SectionTitle),
-            AnswerType.Date => Plain(FieldType.Date),
-            AnswerType.Amount => MapDecimal(fieldType),
-            AnswerType.NoType => Plain(FieldType.NoCheck),
-            AnswerType.PESEL => Plain(FieldType.Pesel),
-            AnswerType.NIP => Plain(FieldType.Nip),
-            AnswerType.ZipCode => Plain(FieldType.Text),
-            AnswerType.IDCardNumber => Plain(FieldType.Text),
-            AnswerType.Description => Plain(FieldType.Editor),
-            AnswerType.YesNo => Plain(FieldType.YesNo),
-            AnswerType.CountryCode => Plain(FieldType.Dropdown),
-            AnswerType.FromList => Choice(FieldType.Dropdown, answerOptions),
-            AnswerType.ToPrint => Choice(FieldType.ToPrint, answerOptions),
-            AnswerType.OneOf => Choice(FieldType.Dropdown, answerOptions, fieldType),
-            AnswerType.Uniform => Choice(FieldType.GridMultiSelect, answerOptions, fieldType),
-            AnswerType.Dictionary => Select(FieldType.Dropdown, fieldType),
+            AnswerType.Label => Plain(FieldType.SectionTitle),
+            AnswerType.DateTime => Plain(FieldType.Date),
+            AnswerType.Decimal => MapDecimal(fieldType),
+            AnswerType.Unknown => Plain(FieldType.NoCheck),
+            AnswerType.Pesel => Plain(FieldType.Pesel),
+            AnswerType.Nip => Plain(FieldType.Nip),
+            AnswerType.TextMultiline => Plain(FieldType.Editor),
+            AnswerType.Checkbox => Plain(FieldType.YesNo),
+            AnswerType.DropDown => Choice(FieldType.Dropdown, answerOptions),
+            AnswerType.Button => Choice(FieldType.ToPrint, answerOptions),
+            AnswerType.Radio => Choice(FieldType.Dropdown, answerOptions, fieldType),
+            AnswerType.Select => Choice(FieldType.GridMultiSelect, answerOptions, fieldType),
+            AnswerType.ComboBox => Select(FieldType.Dropdown, fieldType),
             _ => Plain(FieldType.Unknown)
         };
     
@@ -177,12 +174,12 @@ internal static class FieldMapper
     /// <param name="Label">Resolved display label, which may have been overridden for backend-driven fields such as the MObywatel fetch flow.</param>
     internal readonly record struct FieldMapping(FieldType DataType, FieldSubType SubType, IReadOnlyDictionary<string, string>? Options, IconType IconType, string? SubTitle, string? Label);
 
-    /// <summary>Maps <see cref="Common.Wizards.AnswerType.Amount"/> using the onboarding field type to decide amount subtype and decimal-check data type.</summary>
+    /// <summary>Maps <see cref="Common.Wizards.AnswerType.Decimal"/> using the onboarding field type to decide amount subtype and decimal-check data type.</summary>
     private static TypeMapping MapDecimal(Common.Forms.FieldType fieldType) =>
         fieldType switch
         {
-            Common.Forms.FieldType.CheckField => Plain(FieldType.CheckField, FieldSubType.Radio),
-            Common.Forms.FieldType.TextFormField => Plain(FieldType.CheckField, FieldSubType.Currency),
+            Common.Forms.FieldType.Checkbox => Plain(FieldType.CheckField, FieldSubType.Radio),
+            Common.Forms.FieldType.GenericText => Plain(FieldType.CheckField, FieldSubType.Currency),
             Common.Forms.FieldType.ButtonField => Plain(FieldType.CheckField, FieldSubType.Button),
             _ => Plain(FieldType.CheckField)
         };
@@ -191,9 +188,9 @@ internal static class FieldMapper
     private static FieldSubType SubTypeFor(Common.Forms.FieldType fieldType) =>
         fieldType switch
         {
-            Common.Forms.FieldType.CountryListField => FieldSubType.Country,
-            Common.Forms.FieldType.CountryNonPlListField => FieldSubType.CountryNonPL,
-            Common.Forms.FieldType.TaxOfficeListField => FieldSubType.TaxOffice,
+            Common.Forms.FieldType.SelectKraj => FieldSubType.Country,
+            Common.Forms.FieldType.SelectKrajNonPL => FieldSubType.CountryNonPL,
+            Common.Forms.FieldType.SelectUrządSkarbowy => FieldSubType.TaxOffice,
             _ => FieldSubType.None
         };
 
@@ -201,9 +198,9 @@ internal static class FieldMapper
     private static IReadOnlyDictionary<string, string>? OptionsFor(Common.Forms.FieldType fieldType) =>
         fieldType switch
         {
-            Common.Forms.FieldType.CountryListField => countries,
-            Common.Forms.FieldType.CountryNonPlListField => countriesNonPl,
-            Common.Forms.FieldType.TaxOfficeListField => taxOffices,
+            Common.Forms.FieldType.SelectKraj => countries,
+            Common.Forms.FieldType.SelectKrajNonPL => countriesNonPl,
+            Common.Forms.FieldType.SelectUrządSkarbowy => taxOffices,
             _ => null
         };
 

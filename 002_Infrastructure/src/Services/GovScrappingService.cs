@@ -417,7 +417,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 
 			// A completed session whose result is already in the draft is only acknowledged again
 			// and is not offered for resuming.
-			if (state.State == ScrapeSessionState.Completed && persistenceService.GetCurrentDraft().HasConsumedScrapeSession(correlationId))
+			if (state.State == ScrapeSessionState.Result && persistenceService.GetCurrentDraft().HasConsumedScrapeSession(correlationId))
 			{
 				// The server may still keep the session it has finished after its result has been saved on the client, so such a session is only completed on the server again.
 				await CompleteOnServerAsync(tracker);
@@ -427,7 +427,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 
 			// Sessions that ended any other way are cancelled on the server, so they are not
 			// offered again.
-			if (state.State != ScrapeSessionState.Completed && ScrapeSessionEnds.HasEnded(state.State))
+			if (state.State != ScrapeSessionState.Result && ScrapeSessionEnds.HasEnded(state.State))
 			{
 				await CancelOnServerAsync(tracker);
 
@@ -441,7 +441,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 
 			// A mObywatel session in these states still awaits its QR code, which the server sends only in the message announcing it.
 			var awaitsQrCode = path == TwojEpitPath.mObywatel && qrCode is null
-				&& state.State is ScrapeSessionState.Pending or ScrapeSessionState.Authenticating or ScrapeSessionState.AwaitingInput;
+				&& state.State is ScrapeSessionState.Queued or ScrapeSessionState.Started or ScrapeSessionState.AwaitingConfirmation;
 
 			return Result.Success<ScrappingResume?>(new ScrappingResume(path, qrCode, awaitsQrCode, state.LastProgress?.Message));
 		}
@@ -473,7 +473,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 
 			// A completed session counts as active only while its result is not yet in the draft,
 			// and any other state counts only until it has ended.
-			return state.State == ScrapeSessionState.Completed
+			return state.State == ScrapeSessionState.Result
 				? !persistenceService.GetCurrentDraft().HasConsumedScrapeSession(correlationId)
 				: !ScrapeSessionEnds.HasEnded(state.State);
 		}

@@ -140,7 +140,7 @@ internal sealed class MigrationTokenOpenService : IMigrationTokenOpenService
         }
 
         // The correction is prepared before saving, so the saved state includes the sub-wizard.
-        var correction = action == FormAction.CorrectDeclaration && TryPrepareCorrection();
+        var correction = action == FormAction.CreateCorrection && TryPrepareCorrection();
         await persistence.SaveAsync(cancellationToken);
 
         return correction;

@@ -195,7 +195,7 @@ namespace Infrastructure.Services
          SubWizardType subWizardType = subWizard.GetSubWizardType();
          // Only ordinary and taxpayer sub-wizards page through questions; every other type is one
          // step.
-         if (subWizardType != SubWizardType.OrdinaryWizard && subWizardType != SubWizardType.TaxPayer)
+         if (subWizardType != SubWizardType.WizardSubWizard && subWizardType != SubWizardType.TaxPayer)
          {
             return true;
          }
@@ -226,7 +226,7 @@ namespace Infrastructure.Services
 
          switch (subWizardType)
          {
-            case SubWizardType.OrdinaryWizard:
+            case SubWizardType.WizardSubWizard:
                (subWizard as AWizard).Commit(customization);
                break;
 
@@ -234,7 +234,7 @@ namespace Infrastructure.Services
                errors = (subWizard as ITaxPayerSubWizard).Commit();
                break;
 
-            case SubWizardType.OrdZu:
+            case SubWizardType.Correction:
                string[] corrvalues = (subWizard as IOrdZuSubWizard).Commit();
                // Each correction message becomes one line of a single CorrectionReason error.
                if (corrvalues.Length > 0)
@@ -244,7 +244,7 @@ namespace Infrastructure.Services
 
                break;
 
-            case SubWizardType.Opp:
+            case SubWizardType.OPP:
                (subWizard as IOppSubWizard).Commit();
                break;
 
@@ -283,7 +283,7 @@ namespace Infrastructure.Services
          ISubWizard subWizard = persistence.GetCurrentSubWizard();
          switch (subWizard.GetSubWizardType())
          {
-            case SubWizardType.OrdinaryWizard:
+            case SubWizardType.WizardSubWizard:
                (subWizard as AWizard).Rollback();
                break;
 
@@ -291,11 +291,11 @@ namespace Infrastructure.Services
                (subWizard as ITaxPayerSubWizard).Rollback();
                break;
 
-            case SubWizardType.OrdZu:
+            case SubWizardType.Correction:
                (subWizard as IOrdZuSubWizard).Rollback();
                break;
 
-            case SubWizardType.Opp:
+            case SubWizardType.OPP:
                (subWizard as IOppSubWizard).Rollback();
                break;
 

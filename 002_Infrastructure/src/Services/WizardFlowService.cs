@@ -414,7 +414,7 @@ internal sealed class WizardFlowService : IWizardFlowService
 
         // A page form step does not advance the draft's step; it resets to the first sub-question
         // and returns without logging a page view.
-        if (elementType is ElementType.PageFormStep)
+        if (elementType is ElementType.Page)
         {
             if (element is IPage page && page.Parent.GetIncomeFormType() is { } incomeFormType)
                 draft.MarkIncomeFormInfoShown(incomeFormType.ToString());
@@ -465,7 +465,7 @@ internal sealed class WizardFlowService : IWizardFlowService
         IElement previousElement;
         // On a page form, Back only resets sub-wizard and sub-question state and stays on the
         // step; exceptions from this branch are not caught here.
-        if (element.GetElementType() is ElementType.PageFormStep)
+        if (element.GetElementType() is ElementType.Page)
         {
             if (element is ICustomizableElement customizable)
                 customizable.Back();
@@ -529,11 +529,11 @@ internal sealed class WizardFlowService : IWizardFlowService
         {
             // Page forms and question forms expose different SubWizardClick members, hence the two
             // typed cases; any other element cannot open a sub-wizard.
-            case ElementType.FormularzZeZwalnianiemLubPlatnikaStep or ElementType.PageFormStep
+            case ElementType.FormularzZeZwalnianiemLubPlatnikaStep or ElementType.Page
                 when element is IPage page:
                 page.SubWizardClick(answerName);
                 break;
-            case ElementType.QuestionFormStep
+            case ElementType.Wizard
                 or ElementType.WyborPlatnosciStep
                 when element is IQuestionForm question:
                 question.SubWizardClick(answerName);
@@ -861,7 +861,7 @@ internal sealed class WizardFlowService : IWizardFlowService
 
         // The spouse role is matched against the enum name text, the same role strings stored by
         // SavePageFormDataAsync.
-        return taxPayer?.Role == Rodzaj.Malzonkowie.ToString();
+        return taxPayer?.Role == Rodzaj.Malzonek.ToString();
     }
 
     private string? TryGetStepPath(IElement element, SettlementMode mode)
