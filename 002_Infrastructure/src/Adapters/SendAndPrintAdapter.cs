@@ -90,6 +90,95 @@ internal class SendAndPrintAdapter : WizardStepAdapterBase<ISendAndPrint, SendAn
         return validated.PESEL == payer.PESEL;
     }
 
+    /// <summary>
+    /// The payer and partner come with the income authorization of the year before the tax year:
+    /// the one already held by the element, or, for a signed-in user, the one the account gives
+    /// for the person's returns on the send list. The name registered for the payer's PESEL or NIP
+    /// is read too, and a different name than the entered one is shown as a warning.
+    /// </summary>
+    public override SendAndPrintStep MapToStep(ISendAndPrint element, PitFormDraft draft)
+    {
+        var payer = element.GetTaxPayer(Rodzaj.Melsarel);
+        var partner = element.GetTaxPayer(Rodzaj.Malzonek);
+        var year = element.Year - 1;
+
+        element.FormAuthorizationPayer ??= ReadAuthorization(element, payer, year);
+        element.FormAuthorizationPartner ??= ReadAuthorization(element, partner, year);
+
+        if (payer is not null && authService.HasCredentials
+            && veldaniaAdapter.GetTaxPayerValidation(payer) is { IsSuccess: true } validation)
+        {
+            element.TaxPayerValidation = validation.Value;
+        }
+
+        var validated = element.TaxPayerValidation;
+        var validationVisible = payer is not null && validated is not null && IsSameTaxPayer(validated, payer)
+            && (validated.PierwszeImie != payer.PierwszeImie || validated.Nazwisko != payer.Nazwisko);
+
+        var payerStep = MapPayer(element, payer, element.FormAuthorizationPayer, element.IncomePayer, year);
+        var partnerStep = MapPayer(element, partner, element.FormAuthorizationPartner, element.IncomePartner, year);
+
+        return new SendAndPrintStep(
+            StepId: "SendAndPrint",
+            UniqueId: "SendAndPrint",
+            Title: "Wysyłka i wydruk",
+            TaxPayerErrorVisible: payer is null,
+            Payer: payerStep,
+            Partner: partnerStep,
+            TaxPayerValidationVisible: validationVisible,
+            TaxPayerValidatedName: validated is null ? string.Empty : $"{validated.PierwszeImie} {validated.Nazwisko}",
+            AuthorizationFallbackVisible: payerStep.AuthorizationFallbackVisible || partnerStep.AuthorizationFallbackVisible,
+            ClaudName: element.CloudName,
+            SendMode: element.SendMode);
+    }
+
+    /// <summary>
+    /// Null without a person, without a signed-in user or when the account has no authorization.
+    /// </summary>
+    private FormAuthorization? ReadAuthorization(ISendAndPrint element, TaxPayer? person, int year)
+    {
+        if (person is null || !authService.HasCredentials)
+        {
+            return null;
+        }
+
+        var result = veldaniaAdapter.GetPayerAuthorization(person, year, GetPayerForms(element, person));
+        return result.IsSuccess ? result.Value : null;
+    }
+
+    /// <summary>
+    /// An absent person maps to an empty one, which the screen hides. The income shown is the one
+    /// entered, else the authorization's; without a usable authorization the income is typed in.
+    /// </summary>
+    private static SendAndPrintStepPayer MapPayer(ISendAndPrint element, TaxPayer? person, FormAuthorization? authorization, NullableDecimal income, int year)
+    {
+        if (person is null)
+        {
+            return new SendAndPrintStepPayer(string.Empty, string.Empty, string.Empty, string.Empty, false, year,
+                string.Empty, string.Empty, string.Empty, false, [], false, default);
+        }
+
+        var usable = IsUsable(authorization);
+        var shownIncome = income.hasValue ? income : authorization?.Income ?? income;
+        var corrections = GetAutomaticCorrections(element, person, authorization);
+
+        return new SendAndPrintStepPayer(
+            FirstName: person.PierwszeImie,
+            LastName: person.Nazwisko,
+            PESEL: person.PESEL,
+            TIN: person.NIP,
+            AuthorizationFormVisible: usable,
+            TaxYear: authorization?.Year ?? year,
+            FormattedIncome: shownIncome.hasValue ? shownIncome.value.ToString("F2") : string.Empty,
+            FriendlyFormName: authorization?.CloudName ?? string.Empty,
+            FormName: authorization?.FormName ?? string.Empty,
+            CorrectionVisible: corrections.Count > 0,
+            CorrectionForms: corrections,
+            AuthorizationFallbackVisible: !usable,
+            // The 010 enum lists the sources in the order of the Common one.
+            Source: (ApplicationLogic.Enums.FormAuthorizationSource)(authorization?.Source ?? default));
+    }
+
     public override StepApplyResult ApplyInput(ISendAndPrint element, SendAndPrintInput input)
     {
         // Switching to send mode ends processing, so other values in the same input are not
