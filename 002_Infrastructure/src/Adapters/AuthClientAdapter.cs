@@ -361,7 +361,7 @@ internal class AuthClientAdapter : IAuthClientAdapter
     {
         try
         {
-            return WSClient.Instance.GetFormMigrationToken(pitProAuthContext.Credential, formToken, Common.Protocol.FormAction.SelectAddress);
+            return WSClient.Instance.GetFormMigrationToken(pitProAuthContext.Credential, formToken, Common.Protocol.FormAction.OpenForm);
         }
         catch (WebServiceException ex)
         {

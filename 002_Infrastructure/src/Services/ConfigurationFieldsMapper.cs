@@ -95,9 +95,9 @@ public class ConfigurationFieldsMapper : IConfigurationFieldsMapper
     {
         return formType switch
         {
-            FormType.PIT11 => Model.Forms.FormName.PIT_11,
-            FormType.PIT8C => Model.Forms.FormName.PIT_8C,
-            FormType.PIT40A11A => Model.Forms.FormName.PIT_40A,
+            FormType.PIT11 => Model.Forms.FormName.PIT11,
+            FormType.PIT8C => Model.Forms.FormName.PIT8C,
+            FormType.PIT40A11A => Model.Forms.FormName.PIT40A11A,
             _ => throw new NotSupportedException($"Unsupported form type: {formType}")
         };
     }

@@ -123,7 +123,7 @@ internal sealed class MigrationTokenOpenService : IMigrationTokenOpenService
         var settings = menus[2];
 
         // A sent declaration opens on the settings menu only when that menu is enabled.
-        var opened = action == FormAction.ShowSentDeclaration && settings.Enabled
+        var opened = action == FormAction.SendEDeclaration && settings.Enabled
             ? settings.GetFirstStep() : null;
 
         if (opened is null)
