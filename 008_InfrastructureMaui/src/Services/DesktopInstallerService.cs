@@ -30,7 +30,7 @@ namespace Infrastructure.Maui.Services
                 DistributionID = distributionContext.GetDistributionId(),
                 ClientID = clientId,
                 ApplicationVersionObj = ToFourPartVersion(applicationVersion),
-                ApplicationTypeEnum = AppTypeEnum.MAUI
+                ApplicationTypeEnum = AppTypeEnum.Desktop
             };
 
             // The user agent is the product name followed by the application version string.

@@ -221,7 +221,7 @@ namespace Infrastructure.Maui.Stores
                     PierwszeImie = Value("PierwszeImie", "PierwszeImię"),
                     NIP = Value("NIP"),
                     PESEL = Value("PESEL"),
-                    DataUrodzenia = new NullableDateTime(Value("DataUrodzenia"), FieldType.Birthdate),
+                    DataUrodzenia = new NullableDateTime(Value("DataUrodzenia"), FieldType.Date_dd_mm_yyyy),
                     Kraj = Value("Kraj"),
                     Wojewodztwo = Value("Wojewodztwo", "Województwo"),
                     Powiat = Value("Powiat"),
