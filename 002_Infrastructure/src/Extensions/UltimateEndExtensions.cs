@@ -15,18 +15,18 @@ namespace Infrastructure.Extensions
         /// </summary>
         public static TaxSendIcons ToTaxSendIcon(this Icon icon) => icon switch
         {
-            Icon.Credit => TaxSendIcons.Credit,
-            Icon.Debit => TaxSendIcons.Debit,
-            Icon.Documents => TaxSendIcons.Documents,
+            Icon.SaveCloud => TaxSendIcons.SaveCloud,
+            Icon.CheckAccount => TaxSendIcons.CheckAccount,
+            Icon.PrintZAP3 => TaxSendIcons.PrintZAP3,
             Icon.Failed => TaxSendIcons.Failed,
-            Icon.Eureka => TaxSendIcons.Eureka,
-            Icon.Lock => TaxSendIcons.Lock,
+            Icon.Heart => TaxSendIcons.Heart,
+            Icon.Wait => TaxSendIcons.Wait,
             Icon.None => TaxSendIcons.None,
-            Icon.Paper => TaxSendIcons.Paper,
-            Icon.Pay => TaxSendIcons.Pay,
+            Icon.Running => TaxSendIcons.Running,
+            Icon.Succeeded => TaxSendIcons.Succeeded,
             Icon.SendMF => TaxSendIcons.SendMF,
-            Icon.Smile => TaxSendIcons.Smile,
-            Icon.Text => TaxSendIcons.Text,
+            Icon.Warning => TaxSendIcons.Warning,
+            Icon.Transfer => TaxSendIcons.Transfer,
             _ => TaxSendIcons.None,
         };
     }

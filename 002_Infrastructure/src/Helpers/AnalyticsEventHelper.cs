@@ -33,7 +33,7 @@ internal static partial class AnalyticsEventHelper
         var type = subWizard.GetSubWizardType();
         // A Wizard-type sub-wizard is labelled by its first question form's name. Any other type,
         // or a wizard with no forms, falls back to the enum name.
-        var step = type is SubWizardType.Wizard && subWizard is IWizardSubWizard wizard && wizard.QuestionForms.FirstOrDefault() is IQuestionForm form
+        var step = type is SubWizardType.WizardSubWizard && subWizard is IWizardSubWizard wizard && wizard.QuestionForms.FirstOrDefault() is IQuestionForm form
                         ? form.Name.ToPathSegment()
                         : type.ToString();
 
@@ -55,21 +55,21 @@ internal static partial class AnalyticsEventHelper
         // here produce an empty string, not a fallback path.
         return type switch
         {
-            ElementType.SummaryIncome
-            or ElementType.PitStart
-            or ElementType.WizardStepTaxPayer
-            or ElementType.Summary
-            or ElementType.OPP
-            or ElementType.DirectoryOrTax
-            or ElementType.DataSecurity
-            or ElementType.LoginTarcza
-            or ElementType.Preparation
-            or ElementType.Send => ToPath(mode.ToString(), type.ToString()),
-            ElementType.PageQuestionnaire
-            or ElementType.PageForm when element is IPage page => ToPath(mode.ToString(), page.Parent.Name, page.Name),
-            ElementType.WizardQuestionForm
-            or ElementType.WizardAnnotationRole when element is IQuestionForm wizardQuestionForm => ToPath(mode.ToString(), wizardQuestionForm.WizardName, wizardQuestionForm.Name),
-            ElementType.Taxpayer when element is ITaxPayerWizard taxPayer => ToPath(mode.ToString(), type.ToString(), taxPayer.Rodzaj.KtoCo()),
+            ElementType.FormSelector
+            or ElementType.TaxWay
+            or ElementType.SubFormSelector
+            or ElementType.FormValidate
+            or ElementType.Opp
+            or ElementType.ChooseWay
+            or ElementType.SafetyScreen
+            or ElementType.LogInScreen
+            or ElementType.SendAndPrint
+            or ElementType.UltimateEnd => ToPath(mode.ToString(), type.ToString()),
+            ElementType.OcrPage
+            or ElementType.Page when element is IPage page => ToPath(mode.ToString(), page.Parent.Name, page.Name),
+            ElementType.Wizard
+            or ElementType.WizardFormInput when element is IQuestionForm wizardQuestionForm => ToPath(mode.ToString(), wizardQuestionForm.WizardName, wizardQuestionForm.Name),
+            ElementType.TaxPayerWizard when element is ITaxPayerWizard taxPayer => ToPath(mode.ToString(), type.ToString(), taxPayer.Rodzaj.KtoCo()),
             _ => string.Empty,
         };
     }
@@ -87,21 +87,21 @@ internal static partial class AnalyticsEventHelper
 
         return element.GetElementType() switch
         {
-            ElementType.PitStart => $"Wybierz sposób rozliczenia - {suffix}",
-            ElementType.SummaryIncome => $"Wybierz formularze główne deklaracji podatkowej - {suffix}",
-            ElementType.WizardStepTaxPayer => $"Wybierz załączniki deklaracji podatkowych - {suffix}",
-            ElementType.PageForm when element is IPage subElement => $"Edytuj formularz {subElement.Parent.Name} - {subElement.Name} - {suffix}",
-            ElementType.PageQuestionnaire when element is IPage subElement => $"Uzupełnij formularz {subElement.Name} - {suffix}",
-            ElementType.WizardQuestionForm when element is IQuestionForm wizard => $"Uzupełnij kreator {wizard.WizardName} - {wizard.Name} - {suffix}",
-            ElementType.Taxpayer when element is ITaxPayerWizard taxPayer => $"Uzupełnij dane osobowe {taxPayer.Rodzaj.KogoCzego()} - {suffix}",
-            ElementType.Summary => $"Sprawdź poprawność uzupełnie swojej deklaracji podatkowej - {suffix}",
-            ElementType.OPP => $"Sprawdź informacje o Organizacji Pożytku Publicznego (OPP) - {suffix}",
-            ElementType.DirectoryOrTax => $"Wybierz sposób złożenia deklaracji podatkowej - {suffix}",
-            ElementType.DataSecurity => $"Informacje o bezpieczeństwie danych - {suffix}",
-            ElementType.LoginTarcza => $"Zaloguj się na swoje konto albo utwórz darmowe konto - {suffix}",
-            ElementType.Preparation => $"Uzupełnij dane przed wysłaniem deklaracji elektronicznie lub drukiem - {suffix}",
-            ElementType.Send => $"Poczekaj na zakończenie i przejrzyj wynik wysyłki elektronicznej lub drukowania - {suffix}",
-            ElementType.WizardAnnotationRole when element is IWizardFormInput input => $"Dodaj przychody {input.Rodzaj.KogoCzego()} - {suffix}",
+            ElementType.TaxWay => $"Wybierz sposób rozliczenia - {suffix}",
+            ElementType.FormSelector => $"Wybierz formularze główne deklaracji podatkowej - {suffix}",
+            ElementType.SubFormSelector => $"Wybierz załączniki deklaracji podatkowych - {suffix}",
+            ElementType.Page when element is IPage subElement => $"Edytuj formularz {subElement.Parent.Name} - {subElement.Name} - {suffix}",
+            ElementType.OcrPage when element is IPage subElement => $"Uzupełnij formularz {subElement.Name} - {suffix}",
+            ElementType.Wizard when element is IQuestionForm wizard => $"Uzupełnij kreator {wizard.WizardName} - {wizard.Name} - {suffix}",
+            ElementType.TaxPayerWizard when element is ITaxPayerWizard taxPayer => $"Uzupełnij dane osobowe {taxPayer.Rodzaj.KogoCzego()} - {suffix}",
+            ElementType.FormValidate => $"Sprawdź poprawność uzupełnie swojej deklaracji podatkowej - {suffix}",
+            ElementType.Opp => $"Sprawdź informacje o Organizacji Pożytku Publicznego (OPP) - {suffix}",
+            ElementType.ChooseWay => $"Wybierz sposób złożenia deklaracji podatkowej - {suffix}",
+            ElementType.SafetyScreen => $"Informacje o bezpieczeństwie danych - {suffix}",
+            ElementType.LogInScreen => $"Zaloguj się na swoje konto albo utwórz darmowe konto - {suffix}",
+            ElementType.SendAndPrint => $"Uzupełnij dane przed wysłaniem deklaracji elektronicznie lub drukiem - {suffix}",
+            ElementType.UltimateEnd => $"Poczekaj na zakończenie i przejrzyj wynik wysyłki elektronicznej lub drukowania - {suffix}",
+            ElementType.WizardFormInput when element is IWizardFormInput input => $"Dodaj przychody {input.Rodzaj.KogoCzego()} - {suffix}",
             _ => suffix,
         };
     }
@@ -150,18 +150,18 @@ internal static partial class AnalyticsEventHelper
 
         return currentElement.GetElementType() switch
         {
-            ElementType.PitStart => $"{basePath}sposób",
-            ElementType.SummaryIncome => $"{basePath}formularze",
-            ElementType.WizardStepTaxPayer => $"{basePath}zalaczniki",
-            ElementType.PageForm or ElementType.PageQuestionnaire when currentElement is IPage { Parent: not null } page => $"{basePath}podglad/{page.Parent.FormName}",
-            ElementType.WizardQuestionForm or ElementType.WizardAnnotationRole => $"{basePath}wizard/{((IQuestionForm)currentElement).Name}",
-            ElementType.Summary => $"{basePath}przeglad",
-            ElementType.OPP => $"{basePath}procent",
-            ElementType.DirectoryOrTax => $"{basePath}zlozenie",
-            ElementType.DataSecurity => $"{basePath}bezpieczenstwopit",
-            ElementType.LoginTarcza => $"{basePath}logowanie",
-            ElementType.Preparation => ((ISendAndPrint)currentElement).SendMode ? $"{basePath}wysylka" : $"{basePath}zapis",
-            ElementType.Send => $"{basePath}stan_rozliczenia",
+            ElementType.TaxWay => $"{basePath}sposób",
+            ElementType.FormSelector => $"{basePath}formularze",
+            ElementType.SubFormSelector => $"{basePath}zalaczniki",
+            ElementType.Page or ElementType.OcrPage when currentElement is IPage { Parent: not null } page => $"{basePath}podglad/{page.Parent.FormName}",
+            ElementType.Wizard or ElementType.WizardFormInput => $"{basePath}wizard/{((IQuestionForm)currentElement).Name}",
+            ElementType.FormValidate => $"{basePath}przeglad",
+            ElementType.Opp => $"{basePath}procent",
+            ElementType.ChooseWay => $"{basePath}zlozenie",
+            ElementType.SafetyScreen => $"{basePath}bezpieczenstwopit",
+            ElementType.LogInScreen => $"{basePath}logowanie",
+            ElementType.SendAndPrint => ((ISendAndPrint)currentElement).SendMode ? $"{basePath}wysylka" : $"{basePath}zapis",
+            ElementType.UltimateEnd => $"{basePath}stan_rozliczenia",
             _ => fallbackUrl,
         };
     }

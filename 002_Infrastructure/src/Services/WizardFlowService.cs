@@ -52,8 +52,8 @@ internal sealed class WizardFlowService : IWizardFlowService
     /// </summary>
     private static readonly ElementType[] sentDeclarationPromptElements =
     [
-        ElementType.WyborPlatnosciStep,
-        ElementType.FormularzZeZwalnianiemLubPlatnikaStep
+        ElementType.WizardFormInput,
+        ElementType.OcrPage
     ];
 
     public WizardFlowService(
@@ -409,7 +409,7 @@ internal sealed class WizardFlowService : IWizardFlowService
 
         // Leaving the income type step may change which tax payer data applies, so the cached tax
         // payer is rebuilt on next access.
-        if (elementType is ElementType.RodzajPrzychodzuFormStep)
+        if (elementType is ElementType.WizardFormInput)
             taxPayerDataCache.Invalidate();
 
         // A page form step does not advance the draft's step; it resets to the first sub-question
@@ -529,12 +529,12 @@ internal sealed class WizardFlowService : IWizardFlowService
         {
             // Page forms and question forms expose different SubWizardClick members, hence the two
             // typed cases; any other element cannot open a sub-wizard.
-            case ElementType.FormularzZeZwalnianiemLubPlatnikaStep or ElementType.Page
+            case ElementType.OcrPage or ElementType.Page
                 when element is IPage page:
                 page.SubWizardClick(answerName);
                 break;
             case ElementType.Wizard
-                or ElementType.WyborPlatnosciStep
+                or ElementType.WizardFormInput
                 when element is IQuestionForm question:
                 question.SubWizardClick(answerName);
                 break;
@@ -605,7 +605,7 @@ internal sealed class WizardFlowService : IWizardFlowService
     {
         // Only the income type step is validated here, and only when the adapter for the tax payer
         // form implements the validator; otherwise no errors are reported.
-        if (element.GetElementType() == ElementType.RodzajPrzychodzuFormStep
+        if (element.GetElementType() == ElementType.WizardFormInput
             && wizardStepAdapterFactory.Get<
                 ITaxPayerWizard,
                 QuestionFormInput,
