@@ -48,7 +48,7 @@ public static class ProtectedData
     /// </summary>
     private static byte[] GetKey(DataProtectionScope scope)
     {
-        string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ProtectedData");
+        string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "ProtectedData");
         string path = Path.Combine(dir, scope == DataProtectionScope.CurrentUser ? "user.key" : "machine.key");
 
         lock (keyLock)

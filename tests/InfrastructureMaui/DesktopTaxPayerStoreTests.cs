@@ -7,6 +7,7 @@ using Microsoft.Extensions.Logging.Abstractions;
 namespace Tests.InfrastructureMaui;
 
 // Saved tax payers are picked into later returns, so what is stored must come back the same.
+[Collection("User application data")]
 public class DesktopTaxPayerStoreTests : IDisposable
 {
     private readonly string directory = Path.Combine(Path.GetTempPath(), "taxpayers-" + Guid.NewGuid());
@@ -16,8 +17,8 @@ public class DesktopTaxPayerStoreTests : IDisposable
     public DesktopTaxPayerStoreTests()
     {
         // The store keeps its file in the user's application data; here that is a temporary folder.
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(directory, "config"));
-        Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(directory, "data"));
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateDirectory(Path.Combine(directory, "config")).FullName);
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(directory, "data")).FullName);
         // Loading the geography binds it to TaxPayer, whose country and post code setters read it.
         _ = VELDANIA.Factories.Geography.Instance;
     }
