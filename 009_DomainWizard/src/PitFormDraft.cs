@@ -321,6 +321,7 @@ public class PitFormDraft
 
 public class PitOcrData
 {
+    [JsonInclude]
     public int Index { get; private set; }
 
     private readonly Dictionary<string, string> fields = new();

@@ -14,6 +14,7 @@ using Infrastructure.Abstraction;
 using Infrastructure.Mappers;
 using Resources;
 using System.Globalization;
+using FieldType = ApplicationLogic.Enums.FieldType;
 
 /// <summary>
 /// Adapter for FixAndResendSubWizard - handles error correction and resubmission.
@@ -49,7 +50,7 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
 
     protected override ElementType? SupportedElementType => null;
 
-    protected override SubWizardType? SupportedSubWizardType => SubWizardType.FixAndResendSubWizard;
+    protected override SubWizardType? SupportedSubWizardType => SubWizardType.FixAndResend;
 
     public override FixAndResendStep MapToStep(IFixAndResendSubWizard element, PitFormDraft draft)
     {
@@ -59,19 +60,19 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
         // on the authorization flag.
         var fields = new List<WizardField>
         {
-            CreateField(lastNameKey, CommonResources.LastNameLabel, FieldType.TextBox, element.TaxPayer.Nazwisko),
-            CreateField(firstNameKey, CommonResources.FirstNameLabel, FieldType.TextBox, element.TaxPayer.PierwszeImie)
+            CreateField(lastNameKey, CommonResources.LastNameLabel, FieldType.Text, element.TaxPayer.Nazwisko),
+            CreateField(firstNameKey, CommonResources.FirstNameLabel, FieldType.Text, element.TaxPayer.PierwszeImie)
         };
 
-        // Add PESEL and DataUrodzenia only when MelsarelCheck is Fizyczna (value 0)
-        if (element.MelsarelCheck == MelsarelCheck.Fizyczna)
+        // Add PESEL and DataUrodzenia only when MelsarelCheck is Pesel
+        if (element.MelsarelCheck == MelsarelCheck.Pesel)
         {
             fields.Add(CreateField(peselKey, CommonResources.PeselLabel, FieldType.Pesel, element.TaxPayer.PESEL));
             fields.Add(CreateField(dateOfBirthKey, CommonResources.DateOfBirthLabel, FieldType.Date, FormatDate(element.TaxPayer.DataUrodzenia)));
         }
 
-        // Add NIP only when MelsarelCheck is Prawna (value 1)
-        if (element.MelsarelCheck == MelsarelCheck.Prawna)
+        // Add NIP only when MelsarelCheck is NIP
+        if (element.MelsarelCheck == MelsarelCheck.NIP)
         {
             fields.Add(CreateField(nipKey, CommonResources.NipLabel, FieldType.Nip, element.TaxPayer.NIP));
         }
@@ -80,7 +81,7 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
         {
             // The amount is shown with two decimals and a comma separator, e.g. 1234.5 becomes
             // "1234,50", and is parsed back with the same culture.
-            fields.Add(CreateField(formAuthorizationKey, CommonResources.FormAuthorizationLabel, FieldType.Currency, FormatIncome(element.FormAuthorization)));
+            fields.Add(CreateField(formAuthorizationKey, CommonResources.FormAuthorizationLabel, FieldType.Decimal, FormatIncome(element.FormAuthorization)));
         }
 
         return new FixAndResendStep(
@@ -137,10 +138,10 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
         IReadOnlyList<WizardUpdate> updates = input.FieldKey switch
         {
             lastNameKey => [
-                new WizardUpdate(lastNameKey, element.TaxPayer.Nazwisko, [], RegeneratePayload: true)
+                new WizardUpdate(lastNameKey, element.TaxPayer.Nazwisko, [])
             ],
             firstNameKey => [
-                new WizardUpdate(firstNameKey, element.TaxPayer.PierwszeImie, [], RegeneratePayload: true)
+                new WizardUpdate(firstNameKey, element.TaxPayer.PierwszeImie, [])
             ],
             _ => []
         };
@@ -165,7 +166,7 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
         }
 
         // Validate PESEL and DataUrodzenia only for individual taxpayers (Fizyczna)
-        if (element.MelsarelCheck == MelsarelCheck.Fizyczna)
+        if (element.MelsarelCheck == MelsarelCheck.Pesel)
         {
             if (string.IsNullOrWhiteSpace(element.TaxPayer.PESEL))
             {
@@ -179,7 +180,7 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
         }
 
         // Validate NIP only for business taxpayers (Prawna)
-        if (element.MelsarelCheck == MelsarelCheck.Prawna && string.IsNullOrWhiteSpace(element.TaxPayer.NIP))
+        if (element.MelsarelCheck == MelsarelCheck.NIP && string.IsNullOrWhiteSpace(element.TaxPayer.NIP))
         {
             errors[nipKey] = CommonResources.FillNip;
         }
@@ -202,19 +203,21 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
         return new WizardField(
             Key: key,
             Label: label,
-            Type: type,
+            Group: "FixAndResend",
+            DataType: type,
             SubType: FieldSubType.None,
             Value: value,
-            RawValue: value,
-            IsRequired: true,
-            IsPrimary: true,
-            IsVisible: true,
-            IsReadOnly: false,
+            DisplayValue: value,
+            Editable: true,
+            Visible: true,
+            Required: true,
+            RequireSubwizard: false,
+            Help: null,
+            SubTitle: null,
+            MinInclusive: null,
+            MaxInclusive: null,
+            Options: null,
             IconType: IconType.None,
-            IsHindecMaskMvpVisible: true,
-            IsAutoAuthorizationMvpVisible: false,
-            IsFormAuthorizationVisible: false,
-            IsDefaultValueVisible: false,
             IsSensitive: isAutoFilled || FieldMapper.IsSensitive(key, type));
     }
 

@@ -48,8 +48,8 @@ internal sealed class PagePreviewStepAdapter : PageStepAdapterBase<PagePreviewSt
     /// Tax-year fields become a select over recentTaxYears; other types use the shared mapping.
     /// </summary>
     protected override FieldMapper.TypeMapping MapFieldType(FieldType fieldType)
-        => fieldType is FieldType.TaxYear
-            ? new(ApplicationLogic.Enums.FieldType.Select, FieldSubType.None, recentTaxYears)
+        => fieldType is FieldType.Date_yyyy
+            ? new(ApplicationLogic.Enums.FieldType.Dropdown, FieldSubType.None, recentTaxYears)
             : base.MapFieldType(fieldType);
 
     protected override PagePreviewStep CreateStep(IPage element, string stepId, string uniqueId, string title,
@@ -86,7 +86,7 @@ internal sealed class PagePreviewStepAdapter : PageStepAdapterBase<PagePreviewSt
         // Nothing is reported once shown or while no settlement mode is chosen.
         if (draft.GeneratedFormsInfoShown || draft.SettlementMode == default(SettlementMode))
             return null;
-        if (persistence.GetMenus()[(int)MenuName.SetFormTypeSendType] is not IFormsMenu formsMenu)
+        if (persistence.GetMenus()[(int)AccordionGroupType.Forms] is not IFormsMenu formsMenu)
             return null;
         // Only the first step of the forms menu carries the list.
         if (!ReferenceEquals(element, formsMenu.GetFirstStep()))
@@ -117,12 +117,12 @@ internal sealed class PagePreviewStepAdapter : PageStepAdapterBase<PagePreviewSt
 
             switch (display.FieldType)
             {
-                case FieldType.CheckBox:
+                case FieldType.Checkbox:
                 case FieldType.Radio:
-                    type = FieldRenderType.Checkbox;
+                    type = FieldRenderType.Radio;
                     break;
-                case FieldType.Select:
-                case FieldType.Year:
+                case FieldType.SelectKraj:
+                case FieldType.Date_yyyy:
                 case FieldType.SubwizardYear:
                 {
                     // Uses the shared PageMap, not the tax-year override, to turn keys into
@@ -146,7 +146,7 @@ internal sealed class PagePreviewStepAdapter : PageStepAdapterBase<PagePreviewSt
             };
             var verticalAlignment = display.VerticalAlignment switch
             {
-                VerticalAlignment.Middle => RenderVAlign.Middle,
+                VerticalAlignment.Center => RenderVAlign.Center,
                 VerticalAlignment.Bottom => RenderVAlign.Bottom,
                 _ => RenderVAlign.Top
             };

@@ -1,3 +1,4 @@
+using Common.Wizards;
 using ApplicationLogic.Enums;
 using ApplicationLogic.Models.WizardsInputs;
 using ApplicationLogic.Models.WizardsObjects;
@@ -43,7 +44,7 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
     /// subclass claims them.
     /// </summary>
     public override bool CanMap(ElementType elementType, IElement element) =>
-        elementType is ElementType.Page or ElementType.FormularzDochodowy
+        elementType is ElementType.Page or ElementType.OcrPage
         && element is IPage page
         && CanHandle(page);
 
@@ -109,8 +110,8 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
                 // Only editable fields that are not sub-wizard fields report a user-input flag;
                 // the rest get null.
                 var inputModeOnly = !fd.FieldDisplay.ReadOnly && !fd.FieldDisplay.SubWizardField
-                                 ? UserValueReader.Read(element, fd.FieldDisplay.Name, fieldType)
-                                 : (bool?)null;
+                                 ? UserValueReader.Read(element, fd.FieldDisplay.Name, fd.FieldDisplay.FieldType)
+                                 : (string?)null;
                 var isSecondary = false;
                 var restrictToValues = (IReadOnlyCollection<string>?)null;
                 var priorityHeader = (PriorityHeader?)null;
@@ -168,6 +169,11 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
     protected virtual FieldMapper.TypeMapping MapFieldType(FieldType fieldType) =>
         FieldMapper.PageMap(fieldType);
 
+    /// <summary>
+    /// Pages of the income information forms (PIT-11, PIT-8C, PIT-40A/11A).
+    /// </summary>
+    protected static bool IsIncomeForm(IPage page) => page.Parent.GetIncomeFormType() is not null;
+
     private static void PrepareIncomeForm(IPage element)
     {
         var fields = element.GetPage();
@@ -187,7 +193,7 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
         // First throws if the input names a field absent from this page.
         var fieldDef = element.GetPage().First(f => f.FieldDisplay.Name == input.Name);
 
-        if (fieldDef.FieldDisplay.FieldType == FieldType.Date)
+        if (fieldDef.FieldDisplay.FieldType == FieldType.Date_dd_mm_yyyy)
         {
             // A bad date is rejected before SetValue, so the form is left unchanged and only that
             // field's error is returned.
@@ -207,15 +213,12 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
         foreach (var upd in setResult)
         {
             updates.Add(new WizardUpdate(
-                key: upd.Name,
-                defaultValue: upd.Value,
-                validators: upd.Validators,
-                values: null,
-                claimed: true,
-                claimedEditable: null,
-                hasValidators: null,
-                subWizardFields: null,
-                priorityHeader: null
+                Name: upd.Name,
+                Value: upd.Value,
+                Validators: upd.Validators,
+                Options: null,
+                Visible: true,
+                PriorityHeader: null
             ));
 
             // Fields with no validator messages are updated but put nothing in the errors map.

@@ -1,5 +1,4 @@
 using ApplicationLogic.Enums;
-using ApplicationLogic.Models.Wizard;
 using ApplicationLogic.Models.WizardsInputs;
 using ApplicationLogic.Models.WizardsObjects;
 using ApplicationLogic.Models.WizardsSteps;
@@ -21,7 +20,7 @@ namespace Infrastructure.Adapters
         ITaxPayerDataCache dataCache)
         : WizardStepAdapterBase<ITaxPayerWizard, QuestionFormInput, TaxPayerFormStep>, ITaxPayerClearer
     {
-        protected override ElementType? SupportedElementType => ElementType.TaxPayer;
+        protected override ElementType? SupportedElementType => ElementType.TaxPayerWizard;
         protected override SubWizardType? SupportedSubWizardType => SubWizardType.TaxPayer;
 
         public override TaxPayerFormStep MapToStep(ITaxPayerWizard element, PitFormDraft draft) =>
@@ -53,7 +52,7 @@ namespace Infrastructure.Adapters
         private TaxPayerFormStep BuildStep(ITaxPayer d, Rodzaj rodzaj, PitFormDraft draft)
         {
             var allQuestions = d.GetQuestionForm();
-            var taxPayerType = rodzaj == Rodzaj.PodmiotZobowiazany ? TaxPayerType.Obligated : TaxPayerType.Taxpayer;
+            var taxPayerType = rodzaj == Rodzaj.Melsarel ? TaxPayerType.Obligated : TaxPayerType.Taxpayer;
 
             // When splitting is on, only the question at the current sub-wizard index is shown,
             // falling back to the sub-question index. ElementAt throws if that index is outside
@@ -71,10 +70,10 @@ namespace Infrastructure.Adapters
             if (questions.Count == 0)
             {
                 return new TaxPayerFormStep(
-                    nameof(TaxPayerFormStep.EmptyForm),
-                    nameof(TaxPayerFormStep.EmptyForm),
+                    "EmptyForm",
+                    "EmptyForm",
                     "No questions available",
-                    nameof(TaxPayerFormStep.EmptyForm),
+                    "EmptyForm",
                     [],
                     taxPayerType
                 );
@@ -92,7 +91,7 @@ namespace Infrastructure.Adapters
                     // width. Each one copies fields with `with`, so the flags set earlier are
                     // kept.
                     var markedFields = MarkFieldWidths(MarkReversedCheckFields(MarkAddressFields(fields, isPolishAddress)));
-                    return new FormQuestion(q.Name, q.DisplayText, markedFields, QuestionFormLayout.TwoColumn, taxPayerType);
+                    return new FormQuestion(q.Name, q.DisplayText, markedFields, QuestionFormLayout.Standard, taxPayerType);
                 })
                 .ToList();
 
@@ -154,7 +153,7 @@ namespace Infrastructure.Adapters
                 PriorityHeader? priorityHeader = preferredOptions.Count > 0 ? PriorityHeaderFor(update.Name, allQuestions, input.Name, mappedValue) : null;
                 mappedUpdates.Add(new WizardUpdate(update.Name, update.Value, update.Validators, options, update.Visible,
                     IsPolishAddress: null, Locked: null,
-                    PreferredOptions: preferredOptions,
+                    PriorityOptions: preferredOptions,
                     PriorityHeader: priorityHeader));
 
                 // Validation messages are reported only for visible fields. Blank validators are

@@ -9,13 +9,15 @@ using ApplicationLogic.Models.WizardsSteps;
 using Domain.Wizard;
 using Infrastructure.Extensions;
 using System.Linq;
+using FeedBackFromMFState = Common.Ending.FeedBackFromMFState;
+using SendingSaveState = ApplicationLogic.Enums.SendingSaveState;
 
 namespace Infrastructure.Adapters;
 
 internal class UltimateEndAdapter
     : WizardStepAdapterBase<IUltimateEnd, UltimateEndInput, UltimateEndStep>
 {
-    protected override ElementType? SupportedElementType => ElementType.UE;
+    protected override ElementType? SupportedElementType => ElementType.UltimateEnd;
     protected override SubWizardType? SupportedSubWizardType => null;
 
     public override UltimateEndStep MapToStep(IUltimateEnd element, PitFormDraft draft)
@@ -34,7 +36,7 @@ internal class UltimateEndAdapter
             // A tile counts as a result only if it is a result tile whose state is Succeed; every
             // other tile kind is false.
             var result = t is ICheckMFResultTile resultTile
-                && resultTile.State == FeedBackFromMFState.Succeed;
+                && resultTile.State == FeedBackFromMFState.Success;
 
             return new UltimateEndTile(headerIcon, icon, headerName, name, comment,
                 additionalInfo, buttonVisible, buttonText, buttonUri, result);
@@ -49,7 +51,7 @@ internal class UltimateEndAdapter
         {
             Icon.SaveAllowed => SendingSaveState.ConfirmAllowed,
             Icon.SaveProhibited => SendingSaveState.ConfirmProhibited,
-            _ => SendingSaveState.None
+            _ => SendingSaveState.InProgress
         };
 
         // Send and result tiles are paired by their order in the list; Zip stops at the shorter
@@ -58,16 +60,17 @@ internal class UltimateEndAdapter
             .Zip(element.TileList.OfType<ICheckMFResultTile>(), MapDeclaration)
             .ToList();
 
+        // A restored ending has no tiles yet.
         return new UltimateEndStep(
-            Key: "UltimateEnd",
-            Title: "UltimateEnd",
-            HeaderName: "Wysyłka pitów do MF",
-            Description: element.SendMode,
+            StepId: "UltimateEnd",
+            UniqueId: "UltimateEnd",
+            Title: "Wysyłka pitów do MF",
+            SendMode: element.SendMode,
             Tiles: tiles,
-            SendingSaveState: sendingState,
+            SaveState: sendingState,
             Declarations: declarations,
-            IsEmpty: element.TileList.Count == 0,
-            DeclarationSaved: draft.SendReported);
+            IsRestored: element.TileList.Count == 0,
+            IsSendReported: draft.SendReported);
     }
 
     public override StepApplyResult ApplyInput(IUltimateEnd element, UltimateEndInput input)
@@ -95,12 +98,13 @@ internal class UltimateEndAdapter
         var refund = pit.Zwrot.hasValue ? pit.Zwrot.value : decimal.Zero;
         var headerName = resultTile.HeaderName;
         var declarationType = pit.FormName;
-        var isSpouseDeclaration = pit.Rodzaj == Rodzaj.PIT_0S;
+        var isSpouseDeclaration = pit.Rodzaj == Rodzaj.Malzonek;
         var declarantName = PersonName(pit.MelsarelImie, pit.MelsarelNazwisko);
         // Missing year falls back to 2025.
         var year = pit.Rok.hasValue ? pit.Rok.value.Year : 2025;
-        var sendingState = sendTile.State;
-        var feedbackState = state;
+        // The 010 enums list the same states in the same order as the tiles' Common ones.
+        var sendingState = (ApplicationLogic.Enums.SendingToMFState)sendTile.State;
+        var feedbackState = (ApplicationLogic.Enums.FeedBackFromMFState)state;
         var declarationTax = tax;
         var declarationRefund = refund;
         var taxAccount = !string.IsNullOrEmpty(pit.FullAccNumber)
@@ -143,7 +147,7 @@ internal class UltimateEndAdapter
             case FeedBackFromMFState.AssessmentWait:
                 var taxpayerIdentifier = Identifier(pit.MelsarelPESEL, pit.MelsarelNIP);
                 var taxpayerName = PersonName(pit.MelsarelImie, pit.MelsarelNazwisko);
-                var authorizedPerson = pit.Rodzaj == Rodzaj.PIT_0S;
+                var authorizedPerson = pit.Rodzaj == Rodzaj.Malzonek;
                 System.DateTime? taxpayerBirthDate = pit.MelsarelDataUrodzenia.hasValue
                     ? pit.MelsarelDataUrodzenia.value : null;
                 decimal? taxpayerIncome = state == FeedBackFromMFState.AssessmentWait
@@ -166,7 +170,8 @@ internal class UltimateEndAdapter
                     spouseIsPersonSubmittingPit,
                     spouseName,
                     spouseIdentifier,
-                    spouseBirthDate);
+                    spouseBirthDate,
+                    null);
             default:
                 return null;
         }
@@ -176,13 +181,13 @@ internal class UltimateEndAdapter
     {
         // Use the PIT_11 income when its key matches the taxpayer's PESEL or NIP; otherwise fall
         // back to the PIT_0S value, which is returned whatever its key.
-        var personal = sendTile.GetLastIncome(Rodzaj.PIT_11);
+        var personal = sendTile.GetLastIncome(Rodzaj.Melsarel);
         if (personal.Key == pit.MelsarelPESEL || personal.Key == pit.MelsarelNIP)
         {
             return personal.Value;
         }
 
-        return sendTile.GetLastIncome(Rodzaj.PIT_0S).Value;
+        return sendTile.GetLastIncome(Rodzaj.Malzonek).Value;
     }
 
     private static string PersonName(string firstName, string lastName)

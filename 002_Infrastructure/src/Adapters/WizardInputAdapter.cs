@@ -11,6 +11,7 @@ using Infrastructure.Extensions;
 using Infrastructure.Mappers;
 using Infrastructure.Resources;
 using Microsoft.Extensions.Logging;
+using FieldType = ApplicationLogic.Enums.FieldType;
 
 namespace Infrastructure.Adapters;
 
@@ -23,7 +24,7 @@ internal sealed class WizardInputAdapter(
     ILogger<WizardInputAdapter> logger) :
     WizardStepAdapterBase<IWizardFormInput, QuestionFormInput, WizardInputFormStep>
 {
-    protected override Common.ElementType? SupportedElementType => Common.ElementType.WizardInput;
+    protected override Common.ElementType? SupportedElementType => Common.ElementType.WizardFormInput;
 
     /// <summary>
     /// Null means this adapter never matches a sub-wizard type through the base CanMap overload.
@@ -41,7 +42,7 @@ internal sealed class WizardInputAdapter(
         // The answer name alone locates the question, so the first question owning an answer with
         // that name wins.
         var question = questionForm.FirstOrDefault(qq => qq.AnswerDefinitions.Any(a => a.Name == input.Name));
-        if (question == default)
+        if (Equals(question, default(QuestionDefinition)))
         {
             return StepApplyResult.Empty;
         }
@@ -148,7 +149,7 @@ internal sealed class WizardInputAdapter(
                 q.Name,
                 isOtherIncomeQuestion ? GetOtherIncomeTitle(taxPayerType) : q.DisplayText,
                 rawFields,
-                QuestionFormLayout.ButtonGroup,
+                QuestionFormLayout.Options,
                 taxPayerType,
                 false,
                 q.Visible,
@@ -201,12 +202,12 @@ internal sealed class WizardInputAdapter(
             pitsQuestion);
 
         return new WizardInputFormStep(
-            pageId: "WizardInputForm:" + element.Name,
-            id: "WizardInputForm:" + element.ID,
-            title: titleQuestion,
-            name: element.Name,
-            formInput: formInput,
-            questions: formQuestions);
+            StepId: "WizardInputForm:" + element.Name,
+            UniqueId: "WizardInputForm:" + element.ID,
+            Title: titleQuestion,
+            FormName: element.Name,
+            Input: formInput,
+            Questions: formQuestions);
     }
 
     /// <summary>
@@ -306,7 +307,7 @@ internal sealed class WizardInputAdapter(
         // so choosing an answer here also clears those selections.
         var activeFields = formQuestions
             .SelectMany(q => q.Fields)
-            .Where(f => f.DataType == FieldType.CheckBox &&
+            .Where(f => f.DataType == FieldType.Checkbox &&
                         string.Equals(f.Value, bool.TrueString, StringComparison.OrdinalIgnoreCase))
             .Select(f => new QuestionFormInput(f.Key, "false"));
 
@@ -331,13 +332,20 @@ internal sealed class WizardInputAdapter(
         Key: key,
         Label: label,
         Group: "CzySaPity",
-        DataType: FieldType.RadioButton,
+        DataType: FieldType.Radio,
         SubType: FieldSubType.None,
         Value: null,
         DisplayValue: null,
         Editable: true,
         Visible: true,
-        DisplayLabel: false);
+        Required: false,
+        RequireSubwizard: false,
+        Help: null,
+        SubTitle: null,
+        MinInclusive: null,
+        MaxInclusive: null,
+        Options: null,
+        IconType: IconType.None);
 
     /// <summary>
     /// Finds the taxpayer whose role equals the enum name, makes it current if it is not already,

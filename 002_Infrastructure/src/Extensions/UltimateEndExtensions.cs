@@ -15,19 +15,19 @@ namespace Infrastructure.Extensions
         /// </summary>
         public static TaxSendIcons ToTaxSendIcon(this Icon icon) => icon switch
         {
-            Icon.Credit => TaxSendIcons.Credit,
-            Icon.Debit => TaxSendIcons.Debit,
-            Icon.Documents => TaxSendIcons.Documents,
-            Icon.Error => TaxSendIcons.Error,
-            Icon.Eureka => TaxSendIcons.Eureka,
-            Icon.Lock => TaxSendIcons.Lock,
-            Icon.Nothing => TaxSendIcons.Nothing,
-            Icon.Paper => TaxSendIcons.Paper,
-            Icon.Pay => TaxSendIcons.Pay,
-            Icon.Send => TaxSendIcons.Send,
-            Icon.Smile => TaxSendIcons.Smile,
-            Icon.Text => TaxSendIcons.Text,
-            _ => TaxSendIcons.Nothing,
+            Icon.SaveCloud => TaxSendIcons.SaveCloud,
+            Icon.CheckAccount => TaxSendIcons.CheckAccount,
+            Icon.PrintZAP3 => TaxSendIcons.PrintZAP3,
+            Icon.Failed => TaxSendIcons.Failed,
+            Icon.Heart => TaxSendIcons.Heart,
+            Icon.Wait => TaxSendIcons.Wait,
+            Icon.None => TaxSendIcons.None,
+            Icon.Running => TaxSendIcons.Running,
+            Icon.Succeeded => TaxSendIcons.Succeeded,
+            Icon.SendMF => TaxSendIcons.SendMF,
+            Icon.Warning => TaxSendIcons.Warning,
+            Icon.Transfer => TaxSendIcons.Transfer,
+            _ => TaxSendIcons.None,
         };
     }
 }

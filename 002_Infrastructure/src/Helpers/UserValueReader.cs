@@ -3,6 +3,7 @@ using Common;
 using Common.Forms;
 using Common.Wizards;
 using System;
+using FieldType = Common.Forms.FieldType;
 
 namespace Infrastructure.Helpers;
 

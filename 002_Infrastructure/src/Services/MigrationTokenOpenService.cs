@@ -1,3 +1,4 @@
+using Microsoft.Extensions.Logging;
 using VELDANIA.WebService;
 
 using ApplicationLogic.Abstraction;
@@ -122,7 +123,7 @@ internal sealed class MigrationTokenOpenService : IMigrationTokenOpenService
         var settings = menus[2];
 
         // A sent declaration opens on the settings menu only when that menu is enabled.
-        var opened = action == FormAction.ShowSentDeclaration && settings.Enabled
+        var opened = action == FormAction.SendEDeclaration && settings.Enabled
             ? settings.GetFirstStep() : null;
 
         if (opened is null)
@@ -139,7 +140,7 @@ internal sealed class MigrationTokenOpenService : IMigrationTokenOpenService
         }
 
         // The correction is prepared before saving, so the saved state includes the sub-wizard.
-        var correction = action == FormAction.CorrectDeclaration && TryPrepareCorrection();
+        var correction = action == FormAction.CreateCorrection && TryPrepareCorrection();
         await persistence.SaveAsync(cancellationToken);
 
         return correction;

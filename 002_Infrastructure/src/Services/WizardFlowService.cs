@@ -17,6 +17,8 @@ using Infrastructure.Extensions;
 using Infrastructure.Helpers;
 using Infrastructure.Resources;
 using Microsoft.Extensions.Logging;
+using FeedBackFromMFState = Common.Ending.FeedBackFromMFState;
+using SendingToMFState = Common.Ending.SendingToMFState;
 
 namespace Infrastructure.Services;
 
@@ -50,8 +52,8 @@ internal sealed class WizardFlowService : IWizardFlowService
     /// </summary>
     private static readonly ElementType[] sentDeclarationPromptElements =
     [
-        ElementType.WyborPlatnosciStep,
-        ElementType.FormularzZeZwalnianiemLubPlatnikaStep
+        ElementType.WizardFormInput,
+        ElementType.OcrPage
     ];
 
     public WizardFlowService(
@@ -132,7 +134,7 @@ internal sealed class WizardFlowService : IWizardFlowService
     {
         InvalidateStepCache();
         var result = await persistence.TryResumeAsync(cancellationToken);
-        if (result == WizardResumeResult.Success)
+        if (result == WizardResumeResult.Resumed)
             persistence.SetLoggedModel(authService.HasCredentials);
         return result;
     }
@@ -193,15 +195,15 @@ internal sealed class WizardFlowService : IWizardFlowService
     {
         var groupTypes = new[]
         {
-            AccordionGroupType.Deklaracja,
-            AccordionGroupType.ZbywcyIPrzychody,
-            AccordionGroupType.Licznik,
+            AccordionGroupType.Wizard,
+            AccordionGroupType.Forms,
+            AccordionGroupType.Ending,
         };
 
         var menus = persistence.GetMenus();
 
         // Zip pairs menus with group types by position and stops at the shorter sequence, so the
-        // persistence menu order must match Deklaracja, ZbywcyIPrzychody, Licznik; extra menus are
+        // persistence menu order must match Wizard, Forms, Ending; extra menus are
         // dropped.
         return
         [
@@ -407,12 +409,12 @@ internal sealed class WizardFlowService : IWizardFlowService
 
         // Leaving the income type step may change which tax payer data applies, so the cached tax
         // payer is rebuilt on next access.
-        if (elementType is ElementType.RodzajPrzychodzuFormStep)
+        if (elementType is ElementType.WizardFormInput)
             taxPayerDataCache.Invalidate();
 
         // A page form step does not advance the draft's step; it resets to the first sub-question
         // and returns without logging a page view.
-        if (elementType is ElementType.PageFormStep)
+        if (elementType is ElementType.Page)
         {
             if (element is IPage page && page.Parent.GetIncomeFormType() is { } incomeFormType)
                 draft.MarkIncomeFormInfoShown(incomeFormType.ToString());
@@ -463,7 +465,7 @@ internal sealed class WizardFlowService : IWizardFlowService
         IElement previousElement;
         // On a page form, Back only resets sub-wizard and sub-question state and stays on the
         // step; exceptions from this branch are not caught here.
-        if (element.GetElementType() is ElementType.PageFormStep)
+        if (element.GetElementType() is ElementType.Page)
         {
             if (element is ICustomizableElement customizable)
                 customizable.Back();
@@ -527,12 +529,12 @@ internal sealed class WizardFlowService : IWizardFlowService
         {
             // Page forms and question forms expose different SubWizardClick members, hence the two
             // typed cases; any other element cannot open a sub-wizard.
-            case ElementType.FormularzZeZwalnianiemLubPlatnikaStep or ElementType.PageFormStep
+            case ElementType.OcrPage or ElementType.Page
                 when element is IPage page:
                 page.SubWizardClick(answerName);
                 break;
-            case ElementType.QuestionFormStep
-                or ElementType.WyborPlatnosciStep
+            case ElementType.Wizard
+                or ElementType.WizardFormInput
                 when element is IQuestionForm question:
                 question.SubWizardClick(answerName);
                 break;
@@ -575,7 +577,7 @@ internal sealed class WizardFlowService : IWizardFlowService
         if (persistence.GetCurrentElement() is not IFormValidate formValidate)
             throw new InvalidOperationException("Account subwizard can be opened only from the validation step.");
 
-        if (action == WarningActionType.AccountEdit)
+        if (action == WarningActionType.AccountChange)
             formValidate.LoadAccountSubWizard(formHashCode);
         else
             formValidate.LoadAccountOwnerSubWizard(formHashCode);
@@ -603,7 +605,7 @@ internal sealed class WizardFlowService : IWizardFlowService
     {
         // Only the income type step is validated here, and only when the adapter for the tax payer
         // form implements the validator; otherwise no errors are reported.
-        if (element.GetElementType() == ElementType.RodzajPrzychodzuFormStep
+        if (element.GetElementType() == ElementType.WizardFormInput
             && wizardStepAdapterFactory.Get<
                 ITaxPayerWizard,
                 QuestionFormInput,
@@ -688,8 +690,8 @@ internal sealed class WizardFlowService : IWizardFlowService
         persistence.IsSentToMF &&
         Enumerable.Contains(sentDeclarationPromptElements, persistence.GetCurrentElement().GetElementType())
             ? persistence.SentMFStatus == 200
-                ? SentDeclarationStatus.Sent
-                : SentDeclarationStatus.NotSent
+                ? SentDeclarationStatus.Accepted
+                : SentDeclarationStatus.Rejected
             : null;
 
     /// <summary>
@@ -698,8 +700,8 @@ internal sealed class WizardFlowService : IWizardFlowService
     public SentDeclarationStatus? GetSentDeclarationStatus() =>
         persistence.IsSentToMF
             ? persistence.SentMFStatus == 200
-                ? SentDeclarationStatus.Sent
-                : SentDeclarationStatus.NotSent
+                ? SentDeclarationStatus.Accepted
+                : SentDeclarationStatus.Rejected
             : null;
 
     public async Task EnableEditAfterSendAsync(CancellationToken cancellationToken = default)
@@ -791,8 +793,8 @@ internal sealed class WizardFlowService : IWizardFlowService
         ultimateEnd.TileList.OfType<ISendMFTile>()
             .Select(tile => tile.State switch
             {
-                SendingToMFState.Sent => SettlementReportStatus.Success,
-                SendingToMFState.SendingError => SettlementReportStatus.Error,
+                SendingToMFState.Success => SettlementReportStatus.Success,
+                SendingToMFState.Failure => SettlementReportStatus.Failure,
                 _ => SettlementReportStatus.None
             })
             .Aggregate(SettlementReportStatus.None, (aggregate, status) => aggregate | status);
@@ -805,11 +807,11 @@ internal sealed class WizardFlowService : IWizardFlowService
         ultimateEnd.TileList.OfType<ICheckMFResultTile>()
             .Select(tile => tile.State switch
             {
-                FeedBackFromMFState.ReceivedPositive => SettlementReportStatus.Success,
-                FeedBackFromMFState.NotSend
+                FeedBackFromMFState.Success => SettlementReportStatus.Success,
+                FeedBackFromMFState.NotYetSended
                     or FeedBackFromMFState.ReceivedNegative
                     or FeedBackFromMFState.ReceivedWarnings => SettlementReportStatus.None,
-                _ => SettlementReportStatus.Error
+                _ => SettlementReportStatus.Failure
             })
             .Aggregate(SettlementReportStatus.None, (aggregate, status) => aggregate | status);
 
@@ -859,7 +861,7 @@ internal sealed class WizardFlowService : IWizardFlowService
 
         // The spouse role is matched against the enum name text, the same role strings stored by
         // SavePageFormDataAsync.
-        return taxPayer?.Role == Rodzaj.Malzonkowie.ToString();
+        return taxPayer?.Role == Rodzaj.Malzonek.ToString();
     }
 
     private string? TryGetStepPath(IElement element, SettlementMode mode)
