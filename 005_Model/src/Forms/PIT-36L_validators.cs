@@ -746,13 +746,13 @@ namespace Model.Forms
 				
 			// Length limits come from the field's MaxLength metadata; when no limit is defined the
 			// text is accepted at any length.
-			if (this._field_p_172_p.MaxLength.HasValue)
+			if (PIT_36L._field_p_172_p.MaxLength.HasValue)
 			{
 				
-			if (this.P_172_p.Length > this._field_p_172_p.MaxLength.Value)
+			if (this.P_172_p.Length > PIT_36L._field_p_172_p.MaxLength.Value)
 			{
 				
-			yield return "Pole nie może zawierać więcej niż " + this._field_p_172_p.MaxLength.Value.ToString() + " znaków"; yield break;
+			yield return "Pole nie może zawierać więcej niż " + PIT_36L._field_p_172_p.MaxLength.Value.ToString() + " znaków"; yield break;
 					
 			}
 			
@@ -769,13 +769,13 @@ namespace Model.Forms
 			if (!string.IsNullOrEmpty(this.P_174))
 			{
 				
-			if (this._field_p_174.MaxLength.HasValue)
+			if (PIT_36L._field_p_174.MaxLength.HasValue)
 			{
 				
-			if (this.P_174.Length > this._field_p_174.MaxLength.Value)
+			if (this.P_174.Length > PIT_36L._field_p_174.MaxLength.Value)
 			{
 				
-			yield return "Pole nie może zawierać więcej niż " + this._field_p_174.MaxLength.Value.ToString() + " znaków"; yield break;
+			yield return "Pole nie może zawierać więcej niż " + PIT_36L._field_p_174.MaxLength.Value.ToString() + " znaków"; yield break;
 					
 			}
 			
@@ -799,13 +799,13 @@ namespace Model.Forms
 			if (!string.IsNullOrEmpty(this.P_174_p))
 			{
 				
-			if (this._field_p_174_p.MaxLength.HasValue)
+			if (PIT_36L._field_p_174_p.MaxLength.HasValue)
 			{
 				
-			if (this.P_174_p.Length > this._field_p_174_p.MaxLength.Value)
+			if (this.P_174_p.Length > PIT_36L._field_p_174_p.MaxLength.Value)
 			{
 				
-			yield return "Pole nie może zawierać więcej niż " + this._field_p_174_p.MaxLength.Value.ToString() + " znaków"; yield break;
+			yield return "Pole nie może zawierać więcej niż " + PIT_36L._field_p_174_p.MaxLength.Value.ToString() + " znaków"; yield break;
 					
 			}
 			
@@ -822,13 +822,13 @@ namespace Model.Forms
 			if (!string.IsNullOrEmpty(this.P_176))
 			{
 				
-			if (this._field_p_176.MaxLength.HasValue)
+			if (PIT_36L._field_p_176.MaxLength.HasValue)
 			{
 				
-			if (this.P_176.Length > this._field_p_176.MaxLength.Value)
+			if (this.P_176.Length > PIT_36L._field_p_176.MaxLength.Value)
 			{
 				
-			yield return "Pole nie może zawierać więcej niż " + this._field_p_176.MaxLength.Value.ToString() + " znaków"; yield break;
+			yield return "Pole nie może zawierać więcej niż " + PIT_36L._field_p_176.MaxLength.Value.ToString() + " znaków"; yield break;
 					
 			}
 			
@@ -1015,13 +1015,13 @@ namespace Model.Forms
 			if (!string.IsNullOrEmpty(this.P_190A))
 			{
 				
-			if (this._field_p_190A.MaxLength.HasValue)
+			if (PIT_36L._field_p_190A.MaxLength.HasValue)
 			{
 				
-			if (this.P_190A.Length > this._field_p_190A.MaxLength.Value)
+			if (this.P_190A.Length > PIT_36L._field_p_190A.MaxLength.Value)
 			{
 				
-			yield return "Pole nie może zawierać więcej niż " + this._field_p_190A.MaxLength.Value.ToString() + " znaków"; yield break;
+			yield return "Pole nie może zawierać więcej niż " + PIT_36L._field_p_190A.MaxLength.Value.ToString() + " znaków"; yield break;
 					
 			}
 			
@@ -1038,13 +1038,13 @@ namespace Model.Forms
 			if (!string.IsNullOrEmpty(this.P_191))
 			{
 				
-			if (this._field_p_191.MaxLength.HasValue)
+			if (PIT_36L._field_p_191.MaxLength.HasValue)
 			{
 				
-			if (this.P_191.Length > this._field_p_191.MaxLength.Value)
+			if (this.P_191.Length > PIT_36L._field_p_191.MaxLength.Value)
 			{
 				
-			yield return "Pole nie może zawierać więcej niż " + this._field_p_191.MaxLength.Value.ToString() + " znaków"; yield break;
+			yield return "Pole nie może zawierać więcej niż " + PIT_36L._field_p_191.MaxLength.Value.ToString() + " znaków"; yield break;
 					
 			}
 			
@@ -1073,13 +1073,13 @@ namespace Model.Forms
 			if (!string.IsNullOrEmpty(this.P_191_Waluta))
 			{
 				
-			if (this._field_p_191_Waluta.MaxLength.HasValue)
+			if (PIT_36L._field_p_191_Waluta.MaxLength.HasValue)
 			{
 				
-			if (this.P_191_Waluta.Length > this._field_p_191_Waluta.MaxLength.Value)
+			if (this.P_191_Waluta.Length > PIT_36L._field_p_191_Waluta.MaxLength.Value)
 			{
 				
-			yield return "Pole nie może zawierać więcej niż " + this._field_p_191_Waluta.MaxLength.Value.ToString() + " znaków"; yield break;
+			yield return "Pole nie może zawierać więcej niż " + PIT_36L._field_p_191_Waluta.MaxLength.Value.ToString() + " znaków"; yield break;
 					
 			}
 			
@@ -1148,13 +1148,13 @@ namespace Model.Forms
 			if (!string.IsNullOrEmpty(this.P_192_2))
 			{
 				
-			if (this._field_p_192_2.MaxLength.HasValue)
+			if (PIT_36L._field_p_192_2.MaxLength.HasValue)
 			{
 				
-			if (this.P_192_2.Length > this._field_p_192_2.MaxLength.Value)
+			if (this.P_192_2.Length > PIT_36L._field_p_192_2.MaxLength.Value)
 			{
 				
-			yield return "Pole nie może zawierać więcej niż " + this._field_p_192_2.MaxLength.Value.ToString() + " znaków"; yield break;
+			yield return "Pole nie może zawierać więcej niż " + PIT_36L._field_p_192_2.MaxLength.Value.ToString() + " znaków"; yield break;
 					
 			}
 			
@@ -1253,13 +1253,13 @@ namespace Model.Forms
 			if (!string.IsNullOrEmpty(this.P_192_SWIFT))
 			{
 				
-			if (this._field_p_192_SWIFT.MaxLength.HasValue)
+			if (PIT_36L._field_p_192_SWIFT.MaxLength.HasValue)
 			{
 				
-			if (this.P_192_SWIFT.Length > this._field_p_192_SWIFT.MaxLength.Value)
+			if (this.P_192_SWIFT.Length > PIT_36L._field_p_192_SWIFT.MaxLength.Value)
 			{
 				
-			yield return "Pole nie może zawierać więcej niż " + this._field_p_192_SWIFT.MaxLength.Value.ToString() + " znaków"; yield break;
+			yield return "Pole nie może zawierać więcej niż " + PIT_36L._field_p_192_SWIFT.MaxLength.Value.ToString() + " znaków"; yield break;
 					
 			}
 			

@@ -97,7 +97,7 @@ namespace Model.Forms
         /// Not blank: the placeholder reports ZlozenieDeklaracji. Reading it cannot tell an
         /// untouched return from one whose purpose was chosen.
         /// </summary>
-        public virtual CelZlozenia P_6 { get { return CelZlozenia.ZlozenieDeklaracji; } set { return; } } 
+        public virtual CelZlozenia P_6 { get { return CelZlozenia.Zlozenie; } set { return; } } 
         /// <summary>
         /// Also not blank: the placeholder reports Korekta even though nothing was set. Logic that
         /// branches on this value will take the Korekta path for the placeholder.

@@ -24,11 +24,11 @@ namespace Model.Forms
             // IIF(cond, x, true) acts as "cond implies x". It fails only when cond holds and x is
             // false. Here that means P_1_s is _0 and P_1 is empty. Any other P_1_s value passes
             // this line.
-            if (!IIF(P_1_s == MelsarelCheck._0, !EMPTY(P_1), true))
+            if (!IIF(P_1_s == MelsarelCheck.NIP, !EMPTY(P_1), true))
                 yield return "Nie podano numeru PESEL. Należy podać numer PESEL lub wybrać rozliczenie za pomocą numeru NIP";
             // Same implication as the line above, for P_1_s == _1. Both messages can never appear
             // together, because P_1_s cannot equal _0 and _1 at once.
-            if (!IIF(P_1_s == MelsarelCheck._1, !EMPTY(P_1), true))
+            if (!IIF(P_1_s == MelsarelCheck.Pesel, !EMPTY(P_1), true))
                 yield return "Nie podano numeru NIP. Należy podać numer NIP lub wybrać rozliczenie za pomocą numeru PESEL";
         }
 
@@ -62,9 +62,9 @@ namespace Model.Forms
             // Fails only when the spouse is identified by PESEL (_1), P_6_WspolnieLubZeZmarlym is
             // set and P_2 is empty. With the line below it, an empty P_2 under that setting can
             // yield two messages: this one (or the NIP one) and the general one at the next check.
-            if (!IIF(P_2_s == MalzonekCheck._1 && P_6_WspolnieLubZeZmarlym, !EMPTY(P_2), true))
+            if (!IIF(P_2_s == MalzonekCheck.NIP && P_6_WspolnieLubZeZmarlym, !EMPTY(P_2), true))
                 yield return "Nie podano numeru PESEL. Należy podać numer PESEL lub wybrać rozliczenie za pomocą numeru NIP";
-            if (!IIF(P_2_s == MalzonekCheck._2 && P_6_WspolnieLubZeZmarlym, !EMPTY(P_2), true))
+            if (!IIF(P_2_s == MalzonekCheck.Pesel && P_6_WspolnieLubZeZmarlym, !EMPTY(P_2), true))
                 yield return "Nie podano numeru NIP. Należy podać numer NIP lub wybrać rozliczenie za pomocą numeru PESEL";
             // Applies whatever P_2_s is, so it also catches the case where no identification
             // method was chosen.
@@ -74,7 +74,7 @@ namespace Model.Forms
                 yield return "Dane małżonka można wprowadzić tylko po wybraniu rozliczenia wspólnego. By wybrać rozliczenie wspólne z małżonkiem należy zaznaczyć opcję 2 lub 3 z pola 6";
             // IIF(cond, false, true) is true exactly when cond is false, so the message appears
             // when a spouse method (_1 or _2) is chosen but P_6_WspolnieLubZeZmarlym is not set.
-            if (!IIF((P_2_s == MalzonekCheck._1 || P_2_s == MalzonekCheck._2) && P_6_WspolnieLubZeZmarlym == false, false, true))
+            if (!IIF((P_2_s == MalzonekCheck.NIP || P_2_s == MalzonekCheck.Pesel) && P_6_WspolnieLubZeZmarlym == false, false, true))
                 yield return "W przypadku rozliczenia indywidualnego nie można wybierać sposobu identyfikacji małżonka (NIP lub PESEL)";
             // The duplicate check runs only when P_2 holds something. Each side of the OR also
             // needs the spouse's own value to be non-empty, so two empty numbers never count as

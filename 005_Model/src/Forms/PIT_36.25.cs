@@ -516,7 +516,7 @@ namespace Model.Forms
 
 			// The check is skipped when field 149 is empty, because the IIF falls back to true.
 			// When 149 has a value, the settlement must be identified by NIP.
-			if (!APit.IIF(!APit.EMPTY(P_149), P_2_s == MalzonekCheck.nip, true))
+			if (!APit.IIF(!APit.EMPTY(P_149), P_2_s == MalzonekCheck.NIP, true))
 				yield return "By móc rozliczyć dochody z działalności gospodarczej należy wybrać rozliczenie za pomocą NIP";
 
 			if (P_6_IndywidualnieLubSamotneMatki && !APit.EMPTY(P_149))

@@ -78,7 +78,7 @@ namespace Model.Forms {
       writer.WriteElementString("P_6", this._p_6.ToString());
       // The unset value Nieustawiono is left out, so reading a file with no P_7 element should
       // give Nieustawiono back.
-      if (this._p_7 != RodzajKorekty.Nieustawiono) { writer.WriteElementString("P_7", this._p_7.ToString()); }
+      if (this._p_7 != RodzajKorekty.None) { writer.WriteElementString("P_7", this._p_7.ToString()); }
       if (!string.IsNullOrEmpty(this._p_8)) { writer.WriteElementString("P_8", this._p_8); }
       if (!string.IsNullOrEmpty(this._p_9)) { writer.WriteElementString("P_9", this._p_9); }
       // The same rule as P_4 applies: a parsed date or leftover raw text is enough to write the

@@ -512,11 +512,11 @@ namespace Model.Forms
       // means no limit. For example, with MaxLength 100 a 101-character entry fails.
       if (!string.IsNullOrEmpty(P_510_p))
       {
-        if ((this._field_p_510_p.MaxLength != null))
+        if ((PIT_36._field_p_510_p.MaxLength != null))
         {
-          if (P_510_p.Length > this._field_p_510_p.MaxLength.Value)
+          if (P_510_p.Length > PIT_36._field_p_510_p.MaxLength.Value)
           {
-            yield return "Pole nie może zawierać więcej niż " + this._field_p_510_p.MaxLength.Value + " znaków";
+            yield return "Pole nie może zawierać więcej niż " + PIT_36._field_p_510_p.MaxLength.Value + " znaków";
             yield break; //zatrzymuje metode
           }
         }
@@ -527,11 +527,11 @@ namespace Model.Forms
     {
       if (!string.IsNullOrEmpty(P_512))
       {
-        if ((this._field_p_512.MaxLength != null))
+        if ((PIT_36._field_p_512.MaxLength != null))
         {
-          if (P_512.Length > this._field_p_512.MaxLength.Value)
+          if (P_512.Length > PIT_36._field_p_512.MaxLength.Value)
           {
-            yield return "Pole nie może zawierać więcej niż " + this._field_p_512.MaxLength.Value + " znaków";
+            yield return "Pole nie może zawierać więcej niż " + PIT_36._field_p_512.MaxLength.Value + " znaków";
             yield break; //zatrzymuje metode
           }
         }
@@ -548,11 +548,11 @@ namespace Model.Forms
     {
       if (!string.IsNullOrEmpty(P_512_p))
       {
-        if ((this._field_p_512_p.MaxLength != null))
+        if ((PIT_36._field_p_512_p.MaxLength != null))
         {
-          if (P_512_p.Length > this._field_p_512_p.MaxLength.Value)
+          if (P_512_p.Length > PIT_36._field_p_512_p.MaxLength.Value)
           {
-            yield return "Pole nie może zawierać więcej niż " + this._field_p_512_p.MaxLength.Value + " znaków";
+            yield return "Pole nie może zawierać więcej niż " + PIT_36._field_p_512_p.MaxLength.Value + " znaków";
             yield break; //zatrzymuje metode
           }
         }
@@ -563,11 +563,11 @@ namespace Model.Forms
     {
       if (!string.IsNullOrEmpty(P_514))
       {
-        if ((this._field_p_514.MaxLength != null))
+        if ((PIT_36._field_p_514.MaxLength != null))
         {
-          if (P_514.Length > this._field_p_514.MaxLength.Value)
+          if (P_514.Length > PIT_36._field_p_514.MaxLength.Value)
           {
-            yield return "Pole nie może zawierać więcej niż " + this._field_p_514.MaxLength.Value + " znaków";
+            yield return "Pole nie może zawierać więcej niż " + PIT_36._field_p_514.MaxLength.Value + " znaków";
             yield break; //zatrzymuje metode
           }
         }
@@ -596,11 +596,11 @@ namespace Model.Forms
     {
       if (!string.IsNullOrEmpty(P_514_telefonM))
       {
-        if ((this._field_p_514_telefonM.MaxLength != null))
+        if ((PIT_36._field_p_514_telefonM.MaxLength != null))
         {
-          if (P_514_telefonM.Length > this._field_p_514_telefonM.MaxLength.Value)
+          if (P_514_telefonM.Length > PIT_36._field_p_514_telefonM.MaxLength.Value)
           {
-            yield return "Pole nie może zawierać więcej niż " + this._field_p_514_telefonM.MaxLength.Value + " znaków";
+            yield return "Pole nie może zawierać więcej niż " + PIT_36._field_p_514_telefonM.MaxLength.Value + " znaków";
             yield break; //zatrzymuje metode
           }
         }
@@ -848,11 +848,11 @@ namespace Model.Forms
     {
       if (!string.IsNullOrEmpty(P_535))
       {
-        if ((this._field_p_535.MaxLength != null))
+        if ((PIT_36._field_p_535.MaxLength != null))
         {
-          if (P_535.Length > this._field_p_535.MaxLength.Value)
+          if (P_535.Length > PIT_36._field_p_535.MaxLength.Value)
           {
-            yield return "Pole nie może zawierać więcej niż " + this._field_p_535.MaxLength.Value + " znaków";
+            yield return "Pole nie może zawierać więcej niż " + PIT_36._field_p_535.MaxLength.Value + " znaków";
             yield break; //zatrzymuje metode
           }
         }
@@ -869,11 +869,11 @@ namespace Model.Forms
     {
       if (!string.IsNullOrEmpty(P_535_DaneMalzonka))
       {
-        if ((this._field_p_535_DaneMalzonka.MaxLength != null))
+        if ((PIT_36._field_p_535_DaneMalzonka.MaxLength != null))
         {
-          if (P_535_DaneMalzonka.Length > this._field_p_535_DaneMalzonka.MaxLength.Value)
+          if (P_535_DaneMalzonka.Length > PIT_36._field_p_535_DaneMalzonka.MaxLength.Value)
           {
-            yield return "Pole nie może zawierać więcej niż " + this._field_p_535_DaneMalzonka.MaxLength.Value + " znaków";
+            yield return "Pole nie może zawierać więcej niż " + PIT_36._field_p_535_DaneMalzonka.MaxLength.Value + " znaków";
             yield break; //zatrzymuje metode
           }
         }

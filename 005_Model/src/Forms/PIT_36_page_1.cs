@@ -39,7 +39,7 @@ namespace Model.Forms
             return new List<FieldDefinition>(44)
             {
                 new FieldDefinition(PIT_36._field_p_1, _parent.P_1, _parent.P_1_Validate()),
-                new FieldDefinition(PIT_36._field_p_1_s_NIP, _parent.P_1_s == MelsarelCheck.Nip ? "true" : "false"),
+                new FieldDefinition(PIT_36._field_p_1_s_NIP, _parent.P_1_s == MelsarelCheck.NIP ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_1_s_Pesel, _parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_2, _parent.P_2, _parent.P_2_Validate()),
                 new FieldDefinition(PIT_36._field_p_2_s_NIP, _parent.P_2_s == MalzonekCheck.NIP ? "true" : "false"),
@@ -94,7 +94,7 @@ namespace Model.Forms
         {
             switch (field)
             {
-                case "1_s:NIP": return _parent._p_1_s == MelsarelCheck.Nip ? "true" : "false";
+                case "1_s:NIP": return _parent._p_1_s == MelsarelCheck.NIP ? "true" : "false";
                 case "1_s:Pesel": return _parent._p_1_s == MelsarelCheck.Pesel ? "true" : "false";
                 case "2_s:NIP": return _parent._p_2_s == MalzonekCheck.NIP ? "true" : "false";
                 case "2_s:Pesel": return _parent._p_2_s == MalzonekCheck.Pesel ? "true" : "false";
@@ -154,8 +154,8 @@ namespace Model.Forms
             {
                 // The taxpayer identifier is always one of NIP or PESEL: unchecking one box
                 // selects the other, so the pair behaves like a radio group with no empty state.
-                case "1_s:NIP": _parent.P_1_s = value == "TRUE" ? MelsarelCheck.Nip : MelsarelCheck.Pesel; break;
-                case "1_s:Pesel": _parent.P_1_s = value == "TRUE" ? MelsarelCheck.Pesel : MelsarelCheck.Nip; break;
+                case "1_s:NIP": _parent.P_1_s = value == "TRUE" ? MelsarelCheck.NIP : MelsarelCheck.Pesel; break;
+                case "1_s:Pesel": _parent.P_1_s = value == "TRUE" ? MelsarelCheck.Pesel : MelsarelCheck.NIP; break;
                 // Unlike the taxpayer, the spouse identifier can be cleared: unchecking either box
                 // sets MalzonekCheck.None, so the spouse may have neither NIP nor PESEL
                 // marked.
@@ -224,7 +224,7 @@ namespace Model.Forms
             return new List<FieldUpdate>(44)
             {
                 new FieldUpdate("1", _parent.P_1, _parent.P_1_Validate()),
-                new FieldUpdate("1_s:NIP", _parent.P_1_s == MelsarelCheck.Nip ? "true" : "false"),
+                new FieldUpdate("1_s:NIP", _parent.P_1_s == MelsarelCheck.NIP ? "true" : "false"),
                 new FieldUpdate("1_s:Pesel", _parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
                 new FieldUpdate("2", _parent.P_2, _parent.P_2_Validate()),
                 new FieldUpdate("2_s:NIP", _parent.P_2_s == MalzonekCheck.NIP ? "true" : "false"),

@@ -63,7 +63,7 @@ namespace Model.Forms
               _p_6 = reader.ReadString();
               break;
             case "P_7":
-              _p_7 = CelZlozeniaExtension.Parse(CelZlozenia.zlozenieInforPIT, reader.ReadString());
+              _p_7 = CelZlozeniaExtension.Parse(CelZlozenia.Zlozenie, reader.ReadString());
               break;
             case "P_8":
               _p_8 = RodzajKorektyExtension.Parse(RodzajKorekty.calosci, reader.ReadString());

@@ -166,11 +166,11 @@ namespace Model.Forms
 			if ((!String.IsNullOrEmpty(this.P_1)))
 			{
 				// A null MaxLength means the field has no length limit, so any length passes.
-				if ((this._field_p_1.MaxLength != null))
+				if ((PIT_37._field_p_1.MaxLength != null))
 				{
-					if (((this.P_1.Length > this._field_p_1.MaxLength)))
+					if (((this.P_1.Length > PIT_37._field_p_1.MaxLength)))
 					{
-						yield return "Pole nie może zawierać więcej niż " + this._field_p_1.MaxLength + " znaków";
+						yield return "Pole nie może zawierać więcej niż " + PIT_37._field_p_1.MaxLength + " znaków";
 						yield break;
 					}
 				}
@@ -195,11 +195,11 @@ namespace Model.Forms
 		{
 			if ((!String.IsNullOrEmpty(this.P_2)))
 			{
-				if ((this._field_p_2.MaxLength != null))
+				if ((PIT_37._field_p_2.MaxLength != null))
 				{
-					if (((this.P_2.Length > this._field_p_2.MaxLength)))
+					if (((this.P_2.Length > PIT_37._field_p_2.MaxLength)))
 					{
-						yield return "Pole nie może zawierać więcej niż " + this._field_p_2.MaxLength + " znaków";
+						yield return "Pole nie może zawierać więcej niż " + PIT_37._field_p_2.MaxLength + " znaków";
 						yield break;
 					}
 				}

@@ -1770,7 +1770,7 @@ public class PIT_38
                     this._p_5 = reader.ReadString();
                     break;
                 case "P_6":
-                    this._p_6 = CelZlozeniaExtension.Parse(CelZlozenia.None, reader.ReadString());
+                    this._p_6 = CelZlozeniaExtension.Parse(CelZlozenia.Zlozenie, reader.ReadString());
                     break;
                 case "P_7":
                     this._p_7 = RodzajKorektyExtension.Parse(RodzajKorekty.None, reader.ReadString());

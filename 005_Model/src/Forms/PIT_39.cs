@@ -987,7 +987,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
             }
             writer.WriteElementString("P_6", this._p_6.ToString());
             // Normalna is the default restored by Deserialize, so it is not written.
-            if (this._p_7 != RodzajKorekty.normalna)
+            if (this._p_7 != RodzajKorekty.Normalna)
             {
                 writer.WriteElementString("P_7", this._p_7.ToString());
             }
@@ -1257,10 +1257,10 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
                                 this._p_5 = reader.ReadString();
                                 break;
                             case "P_6":
-                                this._p_6 = CelZlozeniaExtension.Parse(CelZlozenia.pierwsze, reader.ReadString());
+                                this._p_6 = CelZlozeniaExtension.Parse(CelZlozenia.Zlozenie, reader.ReadString());
                                 break;
                             case "P_7":
-                                this._p_7 = RodzajKorektyExtension.Parse(RodzajKorekty.normalna, reader.ReadString());
+                                this._p_7 = RodzajKorektyExtension.Parse(RodzajKorekty.Normalna, reader.ReadString());
                                 break;
                             case "P_8":
                                 this._p_8 = reader.ReadString();

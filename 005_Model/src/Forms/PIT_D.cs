@@ -186,11 +186,11 @@ namespace Model.Forms
     /// <summary>
     /// PESEL melsarela
     /// </summary>
-    public override string P_1 { get { return IIF(_parent.MelsarelCheck == MelsarelCheck.Nip, _parent.MelsarelPESEL, _parent.MelsarelNIP); } }
+    public override string P_1 { get { return IIF(_parent.MelsarelCheck == MelsarelCheck.NIP, _parent.MelsarelPESEL, _parent.MelsarelNIP); } }
     /// <summary>
     /// PESEL melsarela
     /// </summary>
-    public override PIT_D.P_1_s_radio P_1_s { get { return IIF(_parent.MelsarelCheck == MelsarelCheck.Nip, P_1_s_radio.NIP, P_1_s_radio.Pesel); } }
+    public override PIT_D.P_1_s_radio P_1_s { get { return IIF(_parent.MelsarelCheck == MelsarelCheck.NIP, P_1_s_radio.NIP, P_1_s_radio.Pesel); } }
     /// <summary>
     /// PESEL współmałżonka
     /// </summary>

@@ -57,9 +57,9 @@ namespace Model.Forms
             {
                 // The length limit applies only when the field definition sets MaxLength. An
                 // over-long value returns just this message and skips the completeness checks.
-                if (this._field_p_D_4_1.MaxLength.HasValue && this.P_D_4_1.Length > this._field_p_D_4_1.MaxLength.Value)
+                if (PIT_O._field_p_D_4_1.MaxLength.HasValue && this.P_D_4_1.Length > PIT_O._field_p_D_4_1.MaxLength.Value)
                 {
-                    yield return "Pole nie może zawierać więcej niż " + this._field_p_D_4_1.MaxLength.Value + " znaków";
+                    yield return "Pole nie może zawierać więcej niż " + PIT_O._field_p_D_4_1.MaxLength.Value + " znaków";
                     yield break;
                 }
             }
@@ -120,9 +120,9 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(this.P_D_5_1))
             {
-                if (this._field_p_D_5_1.MaxLength.HasValue && this.P_D_5_1.Length > this._field_p_D_5_1.MaxLength.Value)
+                if (PIT_O._field_p_D_5_1.MaxLength.HasValue && this.P_D_5_1.Length > PIT_O._field_p_D_5_1.MaxLength.Value)
                 {
-                    yield return "Pole nie może zawierać więcej niż " + this._field_p_D_5_1.MaxLength.Value + " znaków";
+                    yield return "Pole nie może zawierać więcej niż " + PIT_O._field_p_D_5_1.MaxLength.Value + " znaków";
                     yield break;
                 }
             }
@@ -175,9 +175,9 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(this.P_D_6_1))
             {
-                if (this._field_p_D_6_1.MaxLength.HasValue && this.P_D_6_1.Length > this._field_p_D_6_1.MaxLength.Value)
+                if (PIT_O._field_p_D_6_1.MaxLength.HasValue && this.P_D_6_1.Length > PIT_O._field_p_D_6_1.MaxLength.Value)
                 {
-                    yield return "Pole nie może zawierać więcej niż " + this._field_p_D_6_1.MaxLength.Value + " znaków";
+                    yield return "Pole nie może zawierać więcej niż " + PIT_O._field_p_D_6_1.MaxLength.Value + " znaków";
                     yield break;
                 }
             }
@@ -230,9 +230,9 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(this.P_D_7_1))
             {
-                if (this._field_p_D_7_1.MaxLength.HasValue && this.P_D_7_1.Length > this._field_p_D_7_1.MaxLength.Value)
+                if (PIT_O._field_p_D_7_1.MaxLength.HasValue && this.P_D_7_1.Length > PIT_O._field_p_D_7_1.MaxLength.Value)
                 {
-                    yield return "Pole nie może zawierać więcej niż " + this._field_p_D_7_1.MaxLength.Value + " znaków";
+                    yield return "Pole nie może zawierać więcej niż " + PIT_O._field_p_D_7_1.MaxLength.Value + " znaków";
                     yield break;
                 }
             }
@@ -285,9 +285,9 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(this.P_D_8_1))
             {
-                if (this._field_p_D_8_1.MaxLength.HasValue && this.P_D_8_1.Length > this._field_p_D_8_1.MaxLength.Value)
+                if (PIT_O._field_p_D_8_1.MaxLength.HasValue && this.P_D_8_1.Length > PIT_O._field_p_D_8_1.MaxLength.Value)
                 {
-                    yield return "Pole nie może zawierać więcej niż " + this._field_p_D_8_1.MaxLength.Value + " znaków";
+                    yield return "Pole nie może zawierać więcej niż " + PIT_O._field_p_D_8_1.MaxLength.Value + " znaków";
                     yield break;
                 }
             }
@@ -366,9 +366,9 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(this.P_E_1_2))
             {
-                if (this._field_p_E_1_2.MaxLength.HasValue && this.P_E_1_2.Length > this._field_p_E_1_2.MaxLength.Value)
+                if (PIT_O._field_p_E_1_2.MaxLength.HasValue && this.P_E_1_2.Length > PIT_O._field_p_E_1_2.MaxLength.Value)
                 {
-                    yield return "Pole nie może zawierać więcej niż " + this._field_p_E_1_2.MaxLength.Value + " znaków";
+                    yield return "Pole nie może zawierać więcej niż " + PIT_O._field_p_E_1_2.MaxLength.Value + " znaków";
                     yield break;
                 }
             }
@@ -384,9 +384,9 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(this.P_E_1_3))
             {
-                if (this._field_p_E_1_3.MaxLength.HasValue && this.P_E_1_3.Length > this._field_p_E_1_3.MaxLength.Value)
+                if (PIT_O._field_p_E_1_3.MaxLength.HasValue && this.P_E_1_3.Length > PIT_O._field_p_E_1_3.MaxLength.Value)
                 {
-                    yield return "Pole nie może zawierać więcej niż " + this._field_p_E_1_3.MaxLength.Value + " znaków";
+                    yield return "Pole nie może zawierać więcej niż " + PIT_O._field_p_E_1_3.MaxLength.Value + " znaków";
                     yield break;
                 }
             }
@@ -504,9 +504,9 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(this.P_E_1_Imie))
             {
-                if (this._field_p_E_1_Imie.MaxLength.HasValue && this.P_E_1_Imie.Length > this._field_p_E_1_Imie.MaxLength.Value)
+                if (PIT_O._field_p_E_1_Imie.MaxLength.HasValue && this.P_E_1_Imie.Length > PIT_O._field_p_E_1_Imie.MaxLength.Value)
                 {
-                    yield return "Pole nie może zawierać więcej niż " + this._field_p_E_1_Imie.MaxLength.Value + " znaków";
+                    yield return "Pole nie może zawierać więcej niż " + PIT_O._field_p_E_1_Imie.MaxLength.Value + " znaków";
                     yield break;
                 }
             }
@@ -521,9 +521,9 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(this.P_E_1_Nazwisko))
             {
-                if (this._field_p_E_1_Nazwisko.MaxLength.HasValue && this.P_E_1_Nazwisko.Length > this._field_p_E_1_Nazwisko.MaxLength.Value)
+                if (PIT_O._field_p_E_1_Nazwisko.MaxLength.HasValue && this.P_E_1_Nazwisko.Length > PIT_O._field_p_E_1_Nazwisko.MaxLength.Value)
                 {
-                    yield return "Pole nie może zawierać więcej niż " + this._field_p_E_1_Nazwisko.MaxLength.Value + " znaków";
+                    yield return "Pole nie może zawierać więcej niż " + PIT_O._field_p_E_1_Nazwisko.MaxLength.Value + " znaków";
                     yield break;
                 }
             }
@@ -549,9 +549,9 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(this.P_E_1_daneDziecka))
             {
-                if (this._field_p_E_1_daneDziecka.MaxLength.HasValue && this.P_E_1_daneDziecka.Length > this._field_p_E_1_daneDziecka.MaxLength.Value)
+                if (PIT_O._field_p_E_1_daneDziecka.MaxLength.HasValue && this.P_E_1_daneDziecka.Length > PIT_O._field_p_E_1_daneDziecka.MaxLength.Value)
                 {
-                    yield return "Pole nie może zawierać więcej niż " + this._field_p_E_1_daneDziecka.MaxLength.Value + " znaków";
+                    yield return "Pole nie może zawierać więcej niż " + PIT_O._field_p_E_1_daneDziecka.MaxLength.Value + " znaków";
                     yield break;
                 }
             }
@@ -581,9 +581,9 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(this.P_E_2_2))
             {
-                if (this._field_p_E_2_2.MaxLength.HasValue && this.P_E_2_2.Length > this._field_p_E_2_2.MaxLength.Value)
+                if (PIT_O._field_p_E_2_2.MaxLength.HasValue && this.P_E_2_2.Length > PIT_O._field_p_E_2_2.MaxLength.Value)
                 {
-                    yield return "Pole nie może zawierać więcej niż " + this._field_p_E_2_2.MaxLength.Value + " znaków";
+                    yield return "Pole nie może zawierać więcej niż " + PIT_O._field_p_E_2_2.MaxLength.Value + " znaków";
                     yield break;
                 }
             }
@@ -598,9 +598,9 @@ namespace Model.Forms
         {
             if (!string.IsNullOrEmpty(this.P_E_2_3))
             {
-                if (this._field_p_E_2_3.MaxLength.HasValue && this.P_E_2_3.Length > this._field_p_E_2_3.MaxLength.Value)
+                if (PIT_O._field_p_E_2_3.MaxLength.HasValue && this.P_E_2_3.Length > PIT_O._field_p_E_2_3.MaxLength.Value)
                 {
-                    yield return "Pole nie może zawierać więcej niż " + this._field_p_E_2_3.MaxLength.Value + " znaków";
+                    yield return "Pole nie może zawierać więcej niż " + PIT_O._field_p_E_2_3.MaxLength.Value + " znaków";
                     yield break;
                 }
             }
