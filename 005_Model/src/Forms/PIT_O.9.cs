@@ -7,6 +7,11 @@ namespace Model.Forms {
 
   public partial class PIT_O : PIT_O_dummy {
     /// <summary>
+    /// Evaluates a field's formula.
+    /// </summary>
+    private static NullableDecimal F(System.Func<NullableDecimal> formula) => formula();
+
+    /// <summary>
     /// Counts children flagged in column 9. Each IIF turns true into 1, so eight set flags give 8.
     /// </summary>
     public override NullableDecimal P_48_Dzieci4P => F(() => 
@@ -42,7 +47,7 @@ namespace Model.Forms {
              P_4 > 1.0m || EMPTY(P_48) 
         ? (NullableDecimal?)null 
         : MAX(MIN(IIF(P_50_CzyAutomatycznie == CzyAutomatycznie.TAK, P_50_Recznie, P_50_Automatycznie), P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56), 0.0m)
-      ), new NullableDecimal(FieldType.Currency));
+      ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_50 = value; }
 
     /// <summary>
@@ -70,7 +75,7 @@ namespace Model.Forms {
           ParentAs<PIT_36_dummy, PIT_O_dummy[]>(p => p._PIT_O).SUMA(_PIT_O => _PIT_O.P_E_6_7) +
           ParentAs<PIT_36_dummy, PIT_O_dummy[]>(p => p._PIT_O).SUMA(_PIT_O => _PIT_O.P_E_7_7) +
           ParentAs<PIT_36_dummy, PIT_O_dummy[]>(p => p._PIT_O).SUMA(_PIT_O => _PIT_O.P_E_8_7)
-    ), new NullableDecimal(FieldType.Currency));
+    ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
 
     public override CzyAutomatycznie P_50_CzyAutomatycznie { get => _p_50_CzyAutomatycznie; set => _p_50_CzyAutomatycznie = value; }
 
@@ -86,7 +91,7 @@ namespace Model.Forms {
              P_4 > 1.0m || EMPTY(P_48) 
         ? (NullableDecimal?)null 
         : MAX(MIN(IIF(P_51_CzyAutomatycznie == CzyAutomatycznie.TAK, P_51_Recznie, P_51_Automatycznie), P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56 - P_50), 0.0m)
-      ), new NullableDecimal(FieldType.Currency));
+      ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_51 = value; }
 
     /// <summary>
@@ -113,7 +118,7 @@ namespace Model.Forms {
           ParentAs<PIT_36_dummy, PIT_O_dummy[]>(p => p._PIT_O).SUMA(_PIT_O => _PIT_O.P_E_6_8) +
           ParentAs<PIT_36_dummy, PIT_O_dummy[]>(p => p._PIT_O).SUMA(_PIT_O => _PIT_O.P_E_7_8) +
           ParentAs<PIT_36_dummy, PIT_O_dummy[]>(p => p._PIT_O).SUMA(_PIT_O => _PIT_O.P_E_8_8)
-    ), new NullableDecimal(FieldType.Currency));
+    ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
 
     public override CzyAutomatycznie P_51_CzyAutomatycznie { get => _p_51_CzyAutomatycznie; set => _p_51_CzyAutomatycznie = value; }
 
@@ -127,7 +132,7 @@ namespace Model.Forms {
              P_4 > 1.0m || EMPTY(P_52_Odliczenie) 
         ? (NullableDecimal?)null 
         : MAX(0.0m, MIN(P_52_Odliczenie, P_C_Podatek_28_36_37_36L - P_44 - P_45 - P_46 - P_47, P_52_56_limit))
-      ), new NullableDecimal(FieldType.Currency));
+      ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_52 = value;
     }
 
@@ -146,7 +151,7 @@ namespace Model.Forms {
              P_4 > 1.0m || EMPTY(P_53_Odliczenie) 
         ? (NullableDecimal?)null 
         : MAX(0.0m, MIN(P_53_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52, P_52_56_limit))
-      ), new NullableDecimal(FieldType.Currency));
+      ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_53 = value;
     }
 
@@ -161,7 +166,7 @@ namespace Model.Forms {
              P_4 > 1.0m  || P_55_Odliczenie <= 0.0m
         ? IIF<NullableDecimal?>(!EMPTY(P_54), 0.0m, null)
         : MAX(0.0m, MIN(P_55_Odliczenie, P_C_Podatek_28_36_37_36L - P_44 - P_45 - P_46 - P_47 - P_52 - P_53))
-      ), new NullableDecimal(FieldType.Currency));
+      ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_55 = value;
     }
 
@@ -174,7 +179,7 @@ namespace Model.Forms {
              P_4 > 1.0m || P_56_Odliczenie <= 0.0m 
         ? IIF<NullableDecimal?>(!EMPTY(P_54) && P_39_CzyRazem, 0.0m, null) 
         : MAX(0.0m, MIN(P_56_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55))
-      ), new NullableDecimal(FieldType.Currency));
+      ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_56 = value;
     }
 
@@ -186,7 +191,7 @@ namespace Model.Forms {
              P_4 > 1.0m 
         ? (NullableDecimal?)null 
         : P_44 + P_46 + P_50 + P_52 + P_55
-      ), new NullableDecimal(FieldType.Currency));
+      ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_57 = value;
     }
 
@@ -197,7 +202,7 @@ namespace Model.Forms {
              P_4 > 1.0m 
         ? (NullableDecimal?)null 
         : P_45 + P_47 + P_51 + P_53 + P_56
-      ), new NullableDecimal(FieldType.Currency));
+      ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_58 = value;
     }
 
@@ -209,6 +214,6 @@ namespace Model.Forms {
       ParentAs<PIT_36_dummy, NullableDecimal>(p => p.P_301) +
       ParentAs<PIT_37_dummy, NullableDecimal>(p => p.P_134) +
       ParentAs<PIT_37_dummy, NullableDecimal>(p => p.P_136)
-    , new NullableDecimal(FieldType.Currency));
+    , new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
   }
 }

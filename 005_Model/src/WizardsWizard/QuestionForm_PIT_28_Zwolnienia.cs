@@ -51,28 +51,28 @@ namespace Model.WizardsWizard
 			question.AddAnswer(new AnswerDefinition("Rozliczenie:Kwartalne", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_Rozliczenie == "Kwartalne" ? "true" : "false", "ryczałt rozliczany kwartalnie", AnswerType.Radio));
             questions.Add(question);
             question = new QuestionDefinition("Zapłacone zaliczki na podatek miesięczne", "", "", this._wizard.P_Zaplacone_zaliczki_na_podatek_miesieczne_Visible);
-            question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:239", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_239.ToString(Common.Forms.FieldType.Currency), "I"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:240", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_240.ToString(Common.Forms.FieldType.Currency), "II"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_241.ToString(Common.Forms.FieldType.Currency), "III"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:242", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_242.ToString(Common.Forms.FieldType.Currency), "IV"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:243", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_243.ToString(Common.Forms.FieldType.Currency), "V"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_244.ToString(Common.Forms.FieldType.Currency), "VI"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:245", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_245.ToString(Common.Forms.FieldType.Currency), "VII"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:246", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_246.ToString(Common.Forms.FieldType.Currency), "VIII"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_247.ToString(Common.Forms.FieldType.Currency), "IX"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:248", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_248.ToString(Common.Forms.FieldType.Currency), "X"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:249", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_249.ToString(Common.Forms.FieldType.Currency), "XI"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_250.ToString(Common.Forms.FieldType.Currency), "XII"));
+            question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:239", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_239.ToString(Common.Forms.FieldType.Currency), "I", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:240", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_240.ToString(Common.Forms.FieldType.Currency), "II", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_241.ToString(Common.Forms.FieldType.Currency), "III", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:242", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_242.ToString(Common.Forms.FieldType.Currency), "IV", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:243", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_243.ToString(Common.Forms.FieldType.Currency), "V", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_244.ToString(Common.Forms.FieldType.Currency), "VI", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:245", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_245.ToString(Common.Forms.FieldType.Currency), "VII", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:246", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_246.ToString(Common.Forms.FieldType.Currency), "VIII", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_247.ToString(Common.Forms.FieldType.Currency), "IX", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:248", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_248.ToString(Common.Forms.FieldType.Currency), "X", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:249", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_249.ToString(Common.Forms.FieldType.Currency), "XI", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_250.ToString(Common.Forms.FieldType.Currency), "XII", AnswerType.Decimal));
             questions.Add(question);
             // The quarterly answers reuse field numbers 241, 244, 247 and 250, which are also the
             // monthly slots for III, VI, IX and XII. Both sets are checked by the same
             // P_241/P_244/P_247/P_250 validators on _p_PIT_28. The monthly/quarterly visibility
             // flags decide which set is in play.
             question = new QuestionDefinition("Zapłacone zaliczki na podatek kwartalne", "", "", this._wizard.P_Zaplacone_zaliczki_na_podatek_kwartalne_Visible);
-            question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_241.ToString(Common.Forms.FieldType.Currency), "I kwartał"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_244.ToString(Common.Forms.FieldType.Currency), "II kwartał"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_247.ToString(Common.Forms.FieldType.Currency), "III kwartał"));
-			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_250.ToString(Common.Forms.FieldType.Currency), "IV kwartał"));
+            question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_241.ToString(Common.Forms.FieldType.Currency), "I kwartał", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_244.ToString(Common.Forms.FieldType.Currency), "II kwartał", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_247.ToString(Common.Forms.FieldType.Currency), "III kwartał", AnswerType.Decimal));
+			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_250.ToString(Common.Forms.FieldType.Currency), "IV kwartał", AnswerType.Decimal));
             questions.Add(question);
             question = new QuestionDefinition("Należne zaliczki na podatek",_wizard.P_Nalezne_zaliczki_na_podatek_DisplayText,"", this._wizard.P_Nalezne_zaliczki_na_podatek_Visible);
             question.AddAnswer(new AnswerDefinition("Należne zaliczki na podatek:236_SamOblicze", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_SamOblicze.ToString(), "Samodzielnie podam kwotę wpłaconego ryczałtu za cały rok", AnswerType.Checkbox, Model.Forms.PIT_28._field_p_236_SamOblicze.Help));

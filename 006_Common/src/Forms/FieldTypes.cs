@@ -376,6 +376,17 @@ namespace Common.Forms
             fieldType = FieldType.GenericNumber;
         }
         /// <summary>
+        /// A copy of nd, field type and text included.
+        /// </summary>
+        public NullableDecimal(NullableDecimal nd)
+        {
+            value = nd.value;
+            hasValue = nd.hasValue;
+            text = nd.text;
+            fieldType = nd.fieldType;
+        }
+
+        /// <summary>
         /// A field's starting state: empty (false), or an entered zero (true).
         /// </summary>
         public NullableDecimal(bool hasValue)
