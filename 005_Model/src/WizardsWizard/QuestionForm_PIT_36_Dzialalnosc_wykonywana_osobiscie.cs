@@ -163,7 +163,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_zPIT11; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_zPIT11 = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_99_zPIT11_user; },
+                            get_user: () => { return _wizard._p_PIT_36._p_99_zPIT11_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_99_zPIT11_user = value; },
                             question: " (PIT-11 poz. 55)",
                             validateFunc: () => _wizard._p_PIT_36.P_99_zPIT11_Validate(),
@@ -171,7 +171,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_Spoleczne; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Spoleczne = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_99_Spoleczne_user; },
+                            get_user: () => { return _wizard._p_PIT_36._p_99_Spoleczne_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Spoleczne_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Spoleczne_Validate()),
                         new BoolWrapper(
@@ -180,7 +180,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_Zarzady; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Zarzady = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_99_Zarzady_user; },
+                            get_user: () => { return _wizard._p_PIT_36._p_99_Zarzady_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Zarzady_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Zarzady_Validate()),
                         new BoolWrapper(
@@ -189,7 +189,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_Kontrakty; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Kontrakty = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_99_Kontrakty_user; },
+                            get_user: () => { return _wizard._p_PIT_36._p_99_Kontrakty_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Kontrakty_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Kontrakty_Validate()),
                         new BoolWrapper(
@@ -210,7 +210,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_zPIT11; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_zPIT11 = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_161_zPIT11_user; },
+                            get_user: () => { return _wizard._p_PIT_36._p_161_zPIT11_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_161_zPIT11_user = value; },
                             question: " (PIT-11 poz. 55)",
                             validateFunc: () => _wizard._p_PIT_36.P_161_zPIT11_Validate(),
@@ -218,7 +218,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_Spoleczne; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Spoleczne = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_161_Spoleczne_user; },
+                            get_user: () => { return _wizard._p_PIT_36._p_161_Spoleczne_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Spoleczne_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Spoleczne_Validate()),
                         new BoolWrapper(
@@ -227,7 +227,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_Zarzady; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Zarzady = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_161_Zarzady_user; },
+                            get_user: () => { return _wizard._p_PIT_36._p_161_Zarzady_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Zarzady_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Zarzady_Validate()),
                         new BoolWrapper(
@@ -236,7 +236,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_Kontrakty; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Kontrakty = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_161_Kontrakty_user; },
+                            get_user: () => { return _wizard._p_PIT_36._p_161_Kontrakty_user; },
                             setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Kontrakty_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Kontrakty_Validate()),
                         new BoolWrapper(

@@ -1003,6 +1003,14 @@ namespace Common.Forms
         }
 
         /// <summary>
+        /// Counts the given expression: 1 when it holds, as IIF(cond, 1)
+        /// </summary>
+        public static NullableDecimal IIF(bool cond)
+        {
+            return IIF(cond, 1m);
+        }
+
+        /// <summary>
         /// Checks the given expression
         /// </summary>
         /// <param name="cond">expression</param>
