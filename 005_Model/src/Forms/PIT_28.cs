@@ -33,15 +33,15 @@ namespace Model.Forms {
 		/// Date fields are created with the flag false. Fields 4, 10 and 233 are the only dates in
 		/// this part.
 		/// </summary>
-		internal Common.Forms.NullableDateTime _p_4 = new NullableDateTime(false);
+		internal Common.Forms.NullableDateTime _p_4 = NullableDateTime.Empty;
 		internal string _p_5;
 		/// <summary>
 		/// The initial purpose is built with 1 and the initial correction kind with 0. These are
 		/// the state of a newly created form before any entry.
 		/// </summary>
-		internal Common.Forms.CelZlozenia _p_6 = new Common.Forms.CelZlozenia(1);
-		internal Common.Forms.RodzajKorekty _p_7 = new Common.Forms.RodzajKorekty(0);
-		internal Common.Forms.NullableDateTime _p_10 = new NullableDateTime(false);
+		internal Common.Forms.CelZlozenia _p_6 = (Common.Forms.CelZlozenia)1;
+		internal Common.Forms.RodzajKorekty _p_7 = (Common.Forms.RodzajKorekty)0;
+		internal Common.Forms.NullableDateTime _p_10 = NullableDateTime.Empty;
 		/// <summary>
 		/// Fields 20, 22 and 24 are the only bool flags here that start as true. Every other bool
 		/// starts false.
@@ -60,7 +60,7 @@ namespace Model.Forms {
 		internal bool _p_24 = true;
 		internal string _p_25_user;
 		internal Common.Forms.NullableDecimal _p_25 = new NullableDecimal(false);
-		internal Common.Forms.Rodzaj _p_rodzaj = new Common.Forms.Rodzaj(0);
+		internal Common.Forms.Rodzaj _p_rodzaj = (Common.Forms.Rodzaj)0;
 		/// <summary>
 		/// From here to line 108, the amounts for fields 26 to 44 are created with
 		/// NullableDecimal(true), while most other amounts use false. When adding a field to this
@@ -71,7 +71,7 @@ namespace Model.Forms {
 		/// The five flags fix this instance's behaviour once at construction and cannot change per
 		/// form afterwards.
 		/// </summary>
-		internal PrzychodZwolniony<PIT_28> _p_26_44_udzial = new PrzychodZwolniony<PIT_28>(true, true, true, false, false);
+		internal PrzychodZwolniony<PIT_28> _p_26_44_udzial = PrzychodZwolniony<PIT_28>.Empty;
 		/// <summary>
 		/// Fields 26 to 34 each have four parts: the value, a _kwota amount, a _recznie flag and a
 		/// _recznieKwota amount. All four must be added or removed together so the groups stay
@@ -357,7 +357,7 @@ namespace Model.Forms {
 		internal string _p_230_user; internal Common.Forms.NullableDecimal _p_230 = new NullableDecimal(false);
 		internal string _p_231_user; internal Common.Forms.NullableDecimal _p_231 = new NullableDecimal(false);
 		internal string _p_232_user; internal Common.Forms.NullableDecimal _p_232 = new NullableDecimal(false);
-		internal Common.Forms.NullableDateTime _p_233 = new NullableDateTime(false);
+		internal Common.Forms.NullableDateTime _p_233 = NullableDateTime.Empty;
 		internal string _p_234_user; internal Common.Forms.NullableDecimal _p_234 = new NullableDecimal(false);
 
 		/// <summary>
@@ -428,25 +428,25 @@ namespace Model.Forms {
 		/// property on one at run time changes it for all open forms. Static initializers run in
 		/// textual order before first use of the type.
 		/// </summary>
-		internal static FieldDisplay _field_p_1 = new FieldDisplay(7);
+		internal static FieldDisplay _field_p_1 = new FieldDisplay();
 		internal static FieldDisplay _field_p_1_s_NIP = new FieldDisplay();
 		internal static FieldDisplay _field_p_1_s_Pesel = new FieldDisplay();
-		internal static FieldDisplay _field_p_2 = new FieldDisplay(7);
-		internal static FieldDisplay _field_p_3 = new FieldDisplay(7);
-		internal static FieldDisplay _field_p_4 = new FieldDisplay(7);
+		internal static FieldDisplay _field_p_2 = new FieldDisplay();
+		internal static FieldDisplay _field_p_3 = new FieldDisplay();
+		internal static FieldDisplay _field_p_4 = new FieldDisplay();
 		internal static FieldDisplay _field_p_5 = new FieldDisplay();
 		/// <summary>
 		/// Fields 6 and 7 are split into one descriptor per option, all built with -1, unlike the
 		/// single descriptors used for most fields.
 		/// </summary>
-		internal static FieldDisplay _field_p_6_Korekta = new FieldDisplay(-1);
-		internal static FieldDisplay _field_p_6_Zlozenie = new FieldDisplay(-1);
-		internal static FieldDisplay _field_p_7_Normalna = new FieldDisplay(-1);
-		internal static FieldDisplay _field_p_7_UnikanieOpodatkowania = new FieldDisplay(-1);
-		internal static FieldDisplay _field_p_8 = new FieldDisplay(2);
+		internal static FieldDisplay _field_p_6_Korekta = new FieldDisplay();
+		internal static FieldDisplay _field_p_6_Zlozenie = new FieldDisplay();
+		internal static FieldDisplay _field_p_7_Normalna = new FieldDisplay();
+		internal static FieldDisplay _field_p_7_UnikanieOpodatkowania = new FieldDisplay();
+		internal static FieldDisplay _field_p_8 = new FieldDisplay();
 		internal static FieldDisplay _field_p_9 = new FieldDisplay();
-		internal static FieldDisplay _field_p_10 = new FieldDisplay(2);
-		internal static FieldDisplay _field_p_11 = new FieldDisplay(2);
+		internal static FieldDisplay _field_p_10 = new FieldDisplay();
+		internal static FieldDisplay _field_p_11 = new FieldDisplay();
 		internal static FieldDisplay _field_p_12 = new FieldDisplay();
 		internal static FieldDisplay _field_p_13 = new FieldDisplay();
 		internal static FieldDisplay _field_p_14 = new FieldDisplay();
@@ -454,22 +454,22 @@ namespace Model.Forms {
 		internal static FieldDisplay _field_p_16 = new FieldDisplay();
 		internal static FieldDisplay _field_p_17 = new FieldDisplay();
 		internal static FieldDisplay _field_p_18 = new FieldDisplay();
-		internal static FieldDisplay _field_p_19 = new FieldDisplay(7);
+		internal static FieldDisplay _field_p_19 = new FieldDisplay();
 		/// <summary>
 		/// Field 19 has a second descriptor with the _poczta suffix alongside the main one.
 		/// </summary>
 		internal static FieldDisplay _field_p_19_poczta = new FieldDisplay();
-		internal static FieldDisplay _field_p_20 = new FieldDisplay(7);
-		internal static FieldDisplay _field_p_21 = new FieldDisplay(7);
+		internal static FieldDisplay _field_p_20 = new FieldDisplay();
+		internal static FieldDisplay _field_p_21 = new FieldDisplay();
 		/// <summary>
 		/// Fields 22 and 23 both carry IdentNumber 21, and fields 24 and 25 both carry 22. Each
 		/// pair shares one ident, so these values are not unique per field and must not be used as
 		/// a key that expects uniqueness.
 		/// </summary>
-		internal static FieldDisplay _field_p_22 = new FieldDisplay(7) { IdentNumber = 21 };
-		internal static FieldDisplay _field_p_23 = new FieldDisplay(7) { IdentNumber = 21 };
-		internal static FieldDisplay _field_p_24 = new FieldDisplay(7) { IdentNumber = 22 };
-		internal static FieldDisplay _field_p_25 = new FieldDisplay(7) { IdentNumber = 22 };
+		internal static FieldDisplay _field_p_22 = new FieldDisplay() { IdentNumber = 21 };
+		internal static FieldDisplay _field_p_23 = new FieldDisplay() { IdentNumber = 21 };
+		internal static FieldDisplay _field_p_24 = new FieldDisplay() { IdentNumber = 22 };
+		internal static FieldDisplay _field_p_25 = new FieldDisplay() { IdentNumber = 22 };
 		internal static FieldDisplay _field_p_26 = new FieldDisplay();
 		internal static FieldDisplay _field_p_27 = new FieldDisplay();
 		internal static FieldDisplay _field_p_28 = new FieldDisplay();
@@ -545,15 +545,15 @@ namespace Model.Forms {
 		/// Fields 97 to 105 are the block built with 3. Field 106 and its _Kwota part go back to
 		/// the default constructor.
 		/// </summary>
-		internal static FieldDisplay _field_p_97 = new FieldDisplay(3);
-		internal static FieldDisplay _field_p_98 = new FieldDisplay(3);
-		internal static FieldDisplay _field_p_99 = new FieldDisplay(3);
-		internal static FieldDisplay _field_p_100 = new FieldDisplay(3);
-		internal static FieldDisplay _field_p_101 = new FieldDisplay(3);
-		internal static FieldDisplay _field_p_102 = new FieldDisplay(3);
-		internal static FieldDisplay _field_p_103 = new FieldDisplay(3);
-		internal static FieldDisplay _field_p_104 = new FieldDisplay(3);
-		internal static FieldDisplay _field_p_105 = new FieldDisplay(3);
+		internal static FieldDisplay _field_p_97 = new FieldDisplay();
+		internal static FieldDisplay _field_p_98 = new FieldDisplay();
+		internal static FieldDisplay _field_p_99 = new FieldDisplay();
+		internal static FieldDisplay _field_p_100 = new FieldDisplay();
+		internal static FieldDisplay _field_p_101 = new FieldDisplay();
+		internal static FieldDisplay _field_p_102 = new FieldDisplay();
+		internal static FieldDisplay _field_p_103 = new FieldDisplay();
+		internal static FieldDisplay _field_p_104 = new FieldDisplay();
+		internal static FieldDisplay _field_p_105 = new FieldDisplay();
 		internal static FieldDisplay _field_p_106 = new FieldDisplay();
 		/// <summary>
 		/// Field 106 has separate descriptors for the field and for its _Kwota amount, matching the
@@ -728,7 +728,7 @@ namespace Model.Forms {
 		internal static FieldDisplay _field_p_254 = new FieldDisplay();
 		internal static FieldDisplay _field_p_255 = new FieldDisplay();
 		internal static FieldDisplay _field_p_255_p = new FieldDisplay();
-		internal static FieldDisplay _field_p_256 = new FieldDisplay(2);
+		internal static FieldDisplay _field_p_256 = new FieldDisplay();
 		internal static FieldDisplay _field_p_257 = new FieldDisplay();
 		internal static FieldDisplay _field_p_258 = new FieldDisplay();
 		internal static FieldDisplay _field_p_259 = new FieldDisplay();
@@ -754,7 +754,7 @@ namespace Model.Forms {
 		/// This is the only descriptor here with both a fixed Name/IdentExtension pair and a range,
 		/// Min 0, Max 3.
 		/// </summary>
-		internal static FieldDisplay _field_p_265_DaneMalzonka = new FieldDisplay() { Name = "Malzonek_info", IdentExtension = "_KwotyDotyczace", Min = 0, Max = 3 };
+		internal static FieldDisplay _field_p_265_DaneMalzonka = new FieldDisplay() { Name = "Malzonek_info", IdentExtension = "_KwotyDotyczace", MinInclusive = 0, MaxInclusive = 3 };
 		internal static FieldDisplay _field_p_266 = new FieldDisplay();
 		internal static FieldDisplay _field_p_267 = new FieldDisplay();
 		internal static FieldDisplay _field_p_268 = new FieldDisplay();
@@ -763,7 +763,7 @@ namespace Model.Forms {
 		/// nameof ties the display name to the member, so renaming p_269A2B updates this string at
 		/// compile time instead of leaving a stale name.
 		/// </summary>
-		internal static FieldDisplay _field_p_269A = new FieldDisplay() { Name = nameof(p_269A2B), FieldConverter = new EnableIfV2Converter() };
+		internal static FieldDisplay _field_p_269A = new FieldDisplay() { Name = "p_269A2B", FieldConverter = new EnableIfV2Converter() };
 		internal static FieldDisplay _field_p_270 = new FieldDisplay();
 		/// <summary>
 		/// Shares EnableIfV2Converter with the other 269A to 271 entries. All descriptors from 269A
@@ -774,8 +774,8 @@ namespace Model.Forms {
 		/// nameof keeps these names tied to p_271_PIT_Dw_1 and _2. Both use the same constructor
 		/// argument 7 and converter, so they should stay alike.
 		/// </summary>
-		internal static FieldDisplay _field_p_271_1 = new FieldDisplay(7) { Name = nameof(p_271_PIT_Dw_1), FieldConverter = new EnableIfV2Converter() };
-		internal static FieldDisplay _field_p_271_2 = new FieldDisplay(7) { Name = nameof(p_271_PIT_Dw_2), FieldConverter = new EnableIfV2Converter() };
+		internal static FieldDisplay _field_p_271_1 = new FieldDisplay() { Name = "p_271_PIT_Dw_1", FieldConverter = new EnableIfV2Converter() };
+		internal static FieldDisplay _field_p_271_2 = new FieldDisplay() { Name = "p_271_PIT_Dw_2", FieldConverter = new EnableIfV2Converter() };
 		/// <summary>
 		/// The last of the converter-governed group. It has no fixed Name, unlike the entries for
 		/// 269A and 271.

@@ -105,6 +105,11 @@ namespace Common.Forms
         public int? IdentNumber { get; internal set; }
         public string IdentExtension { get; internal set; }
 
+        /// <summary>
+        /// Converter the view applies to the field's value, if any.
+        /// </summary>
+        public object FieldConverter { get; internal set; }
+
         public FieldDisplay(string name, FieldType fieldType)
         {
             Name = name;
