@@ -27,8 +27,8 @@ namespace Model.WizardsWizard
 
             var qf = new QuestionDefinition("KtoPodaje", "Jeżeli chcesz podać lub zaktualizować numer rachunku do zwrotu podatku, " +
                 "wskaż właściciela konta i uzupełnij wymagane pola. Jeśli nie, przejdź dalej", "", 2);
-            qf.AddAnswer(new AnswerDefinition("KtoPodaje:536_melsarel", _wizard._p_Rachunek_bankowy_KtoPodaje_536_melsarel.ToString(), "melsarel", Boolean, "", false, true));
-            qf.AddAnswer(new AnswerDefinition("KtoPodaje:536_malzonek", _wizard._p_Rachunek_bankowy_KtoPodaje_536_malzonek.ToString(), "małżonek", Boolean, "", _wizard.P_KtoPodaje_536_malzonek_Visible, false, true));
+            qf.AddAnswer(new AnswerDefinition("KtoPodaje:536_melsarel", _wizard._p_Rachunek_bankowy_KtoPodaje_536_melsarel.ToString(), "melsarel", Checkbox, "", false, true));
+            qf.AddAnswer(new AnswerDefinition("KtoPodaje:536_malzonek", _wizard._p_Rachunek_bankowy_KtoPodaje_536_malzonek.ToString(), "małżonek", Checkbox, "", _wizard.P_KtoPodaje_536_malzonek_Visible, false, true));
             qfs.Add(qf);
 
             qf = new QuestionDefinition("Numer", "Podaj dane rachunku bankowego - wpisz pełny numer konta (razem z kodem kraju, bez spacji i myślników, " +
@@ -36,7 +36,7 @@ namespace Model.WizardsWizard
             qf.AddAnswer(new AnswerDefinition("Numer:539_IBAN", _wizard._p_Rachunek_bankowy_Numer_539_IBAN, "Podaj pełny numer rachunku bankowego (IBAN):", String, "", false, true));
             qf.AddAnswer(new AnswerDefinition("Numer:539_SWIFT", _wizard._p_Rachunek_bankowy_Numer_539_SWIFT, "Podaj kod SWIFT:", Text18, "", _wizard.P_Numer_539_SWIFT_Visible, false, true));
             qf.AddAnswer(new AnswerDefinition("Numer:537", _wizard._p_Rachunek_bankowy_Numer_537, "Kod kraju siedziby banku (na podstawie podanego numeru IBAN):", Text18, Forms.PIT_36._field_p_537.Help, _wizard.P_Numer_537_Visible, true, false));
-            qf.AddAnswer(new AnswerDefinition("Numer:538_WalutaPLN", _wizard._p_Rachunek_bankowy_Numer_538_WalutaPLN.ToString(), "moje konto bankowe jest prowadzone w polskich złotych (PLN)", Boolean, "", _wizard.P_Numer_538_WalutaPLN_Visible, false, true));
+            qf.AddAnswer(new AnswerDefinition("Numer:538_WalutaPLN", _wizard._p_Rachunek_bankowy_Numer_538_WalutaPLN.ToString(), "moje konto bankowe jest prowadzone w polskich złotych (PLN)", Checkbox, "", _wizard.P_Numer_538_WalutaPLN_Visible, false, true));
             qf.AddAnswer(new AnswerDefinition("Numer:538_Waluta", _wizard._p_Rachunek_bankowy_Numer_538_Waluta, "Waluta, w której prowadzony jest rachunek:", Text18, "", _wizard.P_Numer_538_Waluta_Visible, false, true));
             qfs.Add(qf);
 
