@@ -26,11 +26,10 @@ namespace Model.Forms
         /// </summary>
         internal string _p_3_Rok_user;
         /// <summary>
-        /// This is the parsed partner of _p_3_Rok_user, but it is named Year rather than _p_3_Rok,
-        /// so a search for the _p_3 prefix will miss it. The year is held in a decimal-based type
+        /// This is the parsed partner of _p_3_Rok_user. The year is held in a decimal-based type
         /// like the amounts.
         /// </summary>
-        internal Common.Forms.NullableDecimal Year;
+        internal Common.Forms.NullableDecimal _p_3_Rok;
         internal string _p_4_Strona_user;
         /// <summary>
         /// Holds the parsed form of _p_4_Strona_user, following the usual text-plus-value pattern.

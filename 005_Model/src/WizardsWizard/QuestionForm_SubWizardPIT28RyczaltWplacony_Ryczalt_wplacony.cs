@@ -25,7 +25,7 @@ namespace Model.WizardsWizard
 		public override IReadOnlyList<QuestionDefinition> GetQuestionForm()
 		{
 			List<QuestionDefinition> result = new List<QuestionDefinition>( 1 );
-			QuestionDefinition? qDef = null;
+			QuestionDefinition qDef;
 			qDef = new QuestionDefinition(
 				"KwotaRyczaltu",
 				"Kwota wpłaconego ryczałtu",

@@ -163,7 +163,7 @@ namespace Model.WizardsWizard
 			// Two questions: revenue, then costs. Each has one editable field followed by two
 			// read-only figures.
 			List<QuestionDefinition> result = new List<QuestionDefinition>( 2 );
-			QuestionDefinition? qDef = null;
+			QuestionDefinition qDef;
 			qDef = new QuestionDefinition(
 				"DzialySpecjalne",
 				this._wizard.P_DzialySpecjalne_DisplayText,
