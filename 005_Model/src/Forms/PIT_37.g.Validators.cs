@@ -19,7 +19,7 @@ namespace Model.Forms
         public System.Collections.Generic.IEnumerable<string> P_161_Validate()
         {
 
-            TEXTBOX _field;
+            FieldDisplay _field;
             // MaxLength is read only when the field has text and the control defines a limit; an
             // over-long value returns one message and ends, so later rules never see it.
             if (!string.IsNullOrEmpty(P_161) && (_field = _field_p_161).MaxLength is not null) 
@@ -47,7 +47,7 @@ namespace Model.Forms
         public System.Collections.Generic.IEnumerable<string> P_161_DaneMalzonka_Validate()
         {
 
-            TEXTBOX _field;
+            FieldDisplay _field;
             if (!string.IsNullOrEmpty(P_161_DaneMalzonka) && (_field = _field_p_161_DaneMalzonka).MaxLength is not null) 
             {
                 if (P_161_DaneMalzonka.Length > _field.MaxLength) 
@@ -165,7 +165,7 @@ namespace Model.Forms
         public System.Collections.Generic.IEnumerable<string> P_163A_Validate()
         {
 
-            TEXTBOX _field;
+            FieldDisplay _field;
             if (!string.IsNullOrEmpty(P_163A) && (_field = _field_p_163A).MaxLength is not null) 
             {
                 if (P_163A.Length > _field.MaxLength) 
@@ -184,7 +184,7 @@ namespace Model.Forms
         public System.Collections.Generic.IEnumerable<string> P_164_Validate()
         {
 
-            TEXTBOX _field;
+            FieldDisplay _field;
             if (!string.IsNullOrEmpty(P_164) && (_field = _field_p_164).MaxLength is not null) 
             {
                 if (P_164.Length > _field.MaxLength) 
@@ -210,7 +210,7 @@ namespace Model.Forms
         public System.Collections.Generic.IEnumerable<string> P_164_Waluta_Validate()
         {
 
-            TEXTBOX _field;
+            FieldDisplay _field;
             if (!string.IsNullOrEmpty(P_164_Waluta) && (_field = _field_p_164_Waluta).MaxLength is not null) 
             {
                 if (P_164_Waluta.Length > _field.MaxLength) 
@@ -267,7 +267,7 @@ namespace Model.Forms
         public System.Collections.Generic.IEnumerable<string> P_165_2_Validate()
         {
 
-            TEXTBOX _field;
+            FieldDisplay _field;
             if (!string.IsNullOrEmpty(P_165_2) && (_field = _field_p_165_2).MaxLength is not null) 
             {
                 if (P_165_2.Length > _field.MaxLength) 
@@ -341,7 +341,7 @@ namespace Model.Forms
         public System.Collections.Generic.IEnumerable<string> P_165_SWIFT_Validate()
         {
 
-            TEXTBOX _field;
+            FieldDisplay _field;
             if (!string.IsNullOrEmpty(P_165_SWIFT) && (_field = _field_p_165_SWIFT).MaxLength is not null) 
             {
                 if (P_165_SWIFT.Length > _field.MaxLength) 
@@ -381,7 +381,7 @@ namespace Model.Forms
         public System.Collections.Generic.IEnumerable<string> P_167_Validate()
         {
 
-            TEXTBOX _field;
+            FieldDisplay _field;
             if (!string.IsNullOrEmpty(P_167) && (_field = _field_p_167).MaxLength is not null) 
             {
                 if (P_167.Length > _field.MaxLength) 
@@ -400,7 +400,7 @@ namespace Model.Forms
         public System.Collections.Generic.IEnumerable<string> P_167_telefonM_Validate()
         {
 
-            TEXTBOX _field;
+            FieldDisplay _field;
             if (!string.IsNullOrEmpty(P_167_telefonM) && (_field = _field_p_167_telefonM).MaxLength is not null) 
             {
                 if (P_167_telefonM.Length > _field.MaxLength) 

@@ -164,7 +164,7 @@ namespace Model.WizardsWizard
                             get: () => { return _wizard._p_PIT_36.P_99_zPIT11; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_zPIT11 = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_99_zPIT11_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_99_zPIT11_user = value; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_99_zPIT11_user = value; },
                             question: " (PIT-11 poz. 55)",
                             validateFunc: () => _wizard._p_PIT_36.P_99_zPIT11_Validate(),
                             help: PIT_36._field_p_99_zPIT11.Help),
@@ -172,7 +172,7 @@ namespace Model.WizardsWizard
                             get: () => { return _wizard._p_PIT_36.P_99_Spoleczne; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Spoleczne = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_99_Spoleczne_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Spoleczne_user = value; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_99_Spoleczne_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Spoleczne_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_SpoleczneLimit; },
@@ -181,7 +181,7 @@ namespace Model.WizardsWizard
                             get: () => { return _wizard._p_PIT_36.P_99_Zarzady; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Zarzady = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_99_Zarzady_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Zarzady_user = value; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_99_Zarzady_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Zarzady_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_ZarzadyLimit; },
@@ -190,7 +190,7 @@ namespace Model.WizardsWizard
                             get: () => { return _wizard._p_PIT_36.P_99_Kontrakty; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Kontrakty = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_99_Kontrakty_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Kontrakty_user = value; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_99_Kontrakty_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Kontrakty_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_KontraktyLimit; },
@@ -211,7 +211,7 @@ namespace Model.WizardsWizard
                             get: () => { return _wizard._p_PIT_36.P_161_zPIT11; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_zPIT11 = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_161_zPIT11_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_161_zPIT11_user = value; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_161_zPIT11_user = value; },
                             question: " (PIT-11 poz. 55)",
                             validateFunc: () => _wizard._p_PIT_36.P_161_zPIT11_Validate(),
                             help: PIT_36._field_p_161_zPIT11.Help),
@@ -219,7 +219,7 @@ namespace Model.WizardsWizard
                             get: () => { return _wizard._p_PIT_36.P_161_Spoleczne; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Spoleczne = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_161_Spoleczne_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Spoleczne_user = value; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_161_Spoleczne_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Spoleczne_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_SpoleczneLimit; },
@@ -228,7 +228,7 @@ namespace Model.WizardsWizard
                             get: () => { return _wizard._p_PIT_36.P_161_Zarzady; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Zarzady = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_161_Zarzady_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Zarzady_user = value; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_161_Zarzady_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Zarzady_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_ZarzadyLimit; },
@@ -237,7 +237,7 @@ namespace Model.WizardsWizard
                             get: () => { return _wizard._p_PIT_36.P_161_Kontrakty; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Kontrakty = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_161_Kontrakty_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Kontrakty_user = value; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_161_Kontrakty_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Kontrakty_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_KontraktyLimit; },
