@@ -163,16 +163,16 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_zPIT11; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_zPIT11 = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_99_zPIT11_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_99_zPIT11_user = value; },
+                            get_user: () => { return _wizard._p_PIT_36._p_99_zPIT11_user; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_99_zPIT11_user = value; },
                             question: " (PIT-11 poz. 55)",
                             validateFunc: () => _wizard._p_PIT_36.P_99_zPIT11_Validate(),
                             help: PIT_36._field_p_99_zPIT11.Help),
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_Spoleczne; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Spoleczne = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_99_Spoleczne_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Spoleczne_user = value; },
+                            get_user: () => { return _wizard._p_PIT_36._p_99_Spoleczne_user; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_99_Spoleczne_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Spoleczne_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_SpoleczneLimit; },
@@ -180,8 +180,8 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_Zarzady; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Zarzady = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_99_Zarzady_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Zarzady_user = value; },
+                            get_user: () => { return _wizard._p_PIT_36._p_99_Zarzady_user; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_99_Zarzady_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Zarzady_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_ZarzadyLimit; },
@@ -189,8 +189,8 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_Kontrakty; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Kontrakty = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_99_Kontrakty_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_99_Kontrakty_user = value; },
+                            get_user: () => { return _wizard._p_PIT_36._p_99_Kontrakty_user; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_99_Kontrakty_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_99_Kontrakty_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_KontraktyLimit; },
@@ -210,16 +210,16 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_zPIT11; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_zPIT11 = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_161_zPIT11_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_161_zPIT11_user = value; },
+                            get_user: () => { return _wizard._p_PIT_36._p_161_zPIT11_user; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_161_zPIT11_user = value; },
                             question: " (PIT-11 poz. 55)",
                             validateFunc: () => _wizard._p_PIT_36.P_161_zPIT11_Validate(),
                             help: PIT_36._field_p_161_zPIT11.Help),
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_Spoleczne; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Spoleczne = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_161_Spoleczne_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Spoleczne_user = value; },
+                            get_user: () => { return _wizard._p_PIT_36._p_161_Spoleczne_user; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_161_Spoleczne_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Spoleczne_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_SpoleczneLimit; },
@@ -227,8 +227,8 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_Zarzady; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Zarzady = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_161_Zarzady_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Zarzady_user = value; },
+                            get_user: () => { return _wizard._p_PIT_36._p_161_Zarzady_user; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_161_Zarzady_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Zarzady_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_ZarzadyLimit; },
@@ -236,8 +236,8 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_Kontrakty; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Kontrakty = value; },
-                            getUserFunc: () => { return _wizard._p_PIT_36._p_161_Kontrakty_user; },
-                            setUserAction: (string value) => { _wizard._p_PIT_36._p_161_Kontrakty_user = value; },
+                            get_user: () => { return _wizard._p_PIT_36._p_161_Kontrakty_user; },
+                            set_user: (string value) => { _wizard._p_PIT_36._p_161_Kontrakty_user = value; },
                             validateFunc: () => _wizard._p_PIT_36.P_161_Kontrakty_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_KontraktyLimit; },
