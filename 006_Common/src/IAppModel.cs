@@ -81,7 +81,11 @@ namespace Common
         /// The ending leaves out the choice and safety steps and goes straight to sending.
         /// </summary>
         USCONTENT,
-        SKyRetention
+        SKyRetention,
+        /// <summary>
+        /// Developer mode: the model comes from the project reference and declarations go to the test upload.
+        /// </summary>
+        dev
     }
 
     /// <summary>

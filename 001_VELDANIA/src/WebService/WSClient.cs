@@ -447,7 +447,7 @@ namespace VELDANIA.WebService {
                     Forms = forms
                 };
                 var response = _formsClient.Authorize(credential).Autorization(request).Result;
-                return new Common.Ending.FormAuthorization(Common.Ending.FormAuthorizationSource.Server, response.Description, response.Form, new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, response.Income), response.TaxYear, response.RequireCorrection);
+                return new Common.Ending.FormAuthorization(Common.Ending.FormAuthorizationSource.CentrumMelsarela, response.Description, response.Form, new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, response.Income), response.TaxYear, response.RequireCorrection);
             }
             catch (Common.WebService.Exceptions.WebServiceValidationException vex) {
                 throw new WebServiceException(vex.ValidationErrors);
