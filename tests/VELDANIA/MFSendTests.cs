@@ -8,6 +8,7 @@ namespace Tests.VELDANIA;
 // A return's XML goes to the ministry's gate (its stand-in on 127.0.0.1, the address the setting
 // WsdlMfEndPoint names) through WSClient.SendToMF, as MFSender sends it; a gate that can't be
 // reached must come back as a CommunicationException, on which MFSender falls back to the upload.
+[Collection("WSClient")]
 public class MFSendTests : IAsyncLifetime
 {
     private const string Pit37 = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Deklaracja xmlns=\"http://crd.gov.pl/wzor/2024/12/05/13430/\"><Naglowek><KodFormularza kodSystemowy=\"PIT-37 (31)\">PIT-37</KodFormularza><Rok>2025</Rok></Naglowek></Deklaracja>";
