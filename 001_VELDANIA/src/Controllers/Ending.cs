@@ -80,7 +80,7 @@ namespace VELDANIA.Controllers
                 //CheckAccountActivity first
                 if (tile is ICheckAccountActivityTile checkTile)
                 {
-                    checkTile.State = CheckAccountActivityState.NotSend;
+                    checkTile.State = CheckAccountActivityState.WaitForResponse;
 
                     try
                     {
@@ -89,18 +89,18 @@ namespace VELDANIA.Controllers
                             // Only the two Tk app types ask for a taxpayer token; every other type
                             // uses Hrb.
                             TokenForEnum tokenFor = (appType == Common.WebService.Model.AppTypeEnum.ProTk || appType == Common.WebService.Model.AppTypeEnum.StandardTk)
-                                ? TokenForEnum.Taxpayer
-                                : TokenForEnum.Hrb;
+                                ? TokenForEnum.CentrumMelsarela
+                                : TokenForEnum.Desktop;
 
                             activeCheck = _wsClient.IsUserActive(credential, tokenFor);
 
                             if (activeCheck)
                             {
-                                checkTile.State = CheckAccountActivityState.Send;
+                                checkTile.State = CheckAccountActivityState.AccountActive;
                             }
                             else
                             {
-                                checkTile.State = CheckAccountActivityState.NotActive;
+                                checkTile.State = CheckAccountActivityState.AccountInactive;
                             }
                         }
                     }
@@ -124,7 +124,7 @@ namespace VELDANIA.Controllers
                     {
                         if (!saveCompleted)
                         {
-                            saveCloudTile.State = SendingSaveState.NotSend;
+                            saveCloudTile.State = SendingSaveState.InProgress;
 
                             // An empty or null token leaves the tile in NotSend and saveCompleted
                             // false, so later tiles neither send nor poll.
@@ -133,7 +133,7 @@ namespace VELDANIA.Controllers
                             {
                                 saveCompleted = true;
                                 saveCloudTile.Token = token;
-                                saveCloudTile.State = SendingSaveState.Send;
+                                saveCloudTile.State = SendingSaveState.Success;
                                 // A successful save marks the model as having no unsaved changes.
                                 model.IsClean = true;
                             }
@@ -157,25 +157,25 @@ namespace VELDANIA.Controllers
                     {
                         if (!saveCompleted)
                         {
-                            sendTile.State = SendingToMFState.NotSend;
+                            sendTile.State = SendingToMFState.Waiting;
                         }
-                        else if ((sendTile.State == SendingToMFState.NotSend || sendTile.State == SendingToMFState.Renew))
+                        else if ((sendTile.State == SendingToMFState.Waiting || sendTile.State == SendingToMFState.InProgress))
                         {
-                            sendTile.State = SendingToMFState.Renew;
+                            sendTile.State = SendingToMFState.InProgress;
 
                             SendMF(sendTile, credential, model.ApplicationMode);
 
                             // SendMF may set the errors state itself; any other outcome counts as
                             // received.
-                            if (sendTile.State != SendingToMFState.Received_WithErrors)
+                            if (sendTile.State != SendingToMFState.PartialSuccess)
                             {
-                                sendTile.State = SendingToMFState.Received;
+                                sendTile.State = SendingToMFState.Success;
                             }
                         }
                     }
                     catch (ArgumentException ex)
                     {
-                        sendTile.State = SendingToMFState.Error;
+                        sendTile.State = SendingToMFState.Failure;
                         sendTile.ExceptionMessage = ex.Message;
 
                         // For enum parse errors the inner stack trace is attached to the report,
@@ -190,7 +190,7 @@ namespace VELDANIA.Controllers
                     }
                     catch (Exception ex)
                     {
-                        sendTile.State = SendingToMFState.Error;
+                        sendTile.State = SendingToMFState.Failure;
                         sendTile.ExceptionMessage = ex.Message;
 
                         _wsClient.SendException(ex, AssemblyHelper.ExecutingAssemblyVersion);
@@ -223,8 +223,8 @@ namespace VELDANIA.Controllers
                             {
                                 // Still pending states: without a signal the thread sleeps 10
                                 // seconds itself before the next poll.
-                                case FeedBackFromMFState.NotSent:
-                                case FeedBackFromMFState.NotFetched:
+                                case FeedBackFromMFState.NotYetSended:
+                                case FeedBackFromMFState.WaitingForMFResponse:
                                 case FeedBackFromMFState.Fetched:
                                     if (signal == null)
                                         System.Threading.Thread.Sleep((int)TimeSpan.FromSeconds(10).TotalMilliseconds);
@@ -242,14 +242,14 @@ namespace VELDANIA.Controllers
                         }
                         else
                         {
-                            checkResultTile.State = FeedBackFromMFState.NotSent;
+                            checkResultTile.State = FeedBackFromMFState.NotYetSended;
                         }
                     }
                     catch (Exception ex)
                     {
                         // A polling error is reported but does not stop the loop, so the next
                         // round retries.
-                        checkResultTile.State = FeedBackFromMFState.NotFetched;
+                        checkResultTile.State = FeedBackFromMFState.WaitingForMFResponse;
                         checkResultTile.ExceptionMessage = ex.Message;
                         _wsClient.SendException(ex, AssemblyHelper.ExecutingAssemblyVersion);
                     }
@@ -317,7 +317,7 @@ namespace VELDANIA.Controllers
             // to the web service.
             if (response.Status == 99)
             {
-                tile.State = SendingToMFState.Received_WithErrors;
+                tile.State = SendingToMFState.PartialSuccess;
             }
 
             if (response.Status != 99)
@@ -329,7 +329,7 @@ namespace VELDANIA.Controllers
         private static EDeclarationStatusResponse CheckMFStatus(ICheckMFResultTile tile, ITileIterator tileIterator, Common.Credentials.Credential credential)
         {
             // Counts send tiles still waiting to be sent or renewed.
-            int sendCout = ((IUltimateEnd)tileIterator).TileList.Count(t => t is ISendMFTile && ((ISendMFTile)t).State is SendingToMFState.NotSend or SendingToMFState.Renew);
+            int sendCout = ((IUltimateEnd)tileIterator).TileList.Count(t => t is ISendMFTile && ((ISendMFTile)t).State is SendingToMFState.Waiting or SendingToMFState.InProgress);
 
             //tu coś co gwarantuje jeżeli nie ma co wysylac do MF to tuscy tokena z klasy fasada, dla tego musi istniec tile do wysłania do MF
             if (sendCout == 0)

@@ -52,7 +52,7 @@ namespace VELDANIA.Controllers
             var result = OpenFileInternal(checkModelMd5, () =>
             {
                 var download = _wsClient.DownloadForm(credential, formToken);
-                return (download, null, formToken, FormAction.Download);
+                return (download, null, formToken, FormAction.OpenForm);
             });
 
             return result.Model;
@@ -88,7 +88,7 @@ namespace VELDANIA.Controllers
 
                 // Not found returns no model but still passes on the credential and action from
                 // the call.
-                if (formAction == FormAction.NotFound)
+                if (formAction == FormAction.None)
                     return (null, microsoft, formAction);
 
                 string decodeToString = Common.Helpers.Base64Helper.DecodeToString(response.Pd3ContentBase64);

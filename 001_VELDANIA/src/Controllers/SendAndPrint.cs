@@ -26,7 +26,7 @@ namespace VELDANIA.Controllers
             }
             catch (Exception)
             {
-                return new FormAuthorization(None, null, null, NullableDecimal.Empty, 0, new List<string>());
+                return new FormAuthorization(FormAuthorizationSource.No, null, null, NullableDecimal.Empty, 0, new List<string>());
             }
         }
         public static TaxPayer GetTaxPayerValidation(Credential credential, TaxPayer taxPayer)

@@ -72,10 +72,10 @@ namespace VELDANIA.FlowForms
             // ShutDown has no dialog mapping, so asking for the dialog type in that state throws.
             return _state switch
             {
-                CloseProgramFlowState.SaveQuestion => SubWizardType.SaveQuestionDialog,
-                CloseProgramFlowState.LoginScreen => SubWizardType.LoginDialog,
-                CloseProgramFlowState.FileNameScreen => SubWizardType.SaveInputDialog,
-                CloseProgramFlowState.CloseProgram => SubWizardType.CloseProgramDialog,
+                CloseProgramFlowState.SaveQuestion => SubWizardType.Dialog,
+                CloseProgramFlowState.LoginScreen => SubWizardType.Login,
+                CloseProgramFlowState.FileNameScreen => SubWizardType.SaveFile,
+                CloseProgramFlowState.CloseProgram => SubWizardType.Dialog,
                 _ => throw new NotImplementedException()
             };
         }
@@ -97,7 +97,7 @@ namespace VELDANIA.FlowForms
             if (credentialGet() == null || credentialGet().Token == null)
             {
                 _state = CloseProgramFlowState.LoginScreen;
-                Buttons = MessageBoxButtons.YesCancel;
+                Buttons = MessageBoxButtons.OKCancel;
                 return;
             }
 

@@ -79,11 +79,11 @@ namespace VELDANIA.FlowForms
 
             return _state switch
             {
-                NewFormFlowState.SaveQuestion => SubWizardType.SaveQuestionDialog,
-                NewFormFlowState.LoginScreen => SubWizardType.LoginDialog,
-                NewFormFlowState.FileNameScreen => SubWizardType.SaveInputDialog,
-                NewFormFlowState.MissingModelScreen => SubWizardType.SaveQuestionDialog,
-                NewFormFlowState.ErrorScreen => SubWizardType.SaveQuestionDialog,
+                NewFormFlowState.SaveQuestion => SubWizardType.Dialog,
+                NewFormFlowState.LoginScreen => SubWizardType.Login,
+                NewFormFlowState.FileNameScreen => SubWizardType.SaveFile,
+                NewFormFlowState.MissingModelScreen => SubWizardType.Dialog,
+                NewFormFlowState.ErrorScreen => SubWizardType.Dialog,
 
                 _ => throw new NotImplementedException(),
             };
@@ -123,7 +123,7 @@ namespace VELDANIA.FlowForms
                 string md5 = null;
                 // Only the Pit app type fetches a server checksum for the library; other types
                 // create the model with a null checksum.
-                if (appType == Common.WebService.Model.AppTypeEnum.Pit)
+                if (appType == Common.WebService.Model.AppTypeEnum.Desktop)
                 {
                     md5 = ModelDownloaderHelper.GetServerModelMd5(libraryName.ToString());
                 }
@@ -209,7 +209,7 @@ namespace VELDANIA.FlowForms
             if (credentialGet() == null || credentialGet().Token == null)
             {
                 _state = NewFormFlowState.LoginScreen;
-                Buttons = MessageBoxButtons.YesCancel;
+                Buttons = MessageBoxButtons.OKCancel;
                 return;
             }
 

@@ -186,7 +186,7 @@ namespace VELDANIA.FlowForms
             // last step, skipping disabled sections.
             switch (downloadedFormAction)
             {
-                case FormAction.Ending:
+                case FormAction.SendEDeclaration:
                     if (element == null)
                     {
                         element = model.Ending.Enabled ? model.Ending.GetFirstStep() : null;
@@ -200,7 +200,7 @@ namespace VELDANIA.FlowForms
                         element = model.Wizard.GetLastStep();
                     }
                     break;
-                case FormAction.Forms:
+                case FormAction.OpenForm:
                     if (element == null)
                     {
                         element = model.Forms.Enabled ? model.Forms.GetFirstStep() : null;
@@ -210,7 +210,7 @@ namespace VELDANIA.FlowForms
                         element = model.Wizard.GetLastStep();
                     }
                     break;
-                case FormAction.FirstForm:
+                case FormAction.CreateCorrection:
                     if (element == null)
                     {
                         element = model.Forms.Enabled ? model.Forms.GetFirstStep() : null;
@@ -247,7 +247,7 @@ namespace VELDANIA.FlowForms
         public SubWizardType GetSubWizardType()
         {
             // Every state uses the save question dialog; only title, text and buttons change.
-            return SubWizardType.SaveQuestionDialog;
+            return SubWizardType.Dialog;
         }
 
         public string Title
@@ -290,8 +290,8 @@ namespace VELDANIA.FlowForms
             {
                 return _state switch
                 {
-                    OpenAndSetFlowState.CredentialOnDifferentAccount => MessageBoxButtons.OkCancel,
-                    OpenAndSetFlowState.ModelAlreadyOpen => MessageBoxButtons.OkCancel,
+                    OpenAndSetFlowState.CredentialOnDifferentAccount => MessageBoxButtons.OKCancel,
+                    OpenAndSetFlowState.ModelAlreadyOpen => MessageBoxButtons.OKCancel,
                     OpenAndSetFlowState.MissingModelError => MessageBoxButtons.SaveCancel,
                     OpenAndSetFlowState.ModelDownloadError => MessageBoxButtons.OKError,
                     OpenAndSetFlowState.Exception => MessageBoxButtons.OKError,

@@ -13,6 +13,10 @@ namespace Common.Wizards
         Attachment,
         OPP,
         Dialog,
-        FixAndResend
+        FixAndResend,
+        Login,
+        SaveFile,
+        OpenFile,
+        ReportBug
     }
 }
