@@ -26,7 +26,7 @@ public static class AccountRoutes
         Account account = state.ByToken(token) ?? throw ApiError.Unauthorized();
         if (active && !account.Active)
         {
-            throw new ApiError(403, Messages.Account.AccountInactive);
+            throw new ApiError(403, WebServiceResponses.Account.AccountInactive);
         }
         return account;
     }
@@ -44,7 +44,7 @@ public static class AccountRoutes
                 Account account = state.Caller(context, active: false);
                 if (!account.Active)
                 {
-                    throw ApiError.Invalid(Messages.Account.AccountInactive);
+                    throw ApiError.Invalid(WebServiceResponses.Account.AccountInactive);
                 }
                 return new IsActiveUserResult { Token = state.SignIn(account, r?.TokenFor ?? default).Token };
             }
@@ -59,7 +59,7 @@ public static class AccountRoutes
                 CheckConsents(r.TermsAgreement, r.DataSharingAgreement);
                 if (state.Accounts.ContainsKey(r.Email.Trim()))
                 {
-                    throw ApiError.Invalid(Messages.Account.AccountExists, nameof(r.Email));
+                    throw ApiError.Invalid(WebServiceResponses.Account.AccountExists, nameof(r.Email));
                 }
                 byte[] salt = RandomNumberGenerator.GetBytes(16);
                 var account = new Account { Email = r.Email.Trim(), Salt = salt, PasswordHash = State.Hash(r.Password, salt), ActivationCode = State.NewCode() };
@@ -75,34 +75,34 @@ public static class AccountRoutes
             {
                 if (string.IsNullOrWhiteSpace(r?.Email))
                 {
-                    throw ApiError.Invalid(Messages.Account.EmailEmpty, nameof(r.Email));
+                    throw ApiError.Invalid(WebServiceResponses.Account.EmailEmpty, nameof(r.Email));
                 }
                 if (string.IsNullOrEmpty(r.Password))
                 {
-                    throw ApiError.Invalid(Messages.Account.PasswordEmpty, nameof(r.Password));
+                    throw ApiError.Invalid(WebServiceResponses.Account.PasswordEmpty, nameof(r.Password));
                 }
                 Account account = Find(state, r.Email);
                 if (account.PasswordHash == null)
                 {
-                    throw ApiError.Invalid(Messages.Account.PasswordNotSet, nameof(r.Password));
+                    throw ApiError.Invalid(WebServiceResponses.Account.PasswordNotSet, nameof(r.Password));
                 }
                 if (!State.PasswordMatches(account, r.Password))
                 {
-                    throw ApiError.Invalid(Messages.Account.LogInIncorrect(), nameof(r.Password));
+                    throw ApiError.Invalid(WebServiceResponses.Account.LogInIncorrect(), nameof(r.Password));
                 }
                 if (!account.Active)
                 {
-                    return Refusal(account, Messages.Account.AccountInactive, activation: true);
+                    return Refusal(account, WebServiceResponses.Account.AccountInactive, activation: true);
                 }
                 if (mfa)
                 {
                     if (string.IsNullOrEmpty(r.VerificationCode))
                     {
-                        return Refusal(account, Messages.Account.VerificationCodeMissing, mfa: true);
+                        return Refusal(account, WebServiceResponses.Account.VerificationCodeMissing, mfa: true);
                     }
                     if (r.VerificationCode.Trim() != account.MfaCode)
                     {
-                        throw ApiError.Invalid(Messages.Account.InvalidVerificationCode, nameof(r.VerificationCode));
+                        throw ApiError.Invalid(WebServiceResponses.Account.InvalidVerificationCode, nameof(r.VerificationCode));
                     }
                     account.MfaCode = null;
                 }
@@ -116,11 +116,11 @@ public static class AccountRoutes
             {
                 if (r?.Email == null || !state.Accounts.TryGetValue(r.Email.Trim(), out Account account) || !State.PasswordMatches(account, r.Password))
                 {
-                    throw ApiError.Invalid(Messages.Account.MfaInvalidCredentials, nameof(r.Password));
+                    throw ApiError.Invalid(WebServiceResponses.Account.MfaInvalidCredentials, nameof(r.Password));
                 }
                 account.MfaCode = State.NewCode();
                 state.Send(account.Email, "Kod weryfikacyjny logowania", account.MfaCode);
-                return Messages.Account.VerificationCodeSent;
+                return WebServiceResponses.Account.VerificationCodeSent;
             }
         });
 
@@ -180,15 +180,15 @@ public static class AccountRoutes
             {
                 if (r?.Email == null || !state.Accounts.TryGetValue(r.Email.Trim(), out Account account))
                 {
-                    throw ApiError.Invalid(Messages.Account.AccountActivationFailed, nameof(r.Email));
+                    throw ApiError.Invalid(WebServiceResponses.Account.AccountActivationFailed, nameof(r.Email));
                 }
                 if (account.Active)
                 {
-                    throw ApiError.Invalid(Messages.Account.AccountAlreadyActive, nameof(r.Email));
+                    throw ApiError.Invalid(WebServiceResponses.Account.AccountAlreadyActive, nameof(r.Email));
                 }
                 if (account.ActivationCode == null || r.Otp?.Trim() != account.ActivationCode)
                 {
-                    throw ApiError.Invalid(Messages.Account.AccountActivationFailed, nameof(r.Otp));
+                    throw ApiError.Invalid(WebServiceResponses.Account.AccountActivationFailed, nameof(r.Otp));
                 }
                 account.Active = true;
                 account.ActivationCode = null;
@@ -202,10 +202,10 @@ public static class AccountRoutes
             {
                 if (r?.Email == null || !state.Accounts.TryGetValue(r.Email.Trim(), out Account account))
                 {
-                    throw ApiError.Invalid(Messages.Account.PasswordResetEmailNotFound, nameof(r.Email));
+                    throw ApiError.Invalid(WebServiceResponses.Account.PasswordResetEmailNotFound, nameof(r.Email));
                 }
                 state.Send(account.Email, "Kod do zmiany hasła", State.NewCode());
-                return Messages.Account.PasswordResetEmailSuccess;
+                return WebServiceResponses.Account.PasswordResetEmailSuccess;
             }
         });
 
@@ -232,7 +232,7 @@ public static class AccountRoutes
     }
 
     private static Account Find(State state, string email) =>
-        email != null && state.Accounts.TryGetValue(email.Trim(), out Account account) ? account : throw ApiError.Invalid(Messages.Account.EmailNotFound, "Email");
+        email != null && state.Accounts.TryGetValue(email.Trim(), out Account account) ? account : throw ApiError.Invalid(WebServiceResponses.Account.EmailNotFound, "Email");
 
     private static LoginUserResult Refusal(Account account, ApiMessage message, bool activation = false, bool mfa = false) =>
         new() { Email = account.Email, ActivationRequired = activation, MfaRequired = mfa, Code = message.Code, Message = message.Message };
@@ -243,11 +243,11 @@ public static class AccountRoutes
         {
             if (email == null || !state.Accounts.TryGetValue(email.Trim(), out Account account) || account.Active)
             {
-                throw ApiError.Invalid(Messages.Account.RequestActivationError, "Email");
+                throw ApiError.Invalid(WebServiceResponses.Account.RequestActivationError, "Email");
             }
             account.ActivationCode = State.NewCode();
             state.Send(account.Email, subject, account.ActivationCode);
-            return Messages.Account.AccountActivationEmailSuccess;
+            return WebServiceResponses.Account.AccountActivationEmailSuccess;
         }
     }
 
@@ -255,26 +255,26 @@ public static class AccountRoutes
     {
         if (string.IsNullOrWhiteSpace(email))
         {
-            throw ApiError.Invalid(Messages.Account.EmailEmpty, "Email");
+            throw ApiError.Invalid(WebServiceResponses.Account.EmailEmpty, "Email");
         }
         if (!EmailRegex.IsMatch(email.Trim()))
         {
-            throw ApiError.Invalid(Messages.Account.EmailIncorrect, "Email");
+            throw ApiError.Invalid(WebServiceResponses.Account.EmailIncorrect, "Email");
         }
     }
 
     private static void CheckPassword(string password, string repeat)
     {
-        ApiMessage error = string.IsNullOrEmpty(password) ? Messages.Account.PasswordEmpty
-            : password.Length < 8 ? Messages.Account.PasswordTooShort
-            : password.Length > 255 ? Messages.Account.PasswordTooLong
-            : password.Any(char.IsWhiteSpace) ? Messages.Account.PasswordContainsWhitespaces
+        ApiMessage error = string.IsNullOrEmpty(password) ? WebServiceResponses.Account.PasswordEmpty
+            : password.Length < 8 ? WebServiceResponses.Account.PasswordTooShort
+            : password.Length > 255 ? WebServiceResponses.Account.PasswordTooLong
+            : password.Any(char.IsWhiteSpace) ? WebServiceResponses.Account.PasswordContainsWhitespaces
             : null;
         if (error != null)
         {
             throw ApiError.Invalid(error, "Password");
         }
-        error = string.IsNullOrEmpty(repeat) ? Messages.Account.PasswordRepeatEmpty : repeat != password ? Messages.Account.PasswordRepeatDiffer : null;
+        error = string.IsNullOrEmpty(repeat) ? WebServiceResponses.Account.PasswordRepeatEmpty : repeat != password ? WebServiceResponses.Account.PasswordRepeatDiffer : null;
         if (error != null)
         {
             throw ApiError.Invalid(error, "PasswordRepeat");
@@ -285,11 +285,11 @@ public static class AccountRoutes
     {
         if (!terms)
         {
-            throw ApiError.Invalid(Messages.Account.TermsNotAccepted, "TermsAgreement");
+            throw ApiError.Invalid(WebServiceResponses.Account.TermsNotAccepted, "TermsAgreement");
         }
         if (!dataSharing)
         {
-            throw ApiError.Invalid(Messages.Account.DataSharingNotAcepted, "DataSharingAgreement");
+            throw ApiError.Invalid(WebServiceResponses.Account.DataSharingNotAcepted, "DataSharingAgreement");
         }
     }
 
@@ -305,8 +305,8 @@ public static class AccountRoutes
         }
         catch (Exception ex) when (ex is FormatException or Newtonsoft.Json.JsonException)
         {
-            throw ApiError.Invalid(Messages.Account.GoogleTokenInvalid, nameof(GoogleLoginRequest.IdToken));
+            throw ApiError.Invalid(WebServiceResponses.Account.GoogleTokenInvalid, nameof(GoogleLoginRequest.IdToken));
         }
-        return (string)payload["email"] is { Length: > 0 } email ? email : throw ApiError.Invalid(Messages.Account.GoogleEmailMissing, nameof(GoogleLoginRequest.IdToken));
+        return (string)payload["email"] is { Length: > 0 } email ? email : throw ApiError.Invalid(WebServiceResponses.Account.GoogleEmailMissing, nameof(GoogleLoginRequest.IdToken));
     }
 }

@@ -5,8 +5,8 @@
 // them. An e-declaration is taken as the ministry's gateway would: in processing (301) at once, then
 // accepted (200) when its XML is well formed or refused (401) when not, and the client is told over
 // the hub.
-// FormsUploadRequest, TaxPayersResponse and EDeclarationStatusResponse are still kept out of
-// 006_Common's build, so those three are read and written as plain JSON of the same shape.
+// The tax payers go out as plain JSON of TaxPayersResponse's shape: its TaxPayer is the program's
+// own class, whose setters want the geography loaded.
 using System.Globalization;
 using System.Xml.Linq;
 using Common.Helpers;
@@ -15,7 +15,6 @@ using Common.WebService.Model;
 using Common.WebService.Model.Account;
 using Common.WebService.Model.Forms;
 using Microsoft.AspNetCore.SignalR;
-using Newtonsoft.Json.Linq;
 
 namespace WebApi;
 
@@ -46,17 +45,17 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<JObject>(C, "Upload", (r, context) =>
+        app.Post<FormsUploadRequest>(C, "Upload", (r, context) =>
         {
-            string content = (string)r["Pd3ContentBase64"];
-            string md5 = (string)r["Md5"];
+            string content = r.Pd3ContentBase64;
+            string md5 = r.Md5;
             lock (state.Gate)
             {
                 Account account = state.Caller(context);
                 CheckMd5(content, md5, "Pd3ContentBase64");
                 XElement saved = SavedReturn(Base64Helper.DecodeToString(content));
-                Dictionary<string, string> payer = Person(r["Payer"] as JObject, saved, "Melsarel"), partner = Person(r["Partner"] as JObject, saved, "Malzonek");
-                string token = (string)r["Token"];
+                Dictionary<string, string> payer = Person(r.Payer, saved, "Melsarel"), partner = Person(r.Partner, saved, "Malzonek");
+                string token = r.Token;
                 StoredForm form;
                 if (string.IsNullOrEmpty(token))
                 {
@@ -67,12 +66,12 @@ public static class FormsRoutes
                 {
                     form = Owned(state, account, token);
                 }
-                form.TaxYear = (int?)r["TaxYear"] ?? 0;
-                form.Forms = (string)r["Forms"];
-                form.ClientID = (Guid?)r["ClientID"] ?? Guid.Empty;
-                form.ApplicationType = (string)r["ApplicationType"];
+                form.TaxYear = r.TaxYear;
+                form.Forms = r.Forms;
+                form.ClientID = r.ClientID;
+                form.ApplicationType = r.ApplicationType.ToString();
                 form.Md5 = md5;
-                form.Description = (string)r["Description"];
+                form.Description = r.Description;
                 form.Pd3ContentBase64 = content;
                 form.Payer = payer;
                 form.Partner = partner;
@@ -108,7 +107,7 @@ public static class FormsRoutes
             {
                 if (r?.MigrationToken == null || !state.MigrationTokens.Remove(r.MigrationToken, out var issued) || !state.Accounts.TryGetValue(issued.Email, out Account account))
                 {
-                    throw ApiError.Invalid(Messages.Account.IncorrectToken, nameof(r.MigrationToken));
+                    throw ApiError.Invalid(WebServiceResponses.Account.IncorrectToken, nameof(r.MigrationToken));
                 }
                 state.Forms.TryGetValue(issued.FormToken ?? string.Empty, out StoredForm form);
                 return new FormsDownloadByMigrationTokenResponse
@@ -179,16 +178,16 @@ public static class FormsRoutes
                 Account account = state.Caller(context);
                 if (!state.Declarations.TryGetValue(r?.Refid ?? string.Empty, out StoredDeclaration declaration) || declaration.Form.Owner != account.Email)
                 {
-                    throw ApiError.Invalid(Messages.Forms.EDeclarationNotSent, nameof(r.Refid));
+                    throw ApiError.Invalid(WebServiceResponses.Forms.EDeclarationNotSent, nameof(r.Refid));
                 }
                 ApiMessage message = (declaration.Status / 100) switch
                 {
-                    2 => Messages.Forms.EDeclarationSuccess,
-                    0 or 3 => Messages.Forms.EDeclarationAwait,
-                    4 => Messages.Forms.EDeclarationRejected,
-                    _ => Messages.Forms.EDeclarationError
+                    2 => WebServiceResponses.Forms.EDeclarationSuccess,
+                    0 or 3 => WebServiceResponses.Forms.EDeclarationAwait,
+                    4 => WebServiceResponses.Forms.EDeclarationRejected,
+                    _ => WebServiceResponses.Forms.EDeclarationError
                 };
-                return new { declaration.Status, Opis = message.Message, message.Code, NearestNames = (List<string>)null, NearestSurnames = (List<string>)null };
+                return new EDeclarationStatusResponse(declaration.Status, message);
             }
         });
 
@@ -222,7 +221,7 @@ public static class FormsRoutes
                     .ToList();
                 if (found.Count == 0)
                 {
-                    throw ApiError.Invalid(Messages.Forms.NoDeclarationsToGetTaxPayers);
+                    throw ApiError.Invalid(WebServiceResponses.Forms.NoDeclarationsToGetTaxPayers);
                 }
                 return new
                 {
@@ -247,7 +246,7 @@ public static class FormsRoutes
     }
 
     private static StoredForm Owned(State state, Account account, string token) =>
-        token != null && state.Forms.TryGetValue(token, out StoredForm form) && form.Owner == account.Email ? form : throw ApiError.Invalid(Messages.Forms.FormNotFoundInDatabase, "Token");
+        token != null && state.Forms.TryGetValue(token, out StoredForm form) && form.Owner == account.Email ? form : throw ApiError.Invalid(WebServiceResponses.Forms.FormNotFoundInDatabase, "Token");
 
     private static void CheckMd5(string base64, string md5, string property)
     {
@@ -261,7 +260,7 @@ public static class FormsRoutes
         catch (FormatException)
         {
         }
-        throw ApiError.Invalid(Messages.Forms.FormMD5Error, property);
+        throw ApiError.Invalid(WebServiceResponses.Forms.FormMD5Error, property);
     }
 
     private static bool Matches(StoredForm form, string search) =>
@@ -280,7 +279,7 @@ public static class FormsRoutes
             .Where(f => Matching(f, request) != null)
             .Where(f => forms == null || forms.Count == 0 || (f.Forms ?? string.Empty).Split('|').Intersect(forms, StringComparer.OrdinalIgnoreCase).Any())
             .OrderByDescending(f => f.Created).ToList();
-        return found.Count > 0 ? found : throw ApiError.Invalid(Messages.Forms.NoDeclarationsToLoadIncomeForYear(request.Year), "Year");
+        return found.Count > 0 ? found : throw ApiError.Invalid(WebServiceResponses.Forms.NoDeclarationsToLoadIncomeForYear(request.Year), "Year");
     }
 
     /// <summary>The date of birth a PESEL carries: YYMMDD, the century in the month (+80 1800s, +20 2000s, +40 2100s, +60 2200s).</summary>
@@ -352,13 +351,13 @@ public static class FormsRoutes
     /// One person from the return's attributes of that prefix (MelsarelImie becomes PierwszeImie),
     /// with what the upload names them over it; none when neither says who it is.
     /// </summary>
-    private static Dictionary<string, string> Person(JObject named, XElement saved, string prefix)
+    private static Dictionary<string, string> Person(TaxPayerDto named, XElement saved, string prefix)
     {
         Dictionary<string, string> person = saved?.Attributes().Where(a => a.Name.LocalName.StartsWith(prefix) && a.Value.Length > 0)
             .ToDictionary(a => a.Name.LocalName[prefix.Length..] is "Imie" ? "PierwszeImie" : a.Name.LocalName[prefix.Length..], a => a.Value) ?? [];
-        foreach ((string key, string wire) in new[] { ("PierwszeImie", "Name"), ("Nazwisko", "Surname"), ("NIP", "Nip"), ("PESEL", "Pesel") })
+        foreach ((string key, string value) in new[] { ("PierwszeImie", named?.Name), ("Nazwisko", named?.Surname), ("NIP", named?.Nip), ("PESEL", named?.Pesel) })
         {
-            if ((string)named?[wire] is { Length: > 0 } value)
+            if (value is { Length: > 0 })
             {
                 person[key] = value;
             }

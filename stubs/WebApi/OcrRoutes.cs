@@ -106,7 +106,7 @@ public static class OcrRoutes
     {
         if (file == null)
         {
-            throw ApiError.Invalid(Messages.Ocr.FileUnsupported, "File");
+            throw ApiError.Invalid(WebServiceResponses.Ocr.FileUnsupported, "File");
         }
         using var stream = new MemoryStream();
         await file.CopyToAsync(stream);
@@ -120,7 +120,7 @@ public static class OcrRoutes
     {
         if (file.AsSpan().StartsWith("%PDF"u8))
         {
-            throw ApiError.Invalid(Messages.Ocr.OcrOperationError, "File");
+            throw ApiError.Invalid(WebServiceResponses.Ocr.OcrOperationError, "File");
         }
         string text;
         try
@@ -129,12 +129,12 @@ public static class OcrRoutes
         }
         catch (DecoderFallbackException)
         {
-            throw ApiError.Invalid(Messages.Ocr.FileUnsupported, "File");
+            throw ApiError.Invalid(WebServiceResponses.Ocr.FileUnsupported, "File");
         }
         var lines = text.Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith('#')).ToList();
         if (lines.Count == 0 || text.Contains('\0') || lines.Any(l => !l.Contains(" = ")))
         {
-            throw ApiError.Invalid(Messages.Ocr.FileUnsupported, "File");
+            throw ApiError.Invalid(WebServiceResponses.Ocr.FileUnsupported, "File");
         }
         return lines.Select(l => l.Split(" = ", 2)).Select(p => new OcrElement { Field = p[0].Trim(), Value = p[1].Trim() }).ToList();
     }

@@ -147,68 +147,68 @@ public static class ScrapeRoutes
             bool byPesel = !string.IsNullOrEmpty(r.Pesel);
             if (byPesel ? !IsDigits(r.Pesel, 11) : !IsDigits(r.Nip, 10))
             {
-                throw ApiError.Invalid(Messages.EPit.InvalidPeselOrNip, byPesel ? nameof(r.Pesel) : nameof(r.Nip));
+                throw ApiError.Invalid(WebServiceResponses.EPit.InvalidPeselOrNip, byPesel ? nameof(r.Pesel) : nameof(r.Nip));
             }
             if (!byPesel && (r.Birthday == null || r.Birthday > DateTime.Today))
             {
-                throw ApiError.Invalid(Messages.EPit.InvalidBirthday, nameof(r.Birthday));
+                throw ApiError.Invalid(WebServiceResponses.EPit.InvalidBirthday, nameof(r.Birthday));
             }
             if (r.IncomePrevYear <= 0)
             {
-                throw ApiError.Invalid(Messages.EPit.IncomePrevYearNotPositive, nameof(r.IncomePrevYear));
+                throw ApiError.Invalid(WebServiceResponses.EPit.IncomePrevYearNotPositive, nameof(r.IncomePrevYear));
             }
             if (r.IncomeThisYear <= 0)
             {
-                throw ApiError.Invalid(Messages.EPit.IncomeThisYearNotPositive, nameof(r.IncomeThisYear));
+                throw ApiError.Invalid(WebServiceResponses.EPit.IncomeThisYearNotPositive, nameof(r.IncomeThisYear));
             }
             if (r.TaxReturn < 0)
             {
-                throw ApiError.Invalid(Messages.EPit.TaxReturnNotPositive, nameof(r.TaxReturn));
+                throw ApiError.Invalid(WebServiceResponses.EPit.TaxReturnNotPositive, nameof(r.TaxReturn));
             }
             Guid id = sessions.Start(r.ClientID, "taxdata", async run =>
             {
-                await run.Progress(Messages.EPit.Connecting);
-                await run.Progress(byPesel ? Messages.EPit.LoggingByPesel : Messages.EPit.LoggingByNip);
-                await run.Progress(Messages.EPit.ProvideAuthorizationData);
-                await run.Progress(Messages.EPit.Scraping, ScrapeSessionState.Scraping);
-                await run.Progress(Messages.EPit.ScrapingTaxPayerData, ScrapeSessionState.Scraping);
-                await run.Progress(Messages.EPit.ScrapingAuthorizationAmount, ScrapeSessionState.Scraping);
-                await run.Progress(Messages.EPit.ScrapingSubmittedForms, ScrapeSessionState.Scraping);
+                await run.Progress(WebServiceResponses.EPit.Connecting);
+                await run.Progress(byPesel ? WebServiceResponses.EPit.LoggingByPesel : WebServiceResponses.EPit.LoggingByNip);
+                await run.Progress(WebServiceResponses.EPit.ProvideAuthorizationData);
+                await run.Progress(WebServiceResponses.EPit.Scraping, ScrapeSessionState.Scraping);
+                await run.Progress(WebServiceResponses.EPit.ScrapingTaxPayerData, ScrapeSessionState.Scraping);
+                await run.Progress(WebServiceResponses.EPit.ScrapingAuthorizationAmount, ScrapeSessionState.Scraping);
+                await run.Progress(WebServiceResponses.EPit.ScrapingSubmittedForms, ScrapeSessionState.Scraping);
                 await run.End(ScrapeSessionState.Result, result: new ScrapeEPitResponse
                 {
                     Forms = [],
                     AuthorizationAmount = new AuthorizationAmount { Income = r.IncomePrevYear.ToString(CultureInfo.InvariantCulture), RequireCorrection = [] }
                 });
             });
-            return new { CorrelationId = id };
+            return new ScrapeStartResponse { CorrelationId = id };
         });
 
         app.Post<ScrapeMObywatelStartRequest>(C, "StartMObywatel", (r, _) =>
         {
             Guid id = sessions.Start(r.ClientID, "mobywatel", async run =>
             {
-                await run.Progress(Messages.EPit.Connecting);
-                await run.Progress(Messages.EPit.AcquiringQR);
+                await run.Progress(WebServiceResponses.EPit.Connecting);
+                await run.Progress(WebServiceResponses.EPit.AcquiringQR);
                 await run.QrCode(new ScrapeEPitQRCodeResult { QRCodeText = $"mobywatel-stand-in:{run.CorrelationId:N}", Timeout = ScrapeSessions.QrTimeout });
-                await run.Progress(Messages.EPit.AwaitingScanQR, ScrapeSessionState.AwaitingConfirmation);
+                await run.Progress(WebServiceResponses.EPit.AwaitingScanQR, ScrapeSessionState.AwaitingConfirmation);
                 await Task.Delay(ScrapeSessions.QrTimeout, run.Stop);
-                await run.End(ScrapeSessionState.Expired, ScrapeFailureReason.QrTimeout, Messages.EPit.ExpiredQR.Message);
+                await run.End(ScrapeSessionState.Expired, ScrapeFailureReason.QrTimeout, WebServiceResponses.EPit.ExpiredQR.Message);
             });
-            return new { CorrelationId = id };
+            return new ScrapeStartResponse { CorrelationId = id };
         });
 
         app.Post<ScrapeHttpStartRequest>(C, "StartHttp", (r, _) =>
         {
             if (string.IsNullOrEmpty(r.AccessToken) || string.IsNullOrEmpty(r.SessionId))
             {
-                throw ApiError.Invalid(Messages.EPit.SessionCredentialsMissing, string.IsNullOrEmpty(r.AccessToken) ? nameof(r.AccessToken) : nameof(r.SessionId));
+                throw ApiError.Invalid(WebServiceResponses.EPit.SessionCredentialsMissing, string.IsNullOrEmpty(r.AccessToken) ? nameof(r.AccessToken) : nameof(r.SessionId));
             }
             Guid id = sessions.Start(r.ClientID, "http", async run =>
             {
-                await run.Progress(Messages.EPit.Connecting);
-                await run.End(ScrapeSessionState.Failed, ScrapeFailureReason.ServiceUnavailable, Messages.EPit.ServiceUnavailable.Message);
+                await run.Progress(WebServiceResponses.EPit.Connecting);
+                await run.End(ScrapeSessionState.Failed, ScrapeFailureReason.ServiceUnavailable, WebServiceResponses.EPit.ServiceUnavailable.Message);
             });
-            return new { CorrelationId = id };
+            return new ScrapeStartResponse { CorrelationId = id };
         });
 
         app.Post<ScrapeEPitResumeRequest>(C, "ResumeScrape", (r, _) => Results.Text(sessions.Resume(r.ClientID), "application/json"));
