@@ -254,6 +254,15 @@ internal sealed class AsyncWizardFlowServiceDecorator : IAsyncWizardFlowServiceD
 		return RunExclusive(() => inner.SaveAsync(cancellationToken), cancellationToken);
 	}
 
+	public Task CompleteSettlementAsync(CancellationToken cancellationToken = default)
+	{
+		return RunExclusive(() =>
+		{
+			inner.CompleteSettlement();
+			return Task.CompletedTask;
+		}, cancellationToken);
+	}
+
 	public Task ReportSettlementProgressAsync(CancellationToken cancellationToken = default)
 	{
 		return RunExclusive(() => inner.ReportSettlementProgressAsync(cancellationToken), cancellationToken);

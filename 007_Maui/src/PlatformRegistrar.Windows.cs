@@ -439,7 +439,7 @@ public static class PlatformRegistrar
         registry.Register<QuestionFormStep>(step =>
             step.Questions.FirstOrDefault()?.Layout switch
             {
-                >= QuestionFormLayout.TwojEpit and <= QuestionFormLayout.PitEpic =>
+                >= QuestionFormLayout.LoginData and <= QuestionFormLayout.MObywatel =>
                     (typeof(Maui.Platforms.Windows.ViewModels.Steps.DesktopTwojEpitStepViewModel),
                      typeof(Maui.Views.Desktop.WizardSteps.DesktopTwojEpitStepView)),
                 QuestionFormLayout.Pdf =>

@@ -3,7 +3,6 @@ using ApplicationLogic.Models;
 using ApplicationLogic.Models.WizardsSteps;
 using ApplicationLogic.Models.WizardsObjects;
 using CSharpFunctionalExtensions;
-using Domain.Abstraction;
 using SharedInterface.Enums;
 using System.Threading.Tasks;
 

@@ -16,8 +16,8 @@ public interface IDialogService
     /// <summary>
     /// Default button text is "OK" and the default icon is Question.
     /// </summary>
-    Task ShowAlertAsync(string message, string cancel = "OK", IconType icon = IconType.Question);
-    Task<bool> ShowConfirmationAsync(string title, string message, string primaryText, string secondaryText, IconType icon = IconType.Question);
+    Task ShowAlertAsync(string message, string cancel = "OK", IconType iconType = IconType.QuestionMark);
+    Task<bool> ShowConfirmationAsync(string title, string message, string primaryText, string secondaryText, IconType icon = IconType.QuestionMark);
     /// <summary>
     /// By default the popup cannot be dismissed by tapping outside it.
     /// </summary>

@@ -8,8 +8,8 @@ public interface IWizardNavigationService
     /// Defaults to WithSpouse mode and the 2024 tax-year library.
     /// </summary>
     Task NavigateToNewDraftAsync(
-        Domain.Wizard.SettlementMode mode = Domain.Wizard.SettlementMode.WithSpouse,
-        TaxYearLibrary library = TaxYearLibrary.YearTwoThousandTwentyFour);
+        Domain.Wizard.SettlementMode mode = Domain.Wizard.SettlementMode.Wizard,
+        TaxYearLibrary library = TaxYearLibrary.Pit2024);
     Task NavigateToExistingDraftAsync(Guid draftId);
     Task NavigateToOpenedDeclarationAsync();
     Task NavigateToRecentSettlementsAsync();

@@ -139,21 +139,21 @@ internal static class DependencyInjectionExtensions
                 // generic step view.
                 var layout = step.Questions.FirstOrDefault()?.Layout;
                 
-                if (layout == ApplicationLogic.Enums.QuestionFormLayout.LicenceAgreement)
+                if (layout == ApplicationLogic.Enums.QuestionFormLayout.LicenseAgreement)
                 {
                     return (typeof(LicenseAgreementStepViewModel), typeof(LicenseAgreementView));
                 }
-                if (layout == ApplicationLogic.Enums.QuestionFormLayout.LoginDataForm)
+                if (layout == ApplicationLogic.Enums.QuestionFormLayout.LoginData)
                 {
                     return (typeof(LoginDataStepViewModel), typeof(LoginDataView));
                 }
                 
-                if (layout == ApplicationLogic.Enums.QuestionFormLayout.MObywatelAutorization)
+                if (layout == ApplicationLogic.Enums.QuestionFormLayout.MObywatel)
                 {
                     return (typeof(MObywatelAuthorizationStepViewModel), typeof(MObywatelAuthorizationView));
                 }
                 
-                if (layout == ApplicationLogic.Enums.QuestionFormLayout.PdfTax)
+                if (layout == ApplicationLogic.Enums.QuestionFormLayout.Pdf)
                 {
                     return (typeof(PdfStepViewModel), typeof(PdfStepView));
                 }

@@ -55,7 +55,7 @@ internal class WizardInputFactory : IWizardInputFactory
     /// <returns></returns>
     private static OppInput CreateOppInput(string fieldKey, string value) =>
         new(
-            KrsNumber: fieldKey == "KRSNumber" ? value : null,
+            KRSNumber: fieldKey == "KRSNumber" ? value : null,
             SpecificObject: fieldKey == "SpecificObject" ? value : null,
             Consent: fieldKey == "Consent"
                      && bool.TryParse(value, out var b) && b);

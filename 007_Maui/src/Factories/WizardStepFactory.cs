@@ -22,7 +22,7 @@ internal class WizardStepFactory(IServiceProvider sp, IWizardStepRegistry regist
     /// <param name="isSubWizard"></param>
     /// <param name="errorFieldKey"></param>
     /// <returns></returns>
-    public async Task<(IWizardStepViewModel vm, View view)> CreateAsync(IWizardUiStep step, bool isSubWizard, string errorFieldKey)
+    public async Task<(IWizardStepViewModel Vm, View View)> CreateAsync(IWizardUiStep step, bool isSubWizard, string errorFieldKey)
     {
         // The registry maps the step to the view model and view types to resolve.
         var (vmType, viewType) = registry.Lookup(step);

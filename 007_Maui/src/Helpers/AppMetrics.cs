@@ -255,7 +255,7 @@ public static class AppMetrics
         };
         // The reason tag appears only on failures; a missing reason is reported as Error.
         if (outcome == TwojEpitOutcome.Failed)
-            tags.Add("reason", (reason ?? TwojEpitFailureReason.Error).ToString().ToLowerInvariant());
+            tags.Add("reason", (reason ?? TwojEpitFailureReason.Unknown).ToString().ToLowerInvariant());
         twojEpitDownloadCounter!.Add(1, tags);
     }
 

@@ -31,7 +31,7 @@ public static class InputFilters
         return field.DataType switch
         {
             FieldType.StrictOgs or FieldType.Year or FieldType.Month or FieldType.OtherIncome => Digits,
-            FieldType.NRB => Nrb,
+            FieldType.Nrb => Nrb,
             FieldType.OgPlus or FieldType.OgMinus => Currency,
             _ => Text
         };

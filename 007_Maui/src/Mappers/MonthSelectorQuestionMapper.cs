@@ -48,8 +48,7 @@ public class MonthSelectorQuestionMapper : IFormQuestionMapperStrategy
             firstField,
             stepId,
             ctx.IsSubWizard,
-            ctx.AnyFieldHasHelp,
-            showOcrPrefillAction: true);
+            ctx.AnyFieldHasHelp);
         yield return firstFieldViewModel;
 
         // With a single field no month selector is built; with, say, 13 fields the picker gets the

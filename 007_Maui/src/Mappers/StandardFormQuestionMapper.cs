@@ -47,8 +47,7 @@ public class StandardFormQuestionMapper : IFormQuestionMapperStrategy
                     field,
                     stepId,
                     ctx.IsSubWizard,
-                    ctx.AnyFieldHasHelp,
-                    showOcrPrefillAction: true);
+                    ctx.AnyFieldHasHelp);
             }
         }
 

@@ -27,7 +27,7 @@ class WizardStepRegistry : IWizardStepRegistry
         map[typeof(TStep)] = step => resolver((TStep)step);
     }
 
-    public (Type vm, Type v) Lookup(IWizardUiStep step)
+    public (Type VmType, Type ViewType) Lookup(IWizardUiStep step)
     {
         // Lookup uses the runtime type, so a subclass of a registered step finds nothing and
         // throws.

@@ -17,7 +17,7 @@ public sealed class ApiMessageActionService(IAuthService authService) : IApiMess
     /// </summary>
     public async Task<ApiMessage> ExecuteAsync(ApiMessage message) => message.Action?.Kind switch
     {
-        ApiMessageActionKind.OpenExternalUrl when message.Action.Url is not null => await OpenUrl(message),
+        ApiMessageActionKind.OpenUrl when message.Action.Url is not null => await OpenUrl(message),
         ApiMessageActionKind.ResendMfaCode => await authService.ResendMfaCodeAsync(CancellationToken.None),
         ApiMessageActionKind.ResendActivation => await authService.ResendActivationAsync(CancellationToken.None),
         _ => message

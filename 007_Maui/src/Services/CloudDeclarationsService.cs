@@ -46,7 +46,7 @@ internal sealed class CloudDeclarationsService(
             veldaniaService.DownloadDeclarationAsync(declaration.Token, CancellationToken.None));
         if (downloadResult.IsFailure)
         {
-            await dialogService.ShowAlertAsync(downloadResult.Error, "OK", IconType.Error);
+            await dialogService.ShowAlertAsync(downloadResult.Error, "OK", IconType.ExclamationCircle);
             return;
         }
 
@@ -56,7 +56,7 @@ internal sealed class CloudDeclarationsService(
             downloadResult.Value, declaration.Description, declaration.Token);
         if (openResult.IsFailure)
         {
-            await dialogService.ShowAlertAsync(openResult.Error, "OK", IconType.Error);
+            await dialogService.ShowAlertAsync(openResult.Error, "OK", IconType.ExclamationCircle);
             return;
         }
 

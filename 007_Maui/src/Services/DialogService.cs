@@ -69,12 +69,12 @@ internal class DialogService(IDialogPresenter dialogPresenter) : IDialogService
         await ShowSnackbarAsync(message, backgroundColor);
     }
 
-    public Task ShowAlertAsync(string message, string cancel = "OK", IconType icon = IconType.Default)
+    public Task ShowAlertAsync(string message, string cancel = "OK", IconType icon = IconType.None)
     {
         return dialogPresenter.ShowAlertAsync(message, cancel, icon);
     }
 
-    public Task<bool> ShowConfirmationAsync(string title, string message, string primaryText, string secondaryText, IconType icon = IconType.Default)
+    public Task<bool> ShowConfirmationAsync(string title, string message, string primaryText, string secondaryText, IconType icon = IconType.None)
     {
         return dialogPresenter.ShowConfirmationAsync(title, message, primaryText, secondaryText, icon);
     }

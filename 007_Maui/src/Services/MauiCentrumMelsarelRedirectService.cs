@@ -44,8 +44,8 @@ internal sealed class MauiCentrumMelsarelRedirectService(
             if (!opened)
                 return CentrumMelsarelRedirectResult.Failed;
             if (string.IsNullOrEmpty(token))
-                return CentrumMelsarelRedirectResult.NoToken;
-            return CentrumMelsarelRedirectResult.Ok;
+                return CentrumMelsarelRedirectResult.OpenedWithoutToken;
+            return CentrumMelsarelRedirectResult.Opened;
         }
         catch (Exception ex)
         {

@@ -18,7 +18,7 @@ internal sealed class MauiClientInfoProvider : IClientInfoProvider
         var version = $"{AppInfo.Current.Name} ({platform} {DeviceInfo.Current.VersionString})";
 
         return Task.FromResult(new ClientInfo(
-            Version: version,
-            Release: AppInfo.Current.Version));
+            Description: version,
+            Version: AppInfo.Current.Version));
     }
 }

@@ -26,7 +26,7 @@ public class WizardFieldValueService(
         
         try
         {
-            var input = wizardInputFactory.CreateInput(stepId, fieldKey, value, FieldType.FreeText);
+            var input = wizardInputFactory.CreateInput(stepId, fieldKey, value, FieldType.Text);
             var result = await wizardFlowService.SetValueAsync(input);
 
             // Only the edited field's own error is returned to the caller. Errors on other fields
@@ -63,7 +63,7 @@ public class WizardFieldValueService(
             // from it is caught and alerted.
             navigation.ResetFieldError(fieldKey);
 
-            var input = wizardInputFactory.CreateInput(stepId, fieldKey, value, FieldType.FreeText);
+            var input = wizardInputFactory.CreateInput(stepId, fieldKey, value, FieldType.Text);
             var result = await subWizardFlowService.SetValueAsync(input);
 
             if (result.Errors.Count > 0 && result.Errors.TryGetValue(fieldKey, out var error))

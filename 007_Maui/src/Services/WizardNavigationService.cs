@@ -18,8 +18,8 @@ internal sealed class WizardNavigationService(
     IWizardFlowService wizardFlowService) : IWizardNavigationService
 {
     public async Task NavigateToNewDraftAsync(
-        SettlementMode mode = SettlementMode.Unlimited,
-        TaxYearLibrary library = TaxYearLibrary.LibraryTwentyFive)
+        SettlementMode mode = SettlementMode.Wizard,
+        TaxYearLibrary library = TaxYearLibrary.Pit2025)
     {
         // Configuration is set before either branch, so a reused page and a freshly pushed one
         // both start from the same mode and library.

@@ -13,7 +13,7 @@ internal class WizardValueService(
     IAsyncWizardFlowServiceDecorator wizardFlowService,
     IAsyncSubWizardFlowServiceDecorator subWizardFlowService) : IWizardValueService
 {
-    public Task<StepApplyResult> SetValueAsync<TInput>(TInput input, bool isSubWizard) where TInput : class, IWizardInput
+    public Task<StepApplyResult> SetValueAsync<TInput>(TInput input, bool isSubWizard)
     {
         return isSubWizard
             ? subWizardFlowService.SetValueAsync(input)

@@ -164,7 +164,7 @@ public sealed partial class LoginPageViewModel : ObservableObject, IDisposable
             logger.LogError(exception, "Failed to complete the login step");
             // Reset only on failure so the user can navigate again after the alert.
             isNavigating = false;
-            await dialogService.ShowAlertAsync(ErrorResources.UnknownError, "OK", IconType.Error);
+            await dialogService.ShowAlertAsync(ErrorResources.UnknownError, "OK", IconType.ExclamationCircle);
             return;
         }
 

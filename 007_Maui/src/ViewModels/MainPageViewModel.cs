@@ -73,8 +73,8 @@ public partial class MainPageViewModel : ObservableObject, IDisposable
     /// Icon for "Rozlicz swój PIT" button based on HasDrafts.
     /// </summary>
     public IconType SettleYourPITButtonIcon => HasDrafts 
-        ? IconType.WhiteRightArrow 
-        : IconType.RightArrow;
+        ? IconType.ChevronRightWhite 
+        : IconType.ChevronRight;
 
     public string Version
     {
@@ -246,13 +246,13 @@ public partial class MainPageViewModel : ObservableObject, IDisposable
     [RelayCommand]
     private Task NavigateToWizardPageAsync()
     {
-        return wizardNavigationService.NavigateToNewDraftAsync(Domain.Wizard.SettlementMode.SelfSettlement, TaxYearLibrary.Year2);
+        return wizardNavigationService.NavigateToNewDraftAsync(Domain.Wizard.SettlementMode.Wizard, TaxYearLibrary.Pit2025);
     }
 
     [RelayCommand]
     private async Task GoToRecentSettlementsPageAsync()
     {
-        Helpers.AppMetrics.RecordDraftClick();
+        Helpers.AppMetrics.RecordDraftClick(selected: false);
         await wizardNavigationService.NavigateToRecentSettlementsAsync();
     }
 

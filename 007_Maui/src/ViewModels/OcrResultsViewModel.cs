@@ -110,7 +110,7 @@ public partial class OcrResultsViewModel : ObservableObject
                 // Money values that parse are shown in the current culture with two decimals, so
                 // "1234.5" can appear as "1,234.50" or "1 234,50". Values that fail to parse are
                 // kept exactly as read.
-                if (subType == FieldSubType.Money && !string.IsNullOrWhiteSpace(value)
+                if (subType == FieldSubType.Currency && !string.IsNullOrWhiteSpace(value)
                     && decimal.TryParse(value, out var number))
                 {
                     value = number.ToString("N2", System.Globalization.CultureInfo.CurrentCulture);

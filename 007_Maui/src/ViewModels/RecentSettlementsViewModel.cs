@@ -73,7 +73,7 @@ public sealed partial class RecentSettlementsViewModel : ObservableObject
     [RelayCommand]
     private async Task SelectDraftAsync(Guid draftId)
     {
-        AppMetrics.RecordDraftClick(isMainPage: true);
+        AppMetrics.RecordDraftClick(selected: true);
         await wizardNavigationService.NavigateToExistingDraftAsync(draftId);
     }
 
@@ -87,7 +87,7 @@ public sealed partial class RecentSettlementsViewModel : ObservableObject
            CommonResources.ConfirmDeleteDraftText,
            SharedCommonResources.Yes,
            SharedCommonResources.Cancel,
-           ApplicationLogic.Enums.IconType.Delete);
+           ApplicationLogic.Enums.IconType.Trash);
 
         if (!confirmed)
             return;

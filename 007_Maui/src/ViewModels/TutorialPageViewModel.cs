@@ -3,7 +3,6 @@ using CommunityToolkit.Mvvm.Input;
 using ApplicationLogic.Enums;
 using Maui.Helpers;
 using Maui.Models;
-using Maui.Resources.Strings;
 using Maui.Resources.Translations.Pages;
 using System.Collections.ObjectModel;
 
@@ -74,9 +73,9 @@ public partial class TutorialPageViewModel : ObservableObject
                 Title = TutorialPageResources.GoodPhotoGuideText,
                 IconItems =
                 [
-                    new IconTextItem { Icon = IconType.Check, Text = TutorialPageResources.ClearDataText },
-                    new IconTextItem { Icon = IconType.Check, Text = TutorialPageResources.EvenLightingDocumentText },
-                    new IconTextItem { Icon = IconType.Check, Text = TutorialPageResources.FrameCoversEntireDocumentText }
+                    new IconTextItem { Icon = IconType.Checkmark, Text = TutorialPageResources.ClearDataText },
+                    new IconTextItem { Icon = IconType.Checkmark, Text = TutorialPageResources.EvenLightingDocumentText },
+                    new IconTextItem { Icon = IconType.Checkmark, Text = TutorialPageResources.FrameCoversEntireDocumentText }
                 ]
             },
             new CarouselItem
@@ -87,8 +86,8 @@ public partial class TutorialPageViewModel : ObservableObject
                 IsWrong = true,
                 IconItems =
                 [
-                    new IconTextItem { Icon = IconType.Cross, Text = TutorialPageResources.ClearDataText },
-                    new IconTextItem { Icon = IconType.Check, Text = TutorialPageResources.EvenLightingDocumentText },
+                    new IconTextItem { Icon = IconType.XMark, Text = TutorialPageResources.ClearDataText },
+                    new IconTextItem { Icon = IconType.Checkmark, Text = TutorialPageResources.EvenLightingDocumentText },
                     new IconTextItem { Icon = IconType.Clop, Text = TutorialPageResources.FrameCoversEntireDocumentText }
                 ]
             },
@@ -101,8 +100,8 @@ public partial class TutorialPageViewModel : ObservableObject
                 IconItems =
                 [
                     new IconTextItem { Icon = IconType.Clop, Text = TutorialPageResources.ClearDataText },
-                    new IconTextItem { Icon = IconType.Check, Text = TutorialPageResources.EvenLightingDocumentText },
-                    new IconTextItem { Icon = IconType.Check, Text = TutorialPageResources.FrameCoversEntireDocumentText }
+                    new IconTextItem { Icon = IconType.Checkmark, Text = TutorialPageResources.EvenLightingDocumentText },
+                    new IconTextItem { Icon = IconType.Checkmark, Text = TutorialPageResources.FrameCoversEntireDocumentText }
                 ]
             },
             new CarouselItem
@@ -113,9 +112,9 @@ public partial class TutorialPageViewModel : ObservableObject
                 IsWrong = true,
                 IconItems =
                 [
-                    new IconTextItem { Icon = IconType.Cross, Text = TutorialPageResources.ClearDataText },
+                    new IconTextItem { Icon = IconType.XMark, Text = TutorialPageResources.ClearDataText },
                     new IconTextItem { Icon = IconType.Clop, Text = TutorialPageResources.EvenLightingDocumentText },
-                    new IconTextItem { Icon = IconType.Check, Text = TutorialPageResources.FrameCoversEntireDocumentText }
+                    new IconTextItem { Icon = IconType.Checkmark, Text = TutorialPageResources.FrameCoversEntireDocumentText }
                 ]
             }
         ];

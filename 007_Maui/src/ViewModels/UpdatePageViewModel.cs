@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Maui.Abstraction;
 using Maui.Helpers;
-using Maui.Resources.Strings;
 using Maui.Resources.Translations.Pages;
 
 namespace Maui.ViewModels;

@@ -212,7 +212,7 @@ public class RadioGroupItem : BindableObject
     {
         if (!string.IsNullOrWhiteSpace(ErrorDialogMessage))
         {
-            await ShowAlertAsync(ErrorDialogMessage, IconType.Error);
+            await ShowAlertAsync(ErrorDialogMessage, IconType.ExclamationCircle);
         }
     }
 

@@ -15,7 +15,7 @@ public partial class HomePageViewModel : ObservableObject
 
     /// <summary>
     /// The tax year 2025 is fixed here and again in StartSettlementAsync through
-    /// TaxYearLibrary.Year2025, so both must change together.
+    /// TaxYearLibrary.Pit2025, so both must change together.
     /// </summary>
     public string HeaderTitle { get; } = string.Format(HomePageResources.HeaderTitle, 2025);
 
@@ -57,7 +57,7 @@ public partial class HomePageViewModel : ObservableObject
     /// </summary>
     [RelayCommand]
     private Task StartSettlementAsync(SettlementMode mode) =>
-        wizardNavigationService.NavigateToNewDraftAsync(mode, TaxYearLibrary.Year2025);
+        wizardNavigationService.NavigateToNewDraftAsync(mode, TaxYearLibrary.Pit2025);
 
     /// <summary>
     /// Opening a saved return is left entirely to the cloud declarations service, so this page

@@ -55,7 +55,7 @@ public partial class IncomeSelectionModalViewModel : ObservableObject, IModalVie
         if (LoadError != null)
         {
             // The action service returns the message to show next, or null to clear the error.
-            LoadError = await apiMessageActionService.ExecuteAsync(LoadError);
+            LoadError = await apiMessageActionService.ExecuteAsync(LoadError.Value);
         }
     }
 

@@ -65,7 +65,7 @@ public partial class SavedDeclarationsModalViewModel : ObservableObject, IModalV
     {
         if (Error is not null)
         {
-            Error = await apiMessageActionService.ExecuteAsync(Error);
+            Error = await apiMessageActionService.ExecuteAsync(Error.Value);
         }
     }
 

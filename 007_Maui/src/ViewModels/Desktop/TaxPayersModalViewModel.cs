@@ -70,7 +70,7 @@ public partial class TaxPayersModalViewModel : ObservableObject, IModalViewModel
   private async Task ErrorActionAsync()
   {
     if(Error is not null)
-      Error = await apiMessageActionService.ExecuteAsync(Error);
+      Error = await apiMessageActionService.ExecuteAsync(Error.Value);
   }
 
   public async Task OnOpenedAsync()

@@ -218,12 +218,12 @@ public partial class TopBarViewModel : ObservableObject
 
         var result = await centrumMelsarelRedirectService.OpenAsync(migrationTokenAction);
         // Only a failed browser launch raises an alert; every other result is silent.
-        if (result == CentrumMelsarelRedirectResult.BrowserOpenFailed)
+        if (result == CentrumMelsarelRedirectResult.Failed)
         {
             await dialogService.ShowAlertAsync(
                 string.Format(CommonResources.CentrumMelsarelaOpenFailed, centrumMelsarelLoginUrl),
-                confirmTranslation: "OK",
-                icon: IconType.Error);
+                cancel: "OK",
+                iconType: IconType.ExclamationCircle);
         }
     }
 

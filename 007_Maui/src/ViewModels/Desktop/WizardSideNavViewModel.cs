@@ -100,9 +100,9 @@ public partial class WizardSideNavViewModel : ObservableObject
         return new SideNavGroupItem(
             Title: GroupTitle(group.Type),
             Icon: GroupIcon(group),
-            IsStart: group.Type == AccordionGroupType.Start,
-            Clicked: group.Clicked,
-            Disabled: !group.Enabled,
+            IsBadge: group.Type == AccordionGroupType.Wizard,
+            IsActive: group.Clicked,
+            IsDisabled: !group.Enabled,
             Elements: elements,
             ToggleCommand: new AsyncRelayCommand(() => ToggleGroupAsync(group))
         );
@@ -120,13 +120,13 @@ public partial class WizardSideNavViewModel : ObservableObject
 
         return new SideNavElementItem(
             Name: element.Name,
-            Clicked: element.Clicked,
-            Disabled: !element.Enabled,
-            IsLast: element.Enabled && !element.Clicked,
-            GreenTick: element.Enabled && element.Clicked && element.SubElements.Count > 0,
+            IsActive: element.Clicked,
+            IsDisabled: !element.Enabled,
+            ShowChevron: element.Enabled && !element.Clicked,
+            ShowCheck: element.Enabled && element.Clicked && element.SubElements.Count > 0,
             IsExpanded: isElementExpanded,
-            SubElements: subElements,
-            Command: new AsyncRelayCommand(() => OnElementClickAsync(groupType, elementIndex, element))
+            Items: subElements,
+            TapCommand: new AsyncRelayCommand(() => OnElementClickAsync(groupType, elementIndex, element))
         );
     }
 
@@ -135,11 +135,11 @@ public partial class WizardSideNavViewModel : ObservableObject
     {
         return new SideNavSubItem(
             Name: sub.Name,
-            Clicked: sub.Clicked,
-            Disabled: !sub.Enabled,
-            IsLast: sub.Clicked,
-            GreenTick: !sub.Clicked && sub.GreenTick,
-            Command: new AsyncRelayCommand(() => OnSubElementClickAsync(groupType, elementIndex, subIndex, sub))
+            IsActive: sub.Clicked,
+            IsDisabled: !sub.Enabled,
+            ShowPencil: sub.Clicked,
+            ShowCheck: !sub.Clicked && sub.GreenTick,
+            TapCommand: new AsyncRelayCommand(() => OnSubElementClickAsync(groupType, elementIndex, subIndex, sub))
         );
     }
 
@@ -216,8 +216,8 @@ public partial class WizardSideNavViewModel : ObservableObject
 
     private static string GroupTitle(AccordionGroupType type) => type switch
     {
-        AccordionGroupType.Start => SharedInterface.Resources.Translations.Layout.WizardSideNavResources.GroupWizard.ToUpper(),
-        AccordionGroupType.Mid => SharedInterface.Resources.Translations.Layout.WizardSideNavResources.GroupForms,
+        AccordionGroupType.Wizard => SharedInterface.Resources.Translations.Layout.WizardSideNavResources.GroupWizard.ToUpper(),
+        AccordionGroupType.Forms => SharedInterface.Resources.Translations.Layout.WizardSideNavResources.GroupForms,
         _ => SharedInterface.Resources.Translations.Layout.WizardSideNavResources.GroupEnding
     };
 
@@ -226,8 +226,8 @@ public partial class WizardSideNavViewModel : ObservableObject
     /// </summary>
     private static IconType GroupIcon(AccordionGroup group) => group.Type switch
     {
-        AccordionGroupType.Mid => group.Clicked ? IconType.bank : IconType.taxForm,
-        AccordionGroupType.End => group.Clicked ? IconType.check : IconType.print,
+        AccordionGroupType.Forms => group.Clicked ? IconType.bank : IconType.FileOutline,
+        AccordionGroupType.Ending => group.Clicked ? IconType.Checkmark : IconType.Printer,
         _ => IconType.bank_2_6_04_20
     };
 }

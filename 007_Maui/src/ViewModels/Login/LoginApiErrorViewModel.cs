@@ -24,6 +24,6 @@ public sealed partial class LoginApiErrorViewModel : ObservableObject
         // changes during the await; the result replaces it, and null clears it.
         var message = Message;
         if (message?.Action is not null)
-            Message = await apiMessageActionService.ExecuteAsync(message);
+            Message = await apiMessageActionService.ExecuteAsync(message.Value);
     }
 }

@@ -106,9 +106,9 @@ public sealed partial class LoginFormViewModel : ObservableObject, IDisposable
             LoginScreen.Password => PasswordScreen,
             LoginScreen.Code => CodeScreen,
             LoginScreen.Activation => ActivationScreen,
-            LoginScreen.Google => GoogleAccountScreen,
+            LoginScreen.GoogleAccount => GoogleAccountScreen,
             LoginScreen.Register => RegisterScreen,
-            LoginScreen.RegisterGoogle => GoogleRegisterScreen,
+            LoginScreen.GoogleRegister => GoogleRegisterScreen,
             _ => EmailScreen
         };
 

@@ -18,14 +18,14 @@ public sealed partial class LoginGoogleAccountViewModel : ObservableObject, ILog
     /// <summary>
     /// Supplies the base URL for the reset-password link.
     /// </summary>
-    private readonly SyviDexSettings syviDexSettings;
+    private readonly PitProSettings syviDexSettings;
 
     [ObservableProperty]
     private string email = string.Empty;
 
     public LoginGoogleViewModel Google { get; }
     public LoginGoogleAccountViewModel(ILoginStore loginStore
-        , SyviDexSettings syviDexSettings
+        , PitProSettings syviDexSettings
         , LoginGoogleViewModel google)
     {
         this.loginStore = loginStore;

@@ -115,7 +115,7 @@ public sealed partial class CorrectionStepViewModel : ObservableObject, IWizardS
             case 0:
                 Title = CorrectionStepResources.FilingPurposeTitle;
                 ShowRadioGroup = true;
-                RadioOptions.Add(new RadioGroupItem { Text = CorrectionStepResources.FilingSubmission, Value = FilingPurposeInput.Submission });
+                RadioOptions.Add(new RadioGroupItem { Text = CorrectionStepResources.FilingSubmission, Value = FilingPurposeInput.Initial });
                 RadioOptions.Add(new RadioGroupItem { Text = CorrectionStepResources.DeclarationCorrection, Value = FilingPurposeInput.Correction });
 
                 if (selectedFilingPurpose is not null)
@@ -127,7 +127,7 @@ public sealed partial class CorrectionStepViewModel : ObservableObject, IWizardS
             case 1:
                 Title = CorrectionStepResources.CorrectionTypeTitle;
                 ShowRadioGroup = true;
-                RadioOptions.Add(new RadioGroupItem { Text = CorrectionStepResources.Standard, Value = CorrectionTypeInput.Standard });
+                RadioOptions.Add(new RadioGroupItem { Text = CorrectionStepResources.Standard, Value = CorrectionTypeInput.Normal });
                 RadioOptions.Add(new RadioGroupItem { Text = CorrectionStepResources.TaxAvoidance, Value = CorrectionTypeInput.TaxAvoidance });
 
                 if (selectedCorrectionType is not null)
@@ -158,9 +158,9 @@ public sealed partial class CorrectionStepViewModel : ObservableObject, IWizardS
 
         // Submission ends the flow after field 0, and Standard ends it after field 1; only
         // TaxAvoidance goes on to ask for a reason.
-        if (fieldIndex == 0 && selectedFilingPurpose == FilingPurposeInput.Submission)
+        if (fieldIndex == 0 && selectedFilingPurpose == FilingPurposeInput.Initial)
             moveToNext = true;
-        else if (fieldIndex == 1 && selectedCorrectionType == CorrectionTypeInput.Standard)
+        else if (fieldIndex == 1 && selectedCorrectionType == CorrectionTypeInput.Normal)
             moveToNext = true;
         else if (fieldIndex == 2)
             moveToNext = true;
@@ -179,14 +179,14 @@ public sealed partial class CorrectionStepViewModel : ObservableObject, IWizardS
                 // field.
                 if (result.Errors.Count > 0)
                 {
-                    await dialogService.ShowAlertAsync(string.Join("\n", result.Errors.Values), "OK", ApplicationLogic.Enums.IconType.Error);
+                    await dialogService.ShowAlertAsync(string.Join("\n", result.Errors.Values), "OK", ApplicationLogic.Enums.IconType.ExclamationCircle);
                     return;
                 }
             }
             catch (Exception ex)
             {
                 logger.LogError(ex, "Failed to move to next step async");
-                await dialogService.ShowAlertAsync(ErrorResources.NextStepError, "OK", ApplicationLogic.Enums.IconType.Error);
+                await dialogService.ShowAlertAsync(ErrorResources.NextStepError, "OK", ApplicationLogic.Enums.IconType.ExclamationCircle);
                 return;
             }
 

@@ -89,7 +89,7 @@ public sealed partial class FormSelectorFormViewModel : ObservableObject
     private async Task ShowHelpAsync()
     {
         if (HasHelp)
-            await dialogService.ShowAlertAsync(Form.Help!, CommonResources.OK, IconType.Help);
+            await dialogService.ShowAlertAsync(Form.Help!, CommonResources.OK, IconType.QuestionMarkCircle);
     }
 
     private void OnMainChanged(bool value)
@@ -236,32 +236,32 @@ public sealed partial class FormSelectorStepViewModel : ObservableObject, IWizar
     {
         switch (type)
         {
-            case FormType.Pit37:
+            case FormType.PIT37:
                 input.Pit37Payer = payer;
                 input.Pit37Spouse = spouse;
                 break;
 
-            case FormType.Pit36:
+            case FormType.PIT36:
                 input.Pit36Payer = payer;
                 input.Pit36Spouse = spouse;
                 break;
 
             // PIT-36L has no spouse flag, so the spouse value is ignored for this form.
-            case FormType.Pit36L:
+            case FormType.PIT36L:
                 input.Pit36LPayer = payer;
                 break;
 
-            case FormType.Pit28:
+            case FormType.PIT28:
                 input.Pit28Payer = payer;
                 input.Pit28Spouse = spouse;
                 break;
 
-            case FormType.Pit38:
+            case FormType.PIT38:
                 input.Pit38Payer = payer;
                 input.Pit38Spouse = spouse;
                 break;
 
-            case FormType.Pit39:
+            case FormType.PIT39:
                 input.Pit39Payer = payer;
                 input.Pit39Spouse = spouse;
                 break;

@@ -37,7 +37,7 @@ public partial class MObywatelAuthorizationStepViewModel(
     {
         await base.InitializeAsync(wizardStep, isSubWizard, errorFieldKey);
         // This step always records the Ekonto path, regardless of fields.
-        metricsService.RecordTwojEpit(TwojEpitPath.Ekonto);
+        metricsService.RecordTwojEpit(TwojEpitPath.mObywatel);
         await ResumeAsync();
     }
 
@@ -48,7 +48,7 @@ public partial class MObywatelAuthorizationStepViewModel(
         var resumeResult = await govScrappingService.ResumeAsync(deviceId);
         // Resumes only a session started on the Ekonto path; the pattern also rejects a null
         // value.
-        if (resumeResult.IsFailure || resumeResult.Value is not { Path: TwojEpitPath.Ekonto })
+        if (resumeResult.IsFailure || resumeResult.Value is not { Path: TwojEpitPath.mObywatel })
             return;
 
         var scrappingPopup = new ScrappingLoadingPopup();
@@ -217,7 +217,7 @@ public partial class MObywatelAuthorizationStepViewModel(
             // Guards against a repeated close request disconnecting twice.
             if (userCancelled) return;
             userCancelled = true;
-            govScrappingService.Disconnect(TwojEpitFailureReason.CancelledByUser);
+            govScrappingService.Disconnect(TwojEpitFailureReason.Cancelled);
             loadingService.Hide();
         }
     }

@@ -97,7 +97,7 @@ public sealed partial class OptionsStepViewModel : ObservableObject, IWizardStep
         this.pendingOperationsService = pendingOperationsService;
         // The flag is read once at construction, so a config change has no effect on an existing
         // instance.
-        hidePhotoOption = remoteConfigService.IsEnabled(FeatureFlag.HidePhotoOption);
+        hidePhotoOption = remoteConfigService.IsEnabled(FeatureFlag.PhotoOptionHidden);
     }
 
     /// <summary>
@@ -200,7 +200,7 @@ public sealed partial class OptionsStepViewModel : ObservableObject, IWizardStep
                 {
                     manualFieldsList.Add(field);
                 }
-                else if (!hidePhotoOption || questionField.ButtonIcon is not IconType.Photo)
+                else if (!hidePhotoOption || questionField.ButtonIcon is not IconType.Camera)
                 {
                     squareFieldsList.Add(field);
                 }

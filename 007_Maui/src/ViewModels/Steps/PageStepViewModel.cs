@@ -162,7 +162,7 @@ public sealed partial class PageStepViewModel(
 
             if (!preserveMode)
             {
-                PitAdditionMode = PitAdditionMode.Disabled;
+                PitAdditionMode = PitAdditionMode.None;
                 memoryCache.Remove("PitAdditionMode");
             }
         }
@@ -200,9 +200,9 @@ public sealed partial class PageStepViewModel(
 
         var context = new WizardFieldMapContext(
             IsSubWizard: isSubWizard,
-            IsView: false,
+            AnyFieldHasHelp: AnyFieldHasHelp,
             ErrorFieldKey: errorFieldKey,
-            IsAdditionMode: isAdditionMode);
+            HideEmptyGroups: isAdditionMode);
 
         var fields = fieldMapper.MapStep(wizardStep, context).ToList();
 

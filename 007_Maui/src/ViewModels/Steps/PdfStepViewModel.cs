@@ -16,7 +16,7 @@ using Maui.ViewModels.Wizard;
 /// Wizard step that reads the chosen PDF, has its values extracted and hands them to the sub-wizard
 /// flow. Navigation forward happens only through LoadPdfCommand, since the Next button is hidden.
 /// </summary>
-public class PdfStepViewModel : WizardStepViewModel, IButtonsVisibilityStep
+public partial class PdfStepViewModel : WizardStepViewModel, IButtonsVisibilityStep
 {
     private readonly IPdfService pdfService;
     private readonly ISubWizardFlowService subWizardFlowService;
@@ -80,7 +80,7 @@ public class PdfStepViewModel : WizardStepViewModel, IButtonsVisibilityStep
             }
             else
             {
-                await dialogService.ShowAlertAsync(decryptedOcrResult.Error, icon: IconType.Error);
+                await dialogService.ShowAlertAsync(decryptedOcrResult.Error, iconType: IconType.ExclamationCircle);
             }
 
             return;

@@ -198,7 +198,7 @@ public sealed partial class SendAndPrintViewModel : ObservableObject, IWizardSte
     /// </summary>
     private static string BuildIncomeSourceInfo(SendAndPrintStepPayer payer, string ePitFormat)
     {
-        return payer.Source == FormAuthorizationSource.EPit_300
+        return payer.Source == FormAuthorizationSource.EPit
             ? string.Format(ePitFormat, payer.TaxYear, payer.FormattedIncome)
             : string.Format(CommonResources.IncomeSourceInfoFormat, payer.FriendlyFormName, payer.TaxYear);
     }
@@ -207,7 +207,7 @@ public sealed partial class SendAndPrintViewModel : ObservableObject, IWizardSte
     {
         // A null list becomes an empty summary. For example, forms A and B give "A, B".
         var summary = string.Join(", ", payer.CorrectionForms ?? []);
-        return payer.Source == FormAuthorizationSource.EPit_300
+        return payer.Source == FormAuthorizationSource.EPit
             ? string.Format(ePitFormat, summary)
             : string.Format(cpFormat, summary);
     }

@@ -105,7 +105,7 @@ public partial class StepDataFieldViewModel : ObservableObject, IWizardFieldView
             if (applyResult.Errors.Count > 0)
             {
                 await _dialogService.ShowAlertAsync(string.Join("\n\n", applyResult.Errors.Values), "OK",
-                    IconType.Information);
+                    IconType.Info);
             }
         }
         catch (Exception e)
@@ -113,7 +113,7 @@ public partial class StepDataFieldViewModel : ObservableObject, IWizardFieldView
             _logger.LogError(e, "Failed to set checkbox value async");
             // The loading overlay is hidden here in case it was left visible when the call failed.
             _loadingService.Hide();
-            await _dialogService.ShowAlertAsync(ErrorResources.SetValueError, "OK", IconType.Information);
+            await _dialogService.ShowAlertAsync(ErrorResources.SetValueError, "OK", IconType.Info);
         }
     }
     
@@ -157,12 +157,12 @@ public partial class StepDataFieldViewModel : ObservableObject, IWizardFieldView
             _navigation.SetFieldErrors(applyResult.Errors);
 
             if (applyResult.Errors.Count > 0)
-                await _dialogService.ShowAlertAsync(string.Join("\n\n", applyResult.Errors.Values), "OK", IconType.Information);
+                await _dialogService.ShowAlertAsync(string.Join("\n\n", applyResult.Errors.Values), "OK", IconType.Info);
         }
         catch (Exception e)
         {
             _logger.LogError(e, "Failed to set value async");
-            await _dialogService.ShowAlertAsync(ErrorResources.SetValueError, "OK", IconType.Information);
+            await _dialogService.ShowAlertAsync(ErrorResources.SetValueError, "OK", IconType.Info);
         }
     }
     

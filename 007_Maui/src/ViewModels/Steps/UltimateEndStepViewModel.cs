@@ -245,7 +245,7 @@ namespace Maui.ViewModels.Steps
             var result = await centrumMelsarelRedirectService.OpenAsync(action);
             // Only FallbackRequested shows the alert, which gives the login URL for opening the
             // portal by hand. Any other result is ignored here.
-            if (result == CentrumMelsarelRedirectResult.FallbackRequested)
+            if (result == CentrumMelsarelRedirectResult.Failed)
             {
                 await dialogService.ShowAlertAsync(
                     string.Format(SharedInterface.Resources.Translations.CommonResources.CentrumMelsarelaOpenFailed, centrumMelsarelLoginUrl),

@@ -68,9 +68,9 @@ namespace Maui.ViewModels.Steps
             // any other status maps its own value through ToIconType.
             Icon = tile.Icon switch
             {
-                TaxSendIcons.Error => IconType.Error,
+                TaxSendIcons.Failed => IconType.ExclamationCircle,
                 TaxSendIcons.Warning => IconType.Warning,
-                TaxSendIcons.Success => ToIconType(tile.HeaderIcon),
+                TaxSendIcons.Succeeded => ToIconType(tile.HeaderIcon),
                 _ => ToIconType(tile.Icon)
             };
 
@@ -80,7 +80,7 @@ namespace Maui.ViewModels.Steps
             BackgroundColor = GetBackgroundColor(tile.Icon);
             // The details link appears only for an error tile without its own action button, so an
             // error tile never shows both.
-            ShowDetailsButton = tile.Icon == TaxSendIcons.Error && !tile.ButtonVisible;
+            ShowDetailsButton = tile.Icon == TaxSendIcons.Failed && !tile.ButtonVisible;
 
             HeaderName = tile.HeaderName;
             Name = tile.Name;
@@ -101,16 +101,16 @@ namespace Maui.ViewModels.Steps
         /// </summary>
         private static Color GetBackgroundColor(TaxSendIcons icon) => icon switch
         {
-            TaxSendIcons.Success => tileSuccessColor,
+            TaxSendIcons.Succeeded => tileSuccessColor,
             TaxSendIcons.Warning => tileWarningColor,
-            TaxSendIcons.Error => tileErrorColor,
+            TaxSendIcons.Failed => tileErrorColor,
             _ => Colors.White
         };
 
         private static bool IsLoadingStatus(TaxSendIcons icon) => icon switch
         {
-            TaxSendIcons.Success => false,
-            TaxSendIcons.Error => false,
+            TaxSendIcons.Succeeded => false,
+            TaxSendIcons.Failed => false,
             TaxSendIcons.Warning => false,
             _ => true
         };
@@ -133,7 +133,7 @@ namespace Maui.ViewModels.Steps
         private static IconType ToIconType(TaxSendIcons taxIcon) => taxIcon switch
         {
             TaxSendIcons.InfoSuccess => IconType.InfoSuccess,
-            TaxSendIcons.InProgress => IconType.InfoSuccess,
+            TaxSendIcons.Running => IconType.InfoSuccess,
             TaxSendIcons.InPostalOffice => IconType.InfoSuccess,
             TaxSendIcons.Sent => IconType.InfoSuccess,
             TaxSendIcons.InfoPending => IconType.InfoWarning,

@@ -92,11 +92,11 @@ public sealed partial class ValidationStepViewModel : ObservableObject, IWizardS
 
     [RelayCommand]
     private Task ChangeAccountAsync(int formHashCode) =>
-        OpenAccountSubWizardAsync(formHashCode, WarningActionType.ChangeAccounts);
+        OpenAccountSubWizardAsync(formHashCode, WarningActionType.AccountChange);
 
     [RelayCommand]
     private Task ChangeAccountOwnerAsync(int formHashCode) =>
-        OpenAccountSubWizardAsync(formHashCode, WarningActionType.ChangeAccountOwner);
+        OpenAccountSubWizardAsync(formHashCode, WarningActionType.AccountOwnerChange);
 
     private async Task OpenAccountSubWizardAsync(int formHashCode, WarningActionType action)
     {
@@ -222,7 +222,7 @@ public sealed partial class ValidationStepViewModel : ObservableObject, IWizardS
         catch (Exception ex)
         {
             logger.LogError(ex, "Failed to ignore error async");
-            await dialogService.ShowAlertAsync(ErrorResources.UnknownError, "OK", IconType.Error);
+            await dialogService.ShowAlertAsync(ErrorResources.UnknownError, "OK", IconType.ExclamationCircle);
             return;
         }
 
@@ -253,7 +253,7 @@ public sealed partial class ValidationStepViewModel : ObservableObject, IWizardS
         catch (Exception ex)
         {
             logger.LogError(ex, "Failed to fix error async");
-            await dialogService.ShowAlertAsync(ErrorResources.UnknownError, "OK", IconType.Error);
+            await dialogService.ShowAlertAsync(ErrorResources.UnknownError, "OK", IconType.ExclamationCircle);
             return;
         }
 

@@ -3,7 +3,6 @@ using ApplicationLogic.Enums;
 using ApplicationLogic.Exceptions;
 using ApplicationLogic.Extensions;
 using ApplicationLogic.Models.WizardsInputs;
-using ApplicationLogic.Models.WizardsParts;
 using ApplicationLogic.Models.WizardsSteps;
 using ApplicationLogic.Models.WizardsStepsUpdates;
 using ApplicationLogic.Settings;
@@ -986,7 +985,7 @@ public partial class WizardFlowPageViewModel : ObservableObject, IWizardNavigati
             return;
         }
 
-        await wizardFlowService.ClickAccordionElementAsync(AccordionGroupType.ENDING, 0);
+        await wizardFlowService.ClickAccordionElementAsync(AccordionGroupType.Ending, 0);
     }
 
     [RelayCommand]
@@ -1174,7 +1173,7 @@ public partial class WizardFlowPageViewModel : ObservableObject, IWizardNavigati
 
     private Task<bool> ShowSentDeclarationEditConfirmationAsync(SentDeclarationStatus status)
     {
-        var question = status == SentDeclarationStatus.ACCEPTED
+        var question = status == SentDeclarationStatus.Accepted
             ? SharedInterface.Resources.Translations.CommonResources.SentDeclarationAcceptedEditQuestion
             : SharedInterface.Resources.Translations.CommonResources.SentDeclarationRejectedEditQuestion;
 

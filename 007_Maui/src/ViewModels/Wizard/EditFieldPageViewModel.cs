@@ -70,7 +70,7 @@ public partial class EditFieldPageViewModel : ObservableObject
     private bool isSensitive;
 
     public Keyboard InputKeyboard => GetKeyboardForFieldType();
-    public bool ShowCurrencyInput => DataType == FieldType.Currency && SubType == FieldSubType.MoneyAndDateTime;
+    public bool ShowCurrencyInput => DataType == FieldType.Decimal && SubType == FieldSubType.MoneyAndDateTime;
 
     public bool ShowDropdown => DataType == FieldType.Dropdown;
 
@@ -133,11 +133,11 @@ public partial class EditFieldPageViewModel : ObservableObject
     {
         return DataType switch
         {
-            FieldType.Currency => Keyboard.Numeric,
-            FieldType.Integer => Keyboard.Numeric,
+            FieldType.Decimal => Keyboard.Numeric,
+            FieldType.Int => Keyboard.Numeric,
             FieldType.TwojEPitUserId => Keyboard.Numeric,
             FieldType.TwojEPitKsiegowaUserId => Keyboard.Numeric,
-            FieldType.KrsNumber => Keyboard.Numeric,
+            FieldType.Krs => Keyboard.Numeric,
             FieldType.Phone => Keyboard.Numeric,
             FieldType.Date => Keyboard.Date,
             FieldType.Text => Keyboard.Default,
@@ -163,7 +163,7 @@ public partial class EditFieldPageViewModel : ObservableObject
         {
             FieldType.TwojEPitUserId => 11,
             FieldType.TwojEPitKsiegowaUserId => 10,
-            FieldType.Integer => 4,
+            FieldType.Int => 4,
             _ => null,
         };
     }

@@ -146,7 +146,7 @@ public sealed partial class QuestionFieldViewModel(
         // On WinUI a counter is rendered as a dropdown instead of a stepper, so it takes the
         // dropdown path and loses counter and search handling.
         var isWinUiCounterAsDropdown = wizardField.DataType == FieldType.Counter && Microsoft.Maui.Devices.DeviceInfo.Platform == Microsoft.Maui.Devices.DevicePlatform.WinUI;
-        var isDropdownRendered = wizardField.DataType is FieldType.Select or FieldType.TextWithSelect || isWinUiCounterAsDropdown;
+        var isDropdownRendered = wizardField.DataType is FieldType.Dropdown or FieldType.TextWithSelect || isWinUiCounterAsDropdown;
 
         var isButton = wizardField.Editable && wizardField.DataType == FieldType.Button;
         var isTextInput = wizardField.Editable && wizardField.DataType is FieldType.Text or FieldType.AdressCode;
@@ -163,16 +163,16 @@ public sealed partial class QuestionFieldViewModel(
         var isYear = wizardField.Editable && wizardField.DataType == FieldType.Year;
         var isCounterInput = wizardField.Editable && wizardField.DataType == FieldType.Counter && !isWinUiCounterAsDropdown;
         var isReadOnly = !wizardField.Editable;
-        var isEditor = wizardField.Editable && wizardField.DataType == FieldType.TextArea;
-        var isManual = wizardField.Editable && wizardField.SubType == FieldSubType.Manuall;
+        var isEditor = wizardField.Editable && wizardField.DataType == FieldType.Editor;
+        var isManual = wizardField.Editable && wizardField.SubType == FieldSubType.Manual;
         var isPhone = wizardField.Editable && wizardField.DataType == FieldType.Phone;
-        var isFileDialog = wizardField.Editable && wizardField.DataType == FieldType.File;
+        var isFileDialog = wizardField.Editable && wizardField.DataType == FieldType.FileDialog;
         var requiresSubwizard = wizardField.Editable && wizardField.RequireSubwizard;
 
         // A field that requires a sub-form shows only the sub-form entry, so every input kind
         // below is suppressed when RequiresSubwizard is set; buttons are exempt from that rule.
         IsButton = isButton;
-        IsPrimaryButton = isButton && !isManual && wizardField.SubType == FieldSubType.Main;
+        IsPrimaryButton = isButton && !isManual && wizardField.SubType == FieldSubType.Primary;
         IsStandardButton = isButton && !isManual && !IsPrimaryButton;
         IsNextStepButton = isButton && wizardField.SubType == FieldSubType.NextStep;
         RequiresSubwizard = requiresSubwizard && !isButton;

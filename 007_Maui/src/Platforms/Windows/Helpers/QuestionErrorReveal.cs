@@ -1,10 +1,10 @@
 using Microsoft.UI.Xaml.Media;
 using Point = Windows.Foundation.Point;
-using Controls = Microsoft.Maui.Controls;
 using Graphics = Microsoft.Maui.Graphics;
 using Microsoft.Maui;
 
 namespace Maui.Platforms.Windows.Helpers;
+using Controls = Microsoft.Maui.Controls;
 
 /// <summary>
 /// Scrolls an invalid question's field into the middle of the screen and flashes

@@ -2,9 +2,9 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
-using Controls = Microsoft.Maui.Controls;
 
 namespace Maui.Platforms.Windows.Helpers;
+using Controls = Microsoft.Maui.Controls;
 
 /// <summary>
 /// Parks keyboard focus on the outermost WinUI <see cref="Control"/> before a screen

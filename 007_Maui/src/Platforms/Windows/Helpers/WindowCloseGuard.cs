@@ -1,9 +1,9 @@
 using Maui.Abstraction;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.UI.Xaml;
-using Controls = Microsoft.Maui.Controls;
 
 namespace Maui.Platforms.Windows.Helpers;
+using Controls = Microsoft.Maui.Controls;
 
 /// <summary>
 /// Asks the user what to do with unsaved changes when the application window's

@@ -130,7 +130,7 @@ public sealed partial class ChooseWayStepViewModel : ObservableObject, IWizardSt
         if (result.Errors.Count > 0)
         {
             var errorMessage = string.Join("\n", result.Errors.Values);
-            _ = await dialogService.ShowAlertAsync(errorMessage, "OK", IconType.Error);
+            await dialogService.ShowAlertAsync(errorMessage, "OK", IconType.ExclamationCircle);
             return;
         }
 

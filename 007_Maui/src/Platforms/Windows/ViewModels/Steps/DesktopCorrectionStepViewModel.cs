@@ -41,8 +41,8 @@ public sealed partial class DesktopCorrectionStepViewModel : ObservableObject, I
     /// </summary>
     public ObservableCollection<RadioGroupItem> FilingPurposeOptions { get; } = new()
     {
-        new() { Text = CorrectionViewResources.FilingSubmission, Value = FilingPurposeInput.FilingSubmission },
-        new() { Text = CorrectionViewResources.DeclarationCorrection, Value = FilingPurposeInput.DeclarationCorrection, Help = CorrectionViewResources.DeclarationCorrectionHelp },
+        new() { Text = CorrectionViewResources.FilingSubmission, Value = FilingPurposeInput.Initial },
+        new() { Text = CorrectionViewResources.DeclarationCorrection, Value = FilingPurposeInput.Correction, Help = CorrectionViewResources.DeclarationCorrectionHelp },
     };
 
     /// <summary>
@@ -50,7 +50,7 @@ public sealed partial class DesktopCorrectionStepViewModel : ObservableObject, I
     /// </summary>
     public ObservableCollection<RadioGroupItem> CorrectionTypeOptions { get; } = new()
     {
-        new() { Text = CorrectionViewResources.Standard, Value = CorrectionTypeInput.Standard, Help = CorrectionViewResources.StandardHelp },
+        new() { Text = CorrectionViewResources.Standard, Value = CorrectionTypeInput.Normal, Help = CorrectionViewResources.StandardHelp },
         new() { Text = CorrectionViewResources.TaxAvoidance, Value = CorrectionTypeInput.TaxAvoidance, Help = CorrectionViewResources.TaxAvoidanceHelp },
     };
 
@@ -161,7 +161,7 @@ public sealed partial class DesktopCorrectionStepViewModel : ObservableObject, I
         // A null stored reason is shown as an empty string. CommitReasonAsync compares against the
         // same normalization, so an untouched empty box is never committed.
         CorrectionReason = correction.CorrectionReason ?? string.Empty;
-        ShowCorrectionType = correction.FilingPurpose == FilingPurposeInput.DeclarationCorrection;
+        ShowCorrectionType = correction.FilingPurpose == FilingPurposeInput.Correction;
         // The reason is visible only when both conditions hold: the purpose is declaration
         // correction and the type is tax avoidance. A stored TaxAvoidance type under a plain
         // filing submission keeps the reason hidden.

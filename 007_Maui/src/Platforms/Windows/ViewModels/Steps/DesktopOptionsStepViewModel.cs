@@ -8,7 +8,6 @@ using Maui.ViewModels.Wizard;
 using ApplicationLogic.Models.WizardsObjects;
 using ApplicationLogic.Models.WizardsStepsUpdates;
 using ApplicationLogic.Models.WizardsSteps;
-using Domain.Utils;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using SharedInterface.Resources.Translations;
@@ -219,14 +218,14 @@ public sealed partial class DesktopOptionsStepViewModel : ObservableObject, IWiz
         pitsRadioGroup = fieldFactory.CreateRadioGroup(
             question.Key,
             [WithPitsValue(question.YesField, answer: true), WithPitsValue(question.NoField, answer: false)],
-            enableValidation: false);
+            anyFieldHasHelp: false);
         // This handler is attached to the group just created. Each load creates a new group.
         pitsRadioGroup.ValueChanged += OnPitsValueChangedAsync;
 
         return
         [
             new DesktopOptionsSectionViewModel(
-                question.Key, question.Title, question.Label, question.Description, hasError: true, [pitsRadioGroup])
+                question.Key, question.Title, question.Label, question.Description, isVisible: true, [pitsRadioGroup])
         ];
     }
 
@@ -256,7 +255,7 @@ public sealed partial class DesktopOptionsStepViewModel : ObservableObject, IWiz
         await dialogService.ShowAlertAsync(
             string.Format(OptionsStepResources.addMorePitsInfo, ButtonSectionTitle),
             CommonResources.OK,
-            ApplicationLogic.Enums.IconType.Success);
+            ApplicationLogic.Enums.IconType.CheckCircleGreen);
 
         // After a "yes" and the info alert, the answer goes back to unknown. The question stays
         // unanswered, so Next keeps blocking until the user picks "no".
@@ -322,7 +321,7 @@ public sealed partial class DesktopOptionsStepViewModel : ObservableObject, IWiz
         if (!IsEditOverlayVisible && wizardStep?.Input.PitsQuestion is { } question && pitsAnswer != false)
         {
             SetErrors(new Dictionary<string, string> { [question.Key] = question.RequiredMessage });
-            await dialogService.ShowAlertAsync(question.RequiredMessage, CommonResources.OK, ApplicationLogic.Enums.IconType.Success);
+            await dialogService.ShowAlertAsync(question.RequiredMessage, CommonResources.OK, ApplicationLogic.Enums.IconType.CheckCircleGreen);
             await RevealFirstErrorAsync();
             return;
         }
@@ -350,7 +349,7 @@ public sealed partial class DesktopOptionsStepViewModel : ObservableObject, IWiz
             .SelectMany(q => q.Fields)
             .Any(f => f.Visible && f.DataType != ApplicationLogic.Enums.FieldType.Button && !string.IsNullOrWhiteSpace(f.Help));
 
-        var mapContext = new WizardFieldMapContext(isSubWizard, isHelpAnyVisible, errorFieldKey, isHorizontalOptions: false);
+        var mapContext = new WizardFieldMapContext(isSubWizard, isHelpAnyVisible, errorFieldKey);
         var sections = new List<DesktopOptionsSectionViewModel>();
 
         foreach (var question in step.Questions)
@@ -378,6 +377,23 @@ public sealed partial class DesktopOptionsStepViewModel : ObservableObject, IWiz
     }
 
     private static bool IsButtonField(WizardField field) => field.Editable && field.DataType == ApplicationLogic.Enums.FieldType.Button;
+
+    /// <summary>
+    /// The amount is formatted like the sum ("1 234,50 zł"); an entry without one shows no amount.
+    /// All validation messages of the entry are listed, whatever field they belong to.
+    /// </summary>
+    private static OptionsEntryItem CreateEntryItem(InputFormEntry entry)
+    {
+        var messages = entry.ValidationMessages?.Values.SelectMany(m => m).ToList() ?? [];
+        return new OptionsEntryItem(
+            entry.Id,
+            entry.IncomeType ?? string.Empty,
+            entry.Employer ?? string.Empty,
+            entry.Amount is { } amount ? amount.ToString("N2", polishCulture) + " zł" : string.Empty,
+            entry.Amount.HasValue,
+            messages,
+            messages.Count > 0);
+    }
 
     private static string GetButtonSectionTitle(bool isTaxpayer, bool hasEntries)
     {

@@ -233,7 +233,7 @@ public sealed partial class DesktopPdfStepViewModel : ObservableObject, IWizardS
 
         // The mode must be set before reloading the current step so the next step is built for OCR
         // data.
-        navigation.SetPitAdditionMode(PitAdditionMode.OcrPit);
+        navigation.SetPitAdditionMode(PitAdditionMode.OCR);
         await navigation.LoadCurrentStepAsync();
     }
 
@@ -299,14 +299,14 @@ public sealed partial class DesktopPdfStepViewModel : ObservableObject, IWizardS
         // Fields are looked up again from every new step, because answering the file or password
         // question can change which fields exist or are visible.
         fileField = editableFields
-            .FirstOrDefault(f => f.DataType == ApplicationLogic.Enums.FieldType.File);
+            .FirstOrDefault(f => f.DataType == ApplicationLogic.Enums.FieldType.FileDialog);
         loadField = editableFields
             .FirstOrDefault(f => f.DataType == ApplicationLogic.Enums.FieldType.OcrLoad);
         // The password field is taken to be the first visible editable field that is neither the
         // file nor the load field. It stays null until the flow makes it visible.
         passwordField = editableFields
             .FirstOrDefault(f => f.Visible
-                && f.DataType != ApplicationLogic.Enums.FieldType.File
+                && f.DataType != ApplicationLogic.Enums.FieldType.FileDialog
                 && f.DataType != ApplicationLogic.Enums.FieldType.OcrLoad);
 
         PasswordLabel = passwordField?.Label;

@@ -125,25 +125,25 @@ public sealed partial class DesktopPreviewFieldViewModel : ObservableObject, IFo
         HorizontalOptions = renderField.HAlign switch
         {
             RenderHAlign.Center => LayoutOptions.Center,
-            RenderHAlign.End => LayoutOptions.End,
+            RenderHAlign.Right => LayoutOptions.End,
             _ => LayoutOptions.Start
         };
         VerticalOptions = renderField.VAlign switch
         {
             RenderVAlign.Center => LayoutOptions.Center,
-            RenderVAlign.End => LayoutOptions.End,
+            RenderVAlign.Bottom => LayoutOptions.End,
             _ => LayoutOptions.Start
         };
         HorizontalTextAlignment = renderField.HAlign switch
         {
             RenderHAlign.Center => Microsoft.Maui.TextAlignment.Center,
-            RenderHAlign.End => Microsoft.Maui.TextAlignment.End,
+            RenderHAlign.Right => Microsoft.Maui.TextAlignment.End,
             _ => Microsoft.Maui.TextAlignment.Start
         };
         VerticalTextAlignment = renderField.VAlign switch
         {
             RenderVAlign.Center => Microsoft.Maui.TextAlignment.Center,
-            RenderVAlign.End => Microsoft.Maui.TextAlignment.End,
+            RenderVAlign.Bottom => Microsoft.Maui.TextAlignment.End,
             _ => Microsoft.Maui.TextAlignment.Start
         };
 
@@ -281,7 +281,7 @@ public sealed partial class DesktopPreviewFieldViewModel : ObservableObject, IFo
     {
         // Help is non-empty whenever HasHelp is true.
         if (HasHelp)
-            await dialogService.ShowAlertAsync(Help!, CommonResources.OK, IconType.Document);
+            await dialogService.ShowAlertAsync(Help!, CommonResources.OK, IconType.FileOutline);
     }
 
     [RelayCommand]
@@ -289,6 +289,6 @@ public sealed partial class DesktopPreviewFieldViewModel : ObservableObject, IFo
     {
         if (string.IsNullOrWhiteSpace(ErrorMessage))
             return;
-        await dialogService.ShowAlertAsync(ErrorMessage, CommonResources.OK, IconType.CloseCircle);
+        await dialogService.ShowAlertAsync(ErrorMessage, CommonResources.OK, IconType.XCircle);
     }
 }

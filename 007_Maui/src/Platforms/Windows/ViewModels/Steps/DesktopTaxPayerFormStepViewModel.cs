@@ -259,7 +259,7 @@ public sealed partial class DesktopTaxPayerFormStepViewModel : ObservableObject,
     /// </summary>
     private DesktopTaxPayerIdentifierGroupViewModel CreateIdentifierGroup(WizardField checkField, IReadOnlyList<WizardField> fields, string stepId)
     {
-        QuestionRadioGroupViewModel radio = fieldFactory.CreateOptionsRadioGroup(WithSelectedOptionOnly(checkField));
+        QuestionRadioGroupViewModel radio = fieldFactory.CreateOptionsRadioGroup(WithSelectedOptionOnly(checkField), false);
         radio.ValueChanged += OnRadioValueChangedAsync;
         registeredFields.Add(radio);
 
@@ -272,7 +272,7 @@ public sealed partial class DesktopTaxPayerFormStepViewModel : ObservableObject,
             innerFields.Add(wrapper);
         }
 
-        return new DesktopTaxPayerIdentifierGroupViewModel(radio, innerFields, SpanFor(checkField.Width), locked: !checkField.Editable);
+        return new DesktopTaxPayerIdentifierGroupViewModel(radio, innerFields, SpanFor(checkField.Width), isRadioReadOnly: !checkField.Editable);
     }
 
     private static WizardField WithSelectedOptionOnly(WizardField checkField)
@@ -292,7 +292,7 @@ public sealed partial class DesktopTaxPayerFormStepViewModel : ObservableObject,
     /// </summary>
     private DesktopTaxPayerFieldViewModel CreateFieldWrapper(WizardField field, int span, string stepId)
     {
-        QuestionFieldViewModel input = fieldFactory.CreateQuestionField(field, stepId, isSubWizard, false, addendumBtn:false);
+        QuestionFieldViewModel input = fieldFactory.CreateQuestionField(field, stepId, isSubWizard, false);
         input.ValueChanged += OnFieldValueChangedAsync;
         registeredFields.Add(input);
         if (field.SubType == FieldSubType.PostalCode)
@@ -328,7 +328,7 @@ public sealed partial class DesktopTaxPayerFormStepViewModel : ObservableObject,
     /// </summary>
     private static int SpanFor(FieldWidth width) => width switch
     {
-        FieldWidth.Half => 2,
+        FieldWidth.Wide => 2,
         FieldWidth.Full => 4,
         _ => 1
     };
@@ -573,7 +573,7 @@ public sealed partial class DesktopTaxPayerFormStepViewModel : ObservableObject,
         {
             return !subWizardModalService.IsOpen;
         }
-        QuestionFormStep? current = await wizardFlowService.GetCurrentStepAsync();
+        IWizardUiStep current = await wizardFlowService.GetCurrentStepAsync();
         return current.UniqueId != stepId;
     }
 
@@ -921,6 +921,34 @@ public sealed partial class DesktopTaxPayerFormStepViewModel : ObservableObject,
         SavedTaxPayers.Remove(item);
         HasSavedTaxPayers = allSavedTaxPayers.Count > 0;
         RecalculateSearchMessage();
+    }
+
+    /// <summary>
+    /// Saves the edited entry and goes back to the list. Validation errors keep the form open on
+    /// the fields; a temporary entry goes back into the draft's cached data, a book entry is
+    /// replaced under its own id.
+    /// </summary>
+    private async Task SaveEditedTaxPayerAsync()
+    {
+        await pendingOperations.WaitForPendingOperationsAsync();
+        IReadOnlyDictionary<string, string> errors = await wizardValueService.ValidateCurrentTaxPayerAsync(isSubWizard);
+        if (errors.Count > 0)
+        {
+            SetErrors(errors);
+            return;
+        }
+
+        TaxPayer? taxPayer = await PrepareTaxPayerForBookAsync();
+        if (taxPayer is not null && isTemporaryEdited)
+        {
+            selectionService.SetTemporaryTaxPayer(wizardFlowService.GetCurrentDraftId(), CurrentTaxPayerType, taxPayer);
+        }
+        else if (taxPayer is not null && editedTaxPayerId is { } id)
+        {
+            veldaniaService.SaveLocalTaxPayer(taxPayer with { Id = id });
+        }
+
+        await ReturnToListAsync();
     }
 
     [RelayCommand]

@@ -5,6 +5,7 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using CSharpFunctionalExtensions;
 using Maui.Abstraction;
+using Maui.Helpers;
 using Maui.ViewModels.Controls;
 using SharedInterface.Helpers;
 
@@ -52,13 +53,13 @@ public sealed partial class DesktopTwojEpitCredentialsViewModel(
         new RadioGroupItem
         {
             Text = SharedInterface.Resources.Translations.Modals.TwojEpitDialogResources.PeselLabel,
-            Value = ApplicationLogic.Enums.TwojEpitPath.Pesel,
+            Value = ApplicationLogic.Enums.TwojEpitPath.PESEL,
             IsSelected = true,
         },
         new RadioGroupItem
         {
             Text = SharedInterface.Resources.Translations.Modals.TwojEpitDialogResources.NipLabel,
-            Value = ApplicationLogic.Enums.TwojEpitPath.Nip,
+            Value = ApplicationLogic.Enums.TwojEpitPath.NIP,
         },
     ];
 
@@ -67,7 +68,7 @@ public sealed partial class DesktopTwojEpitCredentialsViewModel(
     public event EventHandler? SwitchToMObywatelRequested;
 
     [ObservableProperty]
-    public partial object? SelectedIdentifier { get; set; } = ApplicationLogic.Enums.TwojEpitPath.Pesel;
+    public partial object? SelectedIdentifier { get; set; } = ApplicationLogic.Enums.TwojEpitPath.PESEL;
 
     [ObservableProperty]
     public partial bool IsPeselMode { get; set; } = true;
@@ -151,7 +152,7 @@ public sealed partial class DesktopTwojEpitCredentialsViewModel(
     /// Mirrors SelectedIdentifier as a typed value. It chooses the validation branch and the
     /// service call.
     /// </summary>
-    private ApplicationLogic.Enums.TwojEpitPath method = ApplicationLogic.Enums.TwojEpitPath.Pesel;
+    private ApplicationLogic.Enums.TwojEpitPath method = ApplicationLogic.Enums.TwojEpitPath.PESEL;
 
     /// <summary>
     /// Sets method before SelectedIdentifier so that OnSelectedIdentifierChanged sees no change and
@@ -159,9 +160,9 @@ public sealed partial class DesktopTwojEpitCredentialsViewModel(
     /// </summary>
     public void Reset()
     {
-        method = ApplicationLogic.Enums.TwojEpitPath.Pesel;
+        method = ApplicationLogic.Enums.TwojEpitPath.PESEL;
         IsPeselMode = true;
-        SelectedIdentifier = ApplicationLogic.Enums.TwojEpitPath.Pesel;
+        SelectedIdentifier = ApplicationLogic.Enums.TwojEpitPath.PESEL;
         Pesel = string.Empty;
         Nip = string.Empty;
         BirthDate = null;
@@ -232,7 +233,7 @@ public sealed partial class DesktopTwojEpitCredentialsViewModel(
         // The cast drops the fractional part. For example, "150,99" becomes 150.
         var taxReturn = (int)ParseAmount(TaxReturn);
 
-        var result = method == ApplicationLogic.Enums.TwojEpitPath.Pesel
+        var result = method == ApplicationLogic.Enums.TwojEpitPath.PESEL
             ? await govScrappingService.ScrapByPeselAsync(deviceIdentifier, amountPreviousYear, amountCurrentYear, Pesel, taxReturn, progress)
             : await govScrappingService.ScrapByNipAsync(deviceIdentifier, BirthDate!.Value, amountPreviousYear, amountCurrentYear, Nip, taxReturn, progress);
 
@@ -290,7 +291,7 @@ public sealed partial class DesktopTwojEpitCredentialsViewModel(
         // remain.
         ClearErrors();
 
-        if (method == ApplicationLogic.Enums.TwojEpitPath.Pesel)
+        if (method == ApplicationLogic.Enums.TwojEpitPath.PESEL)
         {
             if (string.IsNullOrWhiteSpace(Pesel))
             {
@@ -418,7 +419,7 @@ public sealed partial class DesktopTwojEpitCredentialsViewModel(
         }
 
         method = selectedMethod;
-        IsPeselMode = selectedMethod == ApplicationLogic.Enums.TwojEpitPath.Pesel;
+        IsPeselMode = selectedMethod == ApplicationLogic.Enums.TwojEpitPath.PESEL;
         ErrorMessage = null;
         ClearErrors();
         // Recorded only on a real switch between PESEL and NIP.

@@ -292,7 +292,7 @@ public sealed partial class DesktopTwojEpitQrViewModel : ObservableObject, IDisp
             return;
         }
 
-        Succeeded?.Invoke(this, TwojEpitPath.QrCode);
+        Succeeded?.Invoke(this, TwojEpitPath.mObywatel);
     }
 
     /// <summary>

@@ -69,19 +69,19 @@ public sealed partial class DesktopTwojEpitStepViewModel : ObservableObject, IWi
         TwojEpitMethod.Credentials,
         TwojEpitDialogResources.MethodCredentialsTitle,
         TwojEpitDialogResources.MethodCredentialsDescription,
-        isRecommended: false);
+        hasBadge: false);
 
     public DesktopTwojEpitMethodViewModel LoginGovMethod { get; } = new(
         TwojEpitMethod.LoginGov,
         TwojEpitDialogResources.MethodLoginGovTitle,
         TwojEpitDialogResources.MethodLoginGovDescription,
-        isRecommended: false);
+        hasBadge: false);
 
     public DesktopTwojEpitMethodViewModel MObywatelMethod { get; } = new(
         TwojEpitMethod.MObywatel,
         TwojEpitDialogResources.MethodMObywatelTitle,
         TwojEpitDialogResources.MethodMObywatelDescription,
-        isRecommended: true);
+        hasBadge: true);
 
     /// <summary>
     /// Next is a no-op because this step moves the wizard itself, by reloading the current step
@@ -149,7 +149,7 @@ public sealed partial class DesktopTwojEpitStepViewModel : ObservableObject, IWi
 
         switch (result.Value.Path)
         {
-            case TwojEpitPath.WebAuth:
+            case TwojEpitPath.mObywatel:
                 ApplySelection(TwojEpitMethod.MObywatel);
                 await Qr.ContinueAsync(result.Value);
                 break;
@@ -225,7 +225,7 @@ public sealed partial class DesktopTwojEpitStepViewModel : ObservableObject, IWi
             if (credentials is null)
             {
                 // The user closed the login window ‚Äî a choice, not a validation failure.
-                metricsService.RecordTwojEpit(TwojEpitPath.MfSso, TwojEpitOutcome.Failed, TwojEpitFailureReason.LoginCancelled);
+                metricsService.RecordTwojEpit(TwojEpitPath.MfSso, TwojEpitOutcome.Failed, TwojEpitFailureReason.Cancelled);
                 LoginGovErrorMessage = TwojEpitDialogResources.LoginGovCancelled;
                 return;
             }
@@ -242,7 +242,7 @@ public sealed partial class DesktopTwojEpitStepViewModel : ObservableObject, IWi
         catch (Exception ex)
         {
             logger.LogError(ex, "Login.gov.pl window failed");
-            metricsService.RecordTwojEpit(TwojEpitPath.MfSso, TwojEpitOutcome.Failed, TwojEpitFailureReason.LoginFlowFailed);
+            metricsService.RecordTwojEpit(TwojEpitPath.MfSso, TwojEpitOutcome.Failed, TwojEpitFailureReason.Rejected);
             LoginGovErrorMessage = TwojEpitDialogResources.LoginGovFailed;
             return;
         }
@@ -286,7 +286,7 @@ public sealed partial class DesktopTwojEpitStepViewModel : ObservableObject, IWi
         catch (Exception ex)
         {
             logger.LogError(ex, "Login.gov.pl session completion failed");
-            metricsService.RecordTwojEpit(TwojEpitPath.MfSso, TwojEpitOutcome.Failed, TwojEpitFailureReason.LoginFlowFailed);
+            metricsService.RecordTwojEpit(TwojEpitPath.MfSso, TwojEpitOutcome.Failed, TwojEpitFailureReason.Rejected);
             LoginGovErrorMessage = TwojEpitDialogResources.LoginGovFailed;
             return;
         }
@@ -316,7 +316,7 @@ public sealed partial class DesktopTwojEpitStepViewModel : ObservableObject, IWi
         selectedMethod = method;
         // Started is recorded once for each actual change of method, including the automatic
         // selection made on resume.
-        metricsService.RecordTwojEpit(MethodPath(method), TwojEpitOutcome.Started);
+        metricsService.RecordTwojEpit(MethodPath(method), TwojEpitOutcome.Attempted);
 
         CredentialsMethod.IsSelected = method == TwojEpitMethod.Credentials;
         LoginGovMethod.IsSelected = method == TwojEpitMethod.LoginGov;
@@ -336,14 +336,14 @@ public sealed partial class DesktopTwojEpitStepViewModel : ObservableObject, IWi
     }
 
     /// <summary>
-    /// Any method other than Credentials or LoginGov, including MObywatel, maps to WebAuth. This
-    /// mirrors the WebAuth-to-MObywatel mapping in ResumeAsync.
+    /// Any method other than Credentials or LoginGov, including MObywatel, maps to mObywatel. This
+    /// mirrors the mObywatel-to-MObywatel mapping in ResumeAsync.
     /// </summary>
     private static TwojEpitPath MethodPath(TwojEpitMethod method) => method switch
     {
         TwojEpitMethod.Credentials => TwojEpitPath.Credentials,
         TwojEpitMethod.LoginGov => TwojEpitPath.MfSso,
-        _ => TwojEpitPath.WebAuth,
+        _ => TwojEpitPath.mObywatel,
     };
 
     /// <summary>Back to the consent card ‚Äî nothing chosen.</summary>

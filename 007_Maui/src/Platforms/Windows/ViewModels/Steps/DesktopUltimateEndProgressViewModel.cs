@@ -103,14 +103,14 @@ public sealed partial class DesktopUltimateEndProgressViewModel : ObservableObje
 
     private static int CurrentStepNumber(UltimateEndStep step)
     {
-        if (step.SaveState != SendingSaveState.SaveDone)
+        if (step.SaveState != SendingSaveState.Success)
         {
             return 1;
         }
 
         // Verification is step 3 only once no declaration is idle or still sending; errors and
         // retries count as past sending, so one failed send does not hold the wizard at step 2.
-        return step.Declarations.Any(d => d.SendState is SendingToMFState.Idle or SendingToMFState.Sending)
+        return step.Declarations.Any(d => d.SendState is SendingToMFState.Waiting or SendingToMFState.InProgress)
             ? 2
             : 3;
     }
@@ -124,8 +124,8 @@ public sealed partial class DesktopUltimateEndProgressViewModel : ObservableObje
         var declarations = step.Declarations;
         var saveState = step.SaveState switch
         {
-            SendingSaveState.SaveDone => UltimateEndTileState.Done,
-            SendingSaveState.SaveError => UltimateEndTileState.Error,
+            SendingSaveState.Success => UltimateEndTileState.Done,
+            SendingSaveState.Failure => UltimateEndTileState.Error,
             _ => UltimateEndTileState.Active
         };
         var isSaveDone = saveState == UltimateEndTileState.Done;
@@ -182,9 +182,9 @@ public sealed partial class DesktopUltimateEndProgressViewModel : ObservableObje
             ? UltimateEndTileState.Waiting
             : declaration.SendState switch
             {
-                SendingToMFState.Sending => UltimateEndTileState.Active,
-                SendingToMFState.Sent or SendingToMFState.Retrying => UltimateEndTileState.Done,
-                SendingToMFState.SendingError => UltimateEndTileState.Error,
+                SendingToMFState.InProgress => UltimateEndTileState.Active,
+                SendingToMFState.Success or SendingToMFState.PartialSuccess => UltimateEndTileState.Done,
+                SendingToMFState.Failure => UltimateEndTileState.Error,
                 _ => UltimateEndTileState.Waiting
             };
 
@@ -228,7 +228,7 @@ public sealed partial class DesktopUltimateEndProgressViewModel : ObservableObje
         var formName = declaration.FormName;
         // Verification stays waiting for anything but Sent, including Retrying, even though the
         // send tile already shows Retrying as done.
-        var state = declaration.SendState != SendingToMFState.Sent
+        var state = declaration.SendState != SendingToMFState.Success
             ? UltimateEndTileState.Waiting
             : declaration.IsAccepted()
                 ? UltimateEndTileState.Done

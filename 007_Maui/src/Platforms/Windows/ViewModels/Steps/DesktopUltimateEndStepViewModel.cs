@@ -121,7 +121,7 @@ public sealed partial class DesktopUltimateEndStepViewModel : ObservableObject, 
         UpdateLongVerificationTimer(updated, next);
         // The navigation-level flag makes the metric and the celebrated mark happen once per
         // wizard, even if this view model is recreated.
-        if (next == UltimateEndStatus.Success && !navigation.SettlementCelebrated)
+        if (next == UltimateEndStatus.Completed && !navigation.SettlementCelebrated)
         {
             metricsService.RecordStepReached(updated.UniqueId);
             navigation.MarkSettlementCelebrated();
@@ -154,7 +154,7 @@ public sealed partial class DesktopUltimateEndStepViewModel : ObservableObject, 
         // an empty declaration list passes the All check.
         if (isCoffeeShown
             || !updated.SendMode
-            || status != UltimateEndStatus.Success
+            || status != UltimateEndStatus.Completed
             || !updated.Declarations.All(d => d.IsAccepted()))
         {
             return;
@@ -170,9 +170,9 @@ public sealed partial class DesktopUltimateEndStepViewModel : ObservableObject, 
         // Long-wait applies only while still processing, after saving finished and once every
         // declaration has left NotStarted/Running, meaning all are sent but not yet confirmed.
         var hasPendingSend = next == UltimateEndStatus.Processing
-                             && updated.SaveState == SendingSaveState.Finished
-                             && updated.Declarations.All(d => d.SendState is not (SendingToMFState.NotStarted
-                                                                                  or SendingToMFState.Running));
+                             && updated.SaveState == SendingSaveState.Success
+                             && updated.Declarations.All(d => d.SendState is not (SendingToMFState.Waiting
+                                                                                  or SendingToMFState.InProgress));
 
         if (!hasPendingSend)
         {

@@ -20,7 +20,7 @@ namespace Maui.Platforms.Windows.ViewModels.Steps;
 // Projects UltimateEndStep into the presentation models that the desktop end view
 // renders: result panels, the accepted-declarations list, per-declaration progress
 // timelines and the UPO, payment and refund cards (single declaration only).
-public sealed class DesktopUltimateEndSummaryViewModel : ObservableObject
+public sealed partial class DesktopUltimateEndSummaryViewModel : ObservableObject
 {
     private static readonly CultureInfo polishCulture = CultureInfo.GetCultureInfo("pl-PL");
 
@@ -60,7 +60,7 @@ public sealed class DesktopUltimateEndSummaryViewModel : ObservableObject
 
         var declarations = updated.Declarations;
         var isMulti = declarations.Count > 1;
-        var isSaveFailed = updated.SaveState == SendingSaveState.Failed;
+        var isSaveFailed = updated.SaveState == SendingSaveState.Failure;
 
         // The accepted list exists only for two or more declarations with a successful save; a
         // single accepted declaration is shown through its panel and the cards instead, so this
@@ -372,7 +372,7 @@ public sealed class DesktopUltimateEndSummaryViewModel : ObservableObject
         var form = declaration.FormName;
         // Only the MF-server outage state uses the queued wording; any other queued state is
         // worded as a connection problem.
-        var isMfOutage = declaration.SendState == SendingToMFState.MFServerNotAnsweringToPost;
+        var isMfOutage = declaration.SendState == SendingToMFState.PartialSuccess;
 
         var title = string.Format(isMfOutage ? R.QueuedTitle : R.ConnectionTitle, form);
         return new UltimateEndPanelItem(
@@ -404,11 +404,11 @@ public sealed class DesktopUltimateEndSummaryViewModel : ObservableObject
     {
         var form = declaration.FormName;
         var code = StatusCode(declaration);
-        var isSendFailed = declaration.SendState == SendingToMFState.Failed;
+        var isSendFailed = declaration.SendState == SendingToMFState.Failure;
 
         // A send failure wins over every MF result, so a duplicate or an authorization problem is
         // shown only when the declaration was actually sent.
-        var isCorrection = !isSendFailed && declaration.ResultState == FeedBackFromMFState.DeclarationTaxpayerDuplicated;
+        var isCorrection = !isSendFailed && declaration.ResultState == FeedBackFromMFState.FailureSendingError411;
         var isAuth = !isSendFailed && declaration.Authorization != null;
         var custom = isSendFailed ? declaration.SendComment : null;
 
@@ -545,11 +545,11 @@ public sealed class DesktopUltimateEndSummaryViewModel : ObservableObject
     private static UltimateEndTimelineItem DeclarationTimeline(UltimateEndDeclaration declaration, bool isMulti)
     {
         var code = StatusCode(declaration);
-        var isSendFailed = declaration.SendState == SendingToMFState.Failed;
+        var isSendFailed = declaration.SendState == SendingToMFState.Failure;
         var isRejected = declaration.IsRejected();
         // A rejection takes precedence, so a rejected declaration never shows the queued send tile
         // even when its send state is the outage state.
-        var isQueued = !isRejected && declaration.SendState == SendingToMFState.MFServerNotAnsweringToPost;
+        var isQueued = !isRejected && declaration.SendState == SendingToMFState.PartialSuccess;
 
         var send = isSendFailed
             ? Row("2", R.TimelineSendLabel, R.TimelineSendFailedTitle, R.TimelineSendFailedText, UltimateEndTileState.Active)
@@ -565,8 +565,8 @@ public sealed class DesktopUltimateEndSummaryViewModel : ObservableObject
                     code != null ? string.Format(R.TimelineVerifyRejectedTitle, code) : R.TimelineVerifyRejectedNoCodeTitle,
                     declaration.ResultState switch
                     {
-                        FeedBackFromMFState.DeclarationTaxpayerDuplicated => R.TimelineVerifyDuplicateText,
-                        FeedBackFromMFState.SendingIndividualApplicationFrother or FeedBackFromMFState.EnforcementProceedingsTaxpayerNotConsent or FeedBackFromMFState.NotApplicable
+                        FeedBackFromMFState.FailureSendingError411 => R.TimelineVerifyDuplicateText,
+                        FeedBackFromMFState.FailureSendingError412 or FeedBackFromMFState.FailureSendingError414 or FeedBackFromMFState.FailureSendingError426
                             => R.TimelineVerifyAuthorizationText,
                         _ => R.TimelineVerifyErrorText,
                     },
@@ -611,18 +611,18 @@ public sealed class DesktopUltimateEndSummaryViewModel : ObservableObject
     private static string? StatusCode(UltimateEndDeclaration declaration)
     {
         // A failed send has no MF result, so no status code is shown for it.
-        if (declaration.SendState == SendingToMFState.Failed)
+        if (declaration.SendState == SendingToMFState.Failure)
         {
             return null;
         }
 
         return declaration.ResultState switch
         {
-            FeedBackFromMFState.PITPEL => "401",
-            FeedBackFromMFState.DeclarationTaxpayerDuplicated => "411",
-            FeedBackFromMFState.SendingIndividualApplicationFrother => "412",
-            FeedBackFromMFState.EnforcementProceedingsTaxpayerNotConsent => "414",
-            FeedBackFromMFState.NotApplicable => "426",
+            FeedBackFromMFState.FailureSendingError401 => "401",
+            FeedBackFromMFState.FailureSendingError411 => "411",
+            FeedBackFromMFState.FailureSendingError412 => "412",
+            FeedBackFromMFState.FailureSendingError414 => "414",
+            FeedBackFromMFState.FailureSendingError426 => "426",
             _ => null,
         };
     }

@@ -46,7 +46,7 @@ public sealed partial class SendAndPrintPersonViewModel : ObservableObject
         // A missing formatted income is shown as an empty amount rather than failing the format.
         Amount = string.Format(SendAndPrintViewResources.AmountFormat, person.FormattedIncome ?? string.Empty);
         IncomeForYear = string.Format(SendAndPrintViewResources.IncomeForYear, person.TaxYear);
-        Source = person.Source == FormAuthorizationSource.MinistryForm
+        Source = person.Source == FormAuthorizationSource.EPit
             ? SendAndPrintViewResources.SourceMinistryForm
             : string.Format(SendAndPrintViewResources.SourceDeclaration, declarationName ?? string.Empty);
         IncomeLabel = string.Format(SendAndPrintViewResources.IncomeLabel, GenitiveReference, person.TaxYear);
@@ -174,7 +174,7 @@ public sealed partial class SendAndPrintPersonViewModel : ObservableObject
         IsPanel = IsAuto && !HasPartner;
         EntryStatus = IsConfirmed ? SendAndPrintStatus.Complete : SendAndPrintStatus.Needed;
 
-        var ministry = Person.Source == FormAuthorizationSource.MinistryForm;
+        var ministry = Person.Source == FormAuthorizationSource.EPit;
         // The short source text reflects the current mode, while Source keeps the full text
         // computed at construction.
         var auto = IsAuto

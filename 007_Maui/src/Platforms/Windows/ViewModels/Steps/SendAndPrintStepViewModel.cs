@@ -476,7 +476,7 @@ public sealed partial class SendAndPrintStepViewModel(
             string.Format(SendAndPrintViewResources.IncomeConfirmMessage, person.Person.TaxYear, income.ToString("N2", polishCulture)),
             CommonResources.Yes,
             CommonResources.No,
-            IconType.Attention);
+            IconType.Warning);
     }
 
     private Task BackAsync() => navigation.BackAsync();
