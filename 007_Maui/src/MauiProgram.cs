@@ -10,6 +10,8 @@ using Microsoft.Extensions.Logging;
 using SharedInterface.Extensions;
 using Maui.Settings;
 using Microsoft.Extensions.Configuration;
+using OpenTelemetry;
+using OpenTelemetry.Metrics;
 using SkiaSharp.Views.Maui.Controls.Hosting;
 
 namespace Maui;
@@ -40,6 +42,8 @@ public static class MauiProgram
         // The instance returned by RegisterSettings is also registered directly, and its
         // AppLogging section feeds logging below.
         builder.Services.AddSingleton(mauiSettings);
+        // Metrics of the app's own meter ("Mobile", created by AppMetrics), flushed by the App on sleep and clean-up.
+        builder.Services.AddSingleton(Sdk.CreateMeterProviderBuilder().AddMeter("Mobile").Build());
 
         // Platform-specific services
         builder.BuildMauiPlatform(settings.Environment);
@@ -71,7 +75,7 @@ public static class MauiProgram
             mauiSettings.AppLogging,
             deviceIdentifierHolder,
             settings.PitPro.ApiUrl,
-            isNetworkConnected: () => Microsoft.Maui.Networking.Connectivity.Current.NetworkAccess == Microsoft.Maui.Networking.NetworkAccess.Internet);
+            isInternetAvailable: () => Microsoft.Maui.Networking.Connectivity.Current.NetworkAccess == Microsoft.Maui.Networking.NetworkAccess.Internet);
 
         // Platform-specific services
         builder.Services.AddPlatformServices();

@@ -73,7 +73,7 @@ public static class PlatformRegistrar
         Microsoft.Maui.PropertyMapperExtensions.AppendToMapping<Microsoft.Maui.Controls.CollectionView, Microsoft.Maui.Controls.Handlers.Items.CollectionViewHandler>
             (Microsoft.Maui.Controls.Handlers.Items.CollectionViewHandler.Mapper, "NoFocusOnItemContainers", (handler, view) =>
             {
-                var listView = handler.PlatformView;
+                var listView = (Microsoft.UI.Xaml.Controls.ListViewBase)handler.PlatformView;
                 // PlatformView can be null when the mapper runs before the native list exists. In
                 // that case the guard is skipped for this pass.
                 if (listView is not null)
@@ -87,30 +87,30 @@ public static class PlatformRegistrar
             {
                 // Border is removed on the native control so the surrounding MAUI Border provides
                 // the only visible outline.
-                handler.PlatformView.BorderThickness = new Microsoft.UI.Xaml.Thickness(0);
+                ((Microsoft.UI.Xaml.Controls.TextBox)handler.PlatformView).BorderThickness = new Microsoft.UI.Xaml.Thickness(0);
                 // The focused state reads its border thickness from this resource. Without it, the
                 // border would reappear when the field gains focus even though BorderThickness is
                 // 0.
-                handler.PlatformView.Resources["TextControlBorderThemeThicknessFocused"] = new Microsoft.UI.Xaml.Thickness(0);
+                ((Microsoft.UI.Xaml.Controls.TextBox)handler.PlatformView).Resources["TextControlBorderThemeThicknessFocused"] = new Microsoft.UI.Xaml.Thickness(0);
             });
 
         Microsoft.Maui.PropertyMapperExtensions.AppendToMapping<Microsoft.Maui.IEditor, Microsoft.Maui.Handlers.IEditorHandler>
             (Microsoft.Maui.Handlers.EditorHandler.Mapper, "RemoveNativeBorder", (handler, view) =>
             {
-                handler.PlatformView.BorderThickness = new Microsoft.UI.Xaml.Thickness(0);
-                handler.PlatformView.Resources["TextControlBorderThemeThicknessFocused"] = new Microsoft.UI.Xaml.Thickness(0);
+                ((Microsoft.UI.Xaml.Controls.TextBox)handler.PlatformView).BorderThickness = new Microsoft.UI.Xaml.Thickness(0);
+                ((Microsoft.UI.Xaml.Controls.TextBox)handler.PlatformView).Resources["TextControlBorderThemeThicknessFocused"] = new Microsoft.UI.Xaml.Thickness(0);
             });
 
         Microsoft.Maui.PropertyMapperExtensions.AppendToMapping<Microsoft.Maui.IEntry, Microsoft.Maui.Handlers.IEntryHandler>
             (Microsoft.Maui.Handlers.EntryHandler.Mapper, "RemoveNativeBackground", (handler, view) =>
             {
-                RemoveNativeBackground(handler.PlatformView, view, textControlBackgroundKeys);
+                RemoveNativeBackground((Microsoft.UI.Xaml.Controls.TextBox)handler.PlatformView, view, textControlBackgroundKeys);
             });
 
         Microsoft.Maui.PropertyMapperExtensions.AppendToMapping<Microsoft.Maui.IEditor, Microsoft.Maui.Handlers.IEditorHandler>
             (Microsoft.Maui.Handlers.EditorHandler.Mapper, "RemoveNativeBackground", (handler, view) =>
             {
-                RemoveNativeBackground(handler.PlatformView, view, textControlBackgroundKeys);
+                RemoveNativeBackground((Microsoft.UI.Xaml.Controls.TextBox)handler.PlatformView, view, textControlBackgroundKeys);
             });
 
         Microsoft.Maui.PropertyMapperExtensions.AppendToMapping<Microsoft.Maui.IEntry, Microsoft.Maui.Handlers.IEntryHandler>
@@ -119,9 +119,9 @@ public static class PlatformRegistrar
                 // Remove the Border's padding so the underlying TextBox fills the full
                 // Border area. This ensures the focus ring (Border.BorderBrush) visually
                 // aligns with the visible input field.
-                handler.PlatformView.Padding = new Microsoft.UI.Xaml.Thickness(0);
+                ((Microsoft.UI.Xaml.Controls.TextBox)handler.PlatformView).Padding = new Microsoft.UI.Xaml.Thickness(0);
                 // WinUI entry keeps an internal minimum height, so collapse it.
-                handler.PlatformView.MinHeight = 0;
+                ((Microsoft.UI.Xaml.Controls.TextBox)handler.PlatformView).MinHeight = 0;
             });
 
         Microsoft.Maui.PropertyMapperExtensions.AppendToMapping<Microsoft.Maui.IEditor, Microsoft.Maui.Handlers.IEditorHandler>
@@ -129,24 +129,24 @@ public static class PlatformRegistrar
             {
                 // Remove the Border's padding so the underlying TextBox fills the full
                 // Border area. This ensures the focus ring aligns with multiline fields.
-                handler.PlatformView.Padding = new Microsoft.UI.Xaml.Thickness(0);
+                ((Microsoft.UI.Xaml.Controls.TextBox)handler.PlatformView).Padding = new Microsoft.UI.Xaml.Thickness(0);
             });
 
         Microsoft.Maui.PropertyMapperExtensions.AppendToMapping<Microsoft.Maui.IPicker, Microsoft.Maui.Handlers.IPickerHandler>
             (Microsoft.Maui.Handlers.PickerHandler.Mapper, "RemoveNativeBorder", (handler, view) =>
             {
-                handler.PlatformView.BorderThickness = new Microsoft.UI.Xaml.Thickness(0);
-                handler.PlatformView.Padding = new Microsoft.UI.Xaml.Thickness(0);
-                handler.PlatformView.MinHeight = 0;
+                ((Microsoft.UI.Xaml.Controls.ComboBox)handler.PlatformView).BorderThickness = new Microsoft.UI.Xaml.Thickness(0);
+                ((Microsoft.UI.Xaml.Controls.ComboBox)handler.PlatformView).Padding = new Microsoft.UI.Xaml.Thickness(0);
+                ((Microsoft.UI.Xaml.Controls.ComboBox)handler.PlatformView).MinHeight = 0;
                 // System focus visuals are turned off so only the app's own focus styling shows
                 // around the picker.
-                handler.PlatformView.UseSystemFocusVisuals = false;
+                ((Microsoft.UI.Xaml.Controls.ComboBox)handler.PlatformView).UseSystemFocusVisuals = false;
 
                 // One transparent brush is shared across all ComboBox states. Making the glyph
                 // brushes transparent hides the native drop-down arrow as well as the background.
                 var transparentBrush = new Microsoft.UI.Xaml.Media.SolidColorBrush(Microsoft.UI.Colors.Transparent);
-                OverrideResources(handler.PlatformView, comboBoxBackgroundKeys, transparentBrush);
-                OverrideResources(handler.PlatformView, comboBoxGlyphKeys, transparentBrush);
+                OverrideResources((Microsoft.UI.Xaml.Controls.ComboBox)handler.PlatformView, comboBoxBackgroundKeys, transparentBrush);
+                OverrideResources((Microsoft.UI.Xaml.Controls.ComboBox)handler.PlatformView, comboBoxGlyphKeys, transparentBrush);
             });
 
         // Each handler runs after the built-in mapping for any of these three keys, so re-mapping
@@ -158,19 +158,19 @@ public static class PlatformRegistrar
                 Microsoft.Maui.IScrollView, Microsoft.Maui.Handlers.IScrollViewHandler>(
                 Microsoft.Maui.Handlers.ScrollViewHandler.Mapper,
                 key,
-                (handler, view) => ReplaceVisibleScrollBarsWithAuto(handler.PlatformView));
+                (handler, view) => ReplaceVisibleScrollBarsWithAuto((Microsoft.UI.Xaml.Controls.ScrollViewer)handler.PlatformView));
         }
 
         Microsoft.Maui.PropertyMapperExtensions.AppendToMapping<Microsoft.Maui.IDatePicker, Microsoft.Maui.Handlers.IDatePickerHandler>
             (Microsoft.Maui.Handlers.DatePickerHandler.Mapper, "RemoveNativeBorder", (handler, view) =>
             {
-                handler.PlatformView.BorderThickness = new Microsoft.UI.Xaml.Thickness(0);
-                handler.PlatformView.Padding = new Microsoft.UI.Xaml.Thickness(0);
-                handler.PlatformView.MinHeight = 0;
-                handler.PlatformView.UseSystemFocusVisuals = false;
+                ((Microsoft.UI.Xaml.Controls.CalendarDatePicker)handler.PlatformView).BorderThickness = new Microsoft.UI.Xaml.Thickness(0);
+                ((Microsoft.UI.Xaml.Controls.CalendarDatePicker)handler.PlatformView).Padding = new Microsoft.UI.Xaml.Thickness(0);
+                ((Microsoft.UI.Xaml.Controls.CalendarDatePicker)handler.PlatformView).MinHeight = 0;
+                ((Microsoft.UI.Xaml.Controls.CalendarDatePicker)handler.PlatformView).UseSystemFocusVisuals = false;
                 // Same reset as the picker, plus the CalendarDatePicker background keys, unless
                 // the view sets its own Background.
-                RemoveNativeBackground(handler.PlatformView, view, calendarDatePickerBackgroundKeys);
+                RemoveNativeBackground((Microsoft.UI.Xaml.Controls.CalendarDatePicker)handler.PlatformView, view, calendarDatePickerBackgroundKeys);
             });
 
         Microsoft.Maui.PropertyMapperExtensions.AppendToMapping<
@@ -179,7 +179,7 @@ public static class PlatformRegistrar
             "PassFocusToItemContent",
             (handler, view) =>
             {
-                var listView = handler.PlatformView;
+                var listView = (Microsoft.UI.Xaml.Controls.ListViewBase)handler.PlatformView;
                 // Local keeps Tab cycling within the list's items. IsTabStop=false stops the list
                 // itself from taking focus before its content does.
                 listView.TabNavigation = Microsoft.UI.Xaml.Input.KeyboardNavigationMode.Local;
@@ -215,8 +215,8 @@ public static class PlatformRegistrar
                 // no pointer cursor is applied.
                 if (Microsoft.UI.Xaml.Application.Current.Resources["TemplatedCheckBoxStyle"] is Microsoft.UI.Xaml.Style templated)
                 {
-                    handler.PlatformView.Style = templated;
-                    PointerCursor.Apply(handler.PlatformView);
+                    ((Microsoft.UI.Xaml.Controls.CheckBox)handler.PlatformView).Style = templated;
+                    PointerCursor.Apply((Microsoft.UI.Xaml.Controls.CheckBox)handler.PlatformView);
                 }
             });
 
@@ -229,7 +229,7 @@ public static class PlatformRegistrar
                 if (view is Microsoft.Maui.Controls.CheckBox checkBox)
                 {
                     var key = Maui.Controls.CheckBoxProperties.GetHasError(checkBox) ? "ErrorBrush" : "MutedTextBrush";
-                    handler.PlatformView.BorderBrush = Microsoft.UI.Xaml.Application.Current.Resources[key] as Microsoft.UI.Xaml.Media.Brush;
+                    ((Microsoft.UI.Xaml.Controls.CheckBox)handler.PlatformView).BorderBrush = Microsoft.UI.Xaml.Application.Current.Resources[key] as Microsoft.UI.Xaml.Media.Brush;
                 }
             });
 
@@ -238,7 +238,7 @@ public static class PlatformRegistrar
             {
                 // A negative margin of 4 places the focus rectangle 4 px outside the button on
                 // every side instead of on its edge.
-                handler.PlatformView.FocusVisualMargin = new Microsoft.UI.Xaml.Thickness(-4);
+                ((Microsoft.UI.Xaml.Controls.Button)handler.PlatformView).FocusVisualMargin = new Microsoft.UI.Xaml.Thickness(-4);
             });
 
         Microsoft.Maui.PropertyMapperExtensions.AppendToMapping<Microsoft.Maui.IButton, Microsoft.Maui.Handlers.IButtonHandler>
@@ -249,7 +249,7 @@ public static class PlatformRegistrar
                 {
                     // Applies only to InputButton. Other buttons keep the default content
                     // alignment.
-                    handler.PlatformView.HorizontalContentAlignment = Microsoft.UI.Xaml.HorizontalAlignment.Left;
+                    ((Microsoft.UI.Xaml.Controls.Button)handler.PlatformView).HorizontalContentAlignment = Microsoft.UI.Xaml.HorizontalAlignment.Left;
                 }
             });
 
@@ -264,12 +264,12 @@ public static class PlatformRegistrar
                 {
                     if (Microsoft.UI.Xaml.Application.Current.Resources["TemplatedRadioButtonStyle"] is Microsoft.UI.Xaml.Style templated)
                     {
-                        handler.PlatformView.Style = templated;
+                        ((Microsoft.UI.Xaml.Controls.RadioButton)handler.PlatformView).Style = templated;
                         // The templated style draws its own visuals, so the native minimum size is
                         // dropped so it does not pad the template.
-                        handler.PlatformView.MinWidth = 0;
-                        handler.PlatformView.MinHeight = 0;
-                        PointerCursor.Apply(handler.PlatformView);
+                        ((Microsoft.UI.Xaml.Controls.RadioButton)handler.PlatformView).MinWidth = 0;
+                        ((Microsoft.UI.Xaml.Controls.RadioButton)handler.PlatformView).MinHeight = 0;
+                        PointerCursor.Apply((Microsoft.UI.Xaml.Controls.RadioButton)handler.PlatformView);
                     }
                 }
             });
