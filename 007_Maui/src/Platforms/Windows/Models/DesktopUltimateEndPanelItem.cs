@@ -38,4 +38,31 @@ public sealed record DesktopUltimateEndPanelItem
     public bool IsAuthorizationInline { get; }
     public bool IsAuthorizationDetached { get; }
     public IReadOnlyList<DesktopUltimateEndNextStepItem> NextSteps { get; }
+
+    /// <summary>
+    /// The hero icon follows the tone (done, waiting, needs action). The primary button shows
+    /// only with an action: downloading the UPO has the download image on its left, every other
+    /// action a chevron on its right. An authorization with next steps (single declaration) is
+    /// shown below the panel with them, the first step marked current; without them, inside it.
+    /// </summary>
+    public DesktopUltimateEndPanelItem(UltimateEndPanelItem panel)
+    {
+        Panel = panel;
+        HeroIcon = panel.Tone switch
+        {
+            SharedInterface.Enums.UltimateEndPanelTone.Neutral => IconType.CheckmarkWhite,
+            SharedInterface.Enums.UltimateEndPanelTone.Queued => IconType.ClockWhite,
+            _ => IconType.ExclamationWhite,
+        };
+        IsTagsVisible = !string.IsNullOrEmpty(panel.Who) || !string.IsNullOrEmpty(panel.Pill) || !string.IsNullOrEmpty(panel.Code);
+        IsPrimaryVisible = panel.PrimaryAction is not null;
+        var isDownload = panel.PrimaryAction == SharedInterface.Enums.UltimateEndAction.DownloadUpo;
+        PrimaryImage = isDownload ? downloadImage : chevronImage;
+        PrimaryContentLayout = isDownload ? imageLeftLayout : imageRightLayout;
+        NextSteps = panel.Authorization?.NextSteps
+            .Select((text, index) => new DesktopUltimateEndNextStepItem((index + 1).ToString(), text, index == 0))
+            .ToList() ?? [];
+        IsAuthorizationInline = panel.Authorization is not null && NextSteps.Count == 0;
+        IsAuthorizationDetached = panel.Authorization is not null && NextSteps.Count > 0;
+    }
 }

@@ -161,7 +161,9 @@ public sealed partial class DesktopUltimateEndProgressViewModel : ObservableObje
                 saveTitle,
                 saveText,
                 saveState,
-                badges[saveState])
+                badges[saveState],
+                false,
+                null)
         };
 
         foreach (var declaration in declarations)
@@ -220,7 +222,9 @@ public sealed partial class DesktopUltimateEndProgressViewModel : ObservableObje
             title,
             text,
             state,
-            badges[state]);
+            badges[state],
+            false,
+            null);
     }
 
     private static UltimateEndTileItem VerifyTile(UltimateEndDeclaration declaration, string? note)

@@ -264,24 +264,24 @@ public sealed partial class DesktopUltimateEndSummaryViewModel : ObservableObjec
     }
 
     private static UltimateEndPanelItem AcceptedGroupPanel(IReadOnlyList<UltimateEndDeclaration> declarations) => new(
-        key: "accepted",
-        rank: 2,
-        tone: UltimateEndPanelTone.Neutral,
-        declarationKey: null,
-        eyebrow: string.Format(R.SummaryEyebrow, CountText(declarations)),
-        who: null, pill: null, codeLine: null,
-        title: R.SummaryTitleOk,
-        text: string.Format(R.SummaryTextOk, FormList(declarations)),
-        comment: null,
-        refundCaption: null, refundAmount: null, refundNote: null,
-        isRefundVisible: false, isAccepted: false,
-        primaryAction: UltimateEndAction.DownloadUpo,
-        primaryLabel: R.DownloadUpoButton,
-        isPrimaryVisible: true,
-        printLabel: R.PrintButton,
-        isPrintVisible: true,
-        resendHint: null,
-        authorization: null);
+        Key: "accepted",
+        Rank: 2,
+        Tone: UltimateEndPanelTone.Neutral,
+        DeclarationKey: null,
+        Eyebrow: string.Format(R.SummaryEyebrow, CountText(declarations)),
+        Who: null, Pill: null, Code: null,
+        Title: R.SummaryTitleOk,
+        Text: string.Format(R.SummaryTextOk, FormList(declarations)),
+        Comment: null,
+        BoxLabel: null, BoxValue: null, BoxText: null,
+        IsBoxPayment: false, IsBoxEmail: false,
+        PrimaryAction: UltimateEndAction.DownloadUpo,
+        PrimaryText: R.DownloadUpoButton,
+        PrintText: R.PrintButton,
+        IsPrintVisible: true,
+        IsCoffeeVisible: false,
+        Hint: null,
+        Authorization: null);
 
     private static UltimateEndDeclarationRowItem DeclarationRow(UltimateEndDeclaration declaration)
     {
@@ -303,15 +303,15 @@ public sealed partial class DesktopUltimateEndSummaryViewModel : ObservableObjec
                 ? string.Format(R.RowRefundAccountNote, amount, declaration.RefundAccount)
                 : string.Format(R.RowRefundNote, amount);
         return new UltimateEndDeclarationRowItem(
-            key: declaration.ResultHeaderName,
-            title: declaration.FormName,
-            subline: string.Format(R.WhoFormat, Role(declaration.IsPartner), declaration.PersonName),
-            detail: detail,
-            isAmber: isWithPayment,
-            transfer: isWithPayment
+            Key: declaration.ResultHeaderName,
+            FormName: declaration.FormName,
+            Person: string.Format(R.WhoFormat, Role(declaration.IsPartner), declaration.PersonName),
+            Amount: detail,
+            IsPayment: isWithPayment,
+            Transfer: isWithPayment
                 ? TransferItem(declaration, string.Format(R.TransferTitleDeadline, TaxPaymentDeadline.Format(declaration.TaxYear)))
                 : null,
-            refundNote: note);
+            RefundNote: note);
     }
 
     private static UltimateEndPanelItem AcceptedPanel(UltimateEndDeclaration declaration)
@@ -320,33 +320,33 @@ public sealed partial class DesktopUltimateEndSummaryViewModel : ObservableObjec
         var isWithPayment = declaration.Payment > 0m;
         var isWithRefund = !isWithPayment && declaration.Refund > 0m;
         return new UltimateEndPanelItem(
-            key: declaration.ResultHeaderName,
-            rank: 2,
-            tone: UltimateEndPanelTone.Neutral,
-            declarationKey: declaration.ResultHeaderName,
-            eyebrow: string.Format(R.EyebrowDone, form),
-            who: null, pill: null, codeLine: null,
-            title: isWithPayment ? string.Format(R.PaymentTitle, form) : string.Format(R.AcceptedTitleSingle, form),
-            text: isWithPayment
+            Key: declaration.ResultHeaderName,
+            Rank: 2,
+            Tone: UltimateEndPanelTone.Neutral,
+            DeclarationKey: declaration.ResultHeaderName,
+            Eyebrow: string.Format(R.EyebrowDone, form),
+            Who: null, Pill: null, Code: null,
+            Title: isWithPayment ? string.Format(R.PaymentTitle, form) : string.Format(R.AcceptedTitleSingle, form),
+            Text: isWithPayment
                 ? R.PaymentText
                 : isWithRefund
                     ? declaration.RefundAccount != null ? string.Format(R.RefundAccountText, declaration.RefundAccount) : R.RefundText
                     : R.AcceptedText,
-            comment: null,
-            refundCaption: isWithPayment ? R.PaymentBoxLabel : isWithRefund ? R.RefundBoxLabel : null,
-            refundAmount: isWithPayment ? TaxAmount.Format(declaration.Payment) : isWithRefund ? TaxAmount.Format(declaration.Refund) : null,
-            refundNote: isWithPayment
+            Comment: null,
+            BoxLabel: isWithPayment ? R.PaymentBoxLabel : isWithRefund ? R.RefundBoxLabel : null,
+            BoxValue: isWithPayment ? TaxAmount.Format(declaration.Payment) : isWithRefund ? TaxAmount.Format(declaration.Refund) : null,
+            BoxText: isWithPayment
                 ? string.Format(R.PaymentBoxText, TaxPaymentDeadline.Format(declaration.TaxYear))
                 : isWithRefund
                     ? R.RefundBoxText
                     : null,
-            isRefundVisible: isWithPayment,
-            isAccepted: false,
-            primaryAction: UltimateEndAction.DownloadUpo, primaryLabel: R.DownloadUpoButton, isPrimaryVisible: true,
-            printLabel: R.PrintDeclarationButton,
-            isPrintVisible: true,
-            resendHint: null,
-            authorization: null);
+            IsBoxPayment: isWithPayment,
+            IsBoxEmail: false,
+            PrimaryAction: UltimateEndAction.DownloadUpo, PrimaryText: R.DownloadUpoButton, PrintText: R.PrintDeclarationButton,
+            IsPrintVisible: true,
+            IsCoffeeVisible: false,
+            Hint: null,
+            Authorization: null);
     }
 
     // Transfer card for one declaration's payment: the account as shown and without
@@ -376,28 +376,28 @@ public sealed partial class DesktopUltimateEndSummaryViewModel : ObservableObjec
 
         var title = string.Format(isMfOutage ? R.QueuedTitle : R.ConnectionTitle, form);
         return new UltimateEndPanelItem(
-            key: declaration.ResultHeaderName,
-            rank: 1,
-            tone: UltimateEndPanelTone.Queued,
-            declarationKey: declaration.ResultHeaderName,
-            eyebrow: null,
-            who: Who(declaration, isMulti),
-            pill: R.PillQueued,
-            codeLine: isMulti ? null : form,
-            title: title,
-            text: isMfOutage ? R.QueuedText : R.ConnectionText,
-            comment: null,
-            refundCaption: email != null ? R.EmailBoxLabel : null,
-            refundAmount: email,
-            refundNote: email != null ? R.EmailBoxText : null,
-            isRefundVisible: false,
-            isAccepted: true,
-            primaryAction: UltimateEndAction.Finish, primaryLabel: R.FinishButton,
-            isPrimaryVisible: true,
-            printLabel: R.PrintButton,
-            isPrintVisible: false,
-            resendHint: null,
-            authorization: null);
+            Key: declaration.ResultHeaderName,
+            Rank: 1,
+            Tone: UltimateEndPanelTone.Queued,
+            DeclarationKey: declaration.ResultHeaderName,
+            Eyebrow: null,
+            Who: Who(declaration, isMulti),
+            Pill: R.PillQueued,
+            Code: isMulti ? null : form,
+            Title: title,
+            Text: isMfOutage ? R.QueuedText : R.ConnectionText,
+            Comment: null,
+            BoxLabel: email != null ? R.EmailBoxLabel : null,
+            BoxValue: email,
+            BoxText: email != null ? R.EmailBoxText : null,
+            IsBoxPayment: false,
+            IsBoxEmail: true,
+            PrimaryAction: UltimateEndAction.Finish, PrimaryText: R.FinishButton,
+            PrintText: R.PrintButton,
+            IsPrintVisible: false,
+            IsCoffeeVisible: false,
+            Hint: null,
+            Authorization: null);
     }
 
     private static UltimateEndPanelItem RejectedPanel(UltimateEndDeclaration declaration, bool isMulti)
@@ -421,8 +421,7 @@ public sealed partial class DesktopUltimateEndSummaryViewModel : ObservableObjec
                        string.Format(R.AuthorizationText, declaration.Authorization!.IsPartner ? R.RolePartnerGenitive : R.RolePayerGenitive))
                     : (string.Format(R.MfErrorTitle, form), R.MfErrorText);
 
-        // A failed send has no primary action or label, but the button stays visible through
-        // isPrimaryVisible, which is true.
+        // A failed send has no primary action or label, so its panel shows no primary button.
         UltimateEndAction? action = isSendFailed ? null
                    : isCorrection ? UltimateEndAction.Correction
                    : isAuth ? UltimateEndAction.Authorization
@@ -433,81 +432,81 @@ public sealed partial class DesktopUltimateEndSummaryViewModel : ObservableObjec
                          : R.OpenCentrumButton;
 
         return new UltimateEndPanelItem(
-            key: declaration.ResultHeaderName,
-            rank: 0,
-            tone: UltimateEndPanelTone.Bad,
-            declarationKey: declaration.ResultHeaderName,
-            eyebrow: null,
-            who: Who(declaration, isMulti),
-            pill: isMulti && code != null ? string.Format(R.PillActionStatus, code) : R.PillAction,
-            codeLine: isMulti ? null : code != null ? string.Format(R.CodeStatus, form, code) : form,
-            title: title,
-            text: text,
-            comment: custom,
-            refundCaption: null, refundAmount: null, refundNote: null,
-            isRefundVisible: false,
-            isAccepted: false,
-            primaryAction: action, primaryLabel: primaryLabel,
-            isPrimaryVisible: true,
-            printLabel: R.PrintButton,
-            isPrintVisible: false,
-            resendHint: isCorrection ? R.CorrectionHint : isAuth ? R.FixDataHint : null,
-            authorization: isAuth ? AuthorizationItem(declaration.Authorization!, isMulti) : null);
+            Key: declaration.ResultHeaderName,
+            Rank: 0,
+            Tone: UltimateEndPanelTone.Bad,
+            DeclarationKey: declaration.ResultHeaderName,
+            Eyebrow: null,
+            Who: Who(declaration, isMulti),
+            Pill: isMulti && code != null ? string.Format(R.PillActionStatus, code) : R.PillAction,
+            Code: isMulti ? null : code != null ? string.Format(R.CodeStatus, form, code) : form,
+            Title: title,
+            Text: text,
+            Comment: custom,
+            BoxLabel: null, BoxValue: null, BoxText: null,
+            IsBoxPayment: false,
+            IsBoxEmail: false,
+            PrimaryAction: action, PrimaryText: primaryLabel,
+            PrintText: R.PrintButton,
+            IsPrintVisible: false,
+            IsCoffeeVisible: false,
+            Hint: isCorrection ? R.CorrectionHint : isAuth ? R.FixDataHint : null,
+            Authorization: isAuth ? AuthorizationItem(declaration.Authorization!, isMulti) : null);
     }
 
     // MARK: - Fallback panels
 
     private static UltimateEndPanelItem SaveFailedPanel() => new(
-        key: "save",
-        rank: 0,
-        tone: UltimateEndPanelTone.Bad,
-        declarationKey: null, eyebrow: null, who: null,
-        pill: R.PillAction, codeLine: null,
-        title: R.SaveFailedTitle,
-        text: R.SaveFailedText,
-        comment: null,
-        refundCaption: null, refundAmount: null, refundNote: null,
-        isRefundVisible: false, isAccepted: false,
-        primaryAction: null, primaryLabel: null, isPrimaryVisible: false,
-        printLabel: R.PrintButton,
-        isPrintVisible: false,
-        resendHint: null, authorization: null);
+        Key: "save",
+        Rank: 0,
+        Tone: UltimateEndPanelTone.Bad,
+        DeclarationKey: null, Eyebrow: null, Who: null,
+        Pill: R.PillAction, Code: null,
+        Title: R.SaveFailedTitle,
+        Text: R.SaveFailedText,
+        Comment: null,
+        BoxLabel: null, BoxValue: null, BoxText: null,
+        IsBoxPayment: false, IsBoxEmail: false,
+        PrimaryAction: null, PrimaryText: null, PrintText: R.PrintButton,
+        IsPrintVisible: false,
+        IsCoffeeVisible: false,
+            Hint: null, Authorization: null);
 
     private static UltimateEndPanelItem SavedPanel() => new(
-        key: "save",
-        rank: 0,
-        tone: UltimateEndPanelTone.Neutral,
-        declarationKey: null, eyebrow: null, who: null, pill: null, codeLine: null,
-        title: R.SavedTitle,
-        text: R.SavedText,
-        comment: null,
-        refundCaption: null, refundAmount: null, refundNote: null,
-        isRefundVisible: false, isAccepted: false,
-        primaryAction: UltimateEndAction.Print,
-        primaryLabel: R.PrintButton,
-        isPrimaryVisible: false,
-        printLabel: R.PrintButton, isPrintVisible: false,
-        resendHint: string.Format(R.SavedHint, TaxPaymentDeadline.Format(DateTime.Today.Year)),
-        authorization: null);
+        Key: "save",
+        Rank: 0,
+        Tone: UltimateEndPanelTone.Neutral,
+        DeclarationKey: null, Eyebrow: null, Who: null, Pill: null, Code: null,
+        Title: R.SavedTitle,
+        Text: R.SavedText,
+        Comment: null,
+        BoxLabel: null, BoxValue: null, BoxText: null,
+        IsBoxPayment: false, IsBoxEmail: false,
+        PrimaryAction: UltimateEndAction.Print,
+        PrimaryText: R.PrintButton,
+        PrintText: R.PrintButton, IsPrintVisible: false,
+        IsCoffeeVisible: false,
+            Hint: string.Format(R.SavedHint, TaxPaymentDeadline.Format(DateTime.Today.Year)),
+        Authorization: null);
 
     private UltimateEndPanelItem RestoredPanel()
     {
         var isSent = step!.IsSendReported;
         return new UltimateEndPanelItem(
-            key: "restored",
-            rank: 0,
-            tone: isSent ? UltimateEndPanelTone.Neutral : UltimateEndPanelTone.Queued,
-            declarationKey: null, eyebrow: null, who: null, pill: null, codeLine: null,
-            title: isSent ? R.RestoredSentTitle : R.RestoredUnknownTitle,
-            text: isSent ? R.RestoredSentText : R.RestoredUnknownText,
-            comment: null,
-            refundCaption: null, refundAmount: null, refundNote: null,
-            isRefundVisible: false, isAccepted: false,
-            primaryAction: UltimateEndAction.OpenCentrum,
-            primaryLabel: R.OpenCentrumButton,
-            isPrimaryVisible: true,
-            printLabel: R.PrintButton, isPrintVisible: false,
-            resendHint: null, authorization: null);
+            Key: "restored",
+            Rank: 0,
+            Tone: isSent ? UltimateEndPanelTone.Neutral : UltimateEndPanelTone.Queued,
+            DeclarationKey: null, Eyebrow: null, Who: null, Pill: null, Code: null,
+            Title: isSent ? R.RestoredSentTitle : R.RestoredUnknownTitle,
+            Text: isSent ? R.RestoredSentText : R.RestoredUnknownText,
+            Comment: null,
+            BoxLabel: null, BoxValue: null, BoxText: null,
+            IsBoxPayment: false, IsBoxEmail: false,
+            PrimaryAction: UltimateEndAction.OpenCentrum,
+            PrimaryText: R.OpenCentrumButton,
+            PrintText: R.PrintButton, IsPrintVisible: false,
+            IsCoffeeVisible: false,
+            Hint: null, Authorization: null);
     }
 
     // MARK: - Presentation mapping
@@ -533,13 +532,13 @@ public sealed partial class DesktopUltimateEndSummaryViewModel : ObservableObjec
         var fixSubtitle = isMulti ? null : R.AuthorizationDataSubtitle;
 
         return new UltimateEndAuthorizationItem(
-            fixLabel: fixLabel,
-            fixSubtitle: fixSubtitle,
-            identifier: authorization.Identifier ?? "–",
-            person: authorization.PersonName,
-            birthDate: authorization.BirthDate?.ToString("dd.MM.yyyy", polishCulture) ?? "–",
-            income: income,
-            options: options);
+            Title: fixLabel,
+            Subtitle: fixSubtitle,
+            Identifier: authorization.Identifier ?? "–",
+            Name: authorization.PersonName,
+            BirthDate: authorization.BirthDate?.ToString("dd.MM.yyyy", polishCulture) ?? "–",
+            Income: income,
+            NextSteps: options);
     }
 
     private static UltimateEndTimelineItem DeclarationTimeline(UltimateEndDeclaration declaration, bool isMulti)
