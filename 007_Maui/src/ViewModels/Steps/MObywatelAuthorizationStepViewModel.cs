@@ -36,8 +36,8 @@ public partial class MObywatelAuthorizationStepViewModel(
         string? errorFieldKey = null)
     {
         await base.InitializeAsync(wizardStep, isSubWizard, errorFieldKey);
-        // This step always records the Ekonto path, regardless of fields.
-        metricsService.RecordTwojEpit(TwojEpitPath.mObywatel);
+        // This step always records the mObywatel path, regardless of fields.
+        metricsService.RecordTwojEpit(TwojEpitPath.mObywatel, TwojEpitOutcome.Selected);
         await ResumeAsync();
     }
 

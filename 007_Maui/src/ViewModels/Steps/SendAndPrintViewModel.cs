@@ -310,7 +310,7 @@ public sealed partial class SendAndPrintViewModel : ObservableObject, IWizardSte
         var popup = new IncomeSelectionPopup(result.Value);
         // SelectedIncome is read after the popup is awaited. A null value means nothing was
         // picked, and the existing text is kept.
-        await dialogService.ShowPopupAsync(popup, showCloseButton: false);
+        await dialogService.ShowPopupAsync(popup);
 
         var selected = popup.SelectedIncome;
         if (selected is not null)
@@ -353,7 +353,7 @@ public sealed partial class SendAndPrintViewModel : ObservableObject, IWizardSte
         }
 
         var popup = new IncomeSelectionPopup(result.Value);
-        await dialogService.ShowPopupAsync(popup, showCloseButton: false);
+        await dialogService.ShowPopupAsync(popup);
 
         var selected = popup.SelectedIncome;
         if (selected is not null)

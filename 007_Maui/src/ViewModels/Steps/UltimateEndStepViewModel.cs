@@ -285,7 +285,7 @@ namespace Maui.ViewModels.Steps
                     Preferences.Set(rateApp, true);
 
                     var ratePopup = new RateView(storeUpdateService);
-                    await dialogService.ShowPopupAsync(ratePopup, autoCloseAfterNavigating: false);
+                    await dialogService.ShowPopupAsync(ratePopup);
                 }
             }
 
