@@ -183,15 +183,16 @@ public partial class OcrResultsViewModel : ObservableObject
             field.SubType,
             value,
             field.Value,
-            isVisible: true,
-            isEnabled: true,
-            isReadOnly: false,
-            required: false,
-            integerFormat: null,
-            decimalFormat: null,
-            minLength: null,
-            maxLength: null,
-            options: field.Options);
+            Editable: true,
+            Visible: true,
+            Required: false,
+            RequireSubwizard: false,
+            Help: null,
+            SubTitle: null,
+            MinInclusive: null,
+            MaxInclusive: null,
+            Options: field.Options,
+            IconType: IconType.None);
 
         await this.editNavigation.OpenEditFieldAsync(wizardField, value => this.SaveEditedValue(value, field));
     }
