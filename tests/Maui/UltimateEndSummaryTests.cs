@@ -1,0 +1,71 @@
+using ApplicationLogic.Enums;
+using ApplicationLogic.Models.WizardsObjects;
+using ApplicationLogic.Models.WizardsSteps;
+using Maui.Abstraction;
+using Maui.Platforms.Windows.ViewModels.Steps;
+using SharedInterface.Enums;
+using SharedInterface.Models;
+
+namespace Tests.Maui;
+
+// The desktop completion screen: the panels its summary builds from the sent declarations, and
+// the action its primary button asks for.
+[Collection("Maui app")] // the panels load MAUI image sources
+public class UltimateEndSummaryTests
+{
+    private sealed class RecordingActions : IUltimateEndActionHandler
+    {
+        public List<UltimateEndActionItem> Items { get; } = [];
+
+        public Task HandleAsync(UltimateEndActionItem item)
+        {
+            Items.Add(item);
+            return Task.CompletedTask;
+        }
+    }
+
+    private static UltimateEndStep Step(SendingToMFState sendState, FeedBackFromMFState resultState, decimal payment) =>
+        new("end", "end", "Koniec", SendMode: true, Tiles: [], SaveState: SendingSaveState.Success,
+            Declarations:
+            [
+                new UltimateEndDeclaration("PIT-37", "PIT-37", IsPartner: false, "Jan Kowalski", 2025, sendState, resultState,
+                    payment, Refund: 0m, RefundAccount: null, PaymentAccount: payment > 0 ? "11 1020 0000 0000 0000 0000 0000" : null,
+                    Authorization: null, SendComment: null),
+            ],
+            IsRestored: false, IsSendReported: false);
+
+    [Theory]
+    // Accepted with tax to pay: the UPO download, and the box shows the payment.
+    [InlineData(SendingToMFState.Success, FeedBackFromMFState.Success, 120, UltimateEndPanelTone.Neutral, UltimateEndAction.DownloadUpo, true)]
+    // Rejected as a duplicate: a correction is offered.
+    [InlineData(SendingToMFState.Success, FeedBackFromMFState.FailureSendingError411, 0, UltimateEndPanelTone.Bad, UltimateEndAction.Correction, false)]
+    // Not sent at all: nothing to do from the panel, so it has no primary button.
+    [InlineData(SendingToMFState.Failure, FeedBackFromMFState.NotYetSended, 0, UltimateEndPanelTone.Bad, null, false)]
+    public void OneDeclarationGetsThePanelOfItsOutcome(SendingToMFState sendState, FeedBackFromMFState resultState, int payment,
+        UltimateEndPanelTone tone, UltimateEndAction? action, bool isBoxPayment)
+    {
+        var summary = new DesktopUltimateEndSummaryViewModel(new RecordingActions());
+
+        summary.Update(Step(sendState, resultState, payment), userEmail: null);
+
+        var panel = Assert.Single(summary.Panels);
+        Assert.Equal(tone, panel.Panel.Tone);
+        Assert.Equal(action, panel.Panel.PrimaryAction);
+        Assert.Equal(action is not null, panel.IsPrimaryVisible);
+        Assert.Equal(isBoxPayment, panel.Panel.IsBoxPayment);
+    }
+
+    [Fact]
+    public async Task PrimaryButtonAsksForItsActionOnItsDeclaration()
+    {
+        var actions = new RecordingActions();
+        var summary = new DesktopUltimateEndSummaryViewModel(actions);
+        summary.Update(Step(SendingToMFState.Success, FeedBackFromMFState.Success, 120), userEmail: null);
+
+        await summary.PanelPrimaryCommand.ExecuteAsync(summary.Panels[0]);
+
+        var item = Assert.Single(actions.Items);
+        Assert.Equal(UltimateEndAction.DownloadUpo, item.Action);
+        Assert.Equal("PIT-37", item.DeclarationKey);
+    }
+}
