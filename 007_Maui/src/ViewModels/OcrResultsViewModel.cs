@@ -110,7 +110,7 @@ public partial class OcrResultsViewModel : ObservableObject
                 // Money values that parse are shown in the current culture with two decimals, so
                 // "1234.5" can appear as "1,234.50" or "1 234,50". Values that fail to parse are
                 // kept exactly as read.
-                if (subType == FieldSubType.Money && !string.IsNullOrWhiteSpace(value)
+                if (subType == FieldSubType.Currency && !string.IsNullOrWhiteSpace(value)
                     && decimal.TryParse(value, out var number))
                 {
                     value = number.ToString("N2", System.Globalization.CultureInfo.CurrentCulture);
@@ -183,15 +183,16 @@ public partial class OcrResultsViewModel : ObservableObject
             field.SubType,
             value,
             field.Value,
-            isVisible: true,
-            isEnabled: true,
-            isReadOnly: false,
-            required: false,
-            integerFormat: null,
-            decimalFormat: null,
-            minLength: null,
-            maxLength: null,
-            options: field.Options);
+            Editable: true,
+            Visible: true,
+            Required: false,
+            RequireSubwizard: false,
+            Help: null,
+            SubTitle: null,
+            MinInclusive: null,
+            MaxInclusive: null,
+            Options: field.Options,
+            IconType: IconType.None);
 
         await this.editNavigation.OpenEditFieldAsync(wizardField, value => this.SaveEditedValue(value, field));
     }
