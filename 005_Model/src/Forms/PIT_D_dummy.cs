@@ -39,7 +39,7 @@ namespace Model.Forms
         public virtual P_1_s_radio P_1_s => P_1_s_radio.NIP;
         public virtual string P_2 => null;
 
-        public virtual MalzonekDodany P_2_MalzonekCheck { get => MalzonekDodany.Automatic; set { } }
+        public virtual MalzonekDodany P_2_MalzonekCheck { get => MalzonekDodany.NIP; set { } }
 
         public virtual bool P_2_MalzonekDodany { get => false; set { } }
 

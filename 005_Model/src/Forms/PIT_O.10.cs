@@ -598,7 +598,7 @@ namespace Model.Forms
                 // income with the single limit; any other filing method adds the spouse's income
                 // and compares it with the joint limit.
                 return IIF(
-                    (ParentAs<PIT_37_dummy, SposobZlozenia>(p => p.P_9) == SposobZlozenia.Indywidualny || ParentAs<PIT_36_dummy, SposobZlozenia>(p => p.P_6) == SposobZlozenia.Indywidualny), 
+                    (ParentAs<PIT_37_dummy, SposobZlozenia>(p => p.P_9) == SposobZlozenia.Indywidualnie || ParentAs<PIT_36_dummy, SposobZlozenia>(p => p.P_6) == SposobZlozenia.Indywidualnie), 
                     (P_E_DochodBezSpolecznychP <= P_E_LimitIndywidualnie1dziecko), 
                     (P_E_DochodBezSpolecznychP + P_E_DochodBezSpolecznychM <= P_E_LimitWspolnie1dziecko));
             }

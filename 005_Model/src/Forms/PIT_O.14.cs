@@ -231,24 +231,24 @@ namespace Model.Forms
       // argument array makes the LINQ Where call throw ArgumentNullException.
       var dictPIT_11 = new Dictionary<Rodzaj, PIT_11_dummy[]> {
         { Rodzaj.Melsarel, P_PIT_11.Where(pit => pit.Rodzaj == Rodzaj.Melsarel).ToArray() },
-        { Rodzaj.Maz, P_PIT_11.Where(pit => pit.Rodzaj == Rodzaj.Maz).ToArray() }
+        { Rodzaj.Malzonek, P_PIT_11.Where(pit => pit.Rodzaj == Rodzaj.Malzonek).ToArray() }
       };
 
       // Same split for the PIT_40A_11A statements. The arrays are copied with ToArray, so later
       // changes to the passed arrays do not affect this call.
       var dictPIT_11a = new Dictionary<Rodzaj, PIT_40A_11A_dummy[]> {
         { Rodzaj.Melsarel, P_PIT_40A_11A.Where(pit => pit.Rodzaj == Rodzaj.Melsarel).ToArray() },
-        { Rodzaj.Maz, P_PIT_40A_11A.Where(pit => pit.Rodzaj == Rodzaj.Maz).ToArray() }
+        { Rodzaj.Malzonek, P_PIT_40A_11A.Where(pit => pit.Rodzaj == Rodzaj.Malzonek).ToArray() }
       };
 
       // The result is assigned to the user-side backing field and wrapped in a NullableDecimal in
       // one expression, so both hold the same computed sum. P_26 (spouse) and P_25 (taxpayer) take
       // it from P_51 of the PIT_40A_11A statements; P_34 and P_33 take it from P_123 of the PIT_11
       // statements.
-      P_26_Odliczenie = new NullableDecimal(FieldType.Currency, _p_26_Odliczenie_user = WizardFormSuma(dictPIT_11a[Rodzaj.Maz], PIT_40A_11A_NotNull, FieldType.Currency, _PIT_40A_11A => _PIT_40A_11A.P_51));
+      P_26_Odliczenie = new NullableDecimal(FieldType.Currency, _p_26_Odliczenie_user = WizardFormSuma(dictPIT_11a[Rodzaj.Malzonek], PIT_40A_11A_NotNull, FieldType.Currency, _PIT_40A_11A => _PIT_40A_11A.P_51));
       // Spouse sum over the PIT_11 statements. FieldType.Currency is passed both to the summing call
       // and to the NullableDecimal, so the two should stay in step if either changes.
-      P_34_Odliczenie = new NullableDecimal(FieldType.Currency, _p_34_Odliczenie_user = WizardFormSuma(dictPIT_11[Rodzaj.Maz], PIT_11_NotNull, FieldType.Currency, _PIT_11 => _PIT_11.P_123));
+      P_34_Odliczenie = new NullableDecimal(FieldType.Currency, _p_34_Odliczenie_user = WizardFormSuma(dictPIT_11[Rodzaj.Malzonek], PIT_11_NotNull, FieldType.Currency, _PIT_11 => _PIT_11.P_123));
       // Same as the spouse line above but reads the taxpayer's group. The caption table pairs 25
       // with 26 and 33 with 34, so swapping the Rodzaj key would put one person's total into the
       // other's field.

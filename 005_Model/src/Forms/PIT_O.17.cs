@@ -311,7 +311,7 @@ namespace Model.Forms
             // APit.MAX against null. Example: sum 5000, income 50000, base 2000 gives MIN(5000,
             // 3000, 2000) = 2000.
             if (_p_11.hasValue)
-                if (_p_11 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_11_Suma) ? (NullableDecimal?)null : APit.MAX(null, APit.MIN(P_11_Suma, P_B_Dochod_28p36p37p * 6 / 100, P_B_DochodUlgi_28p36p37p))))
+                if (_p_11 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_11_Suma) ? NullableDecimal.Empty : APit.MAX(null, APit.MIN(P_11_Suma, P_B_Dochod_28p36p37p * 6 / 100, P_B_DochodUlgi_28p36p37p))))
                     yield return @"Pole 11 liczy się samo w oparciu o dane wpisane w pola 4, D.1.4, D.2.4, D.3.4, D.4.4, D.5.4, D.6.4, D.7.4, D.8.4 oraz formularz PIT-28 (pola 63, 74, 97, 98), PIT-36 (pola 137, 210), PIT-37 (pola 87, 126). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
         }
         // </VALIDATE_P_11>
@@ -327,7 +327,7 @@ namespace Model.Forms
             // The even-numbered fields form a second chain that mirrors the odd one. It is built
             // on the 36m37m income and base, and each field subtracts only earlier even fields.
             if (_p_12.hasValue)
-                if (_p_12 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_12_Suma) ? (NullableDecimal?)null : APit.MAX(null, APit.MIN(P_12_Suma, P_B_Dochod_36m37m * 6 / 100, P_B_DochodUlgi_36m37m))))
+                if (_p_12 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_12_Suma) ? NullableDecimal.Empty : APit.MAX(null, APit.MIN(P_12_Suma, P_B_Dochod_36m37m * 6 / 100, P_B_DochodUlgi_36m37m))))
                     yield return @"Pole 12 liczy się samo w oparciu o dane wpisane w pola 4, D.1.5, D.2.5, D.3.5, D.4.5, D.5.5, D.6.5, D.7.5, D.8.5 oraz formularz PIT-36 (pola 199, 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
         }
         // </VALIDATE_P_12>
@@ -344,7 +344,7 @@ namespace Model.Forms
             // income 50000, P_11 = 2000, base 2500 gives a cap of MIN(3000 - 2000, 2500 - 2000) =
             // 500.
             if (_p_13.hasValue)
-                if (_p_13 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_13_Suma) ? (NullableDecimal?)null : APit.MAX(null, APit.MIN(P_13_Suma, P_B_Dochod_28p36p37p * 6 / 100 - P_11, P_B_DochodUlgi_28p36p37p - P_11))))
+                if (_p_13 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_13_Suma) ? NullableDecimal.Empty : APit.MAX(null, APit.MIN(P_13_Suma, P_B_Dochod_28p36p37p * 6 / 100 - P_11, P_B_DochodUlgi_28p36p37p - P_11))))
                     yield return @"Pole 13 liczy się samo w oparciu o dane wpisane w pola 4, 11, D.1.4, D.2.4, D.3.4, D.4.4, D.5.4, D.6.4, D.7.4, D.8.4 oraz formularz PIT-28 (pola 63, 74, 97, 98), PIT-36 (pola 137, 210), PIT-37 (pola 87, 126). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
         }
         // </VALIDATE_P_13>
@@ -358,7 +358,7 @@ namespace Model.Forms
                 yield break;
             }
             if (_p_14.hasValue)
-                if (_p_14 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_14_Suma) ? (NullableDecimal?)null : APit.MAX(null, APit.MIN(P_14_Suma, P_B_Dochod_36m37m * 6 / 100 - P_12, P_B_DochodUlgi_36m37m - P_12))))
+                if (_p_14 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_14_Suma) ? NullableDecimal.Empty : APit.MAX(null, APit.MIN(P_14_Suma, P_B_Dochod_36m37m * 6 / 100 - P_12, P_B_DochodUlgi_36m37m - P_12))))
                     yield return @"Pole 14 liczy się samo w oparciu o dane wpisane w pola 4, 12, D.1.5, D.2.5, D.3.5, D.4.5, D.5.5, D.6.5, D.7.5, D.8.5 oraz formularz PIT-36 (pola 199, 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
         }
         // </VALIDATE_P_14>
@@ -374,7 +374,7 @@ namespace Model.Forms
             // The chain continues: P_11 and P_13 are both subtracted. Changing the order of
             // reliefs in fields 11, 13, 15 and 17 changes every later limit.
             if (_p_15.hasValue)
-                if (_p_15 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_15_Suma) ? (NullableDecimal?)null : APit.MAX(null, APit.MIN(P_15_Suma, P_B_Dochod_28p36p37p * 6 / 100 - P_11 - P_13, P_B_DochodUlgi_28p36p37p - P_11 - P_13))))
+                if (_p_15 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_15_Suma) ? NullableDecimal.Empty : APit.MAX(null, APit.MIN(P_15_Suma, P_B_Dochod_28p36p37p * 6 / 100 - P_11 - P_13, P_B_DochodUlgi_28p36p37p - P_11 - P_13))))
                     yield return @"Pole 15 liczy się samo w oparciu o dane wpisane w pola 4, 11, 13, D.1.4, D.2.4, D.3.4, D.4.4, D.5.4, D.6.4, D.7.4, D.8.4 oraz formularz PIT-28 (pola 63, 74, 97, 98), PIT-36 (pola 137, 210), PIT-37 (pola 87, 126). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
         }
         // </VALIDATE_P_15>
@@ -388,7 +388,7 @@ namespace Model.Forms
                 yield break;
             }
             if (_p_16.hasValue)
-                if (_p_16 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_16_Suma) ? (NullableDecimal?)null : APit.MAX(null, APit.MIN(P_16_Suma, P_B_Dochod_36m37m * 6 / 100 - P_12 - P_14, P_B_DochodUlgi_36m37m - P_12 - P_14))))
+                if (_p_16 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_16_Suma) ? NullableDecimal.Empty : APit.MAX(null, APit.MIN(P_16_Suma, P_B_Dochod_36m37m * 6 / 100 - P_12 - P_14, P_B_DochodUlgi_36m37m - P_12 - P_14))))
                     yield return @"Pole 16 liczy się samo w oparciu o dane wpisane w pola 4, 12, 14, D.1.5, D.2.5, D.3.5, D.4.5, D.5.5, D.6.5, D.7.5, D.8.5 oraz formularz PIT-36 (pola 199, 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
         }
         // </VALIDATE_P_16>
@@ -406,7 +406,7 @@ namespace Model.Forms
             // subtracts P_11, P_13 and P_15, which were computed from the narrower 28p36p37p
             // figures. A mismatch gets the generic message rather than a field list.
             if (_p_17.hasValue)
-                if (_p_17 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_17_Suma) ? (NullableDecimal?)null : APit.MAX(null, APit.MIN(P_17_Suma, P_B_Dochod_28p36p37p36Lp * 6 / 100 - P_11 - P_13 - P_15, P_B_DochodUlgi_28p36p37p36Lp - P_11 - P_13 - P_15))))
+                if (_p_17 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_17_Suma) ? NullableDecimal.Empty : APit.MAX(null, APit.MIN(P_17_Suma, P_B_Dochod_28p36p37p36Lp * 6 / 100 - P_11 - P_13 - P_15, P_B_DochodUlgi_28p36p37p36Lp - P_11 - P_13 - P_15))))
                     yield return "Wpisana wartość jest inna niż wyliczona";
         }
         // </VALIDATE_P_17>
@@ -422,7 +422,7 @@ namespace Model.Forms
             // P_12, P_14 and P_16 are subtracted, so this check assumes those fields already hold
             // their computed values. If an earlier field is wrong, this one is flagged too.
             if (_p_18.hasValue)
-                if (_p_18 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_18_Suma) ? (NullableDecimal?)null : APit.MAX(null, APit.MIN(P_18_Suma, P_B_Dochod_36m37m * 6 / 100 - P_12 - P_14 - P_16, P_B_DochodUlgi_36m37m - P_12 - P_14 - P_16))))
+                if (_p_18 != new NullableDecimal(FieldType.Currency, P_4 > 1 || APit.EMPTY(P_18_Suma) ? NullableDecimal.Empty : APit.MAX(null, APit.MIN(P_18_Suma, P_B_Dochod_36m37m * 6 / 100 - P_12 - P_14 - P_16, P_B_DochodUlgi_36m37m - P_12 - P_14 - P_16))))
                     yield return @"Pole 18 liczy się samo w oparciu o dane wpisane w pola 4, 12, 14, 16, D.1.5, D.2.5, D.3.5, D.4.5, D.5.5, D.6.5, D.7.5, D.8.5 oraz formularz PIT-36 (pola 199, 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
         }
         // </VALIDATE_P_18>

@@ -75,7 +75,7 @@ namespace Model.Forms
 				// every later field of that chain.
 				if (_p_27 != new NullableDecimal(FieldType.Currency, APit.IIF(P_27_Sposob==UlgaInternetNowa.NieOdliczam,null,
 					
-					APit.IIF(P_27_Sposob==UlgaInternetNowa.bezterminu || P_27_Sposob==UlgaInternetNowa.terminowa,
+					APit.IIF(P_27_Sposob==UlgaInternetNowa.PoRazPierwszy || P_27_Sposob==UlgaInternetNowa.PoRazDrugi,
 					APit.MAX(0,APit.MIN(P_27_Odliczenie,P_B_DochodUlgi_28p36p37p-P_11-P_13-P_15-P_17-P_19-P_21-P_23-P_25,P_27_InternetLimit)),0))))
 				{
 					yield return "Pole 27 liczy się samo w oparciu o dane wpisane w pola 11, 13, 15, 17, 19, 21, 23, 25 oraz formularz PIT-28 (pola 63, 74, 97, 98), PIT-36 (pola 210), PIT-37 (pola 87, 126). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
@@ -124,7 +124,7 @@ namespace Model.Forms
 				// so a stored amount is then always flagged.
 				if (_p_28 != new NullableDecimal(FieldType.Currency, APit.IIF(P_28_Sposob==UlgaInternetNowa.NieOdliczam,null,
 					
-					APit.IIF(P_28_Sposob==UlgaInternetNowa.bezterminu || P_28_Sposob==UlgaInternetNowa.terminowa,
+					APit.IIF(P_28_Sposob==UlgaInternetNowa.PoRazPierwszy || P_28_Sposob==UlgaInternetNowa.PoRazDrugi,
 					APit.MAX(0,APit.MIN(P_28_Odliczenie,P_B_DochodUlgi_36m37m-P_12-P_14-P_16-P_18-P_20-P_22-P_24-P_26,P_27_InternetLimit)),0))))
 				{
 					yield return "Pole 28 liczy się samo w oparciu o dane wpisane w pola 12, 14, 16, 18, 20, 22, 24, 26 oraz formularz PIT-36 (pola 211), PIT-37 (pola 124, 127). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";

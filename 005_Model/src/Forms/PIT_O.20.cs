@@ -480,7 +480,7 @@ namespace Model.Forms
             }
             // Any entry in the row also requires a donation type to be chosen. A type left at
             // Unknown is reported even when only the text fields are filled.
-            if ((!P_D_1_1.EMPTY() || !P_D_1_2.EMPTY() || !P_D_1_4.EMPTY() || !P_D_1_5.EMPTY()) && (P_D_1_TYP == TYP_DAROWIZNY_Case_O.Unknown))
+            if ((!P_D_1_1.EMPTY() || !P_D_1_2.EMPTY() || !P_D_1_4.EMPTY() || !P_D_1_5.EMPTY()) && (P_D_1_TYP == TypDarowiznyNowy.None))
             {
                 yield return "Po wprowadzeniu kwoty na darowiznę należy wybrać rodzaj przekazanej darowizny";
             }
@@ -562,7 +562,7 @@ namespace Model.Forms
                 yield return "Pole wymaga uzupełnienia";
             }
             // Row 2 also needs a donation type once any of its fields is filled.
-            if ((!P_D_2_1.EMPTY() || !P_D_2_2.EMPTY() || !P_D_2_4.EMPTY() || !P_D_2_5.EMPTY()) && (P_D_2_TYP == TYP_DAROWIZNY_Case_O.Unknown))
+            if ((!P_D_2_1.EMPTY() || !P_D_2_2.EMPTY() || !P_D_2_4.EMPTY() || !P_D_2_5.EMPTY()) && (P_D_2_TYP == TypDarowiznyNowy.None))
             {
                 yield return "Po wprowadzeniu kwoty na darowiznę należy wybrać rodzaj przekazanej darowizny";
             }
@@ -628,7 +628,7 @@ namespace Model.Forms
                 yield return "Pole wymaga uzupełnienia";
             }
             // Row 3 also needs a donation type once any of its fields is filled.
-            if ((!P_D_3_1.EMPTY() || !P_D_3_2.EMPTY() || !P_D_3_4.EMPTY() || !P_D_3_5.EMPTY()) && (P_D_3_TYP == TYP_DAROWIZNY_Case_O.Unknown))
+            if ((!P_D_3_1.EMPTY() || !P_D_3_2.EMPTY() || !P_D_3_4.EMPTY() || !P_D_3_5.EMPTY()) && (P_D_3_TYP == TypDarowiznyNowy.None))
             {
                 yield return "Po wprowadzeniu kwoty na darowiznę należy wybrać rodzaj przekazanej darowizny";
             }

@@ -518,9 +518,9 @@ namespace Model.Forms
 				// parent gives pr1.
 				return
 					IIF<Rodzaj>(
-						this.ParentIs<PIT_28>() && this.ParentAs<PIT_28_dummy, Rodzaj>(p => p.P_rodzaj) == Rodzaj.pr2,
-						Rodzaj.pr2,
-						Rodzaj.pr1
+						this.ParentIs<PIT_28>() && this.ParentAs<PIT_28_dummy, Rodzaj>(p => p.P_rodzaj) == Rodzaj.Malzonek,
+						Rodzaj.Malzonek,
+						Rodzaj.Melsarel
 					);
 			}
 		}
@@ -597,7 +597,7 @@ namespace Model.Forms
 							P_27_Sposob == UlgaInternetNowa.NieOdliczam,
 							default(NullableDecimal),
 							IIF(
-								P_27_Sposob == UlgaInternetNowa.N2024 || P_27_Sposob == UlgaInternetNowa.N2025,
+								P_27_Sposob == UlgaInternetNowa.PoRazPierwszy || P_27_Sposob == UlgaInternetNowa.PoRazDrugi,
 								MAX(
 									0,
 									MIN(
@@ -656,7 +656,7 @@ namespace Model.Forms
 							P_28_Sposob == UlgaInternetNowa.NieOdliczam,
 							default(NullableDecimal),
 							IIF(
-								P_28_Sposob == UlgaInternetNowa.N2024 || P_28_Sposob == UlgaInternetNowa.N2025,
+								P_28_Sposob == UlgaInternetNowa.PoRazPierwszy || P_28_Sposob == UlgaInternetNowa.PoRazDrugi,
 								MAX(0,
 									MIN(
 										P_28_Odliczenie,

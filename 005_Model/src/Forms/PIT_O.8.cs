@@ -117,7 +117,7 @@ namespace Model.Forms
 		public override NullableDecimal P_38_Odliczenie { get => _p_38_Odliczenie; set => _p_38_Odliczenie = value ; }
 
 		public override string P_39 { get => _p_39; set => _p_39 = value ; }
-		public override bool P_39_CzyRazem => base.ParentAs<PIT_36_dummy, SposobZlozenia>(p => p.P_6) == SposobZlozenia.Razem1 || base.ParentAs<PIT_36_dummy, SposobZlozenia>(p => p.P_6) == SposobZlozenia.Razem2 || base.ParentAs<PIT_37_dummy, SposobZlozenia>(p => p.P_9) == SposobZlozenia.Razem1 || base.ParentAs<PIT_37_dummy, SposobZlozenia>(p => p.P_9) == SposobZlozenia.Razem2;
+		public override bool P_39_CzyRazem => base.ParentAs<PIT_36_dummy, SposobZlozenia>(p => p.P_6) == SposobZlozenia.Wspolnie || base.ParentAs<PIT_36_dummy, SposobZlozenia>(p => p.P_6) == SposobZlozenia.ZeZmarlym || base.ParentAs<PIT_37_dummy, SposobZlozenia>(p => p.P_9) == SposobZlozenia.Wspolnie || base.ParentAs<PIT_37_dummy, SposobZlozenia>(p => p.P_9) == SposobZlozenia.ZeZmarlym;
 		public override NullableDecimal P_40 
 		{ 
 			get 

@@ -12,6 +12,11 @@ namespace Model.Forms {
     private static NullableDecimal F(System.Func<NullableDecimal> formula) => formula();
 
     /// <summary>
+    /// Evaluates a field's formula; an empty result gives the typed empty value passed.
+    /// </summary>
+    private static NullableDecimal F(System.Func<NullableDecimal> formula, NullableDecimal empty) { NullableDecimal v = formula(); return v.hasValue ? v : empty; }
+
+    /// <summary>
     /// Counts children flagged in column 9. Each IIF turns true into 1, so eight set flags give 8.
     /// </summary>
     public override NullableDecimal P_48_Dzieci4P => F(() => 
@@ -45,8 +50,8 @@ namespace Model.Forms {
       // never drops below zero.
       get => F(() => _p_50.hasValue || !string.IsNullOrEmpty(_p_50.text) ? _p_50 : IIF(
              P_4 > 1.0m || EMPTY(P_48) 
-        ? (NullableDecimal?)null 
-        : MAX(MIN(IIF(P_50_CzyAutomatycznie == CzyAutomatycznie.TAK, P_50_Recznie, P_50_Automatycznie), P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56), 0.0m)
+        , (NullableDecimal?)null 
+        , MAX(MIN(IIF(P_50_CzyAutomatycznie == CzyAutomatycznie.TAK, P_50_Recznie, P_50_Automatycznie), P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56), 0.0m)
       ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_50 = value; }
 
@@ -57,8 +62,8 @@ namespace Model.Forms {
     /// </summary>
     public override NullableDecimal P_50_Automatycznie => F(() => IIF(
            P_4 > 1.0m 
-      ? (NullableDecimal?)null 
-      : 
+      , (NullableDecimal?)null 
+      , 
           ParentAs<PIT_37_dummy, PIT_O_dummy[]>(p => p._PIT_O).SUMA(_PIT_O => _PIT_O.P_E_1_7) +
           ParentAs<PIT_37_dummy, PIT_O_dummy[]>(p => p._PIT_O).SUMA(_PIT_O => _PIT_O.P_E_2_7) +
           ParentAs<PIT_37_dummy, PIT_O_dummy[]>(p => p._PIT_O).SUMA(_PIT_O => _PIT_O.P_E_3_7) +
@@ -89,8 +94,8 @@ namespace Model.Forms {
       // empty and P_50 = 2500, P_51 can reach at most 500 even if 1112 was entered.
       get => F(() => _p_51.hasValue || !string.IsNullOrEmpty(_p_51.text) ? _p_51 : IIF(
              P_4 > 1.0m || EMPTY(P_48) 
-        ? (NullableDecimal?)null 
-        : MAX(MIN(IIF(P_51_CzyAutomatycznie == CzyAutomatycznie.TAK, P_51_Recznie, P_51_Automatycznie), P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56 - P_50), 0.0m)
+        , (NullableDecimal?)null 
+        , MAX(MIN(IIF(P_51_CzyAutomatycznie == CzyAutomatycznie.TAK, P_51_Recznie, P_51_Automatycznie), P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56 - P_50), 0.0m)
       ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_51 = value; }
 
@@ -100,8 +105,8 @@ namespace Model.Forms {
     /// </summary>
     public override NullableDecimal P_51_Automatycznie => F(() => IIF(
       (P_4 > 1.0m)
-      ? (NullableDecimal?)null
-      :
+      , (NullableDecimal?)null
+      ,
           ParentAs<PIT_37_dummy, PIT_O_dummy[]>(p => p._PIT_O).SUMA(_PIT_O => _PIT_O.P_E_1_8) +
           ParentAs<PIT_37_dummy, PIT_O_dummy[]>(p => p._PIT_O).SUMA(_PIT_O => _PIT_O.P_E_2_8) +
           ParentAs<PIT_37_dummy, PIT_O_dummy[]>(p => p._PIT_O).SUMA(_PIT_O => _PIT_O.P_E_3_8) +
@@ -130,8 +135,8 @@ namespace Model.Forms {
       // limit of 1360.
       get => F(() => _p_52.hasValue || !string.IsNullOrEmpty(_p_52.text) ? _p_52 : IIF(
              P_4 > 1.0m || EMPTY(P_52_Odliczenie) 
-        ? (NullableDecimal?)null 
-        : MAX(0.0m, MIN(P_52_Odliczenie, P_C_Podatek_28_36_37_36L - P_44 - P_45 - P_46 - P_47, P_52_56_limit))
+        , (NullableDecimal?)null 
+        , MAX(0.0m, MIN(P_52_Odliczenie, P_C_Podatek_28_36_37_36L - P_44 - P_45 - P_46 - P_47, P_52_56_limit))
       ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_52 = value;
     }
@@ -149,8 +154,8 @@ namespace Model.Forms {
       // the remaining tax.
       get => F(() => _p_53.hasValue || !string.IsNullOrEmpty(_p_53.text) ? _p_53 : IIF(
              P_4 > 1.0m || EMPTY(P_53_Odliczenie) 
-        ? (NullableDecimal?)null 
-        : MAX(0.0m, MIN(P_53_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52, P_52_56_limit))
+        , (NullableDecimal?)null 
+        , MAX(0.0m, MIN(P_53_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52, P_52_56_limit))
       ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_53 = value;
     }
@@ -164,8 +169,8 @@ namespace Model.Forms {
       // filled in.
       get => F(() => _p_55.hasValue || !string.IsNullOrEmpty(_p_55.text) ? _p_55 : IIF(
              P_4 > 1.0m  || P_55_Odliczenie <= 0.0m
-        ? IIF<NullableDecimal?>(!EMPTY(P_54), 0.0m, null)
-        : MAX(0.0m, MIN(P_55_Odliczenie, P_C_Podatek_28_36_37_36L - P_44 - P_45 - P_46 - P_47 - P_52 - P_53))
+        , IIF<NullableDecimal?>(!EMPTY(P_54), 0.0m, null)
+        , MAX(0.0m, MIN(P_55_Odliczenie, P_C_Podatek_28_36_37_36L - P_44 - P_45 - P_46 - P_47 - P_52 - P_53))
       ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_55 = value;
     }
@@ -177,8 +182,8 @@ namespace Model.Forms {
       // P_55 in order.
       get => F(() => _p_56.hasValue || !string.IsNullOrEmpty(_p_56.text) ? _p_56 : IIF(
              P_4 > 1.0m || P_56_Odliczenie <= 0.0m 
-        ? IIF<NullableDecimal?>(!EMPTY(P_54) && P_39_CzyRazem, 0.0m, null) 
-        : MAX(0.0m, MIN(P_56_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55))
+        , IIF<NullableDecimal?>(!EMPTY(P_54) && P_39_CzyRazem, 0.0m, null) 
+        , MAX(0.0m, MIN(P_56_Odliczenie, P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55))
       ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_56 = value;
     }
@@ -189,8 +194,8 @@ namespace Model.Forms {
       // Taxpayer total, made from the even-numbered slots plus P_50, P_52 and P_55.
       get => F(() => _p_57.hasValue || !string.IsNullOrEmpty(_p_57.text) ? _p_57 : IIF(
              P_4 > 1.0m 
-        ? (NullableDecimal?)null 
-        : P_44 + P_46 + P_50 + P_52 + P_55
+        , (NullableDecimal?)null 
+        , P_44 + P_46 + P_50 + P_52 + P_55
       ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_57 = value;
     }
@@ -200,8 +205,8 @@ namespace Model.Forms {
       // and P_56.
       get => F(() => _p_58.hasValue || !string.IsNullOrEmpty(_p_58.text) ? _p_58 : IIF(
              P_4 > 1.0m 
-        ? (NullableDecimal?)null 
-        : P_45 + P_47 + P_51 + P_53 + P_56
+        , (NullableDecimal?)null 
+        , P_45 + P_47 + P_51 + P_53 + P_56
       ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_58 = value;
     }

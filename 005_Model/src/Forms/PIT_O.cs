@@ -18,6 +18,7 @@ namespace Model.Forms
         /// </summary>
         internal Common.Forms.MalzonekDodany _p_2_MalzonekCheck;
         internal bool _p_2_MalzonekDodany;
+        internal bool _p_2_CzyZmalzonkiem;
         /// <summary>
         /// From here on most entries come as a pair: a _user string holding the text as typed and a
         /// NullableDecimal holding the parsed value. Both are plain fields with no link between

@@ -52,7 +52,7 @@ namespace Model.WizardsWizard
     public override IReadOnlyList<QuestionDefinition> GetQuestionForm()
     {
       var questions = new List<QuestionDefinition>(9);
-      QuestionDefinition question = null;
+      QuestionDefinition question = default;
 
       // ID: Darowizna1
       question = new QuestionDefinition("Darowizna1", @"Podaj dane I obdarowanego", @"", _wizard.P_Darowizna1_Visible, 3);

@@ -26,7 +26,7 @@ public class QuestionForm_PIT_D_Prawa_nabyte : AQuestionForm {
   public override IReadOnlyList<QuestionDefinition> GetQuestionForm() {
     var response = new List<QuestionDefinition>(3);
     var q = new QuestionDefinition("Odliczenia wydatków na zasadzie praw nabytych", "Wpisz rodzaj i kwotę wydatków na zasadzie praw nabytych poniesionych w roku podatkowym", "", 5);
-    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:17", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_17, "Rodzaj wydatków", AnswerType.Button, "", editable: false, blockChangePage: true));
+    q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:17", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_17, "Rodzaj wydatków", AnswerType.Button, "", editable: false, subWizardField: true));
     q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:18", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_18.ToString(FieldType.Currency), "Kwota wydatków", AnswerType.Decimal, "", false, true));
     q.AddAnswer(new AnswerDefinition("Odliczenia wydatków na zasadzie praw nabytych:19", _wizard._p_Prawa_nabyte_Odliczenia_wydatkow_na_zasadzie_praw_nabytych_19.ToString(FieldType.Currency), "Wpisz kwotę odliczeń, które nie znalazły pokrycia w dochodzie za lata ubiegłe", AnswerType.Decimal, "", false, true));
     // Fields 21 and 22 take the sixth argument as true, unlike 18 and 19; these are the fields
@@ -163,16 +163,16 @@ public class QuestionForm_PIT_D_Prawa_nabyte : AQuestionForm {
       case "Wniosek małżonków2:25":
       case "Wniosek małżonków2:26":
         _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPITDDolaczanie(
-          _20: new(() => _wizard._p_PIT_D.P_20, () => _wizard._p_PIT_D.P_20_Validate()),
-          _20_SamPodziele: new(() => _wizard._p_PIT_D.P_20_SamPodziele, value => _wizard._p_PIT_D.P_20_SamPodziele = value),
-          _21: new(() => _wizard._p_PIT_D.P_21_DoPIT28, value => _wizard._p_PIT_D.P_21_DoPIT28 = value, () => _wizard._p_PIT_D._p_21_DoPIT28_user, value => _wizard._p_PIT_D._p_21_DoPIT28_user = value, () => _wizard._p_PIT_D.P_21_DoPIT28_Validate()),
-          _22: new(() => _wizard._p_PIT_D.P_22_DoPIT3637, value => _wizard._p_PIT_D.P_22_DoPIT3637 = value, () => _wizard._p_PIT_D._p_22_DoPIT3637_user, value => _wizard._p_PIT_D._p_22_DoPIT3637_user = value, () => _wizard._p_PIT_D.P_22_DoPIT3637_Validate()),
-          _22_WspolmalzonekOsobno: new(() => _wizard._p_PIT_D.P_22_WspolmalzonekOsobno, value => _wizard._p_PIT_D.P_22_WspolmalzonekOsobno = value),
-          _23: new(() => _wizard._p_PIT_D.P_23_Pit28melsarel, value => _wizard._p_PIT_D.P_23_Pit28melsarel = value, () => _wizard._p_PIT_D._p_23_Pit28melsarel_user, value => _wizard._p_PIT_D._p_23_Pit28melsarel_user = value, () => _wizard._p_PIT_D.P_23_Pit28melsarel_Validate()),
-          _24: new(() => _wizard._p_PIT_D.P_24_Pit28malzonek, value => _wizard._p_PIT_D.P_24_Pit28malzonek = value, () => _wizard._p_PIT_D._p_24_Pit28malzonek_user, value => _wizard._p_PIT_D._p_24_Pit28malzonek_user = value, () => _wizard._p_PIT_D.P_24_Pit28malzonek_Validate()),
-          _25: new(() => _wizard._p_PIT_D.P_25_Pit3637melsarel, value => _wizard._p_PIT_D.P_25_Pit3637melsarel = value, () => _wizard._p_PIT_D._p_25_Pit3637melsarel_user, value => _wizard._p_PIT_D._p_25_Pit3637melsarel_user = value, () => _wizard._p_PIT_D.P_25_Pit3637melsarel_Validate()),
-          _26: new(() => _wizard._p_PIT_D.P_26_Pit3637malzonek, value => _wizard._p_PIT_D.P_26_Pit3637malzonek = value, () => _wizard._p_PIT_D._p_26_Pit3637malzonek_user, value => _wizard._p_PIT_D._p_26_Pit3637malzonek_user = value, () => _wizard._p_PIT_D.P_26_Pit3637malzonek_Validate()),
-          _wizards: _wizard._wizards
+          _p_PITD_UlgaMozliwaDoOdliczenia_10: new(() => _wizard._p_PIT_D.P_20, () => _wizard._p_PIT_D.P_20_Validate()),
+          _p_PITD_Podzial_SamPodziele: new(() => _wizard._p_PIT_D.P_20_SamPodziele, value => _wizard._p_PIT_D.P_20_SamPodziele = value),
+          _p_PITD_KwotyDoOdliczenia_DoPIT28: new(() => _wizard._p_PIT_D.P_21_DoPIT28, value => _wizard._p_PIT_D.P_21_DoPIT28 = value, () => _wizard._p_PIT_D._p_21_DoPIT28_user, value => _wizard._p_PIT_D._p_21_DoPIT28_user = value, () => _wizard._p_PIT_D.P_21_DoPIT28_Validate()),
+          _p_PITD_KwotyDoOdliczenia_DoPIT3637: new(() => _wizard._p_PIT_D.P_22_DoPIT3637, value => _wizard._p_PIT_D.P_22_DoPIT3637 = value, () => _wizard._p_PIT_D._p_22_DoPIT3637_user, value => _wizard._p_PIT_D._p_22_DoPIT3637_user = value, () => _wizard._p_PIT_D.P_22_DoPIT3637_Validate()),
+          _p_PITD_Wspolmalzonek_Osobno: new(() => _wizard._p_PIT_D.P_22_WspolmalzonekOsobno, value => _wizard._p_PIT_D.P_22_WspolmalzonekOsobno = value),
+          _p_PITD_SposobRozliczenia_Pit28melsarel: new(() => _wizard._p_PIT_D.P_23_Pit28melsarel, value => _wizard._p_PIT_D.P_23_Pit28melsarel = value, () => _wizard._p_PIT_D._p_23_Pit28melsarel_user, value => _wizard._p_PIT_D._p_23_Pit28melsarel_user = value, () => _wizard._p_PIT_D.P_23_Pit28melsarel_Validate()),
+          _p_PITD_SposobRozliczenia_Pit28malzonek: new(() => _wizard._p_PIT_D.P_24_Pit28malzonek, value => _wizard._p_PIT_D.P_24_Pit28malzonek = value, () => _wizard._p_PIT_D._p_24_Pit28malzonek_user, value => _wizard._p_PIT_D._p_24_Pit28malzonek_user = value, () => _wizard._p_PIT_D.P_24_Pit28malzonek_Validate()),
+          _p_PITD_SposobRozliczenia_Pit3637melsarel: new(() => _wizard._p_PIT_D.P_25_Pit3637melsarel, value => _wizard._p_PIT_D.P_25_Pit3637melsarel = value, () => _wizard._p_PIT_D._p_25_Pit3637melsarel_user, value => _wizard._p_PIT_D._p_25_Pit3637melsarel_user = value, () => _wizard._p_PIT_D.P_25_Pit3637melsarel_Validate()),
+          _p_PITD_SposobRozliczenia_Pit3637malzonek: new(() => _wizard._p_PIT_D.P_26_Pit3637malzonek, value => _wizard._p_PIT_D.P_26_Pit3637malzonek = value, () => _wizard._p_PIT_D._p_26_Pit3637malzonek_user, value => _wizard._p_PIT_D._p_26_Pit3637malzonek_user = value, () => _wizard._p_PIT_D.P_26_Pit3637malzonek_Validate()),
+          wizards: _wizard._wizards
         ));
         break;
       // Any other field here has no helper; asking for one is a caller error and throws.

@@ -269,7 +269,7 @@ namespace Model.WizardsWizard
 					_wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPITOOdliczenia(
 						new NullableDecimalWrapper(() => _wizard._p_PIT_O.P_26_Odliczenie, value => _wizard._p_PIT_O.P_26_Odliczenie = value, () => _wizard._p_PIT_O._p_26_Odliczenie_user, value => _wizard._p_PIT_O._p_26_Odliczenie_user = value, " (PIT-40A/11A poz. 51)", () => _wizard._p_PIT_O.P_26_Odliczenie_Validate()),
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_26, () => _wizard._p_PIT_O.P_26_Validate(), PIT_O._field_p_26.Help),
-						Rodzaj.PIT_40A, "ZWROT",
+						Rodzaj.Malzonek, "ZWROT",
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_3_Rok, () => _wizard._p_PIT_O.P_3_Rok_Validate()),
 						null,
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_4_Strona, () => _wizard._p_PIT_O.P_4_Strona_Validate()),
@@ -279,7 +279,7 @@ namespace Model.WizardsWizard
 					_wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPITOOdliczenia(
 						new NullableDecimalWrapper(() => _wizard._p_PIT_O.P_33_Odliczenie, value => _wizard._p_PIT_O.P_33_Odliczenie = value, () => _wizard._p_PIT_O._p_33_Odliczenie_user, value => _wizard._p_PIT_O._p_33_Odliczenie_user = value, " (PIT-11 poz. 123)", () => _wizard._p_PIT_O.P_33_Odliczenie_Validate()),
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_33, () => _wizard._p_PIT_O.P_33_Validate(), _wizard._p_PIT_O._field_p_33_Help),
-						Rodzaj.PIT_11, "ZWIAZKI",
+						Rodzaj.Melsarel, "ZWIAZKI",
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_3_Rok, () => _wizard._p_PIT_O.P_3_Rok_Validate()),
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_33_ZwiazkiZawodoweLimit),
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_4_Strona, () => _wizard._p_PIT_O.P_4_Strona_Validate()),
@@ -289,7 +289,7 @@ namespace Model.WizardsWizard
 					_wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPITOOdliczenia(
 						new NullableDecimalWrapper(() => _wizard._p_PIT_O.P_34_Odliczenie, value => _wizard._p_PIT_O.P_34_Odliczenie = value, () => _wizard._p_PIT_O._p_34_Odliczenie_user, value => _wizard._p_PIT_O._p_34_Odliczenie_user = value, " (PIT-11 poz. 123)", () => _wizard._p_PIT_O.P_34_Odliczenie_Validate()),
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_34, () => _wizard._p_PIT_O.P_34_Validate(), _wizard._p_PIT_O._field_p_34_Help),
-						Rodzaj.PIT_40A, "ZWIAZKI",
+						Rodzaj.Malzonek, "ZWIAZKI",
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_3_Rok, () => _wizard._p_PIT_O.P_3_Rok_Validate()),
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_33_ZwiazkiZawodoweLimit),
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_4_Strona, () => _wizard._p_PIT_O.P_4_Strona_Validate()),
@@ -299,7 +299,7 @@ namespace Model.WizardsWizard
 					_wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPITOOdliczenia(
 						new NullableDecimalWrapper(() => _wizard._p_PIT_O.P_35_Odliczenie, value => _wizard._p_PIT_O.P_35_Odliczenie = value, () => _wizard._p_PIT_O._p_35_Odliczenie_user, value => _wizard._p_PIT_O._p_35_Odliczenie_user = value, () => _wizard._p_PIT_O.P_35_Odliczenie_Validate()),
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_35, () => _wizard._p_PIT_O.P_35_Validate()),
-						Rodzaj.PIT_11, "ZABYTKI",
+						Rodzaj.Melsarel, "ZABYTKI",
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_3_Rok, () => _wizard._p_PIT_O.P_3_Rok_Validate()),
 						null,
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_4_Strona, () => _wizard._p_PIT_O.P_4_Strona_Validate()),
@@ -309,7 +309,7 @@ namespace Model.WizardsWizard
 					_wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPITOOdliczenia(
 						new NullableDecimalWrapper(() => _wizard._p_PIT_O.P_36_Odliczenie, value => _wizard._p_PIT_O.P_36_Odliczenie = value, () => _wizard._p_PIT_O._p_36_Odliczenie_user, value => _wizard._p_PIT_O._p_36_Odliczenie_user = value, () => _wizard._p_PIT_O.P_36_Odliczenie_Validate()),
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_36, () => _wizard._p_PIT_O.P_36_Validate()),
-						Rodzaj.PIT_40A, "ZABYTKI",
+						Rodzaj.Malzonek, "ZABYTKI",
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_3_Rok, () => _wizard._p_PIT_O.P_3_Rok_Validate()),
 						null,
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_4_Strona, () => _wizard._p_PIT_O.P_4_Strona_Validate()),
@@ -361,7 +361,7 @@ namespace Model.WizardsWizard
 					_wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPITOOdliczenia(
 						new NullableDecimalWrapper(() => _wizard._p_PIT_O.P_45_Odliczenie, value => _wizard._p_PIT_O.P_45_Odliczenie = value, () => _wizard._p_PIT_O._p_45_Odliczenie_user, value => _wizard._p_PIT_O._p_45_Odliczenie_user = value, () => _wizard._p_PIT_O.P_45_Odliczenie_Validate()),
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_45, () => _wizard._p_PIT_O.P_45_Validate(), PIT_O._field_p_45.Help),
-						Rodzaj.PIT_40A, "ULGAUCZEN",
+						Rodzaj.Malzonek, "ULGAUCZEN",
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_3_Rok, () => _wizard._p_PIT_O.P_3_Rok_Validate()),
 						null,
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_4_Strona, () => _wizard._p_PIT_O.P_4_Strona_Validate()),
@@ -381,7 +381,7 @@ namespace Model.WizardsWizard
 					_wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPITOOdliczenia(
 						new NullableDecimalWrapper(() => _wizard._p_PIT_O.P_47_Odliczenie, value => _wizard._p_PIT_O.P_47_Odliczenie = value, () => _wizard._p_PIT_O._p_47_Odliczenie_user, value => _wizard._p_PIT_O._p_47_Odliczenie_user = value, () => _wizard._p_PIT_O.P_47_Odliczenie_Validate()),
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_47, () => _wizard._p_PIT_O.P_47_Validate(), PIT_O._field_p_47.Help),
-						Rodzaj.PIT_40A, "AKTYWIZACJA",
+						Rodzaj.Malzonek, "AKTYWIZACJA",
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_3_Rok, () => _wizard._p_PIT_O.P_3_Rok_Validate()),
 						null,
 						new NullableDecimalWrapperRead(() => _wizard._p_PIT_O.P_4_Strona, () => _wizard._p_PIT_O.P_4_Strona_Validate()),

@@ -158,7 +158,7 @@ namespace Model.WizardsWizard {
                             () => this._wizard._p_PIT_O.P_31_Validate(),
                             this._wizard._p_PIT_O._field_p_31_Help
                         ),
-                        Rodzaj.P_31, "IKZE",
+                        Rodzaj.Melsarel, "IKZE",
                         new NullableDecimalWrapperRead(
                             () => this._wizard._p_PIT_O.P_3_Rok,
                             () => this._wizard._p_PIT_O.P_3_Rok_Validate()
@@ -187,7 +187,7 @@ namespace Model.WizardsWizard {
                             () => this._wizard._p_PIT_O.P_32_Validate(),
                             this._wizard._p_PIT_O._field_p_32_Help
                         ),
-                        Rodzaj.P_32, "IKZE",
+                        Rodzaj.Malzonek, "IKZE",
                         new NullableDecimalWrapperRead(
                             () => this._wizard._p_PIT_O.P_3_Rok,
                             () => this._wizard._p_PIT_O.P_3_Rok_Validate()

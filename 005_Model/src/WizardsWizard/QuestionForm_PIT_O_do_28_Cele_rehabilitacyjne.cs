@@ -44,7 +44,7 @@ public class QuestionForm_PIT_O_do_28_Cele_rehabilitacyjne : AQuestionForm
 	public override IReadOnlyList<QuestionDefinition> GetQuestionForm()
 	{
 		List<QuestionDefinition> qs = new List<QuestionDefinition>(1);
-		QuestionDefinition q = new("Rehabilitacja", _wizard.P_Rehabilitacja_DisplayText, "", _wizard.P_Rehabilitacja_Visible);
+		QuestionDefinition q = new("Rehabilitacja", _wizard.P_Rehabilitacja_DisplayText, "", _wizard.P_Rehabilitacja_Visible, 1);
 		q.AddAnswer(new AnswerDefinition("Rehabilitacja:23", _wizard._p_Cele_rehabilitacyjne_Rehabilitacja_23.ToString(FieldType.Currency), "Kwota wydatków:", AnswerType.Decimal, _wizard._p_PIT_O._field_p_23_Help));
 		qs.Add(q);
 		return qs;
@@ -216,7 +216,7 @@ public class QuestionForm_PIT_O_do_28_Cele_rehabilitacyjne : AQuestionForm
 					() => _wizard._p_PIT_O.P_23,
 					() => _wizard._p_PIT_O.P_23_Validate(),
 					_wizard._p_PIT_O._field_p_23_Help)
-				, Rodzaj.OsobaNiepelnosprawna
+				, Rodzaj.Melsarel
 				, new NullableDecimalWrapperRead(
 					() => _wizard._p_PIT_O.P_4_Strona,
 					() => _wizard._p_PIT_O.P_4_Strona_Validate())

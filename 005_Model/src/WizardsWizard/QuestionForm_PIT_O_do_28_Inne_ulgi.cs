@@ -266,7 +266,7 @@ namespace Model.WizardsWizard
             () => _wizard._p_PIT_O.P_33,
             () => _wizard._p_PIT_O.P_33_Validate(),
             _wizard._p_PIT_O._field_p_33_Help),
-            Rodzaj.PracaInne,
+            Rodzaj.Melsarel,
             "ZWIAZKI",
             new NullableDecimalWrapperRead(
             () => _wizard._p_PIT_O.P_3_Rok,
@@ -288,7 +288,7 @@ namespace Model.WizardsWizard
             new NullableDecimalWrapperRead(
             () => _wizard._p_PIT_O.P_35,
             () => _wizard._p_PIT_O.P_35_Validate()),
-            Rodzaj.PracaInne,
+            Rodzaj.Melsarel,
             "ZABYTKI",
             new NullableDecimalWrapperRead(
             () => _wizard._p_PIT_O.P_3_Rok,

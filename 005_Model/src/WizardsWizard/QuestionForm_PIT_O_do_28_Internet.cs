@@ -38,7 +38,7 @@ namespace Model.WizardsWizard
 		{
 			List<QuestionDefinition> questionForm = new List<QuestionDefinition>(1);
 
-			QuestionDefinition q8 = new QuestionDefinition("Internet", _wizard.P_Internet_DisplayText, "", _wizard.P_Internet_Visible);
+			QuestionDefinition q8 = new QuestionDefinition("Internet", _wizard.P_Internet_DisplayText, "", _wizard.P_Internet_Visible, 1);
 			// Help text comes from the static PIT_O field definition, unlike the sibling steps
 			// that read it from the form instance.
 			q8.AddAnswer(new AnswerDefinition("Internet:27", _wizard._p_Internet_Internet_27.ToString(FieldType.Currency), "Kwota wydatków:", AnswerType.Text, PIT_O._field_p_27.Help));
@@ -113,7 +113,7 @@ namespace Model.WizardsWizard
 							() => _wizard._p_PIT_O.P_27_Validate(),
 							PIT_O._field_p_27.Help
 						),
-						Rodzaj.DOCHOD,
+						Rodzaj.Melsarel,
 						new NullableDecimalWrapperRead(
 							() => _wizard._p_PIT_O.P_3_Rok,
 							() => _wizard._p_PIT_O.P_3_Rok_Validate()

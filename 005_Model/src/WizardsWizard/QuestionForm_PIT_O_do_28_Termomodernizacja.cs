@@ -38,7 +38,7 @@ namespace Model.WizardsWizard
 		{
 			List<QuestionDefinition> questionForm = new List<QuestionDefinition>(1);
 
-			QuestionDefinition q9 = new QuestionDefinition("Termomodernizacja", _wizard.P_Termomodernizacja_DisplayText, "", _wizard.P_Termomodernizacja_Visible);
+			QuestionDefinition q9 = new QuestionDefinition("Termomodernizacja", _wizard.P_Termomodernizacja_DisplayText, "", _wizard.P_Termomodernizacja_Visible, 1);
 			q9.AddAnswer(new AnswerDefinition("Termomodernizacja:29", _wizard._p_Termomodernizacja_Termomodernizacja_29.ToString(FieldType.Currency), "Kwota wydatków:", AnswerType.Text, _wizard._p_PIT_O._field_p_29_Help));
 			questionForm.Add(q9);
 
@@ -110,7 +110,7 @@ namespace Model.WizardsWizard
 							() => _wizard._p_PIT_O.P_29_Validate(),
 							_wizard._p_PIT_O._field_p_29_Help
 						),
-						Rodzaj.DOCHOD,
+						Rodzaj.Melsarel,
 						"TERMOMODERNIZACJA",
 						new NullableDecimalWrapperRead(
 							() => _wizard._p_PIT_O.P_3_Rok,

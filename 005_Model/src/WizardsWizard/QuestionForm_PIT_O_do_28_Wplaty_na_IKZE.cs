@@ -38,7 +38,7 @@ namespace Model.WizardsWizard
 		{
 			List<QuestionDefinition> questionForm = new List<QuestionDefinition>(1);
 
-			QuestionDefinition q11 = new QuestionDefinition("IKZE", _wizard.P_IKZE_DisplayText, "", _wizard.P_IKZE_Visible);
+			QuestionDefinition q11 = new QuestionDefinition("IKZE", _wizard.P_IKZE_DisplayText, "", _wizard.P_IKZE_Visible, 1);
 			q11.AddAnswer(new AnswerDefinition("IKZE:31", _wizard._p_Wplaty_na_IKZE_IKZE_31.ToString(FieldType.Currency), "Podaj sumę kwot wpłat:", AnswerType.Text, _wizard._p_PIT_O._field_p_31_Help));
 			questionForm.Add(q11);
 
@@ -107,7 +107,7 @@ namespace Model.WizardsWizard
 							() => _wizard._p_PIT_O.P_31_Validate(),
 							_wizard._p_PIT_O._field_p_31_Help
 						),
-						Rodzaj.DOCHOD,
+						Rodzaj.Melsarel,
 						"IKZE",
 						new NullableDecimalWrapperRead(
 							() => _wizard._p_PIT_O.P_3_Rok,

@@ -64,7 +64,7 @@ namespace Model.WizardsWizard
       public override void Commit(Customization customization)
       {
          this._commited = true;
-         this._wizards.SetCurrentSubWizardModel((AWizard)null);
+         this._wizards.SetCurrentSubWizardModel(null);
          this._wizards.GeneratePitList();
          this._wizards.ClearCache();
       }
@@ -75,7 +75,7 @@ namespace Model.WizardsWizard
       /// </summary>
       public override void Rollback()
       {
-         this._wizards.SetCurrentSubWizardModel((AWizard)null);
+         this._wizards.SetCurrentSubWizardModel(null);
          if (!this._commited)
             return;
          this._wizards.GeneratePitList();
@@ -87,7 +87,7 @@ namespace Model.WizardsWizard
       /// </summary>
       public override void ClearData()
       {
-         this._wizards.SetCurrentSubWizardModel((AWizard)null);
+         this._wizards.SetCurrentSubWizardModel(null);
          if (!this._commited)
             return;
          this._wizards.GeneratePitList();
