@@ -216,16 +216,16 @@ namespace Model.WizardsWizard
 
         public override IReadOnlyList<QuestionDefinition> GetQuestionForm() {
             var questionForm = new List<QuestionDefinition>(2);
-            var qd = new QuestionDefinition("InneUlgi", _wizard.P_InneUlgi_DisplayText, "", _wizard.P_InneUlgi_Visible, emptyLinesCountAfterTitleField:5);
+            var qd = new QuestionDefinition("InneUlgi", _wizard.P_InneUlgi_DisplayText, "", _wizard.P_InneUlgi_Visible, answersCount:5);
             qd.AddAnswer(new AnswerDefinition("InneUlgi:RodzajUlgi", _wizard._p_PITO_InneUlgi_RodzajUlgi, _wizard.P_InneUlgi_RodzajUlgi_DisplayText, AnswerType.Text, _wizard._p_PITO_InneUlgi_RodzajUlgi_Wrapper?.GetHelp()));
             qd.AddAnswer(new AnswerDefinition("InneUlgi:OdliczenieMelsarel", _wizard._p_PITO_InneUlgi_OdliczenieMelsarel.ToString(FieldType.Currency), _wizard.P_InneUlgi_OdliczenieMelsarel_DisplayText, AnswerType.Decimal, _wizard._p_PITO_InneUlgi_OdliczenieMelsarel_Wrapper?.GetHelp()));
             // The sums are computed values sent hidden (IsVisible false) so the client still gets
             // them and their help.
             qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMelsarel", _wizard._p_PITO_InneUlgi_SumaMelsarel.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez melsarela:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMelsarel_Wrapper?.GetHelp(), visible: false));
             qd.AddAnswer(new AnswerDefinition("InneUlgi:OdliczenieMalzonek", _wizard._p_PITO_InneUlgi_OdliczenieMalzonek.ToString(FieldType.Currency), _wizard.P_InneUlgi_OdliczenieMalzonek_DisplayText, AnswerType.Decimal, _wizard._p_PITO_InneUlgi_OdliczenieMalzonek_Wrapper?.GetHelp(), _wizard.P_InneUlgi_OdliczenieMalzonek_Visible));
-            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMalzonek", _wizard._p_PITO_InneUlgi_SumaMalzonek.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez małżonka:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMalzonek_Wrapper?.GetHelp(), _wizard.P_InneUlgi_SumaMalzonek_Visible, visible: false));
+            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMalzonek", _wizard._p_PITO_InneUlgi_SumaMalzonek.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez małżonka:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMalzonek_Wrapper?.GetHelp(), visible: false));
             questionForm.Add(qd);
-            qd = new QuestionDefinition("Blokada", "To pole należy uzupełniać tylko na pierwszym załączniku PIT/O", "", _wizard.P_Blokada_Visible, emptyLinesCountAfterTitleField:0);
+            qd = new QuestionDefinition("Blokada", "To pole należy uzupełniać tylko na pierwszym załączniku PIT/O", "", _wizard.P_Blokada_Visible, answersCount:0);
             questionForm.Add(qd);
             return questionForm;
         }
@@ -262,23 +262,23 @@ namespace Model.WizardsWizard
             updates.Add(new AnswerUpdate("InneUlgi", _wizard.P_InneUlgi_Visible));
 
             {
-                string? v = _wizard._p_PITO_InneUlgi_RodzajUlgi_Wrapper?.Validate();
+                string[]? v = _wizard._p_PITO_InneUlgi_RodzajUlgi_Wrapper?.Validate();
                 updates.Add(new AnswerUpdate("InneUlgi:RodzajUlgi", _wizard._p_PITO_InneUlgi_RodzajUlgi, v));
             }
             {
-                string? v = _wizard._p_PITO_InneUlgi_OdliczenieMelsarel_Wrapper?.Validate();
+                string[]? v = _wizard._p_PITO_InneUlgi_OdliczenieMelsarel_Wrapper?.Validate();
                 updates.Add(new AnswerUpdate("InneUlgi:OdliczenieMelsarel", _wizard._p_PITO_InneUlgi_OdliczenieMelsarel.ToString(FieldType.Currency), v));
             }
             {
-                string? v = _wizard._p_PITO_InneUlgi_SumaMelsarel_Wrapper?.Validate();
+                string[]? v = _wizard._p_PITO_InneUlgi_SumaMelsarel_Wrapper?.Validate();
                 updates.Add(new AnswerUpdate("InneUlgi:SumaMelsarel", _wizard._p_PITO_InneUlgi_SumaMelsarel.ToString(FieldType.Currency), v));
             }
             {
-                string? v = _wizard._p_PITO_InneUlgi_OdliczenieMalzonek_Wrapper?.Validate();
+                string[]? v = _wizard._p_PITO_InneUlgi_OdliczenieMalzonek_Wrapper?.Validate();
                 updates.Add(new AnswerUpdate("InneUlgi:OdliczenieMalzonek", _wizard._p_PITO_InneUlgi_OdliczenieMalzonek.ToString(FieldType.Currency), _wizard.P_InneUlgi_OdliczenieMalzonek_Visible, v));
             }
             {
-                string? v = _wizard._p_PITO_InneUlgi_SumaMalzonek_Wrapper?.Validate();
+                string[]? v = _wizard._p_PITO_InneUlgi_SumaMalzonek_Wrapper?.Validate();
                 updates.Add(new AnswerUpdate("InneUlgi:SumaMalzonek", _wizard._p_PITO_InneUlgi_SumaMalzonek.ToString(FieldType.Currency), _wizard.P_InneUlgi_SumaMalzonek_Visible, v));
             }
             updates.Add(new AnswerUpdate("Blokada", _wizard.P_Blokada_Visible));

@@ -182,35 +182,31 @@ namespace Model.WizardsWizard
             List<QuestionDefinition> qsts = new(2);
             QuestionDefinition qst = new(
                 name: "Odliczenie",
-                name: _wizard.P_Odliczenie_DisplayText,
-                description: "",
+                displayText: _wizard.P_Odliczenie_DisplayText,
+                help: "",
                 visible: _wizard.P_Odliczenie_Visible,
-                order: 2
+                answersCount: 2
             );
-            qst.AddAnswer(new(
-                id: "Odliczenie:Darowizna",
+            qst.AddAnswer(new AnswerDefinition(
+                name: "Odliczenie:Darowizna",
                 value: _wizard._p_PITO_Odliczenie_Darowizna.ToString(FieldType.Currency),
-                name: "Kwota przekazanej darowizny:",
-                type: AnswerType.Decimal,
-                help: "Kwota przekazanej darowizny została policzona na podstawie danych uzupełnionych w części D formularza PIT/O. Aby zmienić wartość w tym polu, uzupełnij część D.",
-                hideIfEmpty: false,
-                hideName: false));
-            qst.AddAnswer(new(
-                id: "Odliczenie:Odliczenie",
+                displayText: "Kwota przekazanej darowizny:",
+                answerType: AnswerType.Decimal,
+                help: "Kwota przekazanej darowizny została policzona na podstawie danych uzupełnionych w części D formularza PIT/O. Aby zmienić wartość w tym polu, uzupełnij część D."));
+            qst.AddAnswer(new AnswerDefinition(
+                name: "Odliczenie:Odliczenie",
                 value: _wizard._p_PITO_Odliczenie_Odliczenie.ToString(FieldType.Currency),
-                name: "Kwota zwrotu możliwa do odliczenia:",
-                type: AnswerType.Decimal,
-                help: _wizard._p_PITO_Odliczenie_Odliczenie_Wrapper?.GetHelp(),
-                hideIfEmpty: false,
-                hideName: false));
+                displayText: "Kwota zwrotu możliwa do odliczenia:",
+                answerType: AnswerType.Decimal,
+                help: _wizard._p_PITO_Odliczenie_Odliczenie_Wrapper?.GetHelp()));
             qsts.Add(qst);
 
             qst = new QuestionDefinition(
                 name: "Blokada",
-                name: "Uzupełnij część D formularza PIT/O. Pole samo obliczy swoją wartość na pierwszym załączniku PIT/O.",
-                description: "",
+                displayText: "Uzupełnij część D formularza PIT/O. Pole samo obliczy swoją wartość na pierwszym załączniku PIT/O.",
+                help: "",
                 visible: _wizard.P_Blokada_Visible,
-                order: 0
+                answersCount: 0
             );
             qsts.Add(qst);
             return qsts;
