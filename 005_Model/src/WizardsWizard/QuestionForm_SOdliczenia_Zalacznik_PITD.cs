@@ -35,14 +35,14 @@ namespace Model.WizardsWizard
 			List<QuestionDefinition> list = new List<QuestionDefinition>(6);
 			// The questions with no answers are fixed notices whose text states the outcome; only
 			// "Gdzie" takes input.
-			list.Add(new QuestionDefinition("Oświadczenie PIT-D", "Formularz PIT/D zostanie dołączony", visible: _wizard.P_Oswiadczenie_PIT_D_Visible, answersCount: 0));
+			list.Add(new QuestionDefinition("Oświadczenie PIT-D", "Formularz PIT/D zostanie dołączony", "", visible: _wizard.P_Oswiadczenie_PIT_D_Visible, answersCount: 0));
 			// The four checkboxes share one stored value, _p_Zalacznik_PITD_Gdzie_PITD, so at most
 			// one can show as checked.
-			list.Add(new QuestionDefinition("Gdzie", visible: _wizard.P_Gdzie_Visible, answersCount: 1).AddAnswer(new AnswerDefinition("PITD:PIT37",  _wizard._p_Zalacznik_PITD_Gdzie_PITD == "PIT37" ? "true" : "false", "do formularza PIT-37", AnswerType.Checkbox, "", _wizard.P_Gdzie_PITD_PIT37_Visible, false, true)).AddAnswer(new AnswerDefinition("PITD:PIT36",  _wizard._p_Zalacznik_PITD_Gdzie_PITD == "PIT36" ? "true" : "false", "do formularza PIT-36", AnswerType.Checkbox, "", _wizard.P_Gdzie_PITD_PIT36_Visible, false, true)).AddAnswer(new AnswerDefinition("PITD:PIT28P",  _wizard._p_Zalacznik_PITD_Gdzie_PITD == "PIT28P" ? "true" : "false", "do formularza PIT-28 melsarela", AnswerType.Checkbox, "", _wizard.P_Gdzie_PITD_PIT28P_Visible, false, true)).AddAnswer(new AnswerDefinition("PITD:PIT28M",  _wizard._p_Zalacznik_PITD_Gdzie_PITD == "PIT28M" ? "true" : "false", "do formularza PIT-28 małżonka", AnswerType.Checkbox, "", _wizard.P_Gdzie_PITD_PIT28M_Visible, false, true)));
-			list.Add(new QuestionDefinition("PIT-D w PIT-36", "Formularz PIT/D zostanie dołączony do formularza PIT-36", visible: _wizard.P_PIT_D_w_PIT_36_Visible, answersCount: 0));
-			list.Add(new QuestionDefinition("PIT-D w PIT-37", "Formularz PIT/D zostanie dołączony do formularza PIT-37", visible: _wizard.P_PIT_D_w_PIT_37_Visible, answersCount: 0));
-			list.Add(new QuestionDefinition("PIT-D w PIT-28_p", "Formularz PIT/D zostanie dołączony do formularza PIT-28 melsarela", visible: _wizard.P_PIT_D_w_PIT_28_p_Visible, answersCount: 0));
-			list.Add(new QuestionDefinition("PIT-D w PIT-28_m", "Formularz PIT/D zostanie dołączony do formularza PIT-28 małżonka", visible: _wizard.P_PIT_D_w_PIT_28_m_Visible, answersCount: 0));
+			list.Add(new QuestionDefinition("Gdzie", "", "", visible: _wizard.P_Gdzie_Visible, answersCount: 1).AddAnswer(new AnswerDefinition("PITD:PIT37",  _wizard._p_Zalacznik_PITD_Gdzie_PITD == "PIT37" ? "true" : "false", "do formularza PIT-37", AnswerType.Checkbox, "", _wizard.P_Gdzie_PITD_PIT37_Visible, false, true)).AddAnswer(new AnswerDefinition("PITD:PIT36",  _wizard._p_Zalacznik_PITD_Gdzie_PITD == "PIT36" ? "true" : "false", "do formularza PIT-36", AnswerType.Checkbox, "", _wizard.P_Gdzie_PITD_PIT36_Visible, false, true)).AddAnswer(new AnswerDefinition("PITD:PIT28P",  _wizard._p_Zalacznik_PITD_Gdzie_PITD == "PIT28P" ? "true" : "false", "do formularza PIT-28 melsarela", AnswerType.Checkbox, "", _wizard.P_Gdzie_PITD_PIT28P_Visible, false, true)).AddAnswer(new AnswerDefinition("PITD:PIT28M",  _wizard._p_Zalacznik_PITD_Gdzie_PITD == "PIT28M" ? "true" : "false", "do formularza PIT-28 małżonka", AnswerType.Checkbox, "", _wizard.P_Gdzie_PITD_PIT28M_Visible, false, true)));
+			list.Add(new QuestionDefinition("PIT-D w PIT-36", "Formularz PIT/D zostanie dołączony do formularza PIT-36", "", visible: _wizard.P_PIT_D_w_PIT_36_Visible, answersCount: 0));
+			list.Add(new QuestionDefinition("PIT-D w PIT-37", "Formularz PIT/D zostanie dołączony do formularza PIT-37", "", visible: _wizard.P_PIT_D_w_PIT_37_Visible, answersCount: 0));
+			list.Add(new QuestionDefinition("PIT-D w PIT-28_p", "Formularz PIT/D zostanie dołączony do formularza PIT-28 melsarela", "", visible: _wizard.P_PIT_D_w_PIT_28_p_Visible, answersCount: 0));
+			list.Add(new QuestionDefinition("PIT-D w PIT-28_m", "Formularz PIT/D zostanie dołączony do formularza PIT-28 małżonka", "", visible: _wizard.P_PIT_D_w_PIT_28_m_Visible, answersCount: 0));
 
 
 			
