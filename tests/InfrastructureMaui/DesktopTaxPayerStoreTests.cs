@@ -20,7 +20,7 @@ public class DesktopTaxPayerStoreTests : IDisposable
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateDirectory(Path.Combine(directory, "config")).FullName);
         Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(directory, "data")).FullName);
         // Loading the geography binds it to TaxPayer, whose country and post code setters read it.
-        _ = VELDANIA.Factories.Geography.Instance;
+        _ = global::VELDANIA.Factories.Geography.Instance;
     }
 
     public void Dispose()

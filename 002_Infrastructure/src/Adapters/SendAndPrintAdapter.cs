@@ -35,7 +35,7 @@ internal class SendAndPrintAdapter : WizardStepAdapterBase<ISendAndPrint, SendAn
     /// </summary>
     private static bool IsUsable(FormAuthorization? authorization)
     {
-        return authorization is not null && !authorization.Ignore && (authorization.Source == FormAuthorizationSource.Current
+        return authorization is not null && !authorization.Ignore && (authorization.Source == FormAuthorizationSource.EPit
             || !string.IsNullOrEmpty(authorization.FormName));
     }
 

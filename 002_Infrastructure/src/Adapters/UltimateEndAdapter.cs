@@ -49,8 +49,8 @@ internal class UltimateEndAdapter
             .FirstOrDefault()
             ?.Icon switch
         {
-            Icon.SaveAllowed => SendingSaveState.ConfirmAllowed,
-            Icon.SaveProhibited => SendingSaveState.ConfirmProhibited,
+            Icon.Succeeded => SendingSaveState.ConfirmAllowed,
+            Icon.Failed => SendingSaveState.ConfirmProhibited,
             _ => SendingSaveState.InProgress
         };
 

@@ -11,6 +11,8 @@ internal static class AccountMapper
 	/// </summary>
 	public static AccountAction GetAction(this MigrationTokenAction tokenAction) => tokenAction switch
 	{
+		MigrationTokenAction.Print => AccountAction.Print,
+		MigrationTokenAction.CheckStatus => AccountAction.CheckStatus,
 		MigrationTokenAction.Activation => AccountAction.Activation,
 		MigrationTokenAction.MFAToken => AccountAction.MFAToken,
 		MigrationTokenAction.ResetPassword => AccountAction.ResetPassword,

@@ -17,7 +17,12 @@ namespace Common.Ending
         FailureSendingError411,
         FailureSendingError412,
         FailureSendingError414,
-        FailureSendingError426
+        FailureSendingError426,
+        AssessmentFail,
+        AssessmentWait,
+        AssessmentWaitForSpouse,
+        ReceivedNegative,
+        ReceivedWarnings
     }
 
     /// <summary>

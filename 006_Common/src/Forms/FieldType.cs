@@ -25,6 +25,12 @@ namespace Common.Forms
         Date_yyyy = 17,
         SelectKraj = 18,
         SelectUrządSkarbowy = 19,
-        SelectKrajNonPL = 20
+        SelectKrajNonPL = 20,
+        ButtonField = 21,
+        QuestionSectionField = 22,
+        SelectSectionField = 23,
+        SubwizardYear = 24,
+        Input100Combo = 25,
+        Input100TypeCombo = 26
     }
 }

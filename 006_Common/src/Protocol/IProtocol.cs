@@ -9,7 +9,10 @@ namespace Common.Protocol
         [System.ComponentModel.Description("/konto/print")]
         Print,
         [System.ComponentModel.Description("/konto/checkstatus")]
-        CheckStatus
+        CheckStatus,
+        Activation,
+        MFAToken,
+        ResetPassword
 
     }
 
