@@ -2,44 +2,84 @@ using ApplicationLogic.Abstraction;
 using ApplicationLogic.Enums;
 using ApplicationLogic.Models;
 using ApplicationLogic.Settings;
-using CSharpFunctionalExtensions;
+using Common;
+using Common.Navigation;
+using Common.WebService.Model;
+using Common.WebService.Model.Account;
+using Common.WebService.Model.Ocr;
+using Common.Wizards;
+using Domain.Wizard;
+using Infrastructure.Abstraction;
+using Infrastructure.Adapters;
+using Infrastructure.Mappers;
+using Infrastructure.Maui.Services;
+using Infrastructure.Models;
+using Infrastructure.Services;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Logging.Abstractions;
 using SharedInterface.Abstraction;
 using SharedInterface.Enums;
 using SharedInterface.Extensions;
 using SharedInterface.Resources.Translations.Modals;
+using Tests.WebApi;
+using IElement = Common.Navigation.IElement;
 
 namespace Tests.SharedInterface;
 
 // Job: log in. The login dialog's screens call ILoginService and move ILoginStore, both as
-// AddMauiSharedInterface registers them.
-// The program's IAuthService is 002's PitProAuthService, which does not compile yet; until it
-// does, the service below answers over one account it holds (see the report).
-public class LoginServiceTests
+// AddMauiSharedInterface registers them, over the program's IAuthService (002's PitProAuthService
+// through AuthClientAdapter and WSClient) against the web API stand-in.
+[Collection("WSClient")]
+public class LoginServiceTests(WebApiHost host)
 {
     private const string Email = "jan.kowalski@gmail.com";
     private const string Password = "Haslo1234";
 
     private static ServiceProvider Services()
     {
-        var services = new ServiceCollection();
-        services.AddMauiSharedInterface();
-        services.AddSingleton<IAuthService>(new OneAccountAuthService(Email, Password));
-        services.AddSingleton(new PitProSettings
+        var pitPro = new PitProSettings
         {
             ApiUrl = "http://127.0.0.1:5080/", OcrUrl = "http://127.0.0.1:5080/", WsdlMfUrl = "http://127.0.0.1:5081/",
             ResetPasswordUrl = "http://127.0.0.1:5080/reset", EpitAgreementUrl = "http://127.0.0.1:5080/epit",
             ContactPageUrl = "http://127.0.0.1:5080/contact", PrivacyPolicyUrl = "http://127.0.0.1:5080/privacy",
             TermsUrl = "http://127.0.0.1:5080/terms", CoffeeUrl = "http://127.0.0.1:5080/coffee",
             InstallersUrl = "http://127.0.0.1:5080/installers",
-        });
+        };
+        var services = new ServiceCollection();
+        services.AddMauiSharedInterface();
+        services.AddSingleton(pitPro);
+        services.AddSingleton(new PrineLorSettings { Environment = "Test", PitPro = pitPro });
+        services.AddSingleton(typeof(ILogger<>), typeof(NullLogger<>));
+        // As AddCoreInfrastructure and AddMauiInfrastructure register them.
+        services.AddSingleton<IApiMessageMapper, ApiMessageMapper>();
+        services.AddSingleton<IAuthClientAdapter, AuthClientAdapter>();
+        services.AddSingleton<IAuthService, PitProAuthService>();
+        services.AddSingleton<IPitProAuthContext, PitProAuthContext>();
+        services.AddSingleton<IContextStateCache, MauiContextStateCache>();
+        services.AddSingleton<IExecutionContext, MauiExecutionContext>();
+        services.AddSingleton<ICredentialStore, NullCredentialStore>();
+        services.AddSingleton(new PlatformAuthOptions { TokenFor = TokenForEnum.Desktop, AppType = AppTypeEnum.Desktop });
+        // The program's WizardPersistenceService waits for 001's ModelSerialization; login only
+        // tells it whether the model is logged in.
+        services.AddSingleton<IWizardPersistenceService, LoggedModelOnly>();
         return services.BuildServiceProvider();
+    }
+
+    /// <summary>Registers through the program, activates with the code the stand-in mailed, and signs out.</summary>
+    private async Task SignUp(IAuthService auth)
+    {
+        Assert.True((await auth.RegisterAsync(Email, Password, Password, true, true, false, false, false, false, default)).IsSuccess);
+        Assert.True((await auth.RequestActivationCodeAsync(Email, default)).Severity == ApiMessageSeverity.Success);
+        Assert.True((await auth.ActivateWithCodeAsync(Email, host.State.Outbox.Last(mail => mail.To == Email).Code, default)).IsSuccess);
+        auth.Logout();
     }
 
     [Fact]
     public async Task EmailThenPasswordLogsIn()
     {
         using var provider = Services();
+        await SignUp(provider.GetRequiredService<IAuthService>());
         var loginService = provider.GetRequiredService<ILoginService>();
         var loginStore = provider.GetRequiredService<ILoginStore>();
         var screens = new List<LoginScreen>();
@@ -53,7 +93,7 @@ public class LoginServiceTests
         Assert.Equal((LoginScreen?)LoginScreen.Password, emailStep.NextScreen);
         loginStore.MoveTo(emailStep.NextScreen!.Value, emailStep.Email!);
 
-        var wrong = await loginService.LoginAsync(emailStep.Email!, "zle-haslo", false);
+        var wrong = await loginService.LoginAsync(emailStep.Email!, "zle-haslo1", false);
         Assert.True(wrong.WrongPassword);
         Assert.Null(wrong.Completion);
 
@@ -63,6 +103,8 @@ public class LoginServiceTests
 
         Assert.Equal([LoginScreen.Email, LoginScreen.Password], screens);
         Assert.Equal([LoginCompletion.LoggedIn], completions);
+        Assert.True(provider.GetRequiredService<IAuthService>().IsUserActive());
+        Assert.Equal(Email, provider.GetRequiredService<IAuthService>().GetUserEmail());
     }
 
     [Theory]
@@ -79,36 +121,30 @@ public class LoginServiceTests
         Assert.Equal(LoginDialogResources.ResourceManager.GetString(error.ToString()), result.Error.ToText());
     }
 
-    private sealed class OneAccountAuthService(string email, string password) : IAuthService
+    private sealed class LoggedModelOnly : IWizardPersistenceService
     {
-        private bool loggedIn;
+        public bool IsLogged { get; private set; }
+        public void SetLoggedModel(bool isLogged) => IsLogged = isLogged;
 
-        public Task<Result<AccountStatus, ApiMessage>> CheckEmailAsync(string login, CancellationToken cancellationToken) =>
-            Task.FromResult(Result.Success<AccountStatus, ApiMessage>(login == email ? AccountStatus.Active : AccountStatus.NotFound));
-
-        public Task<Result<bool, LoginResponse>> LoginAsync(string login, string pass, bool savePassword, CancellationToken cancellationToken)
-        {
-            loggedIn = login == email && pass == password;
-            return Task.FromResult(loggedIn
-                ? Result.Success<bool, LoginResponse>(true)
-                : Result.Failure<bool, LoginResponse>(new LoginResponse { Failure = LoginFailure.WrongPassword }));
-        }
-
-        public bool IsUserActive() => loggedIn;
-        public bool HasCredentials => loggedIn;
-        public void Logout() => loggedIn = false;
-        public string? GetUserEmail() => loggedIn ? email : null;
-        public IReadOnlyList<SavedAccountItem> GetSavedAccounts() => [];
-
-        public Task<GoogleLoginResponse> LoginGoogleAsync(string idToken, AccountConsents? consents, CancellationToken cancellationToken) => throw new NotSupportedException();
-        public Task<ApiMessage> RequestActivationCodeAsync(string login, CancellationToken cancellationToken) => throw new NotSupportedException();
-        public Task<Result<bool, LoginResponse>> ActivateWithCodeAsync(string login, string code, CancellationToken cancellationToken) => throw new NotSupportedException();
-        public Task<Result<bool, LoginResponse>> MFAConfirmAsync(string token, CancellationToken cancellationToken) => throw new NotSupportedException();
-        public Task<ApiMessage> ResendMfaCodeAsync(CancellationToken cancellationToken) => throw new NotSupportedException();
-        public Task<ApiMessage> ResendActivationAsync(CancellationToken cancellationToken) => throw new NotSupportedException();
-        public Task<Result<bool, RegisterResponse>> RegisterAsync(string login, string pass, string passRepeat, bool termsAgreement, bool dataSharingAgreement, bool emailAgreement, bool profilingAgreement, bool phoneAgreement, bool savePassword, CancellationToken cancellationToken) => throw new NotSupportedException();
-        public void ImportLegacyPasswords() => throw new NotSupportedException();
-        public string? GetMigrationToken(MigrationTokenAction migrationTokenAction) => throw new NotSupportedException();
-        public string GetFormMigrationToken(string formToken) => throw new NotSupportedException();
+        public bool IsSentToMF => throw new NotSupportedException();
+        public int SentMFStatus => throw new NotSupportedException();
+        public bool HasUnsavedChanges => throw new NotSupportedException();
+        public Task InitializeAsync(string? displayName, bool userLoggedIn, CancellationToken cancellationToken = default) => throw new NotSupportedException();
+        public Task LoadAsync(Guid draftId, bool userLoggedIn, CancellationToken cancellationToken = default) => throw new NotSupportedException();
+        public Task LoadFromDeclarationAsync(string serializedModel, bool userLoggedIn, string? displayName, string? token, CancellationToken cancellationToken = default) => throw new NotSupportedException();
+        public Task SaveAsync(CancellationToken cancellationToken = default) => throw new NotSupportedException();
+        public Task<WizardResumeResult> TryResumeAsync(CancellationToken cancellationToken = default) => throw new NotSupportedException();
+        public PitFormDraft GetCurrentDraft() => throw new NotSupportedException();
+        public IElement? GetCurrentElement() => throw new NotSupportedException();
+        public void SetCurrentElement(IElement element) => throw new NotSupportedException();
+        public void ClearSentToMF() => throw new NotSupportedException();
+        public IReadOnlyList<IMenu> GetMenus() => throw new NotSupportedException();
+        public ISubWizard? GetCurrentSubWizard() => throw new NotSupportedException();
+        public bool IsDeclarationSaved() => throw new NotSupportedException();
+        public IAFModel GetModelForUpload(string? cloudName) => throw new NotSupportedException();
+        public IAFModel? GetCompletedModel() => throw new NotSupportedException();
+        public IReadOnlyList<string> GetFormsNames() => throw new NotSupportedException();
+        public string? GetCurrentSerializedModel() => throw new NotSupportedException();
+        public Task ClearSessionAsync(CancellationToken cancellationToken = default) => throw new NotSupportedException();
     }
 }
