@@ -1,5 +1,6 @@
 using System.Net;
 using Microsoft.Extensions.Configuration;
+using Serilog.Sinks.Http;
 
 namespace Infrastructure.Maui.Http;
 
@@ -7,7 +8,7 @@ namespace Infrastructure.Maui.Http;
 /// HTTP client of the durable log sink. Without an internet connection it sends nothing and
 /// answers 503, so the sink keeps the buffered batch and tries it again later.
 /// </summary>
-public sealed class SerilogDurableHttpClient : IDisposable
+public sealed class SerilogDurableHttpClient : IHttpClient
 {
     private readonly Func<bool> isInternetAvailable;
     private readonly HttpClient httpClient = new();
