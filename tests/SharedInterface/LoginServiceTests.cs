@@ -34,9 +34,9 @@ namespace Tests.SharedInterface;
 public class LoginServiceTests(WebApiHost host)
 {
     private const string Email = "jan.kowalski@gmail.com";
-    private const string Password = "Haslo1234";
+    internal const string Password = "Haslo1234";
 
-    private static ServiceProvider Services()
+    internal static ServiceProvider Services()
     {
         var pitPro = new PitProSettings
         {
@@ -67,11 +67,11 @@ public class LoginServiceTests(WebApiHost host)
     }
 
     /// <summary>Registers through the program, activates with the code the stand-in mailed, and signs out.</summary>
-    private async Task SignUp(IAuthService auth)
+    internal static async Task SignUp(WebApiHost host, IAuthService auth, string email = Email)
     {
-        Assert.True((await auth.RegisterAsync(Email, Password, Password, true, true, false, false, false, false, default)).IsSuccess);
-        Assert.True((await auth.RequestActivationCodeAsync(Email, default)).Severity == ApiMessageSeverity.Success);
-        Assert.True((await auth.ActivateWithCodeAsync(Email, host.State.Outbox.Last(mail => mail.To == Email).Code, default)).IsSuccess);
+        Assert.True((await auth.RegisterAsync(email, Password, Password, true, true, false, false, false, false, default)).IsSuccess);
+        Assert.True((await auth.RequestActivationCodeAsync(email, default)).Severity == ApiMessageSeverity.Success);
+        Assert.True((await auth.ActivateWithCodeAsync(email, host.State.Outbox.Last(mail => mail.To == email).Code, default)).IsSuccess);
         auth.Logout();
     }
 
@@ -79,7 +79,7 @@ public class LoginServiceTests(WebApiHost host)
     public async Task EmailThenPasswordLogsIn()
     {
         using var provider = Services();
-        await SignUp(provider.GetRequiredService<IAuthService>());
+        await SignUp(host, provider.GetRequiredService<IAuthService>());
         var loginService = provider.GetRequiredService<ILoginService>();
         var loginStore = provider.GetRequiredService<ILoginStore>();
         var screens = new List<LoginScreen>();
