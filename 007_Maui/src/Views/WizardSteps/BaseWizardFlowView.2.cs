@@ -5,10 +5,10 @@ namespace Maui.Views.WizardSteps;
 /// <summary>
 /// Base content view for wizard steps. Subclass and call InitializeComponent in XAML.
 /// </summary>
-public class BaseWizardFlowView : ContentView
+public partial class BaseWizardFlowView : ContentView
 {
     /// <summary>
     /// Gets the view model associated with the current wizard step.
     /// </summary>
-    protected BaseWizardStepViewModel? ViewModel => BindingContext as BaseWizardStepViewModel;
+    protected IWizardStepViewModel? ViewModel => BindingContext as IWizardStepViewModel;
 }

@@ -2,7 +2,7 @@ using Maui.Abstraction;
 
 namespace Maui.Views.WizardSteps;
 
-public abstract class BaseWizardFlowView : ContentView, IWizardFlowPageStepView
+public abstract partial class BaseWizardFlowView : ContentView, IWizardFlowPageStepView
 {
     private bool isRendered;
 

@@ -13,11 +13,5 @@ namespace Maui.Views.Desktop.WizardSteps;
 /// </summary>
 public partial class DesktopSendAndPrintStepView : BaseWizardFlowView
 {
-    public DesktopSendAndPrintStepView()
-    {
-        // Builds the controls declared in the XAML; anything that touches named elements must run
-        // after this call.
-        this.InitializeComponent();
-    }
     private static readonly TimeSpan focusDelay = TimeSpan.FromMilliseconds(50L);
 }

@@ -9,10 +9,6 @@ namespace Maui.Views.Desktop.WizardSteps;
 public partial class DesktopSendAndPrintStepView : BaseWizardFlowView
 {
 	private SendAndPrintStepViewModel viewModel;
-	public DesktopSendAndPrintStepView() : base()
-	{
-		InitializeComponent();
-	}
 	protected override void OnBindingContextChanged()
 	{
 		base.OnBindingContextChanged();

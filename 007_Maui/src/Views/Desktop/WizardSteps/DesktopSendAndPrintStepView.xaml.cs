@@ -11,7 +11,7 @@ namespace Maui.Views.Desktop.WizardSteps;
 /// <summary>
 /// Desktop Senden und Drucken step.
 /// </summary>
-public class DesktopSendAndPrintStepView : BaseWizardFlowView
+public partial class DesktopSendAndPrintStepView : BaseWizardFlowView
 {
 	private Grid Container;
 	private InputView NameInput;
