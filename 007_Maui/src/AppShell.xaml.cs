@@ -1,6 +1,5 @@
 using Maui.Pages;
 #if IOS
-using Maui.Pages.Dialogs;
 #endif
 
 namespace Maui;

@@ -1,6 +1,5 @@
 using ApplicationLogic;
 using ApplicationLogic.Enums;
-using ApplicationLogic.Interfaces;
 using CommunityToolkit.Maui.Views;
 using CommunityToolkit.Mvvm.Input;
 

@@ -7,7 +7,6 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Graphics;
-using SharedInterface.Domain.Constants;
 using SharedInterface.Resources.Translations.Layout;
 
 // ReSharper disable LocalizableElement

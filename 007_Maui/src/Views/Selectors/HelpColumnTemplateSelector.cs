@@ -1,4 +1,3 @@
-using Maui.Views.Controls;
 using Maui.ViewModels.Controls;
 
 namespace Maui.Views.Selectors;

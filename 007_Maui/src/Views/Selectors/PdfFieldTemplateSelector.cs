@@ -1,6 +1,5 @@
 using Maui.ViewModels;
 using Maui.ViewModels.Wizard;
-using Maui.ViewModels.Wizards;
 
 namespace Maui.Views.Selectors;
 

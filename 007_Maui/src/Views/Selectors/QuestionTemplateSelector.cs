@@ -2,7 +2,6 @@ using ApplicationLogic.Enums;
 using ApplicationLogic.Models.WizardsSteps;
 using Maui.ViewModels;
 using Maui.ViewModels.Wizard;
-using Maui.ViewModels.Wizards;
 
 namespace Maui.Views.Selectors;
 

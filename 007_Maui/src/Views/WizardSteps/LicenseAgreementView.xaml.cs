@@ -1,6 +1,5 @@
 using ApplicationLogic.Enums;
 using Maui.ViewModels.Steps;
-using Maui.Views.Shared;
 
 namespace Maui.Views.WizardSteps;
 

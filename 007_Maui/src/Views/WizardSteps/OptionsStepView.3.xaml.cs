@@ -1,4 +1,3 @@
-using Maui.Bootstrap.Entities;
 using Maui.Models;
 using Maui.ViewModels.Steps;
 using Maui.ViewModels.Wizard;

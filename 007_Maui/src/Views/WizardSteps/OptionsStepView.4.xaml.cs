@@ -7,7 +7,6 @@ using Maui.ViewModels.Wizard;
 using Maui.ViewModels.Steps;
 using Maui.Models;
 using Maui.Services;
-using Maui.Constants;
 using Maui.ViewModels.Controls;
 
 namespace Maui.Views.WizardSteps;

@@ -1,10 +1,6 @@
-using Domain.AvailableModels;
 using Domain.Wizard;
-using Maui.Controls.Dropdown;
 using Maui.ViewModels.Controls;
-using Maui.ViewModels.PitDesigner;
 using Maui.ViewModels.Wizard;
-using Maui.Views.NonWizardStep;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 

@@ -1,5 +1,4 @@
 using Maui.Controls;
-using Maui.Services.Interfaces;
 using Maui.ViewModels.Wizard;
 using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Layouts;

@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using Maui.Models;
-using Maui.Themes;
 using Maui.ViewModels.Wizard;
 using SharedInterface.Helpers;
 

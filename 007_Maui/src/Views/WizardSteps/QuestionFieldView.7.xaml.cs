@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.Messaging;
 using Maui.Controls;
 using Maui.ViewModels.Wizard;
 using ApplicationLogic.Enums;
-using SharedInterface.Messages;
 
 namespace Maui.Views.WizardSteps;
 

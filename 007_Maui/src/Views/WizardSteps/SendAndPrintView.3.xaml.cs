@@ -1,10 +1,6 @@
 using CommunityToolkit.Maui.Core;
 using CommunityToolkit.Maui.Views;
-using Domain.Dtos.Api;
-using Domain.Extensions;
 using Maui.ViewModels.Steps;
-using Maui.Views.Overlays;
-using Maui.Views.Vat;
 using CommunityToolkit.Maui.Behaviors;
 using CommunityToolkit.Maui.Converters;
 using Microsoft.Maui.Controls;

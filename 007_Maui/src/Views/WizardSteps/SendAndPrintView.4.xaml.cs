@@ -1,6 +1,4 @@
 using Maui.Abstraction;
-using Maui.DesktopServices.Printing;
-using Maui.Views.Steps;
 using Maui.ViewModels.Steps;
 using Microsoft.Extensions.DependencyInjection;
 

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Maui.Abstraction;
 using Maui.ViewModels.Desktop;
-using Maui.Views.Behaviors;
 
 namespace Maui.Views.Desktop.Modals;
 

@@ -1,9 +1,6 @@
 using Maui.Abstraction;
 
 using Application = Microsoft.Maui.Controls.Application;
-
-using Maui.Destkop.Services;
-using ApplicationLogic.ViewModels;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;

@@ -5,9 +5,6 @@ using ApplicationLogic;
 using ApplicationLogic.Models;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Maui.Abstraction;
-using Maui.Components;
-using Maui.ConvertersCs;
-using Maui.DependencyServices;
 using Maui.FreakyControls;
 using Maui.ViewModels.Desktop;
 using Microsoft.Extensions.DependencyInjection;
@@ -15,7 +12,6 @@ using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Storage;
-using SharedInterface.Events;
 using Path = System.IO.Path;
 
 

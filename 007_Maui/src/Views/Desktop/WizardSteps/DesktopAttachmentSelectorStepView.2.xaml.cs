@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ApplicationLogic.Enums;
-using Maui.ViewModels.WizardSteps;
 using Maui.Views.WizardSteps;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Maui.Layouts;
-using Maui.Services.iFolder;
 using Maui.ViewModels.Steps;
 using Maui.Views.WizardSteps;
 using Microsoft.Maui.Controls;

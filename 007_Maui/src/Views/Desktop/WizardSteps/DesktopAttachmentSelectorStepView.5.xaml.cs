@@ -1,6 +1,5 @@
 using ApplicationLogic.Enums;
 using ApplicationLogic.Extensions;
-using ApplicationLogic.ViewModels;
 using Maui.FreakyControls;
 using Maui.Views.WizardSteps;
 using Microsoft.Maui.Controls.Shapes;

@@ -1,6 +1,3 @@
-using ApplicationLogic.Services.Navigation;
-using ApplicationLogic.ViewModels.WizardViewModels;
-using Maui.Infrastructure;
 using Maui.Views.WizardSteps;
 
 namespace Maui.Views.Desktop.WizardSteps;

@@ -1,14 +1,6 @@
 using System.Collections.Specialized;
-using ApplicationLogic.Models.Enums;
-using Infrastructure.Interop.WinUi3.Services;
-using SharedInterface.Models.AppConfiguration;
-using SharedInterface.Models.AppStatus;
 using Maui.Converters;
-using Maui.Factories.ViewModels;
 using Maui.Platforms.Windows.ViewModels.Steps;
-using Maui.ViewModels.WizardSteps;
-using Maui.ViewModels.WizardSteps.BaseWizardFlow.WizardFooter;
-using Maui.ViewModels.WizardSteps.TwojEpitCredentialsForm;
 using Maui.Views.WizardSteps;
 using Microsoft.Extensions.DependencyInjection;
 

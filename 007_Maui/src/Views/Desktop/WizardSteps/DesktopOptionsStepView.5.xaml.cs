@@ -4,7 +4,6 @@ using ApplicationLogic.Enums;
 using Maui.Behaviors;
 using Maui.Controls;
 using Maui.Platforms.Windows.ViewModels.Steps;
-using Maui.Resources.Resources.Core;
 using Maui.Views.WizardSteps;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;

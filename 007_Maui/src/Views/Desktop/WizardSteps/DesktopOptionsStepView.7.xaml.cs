@@ -2,8 +2,6 @@ using ApplicationLogic.Enums;
 using Maui.Behaviors;
 using Maui.Controls;
 using Maui.Platforms.Windows.ViewModels.Steps;
-using Maui.Platforms.Windows.Views.Desktop;
-using Maui.Views.Components;
 using Maui.Views.WizardSteps;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;

@@ -2,7 +2,6 @@ using Maui.Platforms.Windows.ViewModels.Steps;
 using Maui.ViewModels.Steps;
 using Maui.Views.WizardSteps;
 using Application.UseCases.Steps.Queries;
-using Domain.Models.ValueObjects.PersonalityTest;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 

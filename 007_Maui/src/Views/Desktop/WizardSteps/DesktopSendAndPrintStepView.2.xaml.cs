@@ -1,10 +1,8 @@
 using System;
 using Maui.Platforms.Windows.ViewModels.Steps;
 using Maui.Services;
-using Maui.Views.Shared;
 using Maui.Views.WizardSteps;
 using Serilog;
-using SharedInterface.Factories;
 
 namespace Maui.Views.Desktop.WizardSteps;
 

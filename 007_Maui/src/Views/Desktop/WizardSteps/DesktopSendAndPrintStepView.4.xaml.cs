@@ -1,6 +1,4 @@
-using Maui.Platforms.Windows.ViewModels.Base;
 using Maui.Platforms.Windows.ViewModels.Steps;
-using Maui.Platforms.Windows.Views.Components;
 using Maui.Views.WizardSteps;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Layouts;

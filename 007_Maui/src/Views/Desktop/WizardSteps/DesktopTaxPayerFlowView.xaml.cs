@@ -3,7 +3,6 @@ using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Layouts;
 using Maui.Behaviors;
 using Maui.Platforms.Windows.ViewModels.Steps;
-using Maui.Services.TwojPit;
 using Maui.Views.WizardSteps;
 
 namespace Maui.Views.Desktop.WizardSteps;

@@ -3,10 +3,8 @@ using Microsoft.Maui.Controls;
 using Maui.Behaviors;
 using Maui.Platforms.Windows.ViewModels.Steps;
 using Maui.Views.WizardSteps;
-using SharedInterface.Resources.Styles.Colors;
 using SharedInterface.Resources.Translations;
 using CommunityToolkit.Mvvm.Messaging;
-using SharedInterface.Services.Messages;
 
 namespace Maui.Views.Desktop.WizardSteps;
 

@@ -1,10 +1,8 @@
 using Maui.Platforms.Windows.ViewModels.Steps;
 using Maui.Services;
 using Maui.Models;
-using Maui.Attributes;
 using Maui.Views.WizardSteps;
 using Microsoft.Maui.Controls;
-using SharedInterface.Domain;
 using SharedInterface.Helpers;
 using static SharedInterface.DependencyInjection.Services;
 

@@ -1,9 +1,5 @@
-using ApplicationLogic.ApiKeys.UseCases;
 using ApplicationLogic.TaxPayerCredentials.Dtos;
-using ApplicationLogic.TaxPayerCredentials.UseCases;
-using Maui.Platforms.Windows.Security;
 using Maui.Platforms.Windows.Services;
-using Maui.Resources.Languages;
 using Maui.ViewModels.Steps;
 using Maui.Views.WizardSteps;
 

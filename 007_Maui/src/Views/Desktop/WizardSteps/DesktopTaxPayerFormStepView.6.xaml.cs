@@ -3,8 +3,6 @@ using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Layouts;
 using Maui.FreakyControls;
 using Maui.Helpers;
-using Maui.Platforms.Android.ViewModels.Steps;
-using Maui.Platforms.Android.Views.WizardSteps;
 using Maui.Platforms.Windows.ViewModels.Steps;
 using Maui.Views.WizardSteps;
 using System.Windows.Input;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Maui.Storage;
 using Maui.Controls;
-using SharedInterface.Enum;
-using Maui.Models.Extensions;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Shapes;
 using Key = Maui.Resources.Localization.Key.LogIn;

@@ -1,11 +1,9 @@
 using CommunityToolkit.Maui.Converters;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using Infrastructure.Maui.Ultimate.Models;
 using Maui.Extensions;
 using Maui.Platforms.Windows.Models;
 using Maui.Services;
-using Maui.ViewModels.Desktop.WizardSteps;
 using SharedInterface.Enums;
 using SharedInterface.Models;
 
