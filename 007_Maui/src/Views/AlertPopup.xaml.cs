@@ -8,10 +8,10 @@ namespace Maui.Views;
 public partial class AlertPopup : Popup
 {
     /// <summary>
-    /// Shows message with one button labelled by cancel; icon defaults to Person, overriding the
+    /// Shows message with one button labelled by cancel; icon defaults to UserCircle, overriding the
     /// XAML default only when another is passed.
     /// </summary>
-    public AlertPopup(string message, string cancel, IconType icon = IconType.Person)
+    public AlertPopup(string message, string cancel, IconType icon = IconType.UserCircle)
     {
         InitializeComponent();
 

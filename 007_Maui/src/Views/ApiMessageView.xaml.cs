@@ -27,7 +27,7 @@ public partial class ApiMessageView : ContentView
     public static readonly BindableProperty IsInfoProperty = IsInfoPropertyKey.BindableProperty;
 
     private static readonly BindablePropertyKey IconTypePropertyKey =
-        BindableProperty.CreateReadOnly(nameof(IconType), typeof(IconType), typeof(ApiMessageView), IconType.IconErrorCircle);
+        BindableProperty.CreateReadOnly(nameof(IconType), typeof(IconType), typeof(ApiMessageView), IconType.ExclamationCircle);
     
     public static readonly BindableProperty IconTypeProperty = IconTypePropertyKey.BindableProperty;
 
@@ -70,6 +70,6 @@ public partial class ApiMessageView : ContentView
         control.IsInfo = newValue is ApiMessage m && m.Severity == ApiMessageSeverity.Info;
         // The icon follows IsInfo, so it must be set after it; the XAML triggers read the same
         // IsInfo for the blue colours.
-        control.IconType = control.IsInfo ? IconType.IconCheckCircle : IconType.IconErrorCircle;
+        control.IconType = control.IsInfo ? IconType.CheckCircleGreen : IconType.ExclamationCircle;
     }
 }

@@ -11,7 +11,7 @@ public partial class ConfirmationPopup : Popup
 	/// </summary>
 	public bool IsConfirmed { get; private set; }
 
-	public ConfirmationPopup(string title, string message, string acceptText, string cancelText, IconType icon = IconType.Question)
+	public ConfirmationPopup(string title, string message, string acceptText, string cancelText, IconType icon = IconType.QuestionMark)
 	{
 		this.InitializeComponent();
 

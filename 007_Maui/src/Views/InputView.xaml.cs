@@ -58,7 +58,7 @@ public partial class InputView : ContentView
     public static readonly BindableProperty KeyboardProperty = BindableProperty.Create(nameof(Keyboard), typeof(Keyboard), typeof(InputView), Keyboard.Default, BindingMode.OneWay);
     public static readonly BindableProperty IsPasswordProperty = BindableProperty.Create(nameof(IsPassword), typeof(bool), typeof(InputView), false, BindingMode.OneWay, propertyChanged: OnIsPasswordChanged);
     public static readonly BindableProperty IsPasswordMaskedProperty = BindableProperty.Create(nameof(IsPasswordMasked), typeof(bool), typeof(InputView), false, BindingMode.OneWay);
-    public static readonly BindableProperty PasswordToggleIconProperty = BindableProperty.Create(nameof(PasswordToggleIcon), typeof(IconType), typeof(InputView), IconType.Eye_close, BindingMode.OneWay);
+    public static readonly BindableProperty PasswordToggleIconProperty = BindableProperty.Create(nameof(PasswordToggleIcon), typeof(IconType), typeof(InputView), IconType.EyeOff, BindingMode.OneWay);
     public static readonly BindableProperty CurrencyProperty = BindableProperty.Create(nameof(Currency), typeof(string), typeof(InputView), string.Empty, BindingMode.OneWay);
     public static readonly BindableProperty TextConverterProperty = BindableProperty.Create(nameof(TextConverter), typeof(IValueConverter), typeof(InputView), default(IValueConverter), BindingMode.OneWay);
     public static readonly BindableProperty TextConverterParameterProperty = BindableProperty.Create(nameof(TextConverterParameter), typeof(object), typeof(InputView), default(object), BindingMode.OneWay);
@@ -291,7 +291,7 @@ public partial class InputView : ContentView
         if ((bool)newValue)
         {
             inputView.IsPasswordMasked = true;
-            inputView.PasswordToggleIcon = IconType.Eye_close;
+            inputView.PasswordToggleIcon = IconType.EyeOff;
         }
     }
 
@@ -379,8 +379,8 @@ public partial class InputView : ContentView
         IsPasswordMasked = !IsPasswordMasked;
         PasswordToggleIcon =
             IsPasswordMasked
-                ? IconType.Eye_close
-                : IconType.Eye_open;
+                ? IconType.EyeOff
+                : IconType.Eye;
     }
 
     void OnIconTapped(object sender, EventArgs e)

@@ -25,103 +25,35 @@ public partial class TopBarView : Grid
           BindingMode.OneWay,
           propertyChanged: OnShowSaveChanged);
 
-    /// <summary>
-    /// Children added later draw on top, so the transparent overlay covers the bar and closes menus
-    /// on outside taps, while menus added after it stay clickable.
-    /// </summary>
-    private void InitializeComponent()
+    public bool ShowCloseDeclaration
     {
-        var optionsButton = new Button();
-        optionsButton.Triggers.Add(new DataTrigger(typeof(Button))
+        get => (bool)GetValue(ShowCloseDeclarationProperty);
+        set => SetValue(ShowCloseDeclarationProperty, value);
+    }
+
+    /// <summary>
+    /// Passed on to TopBarViewModel.ShowSave, which decides with the wizard state whether Save shows.
+    /// </summary>
+    public bool ShowSave
+    {
+        get => (bool)GetValue(ShowSaveProperty);
+        set => SetValue(ShowSaveProperty, value);
+    }
+
+    private static void OnShowCloseDeclarationChanged(BindableObject bindable, object oldValue, object newValue)
+    {
+        // The close item is the menu row that holds its icon.
+        if (((TopBarView)bindable).OptionsCloseDeclarationIcon.Parent is VisualElement item)
         {
-            Binding = new Binding(nameof(TopBarViewModel.IsOptionsMenuOpen)),
-            Value = true,
-            Setters = { new Setter { Property = VisualElement.OpacityProperty, Value = 0.7 } }
-        });
-        optionsButton.SetBinding(Button.CommandProperty, nameof(TopBarViewModel.ToggleOptionsMenuCommand));
+            item.IsVisible = (bool)newValue;
+        }
+    }
 
-        var newDeclarationButton = new Button();
-        newDeclarationButton.SetBinding(Button.CommandProperty, nameof(TopBarViewModel.ShowNewDeclarationCommand));
-
-        var saveButton = new Button();
-        saveButton.SetBinding(VisualElement.IsVisibleProperty, nameof(TopBarViewModel.IsSaveVisible));
-        saveButton.SetBinding(Button.CommandProperty, nameof(TopBarViewModel.SaveDeclarationCommand));
-
-        var supportButton = new Button();
-        supportButton.SetBinding(Button.CommandProperty, nameof(TopBarViewModel.ShowSupportCommand));
-
-        var accountButton = new Button();
-        accountButton.SetBinding(Button.CommandProperty, nameof(TopBarViewModel.AccountClickCommand));
-        accountButton.SetBinding(Button.TextProperty, nameof(TopBarViewModel.AccountLabel));
-
-        var loggedInIndicator = new BoxView();
-        loggedInIndicator.SetBinding(VisualElement.IsVisibleProperty, nameof(TopBarViewModel.IsLoggedIn));
-
-        var closeDeclarationButton = new Button();
-        closeDeclarationButton.SetBinding(VisualElement.IsEnabledProperty, nameof(TopBarViewModel.IsCloseDeclarationEnabled));
-        closeDeclarationButton.SetBinding(Button.CommandProperty, nameof(TopBarViewModel.CloseDeclarationCommand));
-
-        var bar = new HorizontalStackLayout
+    private static void OnShowSaveChanged(BindableObject bindable, object oldValue, object newValue)
+    {
+        if (bindable.BindingContext is TopBarViewModel viewModel)
         {
-            Children =
-            {
-                optionsButton,
-                newDeclarationButton,
-                saveButton,
-                supportButton,
-                accountButton,
-                loggedInIndicator,
-                closeDeclarationButton
-            }
-        };
-
-        var menuOverlay = new BoxView { Color = Colors.Transparent };
-        menuOverlay.SetBinding(VisualElement.IsVisibleProperty, nameof(TopBarViewModel.IsAnyMenuOpen));
-        var overlayTap = new TapGestureRecognizer();
-        overlayTap.SetBinding(TapGestureRecognizer.CommandProperty, nameof(TopBarViewModel.CloseMenusCommand));
-        menuOverlay.GestureRecognizers.Add(overlayTap);
-
-        var logoutButton = new Button();
-        logoutButton.SetBinding(Button.CommandProperty, nameof(TopBarViewModel.LogoutCommand));
-
-        var accountMenu = new VerticalStackLayout
-        {
-            HorizontalOptions = LayoutOptions.End,
-            VerticalOptions = LayoutOptions.Start,
-            Children = { logoutButton }
-        };
-        accountMenu.SetBinding(VisualElement.IsVisibleProperty, nameof(TopBarViewModel.IsAccountMenuOpen));
-
-        var openSavedPitButton = new Button();
-        openSavedPitButton.SetBinding(Button.CommandProperty, nameof(TopBarViewModel.OpenSavedPitCommand));
-
-        var taxpayerPortalButton = new Button();
-        taxpayerPortalButton.SetBinding(Button.CommandProperty, nameof(TopBarViewModel.OpenCentrumMelsarelaCommand));
-
-        var taxpayerPortalRow = new HorizontalStackLayout { Children = { taxpayerPortalButton } };
-        var taxpayerPortalTap = new TapGestureRecognizer();
-        taxpayerPortalTap.SetBinding(TapGestureRecognizer.CommandProperty, nameof(TopBarViewModel.OpenCentrumMelsarelaCommand));
-        taxpayerPortalRow.GestureRecognizers.Add(taxpayerPortalTap);
-
-        var closeDeclarationMenuItem = new Button();
-        closeDeclarationMenuItem.SetBinding(VisualElement.IsEnabledProperty, nameof(TopBarViewModel.IsCloseDeclarationEnabled));
-
-        var optionsMenu = new VerticalStackLayout
-        {
-            HorizontalOptions = LayoutOptions.Start,
-            VerticalOptions = LayoutOptions.Start,
-            Children =
-            {
-                openSavedPitButton,
-                taxpayerPortalRow,
-                closeDeclarationMenuItem
-            }
-        };
-        optionsMenu.SetBinding(VisualElement.IsVisibleProperty, nameof(TopBarViewModel.IsOptionsMenuOpen));
-
-        Add(bar);
-        Add(menuOverlay);
-        Add(accountMenu);
-        Add(optionsMenu);
+            viewModel.ShowSave = (bool)newValue;
+        }
     }
 }

@@ -37,6 +37,7 @@ namespace Maui.Views.Desktop
         public TopBarView()
         {
             InitializeComponent();
+            BindingContext = IPlatformApplication.Current?.Services.GetService<Maui.ViewModels.Desktop.TopBarViewModel>();
         }
 
         /// <summary>
@@ -116,7 +117,7 @@ namespace Maui.Views.Desktop
                 new ColumnDefinition(GridLength.Auto),
                 new ColumnDefinition(GridLength.Auto));
             SetResource(TopRowGrid, Grid.ColumnSpacingProperty, "ExtraLargeSpacing");
-            SetResource(TopRowGrid, Layout.PaddingProperty, "TopBarPadding");
+            SetResource(TopRowGrid, Microsoft.Maui.Controls.Layout.PaddingProperty, "TopBarPadding");
             SetResource(TopRowGrid, VisualElement.BackgroundColorProperty, "PanelBackgroundColor");
 
             var logo = new Image
@@ -143,7 +144,7 @@ namespace Maui.Views.Desktop
             Grid.SetColumn(NavStack, 2);
             NavStack.Children.Add(CreateSeparator());
 
-            SetResource(OptionsItem, Layout.PaddingProperty, "TopBarPadding");
+            SetResource(OptionsItem, Microsoft.Maui.Controls.Layout.PaddingProperty, "TopBarPadding");
             OptionsItem.BackgroundColor = Colors.Transparent;
             var optionsMenuOpenTrigger = new DataTrigger(typeof(Grid))
             {
@@ -161,7 +162,7 @@ namespace Maui.Views.Desktop
             NavStack.Children.Add(OptionsItem);
 
             NavStack.Children.Add(CreateSeparator());
-            NavStack.Children.Add(CreateTopBarButton("ShowNewDeclarationCommand", IconType.NewDocument, 22, TopBarLayoutResources.NewDeclarationButton));
+            NavStack.Children.Add(CreateTopBarButton("ShowNewDeclarationCommand", IconType.FilePlus, 22, TopBarLayoutResources.NewDeclarationButton));
 
             var saveStack = new HorizontalStackLayout();
             saveStack.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsSaveVisible"));
@@ -170,7 +171,7 @@ namespace Maui.Views.Desktop
             NavStack.Children.Add(saveStack);
 
             NavStack.Children.Add(CreateSeparator());
-            NavStack.Children.Add(CreateTopBarButton("ShowSupportCommand", IconType.Help, 22, TopBarLayoutResources.HelpButton));
+            NavStack.Children.Add(CreateTopBarButton("ShowSupportCommand", IconType.QuestionMarkCircle, 22, TopBarLayoutResources.HelpButton));
             NavStack.Children.Add(CreateSeparator());
             TopRowGrid.Children.Add(NavStack);
 
@@ -197,7 +198,7 @@ namespace Maui.Views.Desktop
 
             var accountContent = new HorizontalStackLayout();
             SetResource(accountContent, StackBase.SpacingProperty, "SmallSpacing");
-            accountContent.Children.Add(CreateIcon(IconType.Account, 24));
+            accountContent.Children.Add(CreateIcon(IconType.UserCircle, 24));
             var accountLabel = new Label
             {
                 MaximumWidthRequest = 140,
@@ -280,7 +281,7 @@ namespace Maui.Views.Desktop
                 Text = TopBarLayoutResources.LogoutAction,
                 VerticalOptions = LayoutOptions.Center
             });
-            logoutContent.Children.Add(CreateIcon(IconType.ArrowRight, 16));
+            logoutContent.Children.Add(CreateIcon(IconType.ArrowRightWhite, 16));
             logoutButton.Content = logoutContent;
             accountMenu.Content = logoutButton;
             Children.Add(accountMenu);
@@ -321,13 +322,14 @@ namespace Maui.Views.Desktop
                 OptionsVerifyReceiptIcon, nameof(OptionsVerifyReceiptIcon),
                 OptionsVerifyReceiptLabel, nameof(OptionsVerifyReceiptLabel),
                 TopBarLayoutResources.OptionsVerifyReceipt, "OpenCentrumMelsarelaCommand",
-                MigrationTokenAction.VerifyReceipt));
+                MigrationTokenAction.CheckStatus));
             var closeDeclarationItem = CreateMenuItem(
                 OptionsCloseDeclarationIcon, nameof(OptionsCloseDeclarationIcon),
                 OptionsCloseDeclarationLabel, nameof(OptionsCloseDeclarationLabel),
                 TopBarLayoutResources.OptionsCloseDeclaration, "CloseDeclarationCommand",
                 hasDisabledState: true);
             closeDeclarationItem.SetBinding(VisualElement.IsEnabledProperty, new Binding("IsCloseDeclarationEnabled"));
+            closeDeclarationItem.IsVisible = ShowCloseDeclaration;
             fileItems.Children.Add(closeDeclarationItem);
             optionsContent.Children.Add(fileItems);
 
@@ -440,7 +442,7 @@ namespace Maui.Views.Desktop
         private Grid CreateTopBarButton(string commandPath, IconType icon, double iconSize, string text)
         {
             var button = new Grid();
-            SetResource(button, Layout.PaddingProperty, "TopBarPadding");
+            SetResource(button, Microsoft.Maui.Controls.Layout.PaddingProperty, "TopBarPadding");
             button.BackgroundColor = Colors.Transparent;
             button.Behaviors.Add(CreateClickBehavior(commandPath));
             button.Children.Add(CreateButtonContent(icon, iconSize, text));
@@ -488,7 +490,7 @@ namespace Maui.Views.Desktop
             bool hasDisabledState = false)
         {
             var item = new Grid();
-            SetResource(item, Layout.PaddingProperty, "TopBarMenuItemPadding");
+            SetResource(item, Microsoft.Maui.Controls.Layout.PaddingProperty, "TopBarMenuItemPadding");
             item.BackgroundColor = Colors.Transparent;
 
             var commonStates = new VisualStateGroup { Name = "CommonStates" };
@@ -537,7 +539,7 @@ namespace Maui.Views.Desktop
             SetResource(content, StackBase.SpacingProperty, "BaseSpacing");
             // Every menu item starts with a 14-unit ArrowRight icon, whatever icon the field held
             // before.
-            ConfigureIcon(icon, IconType.ArrowRight, 14);
+            ConfigureIcon(icon, IconType.ArrowRightWhite, 14);
             content.Children.Add(icon);
             label.Text = text;
             SetResource(label, Label.FontSizeProperty, "DesktopSmallFontSize");

@@ -44,9 +44,9 @@ public partial class DialogModalView : Grid
             MessageLabel.Text = message;
         }
 
-        // Only Information maps to the filled info icon; every other icon type shows as a warning.
-        DialogIcon.Icon = icon == ApplicationLogic.Enums.IconType.Information
-            ? ApplicationLogic.Enums.IconType.InformationFilled
+        // Only Info maps to the filled info icon; every other icon type shows as a warning.
+        DialogIcon.Icon = icon == ApplicationLogic.Enums.IconType.Info
+            ? ApplicationLogic.Enums.IconType.InfoMarkWhite
             : ApplicationLogic.Enums.IconType.Warning;
 
         PrimaryButton.Text = primaryText;

@@ -129,7 +129,7 @@ public partial class DesktopSendAndPrintStepView : BaseWizardFlowView
 		var eyebrowRow = new HorizontalStackLayout();
 		SetStaticResource(eyebrowRow, StackBase.SpacingProperty, "SmallSpacing");
 		var eyebrowIcon = new IconView { VerticalOptions = LayoutOptions.Center };
-		eyebrowIcon.SetValue(IconView.IconProperty, IconType.Send);
+		eyebrowIcon.SetValue(IconView.IconProperty, IconType.PaperPlanePrimary);
 		eyebrowIcon.SetValue(IconView.SizeProperty, 16d);
 		eyebrowRow.Children.Add(eyebrowIcon);
 
@@ -266,7 +266,7 @@ public partial class DesktopSendAndPrintStepView : BaseWizardFlowView
 				new ColumnDefinition(GridLength.Star)),
 		};
 		SetStaticResource(nameGrid, Grid.ColumnSpacingProperty, "BaseSpacing");
-		SetStaticResource(nameGrid, Layout.PaddingProperty, "SendAndPrintNamePadding");
+		SetStaticResource(nameGrid, Microsoft.Maui.Controls.Layout.PaddingProperty, "SendAndPrintNamePadding");
 
 		var documentImage = new Image
 		{
@@ -365,7 +365,7 @@ public partial class DesktopSendAndPrintStepView : BaseWizardFlowView
 				new ColumnDefinition(GridLength.Auto)),
 		};
 		SetStaticResource(correctionGrid, Grid.ColumnSpacingProperty, "BaseSpacing");
-		SetStaticResource(correctionGrid, Layout.PaddingProperty, "MediumTopPadding");
+		SetStaticResource(correctionGrid, Microsoft.Maui.Controls.Layout.PaddingProperty, "MediumTopPadding");
 
 		var correctionIcon = new IconView { VerticalOptions = LayoutOptions.Center };
 		Grid.SetColumn(correctionIcon, 0);
