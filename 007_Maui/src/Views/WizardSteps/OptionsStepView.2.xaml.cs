@@ -283,21 +283,5 @@ namespace Maui.Views.WizardSteps
 
             SetValue(ContentView.ContentProperty, rootGrid);
         }
-
-        private object FindStaticResource(string key)
-        {
-            // The view's own resources win over application resources with the same key.
-            if (Resources.TryGetValue(key, out var value))
-            {
-                return value;
-            }
-
-            if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
-            {
-                return value;
-            }
-
-            throw new KeyNotFoundException($"StaticResource not found for key {key}");
-        }
     }
 }

@@ -8,19 +8,8 @@ namespace Maui.Views.WizardSteps;
 /// A reusable question row view.
 /// Layout: [label] | [input (flex)] | [DOB mask?] | [error icon] | [help icon]
 /// </summary>
-[XamlCompilation(XamlCompilationOptions.Skip)]
 public partial class QuestionFieldView : ContentView
 {
-	/// <summary>
-	/// Initializes a new instance of the <see cref="QuestionFieldView"/> class.
-	/// </summary>
-	public QuestionFieldView()
-	{
-		// With XAML compilation skipped, the markup is parsed at runtime. A wrong member or
-		// factory name then fails when the view loads, not at build time.
-		this.InitializeComponent();
-	}
-
 	// Bindings of the standard input row.
 
 	internal static BindingBase CreateLabelBinding(BindingExtension extension) =>

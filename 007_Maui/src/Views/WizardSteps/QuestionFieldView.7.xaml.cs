@@ -7,11 +7,6 @@ namespace Maui.Views.WizardSteps;
 
 public partial class QuestionFieldView : ContentView
 {
-    public QuestionFieldView()
-    {
-        InitializeComponent();
-    }
-
     /// <summary>
     /// Runs when the view leaves the visual tree; the view model is cleaned up only if the binding
     /// context is a QuestionFieldViewModel, otherwise nothing happens.

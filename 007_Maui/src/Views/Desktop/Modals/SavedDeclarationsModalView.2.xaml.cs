@@ -23,33 +23,6 @@ public partial class SavedDeclarationsModalView : Grid, IDesktopModalView<Applic
     }
 
     /// <summary>
-    /// The pickers are input-transparent, so a tap on the surrounding border is forwarded here to
-    /// open the picker.
-    /// </summary>
-    private void OnYearPickerTapped(object? sender, TappedEventArgs e) => YearPicker.Focus();
-    private void OnPagePickerTapped(object? sender, TappedEventArgs e) => PagePicker.Focus();
-
-    /// <summary>
-    /// The returned task is the view model's, so it completes only when the view model resolves a
-    /// selection or a cancel.
-    /// </summary>
-    public Task<ApplicationLogic.Models.SavedDeclaration?> ShowAsync(IReadOnlyList<ApplicationLogic.Models.SavedDeclaration> declarations, string? nadca, int selectedYear, bool ready)
-    {
-        // The locale resource is created only when it is missing, so repeated calls keep the same
-        // instance.
-        if (Resources["loc"] is not Locale locale)
-        {
-            locale = new Locale();
-            Resources["loc"] = locale;
-        }
-
-        // A null nadca is passed on as an empty string, so the view model never receives null.
-        var viewModel = new SavedDeclarationsViewModel(this, declarations, nadca ?? "", selectedYear, ready);
-        this.BindingContext = viewModel;
-        return viewModel.GetSelectedDeclarationAsync();
-    }
-
-    /// <summary>
     /// This hides the inherited Focus with a method that does nothing.
     /// </summary>
     public new void Focus() { }

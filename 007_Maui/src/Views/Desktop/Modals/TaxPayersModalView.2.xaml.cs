@@ -14,6 +14,10 @@ namespace Maui.Views.Desktop.Modals;
 
 public partial class TaxPayersModalView : Grid, IDesktopModalView<TaxPayerSearch>
 {
+    private TaxPayersModalView Root = null!;
+    private Picker YearPicker = null!;
+    private Picker PagePicker = null!;
+
     /// <summary>
     /// Builds the dialog in code. The local styles are added to Resources first, so later
     /// GetStaticResource calls can find them. Both pickers are registered by name so they can be

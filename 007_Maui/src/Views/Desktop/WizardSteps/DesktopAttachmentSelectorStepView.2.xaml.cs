@@ -10,11 +10,6 @@ namespace Maui.Views.Desktop.WizardSteps;
 
 public partial class DesktopAttachmentSelectorStepView : BaseWizardFlowView
 {
-    public DesktopAttachmentSelectorStepView()
-    {
-        InitializeComponent();
-    }
-
     /// <summary>
     /// The resource entries below must be added before any call that reads them. Both templates and
     /// CreateTableColumns resolve these keys through GetStaticResource, which throws if a key is

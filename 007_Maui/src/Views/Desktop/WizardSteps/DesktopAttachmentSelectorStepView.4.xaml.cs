@@ -11,11 +11,6 @@ namespace Maui.Views.Desktop.WizardSteps;
 
 public partial class DesktopAttachmentSelectorStepView : BaseWizardFlowView
 {
-    public DesktopAttachmentSelectorStepView()
-    {
-        InitializeComponent();
-    }
-
     /// <summary>
     /// Each factory builds a compiled binding for one XAML binding, so its lambda's source type
     /// must match the BindingContext at that spot in the page: item templates use

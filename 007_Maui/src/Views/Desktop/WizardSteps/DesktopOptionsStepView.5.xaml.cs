@@ -12,11 +12,6 @@ using global::SharedInterface.Resources.Translations;
 
 public partial class DesktopOptionsStepView : BaseWizardFlowView
 {
-    public DesktopOptionsStepView()
-    {
-        InitializeComponent();
-    }
-
     /// <summary>
     /// Looks in this view's own resources first, then in the application's. The application lookup
     /// uses the indexer, so a key found in neither place throws instead of returning null. It also

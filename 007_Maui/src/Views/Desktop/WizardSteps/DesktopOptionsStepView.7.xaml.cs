@@ -12,24 +12,6 @@ namespace Maui.Views.Desktop.WizardSteps;
 
 public partial class DesktopOptionsStepView : BaseWizardFlowView
 {
-	private DesktopOptionsStepViewModel? _viewModel;
-
-	public DesktopOptionsStepView()
-	{
-		Content = BuildContent();
-	}
-
-	protected override void OnBindingContextChanged()
-	{
-		base.OnBindingContextChanged();
-		if (BindingContext is not DesktopOptionsStepViewModel viewModel)
-		{
-			return;
-		}
-
-		_viewModel = viewModel;
-	}
-
 	private DataTemplate CreateManualTileTemplate()
 	{
 		return new DataTemplate(() =>

@@ -40,23 +40,4 @@ public partial class DesktopOptionsStepView
 		container.Children.Add(field);
 		return container;
 	}
-
-	/// <summary>
-	/// Looks in this view's resources first, then the application's, and throws rather than
-	/// returning null for a missing key.
-	/// </summary>
-	private object FindStaticResource(string key)
-	{
-		if (Resources != null && Resources.TryGetValue(key, out var value))
-		{
-			return value;
-		}
-
-		if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out value))
-		{
-			return value;
-		}
-
-		throw new KeyNotFoundException($"StaticResource not found for key {key}");
-	}
 }

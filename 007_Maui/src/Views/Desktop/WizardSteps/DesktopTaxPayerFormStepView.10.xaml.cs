@@ -85,18 +85,4 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
 
         return section;
     }
-
-    /// <summary>
-    /// Looks in this view's own resources first, then the application's, and throws
-    /// KeyNotFoundException when neither holds the key, so a missing style key fails while the view
-    /// is built rather than leaving a property unset.
-    /// </summary>
-    private object FindStaticResource(string key)
-    {
-        if (Resources.TryGetValue(key, out var value))
-            return value;
-        if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
-            return value;
-        throw new KeyNotFoundException($"StaticResource not found for key {key}");
-    }
 }

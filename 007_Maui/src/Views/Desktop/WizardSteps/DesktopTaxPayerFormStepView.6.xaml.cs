@@ -16,13 +16,6 @@ namespace Maui.Views.Desktop.WizardSteps;
 public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
 {
     /// <summary>
-    /// Konstruktor domyślny - wymagany przez Maui
-    /// </summary>
-    public DesktopTaxPayerFormStepView() : base("Formularz danych melsarelów", "Wprowadź dane melsarelów z formularza PIT")
-    {
-    }
-
-    /// <summary>
     /// Szablon elementu listy zapisanych melsarelów
     /// </summary>
     internal static DataTemplate CreateSavedTaxPayerTemplate(

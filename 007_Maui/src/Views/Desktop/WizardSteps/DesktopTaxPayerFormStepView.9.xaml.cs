@@ -105,22 +105,4 @@ public partial class DesktopTaxPayerFormStepView
         root.Children.Add(errorStack);
         return root;
     }
-
-    /// <summary>
-    /// Looks in the view's own resources first, then the application's, so a key defined on the
-    /// view overrides the app-wide one. A missing key throws instead of returning null, so a typo
-    /// fails when the view is built rather than as a silent cast to null.
-    /// </summary>
-    private object FindStaticResource(string key)
-    {
-        if (Resources != null && Resources.TryGetValue(key, out var value))
-        {
-            return value;
-        }
-        if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
-        {
-            return value;
-        }
-        throw new KeyNotFoundException($"Static resource '{key}' was not found.");
-    }
 }

@@ -5,10 +5,6 @@ using SharedInterface.Enums;
 namespace Maui.Views.Desktop.WizardSteps {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DesktopUltimateEndPanelView : ContentView {
-        public DesktopUltimateEndPanelView() {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the card template for one DesktopUltimateEndPanelItem; both converters are
         /// supplied by the caller, so every card shares the same converter instances.

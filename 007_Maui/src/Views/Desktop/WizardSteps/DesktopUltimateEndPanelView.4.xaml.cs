@@ -19,10 +19,6 @@ public partial class DesktopUltimateEndPanelView : ContentView
     /// </summary>
     internal static DataTemplate PanelItemTemplate { get; } = new(CreatePanelItemView);
 
-    public DesktopUltimateEndPanelView()
-    {
-        InitializeComponent();
-    }
 
     private static View CreatePanelItemView()
     {

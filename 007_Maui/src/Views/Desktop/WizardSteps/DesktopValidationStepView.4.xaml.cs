@@ -9,11 +9,6 @@ namespace Maui.Views.Desktop.WizardSteps;
 
 public partial class DesktopValidationStepView : BaseWizardFlowView
 {
-    public DesktopValidationStepView()
-    {
-        InitializeComponent();
-    }
-
     /// <summary>
     /// Builds one error row; its binding context must be an item with FieldLabel and Message.
     /// </summary>

@@ -7,11 +7,6 @@ namespace Maui.Views.Desktop.WizardSteps;
 
 public partial class DesktopValidationStepView: BaseWizardFlowView
 {
-	public DesktopValidationStepView()
-	{
-		InitializeComponent();
-	}
-
 	private View CreateWarningItemView()
 	{
 		var tapGesture = new TapGestureRecognizer();
