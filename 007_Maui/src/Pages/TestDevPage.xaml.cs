@@ -96,7 +96,7 @@ public partial class TestDevPage : ContentPage
 
 		var iconRow = CreateHorizontalStack("LargeSpacing");
 		iconRow.Children.Add(new IconView { Icon = IconType.Info });
-		iconRow.Children.Add(new IconView { Icon = IconType.Check });
+		iconRow.Children.Add(new IconView { Icon = IconType.Checkmark });
 		iconRow.Children.Add(new IconView { Icon = IconType.Close, Size = 50 });
 		mainStack.Children.Add(CreateCard("Przykład użycia ikony", iconRow));
 
@@ -118,14 +118,14 @@ public partial class TestDevPage : ContentPage
 		{
 			Text = "WSZYSTKO SIĘ ZGADZA",
 			Style = (Style)Resource("GradientButtonStyle"),
-			Icon = IconType.ArrowRight
+			Icon = IconType.ArrowRightWhite
 		});
 		buttonStack.Children.Add(new ButtonView
 		{
 			Text = "KONTYNUUJ ROZLICZANIE",
 			Style = (Style)Resource("GradientButtonStyle"),
 			SubText = "rozpoczęto: 25.04.2018 16:47",
-			Icon = IconType.ArrowRight
+			Icon = IconType.ArrowRightWhite
 		});
 		buttonStack.Children.Add(new ButtonView
 		{
@@ -158,7 +158,7 @@ public partial class TestDevPage : ContentPage
 		iconButtonGrid.Add(new IconButtonView
 		{
 			Style = (Style)Resource("WhiteIconButtonStyle"),
-			Icon = IconType.Check,
+			Icon = IconType.Checkmark,
 			IsEnabled = false
 		}, 0);
 		iconButtonGrid.Add(new IconButtonView

@@ -1052,7 +1052,7 @@ public partial class SelectView : ContentView
                 if (headers is not null)
                 {
                     popular[0].SectionHeader = headers.Popular;
-                    popular[0].SectionIconSource = headers.Icon == ApplicationLogic.Enums.IconType.none ? null : IconView.GetIconPath(headers.Icon) + ".png";
+                    popular[0].SectionIconSource = headers.Icon == ApplicationLogic.Enums.IconType.None ? null : IconView.GetIconPath(headers.Icon) + ".png";
                     foreach (var item in popular)
                     {
                         item.IsPopular = true;

@@ -104,6 +104,6 @@ public partial class OptionsHeadingView
             return;
         }
 
-        await dialogService.ShowAlertAsync(ErrorMessage, CommonResources.OK, IconType.Bad);
+        await dialogService.ShowAlertAsync(ErrorMessage, CommonResources.OK, IconType.XCircle);
     }
 }

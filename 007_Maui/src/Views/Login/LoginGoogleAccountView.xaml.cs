@@ -3,7 +3,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Maui.Views.Login;
 
-[XamlProcessing(XamlInflator.SourceGen, false)]
 public partial class LoginGoogleAccountView : VerticalStackLayout
 {
     public LoginGoogleAccountView()

@@ -239,7 +239,7 @@ namespace Maui.Views.WizardSteps
             standardFieldsLayout.SetValue(BindableLayout.ItemTemplateProperty, new DataTemplate(() =>
             {
                 var standardFieldLayout = new VerticalStackLayout();
-                standardFieldLayout.SetValue(Layout.PaddingProperty, FindStaticResource("WizardFieldMargin"));
+                standardFieldLayout.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, FindStaticResource("WizardFieldMargin"));
                 standardFieldLayout.SetBinding(VisualElement.IsVisibleProperty, "IsFieldVisible");
 
                 var hiddenFieldTrigger = new DataTrigger(typeof(VerticalStackLayout))
@@ -249,7 +249,7 @@ namespace Maui.Views.WizardSteps
                 };
                 hiddenFieldTrigger.Setters.Add(new Setter
                 {
-                    Property = Layout.PaddingProperty,
+                    Property = Microsoft.Maui.Controls.Layout.PaddingProperty,
                     Value = new Thickness(0)
                 });
                 hiddenFieldTrigger.Setters.Add(new Setter

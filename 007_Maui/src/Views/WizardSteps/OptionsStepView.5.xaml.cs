@@ -88,7 +88,7 @@ public partial class OptionsStepView : BaseWizardFlowView
         var questionField = new QuestionFieldView();
         var layout        = new VerticalStackLayout();
 
-        layout.SetValue(Layout.PaddingProperty, FindStaticResource("WizardFieldMargin"));
+        layout.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, FindStaticResource("WizardFieldMargin"));
         layout.SetBinding(VisualElement.IsVisibleProperty, "IsFieldVisible");
 
         var hiddenTrigger = new DataTrigger(typeof(VerticalStackLayout))
@@ -98,7 +98,7 @@ public partial class OptionsStepView : BaseWizardFlowView
         };
         // Padding must also drop to zero when hidden; otherwise the WizardFieldMargin padding
         // would keep an empty gap where the field was.
-        hiddenTrigger.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(0d) });
+        hiddenTrigger.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Layout.PaddingProperty, Value = new Thickness(0d) });
         hiddenTrigger.Setters.Add(new Setter { Property = VisualElement.HeightRequestProperty, Value = 0d });
         layout.Triggers.Add(hiddenTrigger);
 

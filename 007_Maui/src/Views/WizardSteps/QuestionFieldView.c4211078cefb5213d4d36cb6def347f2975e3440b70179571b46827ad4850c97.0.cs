@@ -327,7 +327,7 @@ namespace Maui.Views.WizardSteps
             iconStack.IsVisible = !isWinUI;
 
             var helpIcon = new IconView();
-            helpIcon.SetValue(IconView.IconProperty, IconType.Help);
+            helpIcon.SetValue(IconView.IconProperty, IconType.QuestionMarkCircle);
             helpIcon.SetBinding(VisualElement.IsVisibleProperty, new Binding("HasHelp"));
             helpIcon.SetValue(View.VerticalOptionsProperty, LayoutOptions.Center);
             var helpTap = new TapGestureRecognizer();

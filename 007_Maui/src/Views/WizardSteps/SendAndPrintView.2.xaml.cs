@@ -48,7 +48,7 @@ public partial class SendAndPrintView : BaseWizardFlowView
     {
         var icon = new IconView
         {
-            Icon = ApplicationLogic.Enums.IconType.Exclamation,
+            Icon = ApplicationLogic.Enums.IconType.ExclamationCircle,
             VerticalOptions = LayoutOptions.Start
         };
         Grid.SetColumn(icon, 0);
@@ -97,7 +97,7 @@ public partial class SendAndPrintView : BaseWizardFlowView
     {
         var icon = new IconView
         {
-            Icon = ApplicationLogic.Enums.IconType.Exclamation,
+            Icon = ApplicationLogic.Enums.IconType.ExclamationCircle,
             VerticalOptions = LayoutOptions.Start
         };
         Grid.SetColumn(icon, 0);
@@ -140,7 +140,7 @@ public partial class SendAndPrintView : BaseWizardFlowView
     {
         var helpIcon = new IconView
         {
-            Icon = ApplicationLogic.Enums.IconType.Info_V2
+            Icon = ApplicationLogic.Enums.IconType.Info
         };
         // Only the payer row has a help icon; the partner row shows just the error icon.
         var helpTap = new TapGestureRecognizer();
@@ -149,7 +149,7 @@ public partial class SendAndPrintView : BaseWizardFlowView
 
         var errorIcon = new IconView
         {
-            Icon = ApplicationLogic.Enums.IconType.Exclamation
+            Icon = ApplicationLogic.Enums.IconType.ExclamationCircle
         };
         errorIcon.SetBinding(VisualElement.IsVisibleProperty, new Binding(nameof(SendAndPrintViewModel.HasPayerError)));
         var errorTap = new TapGestureRecognizer();
@@ -208,7 +208,7 @@ public partial class SendAndPrintView : BaseWizardFlowView
     {
         var errorIcon = new IconView
         {
-            Icon = ApplicationLogic.Enums.IconType.Exclamation
+            Icon = ApplicationLogic.Enums.IconType.ExclamationCircle
         };
         errorIcon.SetBinding(VisualElement.IsVisibleProperty, new Binding(nameof(SendAndPrintViewModel.HasPartnerError)));
         var errorTap = new TapGestureRecognizer();
@@ -271,7 +271,7 @@ public partial class SendAndPrintView : BaseWizardFlowView
     {
         var icon = new IconView
         {
-            Icon = ApplicationLogic.Enums.IconType.InformationCircle,
+            Icon = ApplicationLogic.Enums.IconType.Info,
             VerticalOptions = LayoutOptions.Start
         };
         Grid.SetColumn(icon, 0);

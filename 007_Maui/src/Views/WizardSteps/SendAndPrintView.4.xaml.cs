@@ -19,13 +19,13 @@ public partial class SendAndPrintView : BaseWizardFlowView
             // If no dialog service can be resolved, the message is skipped silently rather than
             // throwing.
             if (Application.Current?.Handler?.MauiContext?.Services.GetService<IDialogService>() is { } dialogService)
-                await dialogService.ShowAlertAsync(viewModel.PartnerErrorDialogMessage, "OK", ApplicationLogic.Enums.IconType.Error);
+                await dialogService.ShowAlertAsync(viewModel.PartnerErrorDialogMessage, "OK", ApplicationLogic.Enums.IconType.ExclamationCircle);
         }
 
         if (viewModel is not null && !string.IsNullOrWhiteSpace(viewModel.PayerErrorDialogMessage))
         {
             if (Application.Current?.Handler?.MauiContext?.Services.GetService<IDialogService>() is { } dialogService)
-                await dialogService.ShowAlertAsync(viewModel.PayerErrorDialogMessage, "OK", ApplicationLogic.Enums.IconType.Error);
+                await dialogService.ShowAlertAsync(viewModel.PayerErrorDialogMessage, "OK", ApplicationLogic.Enums.IconType.ExclamationCircle);
         }
     }
 

@@ -52,7 +52,7 @@ public partial class SavedDeclarationsModalView : Grid, IDesktopModalView<Applic
         Resources["InfoLabelStyle"] = infoLabelStyle;
 
         var body = new VerticalStackLayout { MinimumHeightRequest = 360 };
-        SetResource(body, Layout.PaddingProperty, "ModalPadding");
+        SetResource(body, Microsoft.Maui.Controls.Layout.PaddingProperty, "ModalPadding");
 
         var loadingLabel = new Label { Text = SavedDeclarationsDialogResources.Loading, Style = infoLabelStyle };
         loadingLabel.SetBinding(VisualElement.IsVisibleProperty, "IsLoading");
@@ -130,7 +130,7 @@ public partial class SavedDeclarationsModalView : Grid, IDesktopModalView<Applic
 
         var headerGrid = new Grid { ColumnDefinitions = CreateTableColumns() };
         SetResource(headerGrid, Grid.ColumnSpacingProperty, "SmallSpacing");
-        SetResource(headerGrid, Layout.PaddingProperty, "MediumVerticalPadding");
+        SetResource(headerGrid, Microsoft.Maui.Controls.Layout.PaddingProperty, "MediumVerticalPadding");
         headerGrid.Add(new Label { Style = headerCellLabelStyle, Text = SavedDeclarationsDialogResources.DescriptionColumn }, 1);
         headerGrid.Add(new Label { Style = headerCellLabelStyle, Text = SavedDeclarationsDialogResources.FormsColumn }, 2);
         headerGrid.Add(new Label { Style = headerCellLabelStyle, Text = SavedDeclarationsDialogResources.CreatedColumn }, 3);
@@ -192,7 +192,7 @@ public partial class SavedDeclarationsModalView : Grid, IDesktopModalView<Applic
                 new ColumnDefinition(GridLength.Star),
                 new ColumnDefinition(GridLength.Auto))
         };
-        SetResource(buttonGrid, Layout.PaddingProperty, "LargeVerticalPadding");
+        SetResource(buttonGrid, Microsoft.Maui.Controls.Layout.PaddingProperty, "LargeVerticalPadding");
 
         var cancelButton = new Button { Text = CommonResources.Cancel };
         SetResource(cancelButton, VisualElement.StyleProperty, "OutlineNavButtonStyle");
@@ -229,7 +229,7 @@ public partial class SavedDeclarationsModalView : Grid, IDesktopModalView<Applic
             BackgroundColor = Colors.Transparent
         };
         SetResource(rowGrid, Grid.ColumnSpacingProperty, "SmallSpacing");
-        SetResource(rowGrid, Layout.PaddingProperty, "SmallVerticalPadding");
+        SetResource(rowGrid, Microsoft.Maui.Controls.Layout.PaddingProperty, "SmallVerticalPadding");
 
         // The trigger compares against the string "True", so the row is highlighted only while
         // IsSelected is true.

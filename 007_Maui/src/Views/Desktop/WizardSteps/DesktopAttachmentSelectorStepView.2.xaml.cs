@@ -59,7 +59,7 @@ public partial class DesktopAttachmentSelectorStepView : BaseWizardFlowView
     private VerticalStackLayout CreateGroupView()
     {
         var group = new VerticalStackLayout();
-        SetStaticResource(group, Layout.PaddingProperty, "LargeBottomPadding");
+        SetStaticResource(group, Microsoft.Maui.Controls.Layout.PaddingProperty, "LargeBottomPadding");
 
         var header = new Grid { MinimumHeightRequest = 40d };
         SetStaticResource(header, Grid.ColumnSpacingProperty, "MediumSpacing");
@@ -120,7 +120,7 @@ public partial class DesktopAttachmentSelectorStepView : BaseWizardFlowView
 
         var row = new Grid();
         SetStaticResource(row, Grid.ColumnSpacingProperty, "MediumSpacing");
-        SetStaticResource(row, Layout.PaddingProperty, "WizardFieldMargin");
+        SetStaticResource(row, Microsoft.Maui.Controls.Layout.PaddingProperty, "WizardFieldMargin");
         row.ColumnDefinitions = CreateTableColumns();
 
         var nameCell = new Grid
@@ -132,11 +132,11 @@ public partial class DesktopAttachmentSelectorStepView : BaseWizardFlowView
         };
         Grid.SetColumn(nameCell, 0);
         SetStaticResource(nameCell, Grid.ColumnSpacingProperty, "SmallSpacing");
-        SetStaticResource(nameCell, Layout.PaddingProperty, "MediumVerticalPadding");
+        SetStaticResource(nameCell, Microsoft.Maui.Controls.Layout.PaddingProperty, "MediumVerticalPadding");
 
         var icon = new IconView();
         Grid.SetColumn(icon, 0);
-        icon.SetValue(IconView.IconProperty, IconType.Document);
+        icon.SetValue(IconView.IconProperty, IconType.FileOutline);
         icon.SetValue(IconView.SizeProperty, 14d);
         icon.SetValue(View.VerticalOptionsProperty, LayoutOptions.Center);
         nameCell.Children.Add(icon);

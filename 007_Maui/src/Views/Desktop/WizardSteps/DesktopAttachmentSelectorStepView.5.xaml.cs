@@ -69,7 +69,7 @@ public partial class DesktopAttachmentSelectorStepView : BaseWizardFlowView
 
         var rowGrid = new Grid();
         SetResource(rowGrid, Grid.ColumnSpacingProperty, "MediumSpacing");
-        SetResource(rowGrid, Layout.PaddingProperty, "WizardFieldMargin");
+        SetResource(rowGrid, Microsoft.Maui.Controls.Layout.PaddingProperty, "WizardFieldMargin");
         rowGrid.ColumnDefinitions.Add(CreateColumn("NameColumnWidth"));
         rowGrid.ColumnDefinitions.Add(CreateColumn("CodeColumnWidth"));
         rowGrid.ColumnDefinitions.Add(CreateColumn("PayerColumnWidth"));
@@ -86,7 +86,7 @@ public partial class DesktopAttachmentSelectorStepView : BaseWizardFlowView
         };
         Grid.SetColumn(nameGrid, 0);
         SetResource(nameGrid, Grid.ColumnSpacingProperty, "SmallSpacing");
-        SetResource(nameGrid, Layout.PaddingProperty, "MediumVerticalPadding");
+        SetResource(nameGrid, Microsoft.Maui.Controls.Layout.PaddingProperty, "MediumVerticalPadding");
 
         var icon = new IconView { VerticalOptions = LayoutOptions.Center };
         Grid.SetColumn(icon, 0);

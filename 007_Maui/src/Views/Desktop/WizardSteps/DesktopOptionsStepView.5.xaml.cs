@@ -113,7 +113,7 @@ public partial class DesktopOptionsStepView : BaseWizardFlowView
             Children =
             {
                 CreateEntryAction(IconType.Edit, OptionsStepResources.entryChange, "EditEntryCommand"),
-                CreateEntryAction(IconType.Delete, CommonResources.Delete, "DeleteEntryCommand")
+                CreateEntryAction(IconType.Trash, CommonResources.Delete, "DeleteEntryCommand")
             }
         };
         actions.SetValue(StackBase.SpacingProperty, FindResource("BaseSpacing"));
@@ -146,7 +146,7 @@ public partial class DesktopOptionsStepView : BaseWizardFlowView
         {
             Children = { entryGrid, validationMessages }
         };
-        content.SetValue(Layout.PaddingProperty, FindResource("OptionsEntryPadding"));
+        content.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, FindResource("OptionsEntryPadding"));
         content.SetValue(StackBase.SpacingProperty, FindResource("SmallSpacing"));
         Grid.SetColumn(content, 1);
 

@@ -20,7 +20,7 @@ public partial class DesktopOptionsStepView : BaseWizardFlowView
 			// A relative basis of 0.25 makes each tile take a quarter of the row, so four tiles
 			// fit per line before wrapping.
 			FlexLayout.SetBasis(root, new FlexBasis(0.25f, true));
-			root.SetValue(Layout.PaddingProperty, ResolveResource("OptionsManualTilePadding"));
+			root.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, ResolveResource("OptionsManualTilePadding"));
 
 			var tile = new Border();
 			tile.SetValue(VisualElement.StyleProperty, ResolveResource("OptionsTileStyle"));

@@ -24,7 +24,7 @@ public partial class DesktopOptionsStepView
 	private VerticalStackLayout CreateFieldContainer(View field, string visibilityPath)
 	{
 		var container = new VerticalStackLayout();
-		container.SetValue(Layout.PaddingProperty, FindStaticResource("WizardFieldMargin"));
+		container.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, FindStaticResource("WizardFieldMargin"));
 		container.SetBinding(VisualElement.IsVisibleProperty, new Binding(visibilityPath));
 
 		var hiddenTrigger = new DataTrigger(typeof(VerticalStackLayout))
@@ -32,7 +32,7 @@ public partial class DesktopOptionsStepView
 			Binding = new Binding(visibilityPath),
 			Value = "False"
 		};
-		hiddenTrigger.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(0.0) });
+		hiddenTrigger.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Layout.PaddingProperty, Value = new Thickness(0.0) });
 		hiddenTrigger.Setters.Add(new Setter { Property = VisualElement.HeightRequestProperty, Value = 0.0 });
 		container.Triggers.Add(hiddenTrigger);
 

@@ -91,7 +91,7 @@ namespace Maui.Views.Desktop.WizardSteps
                 iconsStack.SetBinding(AbsoluteLayout.LayoutBoundsProperty, "IconsBounds");
                 iconsStack.SetBinding(VisualElement.IsVisibleProperty, "IsIconsVisible");
 
-                helpIcon.SetValue(Maui.Controls.IconView.IconProperty, IconType.Help);
+                helpIcon.SetValue(Maui.Controls.IconView.IconProperty, IconType.QuestionMarkCircle);
                 helpIcon.SetBinding(Maui.Controls.IconView.SizeProperty, "IconSize");
                 helpIcon.SetBinding(VisualElement.IsVisibleProperty, "HasHelp");
                 helpTap.SetBinding(TapGestureRecognizer.CommandProperty, "ShowHelpCommand");
@@ -99,7 +99,7 @@ namespace Maui.Views.Desktop.WizardSteps
                 helpIcon.Behaviors.Add(new PointerCursorBehavior());
                 iconsStack.Children.Add(helpIcon);
 
-                errorIcon.SetValue(Maui.Controls.IconView.IconProperty, IconType.Error);
+                errorIcon.SetValue(Maui.Controls.IconView.IconProperty, IconType.ExclamationCircle);
                 errorIcon.SetBinding(Maui.Controls.IconView.SizeProperty, "IconSize");
                 errorIcon.SetBinding(VisualElement.IsVisibleProperty, "HasError");
                 errorTap.SetBinding(TapGestureRecognizer.CommandProperty, "ShowErrorCommand");
@@ -156,7 +156,7 @@ namespace Maui.Views.Desktop.WizardSteps
             infoContentGrid.Children.Add(infoTextStack);
 
             closeInfoIcon.SetValue(Grid.ColumnProperty, 2);
-            closeInfoIcon.SetValue(Maui.Controls.IconView.IconProperty, IconType.ArrowRight);
+            closeInfoIcon.SetValue(Maui.Controls.IconView.IconProperty, IconType.ArrowRightWhite);
             closeInfoIcon.SetValue(Maui.Controls.IconView.SizeProperty, 24d);
             closeInfoIcon.VerticalOptions = LayoutOptions.Start;
             closeInfoTap.SetBinding(TapGestureRecognizer.CommandProperty, "CloseGeneratedFormsInfoCommand");

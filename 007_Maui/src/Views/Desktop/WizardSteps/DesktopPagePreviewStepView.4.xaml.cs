@@ -21,7 +21,7 @@ public partial class DesktopPagePreviewStepView : BaseWizardFlowView
         iconsLayout.SetBinding(VisualElement.IsVisibleProperty, new Binding(nameof(DesktopPreviewFieldViewModel.IsIconsVisible)));
 
         var helpIcon = new IconView();
-        helpIcon.SetValue(IconView.IconProperty, IconType.Help);
+        helpIcon.SetValue(IconView.IconProperty, IconType.QuestionMarkCircle);
         helpIcon.SetBinding(IconView.SizeProperty, new Binding(nameof(DesktopPreviewFieldViewModel.IconSize)));
         // Help and error icons hide on their own flags inside a horizontal stack, so a field with
         // only one shows it alone without a gap.
@@ -34,7 +34,7 @@ public partial class DesktopPagePreviewStepView : BaseWizardFlowView
 
         // The error icon is added after help, so it sits to the right when both show.
         var errorIcon = new IconView();
-        errorIcon.SetValue(IconView.IconProperty, IconType.Error);
+        errorIcon.SetValue(IconView.IconProperty, IconType.ExclamationCircle);
         errorIcon.SetBinding(IconView.SizeProperty, new Binding(nameof(DesktopPreviewFieldViewModel.IconSize)));
         errorIcon.SetBinding(VisualElement.IsVisibleProperty, new Binding(nameof(DesktopPreviewFieldViewModel.HasError)));
         var errorTap = new TapGestureRecognizer();

@@ -1,7 +1,6 @@
 using ApplicationLogic.Enums;
 using ApplicationLogic.Services;
 using CommunityToolkit.Maui.Converters;
-using LaunchDarkly.Sdk;
 using Maui.Behaviors;
 using Maui.Extensions;
 using Maui.Factories;

@@ -226,7 +226,7 @@ public partial class DesktopSendAndPrintPersonView : ContentView
 			}
 		};
 		ManualPersonHeaderGrid.SetValue(Grid.ColumnSpacingProperty, StaticResource("BaseSpacing"));
-		ManualPersonHeaderGrid.SetValue(Layout.PaddingProperty, StaticResource("CompactPanelPadding"));
+		ManualPersonHeaderGrid.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, StaticResource("CompactPanelPadding"));
 		ManualPersonHeaderGrid.SetValue(VisualElement.BackgroundColorProperty, StaticResource("StatusWarningBackgroundColor"));
 		ManualPersonHeaderGrid.SetBinding(VisualElement.IsVisibleProperty, new Binding("HasPartner"));
 
@@ -296,7 +296,7 @@ public partial class DesktopSendAndPrintPersonView : ContentView
 			Binding = new Binding("HasPartner"),
 			Value = "True"
 		};
-		PartnerPaddingTrigger.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = StaticResource("MediumPadding") });
+		PartnerPaddingTrigger.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Layout.PaddingProperty, Value = StaticResource("MediumPadding") });
 		IncomeChangeInputVerticalStackLayout.Triggers.Add(PartnerPaddingTrigger);
 
 		Label IncomeLabel = new Label { FontFamily = "NunitoBold" };

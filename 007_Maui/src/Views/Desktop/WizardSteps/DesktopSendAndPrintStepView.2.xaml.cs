@@ -2,7 +2,6 @@ using System;
 using Maui.Platforms.Windows.ViewModels.Steps;
 using Maui.Services;
 using Maui.Views.WizardSteps;
-using Serilog;
 
 namespace Maui.Views.Desktop.WizardSteps;
 

@@ -71,7 +71,7 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     private View CreateRadioOption()
     {
         var grid = new Grid();
-        grid.SetValue(Layout.PaddingProperty, GetStaticResource("SmallRightPadding"));
+        grid.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, GetStaticResource("SmallRightPadding"));
 
         var radio = new RadioControlView();
         radio.SetBinding(RadioControlView.TextProperty, new Binding("Text"));

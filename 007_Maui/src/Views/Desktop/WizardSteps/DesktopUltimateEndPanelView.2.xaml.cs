@@ -76,7 +76,7 @@ public partial class DesktopUltimateEndPanelView : ContentView
                 new ColumnDefinition(GridLength.Auto)),
         };
         hero.SetValue(Grid.ColumnSpacingProperty, StaticResource("LargeSpacing"));
-        hero.SetValue(Layout.PaddingProperty, StaticResource("LargePadding"));
+        hero.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, StaticResource("LargePadding"));
         hero.SetValue(VisualElement.BackgroundColorProperty, StaticResource("StatusDoneBackgroundColor"));
         hero.Triggers.Add(ToneTrigger(typeof(Grid), UltimateEndPanelTone.Error, VisualElement.BackgroundColorProperty, "ErrorBackgroundColor"));
         hero.Triggers.Add(ToneTrigger(typeof(Grid), UltimateEndPanelTone.Queued, VisualElement.BackgroundColorProperty, "UltimateEndQueuedBackgroundColor"));
@@ -138,7 +138,7 @@ public partial class DesktopUltimateEndPanelView : ContentView
         whoContent.SetValue(StackBase.SpacingProperty, StaticResource("ExtraSmallSpacing"));
 
         var whoIcon = new IconView { VerticalOptions = LayoutOptions.Center };
-        whoIcon.SetValue(IconView.IconProperty, IconType.User);
+        whoIcon.SetValue(IconView.IconProperty, IconType.UserCircle);
         whoIcon.SetValue(IconView.SizeProperty, 14d);
         whoContent.Children.Add(whoIcon);
 
@@ -237,7 +237,7 @@ public partial class DesktopUltimateEndPanelView : ContentView
         boxHeader.SetValue(StackBase.SpacingProperty, StaticResource("SmallSpacing"));
 
         var boxEmailIcon = new IconView { VerticalOptions = LayoutOptions.Center };
-        boxEmailIcon.SetValue(IconView.IconProperty, IconType.Email);
+        boxEmailIcon.SetValue(IconView.IconProperty, IconType.Mail);
         boxEmailIcon.SetValue(IconView.SizeProperty, 16d);
         boxEmailIcon.SetBinding(VisualElement.IsVisibleProperty, new Binding("Panel.IsBoxEmail"));
         boxHeader.Children.Add(boxEmailIcon);
@@ -300,7 +300,7 @@ public partial class DesktopUltimateEndPanelView : ContentView
                 new ColumnDefinition(GridLength.Star)),
         };
         actions.SetValue(Grid.ColumnSpacingProperty, StaticResource("BaseSpacing"));
-        actions.SetValue(Layout.PaddingProperty, StaticResource("UltimateEndPanelActionsPadding"));
+        actions.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, StaticResource("UltimateEndPanelActionsPadding"));
 
         var buttons = new HorizontalStackLayout();
         Grid.SetColumn(buttons, 0);

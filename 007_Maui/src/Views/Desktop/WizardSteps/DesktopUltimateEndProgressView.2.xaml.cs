@@ -152,7 +152,7 @@ public partial class DesktopUltimateEndProgressView : ContentView
 
         var noteIcon = new IconView();
         Grid.SetColumn(noteIcon, 0);
-        noteIcon.SetValue(IconView.IconProperty, IconType.InfoFilled);
+        noteIcon.SetValue(IconView.IconProperty, IconType.InfoMarkWhite);
         noteIcon.SetValue(IconView.SizeProperty, 18d);
         noteIcon.SetValue(View.VerticalOptionsProperty, LayoutOptions.Start);
         noteGrid.Children.Add(noteIcon);

@@ -26,7 +26,7 @@ namespace Maui.Views.Desktop.WizardSteps
 				// Group and person header
 				var header = new HorizontalStackLayout();
 				header.SetValue(StackBase.SpacingProperty, FindResource("SmallSpacing"));
-				header.SetValue(Layout.PaddingProperty, FindResource("SmallTopPadding"));
+				header.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, FindResource("SmallTopPadding"));
 				// Hides the whole header while Group is null or empty. Person sits inside the
 				// header, so it is also hidden in that case even when it has a value.
 				header.SetBinding(VisualElement.IsVisibleProperty, new Binding("Group", converter: Converter("IsStringNotNullOrEmptyConverter")));

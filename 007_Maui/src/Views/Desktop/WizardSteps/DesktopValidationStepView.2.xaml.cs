@@ -124,7 +124,7 @@ public partial class DesktopValidationStepView
                     new ColumnDefinition(GridLength.Auto))
             };
             errorRow.SetValue(Grid.ColumnSpacingProperty, StaticResource("LargeSpacing"));
-            errorRow.SetValue(Layout.PaddingProperty, StaticResource("MediumHorizontalPadding"));
+            errorRow.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, StaticResource("MediumHorizontalPadding"));
             errorRow.SetValue(VisualElement.BackgroundColorProperty, StaticResource("ValidationErrorColor"));
 
             var fieldLabelSpan = new Span();
@@ -157,12 +157,12 @@ public partial class DesktopValidationStepView
             attachment.Children.Add(Separator());
 
             var attachmentRow = new Grid { ColumnDefinitions = AmountColumns() };
-            attachmentRow.SetValue(Layout.PaddingProperty, StaticResource("SmallVerticalPadding"));
+            attachmentRow.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, StaticResource("SmallVerticalPadding"));
             var attachmentLabel = CellLabel("Label", 0, "TableCellLabelStyle");
             attachmentLabel.FontFamily = "NunitoSemiBold";
             attachmentRow.Children.Add(attachmentLabel);
-            attachmentRow.Children.Add(StatusIcon(IconType.Error, true));
-            attachmentRow.Children.Add(StatusIcon(IconType.Success, false));
+            attachmentRow.Children.Add(StatusIcon(IconType.ExclamationCircle, true));
+            attachmentRow.Children.Add(StatusIcon(IconType.CheckCircleGreen, false));
             attachment.Children.Add(attachmentRow);
 
             attachment.Children.Add(Separator());
@@ -176,20 +176,20 @@ public partial class DesktopValidationStepView
             group.Children.Add(Separator());
 
             var groupRow = new Grid { ColumnDefinitions = AmountColumns() };
-            groupRow.SetValue(Layout.PaddingProperty, StaticResource("SmallVerticalPadding"));
+            groupRow.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, StaticResource("SmallVerticalPadding"));
             var formNameLabel = CellLabel("FormName", 0, "TableCellLabelStyle");
             formNameLabel.FontFamily = "NunitoSemiBold";
             groupRow.Children.Add(formNameLabel);
             groupRow.Children.Add(CellLabel("RefundText", 1, "AmountCellLabelStyle"));
             groupRow.Children.Add(CellLabel("SurchargeText", 2, "AmountCellLabelStyle"));
-            groupRow.Children.Add(StatusIcon(IconType.Error, true));
-            groupRow.Children.Add(StatusIcon(IconType.Success, false));
+            groupRow.Children.Add(StatusIcon(IconType.ExclamationCircle, true));
+            groupRow.Children.Add(StatusIcon(IconType.CheckCircleGreen, false));
             group.Children.Add(groupRow);
 
             group.Children.Add(Separator());
 
             var refundPanel = WithSmallSpacing(new VerticalStackLayout());
-            refundPanel.SetValue(Layout.PaddingProperty, StaticResource("MediumHorizontalPadding"));
+            refundPanel.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, StaticResource("MediumHorizontalPadding"));
             refundPanel.MaximumWidthRequest = 600;
             refundPanel.HorizontalOptions = LayoutOptions.Start;
             refundPanel.SetBinding(VisualElement.IsVisibleProperty, "ShowRefund");
@@ -246,7 +246,7 @@ public partial class DesktopValidationStepView
         sectionHeader.SetValue(SectionHeaderView.TextProperty, CommonResources.SettlementOverview);
 
         var headerRow = new Grid { ColumnDefinitions = AmountColumns() };
-        headerRow.SetValue(Layout.PaddingProperty, StaticResource("SmallVerticalPadding"));
+        headerRow.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, StaticResource("SmallVerticalPadding"));
         headerRow.Children.Add(HeaderLabel(CommonResources.YourSettlementPIT, 0));
         var refundHeader = HeaderLabel(CommonResources.AmountToReturnHeader, 1);
         refundHeader.HorizontalTextAlignment = TextAlignment.Center;

@@ -23,7 +23,7 @@ public partial class DesktopValidationStepView : BaseWizardFlowView
             }
         };
         grid.SetValue(Grid.ColumnSpacingProperty, FindResource("LargeSpacing"));
-        grid.SetValue(Layout.PaddingProperty, FindResource("MediumHorizontalPadding"));
+        grid.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, FindResource("MediumHorizontalPadding"));
         grid.SetValue(VisualElement.BackgroundColorProperty, FindResource("ValidationErrorColor"));
 
         var fieldLabelSpan = new Span { FontFamily = "NunitoBold" };

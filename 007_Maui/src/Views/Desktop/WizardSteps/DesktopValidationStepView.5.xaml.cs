@@ -46,7 +46,7 @@ public partial class DesktopValidationStepView : global::Maui.Views.WizardSteps.
                 new ColumnDefinition(new GridLength(32d)),
             },
         };
-        grid.SetValue(Layout.PaddingProperty, LookupResource("SmallVerticalPadding"));
+        grid.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, LookupResource("SmallVerticalPadding"));
 
         var formName = new Label();
         Grid.SetColumn(formName, 0);
@@ -78,7 +78,7 @@ public partial class DesktopValidationStepView : global::Maui.Views.WizardSteps.
 
         var successIcon = new IconView();
         Grid.SetColumn(successIcon, 3);
-        successIcon.SetValue(IconView.IconProperty, IconType.Success);
+        successIcon.SetValue(IconView.IconProperty, IconType.CheckCircleGreen);
         successIcon.SetValue(IconView.SizeProperty, 20d);
         // Both icons share column 3 and bind the same HasErrors flag, one through
         // InvertedBoolConverter, so exactly one of them shows at a time.
@@ -93,7 +93,7 @@ public partial class DesktopValidationStepView : global::Maui.Views.WizardSteps.
     private VerticalStackLayout RefundSection()
     {
         var section = new VerticalStackLayout();
-        section.SetValue(Layout.PaddingProperty, LookupResource("MediumHorizontalPadding"));
+        section.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, LookupResource("MediumHorizontalPadding"));
         section.SetValue(StackBase.SpacingProperty, LookupResource("SmallSpacing"));
         // Caps the section at 600 units and aligns it left so the account rows don't stretch
         // across the whole table width.

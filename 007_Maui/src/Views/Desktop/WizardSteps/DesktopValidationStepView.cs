@@ -29,7 +29,7 @@ public partial class DesktopValidationStepView
             grid.SetValue(Grid.ColumnDefinitionsProperty, new ColumnDefinitionCollection(new ColumnDefinition(),
                 new ColumnDefinition(new GridLength(160.0)), new ColumnDefinition(new GridLength(160.0)),
                 new ColumnDefinition(new GridLength(32.0))));
-            grid.SetValue(Layout.PaddingProperty, FindResource("SmallVerticalPadding"));
+            grid.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, FindResource("SmallVerticalPadding"));
 
             var label = new Label();
             label.SetValue(Grid.ColumnProperty, 0);
@@ -42,7 +42,7 @@ public partial class DesktopValidationStepView
             // The 32-unit column leaves 6 units on each side of the 20-unit icon once it is
             // centred.
             iconView.SetValue(Grid.ColumnProperty, 3);
-            iconView.SetValue(IconView.IconProperty, IconType.CheckCircle);
+            iconView.SetValue(IconView.IconProperty, IconType.CheckCircleGreen);
             iconView.SetValue(IconView.SizeProperty, 20.0);
             iconView.SetBinding(VisualElement.IsVisibleProperty, new Binding("HasErrors"));
             iconView.SetValue(View.HorizontalOptionsProperty, LayoutOptions.Center);

@@ -16,7 +16,7 @@ namespace Maui.Views.Desktop.WizardSteps
                 if (Resources.TryGetValue("SmallRightPadding", out var padding)
                     || (Application.Current?.Resources.TryGetValue("SmallRightPadding", out padding) ?? false))
                 {
-                    grid.SetValue(Layout.PaddingProperty, padding);
+                    grid.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, padding);
                 }
 
                 var radioControlView = new RadioControlView();
