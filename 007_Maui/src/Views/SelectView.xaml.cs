@@ -5,6 +5,7 @@ using Maui.Platforms.Windows.Helpers;
 using Maui.Resources.Translations;
 using Microsoft.UI.Xaml.Input;
 using SharedInterface.Helpers;
+using SharedInterface.Models;
 
 namespace Maui.Views;
 

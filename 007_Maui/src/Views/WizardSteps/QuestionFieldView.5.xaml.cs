@@ -2,6 +2,7 @@ using System.Collections.ObjectModel;
 using Maui.Models;
 using Maui.ViewModels.Wizard;
 using SharedInterface.Helpers;
+using SharedInterface.Models;
 
 namespace Maui.Views.WizardSteps;
 
