@@ -32,7 +32,7 @@ public partial class RadioControlView
         InitializeComponent();
         // Screen readers read the option's Text; the binding keeps that description current
         // whenever Text changes.
-        SetBinding(SemanticProperties.DescriptionProperty, static (RadioControlView view) => view.Text, source: this);
+        this.SetBinding(SemanticProperties.DescriptionProperty, static (RadioControlView view) => view.Text, source: this);
     }
     public string Text
     {

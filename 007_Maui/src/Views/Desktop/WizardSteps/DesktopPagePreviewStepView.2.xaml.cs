@@ -11,6 +11,12 @@ namespace Maui.Views.Desktop.WizardSteps
 {
     public partial class DesktopPagePreviewStepView : Maui.Views.WizardSteps.BaseWizardFlowView
     {
+        private ScrollView Viewport;
+        private AbsoluteLayout FieldsLayout;
+        private Entry Editor;
+        private Picker OptionPicker;
+        private Button FocusAnchor;
+
         /// <summary>
         /// Templates go into Resources before the layouts look them up, else StaticResource returns
         /// null. The edit overlay is added last, so it covers the content.
