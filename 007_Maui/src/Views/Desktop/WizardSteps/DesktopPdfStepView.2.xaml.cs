@@ -16,13 +16,13 @@ using SharedInterface.Resources.Translations;
 using SharedInterface.Resources.Translations.Modals;
 using SharedInterface.Services;
 using System.Collections.Generic;
-using UiComponents.Extensions;
-using UiComponents.Views;
 
 namespace Maui.Views.Desktop.WizardSteps;
 
 public partial class DesktopPdfStepView : BaseWizardFlowView
 {
+    private DropAreaView DropArea;
+
     /// <summary>
     /// Builds the view in code. Order matters: each style and converter is stored in Resources
     /// before later lookups use it, for example DropzoneErrorStyle is BasedOn DropzoneStyle. The

@@ -5,7 +5,6 @@ using Maui.Views.WizardSteps;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
-using Utils;
 
 namespace Maui.Views.Desktop.WizardSteps;
 
