@@ -239,7 +239,7 @@ namespace Maui.Views.WizardSteps
             standardFieldsLayout.SetValue(BindableLayout.ItemTemplateProperty, new DataTemplate(() =>
             {
                 var standardFieldLayout = new VerticalStackLayout();
-                standardFieldLayout.SetValue(Layout.PaddingProperty, FindStaticResource("WizardFieldMargin"));
+                standardFieldLayout.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, FindStaticResource("WizardFieldMargin"));
                 standardFieldLayout.SetBinding(VisualElement.IsVisibleProperty, "IsFieldVisible");
 
                 var hiddenFieldTrigger = new DataTrigger(typeof(VerticalStackLayout))
@@ -249,7 +249,7 @@ namespace Maui.Views.WizardSteps
                 };
                 hiddenFieldTrigger.Setters.Add(new Setter
                 {
-                    Property = Layout.PaddingProperty,
+                    Property = Microsoft.Maui.Controls.Layout.PaddingProperty,
                     Value = new Thickness(0)
                 });
                 hiddenFieldTrigger.Setters.Add(new Setter
@@ -282,22 +282,6 @@ namespace Maui.Views.WizardSteps
             rootGrid.Children.Add(editOverlay);
 
             SetValue(ContentView.ContentProperty, rootGrid);
-        }
-
-        private object FindStaticResource(string key)
-        {
-            // The view's own resources win over application resources with the same key.
-            if (Resources.TryGetValue(key, out var value))
-            {
-                return value;
-            }
-
-            if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
-            {
-                return value;
-            }
-
-            throw new KeyNotFoundException($"StaticResource not found for key {key}");
         }
     }
 }

@@ -1,8 +1,8 @@
 using System.Collections.ObjectModel;
 using Maui.Models;
-using Maui.Themes;
 using Maui.ViewModels.Wizard;
 using SharedInterface.Helpers;
+using SharedInterface.Models;
 
 namespace Maui.Views.WizardSteps;
 

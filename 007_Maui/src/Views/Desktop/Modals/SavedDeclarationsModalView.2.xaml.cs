@@ -1,9 +1,6 @@
 using Maui.Abstraction;
 
 using Application = Microsoft.Maui.Controls.Application;
-
-using Maui.Destkop.Services;
-using ApplicationLogic.ViewModels;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
@@ -23,33 +20,6 @@ public partial class SavedDeclarationsModalView : Grid, IDesktopModalView<Applic
     public SavedDeclarationsModalView()
     {
         InitializeComponent();
-    }
-
-    /// <summary>
-    /// The pickers are input-transparent, so a tap on the surrounding border is forwarded here to
-    /// open the picker.
-    /// </summary>
-    private void OnYearPickerTapped(object? sender, TappedEventArgs e) => YearPicker.Focus();
-    private void OnPagePickerTapped(object? sender, TappedEventArgs e) => PagePicker.Focus();
-
-    /// <summary>
-    /// The returned task is the view model's, so it completes only when the view model resolves a
-    /// selection or a cancel.
-    /// </summary>
-    public Task<ApplicationLogic.Models.SavedDeclaration?> ShowAsync(IReadOnlyList<ApplicationLogic.Models.SavedDeclaration> declarations, string? nadca, int selectedYear, bool ready)
-    {
-        // The locale resource is created only when it is missing, so repeated calls keep the same
-        // instance.
-        if (Resources["loc"] is not Locale locale)
-        {
-            locale = new Locale();
-            Resources["loc"] = locale;
-        }
-
-        // A null nadca is passed on as an empty string, so the view model never receives null.
-        var viewModel = new SavedDeclarationsViewModel(this, declarations, nadca ?? "", selectedYear, ready);
-        this.BindingContext = viewModel;
-        return viewModel.GetSelectedDeclarationAsync();
     }
 
     /// <summary>
@@ -82,7 +52,7 @@ public partial class SavedDeclarationsModalView : Grid, IDesktopModalView<Applic
         Resources["InfoLabelStyle"] = infoLabelStyle;
 
         var body = new VerticalStackLayout { MinimumHeightRequest = 360 };
-        SetResource(body, Layout.PaddingProperty, "ModalPadding");
+        SetResource(body, Microsoft.Maui.Controls.Layout.PaddingProperty, "ModalPadding");
 
         var loadingLabel = new Label { Text = SavedDeclarationsDialogResources.Loading, Style = infoLabelStyle };
         loadingLabel.SetBinding(VisualElement.IsVisibleProperty, "IsLoading");
@@ -160,7 +130,7 @@ public partial class SavedDeclarationsModalView : Grid, IDesktopModalView<Applic
 
         var headerGrid = new Grid { ColumnDefinitions = CreateTableColumns() };
         SetResource(headerGrid, Grid.ColumnSpacingProperty, "SmallSpacing");
-        SetResource(headerGrid, Layout.PaddingProperty, "MediumVerticalPadding");
+        SetResource(headerGrid, Microsoft.Maui.Controls.Layout.PaddingProperty, "MediumVerticalPadding");
         headerGrid.Add(new Label { Style = headerCellLabelStyle, Text = SavedDeclarationsDialogResources.DescriptionColumn }, 1);
         headerGrid.Add(new Label { Style = headerCellLabelStyle, Text = SavedDeclarationsDialogResources.FormsColumn }, 2);
         headerGrid.Add(new Label { Style = headerCellLabelStyle, Text = SavedDeclarationsDialogResources.CreatedColumn }, 3);
@@ -222,7 +192,7 @@ public partial class SavedDeclarationsModalView : Grid, IDesktopModalView<Applic
                 new ColumnDefinition(GridLength.Star),
                 new ColumnDefinition(GridLength.Auto))
         };
-        SetResource(buttonGrid, Layout.PaddingProperty, "LargeVerticalPadding");
+        SetResource(buttonGrid, Microsoft.Maui.Controls.Layout.PaddingProperty, "LargeVerticalPadding");
 
         var cancelButton = new Button { Text = CommonResources.Cancel };
         SetResource(cancelButton, VisualElement.StyleProperty, "OutlineNavButtonStyle");
@@ -259,7 +229,7 @@ public partial class SavedDeclarationsModalView : Grid, IDesktopModalView<Applic
             BackgroundColor = Colors.Transparent
         };
         SetResource(rowGrid, Grid.ColumnSpacingProperty, "SmallSpacing");
-        SetResource(rowGrid, Layout.PaddingProperty, "SmallVerticalPadding");
+        SetResource(rowGrid, Microsoft.Maui.Controls.Layout.PaddingProperty, "SmallVerticalPadding");
 
         // The trigger compares against the string "True", so the row is highlighted only while
         // IsSelected is true.

@@ -4,7 +4,6 @@ using ApplicationLogic.Enums;
 using Maui.Behaviors;
 using Maui.Controls;
 using Maui.Platforms.Windows.ViewModels.Steps;
-using Maui.Resources.Resources.Core;
 using Maui.Views.WizardSteps;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
@@ -13,11 +12,6 @@ using global::SharedInterface.Resources.Translations;
 
 public partial class DesktopOptionsStepView : BaseWizardFlowView
 {
-    public DesktopOptionsStepView()
-    {
-        InitializeComponent();
-    }
-
     /// <summary>
     /// Looks in this view's own resources first, then in the application's. The application lookup
     /// uses the indexer, so a key found in neither place throws instead of returning null. It also
@@ -119,7 +113,7 @@ public partial class DesktopOptionsStepView : BaseWizardFlowView
             Children =
             {
                 CreateEntryAction(IconType.Edit, OptionsStepResources.entryChange, "EditEntryCommand"),
-                CreateEntryAction(IconType.Delete, CommonResources.Delete, "DeleteEntryCommand")
+                CreateEntryAction(IconType.Trash, CommonResources.Delete, "DeleteEntryCommand")
             }
         };
         actions.SetValue(StackBase.SpacingProperty, FindResource("BaseSpacing"));
@@ -152,7 +146,7 @@ public partial class DesktopOptionsStepView : BaseWizardFlowView
         {
             Children = { entryGrid, validationMessages }
         };
-        content.SetValue(Layout.PaddingProperty, FindResource("OptionsEntryPadding"));
+        content.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, FindResource("OptionsEntryPadding"));
         content.SetValue(StackBase.SpacingProperty, FindResource("SmallSpacing"));
         Grid.SetColumn(content, 1);
 

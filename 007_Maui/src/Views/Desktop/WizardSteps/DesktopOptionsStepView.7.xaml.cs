@@ -2,8 +2,6 @@ using ApplicationLogic.Enums;
 using Maui.Behaviors;
 using Maui.Controls;
 using Maui.Platforms.Windows.ViewModels.Steps;
-using Maui.Platforms.Windows.Views.Desktop;
-using Maui.Views.Components;
 using Maui.Views.WizardSteps;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
@@ -14,24 +12,6 @@ namespace Maui.Views.Desktop.WizardSteps;
 
 public partial class DesktopOptionsStepView : BaseWizardFlowView
 {
-	private DesktopOptionsStepViewModel? _viewModel;
-
-	public DesktopOptionsStepView()
-	{
-		Content = BuildContent();
-	}
-
-	protected override void OnBindingContextChanged()
-	{
-		base.OnBindingContextChanged();
-		if (BindingContext is not DesktopOptionsStepViewModel viewModel)
-		{
-			return;
-		}
-
-		_viewModel = viewModel;
-	}
-
 	private DataTemplate CreateManualTileTemplate()
 	{
 		return new DataTemplate(() =>
@@ -40,7 +20,7 @@ public partial class DesktopOptionsStepView : BaseWizardFlowView
 			// A relative basis of 0.25 makes each tile take a quarter of the row, so four tiles
 			// fit per line before wrapping.
 			FlexLayout.SetBasis(root, new FlexBasis(0.25f, true));
-			root.SetValue(Layout.PaddingProperty, ResolveResource("OptionsManualTilePadding"));
+			root.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, ResolveResource("OptionsManualTilePadding"));
 
 			var tile = new Border();
 			tile.SetValue(VisualElement.StyleProperty, ResolveResource("OptionsTileStyle"));

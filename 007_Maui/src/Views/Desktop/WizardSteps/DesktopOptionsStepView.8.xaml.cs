@@ -24,7 +24,7 @@ public partial class DesktopOptionsStepView
 	private VerticalStackLayout CreateFieldContainer(View field, string visibilityPath)
 	{
 		var container = new VerticalStackLayout();
-		container.SetValue(Layout.PaddingProperty, FindStaticResource("WizardFieldMargin"));
+		container.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, FindStaticResource("WizardFieldMargin"));
 		container.SetBinding(VisualElement.IsVisibleProperty, new Binding(visibilityPath));
 
 		var hiddenTrigger = new DataTrigger(typeof(VerticalStackLayout))
@@ -32,31 +32,12 @@ public partial class DesktopOptionsStepView
 			Binding = new Binding(visibilityPath),
 			Value = "False"
 		};
-		hiddenTrigger.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(0.0) });
+		hiddenTrigger.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Layout.PaddingProperty, Value = new Thickness(0.0) });
 		hiddenTrigger.Setters.Add(new Setter { Property = VisualElement.HeightRequestProperty, Value = 0.0 });
 		container.Triggers.Add(hiddenTrigger);
 
 		field.SetValue(View.MarginProperty, FindStaticResource("WizardFieldBottomMargin"));
 		container.Children.Add(field);
 		return container;
-	}
-
-	/// <summary>
-	/// Looks in this view's resources first, then the application's, and throws rather than
-	/// returning null for a missing key.
-	/// </summary>
-	private object FindStaticResource(string key)
-	{
-		if (Resources != null && Resources.TryGetValue(key, out var value))
-		{
-			return value;
-		}
-
-		if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out value))
-		{
-			return value;
-		}
-
-		throw new KeyNotFoundException($"StaticResource not found for key {key}");
 	}
 }

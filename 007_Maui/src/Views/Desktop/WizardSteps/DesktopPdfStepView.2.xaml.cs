@@ -1,35 +1,28 @@
 using ApplicationLogic.Enums;
 using ApplicationLogic.Services;
 using CommunityToolkit.Maui.Converters;
-using LaunchDarkly.Sdk;
 using Maui.Behaviors;
-using Maui.Dict;
-using Maui.Dict.Maui.Models;
-using Maui.Dto;
 using Maui.Extensions;
 using Maui.Factories;
 using Maui.Services;
-using Maui.Views.Components;
-using Maui.Views.Desktop.Helper;
 using Maui.Views.WizardSteps;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Shapes;
 using SharedInterface;
-using SharedInterface.Data;
 using SharedInterface.Models;
 using SharedInterface.Resources;
 using SharedInterface.Resources.Translations;
 using SharedInterface.Resources.Translations.Modals;
 using SharedInterface.Services;
 using System.Collections.Generic;
-using UiComponents.Extensions;
-using UiComponents.Views;
 
 namespace Maui.Views.Desktop.WizardSteps;
 
 public partial class DesktopPdfStepView : BaseWizardFlowView
 {
+    private DropAreaView DropArea;
+
     /// <summary>
     /// Builds the view in code. Order matters: each style and converter is stored in Resources
     /// before later lookups use it, for example DropzoneErrorStyle is BasedOn DropzoneStyle. The

@@ -1,10 +1,7 @@
 using System;
 using Maui.Platforms.Windows.ViewModels.Steps;
 using Maui.Services;
-using Maui.Views.Shared;
 using Maui.Views.WizardSteps;
-using Serilog;
-using SharedInterface.Factories;
 
 namespace Maui.Views.Desktop.WizardSteps;
 
@@ -13,11 +10,5 @@ namespace Maui.Views.Desktop.WizardSteps;
 /// </summary>
 public partial class DesktopSendAndPrintStepView : BaseWizardFlowView
 {
-    public DesktopSendAndPrintStepView()
-    {
-        // Builds the controls declared in the XAML; anything that touches named elements must run
-        // after this call.
-        this.InitializeComponent();
-    }
     private static readonly TimeSpan focusDelay = TimeSpan.FromMilliseconds(50L);
 }

@@ -3,7 +3,6 @@ using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Layouts;
 using Maui.Behaviors;
 using Maui.Platforms.Windows.ViewModels.Steps;
-using Maui.Services.TwojPit;
 using Maui.Views.WizardSteps;
 
 namespace Maui.Views.Desktop.WizardSteps;
@@ -72,7 +71,7 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     private View CreateRadioOption()
     {
         var grid = new Grid();
-        grid.SetValue(Layout.PaddingProperty, GetStaticResource("SmallRightPadding"));
+        grid.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, GetStaticResource("SmallRightPadding"));
 
         var radio = new RadioControlView();
         radio.SetBinding(RadioControlView.TextProperty, new Binding("Text"));

@@ -3,8 +3,6 @@ using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Layouts;
 using Maui.FreakyControls;
 using Maui.Helpers;
-using Maui.Platforms.Android.ViewModels.Steps;
-using Maui.Platforms.Android.Views.WizardSteps;
 using Maui.Platforms.Windows.ViewModels.Steps;
 using Maui.Views.WizardSteps;
 using System.Windows.Input;
@@ -17,13 +15,6 @@ namespace Maui.Views.Desktop.WizardSteps;
 /// </summary>
 public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
 {
-    /// <summary>
-    /// Konstruktor domyślny - wymagany przez Maui
-    /// </summary>
-    public DesktopTaxPayerFormStepView() : base("Formularz danych melsarelów", "Wprowadź dane melsarelów z formularza PIT")
-    {
-    }
-
     /// <summary>
     /// Szablon elementu listy zapisanych melsarelów
     /// </summary>

@@ -9,11 +9,6 @@ namespace Maui.Views.Desktop.WizardSteps;
 
 public partial class DesktopValidationStepView : BaseWizardFlowView
 {
-    public DesktopValidationStepView()
-    {
-        InitializeComponent();
-    }
-
     /// <summary>
     /// Builds one error row; its binding context must be an item with FieldLabel and Message.
     /// </summary>
@@ -28,7 +23,7 @@ public partial class DesktopValidationStepView : BaseWizardFlowView
             }
         };
         grid.SetValue(Grid.ColumnSpacingProperty, FindResource("LargeSpacing"));
-        grid.SetValue(Layout.PaddingProperty, FindResource("MediumHorizontalPadding"));
+        grid.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, FindResource("MediumHorizontalPadding"));
         grid.SetValue(VisualElement.BackgroundColorProperty, FindResource("ValidationErrorColor"));
 
         var fieldLabelSpan = new Span { FontFamily = "NunitoBold" };
