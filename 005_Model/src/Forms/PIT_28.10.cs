@@ -180,8 +180,8 @@ namespace Model.Forms {
 
                 writer.WriteElementString("P_25", _p_25_user);
 
-            // A missing P_rodzaj element means Rodzaj.Brak.
-            if (_p_rodzaj != Rodzaj.Brak)
+            // A missing P_rodzaj element means Rodzaj.None.
+            if (_p_rodzaj != Rodzaj.None)
 
                 writer.WriteElementString("P_rodzaj", _p_rodzaj.ToString());
 
@@ -1265,8 +1265,8 @@ namespace Model.Forms {
 
                 writer.WriteElementString("P_234", _p_234_user);
 
-            // A missing P_235 element means Zaliczka.None.
-            if (_p_235 != Zaliczka.None)
+            // A missing P_235 element means P_235_radio.None.
+            if (_p_235 != P_235_radio.None)
 
                 writer.WriteElementString("P_235", _p_235.ToString());
 

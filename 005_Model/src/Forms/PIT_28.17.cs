@@ -35,7 +35,7 @@ namespace Model.Forms
                 // amount is added, then the spouse amount of each PIT_28 whose P_rodzaj differs
                 // from this one, then the spouse amount from field 265 when P_263_MalzonekInne is
                 // set. Example: shares of 300, 200 and 100 with field 230 at 500 give 500.
-                if (_p_231 != new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF((P_rodzaj == Rodzaj.STRING_1), _form._PIT_37._PIT_D.P_C2_DoPit28melsarela + _form._PIT_36._PIT_D.P_C2_DoPit28melsarela, _form._PIT_37._PIT_D.P_C2_DoPit28malzonka + _form._PIT_36._PIT_D.P_C2_DoPit28malzonka) + _PIT_D.P_C2_DoPit28melsarela + APit.IIF(!(_form._PIT_28[0].P_rodzaj == P_rodzaj), _form._PIT_28[0]._PIT_D.P_C2_DoPit28malzonka) + APit.IIF(!(_form._PIT_28[1].P_rodzaj == P_rodzaj), _form._PIT_28[1]._PIT_D.P_C2_DoPit28malzonka) + APit.IIF(P_263_MalzonekInne, P_265_KwotaC2malzonka), P_230)))
+                if (_p_231 != new NullableDecimal(FieldType.Currency, APit.MIN(APit.IIF((P_rodzaj == Rodzaj.Melsarel), _form._PIT_37._PIT_D.P_C2_DoPit28melsarela + _form._PIT_36._PIT_D.P_C2_DoPit28melsarela, _form._PIT_37._PIT_D.P_C2_DoPit28malzonka + _form._PIT_36._PIT_D.P_C2_DoPit28malzonka) + _PIT_D.P_C2_DoPit28melsarela + APit.IIF(!(_form._PIT_28[0].P_rodzaj == P_rodzaj), _form._PIT_28[0]._PIT_D.P_C2_DoPit28malzonka) + APit.IIF(!(_form._PIT_28[1].P_rodzaj == P_rodzaj), _form._PIT_28[1]._PIT_D.P_C2_DoPit28malzonka) + APit.IIF(P_263_MalzonekInne, P_265_KwotaC2malzonka), P_230)))
                     yield return "Pole 231 liczy się samo w oparciu o dane wpisane w pole 230 oraz formularz PIT/D (pola 30, 32, 33). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
             }
 		}

@@ -13,11 +13,9 @@ namespace Model.Forms {
 
 		static readonly System.Version TKodWalutyChangeVersion = new System.Version(1, 1, 0, 1);
 		/// <summary>
-		/// Built once for the type and shared by every instance. Readers of the signature block
-		/// depend on the root element being "Signatures" in the NsDsig namespace, so changing
-		/// either changes what an already signed document must look like to be read back.
+		/// Built once for the type (in the static constructor, PIT_28.8.cs) and shared by every instance.
 		/// </summary>
-		static readonly SignSerializer _signSerializer = SignSerializer.SignatureSerializer(typeof(TSignatures), new XmlRootAttribute() { ElementName = "Signatures", Namespace = TSignatures_Strings.NsDsig });
+		static readonly SignSerializer _signSerializer;
 		Common.Forms.InternalCache249 _internalCache;
 		/// <summary>
 		/// This field is public, unlike the internal entries below.

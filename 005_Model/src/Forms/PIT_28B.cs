@@ -10,10 +10,10 @@ using Model.FormsXsd.PIT28.Zalaczniki;
 public partial class PIT_28B : PIT_28B_dummy
 {
 	/// <summary>
-	/// This starts as null, so code that reads it has to handle the case where it was never
-	/// assigned.
+	/// This starts empty (default), so code that reads it has to handle the case where nothing was
+	/// cached yet.
 	/// </summary>
-	private InternalCache59 _internalCache = null;
+	private InternalCache59 _internalCache = default;
 	/// <summary>
 	/// This is public and starts as null, so any caller can replace the owning form reference.
 	/// </summary>

@@ -82,10 +82,10 @@ namespace Model.Forms
         public virtual string P_1_NIP { get { return null; } set { return; } } 
         public virtual string P_1_Pesel { get { return null; } set { return; } } 
         /// <summary>
-        /// Returns MelsarelCheck.Brak, not the enum's default; a caller testing for "no choice"
+        /// Returns MelsarelCheck.NIP, not the enum's default; a caller testing for "no choice"
         /// should compare with Brak.
         /// </summary>
-        public virtual MelsarelCheck P_1_s { get { return MelsarelCheck.Brak; } set { return; } } 
+        public virtual MelsarelCheck P_1_s { get { return MelsarelCheck.NIP; } set { return; } } 
         public virtual string P_2 { get { return null; } } 
         /// <summary>
         /// Get-only, unlike most amount fields, so an override may only supply a computed getter.
@@ -102,7 +102,7 @@ namespace Model.Forms
         /// Also not blank: the placeholder reports Korekta even though nothing was set. Logic that
         /// branches on this value will take the Korekta path for the placeholder.
         /// </summary>
-        public virtual RodzajKorekty P_7 { get { return RodzajKorekty.Korekta; } set { return; } } 
+        public virtual RodzajKorekty P_7 { get { return RodzajKorekty.Normalna; } set { return; } } 
         public virtual string P_8 { get { return null; } set { return; } } 
         public virtual string P_9 { get { return null; } set { return; } } 
         public virtual NullableDateTime P_10 { get { return NullableDateTime.Empty; } set { return; } } 
@@ -131,9 +131,9 @@ namespace Model.Forms
         public virtual bool P_24 { get { return false; } set { return; } } 
         public virtual NullableDecimal P_25 { get { return NullableDecimal.Empty; } set { return; } } 
         /// <summary>
-        /// Returns Rodzaj.Brak; the setter drops any assignment.
+        /// Returns Rodzaj.None; the setter drops any assignment.
         /// </summary>
-        public virtual Rodzaj P_rodzaj { get { return Rodzaj.Brak; } set { return; } }
+        public virtual Rodzaj P_rodzaj { get { return Rodzaj.None; } set { return; } }
         /// <summary>
         /// Read-only, so an override can only compute it, never store it.
         /// </summary>

@@ -774,8 +774,8 @@ public class PIT_38
     {
         var dict = new Dictionary<Rodzaj, PIT_8C_dummy[]>
         {
-            { Rodzaj.Roczna, P_PIT_8C.Where(pit => pit!.Rodzaj == Rodzaj.Roczna).ToArray()! },
-            { Rodzaj.Korekta, P_PIT_8C.Where(pit => pit!.Rodzaj == Rodzaj.Korekta).ToArray()! }
+            { Rodzaj.Melsarel, P_PIT_8C.Where(pit => pit!.Rodzaj == Rodzaj.Melsarel).ToArray()! },
+            { Rodzaj.Malzonek, P_PIT_8C.Where(pit => pit!.Rodzaj == Rodzaj.Malzonek).ToArray()! }
         };
 
         // Each sum is stored both as user text and as a parsed value. This lets Serialize save the
@@ -1322,8 +1322,8 @@ public class PIT_38
     /// The IBAN and SWIFT are exposed only while P_73_melsarel is set. Clearing the flag hides them
     /// without erasing the stored values.
     /// </summary>
-    public override string P_75_1 { get { return (APit.IIF<string>(this.P_73_melsarel, this.P_75_IBAN)); } }
-    public override string P_75_2 { get { return (APit.IIF<string>(this.P_73_melsarel, this.P_75_SWIFT)); } }
+    public override string P_75_1 { get { return (APit.IIF(this.P_73_melsarel, this.P_75_IBAN)); } }
+    public override string P_75_2 { get { return (APit.IIF(this.P_73_melsarel, this.P_75_SWIFT)); } }
     /// <summary>
     /// Stored in normalized form and formatted on read. Deserialize writes _p_75_IBAN directly,
     /// without passing through this setter.

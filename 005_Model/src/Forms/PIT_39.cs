@@ -217,7 +217,7 @@ namespace Model.Forms
         /// Field 1 shows the PESEL when P_1_s is nie and the NIP otherwise. Both are stored, so
         /// switching the option does not lose either number.
         /// </summary>
-        public override string P_1 => IIF(P_1_s == MelsarelCheck.nie, P_1_Pesel, P_1_NIP);
+        public override string P_1 => IIF(P_1_s == MelsarelCheck.Pesel, P_1_Pesel, P_1_NIP);
         public override string MelsarelNIP { get => P_1_NIP; set => P_1_NIP = value; }
         public override string P_1_NIP { get => this._p_1_NIP; set => this._p_1_NIP = value; }
         public override string MelsarelPESEL { get => P_1_Pesel; set => P_1_Pesel = value; }
@@ -902,16 +902,16 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
                 Rok = this.Rok.Year.ToString(),
 
                 KodFormularza = new Model.FormsXsd.PIT39.TNaglowekKodFormularza(),
-                CelZlozenia = new Model.FormsXsd.PIT39.TNaglowekCelZlozenia { Value = Model.FormsXsd.SharedV12.XsdConverterV12.ToCelZlozenia(this.CelZlozenia) },
+                CelZlozenia = new Model.FormsXsd.PIT39.TNaglowekCelZlozenia { Value = XsdConverterV12.ToCelZlozenia(this.CelZlozenia) },
                 WariantFormularza = Model.FormsXsd.PIT39.TNaglowekWariantFormularza.Item12,
-                KodUrzedu = Model.FormsXsd.SharedV12.XsdConverterV12.Set_TKodUS(this.MelsarelUrzadSkarbowy),
+                KodUrzedu = XsdConverterV12.Set_TKodUS(this.MelsarelUrzadSkarbowy),
             };
         }
         private Model.FormsXsd.PIT39.DeklaracjaPodmiot1 PodmiotGenerate(List<Kraj> countries)
         {
             return new Model.FormsXsd.PIT39.DeklaracjaPodmiot1()
             {
-                OsobaFizyczna = XsdConverterV12.FillIdentyfikator1(new Model.FormsXsd.SharedV12.TIdentyfikatorOsobyFizycznej1(), this.P_1, this.MelsarelNazwisko, this.MelsarelImie, this.MelsarelDataUrodzenia, P_1_s == MelsarelCheck.tak),
+                OsobaFizyczna = XsdConverterV12.FillIdentyfikator1(new Model.FormsXsd.SharedV12.TIdentyfikatorOsobyFizycznej1(), this.P_1, this.MelsarelNazwisko, this.MelsarelImie, this.MelsarelDataUrodzenia, P_1_s == MelsarelCheck.NIP),
                 AdresZamieszkania = XsdConverterV12.FillAdres<Model.FormsXsd.PIT39.TOsobaFizyczna3AdresZamieszkania, Model.FormsXsd.PIT39.TAdresPolski1, Model.FormsXsd.SharedV12.TKodKraju, Model.FormsXsd.PIT39.TAdresZagraniczny, Model.FormsXsd.PIT39.TAdresZagranicznyKodKraju>(new Model.FormsXsd.PIT39.TOsobaFizyczna3AdresZamieszkania(), this.MelsarelKraj, countries, this.MelsarelWojewodztwo, this.MelsarelPowiat, this.MelsarelGmina, this.MelsarelUlica, this.MelsarelNrDomu, this.MelsarelNrLokalu, this.MelsarelMiejscowosc, this.MelsarelKodPocztowy),
             };
         }
@@ -1248,7 +1248,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
                                 this._p_1_Pesel = reader.ReadString();
                                 break;
                             case "P_1_s":
-                                this._p_1_s = MelsarelCheckExtension.Parse(MelsarelCheck.nie, reader.ReadString());
+                                this._p_1_s = MelsarelCheckExtension.Parse(MelsarelCheck.Pesel, reader.ReadString());
                                 break;
                             case "P_4":
                                 this._p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
@@ -1508,9 +1508,9 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
                 }
             }
             // When P_1_s is nie, the P_1 field (the PESEL) must be filled.
-            if (!IIF(this.P_1_s == MelsarelCheck.nie, !EMPTY(this.P_1), true)) yield return "Nie podano numeru PESEL. Należy podać numer PESEL lub wybrać rozliczenie za pomocą numeru NIP";
+            if (!IIF(this.P_1_s == MelsarelCheck.Pesel, !EMPTY(this.P_1), true)) yield return "Nie podano numeru PESEL. Należy podać numer PESEL lub wybrać rozliczenie za pomocą numeru NIP";
             // When P_1_s is tak, the P_1 field (the NIP) must be filled.
-            if (!IIF(this.P_1_s == MelsarelCheck.tak, !EMPTY(this.P_1), true)) yield return "Nie podano numeru NIP. Należy podać numer NIP lub wybrać rozliczenie za pomocą numeru PESEL";
+            if (!IIF(this.P_1_s == MelsarelCheck.NIP, !EMPTY(this.P_1), true)) yield return "Nie podano numeru NIP. Należy podać numer NIP lub wybrać rozliczenie za pomocą numeru PESEL";
         }
         public IEnumerable<string> P_1_Pesel_Validate()
         {

@@ -240,10 +240,10 @@ namespace Model.Forms
         }
 
         /// <summary>
-        /// The spouse's identity is used only under PIT_36 with Rodzaj.ma; under PIT_36L it is
+        /// The spouse's identity is used only under PIT_36 with Rodzaj.Malzonek; under PIT_36L it is
         /// always the taxpayer. P_4, P_5 and P_6 follow the same rule.
         /// </summary>
-        public override string P_1 => IIF(ParentIs<PIT_36>() && P_rodzaj == Rodzaj.ma, _parent.MalzonekNIP,
+        public override string P_1 => IIF(ParentIs<PIT_36>() && P_rodzaj == Rodzaj.Malzonek, _parent.MalzonekNIP,
             _parent.MelsarelNIP);
 
         public override NullableDateTime P_2 => _parent.Rok;
@@ -259,13 +259,13 @@ namespace Model.Forms
                     ILE(ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(p => p._PIT_DS), P_rodzaj)
                     + ILE(ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(p => p._PIT_DS), P_rodzaj));
 
-        public override string P_4 => IIF(ParentIs<PIT_36>() && P_rodzaj == Rodzaj.ma, _parent.MalzonekNazwisko,
+        public override string P_4 => IIF(ParentIs<PIT_36>() && P_rodzaj == Rodzaj.Malzonek, _parent.MalzonekNazwisko,
             _parent.MelsarelNazwisko);
 
         public override string P_5 =>
-            IIF(ParentIs<PIT_36>() && P_rodzaj == Rodzaj.ma, _parent.MalzonekImie, _parent.MelsarelImie);
+            IIF(ParentIs<PIT_36>() && P_rodzaj == Rodzaj.Malzonek, _parent.MalzonekImie, _parent.MelsarelImie);
 
-        public override NullableDateTime P_6 => IIF(ParentIs<PIT_36>() && P_rodzaj == Rodzaj.ma,
+        public override NullableDateTime P_6 => IIF(ParentIs<PIT_36>() && P_rodzaj == Rodzaj.Malzonek,
             _parent.MalzonekDataUrodzenia, _parent.MelsarelDataUrodzenia);
 
         public override string P_B_1_7
@@ -429,13 +429,13 @@ namespace Model.Forms
             _internalCache.ContainsKey(4)
                 ? _internalCache[4]
                 : _internalCache[4] = new NullableDecimal(FieldType.Integer,
-                    IIF(P_rodzaj == Rodzaj.ma, 1m, 0m));
+                    IIF(P_rodzaj == Rodzaj.Malzonek, 1m, 0m));
 
         public override NullableDecimal P_ILE_P =>
             _internalCache.ContainsKey(5)
                 ? _internalCache[5]
                 : _internalCache[5] = new NullableDecimal(FieldType.Integer,
-                    IIF(P_rodzaj == Rodzaj.pa, 1m, 0m));
+                    IIF(P_rodzaj == Rodzaj.Melsarel, 1m, 0m));
 
         public override Rodzaj Rodzaj
         {
@@ -463,7 +463,7 @@ namespace Model.Forms
                         ? _p_25
                         : _internalCache[6] = new NullableDecimal(FieldType.Currency,
                             IIF(NUMER(this) == 1m,
-                                IIF(P_rodzaj == Rodzaj.pa,
+                                IIF(P_rodzaj == Rodzaj.Melsarel,
                                     SUMA<PIT_DS_dummy>(ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(p => p._PIT_DS),
                                         _PIT_DS => _PIT_DS.P_25P)
                                     + SUMA<PIT_DS_dummy>(ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(p => p._PIT_DS),
@@ -484,7 +484,7 @@ namespace Model.Forms
         public override NullableDecimal P_25M =>
             _internalCache.ContainsKey(7)
                 ? _internalCache[7]
-                : _internalCache[7] = new NullableDecimal(FieldType.Currency, IIF(P_rodzaj == Rodzaj.ma,
+                : _internalCache[7] = new NullableDecimal(FieldType.Currency, IIF(P_rodzaj == Rodzaj.Malzonek,
                     P_B_1_11 + P_B_2_11 + P_B_3_11 + P_C_1_20 + P_C_2_20 + P_C_3_20, default));
 
         /// <summary>
@@ -494,7 +494,7 @@ namespace Model.Forms
         public override NullableDecimal P_25P =>
             _internalCache.ContainsKey(8)
                 ? _internalCache[8]
-                : _internalCache[8] = new NullableDecimal(FieldType.Currency, IIF(P_rodzaj == Rodzaj.pa,
+                : _internalCache[8] = new NullableDecimal(FieldType.Currency, IIF(P_rodzaj == Rodzaj.Melsarel,
                     P_B_1_11 + P_B_2_11 + P_B_3_11 + P_C_1_20 + P_C_2_20 + P_C_3_20, default));
 
         /// <summary>

@@ -23,11 +23,11 @@ namespace Model.Forms
 				// when both are missing is the formula result cached under key 9. A manual entry
 				// is returned without being cached, so it is read again on every access.
 				return (_p_26.hasValue == false && string.IsNullOrEmpty(_p_26.text))
-					? _internalCache[9] = (((this.NUMER() == 1)
-						? ((this.P_rodzaj == Rodzaj.ORDYNARNA)
+					? _internalCache[9] = (((this.NUMER(this) == 1)
+						? ((this.P_rodzaj == Rodzaj.Melsarel)
 							? SUMA(this.ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(p => p._PIT_DS), _PIT_DS => _PIT_DS.P_26P) + SUMA(this.ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(p => p._PIT_DS), _PIT_DS => _PIT_DS.P_26P)
 							: SUMA(this.ParentAs<PIT_36_dummy, PIT_DS_dummy[]>(p => p._PIT_DS), _PIT_DS => _PIT_DS.P_26M) + SUMA(this.ParentAs<PIT_36L_dummy, PIT_DS_dummy[]>(p => p._PIT_DS), _PIT_DS => _PIT_DS.P_26M))
-						: ((null))))
+						: ((NullableDecimal.Empty))))
 					: _p_26;
 			}
 			set => _p_26 = value;
@@ -41,16 +41,16 @@ namespace Model.Forms
 		public override NullableDecimal P_26M
 			=> _internalCache.ContainsKey(10)
 				? _internalCache[10]
-				: _internalCache[10] = ((this.P_rodzaj == Rodzaj.LINIOWA)
+				: _internalCache[10] = ((this.P_rodzaj == Rodzaj.Malzonek)
 					? ((this.P_B_1_12 + this.P_B_2_12 + this.P_B_3_12 + this.P_C_1_22 + this.P_C_2_22 + this.P_C_3_22))
-					: ((null)));
+					: ((NullableDecimal.Empty)));
 
 		public override NullableDecimal P_26P
 			=> _internalCache.ContainsKey(11)
 				? _internalCache[11]
-				: _internalCache[11] = ((this.P_rodzaj == Rodzaj.ORDYNARNA)
+				: _internalCache[11] = ((this.P_rodzaj == Rodzaj.Melsarel)
 					? ((this.P_B_1_12 + this.P_B_2_12 + this.P_B_3_12 + this.P_C_1_22 + this.P_C_2_22 + this.P_C_3_22))
-					: ((null)));
+					: ((NullableDecimal.Empty)));
 
 		/// <summary>
 		/// Excess of P_25 over P_26, computed only on the first attachment. When P_28 is 0 the
@@ -67,7 +67,7 @@ namespace Model.Forms
 				// P_27 reads P_28, and P_28 reads P_25 and P_26 but not P_27, so the two do not
 				// recurse into each other. Keep it that way when editing either formula.
 				return (_p_27.hasValue == false && string.IsNullOrEmpty(_p_27.text))
-					? _internalCache[12] = (((this.NUMER() == 1) ? (MAX(((this.P_28 == 0) ? 0 : ((null))), (this.P_25 - this.P_26))) : ((null))))
+					? _internalCache[12] = (((this.NUMER(this) == 1) ? (MAX(((this.P_28 == 0) ? 0 : ((NullableDecimal.Empty))), (this.P_25 - this.P_26))) : ((NullableDecimal.Empty))))
 					: _p_27;
 			}
 			set => _p_27 = value;
@@ -80,14 +80,14 @@ namespace Model.Forms
 		public override NullableDecimal P_27M
 			=> _internalCache.ContainsKey(13)
 				? _internalCache[13]
-				: _internalCache[13] = ((this.P_rodzaj == Rodzaj.LINIOWA) ? (this.P_27) : ((null)));
+				: _internalCache[13] = ((this.P_rodzaj == Rodzaj.Malzonek) ? (this.P_27) : ((NullableDecimal.Empty)));
 
 		public override NullableDecimal P_27P
 			=> _internalCache.ContainsKey(14)
 				? _internalCache[14]
-				: _internalCache[14] = ((this.P_rodzaj == Rodzaj.ORDYNARNA)
+				: _internalCache[14] = ((this.P_rodzaj == Rodzaj.Melsarel)
 					? (this.P_27)
-					: ((null)));
+					: ((NullableDecimal.Empty)));
 
 		/// <summary>
 		/// Shortfall of P_25 against P_26. Example: P_26=120, P_25=100 gives 20. The null first
@@ -101,7 +101,7 @@ namespace Model.Forms
 					return _internalCache[15];
 
 				return (_p_28.hasValue == false && string.IsNullOrEmpty(_p_28.text))
-					? _internalCache[15] = (((this.NUMER() == 1) ? (MAX(((null)), (this.P_26 - this.P_25))) : ((null))))
+					? _internalCache[15] = (((this.NUMER(this) == 1) ? (MAX(((NullableDecimal.Empty)), (this.P_26 - this.P_25))) : ((NullableDecimal.Empty))))
 					: _p_28;
 			}
 			set => _p_28 = value;
@@ -110,16 +110,16 @@ namespace Model.Forms
 		public override NullableDecimal P_28M
 			=> _internalCache.ContainsKey(16)
 				? _internalCache[16]
-				: _internalCache[16] = ((this.P_rodzaj == Rodzaj.LINIOWA)
+				: _internalCache[16] = ((this.P_rodzaj == Rodzaj.Malzonek)
 					? (this.P_28)
-					: ((null)));
+					: ((NullableDecimal.Empty)));
 
 		public override NullableDecimal P_28P
 			=> _internalCache.ContainsKey(17)
 				? _internalCache[17]
-				: _internalCache[17] = ((this.P_rodzaj == Rodzaj.ORDYNARNA)
+				: _internalCache[17] = ((this.P_rodzaj == Rodzaj.Melsarel)
 					? (this.P_28)
-					: ((null)));
+					: ((NullableDecimal.Empty)));
 
 		public override string P_C_1_14
 		{

@@ -277,7 +277,7 @@ public partial class PIT_DS : PIT_DS_dummy
 		if(!string.IsNullOrEmpty(_p_B_3_11_user)) writer.WriteElementString("P_B_3_11", _p_B_3_11_user);
 		if(!string.IsNullOrEmpty(_p_B_3_12_user)) writer.WriteElementString("P_B_3_12", _p_B_3_12_user);
 		if(!string.IsNullOrEmpty(_p_B_3_13_user)) writer.WriteElementString("P_B_3_13", _p_B_3_13_user);
-		if(_p_rodzaj != Rodzaj.JPK_PIT) writer.WriteElementString("P_rodzaj", _p_rodzaj.ToString());
+		if(_p_rodzaj != Rodzaj.None) writer.WriteElementString("P_rodzaj", _p_rodzaj.ToString());
 		if(!string.IsNullOrEmpty(_p_25_user)) writer.WriteElementString("P_25", _p_25_user);
 		if(!string.IsNullOrEmpty(_p_26_user)) writer.WriteElementString("P_26", _p_26_user);
 		if(!string.IsNullOrEmpty(_p_27_user)) writer.WriteElementString("P_27", _p_27_user);

@@ -186,8 +186,8 @@ namespace Model.Forms
             // inference. If the country is missing or invalid, the call reports it through Raise,
             // which throws an ArgumentException.
             XsdConverterV12.Set_TKodKrajuWydania<TKodKrajuWydania>(
-                    XMLname: "7",
-                    getFormValue: this.P_7,
+                    fieldName: "7",
+                    field: this.P_7,
                     getXmlValue: () => pozycje.P_7,
                     setXmlValue: value => pozycje.P_7 = value,
                     countries: kraje,
@@ -361,8 +361,8 @@ namespace Model.Forms
             var pozycje = new Model.FormsXsd.PIT36L.Zalaczniki.Zalacznik_PIT_ZGPozycjeSzczegolowe();
 
             XsdConverterV12.Set_TKodKrajuWydania(
-                    XMLname: "7",
-                    getFormValue: this.P_7,
+                    fieldName: "7",
+                    field: this.P_7,
                     getXmlValue: () => pozycje.P_7,
                     setXmlValue: value => pozycje.P_7 = value,
                     countries: kraje,
@@ -377,7 +377,7 @@ namespace Model.Forms
                 setValue: value => pozycje.P_27 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
                 typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.MinExclusive_0,
-                raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_27, 27)
+                missingError: () => Raise(PIT_ZG_Error.MissingValue_27, 27)
                 );
 
             // podatku zapłaconego za granicą w złotych
@@ -386,7 +386,7 @@ namespace Model.Forms
                 fieldName: "28",
                 setValue: value => pozycje.P_28 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
-                raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_28, 28)
+                missingError: () => Raise(PIT_ZG_Error.MissingValue_28, 28)
                 );
 
             return pozycje;
@@ -403,8 +403,8 @@ namespace Model.Forms
             var pozycje = new Model.FormsXsd.PIT38.Zalaczniki.Zalacznik_PIT_ZGPozycjeSzczegolowe();
 
             XsdConverterV12.Set_TKodKrajuWydania(
-                XMLname: "7",
-                getFormValue: this.P_7,
+                fieldName: "7",
+                field: this.P_7,
                 getXmlValue: () => pozycje.P_7,
                 setXmlValue: value => pozycje.P_7 = value,
                 countries: kraje,
@@ -460,8 +460,8 @@ namespace Model.Forms
             var pozycje = new Model.FormsXsd.PIT39.Zalaczniki.Zalacznik_PIT_ZGPozycjeSzczegolowe();
 
             XsdConverterV12.Set_TKodKrajuWydania(
-                XMLname: "7",
-                getFormValue: this.P_7,
+                fieldName: "7",
+                field: this.P_7,
                 getXmlValue: () => pozycje.P_7,
                 setXmlValue: value => pozycje.P_7 = value,
                 countries: kraje,
@@ -475,7 +475,7 @@ namespace Model.Forms
                 setValue: value => pozycje.P_33 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
                 typeSuplement: XsdConverter.TKwota2NieujemnaSuplement.MinExclusive_0,
-                raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_33, 33)
+                missingError: () => Raise(PIT_ZG_Error.MissingValue_33, 33)
                 );
 
             // podatek zapłacony za granicą
@@ -484,7 +484,7 @@ namespace Model.Forms
                 fieldName: "34",
                 setValue: value => pozycje.P_34 = value,
                 occurance: XsdConverter.Occurance.Obligatory,
-                raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_34, 34)
+                missingError: () => Raise(PIT_ZG_Error.MissingValue_34, 34)
                 );
 
             return pozycje;

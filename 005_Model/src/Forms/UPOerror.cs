@@ -209,7 +209,7 @@ namespace Model.Forms
 						break;
 
 					case "P_Status":
-						_p_Status = new NullableDecimal(fieldType: FieldType.Integer, value: reader.ReadString());
+						_p_Status = new NullableDecimal(fieldType: FieldType.Integer, v: reader.ReadString());
 						break;
 
 					case "P_TimeStamp":

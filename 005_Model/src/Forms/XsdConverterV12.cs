@@ -189,7 +189,7 @@ namespace Model.Forms
             if (System.Enum.TryParse($"Item{field}", out FormsXsd.SharedV12.TKodUS1 value)) return value;
             throw new System.ArgumentException($"Podany kod Urzędu Skarbowego jest nieprawidłowy ({nameof(FormsXsd.SharedV12.TKodUS1)} 'Item{field}')");
         }
-        public static void Set_TKodWaluty(string value, string fieldName, System.Action<FormsXsd.SharedV12.TKodWaluty> setValue, XsdConverter.Occurance occurance)
+        public static void Set_TKodWaluty(string value, string fieldName, System.Action<FormsXsd.SharedV12.TKodWaluty> setValue, XsdConverter.Occurance occurance = XsdConverter.Occurance.Obligatory)
         {
             FormsXsd.SharedV12.TKodWaluty ParseTKodWaluty(string d, string e)
             {

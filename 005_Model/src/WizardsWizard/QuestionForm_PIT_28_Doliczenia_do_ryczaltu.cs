@@ -30,7 +30,7 @@ public class QuestionForm_PIT_28_Doliczenia_do_ryczaltu : AQuestionForm
     public override IReadOnlyList<QuestionDefinition> GetQuestionForm()
     {
         var question_definitions = new List<QuestionDefinition>(1);
-        QuestionDefinition question_definition = null;
+        QuestionDefinition question_definition = default;
         // A single question holds three answers. Amount 225 is always shown. Amounts 226 and 227
         // carry their own visibility flags, passed as an extra argument to AnswerDefinition.
         question_definition = new QuestionDefinition("Doliczenia do ryczałtu", _wizard.P_Doliczenia_do_ryczaltu_DisplayText, "", 3);
