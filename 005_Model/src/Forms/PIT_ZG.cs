@@ -188,10 +188,10 @@ namespace Model.Forms
             XsdConverterV12.Set_TKodKrajuWydania<TKodKrajuWydania>(
                     fieldName: "7",
                     field: this.P_7,
-                    getXmlValue: () => pozycje.P_7,
-                    setXmlValue: value => pozycje.P_7 = value,
-                    countries: kraje,
-                    raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_7, 7)
+                    valueType: () => pozycje.P_7,
+                    setValue: value => pozycje.P_7 = value,
+                    kraje: kraje,
+                    missingError: () => Raise(PIT_ZG_Error.MissingValue_7, 7)
                     );
 
             // Each row of part C.1 is written only if at least one of its fields has a value, so
@@ -363,10 +363,10 @@ namespace Model.Forms
             XsdConverterV12.Set_TKodKrajuWydania(
                     fieldName: "7",
                     field: this.P_7,
-                    getXmlValue: () => pozycje.P_7,
-                    setXmlValue: value => pozycje.P_7 = value,
-                    countries: kraje,
-                    raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_7, 7)
+                    valueType: () => pozycje.P_7,
+                    setValue: value => pozycje.P_7 = value,
+                    kraje: kraje,
+                    missingError: () => Raise(PIT_ZG_Error.MissingValue_7, 7)
                     );
 
 
@@ -405,10 +405,10 @@ namespace Model.Forms
             XsdConverterV12.Set_TKodKrajuWydania(
                 fieldName: "7",
                 field: this.P_7,
-                getXmlValue: () => pozycje.P_7,
-                setXmlValue: value => pozycje.P_7 = value,
-                countries: kraje,
-                raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_7, 7)
+                valueType: () => pozycje.P_7,
+                setValue: value => pozycje.P_7 = value,
+                kraje: kraje,
+                missingError: () => Raise(PIT_ZG_Error.MissingValue_7, 7)
                 );
 
             // In the PIT-38 variant, filling either field of a pair makes both obligatory. No
@@ -462,10 +462,10 @@ namespace Model.Forms
             XsdConverterV12.Set_TKodKrajuWydania(
                 fieldName: "7",
                 field: this.P_7,
-                getXmlValue: () => pozycje.P_7,
-                setXmlValue: value => pozycje.P_7 = value,
-                countries: kraje,
-                raiseMissingValue: () => Raise(PIT_ZG_Error.MissingValue_7, 7)
+                valueType: () => pozycje.P_7,
+                setValue: value => pozycje.P_7 = value,
+                kraje: kraje,
+                missingError: () => Raise(PIT_ZG_Error.MissingValue_7, 7)
                 );
 
             // dochód

@@ -155,9 +155,9 @@ public class QuestionForm_PIT_28_Odliczenia_od_przychodow : AQuestionForm
         switch (field)
         {
             case "StratyZLatUbiegłych:97":
-                // Losses are opened with a fixed Rodzaj.A_22 kind. Every other sub-wizard argument
+                // Losses are opened with a fixed Rodzaj.Melsarel kind. Every other sub-wizard argument
                 // left at its default is passed as default.
-                _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardDzialalnoscStraty(_p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo: null, _p_Dzialalnosc_KwotaUlgiMelsarel_Kwota: new NullableDecimalWrapper(get: () => _wizard._p_PIT_28.P_97_Kwota, set: value => _wizard._p_PIT_28.P_97_Kwota = value, get_user: () => _wizard._p_PIT_28._p_97_Kwota_user, set_user: value => _wizard._p_PIT_28._p_97_Kwota_user = value, validate: () => _wizard._p_PIT_28.P_97_Kwota_Validate()), _p_Dzialalnosc_KwotaUlgiMelsarel_Suma: new NullableDecimalWrapperRead(get: () => _wizard._p_PIT_28.P_97, validate: () => _wizard._p_PIT_28.P_97_Validate()), _p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo: default, _p_Dzialalnosc_KwotaUlgiMalzonek_Kwota: default, P_nazwaSubWizard1_2_ReadOnly: default, P_rodzajStraty: Rodzaj.A_22, P_wizards: _wizard._wizards));
+                _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardDzialalnoscStraty(_p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo: null, _p_Dzialalnosc_KwotaUlgiMelsarel_Kwota: new NullableDecimalWrapper(get: () => _wizard._p_PIT_28.P_97_Kwota, set: value => _wizard._p_PIT_28.P_97_Kwota = value, get_user: () => _wizard._p_PIT_28._p_97_Kwota_user, set_user: value => _wizard._p_PIT_28._p_97_Kwota_user = value, validate: () => _wizard._p_PIT_28.P_97_Kwota_Validate()), _p_Dzialalnosc_KwotaUlgiMelsarel_Suma: new NullableDecimalWrapperRead(get: () => _wizard._p_PIT_28.P_97, validate: () => _wizard._p_PIT_28.P_97_Validate()), _p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo: default, _p_Dzialalnosc_KwotaUlgiMalzonek_Kwota: default, _p_Dzialalnosc_KwotaUlgiMalzonek_Suma: default, _p_Dzialalnosc_Ukryty_Rodzaj: Rodzaj.Melsarel, wizards: _wizard._wizards));
                 break;
             case "UbezpieczenieSpoleczne:98":
                 // The social and health cases build the same sub-wizard and differ only in the

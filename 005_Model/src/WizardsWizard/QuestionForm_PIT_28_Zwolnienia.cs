@@ -34,23 +34,23 @@ namespace Model.WizardsWizard
             var question = new QuestionDefinition("Zwolnienia lata uprzednie", this._wizard.P_Zwolnienia_lata_uprzednie_DisplayText);
             question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie:1", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_1.ToString(), "zwolnienia za lata uprzednie", AnswerType.Checkbox));
             questions.Add(question);
-            question = new QuestionDefinition("Zwolnienia lata uprzednie kwoty", "", "", this._wizard.P_Zwolnienia_lata_uprzednie_kwoty_Visible);
+            question = new QuestionDefinition("Zwolnienia lata uprzednie kwoty", "", "", this._wizard.P_Zwolnienia_lata_uprzednie_kwoty_Visible, null);
             // Field 233 is stored as a NullableDateTime but formatted as FieldType.GenericNumber. Its
             // allowed range comes from the PIT_28 field definition, so the form and the validator
             // share one bound.
             question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie kwoty:233", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233.ToString(Common.Forms.FieldType.GenericNumber), "Podaj rok, w którym melsarel korzystał ze zwolnienia:", AnswerType.Decimal).SetMinInclusive(Model.Forms.PIT_28._field_p_233.MinInclusive).SetMaxInclusive(Model.Forms.PIT_28._field_p_233.MaxInclusive));
 			question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie kwoty:234", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_234.ToString(Common.Forms.FieldType.Currency), "Podaj 20% należnego ryczałtu wykazanego w zeznaniu składanym za rok podatkowy objęty zwolnieniem:", AnswerType.Decimal, "20% należnego ryczałtu wykazanego w zeznaniu składanym za rok podatkowy objęty zwolnieniem, o którym mowa w art.21 ust.6-13 ustawy"));
             questions.Add(question);
-            question = new QuestionDefinition("Zwolnienie w roku podatkowym");
+            question = new QuestionDefinition("Zwolnienie w roku podatkowym", "");
             question.AddAnswer(new AnswerDefinition("235:1", _wizard._p_Zwolnienia_Zwolnienie_w_roku_podatkowym_235 == Model.Forms.PIT_28.P_235_radio.Option_1 ? "true" : "false", _wizard.P_Zwolnienie_w_roku_podatkowym_235_235_1_DisplayText, AnswerType.Radio));
 			question.AddAnswer(new AnswerDefinition("235:2", _wizard._p_Zwolnienia_Zwolnienie_w_roku_podatkowym_235 == Model.Forms.PIT_28.P_235_radio.Option_2 ? "true" : "false", _wizard.P_Zwolnienie_w_roku_podatkowym_235_235_2_DisplayText, AnswerType.Radio));
 			question.AddAnswer(new AnswerDefinition("235:3", _wizard._p_Zwolnienia_Zwolnienie_w_roku_podatkowym_235 == Model.Forms.PIT_28.P_235_radio.Option_3 ? "true" : "false", _wizard.P_Zwolnienie_w_roku_podatkowym_235_235_3_DisplayText, AnswerType.Radio));
             questions.Add(question);
-            question = new QuestionDefinition("Zapłacone zaliczki na podatek",_wizard.P_Zaplacone_zaliczki_na_podatek_DisplayText, "Należy wypełnić miesiące lub kwartały", this._wizard.P_Zaplacone_zaliczki_na_podatek_Visible);
+            question = new QuestionDefinition("Zapłacone zaliczki na podatek",_wizard.P_Zaplacone_zaliczki_na_podatek_DisplayText, "Należy wypełnić miesiące lub kwartały", this._wizard.P_Zaplacone_zaliczki_na_podatek_Visible, null);
             question.AddAnswer(new AnswerDefinition("Rozliczenie:Miesięczne", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_Rozliczenie == "Miesięczne" ? "true" : "false", "ryczałt rozliczany miesięcznie", AnswerType.Radio));
 			question.AddAnswer(new AnswerDefinition("Rozliczenie:Kwartalne", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_Rozliczenie == "Kwartalne" ? "true" : "false", "ryczałt rozliczany kwartalnie", AnswerType.Radio));
             questions.Add(question);
-            question = new QuestionDefinition("Zapłacone zaliczki na podatek miesięczne", "", "", this._wizard.P_Zaplacone_zaliczki_na_podatek_miesieczne_Visible);
+            question = new QuestionDefinition("Zapłacone zaliczki na podatek miesięczne", "", "", this._wizard.P_Zaplacone_zaliczki_na_podatek_miesieczne_Visible, null);
             question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:239", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_239.ToString(Common.Forms.FieldType.Currency), "I", AnswerType.Decimal));
 			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:240", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_240.ToString(Common.Forms.FieldType.Currency), "II", AnswerType.Decimal));
 			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek miesięczne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_miesieczne_241.ToString(Common.Forms.FieldType.Currency), "III", AnswerType.Decimal));
@@ -68,13 +68,13 @@ namespace Model.WizardsWizard
             // monthly slots for III, VI, IX and XII. Both sets are checked by the same
             // P_241/P_244/P_247/P_250 validators on _p_PIT_28. The monthly/quarterly visibility
             // flags decide which set is in play.
-            question = new QuestionDefinition("Zapłacone zaliczki na podatek kwartalne", "", "", this._wizard.P_Zaplacone_zaliczki_na_podatek_kwartalne_Visible);
+            question = new QuestionDefinition("Zapłacone zaliczki na podatek kwartalne", "", "", this._wizard.P_Zaplacone_zaliczki_na_podatek_kwartalne_Visible, null);
             question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:241", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_241.ToString(Common.Forms.FieldType.Currency), "I kwartał", AnswerType.Decimal));
 			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:244", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_244.ToString(Common.Forms.FieldType.Currency), "II kwartał", AnswerType.Decimal));
 			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:247", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_247.ToString(Common.Forms.FieldType.Currency), "III kwartał", AnswerType.Decimal));
 			question.AddAnswer(new AnswerDefinition("Zapłacone zaliczki na podatek kwartalne:250", _wizard._p_Zwolnienia_Zaplacone_zaliczki_na_podatek_kwartalne_250.ToString(Common.Forms.FieldType.Currency), "IV kwartał", AnswerType.Decimal));
             questions.Add(question);
-            question = new QuestionDefinition("Należne zaliczki na podatek",_wizard.P_Nalezne_zaliczki_na_podatek_DisplayText,"", this._wizard.P_Nalezne_zaliczki_na_podatek_Visible);
+            question = new QuestionDefinition("Należne zaliczki na podatek",_wizard.P_Nalezne_zaliczki_na_podatek_DisplayText,"", this._wizard.P_Nalezne_zaliczki_na_podatek_Visible, null);
             question.AddAnswer(new AnswerDefinition("Należne zaliczki na podatek:236_SamOblicze", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_SamOblicze.ToString(), "Samodzielnie podam kwotę wpłaconego ryczałtu za cały rok", AnswerType.Checkbox, Model.Forms.PIT_28._field_p_236_SamOblicze.Help));
             question.AddAnswer(new AnswerDefinition("Należne zaliczki na podatek:236_Recznie", _wizard._p_Zwolnienia_Nalezne_zaliczki_na_podatek_236_Recznie.ToString(Common.Forms.FieldType.Currency), "Kwota wpłaconego ryczałtu za cały rok:", AnswerType.Decimal, "", _wizard.P_Nalezne_zaliczki_na_podatek_236_Recznie_Visible));
             // Field 236 is shown as a read-only Text answer and is not handled in SetValue. It is

@@ -34,7 +34,7 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
         List<QuestionDefinition> form = new(7);
 
         var question = new QuestionDefinition(name: "PIT36ustep8", displayText: _wizard.P_PIT36ustep8_DisplayText,
-            additionalInfo: "", visible: _wizard.P_PIT36ustep8_Visible, subWizards: 6);
+            help: "", visible: _wizard.P_PIT36ustep8_Visible, answersCount: 6);
 
         question.AddAnswer(new AnswerDefinition("PIT36ustep8:8",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep8_8.ToString(FieldType.Currency),
@@ -64,7 +64,7 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
         form.Add(question);
 
         question = new QuestionDefinition(name: "PIT36ustep9", displayText: _wizard.P_PIT36ustep9_DisplayText,
-            additionalInfo: "", visible: _wizard.P_PIT36ustep9_Visible, subWizards: 10);
+            help: "", visible: _wizard.P_PIT36ustep9_Visible, answersCount: 10);
 
         question.AddAnswer(new AnswerDefinition("PIT36ustep9:9",
             _wizard._p_Dochody_i_zaliczki_PIT36ustep9_9.ToString(FieldType.Currency),
@@ -109,8 +109,8 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
 
         form.Add(question);
 
-        question = new QuestionDefinition(name: "PIT36L", displayText: _wizard.P_PIT36L_DisplayText, additionalInfo: "",
-            visible: _wizard.P_PIT36L_Visible, subWizards: 4);
+        question = new QuestionDefinition(name: "PIT36L", displayText: _wizard.P_PIT36L_DisplayText, help: "",
+            visible: _wizard.P_PIT36L_Visible, answersCount: 4);
 
         // The revenue and cost rows are editable, while the income row below is read-only. Income
         // is entered only through the PIT36L sub-wizard.
@@ -131,8 +131,8 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
 
         form.Add(question);
 
-        question = new QuestionDefinition(name: "PIT38", displayText: _wizard.P_PIT38_DisplayText, additionalInfo: "",
-            visible: _wizard.P_PIT38_Visible, subWizards: 8);
+        question = new QuestionDefinition(name: "PIT38", displayText: _wizard.P_PIT38_DisplayText, help: "",
+            visible: _wizard.P_PIT38_Visible, answersCount: 8);
 
         question.AddAnswer(new AnswerDefinition("PIT38:29_przychod",
             _wizard._p_Dochody_i_zaliczki_PIT38_29_przychod.ToString(FieldType.Currency),
@@ -168,8 +168,8 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
 
         form.Add(question);
 
-        question = new QuestionDefinition(name: "PIT39", displayText: _wizard.P_PIT39_DisplayText, additionalInfo: "",
-            visible: _wizard.P_PIT39_Visible, subWizards: 5);
+        question = new QuestionDefinition(name: "PIT39", displayText: _wizard.P_PIT39_DisplayText, help: "",
+            visible: _wizard.P_PIT39_Visible, answersCount: 5);
 
         question.AddAnswer(new AnswerDefinition("PIT39:33_przychod",
             _wizard._p_Dochody_i_zaliczki_PIT39_33_przychod.ToString(FieldType.Currency),
@@ -197,12 +197,12 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
         question = new QuestionDefinition(name: "AbolicjaNiemozliwa",
             displayText:
             "Wybrany kraj stosuje metodę unikania podwójnego opodatkowania od której nie nalicza się ulgi abolicyjnej",
-            additionalInfo: "", visible: _wizard.P_AbolicjaNiemozliwa_Visible, subWizards: 0);
+            help: "", visible: _wizard.P_AbolicjaNiemozliwa_Visible, answersCount: 0);
 
         form.Add(question);
 
         question = new QuestionDefinition(name: "Abolicja", displayText: _wizard.P_Abolicja_DisplayText,
-            additionalInfo: "", visible: _wizard.P_Abolicja_Visible, subWizards: 6);
+            help: "", visible: _wizard.P_Abolicja_Visible, answersCount: 6);
 
         // Relief rows read their help text through a null-conditional chain. When the parent is
         // not a PIT_36, or PIT_36L below, the help is null.
@@ -812,7 +812,7 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
                     new NullableDecimalWrapperRead(() =>
                             _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_52,
                         () => _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_52_Validate(),
-                        _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!._field_p_52_Help), Rodzaj.ART27G,
+                        _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!._field_p_52_Help), Rodzaj.Melsarel,
                     "ART27G",
                     new NullableDecimalWrapperRead(
                         () => _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_3_Rok,
@@ -822,8 +822,8 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
                         () => _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_4_Strona_Validate()),
                     _wizard._wizards));
                 break;
-            // The spouse row passes Rodzaj.ART27G_AUTO, while the taxpayer rows pass
-            // Rodzaj.ART27G. The string key is the same for both.
+            // The spouse row passes Rodzaj.Melsarel, while the taxpayer rows pass
+            // Rodzaj.Melsarel. The string key is the same for both.
             case "Abolicja:PIT36_PITO_50_odliczenie":
                 _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPITOOdliczenia(
                     new NullableDecimalWrapper(
@@ -839,7 +839,7 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
                             _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_53,
                         () => _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_53_Validate(),
                         _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!._field_p_53_Help),
-                    Rodzaj.ART27G_AUTO, "ART27G",
+                    Rodzaj.Melsarel, "ART27G",
                     new NullableDecimalWrapperRead(
                         () => _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_3_Rok,
                         () => _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_3_Rok_Validate()), null,
@@ -862,7 +862,7 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
                     new NullableDecimalWrapperRead(() =>
                             _wizard._p_PIT_ZG.ParentAs<PIT_36L>()!._PIT_O.AsForm()!.P_52,
                         () => _wizard._p_PIT_ZG.ParentAs<PIT_36L>()!._PIT_O.AsForm()!.P_52_Validate(),
-                        _wizard._p_PIT_ZG.ParentAs<PIT_36L>()!._PIT_O.AsForm()!._field_p_52_Help), Rodzaj.ART27G,
+                        _wizard._p_PIT_ZG.ParentAs<PIT_36L>()!._PIT_O.AsForm()!._field_p_52_Help), Rodzaj.Melsarel,
                     "ART27G",
                     new NullableDecimalWrapperRead(
                         () => _wizard._p_PIT_ZG.ParentAs<PIT_36L>()!._PIT_O.AsForm()!.P_3_Rok,
