@@ -288,7 +288,7 @@ public class PIT_36L_page_1 : APage
             case "5":
             case "8":
             case "9":
-                subWizard = new Model.SubWizards.TaxPayerSubWizard(_parent, Rodzaj.PelnaNazwa, _parent._form.parent.wizard);
+                subWizard = new Model.SubWizards.TaxPayerSubWizard(_parent, Rodzaj.Melsarel, _parent._form.parent.wizard);
                 break;
             case "4":
                 subWizard = new Model.WizardsWizard.Wizard_SubWizardRokRozliczenia(_parent._form.parent.wizard);
@@ -316,7 +316,7 @@ public class PIT_36L_page_1 : APage
                     new NullableDecimalWrapper(() => _parent.P_22_recznieKwota, value => _parent.P_22_recznieKwota = value, () => _parent._p_22_recznieKwota_user, value => _parent._p_22_recznieKwota_user = value, () => _parent.P_22_recznieKwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_23, () => _parent.P_23_Validate()),
                     new NullableDecimalWrapper(() => _parent.P_28, value => _parent.P_28 = value, () => _parent._p_28_user, value => _parent._p_28_user = value, () => _parent.P_28_Validate()),
-                    Rodzaj.PelnaNazwa,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard
                 );
                 break;
@@ -332,7 +332,7 @@ public class PIT_36L_page_1 : APage
                     new NullableDecimalWrapper(() => _parent.P_24_recznieKwota, value => _parent.P_24_recznieKwota = value, () => _parent._p_24_recznieKwota_user, value => _parent._p_24_recznieKwota_user = value, () => _parent.P_24_recznieKwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_25, () => _parent.P_25_Validate()),
                     new NullableDecimalWrapper(() => _parent.P_28, value => _parent.P_28 = value, () => _parent._p_28_user, value => _parent._p_28_user = value, () => _parent.P_28_Validate()),
-                    Rodzaj.PelnaNazwa,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard
                 );
                 break;
@@ -347,7 +347,7 @@ public class PIT_36L_page_1 : APage
                     new NullableDecimalWrapper(() => _parent.P_26_recznieKwota, value => _parent.P_26_recznieKwota = value, () => _parent._p_26_recznieKwota_user, value => _parent._p_26_recznieKwota_user = value, () => _parent.P_26_recznieKwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_27, () => _parent.P_27_Validate()),
                     new NullableDecimalWrapper(() => _parent.P_28, value => _parent.P_28 = value, () => _parent._p_28_user, value => _parent._p_28_user = value, () => _parent.P_28_Validate()),
-                    Rodzaj.PelnaNazwa,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard
                 );
                 break;
@@ -364,7 +364,7 @@ public class PIT_36L_page_1 : APage
                     new NullableDecimalWrapper(() => _parent.P_26_recznieKwota, value => _parent.P_26_recznieKwota = value, () => _parent._p_26_recznieKwota_user, value => _parent._p_26_recznieKwota_user = value, () => _parent.P_26_recznieKwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_27, () => _parent.P_27_Validate()),
                     new NullableDecimalWrapper(() => _parent.P_28, value => _parent.P_28 = value, () => _parent._p_28_user, value => _parent._p_28_user = value, () => _parent.P_28_Validate()),
-                    Rodzaj.PelnaNazwa,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard
                 );
                 break;

@@ -204,12 +204,12 @@ namespace Model.Forms {
 		public override bool P_533_1 {
 			get {
 				// When either manual override flag is set, the taxpayer flag decides; otherwise
-				// the value is taken from the two PIT_28 entries, a Rodzaj._2 entry with an
+				// the value is taken from the two PIT_28 entries, a Rodzaj.Malzonek entry with an
 				// existing PIT_D. Both indexes 0 and 1 must exist in _PIT_28.
 				return APit.IIF<bool>(
 					this.P_533_MelsarelInne || this.P_533_MalzonekInne,
 					this.P_533_MelsarelInne,
-					this._form._PIT_28[0].P_rodzaj == Rodzaj._2 && this._form._PIT_28[0]._PIT_D.Exists || this._form._PIT_28[1].P_rodzaj == Rodzaj._2 && this._form._PIT_28[1]._PIT_D.Exists
+					this._form._PIT_28[0].P_rodzaj == Rodzaj.Malzonek && this._form._PIT_28[0]._PIT_D.Exists || this._form._PIT_28[1].P_rodzaj == Rodzaj.Malzonek && this._form._PIT_28[1]._PIT_D.Exists
 				);
 			}
 		}
@@ -218,11 +218,11 @@ namespace Model.Forms {
 		public override bool P_533_2 {
 			get {
 				// Mirror of P_533_1: the spouse override flag decides when overrides are active;
-				// otherwise a Rodzaj._1 entry with an existing PIT_D sets it.
+				// otherwise a Rodzaj.Melsarel entry with an existing PIT_D sets it.
 				return APit.IIF<bool>(
 					this.P_533_MelsarelInne || this.P_533_MalzonekInne,
 					this.P_533_MalzonekInne,
-					this._form._PIT_28[0].P_rodzaj == Rodzaj._1 && this._form._PIT_28[0]._PIT_D.Exists || this._form._PIT_28[1].P_rodzaj == Rodzaj._1 && this._form._PIT_28[1]._PIT_D.Exists
+					this._form._PIT_28[0].P_rodzaj == Rodzaj.Melsarel && this._form._PIT_28[0]._PIT_D.Exists || this._form._PIT_28[1].P_rodzaj == Rodzaj.Melsarel && this._form._PIT_28[1]._PIT_D.Exists
 				);
 			}
 		}
@@ -321,7 +321,7 @@ namespace Model.Forms {
 		public override string P_535 {
 			get {
 				// With overrides the text is the entered spouse data, or empty when only the
-				// taxpayer override is on. Otherwise, for each Rodzaj._1 entry that has a PIT_D,
+				// taxpayer override is on. Otherwise, for each Rodzaj.Melsarel entry that has a PIT_D,
 				// it builds "PESEL:" or "NIP:", then the identifier, a comma, surname and first
 				// name. Both entries are concatenated with no separator between them.
 				return APit.IIF<string>(
@@ -332,7 +332,7 @@ namespace Model.Forms {
 						""
 					),
 					APit.IIF<string>(
-						this._form._PIT_28[0].P_rodzaj == Rodzaj._1 && this._form._PIT_28[0]._PIT_D.Exists,
+						this._form._PIT_28[0].P_rodzaj == Rodzaj.Melsarel && this._form._PIT_28[0]._PIT_D.Exists,
 						APit.IIF<string>(
 							this._form._PIT_28[0].P_1_s == MelsarelCheck.Pesel,
 							@"PESEL:",
@@ -340,7 +340,7 @@ namespace Model.Forms {
 						) + this._form._PIT_28[0].P_1 + @", " + this._form._PIT_28[0].MelsarelNazwisko + @" " + this._form._PIT_28[0].MelsarelImie,
 						""
 					) + APit.IIF<string>(
-						this._form._PIT_28[1].P_rodzaj == Rodzaj._1 && this._form._PIT_28[1]._PIT_D.Exists,
+						this._form._PIT_28[1].P_rodzaj == Rodzaj.Melsarel && this._form._PIT_28[1]._PIT_D.Exists,
 						APit.IIF<string>(
 							this._form._PIT_28[1].P_1_s == MelsarelCheck.Pesel,
 							@"PESEL:",

@@ -461,7 +461,7 @@ namespace Model.Forms
 			if (_p_88.hasValue)
 				if (_p_88 != new NullableDecimal(FieldType.Currency, 
 					APit.IIF(!_form._PIT_36L.Exists, 
-						APit.IIF(_PIT_Z[0].P_rodzaj==Rodzaj.P10||_PIT_Z[1].P_rodzaj==Rodzaj.P10, 
+						APit.IIF(_PIT_Z[0].P_rodzaj==Rodzaj.None||_PIT_Z[1].P_rodzaj==Rodzaj.None, 
 							APit.IIF(P_38, 
 								APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_37_p), 
 								APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_23_p)), 

@@ -555,7 +555,7 @@ namespace Model.Forms
 				// is indexed at 0 and 1 directly, so this expression expects at least two PIT/Z
 				// entries to exist.
 				if (_p_150 != new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
-					APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.udzial || _PIT_Z[1].P_rodzaj == Rodzaj.udzial,
+					APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None || _PIT_Z[1].P_rodzaj == Rodzaj.None,
 						APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_37_m),
                             APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_23_m)),
                         APit.IIF(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_ILE_M) > decimal.Zero, APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_31_m)))) +
@@ -584,7 +584,7 @@ namespace Model.Forms
 				// P_24_m. In the PIT/B branch, P_76 is subtracted from the P_32_m sum before
 				// APit.MAX with null. Unlike 150, no PIT/ZG amount is added here.
 				if (_p_151 != new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
-					APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.udzial || _PIT_Z[1].P_rodzaj == Rodzaj.udzial,
+					APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None || _PIT_Z[1].P_rodzaj == Rodzaj.None,
 						APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_38_m),
                                         APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_24_m)),
                         APit.IIF(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_ILE_M) > decimal.Zero, APit.MAX(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_32_m) - P_76, null))))))

@@ -33,7 +33,7 @@ namespace Model.Forms
                 // P_32_m sum, with MAX against null. For example, with a P_33_m sum of 1000, field
                 // 76 at 500 and a P_32_m sum of 200, the expected value is 1000 + 300 = 1300. In
                 // every other case the expected value is built from null.
-                if (_p_152 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym, Common.Forms.APit.IIF(this._PIT_Z[0].P_rodzaj == Common.Forms.Rodzaj.Jan || this._PIT_Z[1].P_rodzaj == Common.Forms.Rodzaj.Jan, Common.Forms.APit.IIF(P_39, Common.Forms.APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_39_m), Common.Forms.APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_26_m)), Common.Forms.APit.IIF(Common.Forms.APit.SUMA<PIT_B_dummy>(this._PIT_B, (_PIT_B) => _PIT_B.P_ILE_M) > (Common.Forms.NullableDecimal)decimal.Zero, Common.Forms.APit.SUMA<PIT_B_dummy>(this._PIT_B, (_PIT_B) => _PIT_B.P_33_m) + Common.Forms.APit.MAX(P_76 - Common.Forms.APit.SUMA<PIT_B_dummy>(this._PIT_B, (_PIT_B) => _PIT_B.P_32_m), null))))))
+                if (_p_152 != new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, Common.Forms.APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym, Common.Forms.APit.IIF(this._PIT_Z[0].P_rodzaj == Common.Forms.Rodzaj.Melsarel || this._PIT_Z[1].P_rodzaj == Common.Forms.Rodzaj.Melsarel, Common.Forms.APit.IIF(P_39, Common.Forms.APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_39_m), Common.Forms.APit.SUMA<PIT_Z_dummy>(this._PIT_Z, (_PIT_Z) => _PIT_Z.P_26_m)), Common.Forms.APit.IIF(Common.Forms.APit.SUMA<PIT_B_dummy>(this._PIT_B, (_PIT_B) => _PIT_B.P_ILE_M) > (Common.Forms.NullableDecimal)decimal.Zero, Common.Forms.APit.SUMA<PIT_B_dummy>(this._PIT_B, (_PIT_B) => _PIT_B.P_33_m) + Common.Forms.APit.MAX(P_76 - Common.Forms.APit.SUMA<PIT_B_dummy>(this._PIT_B, (_PIT_B) => _PIT_B.P_32_m), null))))))
                 {
                     yield return "Pole 152 liczy się samo w oparciu o dane wpisane w pola 6, 39, 76 oraz formularz PIT/B (pola 27, 29), PIT/Z (pola 26, 39). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
                 }
@@ -48,7 +48,7 @@ namespace Model.Forms
         {
             // ILE counts PIT/B entries of kind Jan; any count above zero makes an empty advance
             // payment an error.
-            if (Common.Forms.APit.ILE<PIT_B_dummy>(_PIT_B, Common.Forms.Rodzaj.Jan) > (Common.Forms.NullableDecimal)decimal.Zero && Common.Forms.APit.EMPTY(P_153))
+            if (Common.Forms.APit.ILE<PIT_B_dummy>(_PIT_B, Common.Forms.Rodzaj.Melsarel) > (Common.Forms.NullableDecimal)decimal.Zero && Common.Forms.APit.EMPTY(P_153))
             {
                 yield return "Rozliczając przychody z pozarolniczej działalności gospodarczej, należy podać należną zaliczkę";
             }
@@ -111,7 +111,7 @@ namespace Model.Forms
         {
             // A non-empty field 155 requires P_2_s to be Dwa; an empty field always passes through
             // the true branch.
-            if (!Common.Forms.APit.IIF<bool>(!Common.Forms.APit.EMPTY(P_155), P_2_s == Common.Forms.MalzonekCheck.Dwa, true))
+            if (!Common.Forms.APit.IIF<bool>(!Common.Forms.APit.EMPTY(P_155), P_2_s == Common.Forms.MalzonekCheck.Pesel, true))
             {
                 yield return "By móc rozliczyć dochody z działów specjalnych produkcji rolnej, należy wybrać rozliczenie za pomocą NIP";
             }
@@ -263,7 +263,7 @@ namespace Model.Forms
                     yield return "Rozliczając przychody z działów specjalnych produkcji rolnej, należy podać należną zaliczkę";
                 }
             }
-            if (Common.Forms.APit.ILE<PIT_DS_dummy>(_PIT_DS, Common.Forms.Rodzaj.Jan) > (Common.Forms.NullableDecimal)decimal.Zero && Common.Forms.APit.EMPTY(P_159))
+            if (Common.Forms.APit.ILE<PIT_DS_dummy>(_PIT_DS, Common.Forms.Rodzaj.Melsarel) > (Common.Forms.NullableDecimal)decimal.Zero && Common.Forms.APit.EMPTY(P_159))
             {
                 yield return "Rozliczając przychody z działów specjalnych produkcji rolnej, należy podać należną zaliczkę";
             }

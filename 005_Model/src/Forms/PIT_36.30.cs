@@ -393,7 +393,7 @@ namespace Model.Forms
 				// 295 is a whole-number amount (KwotaCalkowita). When field 6 is Z_47_lub_49 the
 				// factor is 1, otherwise 0.5. For example, 292 = 10000 gives 10000 in the first
 				// case and 5000 in the second.
-				if (_p_295.hasValue && _p_295 != new NullableDecimal(FieldType.Integer, ROUND(P_292 * IIF(P_6 == SposobZlozenia.Z_47_lub_49, 1, (decimal)0.5), 0)))
+				if (_p_295.hasValue && _p_295 != new NullableDecimal(FieldType.Integer, ROUND(P_292 * IIF(P_6 == SposobZlozenia.Indywidualnie, 1, (decimal)0.5), 0)))
 				{
 					yield return "Pole 295 liczy się samo w oparciu o dane wpisane w pola 6, 292. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
 				}

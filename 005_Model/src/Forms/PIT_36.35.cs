@@ -35,7 +35,7 @@ namespace Model.Forms {
 			
 			// Marking the spouse-only account is allowed only when the return is filed jointly
 			// with the spouse.
-			if (P_6 != SposobZlozenia.WspolnieZMalzonkiem && P_536_2) {
+			if (P_6 != SposobZlozenia.Wspolnie && P_536_2) {
 				yield return "Wskazanie rachunku którego posiadaczem (współposiadaczem) jest tylko małżonek jest możliwe tylko w przypadku rozliczenia wspólnie z małżonkiem";
 			}
 		}

@@ -73,7 +73,7 @@ namespace Model.Forms
 
             // Only joint settlement and Zlozone_Weryfikacja produce a spouse section; separate and
             // free-amount filings return null whatever spouse data is stored.
-            if (SposobZlozenia == SposobZlozenia.Zlozone_WspolnieZMalzonkiem || SposobZlozenia == SposobZlozenia.Zlozone_Weryfikacja)
+            if (SposobZlozenia == SposobZlozenia.Wspolnie || SposobZlozenia == SposobZlozenia.ZeZmarlym)
             {
                 return new FormsXsd.PIT36.DeklaracjaPodmiot2
                 {
@@ -123,17 +123,17 @@ namespace Model.Forms
             // Brak_danych reports through missingError only when a callback is supplied; either
             // way it then falls to the default branch and throws NotImplementedException, so
             // setValue is never called for it.
-            if (sposobZlozenia == SposobZlozenia.Brak_danych && missingError != null)
+            if (sposobZlozenia == SposobZlozenia.None && missingError != null)
             {
                 missingError.Invoke();
             }
 
             FormsXsd.PIT36.TWyborSposobu tWyborSposobu = sposobZlozenia switch
             {
-                SposobZlozenia.Zlozone_Oddzielnie => FormsXsd.PIT36.TWyborSposobu.Item1,
-                SposobZlozenia.Zlozone_WspolnieZMalzonkiem => FormsXsd.PIT36.TWyborSposobu.Item2,
-                SposobZlozenia.Zlozone_KwotaWolna => FormsXsd.PIT36.TWyborSposobu.Item4,
-                SposobZlozenia.Zlozone_Weryfikacja => FormsXsd.PIT36.TWyborSposobu.Item3,
+                SposobZlozenia.Indywidualnie => FormsXsd.PIT36.TWyborSposobu.Item1,
+                SposobZlozenia.Wspolnie => FormsXsd.PIT36.TWyborSposobu.Item2,
+                SposobZlozenia.SamotneMatki => FormsXsd.PIT36.TWyborSposobu.Item4,
+                SposobZlozenia.ZeZmarlym => FormsXsd.PIT36.TWyborSposobu.Item3,
                 _ => throw new NotImplementedException($"Unknown enum {sposobZlozenia}")
             };
 
@@ -518,10 +518,10 @@ namespace Model.Forms
         }
 
         [XmlIgnore]
-        public override bool P_6_IndywidualnieLubSamotneMatki => P_6 == SposobZlozenia.Zlozone_Oddzielnie || P_6 == SposobZlozenia.Zlozone_KwotaWolna;
+        public override bool P_6_IndywidualnieLubSamotneMatki => P_6 == SposobZlozenia.Indywidualnie || P_6 == SposobZlozenia.SamotneMatki;
 
         [XmlIgnore]
-        public override bool P_6_WspolnieLubZeZmarlym => P_6 == SposobZlozenia.Zlozone_WspolnieZMalzonkiem || P_6 == SposobZlozenia.Zlozone_Weryfikacja;
+        public override bool P_6_WspolnieLubZeZmarlym => P_6 == SposobZlozenia.Wspolnie || P_6 == SposobZlozenia.ZeZmarlym;
 
         /// <summary>
         /// <para>Zaznacz pole jeżeli łączysz kwotę wolną z małżonkiem</para>

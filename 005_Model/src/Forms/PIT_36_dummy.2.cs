@@ -74,17 +74,17 @@ namespace Model.Forms {
         public virtual string P_1_NIP { get { return null; } set { } }
         public virtual string P_1_Pesel { get { return null; } set { } }
         /// <summary>
-        /// This is not an empty value: the getter always reports MelsarelCheck.Melsarel. Code that
+        /// This is not an empty value: the getter always reports MelsarelCheck.NIP. Code that
         /// treats a blank return as having no selection must not rely on this member.
         /// </summary>
-        public virtual MelsarelCheck P_1_s { get => MelsarelCheck.Melsarel; set { } }
+        public virtual MelsarelCheck P_1_s { get => MelsarelCheck.NIP; set { } }
         public virtual string P_2 { get { return null; } }
         public virtual string P_2_NIP { get { return null; } set { } }
         public virtual string P_2_Pesel { get { return null; } set { } }
         /// <summary>
-        /// The getter always reports MalzonekCheck.Malzonek and ignores writes.
+        /// The getter always reports MalzonekCheck.None and ignores writes.
         /// </summary>
-        public virtual MalzonekCheck P_2_s { get => MalzonekCheck.Malzonek; set { } }
+        public virtual MalzonekCheck P_2_s { get => MalzonekCheck.None; set { } }
         public virtual string P_3 { get { return null; } }
         /// <summary>
         /// Members without a setter cannot be assigned through this type at all. Members with an
@@ -96,7 +96,7 @@ namespace Model.Forms {
         /// The getter reports a fixed non-empty choice, IndywidualnieMałżonek. A blank return
         /// therefore still looks as if a filing mode had been picked.
         /// </summary>
-        public virtual SposobZlozenia P_6 { get => SposobZlozenia.IndywidualnieMałżonek; set { } }
+        public virtual SposobZlozenia P_6 { get => SposobZlozenia.Indywidualnie; set { } }
         /// <summary>
         /// Both mode flags are false here, even though P_6 reports a fixed value. These two flags
         /// are not derived from P_6 in this class.
@@ -107,11 +107,11 @@ namespace Model.Forms {
         public virtual bool P_8 { get => false; set { } }
         public virtual string P_9 { get { return null; } set { } }
         /// <summary>
-        /// The getter always reports CelZlozenia.Złożenie, and P_11 always reports
-        /// RodzajKorekty.Zmiana. Both are fixed values, not empty markers.
+        /// The getter always reports CelZlozenia.Zlozenie, and P_11 always reports
+        /// RodzajKorekty.Normalna. Both are fixed values, not empty markers.
         /// </summary>
-        public virtual CelZlozenia P_10 { get => CelZlozenia.Złożenie; set { } }
-        public virtual RodzajKorekty P_11 { get => RodzajKorekty.Zmiana; set { } }
+        public virtual CelZlozenia P_10 { get => CelZlozenia.Zlozenie; set { } }
+        public virtual RodzajKorekty P_11 { get => RodzajKorekty.Normalna; set { } }
         public virtual string P_12 { get { return null; } set { } }
         public virtual string P_13 { get { return null; } set { } }
         public virtual NullableDateTime P_14 { get => NullableDateTime.Empty; set { } }

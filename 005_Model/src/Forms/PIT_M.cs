@@ -878,7 +878,7 @@ namespace Model.Forms
             if (!String.IsNullOrEmpty(_p_36_user)) writer.WriteElementString("P_36", _p_36_user);
             if (!String.IsNullOrEmpty(_p_37_user)) writer.WriteElementString("P_37", _p_37_user);
             // An INVALID kind is not saved, so after reload the field keeps its default.
-            if (_p_rodzaj != Rodzaj.INVALID) writer.WriteElementString("P_rodzaj", _p_rodzaj.ToString());
+            if (_p_rodzaj != Rodzaj.None) writer.WriteElementString("P_rodzaj", _p_rodzaj.ToString());
             writer.WriteEndElement();
         }
 
@@ -1198,8 +1198,8 @@ namespace Model.Forms
                         _p_37 = new NullableDecimal(FieldType.Currency, _p_37_user = reader.ReadString());
                         break;
                     case "P_rodzaj":
-                        // Unknown text maps to Rodzaj.INVALID instead of throwing.
-                        _p_rodzaj = RodzajExtension.Parse(Common.Forms.Rodzaj.INVALID, reader.ReadString());
+                        // Unknown text maps to Rodzaj.None instead of throwing.
+                        _p_rodzaj = RodzajExtension.Parse(Common.Forms.Rodzaj.None, reader.ReadString());
                         break;
                     // Reaching the name PIT_M here means the closing tag, which ends this
                     // attachment's read and leaves the reader positioned for the caller.

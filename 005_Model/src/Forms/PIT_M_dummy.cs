@@ -83,5 +83,5 @@ public class PIT_M_dummy : Common.Forms.APit
     /// Always reports PIT37 and drops writes, so changing the form kind on the placeholder has no
     /// effect.
     /// </summary>
-    public virtual Common.Forms.Rodzaj P_rodzaj { get => Common.Forms.Rodzaj.PIT37; set { } }
+    public virtual Common.Forms.Rodzaj P_rodzaj { get => Common.Forms.Rodzaj.None; set { } }
 }

@@ -297,7 +297,7 @@ namespace Model.WizardsWizard
 					new NullableDecimalWrapper(() => _wizard._p_PIT_36.P_409dg, value => _wizard._p_PIT_36.P_409dg = value, () => _wizard._p_PIT_36._p_409dg_user, value => _wizard._p_PIT_36._p_409dg_user = value, () => _wizard._p_PIT_36.P_409dg_Validate()),
 					new NullableDecimalWrapper(() => _wizard._p_PIT_36.P_412dg, value => _wizard._p_PIT_36.P_412dg = value, () => _wizard._p_PIT_36._p_412dg_user, value => _wizard._p_PIT_36._p_412dg_user = value, () => _wizard._p_PIT_36.P_412dg_Validate()),
 					new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_413dg, () => _wizard._p_PIT_36.P_413dg_Validate()),
-					Rodzaj.B,
+					Rodzaj.Malzonek,
 					"działalności gospodarczej opodatkowanej progresywnie",
 					_wizard._wizards
 					));

@@ -84,11 +84,11 @@ namespace Model.WizardsWizard
         internal string _p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_86_zPIT40A_user { get { return _p_PIT_36._p_86_zPIT40A_user; } set { _p_PIT_36._p_86_zPIT40A_user = value; } }
         internal NullableDecimal _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_208_zDG { get { return _p_PIT_36.P_208_zDG; } set { _p_PIT_36.P_208_zDG = value; } }
         internal string _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_208_zDG_user { get { return _p_PIT_36._p_208_zDG_user; } set { _p_PIT_36._p_208_zDG_user = value; } }
-        internal string _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_PITB_34 { get { return _p_PIT_36.P_34; } set { _p_PIT_36.P_34 = value; } }
+        internal NullableDecimal _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneDzialalnosc_PITB_34 { get { return _p_PIT_36._PIT_B[0].P_38; } set { _p_PIT_36._PIT_B[0].P_38 = value; } }
         internal NullableDecimal _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_209_zDG { get { return _p_PIT_36.P_209_zDG; } set { _p_PIT_36.P_209_zDG = value; } }
         internal string _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_209_zDG_user { get { return _p_PIT_36._p_209_zDG_user; } set { _p_PIT_36._p_209_zDG_user = value; } }
-        internal string _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_1_34 { get { return _p_PIT_36.P_34; } set { _p_PIT_36.P_34 = value; } }
-        internal string _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_2_34 { get { return _p_PIT_36.P_34; } set { _p_PIT_36.P_34 = value; } }
+        internal NullableDecimal _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_1_34 { get { return _p_PIT_36._PIT_B[0].P_38; } set { _p_PIT_36._PIT_B[0].P_38 = value; } }
+        internal NullableDecimal _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekDzialalnosc_PITB_2_34 { get { return _p_PIT_36._PIT_B[1].P_38; } set { _p_PIT_36._PIT_B[1].P_38 = value; } }
         internal NullableDecimal _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11 { get { return _p_PIT_36.P_209_zPIT11; } set { _p_PIT_36.P_209_zPIT11 = value; } }
         internal NullableDecimal _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_26E { get { return _p_PIT_36.P_209_zPIT11_26E; } set { _p_PIT_36.P_209_zPIT11_26E = value; } }
         internal string _p_Skladki_na_ubezpieczenie_spoleczne_SpoleczneMalzonekPraca_209_zPIT11_26E_user { get { return _p_PIT_36._p_209_zPIT11_26E_user; } set { _p_PIT_36._p_209_zPIT11_26E_user = value; } }
