@@ -167,6 +167,7 @@ public partial class PIT_36 : PIT_36_dummy
       _field_p_77_zPIT11 = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 29 melsarela. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_77_zPIT11_26 = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 36 melsarela. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_77_zPIT11_E = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 43 melsarela. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
+      _field_p_77_zPIT11_Ez = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 43 melsarela. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_78 = new FieldDisplay("78", Common.Forms.FieldType.GenericText).Position(333, 191, 113, 39).Alignment(VerticalAlignment.Top, HorizontalAlignment.Right).SetSubWizardField(true);
       // This hint describes a user option that raises the cost limit when two employment contracts
       // overlapped; the choice itself is handled outside this layout.
@@ -190,6 +191,7 @@ public partial class PIT_36 : PIT_36_dummy
       _field_p_82_zPIT11 = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 34 melsarela. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_82_zPIT11_26 = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 41 melsarela. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_82_zPIT11_E = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 48 melsarela. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
+      _field_p_82_zPIT11_Ez = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 48 melsarela. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_83 = new FieldDisplay("83", Common.Forms.FieldType.GenericText).Position(333, 231, 113, 39).Alignment(VerticalAlignment.Top, HorizontalAlignment.Right).SetSubWizardField(true);
       _field_p_83_zPIT11 = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 35 melsarela. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_83_zPIT11_26 = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 42 melsarela. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
@@ -302,6 +304,7 @@ public partial class PIT_36 : PIT_36_dummy
       _field_p_139_zPIT11 = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 29 małżonka. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_139_zPIT11_26 = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 36 małżonka. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_139_zPIT11_E = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 43 małżonka. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
+      _field_p_139_zPIT11_Ez = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 43 małżonka. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_140 = new FieldDisplay("140", Common.Forms.FieldType.GenericText).Position(333, 899, 113, 39).Alignment(VerticalAlignment.Top, HorizontalAlignment.Right).SetSubWizardField(true);
       _field_p_140_2umowy = new FieldDisplay("Zaznacz tę opcję tylko wtedy kiedy istniał moment w roku za który dokonywane jest rozliczenie, jeśli jednocześnie małżonek pracował u dwóch pracodawców w ramach umowy o pracę. Zaznaczenie tej opcji spowoduje zwiększenie limitu na koszty uzyskania przychodu.");
       _field_p_140_Bilety = new FieldDisplay("Wpisz kwotę jaką małżonek przeznaczył na dojazd do pracy za pomocą komunikacji zbiorowej, jeżeli standardowe roczne koszty uzyskania przychodów ze stosunku służbowego są niższe od wydatków jakie małżonek poniósł na dojazd do zakładu pracy środkami transportu autobusowego, kolejowego, promowego lub komunikacji miejskiej. Pamiętaj, że wydatki muszą być udokumentowane wyłącznie imiennymi biletami okresowymi. Powyższej zasady nie stosuje się w przypadku, gdy małżonek otrzymywał zwrot kosztów dojazdu od pracodawcy (z wyjątkiem, gdy zwrócone koszty zostały zaliczone do przychodów podlegających opodatkowaniu).");
@@ -319,6 +322,7 @@ public partial class PIT_36 : PIT_36_dummy
       _field_p_144_zPIT11 = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 34 małżonka. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_144_zPIT11_26 = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 41 małżonka. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_144_zPIT11_E = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 48 małżonka. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
+      _field_p_144_zPIT11_Ez = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 48 małżonka. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_145 = new FieldDisplay("145", Common.Forms.FieldType.GenericText).Position(333, 939, 113, 39).Alignment(VerticalAlignment.Top, HorizontalAlignment.Right).SetSubWizardField(true);
       _field_p_145_zPIT11 = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 35 małżonka. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");
       _field_p_145_zPIT11_26 = new FieldDisplay("Z reguły kwota ta wpisana jest do formularza PIT-11 poz. 42 małżonka. Jeżeli posiadasz więcej niż jeden PIT-11, wpisz ich sumę.");

@@ -134,6 +134,11 @@ namespace Model.Forms {
         internal Common.Forms.NullableDecimal _p_70_zPIT11;
         internal string _p_70_zPIT11_2_user;
         internal Common.Forms.NullableDecimal _p_70_zPIT11_2;
+        // The PIT-11 sums for 71/72 (P_117) are kept here; the form has no box of its own for them.
+        internal string _p_71_zPIT11_2_user;
+        internal Common.Forms.NullableDecimal P_71_zPIT11_2;
+        internal string _p_72_zPIT11_2_user;
+        internal Common.Forms.NullableDecimal P_72_zPIT11_2;
         internal string _p_71_zPIT11_user;
         internal Common.Forms.NullableDecimal _p_71_zPIT11;
         internal string _p_72_zPIT11_user;
@@ -1716,6 +1721,7 @@ namespace Model.Forms {
         internal static Common.Forms.FieldDisplay _field_p_77_zPIT11;
         internal static Common.Forms.FieldDisplay _field_p_77_zPIT11_26;
         internal static Common.Forms.FieldDisplay _field_p_77_zPIT11_E;
+        internal static Common.Forms.FieldDisplay _field_p_77_zPIT11_Ez;
         internal static Common.Forms.FieldDisplay _field_p_78;
         internal static Common.Forms.FieldDisplay _field_p_78_2umowy;
         internal static Common.Forms.FieldDisplay _field_p_78_Bilety;
@@ -1733,6 +1739,7 @@ namespace Model.Forms {
         internal static Common.Forms.FieldDisplay _field_p_82_zPIT11;
         internal static Common.Forms.FieldDisplay _field_p_82_zPIT11_26;
         internal static Common.Forms.FieldDisplay _field_p_82_zPIT11_E;
+        internal static Common.Forms.FieldDisplay _field_p_82_zPIT11_Ez;
         internal static Common.Forms.FieldDisplay _field_p_83;
         internal static Common.Forms.FieldDisplay _field_p_83_zPIT11;
         internal static Common.Forms.FieldDisplay _field_p_83_zPIT11_26;
@@ -1830,6 +1837,7 @@ namespace Model.Forms {
         internal static Common.Forms.FieldDisplay _field_p_139_zPIT11;
         internal static Common.Forms.FieldDisplay _field_p_139_zPIT11_26;
         internal static Common.Forms.FieldDisplay _field_p_139_zPIT11_E;
+        internal static Common.Forms.FieldDisplay _field_p_139_zPIT11_Ez;
         internal static Common.Forms.FieldDisplay _field_p_140;
         internal static Common.Forms.FieldDisplay _field_p_140_2umowy;
         internal static Common.Forms.FieldDisplay _field_p_140_Bilety;
@@ -1847,6 +1855,7 @@ namespace Model.Forms {
         internal static Common.Forms.FieldDisplay _field_p_144_zPIT11;
         internal static Common.Forms.FieldDisplay _field_p_144_zPIT11_26;
         internal static Common.Forms.FieldDisplay _field_p_144_zPIT11_E;
+        internal static Common.Forms.FieldDisplay _field_p_144_zPIT11_Ez;
         internal static Common.Forms.FieldDisplay _field_p_145;
         internal static Common.Forms.FieldDisplay _field_p_145_zPIT11;
         internal static Common.Forms.FieldDisplay _field_p_145_zPIT11_26;

@@ -432,10 +432,10 @@ public class PIT_36L_page_2 : APage
                     null,   // DO_ODLICZENIA_OD_PODATKU
                     new NullableDecimalWrapperRead(() => _parent.P_40, PIT_36L._field_p_40.Help),
                     Rodzaj.None,
-                    zdrowotne: "SPOŁECZNE",
-                    naPodstawie: false,
-                    naleznePodatek: false,
-                    doOdliczeniaOdPodatku: false,
+                    "SPOŁECZNE",
+                    false,
+                    false,
+                    false,
                     null,  // maksDoOdliczeniaOdPodatku. Ponieważ pole jest wyłączone - nie ustawiam wartości.
                     _parent._form.parent.wizard);
                 break;
@@ -450,10 +450,10 @@ public class PIT_36L_page_2 : APage
                     null,   // DO_ODLICZENIA_OD_PODATKU
                     new NullableDecimalWrapperRead(() => _parent.P_41, _parent._field_p_41_Help),
                     Rodzaj.None,
-                    zdrowotne: "ZDROWOTNE",
-                    naPodstawie: false,
-                    naleznePodatek: false,
-                    doOdliczeniaOdPodatku: false,
+                    "ZDROWOTNE",
+                    false,
+                    false,
+                    false,
                     null,  // maksDoOdliczeniaOdPodatku. Ponieważ pole jest wyłączone - nie ustawiam wartości.
                     _parent._form.parent.wizard);
                 break;

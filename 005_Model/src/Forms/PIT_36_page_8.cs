@@ -537,23 +537,23 @@ public class PIT_36_page_8 : APage
 				new BoolWrapperRead(() => _parent.P_415_CzyWspolnie),
 				new BoolWrapperRead(() => _parent.P_208_CzyDGN),
 				new BoolWrapperRead(() => _parent.P_209_CzyDGN),
-				wizard: _parent._form.parent.wizard),
+				_parent._form.parent.wizard),
 			"421" => new Wizard_SubWizardZryczaltowanyDochodowy(
 				new NullableDecimalWrapper(() => _parent.P_421_zGroszami, value => _parent.P_421_zGroszami = value, () => _parent._p_421_zGroszami_user, value => _parent._p_421_zGroszami_user = value, _parent.P_421_zGroszami_Validate),
 				new NullableDecimalWrapper(() => _parent.P_421_Calkowity, value => _parent.P_421_Calkowity = value, () => _parent._p_421_Calkowity_user, value => _parent._p_421_Calkowity_user = value, _parent.P_421_Calkowity_Validate),
-				wizard: _parent._form.parent.wizard),
+				_parent._form.parent.wizard),
 			"422" => new Wizard_SubWizardZryczaltowanyDochodowy(
 				new NullableDecimalWrapper(() => _parent.P_422_zGroszami, value => _parent.P_422_zGroszami = value, () => _parent._p_422_zGroszami_user, value => _parent._p_422_zGroszami_user = value, _parent.P_422_zGroszami_Validate),
 				new NullableDecimalWrapper(() => _parent.P_422_Calkowity, value => _parent.P_422_Calkowity = value, () => _parent._p_422_Calkowity_user, value => _parent._p_422_Calkowity_user = value, _parent.P_422_Calkowity_Validate),
-				wizard: _parent._form.parent.wizard),
+				_parent._form.parent.wizard),
 			"423" => new Wizard_SubWizardZryczaltowanyPrzychodowy(
 				new NullableDecimalWrapper(() => _parent.P_423_zGroszami, value => _parent.P_423_zGroszami = value, () => _parent._p_423_zGroszami_user, value => _parent._p_423_zGroszami_user = value, _parent.P_423_zGroszami_Validate),
 				new NullableDecimalWrapper(() => _parent.P_423_Calkowity, value => _parent.P_423_Calkowity = value, () => _parent._p_423_Calkowity_user, value => _parent._p_423_Calkowity_user = value, _parent.P_423_Calkowity_Validate),
-				wizard: _parent._form.parent.wizard),
+				_parent._form.parent.wizard),
 			"424" => new Wizard_SubWizardZryczaltowanyPrzychodowy(
 				new NullableDecimalWrapper(() => _parent.P_424_zGroszami, value => _parent.P_424_zGroszami = value, () => _parent._p_424_zGroszami_user, value => _parent._p_424_zGroszami_user = value, _parent.P_424_zGroszami_Validate),
 				new NullableDecimalWrapper(() => _parent.P_424_Calkowity, value => _parent.P_424_Calkowity = value, () => _parent._p_424_Calkowity_user, value => _parent._p_424_Calkowity_user = value, _parent.P_424_Calkowity_Validate),
-				wizard: _parent._form.parent.wizard),
+				_parent._form.parent.wizard),
 			_ => throw new FieldNotFoundException(field, this),
 		};
 

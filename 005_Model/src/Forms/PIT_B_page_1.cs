@@ -368,22 +368,22 @@ namespace Model.Forms
 					// the parent. The PIT-Z and PIT-36L flags are passed as read-only, so the
 					// wizard can only read them.
 					wizard = new Wizard_SubWizardPITBKredytPodatkowy(
-						czyKredytView: new BoolWrapper(
+						new BoolWrapper(
 							get: () => _parent.P_7_CzyKredyt,
 							set: value => _parent.P_7_CzyKredyt = value
 						),
-						kwotaView: new NullableDecimalWrapper(
+						new NullableDecimalWrapper(
 						get: () => _parent.P_7,
 						set: value => _parent.P_7 = value,
-						gettrer_display: () => _parent._p_7_user,
-						setter_display: value => _parent._p_7_user = value,
+						get_user: () => _parent._p_7_user,
+						set_user: value => _parent._p_7_user = value,
 						validateView: () => _parent.P_7_Validate()
 					),
-						czyPITZView: new BoolWrapperRead(
+						new BoolWrapperRead(
 							get: () => _parent.P_7_CzyPITZ),
-						czyPIT36LView: new BoolWrapperRead(
+						new BoolWrapperRead(
 							get: () => _parent.P_7_CzyPIT36L),
-						parent: _parent._form.parent.wizard);
+						_parent._form.parent.wizard);
 					break;
 				default:
 					throw new FieldNotFoundException(field, this);

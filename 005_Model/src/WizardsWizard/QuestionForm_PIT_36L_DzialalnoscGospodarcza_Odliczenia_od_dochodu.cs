@@ -51,7 +51,7 @@ namespace Model.WizardsWizard
 			questionDefinition.AddAnswer(new AnswerDefinition("SkladkiSpoleczne:40", _wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_40.ToString(FieldType.Currency), "Podaj sumę składek na ubezpieczenie społeczne zapłacone i/lub pobrane przez płatników:", AnswerType.Decimal, help: Model.Forms.PIT_36L._field_p_40.Help, editable: true));
 			// The PIT/B contributions answer is editable in place, unlike the other amounts here,
 			// which are changed through their sub-wizards.
-			questionDefinition.AddAnswer(new AnswerDefinition("SkladkiSpoleczne:PITB_36", _wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_PITB_36.ToString(FieldType.Currency), "Składki na ubezpieczenie społeczne zaliczane do kosztów uzyskania przychodów:", AnswerType.Decimal, help: Model.Forms.PIT_B._field_p_38.Help, visible: _wizard.P_SkladkiSpoleczne_PITB_36_Visible, disabled: false));
+			questionDefinition.AddAnswer(new AnswerDefinition("SkladkiSpoleczne:PITB_36", _wizard._p_Odliczenia_od_dochodu_SkladkiSpoleczne_PITB_36.ToString(FieldType.Currency), "Składki na ubezpieczenie społeczne zaliczane do kosztów uzyskania przychodów:", AnswerType.Decimal, help: Model.Forms.PIT_B._field_p_38.Help, visible: _wizard.P_SkladkiSpoleczne_PITB_36_Visible, editable: true));
 			questionDefinitions.Add(questionDefinition);
 
 			questionDefinition = new QuestionDefinition("SkladkiZdrowotne", "Składki na ubezpieczenie zdrowotne (Melsarel)", "", 1);

@@ -44,9 +44,9 @@ namespace Model.WizardsWizard
                     var questionDefinition = new QuestionDefinition(
                         name: @"PrzychodyZwolnione",
                         displayText: @"Podaj kwoty przychodów zwolnionych od podatku",
-                        info: "",
+                        help: "",
                         visible: _wizard.P_PrzychodyZwolnione_Visible,
-                        colspan: 3
+                        answersCount: 3
                     );
                     {
                         // The answer name suffix is the return field number of the amount (23, 25
@@ -123,17 +123,17 @@ namespace Model.WizardsWizard
                     // its flag wrapper here (P_22 for the returning-residents relief), and the
                     // other relief flags are passed as null.
                     _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPrzychodyDzialalnosc(
-                        p_28_zPITB: new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28_zPITB; }),
-                        field_P_19: null,
-                        field_P_22: new BoolWrapper(() => { return _wizard._p_PIT_36L.P_22; }, value => { _wizard._p_PIT_36L.P_22 = value; }, () => { return _wizard._p_PIT_36L.P_22_Validate(); }, _wizard._p_PIT_36L._field_p_22_Help),
-                        field_P_24: null,
-                        field_P_26: null,
-                        field_P_22_recznie: new BoolWrapper(() => { return _wizard._p_PIT_36L.P_22_recznie; }, value => { _wizard._p_PIT_36L.P_22_recznie = value; }),
-                        field_P_22_recznieKwota: new NullableDecimalWrapper(() => { return _wizard._p_PIT_36L.P_22_recznieKwota; }, value => { _wizard._p_PIT_36L.P_22_recznieKwota = value; }, () => { return _wizard._p_PIT_36L._p_22_recznieKwota_user; }, value => { _wizard._p_PIT_36L._p_22_recznieKwota_user = value; }, () => { return _wizard._p_PIT_36L.P_22_recznieKwota_Validate(); }),
-                        field_P_23: new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_23; }, () => { return _wizard._p_PIT_36L.P_23_Validate(); }),
-                        field_P_28: new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28; }, () => { return _wizard._p_PIT_36L.P_28_Validate(); }),
-                        rodzaj: Rodzaj.None,
-                        wizards: _wizard._wizards
+                        new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28_zPITB; }),
+                        null,
+                        new BoolWrapper(() => { return _wizard._p_PIT_36L.P_22; }, value => { _wizard._p_PIT_36L.P_22 = value; }, () => { return _wizard._p_PIT_36L.P_22_Validate(); }, _wizard._p_PIT_36L._field_p_22_Help),
+                        null,
+                        null,
+                        new BoolWrapper(() => { return _wizard._p_PIT_36L.P_22_recznie; }, value => { _wizard._p_PIT_36L.P_22_recznie = value; }),
+                        new NullableDecimalWrapper(() => { return _wizard._p_PIT_36L.P_22_recznieKwota; }, value => { _wizard._p_PIT_36L.P_22_recznieKwota = value; }, () => { return _wizard._p_PIT_36L._p_22_recznieKwota_user; }, value => { _wizard._p_PIT_36L._p_22_recznieKwota_user = value; }, () => { return _wizard._p_PIT_36L.P_22_recznieKwota_Validate(); }),
+                        new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_23; }, () => { return _wizard._p_PIT_36L.P_23_Validate(); }),
+                        new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28; }, () => { return _wizard._p_PIT_36L.P_28_Validate(); }),
+                        Rodzaj.None,
+                        _wizard._wizards
                     ));
                     break;
                 case @"PrzychodyZwolnione:25":
@@ -141,34 +141,34 @@ namespace Model.WizardsWizard
                     // parameter slots named after P_22 and P_23, so the sub-wizard parameter names
                     // do not match the form fields they carry.
                     _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPrzychodyDzialalnosc(
-                        p_28_zPITB: new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28_zPITB; }),
-                        field_P_19: null,
-                        field_P_22: null,
-                        field_P_24: new BoolWrapper(() => { return _wizard._p_PIT_36L.P_24; }, value => { _wizard._p_PIT_36L.P_24 = value; }, () => { return _wizard._p_PIT_36L.P_24_Validate(); }, _wizard._p_PIT_36L._field_p_24_Help),
-                        field_P_26: null,
-                        field_P_22_recznie: new BoolWrapper(() => { return _wizard._p_PIT_36L.P_24_recznie; }, value => { _wizard._p_PIT_36L.P_24_recznie = value; }),
-                        field_P_22_recznieKwota: new NullableDecimalWrapper(() => { return _wizard._p_PIT_36L.P_24_recznieKwota; }, value => { _wizard._p_PIT_36L.P_24_recznieKwota = value; }, () => { return _wizard._p_PIT_36L._p_24_recznieKwota_user; }, value => { _wizard._p_PIT_36L._p_24_recznieKwota_user = value; }, () => { return _wizard._p_PIT_36L.P_24_recznieKwota_Validate(); }),
-                        field_P_23: new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_25; }, () => { return _wizard._p_PIT_36L.P_25_Validate(); }),
-                        field_P_28: new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28; }, () => { return _wizard._p_PIT_36L.P_28_Validate(); }),
-                        rodzaj: Rodzaj.None,
-                        wizards: _wizard._wizards
+                        new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28_zPITB; }),
+                        null,
+                        null,
+                        new BoolWrapper(() => { return _wizard._p_PIT_36L.P_24; }, value => { _wizard._p_PIT_36L.P_24 = value; }, () => { return _wizard._p_PIT_36L.P_24_Validate(); }, _wizard._p_PIT_36L._field_p_24_Help),
+                        null,
+                        new BoolWrapper(() => { return _wizard._p_PIT_36L.P_24_recznie; }, value => { _wizard._p_PIT_36L.P_24_recznie = value; }),
+                        new NullableDecimalWrapper(() => { return _wizard._p_PIT_36L.P_24_recznieKwota; }, value => { _wizard._p_PIT_36L.P_24_recznieKwota = value; }, () => { return _wizard._p_PIT_36L._p_24_recznieKwota_user; }, value => { _wizard._p_PIT_36L._p_24_recznieKwota_user = value; }, () => { return _wizard._p_PIT_36L.P_24_recznieKwota_Validate(); }),
+                        new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_25; }, () => { return _wizard._p_PIT_36L.P_25_Validate(); }),
+                        new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28; }, () => { return _wizard._p_PIT_36L.P_28_Validate(); }),
+                        Rodzaj.None,
+                        _wizard._wizards
                     ));
                     break;
                 case @"PrzychodyZwolnione:27":
                     // For the working-seniors relief, P_26 is passed in the field_P_26 slot, and
                     // the relief's amount P_27 is passed through field_P_23.
                     _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPrzychodyDzialalnosc(
-                        p_28_zPITB: new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28_zPITB; }),
-                        field_P_19: null,
-                        field_P_22: null,
-                        field_P_24: null,
-                        field_P_26: new BoolWrapper(() => { return _wizard._p_PIT_36L.P_26; }, value => { _wizard._p_PIT_36L.P_26 = value; }, () => { return _wizard._p_PIT_36L.P_26_Validate(); }, _wizard._p_PIT_36L._field_p_26_Help),
-                        field_P_22_recznie: new BoolWrapper(() => { return _wizard._p_PIT_36L.P_22_recznie; }, value => { _wizard._p_PIT_36L.P_22_recznie = value; }),
-                        field_P_22_recznieKwota: new NullableDecimalWrapper(() => { return _wizard._p_PIT_36L.P_26_recznieKwota; }, value => { _wizard._p_PIT_36L.P_26_recznieKwota = value; }, () => { return _wizard._p_PIT_36L._p_26_recznieKwota_user; }, value => { _wizard._p_PIT_36L._p_26_recznieKwota_user = value; }, () => { return _wizard._p_PIT_36L.P_26_recznieKwota_Validate(); }),
-                        field_P_23: new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_27; }, () => { return _wizard._p_PIT_36L.P_27_Validate(); }),
-                        field_P_28: new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28; }, () => { return _wizard._p_PIT_36L.P_28_Validate(); }),
-                        rodzaj: Rodzaj.None,
-                        wizards: _wizard._wizards
+                        new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28_zPITB; }),
+                        null,
+                        null,
+                        null,
+                        new BoolWrapper(() => { return _wizard._p_PIT_36L.P_26; }, value => { _wizard._p_PIT_36L.P_26 = value; }, () => { return _wizard._p_PIT_36L.P_26_Validate(); }, _wizard._p_PIT_36L._field_p_26_Help),
+                        new BoolWrapper(() => { return _wizard._p_PIT_36L.P_22_recznie; }, value => { _wizard._p_PIT_36L.P_22_recznie = value; }),
+                        new NullableDecimalWrapper(() => { return _wizard._p_PIT_36L.P_26_recznieKwota; }, value => { _wizard._p_PIT_36L.P_26_recznieKwota = value; }, () => { return _wizard._p_PIT_36L._p_26_recznieKwota_user; }, value => { _wizard._p_PIT_36L._p_26_recznieKwota_user = value; }, () => { return _wizard._p_PIT_36L.P_26_recznieKwota_Validate(); }),
+                        new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_27; }, () => { return _wizard._p_PIT_36L.P_27_Validate(); }),
+                        new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28; }, () => { return _wizard._p_PIT_36L.P_28_Validate(); }),
+                        Rodzaj.None,
+                        _wizard._wizards
                     ));
                     break;
                 default:

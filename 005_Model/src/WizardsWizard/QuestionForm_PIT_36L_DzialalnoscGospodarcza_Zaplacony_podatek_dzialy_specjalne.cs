@@ -48,9 +48,9 @@ namespace Model.WizardsWizard
                 QuestionDefinition question = new QuestionDefinition(
                     name: "PodatekDsprMiesiecznie",
                     displayText: $@"Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej opodatkowanych liniowo za poszczególne miesiące (Melsarel)",
-                    tooltip: @"",
+                    help: @"",
                     visible: _wizard.P_PodatekDsprMiesiecznie_Visible,
-                    nested: 13);
+                    answersCount: 13);
 
                 // Checkbox values are passed through bool.ToString, so they reach the UI as "True"
                 // or "False". SetValue upper-cases them on the way back, which bool.Parse still
@@ -151,9 +151,9 @@ namespace Model.WizardsWizard
                 QuestionDefinition question = new QuestionDefinition(
                     name: "PodatekDsprKwartalnie",
                     displayText: $@"Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej opodatkowanych liniowo za poszczególne kwartały (Melsarel)",
-                    tooltip: @"",
+                    help: @"",
                     visible: _wizard.P_PodatekDsprKwartalnie_Visible,
-                    nested: 5);
+                    answersCount: 5);
 
                 question.AddAnswer(new AnswerDefinition(
                     name: "PodatekDsprKwartalnie:103_KopiujDSPR",
@@ -195,9 +195,9 @@ namespace Model.WizardsWizard
                 QuestionDefinition question = new QuestionDefinition(
                     name: "PodatekDsprSuma",
                     displayText: $@"Suma zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej opodatkowanych liniowo (Melsarel)",
-                    tooltip: @"",
+                    help: @"",
                     visible: _wizard.P_PodatekDsprSuma_Visible,
-                    nested: 1);
+                    answersCount: 1);
 
                 question.AddAnswer(new AnswerDefinition(
                     name: "PodatekDsprSuma:136dspr",

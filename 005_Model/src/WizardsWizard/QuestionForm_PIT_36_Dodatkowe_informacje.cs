@@ -50,10 +50,10 @@ namespace Model.WizardsWizard
                 q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:298_inne", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298_inne.ToString(FieldType.Integer), "Podaj kwotę pozostałych doliczeń do podatku:", AnswerType.Decimal, Forms.PIT_36._field_p_298_inne.Help));
                 // The title and total of the additions are read-only on this page and are filled
                 // through the sub-wizard opened by SubWizardClick.
-                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:297", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_297, "Podaj tytuł doliczeń do podatku:", AnswerType.Text, Forms.PIT_36._field_p_297.Help, readOnly: true));
+                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:297", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_297, "Podaj tytuł doliczeń do podatku:", AnswerType.Text, Forms.PIT_36._field_p_297.Help, editable: false));
                 // Here, unlike "ZwrotSkladek:297", execute is false. Only this field passes that
                 // flag.
-                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:298", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298.ToString(FieldType.Integer), "Całkowita kwota doliczeń do podatku:", AnswerType.Decimal, Forms.PIT_36._field_p_298.Help, readOnly: true, execute: false));
+                q_1.AddAnswer(new AnswerDefinition("ZwrotSkladek:298", _wizard._p_Dodatkowe_informacje_ZwrotSkladek_298.ToString(FieldType.Integer), "Całkowita kwota doliczeń do podatku:", AnswerType.Decimal, Forms.PIT_36._field_p_298.Help, editable: false, subWizardField: false));
 
                 questions.Add(q_1);
             }

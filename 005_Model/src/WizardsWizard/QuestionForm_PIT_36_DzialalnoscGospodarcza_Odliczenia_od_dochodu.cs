@@ -60,26 +60,26 @@ namespace Model.WizardsWizard
 			// Answer names take the form "Group:NNN", where NNN is the form field number.
 			// SubWizardClick switches on exactly these strings, so a name changed here must also
 			// change there, or the click will throw FieldNotFoundException.
-			questionForm.Add(questionDefinition = new QuestionDefinition(name: "OdliczeniaOdDochodu", displayText: "Podaj kwoty odliczeń od dochodu, objęte zwolnieniem, dotyczące melsarela, z tytułu:", acceptsText: "", visible: this._wizard.P_OdliczeniaOdDochodu_Visible, questionAnswerPercent: 6));
+			questionForm.Add(questionDefinition = new QuestionDefinition(name: "OdliczeniaOdDochodu", displayText: "Podaj kwoty odliczeń od dochodu, objęte zwolnieniem, dotyczące melsarela, z tytułu:", help: "", visible: this._wizard.P_OdliczeniaOdDochodu_Visible, answersCount: 6));
 			// The shown value is the wizard's copy of the field, formatted as a nullable decimal,
 			// so an unset amount differs from zero. The help text comes from the matching static
 			// PIT-36 field definition.
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:214", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_214.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy (PIT/IP):", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_214.Help, visible: this._wizard.P_OdliczeniaOdDochodu_214_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:216", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_216.ToString(FieldType.GenericNumber), displayText: "Kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_216.Help, visible: this._wizard.P_OdliczeniaOdDochodu_216_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:218", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_218.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_218.Help, visible: this._wizard.P_OdliczeniaOdDochodu_218_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:220", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_220.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższe i naukę, na podstawie art. 26ha ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_220.Help, visible: this._wizard.P_OdliczeniaOdDochodu_220_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:222", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_222.ToString(FieldType.GenericNumber), displayText: "Wydatków na nabycie terminala płatniczego oraz wydatków związanych z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_222.Help, visible: this._wizard.P_OdliczeniaOdDochodu_222_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:226", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_226.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na robotyzację, na podstaie art. 52jb ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_226.Help, visible: this._wizard.P_OdliczeniaOdDochodu_226_Visible, editable: true, true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:214", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_214.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy (PIT/IP):", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_214.Help, visible: this._wizard.P_OdliczeniaOdDochodu_214_Visible, subWizardField: true, editable: true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:216", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_216.ToString(FieldType.GenericNumber), displayText: "Kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_216.Help, visible: this._wizard.P_OdliczeniaOdDochodu_216_Visible, subWizardField: true, editable: true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:218", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_218.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_218.Help, visible: this._wizard.P_OdliczeniaOdDochodu_218_Visible, subWizardField: true, editable: true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:220", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_220.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższe i naukę, na podstawie art. 26ha ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_220.Help, visible: this._wizard.P_OdliczeniaOdDochodu_220_Visible, subWizardField: true, editable: true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:222", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_222.ToString(FieldType.GenericNumber), displayText: "Wydatków na nabycie terminala płatniczego oraz wydatków związanych z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_222.Help, visible: this._wizard.P_OdliczeniaOdDochodu_222_Visible, subWizardField: true, editable: true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochodu:226", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochodu_226.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na robotyzację, na podstaie art. 52jb ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_226.Help, visible: this._wizard.P_OdliczeniaOdDochodu_226_Visible, subWizardField: true, editable: true));
 			// Spouse answers use the odd field numbers, one above the taxpayer's field for the
 			// same deduction. For example, research and development is 214 for the taxpayer and
 			// 215 for the spouse.
-			questionForm.Add(questionDefinition = new QuestionDefinition(name: "OdliczeniaOdDochoduMalzonek", displayText: "Podaj kwoty odliczeń od dochodu, objęte zwolnieniem, dotyczące małżonka, z tytułu:", acceptsText: "", visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_Visible, questionAnswerPercent: 6));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:215", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_215.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy (PIT/IP):", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_215.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_215_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:217", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_217.ToString(FieldType.GenericNumber), displayText: "Kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_217.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_217_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:219", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_219.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_219.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_219_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:221", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_221.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższe i naukę, na podstawie art. 26ha ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_221.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_221_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:223", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_223.ToString(FieldType.GenericNumber), displayText: "Wydatków na nabycie terminala płatniczego oraz wydatków związanych z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_223.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_223_Visible, editable: true, true));
-			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:227", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_227.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na robotyzację, na podstaie art. 52jb ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_227.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_227_Visible, editable: true, true));
+			questionForm.Add(questionDefinition = new QuestionDefinition(name: "OdliczeniaOdDochoduMalzonek", displayText: "Podaj kwoty odliczeń od dochodu, objęte zwolnieniem, dotyczące małżonka, z tytułu:", help: "", visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_Visible, answersCount: 6));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:215", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_215.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy (PIT/IP):", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_215.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_215_Visible, subWizardField: true, editable: true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:217", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_217.ToString(FieldType.GenericNumber), displayText: "Kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_217.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_217_Visible, subWizardField: true, editable: true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:219", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_219.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_219.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_219_Visible, subWizardField: true, editable: true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:221", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_221.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższe i naukę, na podstawie art. 26ha ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_221.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_221_Visible, subWizardField: true, editable: true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:223", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_223.ToString(FieldType.GenericNumber), displayText: "Wydatków na nabycie terminala płatniczego oraz wydatków związanych z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_223.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_223_Visible, subWizardField: true, editable: true));
+			questionDefinition.AddAnswer(new AnswerDefinition(name: "OdliczeniaOdDochoduMalzonek:227", value: _wizard._p_Odliczenia_od_dochodu_OdliczeniaOdDochoduMalzonek_227.ToString(FieldType.GenericNumber), displayText: "Kosztów uzyskania przychodów poniesionych na robotyzację, na podstaie art. 52jb ustawy:", answerType: AnswerType.Decimal, help: AW_PIT36._field_p_227.Help, visible: this._wizard.P_OdliczeniaOdDochoduMalzonek_227_Visible, subWizardField: true, editable: true));
 			return questionForm;
 		}
 
@@ -116,80 +116,80 @@ namespace Model.WizardsWizard
 					// read-only and shows the P_NNN value.
 					_wizard._wizards.SetCurrentSubWizardModel(
 						new Wizard_SubWizardDzialalnoscOdliczenia(
-							kwotaOdliczeniaWrapper: new NullableDecimalWrapper(
+							new NullableDecimalWrapper(
 								() => _wizard._p_PIT_36.P_214_Kwota,
 								value => _wizard._p_PIT_36.P_214_Kwota = value,
 								() => _wizard._p_PIT_36._p_214_Kwota_user,
 								value => _wizard._p_PIT_36._p_214_Kwota_user = value,
 								() => _wizard._p_PIT_36.P_214_Kwota_Validate()
 							),
-							kwotaDoOdliczeniaWrapper: new NullableDecimalWrapperRead(
+							new NullableDecimalWrapperRead(
 								() => _wizard._p_PIT_36.P_214,
 								AW_PIT36._field_p_214.Help
 							),
-							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy",
-							rodzaj: Rodzaj.Melsarel,
-							wizards: _wizard._wizards
+							"kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy",
+							Rodzaj.Melsarel,
+							_wizard._wizards
 						)
 					);
 					break;
 				case "OdliczeniaOdDochodu:216":
 					_wizard._wizards.SetCurrentSubWizardModel(
 						new Wizard_SubWizardDzialalnoscOdliczenia(
-							kwotaOdliczeniaWrapper: new NullableDecimalWrapper(
+							new NullableDecimalWrapper(
 								() => _wizard._p_PIT_36.P_216_Kwota,
 								value => _wizard._p_PIT_36.P_216_Kwota = value,
 								() => _wizard._p_PIT_36._p_216_Kwota_user,
 								value => _wizard._p_PIT_36._p_216_Kwota_user = value,
 								() => _wizard._p_PIT_36.P_216_Kwota_Validate()
 							),
-							kwotaDoOdliczeniaWrapper: new NullableDecimalWrapperRead(
+							new NullableDecimalWrapperRead(
 								() => _wizard._p_PIT_36.P_216,
 								AW_PIT36._field_p_216.Help
 							),
-							nazwaOdliczenia: "kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy",
-							rodzaj: Rodzaj.Melsarel,
-							wizards: _wizard._wizards
+							"kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy",
+							Rodzaj.Melsarel,
+							_wizard._wizards
 						)
 					);
 					break;
 				case "OdliczeniaOdDochodu:218":
 					_wizard._wizards.SetCurrentSubWizardModel(
 						new Wizard_SubWizardDzialalnoscOdliczenia(
-							kwotaOdliczeniaWrapper: new NullableDecimalWrapper(
+							new NullableDecimalWrapper(
 								() => _wizard._p_PIT_36.P_218_Kwota,
 								value => _wizard._p_PIT_36.P_218_Kwota = value,
 								() => _wizard._p_PIT_36._p_218_Kwota_user,
 								value => _wizard._p_PIT_36._p_218_Kwota_user = value,
 								() => _wizard._p_PIT_36.P_218_Kwota_Validate()
 							),
-							kwotaDoOdliczeniaWrapper: new NullableDecimalWrapperRead(
+							new NullableDecimalWrapperRead(
 								() => _wizard._p_PIT_36.P_218,
 								AW_PIT36._field_p_218.Help
 							),
-							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy",
-							rodzaj: Rodzaj.Melsarel,
-							wizards: _wizard._wizards
+							"kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy",
+							Rodzaj.Melsarel,
+							_wizard._wizards
 						)
 					);
 					break;
 				case "OdliczeniaOdDochodu:220":
 					_wizard._wizards.SetCurrentSubWizardModel(
 						new Wizard_SubWizardDzialalnoscOdliczenia(
-							kwotaOdliczeniaWrapper: new NullableDecimalWrapper(
+							new NullableDecimalWrapper(
 								() => _wizard._p_PIT_36.P_220_Kwota,
 								value => _wizard._p_PIT_36.P_220_Kwota = value,
 								() => _wizard._p_PIT_36._p_220_Kwota_user,
 								value => _wizard._p_PIT_36._p_220_Kwota_user = value,
 								() => _wizard._p_PIT_36.P_220_Kwota_Validate()
 							),
-							kwotaDoOdliczeniaWrapper: new NullableDecimalWrapperRead(
+							new NullableDecimalWrapperRead(
 								() => _wizard._p_PIT_36.P_220,
 								AW_PIT36._field_p_220.Help
 							),
-							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższę i naukę, na podstawie art. 26ha ustawy",
-							rodzaj: Rodzaj.Melsarel,
-							wizards: _wizard._wizards
+							"kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższę i naukę, na podstawie art. 26ha ustawy",
+							Rodzaj.Melsarel,
+							_wizard._wizards
 						)
 					);
 					break;
@@ -198,7 +198,7 @@ namespace Model.WizardsWizard
 					// amount. For 223 it is not given.
 					_wizard._wizards.SetCurrentSubWizardModel(
 						new Wizard_SubWizardDzialalnoscOdliczenia(
-							kwotaOdliczeniaWrapper: new NullableDecimalWrapper(
+							new NullableDecimalWrapper(
 								() => _wizard._p_PIT_36.P_222_Kwota,
 								value => _wizard._p_PIT_36.P_222_Kwota = value,
 								() => _wizard._p_PIT_36._p_222_Kwota_user,
@@ -206,33 +206,33 @@ namespace Model.WizardsWizard
 								() => _wizard._p_PIT_36.P_222_Kwota_Validate(),
 								AW_PIT36._field_p_222_Kwota.Help
 							),
-							kwotaDoOdliczeniaWrapper: new NullableDecimalWrapperRead(
+							new NullableDecimalWrapperRead(
 								() => _wizard._p_PIT_36.P_222,
 								AW_PIT36._field_p_222.Help
 							),
-							nazwaOdliczenia: "wydatków na nabycie terminala płatniczego oraz wydatków związancyh z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy",
-							rodzaj: Rodzaj.Melsarel,
-							wizards: _wizard._wizards
+							"wydatków na nabycie terminala płatniczego oraz wydatków związancyh z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy",
+							Rodzaj.Melsarel,
+							_wizard._wizards
 						)
 					);
 					break;
 				case "OdliczeniaOdDochodu:226":
 					_wizard._wizards.SetCurrentSubWizardModel(
 						new Wizard_SubWizardDzialalnoscOdliczenia(
-							kwotaOdliczeniaWrapper: new NullableDecimalWrapper(
+							new NullableDecimalWrapper(
 								() => _wizard._p_PIT_36.P_226_Kwota,
 								value => _wizard._p_PIT_36.P_226_Kwota = value,
 								() => _wizard._p_PIT_36._p_226_Kwota_user,
 								value => _wizard._p_PIT_36._p_226_Kwota_user = value,
 								() => _wizard._p_PIT_36.P_226_Kwota_Validate()
 							),
-							kwotaDoOdliczeniaWrapper: new NullableDecimalWrapperRead(
+							new NullableDecimalWrapperRead(
 								() => _wizard._p_PIT_36.P_226,
 								AW_PIT36._field_p_226.Help
 							),
-							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na robotyzację, na podstawie art. 52jb ustawy",
-							rodzaj: Rodzaj.Melsarel,
-							wizards: _wizard._wizards
+							"kosztów uzyskania przychodów poniesionych na robotyzację, na podstawie art. 52jb ustawy",
+							Rodzaj.Melsarel,
+							_wizard._wizards
 						)
 					);
 					break;
@@ -242,120 +242,120 @@ namespace Model.WizardsWizard
 				case "OdliczeniaOdDochoduMalzonek:215":
 					_wizard._wizards.SetCurrentSubWizardModel(
 						new Wizard_SubWizardDzialalnoscOdliczenia(
-							kwotaOdliczeniaWrapper: new NullableDecimalWrapper(
+							new NullableDecimalWrapper(
 								() => _wizard._p_PIT_36.P_215_Kwota,
 								value => _wizard._p_PIT_36.P_215_Kwota = value,
 								() => _wizard._p_PIT_36._p_215_Kwota_user,
 								value => _wizard._p_PIT_36._p_215_Kwota_user = value,
 								() => _wizard._p_PIT_36.P_215_Kwota_Validate()
 							),
-							kwotaDoOdliczeniaWrapper: new NullableDecimalWrapperRead(
+							new NullableDecimalWrapperRead(
 								() => _wizard._p_PIT_36.P_215,
 								AW_PIT36._field_p_215.Help
 							),
-							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy",
-							rodzaj: Rodzaj.Malzonek,
-							wizards: _wizard._wizards
+							"kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy",
+							Rodzaj.Malzonek,
+							_wizard._wizards
 						)
 					);
 					break;
 				case "OdliczeniaOdDochoduMalzonek:217":
 					_wizard._wizards.SetCurrentSubWizardModel(
 						new Wizard_SubWizardDzialalnoscOdliczenia(
-							kwotaOdliczeniaWrapper: new NullableDecimalWrapper(
+							new NullableDecimalWrapper(
 								() => _wizard._p_PIT_36.P_217_Kwota,
 								value => _wizard._p_PIT_36.P_217_Kwota = value,
 								() => _wizard._p_PIT_36._p_217_Kwota_user,
 								value => _wizard._p_PIT_36._p_217_Kwota_user = value,
 								() => _wizard._p_PIT_36.P_217_Kwota_Validate()
 							),
-							kwotaDoOdliczeniaWrapper: new NullableDecimalWrapperRead(
+							new NullableDecimalWrapperRead(
 								() => _wizard._p_PIT_36.P_217,
 								AW_PIT36._field_p_217.Help
 							),
-							nazwaOdliczenia: "kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy",
-							rodzaj: Rodzaj.Malzonek,
-							wizards: _wizard._wizards
+							"kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy",
+							Rodzaj.Malzonek,
+							_wizard._wizards
 						)
 					);
 					break;
 				case "OdliczeniaOdDochoduMalzonek:219":
 					_wizard._wizards.SetCurrentSubWizardModel(
 						new Wizard_SubWizardDzialalnoscOdliczenia(
-							kwotaOdliczeniaWrapper: new NullableDecimalWrapper(
+							new NullableDecimalWrapper(
 								() => _wizard._p_PIT_36.P_219_Kwota,
 								value => _wizard._p_PIT_36.P_219_Kwota = value,
 								() => _wizard._p_PIT_36._p_219_Kwota_user,
 								value => _wizard._p_PIT_36._p_219_Kwota_user = value,
 								() => _wizard._p_PIT_36.P_219_Kwota_Validate()
 							),
-							kwotaDoOdliczeniaWrapper: new NullableDecimalWrapperRead(
+							new NullableDecimalWrapperRead(
 								() => _wizard._p_PIT_36.P_219,
 								AW_PIT36._field_p_219.Help
 							),
-							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy",
-							rodzaj: Rodzaj.Malzonek,
-							wizards: _wizard._wizards
+							"kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy",
+							Rodzaj.Malzonek,
+							_wizard._wizards
 						)
 					);
 					break;
 				case "OdliczeniaOdDochoduMalzonek:221":
 					_wizard._wizards.SetCurrentSubWizardModel(
 						new Wizard_SubWizardDzialalnoscOdliczenia(
-							kwotaOdliczeniaWrapper: new NullableDecimalWrapper(
+							new NullableDecimalWrapper(
 								() => _wizard._p_PIT_36.P_221_Kwota,
 								value => _wizard._p_PIT_36.P_221_Kwota = value,
 								() => _wizard._p_PIT_36._p_221_Kwota_user,
 								value => _wizard._p_PIT_36._p_221_Kwota_user = value,
 								() => _wizard._p_PIT_36.P_221_Kwota_Validate()
 							),
-							kwotaDoOdliczeniaWrapper: new NullableDecimalWrapperRead(
+							new NullableDecimalWrapperRead(
 								() => _wizard._p_PIT_36.P_221,
 								AW_PIT36._field_p_221.Help
 							),
-							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższę i naukę, na podstawie art. 26ha ustawy",
-							rodzaj: Rodzaj.Malzonek,
-							wizards: _wizard._wizards
+							"kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższę i naukę, na podstawie art. 26ha ustawy",
+							Rodzaj.Malzonek,
+							_wizard._wizards
 						)
 					);
 					break;
 				case "OdliczeniaOdDochoduMalzonek:223":
 					_wizard._wizards.SetCurrentSubWizardModel(
 						new Wizard_SubWizardDzialalnoscOdliczenia(
-							kwotaOdliczeniaWrapper: new NullableDecimalWrapper(
+							new NullableDecimalWrapper(
 								() => _wizard._p_PIT_36.P_223_Kwota,
 								value => _wizard._p_PIT_36.P_223_Kwota = value,
 								() => _wizard._p_PIT_36._p_223_Kwota_user,
 								value => _wizard._p_PIT_36._p_223_Kwota_user = value,
 								() => _wizard._p_PIT_36.P_223_Kwota_Validate()
 							),
-							kwotaDoOdliczeniaWrapper: new NullableDecimalWrapperRead(
+							new NullableDecimalWrapperRead(
 								() => _wizard._p_PIT_36.P_223,
 								AW_PIT36._field_p_223.Help
 							),
-							nazwaOdliczenia: "wydatków na nabycie terminala płatniczego oraz wydatków związancyh z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy",
-							rodzaj: Rodzaj.Malzonek,
-							wizards: _wizard._wizards
+							"wydatków na nabycie terminala płatniczego oraz wydatków związancyh z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy",
+							Rodzaj.Malzonek,
+							_wizard._wizards
 						)
 					);
 					break;
 				case "OdliczeniaOdDochoduMalzonek:227":
 					_wizard._wizards.SetCurrentSubWizardModel(
 						new Wizard_SubWizardDzialalnoscOdliczenia(
-							kwotaOdliczeniaWrapper: new NullableDecimalWrapper(
+							new NullableDecimalWrapper(
 								() => _wizard._p_PIT_36.P_227_Kwota,
 								value => _wizard._p_PIT_36.P_227_Kwota = value,
 								() => _wizard._p_PIT_36._p_227_Kwota_user,
 								value => _wizard._p_PIT_36._p_227_Kwota_user = value,
 								() => _wizard._p_PIT_36.P_227_Kwota_Validate()
 							),
-							kwotaDoOdliczeniaWrapper: new NullableDecimalWrapperRead(
+							new NullableDecimalWrapperRead(
 								() => _wizard._p_PIT_36.P_227,
 								AW_PIT36._field_p_227.Help
 							),
-							nazwaOdliczenia: "kosztów uzyskania przychodów poniesionych na robotyzację, na podstawie art. 52jb ustawy",
-							rodzaj: Rodzaj.Malzonek,
-							wizards: _wizard._wizards
+							"kosztów uzyskania przychodów poniesionych na robotyzację, na podstawie art. 52jb ustawy",
+							Rodzaj.Malzonek,
+							_wizard._wizards
 						)
 					);
 					break;

@@ -165,15 +165,15 @@ namespace Model.WizardsWizard
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_zPIT11 = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_99_zPIT11_user; },
                             set_user: (string value) => { _wizard._p_PIT_36._p_99_zPIT11_user = value; },
-                            question: " (PIT-11 poz. 55)",
-                            validateFunc: () => _wizard._p_PIT_36.P_99_zPIT11_Validate(),
+                            wizardFormReference: " (PIT-11 poz. 55)",
+                            validate: () => _wizard._p_PIT_36.P_99_zPIT11_Validate(),
                             help: PIT_36._field_p_99_zPIT11.Help),
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_Spoleczne; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Spoleczne = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_99_Spoleczne_user; },
                             set_user: (string value) => { _wizard._p_PIT_36._p_99_Spoleczne_user = value; },
-                            validateFunc: () => _wizard._p_PIT_36.P_99_Spoleczne_Validate()),
+                            validate: () => _wizard._p_PIT_36.P_99_Spoleczne_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_SpoleczneLimit; },
                             set: (bool value) => { _wizard._p_PIT_36.P_99_SpoleczneLimit = value; }),
@@ -182,7 +182,7 @@ namespace Model.WizardsWizard
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Zarzady = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_99_Zarzady_user; },
                             set_user: (string value) => { _wizard._p_PIT_36._p_99_Zarzady_user = value; },
-                            validateFunc: () => _wizard._p_PIT_36.P_99_Zarzady_Validate()),
+                            validate: () => _wizard._p_PIT_36.P_99_Zarzady_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_ZarzadyLimit; },
                             set: (bool value) => { _wizard._p_PIT_36.P_99_ZarzadyLimit = value; }),
@@ -191,7 +191,7 @@ namespace Model.WizardsWizard
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_99_Kontrakty = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_99_Kontrakty_user; },
                             set_user: (string value) => { _wizard._p_PIT_36._p_99_Kontrakty_user = value; },
-                            validateFunc: () => _wizard._p_PIT_36.P_99_Kontrakty_Validate()),
+                            validate: () => _wizard._p_PIT_36.P_99_Kontrakty_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_99_KontraktyLimit; },
                             set: (bool value) => { _wizard._p_PIT_36.P_99_KontraktyLimit = value; }),
@@ -199,7 +199,7 @@ namespace Model.WizardsWizard
                             get: () => { return _wizard._p_PIT_36.P_99_zPITZG; }),
                         new NullableDecimalWrapperRead(
                             get: () => { return _wizard._p_PIT_36.P_99; },
-                            validateFunc: () => _wizard._p_PIT_36.P_99_Validate(),
+                            validate: () => _wizard._p_PIT_36.P_99_Validate(),
                             help: PIT_36._field_p_99.Help),
                         _wizard._wizards));
                     break;
@@ -212,15 +212,15 @@ namespace Model.WizardsWizard
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_zPIT11 = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_161_zPIT11_user; },
                             set_user: (string value) => { _wizard._p_PIT_36._p_161_zPIT11_user = value; },
-                            question: " (PIT-11 poz. 55)",
-                            validateFunc: () => _wizard._p_PIT_36.P_161_zPIT11_Validate(),
+                            wizardFormReference: " (PIT-11 poz. 55)",
+                            validate: () => _wizard._p_PIT_36.P_161_zPIT11_Validate(),
                             help: PIT_36._field_p_161_zPIT11.Help),
                         new NullableDecimalWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_Spoleczne; },
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Spoleczne = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_161_Spoleczne_user; },
                             set_user: (string value) => { _wizard._p_PIT_36._p_161_Spoleczne_user = value; },
-                            validateFunc: () => _wizard._p_PIT_36.P_161_Spoleczne_Validate()),
+                            validate: () => _wizard._p_PIT_36.P_161_Spoleczne_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_SpoleczneLimit; },
                             set: (bool value) => { _wizard._p_PIT_36.P_161_SpoleczneLimit = value; }),
@@ -229,7 +229,7 @@ namespace Model.WizardsWizard
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Zarzady = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_161_Zarzady_user; },
                             set_user: (string value) => { _wizard._p_PIT_36._p_161_Zarzady_user = value; },
-                            validateFunc: () => _wizard._p_PIT_36.P_161_Zarzady_Validate()),
+                            validate: () => _wizard._p_PIT_36.P_161_Zarzady_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_ZarzadyLimit; },
                             set: (bool value) => { _wizard._p_PIT_36.P_161_ZarzadyLimit = value; }),
@@ -238,7 +238,7 @@ namespace Model.WizardsWizard
                             set: (Common.Forms.NullableDecimal value) => { _wizard._p_PIT_36.P_161_Kontrakty = value; },
                             get_user: () => { return _wizard._p_PIT_36._p_161_Kontrakty_user; },
                             set_user: (string value) => { _wizard._p_PIT_36._p_161_Kontrakty_user = value; },
-                            validateFunc: () => _wizard._p_PIT_36.P_161_Kontrakty_Validate()),
+                            validate: () => _wizard._p_PIT_36.P_161_Kontrakty_Validate()),
                         new BoolWrapper(
                             get: () => { return _wizard._p_PIT_36.P_161_KontraktyLimit; },
                             set: (bool value) => { _wizard._p_PIT_36.P_161_KontraktyLimit = value; }),
@@ -246,7 +246,7 @@ namespace Model.WizardsWizard
                             get: () => { return _wizard._p_PIT_36.P_161_zPITZG; }),
                         new NullableDecimalWrapperRead(
                             get: () => { return _wizard._p_PIT_36.P_161; },
-                            validateFunc: () => _wizard._p_PIT_36.P_161_Validate(),
+                            validate: () => _wizard._p_PIT_36.P_161_Validate(),
                             help: PIT_36._field_p_161.Help),
                         _wizard._wizards));
                     break;

@@ -73,7 +73,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_Praca_Visible,
 				
-				displayText:5
+				answersCount:5
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:77_zPIT11", answerType: AnswerType.Decimal,
@@ -130,7 +130,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMlody_Visible,
 				
-				displayText:4
+				answersCount:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMlody:77_zPIT11_26", answerType: AnswerType.Decimal,
@@ -174,7 +174,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaSenior_Visible,
 				
-				displayText:5
+				answersCount:5
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:77_zPIT11_E", answerType: AnswerType.Decimal,
@@ -230,7 +230,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaZwolnione_Visible,
 				
-				displayText:1
+				answersCount:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaZwolnione:67_zPIT11_2", answerType: AnswerType.Decimal,
@@ -250,7 +250,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaKUP_Visible,
 				
-				displayText:1
+				answersCount:1
 			);
 			// Like "Praca:78", this value is changed only through the sub-wizard opened by
 			// SubWizardClick. SetValue has no case for it.
@@ -272,7 +272,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaAutorskie_Visible,
 				
-				displayText:7
+				answersCount:7
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:82_zPIT11", answerType: AnswerType.Decimal,
@@ -340,7 +340,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMalzonek_Visible,
 				
-				displayText:5
+				answersCount:5
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:139_zPIT11", answerType: AnswerType.Decimal,
@@ -395,7 +395,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMalzonekMlody_Visible,
 				
-				displayText:4
+				answersCount:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekMlody:139_zPIT11_26", answerType: AnswerType.Decimal,
@@ -439,7 +439,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMalzonekSenior_Visible,
 				
-				displayText:5
+				answersCount:5
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:139_zPIT11_E", answerType: AnswerType.Decimal,
@@ -491,7 +491,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMalzonekZwolnione_Visible,
 				
-				displayText:1
+				answersCount:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekZwolnione:68_zPIT11_2", answerType: AnswerType.Decimal,
@@ -511,7 +511,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMalzonekKUP_Visible,
 				
-				displayText:1
+				answersCount:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekKUP:140", answerType: AnswerType.Decimal,
@@ -531,7 +531,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_PracaMalzonekAutorskie_Visible,
 				
-				displayText:7
+				answersCount:7
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:144_zPIT11", answerType: AnswerType.Decimal,
@@ -599,7 +599,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPmelsarelOpcje_Visible,
 				
-				displayText:4
+				answersCount:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelOpcje:78_2umowy",
@@ -645,7 +645,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPmelsarelBilety_Visible,
 				
-				displayText:1
+				answersCount:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelBilety:78_Bilety", answerType: AnswerType.Decimal,
@@ -665,7 +665,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPmelsarelSuma_Visible,
 				
-				displayText:4
+				answersCount:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelSuma:78_zPIT11", answerType: AnswerType.Decimal,
@@ -713,7 +713,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPoddzielacz_Visible,
 				
-				displayText:0
+				answersCount:0
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -725,7 +725,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPmalzonekOpcje_Visible,
 				
-				displayText:4
+				answersCount:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekOpcje:140_2umowy",
@@ -771,7 +771,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPmalzonekBilety_Visible,
 				
-				displayText:1
+				answersCount:1
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekBilety:140_Bilety", answerType: AnswerType.Decimal,
@@ -791,7 +791,7 @@ namespace Model.WizardsWizard
 
 				_wizard.P_KUPmalzonekSuma_Visible,
 				
-				displayText:4
+				answersCount:4
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekSuma:140_zPIT11", answerType: AnswerType.Decimal,
