@@ -82,8 +82,8 @@ namespace Model.Forms
 		/// Date from the first contract entry when _PIT_Z[0] is a contract, otherwise from
 		/// _PIT_Z[1]. This holds only while P_38 is true.
 		/// </summary>
-		public override NullableDateTime P_58_1 => IIF(P_38, IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None, _PIT_Z[0].P_31, _PIT_Z[1].P_31));
-		public override NullableDateTime P_58_2 => IIF(P_39, IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None, _PIT_Z[0].P_31, _PIT_Z[1].P_31));
+		public override NullableDateTime P_58_1 => IIF(P_38, IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None, _PIT_Z[0].P_31, _PIT_Z[1].P_31), NullableDateTime.Empty);
+		public override NullableDateTime P_58_2 => IIF(P_39, IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None, _PIT_Z[0].P_31, _PIT_Z[1].P_31), NullableDateTime.Empty);
 		public override bool P_59 { get => _p_59; set => _p_59 = value; }
 		/// <summary>
 		/// Ticking the checkbox also sets P_59, but clearing it leaves P_59 as it is, so the pair

@@ -230,7 +230,7 @@ namespace Model.Forms
         /// <summary>
         /// This is empty unless P_11 holds.
         /// </summary>
-        public override NullableDateTime P_21 { get { return IIF(P_11, _PIT_Z.P_31); } }
+        public override NullableDateTime P_21 { get { return IIF(P_11, _PIT_Z.P_31, NullableDateTime.Empty); } }
 
         public override bool P_22
         {

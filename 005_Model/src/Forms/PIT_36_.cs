@@ -56,7 +56,7 @@ namespace Model.Forms
             {
                 OsobaFizyczna = PIT_36_XsdConverter.FillIdentyfikator3(new FormsXsd.PIT36.TIdentyfikatorOsobyFizycznej3(), P_1, MelsarelNazwisko, MelsarelImie, MelsarelDataUrodzenia, P_1_s == MelsarelCheck.NIP),
 
-                AdresZamieszkania = XsdConverterV12.FillAdres(new FormsXsd.PIT36.TOsobaFizyczna3AdresZamieszkania(),
+                AdresZamieszkania = XsdConverterV12.FillAdres<FormsXsd.PIT36.TOsobaFizyczna3AdresZamieszkania, FormsXsd.PIT36.TAdresPolski, FormsXsd.PIT36.TAdresPolskiKodKraju, FormsXsd.PIT36.TAdresZagraniczny, FormsXsd.PIT36.TAdresZagranicznyKodKraju>(new FormsXsd.PIT36.TOsobaFizyczna3AdresZamieszkania(),
                 MelsarelKraj, countries, MelsarelWojewodztwo, MelsarelPowiat, MelsarelGmina, MelsarelUlica, MelsarelNrDomu, MelsarelNrLokalu, MelsarelMiejscowosc, MelsarelKodPocztowy)
             };
         }
@@ -82,7 +82,7 @@ namespace Model.Forms
                     AdresZamieszkania = string.IsNullOrEmpty(MalzonekKraj) && string.IsNullOrEmpty(MalzonekWojewodztwo) && string.IsNullOrEmpty(MalzonekPowiat)
                     && string.IsNullOrEmpty(MalzonekGmina) && string.IsNullOrEmpty(MalzonekUlica) && string.IsNullOrEmpty(MalzonekNrDomu)
                             && string.IsNullOrEmpty(MalzonekNrLokalu) && string.IsNullOrEmpty(MalzonekMiejscowosc) && string.IsNullOrEmpty(MalzonekKodPocztowy)
-                            ? null : XsdConverterV12.FillAdres(new FormsXsd.PIT36.TOsobaFizyczna1AdresZamieszkania(), MalzonekKraj, countries, MalzonekWojewodztwo, MalzonekPowiat,
+                            ? null : XsdConverterV12.FillAdres<FormsXsd.PIT36.TOsobaFizyczna1AdresZamieszkania, FormsXsd.PIT36.TAdresPolski, FormsXsd.PIT36.TAdresPolskiKodKraju, FormsXsd.PIT36.TAdresZagraniczny, FormsXsd.PIT36.TAdresZagranicznyKodKraju>(new FormsXsd.PIT36.TOsobaFizyczna1AdresZamieszkania(), MalzonekKraj, countries, MalzonekWojewodztwo, MalzonekPowiat,
                             MalzonekGmina, MalzonekUlica, MalzonekNrDomu, MalzonekNrLokalu, MalzonekMiejscowosc, MalzonekKodPocztowy)
                 };
             }

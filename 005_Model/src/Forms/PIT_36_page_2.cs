@@ -488,7 +488,7 @@ public class PIT_36_page_2 : APage
                 new(() => _parent.P_75_recznie, value => _parent.P_75_recznie = value),
                 new(() => _parent.P_75_recznieKwota, value => _parent.P_75_recznieKwota = value, () => _parent._p_75_recznieKwota_user, value => _parent._p_75_recznieKwota_user = value, () => _parent.P_75_recznieKwota_Validate()),
                 new(() => _parent.P_75_s3),
-                new(() => _parent.P_87, value => _parent.P_87 = value, () => _parent._p_87_user, value => _parent._p_87_user = value, () => _parent.P_87_Validate()),
+                new NullableDecimalWrapper(() => _parent.P_87, value => _parent.P_87 = value, () => _parent._p_87_user, value => _parent._p_87_user = value, () => _parent.P_87_Validate()),
                 Rodzaj.None,
                 _parent._form.parent.wizard
                 ),
@@ -502,7 +502,7 @@ public class PIT_36_page_2 : APage
                 new(() => _parent.P_76_recznie, value => _parent.P_76_recznie = value),
                 new(() => _parent.P_76_recznieKwota, value => _parent.P_76_recznieKwota = value, () => _parent._p_76_recznieKwota_user, value => _parent._p_76_recznieKwota_user = value, () => _parent.P_76_recznieKwota_Validate()),
                 new(() => _parent.P_76_s3),
-                new(() => _parent.P_149, value => _parent.P_149 = value, () => _parent._p_149_user, value => _parent._p_149_user = value, () => _parent.P_149_Validate()),
+                new NullableDecimalWrapper(() => _parent.P_149, value => _parent.P_149 = value, () => _parent._p_149_user, value => _parent._p_149_user = value, () => _parent.P_149_Validate()),
                 Rodzaj.None,
                 _parent._form.parent.wizard
                 ),

@@ -377,7 +377,7 @@ namespace Model.Forms
 						set: value => _parent.P_7 = value,
 						get_user: () => _parent._p_7_user,
 						set_user: value => _parent._p_7_user = value,
-						validateView: () => _parent.P_7_Validate()
+						validate: () => _parent.P_7_Validate()
 					),
 						new BoolWrapperRead(
 							get: () => _parent.P_7_CzyPITZ),

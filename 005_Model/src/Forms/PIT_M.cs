@@ -1067,7 +1067,7 @@ namespace Model.Forms
         private Model.FormsXsd.PIT36.Zalaczniki.Zalacznik_PIT_MPodmiot1 PodmiotGenerateMelsarel()
         {
             // The last argument chooses PESEL-based identification when the radio reports Pesel.
-            return XsdConverterV12.FillIdentyfikator1(new Model.FormsXsd.PIT36.Zalaczniki.Zalacznik_PIT_MPodmiot1(), P_1, P_3, P_4, P_5, P_1_s == P_1_s_radio.Pesel);
+            return PIT_36_XsdConverter.FillIdentyfikator1(new Model.FormsXsd.PIT36.Zalaczniki.Zalacznik_PIT_MPodmiot1(), P_1, P_3, P_4, P_5, P_1_s == P_1_s_radio.Pesel);
         }
 
         /// <summary>

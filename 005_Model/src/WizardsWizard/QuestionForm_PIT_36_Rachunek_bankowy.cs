@@ -33,11 +33,11 @@ namespace Model.WizardsWizard
 
             qf = new QuestionDefinition("Numer", "Podaj dane rachunku bankowego - wpisz pełny numer konta (razem z kodem kraju, bez spacji i myślników, " +
                 "np. dla konta bankowego w Polsce będzie to PL oraz 26 cyfr rachunku np. PL04116022020000000302112955)", "", _wizard.P_Numer_Visible, 5);
-            qf.AddAnswer(new AnswerDefinition("Numer:539_IBAN", _wizard._p_Rachunek_bankowy_Numer_539_IBAN, "Podaj pełny numer rachunku bankowego (IBAN):", String, "", false, true));
-            qf.AddAnswer(new AnswerDefinition("Numer:539_SWIFT", _wizard._p_Rachunek_bankowy_Numer_539_SWIFT, "Podaj kod SWIFT:", Text18, "", _wizard.P_Numer_539_SWIFT_Visible, false, true));
-            qf.AddAnswer(new AnswerDefinition("Numer:537", _wizard._p_Rachunek_bankowy_Numer_537, "Kod kraju siedziby banku (na podstawie podanego numeru IBAN):", Text18, Forms.PIT_36._field_p_537.Help, _wizard.P_Numer_537_Visible, true, false));
+            qf.AddAnswer(new AnswerDefinition("Numer:539_IBAN", _wizard._p_Rachunek_bankowy_Numer_539_IBAN, "Podaj pełny numer rachunku bankowego (IBAN):", Text, "", false, true));
+            qf.AddAnswer(new AnswerDefinition("Numer:539_SWIFT", _wizard._p_Rachunek_bankowy_Numer_539_SWIFT, "Podaj kod SWIFT:", Text, "", _wizard.P_Numer_539_SWIFT_Visible, false, true));
+            qf.AddAnswer(new AnswerDefinition("Numer:537", _wizard._p_Rachunek_bankowy_Numer_537, "Kod kraju siedziby banku (na podstawie podanego numeru IBAN):", Text, Forms.PIT_36._field_p_537.Help, _wizard.P_Numer_537_Visible, true, false));
             qf.AddAnswer(new AnswerDefinition("Numer:538_WalutaPLN", _wizard._p_Rachunek_bankowy_Numer_538_WalutaPLN.ToString(), "moje konto bankowe jest prowadzone w polskich złotych (PLN)", Checkbox, "", _wizard.P_Numer_538_WalutaPLN_Visible, false, true));
-            qf.AddAnswer(new AnswerDefinition("Numer:538_Waluta", _wizard._p_Rachunek_bankowy_Numer_538_Waluta, "Waluta, w której prowadzony jest rachunek:", Text18, "", _wizard.P_Numer_538_Waluta_Visible, false, true));
+            qf.AddAnswer(new AnswerDefinition("Numer:538_Waluta", _wizard._p_Rachunek_bankowy_Numer_538_Waluta, "Waluta, w której prowadzony jest rachunek:", Text, "", _wizard.P_Numer_538_Waluta_Visible, false, true));
             qfs.Add(qf);
 
             return qfs;

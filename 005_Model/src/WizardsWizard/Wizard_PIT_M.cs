@@ -387,11 +387,11 @@ namespace Model.WizardsWizard
       List<QuestionDefinition> questionForm = new(1);
 
       var qd = new QuestionDefinition("Przysługuje", _wizard.P_Przysluguje_DisplayText, "", 2);
-      qd.AddAnswer(new("Przysługuje:melsarel",
+      qd.AddAnswer(new AnswerDefinition("Przysługuje:melsarel",
         _wizard._p_Komu_przysluguja_przychody_Przysluguje_melsarel.ToString(),
         _wizard.P_Przysluguje_melsarel_DisplayText,
         AnswerType.Checkbox, "", false, true));
-      qd.AddAnswer(new("Przysługuje:oboje",
+      qd.AddAnswer(new AnswerDefinition("Przysługuje:oboje",
         _wizard._p_Komu_przysluguja_przychody_Przysluguje_oboje.ToString(),
         "obojgu rodzicom - melsarelowi oraz małżonkowi",
         AnswerType.Checkbox, "", false, true));
@@ -490,15 +490,15 @@ namespace Model.WizardsWizard
       var qd =  new QuestionDefinition("Prawa majątkowe", _wizard.P_Prawa_majatkowe_DisplayText, "", _wizard.P_Prawa_majatkowe_Visible, 3);
       // Income and costs use Kwotowe (amounts with cents). Advances use IntegerKwotowe (whole
       // amounts).
-      qd.AddAnswer(new("Prawa majątkowe:6", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_6.ToString(FieldType.Currency), "Kwota przychodów:", AnswerType.Text, "", false, true));
-      qd.AddAnswer(new("Prawa majątkowe:7", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_7.ToString(FieldType.Currency), "Kwota kosztów uzyskania przychodów:", AnswerType.Text, "", false, true));
-      qd.AddAnswer(new("Prawa majątkowe:10", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_10.ToString(FieldType.Integer), "Kwota zaliczek:", AnswerType.Text, "", false, true));
+      qd.AddAnswer(new AnswerDefinition("Prawa majątkowe:6", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_6.ToString(FieldType.Currency), "Kwota przychodów:", AnswerType.Text, "", false, true));
+      qd.AddAnswer(new AnswerDefinition("Prawa majątkowe:7", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_7.ToString(FieldType.Currency), "Kwota kosztów uzyskania przychodów:", AnswerType.Text, "", false, true));
+      qd.AddAnswer(new AnswerDefinition("Prawa majątkowe:10", _wizard._p_Zrodla_przychodow_Prawa_majatkowe_10.ToString(FieldType.Integer), "Kwota zaliczek:", AnswerType.Text, "", false, true));
       questionForm.Add(qd);
 
       qd = new QuestionDefinition("Pozostałe", _wizard.P_Pozostale_DisplayText, "", _wizard.P_Pozostale_Visible, 3);
-      qd.AddAnswer(new("Pozostałe:11", _wizard._p_Zrodla_przychodow_Pozostale_11.ToString(FieldType.Currency), "Kwota przychodów:", AnswerType.Text, "", false, true));
-      qd.AddAnswer(new("Pozostałe:12", _wizard._p_Zrodla_przychodow_Pozostale_12.ToString(FieldType.Currency), "Kwota kosztów uzyskania przychodów:", AnswerType.Text, "", false, true));
-      qd.AddAnswer(new("Pozostałe:15", _wizard._p_Zrodla_przychodow_Pozostale_15.ToString(FieldType.Integer), "Kwota zaliczek:", AnswerType.Text, "", false, true));
+      qd.AddAnswer(new AnswerDefinition("Pozostałe:11", _wizard._p_Zrodla_przychodow_Pozostale_11.ToString(FieldType.Currency), "Kwota przychodów:", AnswerType.Text, "", false, true));
+      qd.AddAnswer(new AnswerDefinition("Pozostałe:12", _wizard._p_Zrodla_przychodow_Pozostale_12.ToString(FieldType.Currency), "Kwota kosztów uzyskania przychodów:", AnswerType.Text, "", false, true));
+      qd.AddAnswer(new AnswerDefinition("Pozostałe:15", _wizard._p_Zrodla_przychodow_Pozostale_15.ToString(FieldType.Integer), "Kwota zaliczek:", AnswerType.Text, "", false, true));
       questionForm.Add(qd);
 
       return questionForm;
