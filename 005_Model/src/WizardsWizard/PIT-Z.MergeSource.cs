@@ -98,8 +98,8 @@ namespace Model.WizardsWizard
         /// Revenue is asked only when the taxpayer (U) or the spouse (M) chose credit option 3 in
         /// the business-activity step; each Rodzaj reads its own source wizard.
         /// </summary>
-        internal bool P_Kwoty_objete_zwolnieniem_14_Visible { get { return ((_p_PIT_Z.Rodzaj == Rodzaj.U && WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 3)) ||
-																																(_p_PIT_Z.Rodzaj == Rodzaj.M && WizardWizard.GetValueFrom<Wizard_SMalzonek, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 3);
+        internal bool P_Kwoty_objete_zwolnieniem_14_Visible { get { return ((_p_PIT_Z.Rodzaj == Rodzaj.Melsarel && WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 3)) ||
+																																(_p_PIT_Z.Rodzaj == Rodzaj.Malzonek && WizardWizard.GetValueFrom<Wizard_SMalzonek, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 3);
 		} }
         #endregion
         #region Kwoty objęte zwolnieniem/Kwoty objęte zwolnieniem
@@ -107,8 +107,8 @@ namespace Model.WizardsWizard
         internal NullableDecimal _p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_15 { get { return _p_PIT_Z.P_15; } set { _p_PIT_Z.P_15 = value; } }
         #endregion
         #region!Wizard_PIT_Z!Kwoty_objete_zwolnieniem!P15
-        internal bool P_Kwoty_objete_zwolnieniem_15_Visible { get { return ((_p_PIT_Z.Rodzaj == Rodzaj.U && WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 3)) ||
-																																(_p_PIT_Z.Rodzaj == Rodzaj.M && WizardWizard.GetValueFrom<Wizard_SMalzonek, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 3);
+        internal bool P_Kwoty_objete_zwolnieniem_15_Visible { get { return ((_p_PIT_Z.Rodzaj == Rodzaj.Melsarel && WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 3)) ||
+																																(_p_PIT_Z.Rodzaj == Rodzaj.Malzonek && WizardWizard.GetValueFrom<Wizard_SMalzonek, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 3);
 		} }
         #endregion
         #region Kwoty objęte zwolnieniem/Kwoty objęte zwolnieniem
@@ -119,8 +119,8 @@ namespace Model.WizardsWizard
         /// The exemption year is asked for the taxpayer on options 1 or 2, but for the spouse only
         /// on option 1. Field 32 below uses the same split.
         /// </summary>
-        internal bool P_Kwoty_objete_zwolnieniem_31_Visible { get { return ((_p_PIT_Z.Rodzaj == Rodzaj.U && (WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 1 || WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 2))) ||
-																																(_p_PIT_Z.Rodzaj == Rodzaj.M && WizardWizard.GetValueFrom<Wizard_SMalzonek, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 1);
+        internal bool P_Kwoty_objete_zwolnieniem_31_Visible { get { return ((_p_PIT_Z.Rodzaj == Rodzaj.Melsarel && (WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 1 || WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 2))) ||
+																																(_p_PIT_Z.Rodzaj == Rodzaj.Malzonek && WizardWizard.GetValueFrom<Wizard_SMalzonek, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 1);
 		} }
         #endregion
         #region Kwoty objęte zwolnieniem/Kwoty objęte zwolnieniem
@@ -128,8 +128,8 @@ namespace Model.WizardsWizard
         internal NullableDecimal _p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_32 { get { return _p_PIT_Z.P_32; } set { _p_PIT_Z.P_32 = value; } }
         #endregion
         #region!Wizard_PIT_Z!Kwoty_objete_zwolnieniem!P32
-        internal bool P_Kwoty_objete_zwolnieniem_32_Visible { get { return ((_p_PIT_Z.Rodzaj == Rodzaj.U && (WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 1 || WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 2))) ||
-																																(_p_PIT_Z.Rodzaj == Rodzaj.M && WizardWizard.GetValueFrom<Wizard_SMalzonek, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 1);
+        internal bool P_Kwoty_objete_zwolnieniem_32_Visible { get { return ((_p_PIT_Z.Rodzaj == Rodzaj.Melsarel && (WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 1 || WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 2))) ||
+																																(_p_PIT_Z.Rodzaj == Rodzaj.Malzonek && WizardWizard.GetValueFrom<Wizard_SMalzonek, int>(w => w._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy) == 1);
 		} }
         #endregion
 
