@@ -878,7 +878,7 @@ namespace Model.Forms
             if (!String.IsNullOrEmpty(_p_36_user)) writer.WriteElementString("P_36", _p_36_user);
             if (!String.IsNullOrEmpty(_p_37_user)) writer.WriteElementString("P_37", _p_37_user);
             // An INVALID kind is not saved, so after reload the field keeps its default.
-            if (_p_rodzaj != Rodzaj.INVALID) writer.WriteElementString("P_rodzaj", _p_rodzaj.ToString());
+            if (_p_rodzaj != Rodzaj.None) writer.WriteElementString("P_rodzaj", _p_rodzaj.ToString());
             writer.WriteEndElement();
         }
 
@@ -1067,7 +1067,7 @@ namespace Model.Forms
         private Model.FormsXsd.PIT36.Zalaczniki.Zalacznik_PIT_MPodmiot1 PodmiotGenerateMelsarel()
         {
             // The last argument chooses PESEL-based identification when the radio reports Pesel.
-            return XsdConverterV12.FillIdentyfikator1(new Model.FormsXsd.PIT36.Zalaczniki.Zalacznik_PIT_MPodmiot1(), P_1, P_3, P_4, P_5, P_1_s == P_1_s_radio.Pesel);
+            return PIT_36_XsdConverter.FillIdentyfikator1(new Model.FormsXsd.PIT36.Zalaczniki.Zalacznik_PIT_MPodmiot1(), P_1, P_3, P_4, P_5, P_1_s == P_1_s_radio.Pesel);
         }
 
         /// <summary>
@@ -1198,8 +1198,8 @@ namespace Model.Forms
                         _p_37 = new NullableDecimal(FieldType.Currency, _p_37_user = reader.ReadString());
                         break;
                     case "P_rodzaj":
-                        // Unknown text maps to Rodzaj.INVALID instead of throwing.
-                        _p_rodzaj = RodzajExtension.Parse(Common.Forms.Rodzaj.INVALID, reader.ReadString());
+                        // Unknown text maps to Rodzaj.None instead of throwing.
+                        _p_rodzaj = RodzajExtension.Parse(Common.Forms.Rodzaj.None, reader.ReadString());
                         break;
                     // Reaching the name PIT_M here means the closing tag, which ends this
                     // attachment's read and leaves the reader positioned for the caller.
