@@ -1143,7 +1143,7 @@ public class Form : IFormsMenu, ISerializable {
         pit.MalzonekNazwisko = tpData.Nazwisko;
         // A spouse with neither PESEL nor NIP is marked Brak rather than keeping a stale
         // identifier choice.
-        pit.MalzonekCheck = string.IsNullOrEmpty(tpData.PESEL) && string.IsNullOrEmpty(tpData.NIP) ? MalzonekCheck.None : MelsarelCheckExtension.ToMalzonekCheck(tpData.MelsarelCheck);
+        pit.MalzonekCheck = string.IsNullOrEmpty(tpData.PESEL) && string.IsNullOrEmpty(tpData.NIP) ? MalzonekCheck.None : MelsarelCheckExtension.ToMalzonekCheck(tpData.MelsarelCheck, tpData);
         pit.MalzonekPESEL = tpData.PESEL;
         pit.MalzonekNIP = tpData.NIP;
         pit.MalzonekDataUrodzenia = tpData.DataUrodzenia;

@@ -216,10 +216,10 @@ public class PIT_11_dummy : Common.Forms.APit {
     /// Reads as the Wybor choice, not an empty value. Code that branches on the data source will
     /// see this choice for the shared instance.
     /// </summary>
-    public virtual Common.Forms.ZrodloDanych P_ZrodloDanych { get => Common.Forms.ZrodloDanych.Wybor; set { } }
+    public virtual Common.Forms.ZrodloDanych P_ZrodloDanych { get => Common.Forms.ZrodloDanych.None; set { } }
     /// <summary>
     /// Reads as PIT_8AR even though this class stands in for a different form. Code that switches
     /// on the kind will route this instance as that kind unless a subclass overrides it.
     /// </summary>
-    public virtual Common.Forms.Rodzaj P_rodzaj { get => Common.Forms.Rodzaj.PIT_8AR; set { } }
+    public virtual Common.Forms.Rodzaj P_rodzaj { get => Common.Forms.Rodzaj.None; set { } }
 }

@@ -730,7 +730,7 @@ namespace Model.Forms
             {
                 writer.WriteElementString("P_ZrodloDanych", _p_ZrodloDanych.ToString());
             }
-            if (_p_rodzaj != Common.Forms.Rodzaj.domyślnaWartość)
+            if (_p_rodzaj != Common.Forms.Rodzaj.None)
             {
                 writer.WriteElementString("P_rodzaj", _p_rodzaj.ToString());
             }

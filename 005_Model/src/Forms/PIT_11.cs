@@ -17,6 +17,8 @@ namespace Model.Forms
 	public partial class PIT_11 : PIT_11_dummy, IOcrable
 	{
 		private InternalCache20 _internalCache;
+		// Cache slots of the two sums keyed by name; 2..19 are keyed by number.
+		private static class PropertyName { internal const int P_29_CzyPraca = 0, P_31 = 1; }
 
 		public Form _form;
 		

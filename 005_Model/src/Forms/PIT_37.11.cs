@@ -129,7 +129,7 @@ namespace Model.Forms
             if (!String.IsNullOrEmpty(_p_2_Pesel)) writer.WriteElementString("P_2_Pesel", _p_2_Pesel); // 0,1
             // The spouse check is omitted when it equals Rozny, so a reader must treat a missing
             // P_2_s as Rozny.
-            if (_p_2_s != MalzonekCheck.Rozny) writer.WriteElementString("P_2_s", _p_2_s.ToString()); // 0,1
+            if (_p_2_s != MalzonekCheck.None) writer.WriteElementString("P_2_s", _p_2_s.ToString()); // 0,1
             // Date-like fields are written when they hold either a parsed value or raw text, so
             // unparsed input the user typed is still kept.
             if (_p_5.hasValue || !String.IsNullOrEmpty(_p_5.text)) writer.WriteElementString("P_5", _p_5.ToString(FieldType.Date_yyyy)); // 0,1
@@ -137,7 +137,7 @@ namespace Model.Forms
             writer.WriteElementString("P_7", _p_7.ToString()); // 1
             // Calosc is the value left implicit, so the correction kind appears only when it
             // differs from it.
-            if (_p_8 != RodzajKorekty.Calosc) writer.WriteElementString("P_8", _p_8.ToString()); // 0,1
+            if (_p_8 != RodzajKorekty.Normalna) writer.WriteElementString("P_8", _p_8.ToString()); // 0,1
             writer.WriteElementString("P_9", _p_9.ToString()); // 1
             // Checkbox fields become empty elements whose presence alone means ticked; an unticked
             // box leaves no trace.

@@ -42,7 +42,7 @@ namespace Model.Forms
               // Each enum field is read through its extension's Parse, which is given an enum
               // value of that type together with the element text. What it returns for empty or
               // unknown text depends on that extension.
-              _p_1_s = MelsarelCheckExtension.Parse(MelsarelCheck.Rezydent, reader.ReadString());
+              _p_1_s = MelsarelCheckExtension.Parse(MelsarelCheck.NIP, reader.ReadString());
               break;
             case "P_2_NIP":
               _p_2_NIP = reader.ReadString();
@@ -51,7 +51,7 @@ namespace Model.Forms
               _p_2_Pesel = reader.ReadString();
               break;
             case "P_2_s":
-              _p_2_s = MalzonekCheckExtension.Parse(MalzonekCheck.byl_, reader.ReadString());
+              _p_2_s = MalzonekCheckExtension.Parse(MalzonekCheck.None, reader.ReadString());
               break;
             case "P_5":
               // P_5 is read with FieldType.GenericText, while the other dates (P_12, P_24) use
@@ -66,10 +66,10 @@ namespace Model.Forms
               _p_7 = CelZlozeniaExtension.Parse(CelZlozenia.Zlozenie, reader.ReadString());
               break;
             case "P_8":
-              _p_8 = RodzajKorektyExtension.Parse(RodzajKorekty.calosci, reader.ReadString());
+              _p_8 = RodzajKorektyExtension.Parse(RodzajKorekty.Normalna, reader.ReadString());
               break;
             case "P_9":
-              _p_9 = SposobZlozeniaExtension.Parse(SposobZlozenia.melsarel, reader.ReadString());
+              _p_9 = SposobZlozeniaExtension.Parse(SposobZlozenia.None, reader.ReadString());
               break;
             case "P_9_5":
               // Presence flag: the element's mere presence sets the field true and its content is

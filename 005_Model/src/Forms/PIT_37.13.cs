@@ -44,6 +44,35 @@ public partial class PIT_37 : PIT_37_dummy
 		if (!(P_58_zPIT11_E >= 0m)) yield return "Kwota powinna być większa od 0";
 	}
 
+	public IEnumerable<string> P_52_Validate() {
+		if (!(P_52 >= 0m)) yield return "Kwota powinna być większa od 0";
+	}
+
+	public IEnumerable<string> P_53_Validate() {
+		if (!(P_53 >= 0m)) yield return "Kwota powinna być większa od 0";
+	}
+
+	public IEnumerable<string> P_56_Validate() {
+		if (!(P_56 >= 0m)) yield return "Kwota powinna być większa od 0";
+	}
+
+	public IEnumerable<string> P_57_Validate() {
+		if (!(P_57 >= 0m)) yield return "Kwota powinna być większa od 0";
+	}
+
+	public IEnumerable<string> P_58_Validate() {
+		if (!(P_58 >= 0m)) yield return "Kwota powinna być większa od 0";
+	}
+
+	// The two cost-limit flags carry no rule of their own; P_53 reads them.
+	public IEnumerable<string> P_53_2umowy_Validate() {
+		yield break;
+	}
+
+	public IEnumerable<string> P_53_Dojazd_Validate() {
+		yield break;
+	}
+
 	public IEnumerable<string> P_59_Validate() {
 		if (!string.IsNullOrEmpty(_p_59_user) && !_p_59.hasValue) {
 			yield return "Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę.";

@@ -249,7 +249,7 @@ partial class PIT_37
 		// Fields 89–95 belong to part C.2 for the spouse. With individual filing, or its
 		// correction, any non-empty value is refused, zero included if EMPTY does not treat zero
 		// as empty.
-		if ((P_9 == SposobZlozenia.Indywidualne) || (P_9 == SposobZlozenia.Indywidualne_korekta)) {
+		if ((P_9 == SposobZlozenia.Indywidualnie) || (P_9 == SposobZlozenia.SamotneMatki)) {
 			if (!EMPTY(P_89)) {
 				yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22";
 			}
@@ -310,7 +310,7 @@ partial class PIT_37
 		if(!(P_90 >= 0.00m)) {
 			yield return "Kwota powinna być większa od 0";
 		}
-		if ((P_9 == SposobZlozenia.Indywidualne) || (P_9 == SposobZlozenia.Indywidualne_korekta)) {
+		if ((P_9 == SposobZlozenia.Indywidualnie) || (P_9 == SposobZlozenia.SamotneMatki)) {
 			if (!EMPTY(P_90)) {
 				yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22";
 			}
@@ -471,7 +471,7 @@ partial class PIT_37
 			yield return "Uzupełniając przychód lub koszty uzyskania przychodu z pracy, należy uzupełnić również zaliczkę pobraną przez płatnika. Jeżeli zaliczka nie została pobrana, wpisz 0 (zero)";
 		}
 		}
-		if ((P_9 == SposobZlozenia.Indywidualne) || (P_9 == SposobZlozenia.Indywidualne_korekta)) {
+		if ((P_9 == SposobZlozenia.Indywidualnie) || (P_9 == SposobZlozenia.SamotneMatki)) {
 			if (!EMPTY(P_93)) {
 				yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22";
 			}
@@ -520,7 +520,7 @@ partial class PIT_37
 		if(!(P_94 >= 0.00m)) {
 			yield return "Kwota powinna być większa od 0";
 		}
-		if ((P_9 == SposobZlozenia.Indywidualne) || (P_9 == SposobZlozenia.Indywidualne_korekta)) {
+		if ((P_9 == SposobZlozenia.Indywidualnie) || (P_9 == SposobZlozenia.SamotneMatki)) {
 			if (!EMPTY(P_94)) {
 				yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22";
 			}
@@ -581,7 +581,7 @@ partial class PIT_37
 		if(!(P_95 >= 0.00m)) {
 			yield return "Kwota powinna być większa od 0";
 		}
-		if ((P_9 == SposobZlozenia.Indywidualne) || (P_9 == SposobZlozenia.Indywidualne_korekta)) {
+		if ((P_9 == SposobZlozenia.Indywidualnie) || (P_9 == SposobZlozenia.SamotneMatki)) {
 			if (!EMPTY(P_95)) {
 				yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22";
 			}

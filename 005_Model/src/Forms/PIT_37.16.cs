@@ -36,7 +36,7 @@ namespace Model.Forms {
         if(!(this.P_117 >= 0)) yield return "Kwota powinna być większa od 0";
         // For the two individual filing modes, any value in the spouse part is rejected regardless
         // of amount, including zero.
-        if(this.P_9 == SposobZlozenia.Samodzielnie || this.P_9 == SposobZlozenia.WspolniePrzezKartoteki) if(!EMPTY(this.P_117)) yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22";
+        if(this.P_9 == SposobZlozenia.Indywidualnie || this.P_9 == SposobZlozenia.SamotneMatki) if(!EMPTY(this.P_117)) yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22";
       }
     
 
@@ -110,7 +110,7 @@ namespace Model.Forms {
 
       public IEnumerable<string> P_118_Validate() {
         if(!(this.P_118 >= 0)) yield return "Kwota powinna być większa od 0";
-        if(this.P_9 == SposobZlozenia.Samodzielnie || this.P_9 == SposobZlozenia.WspolniePrzezKartoteki) if(!EMPTY(this.P_118)) yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22";
+        if(this.P_9 == SposobZlozenia.Indywidualnie || this.P_9 == SposobZlozenia.SamotneMatki) if(!EMPTY(this.P_118)) yield return "Przy rozliczeniu indywidualnym nie można uzupełniać części C.2 dotyczącej małżonka. Jeśli chciałeś rozliczać się wspólnie z małżonkiem wróć do pola 9 na poprzedniej stronie i zaznacz drugi kwadrat (wspólnie z małżonkiem) oraz wprowadź dane małżonka klikając w pole nr 22";
       }
     
 
@@ -268,7 +268,7 @@ namespace Model.Forms {
         // individual modes below.
         if(!(this.P_127 <= this.P_124)) yield return "Odliczenie małżonka nie może przekroczyć kwoty z pola 124 (czyli " + (0 + this.P_124).ToString(FieldType.Currency) + " zł)";
         if(!(this.P_127 >= 0)) yield return "Kwota powinna być większa od 0";
-        if(this.P_9 == SposobZlozenia.Samodzielnie || this.P_9 == SposobZlozenia.WspolniePrzezKartoteki) if(!EMPTY(this.P_127)) yield return "Przy rozliczeniu indywidualnym nie można uzupełniać pola 127";
+        if(this.P_9 == SposobZlozenia.Indywidualnie || this.P_9 == SposobZlozenia.SamotneMatki) if(!EMPTY(this.P_127)) yield return "Przy rozliczeniu indywidualnym nie można uzupełniać pola 127";
       }
     
 
@@ -327,7 +327,7 @@ namespace Model.Forms {
           // taxpayer sums come from the PIT-37, PIT-36 and both PIT-28 slots. The spouse amount
           // 161 is added only when 159 is set, and the spouse PIT/D sums only in the two joint
           // modes. Otherwise each IIF contributes null.
-          if(this._p_130.hasValue && this._p_130 != new NullableDecimal(FieldType.Currency, MIN(this._form._PIT_37._PIT_D.P_B1_DoPit3637melsarela + this._form._PIT_36._PIT_D.P_B1_DoPit3637melsarela + this._form._PIT_28[0]._PIT_D.P_B1_DoPit3637melsarela + this._form._PIT_28[1]._PIT_D.P_B1_DoPit3637melsarela + IIF(this.P_159_MalzonekInne, P_161_KwotaB1malzonka, (NullableDecimal?)null) + IIF(this.P_9 == SposobZlozenia.ZeMalzonkiem || this.P_9 == SposobZlozenia.ZeMalzonkiemWariantWsp, this._form._PIT_37._PIT_D.P_B1_DoPit3637malzonka + this._form._PIT_36._PIT_D.P_B1_DoPit3637malzonka + this._form._PIT_28[0]._PIT_D.P_B1_DoPit3637malzonka + this._form._PIT_28[1]._PIT_D.P_B1_DoPit3637malzonka, (NullableDecimal?)null), this.P_87 + this.P_124 - (this.P_126 + this.P_127 + this.P_128 + this.P_129)))) yield return "Pole 130 liczy się samo w oparciu o dane wpisane w pola 9, 87, 124, 126, 127, 128, 129 oraz formularz PIT/D (pola 12, 15, 16). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
+          if(this._p_130.hasValue && this._p_130 != new NullableDecimal(FieldType.Currency, MIN(this._form._PIT_37._PIT_D.P_B1_DoPit3637melsarela + this._form._PIT_36._PIT_D.P_B1_DoPit3637melsarela + this._form._PIT_28[0]._PIT_D.P_B1_DoPit3637melsarela + this._form._PIT_28[1]._PIT_D.P_B1_DoPit3637melsarela + IIF(this.P_159_MalzonekInne, P_161_KwotaB1malzonka, (NullableDecimal?)null) + IIF(this.P_9 == SposobZlozenia.Wspolnie || this.P_9 == SposobZlozenia.ZeZmarlym, this._form._PIT_37._PIT_D.P_B1_DoPit3637malzonka + this._form._PIT_36._PIT_D.P_B1_DoPit3637malzonka + this._form._PIT_28[0]._PIT_D.P_B1_DoPit3637malzonka + this._form._PIT_28[1]._PIT_D.P_B1_DoPit3637malzonka, (NullableDecimal?)null), this.P_87 + this.P_124 - (this.P_126 + this.P_127 + this.P_128 + this.P_129)))) yield return "Pole 130 liczy się samo w oparciu o dane wpisane w pola 9, 87, 124, 126, 127, 128, 129 oraz formularz PIT/D (pola 12, 15, 16). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia).";
         }
       }
     
@@ -347,7 +347,7 @@ namespace Model.Forms {
           // PIT/D amounts, built like the B1 sum for 130 but with no MIN cap.
           if(!(this.P_132 <= this.P_131)) yield return "Odliczenia nie mogą przekroczyć kwoty z poz. 131";
           if(!(this.P_132 >= 0)) yield return "Kwota powinna być większa od 0";
-          if(this._p_132.hasValue && this._p_132 != new NullableDecimal(FieldType.Currency, this._form._PIT_37._PIT_D.P_B3_DoPit3637melsarela + this._form._PIT_36._PIT_D.P_B3_DoPit3637melsarela + this._form._PIT_28[0]._PIT_D.P_B3_DoPit3637melsarela + this._form._PIT_28[1]._PIT_D.P_B3_DoPit3637melsarela + IIF(this.P_159_MalzonekInne, P_161_KwotaB3malzonka, (NullableDecimal?)null) + IIF(this.P_9 == SposobZlozenia.ZeMalzonkiem || this.P_9 == SposobZlozenia.ZeMalzonkiemWariantWsp, this._form._PIT_37._PIT_D.P_B3_DoPit3637malzonka + this._form._PIT_36._PIT_D.P_B3_DoPit3637malzonka + this._form._PIT_28[0]._PIT_D.P_B3_DoPit3637malzonka + this._form._PIT_28[1]._PIT_D.P_B3_DoPit3637malzonka, (NullableDecimal?)null))) yield return "Pole 132 liczy się samo w oparciu o dane wpisane w pole 9 oraz formularz PIT/D (pola 22, 25, 26). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
+          if(this._p_132.hasValue && this._p_132 != new NullableDecimal(FieldType.Currency, this._form._PIT_37._PIT_D.P_B3_DoPit3637melsarela + this._form._PIT_36._PIT_D.P_B3_DoPit3637melsarela + this._form._PIT_28[0]._PIT_D.P_B3_DoPit3637melsarela + this._form._PIT_28[1]._PIT_D.P_B3_DoPit3637melsarela + IIF(this.P_159_MalzonekInne, P_161_KwotaB3malzonka, (NullableDecimal?)null) + IIF(this.P_9 == SposobZlozenia.Wspolnie || this.P_9 == SposobZlozenia.ZeZmarlym, this._form._PIT_37._PIT_D.P_B3_DoPit3637malzonka + this._form._PIT_36._PIT_D.P_B3_DoPit3637malzonka + this._form._PIT_28[0]._PIT_D.P_B3_DoPit3637malzonka + this._form._PIT_28[1]._PIT_D.P_B3_DoPit3637malzonka, (NullableDecimal?)null))) yield return "Pole 132 liczy się samo w oparciu o dane wpisane w pole 9 oraz formularz PIT/D (pola 22, 25, 26). Proszę w pierwszej kolejności uzupełnić wskazane pole lub załączniki (jeżeli wymagają rozliczenia).";
         }
       }
     
@@ -358,7 +358,7 @@ namespace Model.Forms {
           // WspolniePrzezKartoteki, halves it. The result is rounded to whole units. Example: 131
           // = 1001 and 132 = 0 in a joint mode give 0.5 * 1001 = 500.5, which ROUND turns into a
           // whole number.
-          if(this._p_133.hasValue && this._p_133 != new NullableDecimal(FieldType.GenericNumber, ROUND((this.P_9 == SposobZlozenia.Samodzielnie ? 1 : 0.5M) * (this.P_131 - this.P_132), 0))) yield return "Pole 133 liczy się samo w oparciu o dane wpisane w pola 9, 131, 132. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
+          if(this._p_133.hasValue && this._p_133 != new NullableDecimal(FieldType.GenericNumber, ROUND((this.P_9 == SposobZlozenia.Indywidualnie ? 1 : 0.5M) * (this.P_131 - this.P_132), 0))) yield return "Pole 133 liczy się samo w oparciu o dane wpisane w pola 9, 131, 132. Proszę w pierwszej kolejności uzupełnić wskazane pola.";
         }
       }
     

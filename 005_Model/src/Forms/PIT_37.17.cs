@@ -117,7 +117,7 @@ namespace Model.Forms
 
             // P_138 serves joint settlements only. Both individual methods, including the one tied
             // to PIT-36S, must leave it empty.
-            if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.Indywidualnie_zPIT_36S)
+            if (P_9 == SposobZlozenia.Indywidualnie || P_9 == SposobZlozenia.SamotneMatki)
             { if (!APit.EMPTY(P_138))
                 { yield return @"Przy rozliczeniu indywidualnym nie można uzupełniać pola 138"; } }
 
@@ -156,7 +156,7 @@ namespace Model.Forms
             // gives null, so an unmet condition adds nothing. With P_139 = 1000 and PIT/D totals
             // of 1500, the expected value is 1000.
             if (_p_140.hasValue)
-            { if (_p_140 != new NullableDecimal(FieldType.GenericNumber, APit.MIN(P_139, _form._PIT_37._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_36._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637melsarela + APit.IIF(P_159_MalzonekInne, P_161_KwotaC2malzonka, null) + APit.IIF(P_9 == SposobZlozenia.Rozliczenie_malzenkow || P_9 == SposobZlozenia.Rozliczenie_malzenkow_po_stracie_meza, _form._PIT_37._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_36._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637malzonka, null))))
+            { if (_p_140 != new NullableDecimal(FieldType.GenericNumber, APit.MIN(P_139, _form._PIT_37._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_36._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637melsarela + APit.IIF(P_159_MalzonekInne, P_161_KwotaC2malzonka, null) + APit.IIF(P_9 == SposobZlozenia.Wspolnie || P_9 == SposobZlozenia.ZeZmarlym, _form._PIT_37._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_36._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637malzonka, null))))
                 { yield return @"Pole 140 liczy się samo w oparciu o dane wpisane w pola 9, 139 oraz formularz PIT/D (pola 31, 34, 35). Proszę w pierwszej kolejności uzupełnić wskazane pola lub załączniki (jeżeli wymagają rozliczenia)."; } }
         }
 

@@ -95,7 +95,7 @@ namespace Model.Forms
             {
                 // A spouse section is produced only for the two joint-filing modes. Every other
                 // mode, including None, returns null, so Podmiot2 is left out of the declaration.
-                if (SposobZlozenia == SposobZlozenia.SkladaszPoIRazem || SposobZlozenia == SposobZlozenia.SkladaszRazem)
+                if (SposobZlozenia == SposobZlozenia.ZeZmarlym || SposobZlozenia == SposobZlozenia.Wspolnie)
                     return new DeklaracjaPodmiot2
                     {
                         OsobaFizyczna = PIT_37_XsdConverter.FillIdentyfikator2<TIdentyfikatorOsobyFizycznej2>(new TIdentyfikatorOsobyFizycznej2(),
@@ -152,10 +152,10 @@ namespace Model.Forms
             // here, and setValue is not called.
             var tWyborSposobu = sposobZlozenia switch
             {
-                SposobZlozenia.Samodzielnie => TWyborSposobu.Item1,
-                SposobZlozenia.SkladaszRazem => TWyborSposobu.Item2,
-                SposobZlozenia.SkladaszPoIRazem => TWyborSposobu.Item3,
-                SposobZlozenia.NieSkladaszRazemJednymDokumentem => TWyborSposobu.Item4,
+                SposobZlozenia.Indywidualnie => TWyborSposobu.Item1,
+                SposobZlozenia.Wspolnie => TWyborSposobu.Item2,
+                SposobZlozenia.ZeZmarlym => TWyborSposobu.Item3,
+                SposobZlozenia.SamotneMatki => TWyborSposobu.Item4,
                 _ => throw new NotImplementedException($"Unknown enum {sposobZlozenia}"),
             };
             setValue(tWyborSposobu);

@@ -423,7 +423,7 @@ namespace Model.Forms
                 // cannot go negative through them. The spouse's part of the deduction list counts
                 // only for the two joint filing modes; P_161_KwotaB1malzonka counts only when
                 // P_159_MalzonekInne is set.
-                return _internalCache[97] = new NullableDecimal(FieldType.Currency, MIN(_form._PIT_37._PIT_D.P_B1_DoPit3637melsarela + _form._PIT_36._PIT_D.P_B1_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_B1_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_B1_DoPit3637melsarela + IIF(P_159_MalzonekInne, P_161_KwotaB1malzonka, default(NullableDecimal?)) + IIF(P_9 == SposobZlozenia.wspolnieJednosobowo || P_9 == SposobZlozenia.wspolnieSam, _form._PIT_37._PIT_D.P_B1_DoPit3637malzonka + _form._PIT_36._PIT_D.P_B1_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_B1_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_B1_DoPit3637malzonka, default(NullableDecimal?)), P_87 + P_124 - (P_126 + P_127 + P_128 + P_129)));
+                return _internalCache[97] = new NullableDecimal(FieldType.Currency, MIN(_form._PIT_37._PIT_D.P_B1_DoPit3637melsarela + _form._PIT_36._PIT_D.P_B1_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_B1_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_B1_DoPit3637melsarela + IIF(P_159_MalzonekInne, P_161_KwotaB1malzonka, default(NullableDecimal?)) + IIF(P_9 == SposobZlozenia.Wspolnie || P_9 == SposobZlozenia.ZeZmarlym, _form._PIT_37._PIT_D.P_B1_DoPit3637malzonka + _form._PIT_36._PIT_D.P_B1_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_B1_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_B1_DoPit3637malzonka, default(NullableDecimal?)), P_87 + P_124 - (P_126 + P_127 + P_128 + P_129)));
             }
             set => _p_130 = value;
         }
@@ -453,7 +453,7 @@ namespace Model.Forms
                     return _internalCache[99];
                 if (_p_132.hasValue || !string.IsNullOrEmpty(_p_132.text))
                     return _p_132;
-                return _internalCache[99] = new NullableDecimal(FieldType.Currency, _form._PIT_37._PIT_D.P_B3_DoPit3637melsarela + _form._PIT_36._PIT_D.P_B3_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_B3_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_B3_DoPit3637melsarela + IIF(P_159_MalzonekInne, P_161_KwotaB3malzonka, default(NullableDecimal?)) + IIF(P_9 == SposobZlozenia.wspolnieJednosobowo || P_9 == SposobZlozenia.wspolnieSam, _form._PIT_37._PIT_D.P_B3_DoPit3637malzonka + _form._PIT_36._PIT_D.P_B3_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_B3_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_B3_DoPit3637malzonka, default(NullableDecimal?)));
+                return _internalCache[99] = new NullableDecimal(FieldType.Currency, _form._PIT_37._PIT_D.P_B3_DoPit3637melsarela + _form._PIT_36._PIT_D.P_B3_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_B3_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_B3_DoPit3637melsarela + IIF(P_159_MalzonekInne, P_161_KwotaB3malzonka, default(NullableDecimal?)) + IIF(P_9 == SposobZlozenia.Wspolnie || P_9 == SposobZlozenia.ZeZmarlym, _form._PIT_37._PIT_D.P_B3_DoPit3637malzonka + _form._PIT_36._PIT_D.P_B3_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_B3_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_B3_DoPit3637malzonka, default(NullableDecimal?)));
             }
             set => _p_132 = value;
         }
@@ -467,7 +467,7 @@ namespace Model.Forms
                     return _internalCache[100];
                 if (_p_133.hasValue || !string.IsNullOrEmpty(_p_133.text))
                     return _p_133;
-                return _internalCache[100] = new NullableDecimal(FieldType.Currency, ROUND(IIF(P_9 == SposobZlozenia.osobnyPrzedDatami, 1m, 0.5m) * (P_131 - P_132), 0m));
+                return _internalCache[100] = new NullableDecimal(FieldType.Currency, ROUND(IIF(P_9 == SposobZlozenia.Indywidualnie, 1m, 0.5m) * (P_131 - P_132), 0m));
             }
             set => _p_133 = value;
         }
@@ -485,7 +485,7 @@ namespace Model.Forms
                 // 120000, then 10800 plus 32% of the excess. The bands meet at each limit: 0.12 ×
                 // 30000 - 3600 = 0 and 0.12 × 120000 - 3600 = 10800. Example: base 50000 gives
                 // 2400, doubled to 4800 for joint filing.
-                return _internalCache[101] = new NullableDecimal(FieldType.Currency, ROUND(IIF(P_133 <= (NullableDecimal)30000m, (NullableDecimal)0m) + IIF(P_133 > (NullableDecimal)30000m && P_133 <= (NullableDecimal)120000m, (NullableDecimal)0.12m * P_133 - (NullableDecimal)3600m) + IIF(P_133 > (NullableDecimal)120000m, (NullableDecimal)10800m + (NullableDecimal)0.32m * (P_133 - (NullableDecimal)120000m)), 2m) * IIF(P_9 == SposobZlozenia.osobnyPrzedDatami, 1m, 2m));
+                return _internalCache[101] = new NullableDecimal(FieldType.Currency, ROUND(IIF(P_133 <= (NullableDecimal)30000m, (NullableDecimal)0m) + IIF(P_133 > (NullableDecimal)30000m && P_133 <= (NullableDecimal)120000m, (NullableDecimal)0.12m * P_133 - (NullableDecimal)3600m) + IIF(P_133 > (NullableDecimal)120000m, (NullableDecimal)10800m + (NullableDecimal)0.32m * (P_133 - (NullableDecimal)120000m)), 2m) * IIF(P_9 == SposobZlozenia.Indywidualnie, 1m, 2m));
             }
             set => _p_134 = value;
         }
@@ -593,7 +593,7 @@ namespace Model.Forms
                     return _p_140;
                 // Tax reductions taken from the PIT/D parts are limited to the remaining tax
                 // P_139. The spouse's amounts count only for joint filing.
-                return _internalCache[106] = new NullableDecimal(FieldType.Currency, MIN(P_139, _form._PIT_37._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_36._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637melsarela + IIF(P_159_MalzonekInne, P_161_KwotaC2malzonka, default(NullableDecimal?)) + IIF(P_9 == SposobZlozenia.wspolnieJednosobowo || P_9 == SposobZlozenia.wspolnieSam, _form._PIT_37._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_36._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637malzonka, default(NullableDecimal?))));
+                return _internalCache[106] = new NullableDecimal(FieldType.Currency, MIN(P_139, _form._PIT_37._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_36._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637melsarela + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637melsarela + IIF(P_159_MalzonekInne, P_161_KwotaC2malzonka, default(NullableDecimal?)) + IIF(P_9 == SposobZlozenia.Wspolnie || P_9 == SposobZlozenia.ZeZmarlym, _form._PIT_37._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_36._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[0]._PIT_D.P_C2_DoPit3637malzonka + _form._PIT_28[1]._PIT_D.P_C2_DoPit3637malzonka, default(NullableDecimal?))));
             }
             set => _p_140 = value;
         }

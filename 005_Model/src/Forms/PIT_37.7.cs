@@ -62,7 +62,7 @@ namespace Model.Forms
         /// <summary>
         /// A joint return is assumed for both joint variants, including the one with no spouse NIP.
         /// </summary>
-        public override bool P_145_CzyWspolnie { get { return P_9 == SposobZlozenia.Wspolne || P_9 == SposobZlozenia.Wspolne_brak_NIP_małżonka; } }
+        public override bool P_145_CzyWspolnie { get { return P_9 == SposobZlozenia.Wspolnie || P_9 == SposobZlozenia.ZeZmarlym; } }
         public override NullableDecimal P_145_SkladkiM { get {
             return _p_145_SkladkiM;
             } set {
@@ -202,7 +202,7 @@ namespace Model.Forms
         }
 
         /// <summary>'36.2'</summary>
-        public override bool P_154 { get { return APit.IIF<bool>(!APit.EMPTY(P_152), P_154_sw); } }
+        public override bool P_154 { get { return APit.IIF(!APit.EMPTY(P_152), P_154_sw); } }
         /// <summary>
         /// Zgoda_OPP and P_154_sw share one backing field. P_154 reports the consent only while a
         /// donation amount exists.
@@ -247,12 +247,12 @@ namespace Model.Forms
         /// <summary>'sw1'</summary>
         public override bool P_159_1 { get {
                 // Note: exists PIT_28[0]._PIT_D[0].P_rodzaj is assumed
-            return APit.IIF<bool>(P_159_MelsarelInne || P_159_MalzonekInne, P_159_MelsarelInne, _form._PIT_28[0].P_rodzaj == Rodzaj.Przedsiebiorca && _form._PIT_28[0]._PIT_D.Exists || _form._PIT_28[1].P_rodzaj == Rodzaj.Przedsiebiorca && _form._PIT_28[1]._PIT_D.Exists);
+            return APit.IIF<bool>(P_159_MelsarelInne || P_159_MalzonekInne, P_159_MelsarelInne, _form._PIT_28[0].P_rodzaj == Rodzaj.Melsarel && _form._PIT_28[0]._PIT_D.Exists || _form._PIT_28[1].P_rodzaj == Rodzaj.Melsarel && _form._PIT_28[1]._PIT_D.Exists);
         } }
         /// <summary>'sw2'</summary>
         public override bool P_159_2 { get {
                 // Note: exists PIT_28[0]._PIT_D[0].P_rodzaj is assumed
-            return APit.IIF<bool>(P_159_MelsarelInne || P_159_MalzonekInne, P_159_MalzonekInne, _form._PIT_28[0].P_rodzaj == Rodzaj.SpolkaOsobowa && _form._PIT_28[0]._PIT_D.Exists || _form._PIT_28[1].P_rodzaj == Rodzaj.SpolkaOsobowa && _form._PIT_28[1]._PIT_D.Exists);
+            return APit.IIF<bool>(P_159_MelsarelInne || P_159_MalzonekInne, P_159_MalzonekInne, _form._PIT_28[0].P_rodzaj == Rodzaj.Malzonek && _form._PIT_28[0]._PIT_D.Exists || _form._PIT_28[1].P_rodzaj == Rodzaj.Malzonek && _form._PIT_28[1]._PIT_D.Exists);
         } }
         public override bool P_159_MalzonekInne { get {
             return _p_159_MalzonekInne;
@@ -294,8 +294,8 @@ namespace Model.Forms
         /// <summary>'45' _p_161 = dane_malzonka</summary>
         public override string P_161 { get { return APit.IIF<string>((P_159_MelsarelInne || P_159_MalzonekInne),
             APit.IIF<string>(P_159_MalzonekInne, P_161_DaneMalzonka, ""),
-            APit.IIF<string>(_form._PIT_28[0].P_rodzaj == Rodzaj.SpolkaOsobowa && _form._PIT_28[0]._PIT_D.Exists, APit.IIF<string>(_form._PIT_28[0].P_1_s == MelsarelCheck.Pesel, "PESEL:", "NIP:") + _form._PIT_28[0].P_1 + ", " + _form._PIT_28[0].MelsarelNazwisko + " " + _form._PIT_28[0].MelsarelImie, "")
-              + APit.IIF<string>(_form._PIT_28[1].P_rodzaj == Rodzaj.SpolkaOsobowa && _form._PIT_28[1]._PIT_D.Exists, APit.IIF<string>(_form._PIT_28[1].P_1_s == MelsarelCheck.Pesel, "PESEL:", "NIP:") + _form._PIT_28[1].P_1 + ", " + _form._PIT_28[1].MelsarelNazwisko + " " + _form._PIT_28[1].MelsarelImie, "")
+            APit.IIF<string>(_form._PIT_28[0].P_rodzaj == Rodzaj.Malzonek && _form._PIT_28[0]._PIT_D.Exists, APit.IIF<string>(_form._PIT_28[0].P_1_s == MelsarelCheck.Pesel, "PESEL:", "NIP:") + _form._PIT_28[0].P_1 + ", " + _form._PIT_28[0].MelsarelNazwisko + " " + _form._PIT_28[0].MelsarelImie, "")
+              + APit.IIF<string>(_form._PIT_28[1].P_rodzaj == Rodzaj.Malzonek && _form._PIT_28[1]._PIT_D.Exists, APit.IIF<string>(_form._PIT_28[1].P_1_s == MelsarelCheck.Pesel, "PESEL:", "NIP:") + _form._PIT_28[1].P_1 + ", " + _form._PIT_28[1].MelsarelNazwisko + " " + _form._PIT_28[1].MelsarelImie, "")
             );
         } }
         public override string P_161_DaneMalzonka
@@ -367,11 +367,11 @@ namespace Model.Forms
         public override string P_165_1 { get {
             // The IBAN and SWIFT are exposed only when a refund account is chosen for the taxpayer
             // or the spouse.
-            return APit.IIF<string>(P_162_1 || P_162_2, P_165_IBAN);
+            return APit.IIF(P_162_1 || P_162_2, P_165_IBAN);
             } }
         /// <summary>'46.6'</summary>
         public override string P_165_2 { get {
-            return APit.IIF<string>(P_162_1 || P_162_2, P_165_SWIFT);
+            return APit.IIF(P_162_1 || P_162_2, P_165_SWIFT);
             } }
         /// <summary>Mask: xx 9999 9999 9999 9999 9999 9999... normalized without spaces</summary>
         public override string P_165_IBAN { get {

@@ -207,19 +207,19 @@ namespace Model.Forms
 
 			// The spouse's PESEL is required only when PESEL was chosen and field 9 selects one of
 			// the two joint-filing options.
-			if ((IIF(((this.P_2_s == MalzonekCheck.Pesel) && ((this.P_9 == SposobZlozenia.OpodatkowanieLacznie) || (this.P_9 == SposobZlozenia.OpodatkowanieLacznieBezZwykleLoko))), (!EMPTY(this.P_2)), true) == false))
+			if ((IIF(((this.P_2_s == MalzonekCheck.Pesel) && ((this.P_9 == SposobZlozenia.Wspolnie) || (this.P_9 == SposobZlozenia.ZeZmarlym))), (!EMPTY(this.P_2)), true) == false))
 			{
 				yield return "Nie podano numeru PESEL. Należy podać numer PESEL lub wybrać rozliczenie za pomocą numeru NIP";
 			}
 
-			if ((IIF(((this.P_2_s == MalzonekCheck.NIP) && ((this.P_9 == SposobZlozenia.OpodatkowanieLacznie) || (this.P_9 == SposobZlozenia.OpodatkowanieLacznieBezZwykleLoko))), (!EMPTY(this.P_2)), true) == false))
+			if ((IIF(((this.P_2_s == MalzonekCheck.NIP) && ((this.P_9 == SposobZlozenia.Wspolnie) || (this.P_9 == SposobZlozenia.ZeZmarlym))), (!EMPTY(this.P_2)), true) == false))
 			{
 				yield return "Nie podano numeru NIP. Należy podać numer NIP lub wybrać rozliczenie za pomocą numeru PESEL";
 			}
 
 			// This fires on any joint filing with an empty P_2, whatever P_2_s is. With PESEL or
 			// NIP chosen, it appears together with the message above.
-			if ((IIF(((this.P_9 == SposobZlozenia.OpodatkowanieLacznie) || (this.P_9 == SposobZlozenia.OpodatkowanieLacznieBezZwykleLoko)), (!EMPTY(this.P_2)), true) == false))
+			if ((IIF(((this.P_9 == SposobZlozenia.Wspolnie) || (this.P_9 == SposobZlozenia.ZeZmarlym)), (!EMPTY(this.P_2)), true) == false))
 			{
 				yield return "W przypadku rozliczenia wspólnego należy wpisać identyfikator podatkowy małżonka (NIP lub PESEL)";
 			}
@@ -227,14 +227,14 @@ namespace Model.Forms
 			// The first half catches a filled P_2 with no identification type chosen. The second
 			// half catches a filled P_2 under individual filing. Either one alone yields this
 			// single message.
-			if ((IIF(((this.P_2_s != MalzonekCheck.Pesel) && (this.P_2_s != MalzonekCheck.NIP)), EMPTY(this.P_2), true) == false) || (IIF(((this.P_9 != SposobZlozenia.OpodatkowanieLacznie) && (this.P_9 != SposobZlozenia.OpodatkowanieLacznieBezZwykleLoko)), EMPTY(this.P_2), true) == false))
+			if ((IIF(((this.P_2_s != MalzonekCheck.Pesel) && (this.P_2_s != MalzonekCheck.NIP)), EMPTY(this.P_2), true) == false) || (IIF(((this.P_9 != SposobZlozenia.Wspolnie) && (this.P_9 != SposobZlozenia.ZeZmarlym)), EMPTY(this.P_2), true) == false))
 			{
 				yield return "Dane małżonka można wprowadzić tylko po wybraniu rozliczenia wspólnego. By wybrać rozliczenie wspólne z małżonkiem należy zaznaczyć opcję 2 lub 3 z pola 9";
 			}
 
 			// IIF(cond, false, true) == false is simply cond. This warns when an identification
 			// type is chosen but filing is individual, even if P_2 is empty.
-			if ((IIF((((this.P_2_s == MalzonekCheck.Pesel) || (this.P_2_s == MalzonekCheck.NIP)) && ((this.P_9 != SposobZlozenia.OpodatkowanieLacznie) && (this.P_9 != SposobZlozenia.OpodatkowanieLacznieBezZwykleLoko))), false, true) == false))
+			if ((IIF((((this.P_2_s == MalzonekCheck.Pesel) || (this.P_2_s == MalzonekCheck.NIP)) && ((this.P_9 != SposobZlozenia.Wspolnie) && (this.P_9 != SposobZlozenia.ZeZmarlym))), false, true) == false))
 			{
 				yield return "W przypadku rozliczenia indywidualnego nie można wybierać sposobu identyfikacji małżonka (NIP lub PESEL)";
 			}

@@ -151,7 +151,7 @@ namespace Model.Forms
 
             // A spouse-only account is allowed only when the return is filed jointly with the
             // spouse; with P_162_2 unticked this always passes.
-            if (!((P_9 == SposobZlozenia.WspolnieZMalzonkiem || !P_162_2)))
+            if (!((P_9 == SposobZlozenia.Wspolnie || !P_162_2)))
             {
                 yield return "Wskazanie rachunku którego posiadaczem (współposiadaczem) jest tylko małżonek jest możliwe tylko w przypadku rozliczenia wspólnie z małżonkiem";
             }

@@ -406,7 +406,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_52_Validate(),
                         _field_p_52.Help
                     ),
-                    Rodzaj.Umowa1,
+                    Rodzaj.Melsarel,
                     "ze stosunku pracy i stosunków pokrewnych",
                     _parent._form.parent.wizard
                 );
@@ -414,7 +414,7 @@ public class PIT_37_page_2 : APage
                 // sub-wizard slot.
                 _parent._form.parent.SetCurrentSubWizardClass(subWizzardPraca1);
                 break;
-            // Second-column fields (43, 45, 47, 49) pass Rodzaj.Umowa2 and the checkboxes 35, 37,
+            // Second-column fields (43, 45, 47, 49) pass Rodzaj.Malzonek and the checkboxes 35, 37,
             // 39 and 41. First-column fields pass Umowa1 and 34, 36, 38 and 40. Keep these pairs
             // together when adding a case.
             case "43":
@@ -514,7 +514,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_89_Validate(),
                         _field_p_89.Help
                     ),
-                    Rodzaj.Umowa2,
+                    Rodzaj.Malzonek,
                     "ze stosunku pracy i stosunków pokrewnych",
                     _parent._form.parent.wizard
                 );
@@ -619,7 +619,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_67_Validate(),
                         _field_p_67.Help
                     ),
-                    Rodzaj.Umowa1,
+                    Rodzaj.Melsarel,
                     "z umowy zlecenie i umowy o dzieło",
                     _parent._form.parent.wizard
                 );
@@ -722,7 +722,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_104_Validate(),
                         _field_p_104.Help
                     ),
-                    Rodzaj.Umowa2,
+                    Rodzaj.Malzonek,
                     "z umowy zlecenie i umowy o dzieło",
                     _parent._form.parent.wizard
                 );
@@ -804,7 +804,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_81_Validate(),
                         _field_p_81.Help
                     ),
-                    Rodzaj.Umowa1,
+                    Rodzaj.Melsarel,
                     "z tytułu praktyk absolwenckich lub staży uczniowskich",
                     _parent._form.parent.wizard
                 );
@@ -883,7 +883,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_118_Validate(),
                         _field_p_118.Help
                     ),
-                    Rodzaj.Umowa2,
+                    Rodzaj.Malzonek,
                     "z tytułu praktyk absolwenckich lub staży uczniowskich",
                     _parent._form.parent.wizard
                 );
@@ -1041,7 +1041,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_83_Validate(),
                         _field_p_83.Help
                     ),
-                    Rodzaj.Umowa1,
+                    Rodzaj.Melsarel,
                     "z zasiłku macierzyńskiego",
                     _parent._form.parent.wizard
                 );
@@ -1199,7 +1199,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_83_Validate(),
                         _field_p_83.Help
                     ),
-                    Rodzaj.Umowa2,
+                    Rodzaj.Malzonek,
                     "z zasiłku macierzyńskiego",
                     _parent._form.parent.wizard
                 );
@@ -1303,7 +1303,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_67_Validate(),
                         _field_p_67.Help
                     ),
-                    Rodzaj.Umowa1,
+                    Rodzaj.Melsarel,
                     "z umowy zlecenie i umowy o dzieło",
                     _parent._form.parent.wizard
                 );
@@ -1368,7 +1368,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_81_Validate(),
                         _field_p_81.Help
                     ),
-                    Rodzaj.Umowa1,
+                    Rodzaj.Melsarel,
                     "z tytułu praktyk absolwenckich lub staży uczniowskich",
                     _parent._form.parent.wizard
                 );
@@ -1525,7 +1525,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_83_Validate(),
                         _field_p_83.Help
                     ),
-                    Rodzaj.Umowa1,
+                    Rodzaj.Melsarel,
                     "z zasiłku macierzyńskiego",
                     _parent._form.parent.wizard
                 );
@@ -1646,7 +1646,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_56_Validate(),
                         _field_p_56.Help
                     ),
-                    Rodzaj.Umowa1,
+                    Rodzaj.Melsarel,
                     new BoolWrapper(
                         () => _parent.P_34,
                         value => _parent.P_34 = value,
@@ -1740,7 +1740,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_57_Validate(),
                         _field_p_57.Help
                     ),
-                    Rodzaj.Umowa1,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard
                 );
                 _parent._form.parent.SetCurrentSubWizardClass(subWizzardAutorskie1);
@@ -1850,7 +1850,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_61_Validate(),
                         _field_p_61.Help
                     ),
-                    Rodzaj.Umowa1,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard
                 );
                 _parent._form.parent.SetCurrentSubWizardClass(subWizzardRentyEmerytury);
@@ -2054,7 +2054,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_76_Validate(),
                         _field_p_76.Help
                     ),
-                    Rodzaj.Umowa1,
+                    Rodzaj.Melsarel,
                     "37",
                     _parent._form.parent.wizard
                 );
@@ -2154,7 +2154,7 @@ public class PIT_37_page_2 : APage
                         () => _parent.P_80_Validate(),
                         _field_p_80.Help
                     ),
-                    Rodzaj.Umowa1,
+                    Rodzaj.Melsarel,
                     new BoolWrapper(
                         () => _parent.P_34,
                         value => _parent.P_34 = value,

@@ -430,7 +430,7 @@ namespace Model.Forms
                         null,
                         new NullableDecimalWrapperRead(() => _parent.P_43, _parent._field_p_43_Help),
                         new NullableDecimalWrapperRead(() => _parent.P_89, () => _parent.P_89_Validate(), PIT_37._field_p_89.Help),
-                        Rodzaj.ZeStosunkuPracy,
+                        Rodzaj.Melsarel,
                         "ze stosunku pracy i stosunków pokrewnych",
                         _parent._form.parent.wizard);
                     // Field 104 reuses the same employment-income helper type with its own members
@@ -462,7 +462,7 @@ namespace Model.Forms
                         null,
                         new NullableDecimalWrapperRead(() => _parent.P_45, _parent._field_p_45_Help),
                         new NullableDecimalWrapperRead(() => _parent.P_104, () => _parent.P_104_Validate(), PIT_37._field_p_104.Help),
-                        Rodzaj.ZeStosunkuPracy,
+                        Rodzaj.Melsarel,
                         "z umowy zlecenie i umowy o dzieło",
                         _parent._form.parent.wizard);
                     break;
@@ -491,7 +491,7 @@ namespace Model.Forms
                         null,
                         new NullableDecimalWrapperRead(() => _parent.P_47, _parent._field_p_47_Help),
                         new NullableDecimalWrapperRead(() => _parent.P_118, () => _parent.P_118_Validate(), PIT_37._field_p_118.Help),
-                        Rodzaj.ZeStosunkuPracy,
+                        Rodzaj.Melsarel,
                         "z tytułu praktyk absolwenckich lub staży uczniowskich",
                         _parent._form.parent.wizard);
                     break;
@@ -522,7 +522,7 @@ namespace Model.Forms
                         null,
                         new NullableDecimalWrapperRead(() => _parent.P_49, _parent._field_p_49_Help),
                         new NullableDecimalWrapperRead(() => _parent.P_120, () => _parent.P_120_Validate(), PIT_37._field_p_120.Help),
-                        Rodzaj.ZeStosunkuPracy,
+                        Rodzaj.Melsarel,
                         "z zasiłku macierzyńskiego",
                         _parent._form.parent.wizard);
                     break;
@@ -555,7 +555,7 @@ namespace Model.Forms
                         new NullableDecimalWrapper(() => _parent.P_93_zPIT11_26, value => _parent.P_93_zPIT11_26 = value, () => _parent._p_93_zPIT11_26_user, value => _parent._p_93_zPIT11_26_user = value, " (PIT-11 poz. 40)", () => _parent.P_93_zPIT11_26_Validate(), PIT_37._field_p_93_zPIT11_26.Help),
                         new NullableDecimalWrapper(() => _parent.P_93_zPIT11_E, value => _parent.P_93_zPIT11_E = value, () => _parent._p_93_zPIT11_E_user, value => _parent._p_93_zPIT11_E_user = value, " (PIT-11 poz. 47)", () => _parent.P_93_zPIT11_E_Validate(), PIT_37._field_p_93_zPIT11_E.Help),
                         new NullableDecimalWrapperRead(() => _parent.P_93, () => _parent.P_93_Validate(), PIT_37._field_p_93.Help),
-                        Rodzaj.ZeStosunkuPracy,
+                        Rodzaj.Melsarel,
                         new BoolWrapper(() => _parent.P_35, value => _parent.P_35 = value, () => _parent.P_35_Validate(), _parent._field_p_35_Help),
                         new BoolWrapper(() => _parent.P_41, value => _parent.P_41 = value, () => _parent.P_41_Validate(), _parent._field_p_41_Help),
                         _parent._form.parent.wizard);
@@ -576,7 +576,7 @@ namespace Model.Forms
                         new NullableDecimalWrapper(() => _parent.P_94_zPIT11_Ez, value => _parent.P_94_zPIT11_Ez = value, () => _parent._p_94_zPIT11_Ez_user, value => _parent._p_94_zPIT11_Ez_user = value, " (PIT-11 poz. 48)", () => _parent.P_94_zPIT11_Ez_Validate(), help: _parent._field_p_94_zPIT11_Ez_Help),
                         new NullableDecimalWrapperRead(() => _parent.P_43_s3a),
                         new NullableDecimalWrapperRead(() => _parent.P_94, () => _parent.P_94_Validate(), PIT_37._field_p_94.Help),
-                        Rodzaj.ZeStosunkuPracy,
+                        Rodzaj.Melsarel,
                         _parent._form.parent.wizard);
                     // Field 95 must pass the same P_95_Autorskie member as field 94 so that both
                     // helpers stay consistent.
@@ -608,7 +608,7 @@ namespace Model.Forms
                         new BoolWrapper(() => _parent.P_98_rozlicza_PIT11A, value => _parent.P_98_rozlicza_PIT11A = value, PIT_37._field_p_98_rozlicza_PIT11A.Help),
                         new NullableDecimalWrapper(() => _parent.P_98_zPIT11A, value => _parent.P_98_zPIT11A = value, () => _parent._p_98_zPIT11A_user, value => _parent._p_98_zPIT11A_user = value, " (PIT-40A/11A poz. 37)", () => _parent.P_98_zPIT11A_Validate(), PIT_37._field_p_98_zPIT11A.Help),
                         new NullableDecimalWrapperRead(() => _parent.P_98, () => _parent.P_98_Validate(), PIT_37._field_p_98.Help),
-                        Rodzaj.ZeStosunkuPracy,
+                        Rodzaj.Melsarel,
                         _parent._form.parent.wizard);
                     break;
 
@@ -663,7 +663,7 @@ namespace Model.Forms
                         new NullableDecimalWrapper(() => _parent.P_113_zPIT40A11A, value => _parent.P_113_zPIT40A11A = value, () => _parent._p_113_zPIT40A11A_user, value => _parent._p_113_zPIT40A11A_user = value, " (PIT-40A/11A poz. 44)", () => _parent.P_113_zPIT40A11A_Validate(), PIT_37._field_p_113_zPIT40A11A.Help),
                         null,
                         new NullableDecimalWrapperRead(() => _parent.P_113, () => _parent.P_113_Validate(), PIT_37._field_p_113.Help),
-                        Rodzaj.ZeStosunkuPracy,
+                        Rodzaj.Melsarel,
                         "37",
                         _parent._form.parent.wizard);
                     break;
@@ -683,7 +683,7 @@ namespace Model.Forms
                         new NullableDecimalWrapper(() => _parent.P_117_zPIT40A11A_mac, value => _parent.P_117_zPIT40A11A_mac = value, () => _parent._p_117_zPIT40A11A_mac_user, value => _parent._p_117_zPIT40A11A_mac_user = value, " (PIT-40A/11A poz. 43)", () => _parent.P_117_zPIT40A11A_mac_Validate()),
                         new NullableDecimalWrapper(() => _parent.P_117_zPIT40A11A, value => _parent.P_117_zPIT40A11A = value, () => _parent._p_117_zPIT40A11A_user, value => _parent._p_117_zPIT40A11A_user = value, " (PIT-40A/11A poz. 45)", () => _parent.P_117_zPIT40A11A_Validate(), PIT_37._field_p_117_zPIT40A11A.Help),
                         new NullableDecimalWrapperRead(() => _parent.P_117, () => _parent.P_117_Validate(), PIT_37._field_p_117.Help),
-                        Rodzaj.ZeStosunkuPracy,
+                        Rodzaj.Melsarel,
                         new BoolWrapper(() => _parent.P_35, value => _parent.P_35 = value, () => _parent.P_35_Validate(), _parent._field_p_35_Help),
                         new BoolWrapper(() => _parent.P_41, value => _parent.P_41 = value, () => _parent.P_41_Validate(), _parent._field_p_41_Help),
                         _parent._form.parent.wizard);
@@ -699,7 +699,7 @@ namespace Model.Forms
                         new NullableDecimalWrapper(() => _parent.P_126_zPIT11_nieodliczane, value => _parent.P_126_zPIT11_nieodliczane = value, () => _parent._p_126_zPIT11_nieodliczane_user, value => _parent._p_126_zPIT11_nieodliczane_user = value, " (PIT-11 poz. 97)", () => _parent.P_126_zPIT11_nieodliczane_Validate(), PIT_37._field_p_126_zPIT11_nieodliczane.Help),
                         null,
                         new NullableDecimalWrapperRead(() => _parent.P_126, () => _parent.P_126_Validate(), PIT_37._field_p_126.Help),
-                        Rodzaj.ZWiazkuEmerytalno_Rentowym,
+                        Rodzaj.Melsarel,
                         "SPOŁECZNE",
                         new BoolWrapper(() => _parent.P_34, value => _parent.P_34 = value, () => _parent.P_34_Validate(), _parent._field_p_34_Help),
                         new BoolWrapper(() => _parent.P_40, value => _parent.P_40 = value, () => _parent.P_40_Validate(), _parent._field_p_40_Help),
@@ -715,7 +715,7 @@ namespace Model.Forms
                         new NullableDecimalWrapper(() => _parent.P_127_zPIT11_nieodliczane, value => _parent.P_127_zPIT11_nieodliczane = value, () => _parent._p_127_zPIT11_nieodliczane_user, value => _parent._p_127_zPIT11_nieodliczane_user = value, " (PIT-11 poz. 97)", () => _parent.P_127_zPIT11_nieodliczane_Validate(), PIT_37._field_p_127_zPIT11_nieodliczane.Help),
                         null,
                         new NullableDecimalWrapperRead(() => _parent.P_127, () => _parent.P_127_Validate(), PIT_37._field_p_127.Help),
-                        Rodzaj.ZeStosunkuPracy,
+                        Rodzaj.Melsarel,
                         "SPOŁECZNE",
                         new BoolWrapper(() => _parent.P_35, value => _parent.P_35 = value, () => _parent.P_35_Validate(), _parent._field_p_35_Help),
                         new BoolWrapper(() => _parent.P_41, value => _parent.P_41 = value, () => _parent.P_41_Validate(), _parent._field_p_41_Help),

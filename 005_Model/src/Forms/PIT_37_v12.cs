@@ -388,7 +388,7 @@ namespace Model.Forms
                     XsdConverter.Set_SWIFT_Type(P_165_2, "165.2", (value) => pozycje.P_165_2 = value);
                 }
 
-                XsdConverterV12.Set_TKodWaluty(P_164, "164", (value) => pozycje.P_164 = value);
+                XsdConverterV12.Set_TKodWaluty(P_164, "164", (value) => pozycje.P_164 = value, XsdConverter.Occurance.Optional);
 
                 XsdConverter.Set_TNrIBAN(P_165_1, "165.1", (value) => pozycje.P_165_1 = value);
             }

@@ -207,7 +207,7 @@ public class PIT_40A_11A_page_1 : APage
             // For amount fields the parsed value and the raw typed text are both kept.
             // GetUserValue hands the raw text back, so input that does not parse can still be
             // shown to the user as it was typed.
-            case PIT_40A_11A._field_p_3: 
+            case "3": 
                 _parent.P_3 = new NullableDecimal(FieldType.Integer, value); 
                 _parent._p_3_user = value;
                 break;
@@ -215,7 +215,7 @@ public class PIT_40A_11A_page_1 : APage
             // instead, so the two dates are not handled the same way. Swapping the types changes
             // how the input is read.
             case "4": _parent.P_4 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy); break;
-            case PIT_40A_11A._field_p_5: _parent.P_5 = value; break;
+            case "5": _parent.P_5 = value; break;
             case "6": _parent.P_6 = value; break;
             case "7": _parent.P_7 = value; break;
             case "8": _parent.P_8 = value; break;

@@ -12,7 +12,7 @@ namespace Model.WizardsWizard
 	/// Question step for the spouse's income. Its answers are stored as fields on Wizard_SMalzonek,
 	/// and this class only maps answer names to those fields and back. It also serves as the
 	/// IWizardFormInput that lists, edits and deletes the income forms already added for
-	/// Rodzaj.Maz.
+	/// Rodzaj.Malzonek.
 	/// </summary>
 	public class QuestionForm_SMalzonek_Przychody : AQuestionForm, IWizardFormInput
 	{
@@ -41,7 +41,7 @@ namespace Model.WizardsWizard
 			{
 				// Fixed to Maz, so every form-input call on this step reads and writes the same
 				// person's list of income forms.
-				return Rodzaj.Maz;
+				return Rodzaj.Malzonek;
 			}
 		}
 
