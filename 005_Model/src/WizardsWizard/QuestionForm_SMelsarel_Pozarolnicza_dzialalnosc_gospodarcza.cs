@@ -54,16 +54,16 @@ namespace Model.WizardsWizard
             // Checked states are sent as the strings "true"/"false" and are derived from the
             // stored number. Exactly one option shows as checked only when the stored value
             // matches one of the listed numbers.
-            question.AddAnswer(new AnswerDefinition("Liczba działalności gospodarczych:0", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_LiczbaDzialalnosciGospodarczych_Liczba_dzialalnosci_gospodarczych == 0 ? "true" : "false", @"0"));
-            question.AddAnswer(new AnswerDefinition("Liczba działalności gospodarczych:1", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_LiczbaDzialalnosciGospodarczych_Liczba_dzialalnosci_gospodarczych == 1 ? "true" : "false", @"1"));
+            question.AddAnswer(new AnswerDefinition("Liczba działalności gospodarczych:0", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_LiczbaDzialalnosciGospodarczych_Liczba_dzialalnosci_gospodarczych == 0 ? "true" : "false", @"0", AnswerType.Checkbox));
+            question.AddAnswer(new AnswerDefinition("Liczba działalności gospodarczych:1", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_LiczbaDzialalnosciGospodarczych_Liczba_dzialalnosci_gospodarczych == 1 ? "true" : "false", @"1", AnswerType.Checkbox));
             list.Add(question);
             #endregion
 
             #region SpolkiCywilne
             question = new QuestionDefinition("SpolkiCywilne", @"Wybierz liczbę spółek cywilnych w których melsarel jest wspólnikiem:", "", _wizard.P_SpolkiCywilne_Visible, 1);
-            question.AddAnswer(new AnswerDefinition("Spółki cywilne:0", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_SpolkiCywilne_Spolki_cywilne == 0 ? "true" : "false", @"0"));
-            question.AddAnswer(new AnswerDefinition("Spółki cywilne:1", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_SpolkiCywilne_Spolki_cywilne == 1 ? "true" : "false", @"1"));
-            question.AddAnswer(new AnswerDefinition("Spółki cywilne:2", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_SpolkiCywilne_Spolki_cywilne == 2 ? "true" : "false", @"2"));
+            question.AddAnswer(new AnswerDefinition("Spółki cywilne:0", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_SpolkiCywilne_Spolki_cywilne == 0 ? "true" : "false", @"0", AnswerType.Checkbox));
+            question.AddAnswer(new AnswerDefinition("Spółki cywilne:1", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_SpolkiCywilne_Spolki_cywilne == 1 ? "true" : "false", @"1", AnswerType.Checkbox));
+            question.AddAnswer(new AnswerDefinition("Spółki cywilne:2", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_SpolkiCywilne_Spolki_cywilne == 2 ? "true" : "false", @"2", AnswerType.Checkbox));
             list.Add(question);
             #endregion
 
@@ -82,7 +82,7 @@ namespace Model.WizardsWizard
             question.AddAnswer(new AnswerDefinition("Kredyt podatkowy:3", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy == 3 ? "true" : "false", @"korzystał w bieżącym roku podatkowym ze zwolnienia w płaceniu zaliczek na podstawie art. 44 ust. 7a", AnswerType.Checkbox, "", _wizard.P_KredytPodatkowy_Kredyt_podatkowy_3_Visible));
             question.AddAnswer(new AnswerDefinition("Kredyt podatkowy:1", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy == 1 ? "true" : "false", @"korzystał w jednym z pięciu ostatnich lat ze zwolnienia w płaceniu zaliczek na podstawie art. 44 ust. 7a i chcesz dokonać w bieżącym rozliczeniu doliczenia na podstawie art. 44 ust. 7f", AnswerType.Checkbox, "", _wizard.P_KredytPodatkowy_Kredyt_podatkowy_1_Visible));
             question.AddAnswer(new AnswerDefinition("Kredyt podatkowy:2", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy == 2 ? "true" : "false", @"korzystał w jednym z pięciu ostatnich lat ze zwolnienia w płaceniu zaliczek na podstawie art. 44 ust. 7a i chcesz dokonać w bieżącym rozliczeniu doliczenia na podstawie art. 44 ust. 7f", AnswerType.Checkbox, "", _wizard.P_KredytPodatkowy_Kredyt_podatkowy_2_Visible));
-            question.AddAnswer(new AnswerDefinition("Kredyt podatkowy:0", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy == 0 ? "true" : "false", @"nie korzystał ze zwolnienia w płaceniu zaliczek"));
+            question.AddAnswer(new AnswerDefinition("Kredyt podatkowy:0", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy == 0 ? "true" : "false", @"nie korzystał ze zwolnienia w płaceniu zaliczek", AnswerType.Checkbox));
             list.Add(question);
             #endregion
 

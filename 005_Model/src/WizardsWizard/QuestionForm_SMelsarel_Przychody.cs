@@ -20,7 +20,7 @@ namespace Model.WizardsWizard
         }
 
         public Common.Forms.Rodzaj Rodzaj => Common.Forms.Rodzaj.Melsarel;
-        public string DisplayText => $"Źródła przychodów {Rodzaj.KogoCzego()} - lista dodanych pozycji";
+        public string DisplayText => $"Źródła przychodów {Common.Forms.RodzajExtension.KogoCzego(Rodzaj)} - lista dodanych pozycji";
 
         public System.Collections.Generic.IReadOnlyList<Common.Wizards.InputFormDefinition> GetInputForms()
         {
@@ -66,9 +66,9 @@ namespace Model.WizardsWizard
             var page = new Common.Wizards.QuestionDefinition(
                 name: "OpcjeDodawania",
                 displayText: "Dodaj przychody melsarela, korzystając z dostępnych opcji:",
-                tag: string.Empty,
+                help: string.Empty,
                 visible: _wizard.P_OpcjeDodawania_Visible,
-                fieldRenderingColumns: 4);
+                answersCount: 4);
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "OpcjeDodawania:IMG",
                 value: string.Empty,
@@ -115,9 +115,9 @@ Jeśli masz więcej niż jeden PIT-11, możesz dodać je kolejno, klikając pono
             page = new Common.Wizards.QuestionDefinition(
                 name: "Opcje",
                 displayText: "Czy melsarel, otrzymał inne przychody (np. z działalności gospodarczej, najmu lub z zagranicy) i nie ma więcej dokumentów do dodania powyżej?",
-                tag: string.Empty,
+                help: string.Empty,
                 visible: _wizard.P_Opcje_Visible,
-                fieldRenderingColumns: 1);
+                answersCount: 1);
             // These two checkboxes are created with visible: false. They render the single stored
             // string as two booleans, and only the one matching the stored "Tak" or "Nie" is
             // "true". A null answer renders both boxes as "false".
@@ -139,9 +139,9 @@ Jeśli masz więcej niż jeden PIT-11, możesz dodać je kolejno, klikając pono
             page = new Common.Wizards.QuestionDefinition(
                 name: "Przychody",
                 displayText: "Zaznacz źródła przychodów melsarela:",
-                tag: string.Empty,
+                help: string.Empty,
                 visible: _wizard.P_Przychody_Visible,
-                fieldRenderingColumns: 7);
+                answersCount: 7);
             // bool.ToString gives "True" or "False". After the upper-casing in SetValue, both
             // forms are accepted back by bool.Parse.
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
@@ -231,9 +231,9 @@ Formularz PIT-11A jest informacją którą należy uwzględnić w rocznym zeznan
             page = new Common.Wizards.QuestionDefinition(
                 name: "PrzychodyInne",
                 displayText: "Zaznacz źródła pozostałych przychodów melsarela:",
-                tag: string.Empty,
+                help: string.Empty,
                 visible: _wizard.P_PrzychodyInne_Visible,
-                fieldRenderingColumns: 16);
+                answersCount: 16);
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:DzialalnoscGospodarcza",
                 value: _wizard._p_Przychody_PrzychodyInne_DzialalnoscGospodarcza.ToString(),

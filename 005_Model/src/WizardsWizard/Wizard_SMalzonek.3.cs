@@ -48,7 +48,7 @@ namespace Model.WizardsWizard
       // Sub-wizards are unloaded before the forms and attachments they work on. The main returns
       // PIT-28, 39, 38, 37 and 36 are removed last, after their attachments.
       if (P_Dane_osobowe_malzonek_Visible) { WizardWizard.UnloadWizard<Wizard_Dane_osobowe>(); }
-      if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITO); }
+      if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT38_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
       if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT39_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
@@ -112,7 +112,7 @@ namespace Model.WizardsWizard
       _wizards.SetCurrentSubWizardModel(null);
       if (!_commited) { return; }
       if (P_Dane_osobowe_malzonek_Visible) { WizardWizard.UnloadWizard<Wizard_Dane_osobowe>(); }
-      if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITO); }
+      if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT38_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
       if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT39_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
