@@ -9,7 +9,7 @@ namespace Model.Endings
     /// <summary>
     /// Summary step holding the tiles; it has no Next and only returns to SendAndPrint.
     /// </summary>
-    public class UltimateEnd : IUltimateEnd
+    public class UltimateEnd : IUltimateEnd, ITileIterator
     {
         internal readonly Ending ending;
         private bool _enabled;

@@ -7,7 +7,7 @@ using Common.Navigation;
 namespace Model.Wizard
 {
 	/// <inheritdoc cref="WizardsWizard.QuestionForm_STaxWay_Sposob_rozliczenia" />
-	public class TaxWay : WizardsWizard.QuestionForm_STaxWay_Sposob_rozliczenia, IAcElement
+	public class TaxWay : WizardsWizard.QuestionForm_STaxWay_Sposob_rozliczenia, IAcElement, Common.Wizards.ITaxWay
 	{
 		private readonly WizardsWizard.Wizard_STaxWay sTaxWay;
 		/// <inheritdoc cref="WizardsWizard.QuestionForm_STaxWay_Sposob_rozliczenia" />
@@ -20,20 +20,36 @@ namespace Model.Wizard
 		}
 
 		/// <summary>Sposob złożenia</summary>
-		public SposobZlozenia TaxMethod => (SposobZlozenia)Enum.Parse(typeof(SposobZlozenia), sTaxWay._p_Sposob_rozliczenia_WybierzSposobRozliczenia_SposobZlozenia ?? SposobZlozenia.Indywidualnie.ToString());
+		public SposobZlozenia TaxMethod { get => (SposobZlozenia)Enum.Parse(typeof(SposobZlozenia), sTaxWay._p_Sposob_rozliczenia_WybierzSposobRozliczenia_SposobZlozenia ?? SposobZlozenia.Indywidualnie.ToString()); set => sTaxWay._p_Sposob_rozliczenia_WybierzSposobRozliczenia_SposobZlozenia = value.ToString(); }
 		/// <summary>Czy korygować</summary>
-		public CelZlozenia Correction => (CelZlozenia)Enum.Parse(typeof(CelZlozenia), sTaxWay._p_Sposob_rozliczenia_CzyKorektaDeklaracji_CelZlozenia);
+		public CelZlozenia Correction { get => (CelZlozenia)Enum.Parse(typeof(CelZlozenia), sTaxWay._p_Sposob_rozliczenia_CzyKorektaDeklaracji_CelZlozenia); set => sTaxWay._p_Sposob_rozliczenia_CzyKorektaDeklaracji_CelZlozenia = value.ToString(); }
 		/// <summary>Rodzaj korekty</summary>
-		public RodzajKorekty RodzajKorekty => (RodzajKorekty)Enum.Parse(typeof(RodzajKorekty), sTaxWay._p_Sposob_rozliczenia_JakaPrzyczynaKorekty_RodzajKorekty);
+		public RodzajKorekty RodzajKorekty { get => (RodzajKorekty)Enum.Parse(typeof(RodzajKorekty), sTaxWay._p_Sposob_rozliczenia_JakaPrzyczynaKorekty_RodzajKorekty); set => sTaxWay._p_Sposob_rozliczenia_JakaPrzyczynaKorekty_RodzajKorekty = value.ToString(); }
 		/// <summary>Jaka zmiana w trakcie korekty</summary>
-		public string CorrectionReason => sTaxWay._p_Sposob_rozliczenia_PodajPrzyczyneKorekty_PrzyczynaKorekty;
+		public string CorrectionReason { get => sTaxWay._p_Sposob_rozliczenia_PodajPrzyczyneKorekty_PrzyczynaKorekty; set => sTaxWay._p_Sposob_rozliczenia_PodajPrzyczyneKorekty_PrzyczynaKorekty = value; }
 		/// <summary>Czy podatkowa wspólność majątkowa</summary>
 		public bool HasPartner => TaxMethod == SposobZlozenia.Wspolnie || TaxMethod == SposobZlozenia.Indywidualnie;
+
+		/// <summary>The correction type is asked only for a correction (the step shows it then).</summary>
+		public bool UseRodzajKorekty => sTaxWay.P_JakaPrzyczynaKorekty_Visible;
+		/// <summary>Filter of the tax office list.</summary>
+		public string SearchText { get; set; }
+		/// <summary>Tax office of the returns: read from the first, written to all.</summary>
+		public string SelectedUS
+		{
+			get => sTaxWay._wizards.PitList.Count > 0 ? sTaxWay._wizards.PitList[0].MelsarelUrzadSkarbowy : null;
+			set { foreach (var pit in sTaxWay._wizards.PitList) if (pit is APit aPit) aPit.MelsarelUrzadSkarbowy = value; }
+		}
+		/// <summary>Income limit of a supported child, as the PIT/O of the PIT-37 gives it.</summary>
+		public NullableDecimal LimitPrzychoduUtrzymanka => sTaxWay._wizards.Form._PIT_37._PIT_O[0].P_E_LimitPrzychoduUtrzymanka;
 
 		/// <summary>
 		/// Nie używane
 		/// </summary>
 		public IReadOnlyList<IAcSubElement> GetAcSubElements() => null;
+
+		/// <summary>The step as a navigable element: Next with no customization.</summary>
+		public Dictionary<string, string> Next() => Next(default(Common.Custom.Customization));
 
 		/// <inheritdoc/>
 		public override bool BackAvailable => false;
