@@ -34,7 +34,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"ZgodaLicencyjna",
                                                         displayText     : "Aby kontynuować musisz zaakceptować Regulamin i Politykę Prywatności",
-                                                        hintText  : "",
+                                                        help  : "",
                                                         inputType : 1
                                                        );
          qd.AddAnswer(new AnswerDefinition(name         : $"ZgodaLicencyjna:ZgodaLicencyjna",
@@ -50,7 +50,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"WybierzIdentyfikator",
                                                         displayText     : "Wybierz w jaki sposób chcesz zalogować się do usługi 'Twój e-PIT' Ministerstwa Finansów:",
-                                                        hintText  : "",
+                                                        help  : "",
                                                         visible   : _wizard.P_WybierzIdentyfikator_Visible,
                                                         inputType : 1
                                                        );
@@ -84,7 +84,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"DaneLogowania",
                                                         displayText     : "Uzupełnij dane logowania do usługi 'Twój e-PIT' Ministerstwa Finansów:",
-                                                        hintText  : "",
+                                                        help  : "",
                                                         visible   : _wizard.P_DaneLogowania_Visible,
                                                         inputType : 7
                                                        );
@@ -172,7 +172,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"LogowanieQR",
                                                         displayText     : "Zeskanuj poniższy kod QR za pomocą aplikacji mObywatel:",
-                                                        hintText  : "",
+                                                        help  : "",
                                                         visible   : _wizard.P_LogowanieQR_Visible,
                                                         inputType : 1
                                                        );

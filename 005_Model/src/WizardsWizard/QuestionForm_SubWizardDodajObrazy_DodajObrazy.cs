@@ -61,7 +61,7 @@ public class QuestionForm_SubWizardDodajObrazy_DodajObrazy : AQuestionForm, IOcr
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"Dane",
                                                         displayText     : "Dane dokumenty (debug)",
-                                                        hintText  : "", 
+                                                        help  : "", 
                                                         inputType : 2
                                                        );
          qd.AddAnswer(new AnswerDefinition(name         : $"Dane:SourceFile",

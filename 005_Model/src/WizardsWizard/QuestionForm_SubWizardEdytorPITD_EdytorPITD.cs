@@ -37,23 +37,23 @@ namespace Model.WizardsWizard
             // #1
             QuestionDefinition question = new(
                 name: "Osobno",
-                value: "Zaznacz pole, jeżeli:",
-                description: "",
+                displayText: "Zaznacz pole, jeżeli:",
+                help: "",
                 questionType: QuestionType.KCheckBox
                 );
             // Both checkboxes can be ticked at once. Each maps to its own bool, and nothing here
             // makes them exclusive.
-            question.AddAnswer(new(
+            question.AddAnswer(new AnswerDefinition(
                 name: "Osobno:Melsarel",
                 value: _wizard._p_EdytorPITD_Osobno_Melsarel.ToString(),
-                description: "załączyłeś formularz PIT/D w innej deklaracji podatkowej, nie przygotowywanej w tym zestawie deklaracji",
+                help: "załączyłeś formularz PIT/D w innej deklaracji podatkowej, nie przygotowywanej w tym zestawie deklaracji",
                 answerType: AnswerType.Checkbox,
                 help: _wizard._p_EdytorPITD_Osobno_Melsarel_Wrapper?.GetHelp()
                 ));
-            question.AddAnswer(new(
+            question.AddAnswer(new AnswerDefinition(
                 name: "Osobno:Malzonek",
                 value: _wizard._p_EdytorPITD_Osobno_Malzonek.ToString(),
-                description: "rozliczasz się ze swoim współmałżonkiem osobno i Twój współmałżonek załączył formularz PIT/D w swojej deklaracji",
+                help: "rozliczasz się ze swoim współmałżonkiem osobno i Twój współmałżonek załączył formularz PIT/D w swojej deklaracji",
                 answerType: AnswerType.Checkbox,
                 help: _wizard._p_EdytorPITD_Osobno_Malzonek_Wrapper?.GetHelp()
                 ));
@@ -62,31 +62,31 @@ namespace Model.WizardsWizard
             // #2
             question = new(
                 name: "GdziePITD",
-                value: "Do jakiej deklaracji podatkowej został dołączony formularz PIT/D?",
-                description: "",
+                displayText: "Do jakiej deklaracji podatkowej został dołączony formularz PIT/D?",
+                help: "",
                 questionType: QuestionType.KRadioButton,
                 displayType: _wizard.P_GdziePITD_Visible
                 );
             // The three radio answers share one enum field. At most one answer reads "true", and
             // when the field is EdytorPITD.None all three read "false".
-            question.AddAnswer(new(
+            question.AddAnswer(new AnswerDefinition(
                 name: "PitDw:PIT28",
                 value: _wizard._p_EdytorPITD_GdziePITD_PitDw == EdytorPITD.PIT28 ? "true" : "false",
-                description: "PIT-28",
+                help: "PIT-28",
                 answerType: AnswerType.Radio,
                 help: ""
                 ));
-            question.AddAnswer(new(
+            question.AddAnswer(new AnswerDefinition(
                 name: "PitDw:PIT36",
                 value: _wizard._p_EdytorPITD_GdziePITD_PitDw == EdytorPITD.PIT36 ? "true" : "false",
-                description: "PIT-36",
+                help: "PIT-36",
                 answerType: AnswerType.Radio,
                 help: ""
                 ));
-            question.AddAnswer(new(
+            question.AddAnswer(new AnswerDefinition(
                 name: "PitDw:PIT37",
                 value: _wizard._p_EdytorPITD_GdziePITD_PitDw == EdytorPITD.PIT37 ? "true" : "false",
-                description: "PIT-37",
+                help: "PIT-37",
                 answerType: AnswerType.Radio,
                 help: ""
                 ));
@@ -95,15 +95,15 @@ namespace Model.WizardsWizard
             // #3
             question = new(
                name: "DaneMałżonka",
-               value: "Uzupełnij dane małżonka: identyfikator podatkowy (NIP lub PESEL), nazwisko, imię oraz urząd skarbowy do którego małżonek złożył załącznik PIT/D",
-               description: "",
+               displayText: "Uzupełnij dane małżonka: identyfikator podatkowy (NIP lub PESEL), nazwisko, imię oraz urząd skarbowy do którego małżonek złożył załącznik PIT/D",
+               help: "",
                questionType: QuestionType.KRadioButton,
                displayType: _wizard.P_DaneMalzonka_Visible
                );
-            question.AddAnswer(new(
+            question.AddAnswer(new AnswerDefinition(
                 name: "DaneMałżonka:DaneMalzonka",
                 value: _wizard._p_EdytorPITD_DaneMalzonka_DaneMalzonka,
-                description: "Dane małżonka:",
+                help: "Dane małżonka:",
                 answerType: AnswerType.TextMultiline,
                 help: _wizard._p_EdytorPITD_DaneMalzonka_DaneMalzonka_Wrapper?.GetHelp()
                 ));
@@ -112,32 +112,32 @@ namespace Model.WizardsWizard
             // #4
             question = new(
                 name: "PrzekazanieUlgiDoPit28",
-                value: "Wpisz dane z załącznika PIT/D złożonego w deklaracji podatkowej małżonka, dotyczące kwot odliczenia w PIT-28",
-                description: "",
+                displayText: "Wpisz dane z załącznika PIT/D złożonego w deklaracji podatkowej małżonka, dotyczące kwot odliczenia w PIT-28",
+                help: "",
                 questionType: QuestionType.KTextBox,
                 displayType: _wizard.P_PrzekazanieUlgiDoPit28_Visible
                 );
             // Amounts are rendered with ToString(FieldType.Currency), the same formatting the
             // update list in SetValue uses. The form and later updates therefore show the same
             // text.
-            question.AddAnswer(new(
+            question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit28:KwotaB1malzonkaPIT28",
                 value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28.ToString(FieldType.Currency),
-                description: "Kwota z części B.1.1 załącznika PIT/D poz. 14:",
+                help: "Kwota z części B.1.1 załącznika PIT/D poz. 14:",
                 answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28_Wrapper?.GetHelp()
                 ));
-            question.AddAnswer(new(
+            question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit28:KwotaB3malzonkaPIT28",
                 value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28.ToString(FieldType.Currency),
-                description: "Kwota z części B.3.1 załącznika PIT/D poz. 24:",
+                help: "Kwota z części B.3.1 załącznika PIT/D poz. 24:",
                 answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28_Wrapper?.GetHelp()
                 ));
-            question.AddAnswer(new(
+            question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit28:KwotaC2malzonkaPIT28",
                 value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28.ToString(FieldType.Currency),
-                description: "Kwota z części C.2.1 załącznika PIT/D poz. 33:",
+                help: "Kwota z części C.2.1 załącznika PIT/D poz. 33:",
                 answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28_Wrapper?.GetHelp()
                 ));
@@ -146,29 +146,29 @@ namespace Model.WizardsWizard
             // #5
             question = new(
                 name: "PrzekazanieUlgiDoPit3637",
-                value: _wizard.P_PrzekazanieUlgiDoPit3637_DisplayText,
-                description: "",
+                displayText: _wizard.P_PrzekazanieUlgiDoPit3637_DisplayText,
+                help: "",
                 questionType: QuestionType.KTextBox,
                 displayType: _wizard.P_PrzekazanieUlgiDoPit3637_Visible
                 );
-            question.AddAnswer(new(
+            question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit3637:KwotaB1malzonkaPIT3637",
                 value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637.ToString(FieldType.Currency),
-                description: "Kwota z części B.1.1 załącznika PIT/D poz. 16:",
+                help: "Kwota z części B.1.1 załącznika PIT/D poz. 16:",
                 answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637_Wrapper?.GetHelp()
                 ));
-            question.AddAnswer(new(
+            question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit3637:KwotaB3malzonkaPIT3637",
                 value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637.ToString(FieldType.Currency),
-                description: "Kwota z części B.3.1 załącznika PIT/D poz. 26:",
+                help: "Kwota z części B.3.1 załącznika PIT/D poz. 26:",
                 answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637_Wrapper?.GetHelp()
                 ));
-            question.AddAnswer(new(
+            question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit3637:KwotaC2malzonkaPIT3637",
                 value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637.ToString(FieldType.Currency),
-                description: "Kwota z części C.2.1 załącznika PIT/D poz. 35:",
+                help: "Kwota z części C.2.1 załącznika PIT/D poz. 35:",
                 answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637_Wrapper?.GetHelp()
                 ));

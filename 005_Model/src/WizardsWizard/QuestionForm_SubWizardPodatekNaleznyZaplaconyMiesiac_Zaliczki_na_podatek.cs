@@ -31,21 +31,21 @@ namespace Model.WizardsWizard
 
             QuestionDefinition nextQ = new QuestionDefinition(name: "NaleznaZaliczka",
                 displayText: _wizard.P_NaleznaZaliczka_DisplayText,
-                altTitle: "",
+                help: "",
                 rows: 2);
 
             // Field ids use "group:source"; Next reports validation errors under the same ids, so
             // both must change together.
             nextQ.AddAnswer(new AnswerDefinition(name: "NaleznaZaliczka:DG",
-                answerText: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DG.ToString(FieldType.Integer),
-                tip: "Podaj sumę kwot należnych zaliczek z działalności gospodarczej:",
+                value: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DG.ToString(FieldType.Integer),
+                displayText: "Podaj sumę kwot należnych zaliczek z działalności gospodarczej:",
                         type: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
                         enabled: _wizard.P_NaleznaZaliczka_DG_Visible));
 
             nextQ.AddAnswer(new AnswerDefinition(name: "NaleznaZaliczka:DSPR",
-                answerText: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DSPR.ToString(FieldType.Integer),
-                tip: "Podaj sumę kwot należnych zaliczek z działów specjalnych produkcji rolnej:",
+                value: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DSPR.ToString(FieldType.Integer),
+                displayText: "Podaj sumę kwot należnych zaliczek z działów specjalnych produkcji rolnej:",
                         type: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 97.",
                         enabled: _wizard.P_NaleznaZaliczka_DSPR_Visible));
@@ -56,19 +56,19 @@ namespace Model.WizardsWizard
 
             nextQ = new QuestionDefinition(name: "ZaplaconaZaliczka",
                 displayText: _wizard.P_ZaplaconaZaliczka_DisplayText,
-                altTitle: "",
+                help: "",
                 rows: 2);
 
             nextQ.AddAnswer(new AnswerDefinition(name: "ZaplaconaZaliczka:DG",
-                answerText: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DG.ToString(FieldType.Integer),
-                tip: "Podaj sumę kwot zapłaconych zaliczek z działalności gospodarczej:",
+                value: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DG.ToString(FieldType.Integer),
+                displayText: "Podaj sumę kwot zapłaconych zaliczek z działalności gospodarczej:",
                         type: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
                         enabled: _wizard.P_ZaplaconaZaliczka_DG_Visible));
 
             nextQ.AddAnswer(new AnswerDefinition(name: "ZaplaconaZaliczka:DSPR",
-                answerText: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DSPR.ToString(FieldType.Integer),
-                tip: "Podaj sumę kwot zapłaconych zaliczek z działów specjalnych produkcji rolnej:",
+                value: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DSPR.ToString(FieldType.Integer),
+                displayText: "Podaj sumę kwot zapłaconych zaliczek z działów specjalnych produkcji rolnej:",
                         type: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 97.",
                         enabled: _wizard.P_ZaplaconaZaliczka_DSPR_Visible));

@@ -183,11 +183,11 @@ namespace Model.WizardsWizard
             QuestionDefinition qst = new(
                 name: "Odliczenie",
                 name: _wizard.P_Odliczenie_DisplayText,
-                description: "",
+                help: "",
                 visible: _wizard.P_Odliczenie_Visible,
                 order: 2
             );
-            qst.AddAnswer(new(
+            qst.AddAnswer(new AnswerDefinition(
                 id: "Odliczenie:Darowizna",
                 value: _wizard._p_PITO_Odliczenie_Darowizna.ToString(FieldType.Currency),
                 name: "Kwota przekazanej darowizny:",
@@ -195,7 +195,7 @@ namespace Model.WizardsWizard
                 help: "Kwota przekazanej darowizny została policzona na podstawie danych uzupełnionych w części D formularza PIT/O. Aby zmienić wartość w tym polu, uzupełnij część D.",
                 hideIfEmpty: false,
                 hideName: false));
-            qst.AddAnswer(new(
+            qst.AddAnswer(new AnswerDefinition(
                 id: "Odliczenie:Odliczenie",
                 value: _wizard._p_PITO_Odliczenie_Odliczenie.ToString(FieldType.Currency),
                 name: "Kwota zwrotu możliwa do odliczenia:",
@@ -208,7 +208,7 @@ namespace Model.WizardsWizard
             qst = new QuestionDefinition(
                 name: "Blokada",
                 name: "Uzupełnij część D formularza PIT/O. Pole samo obliczy swoją wartość na pierwszym załączniku PIT/O.",
-                description: "",
+                help: "",
                 visible: _wizard.P_Blokada_Visible,
                 order: 0
             );

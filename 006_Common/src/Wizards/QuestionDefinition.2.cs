@@ -128,6 +128,25 @@ namespace Common.Wizards
         }
 
         /// <summary>
+        /// Creates instance of <see cref="QuestionDefinition"/> of the kind a wizard names; the kind is kept in <see cref="Layout"/>
+        /// </summary>
+        public QuestionDefinition(string name, string displayText, string help, QuestionType questionType) : this(name, displayText, help, (string[])null) { Layout = questionType; }
+        /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
+        public QuestionDefinition(string name, string displayText, string help, QuestionStyle questionType) : this(name, displayText, help, (string[])null) { Layout = questionType; }
+        /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
+        public QuestionDefinition(string name, string displayText, string help, ViewType questionType) : this(name, displayText, help, (string[])null) { Layout = questionType; }
+        /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
+        public QuestionDefinition(string name, string displayText, string help, QuestionFormType questionType) : this(name, displayText, help, (string[])null) { Layout = questionType; }
+        /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
+        public QuestionDefinition(string name, string displayText, string help, bool visible, QuestionType questionType) : this(name, displayText, help, visible, (string[])null) { Layout = questionType; }
+        /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
+        public QuestionDefinition(string name, string displayText, string help, bool visible, QuestionStyle questionType) : this(name, displayText, help, visible, (string[])null) { Layout = questionType; }
+        /// <summary>
+        /// Kind of the question (QuestionType, QuestionStyle, ViewType or QuestionFormType) when a wizard named one
+        /// </summary>
+        public System.Enum Layout { get; }
+
+        /// <summary>
         /// Creates instance of <see cref="QuestionDefinition"/> with given parameters
         /// </summary>
         /// <param name="name">Internal name of the question</param>
