@@ -47,8 +47,8 @@ namespace Model.WizardsWizard
 			questionDefinition = new QuestionDefinition("DaneOsoboweNIPPESEL", "", "", this._wizard.P_DaneOsoboweNIPPESEL_Visible, 1);
 			// The two radio answers share one field: TAK selects the NIP option and NIE selects
 			// PESEL, so exactly one of them reads "true".
-			questionDefinition.AddAnswer(new AnswerDefinition("2_MałżonekCheck:NIP", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck == MalzonekDodany.TAK) ? "true" : "false", "NIP", AnswerType.Radio, "", false, true));
-			questionDefinition.AddAnswer(new AnswerDefinition("2_MałżonekCheck:Pesel", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck == MalzonekDodany.NIE) ? "true" : "false", "PESEL", AnswerType.Radio, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("2_MałżonekCheck:NIP", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck == MalzonekDodany.NIP) ? "true" : "false", "NIP", AnswerType.Radio, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("2_MałżonekCheck:Pesel", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck == MalzonekDodany.Pesel) ? "true" : "false", "PESEL", AnswerType.Radio, "", false, true));
 			list.Add(questionDefinition);
 			questionDefinition = new QuestionDefinition("DaneOsoboweWprowadzenie", "Uzupełnij dane osobowe małżonka", "", this._wizard.P_DaneOsoboweWprowadzenie_Visible, 6);
 			questionDefinition.AddAnswer(new AnswerDefinition("DaneOsoboweWprowadzenie:2_NIP", this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_NIP, "NIP:", AnswerType.Text, "", false, true));
@@ -92,10 +92,10 @@ namespace Model.WizardsWizard
 					switch (num)
 					{
 						default:
-							this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck = MalzonekDodany.TAK;
+							this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck = MalzonekDodany.NIP;
 							break;
 						case 1:
-							this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck = MalzonekDodany.NIE;
+							this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck = MalzonekDodany.Pesel;
 							break;
 					}
 				}
@@ -110,10 +110,10 @@ namespace Model.WizardsWizard
 						switch (num)
 						{
 							default:
-								this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck = MalzonekDodany.TAK;
+								this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck = MalzonekDodany.NIP;
 								break;
 							case 1:
-								this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck = MalzonekDodany.NIE;
+								this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck = MalzonekDodany.Pesel;
 								break;
 						}
 					}
@@ -170,8 +170,8 @@ namespace Model.WizardsWizard
 				new AnswerUpdate("DaneOsobowe"),
 				new AnswerUpdate("DaneOsobowe:2_MałżonekDodany", this._wizard._p_PITD_DaneOsobowe_2_MalzonekDodany.ToString(), (this._wizard._p_PITD_DaneOsobowe_2_MalzonekDodany_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsobowe_2_MalzonekDodany_Wrapper.Validate()),
 				new AnswerUpdate("DaneOsoboweNIPPESEL", this._wizard.P_DaneOsoboweNIPPESEL_Visible),
-				new AnswerUpdate("2_MałżonekCheck:NIP", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck == MalzonekDodany.TAK) ? "true" : "false", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck_Wrapper.Validate()),
-				new AnswerUpdate("2_MałżonekCheck:Pesel", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck == MalzonekDodany.NIE) ? "true" : "false", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck_Wrapper.Validate()),
+				new AnswerUpdate("2_MałżonekCheck:NIP", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck == MalzonekDodany.NIP) ? "true" : "false", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck_Wrapper.Validate()),
+				new AnswerUpdate("2_MałżonekCheck:Pesel", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck == MalzonekDodany.Pesel) ? "true" : "false", (this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweNIPPESEL_2_MalzonekCheck_Wrapper.Validate()),
 				new AnswerUpdate("DaneOsoboweWprowadzenie", this._wizard.P_DaneOsoboweWprowadzenie_Visible),
 				new AnswerUpdate("DaneOsoboweWprowadzenie:2_NIP", this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_NIP, (this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_NIP_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_NIP_Wrapper.Validate()),
 				new AnswerUpdate("DaneOsoboweWprowadzenie:2_Pesel", this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_Pesel, (this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_Pesel_Wrapper == null) ? null : this._wizard._p_PITD_DaneOsoboweWprowadzenie_2_Pesel_Wrapper.Validate()),

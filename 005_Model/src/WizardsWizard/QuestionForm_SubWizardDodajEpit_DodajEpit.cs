@@ -360,7 +360,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
       }
    }
 
-   public override string Name => nameof(WizardModel.DodajEpit);
+   public override string Name => "DodajEpit";
 
    public override bool Enabled
    {
@@ -390,17 +390,17 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          // DaneLogowania
          {
          if (_wizard.P_DaneLogowania_Visible && _wizard.P_DaneLogowania_PESEL_Visible)
-            AddValidateResult(dictionary, $"DaneLogowania:{nameof(PkDaneLogowania.PESEL)}", _wizard._p_DodajEpit_DaneLogowania_PESEL_Validate());
+            AddValidateResult(dictionary, "DaneLogowania:PESEL", _wizard._p_DodajEpit_DaneLogowania_PESEL_Validate());
          if (_wizard.P_DaneLogowania_Visible && _wizard.P_DaneLogowania_NIP_Visible)
-            AddValidateResult(dictionary, $"DaneLogowania:{nameof(PkDaneLogowania.NIP)}", _wizard._p_DodajEpit_DaneLogowania_NIP_Validate());
+            AddValidateResult(dictionary, "DaneLogowania:NIP", _wizard._p_DodajEpit_DaneLogowania_NIP_Validate());
          if (_wizard.P_DaneLogowania_Visible && _wizard.P_DaneLogowania_Birthday_Visible)
-            AddValidateResult(dictionary, $"DaneLogowania:{nameof(PkDaneLogowania.Birthday)}", _wizard._p_DodajEpit_DaneLogowania_Birthday_Validate());
+            AddValidateResult(dictionary, "DaneLogowania:Birthday", _wizard._p_DodajEpit_DaneLogowania_Birthday_Validate());
          if (_wizard.P_DaneLogowania_Visible)
-            AddValidateResult(dictionary, $"DaneLogowania:{nameof(PkDaneLogowania.IncomePrevYear)}", _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear_Validate());
+            AddValidateResult(dictionary, "DaneLogowania:IncomePrevYear", _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear_Validate());
          if (_wizard.P_DaneLogowania_Visible)
-            AddValidateResult(dictionary, $"DaneLogowania:{nameof(PkDaneLogowania.IncomeThisYear)}", _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear_Validate());
+            AddValidateResult(dictionary, "DaneLogowania:IncomeThisYear", _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear_Validate());
          if (_wizard.P_DaneLogowania_Visible)
-            AddValidateResult(dictionary, $"DaneLogowania:{nameof(PkDaneLogowania.TaxReturn)}", _wizard._p_DodajEpit_DaneLogowania_TaxReturn_Validate());
+            AddValidateResult(dictionary, "DaneLogowania:TaxReturn", _wizard._p_DodajEpit_DaneLogowania_TaxReturn_Validate());
          }
       // The wizard moves forward only when the dictionary is empty.
       if (dictionary.Count > 0)

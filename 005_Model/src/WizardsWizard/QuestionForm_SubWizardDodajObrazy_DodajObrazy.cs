@@ -142,7 +142,7 @@ public class QuestionForm_SubWizardDodajObrazy_DodajObrazy : AQuestionForm, IOcr
       }
    }
 
-   public override string Name => nameof(SubWizardModel.DodajObrazy);
+   public override string Name => "DodajObrazy";
 
    public override bool Enabled
    {

@@ -21,7 +21,7 @@ namespace Model.WizardsWizard
 		/// The kind depends on whether the owning wizard is Wizard_SMelsarel, which decides where
 		/// the recognised form is attached.
 		/// </summary>
-		public Rodzaj Rodzaj => _wizard.BaseWizard is Wizard_SMelsarel ? Rodzaj.Melsarel : Rodzaj.Podmiot;
+		public Rodzaj Rodzaj => _wizard.BaseWizard is Wizard_SMelsarel ? Rodzaj.Melsarel : Rodzaj.Malzonek;
 		#endregion
 		#region SetOcrResponse
 

@@ -65,7 +65,7 @@ namespace Model.WizardsWizard
                 displayText: "Do jakiej deklaracji podatkowej został dołączony formularz PIT/D?",
                 help: "",
                 questionType: QuestionType.KRadioButton,
-                displayType: _wizard.P_GdziePITD_Visible
+                visible: _wizard.P_GdziePITD_Visible
                 );
             // The three radio answers share one enum field. At most one answer reads "true", and
             // when the field is EdytorPITD.None all three read "false".
@@ -98,7 +98,7 @@ namespace Model.WizardsWizard
                displayText: "Uzupełnij dane małżonka: identyfikator podatkowy (NIP lub PESEL), nazwisko, imię oraz urząd skarbowy do którego małżonek złożył załącznik PIT/D",
                help: "",
                questionType: QuestionType.KRadioButton,
-               displayType: _wizard.P_DaneMalzonka_Visible
+               visible: _wizard.P_DaneMalzonka_Visible
                );
             question.AddAnswer(new AnswerDefinition(
                 name: "DaneMałżonka:DaneMalzonka",
@@ -115,7 +115,7 @@ namespace Model.WizardsWizard
                 displayText: "Wpisz dane z załącznika PIT/D złożonego w deklaracji podatkowej małżonka, dotyczące kwot odliczenia w PIT-28",
                 help: "",
                 questionType: QuestionType.KTextBox,
-                displayType: _wizard.P_PrzekazanieUlgiDoPit28_Visible
+                visible: _wizard.P_PrzekazanieUlgiDoPit28_Visible
                 );
             // Amounts are rendered with ToString(FieldType.Currency), the same formatting the
             // update list in SetValue uses. The form and later updates therefore show the same
@@ -149,7 +149,7 @@ namespace Model.WizardsWizard
                 displayText: _wizard.P_PrzekazanieUlgiDoPit3637_DisplayText,
                 help: "",
                 questionType: QuestionType.KTextBox,
-                displayType: _wizard.P_PrzekazanieUlgiDoPit3637_Visible
+                visible: _wizard.P_PrzekazanieUlgiDoPit3637_Visible
                 );
             question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit3637:KwotaB1malzonkaPIT3637",

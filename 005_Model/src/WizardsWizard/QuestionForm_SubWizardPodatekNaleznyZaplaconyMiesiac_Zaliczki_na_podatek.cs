@@ -39,14 +39,14 @@ namespace Model.WizardsWizard
             nextQ.AddAnswer(new AnswerDefinition(name: "NaleznaZaliczka:DG",
                 value: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DG.ToString(FieldType.Integer),
                 displayText: "Podaj sumę kwot należnych zaliczek z działalności gospodarczej:",
-                        type: AnswerType.Text,
+                        answerType: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
                         enabled: _wizard.P_NaleznaZaliczka_DG_Visible));
 
             nextQ.AddAnswer(new AnswerDefinition(name: "NaleznaZaliczka:DSPR",
                 value: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DSPR.ToString(FieldType.Integer),
                 displayText: "Podaj sumę kwot należnych zaliczek z działów specjalnych produkcji rolnej:",
-                        type: AnswerType.Text,
+                        answerType: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 97.",
                         enabled: _wizard.P_NaleznaZaliczka_DSPR_Visible));
 
@@ -62,14 +62,14 @@ namespace Model.WizardsWizard
             nextQ.AddAnswer(new AnswerDefinition(name: "ZaplaconaZaliczka:DG",
                 value: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DG.ToString(FieldType.Integer),
                 displayText: "Podaj sumę kwot zapłaconych zaliczek z działalności gospodarczej:",
-                        type: AnswerType.Text,
+                        answerType: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
                         enabled: _wizard.P_ZaplaconaZaliczka_DG_Visible));
 
             nextQ.AddAnswer(new AnswerDefinition(name: "ZaplaconaZaliczka:DSPR",
                 value: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DSPR.ToString(FieldType.Integer),
                 displayText: "Podaj sumę kwot zapłaconych zaliczek z działów specjalnych produkcji rolnej:",
-                        type: AnswerType.Text,
+                        answerType: AnswerType.Text,
                         additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 97.",
                         enabled: _wizard.P_ZaplaconaZaliczka_DSPR_Visible));
 

@@ -99,7 +99,7 @@ namespace Model.WizardsWizard
             {
                 // Unlike the other accessors this reads the kind through a wrapper with no null
                 // check, so the kind wrapper must never be null.
-                return _p_Dzialalnosc_Ukryty_Rodzaj != Rodzaj.matka;
+                return _p_Dzialalnosc_Ukryty_Rodzaj != Rodzaj.Malzonek;
              }
          }
         internal string? _p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo
@@ -160,7 +160,7 @@ namespace Model.WizardsWizard
         {
             get
             {
-                return _p_Dzialalnosc_Ukryty_Rodzaj != Rodzaj.corka;
+                return _p_Dzialalnosc_Ukryty_Rodzaj != Rodzaj.Melsarel;
              }
          }
         internal string? _p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo

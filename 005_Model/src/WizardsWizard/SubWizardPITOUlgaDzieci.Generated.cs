@@ -20,7 +20,7 @@ namespace Model.WizardsWizard
                     {
                         // The taxpayer always qualifies, and the spouse only when
                         // _p_PITO_Ukryty_CzyZMalzonkiem is true.
-                        return IIF(_p_PITO_Ukryty_Rodzaj == Common.Forms.Rodzaj.P, true, _p_PITO_Ukryty_CzyZMalzonkiem);
+                        return IIF(_p_PITO_Ukryty_Rodzaj == Common.Forms.Rodzaj.Melsarel, true, _p_PITO_Ukryty_CzyZMalzonkiem);
                     }
                 }
                 return false;
@@ -31,7 +31,7 @@ namespace Model.WizardsWizard
         {
             get
             {
-                return "Ulga na dzieci (" + _p_PITO_Ukryty_Rodzaj.KtoCo() + ")";
+                return "Ulga na dzieci (" + Common.Forms.RodzajExtension.KtoCo(_p_PITO_Ukryty_Rodzaj) + ")";
             }
         }
 
@@ -83,7 +83,7 @@ namespace Model.WizardsWizard
                 {
                     if (_p_PITO_Ukryty_Parent == "PIT36" || _p_PITO_Ukryty_Parent == "PIT37")
                     {
-                        return IIF(_p_PITO_Ukryty_Rodzaj == Common.Forms.Rodzaj.P, true, _p_PITO_Ukryty_CzyZMalzonkiem);
+                        return IIF(_p_PITO_Ukryty_Rodzaj == Common.Forms.Rodzaj.Melsarel, true, _p_PITO_Ukryty_CzyZMalzonkiem);
                     }
                 }
                 return false;
@@ -110,7 +110,7 @@ namespace Model.WizardsWizard
             get
             {
                 return (_p_PITO_Ukryty_Parent == "PIT36" || _p_PITO_Ukryty_Parent == "PIT37") &&
-                    IIF(_p_PITO_Ukryty_Rodzaj == Common.Forms.Rodzaj.P, false, !_p_PITO_Ukryty_CzyZMalzonkiem);
+                    IIF(_p_PITO_Ukryty_Rodzaj == Common.Forms.Rodzaj.Melsarel, false, !_p_PITO_Ukryty_CzyZMalzonkiem);
             }
         }
 

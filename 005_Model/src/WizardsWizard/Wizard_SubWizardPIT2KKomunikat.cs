@@ -89,7 +89,7 @@ namespace Model.WizardsWizard
 				"",
 				0
 				);
-			result.Add( qDef );
+			result.Add( qDef.Value );
 			return result;
 		}
 

@@ -119,9 +119,9 @@ namespace Model.WizardsWizard
         /// </summary>
         internal bool P_Blokada_Visible { get { return _p_PITO_Ukryty_Strona > (NullableDecimal)1m; } }
         /// <summary>
-        /// Falls back to Rodzaj.P when the wrapper is missing.
+        /// Falls back to Rodzaj.Melsarel when the wrapper is missing.
         /// </summary>
-        internal Rodzaj _p_PITO_Ukryty_Rodzaj { get { return _p_PITO_Ukryty_Rodzaj_Wrapper?.GetValue() ?? Rodzaj.P; } }
+        internal Rodzaj _p_PITO_Ukryty_Rodzaj { get { return _p_PITO_Ukryty_Rodzaj_Wrapper?.GetValue() ?? Rodzaj.Melsarel; } }
         /// <summary>
         /// Unlike the other getters there is no null fallback, so this wrapper must be provided.
         /// </summary>
