@@ -46,14 +46,14 @@ namespace Model.WizardsWizard
             question.AddAnswer(new AnswerDefinition(
                 name: "Osobno:Melsarel",
                 value: _wizard._p_EdytorPITD_Osobno_Melsarel.ToString(),
-                help: "załączyłeś formularz PIT/D w innej deklaracji podatkowej, nie przygotowywanej w tym zestawie deklaracji",
+                displayText: "załączyłeś formularz PIT/D w innej deklaracji podatkowej, nie przygotowywanej w tym zestawie deklaracji",
                 answerType: AnswerType.Checkbox,
                 help: _wizard._p_EdytorPITD_Osobno_Melsarel_Wrapper?.GetHelp()
                 ));
             question.AddAnswer(new AnswerDefinition(
                 name: "Osobno:Malzonek",
                 value: _wizard._p_EdytorPITD_Osobno_Malzonek.ToString(),
-                help: "rozliczasz się ze swoim współmałżonkiem osobno i Twój współmałżonek załączył formularz PIT/D w swojej deklaracji",
+                displayText: "rozliczasz się ze swoim współmałżonkiem osobno i Twój współmałżonek załączył formularz PIT/D w swojej deklaracji",
                 answerType: AnswerType.Checkbox,
                 help: _wizard._p_EdytorPITD_Osobno_Malzonek_Wrapper?.GetHelp()
                 ));
@@ -72,21 +72,21 @@ namespace Model.WizardsWizard
             question.AddAnswer(new AnswerDefinition(
                 name: "PitDw:PIT28",
                 value: _wizard._p_EdytorPITD_GdziePITD_PitDw == EdytorPITD.PIT28 ? "true" : "false",
-                help: "PIT-28",
+                displayText: "PIT-28",
                 answerType: AnswerType.Radio,
                 help: ""
                 ));
             question.AddAnswer(new AnswerDefinition(
                 name: "PitDw:PIT36",
                 value: _wizard._p_EdytorPITD_GdziePITD_PitDw == EdytorPITD.PIT36 ? "true" : "false",
-                help: "PIT-36",
+                displayText: "PIT-36",
                 answerType: AnswerType.Radio,
                 help: ""
                 ));
             question.AddAnswer(new AnswerDefinition(
                 name: "PitDw:PIT37",
                 value: _wizard._p_EdytorPITD_GdziePITD_PitDw == EdytorPITD.PIT37 ? "true" : "false",
-                help: "PIT-37",
+                displayText: "PIT-37",
                 answerType: AnswerType.Radio,
                 help: ""
                 ));
@@ -103,7 +103,7 @@ namespace Model.WizardsWizard
             question.AddAnswer(new AnswerDefinition(
                 name: "DaneMałżonka:DaneMalzonka",
                 value: _wizard._p_EdytorPITD_DaneMalzonka_DaneMalzonka,
-                help: "Dane małżonka:",
+                displayText: "Dane małżonka:",
                 answerType: AnswerType.TextMultiline,
                 help: _wizard._p_EdytorPITD_DaneMalzonka_DaneMalzonka_Wrapper?.GetHelp()
                 ));
@@ -123,21 +123,21 @@ namespace Model.WizardsWizard
             question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit28:KwotaB1malzonkaPIT28",
                 value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28.ToString(FieldType.Currency),
-                help: "Kwota z części B.1.1 załącznika PIT/D poz. 14:",
+                displayText: "Kwota z części B.1.1 załącznika PIT/D poz. 14:",
                 answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB1malzonkaPIT28_Wrapper?.GetHelp()
                 ));
             question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit28:KwotaB3malzonkaPIT28",
                 value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28.ToString(FieldType.Currency),
-                help: "Kwota z części B.3.1 załącznika PIT/D poz. 24:",
+                displayText: "Kwota z części B.3.1 załącznika PIT/D poz. 24:",
                 answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaB3malzonkaPIT28_Wrapper?.GetHelp()
                 ));
             question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit28:KwotaC2malzonkaPIT28",
                 value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28.ToString(FieldType.Currency),
-                help: "Kwota z części C.2.1 załącznika PIT/D poz. 33:",
+                displayText: "Kwota z części C.2.1 załącznika PIT/D poz. 33:",
                 answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit28_KwotaC2malzonkaPIT28_Wrapper?.GetHelp()
                 ));
@@ -154,21 +154,21 @@ namespace Model.WizardsWizard
             question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit3637:KwotaB1malzonkaPIT3637",
                 value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637.ToString(FieldType.Currency),
-                help: "Kwota z części B.1.1 załącznika PIT/D poz. 16:",
+                displayText: "Kwota z części B.1.1 załącznika PIT/D poz. 16:",
                 answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB1malzonkaPIT3637_Wrapper?.GetHelp()
                 ));
             question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit3637:KwotaB3malzonkaPIT3637",
                 value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637.ToString(FieldType.Currency),
-                help: "Kwota z części B.3.1 załącznika PIT/D poz. 26:",
+                displayText: "Kwota z części B.3.1 załącznika PIT/D poz. 26:",
                 answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaB3malzonkaPIT3637_Wrapper?.GetHelp()
                 ));
             question.AddAnswer(new AnswerDefinition(
                 name: "PrzekazanieUlgiDoPit3637:KwotaC2malzonkaPIT3637",
                 value: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637.ToString(FieldType.Currency),
-                help: "Kwota z części C.2.1 załącznika PIT/D poz. 35:",
+                displayText: "Kwota z części C.2.1 załącznika PIT/D poz. 35:",
                 answerType: AnswerType.Decimal,
                 help: _wizard._p_EdytorPITD_PrzekazanieUlgiDoPit3637_KwotaC2malzonkaPIT3637_Wrapper?.GetHelp()
                 ));

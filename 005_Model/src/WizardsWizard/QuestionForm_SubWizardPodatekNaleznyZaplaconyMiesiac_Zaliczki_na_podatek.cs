@@ -32,7 +32,7 @@ namespace Model.WizardsWizard
             QuestionDefinition nextQ = new QuestionDefinition(name: "NaleznaZaliczka",
                 displayText: _wizard.P_NaleznaZaliczka_DisplayText,
                 help: "",
-                rows: 2);
+                answersCount: 2);
 
             // Field ids use "group:source"; Next reports validation errors under the same ids, so
             // both must change together.
@@ -40,15 +40,15 @@ namespace Model.WizardsWizard
                 value: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DG.ToString(FieldType.Integer),
                 displayText: "Podaj sumę kwot należnych zaliczek z działalności gospodarczej:",
                         answerType: AnswerType.Text,
-                        additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
-                        enabled: _wizard.P_NaleznaZaliczka_DG_Visible));
+                        help: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
+                        editable: _wizard.P_NaleznaZaliczka_DG_Visible));
 
             nextQ.AddAnswer(new AnswerDefinition(name: "NaleznaZaliczka:DSPR",
                 value: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DSPR.ToString(FieldType.Integer),
                 displayText: "Podaj sumę kwot należnych zaliczek z działów specjalnych produkcji rolnej:",
                         answerType: AnswerType.Text,
-                        additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 97.",
-                        enabled: _wizard.P_NaleznaZaliczka_DSPR_Visible));
+                        help: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 97.",
+                        editable: _wizard.P_NaleznaZaliczka_DSPR_Visible));
 
             result.Add(nextQ);
 
@@ -57,21 +57,21 @@ namespace Model.WizardsWizard
             nextQ = new QuestionDefinition(name: "ZaplaconaZaliczka",
                 displayText: _wizard.P_ZaplaconaZaliczka_DisplayText,
                 help: "",
-                rows: 2);
+                answersCount: 2);
 
             nextQ.AddAnswer(new AnswerDefinition(name: "ZaplaconaZaliczka:DG",
                 value: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DG.ToString(FieldType.Integer),
                 displayText: "Podaj sumę kwot zapłaconych zaliczek z działalności gospodarczej:",
                         answerType: AnswerType.Text,
-                        additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
-                        enabled: _wizard.P_ZaplaconaZaliczka_DG_Visible));
+                        help: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
+                        editable: _wizard.P_ZaplaconaZaliczka_DG_Visible));
 
             nextQ.AddAnswer(new AnswerDefinition(name: "ZaplaconaZaliczka:DSPR",
                 value: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DSPR.ToString(FieldType.Integer),
                 displayText: "Podaj sumę kwot zapłaconych zaliczek z działów specjalnych produkcji rolnej:",
                         answerType: AnswerType.Text,
-                        additionalInformation: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 97.",
-                        enabled: _wizard.P_ZaplaconaZaliczka_DSPR_Visible));
+                        help: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 97.",
+                        editable: _wizard.P_ZaplaconaZaliczka_DSPR_Visible));
 
             result.Add(nextQ);
 
