@@ -40,7 +40,7 @@ namespace Model.WizardsWizard
             QuestionDefinition q_wybierz = new QuestionDefinition(
             name              : "Wybierz",
             displayText             : "Wybierz kraj, którego dotyczy rozliczenie podatku zagranicznego",
-            displayText              : "",
+            help              : "",
             1
             ) ;
 
@@ -61,7 +61,7 @@ namespace Model.WizardsWizard
             QuestionDefinition q_WylaczenieZProgresja = new QuestionDefinition(
             name              : "WylaczenieZProgresja",
             displayText             : "Wybrany kraj stosuje metodę wyłączenia z progresją",
-            displayText              : "",
+            help              : "",
             _wizard.P_WylaczenieZProgresja_Visible,
             level             : 0
             ) ;
@@ -71,7 +71,7 @@ namespace Model.WizardsWizard
             QuestionDefinition q_OdliczenieProporcjonalne = new QuestionDefinition(
             name              : "OdliczenieProporcjonalne",
             displayText             : "Wybrany kraj stosuje metodę odliczenia proporcjonalnego",
-            displayText              : "",
+            help              : "",
             _wizard.P_OdliczenieProporcjonalne_Visible,
             level             : 0
             ) ;
@@ -81,7 +81,7 @@ namespace Model.WizardsWizard
             QuestionDefinition q_formularz = new QuestionDefinition(
             name              : "Formularz",
             displayText             : "",
-            displayText              : "",
+            help              : "",
             _wizard.P_Formularz_Visible,
             level             : 2
             ) ;

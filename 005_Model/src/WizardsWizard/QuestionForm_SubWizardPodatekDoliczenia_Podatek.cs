@@ -37,7 +37,7 @@ namespace Model.WizardsWizard
             QuestionDefinition q_doliczenia = new QuestionDefinition(
             name              : "Doliczenia",
             displayText             : "Doliczenia do podatku",
-            displayText              : "",
+            help              : "",
             level             : 6
             );
 
