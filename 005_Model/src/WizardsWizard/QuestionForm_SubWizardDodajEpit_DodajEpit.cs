@@ -385,7 +385,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          {
          // The consent checkbox is not validated here.
          if (_wizard.P_WybierzIdentyfikator_Visible)
-            AddValidateResult(dictionary, $"WybierzIdentyfikator:{nameof(PkWybierzIdentyfikator.IdentyfikatorPodatkowy)}", _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy_Validate());
+            AddValidateResult(dictionary, "WybierzIdentyfikator:IdentyfikatorPodatkowy", _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy_Validate());
          }
          // DaneLogowania
          {

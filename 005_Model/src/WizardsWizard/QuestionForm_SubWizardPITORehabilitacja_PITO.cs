@@ -43,7 +43,7 @@ public class QuestionForm_SubWizardPITORehabilitacja_PITO : AQuestionForm
 
         // Miesiące 
         QuestionDefinition questionDefinition = new QuestionDefinition(
-            nameof(_wizard.Miesiace), _wizard.P_Miesiace_DisplayText, "", _wizard.P_Miesiace_Visible,
+            "Miesiace", _wizard.P_Miesiace_DisplayText, "", _wizard.P_Miesiace_Visible,
             Rule.P37_Line38To49_Column3);
         questionDefinition.AddAnswer(new AnswerDefinition("Miesiace:I",
             _wizard._p_PITO_Miesiace_I.ToString(FieldType.GenericNumber), "I:", AnswerType.Decimal,
@@ -92,7 +92,7 @@ public class QuestionForm_SubWizardPITORehabilitacja_PITO : AQuestionForm
         theList.Add(questionDefinition);
 
         // InneWydatki 
-        questionDefinition = new QuestionDefinition(nameof(_wizard.InneWydatki),
+        questionDefinition = new QuestionDefinition("InneWydatki",
             _wizard.P_InneWydatki_DisplayText, "",
             _wizard.P_InneWydatki_Visible, Rule.PITO_InneWydatki);
         // The help text states a yearly cap of 2 280 zł for the assistance dog. The guide expense
@@ -137,7 +137,7 @@ public class QuestionForm_SubWizardPITORehabilitacja_PITO : AQuestionForm
         theList.Add(questionDefinition);
 
         // Blokada 
-        questionDefinition = new QuestionDefinition(nameof(_wizard.Blokada),
+        questionDefinition = new QuestionDefinition("Blokada",
             "To pole należy uzupełniać tylko na pierwszym załączniku PIT/O", "",
             _wizard.P_Blokada_Visible, Rule.NoRule);
         theList.Add(questionDefinition);

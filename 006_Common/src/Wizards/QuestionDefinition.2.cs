@@ -141,8 +141,10 @@ namespace Common.Wizards
         public QuestionDefinition(string name, string displayText, string help, bool visible, QuestionType questionType) : this(name, displayText, help, visible, (string[])null) { Layout = questionType; }
         /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
         public QuestionDefinition(string name, string displayText, string help, bool visible, QuestionStyle questionType) : this(name, displayText, help, visible, (string[])null) { Layout = questionType; }
+        /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
+        public QuestionDefinition(string name, string displayText, string help, bool visible, Rule questionType) : this(name, displayText, help, visible, (string[])null) { Layout = questionType; }
         /// <summary>
-        /// Kind of the question (QuestionType, QuestionStyle, ViewType or QuestionFormType) when a wizard named one
+        /// Kind of the question (QuestionType, QuestionStyle, ViewType, QuestionFormType or Rule) when a wizard named one
         /// </summary>
         public System.Enum Layout { get; }
 

@@ -33,4 +33,10 @@ namespace Common.Wizards
     {
         Normal, SubWizardWithoutNext
     }
+
+    /// <summary>Which field rule of a form lays out a question's answers.</summary>
+    public enum Rule : byte
+    {
+        NoRule, P37_Line38To49_Column3, PITO_InneWydatki
+    }
 }
