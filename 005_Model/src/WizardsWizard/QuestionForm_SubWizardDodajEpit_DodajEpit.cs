@@ -34,7 +34,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"ZgodaLicencyjna",
                                                         displayText     : "Aby kontynuować musisz zaakceptować Regulamin i Politykę Prywatności",
-                                                        hintText  : "",
+                                                        help  : "",
                                                         inputType : 1
                                                        );
          qd.AddAnswer(new AnswerDefinition(name         : $"ZgodaLicencyjna:ZgodaLicencyjna",
@@ -50,7 +50,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"WybierzIdentyfikator",
                                                         displayText     : "Wybierz w jaki sposób chcesz zalogować się do usługi 'Twój e-PIT' Ministerstwa Finansów:",
-                                                        hintText  : "",
+                                                        help  : "",
                                                         visible   : _wizard.P_WybierzIdentyfikator_Visible,
                                                         inputType : 1
                                                        );
@@ -84,7 +84,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"DaneLogowania",
                                                         displayText     : "Uzupełnij dane logowania do usługi 'Twój e-PIT' Ministerstwa Finansów:",
-                                                        hintText  : "",
+                                                        help  : "",
                                                         visible   : _wizard.P_DaneLogowania_Visible,
                                                         inputType : 7
                                                        );
@@ -172,7 +172,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"LogowanieQR",
                                                         displayText     : "Zeskanuj poniższy kod QR za pomocą aplikacji mObywatel:",
-                                                        hintText  : "",
+                                                        help  : "",
                                                         visible   : _wizard.P_LogowanieQR_Visible,
                                                         inputType : 1
                                                        );
@@ -360,7 +360,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
       }
    }
 
-   public override string Name => nameof(WizardModel.DodajEpit);
+   public override string Name => "DodajEpit";
 
    public override bool Enabled
    {
@@ -385,22 +385,22 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          {
          // The consent checkbox is not validated here.
          if (_wizard.P_WybierzIdentyfikator_Visible)
-            AddValidateResult(dictionary, $"WybierzIdentyfikator:{nameof(PkWybierzIdentyfikator.IdentyfikatorPodatkowy)}", _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy_Validate());
+            AddValidateResult(dictionary, "WybierzIdentyfikator:IdentyfikatorPodatkowy", _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy_Validate());
          }
          // DaneLogowania
          {
          if (_wizard.P_DaneLogowania_Visible && _wizard.P_DaneLogowania_PESEL_Visible)
-            AddValidateResult(dictionary, $"DaneLogowania:{nameof(PkDaneLogowania.PESEL)}", _wizard._p_DodajEpit_DaneLogowania_PESEL_Validate());
+            AddValidateResult(dictionary, "DaneLogowania:PESEL", _wizard._p_DodajEpit_DaneLogowania_PESEL_Validate());
          if (_wizard.P_DaneLogowania_Visible && _wizard.P_DaneLogowania_NIP_Visible)
-            AddValidateResult(dictionary, $"DaneLogowania:{nameof(PkDaneLogowania.NIP)}", _wizard._p_DodajEpit_DaneLogowania_NIP_Validate());
+            AddValidateResult(dictionary, "DaneLogowania:NIP", _wizard._p_DodajEpit_DaneLogowania_NIP_Validate());
          if (_wizard.P_DaneLogowania_Visible && _wizard.P_DaneLogowania_Birthday_Visible)
-            AddValidateResult(dictionary, $"DaneLogowania:{nameof(PkDaneLogowania.Birthday)}", _wizard._p_DodajEpit_DaneLogowania_Birthday_Validate());
+            AddValidateResult(dictionary, "DaneLogowania:Birthday", _wizard._p_DodajEpit_DaneLogowania_Birthday_Validate());
          if (_wizard.P_DaneLogowania_Visible)
-            AddValidateResult(dictionary, $"DaneLogowania:{nameof(PkDaneLogowania.IncomePrevYear)}", _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear_Validate());
+            AddValidateResult(dictionary, "DaneLogowania:IncomePrevYear", _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear_Validate());
          if (_wizard.P_DaneLogowania_Visible)
-            AddValidateResult(dictionary, $"DaneLogowania:{nameof(PkDaneLogowania.IncomeThisYear)}", _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear_Validate());
+            AddValidateResult(dictionary, "DaneLogowania:IncomeThisYear", _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear_Validate());
          if (_wizard.P_DaneLogowania_Visible)
-            AddValidateResult(dictionary, $"DaneLogowania:{nameof(PkDaneLogowania.TaxReturn)}", _wizard._p_DodajEpit_DaneLogowania_TaxReturn_Validate());
+            AddValidateResult(dictionary, "DaneLogowania:TaxReturn", _wizard._p_DodajEpit_DaneLogowania_TaxReturn_Validate());
          }
       // The wizard moves forward only when the dictionary is empty.
       if (dictionary.Count > 0)

@@ -32,7 +32,7 @@ namespace Model.WizardsWizard
         {
             get
             {
-                return "Ulga na dzieci (" + _p_PITO_Ukryty_Rodzaj.KtoCo() + ")";
+                return "Ulga na dzieci (" + Common.Forms.RodzajExtension.KtoCo(_p_PITO_Ukryty_Rodzaj) + ")";
             }
         }
 

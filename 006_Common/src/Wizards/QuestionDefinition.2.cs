@@ -89,7 +89,7 @@ namespace Common.Wizards
         /// <param name="help">More complex help text</param>
         /// <param name="visible">Should the element be visible</param>
         /// <param name="answersCount">Expected count of answers in this questions - see <see cref="AnswerDefinition"/></param>
-        public QuestionDefinition(string name, string displayText, string help, bool visible, int answersCount)
+        public QuestionDefinition(string name, string displayText = null, string help = null, bool visible = true, int answersCount = 0)
         {
             _validators = null;
             _visible = true;
@@ -126,6 +126,27 @@ namespace Common.Wizards
         public QuestionDefinition(string name, string displayText) : this(name, displayText, null, (string[])null)
         {
         }
+
+        /// <summary>
+        /// Creates instance of <see cref="QuestionDefinition"/> of the kind a wizard names; the kind is kept in <see cref="Layout"/>
+        /// </summary>
+        public QuestionDefinition(string name, string displayText, string help, QuestionType questionType) : this(name, displayText, help, (string[])null) { Layout = questionType; }
+        /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
+        public QuestionDefinition(string name, string displayText, string help, QuestionStyle questionType) : this(name, displayText, help, (string[])null) { Layout = questionType; }
+        /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
+        public QuestionDefinition(string name, string displayText, string help, ViewType questionType) : this(name, displayText, help, (string[])null) { Layout = questionType; }
+        /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
+        public QuestionDefinition(string name, string displayText, string help, QuestionFormType questionType) : this(name, displayText, help, (string[])null) { Layout = questionType; }
+        /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
+        public QuestionDefinition(string name, string displayText, string help, bool visible, QuestionType questionType) : this(name, displayText, help, visible, (string[])null) { Layout = questionType; }
+        /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
+        public QuestionDefinition(string name, string displayText, string help, bool visible, QuestionStyle questionType) : this(name, displayText, help, visible, (string[])null) { Layout = questionType; }
+        /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
+        public QuestionDefinition(string name, string displayText, string help, bool visible, Rule questionType) : this(name, displayText, help, visible, (string[])null) { Layout = questionType; }
+        /// <summary>
+        /// Kind of the question (QuestionType, QuestionStyle, ViewType, QuestionFormType or Rule) when a wizard named one
+        /// </summary>
+        public System.Enum Layout { get; }
 
         /// <summary>
         /// Creates instance of <see cref="QuestionDefinition"/> with given parameters
