@@ -359,11 +359,11 @@ internal class VeldaniaAdapter(
     {
         // Unlike the other calls, exceptions here are not caught and reach the caller.
         var hints = await Task.Run(() => WSClient.Instance.GetNameAndSurnameHints(firstName, lastName), cancellationToken);
-        if (hints.Status)
-            return Result.Success(new NameHints(hints.PierwszeImie, hints.Nazwisko));
-        // If the status is false and either name is blank, the result is "no hints". If both names
-        // are filled in, the hints are treated as invalid.
-        return string.IsNullOrWhiteSpace(hints.Nazwisko) || string.IsNullOrWhiteSpace(hints.PierwszeImie)
+        if (hints.NearestNames?.Count > 0 || hints.NearestSurnames?.Count > 0)
+            return Result.Success(new NameHints(hints.NearestNames ?? [], hints.NearestSurnames ?? []));
+        // With no hints and either name blank, the result is "no hints". If both names are filled
+        // in, the names are treated as invalid.
+        return string.IsNullOrWhiteSpace(lastName) || string.IsNullOrWhiteSpace(firstName)
             ? Result.Failure<NameHints>(ErrorResources.NoNameHints)
             : Result.Failure<NameHints>(ErrorResources.InvalidNameHints);
     }

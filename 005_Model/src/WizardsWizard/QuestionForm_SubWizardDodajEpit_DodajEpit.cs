@@ -34,9 +34,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"ZgodaLicencyjna",
                                                         displayText     : "Aby kontynuować musisz zaakceptować Regulamin i Politykę Prywatności",
-                                                        help  : "",
-                                                        inputType : 1
-                                                       );
+                                                        help  : "");
          qd.AddAnswer(new AnswerDefinition(name         : $"ZgodaLicencyjna:ZgodaLicencyjna",
                                            value     : _wizard._p_DodajEpit_ZgodaLicencyjna_ZgodaLicencyjna.ToString(),
                                            displayText         : "Zapoznałem(-am) się z treścią <a href=\"https://www.taxportal.example/oswiadczenie-twoj-epit.pdf\" target=\"_blank\">Oświadczenia o wyrażeniu zgody na pobranie, przetwarzanie i wczytanie danych z usługi „Twój e-PIT”</a> i wyrażam zgodę na opisane w nim czynności.",
@@ -51,9 +49,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          QuestionDefinition qd = new QuestionDefinition(name      : $"WybierzIdentyfikator",
                                                         displayText     : "Wybierz w jaki sposób chcesz zalogować się do usługi 'Twój e-PIT' Ministerstwa Finansów:",
                                                         help  : "",
-                                                        visible   : _wizard.P_WybierzIdentyfikator_Visible,
-                                                        inputType : 1
-                                                       );
+                                                        visible   : _wizard.P_WybierzIdentyfikator_Visible);
          // The three radio answers share one wizard field holding "PESEL", "NIP", "mObywatel" or
          // null. Each preValue is "true" only when that field equals this answer's key.
          qd.AddAnswer(new AnswerDefinition(name         : $"IdentyfikatorPodatkowy:PESEL",
@@ -85,9 +81,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          QuestionDefinition qd = new QuestionDefinition(name      : $"DaneLogowania",
                                                         displayText     : "Uzupełnij dane logowania do usługi 'Twój e-PIT' Ministerstwa Finansów:",
                                                         help  : "",
-                                                        visible   : _wizard.P_DaneLogowania_Visible,
-                                                        inputType : 7
-                                                       );
+                                                        visible   : _wizard.P_DaneLogowania_Visible);
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:PESEL",
                                            value     : _wizard._p_DodajEpit_DaneLogowania_PESEL,
                                            displayText         : "PESEL:",
@@ -173,9 +167,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
          QuestionDefinition qd = new QuestionDefinition(name      : $"LogowanieQR",
                                                         displayText     : "Zeskanuj poniższy kod QR za pomocą aplikacji mObywatel:",
                                                         help  : "",
-                                                        visible   : _wizard.P_LogowanieQR_Visible,
-                                                        inputType : 1
-                                                       );
+                                                        visible   : _wizard.P_LogowanieQR_Visible);
          qd.AddAnswer(new AnswerDefinition(name         : $"LogowanieQR:Perform",
                                            value     : string.Empty,
                                            displayText         : "Pobierz nowy kod QR",

@@ -61,9 +61,7 @@ public class QuestionForm_SubWizardDodajObrazy_DodajObrazy : AQuestionForm, IOcr
          {
          QuestionDefinition qd = new QuestionDefinition(name      : $"Dane",
                                                         displayText     : "Dane dokumenty (debug)",
-                                                        help  : "", 
-                                                        inputType : 2
-                                                       );
+                                                        help  : "");
          qd.AddAnswer(new AnswerDefinition(name         : $"Dane:SourceFile",
                                            value     : _wizard._p_DodajObrazy_Dane_SourceFile,
                                            displayText         : "Podaj plik wejściowy (debug)",

@@ -50,10 +50,7 @@ namespace Model.WizardsWizard
             value             : _wizard._p_Ustep_Wybierz_Kraj,
             displayText          : "Wybierz kraj:",
             answerType              : AnswerType.Radio                  ,
-            help              : "",
-            showComputerButton: false,
-            enableButtons     : true
-            ).SetSelectControlType(FieldType.GenericText) ;
+            help              : "").SetSelectControlType(FieldType.GenericText) ;
             q_wybierz.AddAnswer(a_ustep_wybierz_kraj);
             definition.Add(q_wybierz);
 
@@ -62,9 +59,7 @@ namespace Model.WizardsWizard
             name              : "WylaczenieZProgresja",
             displayText             : "Wybrany kraj stosuje metodę wyłączenia z progresją",
             help              : "",
-            _wizard.P_WylaczenieZProgresja_Visible,
-            level             : 0
-            ) ;
+            _wizard.P_WylaczenieZProgresja_Visible) ;
             definition.Add(q_WylaczenieZProgresja);
 
             // ---------------------------------------------------------------- OdliczenieProporcjonalne
@@ -72,9 +67,7 @@ namespace Model.WizardsWizard
             name              : "OdliczenieProporcjonalne",
             displayText             : "Wybrany kraj stosuje metodę odliczenia proporcjonalnego",
             help              : "",
-            _wizard.P_OdliczenieProporcjonalne_Visible,
-            level             : 0
-            ) ;
+            _wizard.P_OdliczenieProporcjonalne_Visible) ;
             definition.Add(q_OdliczenieProporcjonalne);
 
             // ---------------------------------------------------------------- Formularz
@@ -82,9 +75,7 @@ namespace Model.WizardsWizard
             name              : "Formularz",
             displayText             : "",
             help              : "",
-            _wizard.P_Formularz_Visible,
-            level             : 2
-            ) ;
+            _wizard.P_Formularz_Visible) ;
 
             // ---------------------------------------------------------------- Formularz:PodamSamodzielnie
             AnswerDefinition a_ustep_formularz_podam = new AnswerDefinition(
@@ -92,10 +83,7 @@ namespace Model.WizardsWizard
             value             : _wizard._p_Ustep_Formularz_PodamSamodzielnie.ToString(),
             displayText          : "chcę sam wybrać metodę unikania podwójnego opodatkowania",
             answerType              : AnswerType.Checkbox,
-            help              : _wizard._p_Ustep_Formularz_PodamSamodzielnie_Wrapper?.GetHelp(),
-            showComputerButton: false,
-            enableButtons     : true
-            );
+            help              : _wizard._p_Ustep_Formularz_PodamSamodzielnie_Wrapper?.GetHelp());
             q_formularz.AddAnswer(a_ustep_formularz_podam);
 
             // ---------------------------------------------------------------- Formularz:Wybieram
@@ -105,10 +93,7 @@ namespace Model.WizardsWizard
             displayText          : "wybieram metodę wyłączenia z progresją",
             answerType              : AnswerType.Radio,
             help              : "",
-            _wizard.P_Formularz_Wybieram_Visible,
-            showComputerButton: false,
-            enableButtons     : true
-            );
+            _wizard.P_Formularz_Wybieram_Visible);
             q_formularz.AddAnswer(a_ustep_formularz_wybieram_8);
 
             // ---------------------------------------------------------------- Formularz:Wybieram
@@ -118,10 +103,7 @@ namespace Model.WizardsWizard
             displayText          : "wybieram metodę odliczenia proporcjonalnego",
             answerType              : AnswerType.Radio,
             help              : "",
-            _wizard.P_Formularz_Wybieram_Visible,
-            showComputerButton: false,
-            enableButtons     : true
-            );
+            _wizard.P_Formularz_Wybieram_Visible);
             q_formularz.AddAnswer(a_ustep_formularz_wybieram_9);
             definition.Add(q_formularz);
 

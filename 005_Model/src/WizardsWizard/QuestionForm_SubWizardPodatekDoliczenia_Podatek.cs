@@ -37,9 +37,7 @@ namespace Model.WizardsWizard
             QuestionDefinition q_doliczenia = new QuestionDefinition(
             name              : "Doliczenia",
             displayText             : "Doliczenia do podatku",
-            help              : "",
-            level             : 6
-            );
+            help              : "");
 
             // ---------------------------------------------------------------- Doliczenia:zPIT40A11A_P
             AnswerDefinition a_doliczenia_zpit40a11a_p = new AnswerDefinition(
@@ -47,10 +45,7 @@ namespace Model.WizardsWizard
             value             : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P.ToString(FieldType.Currency),
             displayText          : "Podaj kwotę doliczenia do podatku dotyczące Melsarela"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_P_Wrapper?.WizardFormReference+":",
             answerType              : AnswerType.Decimal,
-            help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_Wrapper?.GetHelp(),
-            showComputerButton: false,
-            enableButtons     : true
-            );
+            help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_Wrapper?.GetHelp());
             q_doliczenia.AddAnswer(a_doliczenia_zpit40a11a_p);
 
             // ---------------------------------------------------------------- Doliczenia:zPIT40A11A_M
@@ -60,10 +55,7 @@ namespace Model.WizardsWizard
             displayText          : "Podaj kwotę doliczenia do podatku dotyczące Małżonka"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_M_Wrapper?.WizardFormReference+":",
             answerType              : AnswerType.Decimal,
             help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_Wrapper?.GetHelp(),
-            visible            : _wizard.P_Doliczenia_zPIT40A11A_M_Visible,
-            showComputerButton: false,
-            enableButtons     : true
-            );
+            visible            : _wizard.P_Doliczenia_zPIT40A11A_M_Visible);
             q_doliczenia.AddAnswer(a_doliczenia_zpit40a11a_m);
 
             // ---------------------------------------------------------------- Doliczenia:Inne
@@ -72,10 +64,7 @@ namespace Model.WizardsWizard
             value              : _wizard._p_Podatek_Doliczenia_Inne.ToString(FieldType.Currency),
             displayText          : "Podaj kwotę pozostałych doliczeń do podatku:",
             answerType              : AnswerType.Decimal,
-            help              : _wizard._p_Podatek_Doliczenia_Inne_Wrapper?.GetHelp(),
-            showComputerButton: false,
-            enableButtons     : true
-            );
+            help              : _wizard._p_Podatek_Doliczenia_Inne_Wrapper?.GetHelp());
             q_doliczenia.AddAnswer(a_doliczenia_inne);
 
             // ---------------------------------------------------------------- Doliczenia:zPIT40A11A_P_txt
@@ -85,10 +74,7 @@ namespace Model.WizardsWizard
             displayText          : "Podaj tytuł doliczeń do podatku Melsarela"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_P_txt_Wrapper?.WizardFormReference+":",
             answerType              : AnswerType.Text,
             help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_P_txt_Wrapper?.GetHelp(),
-            visible            : _wizard.P_Doliczenia_zPIT40A11A_P_txt_Visible,
-            showComputerButton: false,
-            enableButtons     : true
-            );
+            visible            : _wizard.P_Doliczenia_zPIT40A11A_P_txt_Visible);
             q_doliczenia.AddAnswer(a_doliczenia_zpit40a11a_p_txt);
 
             // ---------------------------------------------------------------- Doliczenia:zPIT40A11A_M_txt
@@ -98,10 +84,7 @@ namespace Model.WizardsWizard
             displayText          : "Podaj tytuł doliczeń do podatku Małżonka"+_wizard._p_Podatek_Doliczenia_zPIT40A11A_M_txt_Wrapper?.WizardFormReference+":",
             answerType              : AnswerType.Text,
             help              : _wizard._p_Podatek_Doliczenia_zPIT40A11A_M_txt_Wrapper?.GetHelp(),
-            visible            : _wizard.P_Doliczenia_zPIT40A11A_M_txt_Visible,
-            showComputerButton: false,
-            enableButtons     : true
-            );
+            visible            : _wizard.P_Doliczenia_zPIT40A11A_M_txt_Visible);
             q_doliczenia.AddAnswer(a_doliczenia_zpit40a11a_m_txt);
 
             // ---------------------------------------------------------------- Doliczenia:Suma
@@ -110,10 +93,7 @@ namespace Model.WizardsWizard
             value              : _wizard._p_Podatek_Doliczenia_Suma.ToString(FieldType.Currency),
             displayText          : "Całkowita kwota doliczeń do podatku:",
             answerType              : AnswerType.Decimal,
-            help              : _wizard._p_Podatek_Doliczenia_Suma_Wrapper?.GetHelp(),
-            showComputerButton: false,
-            enableButtons     : false
-            );
+            help              : _wizard._p_Podatek_Doliczenia_Suma_Wrapper?.GetHelp());
             q_doliczenia.AddAnswer(a_doliczenia_suma);
 
             definition.Add(q_doliczenia);

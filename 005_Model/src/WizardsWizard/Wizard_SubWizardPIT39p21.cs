@@ -177,8 +177,8 @@ namespace Model.WizardsWizard
       // The last argument, 3, matches the three answers added below.
       var question = new QuestionDefinition("Koszty", "Koszty uzyskania przychodów w kraju i za granicą" , "", 3);
       question.AddAnswer(new AnswerDefinition("Koszty:zPL", this._wizard._p_PIT39_Koszty_zPL.ToString(FieldType.Integer), "Podaj sumę kosztów uzyskania przychodów w Polsce:", AnswerType.Decimal, "Pamiętaj! W tym polu należy wpisać SUMĘ kosztów uzyskania przychodów z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych w kraju."));
-      question.AddAnswer(new AnswerDefinition("Koszty:zPITZG", this._wizard._p_PIT39_Koszty_zPITZG.ToString(FieldType.Integer), "Koszty uzyskania przychodów za granicą, wykazane w PIT/ZG:", AnswerType.Decimal, "Koszty uzyskania przychodu z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych za granicą. Są one przepisane z załącznika PIT/ZG części C.4.", helpOpen:false));
-      question.AddAnswer(new AnswerDefinition("Koszty:Suma", this._wizard._p_PIT39_Koszty_Suma.ToString(FieldType.Integer), "Suma kosztów uzyskania przychodów:", AnswerType.Decimal, this._wizard._p_PIT39_Koszty_Suma_Wrapper?.GetHelp(), helpOpen:false));
+      question.AddAnswer(new AnswerDefinition("Koszty:zPITZG", this._wizard._p_PIT39_Koszty_zPITZG.ToString(FieldType.Integer), "Koszty uzyskania przychodów za granicą, wykazane w PIT/ZG:", AnswerType.Decimal, "Koszty uzyskania przychodu z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych za granicą. Są one przepisane z załącznika PIT/ZG części C.4."));
+      question.AddAnswer(new AnswerDefinition("Koszty:Suma", this._wizard._p_PIT39_Koszty_Suma.ToString(FieldType.Integer), "Suma kosztów uzyskania przychodów:", AnswerType.Decimal, this._wizard._p_PIT39_Koszty_Suma_Wrapper?.GetHelp()));
 
       qf.Add(question);
       return qf;

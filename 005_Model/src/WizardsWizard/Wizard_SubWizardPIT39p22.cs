@@ -173,8 +173,8 @@ namespace Model.WizardsWizard
       // The value 3 matches the three answers added below.
       var question = new QuestionDefinition("Amortyzacja", "Odpisy amortyzacyjne zapłacone w kraju i za granicą" , "", 3);
       question.AddAnswer(new AnswerDefinition("Amortyzacja:zPL", this._wizard._p_PIT39_Amortyzacja_zPL.ToString(FieldType.Integer), "Podaj sumę odpisów amortyzacyjnych zapłaconych w Polsce:", AnswerType.Decimal, "Pamiętaj! W tym polu należy wpisać SUMĘ odpisów amortyzacyjnych z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych w kraju."));
-      question.AddAnswer(new AnswerDefinition("Amortyzacja:zPITZG", this._wizard._p_PIT39_Amortyzacja_zPITZG.ToString(FieldType.Integer), "Odpisy amortyzacyjne zapłacone za granicą, wykazana w PIT/ZG:", AnswerType.Decimal, "Odpisy amortyzacyjne z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych za granicą. Są one przepisane z załącznika PIT/ZG części C.4.", helpOpen:false));
-      question.AddAnswer(new AnswerDefinition("Amortyzacja:Suma", this._wizard._p_PIT39_Amortyzacja_Suma.ToString(FieldType.Integer), "Suma odpisów amortyzacyjnych:", AnswerType.Decimal, this._wizard._p_PIT39_Amortyzacja_Suma_Wrapper?.GetHelp(), helpOpen:false));
+      question.AddAnswer(new AnswerDefinition("Amortyzacja:zPITZG", this._wizard._p_PIT39_Amortyzacja_zPITZG.ToString(FieldType.Integer), "Odpisy amortyzacyjne zapłacone za granicą, wykazana w PIT/ZG:", AnswerType.Decimal, "Odpisy amortyzacyjne z odpłatnego zbycia nieruchomości i praw majątkowych uzyskanych za granicą. Są one przepisane z załącznika PIT/ZG części C.4."));
+      question.AddAnswer(new AnswerDefinition("Amortyzacja:Suma", this._wizard._p_PIT39_Amortyzacja_Suma.ToString(FieldType.Integer), "Suma odpisów amortyzacyjnych:", AnswerType.Decimal, this._wizard._p_PIT39_Amortyzacja_Suma_Wrapper?.GetHelp()));
 
       qf.Add(question);
       return qf;

@@ -167,7 +167,7 @@ namespace Model.WizardsWizard
       // The value 2 matches the two answers added below.
       var question = new QuestionDefinition("DochodZwolniony", "Dochód zwolniony", "", 2);
       question.AddAnswer(new AnswerDefinition("DochodZwolniony:DochodZwolniony", this._wizard._p_PIT39_DochodZwolniony_DochodZwolniony.ToString(FieldType.Integer), "Wydatki poniesione na cele mieszkaniowe:", AnswerType.Decimal, "Pamiętaj, że zaliczane są tylko wydatki poniesione w okresie nie późniejszym niż 3 lata od końca roku podatkowego, w którym miało miejsce zbycie nieruchomości"));
-      question.AddAnswer(new AnswerDefinition("DochodZwolniony:Suma", this._wizard._p_PIT39_DochodZwolniony_Suma.ToString(FieldType.Integer), "Dochód zwolniony możliwy do odliczenia:", AnswerType.Decimal, this._wizard._p_PIT39_DochodZwolniony_Suma_Wrapper?.GetHelp(), helpOpen:false));
+      question.AddAnswer(new AnswerDefinition("DochodZwolniony:Suma", this._wizard._p_PIT39_DochodZwolniony_Suma.ToString(FieldType.Integer), "Dochód zwolniony możliwy do odliczenia:", AnswerType.Decimal, this._wizard._p_PIT39_DochodZwolniony_Suma_Wrapper?.GetHelp()));
 
       qf.Add(question);
       return qf;

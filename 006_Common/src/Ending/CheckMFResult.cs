@@ -22,7 +22,11 @@ namespace Common.Ending
         AssessmentWait,
         AssessmentWaitForSpouse,
         ReceivedNegative,
-        ReceivedWarnings
+        ReceivedWarnings,
+        Fetched,
+        Parted_AcceptedWithErrors,
+        Parted_AcceptedWithWarrnings,
+        Parted_NotVerify
     }
 
     /// <summary>

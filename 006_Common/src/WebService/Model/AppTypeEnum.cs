@@ -11,6 +11,8 @@ namespace Common.WebService.Model
         Service = 2,
         Widget = 3,
         StatusPit = 4,
-        Mobile = 5
+        Mobile = 5,
+        ProTk = 6,
+        StandardTk = 7
     }
 }
