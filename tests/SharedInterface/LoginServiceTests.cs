@@ -36,16 +36,18 @@ public class LoginServiceTests(WebApiHost host)
     private const string Email = "jan.kowalski@gmail.com";
     internal const string Password = "Haslo1234";
 
+    internal static readonly PitProSettings PitPro = new PitProSettings
+    {
+        ApiUrl = "http://127.0.0.1:5080/", OcrUrl = "http://127.0.0.1:5080/", WsdlMfUrl = "http://127.0.0.1:5081/",
+        ResetPasswordUrl = "http://127.0.0.1:5080/reset", EpitAgreementUrl = "http://127.0.0.1:5080/epit",
+        ContactPageUrl = "http://127.0.0.1:5080/contact", PrivacyPolicyUrl = "http://127.0.0.1:5080/privacy",
+        TermsUrl = "http://127.0.0.1:5080/terms", CoffeeUrl = "http://127.0.0.1:5080/coffee",
+        InstallersUrl = "http://127.0.0.1:5080/installers",
+    };
+
     internal static ServiceProvider Services()
     {
-        var pitPro = new PitProSettings
-        {
-            ApiUrl = "http://127.0.0.1:5080/", OcrUrl = "http://127.0.0.1:5080/", WsdlMfUrl = "http://127.0.0.1:5081/",
-            ResetPasswordUrl = "http://127.0.0.1:5080/reset", EpitAgreementUrl = "http://127.0.0.1:5080/epit",
-            ContactPageUrl = "http://127.0.0.1:5080/contact", PrivacyPolicyUrl = "http://127.0.0.1:5080/privacy",
-            TermsUrl = "http://127.0.0.1:5080/terms", CoffeeUrl = "http://127.0.0.1:5080/coffee",
-            InstallersUrl = "http://127.0.0.1:5080/installers",
-        };
+        var pitPro = PitPro;
         var services = new ServiceCollection();
         services.AddMauiSharedInterface();
         services.AddSingleton(pitPro);

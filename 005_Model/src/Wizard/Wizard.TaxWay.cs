@@ -19,6 +19,9 @@ namespace Model.Wizard
 			this.sTaxWay.SetQuestionForm(this);
 		}
 
+		/// <summary>The tax-way step, as the model saves it (cMC) and 002's TaxWayStepAdapter maps it.</summary>
+		public override ElementType GetElementType() => ElementType.TaxWay;
+
 		/// <summary>Sposob złożenia</summary>
 		public SposobZlozenia TaxMethod { get => (SposobZlozenia)Enum.Parse(typeof(SposobZlozenia), sTaxWay._p_Sposob_rozliczenia_WybierzSposobRozliczenia_SposobZlozenia ?? SposobZlozenia.Indywidualnie.ToString()); set => sTaxWay._p_Sposob_rozliczenia_WybierzSposobRozliczenia_SposobZlozenia = value.ToString(); }
 		/// <summary>Czy korygować</summary>
