@@ -1,5 +1,6 @@
 using ApplicationLogic.Abstraction;
 using ApplicationLogic.Enums;
+using ApplicationLogic.Extensions;
 using ApplicationLogic.Models;
 using ApplicationLogic.Settings;
 using Common;
@@ -13,6 +14,7 @@ using Infrastructure.Abstraction;
 using Infrastructure.Adapters;
 using Infrastructure.Mappers;
 using Infrastructure.Maui.Services;
+using Infrastructure.Maui.Stores;
 using Infrastructure.Models;
 using Infrastructure.Services;
 using Microsoft.Extensions.DependencyInjection;
@@ -62,9 +64,11 @@ public class LoginServiceTests(WebApiHost host)
         services.AddSingleton<IExecutionContext, MauiExecutionContext>();
         services.AddSingleton<ICredentialStore, NullCredentialStore>();
         services.AddSingleton(new PlatformAuthOptions { TokenFor = TokenForEnum.Desktop, AppType = AppTypeEnum.Desktop });
-        // The program's WizardPersistenceService waits for 001's ModelSerialization; login only
-        // tells it whether the model is logged in.
-        services.AddSingleton<IWizardPersistenceService, LoggedModelOnly>();
+        // Login tells the wizard's persistence whether the model is logged in; as AddMauiApplicationLogic,
+        // AddMauiInfrastructure and AddDesktopInfrastructure register it.
+        services.AddMauiApplicationLogic();
+        services.AddSingleton<IPitFormDraftRepository>(_ => new SqlitePitFormDraftRepository(Path.Combine(Path.GetTempPath(), "PitProTests-" + Guid.NewGuid())));
+        services.AddSingleton<IWizardPersistenceService, DesktopWizardPersistenceService>();
         return services.BuildServiceProvider();
     }
 
@@ -121,32 +125,5 @@ public class LoginServiceTests(WebApiHost host)
         Assert.Equal(error, result.Error);
         Assert.Null(result.NextScreen);
         Assert.Equal(LoginDialogResources.ResourceManager.GetString(error.ToString()), result.Error.ToText());
-    }
-
-    private sealed class LoggedModelOnly : IWizardPersistenceService
-    {
-        public bool IsLogged { get; private set; }
-        public void SetLoggedModel(bool isLogged) => IsLogged = isLogged;
-
-        public bool IsSentToMF => throw new NotSupportedException();
-        public int SentMFStatus => throw new NotSupportedException();
-        public bool HasUnsavedChanges => throw new NotSupportedException();
-        public Task InitializeAsync(string? displayName, bool userLoggedIn, CancellationToken cancellationToken = default) => throw new NotSupportedException();
-        public Task LoadAsync(Guid draftId, bool userLoggedIn, CancellationToken cancellationToken = default) => throw new NotSupportedException();
-        public Task LoadFromDeclarationAsync(string serializedModel, bool userLoggedIn, string? displayName, string? token, CancellationToken cancellationToken = default) => throw new NotSupportedException();
-        public Task SaveAsync(CancellationToken cancellationToken = default) => throw new NotSupportedException();
-        public Task<WizardResumeResult> TryResumeAsync(CancellationToken cancellationToken = default) => throw new NotSupportedException();
-        public PitFormDraft GetCurrentDraft() => throw new NotSupportedException();
-        public IElement? GetCurrentElement() => throw new NotSupportedException();
-        public void SetCurrentElement(IElement element) => throw new NotSupportedException();
-        public void ClearSentToMF() => throw new NotSupportedException();
-        public IReadOnlyList<IMenu> GetMenus() => throw new NotSupportedException();
-        public ISubWizard? GetCurrentSubWizard() => throw new NotSupportedException();
-        public bool IsDeclarationSaved() => throw new NotSupportedException();
-        public IAFModel GetModelForUpload(string? cloudName) => throw new NotSupportedException();
-        public IAFModel? GetCompletedModel() => throw new NotSupportedException();
-        public IReadOnlyList<string> GetFormsNames() => throw new NotSupportedException();
-        public string? GetCurrentSerializedModel() => throw new NotSupportedException();
-        public Task ClearSessionAsync(CancellationToken cancellationToken = default) => throw new NotSupportedException();
     }
 }
