@@ -16,14 +16,15 @@ namespace Tests.Infrastructure;
 
 // Job: fill in a return step by step. A new draft goes through WizardFlowService, with the
 // services as the desktop app registers them (AddMauiApplicationLogic, AddMauiInfrastructure,
-// which calls AddCoreInfrastructure, and AddDesktopInfrastructure), over the tax-way and tax-payer
-// steps into the first question form, and back.
+// which calls AddCoreInfrastructure, and AddDesktopInfrastructure), over the tax-way step into the
+// first question form, and back. The model keeps the tax-payer step (Dane osobowe) after the
+// income questions, so it is not on this path.
 // The new model binds WSClient's OCR client, so this sits with the tests that set WSClient up.
 [Collection("WSClient")]
 public class WizardFlowServiceTests
 {
     [Fact]
-    public async Task NewDraftGoesOverTaxWayAndTaxPayerIntoTheFirstQuestionFormAndBack()
+    public async Task NewDraftGoesOverTheTaxWayIntoTheFirstQuestionFormAndBack()
     {
         var settings = new PrineLorSettings { Environment = "Test", PitPro = LoginServiceTests.PitPro };
         var services = new ServiceCollection();
