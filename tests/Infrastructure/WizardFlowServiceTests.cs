@@ -38,10 +38,6 @@ public class WizardFlowServiceTests
         using var provider = services.BuildServiceProvider();
         var flow = provider.GetRequiredService<IWizardFlowService>();
 
-        // The program loads the year's model library as Pity2025.dll from its own folder, where the
-        // installer puts it; the build names it after its project.
-        var modelDll = typeof(global::Model.AFModel).Assembly.Location;
-        File.Copy(modelDll, Path.Combine(Path.GetDirectoryName(modelDll)!, LibraryName.Pity2025.ToDllName()), true);
         // As the home page's new-draft button sets it (007's WizardNavigationService).
         provider.GetRequiredService<IWizardContext>().SetConfiguration(SettlementMode.Wizard, TaxYearLibrary.Pit2025);
         await flow.StartNewDraftAsync("Zeznanie 2025");
