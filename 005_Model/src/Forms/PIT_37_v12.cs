@@ -20,7 +20,7 @@ namespace Model.Forms
 
             // The correction kind in field 8 is optional here. Nothing is reported when it is
             // empty.
-            XsdConverterV12.Set_TWybor1_2FromTagRodzajKorekty(P_8, "8", (value) => pozycje.P_8 = value);
+            XsdConverterV12.Set_TWybor1_2FromTagRodzajKorekty(P_8, "8", (value) => pozycje.P_8 = value, XsdConverter.Occurance.Optional);
 
             // The submission method in field 9 is required on every return. A missing value is
             // reported against field 9 through the callback.
