@@ -5,9 +5,10 @@ using VELDANIA.WebService;
 
 namespace Tests.VELDANIA;
 
-// A return's XML goes to the ministry's gate (its stand-in on 127.0.0.1, the address the setting
-// WsdlMfEndPoint names) through WSClient.SendToMF, as MFSender sends it; a gate that can't be
-// reached must come back as a CommunicationException, on which MFSender falls back to the upload.
+// A PIT-37 filled through the model goes to the ministry's gate (its stand-in on 127.0.0.1, the
+// address the setting WsdlMfEndPoint names) through MFSender, as Ending sends it: GenerateXmlMf,
+// then WSClient.SendToMF; a gate that can't be reached must come back as a CommunicationException,
+// on which MFSender falls back to the upload.
 [Collection("WSClient")]
 public class MFSendTests : IAsyncLifetime
 {
@@ -26,10 +27,10 @@ public class MFSendTests : IAsyncLifetime
         WSClient.ApplyConfig(new ConfigHelper().LoadFrom(new NameValueCollection { ["WsdlMfEndPoint"] = gateUrl }));
 
     [Fact]
-    public void SendToMF_GivesReferenceIdAndStatus()
+    public void MFSender_SendsFilledPit37_GivesReferenceIdAndStatus()
     {
         PointAt(_gate.Urls.First() + "/uslugi/dokumenty/");
-        var response = WSClient.Instance.SendToMF(Pit37);
+        var response = MFSender.Instance.SendToMF(Model.Pit37XmlTests.FilledPit37(), 0m, null, null, global::Common.ApplicationMode.ActiveForm);
         Assert.Equal(301, response.Status);
         Assert.Equal(32, response.RefId.Length);
     }
