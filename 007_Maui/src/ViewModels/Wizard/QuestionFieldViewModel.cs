@@ -6,6 +6,7 @@ using Maui.Abstraction;
 using Maui.Helpers;
 using Maui.Models;
 using SharedInterface.Helpers;
+using SharedInterface.Models;
 using SharedInterface.Resources.Translations;
 using System.Collections.ObjectModel;
 
