@@ -43,6 +43,16 @@ namespace ABI.System.Collections.Generic
 	/// that carries the list (a GCHandle here).</summary>
 	public static class IReadOnlyListMethods<T>
 	{
+		/// <summary>The vtable entries a generated helper registered for this T (GetAt, get_Size, IndexOf, GetMany).</summary>
+		public static IntPtr[]? Vtable { get; private set; }
+
+		/// <summary>Takes the generated entry points for the IVectorView vtable of this T; true once they are set.</summary>
+		public static unsafe bool InitCcw(void* getAt, void* getSize, void* indexOf, void* getMany)
+		{
+			Vtable = new[] { (IntPtr)getAt, (IntPtr)getSize, (IntPtr)indexOf, (IntPtr)getMany };
+			return true;
+		}
+
 		static IReadOnlyList<T> List(IntPtr thisPtr) => (IReadOnlyList<T>)GCHandle.FromIntPtr(thisPtr).Target!;
 
 		public static T Abi_GetAt_0(IntPtr thisPtr, uint index) => List(thisPtr)[checked((int)index)];

@@ -3,5 +3,8 @@ namespace SharedInterface.Enums;
 public enum NoticeVariant
 {
     Info,
-    Warning
+    Warning,
+    Success,
+    Error,
+    Loading
 }

@@ -89,9 +89,9 @@ internal class DesktopModalNavigationService(
     /// <inheritdoc />
     public async Task OpenCoffeeModalAsync()
     {
-        // Uses a white theme with a white close icon, unlike the other modals.
+        // Uses a white close icon, unlike the other modals.
         var content = new DesktopModalPage(new CoffeeModalView(pitProSettings.CoffeeUrl), 440, 
-            headerIcon: "x_white.png", useWhiteTheme: true);
+            closeIconSource: "x_white.png");
             
         await navigationService.PushModalAsync(content);
     }

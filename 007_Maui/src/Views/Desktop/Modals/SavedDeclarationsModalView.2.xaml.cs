@@ -168,7 +168,7 @@ public partial class SavedDeclarationsModalView : Grid, IDesktopModalView<Applic
         content.Add(selectionErrorLabel);
 
         body.Add(content);
-        Add(body, 0, 0);
+        this.Add(body, 0, 0);
 
         var footer = new VerticalStackLayout();
         SetResource(footer, VisualElement.BackgroundColorProperty, "ModalFooterBackgroundColor");
@@ -213,7 +213,7 @@ public partial class SavedDeclarationsModalView : Grid, IDesktopModalView<Applic
 
         footerGrid.Add(buttonGrid, 0, 1);
         footer.Add(footerGrid);
-        Add(footer, 0, 1);
+        this.Add(footer, 0, 1);
     }
 
     /// <summary>
