@@ -137,6 +137,14 @@ namespace ApplicationLogic.Enums
         X,
         XWhite,
         bank,
-        bank_2_6_04_20
+        bank_2_6_04_20,
+        HomeTileAutomatic,
+        HomeTileSteps,
+        HomeTileForms,
+        HomeBarLogo,
+        BadgeSecurity,
+        BadgeAccess,
+        Wallet,
+        BINFiles
     }
 }
