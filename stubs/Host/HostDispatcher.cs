@@ -44,7 +44,7 @@ public sealed class HostDispatcher : IDispatcher, IDispatcherProvider
             }
             catch (Exception e)
             {
-                Console.WriteLine($"! {e.GetType().Name}: {e.Message}");
+                Console.WriteLine($"! {e}");
             }
             finally
             {

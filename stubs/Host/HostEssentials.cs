@@ -19,6 +19,8 @@ public static class HostEssentials
         Hand(typeof(Preferences), "SetDefault", new Settings());
         Hand(typeof(SecureStorage), "SetDefault", new Secrets());
         Hand(typeof(Launcher), "SetDefault", new Links());
+        Hand(typeof(Microsoft.Maui.Devices.DeviceInfo), "SetCurrent", new Device());
+        Hand(typeof(AppInfo), "SetCurrent", new App());
         Hand(typeof(Browser), "SetDefault", new Links());
         typeof(MainThread).GetMethod("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)!
             .Invoke(null, [(Func<bool>)(() => !dispatcher.IsDispatchRequired), (Action<Action>)(a => dispatcher.Dispatch(a))]);
@@ -72,6 +74,34 @@ public static class HostEssentials
         }
         public bool Remove(string key) => values.TryRemove(key, out _);
         public void RemoveAll() => values.Clear();
+    }
+
+    /// <summary>The machine, as Windows reports a desktop PC.</summary>
+    private sealed class Device : Microsoft.Maui.Devices.IDeviceInfo
+    {
+        public string Model => "PC";
+        public string Manufacturer => "Host";
+        public string Name => Environment.MachineName;
+        public string VersionString => Environment.OSVersion.Version.ToString();
+        public Version Version => Environment.OSVersion.Version;
+        public Microsoft.Maui.Devices.DevicePlatform Platform => Microsoft.Maui.Devices.DevicePlatform.WinUI;
+        public Microsoft.Maui.Devices.DeviceIdiom Idiom => Microsoft.Maui.Devices.DeviceIdiom.Desktop;
+        public Microsoft.Maui.Devices.DeviceType DeviceType => Microsoft.Maui.Devices.DeviceType.Physical;
+    }
+
+    /// <summary>The installed app, named and versioned from its entry assembly.</summary>
+    private sealed class App : IAppInfo
+    {
+        private static readonly System.Reflection.AssemblyName Entry = System.Reflection.Assembly.GetEntryAssembly()!.GetName();
+        public string PackageName => Entry.Name!;
+        public string Name => Entry.Name!;
+        public string VersionString => Version.ToString();
+        public Version Version => Entry.Version ?? new Version(1, 0);
+        public string BuildString => Version.Build.ToString();
+        public void ShowSettingsUI() { }
+        public AppTheme RequestedTheme => AppTheme.Light;
+        public AppPackagingModel PackagingModel => AppPackagingModel.Unpackaged;
+        public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
     }
 
     /// <summary>The system browser: the host prints the link it would open.</summary>

@@ -18,7 +18,9 @@ dispatcher.Dispatch(() =>
 {
     var mauiApp = MauiProgram.CreateMauiApp();
     var app = mauiApp.Services.GetRequiredService<IApplication>();
-    var window = (Window)app.CreateWindow(new ActivationState(new MauiContext(mauiApp.Services)));
+    var context = new MauiContext(mauiApp.Services);
+    var window = (Window)app.CreateWindow(new ActivationState(context));
+    window.Handler = new HostHandler(context);
     ((IWindow)window).Created();
     ((IWindow)window).Activated();
     screen = new Screen(window);

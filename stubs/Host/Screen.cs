@@ -40,7 +40,8 @@ public sealed class Screen(Window window)
             case null:
                 return;
             case Shell shell:
-                ShowPage(shell.CurrentPage, depth);
+                // The platform realizes the current shell content when it shows the shell.
+                ShowPage(shell.CurrentPage ?? (shell.CurrentItem?.CurrentItem?.CurrentItem as IShellContentController)?.GetOrCreateContent(), depth);
                 return;
             case NavigationPage navigation:
                 ShowPage(navigation.CurrentPage, depth);

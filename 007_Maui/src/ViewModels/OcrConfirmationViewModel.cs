@@ -35,7 +35,7 @@ public partial class OcrConfirmationViewModel(
     [RelayCommand]
     private static async Task AddAnotherPageAsync()
     {
-        await Shell.Current.GoToAsync(nameof(Maui.Views.CameraPage));
+        await Shell.Current.GoToAsync("CameraPage");
     }
 
     [RelayCommand]

@@ -8,7 +8,7 @@ namespace ApplicationLogic.Abstraction;
 /// </summary>
 public interface IWizardContext
 {
-    void SetConfiguration(SettlementMode mode, TaxYearLibrary library);
+    void SetConfiguration(SettlementMode mode = SettlementMode.Wizard, TaxYearLibrary library = TaxYearLibrary.Pit2025);
     SettlementMode GetMode();
     TaxYearLibrary GetLibrary();
 }

@@ -110,7 +110,7 @@ public partial class MObywatelAuthorizationStepViewModel(
 
         if (showQrCode)
         {
-            scrappingPopup.ShowQrCode(qrCode.QRCodeBase64, isCurrentTaxPayerSpouse: true);
+            scrappingPopup.ShowQrCode(qrCode.QRCodeBase64, isForSpouse: true);
         }
         else
         {
@@ -161,7 +161,7 @@ public partial class MObywatelAuthorizationStepViewModel(
             loadingService.Show(scrappingPopup, ScrappingLoadingPopup.Options);
 
             if (showQrCode)
-                scrappingPopup.ShowQrCode(qrCode.QRCodeBase64, isCurrentTaxPayerSpouse: false);
+                scrappingPopup.ShowQrCode(qrCode.QRCodeBase64, isForSpouse: false);
         }
 
         await FinishAsync(scrappingPopup, progress, showQrCode);

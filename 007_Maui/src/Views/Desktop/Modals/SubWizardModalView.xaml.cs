@@ -104,7 +104,7 @@ public partial class SubWizardModalView : Grid
         {
             // Assigning Command clears this binding, so the default has to be bound again each
             // time the tax-payer step leaves edit mode or is replaced.
-            CancelButton.SetBinding(Button.CommandProperty, static (WizardFlowPageViewModel vm) => vm.CancelSubWizardCommand);
+            CancelButton.SetBinding(Button.CommandProperty, nameof(WizardFlowPageViewModel.CancelSubWizardCommand));
         }
 
         if (taxPayerStepViewModel is not null)
@@ -113,7 +113,7 @@ public partial class SubWizardModalView : Grid
         }
         else
         {
-            SaveButton.SetBinding(Button.CommandProperty, static (WizardFlowPageViewModel vm) => vm.SaveSubWizardCommand);
+            SaveButton.SetBinding(Button.CommandProperty, nameof(WizardFlowPageViewModel.SaveSubWizardCommand));
         }
     }
 
