@@ -106,3 +106,38 @@ public sealed class HostDispatcher : IDispatcher, IDispatcherProvider
         }
     }
 }
+
+/// <summary>The platform's frame clock: animations step on the UI thread about sixty times a second.</summary>
+public sealed class HostTicker(HostDispatcher dispatcher) : Microsoft.Maui.Animations.Ticker
+{
+    private IDispatcherTimer? timer;
+
+    public override bool IsRunning => timer?.IsRunning ?? false;
+
+    public override void Start()
+    {
+        if (timer != null)
+        {
+            return;
+        }
+        timer = dispatcher.CreateTimer();
+        timer.Interval = TimeSpan.FromMilliseconds(16);
+        timer.Tick += (_, _) => Fire?.Invoke();
+        timer.Start();
+    }
+
+    public override void Stop()
+    {
+        timer?.Stop();
+        timer = null;
+    }
+}
+
+/// <summary>The services a window's context hands out: the app's, with the platform's animation manager.</summary>
+public sealed class HostServices(IServiceProvider services, HostDispatcher dispatcher) : IServiceProvider
+{
+    private readonly Microsoft.Maui.Animations.IAnimationManager animations = new Microsoft.Maui.Animations.AnimationManager(new HostTicker(dispatcher));
+
+    public object? GetService(Type serviceType) =>
+        serviceType == typeof(Microsoft.Maui.Animations.IAnimationManager) ? animations : services.GetService(serviceType);
+}

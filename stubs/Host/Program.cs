@@ -9,17 +9,23 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Dispatching;
 
 var appData = args.FirstOrDefault() ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "PitPro");
+// The platform's debug output (the app logs to it) goes to a file beside the app data.
+System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(Path.Combine(Directory.CreateDirectory(appData).FullName, "debug.log")));
+System.Diagnostics.Trace.AutoFlush = true;
 var dispatcher = new HostDispatcher();
 DispatcherProvider.SetCurrent(dispatcher);
 HostEssentials.Install(dispatcher, appData);
 
 Screen? screen = null;
+Window? window = null;
+MauiContext? context = null;
 dispatcher.Dispatch(() =>
 {
     var mauiApp = MauiProgram.CreateMauiApp();
     var app = mauiApp.Services.GetRequiredService<IApplication>();
-    var context = new MauiContext(mauiApp.Services);
-    var window = (Window)app.CreateWindow(new ActivationState(context));
+    context = new MauiContext(new HostServices(mauiApp.Services, dispatcher));
+    IPlatformApplication.Current = new HostApplication(mauiApp.Services, app);
+    window = (Window)app.CreateWindow(new ActivationState(context));
     window.Handler = new HostHandler(context);
     ((IWindow)window).Created();
     ((IWindow)window).Activated();
@@ -49,17 +55,25 @@ new Thread(() =>
 
 dispatcher.Run();
 
-// Waits until the UI has had nothing to do for a moment (or ten seconds), then prints the screen.
+// Waits until the UI has had nothing to do for a moment (or ten seconds), laying the window out as
+// the platform does whenever the UI is quiet, then prints the screen.
 void Show()
 {
     var quietSince = DateTime.UtcNow;
     var deadline = DateTime.UtcNow.AddSeconds(10);
-    while (DateTime.UtcNow < deadline && DateTime.UtcNow - quietSince < TimeSpan.FromMilliseconds(400))
+    var laidOut = false;
+    while (DateTime.UtcNow < deadline && (!laidOut || DateTime.UtcNow - quietSince < TimeSpan.FromMilliseconds(400)))
     {
         Thread.Sleep(50);
         if (!dispatcher.Idle || screen == null)
         {
             quietSince = DateTime.UtcNow;
+            laidOut = false;
+        }
+        else if (!laidOut)
+        {
+            OnUi(() => HostLayout.Run(window!, context!));
+            laidOut = true;
         }
     }
     var text = "";
@@ -84,3 +98,6 @@ void OnUi(Action action)
     });
     done.Wait();
 }
+
+// What the platform's application object gives the app: its services and the MAUI application.
+sealed record HostApplication(IServiceProvider Services, IApplication Application) : IPlatformApplication;

@@ -31,6 +31,11 @@ public sealed class Screen(Window window)
         return text.ToString();
     }
 
+    /// <summary>The page the shell shows under any modal: the top of its stack, else its current content, which the
+    /// platform realizes when it shows the shell.</summary>
+    public static Page? ShownPage(Shell shell) =>
+        shell.Navigation.NavigationStack.LastOrDefault() ?? (shell.CurrentItem?.CurrentItem?.CurrentItem as IShellContentController)?.GetOrCreateContent();
+
     private static string Describe(Page page) => string.IsNullOrEmpty(page.Title) ? page.GetType().Name : $"{page.Title} ({page.GetType().Name})";
 
     private void ShowPage(Page? page, int depth)
@@ -40,8 +45,7 @@ public sealed class Screen(Window window)
             case null:
                 return;
             case Shell shell:
-                // The platform realizes the current shell content when it shows the shell.
-                ShowPage(shell.CurrentPage ?? (shell.CurrentItem?.CurrentItem?.CurrentItem as IShellContentController)?.GetOrCreateContent(), depth);
+                ShowPage(ShownPage(shell), depth);
                 return;
             case NavigationPage navigation:
                 ShowPage(navigation.CurrentPage, depth);
@@ -63,7 +67,7 @@ public sealed class Screen(Window window)
         {
             Line(depth, $"menu \"{item.Text}\"", item);
         }
-        if (page is ContentPage content)
+        if (page is ContentPage { ControlTemplate: null } content)
         {
             Show(content.Content, depth);
         }
