@@ -24,9 +24,9 @@ public partial class LoginPage : ContentPage
     {
         base.OnNavigatedFrom(args);
 
-        // NavigationType.None is skipped so OnClosed fires only when the page is actually
-        // navigated away from.
-        if (args.NavigationType != NavigationType.None)
+        // NavigationType.Push is skipped (a page pushed on top only covers this one) so OnClosed
+        // fires only when the page is actually navigated away from.
+        if (args.NavigationType != NavigationType.Push)
             viewModel.OnClosed();
     }
 

@@ -70,7 +70,7 @@ namespace Maui.Resources.Styles
 
                 var secondaryTrigger = new DataTrigger(typeof(Border))
                 {
-                    Binding = ControlsMobile.alv(new TemplateBindingExtension { Path = "SubType" }),
+                    Binding = ControlsMobile.__TypedBinding_2(new TemplateBindingExtension { Path = "SubType" }),
                     Value = "Secondary"
                 };
                 // The secondary variant removes the stroke, fill, shadowed rounded shape and outer
@@ -106,7 +106,7 @@ namespace Maui.Resources.Styles
 
                 var gridSecondaryTrigger = new DataTrigger(typeof(Grid))
                 {
-                    Binding = ControlsMobile.alx(new TemplateBindingExtension { Path = "SubType" }),
+                    Binding = ControlsMobile.__TypedBinding_2(new TemplateBindingExtension { Path = "SubType" }),
                     Value = "Secondary"
                 };
                 // In the secondary variant the row is top-aligned, so a multi-line caption starts
@@ -125,7 +125,7 @@ namespace Maui.Resources.Styles
                 checkbox.SetBinding(CheckboxView.IsCheckedProperty, ControlsMobile.aly(new TemplateBindingExtension { Path = "IsChecked" }));
                 var checkboxSecondaryTrigger = new DataTrigger(typeof(CheckboxView))
                 {
-                    Binding = ControlsMobile.alz(new TemplateBindingExtension { Path = "SubType" }),
+                    Binding = ControlsMobile.__TypedBinding_2(new TemplateBindingExtension { Path = "SubType" }),
                     Value = "Secondary"
                 };
                 checkboxSecondaryTrigger.Setters.Add(new Setter { Property = View.VerticalOptionsProperty, Value = LayoutOptions.Start });
@@ -142,7 +142,7 @@ namespace Maui.Resources.Styles
                 divider.VerticalOptions = LayoutOptions.Fill;
                 var dividerSecondaryTrigger = new DataTrigger(typeof(BoxView))
                 {
-                    Binding = ControlsMobile.ama(new TemplateBindingExtension { Path = "SubType" }),
+                    Binding = ControlsMobile.__TypedBinding_2(new TemplateBindingExtension { Path = "SubType" }),
                     Value = "Secondary"
                 };
                 // The divider is hidden rather than removed, so the caption stays in column 2; its
@@ -152,14 +152,14 @@ namespace Maui.Resources.Styles
                 grid.Children.Add(divider);
 
                 Grid.SetColumn(textLabel, 2);
-                textLabel.SetBinding(Label.TextProperty, ControlsMobile.amb(new TemplateBindingExtension { Path = "Text" }));
+                textLabel.SetBinding(Label.TextProperty, ControlsMobile.__TypedBinding_1(new TemplateBindingExtension { Path = "Text" }));
                 textLabel.SetValue(Label.TextColorProperty, LookUpStaticResource(scope, "PrimaryTextColor", Label.TextColorProperty, 102, 28, textLabel, grid, card, stack));
                 textLabel.FontFamily = "NunitoSemiBold";
                 textLabel.SetValue(Label.FontSizeProperty, LookUpStaticResource(scope, "MediumFontSize", Label.FontSizeProperty, 104, 28, textLabel, grid, card, stack));
                 textLabel.SetValue(Label.PaddingProperty, LookUpStaticResource(scope, "MediumPadding", Label.PaddingProperty, 105, 28, textLabel, grid, card, stack));
                 var textSecondaryTrigger = new DataTrigger(typeof(Label))
                 {
-                    Binding = ControlsMobile.amc(new TemplateBindingExtension { Path = "SubType" }),
+                    Binding = ControlsMobile.__TypedBinding_2(new TemplateBindingExtension { Path = "SubType" }),
                     Value = "Secondary"
                 };
                 textSecondaryTrigger.Setters.Add(new Setter { Property = Label.PaddingProperty, Value = new Thickness(0d) });
@@ -171,7 +171,7 @@ namespace Maui.Resources.Styles
                 card.Content = grid;
                 stack.Children.Add(card);
 
-                errorLabel.SetBinding(Label.TextProperty, ControlsMobile.amd(new TemplateBindingExtension { Path = "ErrorMessage" }));
+                errorLabel.SetBinding(Label.TextProperty, ControlsMobile.__TypedBinding_3(new TemplateBindingExtension { Path = "ErrorMessage" }));
                 errorLabel.SetValue(Label.TextColorProperty, LookUpStaticResource(scope, "RedColor", Label.TextColorProperty, 152, 20, errorLabel, stack));
                 errorLabel.FontFamily = "NunitoSemiBold";
                 errorLabel.SetValue(View.MarginProperty, LookUpStaticResource(scope, "SmallLeftPadding", View.MarginProperty, 154, 20, errorLabel, stack));
@@ -183,7 +183,7 @@ namespace Maui.Resources.Styles
                 visibilityBinding.Path = "ErrorMessage";
                 // The text binding and this visibility binding are independent; the label shows
                 // only when ErrorMessage holds text.
-                errorLabel.SetBinding(VisualElement.IsVisibleProperty, ControlsMobile.ame(visibilityBinding));
+                errorLabel.SetBinding(VisualElement.IsVisibleProperty, ControlsMobile.__TypedBinding_4(visibilityBinding));
                 stack.Children.Add(errorLabel);
 
                 return stack;

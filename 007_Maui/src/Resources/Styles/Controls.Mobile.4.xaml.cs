@@ -30,7 +30,7 @@ public partial class ControlsMobile : ResourceDictionary
 
             var helpImage = new IconView
             {
-                Icon = IconType.Help_Rounded
+                Icon = IconType.QuestionMarkCircle
             };
             // The help icon shows only while the bound item reports HasHelp; when both flags are
             // set both icons stack vertically.
@@ -43,7 +43,7 @@ public partial class ControlsMobile : ResourceDictionary
 
             var errorImage = new IconView
             {
-                Icon = IconType.Error_Rounded
+                Icon = IconType.ExclamationCircle
             };
             errorImage.SetBinding(VisualElement.IsVisibleProperty, new Binding("HasError"));
 
@@ -102,7 +102,7 @@ public partial class ControlsMobile : ResourceDictionary
 
             var errorImage = new IconView
             {
-                Icon = IconType.Error_Rounded,
+                Icon = IconType.ExclamationCircle,
                 VerticalOptions = LayoutOptions.Center
             };
             Grid.SetColumn(errorImage, 0);

@@ -6,7 +6,6 @@ using Microsoft.Maui.Controls.Xaml;
 namespace Maui.Resources.Styles {
     
     
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ControlsMobile : ResourceDictionary {
         
         /// <summary>

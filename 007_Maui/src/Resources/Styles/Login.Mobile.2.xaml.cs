@@ -70,7 +70,7 @@ namespace Maui.Resources.Styles
                 content.Children.Add(caption);
 
                 Grid.SetColumn(arrow, 1);
-                arrow.SetValue(IconView.IconProperty, IconType.ArrowRight);
+                arrow.SetValue(IconView.IconProperty, IconType.ArrowRightWhite);
                 arrow.SetValue(IconView.SizeProperty, FindResource("LoginSubmitArrowSize"));
                 arrow.VerticalOptions = LayoutOptions.Center;
                 // The arrow and spinner share column 1 and bind to the same Command.IsRunning

@@ -9,6 +9,7 @@ namespace Maui.Resources.Styles
         {
             // Loads the paired XAML; styles stay empty without this call.
             this.InitializeComponent();
+            this.AddLoginSubmitTemplate();
         }
     }
 }

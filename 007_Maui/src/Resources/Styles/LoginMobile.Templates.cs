@@ -1,0 +1,16 @@
+namespace Maui.Resources.Styles;
+
+public partial class LoginMobile
+{
+	/// <summary>
+	/// Adds LoginSubmitTemplate, whose content gz builds in code (Login.Mobile.2.xaml.cs).
+	/// </summary>
+	private void AddLoginSubmitTemplate() => this["LoginSubmitTemplate"] = new ControlTemplate(() => new gz(this).frw());
+
+	private sealed partial class gz
+	{
+		private readonly ResourceDictionary __root;
+
+		internal gz(ResourceDictionary root) => __root = root;
+	}
+}
