@@ -30,8 +30,7 @@ public partial class RadioView : ContentView
     {
         if (bindable is RadioView control)
         {
-            // The names match the VisualStates in RadioView.xaml.
-            VisualStateManager.GoToState(control, control.IsChecked ? "Checked" : "Unchecked");
+            control.Dot.IsVisible = control.IsChecked;
         }
     }
 }
