@@ -52,7 +52,7 @@ namespace Infrastructure.Adapters
         private TaxPayerFormStep BuildStep(ITaxPayer d, Rodzaj rodzaj, PitFormDraft draft)
         {
             var allQuestions = d.GetQuestionForm();
-            var taxPayerType = rodzaj == Rodzaj.Melsarel ? TaxPayerType.Obligated : TaxPayerType.Taxpayer;
+            var taxPayerType = rodzaj == Rodzaj.Melsarel ? TaxPayerType.Taxpayer : TaxPayerType.Spouse;
 
             // When splitting is on, only the question at the current sub-wizard index is shown,
             // falling back to the sub-question index. ElementAt throws if that index is outside
