@@ -104,8 +104,16 @@ public class WizardFlowServiceTests
         }
 
         Assert.Equal(TaxPayerType.Taxpayer, ((TaxPayerFormStep)flow.GetCurrentStep()).TaxPayerType);
+        // A tax payer picked from the saved list fills the step, as the desktop view does it.
+        await flow.PrefillCurrentTaxPayerAsync(new global::ApplicationLogic.Models.TaxPayer(Guid.NewGuid(), "Kowalski", "Jan", "", "44051401359", "14-05-1944",
+            "PL", "MAZOWIECKIE", "WARSZAWA", "WARSZAWA", "MARSZAŁKOWSKA", "1", "", "WARSZAWA", "00-001", "WARSZAWA", "", "", "1435"));
+        Assert.Empty(flow.ValidateCurrentTaxPayer());
         Assert.Empty(await flow.NextAsync());
+
         Assert.Equal(TaxPayerType.Spouse, Assert.IsType<TaxPayerFormStep>(flow.GetCurrentStep()).TaxPayerType);
+        Assert.Equal("", flow.GetCurrentTaxPayer()?.Nazwisko);
+        await flow.BackAsync();
+        Assert.Equal("KOWALSKI", flow.GetCurrentTaxPayer()?.Nazwisko);
     }
 
     // The factory picks the adapter by the element's type: the first income step is a question
