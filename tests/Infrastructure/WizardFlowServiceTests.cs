@@ -72,6 +72,7 @@ public class WizardFlowServiceTests
         await flow.BackAsync();
         Assert.Equal("QuestionForm:Wizard_PIT_38.QuestionForm_PIT_38_Rachunek_bankowy", flow.GetCurrentStep().UniqueId);
         await flow.BackAsync();
+        Assert.Equal("QuestionForm:Wizard_PIT_38.QuestionForm_PIT_38_Papiery_wartosciowe", flow.GetCurrentStep().UniqueId);
         await flow.BackAsync();
         Assert.Equal(form.UniqueId, flow.GetCurrentStep().UniqueId);
         await flow.BackAsync();
@@ -116,21 +117,17 @@ public class WizardFlowServiceTests
         Assert.Equal("KOWALSKI", flow.GetCurrentTaxPayer()?.Nazwisko);
     }
 
-    // The factory picks the adapter by the element's type: the first income step is a question
-    // form in the wizard mode and the income-forms screen in the wizard-form mode.
-    [Theory]
-    [InlineData(SettlementMode.Wizard, typeof(QuestionFormStep), "QuestionForm:Przychody")]
-    [InlineData(SettlementMode.WizardForm, typeof(WizardInputFormStep), "WizardInputForm:Przychody")]
-    public async Task FirstIncomeStepIsMappedByTheAdapterOfItsElementType(SettlementMode mode, Type stepType, string stepId)
+    // The factory picks the adapter by the element's type: in the wizard-form mode the first
+    // income step is the income-forms screen, not a question form as in the walk above.
+    [Fact]
+    public async Task InTheWizardFormModeTheFirstIncomeStepIsTheIncomeFormsScreen()
     {
         using var provider = BuildProvider();
-        var flow = await StartAsync(provider, mode);
+        var flow = await StartAsync(provider, SettlementMode.WizardForm);
         await flow.SetValueAsync(new QuestionFormInput("SposobZlozenia:SamotneMatki", "true"));
         Assert.Empty(await flow.NextAsync());
 
-        var step = flow.GetCurrentStep();
-        Assert.IsType(stepType, step);
-        Assert.Equal(stepId, step.StepId);
+        Assert.Equal("WizardInputForm:Przychody", Assert.IsType<WizardInputFormStep>(flow.GetCurrentStep()).StepId);
     }
 
     // The tax-way step: only "true" picks an option, a picked option switches its group's others
