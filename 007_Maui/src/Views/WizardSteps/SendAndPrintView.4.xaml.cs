@@ -11,7 +11,7 @@ public partial class SendAndPrintView : BaseWizardFlowView
     /// every return to this step. The partner alert is awaited before the payer alert, so the two
     /// never overlap.
     /// </summary>
-    protected override async void OnAppearing()
+    protected async void OnAppearing()
     {
         var viewModel = BindingContext as SendAndPrintViewModel;
         if (viewModel is not null && !string.IsNullOrWhiteSpace(viewModel.PartnerErrorDialogMessage))

@@ -11,6 +11,8 @@ public partial class SendAndPrintView : BaseWizardFlowView
         // The view model is passed in by the constructor, so the bindings set up in
         // InitializeComponent resolve against it.
         BindingContext = viewModel;
+        // A content view has no Appearing of its own: Loaded comes each time the view is put on screen.
+        Loaded += (_, _) => OnAppearing();
     }
 
     /// <summary>

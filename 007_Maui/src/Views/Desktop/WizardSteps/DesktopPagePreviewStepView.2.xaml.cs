@@ -39,15 +39,15 @@ namespace Maui.Views.Desktop.WizardSteps
 
             var rootGrid = new Grid();
             var contentStack = new VerticalStackLayout();
-            var sectionHeader = new Maui.Controls.SectionHeaderView();
+            var sectionHeader = new SectionHeaderView();
             var infoGrid = new Grid();
             var infoAccent = new BoxView();
             var infoContentGrid = new Grid();
-            var infoIcon = new Maui.Controls.IconView();
+            var infoIcon = new IconView();
             var infoTextStack = new VerticalStackLayout();
             var infoTitle = new Label();
             var infoText = new Label();
-            var closeInfoIcon = new Maui.Controls.IconView();
+            var closeInfoIcon = new IconView();
             var closeInfoTap = new TapGestureRecognizer();
             var viewport = new ScrollView();
             var canvasGrid = new Grid();
@@ -88,25 +88,25 @@ namespace Maui.Views.Desktop.WizardSteps
             var iconsTemplate = new DataTemplate(() =>
             {
                 var helpTap = new TapGestureRecognizer();
-                var helpIcon = new Maui.Controls.IconView();
+                var helpIcon = new IconView();
                 var errorTap = new TapGestureRecognizer();
-                var errorIcon = new Maui.Controls.IconView();
+                var errorIcon = new IconView();
                 var iconsStack = new HorizontalStackLayout();
                 NameScope.SetNameScope(iconsStack, new NameScope());
 
                 iconsStack.SetBinding(AbsoluteLayout.LayoutBoundsProperty, "IconsBounds");
                 iconsStack.SetBinding(VisualElement.IsVisibleProperty, "IsIconsVisible");
 
-                helpIcon.SetValue(Maui.Controls.IconView.IconProperty, IconType.QuestionMarkCircle);
-                helpIcon.SetBinding(Maui.Controls.IconView.SizeProperty, "IconSize");
+                helpIcon.SetValue(IconView.IconProperty, IconType.QuestionMarkCircle);
+                helpIcon.SetBinding(IconView.SizeProperty, "IconSize");
                 helpIcon.SetBinding(VisualElement.IsVisibleProperty, "HasHelp");
                 helpTap.SetBinding(TapGestureRecognizer.CommandProperty, "ShowHelpCommand");
                 helpIcon.GestureRecognizers.Add(helpTap);
                 helpIcon.Behaviors.Add(new PointerCursorBehavior());
                 iconsStack.Children.Add(helpIcon);
 
-                errorIcon.SetValue(Maui.Controls.IconView.IconProperty, IconType.ExclamationCircle);
-                errorIcon.SetBinding(Maui.Controls.IconView.SizeProperty, "IconSize");
+                errorIcon.SetValue(IconView.IconProperty, IconType.ExclamationCircle);
+                errorIcon.SetBinding(IconView.SizeProperty, "IconSize");
                 errorIcon.SetBinding(VisualElement.IsVisibleProperty, "HasError");
                 errorTap.SetBinding(TapGestureRecognizer.CommandProperty, "ShowErrorCommand");
                 errorIcon.GestureRecognizers.Add(errorTap);
@@ -117,8 +117,8 @@ namespace Maui.Views.Desktop.WizardSteps
             });
             Resources["IconsTemplate"] = iconsTemplate;
 
-            sectionHeader.SetValue(Maui.Controls.SectionHeaderView.TextProperty, CommonResources.SettlementPIT);
-            sectionHeader.SetBinding(Maui.Controls.SectionHeaderView.IsDisabledProperty, "IsEditOverlayVisible");
+            sectionHeader.SetValue(SectionHeaderView.TextProperty, CommonResources.SettlementPIT);
+            sectionHeader.SetBinding(SectionHeaderView.IsDisabledProperty, "IsEditOverlayVisible");
             contentStack.Children.Add(sectionHeader);
 
             infoGrid.ColumnDefinitions = new ColumnDefinitionCollection(
@@ -141,8 +141,8 @@ namespace Maui.Views.Desktop.WizardSteps
             infoContentGrid.Padding = new Thickness(16d);
 
             infoIcon.SetValue(Grid.ColumnProperty, 0);
-            infoIcon.SetValue(Maui.Controls.IconView.IconProperty, IconType.Warning);
-            infoIcon.SetValue(Maui.Controls.IconView.SizeProperty, 22d);
+            infoIcon.SetValue(IconView.IconProperty, IconType.Warning);
+            infoIcon.SetValue(IconView.SizeProperty, 22d);
             infoIcon.VerticalOptions = LayoutOptions.Start;
             infoContentGrid.Children.Add(infoIcon);
 
@@ -162,8 +162,8 @@ namespace Maui.Views.Desktop.WizardSteps
             infoContentGrid.Children.Add(infoTextStack);
 
             closeInfoIcon.SetValue(Grid.ColumnProperty, 2);
-            closeInfoIcon.SetValue(Maui.Controls.IconView.IconProperty, IconType.ArrowRightWhite);
-            closeInfoIcon.SetValue(Maui.Controls.IconView.SizeProperty, 24d);
+            closeInfoIcon.SetValue(IconView.IconProperty, IconType.ArrowRightWhite);
+            closeInfoIcon.SetValue(IconView.SizeProperty, 24d);
             closeInfoIcon.VerticalOptions = LayoutOptions.Start;
             closeInfoTap.SetBinding(TapGestureRecognizer.CommandProperty, "CloseGeneratedFormsInfoCommand");
             closeInfoIcon.GestureRecognizers.Add(closeInfoTap);

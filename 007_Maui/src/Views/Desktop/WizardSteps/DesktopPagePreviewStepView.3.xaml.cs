@@ -1,7 +1,6 @@
 using Maui.Platforms.Windows.ViewModels.Steps;
 using Maui.ViewModels.Steps;
 using Maui.Views.WizardSteps;
-using Application.UseCases.Steps.Queries;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 
@@ -17,6 +16,37 @@ public partial class DesktopPagePreviewStepView : BaseWizardFlowView
     /// same page coordinates. The field area and the icon strip are siblings and can sit apart.
     /// </summary>
     private static DataTemplate CreatePreviewFieldTemplate() => new(() =>
+    {
+        var fieldArea = CreatePreviewFieldArea();
+
+        // Zero padding keeps the "?" inside the square set by IconSize, which drives both width
+        // and height.
+        var help = new Button { Text = "?", Padding = 0 };
+        help.SetBinding(VisualElement.IsVisibleProperty, static (DesktopPreviewFieldViewModel field) => field.HasHelp);
+        help.SetBinding(Button.CommandProperty, static (DesktopPreviewFieldViewModel field) => (System.Windows.Input.ICommand)field.ShowHelpCommand, BindingMode.OneWay);
+        help.SetBinding(VisualElement.WidthRequestProperty, static (DesktopPreviewFieldViewModel field) => field.IconSize);
+        help.SetBinding(VisualElement.HeightRequestProperty, static (DesktopPreviewFieldViewModel field) => field.IconSize);
+
+        var icons = new HorizontalStackLayout { Children = { help } };
+        icons.SetBinding(AbsoluteLayout.LayoutBoundsProperty, static (DesktopPreviewFieldViewModel field) => field.IconsBounds);
+        icons.SetBinding(VisualElement.IsVisibleProperty, static (DesktopPreviewFieldViewModel field) => field.IsIconsVisible);
+
+        // The icons are added after fieldArea, so they draw on top where the two overlap.
+        return new AbsoluteLayout { Children = { fieldArea, icons } };
+    });
+
+    /// <summary>
+    /// The FieldTemplate of the page: the field area alone (its icons come from IconsTemplate), each
+    /// hooked to OnFieldLoaded.
+    /// </summary>
+    private object LoadFieldTemplate()
+    {
+        var fieldArea = CreatePreviewFieldArea();
+        fieldArea.Loaded += OnFieldLoaded;
+        return fieldArea;
+    }
+
+    private static Grid CreatePreviewFieldArea()
     {
         var text = new Label();
         text.SetBinding(Label.TextProperty, static (DesktopPreviewFieldViewModel field) => field.DisplayText);
@@ -51,22 +81,9 @@ public partial class DesktopPagePreviewStepView : BaseWizardFlowView
         // The tap is on the Grid, so it fires over its whole bounds, including where the text and
         // mark are hidden.
         var tap = new TapGestureRecognizer();
-        tap.SetBinding(TapGestureRecognizer.CommandProperty, static (DesktopPreviewFieldViewModel field) => field.TapCommand);
+        tap.SetBinding(TapGestureRecognizer.CommandProperty, static (DesktopPreviewFieldViewModel field) => (System.Windows.Input.ICommand)field.TapCommand, BindingMode.OneWay);
         fieldArea.GestureRecognizers.Add(tap);
 
-        // Zero padding keeps the "?" inside the square set by IconSize, which drives both width
-        // and height.
-        var help = new Button { Text = "?", Padding = 0 };
-        help.SetBinding(VisualElement.IsVisibleProperty, static (DesktopPreviewFieldViewModel field) => field.HasHelp);
-        help.SetBinding(Button.CommandProperty, static (DesktopPreviewFieldViewModel field) => field.ShowHelpCommand);
-        help.SetBinding(VisualElement.WidthRequestProperty, static (DesktopPreviewFieldViewModel field) => field.IconSize);
-        help.SetBinding(VisualElement.HeightRequestProperty, static (DesktopPreviewFieldViewModel field) => field.IconSize);
-
-        var icons = new HorizontalStackLayout { Children = { help } };
-        icons.SetBinding(AbsoluteLayout.LayoutBoundsProperty, static (DesktopPreviewFieldViewModel field) => field.IconsBounds);
-        icons.SetBinding(VisualElement.IsVisibleProperty, static (DesktopPreviewFieldViewModel field) => field.IsIconsVisible);
-
-        // The icons are added after fieldArea, so they draw on top where the two overlap.
-        return new AbsoluteLayout { Children = { fieldArea, icons } };
-    });
+        return fieldArea;
+    }
 }

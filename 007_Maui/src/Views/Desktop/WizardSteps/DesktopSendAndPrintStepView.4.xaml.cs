@@ -11,31 +11,31 @@ namespace Maui.Views.Desktop.WizardSteps {
         /// is the view model set as binding context.
         /// </summary>
         internal static BindingBase CreateEditOverlayVisibleBinding(IValueConverter converter = null) =>
-            Binding.Create((SendAndPrintStepViewModel viewModel) => viewModel.IsEditOverlayVisible, converter: converter);
+            Binding.Create(static (SendAndPrintStepViewModel viewModel) => viewModel.IsEditOverlayVisible, converter: converter);
 
         internal static BindingBase CreateStartNameEditCommandBinding() =>
-            Binding.Create((SendAndPrintStepViewModel viewModel) => viewModel.StartNameEditCommand);
+            Binding.Create(static (SendAndPrintStepViewModel viewModel) => (System.Windows.Input.ICommand)viewModel.StartNameEditCommand, BindingMode.OneWay);
 
         /// <summary>
         /// Pass a converter when the target is not a string, such as a length check. Without one,
         /// the text flows through unchanged.
         /// </summary>
         internal static BindingBase CreateCorrectionTextBinding(IValueConverter converter = null) =>
-            Binding.Create((SendAndPrintStepViewModel viewModel) => viewModel.CorrectionText, converter: converter);
+            Binding.Create(static (SendAndPrintStepViewModel viewModel) => viewModel.CorrectionText, converter: converter);
 
         internal static BindingBase CreateShowCorrectionHelpCommandBinding() =>
-            Binding.Create((SendAndPrintStepViewModel viewModel) => viewModel.ShowCorrectionHelpCommand);
+            Binding.Create(static (SendAndPrintStepViewModel viewModel) => (System.Windows.Input.ICommand)viewModel.ShowCorrectionHelpCommand, BindingMode.OneWay);
 
         internal static BindingBase CreateSendOnlineCommandBinding() =>
-            Binding.Create((SendAndPrintStepViewModel viewModel) => viewModel.SendOnlineCommand);
+            Binding.Create(static (SendAndPrintStepViewModel viewModel) => (System.Windows.Input.ICommand)viewModel.SendOnlineCommand, BindingMode.OneWay);
 
         /// <summary>
         /// Passing an inverting converter lets the print controls reuse this binding.
         /// </summary>
         internal static BindingBase CreateSendModeBinding(IValueConverter converter = null) =>
-            Binding.Create((SendAndPrintStepViewModel viewModel) => viewModel.IsSendMode, converter: converter);
+            Binding.Create(static (SendAndPrintStepViewModel viewModel) => viewModel.IsSendMode, converter: converter);
 
         internal static BindingBase CreateEditOverlayTappedCommandBinding() =>
-            Binding.Create((SendAndPrintStepViewModel viewModel) => viewModel.OnEditOverlayTappedCommand);
+            Binding.Create(static (SendAndPrintStepViewModel viewModel) => viewModel.OnEditOverlayTappedCommand);
     }
 }

@@ -13,6 +13,18 @@ namespace Maui.Views.Desktop.WizardSteps
 	{
 		private sealed partial class TileTemplate
 		{
+			// The two tile columns and the view whose resources the tiles look up first.
+			private readonly VerticalStackLayout verticalStackLayout1;
+			private readonly VerticalStackLayout verticalStackLayout2;
+			private readonly DesktopUltimateEndProgressView __root;
+
+			internal TileTemplate(VerticalStackLayout verticalStackLayout1, VerticalStackLayout verticalStackLayout2, DesktopUltimateEndProgressView root)
+			{
+				this.verticalStackLayout1 = verticalStackLayout1;
+				this.verticalStackLayout2 = verticalStackLayout2;
+				__root = root;
+			}
+
 			/// <summary>
 			/// Every resource is looked up once, when the tile is built, and stored as a fixed
 			/// value. Replacing a dictionary entry later does not restyle tiles that already exist,
