@@ -20,18 +20,11 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
 		if (BindingContext != null)
 			return;
 
-		if (this.Parent?.Parent?.Parent is BaseWizardFlowView wizard)
-		{
-		    // The view model is created only when no binding context exists yet, so a context set
-		    // from outside is never replaced; the wizard is expected three parents up, and if it
-		    // is not found the view is left without a context.
-		    BindingContext = new DesktopTaxPayerFormStepViewModel(
-				wizard.GetViewModel.TaxPayerService,
-				wizard.GetViewModel.PreferencesService,
-				wizard.GoNext,
-				wizard.GoBack,
-				wizard.GetViewModel);
-		}
+		// The view model is created only when no binding context exists yet, so a context set
+		// from outside (the step factory) is never replaced; it comes from the app's services,
+		// and without them the view is left without a context.
+		if (Handler?.MauiContext?.Services.GetService(typeof(DesktopTaxPayerFormStepViewModel)) is DesktopTaxPayerFormStepViewModel viewModel)
+			BindingContext = viewModel;
 	}
 
 	/// <summary>

@@ -4,7 +4,6 @@ using Maui.Models;
 using Maui.Views.WizardSteps;
 using Microsoft.Maui.Controls;
 using SharedInterface.Helpers;
-using static SharedInterface.DependencyInjection.Services;
 
 namespace Maui.Views.Desktop.WizardSteps;
 
@@ -46,10 +45,10 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
         Binding.Create(static (DesktopTaxPayerFieldViewModel field) => field.Inner.Field?.Label);
 
     internal static BindingBase SearchEnabledBinding() =>
-        Binding.Create(static (DesktopTaxPayerFieldViewModel field) => field.Inner.IsSearchEnabled);
+        Binding.Create(static (DesktopTaxPayerFieldViewModel field) => (bool)field.Inner.IsSearchEnabled, BindingMode.OneWay);
 
     internal static BindingBase AllowFreeTextBinding() =>
-        Binding.Create(static (DesktopTaxPayerFieldViewModel field) => field.Inner.AllowFreeText);
+        Binding.Create(static (DesktopTaxPayerFieldViewModel field) => (bool)field.Inner.AllowFreeText, BindingMode.OneWay);
 
     internal static BindingBase DisplayValueBinding() =>
         Binding.Create(static (DesktopTaxPayerFieldViewModel field) => field.Inner.DisplayValue);
@@ -58,10 +57,10 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
         Binding.Create(static (DesktopTaxPayerFieldViewModel field) => field.Inner.DropdownOptions);
 
     internal static BindingBase PopularOptionKeysBinding() =>
-        Binding.Create(static (DesktopTaxPayerFieldViewModel field) => field.Inner.PopularOptionKeys);
+        Binding.Create(static (DesktopTaxPayerFieldViewModel field) => (IReadOnlyCollection<string>)field.Inner.PopularOptionKeys, BindingMode.OneWay);
 
     internal static BindingBase PopularOptionHeadersBinding() =>
-        Binding.Create(static (DesktopTaxPayerFieldViewModel field) => field.Inner.PopularOptionHeaders);
+        Binding.Create(static (DesktopTaxPayerFieldViewModel field) => (SharedInterface.Models.OptionGroupHeaders?)field.Inner.PopularOptionHeaders, BindingMode.OneWay);
 
     /// <summary>
     /// The mode is left to the caller, since selection is the binding that may need to write back

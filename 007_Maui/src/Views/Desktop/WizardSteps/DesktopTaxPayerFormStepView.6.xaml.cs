@@ -6,7 +6,6 @@ using Maui.Helpers;
 using Maui.Platforms.Windows.ViewModels.Steps;
 using Maui.Views.WizardSteps;
 using System.Windows.Input;
-using TaxPayer = ApplicationLogic.Features.DataMigration.TwojEpit.Domain.TaxPayer;
 
 namespace Maui.Views.Desktop.WizardSteps;
 

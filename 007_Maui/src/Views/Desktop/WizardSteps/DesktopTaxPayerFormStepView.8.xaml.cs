@@ -4,13 +4,10 @@ using Microsoft.Maui.Storage;
 using Maui.Controls;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Shapes;
-using Key = Maui.Resources.Localization.Key.LogIn;
-using KeyError = Maui.Resources.Localization.Key.LogIn.Error;
 using Microsoft.Extensions.Configuration;
 using ApplicationLogic;
 using Maui.Services;
 using Maui.Views.WizardSteps;
-using static Maui.ViewModels.WizardSteps.Windows;
 
 namespace Maui.Views.Desktop.WizardSteps;
 

@@ -7,7 +7,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Maui.Views.Desktop.WizardSteps;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
 {
     // Radio control template: checked state follows the templated parent.

@@ -928,6 +928,7 @@ public sealed partial class DesktopTaxPayerFormStepViewModel : ObservableObject,
     /// the fields; a temporary entry goes back into the draft's cached data, a book entry is
     /// replaced under its own id.
     /// </summary>
+    [RelayCommand]
     private async Task SaveEditedTaxPayerAsync()
     {
         await pendingOperations.WaitForPendingOperationsAsync();
