@@ -13,6 +13,24 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     public DesktopTaxPayerFormStepView()
     {
         InitializeComponent();
+
+        // The templates the field, section and identifier builders look up by key.
+        Resources["NameHintSelector"] = new DesktopTaxPayerNameHintTemplateSelector { LabelTemplate = CreateNameHintTemplate(), HintTemplate = new DataTemplate(CreateHintLabel) };
+        Resources["IdentifierRadioItemTemplate"] = new DataTemplate(CreateRadioOption);
+        Resources["FieldTemplateSelector"] = new DesktopTaxPayerFieldTemplateSelector
+        {
+            InputTemplate = new DataTemplate(CreateTextField),
+            DropdownTemplate = CreateSelectFieldTemplate(),
+            CheckboxTemplate = CreateCheckboxFieldTemplate(),
+            DateTemplate = new DataTemplate(CreateDateField),
+            IdentifierGroupTemplate = new DataTemplate(CreateTaxPayerFormContent),
+            PostalHintTemplate = new DataTemplate(CreatePostalCodeHintView),
+        };
+
+        // The form (sections and their buttons) takes the list's place outside the list mode.
+        var formArea = CreateFormArea((IValueConverter)Resources["InvertedBoolConverter"], new DataTemplate(CreateFormSectionView));
+        Grid.SetRow(formArea, 1);
+        ((Grid)Content).Children.Add(formArea);
     }
 
     /// <summary>
