@@ -455,13 +455,13 @@ namespace Model.Forms
 				yield break;
 			}
 			// The recomputed value has two parts. Without a PIT-36L attachment it takes the PIT/Z
-			// sums when either of the first two PIT/Z entries is of kind P10, choosing P_37_p or
+			// sums when either of the first two PIT/Z entries is the taxpayer's, choosing P_37_p or
 			// P_23_p by the P_38 flag. Otherwise it takes the PIT/B P_31_p sum, but only if any
 			// PIT/B reports P_ILE_P above zero. The PIT/ZG P_13_kP sum is always added on top.
 			if (_p_88.hasValue)
 				if (_p_88 != new NullableDecimal(FieldType.Currency, 
 					APit.IIF(!_form._PIT_36L.Exists, 
-						APit.IIF(_PIT_Z[0].P_rodzaj==Rodzaj.None||_PIT_Z[1].P_rodzaj==Rodzaj.None, 
+						APit.IIF(_PIT_Z[0].P_rodzaj==Rodzaj.Melsarel||_PIT_Z[1].P_rodzaj==Rodzaj.Melsarel, 
 							APit.IIF(P_38, 
 								APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_37_p), 
 								APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_23_p)), 

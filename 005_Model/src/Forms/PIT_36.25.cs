@@ -548,14 +548,14 @@ namespace Model.Forms
 			if (_p_150.hasValue)
 			{
 				// The expected loss uses PIT/Z attachment sums only for a joint return without a
-				// PIT/36L, and only when the first or second PIT/Z entry has kind udzial. P_39
+				// PIT/36L, and only when the first or second PIT/Z entry is the spouse's. P_39
 				// chooses between the P_37_m and P_23_m columns. Otherwise the PIT/B loss column
 				// P_31_m is used, and only when the PIT/B P_ILE_M total is above zero. The PIT/ZG
 				// P_13_kM sum is added outside the condition, so it counts in every case. _PIT_Z
 				// is indexed at 0 and 1 directly, so this expression expects at least two PIT/Z
 				// entries to exist.
 				if (_p_150 != new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
-					APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None || _PIT_Z[1].P_rodzaj == Rodzaj.None,
+					APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Malzonek || _PIT_Z[1].P_rodzaj == Rodzaj.Malzonek,
 						APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_37_m),
                             APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_23_m)),
                         APit.IIF(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_ILE_M) > decimal.Zero, APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_31_m)))) +
@@ -584,7 +584,7 @@ namespace Model.Forms
 				// P_24_m. In the PIT/B branch, P_76 is subtracted from the P_32_m sum before
 				// APit.MAX with null. Unlike 150, no PIT/ZG amount is added here.
 				if (_p_151 != new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
-					APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None || _PIT_Z[1].P_rodzaj == Rodzaj.None,
+					APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Malzonek || _PIT_Z[1].P_rodzaj == Rodzaj.Malzonek,
 						APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_38_m),
                                         APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_24_m)),
                         APit.IIF(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_ILE_M) > decimal.Zero, APit.MAX(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_32_m) - P_76, null))))))

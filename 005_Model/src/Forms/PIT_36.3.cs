@@ -51,15 +51,15 @@ namespace Model.Forms
 		public override string P_35_poczta { get => _p_35_poczta; set => _p_35_poczta = value; }
 		/// <summary>
 		/// Both entries of _PIT_Z are always read, so the array must hold at least two items. A
-		/// zero P_32 on a contract entry sets this flag; P_38 is the same test with P_32 &gt; 0.
+		/// zero P_32 on the taxpayer's entry sets this flag; P_38 is the same test with P_32 &gt; 0.
 		/// </summary>
-		public override bool P_36 => _PIT_Z[0].P_rodzaj == Rodzaj.None && _PIT_Z[0].P_32 == 0 || _PIT_Z[1].P_rodzaj == Rodzaj.None && _PIT_Z[1].P_32 == 0;
+		public override bool P_36 => _PIT_Z[0].P_rodzaj == Rodzaj.Melsarel && _PIT_Z[0].P_32 == 0 || _PIT_Z[1].P_rodzaj == Rodzaj.Melsarel && _PIT_Z[1].P_32 == 0;
 		/// <summary>
-		/// Same test for an employment entry (Etat).
+		/// Same test for the spouse's entry.
 		/// </summary>
-		public override bool P_37 => _PIT_Z[0].P_rodzaj == Rodzaj.None && _PIT_Z[0].P_32 == 0 || _PIT_Z[1].P_rodzaj == Rodzaj.None && _PIT_Z[1].P_32 == 0;
-		public override bool P_38 => _PIT_Z[0].P_rodzaj == Rodzaj.None && _PIT_Z[0].P_32 > 0 || _PIT_Z[1].P_rodzaj == Rodzaj.None && _PIT_Z[1].P_32 > 0;
-		public override bool P_39 => _PIT_Z[0].P_rodzaj == Rodzaj.None && _PIT_Z[0].P_32 > 0 || _PIT_Z[1].P_rodzaj == Rodzaj.None && _PIT_Z[1].P_32 > 0;
+		public override bool P_37 => _PIT_Z[0].P_rodzaj == Rodzaj.Malzonek && _PIT_Z[0].P_32 == 0 || _PIT_Z[1].P_rodzaj == Rodzaj.Malzonek && _PIT_Z[1].P_32 == 0;
+		public override bool P_38 => _PIT_Z[0].P_rodzaj == Rodzaj.Melsarel && _PIT_Z[0].P_32 > 0 || _PIT_Z[1].P_rodzaj == Rodzaj.Melsarel && _PIT_Z[1].P_32 > 0;
+		public override bool P_39 => _PIT_Z[0].P_rodzaj == Rodzaj.Malzonek && _PIT_Z[0].P_32 > 0 || _PIT_Z[1].P_rodzaj == Rodzaj.Malzonek && _PIT_Z[1].P_32 > 0;
 		public override bool P_40 { get => _p_40; set => _p_40 = value; }
 		public override bool P_41 { get => _p_41; set => _p_41 = value; }
 		public override bool P_42 { get => _p_42; set => _p_42 = value; }
@@ -79,11 +79,11 @@ namespace Model.Forms
 		public override bool P_56 { get => _p_56; set => _p_56 = value; }
 		public override bool P_57 { get => _p_57; set => _p_57 = value; }
 		/// <summary>
-		/// Date from the first contract entry when _PIT_Z[0] is a contract, otherwise from
+		/// Date from the first entry when _PIT_Z[0] is the taxpayer's, otherwise from
 		/// _PIT_Z[1]. This holds only while P_38 is true.
 		/// </summary>
-		public override NullableDateTime P_58_1 => IIF(P_38, IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None, _PIT_Z[0].P_31, _PIT_Z[1].P_31), NullableDateTime.Empty);
-		public override NullableDateTime P_58_2 => IIF(P_39, IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None, _PIT_Z[0].P_31, _PIT_Z[1].P_31), NullableDateTime.Empty);
+		public override NullableDateTime P_58_1 => IIF(P_38, IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Melsarel, _PIT_Z[0].P_31, _PIT_Z[1].P_31), NullableDateTime.Empty);
+		public override NullableDateTime P_58_2 => IIF(P_39, IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Malzonek, _PIT_Z[0].P_31, _PIT_Z[1].P_31), NullableDateTime.Empty);
 		public override bool P_59 { get => _p_59; set => _p_59 = value; }
 		/// <summary>
 		/// Ticking the checkbox also sets P_59, but clearing it leaves P_59 as it is, so the pair

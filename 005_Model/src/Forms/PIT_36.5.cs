@@ -16,8 +16,8 @@ public partial class PIT_36 : PIT_36_dummy
             // directly, so _PIT_Z must hold at least two entries even when neither is used.
             var result = new NullableDecimal(FieldType.Currency,
                 APit.IIF(!_form._PIT_36L.Exists,
-                    APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None
-                        || _PIT_Z[1].P_rodzaj == Rodzaj.None,
+                    APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Melsarel
+                        || _PIT_Z[1].P_rodzaj == Rodzaj.Melsarel,
                         APit.IIF(P_38,
                             APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_36_p),
                             APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_22_p)),
@@ -54,8 +54,8 @@ public partial class PIT_36 : PIT_36_dummy
             // P_31_p. The _PIT_ZG P_13_kP sum is added regardless of that rule.
             var result = new NullableDecimal(FieldType.Currency,
                 APit.IIF(!_form._PIT_36L.Exists,
-                    APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None
-                        || _PIT_Z[1].P_rodzaj == Rodzaj.None,
+                    APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Melsarel
+                        || _PIT_Z[1].P_rodzaj == Rodzaj.Melsarel,
                         APit.IIF(P_38,
                             APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_37_p),
                             APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_23_p)),
@@ -79,8 +79,8 @@ public partial class PIT_36 : PIT_36_dummy
             // of P_75 that exceeds that sum.
             var result = new NullableDecimal(FieldType.Currency,
                 APit.IIF(!_form._PIT_36L.Exists,
-                    APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None
-                        || _PIT_Z[1].P_rodzaj == Rodzaj.None,
+                    APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Melsarel
+                        || _PIT_Z[1].P_rodzaj == Rodzaj.Melsarel,
                         APit.IIF(P_38,
                             APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_38_p),
                             APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_24_p)),
@@ -103,8 +103,8 @@ public partial class PIT_36 : PIT_36_dummy
             // so the amount is shifted between the two fields rather than dropped.
             var result = new NullableDecimal(FieldType.Currency,
                 APit.IIF(!_form._PIT_36L.Exists,
-                    APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None
-                        || _PIT_Z[1].P_rodzaj == Rodzaj.None,
+                    APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Melsarel
+                        || _PIT_Z[1].P_rodzaj == Rodzaj.Melsarel,
                         APit.IIF(P_38,
                             APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_39_p),
                             APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_26_p)),

@@ -200,11 +200,11 @@ public partial class PIT_36 : PIT_36_dummy
         {
             if (_internalCache.ContainsKey(113)) return _internalCache[113];
             // Only for a joint or deceased-spouse settlement with no PIT-36L. If either of the
-            // first two PIT_Z entries is forecast, PIT_Z sums are used, chosen by P_39. Otherwise
+            // first two PIT_Z entries is the spouse's, PIT_Z sums are used, chosen by P_39. Otherwise
             // the PIT_B sum counts only when some PIT_B month count is positive. _PIT_Z must hold
             // at least two entries, or the indexer fails.
             var result = new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
-                                                                APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None || _PIT_Z[1].P_rodzaj == Rodzaj.None,
+                                                                APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Malzonek || _PIT_Z[1].P_rodzaj == Rodzaj.Malzonek,
                                                                     APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_36_m), APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_22_m)),
                                                                     APit.IIF(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_ILE_M) > 0, APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_30_m))
                                                                 ))
@@ -236,7 +236,7 @@ public partial class PIT_36 : PIT_36_dummy
             // sum is added outside the condition, so it counts even when the joint-settlement
             // branch is empty.
             var result = new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
-                                                            APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None || _PIT_Z[1].P_rodzaj == Rodzaj.None,
+                                                            APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Malzonek || _PIT_Z[1].P_rodzaj == Rodzaj.Malzonek,
                                                                 APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_37_m), APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_23_m)),
                                                                 APit.IIF(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_ILE_M) > 0, APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_31_m))
                                                             )) + APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_13_kM)
@@ -258,7 +258,7 @@ public partial class PIT_36 : PIT_36_dummy
             // adds the part of P_76 above the same sum, so the two fields split it without double
             // counting. For example, a sum of 500 with P_76 of 800 gives 0 here and 300 there.
             var result = new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
-                                                            APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None || _PIT_Z[1].P_rodzaj == Rodzaj.None,
+                                                            APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Malzonek || _PIT_Z[1].P_rodzaj == Rodzaj.Malzonek,
                                                                 APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_38_m), APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_24_m)),
                                                                 APit.IIF(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_ILE_M) > 0, APit.MAX(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_32_m) - P_76))
                                                             ))
@@ -279,7 +279,7 @@ public partial class PIT_36 : PIT_36_dummy
             // Same branch rules as P_151; the shortfall MAX(P_76 - sum) complements the floor
             // applied there.
             var result = new NullableDecimal(FieldType.Currency, APit.IIF(!_form._PIT_36L.Exists && P_6_WspolnieLubZeZmarlym,
-                                                            APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.None || _PIT_Z[1].P_rodzaj == Rodzaj.None,
+                                                            APit.IIF(_PIT_Z[0].P_rodzaj == Rodzaj.Malzonek || _PIT_Z[1].P_rodzaj == Rodzaj.Malzonek,
                                                                 APit.IIF(P_39, APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_39_m), APit.SUMA(_PIT_Z, _PIT_Z => _PIT_Z.P_26_m)),
                                                                 APit.IIF(APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_ILE_M) > 0, APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_33_m) + APit.MAX(P_76 - APit.SUMA(_PIT_B, _PIT_B => _PIT_B.P_32_m)))
                                                             ))

@@ -417,7 +417,7 @@ public class PIT_38
     {
         var pozycje = new DeklaracjaPozycjeSzczegolowe();
 
-        XsdConverterV12.Set_TWybor1_2FromTagRodzajKorekty(P_7, "7", value => pozycje.P_7 = value);
+        XsdConverterV12.Set_TWybor1_2FromTagRodzajKorekty(P_7, "7", value => pozycje.P_7 = value, XsdConverter.Occurance.Optional);
 
         // Fields 20 and 21 are written as a pair: if either has a value, both are emitted as
         // obligatory.

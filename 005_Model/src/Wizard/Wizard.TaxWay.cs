@@ -31,7 +31,7 @@ namespace Model.Wizard
 		/// <summary>Jaka zmiana w trakcie korekty</summary>
 		public string CorrectionReason { get => sTaxWay._p_Sposob_rozliczenia_PodajPrzyczyneKorekty_PrzyczynaKorekty; set => sTaxWay._p_Sposob_rozliczenia_PodajPrzyczyneKorekty_PrzyczynaKorekty = value; }
 		/// <summary>Czy podatkowa wspólność majątkowa</summary>
-		public bool HasPartner => TaxMethod == SposobZlozenia.Wspolnie || TaxMethod == SposobZlozenia.Indywidualnie;
+		public bool HasPartner => TaxMethod == SposobZlozenia.Wspolnie || TaxMethod == SposobZlozenia.ZeZmarlym;
 
 		/// <summary>The correction type is asked only for a correction (the step shows it then).</summary>
 		public bool UseRodzajKorekty => sTaxWay.P_JakaPrzyczynaKorekty_Visible;

@@ -822,7 +822,7 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
                         () => _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_4_Strona_Validate()),
                     _wizard._wizards));
                 break;
-            // The spouse row passes Rodzaj.Melsarel, while the taxpayer rows pass
+            // The spouse row passes Rodzaj.Malzonek, while the taxpayer rows pass
             // Rodzaj.Melsarel. The string key is the same for both.
             case "Abolicja:PIT36_PITO_50_odliczenie":
                 _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPITOOdliczenia(
@@ -839,7 +839,7 @@ public class QuestionForm_PIT_ZG_Dochody_i_zaliczki : AQuestionForm
                             _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_53,
                         () => _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_53_Validate(),
                         _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!._field_p_53_Help),
-                    Rodzaj.Melsarel, "ART27G",
+                    Rodzaj.Malzonek, "ART27G",
                     new NullableDecimalWrapperRead(
                         () => _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_3_Rok,
                         () => _wizard._p_PIT_ZG.ParentAs<PIT_36>()!._PIT_O[0].AsForm()!.P_3_Rok_Validate()), null,
