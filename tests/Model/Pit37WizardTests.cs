@@ -1,0 +1,54 @@
+using Common;
+using Common.Custom;
+using Common.Forms;
+using Common.Navigation;
+using Common.Wizards;
+
+namespace Tests.Model;
+
+// Job: fill a PIT-37 through the question wizard. The steps are answered the way 002's
+// WizardFlowService drives them (an answer goes in through SetValue under its answer name, the
+// step moves on through Next(customization)): a single filer, employment income only, the PIT-11
+// amounts typed into the PIT-37's Praca questions. The return works the tax out by the 2025 scale
+// (12% less 3600): income 60000 less costs 3000 gives 57000 and a tax of 3240, so an advance of
+// 5000 leaves 1760 to be refunded.
+public class Pit37WizardTests
+{
+    [Fact]
+    public void Pit11EmploymentIncomeThroughTheWizardGivesTaxDueAndRefund()
+    {
+        var model = new global::Model.AFModel(ApplicationMode.Wizard);
+        var answers = new (string Step, string Name, string Value)[]
+        {
+            ("Sposób rozliczenia", "SposobZlozenia:Indywidualnie", "true"),
+            ("Przychody", "Przychody:Praca", "true"),
+            ("Praca", "Praca:52_zPIT11", "60000"),
+            ("Praca", "Praca:53_zPIT11", "3000"),
+            ("Praca", "Praca:56_zPIT11", "5000"),
+        };
+        var taxWay = Assert.IsType<global::Model.Wizard.TaxWay>(model.GetCurrentModelClass());
+        var steps = new List<string>();
+
+        // The PIT-37's questions end with the refund account; the personal data come after them.
+        while (model.GetCurrentModelClass() is IQuestionForm step && steps.Count < 20)
+        {
+            steps.Add(step.Name);
+            foreach (var answer in answers.Where(a => a.Step == step.Name))
+                step.SetValue(answer.Name, answer.Value);
+            Assert.Empty(step.Next(default(Customization)) ?? []);
+        }
+
+        Assert.Equal(["Sposób rozliczenia", "Przychody", "Odliczenia", "Praca"], steps.Take(4));
+        Assert.Contains("Rachunek bankowy", steps);
+        Assert.IsAssignableFrom<ITaxPayerWizard>(model.GetCurrentModelClass());
+        Assert.False(taxWay.HasPartner);
+
+        var pit = model.forms._PIT_37;
+        Assert.True(pit.Exists);
+        Assert.Equal((60000m, 3000m, 57000m, 5000m), (pit.P_52.value, pit.P_53.value, pit.P_54.value, pit.P_56.value));
+        Assert.Equal(57000m, pit.P_133.value);
+        Assert.Equal(3240m, pit.P_141.value);
+        Assert.False(pit.P_142 > 0m);
+        Assert.Equal(1760m, pit.P_143.value);
+    }
+}
