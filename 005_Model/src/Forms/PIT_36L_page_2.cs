@@ -348,7 +348,7 @@ public class PIT_36L_page_2 : APage
                     new NullableDecimalWrapper(() => _parent.P_132dg, (value) => _parent.P_132dg = value, () => _parent._p_132dg_user, (value) => _parent._p_132dg_user = value, () => _parent.P_132dg_Validate()),
                     new NullableDecimalWrapper(() => _parent.P_135dg, (value) => _parent.P_135dg = value, () => _parent._p_135dg_user, (value) => _parent._p_135dg_user = value, () => _parent.P_135dg_Validate()),
                     new NullableDecimalWrapper(() => _parent.P_136dg, (value) => _parent.P_136dg = value, () => _parent._p_136dg_user, (value) => _parent._p_136dg_user = value, () => _parent.P_136dg_Validate()),
-                    Rodzaj.None,
+                    Rodzaj.Melsarel,
                     "działalności gospodarczej opodatkowanej liniowo",
                     _parent._form.parent.wizard);
                 break;
@@ -398,7 +398,7 @@ public class PIT_36L_page_2 : APage
                     new NullableDecimalWrapper(() => _parent.P_132dspr, (value) => _parent.P_132dspr = value, () => _parent._p_132dspr_user, (value) => _parent._p_132dspr_user = value, () => _parent.P_132dspr_Validate()),
                     new NullableDecimalWrapper(() => _parent.P_135dspr, (value) => _parent.P_135dspr = value, () => _parent._p_135dspr_user, (value) => _parent._p_135dspr_user = value, () => _parent.P_135dspr_Validate()),
                     new NullableDecimalWrapper(() => _parent.P_136dspr, (value) => _parent.P_136dspr = value, () => _parent._p_136dspr_user, (value) => _parent._p_136dspr_user = value, () => _parent.P_136dspr_Validate()),
-                    Rodzaj.None,
+                    Rodzaj.Melsarel,
                     "działów specjalnych produkcji rolnej opodatkowanych liniowo",
                     _parent._form.parent.wizard);
                 break;
@@ -416,7 +416,7 @@ public class PIT_36L_page_2 : APage
                     null,   // nie_dotyczy
                     null,   // nie_dotyczy
                     null,   // nie_dotyczy
-                    Rodzaj.None,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard);
                 break;
 
@@ -431,7 +431,7 @@ public class PIT_36L_page_2 : APage
                     null,   // NALEZNE
                     null,   // DO_ODLICZENIA_OD_PODATKU
                     new NullableDecimalWrapperRead(() => _parent.P_40, PIT_36L._field_p_40.Help),
-                    Rodzaj.None,
+                    Rodzaj.Melsarel,
                     "SPOŁECZNE",
                     false,
                     false,
@@ -449,7 +449,7 @@ public class PIT_36L_page_2 : APage
                     null,   // NALEZNE
                     null,   // DO_ODLICZENIA_OD_PODATKU
                     new NullableDecimalWrapperRead(() => _parent.P_41, _parent._field_p_41_Help),
-                    Rodzaj.None,
+                    Rodzaj.Melsarel,
                     "ZDROWOTNE",
                     false,
                     false,
@@ -466,7 +466,7 @@ public class PIT_36L_page_2 : APage
                     new NullableDecimalWrapper(() => _parent.P_43_Kwota, (value) => _parent.P_43_Kwota = value, () => _parent._p_43_Kwota_user, (value) => _parent._p_43_Kwota_user = value, _parent.P_43_Kwota_Validate),
                     new NullableDecimalWrapperRead(() => _parent.P_43, _parent._field_p_43_Help),
                     "kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy",
-                    Rodzaj.None,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard);
                 break;
 
@@ -475,7 +475,7 @@ public class PIT_36L_page_2 : APage
                     new NullableDecimalWrapper(() => _parent.P_44_Kwota, (value) => _parent.P_44_Kwota = value, () => _parent._p_44_Kwota_user, (value) => _parent._p_44_Kwota_user = value, _parent.P_44_Kwota_Validate),
                     new NullableDecimalWrapperRead(() => _parent.P_44, _parent._field_p_44_Help),
                     "kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy",
-                    Rodzaj.None,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard);
                 break;
 
@@ -484,7 +484,7 @@ public class PIT_36L_page_2 : APage
                     new NullableDecimalWrapper(() => _parent.P_45_Kwota, (value) => _parent.P_45_Kwota = value, () => _parent._p_45_Kwota_user, (value) => _parent._p_45_Kwota_user = value, _parent.P_45_Kwota_Validate),
                     new NullableDecimalWrapperRead(() => _parent.P_45, _parent._field_p_45_Help),
                     "kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy",
-                    Rodzaj.None,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard);
                 break;
 
@@ -493,7 +493,7 @@ public class PIT_36L_page_2 : APage
                     new NullableDecimalWrapper(() => _parent.P_46_Kwota, (value) => _parent.P_46_Kwota = value, () => _parent._p_46_Kwota_user, (value) => _parent._p_46_Kwota_user = value, _parent.P_46_Kwota_Validate),
                     new NullableDecimalWrapperRead(() => _parent.P_46, _parent._field_p_46_Help),
                     "kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższę i naukę, na podstawie art. 26ha ustawy",
-                    Rodzaj.None,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard);
                 break;
 
@@ -504,7 +504,7 @@ public class PIT_36L_page_2 : APage
                     new NullableDecimalWrapper(() => _parent.P_47_Kwota, (value) => _parent.P_47_Kwota = value, () => _parent._p_47_Kwota_user, (value) => _parent._p_47_Kwota_user = value, _parent.P_47_Kwota_Validate, PIT_36L._field_p_47_Kwota.Help),
                     new NullableDecimalWrapperRead(() => _parent.P_47, _parent._field_p_47_Help),
                     "wydatków na nabycie terminala płatniczego oraz wydatków związancyh z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy",
-                    Rodzaj.None,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard);
                 break;
 
@@ -513,7 +513,7 @@ public class PIT_36L_page_2 : APage
                     new NullableDecimalWrapper(() => _parent.P_49_Kwota, (value) => _parent.P_49_Kwota = value, () => _parent._p_49_Kwota_user, (value) => _parent._p_49_Kwota_user = value, _parent.P_49_Kwota_Validate),
                     new NullableDecimalWrapperRead(() => _parent.P_49, _parent._field_p_49_Help),
                     "kosztów uzyskania przychodów poniesionych na robotyzację, na podstawie art. 52jb ustawy",
-                    Rodzaj.None,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard);
                 break;
             default:

@@ -267,8 +267,8 @@ public class PIT_36_page_2 : APage
     /// <summary>
     /// Opens the guided sub-step for one of the computed income fields 67-76 and makes it the
     /// current sub-wizard. The odd fields pass the first column of declarations (P_59, P_61, P_63,
-    /// P_65) with Rodzaj.None. The even fields pass the second column (P_60, P_62, P_64,
-    /// P_66) with Rodzaj.None. Any other field throws.
+    /// P_65) with Rodzaj.Melsarel. The even fields pass the second column (P_60, P_62, P_64,
+    /// P_66) with Rodzaj.Malzonek. Any other field throws.
     /// </summary>
     public override void SubWizardClick(string field)
     {
@@ -298,7 +298,7 @@ public class PIT_36_page_2 : APage
                 new(() => _parent.P_77_zPITZG),
                 new(() => _parent.P_67, _parent._field_p_67_Help),
                 new(() => _parent.P_77, () => _parent.P_77_Validate()),
-                Rodzaj.None,
+                Rodzaj.Melsarel,
                 "ze stosunku pracy i stosunków pokrewnych",
                 _parent._form.parent.wizard
                 ),
@@ -323,7 +323,7 @@ public class PIT_36_page_2 : APage
                 new(() => _parent.P_139_zPITZG),
                 new(() => _parent.P_68, _parent._field_p_68_Help),
                 new(() => _parent.P_139, () => _parent.P_139_Validate()),
-                Rodzaj.None,
+                Rodzaj.Malzonek,
                 "ze stosunku pracy i stosunków pokrewnych",
                 _parent._form.parent.wizard
                 ),
@@ -348,7 +348,7 @@ public class PIT_36_page_2 : APage
                 null,
                 new(() => _parent.P_69, _parent._field_p_69_Help),
                 new(() => _parent.P_103, () => _parent.P_103_Validate(), PIT_36._field_p_103.Help),
-                Rodzaj.None,
+                Rodzaj.Melsarel,
                 "z umowy zlecenie i umowy o dzieło",
                 _parent._form.parent.wizard
                 ),
@@ -373,7 +373,7 @@ public class PIT_36_page_2 : APage
                 null,
                 new(() => _parent.P_70, _parent._field_p_70_Help),
                 new(() => _parent.P_165, () => _parent.P_165_Validate(), PIT_36._field_p_165.Help),
-                Rodzaj.None,
+                Rodzaj.Malzonek,
                 "z umowy zlecenie i umowy o dzieło",
                 _parent._form.parent.wizard
                 ),
@@ -398,7 +398,7 @@ public class PIT_36_page_2 : APage
                 null,
                 new(() => _parent.P_71, _parent._field_p_71_Help),
                 new(() => _parent.P_131),
-                Rodzaj.None,
+                Rodzaj.Melsarel,
                 "z tytułu praktyk absolwenckich lub staży uczniowskich",
                 _parent._form.parent.wizard
                 ),
@@ -423,7 +423,7 @@ public class PIT_36_page_2 : APage
                 null,
                 new(() => _parent.P_72, _parent._field_p_72_Help),
                 new(() => _parent.P_193),
-                Rodzaj.None,
+                Rodzaj.Malzonek,
                 "z tytułu praktyk absolwenckich lub staży uczniowskich",
                 _parent._form.parent.wizard
                 ),
@@ -449,7 +449,7 @@ public class PIT_36_page_2 : APage
                 null,
                 new(() => _parent.P_73, _parent._field_p_73_Help),
                 new(() => _parent.P_133, () => _parent.P_133_Validate()),
-                Rodzaj.None,
+                Rodzaj.Melsarel,
                 "z zasiłku macierzyńskiego",
                 _parent._form.parent.wizard
                 ),
@@ -474,7 +474,7 @@ public class PIT_36_page_2 : APage
                 null,
                 new(() => _parent.P_74, _parent._field_p_74_Help),
                 new(() => _parent.P_133, () => _parent.P_133_Validate()),
-                Rodzaj.None,
+                Rodzaj.Malzonek,
                 "z zasiłku macierzyńskiego",
                 _parent._form.parent.wizard
                 ),
@@ -489,7 +489,7 @@ public class PIT_36_page_2 : APage
                 new(() => _parent.P_75_recznieKwota, value => _parent.P_75_recznieKwota = value, () => _parent._p_75_recznieKwota_user, value => _parent._p_75_recznieKwota_user = value, () => _parent.P_75_recznieKwota_Validate()),
                 new(() => _parent.P_75_s3),
                 new NullableDecimalWrapper(() => _parent.P_87, value => _parent.P_87 = value, () => _parent._p_87_user, value => _parent._p_87_user = value, () => _parent.P_87_Validate()),
-                Rodzaj.None,
+                Rodzaj.Melsarel,
                 _parent._form.parent.wizard
                 ),
             "76" => new Wizard_SubWizardPrzychodyDzialalnosc
@@ -503,7 +503,7 @@ public class PIT_36_page_2 : APage
                 new(() => _parent.P_76_recznieKwota, value => _parent.P_76_recznieKwota = value, () => _parent._p_76_recznieKwota_user, value => _parent._p_76_recznieKwota_user = value, () => _parent.P_76_recznieKwota_Validate()),
                 new(() => _parent.P_76_s3),
                 new NullableDecimalWrapper(() => _parent.P_149, value => _parent.P_149 = value, () => _parent._p_149_user, value => _parent._p_149_user = value, () => _parent.P_149_Validate()),
-                Rodzaj.None,
+                Rodzaj.Malzonek,
                 _parent._form.parent.wizard
                 ),
             _ => throw new FieldNotFoundException(field, this),

@@ -54,7 +54,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapperRead(() => _parent.P_77_zPITZG),
                                         new NullableDecimalWrapperRead(() => _parent.P_67, _parent._field_p_67_Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_77, _parent.P_77_Validate),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         "ze stosunku pracy i stosunków pokrewnych",
                                         _parent._form.parent.wizard
                                     );
@@ -87,7 +87,7 @@ namespace Model.Forms
                                         null,
                                         new NullableDecimalWrapperRead(() => _parent.P_69, _parent._field_p_69_Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_103, _parent.P_103_Validate, PIT_36._field_p_103.Help),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         "z umowy zlecenie i umowy o dzieło",
                                         _parent._form.parent.wizard
                                     );
@@ -120,7 +120,7 @@ namespace Model.Forms
                                         null,
                                         new NullableDecimalWrapperRead(() => _parent.P_71, _parent._field_p_71_Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_131),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         "z tytułu praktyk absolwenckich lub staży uczniowskich",
                                         _parent._form.parent.wizard
                                     );
@@ -154,7 +154,7 @@ namespace Model.Forms
                                         null,
                                         new NullableDecimalWrapperRead(() => _parent.P_73, _parent._field_p_73_Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_133, _parent.P_133_Validate),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         "z zasiłku macierzyńskiego",
                                         _parent._form.parent.wizard
                                     );
@@ -164,8 +164,8 @@ namespace Model.Forms
                     {
                         // Spouse counterpart of case "77". It uses the same PIT-11 box labels,
                         // P_60 to P_66 as its flags, and the P_68 family where case "77" uses
-                        // P_67. It also passes Rodzaj.None where case "77" passes
-                        // Rodzaj.None. This pairing of Rodzaj values repeats in the
+                        // P_67. It also passes Rodzaj.Malzonek where case "77" passes
+                        // Rodzaj.Melsarel. This pairing of Rodzaj values repeats in the
                         // other taxpayer and spouse case pairs below.
                         subwizard = new Model.WizardsWizard.Wizard_SubWizardPrzychodyPraca(
                                         new NullableDecimalWrapper(() => _parent.P_139_zPIT11, value => _parent.P_139_zPIT11 = value, () => _parent._p_139_zPIT11_user, value => _parent._p_139_zPIT11_user = value, " (PIT-11 poz. 29)", _parent.P_139_zPIT11_Validate, PIT_36._field_p_139_zPIT11.Help),
@@ -189,7 +189,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapperRead(() => _parent.P_139_zPITZG),
                                         new NullableDecimalWrapperRead(() => _parent.P_68, _parent._field_p_68_Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_139, _parent.P_139_Validate),
-                                        Rodzaj.None,
+                                        Rodzaj.Malzonek,
                                         "ze stosunku pracy i stosunków pokrewnych",
                                         _parent._form.parent.wizard
                                     );
@@ -251,7 +251,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapper(() => _parent.P_81_zPIT11_26, value => _parent.P_81_zPIT11_26 = value, () => _parent._p_81_zPIT11_26_user, value => _parent._p_81_zPIT11_26_user = value, " (PIT-11 poz. 40)", _parent.P_81_zPIT11_26_Validate, PIT_36._field_p_81_zPIT11_26.Help),
                                         new NullableDecimalWrapper(() => _parent.P_81_zPIT11_E, value => _parent.P_81_zPIT11_E = value, () => _parent._p_81_zPIT11_E_user, value => _parent._p_81_zPIT11_E_user = value, " (PIT-11 poz. 47)", _parent.P_81_zPIT11_E_Validate, PIT_36._field_p_81_zPIT11_E.Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_81, _parent.P_81_Validate, PIT_36._field_p_81.Help),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         new BoolWrapper(() => _parent.P_59, value => _parent.P_59 = value, _parent.P_59_Validate, _parent._field_p_59_Help),
                                         new BoolWrapper(() => _parent.P_65, value => _parent.P_65 = value, _parent.P_65_Validate, _parent._field_p_65_Help),
                                         _parent._form.parent.wizard
@@ -261,13 +261,13 @@ namespace Model.Forms
                 case "143":
                     {
                         // Spouse counterpart of case "81". It uses the P_143 fields,
-                        // Rodzaj.None and the flags P_60 and P_66.
+                        // Rodzaj.Malzonek and the flags P_60 and P_66.
                         subwizard = new Model.WizardsWizard.Wizard_SubWizardPodatekPraca(
                                         new NullableDecimalWrapper(() => _parent.P_143_zPIT11, value => _parent.P_143_zPIT11 = value, () => _parent._p_143_zPIT11_user, value => _parent._p_143_zPIT11_user = value, " (PIT-11 poz. 33)", _parent.P_143_zPIT11_Validate, PIT_36._field_p_143_zPIT11.Help),
                                         new NullableDecimalWrapper(() => _parent.P_143_zPIT11_26, value => _parent.P_143_zPIT11_26 = value, () => _parent._p_143_zPIT11_26_user, value => _parent._p_143_zPIT11_26_user = value, " (PIT-11 poz. 40)", _parent.P_143_zPIT11_26_Validate, PIT_36._field_p_143_zPIT11_26.Help),
                                         new NullableDecimalWrapper(() => _parent.P_143_zPIT11_E, value => _parent.P_143_zPIT11_E = value, () => _parent._p_143_zPIT11_E_user, value => _parent._p_143_zPIT11_E_user = value, " (PIT-11 poz. 47)", _parent.P_143_zPIT11_E_Validate, PIT_36._field_p_143_zPIT11_E.Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_143, _parent.P_143_Validate, PIT_36._field_p_143.Help),
-                                        Rodzaj.None,
+                                        Rodzaj.Malzonek,
                                         new BoolWrapper(() => _parent.P_60, value => _parent.P_60 = value, _parent.P_60_Validate, _parent._field_p_60_Help),
                                         new BoolWrapper(() => _parent.P_66, value => _parent.P_66 = value, _parent.P_66_Validate, _parent._field_p_66_Help),
                                         _parent._form.parent.wizard
@@ -294,7 +294,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapperRead(() => _parent.P_67_s3a),
                                         new NullableDecimalWrapperRead(() => _parent.P_82, PIT_36._field_p_82.Help),
 
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
 
                                         _parent._form.parent.wizard
                                     );
@@ -319,7 +319,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapperRead(() => _parent.P_68_s3a),
                                         new NullableDecimalWrapperRead(() => _parent.P_144, _parent.P_144_Validate, PIT_36._field_p_144.Help),
 
-                                        Rodzaj.None,
+                                        Rodzaj.Malzonek,
 
                                         _parent._form.parent.wizard
                                     );
@@ -376,7 +376,7 @@ namespace Model.Forms
                                         new BoolWrapper(() => _parent.P_86_rozlicza_PIT11A, value => _parent.P_86_rozlicza_PIT11A = value, PIT_36._field_p_86_rozlicza_PIT11A.Help),
                                         new NullableDecimalWrapper(() => _parent.P_86_zPIT11A, value => _parent.P_86_zPIT11A = value, () => _parent._p_86_zPIT11A_user, value => _parent._p_86_zPIT11A_user = value, " (PIT-40A/11A poz. 37)", _parent.P_86_zPIT11A_Validate, PIT_36._field_p_86_zPIT11A.Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_86, _parent.P_86_Validate, PIT_36._field_p_86.Help),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         _parent._form.parent.wizard
                                     );
                     }
@@ -384,14 +384,14 @@ namespace Model.Forms
                 case "148":
                     {
                         // Spouse counterpart of case "86". It uses the P_148 fields and
-                        // Rodzaj.None.
+                        // Rodzaj.Malzonek.
                         subwizard = new Model.WizardsWizard.Wizard_SubWizardPodatekRentyEmerytury(
                                         new BoolWrapper(() => _parent.P_148_rozlicza_PIT40A, value => _parent.P_148_rozlicza_PIT40A = value, PIT_36._field_p_148_rozlicza_PIT40A.Help),
                                         new NullableDecimalWrapper(() => _parent.P_148_zPIT40A, value => _parent.P_148_zPIT40A = value, () => _parent._p_148_zPIT40A_user, value => _parent._p_148_zPIT40A_user = value, " (PIT-40A/11A poz. 57)", _parent.P_148_zPIT40A_Validate, PIT_36._field_p_148_zPIT40A.Help),
                                         new BoolWrapper(() => _parent.P_148_rozlicza_PIT11A, value => _parent.P_148_rozlicza_PIT11A = value, PIT_36._field_p_148_rozlicza_PIT11A.Help),
                                         new NullableDecimalWrapper(() => _parent.P_148_zPIT11A, value => _parent.P_148_zPIT11A = value, () => _parent._p_148_zPIT11A_user, value => _parent._p_148_zPIT11A_user = value, " (PIT-40A/11A poz. 37)", _parent.P_148_zPIT11A_Validate, PIT_36._field_p_148_zPIT11A.Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_148, _parent.P_148_Validate, PIT_36._field_p_148.Help),
-                                        Rodzaj.None,
+                                        Rodzaj.Malzonek,
                                         _parent._form.parent.wizard
                                     );
                     }
@@ -413,7 +413,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapperRead(() => _parent.P_75_s3),
                                         new NullableDecimalWrapper(() => _parent.P_87, value => _parent.P_87 = value, () => _parent._p_87_user, value => _parent._p_87_user = value, _parent.P_87_Validate),
 
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         _parent._form.parent.wizard
                                     );
                     }
@@ -421,7 +421,7 @@ namespace Model.Forms
                 case "149":
                     {
                         // Spouse counterpart of case "87". It uses the P_149 fields, the P_76 pair
-                        // and Rodzaj.None.
+                        // and Rodzaj.Malzonek.
                         subwizard = new Model.WizardsWizard.Wizard_SubWizardPrzychodyDzialalnosc(
                                         new NullableDecimalWrapperRead(() => _parent.P_149_zPITB),
                                         new NullableDecimalWrapperRead(() => _parent.P_149_zPITZG),
@@ -433,7 +433,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapperRead(() => _parent.P_76_s3),
                                         new NullableDecimalWrapper(() => _parent.P_149, value => _parent.P_149 = value, () => _parent._p_149_user, value => _parent._p_149_user = value, _parent.P_149_Validate),
 
-                                        Rodzaj.None,
+                                        Rodzaj.Malzonek,
                                         _parent._form.parent.wizard
                                     );
                     }
@@ -489,7 +489,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapper(() => _parent.P_360dg, value => _parent.P_360dg = value, () => _parent._p_360dg_user, value => _parent._p_360dg_user = value, _parent.P_360dg_Validate),
                                         new NullableDecimalWrapper(() => _parent.P_361dg, value => _parent.P_361dg = value, () => _parent._p_361dg_user, value => _parent._p_361dg_user = value, _parent.P_361dg_Validate),
 
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         "działalności gospodarczej opodatkowanej progresywnie",
                                         _parent._form.parent.wizard
                                     );
@@ -542,7 +542,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapper(() => _parent.P_360dspr, value => _parent.P_360dspr = value, () => _parent._p_360dspr_user, value => _parent._p_360dspr_user = value, _parent.P_360dspr_Validate),
                                         new NullableDecimalWrapper(() => _parent.P_361dspr, value => _parent.P_361dspr = value, () => _parent._p_361dspr_user, value => _parent._p_361dspr_user = value, _parent.P_361dspr_Validate),
 
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         "działów specjalnych produkcji rolnej opodatkowanych progresywnie",
                                         _parent._form.parent.wizard
                                     );
@@ -551,7 +551,7 @@ namespace Model.Forms
                 case "153":
                     {
                         // Spouse counterpart of case "91". It uses the P_362 to P_413 "dg" fields,
-                        // the P_362_KopiujDG flag and Rodzaj.None. It keeps the same block
+                        // the P_362_KopiujDG flag and Rodzaj.Malzonek. It keeps the same block
                         // structure, with the same properties bound twice.
                         subwizard = new Model.WizardsWizard.Wizard_SubWizardPodatekNaleznyZaplacony(
                                         new EnumWrapper<MiesięczneKwartalneOptional>(() => _parent.P_153sposob, value => _parent.P_153sposob = value),
@@ -595,7 +595,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapper(() => _parent.P_412dg, value => _parent.P_412dg = value, () => _parent._p_412dg_user, value => _parent._p_412dg_user = value, _parent.P_412dg_Validate),
                                         new NullableDecimalWrapper(() => _parent.P_413dg, value => _parent.P_413dg = value, () => _parent._p_413dg_user, value => _parent._p_413dg_user = value, _parent.P_413dg_Validate),
 
-                                        Rodzaj.None,
+                                        Rodzaj.Malzonek,
                                         "działalności gospodarczej opodatkowanej progresywnie",
                                         _parent._form.parent.wizard
                                     );
@@ -613,7 +613,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapper(() => _parent.P_93_Przychod, value => _parent.P_93_Przychod = value, () => _parent._p_93_Przychod_user, value => _parent._p_93_Przychod_user = value, _parent.P_93_Przychod_Validate),
                                         new NullableDecimalWrapper(() => _parent.P_93_PrzychodDS, value => _parent.P_93_PrzychodDS = value, () => _parent._p_93_PrzychodDS_user, value => _parent._p_93_PrzychodDS_user = value, _parent.P_93_PrzychodDS_Validate),
                                         new NullableDecimalWrapperRead(() => _parent.P_93, _parent.P_93_Validate),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         new NullableDecimalWrapper(() => _parent.P_93_CzyDS, value => _parent.P_93_CzyDS = value, () => _parent._p_93_CzyDS_user, value => _parent._p_93_CzyDS_user = value, _parent.P_93_CzyDS_Validate),
                                         new NullableDecimalWrapper(() => _parent.P_94_KUP, value => _parent.P_94_KUP = value, () => _parent._p_94_KUP_user, value => _parent._p_94_KUP_user = value, _parent.P_94_KUP_Validate),
                                         new NullableDecimalWrapperRead(() => _parent.P_94_KupDS),
@@ -632,7 +632,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapper(() => _parent.P_98_zPIT11, value => _parent.P_98_zPIT11 = value, () => _parent._p_98_zPIT11_user, value => _parent._p_98_zPIT11_user = value, " (PIT-11 poz. 54)", _parent.P_98_zPIT11_Validate, PIT_36._field_p_98_zPIT11.Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_98_zPITZG),
                                         new NullableDecimalWrapper(() => _parent.P_98, value => _parent.P_98 = value, () => _parent._p_98_user, value => _parent._p_98_user = value, _parent.P_98_Validate, PIT_36._field_p_98.Help),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         "przychodów",
                                         _parent._form.parent.wizard
                                     );
@@ -644,7 +644,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapper(() => _parent.P_105_zPL, value => _parent.P_105_zPL = value, () => _parent._p_105_zPL_user, value => _parent._p_105_zPL_user = value, " (PIT-11 poz. 70)", _parent.P_105_zPL_Validate, PIT_36._field_p_105_zPL.Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_105_zPITZG),
                                         new NullableDecimalWrapper(() => _parent.P_105, value => _parent.P_105 = value, () => _parent._p_105_user, value => _parent._p_105_user = value, _parent.P_105_Validate),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         "przychodów",
                                         _parent._form.parent.wizard
                                     );
@@ -658,7 +658,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapper(() => _parent.P_106_zPL, value => _parent.P_106_zPL = value, () => _parent._p_106_zPL_user, value => _parent._p_106_zPL_user = value, _parent.P_106_zPL_Validate, PIT_36._field_p_106_zPL.Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_106_zPITZG),
                                         new NullableDecimalWrapper(() => _parent.P_106, value => _parent.P_106 = value, () => _parent._p_106_user, value => _parent._p_106_user = value, _parent.P_106_Validate),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         "kosztów uzyskania przychodów",
                                         _parent._form.parent.wizard
                                     );
@@ -670,7 +670,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapper(() => _parent.P_125_zPIT11, value => _parent.P_125_zPIT11 = value, () => _parent._p_125_zPIT11_user, value => _parent._p_125_zPIT11_user = value, " (PIT-11 poz. 91)", _parent.P_125_zPIT11_Validate, PIT_36._field_p_125_zPIT11.Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_125_zPITZG),
                                         new NullableDecimalWrapper(() => _parent.P_125, value => _parent.P_125 = value, () => _parent._p_125_user, value => _parent._p_125_user = value, _parent.P_125_Validate),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         "kosztów uzyskania przychodów",
                                         _parent._form.parent.wizard
                                     );
@@ -736,7 +736,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapper(() => _parent.P_124_zPIT40A11A, value => _parent.P_124_zPIT40A11A = value, () => _parent._p_124_zPIT40A11A_user, value => _parent._p_124_zPIT40A11A_user = value, " (PIT-40A/11A poz. 44)", _parent.P_124_zPIT40A11A_Validate, PIT_36._field_p_124_zPIT40A11A.Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_124_zPITZG),
                                         new NullableDecimalWrapperRead(() => _parent.P_124, PIT_36._field_p_124.Help),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         "36",
                                         _parent._form.parent.wizard
                                     );
@@ -759,7 +759,7 @@ namespace Model.Forms
                                         new NullableDecimalWrapper(() => _parent.P_128_zPIT40A11A_mac, value => _parent.P_128_zPIT40A11A_mac = value, () => _parent._p_128_zPIT40A11A_mac_user, value => _parent._p_128_zPIT40A11A_mac_user = value, " (PIT-40A/11A poz. 43)", _parent.P_128_zPIT40A11A_mac_Validate),
                                         new NullableDecimalWrapper(() => _parent.P_128_zPIT40A11A, value => _parent.P_128_zPIT40A11A = value, () => _parent._p_128_zPIT40A11A_user, value => _parent._p_128_zPIT40A11A_user = value, " (PIT-40A/11A poz. 45)", _parent.P_128_zPIT40A11A_Validate, PIT_36._field_p_128_zPIT40A11A.Help),
                                         new NullableDecimalWrapperRead(() => _parent.P_128, PIT_36._field_p_128.Help),
-                                        Rodzaj.None,
+                                        Rodzaj.Melsarel,
                                         new BoolWrapper(() => _parent.P_59, value => _parent.P_59 = value, _parent.P_59_Validate, _parent._field_p_59_Help),
                                         new BoolWrapper(() => _parent.P_65, value => _parent.P_65 = value, _parent.P_65_Validate, _parent._field_p_65_Help),
                                         _parent._form.parent.wizard

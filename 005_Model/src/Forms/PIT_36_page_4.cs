@@ -524,7 +524,7 @@ public class PIT_36_page_4 : APage
                             _parent._p_155_PrzychodDS_user = value; }, () =>
                         _parent.P_155_PrzychodDS_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_155, () => _parent.P_155_Validate()),
-                    Rodzaj.None, new NullableDecimalWrapper(() => _parent.P_155_CzyDS, value =>
+                    Rodzaj.Malzonek, new NullableDecimalWrapper(() => _parent.P_155_CzyDS, value =>
                         {
                             _parent.P_155_CzyDS = value; }, () => _parent._p_155_CzyDS_user, value =>
                         {
@@ -730,7 +730,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent._p_413dspr_user, value =>
                     {
                         _parent._p_413dspr_user = value;
-                    }, () => _parent.P_413dspr_Validate()), Rodzaj.None,
+                    }, () => _parent.P_413dspr_Validate()), Rodzaj.Malzonek,
                     "działów specjalnych produkcji rolnej opodatkowanych progresywnie",
                     _parent._form.parent.wizard
                 );
@@ -752,7 +752,7 @@ public class PIT_36_page_4 : APage
                     {
                         _parent._p_160_user = value;
                     }, () => _parent.P_160_Validate(), PIT_36._field_p_160.Help),
-                    Rodzaj.None, "przychodów", _parent._form.parent.wizard
+                    Rodzaj.Malzonek, "przychodów", _parent._form.parent.wizard
                 );
                 break;
             case "167":
@@ -772,7 +772,7 @@ public class PIT_36_page_4 : APage
                     {
                         _parent._p_167_user = value;
                     }, () => _parent.P_167_Validate()),
-                    Rodzaj.None, "przychodów", _parent._form.parent.wizard
+                    Rodzaj.Malzonek, "przychodów", _parent._form.parent.wizard
                 );
                 break;
             case "168":
@@ -792,7 +792,7 @@ public class PIT_36_page_4 : APage
                     {
                         _parent._p_168_user = value;
                     }, () => _parent.P_168_Validate()),
-                    Rodzaj.None, "kosztów uzyskania przychodów", _parent._form.parent.wizard);
+                    Rodzaj.Malzonek, "kosztów uzyskania przychodów", _parent._form.parent.wizard);
                 break;
             case "187":
                 swType = new Wizard_SubWizardPrzychodyKoszty(
@@ -811,7 +811,7 @@ public class PIT_36_page_4 : APage
                     {
                         _parent._p_187_user = value;
                     }, () => _parent.P_187_Validate()),
-                    Rodzaj.None,
+                    Rodzaj.Malzonek,
                     "kosztów uzyskania przychodów", _parent._form.parent.wizard);
                 break;
             case "161":
@@ -981,7 +981,7 @@ public class PIT_36_page_4 : APage
                     new NullableDecimalWrapperRead(() => _parent.P_70, _parent._field_p_70_Help),
                     new NullableDecimalWrapperRead(() => _parent.P_165, () => _parent.P_165_Validate(),
                         PIT_36._field_p_165.Help),
-                    Rodzaj.None,
+                    Rodzaj.Malzonek,
                     "z umowy zlecenie i umowy o dzieło", _parent._form.parent.wizard
                 );
                 break;
@@ -1019,7 +1019,7 @@ public class PIT_36_page_4 : APage
                     null, null, null, null, null, null, null, null, null,
                     new NullableDecimalWrapperRead(() => _parent.P_72, _parent._field_p_72_Help),
                     new NullableDecimalWrapperRead(() => _parent.P_193),
-                    Rodzaj.None,
+                    Rodzaj.Malzonek,
                     "z tytułu praktyk absolwenckich lub staży uczniowskich", _parent._form.parent.wizard
                 );
                 break;
@@ -1143,7 +1143,7 @@ public class PIT_36_page_4 : APage
                         PIT_36._field_p_74_zPIT40A11A_E.Help), null,
                     new NullableDecimalWrapperRead(() => _parent.P_74, _parent._field_p_74_Help),
                     new NullableDecimalWrapperRead(() => _parent.P_195, () => _parent.P_195_Validate()),
-                    Rodzaj.None,
+                    Rodzaj.Malzonek,
                     "z zasiłku macierzyńskiego", _parent._form.parent.wizard
                 );
                 break;
@@ -1216,7 +1216,7 @@ public class PIT_36_page_4 : APage
                     new NullableDecimalWrapperRead(() => _parent.P_186_zPITZG),
                     new NullableDecimalWrapperRead(() => _parent.P_186, () => _parent.P_186_Validate(),
                         PIT_36._field_p_186.Help),
-                    Rodzaj.None, "36",
+                    Rodzaj.Malzonek, "36",
                     _parent._form.parent.wizard);
                 break;
             case "190":
@@ -1298,7 +1298,7 @@ public class PIT_36_page_4 : APage
                         PIT_36._field_p_190_zPIT40A11A.Help),
                     new NullableDecimalWrapperRead(() => _parent.P_190, () => _parent.P_190_Validate(),
                         PIT_36._field_p_190.Help),
-                    Rodzaj.None,
+                    Rodzaj.Malzonek,
                     new BoolWrapper(() => _parent.P_60, value =>
                     {
                         _parent.P_60 = value;
@@ -1373,7 +1373,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent.P_207_Kwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_207, () => _parent.P_207_Validate(),
                         PIT_36._field_p_207.Help),
-                    Rodzaj.None,
+                    Rodzaj.Melsarel,
                     _parent._form.parent.wizard);
                 break;
             // The same wrappers as case 205. Only Rodzaj differs.
@@ -1405,7 +1405,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent.P_207_Kwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_207, () => _parent.P_207_Validate(),
                         PIT_36._field_p_207.Help),
-                    Rodzaj.None,
+                    Rodzaj.Malzonek,
                     _parent._form.parent.wizard);
                 break;
             // Fields 208 and 209 share one wizard type. 208 is passed PositiveAndNegativePln with
@@ -1444,7 +1444,7 @@ public class PIT_36_page_4 : APage
                         _parent._p_208_zDG_user = value;
                     }, () => _parent.P_208_zDG_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_208, PIT_36._field_p_208.Help),
-                    Rodzaj.None, "SPOŁECZNE",
+                    Rodzaj.Melsarel, "SPOŁECZNE",
                     new BoolWrapper(() => _parent.P_59, value =>
                     {
                         _parent.P_59 = value;
@@ -1489,7 +1489,7 @@ public class PIT_36_page_4 : APage
                         _parent._p_209_zDG_user = value;
                     }, () => _parent.P_209_zDG_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_209, PIT_36._field_p_209.Help),
-                    Rodzaj.None, "SPOŁECZNE",
+                    Rodzaj.Malzonek, "SPOŁECZNE",
                     new BoolWrapper(() => _parent.P_60, value =>
                     {
                         _parent.P_60 = value;
@@ -1516,7 +1516,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent.P_214_Kwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_214, PIT_36._field_p_214.Help),
                     "kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy",
-                    Rodzaj.None, _parent._form.parent.wizard);
+                    Rodzaj.Melsarel, _parent._form.parent.wizard);
                 break;
             case "215":
                 swType = new Wizard_SubWizardDzialalnoscOdliczenia(
@@ -1529,7 +1529,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent.P_215_Kwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_215, PIT_36._field_p_215.Help),
                     "kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową, na podstawie art. 26e ustawy"
-                    , Rodzaj.None, _parent._form.parent.wizard);
+                    , Rodzaj.Malzonek, _parent._form.parent.wizard);
                 break;
             case "216":
                 swType = new Wizard_SubWizardDzialalnoscOdliczenia(
@@ -1542,7 +1542,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent.P_216_Kwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_216, PIT_36._field_p_216.Help),
                     "kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy"
-                    , Rodzaj.None, _parent._form.parent.wizard);
+                    , Rodzaj.Melsarel, _parent._form.parent.wizard);
                 break;
             case "217":
                 swType = new Wizard_SubWizardDzialalnoscOdliczenia(
@@ -1555,7 +1555,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent.P_217_Kwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_217, PIT_36._field_p_217.Help),
                     "kosztów produkcji próbnej nowego produktu i wprowadzenia na rynek nowego produktu, na podstawie art. 26ga ustawy"
-                    , Rodzaj.None, _parent._form.parent.wizard);
+                    , Rodzaj.Malzonek, _parent._form.parent.wizard);
                 break;
             case "218":
                 swType = new Wizard_SubWizardDzialalnoscOdliczenia(
@@ -1568,7 +1568,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent.P_218_Kwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_218, PIT_36._field_p_218.Help),
                     "kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy"
-                    , Rodzaj.None, _parent._form.parent.wizard);
+                    , Rodzaj.Melsarel, _parent._form.parent.wizard);
                 break;
             case "219":
                 swType = new Wizard_SubWizardDzialalnoscOdliczenia(
@@ -1581,7 +1581,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent.P_219_Kwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_219, PIT_36._field_p_219.Help),
                     "kosztów uzyskania przychodów poniesionych w celu zwiększenia przychodów ze sprzedaży produktów, na podstawie art. 26gb ustawy"
-                    , Rodzaj.None, _parent._form.parent.wizard);
+                    , Rodzaj.Malzonek, _parent._form.parent.wizard);
                 break;
             case "220":
                 swType = new Wizard_SubWizardDzialalnoscOdliczenia(
@@ -1594,7 +1594,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent.P_220_Kwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_220, PIT_36._field_p_220.Help),
                     "kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższę i naukę, na podstawie art. 26ha ustawy"
-                    , Rodzaj.None, _parent._form.parent.wizard);
+                    , Rodzaj.Melsarel, _parent._form.parent.wizard);
                 break;
             case "221":
                 swType = new Wizard_SubWizardDzialalnoscOdliczenia(
@@ -1607,7 +1607,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent.P_221_Kwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_221, PIT_36._field_p_221.Help),
                     "kosztów uzyskania przychodów poniesionych na działalność sportową, kulturalną oraz wspierającą szkolnictwo wyższę i naukę, na podstawie art. 26ha ustawy"
-                    , Rodzaj.None, _parent._form.parent.wizard);
+                    , Rodzaj.Malzonek, _parent._form.parent.wizard);
                 break;
             case "222":
                 swType = new Wizard_SubWizardDzialalnoscOdliczenia(
@@ -1622,7 +1622,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent.P_222_Kwota_Validate(), PIT_36._field_p_222_Kwota.Help),
                     new NullableDecimalWrapperRead(() => _parent.P_222, PIT_36._field_p_222.Help),
                     "wydatków na nabycie terminala płatniczego oraz wydatków związancyh z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy"
-                    , Rodzaj.None, _parent._form.parent.wizard);
+                    , Rodzaj.Melsarel, _parent._form.parent.wizard);
                 break;
             case "223":
                 swType = new Wizard_SubWizardDzialalnoscOdliczenia(
@@ -1635,7 +1635,7 @@ public class PIT_36_page_4 : APage
                     }, () => _parent.P_223_Kwota_Validate()),
                     new NullableDecimalWrapperRead(() => _parent.P_223, PIT_36._field_p_223.Help),
                     "wydatków na nabycie terminala płatniczego oraz wydatków związancyh z obsługą transakcji płatniczych przy użyciu terminala płatniczego, na podstawie art. 26hd ustawy"
-                    , Rodzaj.None, _parent._form.parent.wizard);
+                    , Rodzaj.Malzonek, _parent._form.parent.wizard);
                 break;
             default:
                 throw new FieldNotFoundException(field, this);

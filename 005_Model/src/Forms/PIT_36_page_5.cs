@@ -451,7 +451,7 @@ namespace Model.Forms
             () => _parent.P_226_Kwota_Validate()),
           new(() => _parent.P_226, PIT_36._field_p_226.Help),
           "kosztów uzyskania przychodów poniesionych na robotyzację, na podstawie art. 52jb ustawy",
-          Common.Forms.Rodzaj.None,
+          Common.Forms.Rodzaj.Melsarel,
           _parent._form.parent.wizard);
       }
       break;
@@ -467,7 +467,7 @@ namespace Model.Forms
             () => _parent.P_227_Kwota_Validate()),
           new(() => _parent.P_227, PIT_36._field_p_227.Help),
           "kosztów uzyskania przychodów poniesionych na robotyzację, na podstawie art. 52jb ustawy",
-          Common.Forms.Rodzaj.None,
+          Common.Forms.Rodzaj.Malzonek,
           _parent._form.parent.wizard);
       }
       break;

@@ -1149,7 +1149,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_310dspr, value => _parent.P_310dspr = value, () => _parent._p_310dspr_user, value => _parent._p_310dspr_user = value, () => _parent.P_310dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_328dg, value => _parent.P_328dg = value, () => _parent._p_328dg_user, value => _parent._p_328dg_user = value, () => _parent.P_328dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_328dspr, value => _parent.P_328dspr = value, () => _parent._p_328dspr_user, value => _parent._p_328dspr_user = value, () => _parent.P_328dspr_Validate()),
-                Rodzaj.None, "1", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Melsarel, "1", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
             "311"
             or "329" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1157,7 +1157,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_311dspr, value => _parent.P_311dspr = value, () => _parent._p_311dspr_user, value => _parent._p_311dspr_user = value, () => _parent.P_311dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_329dg, value => _parent.P_329dg = value, () => _parent._p_329dg_user, value => _parent._p_329dg_user = value, () => _parent.P_329dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_329dspr, value => _parent.P_329dspr = value, () => _parent._p_329dspr_user, value => _parent._p_329dspr_user = value, () => _parent.P_329dspr_Validate()),
-                Rodzaj.None, "2", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Melsarel, "2", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
             "312"
             or "330" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1165,7 +1165,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_312dspr, value => _parent.P_312dspr = value, () => _parent._p_312dspr_user, value => _parent._p_312dspr_user = value, () => _parent.P_312dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_330dg, value => _parent.P_330dg = value, () => _parent._p_330dg_user, value => _parent._p_330dg_user = value, () => _parent.P_330dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_330dspr, value => _parent.P_330dspr = value, () => _parent._p_330dspr_user, value => _parent._p_330dspr_user = value, () => _parent.P_330dspr_Validate()),
-                Rodzaj.None, "3", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Melsarel, "3", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
             "313"
             or "331" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1173,7 +1173,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_313dspr, value => _parent.P_313dspr = value, () => _parent._p_313dspr_user, value => _parent._p_313dspr_user = value, () => _parent.P_313dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_331dg, value => _parent.P_331dg = value, () => _parent._p_331dg_user, value => _parent._p_331dg_user = value, () => _parent.P_331dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_331dspr, value => _parent.P_331dspr = value, () => _parent._p_331dspr_user, value => _parent._p_331dspr_user = value, () => _parent.P_331dspr_Validate()),
-                Rodzaj.None, "4", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Melsarel, "4", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
             "314"
             or "332" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1181,7 +1181,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_314dspr, value => _parent.P_314dspr = value, () => _parent._p_314dspr_user, value => _parent._p_314dspr_user = value, () => _parent.P_314dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_332dg, value => _parent.P_332dg = value, () => _parent._p_332dg_user, value => _parent._p_332dg_user = value, () => _parent.P_332dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_332dspr, value => _parent.P_332dspr = value, () => _parent._p_332dspr_user, value => _parent._p_332dspr_user = value, () => _parent.P_332dspr_Validate()),
-                Rodzaj.None, "5", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Melsarel, "5", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
             "315"
             or "333" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1189,7 +1189,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_315dspr, value => _parent.P_315dspr = value, () => _parent._p_315dspr_user, value => _parent._p_315dspr_user = value, () => _parent.P_315dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_333dg, value => _parent.P_333dg = value, () => _parent._p_333dg_user, value => _parent._p_333dg_user = value, () => _parent.P_333dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_333dspr, value => _parent.P_333dspr = value, () => _parent._p_333dspr_user, value => _parent._p_333dspr_user = value, () => _parent.P_333dspr_Validate()),
-                Rodzaj.None, "6", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Melsarel, "6", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
             "334"
             or "355" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1197,7 +1197,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_334dspr, value => _parent.P_334dspr = value, () => _parent._p_334dspr_user, value => _parent._p_334dspr_user = value, () => _parent.P_334dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_355dg, value => _parent.P_355dg = value, () => _parent._p_355dg_user, value => _parent._p_355dg_user = value, () => _parent.P_355dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_355dspr, value => _parent.P_355dspr = value, () => _parent._p_355dspr_user, value => _parent._p_355dspr_user = value, () => _parent.P_355dspr_Validate()),
-                Rodzaj.None, "7", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Melsarel, "7", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
             "335"
             or "356" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1205,7 +1205,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_335dspr, value => _parent.P_335dspr = value, () => _parent._p_335dspr_user, value => _parent._p_335dspr_user = value, () => _parent.P_335dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_356dg, value => _parent.P_356dg = value, () => _parent._p_356dg_user, value => _parent._p_356dg_user = value, () => _parent.P_356dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_356dspr, value => _parent.P_356dspr = value, () => _parent._p_356dspr_user, value => _parent._p_356dspr_user = value, () => _parent.P_356dspr_Validate()),
-                Rodzaj.None, "8", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Melsarel, "8", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
             "336"
             or "357" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1213,7 +1213,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_336dspr, value => _parent.P_336dspr = value, () => _parent._p_336dspr_user, value => _parent._p_336dspr_user = value, () => _parent.P_336dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_357dg, value => _parent.P_357dg = value, () => _parent._p_357dg_user, value => _parent._p_357dg_user = value, () => _parent.P_357dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_357dspr, value => _parent.P_357dspr = value, () => _parent._p_357dspr_user, value => _parent._p_357dspr_user = value, () => _parent.P_357dspr_Validate()),
-                Rodzaj.None, "9", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Melsarel, "9", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
             "337"
             or "358" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1221,7 +1221,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_337dspr, value => _parent.P_337dspr = value, () => _parent._p_337dspr_user, value => _parent._p_337dspr_user = value, () => _parent.P_337dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_358dg, value => _parent.P_358dg = value, () => _parent._p_358dg_user, value => _parent._p_358dg_user = value, () => _parent.P_358dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_358dspr, value => _parent.P_358dspr = value, () => _parent._p_358dspr_user, value => _parent._p_358dspr_user = value, () => _parent.P_358dspr_Validate()),
-                Rodzaj.None, "10", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Melsarel, "10", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
             "338"
             or "359" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1229,7 +1229,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_338dspr, value => _parent.P_338dspr = value, () => _parent._p_338dspr_user, value => _parent._p_338dspr_user = value, () => _parent.P_338dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_359dg, value => _parent.P_359dg = value, () => _parent._p_359dg_user, value => _parent._p_359dg_user = value, () => _parent.P_359dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_359dspr, value => _parent.P_359dspr = value, () => _parent._p_359dspr_user, value => _parent._p_359dspr_user = value, () => _parent.P_359dspr_Validate()),
-                Rodzaj.None, "11", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Melsarel, "11", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
             "339"
             or "360" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1237,7 +1237,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_339dspr, value => _parent.P_339dspr = value, () => _parent._p_339dspr_user, value => _parent._p_339dspr_user = value, () => _parent.P_339dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_360dg, value => _parent.P_360dg = value, () => _parent._p_360dg_user, value => _parent._p_360dg_user = value, () => _parent.P_360dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_360dspr, value => _parent.P_360dspr = value, () => _parent._p_360dspr_user, value => _parent._p_360dspr_user = value, () => _parent.P_360dspr_Validate()),
-                Rodzaj.None, "12", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Melsarel, "12", new BoolWrapper (() => _parent.P_310_DGkwartal, value => _parent.P_310_DGkwartal = value), new BoolWrapper (() => _parent.P_310_DSPRkwartal, value => _parent.P_310_DSPRkwartal = value), this._parent._form.parent.wizard),
             "362"
             or "380" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1245,7 +1245,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_362dspr, value => _parent.P_362dspr = value, () => _parent._p_362dspr_user, value => _parent._p_362dspr_user = value, () => _parent.P_362dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_380dg, value => _parent.P_380dg = value, () => _parent._p_380dg_user, value => _parent._p_380dg_user = value, () => _parent.P_380dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_380dspr, value => _parent.P_380dspr = value, () => _parent._p_380dspr_user, value => _parent._p_380dspr_user = value, () => _parent.P_380dspr_Validate()),
-                Rodzaj.None, "1", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Malzonek, "1", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
             "363"
             or "381" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1253,7 +1253,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_363dspr, value => _parent.P_363dspr = value, () => _parent._p_363dspr_user, value => _parent._p_363dspr_user = value, () => _parent.P_363dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_381dg, value => _parent.P_381dg = value, () => _parent._p_381dg_user, value => _parent._p_381dg_user = value, () => _parent.P_381dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_381dspr, value => _parent.P_381dspr = value, () => _parent._p_381dspr_user, value => _parent._p_381dspr_user = value, () => _parent.P_381dspr_Validate()),
-                Rodzaj.None, "2", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Malzonek, "2", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
             "364"
             or "382" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1261,7 +1261,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_364dspr, value => _parent.P_364dspr = value, () => _parent._p_364dspr_user, value => _parent._p_364dspr_user = value, () => _parent.P_364dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_382dg, value => _parent.P_382dg = value, () => _parent._p_382dg_user, value => _parent._p_382dg_user = value, () => _parent.P_382dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_382dspr, value => _parent.P_382dspr = value, () => _parent._p_382dspr_user, value => _parent._p_382dspr_user = value, () => _parent.P_382dspr_Validate()),
-                Rodzaj.None, "3", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Malzonek, "3", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
             "365"
             or "383" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1269,7 +1269,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_365dspr, value => _parent.P_365dspr = value, () => _parent._p_365dspr_user, value => _parent._p_365dspr_user = value, () => _parent.P_365dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_383dg, value => _parent.P_383dg = value, () => _parent._p_383dg_user, value => _parent._p_383dg_user = value, () => _parent.P_383dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_383dspr, value => _parent.P_383dspr = value, () => _parent._p_383dspr_user, value => _parent._p_383dspr_user = value, () => _parent.P_383dspr_Validate()),
-                Rodzaj.None, "4", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Malzonek, "4", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
             "366"
             or "384" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1277,7 +1277,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_366dspr, value => _parent.P_366dspr = value, () => _parent._p_366dspr_user, value => _parent._p_366dspr_user = value, () => _parent.P_366dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_384dg, value => _parent.P_384dg = value, () => _parent._p_384dg_user, value => _parent._p_384dg_user = value, () => _parent.P_384dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_384dspr, value => _parent.P_384dspr = value, () => _parent._p_384dspr_user, value => _parent._p_384dspr_user = value, () => _parent.P_384dspr_Validate()),
-                Rodzaj.None, "5", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Malzonek, "5", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
             "367"
             or "385" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1285,7 +1285,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_367dspr, value => _parent.P_367dspr = value, () => _parent._p_367dspr_user, value => _parent._p_367dspr_user = value, () => _parent.P_367dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_385dg, value => _parent.P_385dg = value, () => _parent._p_385dg_user, value => _parent._p_385dg_user = value, () => _parent.P_385dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_385dspr, value => _parent.P_385dspr = value, () => _parent._p_385dspr_user, value => _parent._p_385dspr_user = value, () => _parent.P_385dspr_Validate()),
-                Rodzaj.None, "6", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Malzonek, "6", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
             "386"
             or "407" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1293,7 +1293,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_386dspr, value => _parent.P_386dspr = value, () => _parent._p_386dspr_user, value => _parent._p_386dspr_user = value, () => _parent.P_386dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_407dg, value => _parent.P_407dg = value, () => _parent._p_407dg_user, value => _parent._p_407dg_user = value, () => _parent.P_407dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_407dspr, value => _parent.P_407dspr = value, () => _parent._p_407dspr_user, value => _parent._p_407dspr_user = value, () => _parent.P_407dspr_Validate()),
-                Rodzaj.None, "7", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Malzonek, "7", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
             "387"
             or "408" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1301,7 +1301,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_387dspr, value => _parent.P_387dspr = value, () => _parent._p_387dspr_user, value => _parent._p_387dspr_user = value, () => _parent.P_387dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_408dg, value => _parent.P_408dg = value, () => _parent._p_408dg_user, value => _parent._p_408dg_user = value, () => _parent.P_408dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_408dspr, value => _parent.P_408dspr = value, () => _parent._p_408dspr_user, value => _parent._p_408dspr_user = value, () => _parent.P_408dspr_Validate()),
-                Rodzaj.None, "8", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Malzonek, "8", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
             "388"
             or "409" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1309,7 +1309,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_388dspr, value => _parent.P_388dspr = value, () => _parent._p_388dspr_user, value => _parent._p_388dspr_user = value, () => _parent.P_388dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_409dg, value => _parent.P_409dg = value, () => _parent._p_409dg_user, value => _parent._p_409dg_user = value, () => _parent.P_409dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_409dspr, value => _parent.P_409dspr = value, () => _parent._p_409dspr_user, value => _parent._p_409dspr_user = value, () => _parent.P_409dspr_Validate()),
-                Rodzaj.None, "9", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Malzonek, "9", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
             "389"
             or "410" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1317,7 +1317,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_389dspr, value => _parent.P_389dspr = value, () => _parent._p_389dspr_user, value => _parent._p_389dspr_user = value, () => _parent.P_389dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_410dg, value => _parent.P_410dg = value, () => _parent._p_410dg_user, value => _parent._p_410dg_user = value, () => _parent.P_410dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_410dspr, value => _parent.P_410dspr = value, () => _parent._p_410dspr_user, value => _parent._p_410dspr_user = value, () => _parent.P_410dspr_Validate()),
-                Rodzaj.None, "10", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Malzonek, "10", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
             "390"
             or "411" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1325,7 +1325,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_390dspr, value => _parent.P_390dspr = value, () => _parent._p_390dspr_user, value => _parent._p_390dspr_user = value, () => _parent.P_390dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_411dg, value => _parent.P_411dg = value, () => _parent._p_411dg_user, value => _parent._p_411dg_user = value, () => _parent.P_411dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_411dspr, value => _parent.P_411dspr = value, () => _parent._p_411dspr_user, value => _parent._p_411dspr_user = value, () => _parent.P_411dspr_Validate()),
-                Rodzaj.None, "11", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Malzonek, "11", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
             "391"
             or "412" => new Wizard_SubWizardPodatekNaleznyZaplaconyMiesiac
             (
@@ -1333,7 +1333,7 @@ public class PIT_36_page_7 : APage
                 new NullableDecimalWrapper(() => _parent.P_391dspr, value => _parent.P_391dspr = value, () => _parent._p_391dspr_user, value => _parent._p_391dspr_user = value, () => _parent.P_391dspr_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_412dg, value => _parent.P_412dg = value, () => _parent._p_412dg_user, value => _parent._p_412dg_user = value, () => _parent.P_412dg_Validate()),
                 new NullableDecimalWrapper(() => _parent.P_412dspr, value => _parent.P_412dspr = value, () => _parent._p_412dspr_user, value => _parent._p_412dspr_user = value, () => _parent.P_412dspr_Validate()),
-                Rodzaj.None, "12", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
+                Rodzaj.Malzonek, "12", new BoolWrapper (() => _parent.P_362_DGkwartal, value => _parent.P_362_DGkwartal = value), new BoolWrapper (() => _parent.P_362_DSPRkwartal, value => _parent.P_362_DSPRkwartal = value), this._parent._form.parent.wizard),
             _ => throw new FieldNotFoundException(field, this)
         };
         // The switch above throws for every unmatched field, so this line only ever receives a

@@ -469,7 +469,7 @@ namespace Model.WizardsWizard
                                                                                                           new NullableDecimalWrapperRead(
                                                                                                             () => _wizard._p_PIT_36L.P_136dspr,
                                                                                                             () => _wizard._p_PIT_36L.P_136dspr_Validate()),
-                                                                                                          Rodzaj.None,
+                                                                                                          Rodzaj.Melsarel,
                                                                                                           "działów specjalnych produkcji rolnej opodatkowanych liniowo",
                                                                                                           _wizard._wizards));
                     // The switch returns after opening the sub-wizard. Falling out of it means the

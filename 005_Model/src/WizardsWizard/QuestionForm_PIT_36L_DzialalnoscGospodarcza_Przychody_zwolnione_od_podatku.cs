@@ -132,7 +132,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(() => { return _wizard._p_PIT_36L.P_22_recznieKwota; }, value => { _wizard._p_PIT_36L.P_22_recznieKwota = value; }, () => { return _wizard._p_PIT_36L._p_22_recznieKwota_user; }, value => { _wizard._p_PIT_36L._p_22_recznieKwota_user = value; }, () => { return _wizard._p_PIT_36L.P_22_recznieKwota_Validate(); }),
                         new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_23; }, () => { return _wizard._p_PIT_36L.P_23_Validate(); }),
                         new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28; }, () => { return _wizard._p_PIT_36L.P_28_Validate(); }),
-                        Rodzaj.None,
+                        Rodzaj.Melsarel,
                         _wizard._wizards
                     ));
                     break;
@@ -150,7 +150,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(() => { return _wizard._p_PIT_36L.P_24_recznieKwota; }, value => { _wizard._p_PIT_36L.P_24_recznieKwota = value; }, () => { return _wizard._p_PIT_36L._p_24_recznieKwota_user; }, value => { _wizard._p_PIT_36L._p_24_recznieKwota_user = value; }, () => { return _wizard._p_PIT_36L.P_24_recznieKwota_Validate(); }),
                         new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_25; }, () => { return _wizard._p_PIT_36L.P_25_Validate(); }),
                         new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28; }, () => { return _wizard._p_PIT_36L.P_28_Validate(); }),
-                        Rodzaj.None,
+                        Rodzaj.Melsarel,
                         _wizard._wizards
                     ));
                     break;
@@ -167,7 +167,7 @@ namespace Model.WizardsWizard
                         new NullableDecimalWrapper(() => { return _wizard._p_PIT_36L.P_26_recznieKwota; }, value => { _wizard._p_PIT_36L.P_26_recznieKwota = value; }, () => { return _wizard._p_PIT_36L._p_26_recznieKwota_user; }, value => { _wizard._p_PIT_36L._p_26_recznieKwota_user = value; }, () => { return _wizard._p_PIT_36L.P_26_recznieKwota_Validate(); }),
                         new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_27; }, () => { return _wizard._p_PIT_36L.P_27_Validate(); }),
                         new NullableDecimalWrapperRead(() => { return _wizard._p_PIT_36L.P_28; }, () => { return _wizard._p_PIT_36L.P_28_Validate(); }),
-                        Rodzaj.None,
+                        Rodzaj.Melsarel,
                         _wizard._wizards
                     ));
                     break;

@@ -726,7 +726,7 @@ namespace Model.WizardsWizard
                             () => _wizard._p_PIT_36.P_361dg,
                             () => _wizard._p_PIT_36.P_361dg_Validate()
                         ),
-                        Common.Forms.Rodzaj.None,
+                        Common.Forms.Rodzaj.Melsarel,
                         "działalności gospodarczej opodatkowanej progresywnie",
                         _wizard._wizards
                     ));

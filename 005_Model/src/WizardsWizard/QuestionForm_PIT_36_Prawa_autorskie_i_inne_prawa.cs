@@ -221,27 +221,27 @@ namespace Model.WizardsWizard
                     // P_105 are passed read-only, so the detail page can show the total but not
                     // set it. The revenue wrappers also pass a " (PIT-11 poz. 70)" label suffix,
                     // which the cost wrappers leave out.
-                    _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPrzychodyKoszty(new NullableDecimalWrapper(() => _wizard._p_PIT_36.P_105_zPL, value => _wizard._p_PIT_36.P_105_zPL = value, () => _wizard._p_PIT_36._p_105_zPL_user, value => _wizard._p_PIT_36._p_105_zPL_user = value, " (PIT-11 poz. 70)", () => _wizard._p_PIT_36.P_105_zPL_Validate(), PIT_36._field_p_105_zPL.Help), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_105_zPITZG), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_105, () => _wizard._p_PIT_36.P_105_Validate()), Rodzaj.None,
+                    _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPrzychodyKoszty(new NullableDecimalWrapper(() => _wizard._p_PIT_36.P_105_zPL, value => _wizard._p_PIT_36.P_105_zPL = value, () => _wizard._p_PIT_36._p_105_zPL_user, value => _wizard._p_PIT_36._p_105_zPL_user = value, " (PIT-11 poz. 70)", () => _wizard._p_PIT_36.P_105_zPL_Validate(), PIT_36._field_p_105_zPL.Help), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_105_zPITZG), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_105, () => _wizard._p_PIT_36.P_105_Validate()), Rodzaj.Melsarel,
 						"przychodów",
 
 						_wizard._wizards));
                     break;
                 case "PrawaAutorskie:106":
-                    _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPrzychodyKoszty(new NullableDecimalWrapper(() => _wizard._p_PIT_36.P_106_zPL, value => _wizard._p_PIT_36.P_106_zPL = value, () => _wizard._p_PIT_36._p_106_zPL_user, value => _wizard._p_PIT_36._p_106_zPL_user = value, () => _wizard._p_PIT_36.P_106_zPL_Validate(), PIT_36._field_p_106_zPL.Help), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_106_zPITZG), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_106, () => _wizard._p_PIT_36.P_106_Validate()), Rodzaj.None,
+                    _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPrzychodyKoszty(new NullableDecimalWrapper(() => _wizard._p_PIT_36.P_106_zPL, value => _wizard._p_PIT_36.P_106_zPL = value, () => _wizard._p_PIT_36._p_106_zPL_user, value => _wizard._p_PIT_36._p_106_zPL_user = value, () => _wizard._p_PIT_36.P_106_zPL_Validate(), PIT_36._field_p_106_zPL.Help), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_106_zPITZG), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_106, () => _wizard._p_PIT_36.P_106_Validate()), Rodzaj.Melsarel,
 						"kosztów uzyskania przychodów",
 
 						_wizard._wizards));
                     break;
                 case "PrawaAutorskieMalzonek:167":
-                    // The spouse's entries pass Rodzaj.None, while the taxpayer's entries pass
-                    // Rodzaj.None. The rest of the setup mirrors fields 105 and 106.
-                    _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPrzychodyKoszty(new NullableDecimalWrapper(() => _wizard._p_PIT_36.P_167_zPL, value => _wizard._p_PIT_36.P_167_zPL = value, () => _wizard._p_PIT_36._p_167_zPL_user, value => _wizard._p_PIT_36._p_167_zPL_user = value, " (PIT-11 poz. 70)", () => _wizard._p_PIT_36.P_167_zPL_Validate(), PIT_36._field_p_167_zPL.Help), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_167_zPITZG), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_167, () => _wizard._p_PIT_36.P_167_Validate()), Rodzaj.None,
+                    // The spouse's entries pass Rodzaj.Malzonek, while the taxpayer's entries pass
+                    // Rodzaj.Melsarel. The rest of the setup mirrors fields 105 and 106.
+                    _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPrzychodyKoszty(new NullableDecimalWrapper(() => _wizard._p_PIT_36.P_167_zPL, value => _wizard._p_PIT_36.P_167_zPL = value, () => _wizard._p_PIT_36._p_167_zPL_user, value => _wizard._p_PIT_36._p_167_zPL_user = value, " (PIT-11 poz. 70)", () => _wizard._p_PIT_36.P_167_zPL_Validate(), PIT_36._field_p_167_zPL.Help), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_167_zPITZG), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_167, () => _wizard._p_PIT_36.P_167_Validate()), Rodzaj.Malzonek,
 						"przychodów",
 
 						_wizard._wizards));
                     break;
                 case "PrawaAutorskieMalzonek:168":
-                    _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPrzychodyKoszty(new NullableDecimalWrapper(() => _wizard._p_PIT_36.P_168_zPL, value => _wizard._p_PIT_36.P_168_zPL = value, () => _wizard._p_PIT_36._p_168_zPL_user, value => _wizard._p_PIT_36._p_168_zPL_user = value, () => _wizard._p_PIT_36.P_168_zPL_Validate(), PIT_36._field_p_168_zPL.Help), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_168_zPITZG), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_168, () => _wizard._p_PIT_36.P_168_Validate()), Rodzaj.None,
+                    _wizard._wizards.SetCurrentSubWizardModel(new Wizard_SubWizardPrzychodyKoszty(new NullableDecimalWrapper(() => _wizard._p_PIT_36.P_168_zPL, value => _wizard._p_PIT_36.P_168_zPL = value, () => _wizard._p_PIT_36._p_168_zPL_user, value => _wizard._p_PIT_36._p_168_zPL_user = value, () => _wizard._p_PIT_36.P_168_zPL_Validate(), PIT_36._field_p_168_zPL.Help), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_168_zPITZG), new NullableDecimalWrapperRead(() => _wizard._p_PIT_36.P_168, () => _wizard._p_PIT_36.P_168_Validate()), Rodzaj.Malzonek,
 						"kosztów uzyskania przychodów",
 
 						_wizard._wizards));
