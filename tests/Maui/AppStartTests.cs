@@ -1,10 +1,6 @@
-using Host;
 using Maui;
 using Maui.Pages.Desktop;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Maui;
 using Microsoft.Maui.Controls;
-using Microsoft.Maui.Dispatching;
 using SharedInterface.Resources.Translations.Pages;
 
 namespace Tests.Maui;
@@ -12,24 +8,17 @@ namespace Tests.Maui;
 // The desktop app starts the way the Windows host starts it (MauiProgram, the app's own window,
 // the window's lifecycle calls) and opens on its home page.
 [Collection("Maui app")] // Application.Current is one for the process
-public class AppStartTests
+public class AppStartTests(DesktopApp app) : IClassFixture<DesktopApp>
 {
     [Fact]
     public void DesktopAppOpensOnItsHomePageWithItsTexts()
     {
-        var dispatcher = new HostDispatcher();
-        DispatcherProvider.SetCurrent(dispatcher);
-        HostEssentials.Install(dispatcher, Path.Combine(Path.GetTempPath(), "PitProTests-" + Guid.NewGuid()));
+        Assert.IsType<App>(Application.Current);
+        Assert.IsType<DesktopShell>(app.Window.Page);
+        var home = Assert.IsType<HomePage>(app.Shown);
 
-        var mauiApp = MauiProgram.CreateMauiApp();
-        var app = mauiApp.Services.GetRequiredService<IApplication>();
-        var window = (Window)app.CreateWindow(new ActivationState(new MauiContext(mauiApp.Services)));
-        ((IWindow)window).Created();
-        ((IWindow)window).Activated();
-
-        var shell = Assert.IsType<DesktopShell>(window.Page);
-        var home = Assert.IsType<HomePage>(shell.CurrentPage);
-        var texts = home.GetVisualTreeDescendants().OfType<Label>().Select(l => l.Text).ToList();
-        Assert.Contains(HomePageResources.OpenButton, texts);
+        var texts = app.OnUi(() => home.GetVisualTreeDescendants().OfType<Label>().Select(l => l.Text).ToList());
+        Assert.Contains(string.Format(HomePageResources.HeaderTitle, 2025), texts);
+        Assert.Contains(HomePageResources.Tile2Title.ToUpper(), texts);
     }
 }

@@ -1,69 +1,67 @@
-using ApplicationLogic.Enums;
-using Domain.Wizard;
-using Maui;
-using Maui.Abstraction;
+using ApplicationLogic.Abstraction;
+using Maui.Pages;
 using Maui.Pages.Desktop;
-using Maui.ViewModels.Desktop;
-using Maui.Views.Desktop;
+using Maui.Views.Desktop.Modals;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
-using Microsoft.Maui.Dispatching;
+using SharedInterface.Resources.Translations;
+using SharedInterface.Resources.Translations.Layout;
+using SharedInterface.Resources.Translations.Modals;
+using SharedInterface.Resources.Translations.Pages;
 
 namespace Tests.Maui;
 
-// The desktop home page loads its XAML inside the page layout (top and bottom bar) and its tiles
-// start a settlement in their own mode.
+// From the home page a user opens the wizard (a tile, or the top bar's new declaration modal) and the
+// login modal (the top bar's account button), through the app's container and navigation.
 [Collection("Maui app")] // Application.Current is one for the process
-public class HomePageTests
+public class HomePageTests : IClassFixture<DesktopApp>
 {
+    private readonly DesktopApp app;
+
+    public HomePageTests(DesktopApp app)
+    {
+        this.app = app;
+        app.Home();
+    }
+
     [Fact]
-    public void HomePageLoadsInItsLayoutAndATileStartsItsMode()
+    public void StepByStepTileOpensTheWizardOnItsFirstStep()
     {
-        DispatcherProvider.SetCurrent(new InlineDispatcherProvider());
-        var app = new Application();
-        foreach (var name in new[] { "Colors.xaml", "DesktopLayout.xaml" })
-        {
-            // As App.xaml merges them: by Source, so their types resolve in the app's assembly.
-            var dictionary = new ResourceDictionary();
-            Microsoft.Maui.Controls.Xaml.ResourceDictionaryHelpers.LoadFromSource(dictionary, new Uri("Resources/Styles/" + name, UriKind.Relative), "src/Resources/Styles/" + name, typeof(AppPlatform).Assembly, null);
-            app.Resources.MergedDictionaries.Add(dictionary);
-        }
-        app.Resources.Add("HtmlToFormattedString", new global::Maui.Converters.HtmlToFormattedStringConverter());
-        AppPlatform.MergeResources(app.Resources);
+        app.Tap(HomePageResources.Tile2Title.ToUpper());
 
-        var navigation = new RecordingNavigation();
-        var page = new HomePage(new HomePageViewModel(navigation, null!));
-
-        var descendants = page.GetVisualTreeDescendants();
-        Assert.Equal(1, descendants.OfType<TopBarView>().Count()); // from the DesktopPageLayout template
-        var tiles = descendants.OfType<HomeTileView>().ToList();
-        Assert.Equal(3, tiles.Count);
-        Assert.DoesNotContain(tiles, t => string.IsNullOrEmpty(t.Title));
-
-        tiles[1].Command!.Execute(tiles[1].CommandParameter);
-        Assert.Equal([(SettlementMode.Wizard, TaxYearLibrary.Pit2025)], navigation.NewDrafts);
+        AssertWizardOnItsFirstStep();
     }
 
-    sealed class RecordingNavigation : IWizardNavigationService
+    [Fact]
+    public void NewDeclarationModalWithTheWizardChosenOpensTheWizard()
     {
-        public List<(SettlementMode, TaxYearLibrary)> NewDrafts { get; } = [];
-        public Task NavigateToNewDraftAsync(SettlementMode mode, TaxYearLibrary library)
-        {
-            NewDrafts.Add((mode, library));
-            return Task.CompletedTask;
-        }
-        public Task NavigateToExistingDraftAsync(Guid draftId) => throw new NotSupportedException();
-        public Task NavigateToOpenedDeclarationAsync() => throw new NotSupportedException();
-        public Task NavigateToRecentSettlementsAsync() => throw new NotSupportedException();
-        public Task CloseWizardAsync() => throw new NotSupportedException();
+        app.Tap(TopBarLayoutResources.NewDeclarationButton);
+        Assert.IsType<NewDeclarationModalView>(ModalContent());
+
+        app.Tap(NewDeclarationDialogResources.EasiestWayTitle);
+        app.Tap(CommonResources.Next);
+
+        Assert.Empty(app.Window.Navigation.ModalStack);
+        AssertWizardOnItsFirstStep();
     }
 
-    /// <summary>Runs dispatched work at once on the calling thread.</summary>
-    sealed class InlineDispatcherProvider : IDispatcherProvider, IDispatcher
+    [Fact]
+    public void AccountButtonOpensTheLoginModal()
     {
-        public IDispatcher GetForCurrentThread() => this;
-        public bool IsDispatchRequired => false;
-        public bool Dispatch(Action action) { action(); return true; }
-        public bool DispatchDelayed(TimeSpan delay, Action action) => true; // delayed work does not run here
-        public IDispatcherTimer CreateTimer() => throw new NotSupportedException();
+        app.Tap(TopBarLayoutResources.MyAccountButton);
+
+        Assert.IsType<LoginModalView>(ModalContent());
+        var texts = app.OnUi(() => app.Shown!.GetVisualTreeDescendants().OfType<Label>().Select(l => l.Text).ToList());
+        Assert.Contains(LoginDialogResources.EmailLabel, texts);
+    }
+
+    private View? ModalContent() =>
+        app.OnUi(() => Assert.IsType<DesktopModalPage>(app.Shown).FindByName<ContentView>("ModalContent").Content);
+
+    private void AssertWizardOnItsFirstStep()
+    {
+        var page = Assert.IsType<WizardFlowPage>(app.Shown);
+        Assert.NotNull(app.OnUi(() => page.FindByName<ContentView>("StepContentView").Content));
+        Assert.True(app.OnUi(() => app.Services.GetRequiredService<IWizardFlowService>().IsFirstStep()));
     }
 }

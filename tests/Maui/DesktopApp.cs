@@ -1,0 +1,157 @@
+using System.Globalization;
+using System.Runtime.ExceptionServices;
+using System.Text.RegularExpressions;
+using Host;
+using Maui;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Dispatching;
+
+namespace Tests.Maui;
+
+/// <summary>
+/// The desktop app started as stubs/Host starts it (MauiProgram, the app's own window, its lifecycle
+/// calls), on a UI thread of its own; taps go through the host's Screen as a user's hand would. One app
+/// per test class; the UI thread is a background thread and is stopped when the class is done.
+/// </summary>
+public sealed class DesktopApp : IDisposable
+{
+    private readonly CultureInfo? culture = CultureInfo.DefaultThreadCurrentCulture, uiCulture = CultureInfo.DefaultThreadCurrentUICulture;
+    private readonly HostDispatcher dispatcher;
+    private readonly Thread uiThread;
+    private MauiApp mauiApp = null!;
+    private MauiContext context = null!;
+    private Screen screen = null!;
+
+    public Window Window { get; private set; } = null!;
+    public IServiceProvider Services => mauiApp.Services;
+
+    public DesktopApp()
+    {
+        HostDispatcher? created = null;
+        using var ready = new ManualResetEventSlim();
+        uiThread = new Thread(() =>
+        {
+            created = new HostDispatcher(); // its UI thread is the one that makes it
+            ready.Set();
+            created.Run();
+        }) { IsBackground = true, Name = "UI" };
+        uiThread.Start();
+        ready.Wait();
+        dispatcher = created!;
+        DispatcherProvider.SetCurrent(dispatcher);
+        HostEssentials.Install(dispatcher, Directory.CreateTempSubdirectory("PitProTests-").FullName);
+        OnUi(() =>
+        {
+            mauiApp = MauiProgram.CreateMauiApp();
+            var app = mauiApp.Services.GetRequiredService<IApplication>();
+            context = new MauiContext(new HostServices(mauiApp.Services, dispatcher));
+            IPlatformApplication.Current = new PlatformApplication(mauiApp.Services, app);
+            Window = (Window)app.CreateWindow(new ActivationState(context));
+            Window.Handler = new HostHandler(context);
+            ((IWindow)Window).Created();
+            ((IWindow)Window).Activated();
+            screen = new Screen(Window);
+        });
+        Settle();
+    }
+
+    /// <summary>The page the user sees: the top modal, else the page the shell shows.</summary>
+    public Page? Shown => OnUi(() => Window.Navigation.ModalStack.LastOrDefault() ?? Screen.ShownPage((Shell)Window.Page!));
+
+    /// <summary>Taps the control on the screen named so (or the tile whose texts start so), then lets the UI settle.</summary>
+    public void Tap(string name)
+    {
+        OnUi(() =>
+        {
+            var number = Regex.Matches(screen.Render(), @"^\s*\[(\d+)\] \w+ ""(.*)""", RegexOptions.Multiline)
+                .FirstOrDefault(m => m.Groups[2].Value == name || m.Groups[2].Value.StartsWith(name + " / "))
+                ?.Groups[1].Value ?? throw new InvalidOperationException($"no \"{name}\" on the screen:\n{screen.Render()}");
+            Assert.Equal("", screen.Do("tap " + number));
+        });
+        Settle();
+    }
+
+    /// <summary>Closes the modals and goes back to the home page, as the window's back does.</summary>
+    public void Home()
+    {
+        while (OnUi(() => Window.Navigation.ModalStack.Count) > 0)
+        {
+            OnUi(() => screen.Do("back"));
+            Settle();
+        }
+        OnUi(() => _ = Shell.Current.Navigation.PopToRootAsync(false));
+        Settle();
+    }
+
+    public T OnUi<T>(Func<T> func)
+    {
+        var result = default(T)!;
+        OnUi(() => { result = func(); });
+        return result;
+    }
+
+    public void OnUi(Action action)
+    {
+        if (!dispatcher.IsDispatchRequired)
+        {
+            action();
+            return;
+        }
+        ExceptionDispatchInfo? error = null;
+        using var done = new ManualResetEventSlim();
+        dispatcher.Dispatch(() =>
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception e)
+            {
+                error = ExceptionDispatchInfo.Capture(e);
+            }
+            finally
+            {
+                done.Set();
+            }
+        });
+        done.Wait();
+        error?.Throw();
+    }
+
+    /// <summary>Waits until the UI has had nothing to do for a moment (at most ten seconds), laying the window out
+    /// whenever it is quiet, as the host does before it shows the screen.</summary>
+    private void Settle()
+    {
+        var quietSince = DateTime.UtcNow;
+        var deadline = DateTime.UtcNow.AddSeconds(10);
+        var laidOut = false;
+        while (DateTime.UtcNow < deadline && (!laidOut || DateTime.UtcNow - quietSince < TimeSpan.FromMilliseconds(400)))
+        {
+            Thread.Sleep(50);
+            if (!dispatcher.Idle)
+            {
+                quietSince = DateTime.UtcNow;
+                laidOut = false;
+            }
+            else if (!laidOut)
+            {
+                OnUi(() => HostLayout.Run(Window, context));
+                laidOut = true;
+            }
+        }
+    }
+
+    public void Dispose()
+    {
+        dispatcher.Stop();
+        uiThread.Join(TimeSpan.FromSeconds(10));
+        mauiApp?.Dispose();
+        CultureInfo.DefaultThreadCurrentCulture = culture;
+        CultureInfo.DefaultThreadCurrentUICulture = uiCulture;
+    }
+
+    /// <summary>What the platform's application object gives the app: its services and the MAUI application.</summary>
+    private sealed record PlatformApplication(IServiceProvider Services, IApplication Application) : IPlatformApplication;
+}
