@@ -155,3 +155,8 @@ public sealed class DesktopApp : IDisposable
     /// <summary>What the platform's application object gives the app: its services and the MAUI application.</summary>
     private sealed record PlatformApplication(IServiceProvider Services, IApplication Application) : IPlatformApplication;
 }
+
+// Application.Current is one for the process, and the app's services set WSClient's endpoints for the
+// process too: these tests run one at a time and apart from the other collections.
+[CollectionDefinition("Maui app", DisableParallelization = true)]
+public class MauiAppCollection;
