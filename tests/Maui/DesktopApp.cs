@@ -76,7 +76,7 @@ public sealed class DesktopApp : IDisposable
     /// <summary>Closes the modals and goes back to the home page, as the window's back does.</summary>
     public void Home()
     {
-        while (OnUi(() => Window.Navigation.ModalStack.Count) > 0)
+        for (var tries = 0; tries < 5 && OnUi(() => Window.Navigation.ModalStack.Count) > 0; tries++)
         {
             OnUi(() => screen.Do("back"));
             Settle();
