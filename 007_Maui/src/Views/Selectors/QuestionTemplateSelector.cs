@@ -33,9 +33,9 @@ public class QuestionTemplateSelector : DataTemplateSelector
             return form.Layout switch
             {
                 QuestionFormLayout.MonthSelector => MonthSelectorTemplate,
-                QuestionFormLayout.OptionsStep => OptionsTemplate,
+                QuestionFormLayout.Options => OptionsTemplate,
                 QuestionFormLayout.LoginData => LoginDataTemplate,
-                QuestionFormLayout.MObywatelLogin => MObywatelTemplate,
+                QuestionFormLayout.MObywatel => MObywatelTemplate,
                 QuestionFormLayout.LicenseAgreement => LicenseAgreementTemplate,
                 QuestionFormLayout.Pdf => PdfTemplate,
                 _ => StandardTemplate
