@@ -34,12 +34,14 @@ namespace Maui.Views.WizardSteps
         /// WinUI the icons are hidden and the input spans both columns; elsewhere the trigger does
         /// the same when ShowHelpColumn and ShowErrorWarning are both false. FindResource checks
         /// local resources first, then application resources, so DateFieldTemplate,
-        /// SubwizardFieldTemplate, WhiteButtonStyle and the spacing keys must exist in one of them.
+        /// SubwizardFieldTemplate, WhiteButtonStyle and the spacing keys are looked up there.
         /// </summary>
         private void InitializeComponent()
         {
             var isWinUI = DeviceInfo.Platform == DevicePlatform.WinUI;
-            object FindResource(string key) => Resources.TryGetValue(key, out var value) ? value : Application.Current.Resources[key];
+            // As CreateOpenSubWizardButton does: a key in neither dictionary gives null (the desktop
+            // dictionaries have no DateFieldTemplate or SubwizardFieldTemplate; those fields then show nothing).
+            object FindResource(string key) => Resources.TryGetValue(key, out var value) || Application.Current.Resources.TryGetValue(key, out value) ? value : null;
 
             Resources["InvertedBoolConverter"] = new InvertedBoolConverter();
 
