@@ -40,7 +40,8 @@ namespace Maui.Views.WizardSteps
         {
             var isWinUI = DeviceInfo.Platform == DevicePlatform.WinUI;
             // As CreateOpenSubWizardButton does: a key in neither dictionary gives null (the desktop
-            // dictionaries have no DateFieldTemplate or SubwizardFieldTemplate; those fields then show nothing).
+            // dictionaries have no DateFieldTemplate or SubwizardFieldTemplate: date fields then show nothing,
+            // sub-form fields get the button CreateOpenSubWizardButton builds).
             object FindResource(string key) => Resources.TryGetValue(key, out var value) || Application.Current.Resources.TryGetValue(key, out value) ? value : null;
 
             Resources["InvertedBoolConverter"] = new InvertedBoolConverter();
@@ -311,7 +312,7 @@ namespace Maui.Views.WizardSteps
             fieldSelector.YearTemplate = yearTemplate;
             fieldSelector.PrimaryButtonTemplate = primaryButtonTemplate;
             fieldSelector.StandardButtonTemplate = standardButtonTemplate;
-            fieldSelector.SubwizardButtonTemplate = (DataTemplate)FindResource("SubwizardFieldTemplate");
+            fieldSelector.SubwizardButtonTemplate = (DataTemplate)FindResource("SubwizardFieldTemplate") ?? new DataTemplate(CreateOpenSubWizardButton);
             fieldSelector.ManualTemplate = manualTemplate;
             Resources["FieldSelector"] = fieldSelector;
 
