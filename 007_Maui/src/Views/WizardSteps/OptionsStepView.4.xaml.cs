@@ -31,16 +31,16 @@ public partial class OptionsStepView : BaseWizardFlowView
             Margin = new Thickness(20d, 0d)
         };
 
-        itemView.SetBinding(ListItemFieldView.TitleProperty, static (InputFormEntryViewModel entry) => entry.Title);
-        itemView.SetBinding(ListItemFieldView.ValueProperty, static (InputFormEntryViewModel entry) => entry.Amount);
+        itemView.SetBinding(ListItemFieldView.TitleProperty, new Binding("Title"));
+        itemView.SetBinding(ListItemFieldView.ValueProperty, new Binding("Amount"));
         // The option and delete slots get fixed translated labels, while the command parameters
         // are bound to the entry Id, so edit and delete act on the row's own entry.
         itemView.SetValue(ListItemFieldView.OptionKeyProperty, CommonResources.Delete);
-        itemView.SetBinding(ListItemFieldView.DeleteCommandParameterProperty, static (InputFormEntryViewModel entry) => entry.Id);
+        itemView.SetBinding(ListItemFieldView.DeleteCommandParameterProperty, new Binding("Id"));
         itemView.SetValue(ListItemFieldView.OptionValueProperty, CommonResources.Edit);
-        itemView.SetBinding(ListItemFieldView.EditCommandParameterProperty, static (InputFormEntryViewModel entry) => entry.Id);
-        itemView.SetBinding(ListItemFieldView.EditCommandProperty, static (InputFormEntryViewModel entry) => entry.EditCommand);
-        itemView.SetBinding(ListItemFieldView.DeleteCommandProperty, static (InputFormEntryViewModel entry) => entry.DeleteCommand);
+        itemView.SetBinding(ListItemFieldView.EditCommandParameterProperty, new Binding("Id"));
+        itemView.SetBinding(ListItemFieldView.EditCommandProperty, new Binding("EditCommand"));
+        itemView.SetBinding(ListItemFieldView.DeleteCommandProperty, new Binding("DeleteCommand"));
 
         container.Children.Add(itemView);
         return container;
@@ -50,8 +50,8 @@ public partial class OptionsStepView : BaseWizardFlowView
     {
         var button = new SquaredButtonView();
 
-        button.SetBinding(SquaredButtonView.TitleProperty, static (QuestionFieldViewModel question) => question.Field.Label);
-        button.SetBinding(SquaredButtonView.IconProperty, static (QuestionFieldViewModel question) => question.ButtonIcon);
+        button.SetBinding(SquaredButtonView.TitleProperty, new Binding("Field.Label"));
+        button.SetBinding(SquaredButtonView.IconProperty, new Binding("ButtonIcon"));
         button.SetValue(VisualElement.MaximumWidthRequestProperty, 165d);
         button.SetValue(View.VerticalOptionsProperty, LayoutOptions.Fill);
         // Basis 0.5 relative plus Grow 1 puts two buttons per FlexLayout row, each filling half
@@ -60,8 +60,8 @@ public partial class OptionsStepView : BaseWizardFlowView
         button.SetValue(FlexLayout.BasisProperty, new FlexBasis(0.5f, true));
         button.SetValue(FlexLayout.GrowProperty, 1f);
         // Hidden questions keep their item but collapse, so they take no row space.
-        button.SetBinding(VisualElement.IsVisibleProperty, static (QuestionFieldViewModel question) => question.IsFieldVisible);
-        button.SetBinding(SquaredButtonView.CommandProperty, static (QuestionFieldViewModel question) => question.OpenSubWizardCommand);
+        button.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsFieldVisible"));
+        button.SetBinding(SquaredButtonView.CommandProperty, new Binding("OpenSubWizardCommand"));
 
         return button;
     });
@@ -70,13 +70,13 @@ public partial class OptionsStepView : BaseWizardFlowView
     {
         var radioGroup = new HorizontalRadioGroupView();
 
-        radioGroup.SetBinding(HorizontalRadioGroupView.ItemsProperty, static (QuestionRadioGroupViewModel question) => question.RadioOptions);
+        radioGroup.SetBinding(HorizontalRadioGroupView.ItemsProperty, new Binding("RadioOptions"));
         // TwoWay so a tap on a radio option writes the choice back to the question's
         // SelectedValue, and a value set by the view model shows as the selected option.
-        radioGroup.SetBinding(HorizontalRadioGroupView.SelectedValueProperty, static (QuestionRadioGroupViewModel question) => question.SelectedValue, BindingMode.TwoWay);
+        radioGroup.SetBinding(HorizontalRadioGroupView.SelectedValueProperty, new Binding("SelectedValue", BindingMode.TwoWay));
         radioGroup.SetValue(View.HorizontalOptionsProperty, LayoutOptions.Fill);
         radioGroup.SetValue(View.VerticalOptionsProperty, LayoutOptions.Fill);
-        radioGroup.SetBinding(VisualElement.IsVisibleProperty, static (QuestionRadioGroupViewModel question) => question.IsVisible);
+        radioGroup.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsVisible"));
         radioGroup.SetValue(View.MarginProperty, new Thickness(20d, 0d));
 
         return radioGroup;
