@@ -308,6 +308,11 @@ public sealed partial class QuestionFieldViewModel(
             FieldValue = newValue ?? string.Empty;
             lastCommittedValue = FieldValue;
             showingUserValue = false;
+            // As Initialize does, only a case-insensitive "true" checks the box.
+            if (IsCheckbox)
+            {
+                IsFieldChecked = newValue?.Equals("true", StringComparison.OrdinalIgnoreCase) ?? false;
+            }
         }
 
         // Display text prefers the matched option's label, then the field's option map, then the
