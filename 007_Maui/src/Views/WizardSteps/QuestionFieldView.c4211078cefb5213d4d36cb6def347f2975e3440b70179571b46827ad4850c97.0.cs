@@ -34,12 +34,15 @@ namespace Maui.Views.WizardSteps
         /// WinUI the icons are hidden and the input spans both columns; elsewhere the trigger does
         /// the same when ShowHelpColumn and ShowErrorWarning are both false. FindResource checks
         /// local resources first, then application resources, so DateFieldTemplate,
-        /// SubwizardFieldTemplate, WhiteButtonStyle and the spacing keys must exist in one of them.
+        /// SubwizardFieldTemplate, WhiteButtonStyle and the spacing keys are looked up there.
         /// </summary>
         private void InitializeComponent()
         {
             var isWinUI = DeviceInfo.Platform == DevicePlatform.WinUI;
-            object FindResource(string key) => Resources.TryGetValue(key, out var value) ? value : Application.Current.Resources[key];
+            // As CreateOpenSubWizardButton does: a key in neither dictionary gives null (the desktop
+            // dictionaries have no DateFieldTemplate or SubwizardFieldTemplate: date fields then show nothing,
+            // sub-form fields get the button CreateOpenSubWizardButton builds).
+            object FindResource(string key) => Resources.TryGetValue(key, out var value) || Application.Current.Resources.TryGetValue(key, out value) ? value : null;
 
             Resources["InvertedBoolConverter"] = new InvertedBoolConverter();
 
@@ -309,7 +312,7 @@ namespace Maui.Views.WizardSteps
             fieldSelector.YearTemplate = yearTemplate;
             fieldSelector.PrimaryButtonTemplate = primaryButtonTemplate;
             fieldSelector.StandardButtonTemplate = standardButtonTemplate;
-            fieldSelector.SubwizardButtonTemplate = (DataTemplate)FindResource("SubwizardFieldTemplate");
+            fieldSelector.SubwizardButtonTemplate = (DataTemplate)FindResource("SubwizardFieldTemplate") ?? new DataTemplate(CreateOpenSubWizardButton);
             fieldSelector.ManualTemplate = manualTemplate;
             Resources["FieldSelector"] = fieldSelector;
 
