@@ -110,10 +110,10 @@ public sealed class Screen(Window window)
                 Line(depth, $"option \"{NameOf(radio, radio.Content?.ToString())}\" {(radio.IsChecked ? "(o)" : "( )")}", radio);
                 return;
             case CheckBox check:
-                Line(depth, $"check \"{NameOf(check, lastLabel)}\" {(check.IsChecked ? "[x]" : "[ ]")}", check);
+                Line(depth, $"check \"{NameOf(check, FollowingText(check) ?? lastLabel)}\" {(check.IsChecked ? "[x]" : "[ ]")}", check);
                 return;
             case Switch toggle:
-                Line(depth, $"check \"{NameOf(toggle, lastLabel)}\" {(toggle.IsToggled ? "[x]" : "[ ]")}", toggle);
+                Line(depth, $"check \"{NameOf(toggle, FollowingText(toggle) ?? lastLabel)}\" {(toggle.IsToggled ? "[x]" : "[ ]")}", toggle);
                 return;
             case InputView input:
                 var hint = input.Placeholder;
@@ -130,6 +130,14 @@ public sealed class Screen(Window window)
                 ShowItems(items, depth);
                 return;
         }
+        if (Selector(element) is var (choices, selected))
+        {
+            // A list the platform shows in its own popup (as the selection pattern of UI automation
+            // offers it): its options, picked by name or number.
+            var shown = choices.Take(12).Select((o, i) => Equals(o, selected) ? $"*{ItemText(o)}*" : ItemText(o));
+            Line(depth, $"select \"{NameOf(element, lastLabel)}\" = \"{ItemText(selected)}\": {string.Join(" | ", shown)}" + (choices.Count > 12 ? $" | … ({choices.Count} in all)" : ""), element);
+            return;
+        }
         if (Tappable(element))
         {
             Line(depth, $"tap \"{NameOf(element, TextsIn(element))}\"", element);
@@ -137,6 +145,24 @@ public sealed class Screen(Window window)
         }
         ShowChildren(element, depth);
     }
+
+    private static (List<object> Items, object? Selected)? Selector(Element element)
+    {
+        var type = element.GetType();
+        return element is View && type.GetProperty("Items")?.GetValue(element) is IEnumerable items && type.GetProperty("SelectedItem") is { CanWrite: true } selected
+            ? (items.Cast<object>().ToList(), selected.GetValue(element))
+            : null;
+    }
+
+    /// <summary>The text beside a box that comes after it in the same row, as a box's caption usually does.</summary>
+    private static string? FollowingText(Element element)
+    {
+        var siblings = (element.Parent as IVisualTreeElement)?.GetVisualChildren().OfType<Element>().ToList() ?? [];
+        return siblings.Skip(siblings.IndexOf(element) + 1).Select(TextsIn).FirstOrDefault(t => t != "");
+    }
+
+    private static string ItemText(object? item) =>
+        item?.GetType().GetProperty("Value")?.GetValue(item) as string ?? item?.GetType().GetProperty("Text")?.GetValue(item) as string ?? item?.ToString() ?? "";
 
     private void ShowChildren(Element element, int depth)
     {
@@ -293,6 +319,15 @@ public sealed class Screen(Window window)
                     return $"no option \"{value}\"";
                 }
                 picker.SelectedIndex = index;
+                break;
+            case ("pick", View view) when Selector(view) is var (options, _):
+                var chosen = int.TryParse(value, out var k) && k >= 1 && k <= options.Count ? options[k - 1]
+                    : options.FirstOrDefault(o => ItemText(o).Equals(value, StringComparison.OrdinalIgnoreCase)) ?? options.FirstOrDefault(o => ItemText(o).Contains(value, StringComparison.OrdinalIgnoreCase));
+                if (chosen == null)
+                {
+                    return $"no option \"{value}\"";
+                }
+                view.GetType().GetProperty("SelectedItem")!.SetValue(view, chosen);
                 break;
             case ("check", CheckBox check):
                 check.IsChecked = !check.IsChecked;
