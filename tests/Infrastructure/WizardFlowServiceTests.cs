@@ -154,6 +154,19 @@ public class WizardFlowServiceTests
         Assert.Equal(hidden.Split(',', StringSplitOptions.RemoveEmptyEntries), fields.Where(f => !f.Visible).Select(f => f.Key));
     }
 
+    // The tax office picked on the tax way of a new draft, before any return exists, is kept.
+    [Fact]
+    public async Task TaxOfficePickedBeforeAnyReturnIsKept()
+    {
+        using var provider = BuildProvider();
+        var flow = await StartAsync(provider, SettlementMode.Wizard);
+
+        await flow.SetValueAsync(new QuestionFormInput("UrzadSkarbowy", "0224"));
+
+        var fields = ((QuestionFormStep)flow.GetCurrentStep()).Questions.SelectMany(q => q.Fields);
+        Assert.Equal("0224", fields.Single(f => f.Key == "UrzadSkarbowy").Value);
+    }
+
     // An input no adapter of the step takes, or a name no answer of the step has, changes nothing
     // and reports nothing.
     [Theory]

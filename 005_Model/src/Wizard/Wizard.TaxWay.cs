@@ -37,11 +37,12 @@ namespace Model.Wizard
 		public bool UseRodzajKorekty => sTaxWay.P_JakaPrzyczynaKorekty_Visible;
 		/// <summary>Filter of the tax office list.</summary>
 		public string SearchText { get; set; }
-		/// <summary>Tax office of the returns: read from the first, written to all.</summary>
+		private string selectedUS;
+		/// <summary>Tax office of the returns: read from the first, written to all; kept here while no return exists yet.</summary>
 		public string SelectedUS
 		{
-			get => sTaxWay._wizards.PitList.Count > 0 ? sTaxWay._wizards.PitList[0].MelsarelUrzadSkarbowy : null;
-			set { foreach (var pit in sTaxWay._wizards.PitList) if (pit is APit aPit) aPit.MelsarelUrzadSkarbowy = value; }
+			get => sTaxWay._wizards.PitList.Count > 0 ? sTaxWay._wizards.PitList[0].MelsarelUrzadSkarbowy : selectedUS;
+			set { selectedUS = value; foreach (var pit in sTaxWay._wizards.PitList) if (pit is APit aPit) aPit.MelsarelUrzadSkarbowy = value; }
 		}
 		/// <summary>Income limit of a supported child, as the PIT/O of the PIT-37 gives it.</summary>
 		public NullableDecimal LimitPrzychoduUtrzymanka => sTaxWay._wizards.Form._PIT_37._PIT_O[0].P_E_LimitPrzychoduUtrzymanka;
