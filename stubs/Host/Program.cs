@@ -2,8 +2,6 @@
 // (MauiProgram.CreateMauiApp, the app's own CreateWindow, the window's lifecycle calls), then shows
 // the current page as text and reads typed lines that do what a user's hand would.
 using Host;
-using Maui;
-using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Dispatching;
@@ -21,14 +19,7 @@ Window? window = null;
 MauiContext? context = null;
 dispatcher.Dispatch(() =>
 {
-    var mauiApp = MauiProgram.CreateMauiApp();
-    var app = mauiApp.Services.GetRequiredService<IApplication>();
-    context = new MauiContext(new HostServices(mauiApp.Services, dispatcher));
-    IPlatformApplication.Current = new HostApplication(mauiApp.Services, app);
-    window = (Window)app.CreateWindow(new ActivationState(context));
-    window.Handler = new HostHandler(context);
-    ((IWindow)window).Created();
-    ((IWindow)window).Activated();
+    (_, context, window) = HostStart.Run(dispatcher);
     screen = new Screen(window);
 });
 
@@ -99,5 +90,3 @@ void OnUi(Action action)
     done.Wait();
 }
 
-// What the platform's application object gives the app: its services and the MAUI application.
-sealed record HostApplication(IServiceProvider Services, IApplication Application) : IPlatformApplication;

@@ -44,14 +44,7 @@ public sealed class DesktopApp : IDisposable
         HostEssentials.Install(dispatcher, Directory.CreateTempSubdirectory("PitProTests-").FullName);
         OnUi(() =>
         {
-            mauiApp = MauiProgram.CreateMauiApp();
-            var app = mauiApp.Services.GetRequiredService<IApplication>();
-            context = new MauiContext(new HostServices(mauiApp.Services, dispatcher));
-            IPlatformApplication.Current = new PlatformApplication(mauiApp.Services, app);
-            Window = (Window)app.CreateWindow(new ActivationState(context));
-            Window.Handler = new HostHandler(context);
-            ((IWindow)Window).Created();
-            ((IWindow)Window).Activated();
+            (mauiApp, context, Window) = HostStart.Run(dispatcher);
             screen = new Screen(Window);
         });
         Settle();
@@ -153,7 +146,6 @@ public sealed class DesktopApp : IDisposable
     }
 
     /// <summary>What the platform's application object gives the app: its services and the MAUI application.</summary>
-    private sealed record PlatformApplication(IServiceProvider Services, IApplication Application) : IPlatformApplication;
 }
 
 // Application.Current is one for the process, and the app's services set WSClient's endpoints for the
