@@ -310,6 +310,7 @@ namespace Maui.Resources.Styles
 			this["LoginHintMargin"] = loginHintMargin;
 			this["LoginSygnetMargin"] = loginSygnetMargin;
 			this["LoginNoticeActionsMargin"] = loginNoticeActionsMargin;
+			this["LoginNoticePadding"] = new global::Microsoft.Maui.Thickness(12d, 10d);
 			this["ApiMessageActionFontSize"] = apiMessageActionFontSize;
 			this["ModalPadding"] = modalPadding;
 			this["ModalFooterMargin"] = modalFooterMargin;
