@@ -11,4 +11,18 @@ public partial class BaseWizardFlowView : ContentView
     /// Gets the view model associated with the current wizard step.
     /// </summary>
     protected IWizardStepViewModel? ViewModel => BindingContext as IWizardStepViewModel;
+
+    /// <summary>
+    /// Subscribes the view's own event handlers; called each time the view is loaded.
+    /// </summary>
+    protected virtual void SubscribeEvents()
+    {
+    }
+
+    /// <summary>
+    /// Undoes <see cref="SubscribeEvents"/>; called each time the view is unloaded.
+    /// </summary>
+    protected virtual void UnsubscribeEvents()
+    {
+    }
 }

@@ -11,6 +11,8 @@ public abstract partial class BaseWizardFlowView : ContentView, IWizardFlowPageS
     protected BaseWizardFlowView()
     {
         SizeChanged += OnSizeChanged;
+        Loaded += (_, _) => SubscribeEvents();
+        Unloaded += (_, _) => UnsubscribeEvents();
     }
 
     protected override void OnHandlerChanging(HandlerChangingEventArgs args)

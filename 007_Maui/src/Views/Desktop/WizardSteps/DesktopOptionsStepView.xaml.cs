@@ -40,7 +40,7 @@ public partial class DesktopOptionsStepView : BaseWizardFlowView {
 
         // Only a realized view whose handler yields a WinUI FrameworkElement can be highlighted.
         if (view?.Handler?.PlatformView is Microsoft.UI.Xaml.FrameworkElement element) {
-            QuestionErrorReveal.Reveal(element, this.ErrorHighlight);
+            QuestionErrorReveal.Reveal([element], this.ErrorHighlight);
         }
     }
 }
