@@ -150,7 +150,7 @@ Jeśli masz więcej niż jeden PIT-11, możesz dodać je kolejno, klikając pono
                 displayText: @"wynagrodzenia ze stosunku pracy (wymienione w części E.1, E.2, E.3 lub PIT-11 poz. 110, 115 formularza PIT-11)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: "Wybierają podatnicy, którzy uzyskują przychody ze stosunku pracy (w tym także wartość otrzymanych świadczeń w naturze), w szczególności: wynagrodzenia zasadnicze, wynagrodzenia za godziny nadliczbowe, różnego rodzaju dodatki, nagrody, ekwiwalenty za niewykorzystany urlop i wszelkie inne kwoty. Melsarel powinien szukać ich w części E informacji PIT-11.",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "Przychody:WykonywanaOsobiscie",
                 value: _wizard._p_Przychody_Przychody_WykonywanaOsobiscie.ToString(),
@@ -164,7 +164,7 @@ Jeśli masz więcej niż jeden PIT-11, możesz dodać je kolejno, klikając pono
 7) przychody otrzymywane przez osoby, niezależnie od sposobu ich powoływania, należące do składu zarządów, rad nadzorczych, komisji lub innych organów stanowiących osób prawnych;
 7a) przychody otrzymywane przez członków Rady Mediów Narodowych;
 9) przychody uzyskane na podstawie umów o zarządzanie przedsiębiorstwem, kontraktów menedżerskich lub umów o podobnym charakterze, w tym przychody z tego rodzaju umów zawieranych w ramach prowadzonej przez melsarela pozarolniczej działalności gospodarczej – z wyjątkiem przychodów, o których mowa w pkt 7.",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "Przychody:ZlecenieDzielo",
                 value: _wizard._p_Przychody_Przychody_ZlecenieDzielo.ToString(),
@@ -175,14 +175,14 @@ Jeśli masz więcej niż jeden PIT-11, możesz dodać je kolejno, klikając pono
 -właściciela (posiadacza) nieruchomości, w której lokale są wynajmowane, lub działającego w jego imieniu zarządcy albo administratora - jeżeli melsarel wykonuje te usługi wyłącznie dla potrzeb związanych z tą nieruchomością;
 -przedsiębiorstwa w spadku;
 Z wyjątkiem przychodów uzyskanych na podstawie umów o zarządzanie przedsiębiorstwem, kontraktów menedżerskich lub umów o podobnym charakterze, w tym przychody z tego rodzaju umów zawieranych w ramach prowadzonej przez melsarela pozarolniczej działalności gospodarczej.",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "Przychody:PrawaAutorskie",
                 value: _wizard._p_Przychody_Przychody_PrawaAutorskie.ToString(),
                 displayText: "prawa autorskie i inne prawa (wymienione w części E.9 formularza PIT-11)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z praw majątkowych, w szczególności przychody z praw autorskich i praw pokrewnych, praw do projektów wynalazczych, praw do topografii układów scalonych, znaków towarowych i wzorów zdobniczych, w tym również z odpłatnego zbycia tych praw. Melsarel powinien ich szukać w części E informacji PIT-11",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "Przychody:PraktykiStaze",
                 value: _wizard._p_Przychody_Przychody_PraktykiStaze.ToString(),
@@ -202,7 +202,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 4) zawód, w zakresie którego będzie odbywany staż uczniowski;
 5) termin odbywania stażu uczniowskiego(początek rozpoczęcia oraz zakończenia stażu);
 6) wysokość świadczenia pieniężnego, o którym mowa w ust. 7, w przypadku odpłatnego stażu uczniowskiego.",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "Przychody:Macierzynskie",
                 value: _wizard._p_Przychody_Przychody_Macierzynskie.ToString(),
@@ -213,7 +213,7 @@ Prawo do zasiłku macierzyńskiego przysługuje ubezpieczonej, która w okresie 
 - urodziła dziecko, 
 - przyjęła pod opiekę dziecko w wieku do 7. roku życia, a w przypadku dziecka, wobec którego podjęto decyzję o odroczeniu obowiązku szkolnego – do 10. roku życia, i wystąpiła do sądu opiekuńczego w sprawie jego przysposobienia;
 - przyjęła na wychowanie w ramach rodziny zastępczej, z wyjątkiem rodziny zastępczej zawodowej, dziecko w wieku do 7. roku życia, a w przypadku dziecka, wobec którego podjęto decyzję o odroczeniu obowiązku szkolnego – do 10. roku życia.",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "Przychody:RentyEmeryturyMacierzynskie",
                 value: _wizard._p_Przychody_Przychody_RentyEmeryturyMacierzynskie.ToString(),
@@ -226,7 +226,7 @@ Prawo do zasiłku macierzyńskiego przysługuje ubezpieczonej, która w okresie 
 4) zasiłki pieniężne z ubezpieczenia społecznego 
 5) renty strukturalne lub renty socjalne 
 Formularz PIT-11A jest informacją którą należy uwzględnić w rocznym zeznaniu podatkowym PIT-36 lub PIT-37. PIT-11A otrzymują podatnicy, którzy pobierają zasiłki z ubezpieczenia społecznego: chorobowe, macierzyńskie, opiekuńcze, wyrównawcze oraz rehabilitacyjne. Otrzymują go również podatnicy, którzy niepobierali świadczeń z Zakładu w czasie rozliczania podatku, złożyli w ZUS oświadczenie o zamiarze wspólnego rozliczenia się z małżonkiem lub zamiarze opodatkowania według wyższej skali podatkowej.",
-                visible: false));
+                subWizardField: false));
             ret.Add(page);
             page = new Common.Wizards.QuestionDefinition(
                 name: "PrzychodyInne",
@@ -240,14 +240,14 @@ Formularz PIT-11A jest informacją którą należy uwzględnić w rocznym zeznan
                 displayText: "pozarolnicza działalność gospodarcza (rozliczana w PIT-36 lub PIT-36L)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z pozarolniczej działalności gospodarczej.",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:NajemDzierzawaRyczalt",
                 value: _wizard._p_Przychody_PrzychodyInne_NajemDzierzawaRyczalt.ToString(),
                 displayText: "najem lub dzierżawa - ryczałt (rozliczane w PIT-28)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody objęte ryczałtem z tytułu najmu, podnajmu, dzierżawy, poddzierżawy lub innych umów o podobnym charakterze (PIT-28).",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:InneDoPIT36",
                 value: _wizard._p_Przychody_PrzychodyInne_InneDoPIT36.ToString(),
@@ -262,7 +262,7 @@ Formularz PIT-11A jest informacją którą należy uwzględnić w rocznym zeznan
 - niektóre dotacje (subwencje),
 - dopłaty, nagrody i inne nieodpłatne świadczenia, które nie zostały wymienione wcześniej.
 W miejscu tym mogą zostać ujęte np. bony towarowe otrzymane na święta, sfinansowane badania medyczne, udział w programie lojalnościowym, prezenty o wartości powyżej 100 zł, umorzone odsetki oraz prowizje i inne otrzymane w trakcie roku nagrody od których nie został pobrany podatek.",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:InneDoPIT37",
                 value: _wizard._p_Przychody_PrzychodyInne_InneDoPIT37.ToString(),
@@ -282,35 +282,35 @@ W miejscu tym mogą zostać ujęte np. bony towarowe otrzymane na święta, sfin
 4) uzyskali przychody ze źródeł, od których płatnik i melsarel nie miał obowiązku odprowadzania  zaliczek na podatek w ciągu roku,
 5) inne przychody, które nie zostały one zakwalifikowane do źródeł wymienionych wcześniej.
 Przychody z innych źródeł wymienione są między innymi w części E.15 formularza PIT-11.",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:Zagranica",
                 value: _wizard._p_Przychody_PrzychodyInne_Zagranica.ToString(),
                 displayText: "przychody osiągnięte poza granicami Polski (rozliczane w załączniku PIT/ZG)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: "Wybierają podatnicy, którzy osiągnęli dochodem z zagranicy tj. wykazują kwotę zarobku brutto pomniejszoną o diety (dot. wyłącznie dochodów z pracy najemnej) oraz koszty uzyskania przychodu. Do rozliczenia zostanie dołączony PIT/ZG. Formularz składa się odrębnie dla każdego państwa  zyskania dochodu oraz odrębnie dla każdego zeznania. Małżonkowie, bez względu na sposób rozliczenia rocznego (indywidualnie czy wspólnie z małżonkiem), składają odrębny załącznik PIT/ZG.",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:RyczaltDzialalnosc",
                 value: _wizard._p_Przychody_PrzychodyInne_RyczaltDzialalnosc.ToString(),
                 displayText: "ryczałt - jednoosobowa działalność (PIT-28)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działalności prowadzonej na własne nazwisko opodatkowanej w formie ryczałtu od przychodów ewidencjonowanych (PIT-28).",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:RyczaltSpolka",
                 value: _wizard._p_Przychody_PrzychodyInne_RyczaltSpolka.ToString(),
                 displayText: "ryczałt - spółka cywilna (PIT-28 + PIT-28/B)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działalności prowadzonej w formie spółki (spółek) osób fizycznych.",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:RyczaltProduktyRolne",
                 value: _wizard._p_Przychody_PrzychodyInne_RyczaltProduktyRolne.ToString(),
                 displayText: "ryczałt - przychody ze sprzedaży przetworzonych produktów roślinnych i zwierzęcych (PIT-28)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody ze sprzedaży przetworzonych produktów roślinnych i zwierzęcych w formie ryczałtu od przychodów ewidencjonowanych PIT-28",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:PapieryWartosciowe",
                 value: _wizard._p_Przychody_PrzychodyInne_PapieryWartosciowe.ToString(),
@@ -330,28 +330,28 @@ Przychody z innych źródeł wymienione są między innymi w części E.15 formu
                 displayText: "przychody z kryptowalut (rozliczane w PIT-38)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: string.Empty,
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:MaloletnieDzieci",
                 value: _wizard._p_Przychody_PrzychodyInne_MaloletnieDzieci.ToString(),
                 displayText: "dochody małoletnich dzieci (wymienione w części E formularza PIT-11)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: "Wybierają podatnicy, którzy są zobowiązani doliczyć do swoich dochodów dochody małoletnich dzieci (własnych lub przysposobionych do lat 18). Jeżeli małżonkowie opodatkowują swoje dochody indywidualnie, dochody małoletnich dzieci dolicza się po połowie do dochodu każdego z małżonków, chyba że prawo pobierania pożytków przysługuje tylko jednemu z małżonków (PIT/M).",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:ZbycieRzeczy",
                 value: _wizard._p_Przychody_PrzychodyInne_ZbycieRzeczy.ToString(),
                 displayText: @"odpłatne zbycie rzeczy określonych w art. 10 ust. 1 pkt 8 lit. d ustawy",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: string.Empty,
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:DzialySpecjalne",
                 value: _wizard._p_Przychody_PrzychodyInne_DzialySpecjalne.ToString(),
                 displayText: "działy specjalne produkcji rolnej",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: @"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działów specjalnych produkcji rolnej, tj. przychody należne, choćby nie zostały faktycznie otrzymane, w sytuacji gdy melsarel prowadzi księgi. W przypadku melsarelów nieprowadzących ksiąg, należy wykazać dochód ustalony przy zastosowaniu norm szacunkowych, o których mowa w załączniku nr 2 do ustawy. W kolumnie tej należy również wykazać kwoty zwiększające przychód z tytułu utraty przez melsarela prawa do ulg inwestycyjnych.",
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "PrzychodyInne:SprzedazNieruchomosciDo2009",
                 value: _wizard._p_Przychody_PrzychodyInne_SprzedazNieruchomosciDo2009.ToString(),
@@ -365,7 +365,7 @@ Przychody z innych źródeł wymienione są między innymi w części E.15 formu
                 displayText: "zbycie nieruchomości i praw majątkowych nabytych od 2009 roku (rozliczane w PIT-39)",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: "Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z odpłatnego zbycia nieruchomości i praw majątkowych nabytych lub wybudowanych po dniu 31 grudnia 2008 r. opodatkowanych na zasadach określonych w art. 30e ustawy (PIT-39).",
-                visible: false));
+                subWizardField: false));
             // The limits in the tooltip are fixed amounts formatted as NullableDecimal values. The
             // yearly figure is the monthly one times twelve: 3499.50 × 12 = 41994.00.
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
@@ -374,7 +374,7 @@ Przychody z innych źródeł wymienione są między innymi w części E.15 formu
                 displayText: "działalność nierejestrowana",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: "Działalność nierejestrowaną można prowadzić, jeśli miesięczne przychody z działalności nie przekroczą limitu 75 proc. kwoty minimalnego wynagrodzenia obowiązującego w danym roku. Maksymalny przychód miesięczny wynosi " + (new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, 3499.50M)).ToString() + " zł, co daje " + (new Common.Forms.NullableDecimal(Common.Forms.FieldType.Currency, 41994.00M)).ToString() + " zł rocznie. Jeżeli kwoty przekraczają limity należy należy wykazać je jako działalność gospodarczą na PIT-36 z załącznikiem PIT/B oraz w ciągu 7 dni zarejestrować firmę w CEIDG. Nawet jeśli tego nie zrobiłeś, z mocy prawa stałeś się przedsiębiorcą i obowiązują Cię związane z tym obowiązki.",
-                visible: false));
+                subWizardField: false));
             ret.Add(page);
 
             return ret;
