@@ -61,7 +61,7 @@ internal static class FieldMapper
         }
 
         // The subtype overrides below run in order, so a later match replaces an earlier one; the
-        // ToPrint and NoCheck branches last decide the subtype for those data types.
+        // Button and NoCheck branches last decide the subtype for those data types.
         if (fieldName == QuestionFieldNames.KodPocztowy)
         {
             subType = FieldSubType.PostalCode;
@@ -72,9 +72,9 @@ internal static class FieldMapper
             subType = FieldSubType.Name;
         }
 
-        // Only fields that end up as ToPrint reach this; any name other than the two listed falls
+        // Only fields that end up as Button reach this; any name other than the two listed falls
         // back to PrintBeforePrint.
-        if (dataType == FieldType.ToPrint)
+        if (dataType == FieldType.Button)
         {
             subType = fieldName switch
             {
@@ -149,9 +149,9 @@ internal static class FieldMapper
             AnswerType.Pesel => Plain(FieldType.Pesel),
             AnswerType.Nip => Plain(FieldType.Nip),
             AnswerType.TextMultiline => Plain(FieldType.Editor),
-            AnswerType.Checkbox => Plain(FieldType.YesNo),
+            AnswerType.Checkbox => Plain(FieldType.Checkbox),
             AnswerType.DropDown => Choice(FieldType.Dropdown, answerOptions),
-            AnswerType.Button => Choice(FieldType.ToPrint, answerOptions),
+            AnswerType.Button => Choice(FieldType.Button, answerOptions),
             AnswerType.Radio => Choice(FieldType.Dropdown, answerOptions, fieldType),
             AnswerType.Select => Choice(FieldType.GridMultiSelect, answerOptions, fieldType),
             AnswerType.ComboBox => Select(FieldType.Dropdown, fieldType),

@@ -29,8 +29,6 @@ public enum FieldType
     CheckField,
     SectionTitle,
     NoCheck,
-    YesNo,
-    ToPrint,
     GridMultiSelect,
     MultiSelect,
     Switch,
