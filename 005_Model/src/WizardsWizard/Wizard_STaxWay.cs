@@ -25,7 +25,7 @@ namespace Model.WizardsWizard
     private WizardWizard _wizardWizard;
     private bool _commited;
     //C# <SelectablePages_Fields_def_P>;
-    internal string _p_Sposob_rozliczenia_WybierzSposobRozliczenia_SposobZlozenia = null; // {!code_fields_2:a!}
+    internal string _p_Sposob_rozliczenia_WybierzSposobRozliczenia_SposobZlozenia = "Indywidualnie"; // {!code_fields_2:a!}
     /// <summary>
     /// Replaces the form list with a single externally built TaxWay form. The form created in the
     /// constructor is then no longer reachable through questionForms.
