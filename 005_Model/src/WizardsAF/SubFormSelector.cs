@@ -239,7 +239,7 @@ namespace Model.WizardsAF
 
         public ElementType GetElementType()
         {
-            return ElementType.FormSelector;
+            return ElementType.SubFormSelector;
         }
 
         public Dictionary<string, string> Validate()
