@@ -39,7 +39,7 @@ public class PIT_28B_page_1 : APage
 		return new List<FieldDefinition>(70)
 		{
 			new FieldDefinition(PIT_28B._field_p_1, _parent.P_1),
-			new FieldDefinition(PIT_28B._field_p_2, _parent.P_2.ToString(FieldType.Currency)),
+			new FieldDefinition(PIT_28B._field_p_2, _parent.P_2.ToString(FieldType.Date_yyyy)),
 			new FieldDefinition(PIT_28B._field_p_3, _parent.P_3),
 			new FieldDefinition(PIT_28B._field_p_4, _parent.P_4),
 			new FieldDefinition(PIT_28B._field_p_5, _parent.P_5.ToString(FieldType.Date_dd_mm_yyyy)),
@@ -482,7 +482,7 @@ public class PIT_28B_page_1 : APage
 		return new List<FieldUpdate>(70)
 		{
 			new FieldUpdate("1", _parent.P_1),
-			new FieldUpdate("2", _parent.P_2.ToString(FieldType.Currency)),
+			new FieldUpdate("2", _parent.P_2.ToString(FieldType.Date_yyyy)),
 			new FieldUpdate("3", _parent.P_3),
 			new FieldUpdate("4", _parent.P_4),
 			new FieldUpdate("5", _parent.P_5.ToString(FieldType.Date_dd_mm_yyyy)),
