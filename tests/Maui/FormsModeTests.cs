@@ -12,7 +12,7 @@ namespace Tests.Maui;
 // The forms mode as a user drives it: the home tile, the tax way as it starts, PIT-37 picked, the
 // attachments passed, then the form's pages (job 5) and the validation summary (job 6).
 [Collection("Maui app")]
-public class FormsModeTests : IClassFixture<DesktopApp>
+public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
 {
     private static readonly string next = CommonResources.Next.ToUpper();
     private readonly DesktopApp app;
@@ -64,6 +64,14 @@ public class FormsModeTests : IClassFixture<DesktopApp>
         Assert.Contains(app.OnUi(() => preview.Fields.ToList()), f => f.IsErrorTarget);
     }
 
+    // The wizard is left and its error flash (3 s) let end before the app stops: the host's dispatcher
+    // timer throws when an animation ticks after its UI thread is gone.
+    public void Dispose()
+    {
+        app.Home();
+        Thread.Sleep(4000);
+    }
+
     private object? Step() => app.OnUi(() =>
         ((ContentView)app.Shown!.FindByName("StepContentView")).Content?.BindingContext);
 
@@ -77,6 +85,7 @@ public class FormsModeTests : IClassFixture<DesktopApp>
         {
             // A check box stands before its own label on the screen.
             var text = screen.Render();
+            Assert.True(text.Contains("\n  " + name + "\n"), text);
             var number = Regex.Matches(text[..text.IndexOf("\n  " + name + "\n")], @"\[(\d+)\] check ").Last().Groups[1].Value;
             Assert.Equal("", screen.Do("check " + number));
         });
