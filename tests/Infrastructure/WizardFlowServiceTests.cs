@@ -37,7 +37,6 @@ public class WizardFlowServiceTests
         Assert.Equal("QuestionForm:TaxWay", taxWay.StepId);
         Assert.True(flow.IsFirstStep());
 
-        Assert.Contains("WybierzSposobRozliczenia:SposobZlozenia", (await flow.NextAsync()).Keys);
         await flow.SetValueAsync(new QuestionFormInput("SposobZlozenia:SamotneMatki", "true"));
         Assert.Empty(await flow.NextAsync());
         var form = Assert.IsType<QuestionFormStep>(flow.GetCurrentStep());

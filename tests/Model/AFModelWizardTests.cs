@@ -12,19 +12,15 @@ namespace Tests.Model;
 public class AFModelWizardTests
 {
     [Fact]
-    public void Wizard_starts_on_the_tax_way_and_Next_moves_on_once_a_filing_method_is_chosen()
+    public void Wizard_starts_on_the_tax_way_and_Next_moves_on_with_the_filing_method_it_shows()
     {
         var model = new global::Model.AFModel(ApplicationMode.Wizard);
         var taxWay = Assert.IsAssignableFrom<ITaxWay>(model.GetCurrentModelClass());
         var step = Assert.IsAssignableFrom<ICustomizableElement>(taxWay);
 
-        // No filing method chosen yet: the step answers with an error and stays current.
+        // The step shows Indywidualnie ticked at start, and that is the way it holds.
+        Assert.Equal(SposobZlozenia.Indywidualnie, taxWay.TaxMethod);
         var errors = step.Next(default(Customization));
-        Assert.Contains("WybierzSposobRozliczenia:SposobZlozenia", errors.Keys);
-        Assert.Same(taxWay, model.GetCurrentModelClass());
-
-        taxWay.TaxMethod = SposobZlozenia.Indywidualnie;
-        errors = step.Next(default(Customization));
 
         Assert.True(errors is null || errors.Count == 0);
         Assert.NotSame(taxWay, model.GetCurrentModelClass());
