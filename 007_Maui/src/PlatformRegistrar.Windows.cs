@@ -439,7 +439,7 @@ public static class PlatformRegistrar
         registry.Register<QuestionFormStep>(step =>
             step.Questions.FirstOrDefault()?.Layout switch
             {
-                >= QuestionFormLayout.LoginData and <= QuestionFormLayout.MObywatel =>
+                >= QuestionFormLayout.LoginData and <= QuestionFormLayout.LicenseAgreement =>
                     (typeof(Maui.Platforms.Windows.ViewModels.Steps.DesktopTwojEpitStepViewModel),
                      typeof(Maui.Views.Desktop.WizardSteps.DesktopTwojEpitStepView)),
                 QuestionFormLayout.Pdf =>

@@ -1,7 +1,8 @@
 // A stand-in for the program's web API: the Scrape controller (e-PIT import) as ScrapeClient calls
 // it, a plain stand-in that answers from what it is sent. One session per client; its progress,
 // QR code, restart and end go out over the client-events hub. By tax data it checks the data and
-// ends with the authorization amount it was given and no forms; by mObywatel it shows a QR code
+// ends with the authorization amount it was given and a PIT-11 for the identifier given, with the
+// income given for the tax year (field 12 the taxpayer's identifier, field 29 the income); by mObywatel it shows a QR code
 // that nobody can scan here, so the session expires; by an e-PIT portal session it can't reach the
 // portal, so the session fails as unavailable.
 using System.Globalization;
@@ -165,7 +166,7 @@ public static class ScrapeRoutes
             {
                 throw ApiError.Invalid(WebServiceResponses.EPit.TaxReturnNotPositive, nameof(r.TaxReturn));
             }
-            Guid id = sessions.Start(r.ClientID, "taxdata", async run =>
+            Guid id = sessions.Start(r.ClientID, "epit.taxdata", async run =>
             {
                 await run.Progress(WebServiceResponses.EPit.Connecting);
                 await run.Progress(byPesel ? WebServiceResponses.EPit.LoggingByPesel : WebServiceResponses.EPit.LoggingByNip);
@@ -176,7 +177,11 @@ public static class ScrapeRoutes
                 await run.Progress(WebServiceResponses.EPit.ScrapingSubmittedForms, ScrapeSessionState.Scraping);
                 await run.End(ScrapeSessionState.Result, result: new ScrapeEPitResponse
                 {
-                    Forms = [],
+                    Forms = [new ScrapeEPitResponseForm
+                    {
+                        FormName = "PIT-11",
+                        Result = [new OcrElement { Field = "12", Value = byPesel ? r.Pesel : r.Nip }, new OcrElement { Field = "29", Value = r.IncomeThisYear.ToString(CultureInfo.InvariantCulture) }],
+                    }],
                     AuthorizationAmount = new AuthorizationAmount { Income = r.IncomePrevYear.ToString(CultureInfo.InvariantCulture), RequireCorrection = [] }
                 });
             });
@@ -185,7 +190,7 @@ public static class ScrapeRoutes
 
         app.Post<ScrapeMObywatelStartRequest>(C, "StartMObywatel", (r, _) =>
         {
-            Guid id = sessions.Start(r.ClientID, "mobywatel", async run =>
+            Guid id = sessions.Start(r.ClientID, "epit.mobywatel", async run =>
             {
                 await run.Progress(WebServiceResponses.EPit.Connecting);
                 await run.Progress(WebServiceResponses.EPit.AcquiringQR);
@@ -203,7 +208,7 @@ public static class ScrapeRoutes
             {
                 throw ApiError.Invalid(WebServiceResponses.EPit.SessionCredentialsMissing, string.IsNullOrEmpty(r.AccessToken) ? nameof(r.AccessToken) : nameof(r.SessionId));
             }
-            Guid id = sessions.Start(r.ClientID, "http", async run =>
+            Guid id = sessions.Start(r.ClientID, "epit.http", async run =>
             {
                 await run.Progress(WebServiceResponses.EPit.Connecting);
                 await run.End(ScrapeSessionState.Failed, ScrapeFailureReason.ServiceUnavailable, WebServiceResponses.EPit.ServiceUnavailable.Message);
