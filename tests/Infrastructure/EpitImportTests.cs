@@ -23,6 +23,23 @@ public class EpitImportTests(WebApiHost host)
     [Fact]
     public async Task PeselLoginLoadsThePit11OfThatPeselIntoTheIncomeList()
     {
+        await using var provider = AppServices(host);
+        var flow = await IncomeStepAsync(provider);
+        flow.PrepareSubWizard("OpcjeDodawania:ePit");
+
+        var result = await provider.GetRequiredService<IGovScrappingService>()
+            .ScrapByPeselAsync(Guid.NewGuid(), 48000m, 52000.50m, "44051401359", 0);
+
+        Assert.True(result.IsSuccess, result.IsFailure ? result.Error : null);
+        var income = Assert.IsType<WizardInputFormStep>(flow.GetCurrentStep());
+        Assert.Equal(52000.50m, Assert.Single(income.Input.Entries).Amount);
+    }
+
+    /// <summary>
+    /// The app's services (as MauiProgram adds them) with the web API stand-in hosted in-process.
+    /// </summary>
+    internal static ServiceProvider AppServices(WebApiHost host)
+    {
         // The device and app facts the app's metrics read, as the host gives them; the metrics as App starts them.
         global::Host.HostEssentials.Install(new global::Host.HostDispatcher(), Directory.CreateTempSubdirectory("PitProTests-").FullName);
         global::Maui.Helpers.AppMetrics.Initialize();
@@ -40,22 +57,19 @@ public class EpitImportTests(WebApiHost host)
         services.AddMauiApplicationLogic();
         services.AddMauiInfrastructure(settings, Directory.CreateTempSubdirectory("PitProTests-").FullName, () => false, null);
         services.AddDesktopInfrastructure();
-        global::Maui.Extensions.DependencyInjectionExtensions.RegisterServices(services); // the app's own services (MauiProgram)
-        await using var provider = services.BuildServiceProvider();
+        global::Maui.Extensions.DependencyInjectionExtensions.RegisterServices(services);
+        return services.BuildServiceProvider();
+    }
+
+    /// <summary>A new return the automatic way (the home page's first tile), on its income step.</summary>
+    internal static async Task<IWizardFlowService> IncomeStepAsync(IServiceProvider provider)
+    {
         var flow = provider.GetRequiredService<IWizardFlowService>();
         provider.GetRequiredService<IWizardContext>().SetConfiguration(SettlementMode.WizardForm, TaxYearLibrary.Pit2025);
         await flow.StartNewDraftAsync("Zeznanie 2025");
         await flow.SetValueAsync(new QuestionFormInput("SposobZlozenia:SamotneMatki", "true"));
         Assert.Empty(await flow.NextAsync());
         Assert.IsType<WizardInputFormStep>(flow.GetCurrentStep()); // the income step on the screen
-        flow.PrepareSubWizard("OpcjeDodawania:ePit");
-
-        var result = await provider.GetRequiredService<IGovScrappingService>()
-            .ScrapByPeselAsync(Guid.NewGuid(), 48000m, 52000.50m, "44051401359", 0);
-
-        Assert.True(result.IsSuccess, result.IsFailure ? result.Error : null);
-        var income = Assert.IsType<WizardInputFormStep>(flow.GetCurrentStep());
-        var entry = Assert.Single(income.Input.Entries);
-        Assert.Equal(52000.50m, entry.Amount);
+        return flow;
     }
 }

@@ -43,8 +43,9 @@ internal class OcrAdapter(IConfigurationFieldsMapper configurationFieldsMapper) 
     /// <returns><c>true</c> when the adapter can handle the request; otherwise <c>false</c>.</returns>
     public override bool CanApply<TActualInput>(SubWizardType subWizardType, TActualInput input)
     {
-        // Both OCR sub-wizard types are accepted, but only when the input is an OcrInput.
-        return input is OcrInput && subWizardType is SubWizardType.OcrSubWizard or SubWizardType.OcrSubWizard;
+        // Both OCR sub-wizard types are accepted (the photo's, and the PDF's question-form one), but
+        // only when the input is an OcrInput.
+        return input is OcrInput && subWizardType is SubWizardType.OcrSubWizard or SubWizardType.WizardSubWizard;
     }
 
     /// <summary>

@@ -40,11 +40,11 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
     protected override ElementType? SupportedElementType => null;
     protected override SubWizardType? SupportedSubWizardType => null;
     /// <summary>
-    /// Both Page and FormularzDochodowy elements are accepted, but only when they are IPage and the
-    /// subclass claims them.
+    /// Page elements and income form pages (a PIT-11 and the like on the income step, whose type is
+    /// WizardFormInput) are accepted, but only when they are IPage and the subclass claims them.
     /// </summary>
     public override bool CanMap(ElementType elementType, IElement element) =>
-        elementType is ElementType.Page or ElementType.OcrPage
+        elementType is ElementType.Page or ElementType.OcrPage or ElementType.WizardFormInput
         && element is IPage page
         && CanHandle(page);
 
