@@ -29,7 +29,7 @@ public sealed class WebApiHost : IAsyncLifetime
         App = global::WebApi.WebApiServer.Build(["--urls", "http://127.0.0.1:0"]);
         await App.StartAsync();
         string url = App.Urls.First() + "/";
-        WSClient.ApplyConfig(new ConfigHelper().LoadFrom(new NameValueCollection { ["MelsarelApiUri"] = url, ["MelsarelOcrUri"] = url }));
+        WSClient.ApplyConfig(new ConfigHelper().LoadFrom(new NameValueCollection { ["MelsarelApiUri"] = url, ["MelsarelOcrUri"] = url, ["PhoneAuthSecret"] = "<phone-auth-secret>" }));
         _ = WSClient.Instance;
     }
 
