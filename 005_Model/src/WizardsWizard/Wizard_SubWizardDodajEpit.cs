@@ -78,7 +78,7 @@ namespace Model.WizardsWizard
 
 		public SubWizardType GetSubWizardType()
 		{
-			return SubWizardType.OcrSubWizard;
+			return SubWizardType.WizardSubWizard;
 		}
 
 		/// <summary>
