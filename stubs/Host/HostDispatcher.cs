@@ -17,10 +17,18 @@ public sealed class HostDispatcher : IDispatcher, IDispatcherProvider
 
     public IDispatcher? GetForCurrentThread() => this;
 
+    /// <summary>Queues the action; once the UI thread has stopped nothing is queued (false), as on a closed window.</summary>
     public bool Dispatch(Action action)
     {
-        queue.Add(action);
-        return true;
+        try
+        {
+            queue.Add(action);
+            return true;
+        }
+        catch (InvalidOperationException) when (queue.IsAddingCompleted)
+        {
+            return false;
+        }
     }
 
     public bool DispatchDelayed(TimeSpan delay, Action action)

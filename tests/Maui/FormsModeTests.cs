@@ -64,13 +64,7 @@ public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
         Assert.Contains(app.OnUi(() => preview.Fields.ToList()), f => f.IsErrorTarget);
     }
 
-    // The wizard is left and its error flash (3 s) let end before the app stops: the host's dispatcher
-    // timer throws when an animation ticks after its UI thread is gone.
-    public void Dispose()
-    {
-        app.Home();
-        Thread.Sleep(4000);
-    }
+    public void Dispose() => app.Home();
 
     private object? Step() => app.OnUi(() =>
         ((ContentView)app.Shown!.FindByName("StepContentView")).Content?.BindingContext);
