@@ -54,6 +54,7 @@ internal class AuthClientAdapter : IAuthClientAdapter
                 Common.WebService.Model.Account.AccountStatusEnum.NotFound => AccountStatus.NotFound,
                 Common.WebService.Model.Account.AccountStatusEnum.Google => AccountStatus.Google,
                 Common.WebService.Model.Account.AccountStatusEnum.Active => AccountStatus.Active,
+                Common.WebService.Model.Account.AccountStatusEnum.Inactive => AccountStatus.Inactive,
                 _ => AccountStatus.Active,
             };
 

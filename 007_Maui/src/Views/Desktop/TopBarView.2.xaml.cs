@@ -42,10 +42,14 @@ public partial class TopBarView : Grid
 
     private static void OnShowCloseDeclarationChanged(BindableObject bindable, object oldValue, object newValue)
     {
-        // The close item is the menu row that holds its icon.
-        if (((TopBarView)bindable).OptionsCloseDeclarationIcon.Parent is VisualElement item)
+        // The close item is the menu row that holds its icon's row.
+        if (((TopBarView)bindable).OptionsCloseDeclarationIcon.Parent?.Parent is VisualElement item)
         {
             item.IsVisible = (bool)newValue;
+        }
+        if (bindable.BindingContext is TopBarViewModel viewModel)
+        {
+            viewModel.IsCloseDeclarationEnabled = (bool)newValue;
         }
     }
 

@@ -1,0 +1,97 @@
+using System.Text.RegularExpressions;
+using Host;
+using Maui.Views.Login;
+using Microsoft.Maui.Controls;
+using SharedInterface.Resources.Translations.Layout;
+using SharedInterface.Resources.Translations.Modals;
+using Tests.WebApi;
+
+namespace Tests.Maui;
+
+// Job: the account, as a user drives it from the top bar: register, log out, activate with the mailed
+// code, log out, log in with the password. The app talks to the web API stand-in the "WSClient"
+// collection hosts (WSClient keeps the address it was first built with), so its mailed codes can be read.
+[Collection("WSClient")]
+public class AccountTests : IClassFixture<DesktopApp>
+{
+    private const string Email = "anna.nowak@example.pl", Password = "Haslo1234";
+    private readonly DesktopApp app;
+    private readonly WebApiHost host;
+
+    public AccountTests(DesktopApp app, WebApiHost host)
+    {
+        this.app = app;
+        this.host = host;
+        app.Home();
+    }
+
+    [Fact]
+    public void RegisterActivateLogOutAndLogInAgain()
+    {
+        EnterEmail();
+        app.Type(LoginDialogResources.PasswordLabel, Password);
+        app.Type(LoginDialogResources.PasswordRepeatLabel, Password);
+        app.Tap(LoginDialogResources.RegisterSubmit);
+        LogOut();
+
+        // Not activated yet: the e-mail leads to the code the stand-in mailed.
+        EnterEmail();
+        // The code goes into the boxes as a paste does (the host's entries can't take focus, which typing moves).
+        // The activation screen mails a fresh code on entry.
+        app.Until(() => host.State.Outbox.Count(mail => mail.To == Email) == 2);
+        var code = host.State.Outbox.Last(mail => mail.To == Email).Code;
+        app.OnUi(() => app.Shown!.GetVisualTreeDescendants().OfType<LoginCodeInputView>().Single().Code = code);
+        app.Press(LoginDialogResources.ActivationSubmit);
+        app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
+        LogOut();
+
+        EnterEmail();
+        app.Type(LoginDialogResources.PasswordPlaceholder, Password);
+        app.Tap(LoginDialogResources.LoginSubmit);
+        app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
+        app.Tap(Email);
+    }
+
+    private void EnterEmail()
+    {
+        app.Tap(TopBarLayoutResources.MyAccountButton);
+        app.Type(LoginDialogResources.EmailPlaceholder, Email);
+        app.Tap(LoginDialogResources.FlowNext);
+    }
+
+    /// <summary>The top bar names the account once logged in; its menu logs out.</summary>
+    private void LogOut()
+    {
+        app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
+        app.Tap(Email);
+        app.Tap(TopBarLayoutResources.LogoutAction);
+    }
+}
+
+/// <summary>Typing into a field named by its placeholder or label, and pressing a button, through the host's Screen as Tap does.</summary>
+internal static class Typing
+{
+    public static void Type(this DesktopApp app, string name, string text) => app.Do("field", name, "type {0} " + text);
+
+    /// <summary>Taps the button named so (a modal's own tile may start with the same text).</summary>
+    public static void Press(this DesktopApp app, string name) => app.Do("button", name, "tap {0}");
+
+    private static void Do(this DesktopApp app, string kind, string name, string command) => app.OnUi(() =>
+    {
+        var screen = new Screen(app.Window);
+        var number = Regex.Matches(screen.Render(), $@"^\s*\[(\d+)\] {kind} ""(.*?)""", RegexOptions.Multiline)
+            .FirstOrDefault(m => m.Groups[2].Value == name)?.Groups[1].Value ?? throw new InvalidOperationException($"no {kind} \"{name}\" on the screen:\n{screen.Render()}");
+        Assert.Equal("", screen.Do(string.Format(command, number)));
+    });
+
+    /// <summary>Waits (at most ten seconds) until the condition holds on the UI thread.</summary>
+    public static void Until(this DesktopApp app, Func<bool> condition)
+    {
+        var deadline = DateTime.UtcNow.AddSeconds(10);
+        while (!app.OnUi(condition))
+        {
+            Assert.True(DateTime.UtcNow < deadline, "the app did not get there in time:\n" + app.OnUi(() => new Screen(app.Window).Render()));
+            Thread.Sleep(100);
+        }
+    }
+}
