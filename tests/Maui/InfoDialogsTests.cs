@@ -1,0 +1,60 @@
+using Maui.Views.Desktop.Modals;
+using Microsoft.Maui.Controls;
+using SharedInterface.Resources.Translations;
+using SharedInterface.Resources.Translations.Layout;
+using SharedInterface.Resources.Translations.Modals;
+
+namespace Tests.Maui;
+
+// Job: help and information from the top bar: a bug report sent to the web API, the About dialog with its
+// licence, and a previous year's return, which the web version opens in the browser.
+[Collection("WSClient")] // the report goes to the web API stand-in that collection hosts
+public class InfoDialogsTests : IClassFixture<DesktopApp>
+{
+    private readonly DesktopApp app;
+
+    public InfoDialogsTests(DesktopApp app)
+    {
+        this.app = app;
+        app.Home();
+    }
+
+    [Fact]
+    public void BugReportIsSentAndThanked()
+    {
+        app.Tap(TopBarLayoutResources.HelpButton);
+        app.Type(SupportDialogResources.EmailPlaceholder, "jan.kowalski@example.pl");
+        app.Type(SupportDialogResources.MessagePlaceholder, "Nie widzę przycisku Zapisz.");
+        app.Press(CommonResources.Send);
+
+        app.Until(() => ModalContent() is SupportSentModalView);
+    }
+
+    [Fact]
+    public void AboutShowsTheLicenceAndAPreviousYearOpensTheWebVersion()
+    {
+        app.Tap(TopBarLayoutResources.OptionsButton);
+        app.Tap(TopBarLayoutResources.OptionsAboutProgram);
+        app.Tap(AboutDialogResources.LicenseLink);
+        Assert.IsType<LicenseModalView>(ModalContent());
+        app.Home();
+
+        var opened = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(opened); // the host's browser prints the link it opens
+        try
+        {
+            app.Tap(TopBarLayoutResources.NewDeclarationButton);
+            app.Tap("2024");
+            app.Press(PreviousYearsDialogResources.GoToWeb);
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        Assert.Contains("(opens in the browser: http://127.0.0.1:5080/)", opened.ToString());
+    }
+
+    private View? ModalContent() =>
+        app.OnUi(() => (app.Shown as global::Maui.Pages.Desktop.DesktopModalPage)?.FindByName<ContentView>("ModalContent").Content);
+}
