@@ -30,8 +30,7 @@ public class AccountTests : IClassFixture<DesktopApp>
     {
         EnterEmail();
         app.Type(LoginDialogResources.PasswordLabel, Password);
-        app.Type(LoginDialogResources.PasswordRepeatLabel, Password);
-        app.Tap(LoginDialogResources.RegisterSubmit);
+        app.Type(LoginDialogResources.PasswordRepeatLabel, Password); // Enter registers
         LogOut();
 
         // Not activated yet: the e-mail leads to the code the stand-in mailed.
@@ -46,8 +45,7 @@ public class AccountTests : IClassFixture<DesktopApp>
         LogOut();
 
         EnterEmail();
-        app.Type(LoginDialogResources.PasswordPlaceholder, Password);
-        app.Tap(LoginDialogResources.LoginSubmit);
+        app.Type(LoginDialogResources.PasswordPlaceholder, Password); // Enter logs in
         app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
         app.Tap(Email);
     }
@@ -55,8 +53,7 @@ public class AccountTests : IClassFixture<DesktopApp>
     private void EnterEmail()
     {
         app.Tap(TopBarLayoutResources.MyAccountButton);
-        app.Type(LoginDialogResources.EmailPlaceholder, Email);
-        app.Tap(LoginDialogResources.FlowNext);
+        app.Type(LoginDialogResources.EmailPlaceholder, Email); // Enter goes on, as Dalej does
     }
 
     /// <summary>The top bar names the account once logged in; its menu logs out.</summary>
@@ -76,21 +73,31 @@ internal static class Typing
     /// <summary>Taps the button named so (a modal's own tile may start with the same text).</summary>
     public static void Press(this DesktopApp app, string name) => app.Do("button", name, "tap {0}");
 
-    private static void Do(this DesktopApp app, string kind, string name, string command) => app.OnUi(() =>
+    /// <summary>Taps the control named so once it shows (a loading popup may still cover the page).</summary>
+    public static void TapShown(this DesktopApp app, string name) => app.Do("tap", name, "tap {0}");
+
+    /// <summary>Waits for the control to show (the screen before may still be busy), then does the command on it.</summary>
+    private static void Do(this DesktopApp app, string kind, string name, string command)
     {
-        var screen = new Screen(app.Window);
-        var number = Regex.Matches(screen.Render(), $@"^\s*\[(\d+)\] {kind} ""(.*?)""", RegexOptions.Multiline)
-            .FirstOrDefault(m => m.Groups[2].Value == name)?.Groups[1].Value ?? throw new InvalidOperationException($"no {kind} \"{name}\" on the screen:\n{screen.Render()}");
-        Assert.Equal("", screen.Do(string.Format(command, number)));
-    });
+        string? number = null;
+        app.Until(() => (number = Regex.Matches(new Screen(app.Window).Render(), $@"^\s*\[(\d+)\] {kind} ""(.*?)""", RegexOptions.Multiline)
+            .FirstOrDefault(m => m.Groups[2].Value == name)?.Groups[1].Value) != null, $"{kind} \"{name}\"");
+        app.OnUi(() =>
+        {
+            var screen = new Screen(app.Window);
+            screen.Render();
+            Assert.Equal("", screen.Do(string.Format(command, number)));
+        });
+    }
 
     /// <summary>Waits (at most ten seconds) until the condition holds on the UI thread.</summary>
-    public static void Until(this DesktopApp app, Func<bool> condition)
+    public static void Until(this DesktopApp app, Func<bool> condition, string what = "there")
     {
         var deadline = DateTime.UtcNow.AddSeconds(10);
-        while (!app.OnUi(condition))
+        // The window is laid out on each look, as the host does when the UI is quiet (views tell they are shown on layout).
+        while (!app.OnUi(() => { HostLayout.Run(app.Window, app.Window.Handler!.MauiContext!); return condition(); }))
         {
-            Assert.True(DateTime.UtcNow < deadline, "the app did not get there in time:\n" + app.OnUi(() => new Screen(app.Window).Render()));
+            Assert.True(DateTime.UtcNow < deadline, $"the app did not get {what} in time:\n" + app.OnUi(() => new Screen(app.Window).Render()));
             Thread.Sleep(100);
         }
     }
