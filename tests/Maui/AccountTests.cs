@@ -73,15 +73,15 @@ internal static class Typing
     /// <summary>Taps the button named so (a modal's own tile may start with the same text).</summary>
     public static void Press(this DesktopApp app, string name) => app.Do("button", name, "tap {0}");
 
-    /// <summary>Taps the control named so once it shows (a loading popup may still cover the page).</summary>
+    /// <summary>Taps the control (or the tile whose texts start so) named so once it shows (it may still be loading).</summary>
     public static void TapShown(this DesktopApp app, string name) => app.Do("tap", name, "tap {0}");
 
     /// <summary>Waits for the control to show (the screen before may still be busy), then does the command on it.</summary>
     private static void Do(this DesktopApp app, string kind, string name, string command)
     {
         string? number = null;
-        app.Until(() => (number = Regex.Matches(new Screen(app.Window).Render(), $@"^\s*\[(\d+)\] {kind} ""(.*?)""", RegexOptions.Multiline)
-            .FirstOrDefault(m => m.Groups[2].Value == name)?.Groups[1].Value) != null, $"{kind} \"{name}\"");
+        app.Until(() => (number = Regex.Matches(new Screen(app.Window).Render(), kind == "tap" ? $@"^\s*\[(\d+)\] {kind} ""(.*)""$" : $@"^\s*\[(\d+)\] {kind} ""(.*?)""", RegexOptions.Multiline)
+            .FirstOrDefault(m => m.Groups[2].Value == name || kind == "tap" && m.Groups[2].Value.StartsWith(name + " / "))?.Groups[1].Value) != null, $"{kind} \"{name}\"");
         app.OnUi(() =>
         {
             var screen = new Screen(app.Window);

@@ -70,7 +70,7 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     {
         // All bindings below resolve against the inherited BindingContext, expected to be a
         // DesktopTaxPayerFormStepViewModel.
-        var downloadButton = new Button();
+        var downloadButton = new Button { Text = SharedInterface.Resources.Translations.Wizard.TaxPayerFormViewResources.DownloadFromAccount };
         downloadButton.SetBinding(Button.CommandProperty, new Binding(nameof(DesktopTaxPayerFormStepViewModel.DownloadFromAccountCommand)));
 
         var sectionsLayout = new VerticalStackLayout();
