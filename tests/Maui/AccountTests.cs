@@ -12,9 +12,9 @@ namespace Tests.Maui;
 // code, log out, log in with the password. The app talks to the web API stand-in the "WSClient"
 // collection hosts (WSClient keeps the address it was first built with), so its mailed codes can be read.
 [Collection("WSClient")]
-public class AccountTests : IClassFixture<DesktopApp>
+public class AccountTests : IClassFixture<DesktopApp>, IDisposable
 {
-    private const string Email = "anna.nowak@example.pl", Password = "Haslo1234";
+    private const string Email = "zofia.mazur@example.pl", Password = "Haslo1234";
     private readonly DesktopApp app;
     private readonly WebApiHost host;
 
@@ -24,6 +24,9 @@ public class AccountTests : IClassFixture<DesktopApp>
         this.host = host;
         app.Home();
     }
+
+    // What the last step set going settles before the app stops with the class.
+    public void Dispose() => app.Home();
 
     [Fact]
     public void RegisterActivateLogOutAndLogInAgain()
@@ -73,21 +76,28 @@ internal static class Typing
     /// <summary>Taps the button named so (a modal's own tile may start with the same text).</summary>
     public static void Press(this DesktopApp app, string name) => app.Do("button", name, "tap {0}");
 
-    /// <summary>Taps the control (or the tile whose texts start so) named so once it shows (it may still be loading).</summary>
-    public static void TapShown(this DesktopApp app, string name) => app.Do("tap", name, "tap {0}");
+    /// <summary>Taps the control (or the tile whose texts start so) named so once it shows (a loading popup may still cover it).</summary>
+    public static void TapShown(this DesktopApp app, string name)
+    {
+        app.Do(@"\w+", name, null);
+        app.Tap(name);
+    }
 
-    /// <summary>Waits for the control to show (the screen before may still be busy), then does the command on it.</summary>
-    private static void Do(this DesktopApp app, string kind, string name, string command)
+    /// <summary>Waits for the control to show (the screen before may still be busy), then does the command (if any) on it.</summary>
+    private static void Do(this DesktopApp app, string kind, string name, string? command)
     {
         string? number = null;
-        app.Until(() => (number = Regex.Matches(new Screen(app.Window).Render(), kind == "tap" ? $@"^\s*\[(\d+)\] {kind} ""(.*)""$" : $@"^\s*\[(\d+)\] {kind} ""(.*?)""", RegexOptions.Multiline)
-            .FirstOrDefault(m => m.Groups[2].Value == name || kind == "tap" && m.Groups[2].Value.StartsWith(name + " / "))?.Groups[1].Value) != null, $"{kind} \"{name}\"");
-        app.OnUi(() =>
+        app.Until(() => (number = Regex.Matches(new Screen(app.Window).Render(), command == null ? $@"^\s*\[(\d+)\] {kind} ""(.*)""" : $@"^\s*\[(\d+)\] {kind} ""(.*?)""", RegexOptions.Multiline)
+            .FirstOrDefault(m => m.Groups[2].Value == name || command == null && m.Groups[2].Value.StartsWith(name + " / "))?.Groups[1].Value) != null, $"{kind} \"{name}\"");
+        if (command != null)
         {
-            var screen = new Screen(app.Window);
-            screen.Render();
-            Assert.Equal("", screen.Do(string.Format(command, number)));
-        });
+            app.OnUi(() =>
+            {
+                var screen = new Screen(app.Window);
+                screen.Render();
+                Assert.Equal("", screen.Do(string.Format(command, number)));
+            });
+        }
     }
 
     /// <summary>Waits (at most ten seconds) until the condition holds on the UI thread.</summary>

@@ -16,7 +16,7 @@ namespace Tests.Maui;
 // e-declaration; its dialog lists the returns kept on the account for the tax payer and gives back the one
 // picked. (The send step itself lies past a whole return; the dialog is opened here as that step opens it.)
 [Collection("WSClient")]
-public class IncomeSelectionTests : IClassFixture<DesktopApp>
+public class IncomeSelectionTests : IClassFixture<DesktopApp>, IDisposable
 {
     private const string Email = "marta.kowal@example.pl", Password = "Haslo1234", Pesel = "44051401359";
     private readonly DesktopApp app;
@@ -37,6 +37,9 @@ public class IncomeSelectionTests : IClassFixture<DesktopApp>
             };
         }
     }
+
+    // What the last step set going settles before the app stops with the class.
+    public void Dispose() => app.Home();
 
     [Fact]
     public void IncomeKeptOnTheAccountIsPicked()

@@ -9,7 +9,7 @@ namespace Tests.Maui;
 // Job: help and information from the top bar: a bug report sent to the web API, the About dialog with its
 // licence, and a previous year's return, which the web version opens in the browser.
 [Collection("WSClient")] // the report goes to the web API stand-in that collection hosts
-public class InfoDialogsTests : IClassFixture<DesktopApp>
+public class InfoDialogsTests : IClassFixture<DesktopApp>, IDisposable
 {
     private readonly DesktopApp app;
 
@@ -18,6 +18,9 @@ public class InfoDialogsTests : IClassFixture<DesktopApp>
         this.app = app;
         app.Home();
     }
+
+    // What the last step set going settles before the app stops with the class.
+    public void Dispose() => app.Home();
 
     [Fact]
     public void BugReportIsSentAndThanked()
@@ -47,12 +50,12 @@ public class InfoDialogsTests : IClassFixture<DesktopApp>
             app.Tap(TopBarLayoutResources.NewDeclarationButton);
             app.Tap("2024");
             app.Press(PreviousYearsDialogResources.GoToWeb);
+            app.Until(() => opened.ToString().Contains("(opens in the browser: http://127.0.0.1:5080/)"));
         }
         finally
         {
             Console.SetOut(console);
         }
-        Assert.Contains("(opens in the browser: http://127.0.0.1:5080/)", opened.ToString());
     }
 
     private View? ModalContent() =>

@@ -16,7 +16,7 @@ namespace Tests.Maui;
 
 // Job: tax payers. On the wizard's tax-payer step a tax payer kept on the account is downloaded into the form.
 [Collection("WSClient")]
-public class TaxPayersTests : IClassFixture<DesktopApp>
+public class TaxPayersTests : IClassFixture<DesktopApp>, IDisposable
 {
     private const string Email = "tomasz.wrobel@example.pl", Password = "Haslo1234";
     private const string SecuritiesIncome = "Dochody z odpłatnego zbycia papierów wartościowych i innych instrumentów finansowych:";
@@ -40,6 +40,9 @@ public class TaxPayersTests : IClassFixture<DesktopApp>
         }
     }
 
+    // What the last step set going settles before the app stops with the class.
+    public void Dispose() => app.Home();
+
     [Fact]
     public void TaxPayerFromTheAccountFillsTheForm()
     {
@@ -62,7 +65,7 @@ public class TaxPayersTests : IClassFixture<DesktopApp>
             app.Until(() => flow.GetCurrentStep()?.UniqueId == step || flow.GetCurrentStep()?.StepId == step, step);
             foreach (var (name, value) in answers)
                 app.OnUi(() => flow.SetValueAsync(new QuestionFormInput(name, value))).Wait();
-            app.Tap(CommonResources.Next.ToUpper());
+            app.TapShown(CommonResources.Next.ToUpper());
         }
 
         app.Press(TaxPayerFormViewResources.DownloadFromAccount);
