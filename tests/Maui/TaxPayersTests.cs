@@ -46,11 +46,6 @@ public class TaxPayersTests : IClassFixture<DesktopApp>, IDisposable
     [Fact]
     public void TaxPayerFromTheAccountFillsTheForm()
     {
-        app.Tap(TopBarLayoutResources.MyAccountButton);
-        app.Type(LoginDialogResources.EmailPlaceholder, Email);
-        app.Type(LoginDialogResources.PasswordPlaceholder, Password);
-        app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
-
         app.Tap(HomePageResources.Tile2Title.ToUpper());
         // The questions before the tax-payer step, as their fields would answer them.
         var flow = app.Services.GetRequiredService<IWizardFlowService>();
@@ -68,7 +63,10 @@ public class TaxPayersTests : IClassFixture<DesktopApp>, IDisposable
             app.TapShown(CommonResources.Next.ToUpper());
         }
 
+        // Not logged in yet: the download asks for the account first.
         app.Press(TaxPayerFormViewResources.DownloadFromAccount);
+        app.Type(LoginDialogResources.EmailPlaceholder, Email);
+        app.Type(LoginDialogResources.PasswordPlaceholder, Password);
         app.Until(() => app.Shown!.GetVisualTreeDescendants().OfType<Label>().Any(l => l.Text == "WRÓBEL"));
         app.Tap("2024");
         app.Press(CommonResources.Next);
