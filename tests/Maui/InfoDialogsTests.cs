@@ -7,7 +7,7 @@ using SharedInterface.Resources.Translations.Modals;
 namespace Tests.Maui;
 
 // Job: help and information from the top bar: a bug report sent to the web API, the About dialog with its
-// licence, and a previous year's return, which the web version opens in the browser.
+// licence, and a previous year's return and printing, which the web version and the Centrum open in the browser.
 [Collection("WSClient")] // the report goes to the web API stand-in that collection hosts
 public class InfoDialogsTests : IClassFixture<DesktopApp>, IDisposable
 {
@@ -34,7 +34,7 @@ public class InfoDialogsTests : IClassFixture<DesktopApp>, IDisposable
     }
 
     [Fact]
-    public void AboutShowsTheLicenceAndAPreviousYearOpensTheWebVersion()
+    public void AboutShowsTheLicenceAndThePreviousYearsAndPrintOpenTheWeb()
     {
         app.Tap(TopBarLayoutResources.OptionsButton);
         app.Tap(TopBarLayoutResources.OptionsAboutProgram);
@@ -51,6 +51,11 @@ public class InfoDialogsTests : IClassFixture<DesktopApp>, IDisposable
             app.Tap("2024");
             app.Press(PreviousYearsDialogResources.GoToWeb);
             app.Until(() => opened.ToString().Contains("(opens in the browser: http://127.0.0.1:5080/)"));
+
+            // Printing is done in the Centrum (here with no one logged in, so without a sign-in token).
+            app.Tap(TopBarLayoutResources.OptionsButton);
+            app.Tap(TopBarLayoutResources.OptionsPrint);
+            app.Until(() => opened.ToString().Contains("(opens in the browser: http://127.0.0.1:5080/pd3#p=%2Fkonto%2Fprint)"));
         }
         finally
         {

@@ -42,7 +42,7 @@ public partial class TopBarView : Grid
 
     private static void OnShowCloseDeclarationChanged(BindableObject bindable, object oldValue, object newValue)
     {
-        // The close item is the menu row that holds its icon's row.
+        // The close item is the menu row around the row that holds its icon.
         if (((TopBarView)bindable).OptionsCloseDeclarationIcon.Parent?.Parent is VisualElement item)
         {
             item.IsVisible = (bool)newValue;
