@@ -1,0 +1,114 @@
+using System.Text.RegularExpressions;
+using Host;
+using Maui.Views.Login;
+using Microsoft.Maui.Controls;
+using SharedInterface.Resources.Translations.Layout;
+using SharedInterface.Resources.Translations.Modals;
+using Tests.WebApi;
+
+namespace Tests.Maui;
+
+// Job: the account, as a user drives it from the top bar: register, log out, activate with the mailed
+// code, log out, log in with the password. The app talks to the web API stand-in the "WSClient"
+// collection hosts (WSClient keeps the address it was first built with), so its mailed codes can be read.
+[Collection("WSClient")]
+public class AccountTests : IClassFixture<DesktopApp>, IDisposable
+{
+    private const string Email = "zofia.mazur@example.pl", Password = "Haslo1234";
+    private readonly DesktopApp app;
+    private readonly WebApiHost host;
+
+    public AccountTests(DesktopApp app, WebApiHost host)
+    {
+        this.app = app;
+        this.host = host;
+        app.Home();
+    }
+
+    // What the last step set going settles before the app stops with the class.
+    public void Dispose() => app.Home();
+
+    [Fact]
+    public void RegisterActivateLogOutAndLogInAgain()
+    {
+        EnterEmail();
+        app.Type(LoginDialogResources.PasswordLabel, Password);
+        app.Type(LoginDialogResources.PasswordRepeatLabel, Password); // Enter registers
+        LogOut();
+
+        // Not activated yet: the e-mail leads to the code the stand-in mailed.
+        EnterEmail();
+        // The code goes into the boxes as a paste does (the host's entries can't take focus, which typing moves).
+        // The activation screen mails a fresh code on entry.
+        app.Until(() => host.State.Outbox.Count(mail => mail.To == Email) == 2);
+        var code = host.State.Outbox.Last(mail => mail.To == Email).Code;
+        app.OnUi(() => app.Shown!.GetVisualTreeDescendants().OfType<LoginCodeInputView>().Single().Code = code);
+        app.Press(LoginDialogResources.ActivationSubmit);
+        app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
+        LogOut();
+
+        EnterEmail();
+        app.Type(LoginDialogResources.PasswordPlaceholder, Password); // Enter logs in
+        app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
+        app.Tap(Email);
+    }
+
+    private void EnterEmail()
+    {
+        app.Tap(TopBarLayoutResources.MyAccountButton);
+        app.Type(LoginDialogResources.EmailPlaceholder, Email); // Enter goes on, as Dalej does
+    }
+
+    /// <summary>The top bar names the account once logged in; its menu logs out.</summary>
+    private void LogOut()
+    {
+        app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
+        app.Tap(Email);
+        app.Tap(TopBarLayoutResources.LogoutAction);
+    }
+}
+
+/// <summary>Typing into a field named by its placeholder or label, and pressing a button, through the host's Screen as Tap does.</summary>
+internal static class Typing
+{
+    public static void Type(this DesktopApp app, string name, string text) => app.Do("field", name, "type {0} " + text);
+
+    /// <summary>Taps the button named so (a modal's own tile may start with the same text).</summary>
+    public static void Press(this DesktopApp app, string name) => app.Do("button", name, "tap {0}");
+
+    /// <summary>Taps the control (or the tile whose texts start so) named so once it shows (a loading popup may still cover it).</summary>
+    public static void TapShown(this DesktopApp app, string name)
+    {
+        app.Do(@"\w+", name, null);
+        app.Tap(name);
+    }
+
+    /// <summary>Waits for the control to show (the screen before may still be busy), then does the command (if any) on it.</summary>
+    private static void Do(this DesktopApp app, string kind, string name, string? command)
+    {
+        string? number = null;
+        app.Until(() => (number = Regex.Matches(new Screen(app.Window).Render(), command == null ? $@"^\s*\[(\d+)\] {kind} ""(.*)""" : $@"^\s*\[(\d+)\] {kind} ""(.*?)""", RegexOptions.Multiline)
+            .FirstOrDefault(m => m.Groups[2].Value == name || command == null && m.Groups[2].Value.StartsWith(name + " / "))?.Groups[1].Value) != null, $"{kind} \"{name}\"");
+        if (command != null)
+        {
+            app.OnUi(() =>
+            {
+                var screen = new Screen(app.Window);
+                screen.Render();
+                Assert.Equal("", screen.Do(string.Format(command, number)));
+            });
+        }
+    }
+
+    /// <summary>Waits (at most ten seconds) until the condition holds on the UI thread.</summary>
+    public static void Until(this DesktopApp app, Func<bool> condition, string what = "there")
+    {
+        var deadline = DateTime.UtcNow.AddSeconds(10);
+        // The window is laid out on each look, as the host does when the UI is quiet (views tell they are shown on layout).
+        while (!app.OnUi(() => { HostLayout.Run(app.Window, app.Window.Handler!.MauiContext!); return condition(); }))
+        {
+            Assert.True(DateTime.UtcNow < deadline, $"the app did not get {what} in time:\n" + app.OnUi(() => new Screen(app.Window).Render()));
+            Thread.Sleep(100);
+        }
+    }
+}
