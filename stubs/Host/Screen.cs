@@ -136,9 +136,9 @@ public sealed class Screen(Window window)
             // offers it): its options, picked by name or number.
             var shown = choices.Take(12).Select((o, i) => Equals(o, selected) ? $"*{ItemText(o)}*" : ItemText(o));
             Line(depth, $"select \"{NameOf(element, lastLabel)}\" = \"{ItemText(selected)}\": {string.Join(" | ", shown)}" + (choices.Count > 12 ? $" | … ({choices.Count} in all)" : ""), element);
-            return;
+            depth++;
         }
-        if (Tappable(element))
+        else if (Tappable(element))
         {
             Line(depth, $"tap \"{NameOf(element, TextsIn(element))}\"", element);
             depth++;
