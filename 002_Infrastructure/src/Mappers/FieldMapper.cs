@@ -179,9 +179,9 @@ internal static class FieldMapper
         fieldType switch
         {
             Common.Forms.FieldType.Checkbox => Plain(FieldType.CheckField, FieldSubType.Radio),
-            Common.Forms.FieldType.GenericText => Plain(FieldType.CheckField, FieldSubType.Currency),
+            Common.Forms.FieldType.GenericText => Plain(FieldType.Decimal, FieldSubType.Currency),
             Common.Forms.FieldType.ButtonField => Plain(FieldType.CheckField, FieldSubType.Button),
-            _ => Plain(FieldType.CheckField)
+            _ => Plain(FieldType.Decimal)
         };
 
     /// <summary>Maps a <see cref="Common.Forms.FieldType"/> for select fields to <see cref="FieldSubType"/>.</summary>
