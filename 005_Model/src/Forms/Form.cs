@@ -974,11 +974,14 @@ public class Form : IFormsMenu, ISerializable {
         return string.IsNullOrEmpty(pesel) && !string.IsNullOrEmpty(nip) ? Common.Forms.MelsarelCheck.NIP : fromPit;
     }
 
+    /// <summary>The tax payer panel's identifier check is reversed (NIP there means PESEL chosen, see its options); forms hold it straight.</summary>
+    static Common.Forms.MelsarelCheck Reversed(Common.Forms.MelsarelCheck check) => check == Common.Forms.MelsarelCheck.NIP ? Common.Forms.MelsarelCheck.Pesel : Common.Forms.MelsarelCheck.NIP;
+
     internal TaxPayerExtended GetMelsarelTaxPayer(APit pit) {
         TaxPayerExtended melsarel = new() {
             PierwszeImie = pit.MelsarelImie,
             Nazwisko = pit.MelsarelNazwisko,
-            MelsarelCheck = IdentifierCheck(pit.MelsarelCheck, pit.MelsarelPESEL, pit.MelsarelNIP),
+            MelsarelCheck = Reversed(IdentifierCheck(pit.MelsarelCheck, pit.MelsarelPESEL, pit.MelsarelNIP)),
             PESEL = pit.MelsarelPESEL,
             NIP = pit.MelsarelNIP,
             DataUrodzenia = pit.MelsarelDataUrodzenia,
@@ -1003,7 +1006,7 @@ public class Form : IFormsMenu, ISerializable {
         TaxPayerExtended malzonek = new() {
             PierwszeImie = pit.MalzonekImie,
             Nazwisko = pit.MalzonekNazwisko,
-            MelsarelCheck = IdentifierCheck(MalzonekCheckExtension.ToMelsarelCheck(pit.MalzonekCheck), pit.MalzonekPESEL, pit.MalzonekNIP),
+            MelsarelCheck = Reversed(IdentifierCheck(MalzonekCheckExtension.ToMelsarelCheck(pit.MalzonekCheck), pit.MalzonekPESEL, pit.MalzonekNIP)),
             PESEL = pit.MalzonekPESEL,
             NIP = pit.MalzonekNIP,
             DataUrodzenia = pit.MalzonekDataUrodzenia,
@@ -1111,7 +1114,7 @@ public class Form : IFormsMenu, ISerializable {
     internal void SetMelsarelData(APit pit, TaxPayerExtended tpData, TaxPayerExtended? melsarel = null) {
         pit.MelsarelImie = tpData.PierwszeImie;
         pit.MelsarelNazwisko = tpData.Nazwisko;
-        pit.MelsarelCheck = tpData.MelsarelCheck;
+        pit.MelsarelCheck = Reversed(tpData.MelsarelCheck);
         pit.MelsarelPESEL = tpData.PESEL;
         pit.MelsarelNIP = tpData.NIP;
         pit.MelsarelDataUrodzenia = tpData.DataUrodzenia;
@@ -1143,7 +1146,7 @@ public class Form : IFormsMenu, ISerializable {
         pit.MalzonekNazwisko = tpData.Nazwisko;
         // A spouse with neither PESEL nor NIP is marked Brak rather than keeping a stale
         // identifier choice.
-        pit.MalzonekCheck = string.IsNullOrEmpty(tpData.PESEL) && string.IsNullOrEmpty(tpData.NIP) ? MalzonekCheck.None : MelsarelCheckExtension.ToMalzonekCheck(tpData.MelsarelCheck, tpData);
+        pit.MalzonekCheck = string.IsNullOrEmpty(tpData.PESEL) && string.IsNullOrEmpty(tpData.NIP) ? MalzonekCheck.None : MelsarelCheckExtension.ToMalzonekCheck(Reversed(tpData.MelsarelCheck), tpData);
         pit.MalzonekPESEL = tpData.PESEL;
         pit.MalzonekNIP = tpData.NIP;
         pit.MalzonekDataUrodzenia = tpData.DataUrodzenia;
