@@ -976,12 +976,15 @@ public class Form : IFormsMenu, ISerializable {
 
     /// <summary>The tax payer panel's identifier check is reversed (NIP there means PESEL chosen, see its options); forms hold it straight.</summary>
     static Common.Forms.MelsarelCheck Reversed(Common.Forms.MelsarelCheck check) => check == Common.Forms.MelsarelCheck.NIP ? Common.Forms.MelsarelCheck.Pesel : Common.Forms.MelsarelCheck.NIP;
+    /// <summary>A form with neither number leaves the panel on its default (PESEL).</summary>
+    static Common.Forms.MelsarelCheck PanelCheck(Common.Forms.MelsarelCheck fromPit, string? pesel, string? nip) =>
+        string.IsNullOrEmpty(pesel) && string.IsNullOrEmpty(nip) ? default : Reversed(IdentifierCheck(fromPit, pesel, nip));
 
     internal TaxPayerExtended GetMelsarelTaxPayer(APit pit) {
         TaxPayerExtended melsarel = new() {
             PierwszeImie = pit.MelsarelImie,
             Nazwisko = pit.MelsarelNazwisko,
-            MelsarelCheck = Reversed(IdentifierCheck(pit.MelsarelCheck, pit.MelsarelPESEL, pit.MelsarelNIP)),
+            MelsarelCheck = PanelCheck(pit.MelsarelCheck, pit.MelsarelPESEL, pit.MelsarelNIP),
             PESEL = pit.MelsarelPESEL,
             NIP = pit.MelsarelNIP,
             DataUrodzenia = pit.MelsarelDataUrodzenia,
@@ -1006,7 +1009,7 @@ public class Form : IFormsMenu, ISerializable {
         TaxPayerExtended malzonek = new() {
             PierwszeImie = pit.MalzonekImie,
             Nazwisko = pit.MalzonekNazwisko,
-            MelsarelCheck = Reversed(IdentifierCheck(MalzonekCheckExtension.ToMelsarelCheck(pit.MalzonekCheck), pit.MalzonekPESEL, pit.MalzonekNIP)),
+            MelsarelCheck = PanelCheck(MalzonekCheckExtension.ToMelsarelCheck(pit.MalzonekCheck), pit.MalzonekPESEL, pit.MalzonekNIP),
             PESEL = pit.MalzonekPESEL,
             NIP = pit.MalzonekNIP,
             DataUrodzenia = pit.MalzonekDataUrodzenia,
