@@ -41,7 +41,11 @@ public sealed class DesktopApp : IDisposable
         ready.Wait();
         dispatcher = created!;
         DispatcherProvider.SetCurrent(dispatcher);
-        HostEssentials.Install(dispatcher, Directory.CreateTempSubdirectory("PitProTests-").FullName);
+        var appData = Directory.CreateTempSubdirectory("PitProTests-").FullName;
+        // The user's folders (saved tax payers and credentials, the registry stand-in) are this app's own.
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(appData, "config"));
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(appData, "data"));
+        HostEssentials.Install(dispatcher, appData);
         OnUi(() =>
         {
             (mauiApp, context, Window) = HostStart.Run(dispatcher);
