@@ -42,22 +42,17 @@ public class WizardReturnTests : IClassFixture<DesktopApp>, IDisposable
         Do("check", Control("check", "melsarel"));
         Do("type", FieldAfter("Podaj dane rachunku bankowego"), "PL61109010140000071219812874");
         app.Tap(next);
-        if (Render().Contains("\n  Pierwsze imię\n"))
-        {
-            Do("type", FieldAfter("Pierwsze imię"), "JAN");
-            Do("type", FieldAfter("Nazwisko"), "KOWALSKI");
-            Do("type", Control("field", "Wpisz PESEL"), "44051401359");
-            Do("pick", Control("select", "Adres zamieszkania"), "Polska");
-            Do("type", FieldAfter("Kod pocztowy"), "59-700");
-            Do("pick", Control("select", "Format: 00-000"), "DOLNOŚLĄSKIE");
-            Do("type", FieldAfter("Powiat"), "BOLESŁAWIECKI");
-            Do("type", FieldAfter("Gmina"), "BOLESŁAWIEC");
-            Do("type", FieldAfter("Miejscowość"), "BOLESŁAWIEC");
-            Do("type", FieldAfter("Ulica"), "RYNEK");
-            Do("type", FieldAfter("Nr domu"), "1");
-        }
-        else
-            Do("check", Control("check", "JAN KOWALSKI")); // the tax payer saved by an earlier run
+        Do("type", FieldAfter("Pierwsze imię"), "JAN");
+        Do("type", FieldAfter("Nazwisko"), "KOWALSKI");
+        Do("type", Control("field", "Wpisz PESEL"), "44051401359");
+        Do("pick", Control("select", "Adres zamieszkania"), "Polska");
+        Do("type", FieldAfter("Kod pocztowy"), "59-700");
+        Do("pick", Control("select", "Format: 00-000"), "DOLNOŚLĄSKIE");
+        Do("type", FieldAfter("Powiat"), "BOLESŁAWIECKI");
+        Do("type", FieldAfter("Gmina"), "BOLESŁAWIEC");
+        Do("type", FieldAfter("Miejscowość"), "BOLESŁAWIEC");
+        Do("type", FieldAfter("Ulica"), "RYNEK");
+        Do("type", FieldAfter("Nr domu"), "1");
         app.Tap(next);
         for (var page = 0; page < 8 && !Render().Contains("Podsumowanie rozliczenia"); page++)
             app.Tap(next);
