@@ -1,6 +1,4 @@
 using ApplicationLogic.Models;
-using Common.Credentials;
-using Common.WebService.Model.Account;
 using Maui.Abstraction;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
@@ -8,7 +6,6 @@ using SharedInterface.Resources.Translations;
 using SharedInterface.Resources.Translations.Layout;
 using SharedInterface.Resources.Translations.Modals;
 using Tests.WebApi;
-using VELDANIA.WebService;
 
 namespace Tests.Maui;
 
@@ -25,9 +22,7 @@ public class IncomeSelectionTests : IClassFixture<DesktopApp>, IDisposable
     {
         this.app = app;
         app.Home();
-        var credential = new Credential(Email, Password, TokenForEnum.Desktop);
-        WSClient.Instance.CreateAcount(credential, new CredentialCreate(Password, true, true, false, false, false), TokenForEnum.Desktop);
-        WSClient.Instance.ActivateWithCode(credential, host.State.Outbox.Last(mail => mail.To == Email).Code, TokenForEnum.Desktop);
+        host.CreateActiveAccount(Email, Password);
         lock (host.State.Gate)
         {
             host.State.Forms["last-year"] = new global::WebApi.StoredForm

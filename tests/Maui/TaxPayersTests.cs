@@ -1,7 +1,5 @@
 using ApplicationLogic.Abstraction;
 using ApplicationLogic.Models.WizardsInputs;
-using Common.Credentials;
-using Common.WebService.Model.Account;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using SharedInterface.Resources.Translations;
@@ -10,7 +8,6 @@ using SharedInterface.Resources.Translations.Modals;
 using SharedInterface.Resources.Translations.Pages;
 using SharedInterface.Resources.Translations.Wizard;
 using Tests.WebApi;
-using VELDANIA.WebService;
 
 namespace Tests.Maui;
 
@@ -26,9 +23,7 @@ public class TaxPayersTests : IClassFixture<DesktopApp>, IDisposable
     {
         this.app = app;
         app.Home();
-        var credential = new Credential(Email, Password, TokenForEnum.Desktop);
-        WSClient.Instance.CreateAcount(credential, new CredentialCreate(Password, true, true, false, false, false), TokenForEnum.Desktop);
-        WSClient.Instance.ActivateWithCode(credential, host.State.Outbox.Last(mail => mail.To == Email).Code, TokenForEnum.Desktop);
+        host.CreateActiveAccount(Email, Password);
         // A return saved on the account earlier, with its tax payer.
         lock (host.State.Gate)
         {

@@ -34,6 +34,15 @@ public sealed class WebApiHost : IAsyncLifetime
     }
 
     public async Task DisposeAsync() => await App.DisposeAsync();
+
+    /// <summary>Registers an account and activates it with the code the service mailed.</summary>
+    public Credential CreateActiveAccount(string email, string password)
+    {
+        var credential = new Credential(email, password, TokenForEnum.Desktop);
+        WSClient.Instance.CreateAcount(credential, new CredentialCreate(password, true, true, false, false, false), TokenForEnum.Desktop);
+        WSClient.Instance.ActivateWithCode(credential, State.Outbox.Last(mail => mail.To == email).Code, TokenForEnum.Desktop);
+        return credential;
+    }
 }
 
 [CollectionDefinition("WSClient")]
@@ -46,9 +55,7 @@ public class WebApiTests(WebApiHost host)
     /// <summary>Registers, activates with the code the service mailed, and logs in.</summary>
     private Credential SignUp(string email, string password = "Haslo1234")
     {
-        var credential = new Credential(email, password, TokenForEnum.Desktop);
-        WSClient.Instance.CreateAcount(credential, new CredentialCreate(password, true, true, false, false, false), TokenForEnum.Desktop);
-        WSClient.Instance.ActivateWithCode(credential, host.State.Outbox.Last(mail => mail.To == email).Code, TokenForEnum.Desktop);
+        var credential = host.CreateActiveAccount(email, password);
         WSClient.Instance.Login(credential, null, TokenForEnum.Desktop);
         return credential;
     }
