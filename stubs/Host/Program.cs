@@ -13,6 +13,7 @@ System.Diagnostics.Trace.AutoFlush = true;
 var dispatcher = new HostDispatcher();
 DispatcherProvider.SetCurrent(dispatcher);
 HostEssentials.Install(dispatcher, appData);
+HostShell.Install(appData);
 
 Screen? screen = null;
 Window? window = null;

@@ -245,6 +245,21 @@ public static class FormsRoutes
         });
     }
 
+    /// <summary>
+    /// The returns accounts filed in earlier years, which the real service holds and this one is given
+    /// at start: a JSON list of { "Owner": e-mail, "TaxYear", "Forms", "Description", "Payer": { "PESEL",
+    /// "NIP", "PierwszeImie", "Nazwisko", "Przychod" }, "Partner": { ... } }. They answer IncomeList and
+    /// Autorization as the uploaded ones do.
+    /// </summary>
+    public static void LoadEarlierReturns(State state, string path)
+    {
+        List<StoredForm> returns = Wire.Deserialize<List<StoredForm>>(File.ReadAllText(path));
+        lock (state.Gate)
+        {
+            state.EarlierReturns.AddRange(returns);
+        }
+    }
+
     private static StoredForm Owned(State state, Account account, string token) =>
         token != null && state.Forms.TryGetValue(token, out StoredForm form) && form.Owner == account.Email ? form : throw ApiError.Invalid(WebServiceResponses.Forms.FormNotFoundInDatabase, "Token");
 
@@ -274,7 +289,7 @@ public static class FormsRoutes
     /// </summary>
     private static List<StoredForm> PayersForms(State state, Account account, IncomeRequest request, List<string> forms)
     {
-        List<StoredForm> found = state.Forms.Values
+        List<StoredForm> found = state.Forms.Values.Concat(state.EarlierReturns)
             .Where(f => f.Owner == account.Email && f.TaxYear == request.Year)
             .Where(f => Matching(f, request) != null)
             .Where(f => forms == null || forms.Count == 0 || (f.Forms ?? string.Empty).Split('|').Intersect(forms, StringComparer.OrdinalIgnoreCase).Any())

@@ -1,15 +1,19 @@
 // A stand-in for the program's web API: the Ocr controller (OcrClient, multipart form: File,
 // Password, Metadata[key]) and the Mobile controller (MobileClient, multipart photo/pdf, signed with
 // X-Token = Base64(HMAC-SHA256(PhoneAuthSecret, "timestamp:nonce")), X-Timestamp, X-Nonce). A plain
-// stand-in that answers from what it is sent: it reads no images; a document sent as text in the
+// stand-in that answers from what it is sent: it reads no images; a PDF is read by its text (the form's
+// name, and each box by the number printed before it), a document sent as text in the
 // "field = value" lines the program itself saves OCR results in is read back field by field (a
 // "FormName = ..." line names the form), and anything else is refused as unsupported.
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using Common.Helpers;
 using Common.WebService.Model;
 using Common.WebService.Model.Ocr;
+using UglyToad.PdfPig;
+using UglyToad.PdfPig.Exceptions;
 
 namespace WebApi;
 
@@ -25,7 +29,7 @@ public static class OcrRoutes
             {
                 IFormCollection form = await context.Request.ReadFormAsync();
                 byte[] file = await FileBytes(form.Files["File"]);
-                List<OcrElement> result = Read(file);
+                List<OcrElement> result = Read(file, form["Password"]);
                 var response = new OcrResponse { Result = result.Where(e => e.Field != "FormName").ToList(), DocumentReference = CryptHelper.Md5(new MemoryStream(file)) };
                 // The form's name as the document gives it ("FormName = PIT-11"), else as the metadata does.
                 string formName = result.LastOrDefault(e => e.Field == "FormName")?.Value ?? form["Metadata[FormName]"].ToString();
@@ -59,7 +63,7 @@ public static class OcrRoutes
                 try
                 {
                     IFormCollection form = await context.Request.ReadFormAsync();
-                    List<OcrElement> result = Read(await FileBytes(form.Files[method == "Photo" ? "photo" : "pdf"]));
+                    List<OcrElement> result = Read(await FileBytes(form.Files[method == "Photo" ? "photo" : "pdf"]), form["password"]);
                     return Wire.Reply(result.GroupBy(e => e.Field).ToDictionary(g => g.Key, g => g.Last().Value));
                 }
                 catch (ApiError error)
@@ -116,11 +120,11 @@ public static class OcrRoutes
     /// <summary>
     /// "field = value" lines, '#' lines skipped - the layout of OcrElementExtension's saved results.
     /// </summary>
-    private static List<OcrElement> Read(byte[] file)
+    private static List<OcrElement> Read(byte[] file, string password)
     {
         if (file.AsSpan().StartsWith("%PDF"u8))
         {
-            throw ApiError.Invalid(WebServiceResponses.Ocr.OcrOperationError, "File");
+            return ReadPdf(file, password);
         }
         string text;
         try
@@ -137,5 +141,64 @@ public static class OcrRoutes
             throw ApiError.Invalid(WebServiceResponses.Ocr.FileUnsupported, "File");
         }
         return lines.Select(l => l.Split(" = ", 2)).Select(p => new OcrElement { Field = p[0].Trim(), Value = p[1].Trim() }).ToList();
+    }
+
+    /// <summary>A box's number as the form prints it before the box ("29."), and a part's letter ("E.", "D.1.").</summary>
+    private static readonly Regex BoxNumber = new(@"^(\d{1,3})\.$"), Part = new(@"^[A-Z](\.\d+)*\.$");
+
+    /// <summary>
+    /// The text of the PDF, word by word: the form is the PIT-11, PIT-8C or PIT-40A/11A it names first,
+    /// and each box's value is what follows its number up to the next one, less the caption before it
+    /// (the value is the trailing run of numbers, else of words in capitals, as forms are filled in); a
+    /// part's heading ends the box before it.
+    /// </summary>
+    private static List<OcrElement> ReadPdf(byte[] file, string password)
+    {
+        List<string> words;
+        try
+        {
+            using PdfDocument pdf = PdfDocument.Open(file, new ParsingOptions { Password = password ?? string.Empty });
+            words = pdf.GetPages().SelectMany(page => page.GetWords()).Select(word => word.Text).ToList();
+        }
+        catch (PdfDocumentEncryptedException)
+        {
+            throw ApiError.Invalid(string.IsNullOrEmpty(password) ? WebServiceResponses.Ocr.PdfPasswordMissing : WebServiceResponses.Ocr.PdfPasswordFailed, "Password");
+        }
+        catch (Exception)
+        {
+            throw ApiError.Invalid(WebServiceResponses.Ocr.OcrOperationError, "File");
+        }
+        string formName = words.Select(w => Regex.Match(w, @"^PIT-(11A|11|8C|40A)\b").Value).FirstOrDefault(name => name.Length > 0);
+        if (formName == null)
+        {
+            throw ApiError.Invalid(WebServiceResponses.Ocr.FileUnsupported, "File");
+        }
+        var result = new List<OcrElement> { new() { Field = "FormName", Value = formName } };
+        for (int i = 0; i < words.Count; i++)
+        {
+            if (BoxNumber.Match(words[i]) is not { Success: true } box)
+            {
+                continue;
+            }
+            int end = words.FindIndex(i + 1, w => BoxNumber.IsMatch(w) || Part.IsMatch(w));
+            List<string> text = words.GetRange(i + 1, (end < 0 ? words.Count : end) - i - 1);
+            string value = string.Join(" ", Trailing(text, w => Regex.IsMatch(w, @"^[\d.,/-]*\d[\d.,/-]*$")) is { Count: > 0 } number ? number : Trailing(text, w => !w.Any(char.IsLower) && w.Any(char.IsLetterOrDigit)));
+            if (value.Length > 0 && !result.Any(e => e.Field == box.Groups[1].Value))
+            {
+                result.Add(new OcrElement { Field = box.Groups[1].Value, Value = value });
+            }
+        }
+        return result;
+    }
+
+    /// <summary>The longest run of words at the end that all match.</summary>
+    private static List<string> Trailing(List<string> words, Func<string, bool> matches)
+    {
+        int start = words.Count;
+        while (start > 0 && matches(words[start - 1]))
+        {
+            start--;
+        }
+        return words.GetRange(start, words.Count - start);
     }
 }

@@ -10,6 +10,7 @@ using Common.WebService.Model;
 using Common.WebService.Model.Ocr;
 using Common.WebService.Model.Scrape;
 using Microsoft.AspNetCore.SignalR;
+using QRCoder;
 
 namespace WebApi;
 
@@ -194,8 +195,10 @@ public static class ScrapeRoutes
             {
                 await run.Progress(WebServiceResponses.EPit.Connecting);
                 await run.Progress(WebServiceResponses.EPit.AcquiringQR);
-                await run.QrCode(new ScrapeEPitQRCodeResult { QRCodeText = $"mobywatel-stand-in:{run.CorrelationId:N}", Timeout = ScrapeSessions.QrTimeout });
+                // What follows the code is the scan's progress, so the wait for it is told first.
                 await run.Progress(WebServiceResponses.EPit.AwaitingScanQR, ScrapeSessionState.AwaitingConfirmation);
+                string text = $"mobywatel-stand-in:{run.CorrelationId:N}";
+                await run.QrCode(new ScrapeEPitQRCodeResult { QRCodeText = text, QRCodeBase64 = Convert.ToBase64String(PngByteQRCodeHelper.GetQRCode(text, QRCodeGenerator.ECCLevel.M, 8)), Timeout = ScrapeSessions.QrTimeout });
                 await Task.Delay(ScrapeSessions.QrTimeout, run.Stop);
                 await run.End(ScrapeSessionState.Expired, ScrapeFailureReason.QrTimeout, WebServiceResponses.EPit.ExpiredQR.Message);
             });

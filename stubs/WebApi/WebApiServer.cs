@@ -26,10 +26,16 @@ public static class WebApiServer
         ILogger logger = app.Services.GetRequiredService<ILoggerFactory>().CreateLogger("WebApi");
         AccountRoutes.Map(app, state, app.Configuration.GetValue<bool>("Mfa"));
         FormsRoutes.Map(app, state, app.Services.GetRequiredService<IHubContext<ClientEventsHub, IClientEvents>>());
+        if (app.Configuration["EarlierReturns"] is { Length: > 0 } earlierReturns)
+        {
+            FormsRoutes.LoadEarlierReturns(state, earlierReturns);
+        }
         // The same secret as the program's setting PhoneAuthSecret (PitProService gives it this value).
         OcrRoutes.Map(app, app.Configuration["PhoneAuthSecret"] ?? "<phone-auth-secret>", logger);
         ScrapeRoutes.Map(app, app.Services.GetRequiredService<ScrapeSessions>());
         OtherRoutes.Map(app, state, logger);
+        GoogleRoutes.Map(app, app.Configuration);
+        UpdateRoutes.Map(app, app.Configuration);
         app.MapHub<ClientEventsHub>("/Client/ClientEventsHub");
         return app;
     }

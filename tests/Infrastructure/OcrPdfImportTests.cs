@@ -5,6 +5,10 @@ using ApplicationLogic.Models.WizardsInputs;
 using ApplicationLogic.Models.WizardsSteps;
 using Microsoft.Extensions.DependencyInjection;
 using Tests.WebApi;
+using UglyToad.PdfPig.Content;
+using UglyToad.PdfPig.Core;
+using UglyToad.PdfPig.Fonts.Standard14Fonts;
+using UglyToad.PdfPig.Writer;
 
 namespace Tests.Infrastructure;
 
@@ -32,5 +36,45 @@ public class OcrPdfImportTests(WebApiHost host)
         var fields = pit11.Fields.ToDictionary(f => f.Key, f => f.Value);
         Assert.Equal(61000m, decimal.Parse(fields["29"]!, NumberStyles.Number)); // the income read
         Assert.Equal(61000m, decimal.Parse(fields["31"]!, NumberStyles.Number)); // and what the form computes from it (no costs read)
+    }
+
+    [Fact]
+    public async Task Pit11ReadFromAPdfOfThePayerOpensFilledWithItsBoxes()
+    {
+        await using var provider = EpitImportTests.AppServices(host);
+        var flow = await EpitImportTests.IncomeStepAsync(provider);
+        flow.PrepareSubWizard("OpcjeDodawania:PDF");
+
+        var read = await provider.GetRequiredService<IPdfService>().ProcessPdfAsync(Pit11Pdf());
+        Assert.True(read.IsSuccess, read.IsFailure ? read.Error : null);
+        await provider.GetRequiredService<ISubWizardFlowService>().SetValueAsync(new OcrInput(read.Value));
+
+        var fields = Assert.IsType<PagePreviewStep>(flow.GetCurrentStep()).Fields.ToDictionary(f => f.Key, f => f.Value);
+        Assert.Equal("2025", fields["4"]);
+        Assert.Equal([72345.67m, 3000m, 69345.67m, 5120m], new[] { "29", "30", "31", "33" }.Select(k => decimal.Parse(fields[k]!, NumberStyles.Number)));
+    }
+
+    /// <summary>A PIT-11 as a payer's program prints it to PDF: the form's name, its parts, and each box's number
+    /// before its caption and value.</summary>
+    private static byte[] Pit11Pdf()
+    {
+        var builder = new PdfDocumentBuilder();
+        var font = builder.AddStandard14Font(Standard14Font.Helvetica);
+        var page = builder.AddPage(PageSize.A4);
+        string[] lines =
+        [
+            "PIT-11 INFORMACJA O PRZYCHODACH ORAZ O DOCHODACH I POBRANYCH ZALICZKACH",
+            "1. Identyfikator podatkowy NIP platnika 5260250274   4. Rok 2025",
+            "C. DANE IDENTYFIKACYJNE PODATNIKA",
+            "12. Identyfikator podatkowy NIP/numer PESEL 44051401359",
+            "16. Nazwisko KOWALSKA   17. Pierwsze imie MARTA",
+            "E. DOCHODY PODATNIKA I POBRANE ZALICZKI",
+            "1. Wynagrodzenia i inne naleznosci ze stosunku pracy   29. 72 345,67   30. 3 000,00   31. 69 345,67   33. 5 120,00",
+        ];
+        for (var i = 0; i < lines.Length; i++)
+        {
+            page.AddText(lines[i], 8, new PdfPoint(30, 800 - 16 * i), font);
+        }
+        return builder.Build();
     }
 }

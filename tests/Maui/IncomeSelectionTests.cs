@@ -1,4 +1,5 @@
 using ApplicationLogic.Models;
+using Infrastructure.Abstraction;
 using Maui.Abstraction;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
@@ -10,8 +11,9 @@ using Tests.WebApi;
 namespace Tests.Maui;
 
 // Job: income amounts from the account. The send step asks for last year's income to authorize the
-// e-declaration; its dialog lists the returns kept on the account for the tax payer and gives back the one
-// picked. (The send step itself lies past a whole return; the dialog is opened here as that step opens it.)
+// e-declaration: it looks up the tax payer's return for 2024 on the account, and its dialog lists the returns
+// kept there and gives back the one picked. The 2024 return is given to the stand-in as at its start (a file of
+// earlier years' returns). (The send step itself lies past a whole return; its calls are made here as it makes them.)
 [Collection("WSClient")]
 public class IncomeSelectionTests : IClassFixture<DesktopApp>, IDisposable
 {
@@ -23,14 +25,12 @@ public class IncomeSelectionTests : IClassFixture<DesktopApp>, IDisposable
         this.app = app;
         app.Home();
         host.CreateActiveAccount(Email, Password);
-        lock (host.State.Gate)
-        {
-            host.State.Forms["last-year"] = new global::WebApi.StoredForm
-            {
-                Owner = Email, Token = "last-year", TaxYear = 2024, Forms = "PIT-37", Description = "PIT-37 za 2024", Created = DateTime.Now,
-                Payer = new() { ["PierwszeImie"] = "Marta", ["Nazwisko"] = "Kowal", ["PESEL"] = Pesel, ["Przychod"] = "54321" },
-            };
-        }
+        var returns = Path.Combine(Directory.CreateTempSubdirectory("PitProTests-").FullName, "returns.json");
+        File.WriteAllText(returns, $$"""
+            [{ "Owner": "{{Email}}", "TaxYear": 2024, "Forms": "PIT-37", "Description": "PIT-37 za 2024",
+               "Payer": { "PierwszeImie": "Marta", "Nazwisko": "Kowal", "PESEL": "{{Pesel}}", "Przychod": "54321" } }]
+            """);
+        global::WebApi.FormsRoutes.LoadEarlierReturns(host.State, returns);
     }
 
     // What the last step set going settles before the app stops with the class.
@@ -43,6 +43,10 @@ public class IncomeSelectionTests : IClassFixture<DesktopApp>, IDisposable
         app.Type(LoginDialogResources.EmailPlaceholder, Email);
         app.Type(LoginDialogResources.PasswordPlaceholder, Password);
         app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
+
+        // The send step's own look-up of the year before's income.
+        var found = app.Services.GetRequiredService<IVeldaniaAdapter>().GetPayerAuthorization(new global::Common.TaxPayer { PESEL = Pesel }, 2024, ["PIT-37"]);
+        Assert.Equal(54321m, found.Value!.Income.value);
 
         var picked = app.OnUi(() => app.Services.GetRequiredService<IDesktopModalNavigationService>().OpenIncomeSelectionModalAsync("", Pesel));
         app.Until(() => app.Shown!.GetVisualTreeDescendants().OfType<Label>().Any(l => l.Text == "PIT-37 za 2024"));

@@ -10,4 +10,10 @@ public sealed class GoogleClientSettings
 
     /// <summary>OAuth client secret of the installed (desktop) client.</summary>
     public string ClientSecret { get; init; } = string.Empty;
+
+    /// <summary>The consent page the browser opens.</summary>
+    public string AuthorizationEndpoint { get; init; } = "https://accounts.google.com/o/oauth2/v2/auth";
+
+    /// <summary>Where the code is exchanged for the id token.</summary>
+    public string TokenEndpoint { get; init; } = "https://oauth2.googleapis.com/token";
 }

@@ -17,8 +17,6 @@ internal sealed class GoogleSignInService(
     MauiSpecificSettings mauiSpecificSettings,
     ILogger<GoogleSignInService> logger) : IGoogleSignInService
 {
-    private const string authorizationEndpoint = "https://accounts.google.com/o/oauth2/v2/auth";
-    private const string tokenEndpoint = "https://oauth2.googleapis.com/token";
     private static readonly HttpClient httpClient = new();
 
     private GoogleClientSettings Client => mauiSpecificSettings.GoogleClient;
@@ -59,7 +57,7 @@ internal sealed class GoogleSignInService(
             };
             if (!string.IsNullOrWhiteSpace(loginHint))
                 query["login_hint"] = loginHint;
-            string url = authorizationEndpoint + "?" + string.Join("&", query.Select(p => $"{p.Key}={Uri.EscapeDataString(p.Value)}"));
+            string url = Client.AuthorizationEndpoint + "?" + string.Join("&", query.Select(p => $"{p.Key}={Uri.EscapeDataString(p.Value)}"));
             await Browser.Default.OpenAsync(new Uri(url), BrowserLaunchMode.External);
 
             // Stopping the listener ends the wait when the caller cancels.
@@ -93,7 +91,7 @@ internal sealed class GoogleSignInService(
             ["grant_type"] = "authorization_code",
             ["code_verifier"] = codeVerifier,
         });
-        using HttpResponseMessage response = await httpClient.PostAsync(tokenEndpoint, content, cancellationToken);
+        using HttpResponseMessage response = await httpClient.PostAsync(Client.TokenEndpoint, content, cancellationToken);
         if (!response.IsSuccessStatusCode)
         {
             logger.LogWarning("Google token exchange failed with {StatusCode}", response.StatusCode);

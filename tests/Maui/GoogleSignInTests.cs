@@ -1,0 +1,65 @@
+using System.Reflection;
+using ApplicationLogic.Models;
+using Maui.Platforms.Windows.Services;
+using Maui.Settings;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging.Abstractions;
+using Microsoft.Maui.ApplicationModel;
+using SharedInterface.Abstraction;
+using SharedInterface.Enums;
+using Tests.SharedInterface;
+using Tests.WebApi;
+
+namespace Tests.Maui;
+
+// Job: the account by Google. The app's GoogleSignInService opens the consent link of the endpoints its
+// GoogleClient settings name (here the web API stand-in's) in the browser, takes the code at its loopback
+// redirect and exchanges it for the id token; a new e-mail then registers through ILoginService.
+[Collection("WSClient")]
+public class GoogleSignInTests(WebApiHost host)
+{
+    private const string Email = "adam.google@example.pl";
+
+    [Fact]
+    public async Task ANewGoogleAccountSignsInAndRegisters()
+    {
+        string url = host.App.Urls.First();
+        var google = new GoogleSignInService(new MauiSpecificSettings
+        {
+            GoogleClient = new GoogleClientSettings { ClientId = "pitpro-tests", AuthorizationEndpoint = url + "/google/auth", TokenEndpoint = url + "/google/token" },
+        }, NullLogger<GoogleSignInService>.Instance);
+        using var provider = LoginServiceTests.Services();
+        var login = provider.GetRequiredService<ILoginService>();
+
+        var browser = Browser.Default;
+        SetBrowser(new LoadingBrowser());
+        string? idToken;
+        try
+        {
+            idToken = await google.SignInAsync(Email, CancellationToken.None);
+        }
+        finally
+        {
+            SetBrowser(browser);
+        }
+
+        var signIn = await login.LoginWithGoogleAsync(idToken!);
+        Assert.Equal(Email, signIn.Email);
+        var registered = await login.RegisterWithGoogleAsync(signIn.PendingIdToken!, new AccountConsents(true, true, false, false, false));
+        Assert.Equal((LoginCompletion?)LoginCompletion.RegisteredWithGoogle, registered.Completion);
+        Assert.True(host.State.Accounts[Email].Google);
+    }
+
+    private static void SetBrowser(IBrowser browser) =>
+        typeof(Browser).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic)!.Invoke(null, [browser]);
+
+    /// <summary>A browser that loads the link and follows its redirects, as the user's does.</summary>
+    private sealed class LoadingBrowser : IBrowser
+    {
+        public Task<bool> OpenAsync(Uri uri, BrowserLaunchOptions options)
+        {
+            _ = new HttpClient().GetAsync(uri);
+            return Task.FromResult(true);
+        }
+    }
+}
