@@ -1,6 +1,6 @@
 // Stand-in for what the Windows platform gives MAUI Essentials: folders, network state, the UI thread,
-// preferences, secure storage and the system's link launcher. MAUI takes these only through its
-// internal SetCurrent / SetDefault hooks, so they are handed in by reflection.
+// preferences, secure storage, the system's link launcher and its open-file dialog. MAUI takes these only
+// through its internal SetCurrent / SetDefault hooks, so they are handed in by reflection.
 using System.Collections.Concurrent;
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel;
@@ -11,8 +11,14 @@ namespace Host;
 
 public static class HostEssentials
 {
+    /// <summary>The platform's open-file dialog; the host gives it the lines typed while it is open.</summary>
+    public static FileDialog OpenFile { get; } = new();
+
     public static void Install(HostDispatcher dispatcher, string appDataDirectory)
     {
+        // On Windows the user's AppData and LocalAppData folders always exist.
+        Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create);
+        Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create);
         Directory.CreateDirectory(appDataDirectory);
         Hand(typeof(FileSystem), "SetCurrent", new Files(appDataDirectory));
         Hand(typeof(Connectivity), "SetCurrent", new Network());
@@ -22,6 +28,7 @@ public static class HostEssentials
         Hand(typeof(Microsoft.Maui.Devices.DeviceInfo), "SetCurrent", new Device());
         Hand(typeof(AppInfo), "SetCurrent", new App());
         Hand(typeof(Browser), "SetDefault", new Links());
+        Hand(typeof(FilePicker), "SetDefault", OpenFile);
         typeof(MainThread).GetMethod("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)!
             .Invoke(null, [(Func<bool>)(() => !dispatcher.IsDispatchRequired), (Action<Action>)(a => dispatcher.Dispatch(a))]);
     }
@@ -104,9 +111,12 @@ public static class HostEssentials
         public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
     }
 
-    /// <summary>The system browser: the host prints the link it would open.</summary>
+    /// <summary>The system browser: the host prints the link it would open; a link to this machine (127.0.0.1 or
+    /// localhost) it also loads, following redirects, as the user's browser would.</summary>
     private sealed class Links : ILauncher, IBrowser
     {
+        private static readonly HttpClient Browser = new();
+
         public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(true);
         public Task<bool> OpenAsync(Uri uri) => Open(uri.ToString());
         public Task<bool> OpenAsync(OpenFileRequest request) => Open(request.File?.FullPath ?? "");
@@ -116,7 +126,63 @@ public static class HostEssentials
         private static Task<bool> Open(string target)
         {
             Console.WriteLine($"(opens in the browser: {target})");
+            if (Uri.TryCreate(target, UriKind.Absolute, out var uri) && uri.Scheme is "http" or "https" && uri.Host is "127.0.0.1" or "localhost")
+            {
+                _ = Load(uri);
+            }
             return Task.FromResult(true);
+        }
+
+        private static async Task Load(Uri uri)
+        {
+            try
+            {
+                using var page = await Browser.GetAsync(uri);
+            }
+            catch (HttpRequestException e)
+            {
+                Console.WriteLine($"(the browser could not load {uri}: {e.Message})");
+            }
+        }
+    }
+
+    /// <summary>The platform's open-file dialog: while it is open it says so on screen and takes the next typed
+    /// line as the file's path (an empty line cancels); a path to no file leaves it asking.</summary>
+    public sealed class FileDialog : IFilePicker
+    {
+        private TaskCompletionSource<string>? asked;
+
+        /// <summary>What the open dialog says, or null while none is open.</summary>
+        public string? Question { get; private set; }
+
+        /// <summary>Gives the open dialog the typed line; false when no dialog is open.</summary>
+        public bool Answer(string line)
+        {
+            var dialog = Interlocked.Exchange(ref asked, null);
+            dialog?.SetResult(line.Trim().Trim('"'));
+            return dialog != null;
+        }
+
+        public async Task<FileResult?> PickAsync(PickOptions? options = null)
+        {
+            var types = options?.FileTypes?.Value is { } kinds ? string.Join(" ", kinds) : "*";
+            Question = $"(open-file dialog \"{options?.PickerTitle}\" ({types}): type the file's path, or an empty line to cancel)";
+            string path;
+            while ((path = await Ask()) != "" && !File.Exists(path))
+            {
+                Question = $"(open-file dialog: no file \"{path}\"; type the file's path, or an empty line to cancel)";
+            }
+            Question = null;
+            return path == "" ? null : new FileResult(Path.GetFullPath(path));
+        }
+
+        public async Task<IEnumerable<FileResult?>> PickMultipleAsync(PickOptions? options = null) =>
+            await PickAsync(options) is { } file ? [file] : [];
+
+        private Task<string> Ask()
+        {
+            asked = new(TaskCreationOptions.RunContinuationsAsynchronously);
+            return asked.Task;
         }
     }
 }

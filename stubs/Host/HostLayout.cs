@@ -1,7 +1,7 @@
 // Part of the stand-in for the Windows platform host: the platform gives every shown view a handler
 // and lays the window out (measure, then arrange), which is when views learn their sizes. There is no
 // native view: text is measured at a fixed character size, containers lay out through MAUI's own
-// cross-platform layout, and the scroll requests the platform answers are answered here.
+// cross-platform layout, and the scroll and focus requests the platform answers are answered here.
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
@@ -12,6 +12,9 @@ namespace Host;
 public static class HostLayout
 {
     private const double WindowWidth = 1280, WindowHeight = 800, CharWidth = 8, LineHeight = 20;
+
+    /// <summary>The view that has the window's focus: one at a time, as on the platform.</summary>
+    private static IView? focused;
 
     /// <summary>Gives each shown view a handler and lays out the page and every modal on top of it.</summary>
     public static void Run(Window window, IMauiContext context)
@@ -63,6 +66,26 @@ public static class HostLayout
                 scroll.HorizontalOffset = request.HorizontalOffset;
                 scroll.VerticalOffset = request.VerticalOffset;
                 scroll.ScrollFinished();
+            }
+            else if (command == nameof(IView.Focus) && args is FocusRequest focus)
+            {
+                // The platform moves its focus here: the view that had it loses it first, then this one gains it.
+                var previous = focused;
+                focused = VirtualView;
+                if (previous != null && previous != VirtualView)
+                {
+                    previous.IsFocused = false;
+                }
+                VirtualView!.IsFocused = true;
+                focus.TrySetResult(true);
+            }
+            else if (command == nameof(IView.Unfocus) && VirtualView != null)
+            {
+                if (focused == VirtualView)
+                {
+                    focused = null;
+                }
+                VirtualView.IsFocused = false;
             }
         }
 

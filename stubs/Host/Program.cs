@@ -6,7 +6,7 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Dispatching;
 
-var appData = args.FirstOrDefault() ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "PitPro");
+var appData = args.FirstOrDefault() ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "PitPro");
 // The platform's debug output (the app logs to it) goes to a file beside the app data.
 System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(Path.Combine(Directory.CreateDirectory(appData).FullName, "debug.log")));
 System.Diagnostics.Trace.AutoFlush = true;
@@ -28,6 +28,11 @@ new Thread(() =>
     Show();
     while (Console.ReadLine() is { } line && line.Trim() != "quit")
     {
+        if (HostEssentials.OpenFile.Answer(line))
+        {
+            Show();
+            continue;
+        }
         if (line.Trim() is "" or "show")
         {
             Show();
@@ -68,7 +73,7 @@ void Show()
         }
     }
     var text = "";
-    OnUi(() => text = screen?.Render() ?? "(the app did not start)");
+    OnUi(() => text = (screen?.Render() ?? "(the app did not start)") + HostEssentials.OpenFile.Question);
     Console.WriteLine(text);
     Console.Write("> ");
 }

@@ -1,6 +1,5 @@
 using System.Text.RegularExpressions;
 using Host;
-using Maui.Views.Login;
 using Microsoft.Maui.Controls;
 using SharedInterface.Resources.Translations.Layout;
 using SharedInterface.Resources.Translations.Modals;
@@ -36,14 +35,14 @@ public class AccountTests : IClassFixture<DesktopApp>, IDisposable
         app.Type(LoginDialogResources.PasswordRepeatLabel, Password); // Enter registers
         LogOut();
 
-        // Not activated yet: the e-mail leads to the code the stand-in mailed.
+        // Not activated yet: the e-mail leads to the code the stand-in mailed. The activation screen mails a fresh
+        // code on entry. A code is typed a digit per box, each digit moving the focus on to the next box.
         EnterEmail();
-        // The code goes into the boxes as a paste does (the host's entries can't take focus, which typing moves).
-        // The activation screen mails a fresh code on entry.
         app.Until(() => host.State.Outbox.Count(mail => mail.To == Email) == 2);
         var code = host.State.Outbox.Last(mail => mail.To == Email).Code;
-        app.OnUi(() => app.Shown!.GetVisualTreeDescendants().OfType<LoginCodeInputView>().Single().Code = code);
-        app.Press(LoginDialogResources.ActivationSubmit);
+        TypeCode(code == "111111" ? "222222" : "111111");
+        app.Until(() => new Screen(app.Window).Render().Contains(LoginDialogResources.WrongCodeTitle), "the wrong code's error");
+        TypeCode(code); // the full code activates
         app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
         LogOut();
 
@@ -51,6 +50,12 @@ public class AccountTests : IClassFixture<DesktopApp>, IDisposable
         app.Type(LoginDialogResources.PasswordPlaceholder, Password); // Enter logs in
         app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
         app.Tap(Email);
+    }
+
+    private void TypeCode(string code)
+    {
+        for (var i = 0; i < code.Length; i++)
+            app.Type(string.Format(LoginDialogResources.CodeDigitLabel, i + 1), code[i].ToString());
     }
 
     private void EnterEmail()
