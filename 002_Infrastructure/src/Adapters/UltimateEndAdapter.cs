@@ -49,8 +49,8 @@ internal class UltimateEndAdapter
             .FirstOrDefault()
             ?.Icon switch
         {
-            Icon.Succeeded => SendingSaveState.ConfirmAllowed,
-            Icon.Failed => SendingSaveState.ConfirmProhibited,
+            Icon.Succeeded => SendingSaveState.Success,
+            Icon.Failed => SendingSaveState.Failure,
             _ => SendingSaveState.InProgress
         };
 

@@ -7,8 +7,6 @@ namespace ApplicationLogic.Enums
     {
         InProgress,
         Success,
-        Failure,
-        ConfirmAllowed,
-        ConfirmProhibited
+        Failure
     }
 }
