@@ -3,15 +3,18 @@ using ApplicationLogic.Models.WizardsObjects;
 using ApplicationLogic.Models.WizardsSteps;
 using Maui.Abstraction;
 using Maui.Platforms.Windows.ViewModels.Steps;
+using Maui.Views.Desktop.WizardSteps;
+using Microsoft.Maui.Controls;
 using SharedInterface.Enums;
 using SharedInterface.Models;
+using SharedInterface.Resources.Translations.Wizard;
 
 namespace Tests.Maui;
 
-// The desktop completion screen: the panels its summary builds from the sent declarations, and
-// the action its primary button asks for.
+// The desktop completion screen: the panels its summary builds from the sent declarations, the
+// action its primary button asks for, and the progress shown while the return is saved and sent.
 [Collection("Maui app")] // the panels load MAUI image sources
-public class UltimateEndSummaryTests
+public class UltimateEndSummaryTests(DesktopApp app) : IClassFixture<DesktopApp>
 {
     private sealed class RecordingActions : IUltimateEndActionHandler
     {
@@ -67,5 +70,33 @@ public class UltimateEndSummaryTests
         var item = Assert.Single(actions.Items);
         Assert.Equal(UltimateEndAction.DownloadUpo, item.Action);
         Assert.Equal("PIT-37", item.DeclarationKey);
+    }
+
+    [Fact]
+    public void ASavedReturnIsRemindedOfItsDeadline()
+    {
+        var summary = new DesktopUltimateEndSummaryViewModel(new RecordingActions());
+
+        summary.Update(new("end", "end", "Koniec", SendMode: false, Tiles: [], SaveState: SendingSaveState.Success,
+            Declarations: [], IsRestored: false, IsSendReported: false), userEmail: null);
+
+        // The 2025 return is due by the end of April 2026.
+        var panel = Assert.Single(summary.Panels).Panel;
+        Assert.Equal(UltimateEndAction.Print, panel.PrimaryAction);
+        Assert.Equal(string.Format(UltimateEndViewResources.SavedHint, "30 kwietnia 2026"), panel.Hint);
+    }
+
+    [Fact]
+    public void ProgressShowsTheSaveDoneWhileTheDeclarationIsSent()
+    {
+        var progress = new DesktopUltimateEndProgressViewModel();
+        progress.Update(Step(SendingToMFState.InProgress, FeedBackFromMFState.NotYetSended, 0), isLongVerification: false);
+
+        var texts = app.OnUi(() => new DesktopUltimateEndProgressView { BindingContext = progress }
+            .GetVisualTreeDescendants().OfType<Label>().Select(l => l.Text).ToList());
+
+        Assert.Contains(string.Format(UltimateEndViewResources.StepLabel, 2, 3), texts);
+        Assert.Contains(UltimateEndViewResources.SaveDoneTitleSingle, texts);
+        Assert.Contains(string.Format(UltimateEndViewResources.SendActiveTitle, "PIT-37"), texts);
     }
 }

@@ -133,7 +133,7 @@ public partial class DesktopUltimateEndProgressView : ContentView
         var tilesLayout = new VerticalStackLayout();
         tilesLayout.SetValue(StackBase.SpacingProperty, FindResource("SmallSpacing"));
         tilesLayout.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("Tiles"));
-        BindableLayout.SetItemTemplate(tilesLayout, new DataTemplate(CreateTileView));
+        BindableLayout.SetItemTemplate(tilesLayout, new DataTemplate(() => new TileTemplate(tilesLayout, layout, this).CreateTile()));
         layout.Children.Add(tilesLayout);
 
         var noteBorder = new Border

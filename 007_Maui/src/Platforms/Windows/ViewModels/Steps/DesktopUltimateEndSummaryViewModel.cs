@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Maui.Abstraction;
 using Maui.Platforms.Windows.Models;
+using ApplicationLogic.Consts;
 using ApplicationLogic.Enums;
 using ApplicationLogic.Helpers;
 using ApplicationLogic.Models.WizardsObjects;
@@ -486,7 +487,7 @@ public sealed partial class DesktopUltimateEndSummaryViewModel : ObservableObjec
         PrimaryText: R.PrintButton,
         PrintText: R.PrintButton, IsPrintVisible: false,
         IsCoffeeVisible: false,
-            Hint: string.Format(R.SavedHint, TaxPaymentDeadline.Format(DateTime.Today.Year)),
+            Hint: string.Format(R.SavedHint, TaxPaymentDeadline.Format(YearConsts.CurrentTaxYear)),
         Authorization: null);
 
     private UltimateEndPanelItem RestoredPanel()
