@@ -1,5 +1,6 @@
 using System.Reflection;
 using ApplicationLogic.Abstraction;
+using ApplicationLogic.Enums;
 using ApplicationLogic.Models.WizardsInputs;
 using Maui.Abstraction;
 using Maui.Platforms.Windows.Services;
@@ -8,7 +9,8 @@ using SharedInterface.Models;
 
 namespace Tests.Maui;
 
-// The buttons of the desktop completion screen hand their declaration to the wizard.
+// The buttons of the desktop completion screen hand their declaration to the wizard; printing and the UPO
+// open the account's pages.
 public class UltimateEndActionsTests
 {
     public class Recorder : DispatchProxy
@@ -51,5 +53,21 @@ public class UltimateEndActionsTests
         var set = Assert.Single(CallsOf(wizard));
         Assert.Equal(new UltimateEndInput("PIT-37", sendMode), set.Args[0]);
         Assert.Equal([navigationCall], CallsOf(navigation).Select(c => c.Name));
+    }
+
+    [Theory]
+    [InlineData(UltimateEndAction.Print, MigrationTokenAction.Print)]
+    [InlineData(UltimateEndAction.DownloadUpo, MigrationTokenAction.CheckStatus)]
+    public async Task PrintAndUpoOpenTheAccountsPage(UltimateEndAction action, MigrationTokenAction page)
+    {
+        var wizard = Fake<IAsyncWizardFlowServiceDecorator>();
+        var redirect = Fake<ICentrumMelsarelRedirectService>();
+        var actions = new DesktopUltimateEndActions(wizard, Fake<IWizardNavigationController>(), Fake<IWizardNavigationService>(),
+            Fake<IDesktopModalNavigationService>(), redirect, Fake<IDialogService>(), null!);
+
+        await actions.HandleAsync(new UltimateEndActionItem(action, "PIT-37", null!));
+
+        Assert.Equal(page, Assert.Single(CallsOf(redirect)).Args[0]);
+        Assert.Empty(CallsOf(wizard));
     }
 }

@@ -12,7 +12,8 @@ namespace Maui.Platforms.Windows.Services;
 /// <summary>
 /// Runs the buttons of the desktop completion screen. Actions on a declaration go to the wizard
 /// as its UltimateEndInput, the way the mobile tiles do: a correction reloads the current step,
-/// the others run the sub-wizard of that declaration; sending online asks for send mode.
+/// an authorization runs the sub-wizard of that declaration; sending online asks for send mode.
+/// Printing and the UPO open the account's pages, as the mobile tiles' portal links do.
 /// </summary>
 internal sealed class DesktopUltimateEndActions(
     IAsyncWizardFlowServiceDecorator wizardFlowService,
@@ -37,16 +38,17 @@ internal sealed class DesktopUltimateEndActions(
                 await navigation.LoadCurrentStepAsync();
                 break;
 
-            case UltimateEndAction.Print:
-            case UltimateEndAction.DownloadUpo:
             case UltimateEndAction.Authorization:
                 await wizardFlowService.SetValueAsync(new UltimateEndInput(item.DeclarationKey));
                 await navigation.RunSubWizardAsync();
                 break;
 
+            case UltimateEndAction.Print:
+            case UltimateEndAction.DownloadUpo:
             case UltimateEndAction.OpenCentrum:
-                // The declaration's status is read in Centrum Melsarela.
-                if (await centrumMelsarelRedirectService.OpenAsync(MigrationTokenAction.CheckStatus) == CentrumMelsarelRedirectResult.Failed)
+                // The declaration is printed, and its status and UPO read, in Centrum Melsarela.
+                var action = item.Action == UltimateEndAction.Print ? MigrationTokenAction.Print : MigrationTokenAction.CheckStatus;
+                if (await centrumMelsarelRedirectService.OpenAsync(action) == CentrumMelsarelRedirectResult.Failed)
                 {
                     await dialogService.ShowAlertAsync(
                         string.Format(SharedInterface.Resources.Translations.CommonResources.CentrumMelsarelaOpenFailed, CentrumMelsarelPaths.LoginUrl(prineLorSettings.CentrumMelsarelUrl)),
