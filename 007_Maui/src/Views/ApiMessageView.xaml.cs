@@ -8,7 +8,7 @@ namespace Maui.Views;
 public partial class ApiMessageView : ContentView
 {
     public static readonly BindableProperty MessageProperty =
-        BindableProperty.Create(nameof(Message), typeof(ApiMessage), typeof(ApiMessageView), null, BindingMode.OneWay, propertyChanged: OnMessageChanged);
+        BindableProperty.Create(nameof(Message), typeof(ApiMessage?), typeof(ApiMessageView), null, BindingMode.OneWay, propertyChanged: OnMessageChanged);
 
     /// <summary>
     /// The command is bound to the action button, which the XAML shows only when the message has an
@@ -37,9 +37,9 @@ public partial class ApiMessageView : ContentView
         InitializeComponent();
     }
 
-    public ApiMessage Message
+    public ApiMessage? Message
     {
-        get => (ApiMessage)GetValue(MessageProperty);
+        get => (ApiMessage?)GetValue(MessageProperty);
         set => SetValue(MessageProperty, value);
     }
 
