@@ -40,6 +40,8 @@ namespace VELDANIA.Controllers
 
             // The server token replaces the model one, so later saves update the same cloud entry.
             model.Token = response.Token;
+            // The uploaded return has no unsaved changes.
+            model.IsClean = true;
 
             return response;
         }

@@ -98,9 +98,13 @@ internal sealed class WizardSaveFlowService(
             return false;
         }
 
+        // The caller goes on (closing the wizard, say) once the saved dialog is closed.
+        var closed = new TaskCompletionSource();
         await modalNavigationService.OpenInfoModalAsync(
             CommonResources.CloudSaveTitle,
-            CommonResources.DeclarationSavedSuccessfully);
+            CommonResources.DeclarationSavedSuccessfully,
+            closed.SetResult);
+        await closed.Task;
         return true;
     }
 }
