@@ -7,11 +7,9 @@ public enum UltimateEndTileState
 {
     Pending,
     Waiting,
-    Next,
     Current,
     Active,
     InProgress,
-    Running,
     Queued,
     Retry,
     Done,
@@ -19,6 +17,5 @@ public enum UltimateEndTileState
     NotDone,
     Skipped,
     Locked,
-    Warning,
     Error
 }

@@ -83,7 +83,7 @@ namespace Maui.Views.Desktop.WizardSteps
 				activeRingBrush.SetValue(SolidColorBrush.ColorProperty, FindResource("UltimateEndActiveRingColor"));
 				// A zero offset with full opacity draws the shadow evenly around the border, so it
 				// reads as a glow ring rather than a drop shadow. One instance is shared only by
-				// this card's Running trigger.
+				// this card's Active trigger.
 				var activeRingShadow = new Shadow
 				{
 					Offset = new Point(0.0, 0.0),
@@ -94,14 +94,14 @@ namespace Maui.Views.Desktop.WizardSteps
 
 				// The values set directly above are what the card shows for any state that no
 				// trigger lists here. Each trigger overrides only the properties it names, so a
-				// Running card keeps the base padding.
-				card.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Running,
+				// Active card keeps the base padding.
+				card.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Active,
 					SetterFor(VisualElement.BackgroundColorProperty, FindResource("PrimarySubtleBackgroundColor")),
 					SetterFor(Border.StrokeProperty, FindResource("PrimaryActiveColor")),
 					SetterFor(VisualElement.ShadowProperty, activeRingShadow)));
-				// Next, Locked and Skipped use the same dimmed styling. Opacity applies to the
+				// Waiting, Locked and Skipped use the same dimmed styling. Opacity applies to the
 				// whole card, so the icon, texts and note are dimmed as well.
-				card.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Next,
+				card.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Waiting,
 					SetterFor(VisualElement.BackgroundColorProperty, FindResource("PanelBackgroundColor")),
 					SetterFor(VisualElement.OpacityProperty, 0.6)));
 				card.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Locked,
@@ -110,7 +110,7 @@ namespace Maui.Views.Desktop.WizardSteps
 				card.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Skipped,
 					SetterFor(VisualElement.BackgroundColorProperty, FindResource("PanelBackgroundColor")),
 					SetterFor(VisualElement.OpacityProperty, 0.6)));
-				card.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Warning,
+				card.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Error,
 					SetterFor(VisualElement.BackgroundColorProperty, FindResource("ErrorBackgroundColor")),
 					SetterFor(Border.StrokeProperty, FindResource("StatusErrorBorderColor"))));
 
@@ -167,30 +167,30 @@ namespace Maui.Views.Desktop.WizardSteps
 				// colour has its own matching set of triggers, so a new state needs entries in
 				// both.
 				badge.SetValue(VisualElement.BackgroundColorProperty, FindResource("StatusDoneBadgeColor"));
-				badge.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Running,
+				badge.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Active,
 					SetterFor(VisualElement.BackgroundColorProperty, FindResource("BorderColor"))));
-				badge.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Next,
+				badge.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Waiting,
 					SetterFor(VisualElement.BackgroundColorProperty, FindResource("LightGray"))));
 				badge.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Locked,
 					SetterFor(VisualElement.BackgroundColorProperty, FindResource("LightGray"))));
 				badge.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Skipped,
 					SetterFor(VisualElement.BackgroundColorProperty, FindResource("LightGray"))));
-				badge.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Warning,
+				badge.Triggers.Add(BuildTrigger(typeof(Border), "State", UltimateEndTileState.Error,
 					SetterFor(VisualElement.BackgroundColorProperty, FindResource("StatusErrorBadgeColor"))));
 
 				var badgeLabel = new Label { FontFamily = "NunitoBold" };
 				badgeLabel.SetBinding(Label.TextProperty, new Binding("Badge"));
 				badgeLabel.SetValue(Label.FontSizeProperty, FindResource("SmallFontSize"));
 				badgeLabel.SetValue(Label.TextColorProperty, FindResource("UltimateEndSuccessTitleColor"));
-				badgeLabel.Triggers.Add(BuildTrigger(typeof(Label), "State", UltimateEndTileState.Running,
+				badgeLabel.Triggers.Add(BuildTrigger(typeof(Label), "State", UltimateEndTileState.Active,
 					SetterFor(Label.TextColorProperty, FindResource("PrimaryActiveColor"))));
-				badgeLabel.Triggers.Add(BuildTrigger(typeof(Label), "State", UltimateEndTileState.Next,
+				badgeLabel.Triggers.Add(BuildTrigger(typeof(Label), "State", UltimateEndTileState.Waiting,
 					SetterFor(Label.TextColorProperty, FindResource("SecondaryTextColor"))));
 				badgeLabel.Triggers.Add(BuildTrigger(typeof(Label), "State", UltimateEndTileState.Locked,
 					SetterFor(Label.TextColorProperty, FindResource("SecondaryTextColor"))));
 				badgeLabel.Triggers.Add(BuildTrigger(typeof(Label), "State", UltimateEndTileState.Skipped,
 					SetterFor(Label.TextColorProperty, FindResource("SecondaryTextColor"))));
-				badgeLabel.Triggers.Add(BuildTrigger(typeof(Label), "State", UltimateEndTileState.Warning,
+				badgeLabel.Triggers.Add(BuildTrigger(typeof(Label), "State", UltimateEndTileState.Error,
 					SetterFor(Label.TextColorProperty, FindResource("UltimateEndErrorTitleColor"))));
 				badge.Content = badgeLabel;
 				labelRow.Children.Add(badge);
@@ -205,13 +205,13 @@ namespace Maui.Views.Desktop.WizardSteps
 				title.SetBinding(Label.TextProperty, new Binding("Title"));
 				title.SetValue(Label.FontSizeProperty, FindResource("DesktopMediumFontSize"));
 				title.SetValue(Label.TextColorProperty, FindResource("BlackColor"));
-				// The payment colour is declared before the state triggers, so a Running or
-				// Warning tile can show their title colours instead.
+				// The payment colour is declared before the state triggers, so a Active or
+				// Error tile can show their title colours instead.
 				title.Triggers.Add(BuildTrigger(typeof(Label), "IsPayment", "True",
 					SetterFor(Label.TextColorProperty, FindResource("ErrorStrongColor"))));
-				title.Triggers.Add(BuildTrigger(typeof(Label), "State", UltimateEndTileState.Running,
+				title.Triggers.Add(BuildTrigger(typeof(Label), "State", UltimateEndTileState.Active,
 					SetterFor(Label.TextColorProperty, FindResource("PrimaryActiveColor"))));
-				title.Triggers.Add(BuildTrigger(typeof(Label), "State", UltimateEndTileState.Warning,
+				title.Triggers.Add(BuildTrigger(typeof(Label), "State", UltimateEndTileState.Error,
 					SetterFor(Label.TextColorProperty, FindResource("UltimateEndErrorTitleColor"))));
 				body.Children.Add(title);
 
