@@ -516,12 +516,12 @@ public class Form : IFormsMenu, ISerializable {
     }
 
     /// <summary>
-    /// A full correction ("Pełna") is the only case that needs an ORD-ZU. Otherwise an existing one
+    /// A full correction ("Pełna", the art. 81b kind: UnikanieOpodatkowania) is the only case that needs an ORD-ZU. Otherwise an existing one
     /// is replaced by the empty placeholder; when one is needed and missing, a new one is created.
     /// The reason text is stored upper-cased only on a real ORD-ZU.
     /// </summary>
     public ORD_ZU_dummy? LoadOrdZu(APit pit, ORD_ZU_dummy? ordZuDummy, Action<ORD_ZU_dummy?> ordZuSet, string? correctionReason) {
-        bool skippable = pit.CelZlozenia == CelZlozenia.Korekta && pit.RodzajKorekty == RodzajKorekty.Normalna;
+        bool skippable = pit.CelZlozenia == CelZlozenia.Korekta && pit.RodzajKorekty == RodzajKorekty.UnikanieOpodatkowania;
 
         // ordZuDummy is dereferenced without a null check, so callers pass the form's current
         // field, which holds a placeholder rather than null.

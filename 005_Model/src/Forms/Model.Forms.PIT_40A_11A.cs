@@ -319,7 +319,7 @@ namespace Model.Forms
              };
         internal static FieldDisplay _field_p_1 = new FieldDisplay("1", FieldType.GenericText);
         internal static FieldDisplay _field_p_2 = new FieldDisplay("2", FieldType.GenericText);
-        internal static FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.Integer).Position(363, 129, 132, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left);
+        internal static FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.Date_yyyy).Position(363, 129, 132, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left);
         internal static FieldDisplay _field_p_6 = new FieldDisplay("6", FieldType.GenericText);        
         internal static FieldDisplay _field_p_7 = new FieldDisplay("7", FieldType.GenericText);
         internal static FieldDisplay _field_p_8 = new FieldDisplay("8", FieldType.GenericText).Position(66, 203, 695, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center);
@@ -392,7 +392,7 @@ namespace Model.Forms
         internal static FieldDisplay _field_p_RodzajPit_PIT11A = new FieldDisplay("RodzajPit:PIT11A", FieldType.Radio).Position(49, 55, 9, 10);
         internal static FieldDisplay _field_p_RodzajPit_PIT40A = new FieldDisplay("RodzajPit:PIT40A", FieldType.Radio).Position(49, 36, 9, 10);
         internal static FieldDisplay _field_p_RodzajPitHidden = new FieldDisplay("RodzajPitHidden", FieldType.GenericText);
-        internal static FieldDisplay _field_p_Rok = new FieldDisplay("Rok", FieldType.Integer).SetTagName("Rok");
+        internal static FieldDisplay _field_p_Rok = new FieldDisplay("Rok", FieldType.Date_yyyy).SetTagName("Rok");
         internal static FieldDisplay _field_p_Wybierz_Rodzaj_PIT = new FieldDisplay("Wybierz_Rodzaj_PIT", FieldType.GenericText).Position(23, 34, 22, 23).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetReadOnly();
 
         /// <summary>
@@ -798,7 +798,7 @@ namespace Model.Forms
 			if(!string.IsNullOrEmpty(_p_3_user))
             writer.WriteElementString("P_3", _p_3_user);
             if(this._p_4.hasValue || !string.IsNullOrEmpty(_p_4.text))
-             writer.WriteElementString("P_4", _p_4.ToString(FieldType.Integer));
+             writer.WriteElementString("P_4", _p_4.ToString(FieldType.Date_yyyy));
 			if(!string.IsNullOrEmpty(_p_5))
             writer.WriteElementString("P_5", _p_5);
 			if(!string.IsNullOrEmpty(_p_6))
@@ -917,7 +917,7 @@ namespace Model.Forms
 			if(this._p_RodzajPit != P_RodzajPit_radio.None)
             writer.WriteElementString("P_RodzajPit", _p_RodzajPit.ToString());
             if(this._p_Rok.hasValue || !string.IsNullOrEmpty(_p_Rok.text))
-             writer.WriteElementString("P_Rok", _p_Rok.ToString(FieldType.Integer));
+             writer.WriteElementString("P_Rok", _p_Rok.ToString(FieldType.Date_yyyy));
 			if(this._p_ZrodloDanych != default(Common.Forms.ZrodloDanych))
             writer.WriteElementString("P_ZrodloDanych", _p_ZrodloDanych.ToString());
 			if(this._p_rodzaj != default(Common.Forms.Rodzaj))
@@ -956,7 +956,7 @@ namespace Model.Forms
                         _p_3 = new NullableDecimal(FieldType.Currency, _p_3_user = reader.ReadString());
                         break;
 					case "P_4":
-                        _p_4 = new NullableDateTime(reader.ReadString(), FieldType.Integer);
+                        _p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
                         break;
 					case "P_5":
                         _p_5 = reader.ReadString();
@@ -1132,7 +1132,7 @@ namespace Model.Forms
                         _p_RodzajPit = PIT_40A_11A_P_RodzajPit_radio_Extension.Parse(P_RodzajPit_radio.None, reader.ReadString());
                         break;
 					case "P_Rok":
-                        _p_Rok = new NullableDateTime(reader.ReadString(), FieldType.Integer);
+                        _p_Rok = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
                         break;
 					case "P_ZrodloDanych":
                         _p_ZrodloDanych = ZrodloDanychExtension.Parse(default(Common.Forms.ZrodloDanych), reader.ReadString());
@@ -1194,7 +1194,7 @@ namespace Model.Forms
         /// Stops after reporting an unparsable year. Otherwise it requires the year to equal P_Rok
         /// exactly, so a form issued for another tax year is rejected.
         /// </summary>
-        public IEnumerable<string> P_4_Validate() { if (!string.IsNullOrEmpty(_p_4.text) && !_p_4.hasValue) { yield return $"Wpisana data nie jest poprawna. Wpisz ponownie prawidłową datę."; yield break;} if(!(P_4 == P_Rok)) { yield return $"Wpisany rok rozliczenia jest nieprawidłowy. Składając deklarację za {P_Rok.ToString(FieldType.Integer)} rok, formularz PIT-40A/11A powinien być wystawiony za {P_Rok.ToString(FieldType.Integer)}"; } }
+        public IEnumerable<string> P_4_Validate() { if (!string.IsNullOrEmpty(_p_4.text) && !_p_4.hasValue) { yield return $"Wpisana data nie jest poprawna. Wpisz ponownie prawidłową datę."; yield break;} if(!(P_4 == P_Rok)) { yield return $"Wpisany rok rozliczenia jest nieprawidłowy. Składając deklarację za {P_Rok.ToString(FieldType.Date_yyyy)} rok, formularz PIT-40A/11A powinien być wystawiony za {P_Rok.ToString(FieldType.Date_yyyy)}"; } }
         public IEnumerable<string> P_6_Validate() { if (!string.IsNullOrEmpty(P_6) && _field_p_6.MaxLength.HasValue && P_6.Length > _field_p_6.MaxLength.Value) { yield return "Pole nie może zawierać więcej niż " + _field_p_6.MaxLength.Value + " znaków"; yield break;} }
         public IEnumerable<string> P_7_Validate() { if (!string.IsNullOrEmpty(P_7) && _field_p_7.MaxLength.HasValue && P_7.Length > _field_p_7.MaxLength.Value) { yield return "Pole nie może zawierać więcej niż " + _field_p_7.MaxLength.Value + " znaków"; yield break;} }
         public IEnumerable<string> P_8_Validate() { if (!string.IsNullOrEmpty(P_8) && _field_p_8.MaxLength.HasValue && P_8.Length > _field_p_8.MaxLength.Value) { yield return "Pole nie może zawierać więcej niż " + _field_p_8.MaxLength.Value + " znaków"; yield break;} }

@@ -50,14 +50,14 @@ namespace Model.Forms
             // Only fields 3, 8, 12 and 13 carry a validation result; the other fields are shown
             // without one.
             p.Add(new FieldDefinition(ORD_ZU._field_p_3, _parent.P_3, _parent.P_3_Validate()));
-            p.Add(new FieldDefinition(ORD_ZU._field_p_4, _parent.P_4.ToString(FieldType.Nip)));
+            p.Add(new FieldDefinition(ORD_ZU._field_p_4, _parent.P_4.ToString(FieldType.GenericNumber)));
             p.Add(new FieldDefinition(ORD_ZU._field_p_5, _parent.P_5));
             p.Add(new FieldDefinition(ORD_ZU._field_p_6, _parent.P_6));
-            p.Add(new FieldDefinition(ORD_ZU._field_p_7, _parent.P_7.ToString(FieldType.GenericNumber))); 
+            p.Add(new FieldDefinition(ORD_ZU._field_p_7, _parent.P_7.ToString(FieldType.Date_dd_mm_yyyy))); 
             p.Add(new FieldDefinition(ORD_ZU._field_p_8, _parent.P_8, _parent.P_8_Validate())); 
             p.Add(new FieldDefinition(ORD_ZU._field_p_9, _parent.P_9)); 
             p.Add(new FieldDefinition(ORD_ZU._field_p_10, _parent.P_10));
-            p.Add(new FieldDefinition(ORD_ZU._field_p_11, _parent.P_11.ToString(FieldType.GenericNumber)));
+            p.Add(new FieldDefinition(ORD_ZU._field_p_11, _parent.P_11.ToString(FieldType.Date_dd_mm_yyyy)));
             p.Add(new FieldDefinition(ORD_ZU._field_p_12, _parent.P_12, _parent.P_12_Validate())); 
             p.Add(new FieldDefinition(ORD_ZU._field_p_13, _parent.P_13, _parent.P_13_Validate())); return p;
         }
@@ -112,14 +112,14 @@ namespace Model.Forms
             sets.Add(new FieldUpdate("2_s:NIP", (_parent.P_2_s == ORD_ZU.P_2_s_radio.NIP) ? "true" : "false"));
             sets.Add(new FieldUpdate("2_s:Pesel", (_parent.P_2_s == ORD_ZU.P_2_s_radio.Pesel) ? "true" : "false"));
             sets.Add(new FieldUpdate("3", _parent.P_3, _parent.P_3_Validate()));
-            sets.Add(new FieldUpdate("4", _parent.P_4.ToString(FieldType.Nip)));
+            sets.Add(new FieldUpdate("4", _parent.P_4.ToString(FieldType.GenericNumber)));
             sets.Add(new FieldUpdate("5", _parent.P_5));
             sets.Add(new FieldUpdate("6", _parent.P_6));
-            sets.Add(new FieldUpdate("7", _parent.P_7.ToString(FieldType.GenericNumber)));
+            sets.Add(new FieldUpdate("7", _parent.P_7.ToString(FieldType.Date_dd_mm_yyyy)));
             sets.Add(new FieldUpdate("8", _parent.P_8, _parent.P_8_Validate()));
             sets.Add(new FieldUpdate("9", _parent.P_9));
             sets.Add(new FieldUpdate("10", _parent.P_10));
-            sets.Add(new FieldUpdate("11", _parent.P_11.ToString(FieldType.GenericNumber)));
+            sets.Add(new FieldUpdate("11", _parent.P_11.ToString(FieldType.Date_dd_mm_yyyy)));
             sets.Add(new FieldUpdate("12", _parent.P_12, _parent.P_12_Validate()));
             sets.Add(new FieldUpdate("13", _parent.P_13, _parent.P_13_Validate()));
 

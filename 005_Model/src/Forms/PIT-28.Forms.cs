@@ -76,7 +76,7 @@ public partial class PIT_28 : PIT_28_dummy
     /// Adding a null when MelsarelPrzychod is empty blanks the field, which in turn blanks P_253,
     /// P_255 and P_256.
     /// </summary>
-    public override NullableDecimal P_254 => _internalCache.ContainsKey(242) ? _internalCache[242] : (_internalCache[242] = new NullableDecimal(FieldType.GenericText, APit.MAX((NullableDecimal?)null, APit.FLOOR(P_232 * (NullableDecimal)0.015m, 1m)) + APit.IIF(!APit.EMPTY(MelsarelPrzychod), 0m, (NullableDecimal?)null)));
+    public override NullableDecimal P_254 => _internalCache.ContainsKey(242) ? _internalCache[242] : (_internalCache[242] = new NullableDecimal(FieldType.Currency, APit.MAX((NullableDecimal?)null, APit.FLOOR(P_232 * (NullableDecimal)0.015m, 1m)) + APit.IIF(!APit.EMPTY(MelsarelPrzychod), 0m, (NullableDecimal?)null)));
     /// <summary>
     /// A zero allocation prefixes the purpose text with "0.". An empty P_254 hides the text
     /// altogether.

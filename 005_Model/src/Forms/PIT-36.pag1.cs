@@ -31,8 +31,8 @@ public class PIT_36L_page_1 : APage
         return [
             new(PIT_36L._field_p_1, _parent.P_1, _parent.P_1_Validate()),
             new(PIT_36L._field_p_2, _parent.P_2),
-            new(PIT_36L._field_p_3, _parent.P_3.ToString(FieldType.Date_yyyy)),
-            new(PIT_36L._field_p_4, _parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_4_Validate()),
+            new(PIT_36L._field_p_3, _parent.P_3.ToString(FieldType.Integer)),
+            new(PIT_36L._field_p_4, _parent.P_4.ToString(FieldType.Date_yyyy), _parent.P_4_Validate()),
             new(PIT_36L._field_p_5, _parent.P_5),
             new(PIT_36L._field_p_6_Korekta, _parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
             new(PIT_36L._field_p_6_Zlozenie, _parent.P_6 == CelZlozenia.Zlozenie ? "true" : "false"),
@@ -51,7 +51,7 @@ public class PIT_36L_page_1 : APage
             new(PIT_36L._field_p_18, _parent.P_18.ToString(), _parent.P_18_Validate()),
             new(PIT_36L._field_p_19, _parent.P_19.ToString()),
             new(PIT_36L._field_p_20, _parent.P_20.ToString()),
-            new(PIT_36L._field_p_21, _parent.P_21.ToString(FieldType.Date_dd_mm_yyyy)),
+            new(PIT_36L._field_p_21, _parent.P_21.ToString(FieldType.Date_yyyy)),
             new(PIT_36L._field_p_22.AppendHelp(_parent._field_p_22_Help), _parent.P_22.ToString(), _parent.P_22_Validate()),
             new(PIT_36L._field_p_23, _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
             new(PIT_36L._field_p_24.AppendHelp(_parent._field_p_24_Help), _parent.P_24.ToString(), _parent.P_24_Validate()),
@@ -77,7 +77,7 @@ public class PIT_36L_page_1 : APage
                 result = _parent._p_1;
                 break;
             case "4":
-                result = _parent._p_4.ToString(FieldType.Date_dd_mm_yyyy);
+                result = _parent._p_4.ToString(FieldType.Date_yyyy);
                 break;
             case "5":
                 result = _parent._p_5;
@@ -158,7 +158,7 @@ public class PIT_36L_page_1 : APage
                 _parent.P_1 = value;
                 break;
             case "4":
-                _parent.P_4 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy);
+                _parent.P_4 = new NullableDateTime(value, FieldType.Date_yyyy);
                 break;
             case "5":
                 _parent.P_5 = value;
@@ -243,8 +243,8 @@ public class PIT_36L_page_1 : APage
         return new List<FieldUpdate>(){
             new FieldUpdate("1", _parent.P_1, _parent.P_1_Validate()),
             new FieldUpdate("2", _parent.P_2),
-            new FieldUpdate("3", _parent.P_3.ToString(FieldType.Date_yyyy)),
-            new FieldUpdate("4", _parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_4_Validate()),
+            new FieldUpdate("3", _parent.P_3.ToString(FieldType.Integer)),
+            new FieldUpdate("4", _parent.P_4.ToString(FieldType.Date_yyyy), _parent.P_4_Validate()),
             new FieldUpdate("5", _parent.P_5),
             new FieldUpdate("6:Korekta", _parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
             new FieldUpdate("6:Zlozenie", _parent.P_6 == CelZlozenia.Zlozenie ? "true" : "false"),
@@ -263,7 +263,7 @@ public class PIT_36L_page_1 : APage
             new FieldUpdate("18", _parent.P_18.ToString(), _parent.P_18_Validate()),
             new FieldUpdate("19", _parent.P_19.ToString()),
             new FieldUpdate("20", _parent.P_20.ToString()),
-            new FieldUpdate("21", _parent.P_21.ToString(FieldType.Date_dd_mm_yyyy)),
+            new FieldUpdate("21", _parent.P_21.ToString(FieldType.Date_yyyy)),
             new FieldUpdate("22", _parent.P_22.ToString(), _parent.P_22_Validate()),
             new FieldUpdate("23", _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
             new FieldUpdate("24", _parent.P_24.ToString(), _parent.P_24_Validate()),

@@ -58,11 +58,11 @@ namespace Model.Forms
         /// </summary>
         public override IReadOnlyList<FieldDefinition> GetPage() => new List<FieldDefinition> {
             new FieldDefinition(PIT_WOT._field_p_1, _parent.P_1, _parent.P_1_Validate()),
-            new FieldDefinition(PIT_WOT._field_p_2, _parent.P_2.ToString(FieldType.Integer)),
+            new FieldDefinition(PIT_WOT._field_p_2, _parent.P_2.ToString(FieldType.Date_yyyy)),
             new FieldDefinition(PIT_WOT._field_p_3, _parent.P_3.ToString(FieldType.GenericNumber)),
             new FieldDefinition(PIT_WOT._field_p_4, _parent.P_4),
             new FieldDefinition(PIT_WOT._field_p_5, _parent.P_5),
-            new FieldDefinition(PIT_WOT._field_p_6, _parent.P_6.ToString(FieldType.GenericNumber)),
+            new FieldDefinition(PIT_WOT._field_p_6, _parent.P_6.ToString(FieldType.Date_dd_mm_yyyy)),
             new FieldDefinition(PIT_WOT._field_p_7, _parent.P_7.ToString(), _parent.P_7_Validate()),
             new FieldDefinition(PIT_WOT._field_p_8, _parent.P_8.ToString(), _parent.P_8_Validate()),
             new FieldDefinition(PIT_WOT._field_p_9, _parent.P_9.ToString(), _parent.P_9_Validate()),
@@ -258,11 +258,11 @@ namespace Model.Forms
             // effect therefore gets refreshed in the view.
             return new List<FieldUpdate> {
                 new FieldUpdate("1",_parent.P_1,_parent.P_1_Validate()),
-                new FieldUpdate("2", _parent.P_2.ToString(FieldType.Integer)),
+                new FieldUpdate("2", _parent.P_2.ToString(FieldType.Date_yyyy)),
                 new FieldUpdate("3", _parent.P_3.ToString(FieldType.GenericNumber)),
                 new FieldUpdate("4", _parent.P_4),
                 new FieldUpdate("5", _parent.P_5),
-                new FieldUpdate("6", _parent.P_6.ToString(FieldType.GenericNumber)),
+                new FieldUpdate("6", _parent.P_6.ToString(FieldType.Date_dd_mm_yyyy)),
                 new FieldUpdate("7", _parent.P_7.ToString(), _parent.P_7_Validate()),
                 new FieldUpdate("8", _parent.P_8.ToString(), _parent.P_8_Validate()),
                 new FieldUpdate("9", _parent.P_9.ToString(), _parent.P_9_Validate()),

@@ -43,7 +43,7 @@ public class PIT_11_page_1 : APage
       // shown as two separate checkbox entries, one per answer.
       return
       [
-         new FieldDefinition(_field_p_4, _parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_4_Validate()),
+         new FieldDefinition(_field_p_4, _parent.P_4.ToString(FieldType.Date_yyyy), _parent.P_4_Validate()),
          new FieldDefinition(_field_p_9, _parent.P_9, _parent.P_9_Validate()),
          new FieldDefinition(_field_p_29, _parent.P_29.ToString(FieldType.Currency), _parent.P_29_Validate()),
          new FieldDefinition(_field_p_30, _parent.P_30.ToString(FieldType.Currency), _parent.P_30_Validate()),
@@ -160,7 +160,7 @@ public class PIT_11_page_1 : APage
          // The date field keeps no separate user string. Its formatted stored value is returned
          // instead, so unparsable typed text is not echoed back.
          case "4":
-            return _parent._p_4.ToString(FieldType.Date_dd_mm_yyyy);
+            return _parent._p_4.ToString(FieldType.Date_yyyy);
          case "9":
             return _parent._p_9;
          case "29":
@@ -395,7 +395,7 @@ public class PIT_11_page_1 : APage
 
          case "4":
             // Dates are parsed with the field type, and no raw text is kept, unlike amounts.
-            _parent.P_4 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy);
+            _parent.P_4 = new NullableDateTime(value, FieldType.Date_yyyy);
             break;
 
          case "5":
@@ -993,7 +993,7 @@ public class PIT_11_page_1 : APage
       // GetUserValue.
       return
       [
-         new FieldUpdate("4", _parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_4_Validate()),
+         new FieldUpdate("4", _parent.P_4.ToString(FieldType.Date_yyyy), _parent.P_4_Validate()),
          new FieldUpdate("9", _parent.P_9, _parent.P_9_Validate()),
          new FieldUpdate("29", _parent.P_29.ToString(FieldType.Currency), _parent.P_29_Validate()),
          new FieldUpdate("30", _parent.P_30.ToString(FieldType.Currency), _parent.P_30_Validate()),

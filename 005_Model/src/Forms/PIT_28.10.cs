@@ -34,7 +34,7 @@ namespace Model.Forms {
             writer.WriteAttributeString("RodzajKorekty", P_7.ToString());
             writer.WriteAttributeString("MelsarelNazwisko", P_8);
             writer.WriteAttributeString("MelsarelImie", P_9);
-            writer.WriteAttributeString("MelsarelDataUrodzenia", P_10.ToString(FieldType.GenericText));
+            writer.WriteAttributeString("MelsarelDataUrodzenia", P_10.ToString(FieldType.Date_dd_mm_yyyy));
             writer.WriteAttributeString("MelsarelKraj", P_11);
             writer.WriteAttributeString("MelsarelWojewodztwo", P_12);
             writer.WriteAttributeString("MelsarelPowiat", P_13);
@@ -46,14 +46,11 @@ namespace Model.Forms {
             writer.WriteAttributeString("MelsarelKodPocztowy", P_19);
             writer.WriteAttributeString("MelsarelPoczta", P_19_poczta); 
             writer.WriteAttributeString("Rodzaj", P_rodzaj.ToString());
-            // The income uses FieldType.GenericText, while the payment and refund that follow use
-            // FieldType.Currency. The formats differ between these attributes.
-            writer.WriteAttributeString("MelsarelPrzychod", P_63.ToString(FieldType.GenericText));
+            writer.WriteAttributeString("MelsarelPrzychod", P_63.ToString(FieldType.Currency));
             writer.WriteAttributeString("Doplata", P_237.ToString(FieldType.Currency));
             writer.WriteAttributeString("Zwrot", P_238.ToString(FieldType.Currency));
             writer.WriteAttributeString("NumerKRS", P_253_p);
-            // The donation amount uses the Flat format, the same as MelsarelPrzychod.
-            writer.WriteAttributeString("Kwota_OPP", P_254.ToString(FieldType.GenericText));
+            writer.WriteAttributeString("Kwota_OPP", P_254.ToString(FieldType.Currency));
             writer.WriteAttributeString("CELOPP", P_255_p);
             // The donation consent flag goes out as the text form of the bool, unlike the
             // empty-element form used below.
@@ -80,10 +77,10 @@ namespace Model.Forms {
 
             // The element is written when the field holds a parsed value or when its raw text is
             // not empty. Text the user typed that did not parse is still saved this way and not
-            // lost. FieldType.Regon selects the output format.
+            // lost. The year is written as a year (FieldType.Date_yyyy).
             if (_p_4.hasValue || !string.IsNullOrEmpty(_p_4.text))
 
-                writer.WriteElementString("P_4", _p_4.ToString(FieldType.Regon));
+                writer.WriteElementString("P_4", _p_4.ToString(FieldType.Date_yyyy));
 
             if (!string.IsNullOrEmpty(_p_5))
 
@@ -106,11 +103,11 @@ namespace Model.Forms {
                 writer.WriteElementString("P_9", _p_9);
 
             // This follows the same rule as P_4: a parsed date or non-empty raw text is saved.
-            // FieldType.GenericText is the format used for the birth date, the same as in the
+            // FieldType.Date_dd_mm_yyyy is the format used for the birth date, the same as in the
             // MelsarelDataUrodzenia attribute.
             if (_p_10.hasValue || !string.IsNullOrEmpty(_p_10.text))
 
-                writer.WriteElementString("P_10", _p_10.ToString(FieldType.GenericText));
+                writer.WriteElementString("P_10", _p_10.ToString(FieldType.Date_dd_mm_yyyy));
 
             if (!string.IsNullOrEmpty(_p_11))
 
@@ -1255,11 +1252,10 @@ namespace Model.Forms {
 
                 writer.WriteElementString("P_232", _p_232_user);
 
-            // This follows the same hasValue-or-text rule as P_4 and uses the Regon format as
-            // well.
+            // This follows the same hasValue-or-text rule as P_4 and is a year as well.
             if (_p_233.hasValue || !string.IsNullOrEmpty(_p_233.text))
 
-                writer.WriteElementString("P_233", _p_233.ToString(FieldType.Regon));
+                writer.WriteElementString("P_233", _p_233.ToString(FieldType.Date_yyyy));
 
             if (!string.IsNullOrEmpty(_p_234_user))
 

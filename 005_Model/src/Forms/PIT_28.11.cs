@@ -62,9 +62,9 @@ namespace Model.Forms {
                             _p_1_s = MelsarelCheckExtension.Parse(default, reader.ReadString());
                             break;
                         case "P_4":
-                            // Full date field. FieldType.Date_dd_mm_yyyy decides how the text is read, so it
+                            // The tax year. FieldType.Date_yyyy decides how the text is read, so it
                             // must stay in step with the format the field is saved in.
-                            _p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
+                            _p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
                             break;
                         case "P_5":
                             _p_5 = reader.ReadString();
@@ -85,9 +85,9 @@ namespace Model.Forms {
                             _p_9 = reader.ReadString();
                             break;
                         case "P_10":
-                            // This date uses FieldType.Date_dd_mm_yyyy, not FieldType.Date_dd_mm_yyyy like P_4
-                            // and P_233. The text is read with the year and month layout. Swapping
-                            // the field type would change how the stored value is read.
+                            // This date uses FieldType.Date_dd_mm_yyyy, not FieldType.Date_yyyy like P_4
+                            // and P_233. Swapping the field type would change how the stored value
+                            // is read.
                             _p_10 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                             break;
                         case "P_11":
@@ -1236,7 +1236,7 @@ namespace Model.Forms {
                         case "P_233":
                             // A date field placed between the numbers. It has no _user text field,
                             // so only the parsed value is kept.
-                            _p_233 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
+                            _p_233 = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
                             break;
                         case "P_234":
                             _p_234_user = reader.ReadString();

@@ -24,28 +24,28 @@ namespace Model.Forms
             _field_p_1           = new FieldDisplay("1", FieldType.GenericText).Position(36, 68, 373, 21).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField().SetMaxLength(100);
             // NIP and PESEL share one tag name with 1_s:Pesel below. Both take their taxpayer data
             // from the same tag.
-            _field_p_1_s_NIP     = new FieldDisplay("1_s:NIP", FieldType.GenericText).Position(56, 58, 116, 10).SetTagName("MelsarelCheck");
-            _field_p_1_s_Pesel   = new FieldDisplay("1_s:Pesel", FieldType.GenericText).Position(177, 58, 55, 10).SetTagName("MelsarelCheck");
+            _field_p_1_s_NIP     = new FieldDisplay("1_s:NIP", FieldType.Checkbox).Position(56, 58, 116, 10).SetTagName("MelsarelCheck");
+            _field_p_1_s_Pesel   = new FieldDisplay("1_s:Pesel", FieldType.Checkbox).Position(177, 58, 55, 10).SetTagName("MelsarelCheck");
             // This field is read-only and carries the Refid tag, so its value is filled in from
             // data, not typed by the user.
             _field_p_2           = new FieldDisplay("2", FieldType.GenericText).Position(410, 57, 176, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetReadOnly().SetTagName("Refid").SetMaxLength(100);
             _field_p_3           = new FieldDisplay("3", FieldType.Currency).Position(587, 57, 175, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetReadOnly();
-            _field_p_4           = new FieldDisplay("4", FieldType.Currency).Position(332, 206, 123, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField().SetTagName("Rok");
-            _field_p_5           = new FieldDisplay("5", FieldType.Currency).Position(36, 364, 726, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField().SetTagName("MelsarelUrzadSkarbowy");
+            _field_p_4           = new FieldDisplay("4", FieldType.Date_yyyy).Position(332, 206, 123, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField().SetTagName("Rok");
+            _field_p_5           = new FieldDisplay("5", FieldType.SelectUrządSkarbowy).Position(36, 364, 726, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField().SetTagName("MelsarelUrzadSkarbowy");
             // Korekta and Zlozenie share the CelZlozenia tag and sit side by side at y=417 as
             // 11x11 boxes. Keep the tag identical on both.
-            _field_p_6_Korekta   = new FieldDisplay("6:Korekta", FieldType.GenericText).Position(163, 417, 11, 11).SetSubWizardField().SetTagName("CelZlozenia");
-            _field_p_6_Zlozenie  = new FieldDisplay("6:Zlozenie", FieldType.GenericText).Position(51, 417, 11, 11).SetSubWizardField().SetTagName("CelZlozenia");
+            _field_p_6_Korekta   = new FieldDisplay("6:Korekta", FieldType.Checkbox).Position(163, 417, 11, 11).SetSubWizardField().SetTagName("CelZlozenia");
+            _field_p_6_Zlozenie  = new FieldDisplay("6:Zlozenie", FieldType.Checkbox).Position(51, 417, 11, 11).SetSubWizardField().SetTagName("CelZlozenia");
             // The two RodzajKorekty boxes share one tag and column x=356. They are stacked 23
             // units apart (411 and 434).
-            _field_p_7_Normalna  = new FieldDisplay("7:Normalna", FieldType.GenericText).Position(356, 411, 11, 11).SetSubWizardField().SetTagName("RodzajKorekty");
-            _field_p_7_UnikanieOpodatkowania = new FieldDisplay("7:UnikanieOpodatkowania", FieldType.GenericText).Position(356, 434, 11, 11).SetSubWizardField().SetTagName("RodzajKorekty");
+            _field_p_7_Normalna  = new FieldDisplay("7:Normalna", FieldType.Checkbox).Position(356, 411, 11, 11).SetSubWizardField().SetTagName("RodzajKorekty");
+            _field_p_7_UnikanieOpodatkowania = new FieldDisplay("7:UnikanieOpodatkowania", FieldType.Checkbox).Position(356, 434, 11, 11).SetSubWizardField().SetTagName("RodzajKorekty");
             _field_p_8           = new FieldDisplay("8", FieldType.GenericText).Position(36, 486, 253, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField().SetTagName("MelsarelNazwisko").SetMaxLength(100);
             _field_p_9           = new FieldDisplay("9", FieldType.GenericText).Position(290, 486, 252, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField().SetTagName("MelsarelImie").SetMaxLength(100);
-            _field_p_10          = new FieldDisplay("10", FieldType.Currency).Position(544, 486, 218, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField().SetTagName("MelsarelDataUrodzenia");
+            _field_p_10          = new FieldDisplay("10", FieldType.Date_dd_mm_yyyy).Position(544, 486, 218, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField().SetTagName("MelsarelDataUrodzenia");
             // The row total is 90 wide, against 69 for each entry column. It is green-flagged
             // rather than a wizard field.
-            _field_p_11          = new FieldDisplay("11", FieldType.Currency).Position(36, 518, 253, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField().SetTagName("MelsarelKraj").SetMaxLength(100);
+            _field_p_11          = new FieldDisplay("11", FieldType.SelectKraj).Position(36, 518, 253, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField().SetTagName("MelsarelKraj").SetMaxLength(100);
             _field_p_12          = new FieldDisplay("12", FieldType.GenericText).Position(290, 518, 252, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField().SetTagName("MelsarelWojewodztwo").SetMaxLength(100);
             _field_p_13          = new FieldDisplay("13", FieldType.GenericText).Position(544, 518, 218, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField().SetTagName("MelsarelPowiat").SetMaxLength(100);
             _field_p_14          = new FieldDisplay("14", FieldType.GenericText).Position(36, 551, 253, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField().SetTagName("MelsarelGmina").SetMaxLength(100);
@@ -294,13 +294,13 @@ namespace Model.Forms
             _field_p_230         = new FieldDisplay("230", FieldType.Currency).Position(631, 627, 131, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField();
             _field_p_231         = new FieldDisplay("231", FieldType.Currency).Position(631, 659, 131, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField().SetHelp("Odliczenia nie mogą przekroczyć kwoty z pola 230. Nadwyżka odliczeń ponad kwotę 230 podlega odliczeniu w następnych latach");
             _field_p_232         = new FieldDisplay("232", FieldType.Currency).Position(631, 724, 131, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField();
-            _field_p_233         = new FieldDisplay("233", FieldType.Currency).Position(488, 758, 141, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center);
+            _field_p_233         = new FieldDisplay("233", FieldType.Date_yyyy).Position(488, 758, 141, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center);
             _field_p_234         = new FieldDisplay("234", FieldType.Currency).Position(631, 758, 131, 33).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetHelp("20% należnego ryczałtu wykazanego za rok objęty zwolnieniem");
             // The fourth box is 84 wide, not 91, so it ends at x=400 before the checkboxes that
             // start at x=501.
-            _field_p_235_1       = new FieldDisplay("235:1", FieldType.GenericText).Position(142, 840, 11, 11);
-            _field_p_235_2       = new FieldDisplay("235:2", FieldType.GenericText).Position(367, 840, 11, 11);
-            _field_p_235_3       = new FieldDisplay("235:3", FieldType.GenericText).Position(609, 840, 11, 11);
+            _field_p_235_1       = new FieldDisplay("235:1", FieldType.Checkbox).Position(142, 840, 11, 11);
+            _field_p_235_2       = new FieldDisplay("235:2", FieldType.Checkbox).Position(367, 840, 11, 11);
+            _field_p_235_3       = new FieldDisplay("235:3", FieldType.Checkbox).Position(609, 840, 11, 11);
             _field_p_236         = new FieldDisplay("236", FieldType.Currency).Position(631, 890, 131, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetSubWizardField().SetHelp("Należy podać sumę faktycznie wpłaconego w trakcie roku ryczałtu, obliczoną na podstawie wpłat dokonanych na rachunek urzędu skarbowego.");
             // This one is text only, like 106_Kwota: no type, position or tag, so this block gives
             // it no spot on the page.
@@ -321,7 +321,7 @@ namespace Model.Forms
             _field_p_250         = new FieldDisplay("250", FieldType.Currency).Position(665, 160, 97, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_251         = new FieldDisplay("251", FieldType.Currency).Position(564, 192, 198, 45).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_252         = new FieldDisplay("252", FieldType.Currency).Position(564, 238, 198, 45).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
-            _field_p_253         = new FieldDisplay("253", FieldType.Currency).Position(39, 343, 342, 41).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
+            _field_p_253         = new FieldDisplay("253", FieldType.Krs).Position(39, 343, 342, 41).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
             // The KRS number tag lives on this unplaced companion of field 253, not on the drawn
             // field.
             _field_p_253_p       = new FieldDisplay("253_p", FieldType.GenericText).SetTagName("NumerKRS").SetMaxLength(100);
@@ -349,7 +349,7 @@ namespace Model.Forms
             _field_p_268         = new FieldDisplay("268", FieldType.Checkbox).Position(68, 719, 11, 11);
             // The help text points users to "271.1", while the field id is 271_1. Both name the
             // IBAN field below.
-            _field_p_269         = new FieldDisplay("269", FieldType.Currency).Position(39, 806, 723, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField().SetTagName("BankCountry").SetHelp("To pole uzupełnia się automatycznie na podstawie kodu kraju wpisanego w numer IBAN. \r\nAby uzupełnić Kraj siedziby banku należy w polu 271.1 wpisać odpowiadający kod kraju przed numerem IBAN np. Wielka Brytania to 'GB + NUMER RACHUNKU'.\r\nTylko w przypadku kodu kraju 'PL' (czyli Polski) te pole powinno zostać puste!");
+            _field_p_269         = new FieldDisplay("269", FieldType.SelectKraj).Position(39, 806, 723, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField().SetTagName("BankCountry").SetHelp("To pole uzupełnia się automatycznie na podstawie kodu kraju wpisanego w numer IBAN. \r\nAby uzupełnić Kraj siedziby banku należy w polu 271.1 wpisać odpowiadający kod kraju przed numerem IBAN np. Wielka Brytania to 'GB + NUMER RACHUNKU'.\r\nTylko w przypadku kodu kraju 'PL' (czyli Polski) te pole powinno zostać puste!");
             // 269A, 270_Waluta and 271_SWIFT have no position or flags. They exist only as data
             // fields.
             _field_p_269A        = new FieldDisplay("269A", FieldType.GenericText);

@@ -871,7 +871,7 @@ namespace Model.Forms
                     // Otherwise it is P_172 minus the share P_185. The result is then rounded to 0
                     // decimals. For example, 5300 - 412.6 = 4887.4 and rounds to 4887. Amounts
                     // that cancel to 0 while being non-zero also take the fallback.
-                    return _internalCache[205] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(APit.IIF(P_146 + P_159 + P_172 + P_185 == 0, P_131, P_172 - P_185), 0));
+                    return _internalCache[205] = new NullableDecimal(FieldType.Currency, APit.ROUND(APit.IIF(P_146 + P_159 + P_172 + P_185 == 0, P_131, P_172 - P_185), 0));
                 }
             }
             set
@@ -896,7 +896,7 @@ namespace Model.Forms
                 {
                     // This follows the same rule as P_196, one column over. A zero-sum test
                     // selects P_132, otherwise the result is P_173 - P_186.
-                    return _internalCache[206] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(APit.IIF(P_147 + P_160 + P_173 + P_186 == 0, P_132, P_173 - P_186), 0));
+                    return _internalCache[206] = new NullableDecimal(FieldType.Currency, APit.ROUND(APit.IIF(P_147 + P_160 + P_173 + P_186 == 0, P_132, P_173 - P_186), 0));
                 }
             }
             set
@@ -919,7 +919,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[207] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(APit.IIF(P_148 + P_161 + P_174 + P_187 == 0, P_133, P_174 - P_187), 0));
+                    return _internalCache[207] = new NullableDecimal(FieldType.Currency, APit.ROUND(APit.IIF(P_148 + P_161 + P_174 + P_187 == 0, P_133, P_174 - P_187), 0));
                 }
             }
             set
@@ -944,7 +944,7 @@ namespace Model.Forms
                 {
                     // This row has no split or deduction. It only rounds P_134, which the P_172
                     // series leaves out.
-                    return _internalCache[208] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(P_134, 0));
+                    return _internalCache[208] = new NullableDecimal(FieldType.Currency, APit.ROUND(P_134, 0));
                 }
             }
             set
@@ -968,7 +968,7 @@ namespace Model.Forms
                 else
                 {
                     // The fallback uses P_135 because P_134 is handled on its own by P_199.
-                    return _internalCache[209] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(APit.IIF(P_149 + P_162 + P_175 + P_188 == 0, P_135, P_175 - P_188), 0));
+                    return _internalCache[209] = new NullableDecimal(FieldType.Currency, APit.ROUND(APit.IIF(P_149 + P_162 + P_175 + P_188 == 0, P_135, P_175 - P_188), 0));
                 }
             }
             set
@@ -991,7 +991,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[210] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(APit.IIF(P_150 + P_163 + P_176 + P_189 == 0, P_136, P_176 - P_189), 0));
+                    return _internalCache[210] = new NullableDecimal(FieldType.Currency, APit.ROUND(APit.IIF(P_150 + P_163 + P_176 + P_189 == 0, P_136, P_176 - P_189), 0));
                 }
             }
             set
@@ -1014,7 +1014,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[211] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(APit.IIF(P_151 + P_164 + P_177 + P_190 == 0, P_137, P_177 - P_190), 0));
+                    return _internalCache[211] = new NullableDecimal(FieldType.Currency, APit.ROUND(APit.IIF(P_151 + P_164 + P_177 + P_190 == 0, P_137, P_177 - P_190), 0));
                 }
             }
             set
@@ -1039,7 +1039,7 @@ namespace Model.Forms
                 {
                     // This row only rounds P_138, which the P_172 series leaves out, just as P_199
                     // does for P_134.
-                    return _internalCache[212] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(P_138, 0));
+                    return _internalCache[212] = new NullableDecimal(FieldType.Currency, APit.ROUND(P_138, 0));
                 }
             }
             set
@@ -1062,7 +1062,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[213] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(APit.IIF(P_152 + P_165 + P_178 + P_191 == 0, P_139, P_178 - P_191), 0));
+                    return _internalCache[213] = new NullableDecimal(FieldType.Currency, APit.ROUND(APit.IIF(P_152 + P_165 + P_178 + P_191 == 0, P_139, P_178 - P_191), 0));
                 }
             }
             set
@@ -1085,7 +1085,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[214] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(APit.IIF(P_153 + P_166 + P_179 + P_192 == 0, P_140, P_179 - P_192), 0));
+                    return _internalCache[214] = new NullableDecimal(FieldType.Currency, APit.ROUND(APit.IIF(P_153 + P_166 + P_179 + P_192 == 0, P_140, P_179 - P_192), 0));
                 }
             }
             set
@@ -1108,7 +1108,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[215] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(APit.IIF(P_154 + P_167 + P_180 + P_193 == 0, P_141, P_180 - P_193), 0));
+                    return _internalCache[215] = new NullableDecimal(FieldType.Currency, APit.ROUND(APit.IIF(P_154 + P_167 + P_180 + P_193 == 0, P_141, P_180 - P_193), 0));
                 }
             }
             set
@@ -1131,7 +1131,7 @@ namespace Model.Forms
                 }
                 else
                 {
-                    return _internalCache[216] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(APit.IIF(P_155 + P_168 + P_181 + P_194 == 0, P_142, P_181 - P_194), 0));
+                    return _internalCache[216] = new NullableDecimal(FieldType.Currency, APit.ROUND(APit.IIF(P_155 + P_168 + P_181 + P_194 == 0, P_142, P_181 - P_194), 0));
                 }
             }
             set
@@ -1156,7 +1156,7 @@ namespace Model.Forms
                 {
                     // The last row takes the summed-rate columns P_169, P_182 and P_195, so its
                     // deduction covers all of P_87 to P_96 together.
-                    return _internalCache[217] = new NullableDecimal(FieldType.Checkbox, APit.ROUND(APit.IIF(P_156 + P_169 + P_182 + P_195 == 0, P_143, P_182 - P_195), 0));
+                    return _internalCache[217] = new NullableDecimal(FieldType.Currency, APit.ROUND(APit.IIF(P_156 + P_169 + P_182 + P_195 == 0, P_143, P_182 - P_195), 0));
                 }
             }
             set

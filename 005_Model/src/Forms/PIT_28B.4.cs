@@ -17,7 +17,7 @@ namespace Model.Forms
             // Fields 1–5 are flagged for the sub-wizard. Their boxes are placed independently of
             // the section grids below.
             _field_p_1 = new FieldDisplay("1", FieldType.Nip).Position(38, 58, 428, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true);
-            _field_p_2 = new FieldDisplay("2", FieldType.GenericText).Position(348, 163, 122, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true);
+            _field_p_2 = new FieldDisplay("2", FieldType.Date_yyyy).Position(348, 163, 122, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true);
             // Text lines 3 and 4 are capped at 100 characters and centred. They share the row y =
             // 261 with field 5 to their right: 67 + 274 ≈ 343 and 343 + 202 = 545, which is where
             // field 5 begins.
@@ -26,7 +26,7 @@ namespace Model.Forms
             _field_p_5 = new FieldDisplay("5", FieldType.Date_dd_mm_yyyy).Position(545, 261, 216, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true);
             // Field 6 spans the full content width (67 to 762) and is flagged green, unlike the
             // sub-wizard fields above it.
-            _field_p_6 = new FieldDisplay("6", FieldType.Date_yyyy).Position(67, 325, 695, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetGreenField(true);
+            _field_p_6 = new FieldDisplay("6", FieldType.Integer).Position(67, 325, 695, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetGreenField(true);
             // Section C_1 starts here. 7 is a memo, 8 an identifier, 9 a percentage and 10 a green
             // amount. The full-width rows are 33 units tall, stacked at 417, 451, 485 and 519 with
             // one unit between them.

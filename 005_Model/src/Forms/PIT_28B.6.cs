@@ -41,9 +41,9 @@ namespace Model.Forms
 						_p_C_1_8 = reader.ReadString();
 						break;
 					case "P_C_1_9":
-						// Dates are stored as a NullableDecimal of FieldType.Date_dd_mm_yyyy, so they use the
-						// same "typed text plus parsed value" pair as the amounts.
-						_p_C_1_9 = new NullableDecimal(FieldType.Date_dd_mm_yyyy, _p_C_1_9_user = reader.ReadString());
+						// The percentage share is stored as a NullableDecimal of FieldType.Integer, as the
+						// page parses it, with the same "typed text plus parsed value" pair as the amounts.
+						_p_C_1_9 = new NullableDecimal(FieldType.Integer, _p_C_1_9_user = reader.ReadString());
 						break;
 					case "P_C_1_10":
 						// Amount fields use FieldType.Currency, while P_6 uses FieldType.Integer.
@@ -168,7 +168,7 @@ namespace Model.Forms
 						_p_C_2_8 = reader.ReadString();
 						break;
 					case "P_C_2_9":
-						_p_C_2_9 = new NullableDecimal(FieldType.Date_dd_mm_yyyy, _p_C_2_9_user = reader.ReadString());
+						_p_C_2_9 = new NullableDecimal(FieldType.Integer, _p_C_2_9_user = reader.ReadString());
 						break;
 					case "P_C_2_10":
 						_p_C_2_10 = new NullableDecimal(FieldType.Currency, _p_C_2_10_user = reader.ReadString());

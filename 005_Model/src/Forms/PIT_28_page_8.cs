@@ -64,7 +64,7 @@ namespace Model.Forms
             new FieldDefinition(PIT_28._field_p_230, _parent.P_230.ToString(FieldType.Currency), validators:_parent.P_230_Validate()),
             new FieldDefinition(PIT_28._field_p_231, _parent.P_231.ToString(FieldType.Currency), validators:_parent.P_231_Validate()),
             new FieldDefinition(PIT_28._field_p_232, _parent.P_232.ToString(FieldType.GenericNumber), validators:_parent.P_232_Validate()),
-            new FieldDefinition(PIT_28._field_p_233, _parent.P_233.ToString(FieldType.Date_dd_mm_yyyy), validators:_parent.P_233_Validate()),
+            new FieldDefinition(PIT_28._field_p_233, _parent.P_233.ToString(FieldType.Date_yyyy), validators:_parent.P_233_Validate()),
             new FieldDefinition(PIT_28._field_p_234, _parent.P_234.ToString(FieldType.GenericNumber), validators:_parent.P_234_Validate()),
             new FieldDefinition(PIT_28._field_p_235_1, _parent.P_235 == PIT_28.P_235_radio.Option_1 ? "true" : "false", validators:_parent.P_235_Validate()),
             new FieldDefinition(PIT_28._field_p_235_2, _parent.P_235 == PIT_28.P_235_radio.Option_2 ? "true" : "false", validators:_parent.P_235_Validate()),
@@ -109,7 +109,7 @@ namespace Model.Forms
             "230" => _parent._p_230_user,
             "231" => _parent._p_231_user,
             "232" => _parent._p_232_user,
-            "233" => _parent._p_233.ToString(FieldType.Date_dd_mm_yyyy),
+            "233" => _parent._p_233.ToString(FieldType.Date_yyyy),
             "234" => _parent._p_234_user,
             "235:1" => _parent._p_235 == PIT_28.P_235_radio.Option_1 ? "true" : "false",
             "235:2" => _parent._p_235 == PIT_28.P_235_radio.Option_2 ? "true" : "false",
@@ -250,7 +250,7 @@ namespace Model.Forms
                     // Box 233 keeps no separate user text. GetUserValue formats the stored date
                     // back instead, so input that does not parse as a date is not echoed back as
                     // typed.
-                    _parent.P_233 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy);
+                    _parent.P_233 = new NullableDateTime(value, FieldType.Date_yyyy);
                     break;
                 case "234":
                     _parent.P_234 = new NullableDecimal(FieldType.GenericNumber, value);
@@ -316,7 +316,7 @@ namespace Model.Forms
                 new FieldUpdate("230", _parent.P_230.ToString(FieldType.Currency), validators:_parent.P_230_Validate()),
                 new FieldUpdate("231", _parent.P_231.ToString(FieldType.Currency), validators:_parent.P_231_Validate()),
                 new FieldUpdate("232", _parent.P_232.ToString(FieldType.GenericNumber), validators:_parent.P_232_Validate()),
-                new FieldUpdate("233", _parent.P_233.ToString(FieldType.Date_dd_mm_yyyy), validators:_parent.P_233_Validate()),
+                new FieldUpdate("233", _parent.P_233.ToString(FieldType.Date_yyyy), validators:_parent.P_233_Validate()),
                 new FieldUpdate("234", _parent.P_234.ToString(FieldType.GenericNumber), validators:_parent.P_234_Validate()),
                 new FieldUpdate("235:1", _parent.P_235 == PIT_28.P_235_radio.Option_1 ? "true" : "false", validators:_parent.P_235_Validate()),
                 new FieldUpdate("235:2", _parent.P_235 == PIT_28.P_235_radio.Option_2 ? "true" : "false", validators:_parent.P_235_Validate()),

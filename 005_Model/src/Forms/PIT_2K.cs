@@ -189,11 +189,11 @@ namespace Model.Forms
 		static PIT_2K()
 		{
 			_field_p_1 = new FieldDisplay("1", FieldType.GenericText).Position(36, 64, 364, 21).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-			_field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.GenericText).Position(49, 54, 130, 10).SetSubWizardField(true);
-			_field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.GenericText).Position(184, 54, 65, 10).SetSubWizardField(true);
+			_field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.Checkbox).Position(49, 54, 130, 10).SetSubWizardField(true);
+			_field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.Checkbox).Position(184, 54, 65, 10).SetSubWizardField(true);
 			_field_p_2 = new FieldDisplay("2", FieldType.GenericText).Position(399, 64, 364, 21).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
-			_field_p_2_s_NIP = new FieldDisplay("2_s:NIP", FieldType.GenericText).Position(411, 54, 131, 10).SetSubWizardField(true);
-			_field_p_2_s_Pesel = new FieldDisplay("2_s:Pesel", FieldType.GenericText).Position(548, 54, 65, 10).SetSubWizardField(true);
+			_field_p_2_s_NIP = new FieldDisplay("2_s:NIP", FieldType.Checkbox).Position(411, 54, 131, 10).SetSubWizardField(true);
+			_field_p_2_s_Pesel = new FieldDisplay("2_s:Pesel", FieldType.Checkbox).Position(548, 54, 65, 10).SetSubWizardField(true);
 			_field_p_3 = new FieldDisplay("3", FieldType.GenericText).Position(65, 270, 232, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
 			_field_p_4 = new FieldDisplay("4", FieldType.GenericText).Position(299, 270, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true).SetMaxLength(100);
 			_field_p_5 = new FieldDisplay("5", FieldType.Date_dd_mm_yyyy).Position(531, 270, 231, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true);

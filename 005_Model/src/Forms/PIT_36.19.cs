@@ -120,7 +120,7 @@ namespace Model.Forms
             // A date is kept when it has a parsed value or when some text was typed. Text that did
             // not parse as a date still reaches the file, so what the user entered survives a
             // save.
-            if (_p_5.hasValue || !String.IsNullOrEmpty(_p_5.text)) writer.WriteElementString("P_5", _p_5.ToString(FieldType.Date_dd_mm_yyyy));
+            if (_p_5.hasValue || !String.IsNullOrEmpty(_p_5.text)) writer.WriteElementString("P_5", _p_5.ToString(FieldType.Date_yyyy));
             // P_6 and P_10 are always written, including their default enum value. This differs
             // from P_11 and the other optional enums, which drop zero.
             writer.WriteElementString("P_6", _p_6.ToString());
@@ -135,7 +135,7 @@ namespace Model.Forms
             if (_p_11 != (RodzajKorekty)0) writer.WriteElementString("P_11", _p_11.ToString());
             if (!String.IsNullOrEmpty(_p_12)) writer.WriteElementString("P_12", _p_12);
             if (!String.IsNullOrEmpty(_p_13)) writer.WriteElementString("P_13", _p_13);
-            // The birth dates use FieldType.Date_dd_mm_yyyy while P_5 uses FieldType.Date_dd_mm_yyyy, so the stored
+            // The birth dates use FieldType.Date_dd_mm_yyyy while P_5 (the year) uses FieldType.Date_yyyy, so the stored
             // precision differs between these fields.
             if (_p_14.hasValue || !String.IsNullOrEmpty(_p_14.text)) writer.WriteElementString("P_14", _p_14.ToString(FieldType.Date_dd_mm_yyyy));
             if (!String.IsNullOrEmpty(_p_15)) writer.WriteElementString("P_15", _p_15);

@@ -64,11 +64,11 @@ namespace Model.Forms
                             _p_2_s = MalzonekCheckExtension.Parse(new(), reader.ReadString());
                             break;
                         case @"P_5":
-                            // A date field. P_14 and P_26 use FieldType.Date_yyyy instead, so the
+                            // The tax year. P_14 and P_26 use FieldType.Date_dd_mm_yyyy instead, so the
                             // field type, not the element name, decides how the text is read. This
                             // constructor takes the text first and the type second, the reverse of
                             // the amount fields.
-                            _p_5 = new(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
+                            _p_5 = new(reader.ReadString(), FieldType.Date_yyyy);
                             break;
                         case @"P_6":
                             _p_6 = SposobZlozeniaExtension.Parse(new(), reader.ReadString());
@@ -98,7 +98,7 @@ namespace Model.Forms
                             _p_13 = reader.ReadString();
                             break;
                         case @"P_14":
-                            _p_14 = new(reader.ReadString(), FieldType.Date_yyyy);
+                            _p_14 = new(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                             break;
                         case @"P_15":
                             _p_15 = reader.ReadString();
@@ -137,7 +137,7 @@ namespace Model.Forms
                             _p_25 = reader.ReadString();
                             break;
                         case @"P_26":
-                            _p_26 = new(reader.ReadString(), FieldType.Date_yyyy);
+                            _p_26 = new(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                             break;
                         case @"P_27":
                             _p_27 = reader.ReadString();

@@ -60,10 +60,10 @@ namespace Model.Forms
 							_p_1_Pesel = reader.ReadString();
 							break;
 						case "P_4":
-							// P_4 and P_10 are parsed with different FieldType date formats,
-							// F_1997_RRRRMMDD and F_1996_RRRRMMDD. Keep each pairing as it is, or
-							// saved dates will parse with the wrong format.
-							_p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
+							// P_4 (the year) and P_10 (a date) are parsed with different FieldType
+							// date formats. Keep each pairing as the writer has it, or saved dates
+							// will parse with the wrong format.
+							_p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
 							break;
 						case "P_5":
 							_p_5 = reader.ReadString();

@@ -858,7 +858,7 @@ namespace Model.Forms
 					yield return "Kwota powinna być większa od 0";
 				}
 			}
-			if (_p_139.hasValue && _p_139 != new NullableDecimal(FieldType.GenericText, P_139_zGroszami + P_139_Calkowity))
+			if (_p_139.hasValue && _p_139 != new NullableDecimal(FieldType.Currency, P_139_zGroszami + P_139_Calkowity))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";
@@ -917,7 +917,7 @@ namespace Model.Forms
 					yield return "Kwota powinna być większa od 0";
 				}
 			}
-			if (_p_140.hasValue && _p_140 != new NullableDecimal(FieldType.GenericText, P_140_zGroszami + P_140_Calkowity))
+			if (_p_140.hasValue && _p_140 != new NullableDecimal(FieldType.Currency, P_140_zGroszami + P_140_Calkowity))
 			{
 				{
 					yield return "Wpisana wartość jest inna niż wyliczona";

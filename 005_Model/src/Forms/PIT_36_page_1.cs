@@ -46,7 +46,7 @@ namespace Model.Forms
                 new FieldDefinition(PIT_36._field_p_2_s_Pesel, _parent.P_2_s == MalzonekCheck.Pesel ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_3, _parent.P_3),
                 new FieldDefinition(PIT_36._field_p_4, _parent.P_4.ToString(FieldType.GenericNumber)),
-                new FieldDefinition(PIT_36._field_p_5, _parent.P_5.ToString(FieldType.Checkbox), _parent.P_5_Validate()),
+                new FieldDefinition(PIT_36._field_p_5, _parent.P_5.ToString(FieldType.Date_yyyy), _parent.P_5_Validate()),
                 new FieldDefinition(PIT_36._field_p_6_Indywidualnie, _parent.P_6 == SposobZlozenia.Indywidualnie ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_6_SamotneMatki, _parent.P_6 == SposobZlozenia.SamotneMatki ? "true" : "false"),
                 new FieldDefinition(PIT_36._field_p_6_Wspolnie, _parent.P_6 == SposobZlozenia.Wspolnie ? "true" : "false"),
@@ -98,7 +98,7 @@ namespace Model.Forms
                 case "1_s:Pesel": return _parent._p_1_s == MelsarelCheck.Pesel ? "true" : "false";
                 case "2_s:NIP": return _parent._p_2_s == MalzonekCheck.NIP ? "true" : "false";
                 case "2_s:Pesel": return _parent._p_2_s == MalzonekCheck.Pesel ? "true" : "false";
-                case "5": return _parent._p_5.ToString(FieldType.Checkbox);
+                case "5": return _parent._p_5.ToString(FieldType.Date_yyyy);
                 case "6:Indywidualnie": return _parent._p_6 == SposobZlozenia.Indywidualnie ? "true" : "false";
                 case "6:SamotneMatki": return _parent._p_6 == SposobZlozenia.SamotneMatki ? "true" : "false";
                 case "6:Wspolnie": return _parent._p_6 == SposobZlozenia.Wspolnie ? "true" : "false";
@@ -161,7 +161,7 @@ namespace Model.Forms
                 // marked.
                 case "2_s:NIP": _parent.P_2_s = value == "TRUE" ? MalzonekCheck.NIP : MalzonekCheck.None; break;
                 case "2_s:Pesel": _parent.P_2_s = value == "TRUE" ? MalzonekCheck.Pesel : MalzonekCheck.None; break;
-                case "5": _parent.P_5 = new NullableDateTime(value, FieldType.Checkbox); break;
+                case "5": _parent.P_5 = new NullableDateTime(value, FieldType.Date_yyyy); break;
                 // Unchecking one filing-method box never leaves P_6 empty; it moves the selection
                 // to the next method in the cycle indywidualne, samotna_matka,
                 // wspólnie_z_małżonkiem, ze_zmarłym_małżonkiem and back to indywidualne. For
@@ -231,7 +231,7 @@ namespace Model.Forms
                 new FieldUpdate("2_s:Pesel", _parent.P_2_s == MalzonekCheck.Pesel ? "true" : "false"),
                 new FieldUpdate("3", _parent.P_3),
                 new FieldUpdate("4", _parent.P_4.ToString(FieldType.GenericNumber)),
-                new FieldUpdate("5", _parent.P_5.ToString(FieldType.Checkbox), _parent.P_5_Validate()),
+                new FieldUpdate("5", _parent.P_5.ToString(FieldType.Date_yyyy), _parent.P_5_Validate()),
                 new FieldUpdate("6:Indywidualnie", _parent.P_6 == SposobZlozenia.Indywidualnie ? "true" : "false"),
                 new FieldUpdate("6:SamotneMatki", _parent.P_6 == SposobZlozenia.SamotneMatki ? "true" : "false"),
                 new FieldUpdate("6:Wspolnie", _parent.P_6 == SposobZlozenia.Wspolnie ? "true" : "false"),

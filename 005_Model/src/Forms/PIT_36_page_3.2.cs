@@ -106,10 +106,10 @@ public partial class PIT_36_page_3 : APage
                 _parent._p_108_user = value;
                 break;
             case "109":
-                // Field 109 is parsed with FieldType.GenericText rather than Renderable, and it is also
-                // rendered as Text in the returned list. Keep the parse type and the render type
-                // the same if either one changes.
-                _parent.P_109 = new NullableDecimal(FieldType.GenericText, value);
+                // Field 109 is parsed with FieldType.Integer, and it is also rendered as Integer in
+                // the returned list. Keep the parse type and the render type the same if either
+                // one changes.
+                _parent.P_109 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_109_user = value;
                 break;
             case "110":
@@ -210,9 +210,9 @@ public partial class PIT_36_page_3 : APage
                 _parent._p_137_user = value;
                 break;
             case "138":
-                // Field 138 is parsed with FieldType.GenericText, like 109, and is also rendered as Text
+                // Field 138 is parsed with FieldType.Integer, like 109, and is also rendered as Integer
                 // below. Keep both sides in step.
-                _parent.P_138 = new NullableDecimal(FieldType.GenericText, value);
+                _parent.P_138 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_138_user = value;
                 break;
             case "141":
@@ -284,7 +284,7 @@ public partial class PIT_36_page_3 : APage
             // Ulga na wychowywanie dziecka
             new FieldUpdate("79", _parent.P_79.ToString(FieldType.Currency), _parent.P_79_Validate()),
             new FieldUpdate("80", _parent.P_80.ToString(FieldType.Currency), _parent.P_80_Validate()),
-            new FieldUpdate("81", _parent.P_81.ToString(FieldType.GenericText), _parent.P_81_Validate()),
+            new FieldUpdate("81", _parent.P_81.ToString(FieldType.Integer), _parent.P_81_Validate()),
             // W TYM:Kwota ulgi wykazana w zał. PIT/O do PIT-37
             new FieldUpdate("82", _parent.P_82.ToString(FieldType.Currency)),
             // Kwota ulgi wykazana w zał. PIT/O do PIT-38
@@ -292,7 +292,7 @@ public partial class PIT_36_page_3 : APage
             // Ulga na powrót
             new FieldUpdate("84", _parent.P_84.ToString(FieldType.Currency), _parent.P_84_Validate()),
             new FieldUpdate("85", _parent.P_85.ToString(FieldType.Currency), _parent.P_85_Validate()),
-            new FieldUpdate("86", _parent.P_86.ToString(FieldType.GenericText), _parent.P_86_Validate()),
+            new FieldUpdate("86", _parent.P_86.ToString(FieldType.Integer), _parent.P_86_Validate()),
             // Kwota ulgi wykazana w zał. PIT/O do PIT-37
             new FieldUpdate("87", _parent.P_87.ToString(FieldType.Currency), _parent.P_87_Validate()),
             // Kwota ulgi wykazana w zał. PIT/O do PIT-38
@@ -300,7 +300,7 @@ public partial class PIT_36_page_3 : APage
             // Ulga na złe długi
             new FieldUpdate("89", _parent.P_89.ToString(FieldType.Currency), _parent.P_89_Validate()),
             new FieldUpdate("90", _parent.P_90.ToString(FieldType.Currency), _parent.P_90_Validate()),
-            new FieldUpdate("91", _parent.P_91.ToString(FieldType.GenericText), _parent.P_91_Validate()),
+            new FieldUpdate("91", _parent.P_91.ToString(FieldType.Integer), _parent.P_91_Validate()),
             // Kwota ulgi wykazana w zał. PIT/O do PIT-37
             new FieldUpdate("92", _parent.P_92.ToString(FieldType.Currency), _parent.P_92_Validate()),
             // Kwota ulgi wykazana w zał. PIT/O do PIT-38
@@ -309,7 +309,7 @@ public partial class PIT_36_page_3 : APage
             new FieldUpdate("94", _parent.P_94.ToString(FieldType.Currency)),
             new FieldUpdate("95", _parent.P_95.ToString(FieldType.Currency), _parent.P_95_Validate()),
             new FieldUpdate("96", _parent.P_96.ToString(FieldType.Currency), _parent.P_96_Validate()),
-            new FieldUpdate("97", _parent.P_97.ToString(FieldType.GenericText), _parent.P_97_Validate()),
+            new FieldUpdate("97", _parent.P_97.ToString(FieldType.Integer), _parent.P_97_Validate()),
             // Kwota ulgi wykazana w zał. PIT/O do PIT-37
             new FieldUpdate("98", _parent.P_98.ToString(FieldType.Currency), _parent.P_98_Validate()),
             // Kwota ulgi wykazana w zał. PIT/O do PIT-38
@@ -317,7 +317,7 @@ public partial class PIT_36_page_3 : APage
             // Ulga abolicyjna
             new FieldUpdate("100", _parent.P_100.ToString(FieldType.Currency), _parent.P_100_Validate()),
             new FieldUpdate("101", _parent.P_101.ToString(FieldType.Currency), _parent.P_101_Validate()),
-            new FieldUpdate("102", _parent.P_102.ToString(FieldType.GenericText)),
+            new FieldUpdate("102", _parent.P_102.ToString(FieldType.Integer)),
             // Kwota ulgi wykazana w zał. PIT/O do PIT-36L
             new FieldUpdate("103", _parent.P_103.ToString(FieldType.Currency), _parent.P_103_Validate()),
             // Dochody i przychody z zagranicy, z których podatek został pobrany w formie
@@ -327,7 +327,7 @@ public partial class PIT_36_page_3 : APage
             new FieldUpdate("106", _parent.P_106.ToString(FieldType.Currency), _parent.P_106_Validate()),
             new FieldUpdate("107", _parent.P_107.ToString(FieldType.Currency), _parent.P_107_Validate()),
             new FieldUpdate("108", _parent.P_108.ToString(FieldType.Currency), _parent.P_108_Validate()),
-            new FieldUpdate("109", _parent.P_109.ToString(FieldType.GenericText), _parent.P_109_Validate()),
+            new FieldUpdate("109", _parent.P_109.ToString(FieldType.Integer), _parent.P_109_Validate()),
             // Kwota ulgi wykazana w zał. PIT/O do PIT-36L
             new FieldUpdate("110", _parent.P_110.ToString(FieldType.Currency), _parent.P_110_Validate()),
             // Kwota ulgi wykazana w PIT-36L
@@ -362,7 +362,7 @@ public partial class PIT_36_page_3 : APage
             new FieldUpdate("125", _parent.P_125.ToString(FieldType.Currency), _parent.P_125_Validate()),
             new FieldUpdate("126", _parent.P_126.ToString(FieldType.Currency), _parent.P_126_Validate()),
             new FieldUpdate("127", _parent.P_127.ToString(FieldType.Currency), _parent.P_127_Validate()),
-            new FieldUpdate("128", _parent.P_128.ToString(FieldType.GenericText)),
+            new FieldUpdate("128", _parent.P_128.ToString(FieldType.Integer)),
             // Kwota ulgi wykazana w zał. PIT/O do PIT-42
             new FieldUpdate("129", _parent.P_129.ToString(FieldType.Currency), _parent.P_129_Validate()),
             // Kwota ulgi wykazana w zał. PIT/O do PIT-42
@@ -379,7 +379,7 @@ public partial class PIT_36_page_3 : APage
             // 137
             new FieldUpdate("137", _parent.P_137.ToString(FieldType.Currency), _parent.P_137_Validate()),
             // 138
-            new FieldUpdate("138", _parent.P_138.ToString(FieldType.GenericText), _parent.P_138_Validate()),
+            new FieldUpdate("138", _parent.P_138.ToString(FieldType.Integer), _parent.P_138_Validate()),
             // 139 140
             new FieldUpdate("139", _parent.P_139.ToString(FieldType.Currency), _parent.P_139_Validate()),
             new FieldUpdate("140", _parent.P_140.ToString(FieldType.Currency), _parent.P_140_Validate()),
@@ -388,7 +388,7 @@ public partial class PIT_36_page_3 : APage
             // 142
             new FieldUpdate("142", _parent.P_142.ToString(FieldType.Currency), _parent.P_142_Validate()),
             // 143
-            new FieldUpdate("143", _parent.P_143.ToString(FieldType.GenericText), _parent.P_143_Validate()),
+            new FieldUpdate("143", _parent.P_143.ToString(FieldType.Integer), _parent.P_143_Validate()),
             // 144 145
             new FieldUpdate("144", _parent.P_144.ToString(FieldType.Currency), _parent.P_144_Validate()),
             new FieldUpdate("145", _parent.P_145.ToString(FieldType.Currency), _parent.P_145_Validate()),
@@ -397,7 +397,7 @@ public partial class PIT_36_page_3 : APage
             // 147
             new FieldUpdate("147", _parent.P_147.ToString(FieldType.Currency), _parent.P_147_Validate()),
             // 148
-            new FieldUpdate("148", _parent.P_148.ToString(FieldType.GenericText), _parent.P_148_Validate()),
+            new FieldUpdate("148", _parent.P_148.ToString(FieldType.Integer), _parent.P_148_Validate()),
             // 149 150
             new FieldUpdate("149", _parent.P_149.ToString(FieldType.Currency), _parent.P_149_Validate()),
             new FieldUpdate("150", _parent.P_150.ToString(FieldType.Currency), _parent.P_150_Validate()),
@@ -406,7 +406,7 @@ public partial class PIT_36_page_3 : APage
             new FieldUpdate("151", _parent.P_151.ToString(FieldType.Currency), _parent.P_151_Validate()),
             new FieldUpdate("152", _parent.P_152.ToString(FieldType.Currency), _parent.P_152_Validate()),
             // 153
-            new FieldUpdate("153", _parent.P_153.ToString(FieldType.GenericText), _parent.P_153_Validate()),
+            new FieldUpdate("153", _parent.P_153.ToString(FieldType.Integer), _parent.P_153_Validate()),
             // 154
             new FieldUpdate("154", _parent.P_154.ToString(FieldType.Currency), _parent.P_154_Validate()),
             #endregion

@@ -54,10 +54,10 @@ namespace Model.Forms
               _p_2_s = MalzonekCheckExtension.Parse(MalzonekCheck.None, reader.ReadString());
               break;
             case "P_5":
-              // P_5 is read with FieldType.GenericText, while the other dates (P_12, P_24) use
-              // FieldType.GenericText. The field type decides how NullableDateTime treats the text, so keep
-              // each field's type as it is.
-              _p_5 = new Common.Forms.NullableDateTime(reader.ReadString(), FieldType.GenericText);
+              // P_5 is the year, read with FieldType.Date_yyyy, while the other dates (P_12, P_24) use
+              // FieldType.Date_dd_mm_yyyy. The field type decides how NullableDateTime treats the text, so keep
+              // each field's type as the writer has it.
+              _p_5 = new Common.Forms.NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
               break;
             case "P_6":
               _p_6 = reader.ReadString();
@@ -86,7 +86,7 @@ namespace Model.Forms
               _p_11 = reader.ReadString();
               break;
             case "P_12":
-              _p_12 = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+              _p_12 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
               break;
             case "P_13":
               _p_13 = reader.ReadString();
@@ -125,7 +125,7 @@ namespace Model.Forms
               _p_23 = reader.ReadString();
               break;
             case "P_24":
-              _p_24 = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+              _p_24 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
               break;
             case "P_25":
               _p_25 = reader.ReadString();

@@ -30,7 +30,7 @@ public class PIT_37_page_1 : Common.Forms.APage
         new(PIT_37._field_p_2_s_Pesel, _parent.P_2_s == Common.Forms.MalzonekCheck.Pesel ? "true" : "false"),
         new(PIT_37._field_p_3, _parent.P_3),
         new(PIT_37._field_p_4, _parent.P_4.ToString(Common.Forms.FieldType.GenericNumber)),
-        new(PIT_37._field_p_5, _parent.P_5.ToString(Common.Forms.FieldType.Date_dd_mm_yyyy), _parent.P_5_Validate()),
+        new(PIT_37._field_p_5, _parent.P_5.ToString(Common.Forms.FieldType.Date_yyyy), _parent.P_5_Validate()),
         new(PIT_37._field_p_6, _parent.P_6),
         new(PIT_37._field_p_7_Korekta, _parent.P_7 == Common.Forms.CelZlozenia.Korekta ? "true" : "false"),
         new(PIT_37._field_p_7_Zlozenie, _parent.P_7 == Common.Forms.CelZlozenia.Zlozenie ? "true" : "false"),
@@ -78,7 +78,7 @@ public class PIT_37_page_1 : Common.Forms.APage
 		"1_s:Pesel" => _parent._p_1_s == Common.Forms.MelsarelCheck.Pesel ? "true" : "false",
 		"2_s:NIP" => _parent._p_2_s == Common.Forms.MalzonekCheck.NIP ? "true" : "false",
 		"2_s:Pesel" => _parent._p_2_s == Common.Forms.MalzonekCheck.Pesel ? "true" : "false",
-		"5" => _parent._p_5.ToString(Common.Forms.FieldType.Date_dd_mm_yyyy),
+		"5" => _parent._p_5.ToString(Common.Forms.FieldType.Date_yyyy),
 		"6" => _parent._p_6,
 		"7:Korekta" => _parent._p_7 == Common.Forms.CelZlozenia.Korekta ? "true" : "false",
 		"7:Zlozenie" => _parent._p_7 == Common.Forms.CelZlozenia.Zlozenie ? "true" : "false",
@@ -142,7 +142,7 @@ public class PIT_37_page_1 : Common.Forms.APage
 				_parent.P_2_s = value == "TRUE" ? Common.Forms.MalzonekCheck.Pesel : Common.Forms.MalzonekCheck.None;
 				break;
 			case "5":
-				_parent.P_5 = new Common.Forms.NullableDateTime(value, Common.Forms.FieldType.Date_dd_mm_yyyy);
+				_parent.P_5 = new Common.Forms.NullableDateTime(value, Common.Forms.FieldType.Date_yyyy);
 				break;
 			case "6":
 				_parent.P_6 = value;
@@ -279,7 +279,7 @@ public class PIT_37_page_1 : Common.Forms.APage
             new("2_s:Pesel", _parent.P_2_s == Common.Forms.MalzonekCheck.Pesel ? "true" : "false"),
             new("3", _parent.P_3),
             new("4", _parent.P_4.ToString(Common.Forms.FieldType.GenericNumber)),
-            new("5", _parent.P_5.ToString(Common.Forms.FieldType.Date_dd_mm_yyyy), _parent.P_5_Validate()),
+            new("5", _parent.P_5.ToString(Common.Forms.FieldType.Date_yyyy), _parent.P_5_Validate()),
             new("6", _parent.P_6),
             new("7:Korekta", _parent.P_7 == Common.Forms.CelZlozenia.Korekta ? "true" : "false"),
             new("7:Zlozenie", _parent.P_7 == Common.Forms.CelZlozenia.Zlozenie ? "true" : "false"),

@@ -617,7 +617,7 @@ namespace Model.Forms
         internal static FieldDisplay _field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.Checkbox).Position(188, 58, 65, 10).SetTagName("MelsarelCheck");
         internal static FieldDisplay _field_p_2 = new FieldDisplay("2", FieldType.GenericText).Position(400, 57, 180, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetReadOnly(true).SetTagName("Refid").SetMaxLength(100);
         internal static FieldDisplay _field_p_3 = new FieldDisplay("3", FieldType.Integer).Position(582, 57, 180, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetReadOnly(true);
-        internal static FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.Date_dd_mm_yyyy).Position(371, 201, 144, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true).SetTagName("Rok");
+        internal static FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.Date_yyyy).Position(371, 201, 144, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true).SetTagName("Rok");
         internal static FieldDisplay _field_p_5 = new FieldDisplay("5", FieldType.SelectUrządSkarbowy).Position(67, 384, 695, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelUrzadSkarbowy");
         internal static FieldDisplay _field_p_6_Korekta = new FieldDisplay("6:Korekta", FieldType.Checkbox).Position(223, 447, 10, 10).SetSubWizardField(true).SetTagName("CelZlozenia");
         internal static FieldDisplay _field_p_6_Zlozenie = new FieldDisplay("6:Zlozenie", FieldType.Checkbox).Position(102, 447, 10, 10).SetSubWizardField(true).SetTagName("CelZlozenia");
@@ -625,7 +625,7 @@ namespace Model.Forms
         internal static FieldDisplay _field_p_7_UnikanieOpodatkowania = new FieldDisplay("7:UnikanieOpodatkowania", FieldType.Checkbox).Position(364, 456, 10, 10).SetSubWizardField(true).SetTagName("RodzajKorekty");
         internal static FieldDisplay _field_p_8 = new FieldDisplay("8", FieldType.GenericText).Position(67, 505, 293, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelNazwisko").SetMaxLength(50);
         internal static FieldDisplay _field_p_9 = new FieldDisplay("9", FieldType.GenericText).Position(362, 505, 172, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelImie").SetMaxLength(50);
-        internal static FieldDisplay _field_p_10 = new FieldDisplay("10", FieldType.Date_yyyy).Position(535, 505, 227, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true).SetTagName("MelsarelDataUrodzenia");
+        internal static FieldDisplay _field_p_10 = new FieldDisplay("10", FieldType.Date_dd_mm_yyyy).Position(535, 505, 227, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Right).SetSubWizardField(true).SetTagName("MelsarelDataUrodzenia");
         internal static FieldDisplay _field_p_11 = new FieldDisplay("11", FieldType.GenericText).Position(67, 538, 162, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelKraj").SetMaxLength(100);
         internal static FieldDisplay _field_p_12 = new FieldDisplay("12", FieldType.GenericText).Position(231, 538, 302, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelWojewodztwo").SetMaxLength(100);
         internal static FieldDisplay _field_p_13 = new FieldDisplay("13", FieldType.GenericText).Position(535, 538, 227, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetTagName("MelsarelPowiat").SetMaxLength(50);
@@ -946,7 +946,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
             writer.WriteAttributeString("RodzajKorekty", this.P_7.ToString());
             writer.WriteAttributeString("MelsarelNazwisko", this.P_8);
             writer.WriteAttributeString("MelsarelImie", this.P_9);
-            writer.WriteAttributeString("MelsarelDataUrodzenia", this.P_10.ToString(FieldType.Date_yyyy));
+            writer.WriteAttributeString("MelsarelDataUrodzenia", this.P_10.ToString(FieldType.Date_dd_mm_yyyy));
             writer.WriteAttributeString("MelsarelKraj", this.P_11);
             writer.WriteAttributeString("MelsarelWojewodztwo", this.P_12);
             writer.WriteAttributeString("MelsarelPowiat", this.P_13);
@@ -979,7 +979,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
             writer.WriteElementString("P_1_s", this._p_1_s.ToString());
             if (this._p_4.hasValue || !string.IsNullOrEmpty(this._p_4.text))
             {
-                writer.WriteElementString("P_4", this._p_4.ToString(FieldType.Date_dd_mm_yyyy));
+                writer.WriteElementString("P_4", this._p_4.ToString(FieldType.Date_yyyy));
             }
             if (!string.IsNullOrEmpty(this._p_5))
             {
@@ -1001,7 +1001,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
             }
             if (this._p_10.hasValue || !string.IsNullOrEmpty(this._p_10.text))
             {
-                writer.WriteElementString("P_10", this._p_10.ToString(FieldType.Date_yyyy));
+                writer.WriteElementString("P_10", this._p_10.ToString(FieldType.Date_dd_mm_yyyy));
             }
             if (!string.IsNullOrEmpty(this._p_11))
             {
@@ -1251,7 +1251,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
                                 this._p_1_s = MelsarelCheckExtension.Parse(MelsarelCheck.Pesel, reader.ReadString());
                                 break;
                             case "P_4":
-                                this._p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
+                                this._p_4 = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
                                 break;
                             case "P_5":
                                 this._p_5 = reader.ReadString();
@@ -1269,7 +1269,7 @@ private Model.FormsXsd.PIT39.DeklaracjaPozycjeSzczegolowe PozycjeSzczegoloweGene
                                 this._p_9 = reader.ReadString();
                                 break;
                             case "P_10":
-                                this._p_10 = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
+                                this._p_10 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                                 break;
                             case "P_11":
                                 this._p_11 = reader.ReadString();

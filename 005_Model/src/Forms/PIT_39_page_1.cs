@@ -45,7 +45,7 @@ public class PIT_39_page_1 : APage
             new(PIT_39._field_p_1_s_Pesel, parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
             new(PIT_39._field_p_2, parent.P_2),
             new(PIT_39._field_p_3, parent.P_3.ToString(FieldType.Integer)),
-            new(PIT_39._field_p_4, parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), parent.P_4_Validate()),
+            new(PIT_39._field_p_4, parent.P_4.ToString(FieldType.Date_yyyy), parent.P_4_Validate()),
             new(PIT_39._field_p_5, parent.P_5),
             new(PIT_39._field_p_6_Korekta, parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
             new(PIT_39._field_p_6_Zlozenie, parent.P_6 == CelZlozenia.Zlozenie ? "true" : "false"),
@@ -54,7 +54,7 @@ public class PIT_39_page_1 : APage
                 parent.P_7 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
             new(PIT_39._field_p_8, parent.P_8),
             new(PIT_39._field_p_9, parent.P_9),
-            new(PIT_39._field_p_10, parent.P_10.ToString(FieldType.Date_yyyy), parent.P_10_Validate()),
+            new(PIT_39._field_p_10, parent.P_10.ToString(FieldType.Date_dd_mm_yyyy), parent.P_10_Validate()),
             new(PIT_39._field_p_11, parent.P_11),
             new(PIT_39._field_p_12, parent.P_12),
             new(PIT_39._field_p_13, parent.P_13),
@@ -93,7 +93,7 @@ public class PIT_39_page_1 : APage
             case "1_s:Pesel":
                 return _parent._p_1_s == MelsarelCheck.Pesel ? "true" : "false";
             case "4":
-                return _parent._p_4.ToString(FieldType.Date_dd_mm_yyyy);
+                return _parent._p_4.ToString(FieldType.Date_yyyy);
             case "5":
                 return _parent._p_5;
             case "6:Korekta":
@@ -109,7 +109,7 @@ public class PIT_39_page_1 : APage
             case "9":
                 return _parent._p_9;
             case "10":
-                return _parent._p_10.ToString(FieldType.Date_yyyy);
+                return _parent._p_10.ToString(FieldType.Date_dd_mm_yyyy);
             case "11":
                 return _parent._p_11;
             case "12":
@@ -174,7 +174,7 @@ public class PIT_39_page_1 : APage
                 parent.P_1_s = value == "TRUE" ? MelsarelCheck.Pesel : MelsarelCheck.NIP;
                 break;
             case "4":
-                parent.P_4 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy);
+                parent.P_4 = new NullableDateTime(value, FieldType.Date_yyyy);
                 break;
             case "5":
                 parent.P_5 = value;
@@ -202,7 +202,7 @@ public class PIT_39_page_1 : APage
                 parent.P_9 = value;
                 break;
             case "10":
-                parent.P_10 = new NullableDateTime(value, FieldType.Date_yyyy);
+                parent.P_10 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy);
                 break;
             case "11":
                 parent.P_11 = value;
@@ -288,7 +288,7 @@ public class PIT_39_page_1 : APage
             new("1_s:Pesel", parent.P_1_s == MelsarelCheck.Pesel ? "true" : "false"),
             new("2", parent.P_2),
             new("3", parent.P_3.ToString(FieldType.Integer)),
-            new("4", parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), parent.P_4_Validate()),
+            new("4", parent.P_4.ToString(FieldType.Date_yyyy), parent.P_4_Validate()),
             new("5", parent.P_5),
             new("6:Korekta", parent.P_6 == CelZlozenia.Korekta ? "true" : "false"),
             new("6:Zlozenie", parent.P_6 == CelZlozenia.Zlozenie ? "true" : "false"),
@@ -297,7 +297,7 @@ public class PIT_39_page_1 : APage
                 parent.P_7 == RodzajKorekty.UnikanieOpodatkowania ? "true" : "false"),
             new("8", parent.P_8),
             new("9", parent.P_9),
-            new("10", parent.P_10.ToString(FieldType.Date_yyyy), parent.P_10_Validate()),
+            new("10", parent.P_10.ToString(FieldType.Date_dd_mm_yyyy), parent.P_10_Validate()),
             new("11", parent.P_11),
             new("12", parent.P_12),
             new("13", parent.P_13),

@@ -121,7 +121,7 @@ public class PIT_40A_11A_page_1 : APage
     public override IReadOnlyList<FieldDefinition> GetPage()
     {
         return new List<FieldDefinition> {
-            new FieldDefinition(PIT_40A_11A._field_p_4,_parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_4_Validate()),
+            new FieldDefinition(PIT_40A_11A._field_p_4,_parent.P_4.ToString(FieldType.Date_yyyy), _parent.P_4_Validate()),
             new FieldDefinition(PIT_40A_11A._field_p_8,_parent.P_8, _parent.P_8_Validate()),
             new FieldDefinition(PIT_40A_11A._field_p_36,_parent.P_36.ToString(FieldType.Currency), _parent.P_36_Validate()),
             new FieldDefinition(PIT_40A_11A._field_p_37,_parent.P_37.ToString(FieldType.Integer)),
@@ -160,7 +160,7 @@ public class PIT_40A_11A_page_1 : APage
             // This returns the text the user typed, not the formatted value from GetPage. Fields
             // the user cannot edit, such as P_37 and P_57, have no case here and throw
             // FieldNotFoundException, just like unknown names.
-            case "4": return _parent._p_4.ToString(FieldType.Date_dd_mm_yyyy);
+            case "4": return _parent._p_4.ToString(FieldType.Date_yyyy);
             case "8": return _parent._p_8;
             case "36": return _parent._p_36_user;
             case "37_Zaliczka": return _parent._p_37_Zaliczka_user;
@@ -211,10 +211,9 @@ public class PIT_40A_11A_page_1 : APage
                 _parent.P_3 = new NullableDecimal(FieldType.Integer, value); 
                 _parent._p_3_user = value;
                 break;
-            // This field is parsed as FieldType.Date_dd_mm_yyyy. Field P_26 below uses DateNoTodayHack
-            // instead, so the two dates are not handled the same way. Swapping the types changes
-            // how the input is read.
-            case "4": _parent.P_4 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy); break;
+            // This field is the year (FieldType.Date_yyyy); field P_26 below is a full date, so the
+            // two are not handled the same way. Swapping the types changes how the input is read.
+            case "4": _parent.P_4 = new NullableDateTime(value, FieldType.Date_yyyy); break;
             case "5": _parent.P_5 = value; break;
             case "6": _parent.P_6 = value; break;
             case "7": _parent.P_7 = value; break;
@@ -359,7 +358,7 @@ public class PIT_40A_11A_page_1 : APage
         // with its current validation, not just the field that changed. When a field is added to
         // the page it must be added to both lists.
         return new List<FieldUpdate> {
-            new FieldUpdate(PIT_40A_11A._field_p_4,_parent.P_4.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_4_Validate()),
+            new FieldUpdate(PIT_40A_11A._field_p_4,_parent.P_4.ToString(FieldType.Date_yyyy), _parent.P_4_Validate()),
             new FieldUpdate(PIT_40A_11A._field_p_8,_parent.P_8, _parent.P_8_Validate()),
             new FieldUpdate(PIT_40A_11A._field_p_36,_parent.P_36.ToString(FieldType.Currency), _parent.P_36_Validate()),
             new FieldUpdate(PIT_40A_11A._field_p_37,_parent.P_37.ToString(FieldType.Integer)),

@@ -34,7 +34,7 @@ namespace Model.Forms
             // when fields are added or removed.
             return new List<FieldDefinition>(17)
             {
-                new FieldDefinition(_field_p_4, _parent.P_4.ToString(FieldType.GenericNumber), _parent.P_4_Validate()),
+                new FieldDefinition(_field_p_4, _parent.P_4.ToString(FieldType.Date_yyyy), _parent.P_4_Validate()),
                 new FieldDefinition(_field_p_8, _parent.P_8, _parent.P_8_Validate()),
                 new FieldDefinition(_field_p_23, _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
                 new FieldDefinition(_field_p_24, _parent.P_24.ToString(FieldType.Currency), _parent.P_24_Validate()),
@@ -63,7 +63,7 @@ namespace Model.Forms
             switch (field)
             {
                 // Field 4 has no raw-text copy, so its stored value is formatted back into text.
-                case "4": return _parent._p_4.ToString(FieldType.GenericNumber);
+                case "4": return _parent._p_4.ToString(FieldType.Date_yyyy);
                 case "8": return _parent._p_8;
                 case "23": return _parent._p_23_user;
                 case "24": return _parent._p_24_user;
@@ -104,7 +104,7 @@ namespace Model.Forms
                     break;
                 // The second argument picks how the date text is parsed; field 4 uses Number,
                 // field 13 uses AlphaNumeric.
-                case "4": _parent.P_4 = new NullableDateTime(value, FieldType.GenericNumber); break;
+                case "4": _parent.P_4 = new NullableDateTime(value, FieldType.Date_yyyy); break;
                 case "5": _parent.P_5 = value; break;
                 case "6": _parent.P_6 = value; break;
                 case "7": _parent.P_7 = value; break;
@@ -113,7 +113,7 @@ namespace Model.Forms
                 case "10": _parent.P_10 = value; break;
                 case "11": _parent.P_11 = value; break;
                 case "12": _parent.P_12 = value; break;
-                case "13": _parent.P_13 = new NullableDateTime(value, FieldType.GenericText); break;
+                case "13": _parent.P_13 = new NullableDateTime(value, FieldType.Date_dd_mm_yyyy); break;
                 case "14": _parent.P_14 = value; break;
                 case "15": _parent.P_15 = value; break;
                 case "16": _parent.P_16 = value; break;
@@ -198,7 +198,7 @@ namespace Model.Forms
             // one change can affect values or checks in other cells.
             return new List<FieldUpdate>(17)
             {
-                new FieldUpdate("4", _parent.P_4.ToString(FieldType.GenericNumber), _parent.P_4_Validate()),
+                new FieldUpdate("4", _parent.P_4.ToString(FieldType.Date_yyyy), _parent.P_4_Validate()),
                 new FieldUpdate("8", _parent.P_8, _parent.P_8_Validate()),
                 new FieldUpdate("23", _parent.P_23.ToString(FieldType.Currency), _parent.P_23_Validate()),
                 new FieldUpdate("24", _parent.P_24.ToString(FieldType.Currency), _parent.P_24_Validate()),

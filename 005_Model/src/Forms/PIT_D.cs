@@ -788,7 +788,7 @@ namespace Model.Forms
     /// <summary>
     /// Za rok podatkowy
     /// </summary>
-    static internal readonly FieldDisplay _field_p_3 = new FieldDisplay("3", FieldType.GenericText).Position(358, 130, 118, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true);
+    static internal readonly FieldDisplay _field_p_3 = new FieldDisplay("3", FieldType.Date_yyyy).Position(358, 130, 118, 31).Alignment(VerticalAlignment.Center, HorizontalAlignment.Center).SetSubWizardField(true);
     /// <summary>
     /// Nazwisko (melsarela)
     /// </summary>
@@ -1244,15 +1244,15 @@ namespace Model.Forms
       }
       if(_p_10_RokKredytu.hasValue || !string.IsNullOrEmpty(_p_10_RokKredytu.text))
       {
-        writer.WriteElementString("P_10_RokKredytu",_p_10_RokKredytu.ToString(FieldType.GenericText));
+        writer.WriteElementString("P_10_RokKredytu",_p_10_RokKredytu.ToString(FieldType.Date_yyyy));
       }
       if(_p_10_RokRozpoczecia.hasValue || !string.IsNullOrEmpty(_p_10_RokRozpoczecia.text))
       {
-        writer.WriteElementString("P_10_RokRozpoczecia",_p_10_RokRozpoczecia.ToString(FieldType.GenericText));
+        writer.WriteElementString("P_10_RokRozpoczecia",_p_10_RokRozpoczecia.ToString(FieldType.Date_yyyy));
       }
       if(_p_10_RokZakonczenia.hasValue || !string.IsNullOrEmpty(_p_10_RokZakonczenia.text))
       {
-        writer.WriteElementString("P_10_RokZakonczenia",_p_10_RokZakonczenia.ToString(FieldType.GenericText));
+        writer.WriteElementString("P_10_RokZakonczenia",_p_10_RokZakonczenia.ToString(FieldType.Date_yyyy));
       }
       if(_p_10_SamOblicze)
       {
@@ -1538,13 +1538,13 @@ namespace Model.Forms
             _p_10_RodzajInwestycji = PIT_D.P_10_RodzajInwestycji_radio.None.Parse(reader.ReadString());
             break;
           case "P_10_RokKredytu":
-            _p_10_RokKredytu = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+            _p_10_RokKredytu = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
             break;
           case "P_10_RokRozpoczecia":
-            _p_10_RokRozpoczecia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+            _p_10_RokRozpoczecia = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
             break;
           case "P_10_RokZakonczenia":
-            _p_10_RokZakonczenia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+            _p_10_RokZakonczenia = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy);
             break;
           case "P_10_SamOblicze":
             _p_10_SamOblicze = true;

@@ -29,7 +29,7 @@ public partial class PIT_DS : PIT_DS_dummy
 		_field_p_5 = new FieldDisplay("5", FieldType.TextMultiline).SetSubWizardField(true).SetMaxLength(100)
 			.Alignment(VerticalAlignment.Top, HorizontalAlignment.Left)
 			.Position(374, 327, 170, 30);
-		_field_p_6 = new FieldDisplay("6", FieldType.Integer).SetSubWizardField(true)
+		_field_p_6 = new FieldDisplay("6", FieldType.Date_dd_mm_yyyy).SetSubWizardField(true)
 			.Alignment(VerticalAlignment.Top, HorizontalAlignment.Center)
 			.Position(545, 327, 219, 30);
 		// Full-width rows span x 59 to 764 (59 + 705). The three B rows are stacked about 30

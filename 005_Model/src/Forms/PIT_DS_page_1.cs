@@ -33,11 +33,11 @@ namespace Model.Forms
             return
             [
                 new FieldDefinition(PIT_DS._field_p_1, _parent.P_1, _parent.P_1_Validate()),
-                new FieldDefinition(PIT_DS._field_p_2, _parent.P_2.ToString(FieldType.GenericText)),
+                new FieldDefinition(PIT_DS._field_p_2, _parent.P_2.ToString(FieldType.Date_yyyy)),
                 new FieldDefinition(PIT_DS._field_p_3, _parent.P_3.ToString(FieldType.Currency)),
                 new FieldDefinition(PIT_DS._field_p_4 ,_parent.P_4),
                 new FieldDefinition(PIT_DS._field_p_5,_parent.P_5),
-                new FieldDefinition(PIT_DS._field_p_6 ,_parent.P_6.ToString(FieldType.GenericText)),
+                new FieldDefinition(PIT_DS._field_p_6 ,_parent.P_6.ToString(FieldType.Date_dd_mm_yyyy)),
                 new FieldDefinition(PIT_DS._field_p_B_1_7, _parent.P_B_1_7, _parent.P_B_1_7_Validate()),
                 new FieldDefinition(PIT_DS._field_p_B_1_8, _parent.P_B_1_8, _parent.P_B_1_8_Validate()),
                 new FieldDefinition(PIT_DS._field_p_B_1_9, _parent.P_B_1_9, _parent.P_B_1_9_Validate()),
@@ -204,11 +204,11 @@ namespace Model.Forms
             return new List<FieldUpdate>()
             {
                 new FieldUpdate("1", _parent.P_1, _parent.P_1_Validate()),
-                new FieldUpdate("2", _parent.P_2.ToString(FieldType.GenericText)),
+                new FieldUpdate("2", _parent.P_2.ToString(FieldType.Date_yyyy)),
                 new FieldUpdate("3", _parent.P_3.ToString(FieldType.Currency)),
                 new FieldUpdate("4" ,_parent.P_4),
                 new FieldUpdate("5",_parent.P_5),
-                new FieldUpdate("6" ,_parent.P_6.ToString(FieldType.GenericText)),
+                new FieldUpdate("6" ,_parent.P_6.ToString(FieldType.Date_dd_mm_yyyy)),
                 new FieldUpdate("B_1_7", _parent.P_B_1_7, _parent.P_B_1_7_Validate()),
                 new FieldUpdate("B_1_8", _parent.P_B_1_8, _parent.P_B_1_8_Validate()),
                 new FieldUpdate("B_1_9", _parent.P_B_1_9, _parent.P_B_1_9_Validate()),

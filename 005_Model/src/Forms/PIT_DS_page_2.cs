@@ -38,7 +38,7 @@ public class PIT_DS_page_2 : APage
         new(PIT_DS._field_p_C_1_14, _parent.P_C_1_14, _parent.P_C_1_14_Validate()),
         new(PIT_DS._field_p_C_1_15, _parent.P_C_1_15, _parent.P_C_1_15_Validate()),
         new(PIT_DS._field_p_C_1_16, _parent.P_C_1_16, _parent.P_C_1_16_Validate()),
-        new(PIT_DS._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Date_yyyy), _parent.P_C_1_17_Validate()),
+        new(PIT_DS._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Integer), _parent.P_C_1_17_Validate()),
         new(PIT_DS._field_p_C_1_18, _parent.P_C_1_18.ToString(FieldType.Percent), _parent.P_C_1_18_Validate()),
         new(PIT_DS._field_p_C_1_19, _parent.P_C_1_19.ToString(FieldType.Currency), _parent.P_C_1_19_Validate()),
         new(PIT_DS._field_p_C_1_20, _parent.P_C_1_20.ToString(FieldType.Currency), _parent.P_C_1_20_Validate()),
@@ -50,7 +50,7 @@ public class PIT_DS_page_2 : APage
         new(PIT_DS._field_p_C_2_14, _parent.P_C_2_14, _parent.P_C_2_14_Validate()),
         new(PIT_DS._field_p_C_2_15, _parent.P_C_2_15, _parent.P_C_2_15_Validate()),
         new(PIT_DS._field_p_C_2_16, _parent.P_C_2_16, _parent.P_C_2_16_Validate()),
-        new(PIT_DS._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Date_yyyy), _parent.P_C_2_17_Validate()),
+        new(PIT_DS._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Integer), _parent.P_C_2_17_Validate()),
         new(PIT_DS._field_p_C_2_18, _parent.P_C_2_18.ToString(FieldType.Percent), _parent.P_C_2_18_Validate()),
         new(PIT_DS._field_p_C_2_19, _parent.P_C_2_19.ToString(FieldType.Currency), _parent.P_C_2_19_Validate()),
         new(PIT_DS._field_p_C_2_20, _parent.P_C_2_20.ToString(FieldType.Currency), _parent.P_C_2_20_Validate()),
@@ -62,7 +62,7 @@ public class PIT_DS_page_2 : APage
         new(PIT_DS._field_p_C_3_14, _parent.P_C_3_14, _parent.P_C_3_14_Validate()),
         new(PIT_DS._field_p_C_3_15, _parent.P_C_3_15, _parent.P_C_3_15_Validate()),
         new(PIT_DS._field_p_C_3_16, _parent.P_C_3_16, _parent.P_C_3_16_Validate()),
-        new(PIT_DS._field_p_C_3_17, _parent.P_C_3_17.ToString(FieldType.Date_yyyy), _parent.P_C_3_17_Validate()),
+        new(PIT_DS._field_p_C_3_17, _parent.P_C_3_17.ToString(FieldType.Integer), _parent.P_C_3_17_Validate()),
         new(PIT_DS._field_p_C_3_18, _parent.P_C_3_18.ToString(FieldType.Percent), _parent.P_C_3_18_Validate()),
         new(PIT_DS._field_p_C_3_19, _parent.P_C_3_19.ToString(FieldType.Currency), _parent.P_C_3_19_Validate()),
         new(PIT_DS._field_p_C_3_20, _parent.P_C_3_20.ToString(FieldType.Currency), _parent.P_C_3_20_Validate()),
@@ -170,7 +170,7 @@ public class PIT_DS_page_2 : APage
             // rows are parsed as amounts, and the same FieldType has to be used again when
             // formatting in GetPage and in the returned list.
             case "C_1_17":
-                _parent.P_C_1_17 = new NullableDecimal(FieldType.Date_yyyy, value);
+                _parent.P_C_1_17 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_C_1_17_user = value;
                 break;
             case "C_1_18":
@@ -212,7 +212,7 @@ public class PIT_DS_page_2 : APage
                 _parent.P_C_2_16 = value;
                 break;
             case "C_2_17":
-                _parent.P_C_2_17 = new NullableDecimal(FieldType.Date_yyyy, value);
+                _parent.P_C_2_17 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_C_2_17_user = value;
                 break;
             case "C_2_18":
@@ -254,7 +254,7 @@ public class PIT_DS_page_2 : APage
                 _parent.P_C_3_16 = value;
                 break;
             case "C_3_17":
-                _parent.P_C_3_17 = new NullableDecimal(FieldType.Date_yyyy, value);
+                _parent.P_C_3_17 = new NullableDecimal(FieldType.Integer, value);
                 _parent._p_C_3_17_user = value;
                 break;
             case "C_3_18":
@@ -310,7 +310,7 @@ public class PIT_DS_page_2 : APage
             new(PIT_DS._field_p_C_1_14, _parent.P_C_1_14, _parent.P_C_1_14_Validate()),
             new(PIT_DS._field_p_C_1_15, _parent.P_C_1_15, _parent.P_C_1_15_Validate()),
             new(PIT_DS._field_p_C_1_16, _parent.P_C_1_16, _parent.P_C_1_16_Validate()),
-            new(PIT_DS._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Date_yyyy), _parent.P_C_1_17_Validate()),
+            new(PIT_DS._field_p_C_1_17, _parent.P_C_1_17.ToString(FieldType.Integer), _parent.P_C_1_17_Validate()),
             new(PIT_DS._field_p_C_1_18, _parent.P_C_1_18.ToString(FieldType.Percent), _parent.P_C_1_18_Validate()),
             new(PIT_DS._field_p_C_1_19, _parent.P_C_1_19.ToString(FieldType.Currency), _parent.P_C_1_19_Validate()),
             new(PIT_DS._field_p_C_1_20, _parent.P_C_1_20.ToString(FieldType.Currency), _parent.P_C_1_20_Validate()),
@@ -322,7 +322,7 @@ public class PIT_DS_page_2 : APage
             new(PIT_DS._field_p_C_2_14, _parent.P_C_2_14, _parent.P_C_2_14_Validate()),
             new(PIT_DS._field_p_C_2_15, _parent.P_C_2_15, _parent.P_C_2_15_Validate()),
             new(PIT_DS._field_p_C_2_16, _parent.P_C_2_16, _parent.P_C_2_16_Validate()),
-            new(PIT_DS._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Date_yyyy), _parent.P_C_2_17_Validate()),
+            new(PIT_DS._field_p_C_2_17, _parent.P_C_2_17.ToString(FieldType.Integer), _parent.P_C_2_17_Validate()),
             new(PIT_DS._field_p_C_2_18, _parent.P_C_2_18.ToString(FieldType.Percent), _parent.P_C_2_18_Validate()),
             new(PIT_DS._field_p_C_2_19, _parent.P_C_2_19.ToString(FieldType.Currency), _parent.P_C_2_19_Validate()),
             new(PIT_DS._field_p_C_2_20, _parent.P_C_2_20.ToString(FieldType.Currency), _parent.P_C_2_20_Validate()),
@@ -334,7 +334,7 @@ public class PIT_DS_page_2 : APage
             new(PIT_DS._field_p_C_3_14, _parent.P_C_3_14, _parent.P_C_3_14_Validate()),
             new(PIT_DS._field_p_C_3_15, _parent.P_C_3_15, _parent.P_C_3_15_Validate()),
             new(PIT_DS._field_p_C_3_16, _parent.P_C_3_16, _parent.P_C_3_16_Validate()),
-            new(PIT_DS._field_p_C_3_17, _parent.P_C_3_17.ToString(FieldType.Date_yyyy), _parent.P_C_3_17_Validate()),
+            new(PIT_DS._field_p_C_3_17, _parent.P_C_3_17.ToString(FieldType.Integer), _parent.P_C_3_17_Validate()),
             new(PIT_DS._field_p_C_3_18, _parent.P_C_3_18.ToString(FieldType.Percent), _parent.P_C_3_18_Validate()),
             new(PIT_DS._field_p_C_3_19, _parent.P_C_3_19.ToString(FieldType.Currency), _parent.P_C_3_19_Validate()),
             new(PIT_DS._field_p_C_3_20, _parent.P_C_3_20.ToString(FieldType.Currency), _parent.P_C_3_20_Validate()),

@@ -16,21 +16,21 @@ public partial class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField().SetMaxLength(100);
         // The Html NIP and Pesel fields sit at y 33, just above field 1 at y 45, and share its
         // left area. Moving field 1 vertically should move them with it.
-        _field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.GenericText).Position(41, 33, 112, 10)
+        _field_p_1_s_NIP = new FieldDisplay("1_s:NIP", FieldType.Checkbox).Position(41, 33, 112, 10)
             .SetSubWizardField();
-        _field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.GenericText).Position(161, 33, 51, 10)
+        _field_p_1_s_Pesel = new FieldDisplay("1_s:Pesel", FieldType.Checkbox).Position(161, 33, 51, 10)
             .SetSubWizardField();
         _field_p_2 = new FieldDisplay("2", FieldType.GenericText).Position(400, 45, 372, 19)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField().SetMaxLength(100);
         // These offsets mirror those of the 1_s pair under field 1, with x shifted for field 2's
         // column.
-        _field_p_2_s_NIP = new FieldDisplay("2_s:NIP", FieldType.GenericText).Position(414, 33, 110, 10)
+        _field_p_2_s_NIP = new FieldDisplay("2_s:NIP", FieldType.Checkbox).Position(414, 33, 110, 10)
             .SetSubWizardField();
-        _field_p_2_s_Pesel = new FieldDisplay("2_s:Pesel", FieldType.GenericText).Position(532, 33, 51, 10)
+        _field_p_2_s_Pesel = new FieldDisplay("2_s:Pesel", FieldType.Checkbox).Position(532, 33, 51, 10)
             .SetSubWizardField();
         // Field 3 is a text select. Field 4 beside it is a read-only number select and is not
         // marked as a sub-wizard field, unlike its neighbours.
-        _field_p_3 = new FieldDisplay("3", FieldType.GenericText).Position(384, 120, 115, 31)
+        _field_p_3 = new FieldDisplay("3", FieldType.Date_yyyy).Position(384, 120, 115, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_4 = new FieldDisplay("4", FieldType.GenericNumber).Position(668, 120, 104, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetReadOnly();
@@ -322,7 +322,7 @@ public partial class PIT_O : PIT_O_dummy
             .Position(29, 404, 741, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField();
         _field_p_D_1_2 = new FieldDisplay("D_1_2",
-            FieldType.GenericNumber)
+            FieldType.SelectKraj)
             .Position(29, 436, 619, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField();
         // D_1_3 has no position. It is the only _3 field in the D group.
@@ -343,7 +343,7 @@ public partial class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(240);
         _field_p_D_2_2 = new FieldDisplay("D_2_2",
-            FieldType.GenericNumber)
+            FieldType.SelectKraj)
             .Position(29, 586, 619, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField();
         _field_p_D_2_4 = new FieldDisplay("D_2_4",
@@ -360,7 +360,7 @@ public partial class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(240);
         _field_p_D_3_2 = new FieldDisplay("D_3_2",
-            FieldType.GenericNumber)
+            FieldType.SelectKraj)
             .Position(29, 737, 619, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField();
         _field_p_D_3_4 = new FieldDisplay("D_3_4",
@@ -377,7 +377,7 @@ public partial class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(240);
         _field_p_D_4_2 = new FieldDisplay("D_4_2",
-            FieldType.GenericNumber)
+            FieldType.SelectKraj)
             .Position(29, 887, 619, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField();
         _field_p_D_4_4 = new FieldDisplay("D_4_4",
@@ -396,7 +396,7 @@ public partial class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(240);
         _field_p_D_5_2 = new FieldDisplay("D_5_2",
-            FieldType.GenericNumber)
+            FieldType.SelectKraj)
             .Position(29, 90, 618, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField();
         _field_p_D_5_4 = new FieldDisplay("D_5_4",
@@ -413,7 +413,7 @@ public partial class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(240);
         _field_p_D_6_2 = new FieldDisplay("D_6_2",
-            FieldType.GenericNumber)
+            FieldType.SelectKraj)
             .Position(29, 241, 618, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField();
         _field_p_D_6_4 = new FieldDisplay("D_6_4",
@@ -430,7 +430,7 @@ public partial class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(240);
         _field_p_D_7_2 = new FieldDisplay("D_7_2",
-            FieldType.GenericNumber)
+            FieldType.SelectKraj)
             .Position(29, 391, 618, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField();
         _field_p_D_7_4 = new FieldDisplay("D_7_4",
@@ -447,7 +447,7 @@ public partial class PIT_O : PIT_O_dummy
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField()
             .SetMaxLength(240);
         _field_p_D_8_2 = new FieldDisplay("D_8_2",
-            FieldType.GenericNumber)
+            FieldType.SelectKraj)
             .Position(29, 541, 618, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField();
         _field_p_D_8_4 = new FieldDisplay("D_8_4",
@@ -463,7 +463,7 @@ public partial class PIT_O : PIT_O_dummy
         // and _7 and _8 are green amounts in the same two columns. _9 and _10 are checkboxes at x
         // 500 and 676, inside those columns.
         _field_p_E_1_1 = new FieldDisplay("E_1_1",
-            FieldType.Checkbox)
+            FieldType.Pesel)
             .Position(29, 733, 395, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         // E_1_2 allows 30 and E_1_3 allows 81. These match E_1_Imie and E_1_Nazwisko, so keep each
@@ -517,7 +517,7 @@ public partial class PIT_O : PIT_O_dummy
         // E_2 restarts at y 58. Rows within a page are spaced 216 apart (58, 274, 489 for E_2 to
         // E_4), with row 5 at 704.
         _field_p_E_2_1 = new FieldDisplay("E_2_1",
-            FieldType.Checkbox)
+            FieldType.Pesel)
             .Position(29, 58, 395, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         // Rows E_2 to E_8 allow 50 characters in both _2 and _3. Their unpositioned Imie and
@@ -565,7 +565,7 @@ public partial class PIT_O : PIT_O_dummy
         _field_p_E_2_Nazwisko = new FieldDisplay("E_2_Nazwisko", FieldType.GenericText).SetMaxLength(81);
         _field_p_E_2_daneDziecka = new FieldDisplay("E_2_daneDziecka", FieldType.GenericText).SetSubWizardField();
         _field_p_E_3_1 = new FieldDisplay("E_3_1",
-            FieldType.Checkbox)
+            FieldType.Pesel)
             .Position(29, 274, 395, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_3_2 = new FieldDisplay("E_3_2",
@@ -611,7 +611,7 @@ public partial class PIT_O : PIT_O_dummy
         _field_p_E_3_Nazwisko = new FieldDisplay("E_3_Nazwisko", FieldType.GenericText).SetMaxLength(81);
         _field_p_E_3_daneDziecka = new FieldDisplay("E_3_daneDziecka", FieldType.GenericText).SetSubWizardField();
         _field_p_E_4_1 = new FieldDisplay("E_4_1",
-            FieldType.Checkbox)
+            FieldType.Pesel)
             .Position(29, 489, 395, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_4_2 = new FieldDisplay("E_4_2",
@@ -657,7 +657,7 @@ public partial class PIT_O : PIT_O_dummy
         _field_p_E_4_Nazwisko = new FieldDisplay("E_4_Nazwisko", FieldType.GenericText).SetMaxLength(81);
         _field_p_E_4_daneDziecka = new FieldDisplay("E_4_daneDziecka", FieldType.GenericText).SetSubWizardField();
         _field_p_E_5_1 = new FieldDisplay("E_5_1",
-            FieldType.Checkbox)
+            FieldType.Pesel)
             .Position(29, 704, 395, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_5_2 = new FieldDisplay("E_5_2",
@@ -705,7 +705,7 @@ public partial class PIT_O : PIT_O_dummy
         // E_6 to E_8 reuse E_2 to E_4's coordinates exactly. For example, E_6_1 and E_2_1 are both
         // at 29, 58.
         _field_p_E_6_1 = new FieldDisplay("E_6_1",
-            FieldType.Checkbox)
+            FieldType.Pesel)
             .Position(29, 58, 395, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_6_2 = new FieldDisplay("E_6_2",
@@ -751,7 +751,7 @@ public partial class PIT_O : PIT_O_dummy
         _field_p_E_6_Nazwisko = new FieldDisplay("E_6_Nazwisko", FieldType.GenericText).SetMaxLength(81);
         _field_p_E_6_daneDziecka = new FieldDisplay("E_6_daneDziecka", FieldType.GenericText).SetSubWizardField();
         _field_p_E_7_1 = new FieldDisplay("E_7_1",
-            FieldType.Checkbox)
+            FieldType.Pesel)
             .Position(29, 274, 395, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_7_2 = new FieldDisplay("E_7_2",
@@ -797,7 +797,7 @@ public partial class PIT_O : PIT_O_dummy
         _field_p_E_7_Nazwisko = new FieldDisplay("E_7_Nazwisko", FieldType.GenericText).SetMaxLength(81);
         _field_p_E_7_daneDziecka = new FieldDisplay("E_7_daneDziecka", FieldType.GenericText).SetSubWizardField();
         _field_p_E_8_1 = new FieldDisplay("E_8_1",
-            FieldType.Checkbox)
+            FieldType.Pesel)
             .Position(29, 489, 395, 31)
             .Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField();
         _field_p_E_8_2 = new FieldDisplay("E_8_2",

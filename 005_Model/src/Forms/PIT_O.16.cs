@@ -74,9 +74,9 @@ public partial class PIT_O : PIT_O_dummy
                   break;
                case nameof(P_10_MalzonekDataUrodzenia):
                   // Dates keep no separate raw-text field. Only the NullableDateTime built from
-                  // the text with FieldType.GenericText is stored. Note that the argument order here is
+                  // the text with FieldType.Date_dd_mm_yyyy is stored. Note that the argument order here is
                   // text first, while the decimal fields pass the type first.
-                  _p_10_MalzonekDataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+                  _p_10_MalzonekDataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                   break;
                case nameof(P_11):
                   // All amount fields from here on follow one pattern. The typed text goes into
@@ -589,7 +589,7 @@ public partial class PIT_O : PIT_O_dummy
                // A child's date of birth uses the same N016 conversion as the spouse's date, with
                // no raw-text copy.
                case nameof(P_E_1_DataUrodzenia):
-                  _p_E_1_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+                  _p_E_1_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                   break;
                case nameof(P_E_1_Imie):
                   _p_E_1_Imie = reader.ReadString();
@@ -619,7 +619,7 @@ public partial class PIT_O : PIT_O_dummy
                   _p_E_2_BrakPesel = true;
                   break;
                case nameof(P_E_2_DataUrodzenia):
-                  _p_E_2_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+                  _p_E_2_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                   break;
                case nameof(P_E_2_Imie):
                   _p_E_2_Imie = reader.ReadString();
@@ -649,7 +649,7 @@ public partial class PIT_O : PIT_O_dummy
                   _p_E_3_BrakPesel = true;
                   break;
                case nameof(P_E_3_DataUrodzenia):
-                  _p_E_3_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+                  _p_E_3_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                   break;
                case nameof(P_E_3_Imie):
                   _p_E_3_Imie = reader.ReadString();
@@ -679,7 +679,7 @@ public partial class PIT_O : PIT_O_dummy
                   _p_E_4_BrakPesel = true;
                   break;
                case nameof(P_E_4_DataUrodzenia):
-                  _p_E_4_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+                  _p_E_4_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                   break;
                case nameof(P_E_4_Imie):
                   _p_E_4_Imie = reader.ReadString();
@@ -709,7 +709,7 @@ public partial class PIT_O : PIT_O_dummy
                   _p_E_5_BrakPesel = true;
                   break;
                case nameof(P_E_5_DataUrodzenia):
-                  _p_E_5_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+                  _p_E_5_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                   break;
                case nameof(P_E_5_Imie):
                   _p_E_5_Imie = reader.ReadString();
@@ -739,7 +739,7 @@ public partial class PIT_O : PIT_O_dummy
                   _p_E_6_BrakPesel = true;
                   break;
                case nameof(P_E_6_DataUrodzenia):
-                  _p_E_6_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+                  _p_E_6_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                   break;
                case nameof(P_E_6_Imie):
                   _p_E_6_Imie = reader.ReadString();
@@ -769,7 +769,7 @@ public partial class PIT_O : PIT_O_dummy
                   _p_E_7_BrakPesel = true;
                   break;
                case nameof(P_E_7_DataUrodzenia):
-                  _p_E_7_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+                  _p_E_7_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                   break;
                case nameof(P_E_7_Imie):
                   _p_E_7_Imie = reader.ReadString();
@@ -799,7 +799,7 @@ public partial class PIT_O : PIT_O_dummy
                   _p_E_8_BrakPesel = true;
                   break;
                case nameof(P_E_8_DataUrodzenia):
-                  _p_E_8_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.GenericText);
+                  _p_E_8_DataUrodzenia = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy);
                   break;
                case nameof(P_E_8_Imie):
                   _p_E_8_Imie = reader.ReadString();

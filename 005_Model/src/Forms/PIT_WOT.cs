@@ -986,7 +986,7 @@ namespace Model.Forms
 		}
 
 		internal static FieldDisplay _field_p_1 = new FieldDisplay("1", FieldType.GenericText).Position(30, 49, 247, 31).Alignment(VerticalAlignment.Center).SetSubWizardField(true);
-		internal static FieldDisplay _field_p_2 = new FieldDisplay("2", FieldType.Nip).Position(383, 153, 122, 31).Alignment(VerticalAlignment.Center).SetSubWizardField(true);
+		internal static FieldDisplay _field_p_2 = new FieldDisplay("2", FieldType.Date_yyyy).Position(383, 153, 122, 31).Alignment(VerticalAlignment.Center).SetSubWizardField(true);
 		internal static FieldDisplay _field_p_3 = new FieldDisplay("3", FieldType.Currency).Position(687, 153, 84, 31).Alignment(VerticalAlignment.Center).SetReadOnly(true);
 		internal static FieldDisplay _field_p_4 = new FieldDisplay("4", FieldType.GenericText).Position(30, 271, 274, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
 		internal static FieldDisplay _field_p_5 = new FieldDisplay("5", FieldType.GenericText).Position(305, 271, 267, 33).Alignment(VerticalAlignment.Center, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(50);

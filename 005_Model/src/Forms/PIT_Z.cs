@@ -89,7 +89,7 @@ namespace Model.Forms
         static PIT_Z()
         {
             _field_p_1 = new FieldDisplay("1", FieldType.Nip).Position(39, 50, 361, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
-            _field_p_2 = new FieldDisplay("2", FieldType.Date_dd_mm_yyyy).Position(349, 176, 118, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
+            _field_p_2 = new FieldDisplay("2", FieldType.Date_yyyy).Position(349, 176, 118, 31).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
             _field_p_3 = new FieldDisplay("3", FieldType.GenericText).Position(68, 277, 243, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
             _field_p_4 = new FieldDisplay("4", FieldType.GenericText).Position(312, 277, 210, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Left).SetSubWizardField(true).SetMaxLength(100);
             _field_p_5 = new FieldDisplay("5", FieldType.Date_dd_mm_yyyy).Position(524, 277, 239, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center).SetSubWizardField(true);
@@ -118,7 +118,7 @@ namespace Model.Forms
             _field_p_28 = new FieldDisplay("28", FieldType.Currency).Position(219, 174, 180, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_29 = new FieldDisplay("29", FieldType.Currency).Position(400, 174, 178, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_30 = new FieldDisplay("30", FieldType.Currency).Position(580, 174, 182, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
-            _field_p_31 = new FieldDisplay("31", FieldType.Date_dd_mm_yyyy).Position(413, 246, 166, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center);
+            _field_p_31 = new FieldDisplay("31", FieldType.Date_yyyy).Position(413, 246, 166, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Center);
             _field_p_32 = new FieldDisplay("32", FieldType.Currency).Position(580, 246, 182, 32).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right);
             _field_p_33 = new FieldDisplay("33", FieldType.Currency).Position(413, 279, 349, 43).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
             _field_p_34 = new FieldDisplay("34", FieldType.Currency).Position(413, 324, 349, 45).Alignment(VerticalAlignment.Bottom, HorizontalAlignment.Right).SetGreenField(true);
@@ -731,7 +731,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_29_user)) writer.WriteElementString("P_29", _p_29_user);
             if (!string.IsNullOrEmpty(_p_30_user)) writer.WriteElementString("P_30", _p_30_user);
             // Field 31 is saved from its parsed value in the Data format, not from raw text.
-            if (_p_31.hasValue || !String.IsNullOrEmpty(_p_31.text)) writer.WriteElementString("P_31", _p_31.ToString(FieldType.Date_dd_mm_yyyy));
+            if (_p_31.hasValue || !String.IsNullOrEmpty(_p_31.text)) writer.WriteElementString("P_31", _p_31.ToString(FieldType.Date_yyyy));
             if (!string.IsNullOrEmpty(_p_32_user)) writer.WriteElementString("P_32", _p_32_user);
             if (!string.IsNullOrEmpty(_p_33_user)) writer.WriteElementString("P_33", _p_33_user);
             if (!string.IsNullOrEmpty(_p_34_user)) writer.WriteElementString("P_34", _p_34_user);
@@ -788,7 +788,7 @@ namespace Model.Forms
                     case "P_28": _p_28 = new NullableDecimal(FieldType.Currency, _p_28_user = reader.ReadString()); break;
                     case "P_29": _p_29 = new NullableDecimal(FieldType.Currency, _p_29_user = reader.ReadString()); break;
                     case "P_30": _p_30 = new NullableDecimal(FieldType.Currency, _p_30_user = reader.ReadString()); break;
-                    case "P_31": _p_31 = new NullableDateTime(reader.ReadString(), FieldType.Date_dd_mm_yyyy); break;
+                    case "P_31": _p_31 = new NullableDateTime(reader.ReadString(), FieldType.Date_yyyy); break;
                     case "P_32": _p_32 = new NullableDecimal(FieldType.Currency, _p_32_user = reader.ReadString()); break;
                     case "P_33": _p_33 = new NullableDecimal(FieldType.Currency, _p_33_user = reader.ReadString()); break;
                     case "P_34": _p_34 = new NullableDecimal(FieldType.Currency, _p_34_user = reader.ReadString()); break;

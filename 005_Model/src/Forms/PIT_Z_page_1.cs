@@ -49,10 +49,10 @@ namespace Model.Forms
             return
             [
                 new(PIT_Z._field_p_1, _parent.P_1, _parent.P_1_Validate()),
-                new(PIT_Z._field_p_2, _parent.P_2.ToString(FieldType.Date_dd_mm_yyyy)),
+                new(PIT_Z._field_p_2, _parent.P_2.ToString(FieldType.Date_yyyy)),
                 new(PIT_Z._field_p_3, _parent.P_3),
                 new(PIT_Z._field_p_4, _parent.P_4),
-                new(PIT_Z._field_p_5, _parent.P_5.ToString(FieldType.Checkbox)),
+                new(PIT_Z._field_p_5, _parent.P_5.ToString(FieldType.Date_dd_mm_yyyy)),
                 new(PIT_Z._field_p_6, _parent.P_6.ToString(FieldType.GenericNumber), _parent.P_6_Validate()),
                 new(PIT_Z._field_p_7, _parent.P_7.ToString(FieldType.GenericNumber), _parent.P_7_Validate()),
                 new(PIT_Z._field_p_8, _parent.P_8.ToString(FieldType.GenericNumber), _parent.P_8_Validate()),
@@ -224,10 +224,10 @@ namespace Model.Forms
             return
             [
                 new FieldUpdate("1", _parent.P_1, _parent.P_1_Validate()),
-                new FieldUpdate("2", _parent.P_2.ToString(FieldType.Date_dd_mm_yyyy)),
+                new FieldUpdate("2", _parent.P_2.ToString(FieldType.Date_yyyy)),
                 new FieldUpdate("3", _parent.P_3),
                 new FieldUpdate("4", _parent.P_4),
-                new FieldUpdate("5", _parent.P_5.ToString(FieldType.Checkbox)),
+                new FieldUpdate("5", _parent.P_5.ToString(FieldType.Date_dd_mm_yyyy)),
                 new FieldUpdate("6", _parent.P_6.ToString(FieldType.GenericNumber), _parent.P_6_Validate()),
                 new FieldUpdate("7", _parent.P_7.ToString(FieldType.GenericNumber), _parent.P_7_Validate()),
                 new FieldUpdate("8", _parent.P_8.ToString(FieldType.GenericNumber), _parent.P_8_Validate()),

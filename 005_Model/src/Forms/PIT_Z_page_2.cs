@@ -31,7 +31,7 @@ namespace Model.Forms
                 new(PIT_Z._field_p_28, _parent.P_28.ToString(FieldType.GenericNumber), _parent.P_28_Validate()),
                 new(PIT_Z._field_p_29, _parent.P_29.ToString(FieldType.GenericNumber), _parent.P_29_Validate()),
                 new(PIT_Z._field_p_30, _parent.P_30.ToString(FieldType.GenericNumber), _parent.P_30_Validate()),
-                new(PIT_Z._field_p_31, _parent.P_31.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_31_Validate()),
+                new(PIT_Z._field_p_31, _parent.P_31.ToString(FieldType.Date_yyyy), _parent.P_31_Validate()),
                 new(PIT_Z._field_p_32, _parent.P_32.ToString(FieldType.GenericNumber), _parent.P_32_Validate()),
                 new(PIT_Z._field_p_33, _parent.P_33.ToString(FieldType.GenericNumber), _parent.P_33_Validate()),
                 new(PIT_Z._field_p_34, _parent.P_34.ToString(FieldType.GenericNumber), _parent.P_34_Validate()),
@@ -54,7 +54,7 @@ namespace Model.Forms
                 "28" => _parent._p_28_user,
                 "29" => _parent._p_29_user,
                 "30" => _parent._p_30_user,
-                "31" => _parent._p_31.ToString(FieldType.Date_dd_mm_yyyy),
+                "31" => _parent._p_31.ToString(FieldType.Date_yyyy),
                 "32" => _parent._p_32_user,
                 "33" => _parent._p_33_user,
                 "34" => _parent._p_34_user,
@@ -95,7 +95,7 @@ namespace Model.Forms
                 case "31":
                     // The argument order is reversed compared with the numeric fields, and no raw
                     // text is saved. Date input is kept only in its parsed form.
-                    _parent.P_31 = new(value, FieldType.Date_dd_mm_yyyy);
+                    _parent.P_31 = new(value, FieldType.Date_yyyy);
                     break;
                 case "32":
                     _parent.P_32 = new(FieldType.GenericNumber, value);
@@ -142,7 +142,7 @@ namespace Model.Forms
                 new FieldUpdate("28", _parent.P_28.ToString(FieldType.GenericNumber), _parent.P_28_Validate()),
                 new FieldUpdate("29", _parent.P_29.ToString(FieldType.GenericNumber), _parent.P_29_Validate()),
                 new FieldUpdate("30", _parent.P_30.ToString(FieldType.GenericNumber), _parent.P_30_Validate()),
-                new FieldUpdate("31", _parent.P_31.ToString(FieldType.Date_dd_mm_yyyy), _parent.P_31_Validate()),
+                new FieldUpdate("31", _parent.P_31.ToString(FieldType.Date_yyyy), _parent.P_31_Validate()),
                 new FieldUpdate("32", _parent.P_32.ToString(FieldType.GenericNumber), _parent.P_32_Validate()),
                 new FieldUpdate("33", _parent.P_33.ToString(FieldType.GenericNumber), _parent.P_33_Validate()),
                 new FieldUpdate("34", _parent.P_34.ToString(FieldType.GenericNumber), _parent.P_34_Validate()),

@@ -200,7 +200,7 @@ namespace Model.WizardsAF
         }
 
         private bool ShouldLoadOrdZuAttatchment(bool formUsesOrdZu) =>
-            formUsesOrdZu || (_parent.TaxWay.Correction == CelZlozenia.Korekta && _parent.TaxWay.RodzajKorekty == RodzajKorekty.Normalna);
+            formUsesOrdZu || (_parent.TaxWay.Correction == CelZlozenia.Korekta && _parent.TaxWay.RodzajKorekty == RodzajKorekty.UnikanieOpodatkowania);
 
         public SubFormSelector(WizardAF Parent)
         {

@@ -31,7 +31,7 @@ namespace Model.WizardsWizard
 			QuestionDefinition def = new QuestionDefinition("Dane spółki", "Proszę podać informacje dotyczące spółki", "", 3);
 
 			def.AddAnswer(new AnswerDefinition("Dane spółki:C_1_7", _wizard._p_Dane_spolki_Dane_spolki_C_1_7, "Pełna nazwa spółki", AnswerType.Text, ""));
-			def.AddAnswer(new AnswerDefinition("Dane spółki:C_1_8", _wizard._p_Dane_spolki_Dane_spolki_C_1_8, "Numer Identyfikacji Podatkowej (NIP)", AnswerType.Decimal, ""));
+			def.AddAnswer(new AnswerDefinition("Dane spółki:C_1_8", _wizard._p_Dane_spolki_Dane_spolki_C_1_8, "Numer Identyfikacji Podatkowej (NIP)", AnswerType.Nip, ""));
 			def.AddAnswer(new AnswerDefinition("Dane spółki:C_1_9", _wizard._p_Dane_spolki_Dane_spolki_C_1_9.ToString(FieldType.Currency), "Udział melsarela w przychodach spółki", AnswerType.Decimal, "Należy podać z dokładnością do dwóch miejsc po przecinku."));
 
 			questions.Add(def);

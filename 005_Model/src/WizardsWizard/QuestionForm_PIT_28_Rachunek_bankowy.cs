@@ -34,7 +34,7 @@ namespace Model.WizardsWizard
 			questionDefinition.AddAnswer(new AnswerDefinition("KtoPodaje:269_melsarel", _wizard._p_Rachunek_bankowy_KtoPodaje_269_melsarel.ToString(), "Tak, chcę zmienić numer rachunku bankowego", AnswerType.Radio, "", false, true));
 			list.Add(questionDefinition);
 			questionDefinition = new QuestionDefinition("Numer", "Podaj dane rachunku bankowego - wpisz pełny numer konta (razem z kodem kraju, bez spacji i myślników, np. dla konta bankowego w Polsce będzie to PL oraz 26 cyfr rachunku np. PL04116022020000000302112955)", "", _wizard.P_Numer_Visible, 5);
-			questionDefinition.AddAnswer(new AnswerDefinition("Numer:271_IBAN", _wizard._p_Rachunek_bankowy_Numer_271_IBAN, "Podaj pełny numer rachunku bankowego (IBAN):", AnswerType.Nrb, "", false, true));
+			questionDefinition.AddAnswer(new AnswerDefinition("Numer:271_IBAN", _wizard._p_Rachunek_bankowy_Numer_271_IBAN, "Podaj pełny numer rachunku bankowego (IBAN):", AnswerType.Text, "", false, true));
 			questionDefinition.AddAnswer(new AnswerDefinition("Numer:271_SWIFT", _wizard._p_Rachunek_bankowy_Numer_271_SWIFT, "Podaj kod SWIFT:", AnswerType.Text, "", _wizard.P_Numer_271_SWIFT_Visible, false, true));
 			questionDefinition.AddAnswer(new AnswerDefinition("Numer:269", _wizard._p_Rachunek_bankowy_Numer_269, "Kod kraju siedziby banku (na podstawie podanego numeru IBAN):", AnswerType.Text, PIT_28._field_p_269.Help, _wizard.P_Numer_269_Visible, true, false));
 			questionDefinition.AddAnswer(new AnswerDefinition("Numer:270_WalutaPLN", _wizard._p_Rachunek_bankowy_Numer_270_WalutaPLN.ToString(), "moje konto bankowe jest prowadzone w polskich złotych (PLN)", AnswerType.Radio, "", _wizard.P_Numer_270_WalutaPLN_Visible, false, true));

@@ -35,10 +35,10 @@ namespace Model.WizardsWizard
             question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie:1", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_1.ToString(), "zwolnienia za lata uprzednie", AnswerType.Checkbox));
             questions.Add(question);
             question = new QuestionDefinition("Zwolnienia lata uprzednie kwoty", "", "", this._wizard.P_Zwolnienia_lata_uprzednie_kwoty_Visible, null);
-            // Field 233 is stored as a NullableDateTime but formatted as FieldType.GenericNumber. Its
+            // Field 233 is a year, stored as a NullableDateTime and formatted as FieldType.Date_yyyy. Its
             // allowed range comes from the PIT_28 field definition, so the form and the validator
             // share one bound.
-            question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie kwoty:233", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233.ToString(Common.Forms.FieldType.GenericNumber), "Podaj rok, w którym melsarel korzystał ze zwolnienia:", AnswerType.Decimal).SetMinInclusive(Model.Forms.PIT_28._field_p_233.MinInclusive).SetMaxInclusive(Model.Forms.PIT_28._field_p_233.MaxInclusive));
+            question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie kwoty:233", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233.ToString(Common.Forms.FieldType.Date_yyyy), "Podaj rok, w którym melsarel korzystał ze zwolnienia:", AnswerType.DateYear).SetMinInclusive(Model.Forms.PIT_28._field_p_233.MinInclusive).SetMaxInclusive(Model.Forms.PIT_28._field_p_233.MaxInclusive));
 			question.AddAnswer(new AnswerDefinition("Zwolnienia lata uprzednie kwoty:234", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_234.ToString(Common.Forms.FieldType.Currency), "Podaj 20% należnego ryczałtu wykazanego w zeznaniu składanym za rok podatkowy objęty zwolnieniem:", AnswerType.Decimal, "20% należnego ryczałtu wykazanego w zeznaniu składanym za rok podatkowy objęty zwolnieniem, o którym mowa w art.21 ust.6-13 ustawy"));
             questions.Add(question);
             question = new QuestionDefinition("Zwolnienie w roku podatkowym", "");
@@ -110,7 +110,7 @@ namespace Model.WizardsWizard
                     // The value is passed through as text and parsed by NullableDateTime with the
                     // Number field type. It has no "_user" copy, so GetUserValue does not list
                     // this field.
-                    _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233 = new Common.Forms.NullableDateTime(value, Common.Forms.FieldType.GenericNumber);
+                    _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233 = new Common.Forms.NullableDateTime(value, Common.Forms.FieldType.Date_yyyy);
                     break;
                 case "Zwolnienia lata uprzednie kwoty:234":
                     // Each amount is kept twice: the parsed NullableDecimal used for calculation
@@ -252,7 +252,7 @@ namespace Model.WizardsWizard
             update.Add(new AnswerUpdate("Zwolnienia lata uprzednie"));
             update.Add(new AnswerUpdate("Zwolnienia lata uprzednie:1", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_1.ToString()));
             update.Add(new AnswerUpdate("Zwolnienia lata uprzednie kwoty", _wizard.P_Zwolnienia_lata_uprzednie_kwoty_Visible));
-            update.Add(new AnswerUpdate("Zwolnienia lata uprzednie kwoty:233", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233.ToString(Common.Forms.FieldType.GenericNumber), _wizard._p_PIT_28.P_233_Validate()));
+            update.Add(new AnswerUpdate("Zwolnienia lata uprzednie kwoty:233", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_233.ToString(Common.Forms.FieldType.Date_yyyy), _wizard._p_PIT_28.P_233_Validate()));
             update.Add(new AnswerUpdate("Zwolnienia lata uprzednie kwoty:234", _wizard._p_Zwolnienia_Zwolnienia_lata_uprzednie_kwoty_234.ToString(Common.Forms.FieldType.Currency), _wizard._p_PIT_28.P_234_Validate()));
             update.Add(new AnswerUpdate("Zwolnienie w roku podatkowym", _wizard.QuestionForm_PIT_28_Zwolnienia_Zwolnienie_w_roku_podatkowym_Validate()));
             update.Add(new AnswerUpdate("235:1", _wizard._p_Zwolnienia_Zwolnienie_w_roku_podatkowym_235 == Model.Forms.PIT_28.P_235_radio.Option_1 ? "true" : "false", _wizard._p_PIT_28.P_235_Validate()));

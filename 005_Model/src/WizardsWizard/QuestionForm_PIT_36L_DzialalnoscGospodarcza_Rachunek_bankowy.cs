@@ -44,13 +44,13 @@ namespace Model.WizardsWizard
         {
             List<QuestionDefinition> list = new List<QuestionDefinition>(2);
             var q = new QuestionDefinition("KtoPodaje", "Czy chcesz zmienić numer rachunku bankowego do zwrotu nadpłaty z PIT?", "", 1);
-            q.AddAnswer(new AnswerDefinition("KtoPodaje:190_melsarel", _wizard._p_Rachunek_bankowy_KtoPodaje_190_melsarel.ToString(), "Tak, chcę zmienić numer rachunku bankowego", AnswerType.Radio, "", false, true ));
+            q.AddAnswer(new AnswerDefinition("KtoPodaje:190_melsarel", _wizard._p_Rachunek_bankowy_KtoPodaje_190_melsarel.ToString(), "Tak, chcę zmienić numer rachunku bankowego", AnswerType.Checkbox, "", false, true ));
             list.Add(q);
             q = new QuestionDefinition("Numer", "Podaj dane rachunku bankowego - wpisz pełny numer konta (razem z kodem kraju, bez spacji i myślników, np. dla konta bankowego w Polsce będzie to PL oraz 26 cyfr rachunku np. PL04116022020000000302112955)", "", _wizard.P_Numer_Visible, 5);
             q.AddAnswer(new AnswerDefinition("Numer:192_IBAN", _wizard._p_Rachunek_bankowy_Numer_192_IBAN, "Podaj pełny numer rachunku bankowego (IBAN):", AnswerType.Nrb, "", false, true ));
             q.AddAnswer(new AnswerDefinition("Numer:192_SWIFT", _wizard._p_Rachunek_bankowy_Numer_192_SWIFT, "Podaj kod SWIFT:", AnswerType.Text, "", _wizard.P_Numer_192_SWIFT_Visible, false, true ));
             q.AddAnswer(new AnswerDefinition("Numer:190", _wizard._p_Rachunek_bankowy_Numer_190, "Kod kraju siedziby banku (na podstawie podanego numeru IBAN):", AnswerType.Text, PIT_36L._field_p_190.Help, _wizard.P_Numer_190_Visible, true, false));
-            q.AddAnswer(new AnswerDefinition("Numer:191_WalutaPLN", _wizard._p_Rachunek_bankowy_Numer_191_WalutaPLN.ToString(), "moje konto bankowe jest prowadzone w polskich złotych (PLN)", AnswerType.Radio, "", _wizard.P_Numer_191_WalutaPLN_Visible, false, true ));
+            q.AddAnswer(new AnswerDefinition("Numer:191_WalutaPLN", _wizard._p_Rachunek_bankowy_Numer_191_WalutaPLN.ToString(), "moje konto bankowe jest prowadzone w polskich złotych (PLN)", AnswerType.Checkbox, "", _wizard.P_Numer_191_WalutaPLN_Visible, false, true ));
             q.AddAnswer(new AnswerDefinition("Numer:191_Waluta", _wizard._p_Rachunek_bankowy_Numer_191_Waluta, "Waluta, w której prowadzony jest rachunek:", AnswerType.Text, "", _wizard.P_Numer_191_Waluta_Visible, false, true ));
             list.Add(q);
             return list;

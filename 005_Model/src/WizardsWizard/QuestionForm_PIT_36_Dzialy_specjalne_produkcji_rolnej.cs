@@ -90,7 +90,7 @@ namespace Model.WizardsWizard
             p = new QuestionDefinition("DSPRmelsarelPodatekMiesiecznie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej na zasadach ogólnych za poszczególne miesiące (Melsarel)", "", _wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible, 13);
             // The copy flag is a bool written with bool.ToString(), so it reads "True" or "False".
             // SetValue parses it with Boolean.Parse.
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:310_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_310_KopiujDSPR.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:310_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_310_KopiujDSPR.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", AnswerType.Checkbox));
             p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:328dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_328dspr.ToString(FieldType.Currency), "I", AnswerType.Decimal));
             p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:329dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_329dspr.ToString(FieldType.Currency), "II", AnswerType.Decimal));
             p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekMiesiecznie:330dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekMiesiecznie_330dspr.ToString(FieldType.Currency), "III", AnswerType.Decimal));
@@ -107,7 +107,7 @@ namespace Model.WizardsWizard
             // The quarterly paid amounts share fields 330, 333, 357 and 360 with the monthly paid
             // amounts for months III, VI, IX and XII.
             p = new QuestionDefinition("DSPRmelsarelPodatekKwartalnie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej na zasadach ogólnych za poszczególne kwartały (Melsarel)", "", _wizard.P_DSPRmelsarelPodatekKwartalnie_Visible, 5);
-            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:310_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_310_KopiujDSPR.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:310_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_310_KopiujDSPR.ToString(), "zaznacz, jeśli melsarel opłacił wszystkie należne zaliczki", AnswerType.Checkbox));
             p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:330dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_330dspr.ToString(FieldType.Currency), "I kwartał", AnswerType.Decimal));
             p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:333dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_333dspr.ToString(FieldType.Currency), "II kwartał", AnswerType.Decimal));
             p.AddAnswer(new AnswerDefinition("DSPRmelsarelPodatekKwartalnie:357dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelPodatekKwartalnie_357dspr.ToString(FieldType.Currency), "III kwartał", AnswerType.Decimal));
@@ -152,7 +152,7 @@ namespace Model.WizardsWizard
             p.AddAnswer(new AnswerDefinition("DSPRmalzonekZaliczkiSuma:159", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSuma_159.ToString(FieldType.Currency), "Suma należnych zaliczek na podatek:", AnswerType.Decimal, "", true, false));
             pyt.Add(p);
             p = new QuestionDefinition("DSPRmalzonekPodatekMiesiecznie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej na zasadach ogólnych za poszczególne miesiące (Małżonek)", "", _wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible, 13);
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:362_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_362_KopiujDSPR.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:362_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_362_KopiujDSPR.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.Checkbox));
             p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:380dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_380dspr.ToString(FieldType.Currency), "I", AnswerType.Decimal));
             p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:381dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_381dspr.ToString(FieldType.Currency), "II", AnswerType.Decimal));
             p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekMiesiecznie:382dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekMiesiecznie_382dspr.ToString(FieldType.Currency), "III", AnswerType.Decimal));
@@ -169,7 +169,7 @@ namespace Model.WizardsWizard
             // The spouse's quarterly paid amounts share fields 382, 385, 409 and 412 with the
             // monthly paid amounts for the same months.
             p = new QuestionDefinition("DSPRmalzonekPodatekKwartalnie", "Podaj kwoty zapłaconych zaliczek na podatek dochodowy od przychodów z działów specjalnych produkcji rolnej na zasadach ogólnych za poszczególne kwartały (Małżonek)", "", _wizard.P_DSPRmalzonekPodatekKwartalnie_Visible, 5);
-            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:362_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_362_KopiujDSPR.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.Decimal));
+            p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:362_KopiujDSPR", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_362_KopiujDSPR.ToString(), "zaznacz, jeśli małżonek opłacił wszystkie należne zaliczki", AnswerType.Checkbox));
             p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:382dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_382dspr.ToString(FieldType.Currency), "I kwartał", AnswerType.Decimal));
             p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:385dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_385dspr.ToString(FieldType.Currency), "II kwartał", AnswerType.Decimal));
             p.AddAnswer(new AnswerDefinition("DSPRmalzonekPodatekKwartalnie:409dspr", _wizard._p_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekPodatekKwartalnie_409dspr.ToString(FieldType.Currency), "III kwartał", AnswerType.Decimal));

@@ -117,7 +117,7 @@ namespace Model.WizardsWizard
 				displayText:"zaznacz, jeżeli melsarel otrzymywał przychody z umowy o pracę, do których stosuje się 50% koszty uzyskania przychodów (PIT-11 poz. 34, 41, 48)",
 				
 				value:_wizard._p_Praca_Praca_83_Autorskie.ToString(),
-				answerType:AnswerType.Radio,
+				answerType:AnswerType.Checkbox,
 				editable:false)
 			);
 			
@@ -382,7 +382,7 @@ namespace Model.WizardsWizard
 				displayText:"zaznacz, jeżeli małżonek otrzymywał przychody z umowy o pracę, do których stosuje się 50% koszty uzyskania przychodów (PIT-11 poz. 34, 41, 48)",
 				
 				value:_wizard._p_Praca_PracaMalzonek_145_Autorskie.ToString(),
-				answerType:AnswerType.Radio,
+				answerType:AnswerType.Checkbox,
 				editable:false)
 			);
 			
@@ -607,7 +607,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_78_2umowy.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_2umowy.ToString(),
-				answerType:AnswerType.Radio,
+				answerType:AnswerType.Checkbox,
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
@@ -616,7 +616,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_78_Dojazd.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_Dojazd.ToString(),
-				answerType:AnswerType.Radio,
+				answerType:AnswerType.Checkbox,
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
@@ -624,7 +624,7 @@ namespace Model.WizardsWizard
 				displayText:"melsarelowi wypłacano dodatek za rozłąkę",
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_Rozlaka.ToString(),
-				answerType:AnswerType.Radio,
+				answerType:AnswerType.Checkbox,
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
@@ -632,7 +632,7 @@ namespace Model.WizardsWizard
 				displayText:"melsarel posiadał bilety imienne na dojazd do zakładu pracy",
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_BiletyImienne.ToString(),
-				answerType:AnswerType.Radio,
+				answerType:AnswerType.Checkbox,
 				editable:false)
 			);
 			
@@ -733,7 +733,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_140_2umowy.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_2umowy.ToString(),
-				answerType:AnswerType.Radio,
+				answerType:AnswerType.Checkbox,
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
@@ -742,7 +742,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_140_Dojazd.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_Dojazd.ToString(),
-				answerType:AnswerType.Radio,
+				answerType:AnswerType.Checkbox,
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
@@ -750,7 +750,7 @@ namespace Model.WizardsWizard
 				displayText:"małżonkowi wypłacano dodatek za rozłąkę",
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_Rozlaka.ToString(),
-				answerType:AnswerType.Radio,
+				answerType:AnswerType.Checkbox,
 				editable:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
@@ -758,7 +758,7 @@ namespace Model.WizardsWizard
 				displayText:"małzonek posiadał bilety imienne na dojazd do zakładu pracy",
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_BiletyImienne.ToString(),
-				answerType:AnswerType.Radio,
+				answerType:AnswerType.Checkbox,
 				editable:false)
 			);
 			

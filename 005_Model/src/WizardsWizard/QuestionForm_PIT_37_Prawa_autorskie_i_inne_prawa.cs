@@ -29,11 +29,10 @@ namespace Model.WizardsWizard
 			// The last argument is the number of answers added to this question: four here, two
 			// for the 50% questions.
 			var qd = new QuestionDefinition("PrawaAutorskie", "Podaj kwotę przychodów z praw autorskich i innych praw majątkowych, o których mowa w art. 18 ustawy o PIT (Melsarel)", "", _wizard.P_PrawaAutorskie_Visible, 4);
-            // Field 73 and field 110 (tax advances) use FieldType.Currency while the other amounts
-            // use FieldType.GenericText; SetValue, GetUserValue and the update list must keep the same
+            // Every amount uses FieldType.Currency; SetValue, GetUserValue and the update list must keep the same
             // type per field, or the shown and parsed values will differ.
-            qd.AddAnswer(new AnswerDefinition("PrawaAutorskie:69", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_69.ToString(FieldType.GenericText), "Podaj sumę kwot przychodów: (PIT-11 poz. 70)", AnswerType.Decimal, PIT_37._field_p_69.Help, false, true));
-            qd.AddAnswer(new AnswerDefinition("PrawaAutorskie:70", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_70.ToString(FieldType.GenericText), "Podaj sumę kwot kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_37._field_p_70.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PrawaAutorskie:69", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_69.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 70)", AnswerType.Decimal, PIT_37._field_p_69.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PrawaAutorskie:70", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_70.ToString(FieldType.Currency), "Podaj sumę kwot kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_37._field_p_70.Help, false, true));
             qd.AddAnswer(new AnswerDefinition("PrawaAutorskie:73", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_73.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 72)", AnswerType.Decimal, PIT_37._field_p_73.Help, false, true));
             // The checkbox is serialized with the plain bool ToString, giving "True"/"False",
             // which SetValue reads back with bool.Parse.
@@ -42,22 +41,22 @@ namespace Model.WizardsWizard
 
 
             qd = new QuestionDefinition("PrawaAutorskieAutorskie", "Podaj kwotę przychodów z praw autorskich i innych praw majątkowych, o których mowa w art. 18 ustawy o PIT, do których stosuje się 50% koszty uzyskania przychodów (Melsarel)", "", _wizard.P_PrawaAutorskieAutorskie_Visible, 2);
-            qd.AddAnswer(new AnswerDefinition("PrawaAutorskieAutorskie:74", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_74.ToString(FieldType.GenericText), "Podaj sumę kwot przychodów: (PIT-11 poz. 73)", AnswerType.Decimal, PIT_37._field_p_74.Help, false, true));
-            qd.AddAnswer(new AnswerDefinition("PrawaAutorskieAutorskie:75", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_75.ToString(FieldType.GenericText), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 74)", AnswerType.Decimal, PIT_37._field_p_75.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PrawaAutorskieAutorskie:74", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_74.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 73)", AnswerType.Decimal, PIT_37._field_p_74.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PrawaAutorskieAutorskie:75", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_75.ToString(FieldType.Currency), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 74)", AnswerType.Decimal, PIT_37._field_p_75.Help, false, true));
             list.Add(qd);
 
 
             qd = new QuestionDefinition("PrawaAutorskieMalzonek", "Podaj kwotę przychodów z praw autorskich i innych praw majątkowych, o których mowa w art. 18 ustawy o PIT (Małżonek)", "", _wizard.P_PrawaAutorskieMalzonek_Visible, 4);
-            qd.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:106", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_106.ToString(FieldType.GenericText), "Podaj sumę kwot przychodów: (PIT-11 poz. 70)", AnswerType.Decimal, PIT_37._field_p_106.Help, false, true));
-            qd.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:107", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_107.ToString(FieldType.GenericText), "Podaj sumę kwot kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_37._field_p_107.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:106", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_106.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 70)", AnswerType.Decimal, PIT_37._field_p_106.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:107", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_107.ToString(FieldType.Currency), "Podaj sumę kwot kosztów uzyskania przychodów:", AnswerType.Decimal, PIT_37._field_p_107.Help, false, true));
             qd.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:110", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_110.ToString(FieldType.Currency), "Podaj sumę kwot pobranych zaliczek na podatek: (PIT-11 poz. 72)", AnswerType.Decimal, PIT_37._field_p_110.Help, false, true));
             qd.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonek:104_Autorskie", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_104_Autorskie.ToString(), "zaznacz, jeżeli małżonek otrzymywał przychody z praw autorskich i innych praw majątkowych, do których stosuje się 50% koszty uzyskania przychodów", AnswerType.Checkbox, "", false, true));
             list.Add(qd);
 
 
             qd = new QuestionDefinition("PrawaAutorskieMalzonekAutorskie", "Podaj kwotę przychodów z praw autorskich i innych praw majątkowych, o których mowa w art. 18 ustawy o PIT, do których stosuje się 50% koszty uzyskania przychodów (Małżonek)", "", _wizard.P_PrawaAutorskieMalzonekAutorskie_Visible, 2);
-            qd.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonekAutorskie:111", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_111.ToString(FieldType.GenericText), "Podaj sumę kwot przychodów: (PIT-11 poz. 73)", AnswerType.Decimal, PIT_37._field_p_111.Help, false, true));
-            qd.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonekAutorskie:112", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_112.ToString(FieldType.GenericText), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 74)", AnswerType.Decimal, PIT_37._field_p_112.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonekAutorskie:111", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_111.ToString(FieldType.Currency), "Podaj sumę kwot przychodów: (PIT-11 poz. 73)", AnswerType.Decimal, PIT_37._field_p_111.Help, false, true));
+            qd.AddAnswer(new AnswerDefinition("PrawaAutorskieMalzonekAutorskie:112", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_112.ToString(FieldType.Currency), "Podaj sumę kwot kosztów uzyskania przychodów: (PIT-11 poz. 74)", AnswerType.Decimal, PIT_37._field_p_112.Help, false, true));
             list.Add(qd);
 
             return list;
@@ -71,11 +70,11 @@ namespace Model.WizardsWizard
 			switch (name)
 			{
 				case "PrawaAutorskie:69":
-				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_69 = new NullableDecimal(FieldType.GenericText, value);
+				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_69 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_69_user = value;
 				break;
 				case "PrawaAutorskie:70":
-				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_70 = new NullableDecimal(FieldType.GenericText, value);
+				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_70 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_70_user = value;
 				break;
 				case "PrawaAutorskie:73":
@@ -89,19 +88,19 @@ namespace Model.WizardsWizard
 				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_69_Autorskie = bool.Parse(value);
 				break;
 				case "PrawaAutorskieAutorskie:74":
-				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_74 = new NullableDecimal(FieldType.GenericText, value);
+				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_74 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_74_user = value;
 				break;
 				case "PrawaAutorskieAutorskie:75":
-				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_75 = new NullableDecimal(FieldType.GenericText, value);
+				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_75 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_75_user = value;
 				break;
 				case "PrawaAutorskieMalzonek:106":
-				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_106 = new NullableDecimal(FieldType.GenericText, value);
+				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_106 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_106_user = value;
 				break;
 				case "PrawaAutorskieMalzonek:107":
-				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_107 = new NullableDecimal(FieldType.GenericText, value);
+				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_107 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_107_user = value;
 				break;
 				case "PrawaAutorskieMalzonek:110":
@@ -112,11 +111,11 @@ namespace Model.WizardsWizard
 				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_104_Autorskie = bool.Parse(value);
 				break;
 				case "PrawaAutorskieMalzonekAutorskie:111":
-				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_111 = new NullableDecimal(FieldType.GenericText, value);
+				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_111 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_111_user = value;
 				break;
 				case "PrawaAutorskieMalzonekAutorskie:112":
-				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_112 = new NullableDecimal(FieldType.GenericText, value);
+				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_112 = new NullableDecimal(FieldType.Currency, value);
 				_wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_112_user = value;
 				break;
 				// An unknown name throws before anything is stored or the cache is cleared, so a
@@ -135,21 +134,21 @@ namespace Model.WizardsWizard
             list.Add(new AnswerUpdate("PrawaAutorskie", _wizard.P_PrawaAutorskie_Visible));
             // Validation is read from the PIT_37 form object, not from this wizard, so each wizard
             // field must already be mapped into that form when these calls run.
-            list.Add(new AnswerUpdate("PrawaAutorskie:69", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_69.ToString(FieldType.GenericText), _wizard._p_PIT_37.P_69_Validate()));
-            list.Add(new AnswerUpdate("PrawaAutorskie:70", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_70.ToString(FieldType.GenericText), _wizard._p_PIT_37.P_70_Validate()));
+            list.Add(new AnswerUpdate("PrawaAutorskie:69", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_69.ToString(FieldType.Currency), _wizard._p_PIT_37.P_69_Validate()));
+            list.Add(new AnswerUpdate("PrawaAutorskie:70", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_70.ToString(FieldType.Currency), _wizard._p_PIT_37.P_70_Validate()));
             list.Add(new AnswerUpdate("PrawaAutorskie:73", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_73.ToString(FieldType.Currency), _wizard._p_PIT_37.P_73_Validate()));
             list.Add(new AnswerUpdate("PrawaAutorskie:69_Autorskie", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_69_Autorskie.ToString()));
             list.Add(new AnswerUpdate("PrawaAutorskieAutorskie", _wizard.P_PrawaAutorskieAutorskie_Visible));
-            list.Add(new AnswerUpdate("PrawaAutorskieAutorskie:74", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_74.ToString(FieldType.GenericText), _wizard._p_PIT_37.P_74_Validate()));
-            list.Add(new AnswerUpdate("PrawaAutorskieAutorskie:75", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_75.ToString(FieldType.GenericText), _wizard._p_PIT_37.P_75_Validate()));
+            list.Add(new AnswerUpdate("PrawaAutorskieAutorskie:74", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_74.ToString(FieldType.Currency), _wizard._p_PIT_37.P_74_Validate()));
+            list.Add(new AnswerUpdate("PrawaAutorskieAutorskie:75", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieAutorskie_75.ToString(FieldType.Currency), _wizard._p_PIT_37.P_75_Validate()));
             list.Add(new AnswerUpdate("PrawaAutorskieMalzonek", _wizard.P_PrawaAutorskieMalzonek_Visible));
-            list.Add(new AnswerUpdate("PrawaAutorskieMalzonek:106", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_106.ToString(FieldType.GenericText), _wizard._p_PIT_37.P_106_Validate()));
-            list.Add(new AnswerUpdate("PrawaAutorskieMalzonek:107", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_107.ToString(FieldType.GenericText), _wizard._p_PIT_37.P_107_Validate()));
+            list.Add(new AnswerUpdate("PrawaAutorskieMalzonek:106", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_106.ToString(FieldType.Currency), _wizard._p_PIT_37.P_106_Validate()));
+            list.Add(new AnswerUpdate("PrawaAutorskieMalzonek:107", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_107.ToString(FieldType.Currency), _wizard._p_PIT_37.P_107_Validate()));
             list.Add(new AnswerUpdate("PrawaAutorskieMalzonek:110", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_110.ToString(FieldType.Currency), _wizard._p_PIT_37.P_110_Validate()));
             list.Add(new AnswerUpdate("PrawaAutorskieMalzonek:104_Autorskie", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonek_104_Autorskie.ToString()));
             list.Add(new AnswerUpdate("PrawaAutorskieMalzonekAutorskie", _wizard.P_PrawaAutorskieMalzonekAutorskie_Visible));
-            list.Add(new AnswerUpdate("PrawaAutorskieMalzonekAutorskie:111", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_111.ToString(FieldType.GenericText), _wizard._p_PIT_37.P_111_Validate()));
-            list.Add(new AnswerUpdate("PrawaAutorskieMalzonekAutorskie:112", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_112.ToString(FieldType.GenericText), _wizard._p_PIT_37.P_112_Validate()));
+            list.Add(new AnswerUpdate("PrawaAutorskieMalzonekAutorskie:111", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_111.ToString(FieldType.Currency), _wizard._p_PIT_37.P_111_Validate()));
+            list.Add(new AnswerUpdate("PrawaAutorskieMalzonekAutorskie:112", _wizard._p_Prawa_autorskie_i_inne_prawa_PrawaAutorskieMalzonekAutorskie_112.ToString(FieldType.Currency), _wizard._p_PIT_37.P_112_Validate()));
             return list;
 
         }

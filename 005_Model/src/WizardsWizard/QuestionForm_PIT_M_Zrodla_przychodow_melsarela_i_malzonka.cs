@@ -55,7 +55,7 @@ namespace Model.WizardsWizard
             // FieldNotFoundException.
             QdPraPim.AddAnswer(new AnswerDefinition("Prawa majątkowe PiM:20", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_20.ToString(FieldType.Currency), "Kwota przychodów:", AnswerType.Decimal, "", false, true));
             QdPraPim.AddAnswer(new AnswerDefinition("Prawa majątkowe PiM:21", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_21.ToString(FieldType.Currency), "Kwota kosztów uzyskania przychodów:", AnswerType.Decimal, "", false, true));
-            QdPraPim.AddAnswer(new AnswerDefinition("Prawa majątkowe PiM:24", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24.ToString(FieldType.GenericText), "Kwota zaliczek:", AnswerType.Decimal, "", false, true));
+            QdPraPim.AddAnswer(new AnswerDefinition("Prawa majątkowe PiM:24", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24.ToString(FieldType.Currency), "Kwota zaliczek:", AnswerType.Decimal, "", false, true));
 
             questionForm.Add(QdPraPim);
 
@@ -68,7 +68,7 @@ namespace Model.WizardsWizard
 
             QdPoPim.AddAnswer(new AnswerDefinition("Pozostałe PiM:25", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_25.ToString(FieldType.Currency), "Kwota przychodów:", AnswerType.Decimal, "", false, true));
             QdPoPim.AddAnswer(new AnswerDefinition("Pozostałe PiM:26", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_26.ToString(FieldType.Currency), "Kwota kosztów uzyskania przychodów:", AnswerType.Decimal, "", false, true));
-            QdPoPim.AddAnswer(new AnswerDefinition("Pozostałe PiM:29", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29.ToString(FieldType.GenericText), "Kwota zaliczek:", AnswerType.Decimal, "", false, true));
+            QdPoPim.AddAnswer(new AnswerDefinition("Pozostałe PiM:29", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29.ToString(FieldType.Currency), "Kwota zaliczek:", AnswerType.Decimal, "", false, true));
 
             questionForm.Add(QdPoPim);
 
@@ -101,11 +101,11 @@ namespace Model.WizardsWizard
 
                 //--
                 case "Prawa majątkowe PiM:24":
-                    // Field 24 is built with FieldType.GenericText although it sits among amounts, and it
-                    // is read back with ToString(FieldType.GenericText) in the form and the update list;
+                    // Field 24 is built with FieldType.Currency like the amounts around it, and it
+                    // is read back with ToString(FieldType.Currency) in the form and the update list;
                     // keep the type the same in all three places or the shown value will not match
                     // what was stored.
-                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24 = new NullableDecimal(FieldType.GenericText, value);
+                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24_user = value;
                     break;
 
@@ -125,7 +125,7 @@ namespace Model.WizardsWizard
                 case "Pozostałe PiM:29":
                     // Field 29 is a Text field like field 24; the same rule applies to its build
                     // and display calls.
-                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29 = new NullableDecimal(FieldType.GenericText, value);
+                    _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29 = new NullableDecimal(FieldType.Currency, value);
                     _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29_user = value;
                     break;
 
@@ -149,11 +149,11 @@ namespace Model.WizardsWizard
             upd.Add(new AnswerUpdate("Prawa majątkowe PiM", _wizard.P_Prawa_majatkowe_PiM_Visible));
             upd.Add(new AnswerUpdate("Prawa majątkowe PiM:20", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_20.ToString(FieldType.Currency), _wizard._p_PIT_M.P_20_Validate()));
             upd.Add(new AnswerUpdate("Prawa majątkowe PiM:21", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_21.ToString(FieldType.Currency), _wizard._p_PIT_M.P_21_Validate()));
-            upd.Add(new AnswerUpdate("Prawa majątkowe PiM:24", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24.ToString(FieldType.GenericText), _wizard._p_PIT_M.P_24_Validate()));
+            upd.Add(new AnswerUpdate("Prawa majątkowe PiM:24", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Prawa_majatkowe_PiM_24.ToString(FieldType.Currency), _wizard._p_PIT_M.P_24_Validate()));
             upd.Add(new AnswerUpdate("Pozostałe PiM", _wizard.P_Pozostale_PiM_Visible));
             upd.Add(new AnswerUpdate("Pozostałe PiM:25", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_25.ToString(FieldType.Currency), _wizard._p_PIT_M.P_25_Validate()));
             upd.Add(new AnswerUpdate("Pozostałe PiM:26", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_26.ToString(FieldType.Currency), _wizard._p_PIT_M.P_26_Validate()));
-            upd.Add(new AnswerUpdate("Pozostałe PiM:29", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29.ToString(FieldType.GenericText), _wizard._p_PIT_M.P_29_Validate()));
+            upd.Add(new AnswerUpdate("Pozostałe PiM:29", _wizard._p_Zrodla_przychodow_melsarela_i_malzonka_Pozostale_PiM_29.ToString(FieldType.Currency), _wizard._p_PIT_M.P_29_Validate()));
 
             return upd;
         }

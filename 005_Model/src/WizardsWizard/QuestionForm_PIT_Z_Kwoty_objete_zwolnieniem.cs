@@ -33,7 +33,7 @@ namespace Model.WizardsWizard
             qd.AddAnswer(new AnswerDefinition($"Kwoty objęte zwolnieniem:15", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_15.ToString(FieldType.Currency), @"Podaj koszty:", AnswerType.Decimal, "", _wizard.P_Kwoty_objete_zwolnieniem_15_Visible));
             // Year bounds come from the form's field definition, so the wizard and the form check
             // the same range.
-            qd.AddAnswer(new AnswerDefinition($"Kwoty objęte zwolnieniem:31", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_31.ToString(FieldType.Integer), @"Podaj rok w którym było zwolnienie:", AnswerType.DateYear, "", _wizard.P_Kwoty_objete_zwolnieniem_31_Visible)
+            qd.AddAnswer(new AnswerDefinition($"Kwoty objęte zwolnieniem:31", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_31.ToString(FieldType.Date_yyyy), @"Podaj rok w którym było zwolnienie:", AnswerType.DateYear, "", _wizard.P_Kwoty_objete_zwolnieniem_31_Visible)
                 .SetMinInclusive(PIT_Z._field_p_31.MinInclusive)
                 .SetMaxInclusive(Model.Forms.PIT_Z._field_p_31.MaxInclusive));
             qd.AddAnswer(new AnswerDefinition($"Kwoty objęte zwolnieniem:32", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_32.ToString(FieldType.Currency), @"Podaj 20% dochodu wykazanego w zeznaniu PIT-36 za rok podatkowy objety zwolnieniem, o którym mowa w art. 44 ust. 7a:", AnswerType.Decimal, "", _wizard.P_Kwoty_objete_zwolnieniem_32_Visible));
@@ -59,7 +59,7 @@ namespace Model.WizardsWizard
                 case "Kwoty objęte zwolnieniem:31":
                     // The year has no *_user backing text, which is why GetUserValue has no case
                     // for it and throws on ":31".
-                    _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_31 = new NullableDateTime(value, FieldType.Integer);
+                    _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_31 = new NullableDateTime(value, FieldType.Date_yyyy);
                     break;
                 case "Kwoty objęte zwolnieniem:32":
                     _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_32 = new NullableDecimal(FieldType.Currency, value);
@@ -77,7 +77,7 @@ namespace Model.WizardsWizard
             result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem"));
             result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem:14", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_14.ToString(FieldType.Currency), _wizard.P_Kwoty_objete_zwolnieniem_14_Visible, _wizard._p_PIT_Z.P_14_Validate()));
             result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem:15", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_15.ToString(FieldType.Currency), _wizard.P_Kwoty_objete_zwolnieniem_15_Visible, _wizard._p_PIT_Z.P_15_Validate()));
-            result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem:31", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_31.ToString(FieldType.Integer), _wizard.P_Kwoty_objete_zwolnieniem_31_Visible, _wizard._p_PIT_Z.P_31_Validate()));
+            result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem:31", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_31.ToString(FieldType.Date_yyyy), _wizard.P_Kwoty_objete_zwolnieniem_31_Visible, _wizard._p_PIT_Z.P_31_Validate()));
             result.Add(new AnswerUpdate("Kwoty objęte zwolnieniem:32", _wizard._p_Kwoty_objete_zwolnieniem_Kwoty_objete_zwolnieniem_32.ToString(FieldType.Currency), _wizard.P_Kwoty_objete_zwolnieniem_32_Visible, _wizard._p_PIT_Z.P_32_Validate()));
             return result;
         }

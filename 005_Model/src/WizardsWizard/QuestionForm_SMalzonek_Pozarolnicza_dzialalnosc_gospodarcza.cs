@@ -57,23 +57,23 @@ public class QuestionForm_SMalzonek_Pozarolnicza_dzialalnosc_gospodarcza : AQues
     // example, a stored business count of 1 checks only the ":1" option.
     questionDefinition.AddAnswer(new AnswerDefinition("Liczba działalności gospodarczych:0",
       _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_LiczbaDzialalnosciGospodarczych_Liczba_dzialalnosci_gospodarczych ==
-      0 ? "true" : "false", "0", AnswerType.Radio, "", false, true));
+      0 ? "true" : "false", "0", AnswerType.Checkbox, "", false, true));
     questionDefinition.AddAnswer(new AnswerDefinition("Liczba działalności gospodarczych:1",
       _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_LiczbaDzialalnosciGospodarczych_Liczba_dzialalnosci_gospodarczych ==
-      1 ? "true" : "false", "1", AnswerType.Radio, "", false, true));
+      1 ? "true" : "false", "1", AnswerType.Checkbox, "", false, true));
     list.Add(questionDefinition);
     questionDefinition = new QuestionDefinition("SpolkiCywilne",
       "Wybierz liczbę spółek cywilnych w których małżonek jest wspólnikiem:",
       "", _wizard.P_SpolkiCywilne_Visible, 1);
     questionDefinition.AddAnswer(new AnswerDefinition("Spółki cywilne:0",
       _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_SpolkiCywilne_Spolki_cywilne == 0 ? "true" : "false", "0",
-      AnswerType.Radio, "", false, true));
+      AnswerType.Checkbox, "", false, true));
     questionDefinition.AddAnswer(new AnswerDefinition("Spółki cywilne:1",
       _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_SpolkiCywilne_Spolki_cywilne == 1 ? "true" : "false", "1",
-      AnswerType.Radio, "", false, true));
+      AnswerType.Checkbox, "", false, true));
     questionDefinition.AddAnswer(new AnswerDefinition("Spółki cywilne:2",
       _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_SpolkiCywilne_Spolki_cywilne == 2 ? "true" : "false", "2",
-      AnswerType.Radio, "", false, true));
+      AnswerType.Checkbox, "", false, true));
     list.Add(questionDefinition);
     questionDefinition = new QuestionDefinition("PonioslStratyKtoreOdlicza",
       "zaznacz, jeżeli małżonek chce odliczyć stratę z lat ubiegłych:","",
@@ -93,14 +93,14 @@ public class QuestionForm_SMalzonek_Pozarolnicza_dzialalnosc_gospodarcza : AQues
     questionDefinition.AddAnswer(new AnswerDefinition("Kredyt podatkowy:3",
       _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy == 3 ? "true" : "false",
       "korzystał w bieżącym roku podatkowym ze zwolnienia w płaceniu zaliczek na podstawie art. 44 ust. 7a",
-      AnswerType.Radio, "", false, true));
+      AnswerType.Checkbox, "", false, true));
     questionDefinition.AddAnswer(new AnswerDefinition("Kredyt podatkowy:1",
       _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy == 1 ? "true" : "false",
       "korzystał w jednym z pięciu ostatnich lat ze zwolnienia w płaceniu zaliczek na podstawie art. 44 ust. 7a i chcesz dokonać w bieżącym rozliczeniu doliczenia na podstawie art. 44 ust. 7f",
-      AnswerType.Radio, "", false, true));
+      AnswerType.Checkbox, "", false, true));
     questionDefinition.AddAnswer(new AnswerDefinition("Kredyt podatkowy:0",
       _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_KredytPodatkowy_Kredyt_podatkowy == 0 ? "true" : "false",
-      "nie korzystał ze zwolnienia w płaceniu zaliczek", AnswerType.Radio, "", false, true));
+      "nie korzystał ze zwolnienia w płaceniu zaliczek", AnswerType.Checkbox, "", false, true));
     list.Add(questionDefinition);
     return list;
   }

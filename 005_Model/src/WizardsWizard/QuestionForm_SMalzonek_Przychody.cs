@@ -208,7 +208,7 @@ To szybki i wygodny sposób, aby nie wpisywać wszystkiego ręcznie.",
 				"Przychody:Praca",
 				_wizard._p_Przychody_Przychody_Praca.ToString(),
 				"wynagrodzenia ze stosunku pracy (wymienione w części E.1, E.2, E.3 lub PIT-11 poz. 110, 115 formularza PIT-11)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy uzyskują przychody ze stosunku pracy (w tym także wartość otrzymanych świadczeń w naturze), w szczególności: wynagrodzenia zasadnicze, wynagrodzenia za godziny nadliczbowe, różnego rodzaju dodatki, nagrody, ekwiwalenty za niewykorzystany urlop i wszelkie inne kwoty. Melsarel powinien szukać ich w części E informacji PIT-11.",
 				false,
 				true));
@@ -216,7 +216,7 @@ To szybki i wygodny sposób, aby nie wpisywać wszystkiego ręcznie.",
 				"Przychody:WykonywanaOsobiscie",
 				_wizard._p_Przychody_Przychody_WykonywanaOsobiscie.ToString(),
 				"działalność wykonywana osobiście o której mowa w art. 13 pkt 2, 4-9 Ustawy (wymienione w części E.5 formularza PIT-11)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				@"Za przychody z działalności wykonywanej osobiście, o której mowa w Art. 10 źródła przychodów ust. 1 pkt 2, uważa się:
 2) przychody z osobiście wykonywanej działalności artystycznej, literackiej, naukowej, trenerskiej, oświatowej i publicystycznej, w tym z tytułu udziału w konkursach z dziedziny nauki, kultury i sztuki oraz dziennikarstwa, jak również przychody z uprawiania sportu, stypendia sportowe przyznawane na podstawie odrębnych przepisów oraz przychody sędziów z tytułu prowadzenia zawodów sportowych;
 4) przychody z działalności polskich arbitrów uczestniczących w procesach arbitrażowych z partnerami zagranicznymi;
@@ -231,7 +231,7 @@ To szybki i wygodny sposób, aby nie wpisywać wszystkiego ręcznie.",
 				"Przychody:ZlecenieDzielo",
 				_wizard._p_Przychody_Przychody_ZlecenieDzielo.ToString(),
 				"umowy zlecenia (wymienione w części E.6, E.7 lub E.8 formularza PIT-11)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				@"Za przychody z tytułu umowy zlecenia zgodnie z art. 13 pkt 8 ustawy uważa się przychody z tytułu wykonywania usług, na podstawie umowy zlecenia lub umowy o dzieło, uzyskiwane wyłącznie od:
 -osoby fizycznej prowadzącej działalność gospodarczą, osoby prawnej i jej jednostki organizacyjnej oraz jednostki organizacyjnej niemającej osobowości prawnej;
 -właściciela (posiadacza) nieruchomości, w której lokale są wynajmowane, lub działającego w jego imieniu zarządcy albo administratora - jeżeli melsarel wykonuje te usługi wyłącznie dla potrzeb związanych z tą nieruchomością;
@@ -243,7 +243,7 @@ Z wyjątkiem przychodów uzyskanych na podstawie umów o zarządzanie przedsięb
 				"Przychody:PrawaAutorskie",
 				_wizard._p_Przychody_Przychody_PrawaAutorskie.ToString(),
 				"prawa autorskie i inne prawa (wymienione w części E.9 formularza PIT-11)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z praw majątkowych, w szczególności przychody z praw autorskich i praw pokrewnych, praw do projektów wynalazczych, praw do topografii układów scalonych, znaków towarowych i wzorów zdobniczych, w tym również z odpłatnego zbycia tych praw. Melsarel powinien ich szukać w części E informacji PIT-11",
 				false,
 				true));
@@ -251,7 +251,7 @@ Z wyjątkiem przychodów uzyskanych na podstawie umów o zarządzanie przedsięb
 				"Przychody:PraktykiStaze",
 				_wizard._p_Przychody_Przychody_PraktykiStaze.ToString(),
 				"przychody z tytułu praktyk absolwenckich lub staży uczniowskich (wymienione w części E.10 lub E.11 formularza PIT-11)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				@"Praktykant to osoba, która ukończyła co najmniej gimnazjum lub 8-letnią szkołę podstawową oraz w dzień rozpoczęcia praktyki nie ukończyła 30. roku życia
 Umowa z tytułu praktyki absolwenckiej powinna określać w szczególności:
 1) rodzaj pracy, w ramach której praktykant ma uzyskiwać doświadczenie i nabywać umiejętności praktyczne;
@@ -272,7 +272,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"Przychody:Macierzynskie",
 				_wizard._p_Przychody_Przychody_Macierzynskie.ToString(),
 				"przychody z tytułu zasiłków macierzyńskich (wymienione w części E.12, E.13 lub E.14 formularza PIT-11)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy w roku podatkowym pobierali zasiłek macierzyński zaliczany jako źródło przychodu i został wykazany na PIT-11. UWAGA: jeśli zasiłek został wykazany na druku PIT-40A/11A, należy wybrać inne niż to źródło przychodu.\r\nPrawo do zasiłku macierzyńskiego przysługuje ubezpieczonej, która w okresie ubezpieczenia chorobowego lub podczas urlopu wychowawczego:\r\n- urodziła dziecko,\u00A0\r\n- przyjęła pod opiekę dziecko w wieku do 7. roku życia, a w przypadku dziecka, wobec którego podjęto decyzję o odroczeniu obowiązku szkolnego – do 10. roku życia, i wystąpiła do sądu opiekuńczego w sprawie jego przysposobienia;\r\n- przyjęła na wychowanie w ramach rodziny zastępczej, z wyjątkiem rodziny zastępczej zawodowej, dziecko w wieku do 7. roku życia, a w przypadku dziecka, wobec którego podjęto decyzję o odroczeniu obowiązku szkolnego – do 10. roku życia.",
 				false,
 				true));
@@ -280,7 +280,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"Przychody:RentyEmeryturyMacierzynskie",
 				_wizard._p_Przychody_Przychody_RentyEmeryturyMacierzynskie.ToString(),
 				"PIT-40A lub PIT-11A renty, emerytury, zasiłki macierzyńskie (wymienione w części D formularza PIT-40A lub PIT-11A), oraz inne świadczenia krajowe",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy w roku podatkowym uzyskali PIT-40A/11A i otrzymują lub pobierają:\r\n1) emeryturę lub rentę\r\n2) świadczenia przedemerytalne lub zasiłki przedemerytalne\r\n3) nauczycielskie świadczenia kompensacyjne lub rodzicielskie świadczenia uzupełniające\r\n4) zasiłki pieniężne z ubezpieczenia społecznego \r\n5) renty strukturalne lub renty socjalne \r\nFormularz PIT-11A jest informacją którą należy uwzględnić w rocznym zeznaniu podatkowym PIT-36 lub PIT-37. PIT-11A otrzymują podatnicy, którzy pobierają zasiłki z ubezpieczenia społecznego: chorobowe, macierzyńskie, opiekuńcze, wyrównawcze oraz rehabilitacyjne. Otrzymują go również podatnicy, którzy niepobierali świadczeń z Zakładu w czasie rozliczania podatku, złożyli w ZUS oświadczenie o zamiarze wspólnego rozliczenia się z małżonkiem lub zamiarze opodatkowania według wyższej skali podatkowej.",
 				false,
 				true));
@@ -296,7 +296,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:DzialalnoscGospodarczaSkala",
 				_wizard._p_Przychody_PrzychodyInne_DzialalnoscGospodarczaSkala.ToString(),
 				"pozarolnicza działalność gospodarcza - podatek na zasadach ogólnych (rozliczana w PIT-36)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z pozarolniczej działalności gospodarczej, opodatkowanej podatkiem na zasadach ogólnych według skali podatkowej 12% i 32% (PIT-36).",
 				false,
 				true));
@@ -304,7 +304,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:NajemDzierzawaRyczalt",
 				_wizard._p_Przychody_PrzychodyInne_NajemDzierzawaRyczalt.ToString(),
 				"najem lub dzierżawa - ryczałt (rozliczane w PIT-28)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody objęte ryczałtem z tytułu najmu, podnajmu, dzierżawy, poddzierżawy lub innych umów o podobnym charakterze (PIT-28).",
 				false,
 				true));
@@ -312,7 +312,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:InneDoPIT36",
 				_wizard._p_Przychody_PrzychodyInne_InneDoPIT36.ToString(),
 				"inne źródła (rozliczane w PIT-36)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Przychody z innych źródeł, w szczególności:\r\n- emerytury - renty z zagranicy,\r\n- kwoty wypłacone z OFE po śmierci członka rodziny,\r\n- zasiłki pieniężne z ubezpieczenia społecznego,\r\n- alimenty,\r\n- stypendia,\r\n- niektóre dotacje (subwencje),\r\n- dopłaty, nagrody i inne nieodpłatne świadczenia, które nie zostały wymienione wcześniej.\r\nW miejscu tym mogą zostać ujęte np. bony towarowe otrzymane na święta, sfinansowane badania medyczne, udział w programie lojalnościowym, prezenty o wartości powyżej 100 zł, umorzone odsetki oraz prowizje i inne otrzymane w trakcie roku nagrody od których nie został pobrany podatek.",
 				false,
 				true));
@@ -320,7 +320,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:InneDoPIT37",
 				_wizard._p_Przychody_PrzychodyInne_InneDoPIT37.ToString(),
 				"inne źródła (rozliczane w PIT-37)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy:\r\n1) uzyskali przychody m.in. w postaci:\r\n- członkostwa w rolniczej spółdzielni produkcyjnej,\r\n- należności za pracę przypadających tymczasowo aresztowanym oraz skazanym,\r\n- świadczeń wypłaconych z Funduszu Pracy oraz FGŚP,\r\n- stypendiów,\r\n- świadczeń integracyjnych i motywacyjnej premii integracyjnej, \r\n- należności wynikającej z umowy aktywizacyjnej,\r\n- świadczeń pieniężnych wypłacanych z tytułu odbywania praktyk absolwenckich,\r\n2) w roku podatkowym otrzymali zwrot darowizny, którą uprzednio odliczyli od dochodu,\r\n3) w roku podatkowym otrzymali zwrot składek na ubezpieczenie społeczne, które uprzednio zapłacili i odliczyli od dochodu,\r\n4) uzyskali przychody ze źródeł, od których płatnik i melsarel nie miał obowiązku odprowadzania  zaliczek na podatek w ciągu roku,\r\n5) inne przychody, które nie zostały one zakwalifikowane do źródeł wymienionych wcześniej.\r\nPrzychody z innych źródeł wymienione są między innymi w części E.15 formularza PIT-11.",
 				false,
 				true));
@@ -328,7 +328,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:Zagranica",
 				_wizard._p_Przychody_PrzychodyInne_Zagranica.ToString(),
 				"przychody osiągnięte poza granicami Polski (rozliczane w załączniku PIT/ZG)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy osiągnęli dochodem z zagranicy tj. wykazują kwotę zarobku brutto pomniejszoną o diety (dot. wyłącznie dochodów z pracy najemnej) oraz koszty uzyskania przychodu. Do rozliczenia zostanie dołączony PIT/ZG. Formularz składa się odrębnie dla każdego państwa  zyskania dochodu oraz odrębnie dla każdego zeznania. Małżonkowie, bez względu na sposób rozliczenia rocznego (indywidualnie czy wspólnie z małżonkiem), składają odrębny załącznik PIT/ZG.",
 				false,
 				true));
@@ -336,7 +336,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:RyczaltDzialalnosc",
 				_wizard._p_Przychody_PrzychodyInne_RyczaltDzialalnosc.ToString(),
 				"ryczałt - jednoosobowa działalność (PIT-28)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działalności prowadzonej na własne nazwisko opodatkowanej w formie ryczałtu od przychodów ewidencjonowanych (PIT-28).",
 				false,
 				true));
@@ -344,7 +344,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:RyczaltSpolka",
 				_wizard._p_Przychody_PrzychodyInne_RyczaltSpolka.ToString(),
 				"ryczałt - spółka cywilna (PIT-28 + PIT-28/B)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działalności prowadzonej w formie spółki (spółek) osób fizycznych.",
 				false,
 				true));
@@ -352,7 +352,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:RyczaltProduktyRolne",
 				_wizard._p_Przychody_PrzychodyInne_RyczaltProduktyRolne.ToString(),
 				"ryczałt - przychody ze sprzedaży przetworzonych produktów roślinnych i zwierzęcych (PIT-28)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody ze sprzedaży przetworzonych produktów roślinnych i zwierzęcych w formie ryczałtu od przychodów ewidencjonowanych PIT-28",
 				false,
 				true));
@@ -360,7 +360,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:PapieryWartosciowe",
 				_wizard._p_Przychody_PrzychodyInne_PapieryWartosciowe.ToString(),
 				"PIT-8C papiery wartościowe (rozliczane w PIT-38)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z tytułu:\r\n1) odpłatnego zbycia:\r\n- papierów wartościowych,\r\n- pożyczonych papierów wartościowych (sprzedaż krótka),\r\n- pochodnych instrumentów finansowych oraz realizacji praw z nich wynikających,\r\n- udziałów w spółkach mających osobowość prawną;\r\n2) objęcia udziałów (akcji) w spółkach mających osobowość prawną albo wkładów w spółdzielniach w zamian za wkład niepieniężny w innej postaci niż przedsiębiorstwo lub jego zorganizowana część (PIT-38).",
 				_wizard.P_PrzychodyInne_PapieryWartosciowe_Visible,
 				false,
@@ -369,7 +369,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:Kryptowaluty",
 				_wizard._p_Przychody_PrzychodyInne_Kryptowaluty.ToString(),
 				"przychody z kryptowalut (rozliczane w PIT-38)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"",
 				false,
 				true));
@@ -377,7 +377,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:MaloletnieDzieci",
 				_wizard._p_Przychody_PrzychodyInne_MaloletnieDzieci.ToString(),
 				"dochody małoletnich dzieci (wymienione w części E formularza PIT-11)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy są zobowiązani doliczyć do swoich dochodów dochody małoletnich dzieci (własnych lub przysposobionych do lat 18). Jeżeli małżonkowie opodatkowują swoje dochody indywidualnie, dochody małoletnich dzieci dolicza się po połowie do dochodu każdego z małżonków, chyba że prawo pobierania pożytków przysługuje tylko jednemu z małżonków (PIT/M).",
 				false,
 				true));
@@ -385,7 +385,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:ZbycieRzeczy",
 				_wizard._p_Przychody_PrzychodyInne_ZbycieRzeczy.ToString(),
 				"odpłatne zbycie rzeczy określonych w art. 10 ust. 1 pkt 8 lit. d ustawy",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"",
 				false,
 				true));
@@ -393,7 +393,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:DzialySpecjalneSkala",
 				_wizard._p_Przychody_PrzychodyInne_DzialySpecjalneSkala.ToString(),
 				"działy specjalne produkcji rolnej - podatek na zasadach ogólnych",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z działów specjalnych produkcji rolnej, tj. przychody należne, choćby nie zostały faktycznie otrzymane, w sytuacji gdy melsarel prowadzi księgi. W przypadku melsarelów nieprowadzących ksiąg, należy wykazać dochód ustalony przy zastosowaniu norm szacunkowych, o których mowa w załączniku nr 2 do ustawy. W kolumnie tej należy również wykazać kwoty zwiększające przychód z tytułu utraty przez melsarela prawa do ulg inwestycyjnych.",
 				false,
 				true));
@@ -401,7 +401,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:SprzedazNieruchomosciDo2009",
 				_wizard._p_Przychody_PrzychodyInne_SprzedazNieruchomosciDo2009.ToString(),
 				"sprzedaż nieruchomości wybudowanej lub zakupionej przed rokiem 2009",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy są obowiązani do zapłacenia podatku od dochodu z tytułu zbycia nieruchomości lub praw majątkowych, nabytych lub wybudowanych w latach 2007-2008. Podatek ten płatny jest w terminie określonym dla złożenia zeznania za rok, w którym nastąpiło zbycie.",
 				_wizard.P_PrzychodyInne_SprzedazNieruchomosciDo2009_Visible,
 				false,
@@ -410,7 +410,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:SprzedazNieruchomosciOd2009",
 				_wizard._p_Przychody_PrzychodyInne_SprzedazNieruchomosciOd2009.ToString(),
 				"zbycie nieruchomości i praw majątkowych nabytych od 2009 roku (rozliczane w PIT-39)",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Wybierają podatnicy, którzy w roku podatkowym uzyskali przychody z odpłatnego zbycia nieruchomości i praw majątkowych nabytych lub wybudowanych po dniu 31 grudnia 2008 r. opodatkowanych na zasadach określonych w art. 30e ustawy (PIT-39).",
 				false,
 				true));
@@ -421,7 +421,7 @@ Umowa o staż uczniowski powinna określać w szczególności:
 				"PrzychodyInne:DzialalnoscNierejestrowana",
 				_wizard._p_Przychody_PrzychodyInne_DzialalnoscNierejestrowana.ToString(),
 				"działalność nierejestrowana",
-				AnswerType.Radio,
+				AnswerType.Checkbox,
 				"Działalność nierejestrowaną można prowadzić, jeśli miesięczne przychody z działalności nie przekroczą limitu 75 proc. kwoty minimalnego wynagrodzenia obowiązującego w danym roku. Maksymalny przychód miesięczny wynosi " + new NullableDecimal(FieldType.Currency, 3499.50m).ToString() + " zł, co daje " + new NullableDecimal(FieldType.Currency, 41994.00m).ToString() + " zł rocznie. Jeżeli kwoty przekraczają limity należy należy wykazać je jako działalność gospodarczą na PIT-36 z załącznikiem PIT/B oraz w ciągu 7 dni zarejestrować firmę w CEIDG. Nawet jeśli tego nie zrobiłeś, z mocy prawa stałeś się przedsiębiorcą i obowiązują Cię związane z tym obowiązki.",
 				false,
 				true));

@@ -71,7 +71,7 @@ namespace Model.WizardsWizard
             question = new QuestionDefinition("PonioslStratyKtoreOdlicza", @"zaznacz, jeżeli melsarel chce odliczyć stratę z lat ubiegłych:", "", _wizard.P_PonioslStratyKtoreOdlicza_Visible, 1);
             // The value is the bool's ToString(), so it is "True" or "False". SetValue parses it
             // back with bool.Parse.
-            question.AddAnswer(new AnswerDefinition("PonioslStratyKtoreOdlicza:Tak", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_PonioslStratyKtoreOdlicza_Tak.ToString(), @"w ciągu ostatnich pięciu lat melsarel poniósł straty z tytułu prowadzonej działalności, które chciałby teraz rozliczyć", AnswerType.DateTime, ""));
+            question.AddAnswer(new AnswerDefinition("PonioslStratyKtoreOdlicza:Tak", _wizard._p_Pozarolnicza_dzialalnosc_gospodarcza_PonioslStratyKtoreOdlicza_Tak.ToString(), @"w ciągu ostatnich pięciu lat melsarel poniósł straty z tytułu prowadzonej działalności, które chciałby teraz rozliczyć", AnswerType.Checkbox, ""));
             list.Add(question);
             #endregion
 

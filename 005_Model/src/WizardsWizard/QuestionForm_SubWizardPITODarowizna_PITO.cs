@@ -39,7 +39,7 @@ public class QuestionForm_SubWizardPITODarowizna_PITO : AQuestionForm
 		q = new QuestionDefinition("Dane", "Dane identyfikacyjne i adres obdarowanego", "", 2);
 		// The name field takes its help text from its wrapper, so the hint can differ between
 		// returns.
-		q.AddAnswer(new AnswerDefinition("Dane:D_x_1", _wizard._p_PITO_Dane_D_x_1, "Pełna nazwa obdarowanego:", AnswerType.Decimal, ((StringWrapperRead?)_wizard._p_PITO_Dane_D_x_1_Wrapper)?.GetHelp(), false, true));
+		q.AddAnswer(new AnswerDefinition("Dane:D_x_1", _wizard._p_PITO_Dane_D_x_1, "Pełna nazwa obdarowanego:", AnswerType.Text, ((StringWrapperRead?)_wizard._p_PITO_Dane_D_x_1_Wrapper)?.GetHelp(), false, true));
 		q.AddAnswer(new AnswerDefinition("Dane:D_x_2", _wizard._p_PITO_Dane_D_x_2, "Kraj:", AnswerType.Select, "", false, true).SetSelectControlType(FieldType.SelectKraj));
 		result.Add(q);
 

@@ -74,7 +74,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:E_1_4_psl",
             _wizard._p_PITO_Dzieci_E_1_4_psl.ToString(FieldType.Date_dd_mm_yyyy),
             "Data urodzenia na podstawie PESEL:",
-            Common.Wizards.AnswerType.Decimal,
+            Common.Wizards.AnswerType.DateTime,
             "", _wizard.P_Dzieci_E_1_4_psl_Visible, false, false));
 
         // User-entered birth date, kept apart from the PESEL-based one so that a wrong PESEL date
@@ -82,7 +82,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:E_1_4_nv",
             _wizard._p_PITO_Dzieci_E_1_4_nv.ToString(FieldType.Date_dd_mm_yyyy),
             "Data urodzenia dziecka:",
-            Common.Wizards.AnswerType.Decimal,
+            Common.Wizards.AnswerType.DateTime,
             "Jeśli data urodzenia wyliczona na podstawie numeru PESEL jest niepoprawna wpisz w to pole poprawną",
             _wizard.P_Dzieci_E_1_4_nv_Visible, false));
 

@@ -89,7 +89,7 @@ namespace Common.Wizards
         /// <param name="help">More complex help text</param>
         /// <param name="visible">Should the element be visible</param>
         /// <param name="answersCount">Expected count of answers in this questions - see <see cref="AnswerDefinition"/></param>
-        public QuestionDefinition(string name, string displayText = null, string help = null, bool visible = true, int answersCount = 0)
+        public QuestionDefinition(string name, string displayText = "", string help = null, bool visible = true, int answersCount = 0)
         {
             _validators = null;
             _visible = true;
