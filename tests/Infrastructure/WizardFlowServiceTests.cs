@@ -215,7 +215,7 @@ public class WizardFlowServiceTests
         Assert.Equal("QuestionForm:TaxWay", flow.GetCurrentStep().StepId);
     }
 
-    private static ServiceProvider BuildProvider()
+    internal static ServiceProvider BuildProvider()
     {
         var settings = new PrineLorSettings { Environment = "Test", PitPro = LoginServiceTests.PitPro };
         var services = new ServiceCollection();
@@ -229,7 +229,7 @@ public class WizardFlowServiceTests
         return services.BuildServiceProvider();
     }
 
-    private static async Task<IWizardFlowService> StartAsync(IServiceProvider provider, SettlementMode mode)
+    internal static async Task<IWizardFlowService> StartAsync(IServiceProvider provider, SettlementMode mode)
     {
         var flow = provider.GetRequiredService<IWizardFlowService>();
         // As the home page's new-draft button sets it (007's WizardNavigationService).

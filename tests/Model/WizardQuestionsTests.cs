@@ -1,0 +1,90 @@
+using ApplicationLogic.Enums;
+using ApplicationLogic.Models.WizardsInputs;
+using ApplicationLogic.Models.WizardsSteps;
+using Common;
+using Common.Custom;
+using Common.Wizards;
+using Domain.Wizard;
+using Tests.Infrastructure;
+using FieldType = ApplicationLogic.Enums.FieldType;
+
+namespace Tests.Model;
+
+// Question steps of the wizard (job 4) as WizardFlowService shows and moves them: the spouse's
+// income sources are asked like the tax payer's, the child relief asks for the number of children,
+// and a correction of the art. 81b kind keeps its reason on the ORD-ZU it needs (job 14).
+[Collection("WSClient")]
+public class WizardQuestionsTests
+{
+    [Fact]
+    public async Task JointReturnAsksForTheSpousesIncomeSourcesWithCheckBoxesLikeTheTaxPayers()
+    {
+        using var provider = WizardFlowServiceTests.BuildProvider();
+        var flow = await WizardFlowServiceTests.StartAsync(provider, SettlementMode.Wizard);
+        await flow.SetValueAsync(new QuestionFormInput("SposobZlozenia:Wspolnie", "true"));
+        Assert.Empty(await flow.NextAsync());
+
+        var payer = Fields(flow.GetCurrentStep());
+        await flow.SetValueAsync(new QuestionFormInput("Przychody:Praca", "true"));
+        Assert.Empty(await flow.NextAsync());
+        while (flow.GetCurrentStep().UniqueId != "QuestionForm:Wizard_SMalzonek.QuestionForm_SMalzonek_Przychody")
+            Assert.Empty(await flow.NextAsync());
+        var spouse = Fields(flow.GetCurrentStep());
+
+        Assert.Equal(FieldType.Checkbox, spouse["Przychody:Praca"]);
+        Assert.Equal(payer.Where(f => spouse.ContainsKey(f.Key)), spouse.Where(f => payer.ContainsKey(f.Key)));
+        await flow.SetValueAsync(new QuestionFormInput("Przychody:Praca", "true"));
+        Assert.Empty(await flow.NextAsync());
+        Assert.NotEqual("QuestionForm:Wizard_SMalzonek.QuestionForm_SMalzonek_Przychody", flow.GetCurrentStep().UniqueId);
+
+        static Dictionary<string, FieldType> Fields(IWizardUiStep step) =>
+            Assert.IsType<QuestionFormStep>(step).Questions.SelectMany(q => q.Fields)
+                .Where(f => f.Key.StartsWith("Przychody")).ToDictionary(f => f.Key, f => f.DataType);
+    }
+
+    [Fact]
+    public async Task ChildReliefAsksForTheNumberOfChildren()
+    {
+        using var provider = WizardFlowServiceTests.BuildProvider();
+        var flow = await WizardFlowServiceTests.StartAsync(provider, SettlementMode.Wizard);
+        await flow.SetValueAsync(new QuestionFormInput("SposobZlozenia:SamotneMatki", "true"));
+        Assert.Empty(await flow.NextAsync());
+        await flow.SetValueAsync(new QuestionFormInput("Przychody:Praca", "true"));
+        Assert.Empty(await flow.NextAsync());
+        await flow.SetValueAsync(new QuestionFormInput("Odliczenia:UlgaProrodzinna", "true"));
+        Assert.Empty(await flow.NextAsync());
+
+        var step = Assert.IsType<QuestionFormStep>(flow.GetCurrentStep());
+        var question = Assert.Single(step.Questions, q => q.Key == "Liczba");
+        Assert.Equal(TaxPayerType.Taxpayer, question.TaxPayer);
+        Assert.Empty((await flow.SetValueAsync(new QuestionFormInput("Liczba:Dzieci", "2"))).Errors);
+        Assert.Empty(await flow.NextAsync());
+        Assert.NotEqual(step.UniqueId, flow.GetCurrentStep().UniqueId);
+    }
+
+    [Theory]
+    [InlineData("UnikanieOpodatkowania", true)]
+    [InlineData("Normalna", false)]
+    public void CorrectionOfTheTaxAvoidanceKindKeepsItsReasonOnTheOrdZu(string kind, bool ordZu)
+    {
+        var model = new global::Model.AFModel(ApplicationMode.Wizard);
+        var taxWay = Assert.IsAssignableFrom<IQuestionForm>(model.GetCurrentModelClass());
+        taxWay.SetValue("SposobZlozenia:Indywidualnie", "true");
+        taxWay.SetValue("CelZlozenia:Korekta", "true");
+        taxWay.SetValue("RodzajKorekty:" + kind, "true");
+        taxWay.SetValue("PodajPrzyczyneKorekty:PrzyczynaKorekty", "zawyżony przychód");
+        Assert.Empty(taxWay.Next(default(Customization)) ?? []);
+        // The payer's income questions load the PIT-37 when they end, before its own questions.
+        while (model.GetCurrentModelClass() is IQuestionForm step && step.Name != "Praca")
+        {
+            if (step.Name == "Przychody")
+                step.SetValue("Przychody:Praca", "true");
+            Assert.Empty(step.Next(default(Customization)) ?? []);
+        }
+
+        var pit = model.forms._PIT_37;
+        Assert.Equal((true, ordZu), (pit.Exists, pit._ORD_ZU.Exists));
+        if (ordZu)
+            Assert.Equal("ZAWYŻONY PRZYCHÓD", pit._ORD_ZU.P_13);
+    }
+}
