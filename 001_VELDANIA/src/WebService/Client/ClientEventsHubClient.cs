@@ -2,6 +2,7 @@ using Common.Helpers;
 using Microsoft.AspNetCore.Http.Connections;
 using Microsoft.AspNetCore.Http.Connections.Client;
 using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.Extensions.DependencyInjection;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -60,6 +61,7 @@ namespace VELDANIA.WebService.Client
 				HubConnection connection = new HubConnectionBuilder()
 					.WithUrl(uri, HttpTransportType.WebSockets, ConfigureTransport)
 					.WithAutomaticReconnect()
+					.AddJsonProtocol(options => ClientEventsHubJson.Configure(options.PayloadSerializerOptions))
 					.Build();
 				connection.On<Guid, Common.WebService.Model.ApiMessage>(nameof(_listener.ScrapeProgress), _listener.ScrapeProgress);
 				connection.On<Guid, Common.WebService.Model.Ocr.ScrapeEPitQRCodeResult>(nameof(_listener.ScrapeQrCode), _listener.ScrapeQrCode);
