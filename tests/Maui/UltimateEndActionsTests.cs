@@ -37,7 +37,7 @@ public class UltimateEndActionsTests
 
     [Theory]
     [InlineData(UltimateEndAction.SendOnline, true, "LoadCurrentStepAsync")]
-    [InlineData(UltimateEndAction.Correction, false, "LoadCurrentStepAsync")]
+    [InlineData(UltimateEndAction.Correction, false, "RunSubWizardAsync")]
     [InlineData(UltimateEndAction.Authorization, false, "RunSubWizardAsync")]
     public async Task DeclarationActionsGoToTheWizardAsItsInput(UltimateEndAction action, bool sendMode, string navigationCall)
     {

@@ -30,9 +30,9 @@ namespace Model.SubWizards
 
             this._taxPayer = isPartner ? _wizardReference.Form.GetMalzonekTaxPayer(pit) : _wizardReference.Form.GetMelsarelTaxPayer(pit);
 
-            // Melsarel and Podmiot1 both use the payer's authorizing income; every other kind uses
-            // the partner's.
-            if (_pit.Rodzaj == Rodzaj.Melsarel || _pit.Rodzaj == Rodzaj.Melsarel)
+            // Melsarel and None (a main form) both use the payer's authorizing income; every other
+            // kind uses the partner's.
+            if (_pit.Rodzaj == Rodzaj.Melsarel || _pit.Rodzaj == Rodzaj.None)
             {
                 FormAuthorization = _sendAndPrint.IncomePayer;
             }
@@ -41,8 +41,8 @@ namespace Model.SubWizards
                 FormAuthorization = _sendAndPrint.IncomePartner;
             }
 
-            // Only state TP1 requires the authorizing amount to be entered.
-            this.RequireFormAuthorization = state == FeedBackFromMFState.FailureSendingError412;
+            // The signing data refused (411, 412) include the authorizing amount, so it is entered again.
+            this.RequireFormAuthorization = state is FeedBackFromMFState.FailureSendingError411 or FeedBackFromMFState.FailureSendingError412;
             this.SuggestedNames = suggestedNames;
             this.SuggestedSurnames = suggestedSurnames;
         }
@@ -64,9 +64,9 @@ namespace Model.SubWizards
             {
                 if (pit.IsMainForm)
                 {
-                    // Melsarel and Podmiot1 count as the same person; Malzonek matches only
-                    // Malzonek.
-                    if (((_pit.Rodzaj == Rodzaj.Melsarel || _pit.Rodzaj == Rodzaj.Melsarel) && (pit.Rodzaj == Rodzaj.Melsarel || pit.Rodzaj == Rodzaj.Melsarel)) || (_pit.Rodzaj == Rodzaj.Malzonek && pit.Rodzaj == Rodzaj.Malzonek))
+                    // Melsarel and None (a main form) count as the same person; Malzonek matches
+                    // only Malzonek.
+                    if (((_pit.Rodzaj == Rodzaj.Melsarel || _pit.Rodzaj == Rodzaj.None) && (pit.Rodzaj == Rodzaj.Melsarel || pit.Rodzaj == Rodzaj.None)) || (_pit.Rodzaj == Rodzaj.Malzonek && pit.Rodzaj == Rodzaj.Malzonek))
                     {
                         if (_isPartner)
                         {
@@ -79,7 +79,7 @@ namespace Model.SubWizards
                     }
                 }
             }
-            if (_pit.Rodzaj == Rodzaj.Melsarel || _pit.Rodzaj == Rodzaj.Melsarel)
+            if (_pit.Rodzaj == Rodzaj.Melsarel || _pit.Rodzaj == Rodzaj.None)
             {
                 _sendAndPrint.IncomePayer = FormAuthorization;
             }

@@ -11,8 +11,8 @@ namespace Maui.Platforms.Windows.Services;
 
 /// <summary>
 /// Runs the buttons of the desktop completion screen. Actions on a declaration go to the wizard
-/// as its UltimateEndInput, the way the mobile tiles do: a correction reloads the current step,
-/// the others run the sub-wizard of that declaration; sending online asks for send mode.
+/// as its UltimateEndInput and run the sub-wizard its tile opens (for the correction of a refused
+/// result, the fix-and-resend step); sending online asks for send mode.
 /// </summary>
 internal sealed class DesktopUltimateEndActions(
     IAsyncWizardFlowServiceDecorator wizardFlowService,
@@ -33,10 +33,6 @@ internal sealed class DesktopUltimateEndActions(
                 break;
 
             case UltimateEndAction.Correction:
-                await wizardFlowService.SetValueAsync(new UltimateEndInput(item.DeclarationKey));
-                await navigation.LoadCurrentStepAsync();
-                break;
-
             case UltimateEndAction.Print:
             case UltimateEndAction.DownloadUpo:
             case UltimateEndAction.Authorization:
