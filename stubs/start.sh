@@ -1,8 +1,11 @@
 #!/usr/bin/env bash
 # Starts the stand-in servers (web API on 127.0.0.1:5080, the ministry's gate on 127.0.0.1:5081)
 # and the app through the host stand-in in this terminal. Server logs (with the mailed codes) go to
-# $LOGS (default /tmp/pitpro-logs).
+# $LOGS (default /tmp/pitpro-logs). An optional argument names the tax office's records (JSON, see the
+# README) that the gate and the web API's e-PIT import check against; PITPRO_RECORDS does the same.
+#   bash stubs/start.sh [records.json]
 set -euo pipefail
+if [ $# -gt 0 ]; then export PITPRO_RECORDS=$(realpath "$1"); fi
 cd "$(dirname "$0")/.."
 LOGS=${LOGS:-/tmp/pitpro-logs}
 mkdir -p "$LOGS"

@@ -2,11 +2,15 @@
 // It answers the operations of GateServicePortType the program calls: sendDocument,
 // sendUnsignDocument, sendDocumentWithAttachment keep the document and answer a reference id with
 // status 301 (in processing); requestUPO answers 300 for an unknown id, 301 while the document is
-// "in processing" (Gate:ProcessingSeconds, 2 by default), then 200 with the UPO, or 401 when the
-// document is not well-formed XML.
+// "in processing" (Gate:ProcessingSeconds, 2 by default), then 200 with the UPO, 401 when the
+// document is not well-formed XML, or 411 when its signing data (DaneAutoryzujace) name a tax payer
+// the tax office's records hold with another previous year's income. The records are the JSON file
+// the setting PITPRO_RECORDS names (an environment variable, or --PITPRO_RECORDS FILE); without it
+// every signing amount is taken.
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.Json;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -16,6 +20,7 @@ public static class Gate
 {
     static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
     static readonly XNamespace Xsd = "https://bramka.e-deklaracje.mf.gov.pl/xsd";
+    static readonly XNamespace Podpis = "http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/";
 
     public record Document(string RefId, byte[] Content, byte[] Attachment, DateTime Received);
 
@@ -31,6 +36,7 @@ public static class Gate
         var app = builder.Build();
         var documents = new ConcurrentDictionary<string, Document>();
         var processing = TimeSpan.FromSeconds(app.Configuration.GetValue("Gate:ProcessingSeconds", 2.0));
+        var incomes = PreviousYearIncomes(app.Configuration["PITPRO_RECORDS"]);
         app.MapPost("/{**path}", async (HttpContext context) =>
         {
             XElement operation;
@@ -69,6 +75,9 @@ public static class Gate
                     if (!IsWellFormed(sent.Content))
                         return Reply("requestUPOResponse", ("upo", ""), ("status", "401"),
                             ("statusOpis", "Weryfikacja negatywna – dokument niezgodny ze schematem xsd"));
+                    if (!SigningDataMatch(sent.Content, incomes))
+                        return Reply("requestUPOResponse", ("upo", ""), ("status", "411"),
+                            ("statusOpis", "Weryfikacja negatywna – błąd w danych autoryzujących (np. błąd w identyfikatorze, imieniu, nazwisku, dacie urodzenia lub kwocie przychodu)"));
                     return Reply("requestUPOResponse", ("upo", Upo(sent)), ("status", "200"),
                         ("statusOpis", "Przetwarzanie dokumentu zakończone poprawnie, pobierz UPO"));
                 default:
@@ -90,6 +99,25 @@ public static class Gate
         {
             return false;
         }
+    }
+
+    /// <summary>
+    /// The tax office's records: identifier (PESEL or NIP) → the income of the previous year's
+    /// return, from {"44051401359": {"PreviousYearIncome": 85000.50, ...}, ...}; none without a file.
+    /// </summary>
+    static Dictionary<string, decimal> PreviousYearIncomes(string file) =>
+        string.IsNullOrEmpty(file) ? [] : JsonDocument.Parse(File.ReadAllText(file)).RootElement.EnumerateObject()
+            .ToDictionary(p => p.Name, p => p.Value.GetProperty("PreviousYearIncome").GetDecimal());
+
+    /// <summary>
+    /// The signing amount of a tax payer the records hold must be the income on record; a tax payer
+    /// they don't hold, or a document without signing data, is not checked here.
+    /// </summary>
+    static bool SigningDataMatch(byte[] content, Dictionary<string, decimal> incomes)
+    {
+        var signing = XDocument.Load(new MemoryStream(content)).Descendants(Podpis + "DaneAutoryzujace").FirstOrDefault();
+        var id = (string)signing?.Element(Podpis + "NIP") ?? (string)signing?.Element(Podpis + "PESEL");
+        return id == null || !incomes.TryGetValue(id, out var income) || (decimal?)signing.Element(Podpis + "Kwota") == income;
     }
 
     /// <summary>

@@ -4,10 +4,13 @@
 // are read from the Melsarel*/Malzonek* attributes of the saved return, under what the upload names
 // them. An e-declaration is taken as the ministry's gateway would: in processing (301) at once, then
 // accepted (200) when its XML is well formed or refused (401) when not, and the client is told over
-// the hub.
+// the hub. One the client sent to the ministry's gate itself and reports is followed at the gate
+// (setting GateUrl): its UPO is asked for (requestUPO) while the gate has it in processing, and the
+// gate's status, text and UPO are kept, answered by EDeclarationStatus and told over the hub.
 // The tax payers go out as plain JSON of TaxPayersResponse's shape: its TaxPayer is the program's
 // own class, whose setters want the geography loaded.
 using System.Globalization;
+using System.Text;
 using System.Xml.Linq;
 using Common.Helpers;
 using Common.Protocol;
@@ -23,9 +26,16 @@ public static class FormsRoutes
     /// <summary>How long the stand-in "processes" an e-declaration before its final status.</summary>
     public static TimeSpan ProcessingTime { get; set; } = TimeSpan.FromSeconds(1);
 
+    /// <summary>How often the gate is asked about a reported declaration it has in processing.</summary>
+    public static TimeSpan GatePollInterval { get; set; } = TimeSpan.FromSeconds(1);
+
+    private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/", GateXsd = "https://bramka.e-deklaracje.mf.gov.pl/xsd";
+
     public static void Map(IEndpointRouteBuilder app, State state, IHubContext<ClientEventsHub, IClientEvents> hub)
     {
         const string C = "Forms";
+        string gateUrl = app.ServiceProvider.GetRequiredService<IConfiguration>()["GateUrl"];
+        ILogger logger = app.ServiceProvider.GetRequiredService<ILoggerFactory>().CreateLogger("WebApi");
 
         app.Post<FormsListRequest>(C, "List", (r, context) =>
         {
@@ -151,10 +161,11 @@ public static class FormsRoutes
         // The outcome of a declaration the client sent to the ministry itself.
         app.Post<EDeclarationReportRequest>(C, "EDeclarationReport", (r, context) =>
         {
+            StoredDeclaration declaration;
             lock (state.Gate)
             {
                 StoredForm form = Owned(state, state.Caller(context), r?.Token);
-                if (!state.Declarations.TryGetValue(r.Refid ?? string.Empty, out StoredDeclaration declaration) || declaration.Form != form)
+                if (!state.Declarations.TryGetValue(r.Refid ?? string.Empty, out declaration) || declaration.Form != form)
                 {
                     declaration = new StoredDeclaration { Refid = r.Refid, Form = form, Created = DateTime.Now };
                     form.Declarations.Add(declaration);
@@ -167,8 +178,9 @@ public static class FormsRoutes
                 declaration.FormName = r.Form;
                 declaration.Status = r.Status;
                 declaration.StatusOpis = r.StatusOpis;
-                return null;
             }
+            _ = FollowGate(state, hub, gateUrl, logger, declaration);
+            return null;
         });
 
         app.Post<EDeclarationStatusRequest>(C, "EDeclarationStatus", (r, context) =>
@@ -187,7 +199,7 @@ public static class FormsRoutes
                     4 => WebServiceResponses.Forms.EDeclarationRejected,
                     _ => WebServiceResponses.Forms.EDeclarationError
                 };
-                return new EDeclarationStatusResponse(declaration.Status, message);
+                return new StatusWithUpo(declaration.Status, message) { Upo = declaration.Upo };
             }
         });
 
@@ -381,6 +393,55 @@ public static class FormsRoutes
         Created = form.Created,
         EDeclarations = form.Declarations.Select(d => new EDeclarationDto { Refid = d.Refid, Status = d.Status, StatusOpis = d.StatusOpis, Form = d.FormName, Created = d.Created, Modified = d.Modified }).ToList()
     };
+
+    /// <summary>The status as the program reads it, and the UPO the gate gave.</summary>
+    private class StatusWithUpo(int status, ApiMessage message) : EDeclarationStatusResponse(status, message)
+    {
+        public string Upo { get; set; }
+    }
+
+    private static readonly HttpClient Http = new();
+
+    /// <summary>
+    /// Asks the gate for the declaration's UPO while the gate has it in processing (301-303); each
+    /// status the gate gives is kept with its text and UPO, and a change is told to the client. A
+    /// gate that can't be reached leaves the reported status.
+    /// </summary>
+    private static async Task FollowGate(State state, IHubContext<ClientEventsHub, IClientEvents> hub, string gateUrl, ILogger logger, StoredDeclaration declaration)
+    {
+        while (declaration.Status is > 300 and < 400)
+        {
+            await Task.Delay(GatePollInterval);
+            XElement reply;
+            try
+            {
+                var request = new XElement(Soap + "Envelope", new XElement(Soap + "Body",
+                    new XElement(GateXsd + "requestUPO", new XElement(GateXsd + "refId", declaration.Refid), new XElement(GateXsd + "language", "pl"))));
+                using var content = new StringContent(request.ToString(SaveOptions.DisableFormatting), Encoding.UTF8, "text/xml");
+                content.Headers.Add("SOAPAction", "urn:requestUPO");
+                using HttpResponseMessage response = await Http.PostAsync(gateUrl, content);
+                reply = XDocument.Parse(await response.Content.ReadAsStringAsync()).Descendants(GateXsd + "requestUPOResponse").Single();
+            }
+            catch (Exception ex) when (ex is HttpRequestException or System.Xml.XmlException or InvalidOperationException)
+            {
+                logger.LogWarning("The gate at {GateUrl} gave no status for {Refid}: {Error}", gateUrl, declaration.Refid, ex.Message);
+                return;
+            }
+            int status = (int)reply.Element(GateXsd + "status");
+            lock (state.Gate)
+            {
+                if (status == declaration.Status)
+                {
+                    continue;
+                }
+                declaration.Status = status;
+                declaration.StatusOpis = (string)reply.Element(GateXsd + "statusOpis");
+                declaration.Upo = (string)reply.Element(GateXsd + "upo") is { Length: > 0 } upo ? upo : null;
+                declaration.Modified = DateTime.Now;
+            }
+            await hub.Clients.Group(declaration.Form.ClientID.ToString()).DeclarationStatusChanged(declaration.Refid);
+        }
+    }
 
     private static async Task Process(State state, IHubContext<ClientEventsHub, IClientEvents> hub, StoredDeclaration declaration)
     {

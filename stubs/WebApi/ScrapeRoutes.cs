@@ -1,8 +1,11 @@
 // A stand-in for the program's web API: the Scrape controller (e-PIT import) as ScrapeClient calls
 // it, a plain stand-in that answers from what it is sent. One session per client; its progress,
-// QR code, restart and end go out over the client-events hub. By tax data it checks the data and
-// ends with the authorization amount it was given and a PIT-11 for the identifier given, with the
-// income given for the tax year (field 12 the taxpayer's identifier, field 29 the income); by mObywatel it shows a QR code
+// QR code, restart and end go out over the client-events hub. By tax data it checks the data; for an
+// identifier the tax office's records hold (TaxOfficeRecords) the amounts must match the record, else
+// the session fails with e-PIT's refusal, and it ends with the forms on record and the previous
+// year's income on record as the authorization amount. For any other identifier it ends with the
+// authorization amount it was given and a PIT-11 for the identifier given, with the income given for
+// the tax year (field 12 the taxpayer's identifier, field 29 the income); by mObywatel it shows a QR code
 // that nobody can scan here, so the session expires; by an e-PIT portal session it can't reach the
 // portal, so the session fails as unavailable.
 using System.Globalization;
@@ -142,6 +145,7 @@ public static class ScrapeRoutes
     public static void Map(IEndpointRouteBuilder app, ScrapeSessions sessions)
     {
         const string C = "Scrape";
+        Dictionary<string, TaxOfficeRecord> records = TaxOfficeRecords.Load(app.ServiceProvider.GetRequiredService<IConfiguration>()["PITPRO_RECORDS"]);
 
         app.Post<ScrapeTaxDataStartRequest>(C, "StartTaxData", (r, _) =>
         {
@@ -171,10 +175,29 @@ public static class ScrapeRoutes
                 await run.Progress(WebServiceResponses.EPit.Connecting);
                 await run.Progress(byPesel ? WebServiceResponses.EPit.LoggingByPesel : WebServiceResponses.EPit.LoggingByNip);
                 await run.Progress(WebServiceResponses.EPit.ProvideAuthorizationData);
+                TaxOfficeRecord record = records.GetValueOrDefault(byPesel ? r.Pesel : r.Nip);
+                if (record?.Matches(r.IncomePrevYear, r.IncomeThisYear) == false)
+                {
+                    await run.End(ScrapeSessionState.Failed, ScrapeFailureReason.InvalidCredentials, WebServiceResponses.EPit.InvalidCredentials.Message);
+                    return;
+                }
                 await run.Progress(WebServiceResponses.EPit.Scraping, ScrapeSessionState.Scraping);
                 await run.Progress(WebServiceResponses.EPit.ScrapingTaxPayerData, ScrapeSessionState.Scraping);
                 await run.Progress(WebServiceResponses.EPit.ScrapingAuthorizationAmount, ScrapeSessionState.Scraping);
                 await run.Progress(WebServiceResponses.EPit.ScrapingSubmittedForms, ScrapeSessionState.Scraping);
+                if (record != null)
+                {
+                    foreach (PayerForm form in record.Forms)
+                    {
+                        await run.Progress(form.Issuer == null ? WebServiceResponses.EPit.ScrapingFormWithoutIssuer(form.FormName) : WebServiceResponses.EPit.ScrapingForm(form.FormName, form.Issuer), ScrapeSessionState.Scraping);
+                    }
+                    await run.End(ScrapeSessionState.Result, result: new ScrapeEPitResponse
+                    {
+                        Forms = record.Forms.Select(f => new ScrapeEPitResponseForm { FormName = f.FormName, Issuer = f.Issuer, Result = f.Fields.Select(x => new OcrElement { Field = x.Key, Value = x.Value }).ToList() }).ToList(),
+                        AuthorizationAmount = new AuthorizationAmount { Income = record.PreviousYearIncome.ToString(CultureInfo.InvariantCulture), RequireCorrection = [] }
+                    });
+                    return;
+                }
                 await run.End(ScrapeSessionState.Result, result: new ScrapeEPitResponse
                 {
                     Forms = [new ScrapeEPitResponseForm

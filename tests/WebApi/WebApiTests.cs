@@ -17,23 +17,43 @@ namespace Tests.WebApi;
 /// The web API stand-in hosted in-process on 127.0.0.1 and a free port, set as the program sets it
 /// (PitProService.ConfigurePitPro: a ConfigHelper loaded from settings, applied to WSClient).
 /// WSClient builds its service clients once, on first use of Instance, so every test that goes
-/// through WSClient sits in this collection and the fixture makes that first use.
+/// through WSClient sits in this collection and the fixture makes that first use. Beside it the
+/// ministry's gate stand-in, which the web API asks for the status of reported sends; both are given
+/// the tax office's records of one tax payer (Records).
 /// </summary>
 public sealed class WebApiHost : IAsyncLifetime
 {
+    /// <summary>The tax payer on record: the previous year's income and two PIT-11s of the tax year.</summary>
+    public const string Pesel = "75051512347", PreviousYearIncome = "61250.40";
+    public const string Records = $$$"""
+        {"{{{Pesel}}}": {"PreviousYearIncome": {{{PreviousYearIncome}}}, "Forms": [
+          {"FormName": "PIT-11", "Issuer": "ZAKŁAD USŁUG SP. Z O.O.", "Fields": {"4": "01-01-2025", "12": "{{{Pesel}}}", "29": "42000.00", "30": "3000.00", "33": "3150.00", "95": "5758.20"}},
+          {"FormName": "PIT-11", "Issuer": "BIURO RACHUNKOWE S.C.", "Fields": {"4": "01-01-2025", "12": "{{{Pesel}}}", "29": "10000.50", "30": "3000.00", "33": "750.00", "95": "1371.07"}}]}}
+        """;
+
     public WebApplication App { get; private set; } = null!;
+    public WebApplication Gate { get; private set; } = null!;
     public global::WebApi.State State => App.Services.GetRequiredService<global::WebApi.State>();
 
     public async Task InitializeAsync()
     {
-        App = global::WebApi.WebApiServer.Build(["--urls", "http://127.0.0.1:0"]);
+        string records = Path.GetTempFileName();
+        File.WriteAllText(records, Records);
+        Gate = GateServer.Gate.Build(["--urls", "http://127.0.0.1:0", "--Gate:ProcessingSeconds", "0.2", "--PITPRO_RECORDS", records]);
+        await Gate.StartAsync();
+        global::WebApi.FormsRoutes.GatePollInterval = TimeSpan.FromMilliseconds(200);
+        App = global::WebApi.WebApiServer.Build(["--urls", "http://127.0.0.1:0", "--GateUrl", Gate.Urls.First() + "/uslugi/dokumenty/", "--PITPRO_RECORDS", records]);
         await App.StartAsync();
         string url = App.Urls.First() + "/";
         WSClient.ApplyConfig(new ConfigHelper().LoadFrom(new NameValueCollection { ["MelsarelApiUri"] = url, ["MelsarelOcrUri"] = url, ["PhoneAuthSecret"] = "<phone-auth-secret>" }));
         _ = WSClient.Instance;
     }
 
-    public async Task DisposeAsync() => await App.DisposeAsync();
+    public async Task DisposeAsync()
+    {
+        await App.DisposeAsync();
+        await Gate.DisposeAsync();
+    }
 
     /// <summary>Registers an account and activates it with the code the service mailed.</summary>
     public Credential CreateActiveAccount(string email, string password)
