@@ -27,8 +27,8 @@ public sealed class WebApiHost : IAsyncLifetime
     public const string Pesel = "75051512347", PreviousYearIncome = "61250.40";
     public const string Records = $$$"""
         {"{{{Pesel}}}": {"PreviousYearIncome": {{{PreviousYearIncome}}}, "Forms": [
-          {"FormName": "PIT-11", "Issuer": "ZAKŁAD USŁUG SP. Z O.O.", "Fields": {"4": "01-01-2025", "12": "{{{Pesel}}}", "29": "42000.00", "30": "3000.00", "33": "3150.00", "95": "5758.20"}},
-          {"FormName": "PIT-11", "Issuer": "BIURO RACHUNKOWE S.C.", "Fields": {"4": "01-01-2025", "12": "{{{Pesel}}}", "29": "10000.50", "30": "3000.00", "33": "750.00", "95": "1371.07"}}]}}
+          {"FormName": "PIT-11", "Issuer": "ZAKŁAD USŁUG SP. Z O.O.", "Fields": {"4": "2025", "12": "{{{Pesel}}}", "29": "42000.00", "30": "3000.00", "33": "3150.00", "95": "5758.20"}},
+          {"FormName": "PIT-11", "Issuer": "BIURO RACHUNKOWE S.C.", "Fields": {"4": "2025", "12": "{{{Pesel}}}", "29": "10000.50", "30": "3000.00", "33": "750.00", "95": "1371.07"}}]}}
         """;
 
     public WebApplication App { get; private set; } = null!;
