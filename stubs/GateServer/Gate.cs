@@ -3,7 +3,7 @@
 // sendUnsignDocument, sendDocumentWithAttachment keep the document and answer a reference id with
 // status 301 (in processing); requestUPO answers 300 for an unknown id, 301 while the document is
 // "in processing" (Gate:ProcessingSeconds, 2 by default), then 200 with the UPO, 401 when the
-// document is not well-formed XML, or 411 when its signing data (DaneAutoryzujace) name a tax payer
+// document is not well-formed XML, or 412 when its signing data (DaneAutoryzujace) name a tax payer
 // the tax office's records hold with another previous year's income. The records are the JSON file
 // the setting PITPRO_RECORDS names (an environment variable, or --PITPRO_RECORDS FILE); without it
 // every signing amount is taken.
@@ -76,8 +76,8 @@ public static class Gate
                         return Reply("requestUPOResponse", ("upo", ""), ("status", "401"),
                             ("statusOpis", "Weryfikacja negatywna – dokument niezgodny ze schematem xsd"));
                     if (!SigningDataMatch(sent.Content, incomes))
-                        return Reply("requestUPOResponse", ("upo", ""), ("status", "411"),
-                            ("statusOpis", "Weryfikacja negatywna – błąd w danych autoryzujących (np. błąd w identyfikatorze, imieniu, nazwisku, dacie urodzenia lub kwocie przychodu)"));
+                        return Reply("requestUPOResponse", ("upo", ""), ("status", "412"),
+                            ("statusOpis", "Weryfikacja negatywna – niezgodność danych autoryzujących z danymi w dokumencie (np. niezgodność NIP, numeru PESEL, daty urodzenia, nazwiska, pierwszego imienia)"));
                     return Reply("requestUPOResponse", ("upo", Upo(sent)), ("status", "200"),
                         ("statusOpis", "Przetwarzanie dokumentu zakończone poprawnie, pobierz UPO"));
                 default:

@@ -17,13 +17,13 @@ namespace Tests.WebApi;
 // does) and reports its reference id to the web API (WSClient.SendDeclaration); the web API asks the
 // gate for the UPO, tells the app over the client-events hub and answers the gate's status. The
 // gate holds the tax payer's previous year's income on record, so another signing amount is refused
-// with 411, which the ending turns into the fix-and-resend step.
+// with 412, which the ending turns into the fix-and-resend step.
 [Collection("WSClient")]
 public class GateStatusTests(WebApiHost host)
 {
     [Theory]
     [InlineData(WebApiHost.PreviousYearIncome, FeedBackFromMFState.Success)]
-    [InlineData("61250.00", FeedBackFromMFState.FailureSendingError411)]
+    [InlineData("61250.00", FeedBackFromMFState.FailureSendingError412)]
     public async Task ReportedSendGetsTheGatesStatusAndUpo(string signingAmount, FeedBackFromMFState expected)
     {
         var credential = host.CreateActiveAccount($"upo{(int)expected}@example.pl", "Haslo1234");

@@ -141,16 +141,17 @@ internal class UltimateEndAdapter
     {
         switch (state)
         {
-            // Both assessment states need the taxpayer's own data; the income figure is only
-            // filled while waiting, so a failed assessment carries null income.
-            case FeedBackFromMFState.AssessmentFail:
-            case FeedBackFromMFState.AssessmentWait:
+            // Both refusals of the taxpayer's signing data need the taxpayer's own data; the income
+            // figure is only filled for the income refused (412), so a refusal of the personal data
+            // (426) carries null income.
+            case FeedBackFromMFState.FailureSendingError426:
+            case FeedBackFromMFState.FailureSendingError412:
                 var taxpayerIdentifier = Identifier(pit.MelsarelPESEL, pit.MelsarelNIP);
                 var taxpayerName = PersonName(pit.MelsarelImie, pit.MelsarelNazwisko);
                 var authorizedPerson = pit.Rodzaj == Rodzaj.Malzonek;
                 System.DateTime? taxpayerBirthDate = pit.MelsarelDataUrodzenia.hasValue
                     ? pit.MelsarelDataUrodzenia.value : null;
-                decimal? taxpayerIncome = state == FeedBackFromMFState.AssessmentWait
+                decimal? taxpayerIncome = state == FeedBackFromMFState.FailureSendingError412
                     ? LastIncome(sendTile, pit) : null;
                 return new UltimateEndAuthorization(
                     authorizedPerson,
@@ -158,9 +159,9 @@ internal class UltimateEndAdapter
                     taxpayerIdentifier,
                     taxpayerBirthDate,
                     taxpayerIncome);
-            // Waiting for the spouse shows the spouse's data and always marks them as the person
-            // submitting, with no income figure.
-            case FeedBackFromMFState.AssessmentWaitForSpouse:
+            // The spouse's data refused (414) shows the spouse's data and always marks them as the
+            // person submitting, with no income figure.
+            case FeedBackFromMFState.FailureSendingError414:
                 const bool spouseIsPersonSubmittingPit = true;
                 var spouseIdentifier = Identifier(pit.MalzonekPESEL, pit.MalzonekNIP);
                 var spouseName = PersonName(pit.MalzonekImie, pit.MalzonekNazwisko);

@@ -132,19 +132,19 @@ namespace Model.Endings
         }
 
         /// <summary>
-        /// Routes a tax office response: invalid data opens the fix sub-wizard, rejection opens it
-        /// with the last flag set, already accepted turns the return into a complete correction;
-        /// other states do nothing.
+        /// Routes a tax office response: the payer's signing data refused (412, 426) opens the fix
+        /// sub-wizard, the spouse's (414) opens it for the spouse, a return already filed (411)
+        /// turns into a correction; other states do nothing.
         /// </summary>
         public void FixAndResend(APit pit, FeedBackFromMFState state, List<string> suggestedNames, List<string> suggestedSurnames)
         {
             switch (state)
             {
-                case FeedBackFromMFState.FailureSendingError411:
+                case FeedBackFromMFState.FailureSendingError412:
                 case FeedBackFromMFState.FailureSendingError426:
                     this.ending.AFModel.SetCurrentSubWizardClass(new SubWizards.FixAndResendSubWizard(this.ending.AFModel.wizard, this, pit, state, suggestedNames, suggestedSurnames, false));
                     break;
-                case FeedBackFromMFState.FailureSendingError401:
+                case FeedBackFromMFState.FailureSendingError411:
                     // Only a return whose filing purpose is still zero is switched to a
                     // correction; an existing correction keeps its settings.
                     if (pit.CelZlozenia == 0)
@@ -156,7 +156,7 @@ namespace Model.Endings
                     // correction.
                     PrepareTiles();
                     break;
-                case FeedBackFromMFState.FailureSendingError:
+                case FeedBackFromMFState.FailureSendingError414:
                     this.ending.AFModel.SetCurrentSubWizardClass(new SubWizards.FixAndResendSubWizard(this.ending.AFModel.wizard, this, pit, state, suggestedNames, suggestedSurnames, true));
                     break;
             }

@@ -41,8 +41,9 @@ namespace Model.SubWizards
                 FormAuthorization = _sendAndPrint.IncomePartner;
             }
 
-            // The signing data refused (411, 412) include the authorizing amount, so it is entered again.
-            this.RequireFormAuthorization = state is FeedBackFromMFState.FailureSendingError411 or FeedBackFromMFState.FailureSendingError412;
+            // Only state 412 (the previous year's income refused) requires the authorizing amount to
+            // be entered.
+            this.RequireFormAuthorization = state == FeedBackFromMFState.FailureSendingError412;
             this.SuggestedNames = suggestedNames;
             this.SuggestedSurnames = suggestedSurnames;
         }

@@ -27,8 +27,8 @@ namespace Model.Endings.Tiles
 		}
 
 		/// <summary>
-		/// Lookups throw KeyNotFoundException for any state without an entry here; Expired has none
-		/// and is only safe because CorrectedState maps it to Error.
+		/// Lookups throw KeyNotFoundException for any state without an entry here; 401 has none
+		/// and is only safe because CorrectedState maps it to FailureSendingError.
 		/// </summary>
 		private static readonly Dictionary<FeedBackFromMFState, TileText> Display = new Dictionary<FeedBackFromMFState, TileText>
 		{
@@ -75,7 +75,7 @@ namespace Model.Endings.Tiles
 					ButtonUri = new Uri("https://portal.example/konto/checkstatus")
 				}
 			},
-			{ FeedBackFromMFState.FailureSendingError401, new TileText
+			{ FeedBackFromMFState.FailureSendingError411, new TileText
 				{
 					Icon = Icon.Failed,
 					Name = "Negatywna weryfikacja PIT",
@@ -84,7 +84,7 @@ namespace Model.Endings.Tiles
 				}
 			},
 
-			{ FeedBackFromMFState.FailureSendingError411, new TileText
+			{ FeedBackFromMFState.FailureSendingError426, new TileText
 					{
 
 						Icon = Icon.Failed,
@@ -145,7 +145,7 @@ namespace Model.Endings.Tiles
 		}
 
 		/// <summary>
-		/// Expired shares the Error display; every other state is shown as itself.
+		/// 401 shares the FailureSendingError display; every other state is shown as itself.
 		/// </summary>
 		private FeedBackFromMFState CorrectedState
 		{
@@ -154,7 +154,7 @@ namespace Model.Endings.Tiles
 				switch (State)
 				{
 					case FeedBackFromMFState.FailureSendingError:
-					case FeedBackFromMFState.FailureSendingError426:
+					case FeedBackFromMFState.FailureSendingError401:
 						return FeedBackFromMFState.FailureSendingError;
 				}
 				return State;
