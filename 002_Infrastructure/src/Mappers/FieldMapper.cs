@@ -57,11 +57,11 @@ internal static class FieldMapper
         // QuestionsMap.
         if (fieldName.StartsWith("OpcjeDodawania:Lista:", StringComparison.Ordinal))
         {
-            dataType = FieldType.MultiSelect;
+            dataType = FieldType.List;
         }
 
         // The subtype overrides below run in order, so a later match replaces an earlier one; the
-        // Button and NoCheck branches last decide the subtype for those data types.
+        // Button and Unknown branches last decide the subtype for those data types.
         if (fieldName == QuestionFieldNames.KodPocztowy)
         {
             subType = FieldSubType.PostalCode;
@@ -84,9 +84,9 @@ internal static class FieldMapper
             };
         }
 
-        // NoCheck fields always lose any earlier subtype unless they are the virtual other-income
+        // Unknown fields always lose any earlier subtype unless they are the virtual other-income
         // field.
-        if (dataType == FieldType.NoCheck)
+        if (dataType == FieldType.Unknown)
         {
             subType = fieldName == QuestionFieldNames.VirtualOtherIncome
                 ? FieldSubType.PrintBeforePrint
@@ -126,11 +126,14 @@ internal static class FieldMapper
     public static TypeMapping PageMap(Common.Forms.FieldType fieldType) =>
         fieldType switch
         {
-            Common.Forms.FieldType.Checkbox or Common.Forms.FieldType.Radio => Plain(FieldType.CheckField, FieldSubType.Radio),
-            Common.Forms.FieldType.GenericText => Plain(FieldType.CheckField, FieldSubType.None),
-            Common.Forms.FieldType.ButtonField => Plain(FieldType.CheckField, FieldSubType.Button),
-            Common.Forms.FieldType.QuestionSectionField => Plain(FieldType.SectionTitle, FieldSubType.None),
-            Common.Forms.FieldType.SelectSectionField => Plain(FieldType.CheckField, FieldSubType.None),
+            Common.Forms.FieldType.Checkbox or Common.Forms.FieldType.Radio => Plain(FieldType.Checkbox, FieldSubType.Radio),
+            Common.Forms.FieldType.GenericText => Plain(FieldType.Text, FieldSubType.None),
+            Common.Forms.FieldType.ButtonField => Plain(FieldType.Button, FieldSubType.Button),
+            Common.Forms.FieldType.QuestionSectionField => Plain(FieldType.Text, FieldSubType.None),
+            Common.Forms.FieldType.SelectSectionField => Plain(FieldType.Text, FieldSubType.None),
+            Common.Forms.FieldType.Currency => Plain(FieldType.Decimal, FieldSubType.Currency),
+            Common.Forms.FieldType.Do10groszy or Common.Forms.FieldType.GenericNumber or Common.Forms.FieldType.Percent => Plain(FieldType.Decimal),
+            Common.Forms.FieldType.Integer => Plain(FieldType.Int),
             Common.Forms.FieldType.SelectKraj or Common.Forms.FieldType.SelectKrajNonPL or Common.Forms.FieldType.SelectUrządSkarbowy => Select(FieldType.Dropdown, fieldType),
             _ => Plain(FieldType.Text, FieldSubType.None)
         };
@@ -142,18 +145,22 @@ internal static class FieldMapper
         answerType switch
         {
             AnswerType.Text => Plain(FieldType.Text),
-            AnswerType.Label => Plain(FieldType.SectionTitle),
+            AnswerType.Label => Plain(FieldType.Text),
             AnswerType.DateTime => Plain(FieldType.Date),
+            AnswerType.DateYear => Plain(FieldType.Year),
             AnswerType.Decimal => MapDecimal(fieldType),
-            AnswerType.Unknown => Plain(FieldType.NoCheck),
+            AnswerType.Unknown => Plain(FieldType.Unknown),
             AnswerType.Pesel => Plain(FieldType.Pesel),
             AnswerType.Nip => Plain(FieldType.Nip),
+            AnswerType.Nrb => Plain(FieldType.Nrb),
             AnswerType.TextMultiline => Plain(FieldType.Editor),
             AnswerType.Checkbox => Plain(FieldType.Checkbox),
             AnswerType.DropDown => Choice(FieldType.Dropdown, answerOptions),
             AnswerType.Button => Choice(FieldType.Button, answerOptions),
-            AnswerType.Radio => Choice(FieldType.Dropdown, answerOptions, fieldType),
-            AnswerType.Select => Choice(FieldType.GridMultiSelect, answerOptions, fieldType),
+            AnswerType.Integer => Plain(FieldType.Int),
+            AnswerType.Radio => Choice(FieldType.Radio, answerOptions, fieldType),
+            AnswerType.Select => Choice(FieldType.Dropdown, answerOptions, fieldType),
+            AnswerType.FileDialog => Plain(FieldType.FileDialog),
             AnswerType.ComboBox => Select(FieldType.Dropdown, fieldType),
             _ => Plain(FieldType.Unknown)
         };
@@ -178,9 +185,9 @@ internal static class FieldMapper
     private static TypeMapping MapDecimal(Common.Forms.FieldType fieldType) =>
         fieldType switch
         {
-            Common.Forms.FieldType.Checkbox => Plain(FieldType.CheckField, FieldSubType.Radio),
+            Common.Forms.FieldType.Checkbox => Plain(FieldType.Checkbox, FieldSubType.Radio),
             Common.Forms.FieldType.GenericText => Plain(FieldType.Decimal, FieldSubType.Currency),
-            Common.Forms.FieldType.ButtonField => Plain(FieldType.CheckField, FieldSubType.Button),
+            Common.Forms.FieldType.ButtonField => Plain(FieldType.Button, FieldSubType.Button),
             _ => Plain(FieldType.Decimal)
         };
 

@@ -32,7 +32,7 @@ public static class InputFilters
         {
             FieldType.StrictOgs or FieldType.Year or FieldType.Month or FieldType.OtherIncome => Digits,
             FieldType.Nrb => Nrb,
-            FieldType.OgPlus or FieldType.OgMinus => Currency,
+            FieldType.Decimal or FieldType.Int => Currency,
             _ => Text
         };
     }

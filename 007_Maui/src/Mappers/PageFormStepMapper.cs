@@ -55,12 +55,12 @@ public class PageFormStepMapper : IWizardStepFieldsMapperStrategy
 
                 var overrideDataType = field;
 
-                // A value of "true" or "false" in any casing turns the field into a switch
+                // A value of "true" or "false" in any casing turns the field into a checkbox
                 // whatever its declared type; the record copy leaves the source field unchanged.
                 if (field.Value?.Equals("true", StringComparison.OrdinalIgnoreCase) == true ||
                     field.Value?.Equals("false", StringComparison.OrdinalIgnoreCase) == true)
                 {
-                    overrideDataType = field with { DataType = ApplicationLogic.Enums.FieldType.Switch };
+                    overrideDataType = field with { DataType = ApplicationLogic.Enums.FieldType.Checkbox };
                 }
 
                 // The last field of each group is flagged, for example so its separator can

@@ -46,11 +46,11 @@ public class PagePreviewStepMapper : IWizardStepFieldsMapperStrategy
                 var field = group.Fields[i];
                 var finalField = field;
 
-                // Override DataType to Switch for true/false values
+                // Override DataType to Checkbox for true/false values
                 if (field.Value?.Equals("true", StringComparison.OrdinalIgnoreCase) == true ||
                     field.Value?.Equals("false", StringComparison.OrdinalIgnoreCase) == true)
                 {
-                    finalField = field with { DataType = ApplicationLogic.Enums.FieldType.Switch };
+                    finalField = field with { DataType = ApplicationLogic.Enums.FieldType.Checkbox };
                 }
 
                 // For a group of three fields only the one at index 2 is marked last.

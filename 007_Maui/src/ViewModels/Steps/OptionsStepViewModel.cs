@@ -137,10 +137,10 @@ public sealed partial class OptionsStepViewModel : ObservableObject, IWizardStep
             return;
         }
 
-        // Radio groups are excluded here, so help text on a radio group alone does not set the
-        // help flag for the other fields.
+        // Buttons are excluded here, so help text on a button alone does not set the help flag for
+        // the other fields.
         var hasAnyHelp = wizardStep.Questions.SelectMany(q => q.Fields)
-            .Any(f => f.Visible && f.DataType != FieldType.MfRadioGroup && !string.IsNullOrWhiteSpace(f.Help));
+            .Any(f => f.Visible && f.DataType != FieldType.Button && !string.IsNullOrWhiteSpace(f.Help));
 
         var context = new WizardFieldMapContext(isSubWizard, hasAnyHelp, errorFieldKey, false);
         var mappedFields = fieldMapper.MapStep(wizardStep, context).ToList();

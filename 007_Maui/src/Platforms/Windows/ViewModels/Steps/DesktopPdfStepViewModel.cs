@@ -301,13 +301,13 @@ public sealed partial class DesktopPdfStepViewModel : ObservableObject, IWizardS
         fileField = editableFields
             .FirstOrDefault(f => f.DataType == ApplicationLogic.Enums.FieldType.FileDialog);
         loadField = editableFields
-            .FirstOrDefault(f => f.DataType == ApplicationLogic.Enums.FieldType.OcrLoad);
+            .FirstOrDefault(f => f.DataType == ApplicationLogic.Enums.FieldType.Button);
         // The password field is taken to be the first visible editable field that is neither the
         // file nor the load field. It stays null until the flow makes it visible.
         passwordField = editableFields
             .FirstOrDefault(f => f.Visible
                 && f.DataType != ApplicationLogic.Enums.FieldType.FileDialog
-                && f.DataType != ApplicationLogic.Enums.FieldType.OcrLoad);
+                && f.DataType != ApplicationLogic.Enums.FieldType.Button);
 
         PasswordLabel = passwordField?.Label;
         HasPasswordHelp = !string.IsNullOrWhiteSpace(passwordField?.Help);
