@@ -108,7 +108,7 @@ internal class UltimateEndAdapter
         var declarationTax = tax;
         var declarationRefund = refund;
         var taxAccount = !string.IsNullOrEmpty(pit.FullAccNumber)
-            ? Common.Helpers.IbanHelper.ToString(pit.FullAccNumber)
+            ? Common.Helpers.IbanHelper.ToString(Common.Helpers.IbanHelper.Normalize(pit.FullAccNumber))
             : null;
         // A payment account is produced only when there is tax to pay; a zero or refund result
         // leaves it null.
