@@ -1,3 +1,4 @@
+using ApplicationLogic.Abstraction;
 using ApplicationLogic.Enums;
 using ApplicationLogic.Models.WizardsInputs;
 using ApplicationLogic.Models.WizardsSteps;
@@ -5,6 +6,7 @@ using Common;
 using Common.Custom;
 using Common.Wizards;
 using Domain.Wizard;
+using Microsoft.Extensions.DependencyInjection;
 using Tests.Infrastructure;
 using FieldType = ApplicationLogic.Enums.FieldType;
 
@@ -86,5 +88,32 @@ public class WizardQuestionsTests
         Assert.Equal((true, ordZu), (pit.Exists, pit._ORD_ZU.Exists));
         if (ordZu)
             Assert.Equal("ZAWYŻONY PRZYCHÓD", pit._ORD_ZU.P_13);
+    }
+
+    // Forms mode (job 5/6): PIT/ZG's country (box 6) is picked in its sub-wizard from the countries
+    // abroad, and the pick fills the box, which the validation asks for.
+    [Fact]
+    public async Task PitZgCountryIsPickedFromTheCountriesAbroad()
+    {
+        using var provider = WizardFlowServiceTests.BuildProvider();
+        var flow = await WizardFlowServiceTests.StartAsync(provider, SettlementMode.ActiveForm);
+        Assert.Empty(await flow.NextAsync());
+        await flow.SetValueAsync(new FormSelectorInput { Pit38Payer = true });
+        Assert.Empty(await flow.NextAsync());
+        var pit38 = Assert.Single(Assert.IsType<AttachmentSelectorStep>(flow.GetCurrentStep()).Groups, g => g.Items.Any(i => i.Code == "PIT/ZG"));
+        await flow.SetValueAsync(new AttachmentSelectorInput([new AttachmentChange(pit38.FormName, "PIT/ZG", true, true)]));
+        Assert.Empty(await flow.NextAsync());
+        while (!flow.GetCurrentStep().UniqueId.Contains("PIT/ZG.Strona_nr_1"))
+            Assert.Empty(await flow.NextAsync());
+
+        flow.PrepareSubWizard("6");
+        var subWizard = provider.GetRequiredService<ISubWizardFlowService>();
+        var country = Assert.IsType<QuestionFormStep>(subWizard.GetCurrentStep()).Questions.SelectMany(q => q.Fields).Single(f => f.Key == "Wybierz:Kraj");
+        Assert.Equal(FieldType.Dropdown, country.DataType);
+        Assert.Contains("DE", country.Options!.Keys);
+        Assert.DoesNotContain("PL", country.Options!.Keys);
+        Assert.Empty((await subWizard.SetValueAsync(new QuestionFormInput("Wybierz:Kraj", "DE"))).Errors);
+        Assert.Empty(await subWizard.CommitAsync());
+        Assert.Equal("DE", Assert.IsType<PagePreviewStep>(flow.GetCurrentStep()).Fields.Single(f => f.Key == "6").Value);
     }
 }

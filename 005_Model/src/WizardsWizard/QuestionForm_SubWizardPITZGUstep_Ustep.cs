@@ -49,8 +49,8 @@ namespace Model.WizardsWizard
             name              : "Wybierz:Kraj",
             value             : _wizard._p_Ustep_Wybierz_Kraj,
             displayText          : "Wybierz kraj:",
-            answerType              : AnswerType.Radio                  ,
-            help              : "").SetSelectControlType(FieldType.GenericText) ;
+            answerType              : AnswerType.ComboBox               ,
+            help              : "").SetSelectControlType(FieldType.SelectKrajNonPL) ;
             q_wybierz.AddAnswer(a_ustep_wybierz_kraj);
             definition.Add(q_wybierz);
 
