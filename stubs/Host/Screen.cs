@@ -283,6 +283,11 @@ public sealed class Screen(Window window)
         }
         var (element, item) = targets[number - 1];
         var value = words.Length > 2 ? words[2] : "";
+        // The hand's click moves the window's focus to the control it presses; the field that had it loses it.
+        if (element is InputView or Button or ImageButton or CheckBox or RadioButton or Picker or Switch or DatePicker)
+        {
+            ((VisualElement)element).Focus();
+        }
         switch (words[0], element)
         {
             case ("tap", SelectableItemsView view):

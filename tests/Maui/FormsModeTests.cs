@@ -10,7 +10,7 @@ using SharedInterface.Resources.Translations.Pages;
 namespace Tests.Maui;
 
 // The forms mode as a user drives it: the home tile, the tax way as it starts, PIT-37 picked, the
-// attachments passed, then the form's pages (job 5) and the validation summary (job 6).
+// attachments passed, then the form's pages (job 5), the validation summary (job 6) and a correction (job 14).
 [Collection("Maui app")]
 public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
 {
@@ -62,6 +62,25 @@ public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
 
         var preview = Assert.IsType<DesktopPagePreviewStepViewModel>(Step());
         Assert.Contains(app.OnUi(() => preview.Fields.ToList()), f => f.IsErrorTarget);
+    }
+
+    [Fact]
+    public void ACorrectionsKindAndJustificationReachItsOrdZu()
+    {
+        // Job 14: the purpose box of page 1 opens the correction step; the justification typed there
+        // is kept as the hand leaves it for the step's button, and lands in the correction's ORD-ZU.
+        var purpose = app.OnUi(() => Assert.IsType<DesktopPagePreviewStepViewModel>(Step()).Fields.First(f => f.FieldKey == "7:Korekta"));
+        app.OnUi(() => purpose.TapCommand.Execute(null));
+        app.TapShown("Korekta zeznania");
+        app.TapShown("Korekta w związku z unikaniem opodatkowania");
+        app.Type("Uzasadnienie przyczyn korekty", "Pomylono kwotę przychodu");
+        app.Press("Zapisz");
+
+        string Shown() => app.OnUi(() => new Screen(app.Window).Render());
+        for (var page = 0; page < 6 && !Shown().Contains("POMYLONO KWOTĘ PRZYCHODU"); page++)
+            app.TapShown(next);
+        Assert.Contains("ORD-ZU (w PIT-37)", Shown());
+        Assert.Contains("POMYLONO KWOTĘ PRZYCHODU", Shown());
     }
 
     public void Dispose() => app.Home();
