@@ -968,10 +968,11 @@ public class Form : IFormsMenu, ISerializable {
     }
 
     /// <summary>
-    /// A form with NIP but no PESEL reports NIP whatever the stored check says.
+    /// A form with NIP but no PESEL reports NIP, one with PESEL but no NIP reports PESEL (a PIT-11's one identifier), whatever the stored check says.
     /// </summary>
     static Common.Forms.MelsarelCheck IdentifierCheck(Common.Forms.MelsarelCheck fromPit, string? pesel, string? nip) {
-        return string.IsNullOrEmpty(pesel) && !string.IsNullOrEmpty(nip) ? Common.Forms.MelsarelCheck.NIP : fromPit;
+        return string.IsNullOrEmpty(pesel) && !string.IsNullOrEmpty(nip) ? Common.Forms.MelsarelCheck.NIP
+            : !string.IsNullOrEmpty(pesel) && string.IsNullOrEmpty(nip) ? Common.Forms.MelsarelCheck.Pesel : fromPit;
     }
 
     /// <summary>The tax payer panel's identifier check is reversed (NIP there means PESEL chosen, see its options); forms hold it straight.</summary>

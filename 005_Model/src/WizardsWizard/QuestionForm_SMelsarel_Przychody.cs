@@ -118,7 +118,7 @@ Jeśli masz więcej niż jeden PIT-11, możesz dodać je kolejno, klikając pono
                 help: string.Empty,
                 visible: _wizard.P_Opcje_Visible,
                 answersCount: 1);
-            // These two checkboxes are created with visible: false. They render the single stored
+            // These two checkboxes are built visible, as the spouse's twin builds them. They render the single stored
             // string as two booleans, and only the one matching the stored "Tak" or "Nie" is
             // "true". A null answer renders both boxes as "false".
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
@@ -127,14 +127,14 @@ Jeśli masz więcej niż jeden PIT-11, możesz dodać je kolejno, klikając pono
                 displayText: "Tak",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: string.Empty,
-                visible: false));
+                subWizardField: false));
             page.AddAnswer(new Common.Wizards.AnswerDefinition(
                 name: "CzyInnePrzychody:Nie",
                 value: _wizard._p_Przychody_Opcje_CzyInnePrzychody == "Nie" ? "true" : "false",
                 displayText: "Nie",
                 answerType: Common.Wizards.AnswerType.Checkbox,
                 help: string.Empty,
-                visible: false));
+                subWizardField: false));
             ret.Add(page);
             page = new Common.Wizards.QuestionDefinition(
                 name: "Przychody",
