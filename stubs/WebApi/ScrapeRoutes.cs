@@ -5,9 +5,11 @@
 // the session fails with e-PIT's refusal, and it ends with the forms on record and the previous
 // year's income on record as the authorization amount. For any other identifier it ends with the
 // authorization amount it was given and a PIT-11 for the identifier given, with the income given for
-// the tax year (field 12 the taxpayer's identifier, field 29 the income); by mObywatel it shows a QR code
-// that nobody can scan here, so the session expires; by an e-PIT portal session it can't reach the
-// portal, so the session fails as unavailable.
+// the tax year (field 12 the taxpayer's identifier, field 29 the income); by mObywatel it shows a QR code,
+// which the phone signed in to mObywatel as the tax payer the setting MObywatelAccount names (PESEL or NIP)
+// scans, so the session goes on and ends with that tax payer's forms on record (none when the records hold
+// none); with no such phone nobody scans it, so the session expires; by an e-PIT portal session it can't
+// reach the portal, so the session fails as unavailable.
 using System.Globalization;
 using Common.WebService.Model;
 using Common.WebService.Model.Ocr;
@@ -146,7 +148,8 @@ public static class ScrapeRoutes
     public static void Map(IEndpointRouteBuilder app, ScrapeSessions sessions)
     {
         const string C = "Scrape";
-        Dictionary<string, TaxOfficeRecord> records = TaxOfficeRecords.Load(app.ServiceProvider.GetRequiredService<IConfiguration>()["PITPRO_RECORDS"]);
+        IConfiguration configuration = app.ServiceProvider.GetRequiredService<IConfiguration>();
+        Dictionary<string, TaxOfficeRecord> records = TaxOfficeRecords.Load(configuration["PITPRO_RECORDS"]);
 
         app.Post<ScrapeTaxDataStartRequest>(C, "StartTaxData", (r, _) =>
         {
@@ -182,24 +185,7 @@ public static class ScrapeRoutes
                     await run.End(ScrapeSessionState.Failed, ScrapeFailureReason.InvalidCredentials, WebServiceResponses.EPit.InvalidCredentials.Message);
                     return;
                 }
-                await run.Progress(WebServiceResponses.EPit.Scraping, ScrapeSessionState.Scraping);
-                await run.Progress(WebServiceResponses.EPit.ScrapingTaxPayerData, ScrapeSessionState.Scraping);
-                await run.Progress(WebServiceResponses.EPit.ScrapingAuthorizationAmount, ScrapeSessionState.Scraping);
-                await run.Progress(WebServiceResponses.EPit.ScrapingSubmittedForms, ScrapeSessionState.Scraping);
-                if (record != null)
-                {
-                    foreach (PayerForm form in record.Forms)
-                    {
-                        await run.Progress(form.Issuer == null ? WebServiceResponses.EPit.ScrapingFormWithoutIssuer(form.FormName) : WebServiceResponses.EPit.ScrapingForm(form.FormName, form.Issuer), ScrapeSessionState.Scraping);
-                    }
-                    await run.End(ScrapeSessionState.Result, result: new ScrapeEPitResponse
-                    {
-                        Forms = record.Forms.Select(f => new ScrapeEPitResponseForm { FormName = f.FormName, Issuer = f.Issuer, Result = f.Fields.Select(x => new OcrElement { Field = x.Key, Value = x.Value }).ToList() }).ToList(),
-                        AuthorizationAmount = new AuthorizationAmount { Income = record.PreviousYearIncome.ToString(CultureInfo.InvariantCulture), RequireCorrection = [] }
-                    });
-                    return;
-                }
-                await run.End(ScrapeSessionState.Result, result: new ScrapeEPitResponse
+                await Scrape(run, record, new ScrapeEPitResponse
                 {
                     Forms = [new ScrapeEPitResponseForm
                     {
@@ -222,6 +208,11 @@ public static class ScrapeRoutes
                 await run.Progress(WebServiceResponses.EPit.AwaitingScanQR, ScrapeSessionState.AwaitingConfirmation);
                 string text = $"mobywatel-stand-in:{run.CorrelationId:N}";
                 await run.QrCode(new ScrapeEPitQRCodeResult { QRCodeText = text, QRCodeBase64 = Convert.ToBase64String(PngByteQRCodeHelper.GetQRCode(text, QRCodeGenerator.ECCLevel.M, 8)), Timeout = ScrapeSessions.QrTimeout });
+                if (configuration["MObywatelAccount"] is { Length: > 0 } account)
+                {
+                    await Scrape(run, records.GetValueOrDefault(account), new ScrapeEPitResponse { Forms = [] });
+                    return;
+                }
                 await Task.Delay(ScrapeSessions.QrTimeout, run.Stop);
                 await run.End(ScrapeSessionState.Expired, ScrapeFailureReason.QrTimeout, WebServiceResponses.EPit.ExpiredQR.Message);
             });
@@ -247,6 +238,24 @@ public static class ScrapeRoutes
         app.Post<ScrapeSessionRequest>(C, "CancelScrape", (r, _) => { sessions.Finish(r, cancel: true); return null; });
 
         app.Post<ScrapeSessionRequest>(C, "CompleteScrape", (r, _) => { sessions.Finish(r, cancel: false); return null; });
+    }
+
+    /// <summary>After the login: e-PIT's pages read one by one, then the forms on record, or without a record what is given.</summary>
+    private static async Task Scrape(ScrapeSessions.Run run, TaxOfficeRecord record, ScrapeEPitResponse withoutRecord)
+    {
+        await run.Progress(WebServiceResponses.EPit.Scraping, ScrapeSessionState.Scraping);
+        await run.Progress(WebServiceResponses.EPit.ScrapingTaxPayerData, ScrapeSessionState.Scraping);
+        await run.Progress(WebServiceResponses.EPit.ScrapingAuthorizationAmount, ScrapeSessionState.Scraping);
+        await run.Progress(WebServiceResponses.EPit.ScrapingSubmittedForms, ScrapeSessionState.Scraping);
+        foreach (PayerForm form in record?.Forms ?? [])
+        {
+            await run.Progress(form.Issuer == null ? WebServiceResponses.EPit.ScrapingFormWithoutIssuer(form.FormName) : WebServiceResponses.EPit.ScrapingForm(form.FormName, form.Issuer), ScrapeSessionState.Scraping);
+        }
+        await run.End(ScrapeSessionState.Result, result: record == null ? withoutRecord : new ScrapeEPitResponse
+        {
+            Forms = record.Forms.Select(f => new ScrapeEPitResponseForm { FormName = f.FormName, Issuer = f.Issuer, Result = f.Fields.Select(x => new OcrElement { Field = x.Key, Value = x.Value }).ToList() }).ToList(),
+            AuthorizationAmount = new AuthorizationAmount { Income = record.PreviousYearIncome.ToString(CultureInfo.InvariantCulture), RequireCorrection = [] }
+        });
     }
 
     private static bool IsDigits(string text, int length) => text?.Length == length && text.All(char.IsAsciiDigit);
