@@ -226,7 +226,7 @@ public static class FormsRoutes
             lock (state.Gate)
             {
                 Account account = state.Caller(context);
-                var found = state.Forms.Values.Where(f => f.Owner == account.Email).OrderByDescending(f => f.Created)
+                var found = state.Forms.Values.Concat(state.EarlierReturns).Where(f => f.Owner == account.Email).OrderByDescending(f => f.Created)
                     .SelectMany(f => new[] { f.Payer, f.Partner }.Where(p => p != null).Select(p => (Form: f, Payer: p)))
                     .Where(x => string.IsNullOrWhiteSpace(r?.Search) || Identity.Any(k => x.Payer.Get(k)?.Contains(r.Search.Trim(), StringComparison.OrdinalIgnoreCase) == true))
                     .DistinctBy(x => x.Payer.Get("PESEL") ?? x.Payer.Get("NIP") ?? x.Payer.Get("PierwszeImie") + " " + x.Payer.Get("Nazwisko"))
@@ -260,8 +260,8 @@ public static class FormsRoutes
     /// <summary>
     /// The returns accounts filed in earlier years, which the real service holds and this one is given
     /// at start: a JSON list of { "Owner": e-mail, "TaxYear", "Forms", "Description", "Payer": { "PESEL",
-    /// "NIP", "PierwszeImie", "Nazwisko", "Przychod" }, "Partner": { ... } }. They answer IncomeList and
-    /// Autorization as the uploaded ones do.
+    /// "NIP", "PierwszeImie", "Nazwisko", "Przychod" }, "Partner": { ... } }. They answer IncomeList,
+    /// Autorization and TaxPayers as the uploaded ones do.
     /// </summary>
     public static void LoadEarlierReturns(State state, string path)
     {

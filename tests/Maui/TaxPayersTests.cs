@@ -24,15 +24,13 @@ public class TaxPayersTests : IClassFixture<DesktopApp>, IDisposable
         this.app = app;
         app.Home();
         host.CreateActiveAccount(Email, Password);
-        // A return saved on the account earlier, with its tax payer.
-        lock (host.State.Gate)
-        {
-            host.State.Forms["earlier"] = new global::WebApi.StoredForm
-            {
-                Owner = Email, Token = "earlier", TaxYear = 2024, Forms = "PIT-37", Description = "PIT-37 za 2024", Created = DateTime.Now,
-                Payer = new() { ["PierwszeImie"] = "Tomasz", ["Nazwisko"] = "Wróbel", ["PESEL"] = "44051401359", ["Kraj"] = "PL", ["KodPocztowy"] = "00-001", ["Miejscowosc"] = "WARSZAWA", ["NrDomu"] = "1", ["UrzadSkarbowy"] = "1435" },
-            };
-        }
+        // A return the account filed the year before, with its tax payer (given to the stand-in as at its start).
+        var returns = Path.Combine(Directory.CreateTempSubdirectory("PitProTests-").FullName, "returns.json");
+        File.WriteAllText(returns, $$"""
+            [{ "Owner": "{{Email}}", "TaxYear": 2024, "Forms": "PIT-37", "Description": "PIT-37 za 2024",
+               "Payer": { "PierwszeImie": "Tomasz", "Nazwisko": "Wróbel", "PESEL": "44051401359", "Kraj": "PL", "KodPocztowy": "00-001", "Miejscowosc": "WARSZAWA", "NrDomu": "1", "UrzadSkarbowy": "1435" } }]
+            """);
+        global::WebApi.FormsRoutes.LoadEarlierReturns(host.State, returns);
     }
 
     // What the last step set going settles before the app stops with the class.
