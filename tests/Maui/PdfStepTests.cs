@@ -2,16 +2,18 @@ using System.Globalization;
 using System.Text;
 using ApplicationLogic.Abstraction;
 using ApplicationLogic.Models.WizardsInputs;
+using Host;
 using Maui.Platforms.Windows.ViewModels.Steps;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using SharedInterface.Resources.Translations;
+using SharedInterface.Resources.Translations.Modals;
 using SharedInterface.Resources.Translations.Pages;
 
 namespace Tests.Maui;
 
 // Job: OCR. On the income step "Wczytaj PIT z pliku PDF" opens the PDF step: its file area, then, with a
-// file given, the button that has the web API stand-in's OCR read it into a PIT-11.
+// file picked in the open-file dialog, the button that has the web API stand-in's OCR read it into a PIT-11.
 [Collection("WSClient")]
 public class PdfStepTests : IClassFixture<DesktopApp>, IDisposable
 {
@@ -40,7 +42,10 @@ public class PdfStepTests : IClassFixture<DesktopApp>, IDisposable
         // The stand-in's OCR reads a document given as the "field = value" lines OCR results are kept in.
         var file = Path.Combine(Directory.CreateTempSubdirectory("PitProTests-").FullName, "pit11.pdf");
         File.WriteAllBytes(file, Encoding.UTF8.GetBytes("FormName = PIT-11\n12 = 44051401359\n29 = 61000,00\n"));
-        app.OnUi(() => step.FileDroppedCommand.ExecuteAsync(file)).Wait(); // as a file dropped on the area
+        app.Tap(PdfDialogResources.DropHint); // the area opens the open-file dialog, which takes the typed path
+        app.Until(() => HostEssentials.OpenFile.Question != null, "the open-file dialog");
+        Assert.True(HostEssentials.OpenFile.Answer(file));
+        app.Until(() => !step.PickFileCommand.IsRunning, "the file picked");
         app.Press("Wczytaj zawartość pliku");
 
         // The PIT-11 read opens on its page, to be checked before it is added to the income.
