@@ -1,10 +1,8 @@
-using System.Reflection;
 using ApplicationLogic.Models;
 using Maui.Platforms.Windows.Services;
 using Maui.Settings;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging.Abstractions;
-using Microsoft.Maui.ApplicationModel;
 using SharedInterface.Abstraction;
 using SharedInterface.Enums;
 using Tests.SharedInterface;
@@ -14,9 +12,10 @@ namespace Tests.Maui;
 
 // Job: the account by Google. The app's GoogleSignInService opens the consent link of the endpoints its
 // GoogleClient settings name (here the web API stand-in's) in the browser, takes the code at its loopback
-// redirect and exchanges it for the id token; a new e-mail then registers through ILoginService.
+// redirect and exchanges it for the id token; a new e-mail then registers through ILoginService. The browser is
+// the host's (the fixture's), which loads links to this machine.
 [Collection("WSClient")]
-public class GoogleSignInTests(WebApiHost host)
+public class GoogleSignInTests(WebApiHost host) : IClassFixture<DesktopApp>
 {
     private const string Email = "adam.google@example.pl";
 
@@ -31,35 +30,14 @@ public class GoogleSignInTests(WebApiHost host)
         using var provider = LoginServiceTests.Services();
         var login = provider.GetRequiredService<ILoginService>();
 
-        var browser = Browser.Default;
-        SetBrowser(new LoadingBrowser());
-        string? idToken;
-        try
-        {
-            idToken = await google.SignInAsync(Email, CancellationToken.None);
-        }
-        finally
-        {
-            SetBrowser(browser);
-        }
+        // A user gives up on a browser that never comes back.
+        string? idToken = await google.SignInAsync(Email, new CancellationTokenSource(TimeSpan.FromSeconds(30)).Token);
+        Assert.NotNull(idToken);
 
         var signIn = await login.LoginWithGoogleAsync(idToken!);
         Assert.Equal(Email, signIn.Email);
         var registered = await login.RegisterWithGoogleAsync(signIn.PendingIdToken!, new AccountConsents(true, true, false, false, false));
         Assert.Equal((LoginCompletion?)LoginCompletion.RegisteredWithGoogle, registered.Completion);
         Assert.True(host.State.Accounts[Email].Google);
-    }
-
-    private static void SetBrowser(IBrowser browser) =>
-        typeof(Browser).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic)!.Invoke(null, [browser]);
-
-    /// <summary>A browser that loads the link and follows its redirects, as the user's does.</summary>
-    private sealed class LoadingBrowser : IBrowser
-    {
-        public Task<bool> OpenAsync(Uri uri, BrowserLaunchOptions options)
-        {
-            _ = new HttpClient().GetAsync(uri);
-            return Task.FromResult(true);
-        }
     }
 }
