@@ -106,9 +106,8 @@ namespace Model.Forms
 
         public override ORD_ZU.P_1_s_radio P_1_s
         {
-            // The radio value is the inverse of the choice made in P_1, so a NIP choice yields
-            // Pesel; it must stay paired with that getter.
-            get { return IIF(_parent.MelsarelCheck == MelsarelCheck.NIP || ParentIs<PIT_36L>(), P_1_s_radio.Pesel, P_1_s_radio.NIP); }
+            // The radio value follows the choice made in P_1; it must stay paired with that getter.
+            get { return IIF(_parent.MelsarelCheck == MelsarelCheck.NIP || ParentIs<PIT_36L>(), P_1_s_radio.NIP, P_1_s_radio.Pesel); }
         }
 
         public override string P_2
@@ -120,9 +119,8 @@ namespace Model.Forms
 
         public override ORD_ZU.P_2_s_radio P_2_s
         {
-            // Mirrors P_2 with the radio values swapped: PESEL maps to NIP, NIP to Pesel, anything
-            // else to None.
-            get { return IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, P_2_s_radio.NIP, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_2_s_radio.Pesel, P_2_s_radio.None)); }
+            // Mirrors P_2: PESEL maps to Pesel, NIP to NIP, anything else to None.
+            get { return IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, P_2_s_radio.Pesel, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_2_s_radio.NIP, P_2_s_radio.None)); }
         }
 
         public override string P_3

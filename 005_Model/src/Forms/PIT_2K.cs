@@ -104,7 +104,7 @@ namespace Model.Forms
 			};
 
 		private Zalacznik_PIT_2KPodmiot1 Podmiot1Generate() =>
-			XsdConverterV12.FillIdentyfikator1(new Zalacznik_PIT_2KPodmiot1(), P_1, P_3, P_4, P_5, P_1_s == P_1_s_radio.Pesel);
+			XsdConverterV12.FillIdentyfikator1(new Zalacznik_PIT_2KPodmiot1(), P_1, P_3, P_4, P_5, P_1_s == P_1_s_radio.NIP);
 
 		/// <summary>
 		/// The spouse subject is left out of the XML when P_2 is null, empty or only whitespace.
@@ -114,7 +114,7 @@ namespace Model.Forms
 			// The null-conditional guards against a null P_2 before Trim is called.
 			if (string.IsNullOrEmpty(P_2?.Trim()))
 				return null;
-			else return XsdConverterV12.FillIdentyfikator1(new Zalacznik_PIT_2KPodmiot2(), P_2, P_6, P_7, P_8, P_2_s == P_2_s_radio.Pesel);
+			else return XsdConverterV12.FillIdentyfikator1(new Zalacznik_PIT_2KPodmiot2(), P_2, P_6, P_7, P_8, P_2_s == P_2_s_radio.NIP);
 		}
 
 		private void Set_TRodzajInwestycji(NullableDecimal field, string fieldName, Action<TRodzajInwestycji> setValue, Action missingError)

@@ -186,7 +186,7 @@ namespace Model.Forms
     /// <summary>
     /// PESEL melsarela
     /// </summary>
-    public override string P_1 { get { return IIF(_parent.MelsarelCheck == MelsarelCheck.NIP, _parent.MelsarelPESEL, _parent.MelsarelNIP); } }
+    public override string P_1 { get { return IIF(_parent.MelsarelCheck == MelsarelCheck.Pesel, _parent.MelsarelPESEL, _parent.MelsarelNIP); } }
     /// <summary>
     /// PESEL melsarela
     /// </summary>
@@ -194,7 +194,7 @@ namespace Model.Forms
     /// <summary>
     /// PESEL współmałżonka
     /// </summary>
-    public override string P_2 { get { return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.NIP, P_2_MalzonekNIP, P_2_MalzonekPESEL), IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, _parent.MalzonekPESEL, IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, _parent.MalzonekNIP, (string)null))); } }
+    public override string P_2 { get { return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.NIP, P_2_MalzonekNIP, P_2_MalzonekPESEL), IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, _parent.MalzonekPESEL, IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, _parent.MalzonekNIP, (string)null))); } }
     /// <summary>
     /// PESEL współmałżonka
     /// </summary>
@@ -214,7 +214,7 @@ namespace Model.Forms
     /// <summary>
     /// PESEL współmałżonka
     /// </summary>
-    public override PIT_D.P_2_s_radio P_2_s { get { return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.NIP, P_2_s_radio.Pesel, P_2_s_radio.NIP), IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_2_s_radio.NIP, IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, P_2_s_radio.Pesel, P_2_s_radio.None))); } }
+    public override PIT_D.P_2_s_radio P_2_s { get { return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.NIP, P_2_s_radio.NIP, P_2_s_radio.Pesel), IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_2_s_radio.NIP, IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, P_2_s_radio.Pesel, P_2_s_radio.None))); } }
     /// <summary>
     /// Za rok podatkowy
     /// </summary>
@@ -1158,11 +1158,11 @@ namespace Model.Forms
 #endregion XSDGenerator
 #region XSDGenerator - element Podmiot1
     /// <summary>
-    /// The fifth argument is true when the taxpayer's identifier is flagged as a PESEL.
+    /// The fifth argument is true when the taxpayer's identifier is flagged as a NIP.
     /// </summary>
     private Model.FormsXsd.PITD2K.Zalacznik_PIT_DPodmiot1 Podmiot1Generate()
     {
-      return XsdConverterV12.FillIdentyfikator1(new Model.FormsXsd.PITD2K.Zalacznik_PIT_DPodmiot1(), this.P_1, this.P_4, this.P_5, this.P_6, P_1_s == P_1_s_radio.Pesel);
+      return XsdConverterV12.FillIdentyfikator1(new Model.FormsXsd.PITD2K.Zalacznik_PIT_DPodmiot1(), this.P_1, this.P_4, this.P_5, this.P_6, P_1_s == P_1_s_radio.NIP);
     }
 #endregion XSDGenerator
 #region XSDGenerator - element Podmiot2
@@ -1176,7 +1176,7 @@ namespace Model.Forms
       {
         return null;
       }
-      return XsdConverterV12.FillIdentyfikator1(new Model.FormsXsd.PITD2K.Zalacznik_PIT_DPodmiot2(), this.P_2, this.P_7, this.P_8, this.P_9, P_2_s == P_2_s_radio.Pesel);
+      return XsdConverterV12.FillIdentyfikator1(new Model.FormsXsd.PITD2K.Zalacznik_PIT_DPodmiot2(), this.P_2, this.P_7, this.P_8, this.P_9, P_2_s == P_2_s_radio.NIP);
     }
 #endregion XSDGenerator
     /// <summary>

@@ -296,7 +296,7 @@ namespace Model.Forms
             {
                 // The radio choice is derived from the parent's check setting on every read and is
                 // never stored here.
-                return IIF(P_rodzaj == Rodzaj.Melsarel, IIF(_parent.MelsarelCheck == MelsarelCheck.NIP, P_1_s_radio.Pesel, P_1_s_radio.NIP), IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_1_s_radio.Pesel, P_1_s_radio.NIP));
+                return IIF(P_rodzaj == Rodzaj.Melsarel, IIF(_parent.MelsarelCheck == MelsarelCheck.NIP, P_1_s_radio.NIP, P_1_s_radio.Pesel), IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_1_s_radio.NIP, P_1_s_radio.Pesel));
             }
         }
 
@@ -1066,8 +1066,8 @@ namespace Model.Forms
 
         private Model.FormsXsd.PIT36.Zalaczniki.Zalacznik_PIT_MPodmiot1 PodmiotGenerateMelsarel()
         {
-            // The last argument chooses PESEL-based identification when the radio reports Pesel.
-            return PIT_36_XsdConverter.FillIdentyfikator1(new Model.FormsXsd.PIT36.Zalaczniki.Zalacznik_PIT_MPodmiot1(), P_1, P_3, P_4, P_5, P_1_s == P_1_s_radio.Pesel);
+            // The last argument chooses NIP-based identification when the radio reports NIP.
+            return PIT_36_XsdConverter.FillIdentyfikator1(new Model.FormsXsd.PIT36.Zalaczniki.Zalacznik_PIT_MPodmiot1(), P_1, P_3, P_4, P_5, P_1_s == P_1_s_radio.NIP);
         }
 
         /// <summary>

@@ -166,12 +166,12 @@ namespace Model.Forms
         #region P_2_s PESEL NIP
         public override P_2_s_radio P_2_s
         {
-            get { return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.NIP, P_2_s_radio.Pesel, P_2_s_radio.NIP), IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, P_2_s_radio.NIP, (IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_2_s_radio.Pesel, P_2_s_radio.None)))); }
+            get { return IIF(P_2_MalzonekDodany, IIF(P_2_MalzonekCheck == MalzonekDodany.NIP, P_2_s_radio.NIP, P_2_s_radio.Pesel), IIF(_parent.MalzonekCheck == MalzonekCheck.Pesel, P_2_s_radio.Pesel, (IIF(_parent.MalzonekCheck == MalzonekCheck.NIP, P_2_s_radio.NIP, P_2_s_radio.None)))); }
         }
 
         public override P_1_s_radio P_1_s
         {
-            get { return IIF(ParentIs<PIT_36L>(), P_1_s_radio.Pesel, (IIF(_parent.MelsarelCheck == MelsarelCheck.Pesel, P_1_s_radio.NIP, P_1_s_radio.Pesel))); }
+            get { return IIF(ParentIs<PIT_36L>(), P_1_s_radio.NIP, (IIF(_parent.MelsarelCheck == MelsarelCheck.Pesel, P_1_s_radio.Pesel, P_1_s_radio.NIP))); }
         }
 
         #endregion
@@ -410,7 +410,7 @@ namespace Model.Forms
                 P_5,
                 P_6,
                 P_7,
-                P_1_s == PIT_O.P_1_s_radio.Pesel);
+                P_1_s == PIT_O.P_1_s_radio.NIP);
 
         private Model.FormsXsd.PITO.Zalacznik_PIT_OPodmiot2 Podmiot2Generate()
         {
@@ -426,7 +426,7 @@ namespace Model.Forms
                 P_8,
                 P_9,
                 P_10,
-                P_2_s == PIT_O.P_2_s_radio.Pesel);
+                P_2_s == PIT_O.P_2_s_radio.NIP);
         }
 
         public readonly byte PIT36L_Zalaczniki_WariantFormularza = (byte)30;
@@ -472,7 +472,7 @@ namespace Model.Forms
                 P_5,
                 P_6,
                 P_7,
-                P_1_s == PIT_O.P_1_s_radio.Pesel);
+                P_1_s == PIT_O.P_1_s_radio.NIP);
 
         private Model.FormsXsd.PIT36L.Zalaczniki.Zalacznik_PIT_OPodmiot2 Podmiot2Generate36L()
         {
@@ -489,7 +489,7 @@ namespace Model.Forms
                 P_8,
                 P_9,
                 P_10,
-                P_2_s == PIT_O.P_2_s_radio.Pesel);
+                P_2_s == PIT_O.P_2_s_radio.NIP);
         }
 
         public readonly byte PITO_WariantFormularza = (byte)30;
@@ -533,7 +533,7 @@ namespace Model.Forms
                 P_5,
                 P_6,
                 P_7,
-                P_1_s == PIT_O.P_1_s_radio.Pesel);
+                P_1_s == PIT_O.P_1_s_radio.NIP);
 
         private Model.FormsXsd.PIT28.Zalaczniki.Zalacznik_PIT_OPodmiot2 Podmiot2Generate28()
         {
@@ -550,7 +550,7 @@ namespace Model.Forms
                 P_8,
                 P_9,
                 P_10,
-                P_2_s == PIT_O.P_2_s_radio.Pesel);
+                P_2_s == PIT_O.P_2_s_radio.NIP);
         }
 
         /// <summary>

@@ -610,7 +610,7 @@ namespace Model.Forms
                                                          P_3,
                                                          P_4,
                                                          P_5,
-                                                         P_1_s == PIT_ZG.P_1_s_radio.Pesel
+                                                         P_1_s == PIT_ZG.P_1_s_radio.NIP
                                                          ),
 
                     // Tworzenie danych głównych formularza
@@ -760,10 +760,10 @@ namespace Model.Forms
         }
         /// <summary>
         /// The identifier type is copied from the parent return: the spouse's flag on PIT-36 when
-        /// Rodzaj is not PIT_36, the taxpayer's flag otherwise. A PIT-36L parent always gives
-        /// Pesel, whatever it holds. Anything not marked Pesel becomes NIP.
+        /// Rodzaj is not PIT_36, the taxpayer's flag otherwise. A PIT-36L parent (NIP only)
+        /// gives NIP. Anything not marked Pesel becomes NIP.
         /// </summary>
-        public override P_1_s_radio P_1_s { get { return APit.IIF(APit.IIF(P_rodzaj == Rodzaj.Melsarel, ParentAs<PIT_36_dummy, MelsarelCheck>(p => p.P_1_s) == MelsarelCheck.Pesel, ParentAs<PIT_36_dummy, MalzonekCheck>(p => p.P_2_s) == MalzonekCheck.Pesel) || (ParentAs<PIT_38_dummy, MelsarelCheck>(p => p.P_1_s) == MelsarelCheck.Pesel) || (ParentAs<PIT_39_dummy, MelsarelCheck>(p => p.P_1_s) == MelsarelCheck.Pesel) || ParentIs<PIT_36L>(), P_1_s_radio.Pesel, P_1_s_radio.NIP); } }
+        public override P_1_s_radio P_1_s { get { return APit.IIF(APit.IIF(P_rodzaj == Rodzaj.Melsarel, ParentAs<PIT_36_dummy, MelsarelCheck>(p => p.P_1_s) == MelsarelCheck.Pesel, ParentAs<PIT_36_dummy, MalzonekCheck>(p => p.P_2_s) == MalzonekCheck.Pesel) || (ParentAs<PIT_38_dummy, MelsarelCheck>(p => p.P_1_s) == MelsarelCheck.Pesel) || (ParentAs<PIT_39_dummy, MelsarelCheck>(p => p.P_1_s) == MelsarelCheck.Pesel), P_1_s_radio.Pesel, P_1_s_radio.NIP); } }
         #endregion
 
         #region Pole 2
