@@ -109,9 +109,9 @@ namespace Model.Forms
 
         public System.Collections.Generic.IEnumerable<string> P_155_Validate()
         {
-            // A non-empty field 155 requires P_2_s to be Dwa; an empty field always passes through
+            // A non-empty field 155 requires P_2_s to be NIP; an empty field always passes through
             // the true branch.
-            if (!Common.Forms.APit.IIF<bool>(!Common.Forms.APit.EMPTY(P_155), P_2_s == Common.Forms.MalzonekCheck.Pesel, true))
+            if (!Common.Forms.APit.IIF<bool>(!Common.Forms.APit.EMPTY(P_155), P_2_s == Common.Forms.MalzonekCheck.NIP, true))
             {
                 yield return "By móc rozliczyć dochody z działów specjalnych produkcji rolnej, należy wybrać rozliczenie za pomocą NIP";
             }
