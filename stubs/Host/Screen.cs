@@ -28,7 +28,34 @@ public sealed class Screen(Window window)
             text.AppendLine($"(over {Describe(window.Page)})");
         }
         ShowPage(top ?? window.Page, 0);
+        if (Microsoft.UI.Xaml.Window.Current is { Visible: true } platformWindow)
+        {
+            // A window the app opens with the platform's own controls (a web view): shown over the app, closed by "close".
+            text.AppendLine($"== window \"{platformWindow.Title}\" (over the app; \"close\" closes it) ==");
+            ShowPlatform(platformWindow.Content);
+        }
         return text.ToString();
+    }
+
+    private void ShowPlatform(Microsoft.UI.Xaml.UIElement? element)
+    {
+        switch (element)
+        {
+            case null or { Visibility: Microsoft.UI.Xaml.Visibility.Collapsed }:
+                return;
+            case Microsoft.UI.Xaml.Controls.WebView2 web:
+                text.AppendLine($"(web view: {web.CoreWebView2?.Source})");
+                return;
+            case Microsoft.UI.Xaml.Controls.TextBlock block:
+                text.AppendLine(block.Text);
+                return;
+            case Microsoft.UI.Xaml.Controls.Panel panel:
+                foreach (var child in panel.Children)
+                {
+                    ShowPlatform(child);
+                }
+                return;
+        }
     }
 
     /// <summary>The page the shell shows under any modal: the top of its stack, else its current content, which the
@@ -260,13 +287,18 @@ public sealed class Screen(Window window)
         return string.Join(" / ", texts);
     }
 
-    /// <summary>Does one typed line: tap N, type N text, pick N option, check N, back.</summary>
+    /// <summary>Does one typed line: tap N, type N text, pick N option, check N, back, close.</summary>
     public string Do(string line)
     {
         var words = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
-        if (words.Length < 2 && words.FirstOrDefault() != "back")
+        if (words.Length < 2 && words.FirstOrDefault() is not ("back" or "close"))
         {
-            return "use: tap N | type N text | pick N option | check N | back | show | quit";
+            return "use: tap N | type N text | pick N option | check N | back | close | show | quit";
+        }
+        if (words[0] == "close")
+        {
+            // The close button of the app's other window's title bar.
+            return Microsoft.UI.Xaml.Window.Current is { Visible: true } platformWindow && platformWindow.AppWindow.RequestClose() ? "" : "no window to close";
         }
         if (words[0] == "back")
         {

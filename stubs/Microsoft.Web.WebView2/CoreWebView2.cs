@@ -1,6 +1,9 @@
 // Stand-in for WebView2 (Microsoft.Web.WebView2.Core; not served here, Windows only). There is no browser engine
-// behind it: Navigate announces the navigation to the NavigationStarting handlers and records where the view is;
-// requests and cookies are only what is handed to it.
+// behind it: Navigate announces the navigation to the NavigationStarting handlers, records where the view is and
+// loads the page with an HTTP GET (this machine only, as there is no network beyond it here), each redirect a
+// navigation of its own, keeping the cookies the pages set; no page's script runs, so the requests a page's script
+// would make are only what is handed to OnWebResourceRequested.
+using System.Net;
 using Windows.Foundation;
 
 namespace Microsoft.Web.WebView2.Core;
@@ -31,6 +34,8 @@ public enum CoreWebView2WebResourceContext
 
 public class CoreWebView2
 {
+	static readonly HttpClient loader = new(new HttpClientHandler { AllowAutoRedirect = false, UseCookies = false });
+
 	readonly List<(string Uri, CoreWebView2WebResourceContext Context)> filters = [];
 
 	public CoreWebView2(CoreWebView2Environment environment) => Environment = environment;
@@ -48,12 +53,42 @@ public class CoreWebView2
 
 	public void AddWebResourceRequestedFilter(string uri, CoreWebView2WebResourceContext resourceContext) => filters.Add((uri, resourceContext));
 
-	public void Navigate(string uri)
+	public void Navigate(string uri) => _ = LoadAsync(uri);
+
+	async Task LoadAsync(string? uri)
 	{
-		var args = new CoreWebView2NavigationStartingEventArgs(uri);
-		NavigationStarting?.Invoke(this, args);
-		if (!args.Cancel)
+		for (var redirects = 0; uri != null && redirects < 20; redirects++)
+		{
+			var args = new CoreWebView2NavigationStartingEventArgs(uri);
+			NavigationStarting?.Invoke(this, args);
+			if (args.Cancel)
+				return;
 			Source = uri;
+			var address = new Uri(uri);
+			if (!address.IsLoopback)
+				return;
+			using var request = new HttpRequestMessage(HttpMethod.Get, address);
+			var cookies = await CookieManager.GetCookiesAsync(uri);
+			if (cookies.Count > 0)
+				request.Headers.Add("Cookie", string.Join("; ", cookies.Select(c => $"{c.Name}={c.Value}")));
+			try
+			{
+				using var response = await loader.SendAsync(request);
+				if (response.Headers.TryGetValues("Set-Cookie", out var setCookies))
+				{
+					var jar = new CookieContainer();
+					foreach (var header in setCookies)
+						jar.SetCookies(address, header);
+					foreach (Cookie cookie in jar.GetAllCookies())
+						CookieManager.AddOrUpdateCookie(new CoreWebView2Cookie(cookie.Name, cookie.Value, cookie.Domain, cookie.Path));
+				}
+				uri = (int)response.StatusCode is >= 300 and < 400 && response.Headers.Location is { } location ? new Uri(address, location).ToString() : null;
+			}
+			catch (HttpRequestException)
+			{
+				return;
+			}
+		}
 	}
 
 	/// <summary>Hands a request the page makes to the WebResourceRequested handlers when it matches a filter

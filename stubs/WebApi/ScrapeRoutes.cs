@@ -8,13 +8,22 @@
 // the tax year (field 12 the taxpayer's identifier, field 29 the income); by mObywatel it shows a QR code,
 // which the phone signed in to mObywatel as the tax payer the setting MObywatelAccount names (PESEL or NIP)
 // scans, so the session goes on and ends with that tax payer's forms on record (none when the records hold
-// none); with no such phone nobody scans it, so the session expires; by an e-PIT portal session it can't
-// reach the portal, so the session fails as unavailable.
+// none); with no such phone nobody scans it, so the session expires; by an e-PIT portal session (the login.gov.pl
+// way) it takes only a session its stand-in portal signed in, and ends with that tax payer's forms on record, else
+// the session has expired. The stand-in portal (/epit, the program's setting EpitUrl) sends a visitor to the
+// ministry's sign-in (/login-mf, setting MfLoginUrl: this server under its other name, localhost, as the sign-in is
+// another host than the portal), which signs in the tax payer the setting LoginGovAccount names (PESEL or NIP), else
+// asks for one, and sends them back; the portal then keeps the session, sets its antiforgery cookie and answers a
+// page whose script calls its checkSession with the session's headers, as e-PIT's page does.
+using System.Collections.Concurrent;
 using System.Globalization;
+using System.Net;
+using System.Security.Cryptography;
 using Common.WebService.Model;
 using Common.WebService.Model.Ocr;
 using Common.WebService.Model.Scrape;
 using Microsoft.AspNetCore.SignalR;
+using Microsoft.AspNetCore.WebUtilities;
 using QRCoder;
 
 namespace WebApi;
@@ -145,11 +154,50 @@ public class ScrapeSessions(IHubContext<ClientEventsHub, IClientEvents> hub, ILo
 
 public static class ScrapeRoutes
 {
+    private record PortalSession(string Account, string SessionId, string CsrfToken, string Antiforgery);
+
+    private const string AntiforgeryCookie = ".AspNetCore.Antiforgery.epit";
+
     public static void Map(IEndpointRouteBuilder app, ScrapeSessions sessions)
     {
         const string C = "Scrape";
         IConfiguration configuration = app.ServiceProvider.GetRequiredService<IConfiguration>();
         Dictionary<string, TaxOfficeRecord> records = TaxOfficeRecords.Load(configuration["PITPRO_RECORDS"]);
+        var signIns = new ConcurrentDictionary<string, string>();
+        var portal = new ConcurrentDictionary<string, PortalSession>();
+
+        app.MapGet("/epit", (HttpContext context) =>
+        {
+            string self = $"{context.Request.Scheme}://{context.Request.Host}/epit";
+            if (!signIns.TryRemove(context.Request.Query["code"].ToString(), out string account))
+            {
+                return Results.Redirect($"{context.Request.Scheme}://localhost:{context.Request.Host.Port}/login-mf?redirect_uri={Uri.EscapeDataString(self)}");
+            }
+            string token = Token();
+            var session = portal[token] = new PortalSession(account, Token(), Token(), Token());
+            context.Response.Cookies.Append(AntiforgeryCookie, session.Antiforgery, new CookieOptions { Path = "/", HttpOnly = true });
+            return Results.Content($"<html><body>Twój e-PIT<script>fetch('{self}/api/checkSession', {{ headers: {{ 'Authorization': 'Bearer {token}', 'SessionId': '{session.SessionId}', 'TabId': '{Guid.NewGuid()}', 'X-Csrf-Token': '{session.CsrfToken}' }} }});</script></body></html>", "text/html; charset=utf-8");
+        });
+
+        app.MapGet("/epit/api/checkSession", (HttpRequest request) =>
+            portal.TryGetValue(request.Headers.Authorization.ToString().Replace("Bearer ", ""), out PortalSession session) && session.SessionId == request.Headers["SessionId"] ? Results.Ok() : Results.Unauthorized());
+
+        app.MapGet("/login-mf", (HttpRequest request) =>
+        {
+            string redirectUri = request.Query["redirect_uri"];
+            if (!Uri.TryCreate(redirectUri, UriKind.Absolute, out Uri redirect) || !redirect.IsLoopback)
+            {
+                return Results.BadRequest("invalid_request");
+            }
+            string account = request.Query["login"].ToString() is { Length: > 0 } typed ? typed : configuration["LoginGovAccount"];
+            if (string.IsNullOrEmpty(account))
+            {
+                return Results.Content($"<html><body><form method=\"get\">login.gov.pl - PESEL lub NIP: <input name=\"login\"><input type=\"hidden\" name=\"redirect_uri\" value=\"{WebUtility.HtmlEncode(redirectUri)}\"><button>Zaloguj</button></form></body></html>", "text/html; charset=utf-8");
+            }
+            string code = Token();
+            signIns[code] = account;
+            return Results.Redirect(QueryHelpers.AddQueryString(redirectUri, "code", code));
+        });
 
         app.Post<ScrapeTaxDataStartRequest>(C, "StartTaxData", (r, _) =>
         {
@@ -228,7 +276,13 @@ public static class ScrapeRoutes
             Guid id = sessions.Start(r.ClientID, "epit.http", async run =>
             {
                 await run.Progress(WebServiceResponses.EPit.Connecting);
-                await run.End(ScrapeSessionState.Failed, ScrapeFailureReason.ServiceUnavailable, WebServiceResponses.EPit.ServiceUnavailable.Message);
+                if (!portal.TryGetValue(r.AccessToken, out PortalSession session) || session.SessionId != r.SessionId || session.CsrfToken != r.CsrfToken
+                    || r.AntiforgeryCookieName != AntiforgeryCookie || session.Antiforgery != r.AntiforgeryCookieValue)
+                {
+                    await run.End(ScrapeSessionState.Failed, ScrapeFailureReason.Expired, WebServiceResponses.EPit.SessionCredentialsMissing.Message);
+                    return;
+                }
+                await Scrape(run, records.GetValueOrDefault(session.Account), new ScrapeEPitResponse { Forms = [] });
             });
             return new ScrapeStartResponse { CorrelationId = id };
         });
@@ -257,6 +311,8 @@ public static class ScrapeRoutes
             AuthorizationAmount = new AuthorizationAmount { Income = record.PreviousYearIncome.ToString(CultureInfo.InvariantCulture), RequireCorrection = [] }
         });
     }
+
+    private static string Token() => Convert.ToHexString(RandomNumberGenerator.GetBytes(16));
 
     private static bool IsDigits(string text, int length) => text?.Length == length && text.All(char.IsAsciiDigit);
 }

@@ -46,7 +46,7 @@ public class EpitImportTests(WebApiHost host)
         string url = host.App.Urls.First() + "/";
         var pitPro = new PitProSettings
         {
-            ApiUrl = url, OcrUrl = url, WsdlMfUrl = url, ResetPasswordUrl = url, EpitAgreementUrl = url,
+            ApiUrl = url, OcrUrl = url, WsdlMfUrl = url, ResetPasswordUrl = url, EpitAgreementUrl = url, EpitUrl = url, MfLoginUrl = url,
             ContactPageUrl = url, PrivacyPolicyUrl = url, TermsUrl = url, CoffeeUrl = url, InstallersUrl = url,
         };
         var settings = new PrineLorSettings { Environment = "Test", PitPro = pitPro };

@@ -42,6 +42,7 @@ public class LoginServiceTests(WebApiHost host)
     {
         ApiUrl = "http://127.0.0.1:5080/", OcrUrl = "http://127.0.0.1:5080/", WsdlMfUrl = "http://127.0.0.1:5081/",
         ResetPasswordUrl = "http://127.0.0.1:5080/reset", EpitAgreementUrl = "http://127.0.0.1:5080/epit",
+        EpitUrl = "http://127.0.0.1:5080/epit", MfLoginUrl = "http://localhost:5080/login-mf",
         ContactPageUrl = "http://127.0.0.1:5080/contact", PrivacyPolicyUrl = "http://127.0.0.1:5080/privacy",
         TermsUrl = "http://127.0.0.1:5080/terms", CoffeeUrl = "http://127.0.0.1:5080/coffee",
         InstallersUrl = "http://127.0.0.1:5080/installers",

@@ -13,6 +13,8 @@ namespace ApplicationLogic.Settings
         [Required(AllowEmptyStrings = false)] public required string WsdlMfUrl { get; init; }
         [Required(AllowEmptyStrings = false)] public required string ResetPasswordUrl { get; init; }
         [Required(AllowEmptyStrings = false)] public required string EpitAgreementUrl { get; init; }
+        [Required(AllowEmptyStrings = false)] public required string EpitUrl { get; init; }
+        [Required(AllowEmptyStrings = false)] public required string MfLoginUrl { get; init; }
         [Required(AllowEmptyStrings = false)] public required string ContactPageUrl { get; init; }
         [Required(AllowEmptyStrings = false)] public required string PrivacyPolicyUrl { get; init; }
         [Required(AllowEmptyStrings = false)] public required string TermsUrl { get; init; }

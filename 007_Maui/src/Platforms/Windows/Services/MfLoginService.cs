@@ -15,6 +15,7 @@ using Maui.Resources.Translations;
 
 using System.IO;
 using ApplicationLogic.Models;
+using ApplicationLogic.Settings;
 
 namespace Maui.Platforms.Windows.Services;
 
@@ -22,18 +23,18 @@ namespace Maui.Platforms.Windows.Services;
 /// Each call builds a fresh Session, so windows, WebView state and completion flags are never
 /// shared between sign-in attempts.
 /// </summary>
-public sealed class MfLoginService(   ) : IMfLoginService
+public sealed class MfLoginService( PitProSettings settings ) : IMfLoginService
 {
-    private const string apiUrlFilter = "https://epit.podatki.gov.pl/api/*";
-    private const string ePitHost = "epit.podatki.gov.pl";
-    private const string loginHost = "login.mf.gov.pl";
     private const string antiforgeryCookiePrefix = ".AspNetCore.Antiforgery.";
     private static readonly TimeSpan captureTimeout = TimeSpan.FromSeconds(20);
 
-    public Task<MFSSOCredentials> CaptureCredentialsAsync( ) => new Session( ).RunAsync( );
+    public Task<MFSSOCredentials> CaptureCredentialsAsync( ) => new Session( settings ).RunAsync( );
 
-    private sealed class Session
+    private sealed class Session( PitProSettings settings )
     {
+        private readonly string ePitUrl = settings.EpitUrl.TrimEnd( '/' );
+        private readonly string ePitHost = new Uri( settings.EpitUrl ).Host;
+        private readonly string loginHost = new Uri( settings.MfLoginUrl ).Host;
         private Window window = null!;
         private WebView2 webView = null!;
         private Grid overlay = null!;
@@ -72,14 +73,14 @@ public sealed class MfLoginService(   ) : IMfLoginService
             core = webView.CoreWebView2;
             // Without this filter WebResourceRequested is never raised for the portal's API calls,
             // and no credentials are captured.
-            core.AddWebResourceRequestedFilter( apiUrlFilter, CoreWebView2WebResourceContext.All );
+            core.AddWebResourceRequestedFilter( $"{ePitUrl}/api/*", CoreWebView2WebResourceContext.All );
             core.NavigationStarting += OnNavigationStarting;
             core.WebResourceRequested += OnWebResourceRequested;
             // Closing the window by hand ends the session with a null result instead of leaving
             // the await pending.
             window.Closed += OnWindowClosed;
 
-            core.Navigate( $"https://{ePitHost}" );
+            core.Navigate( ePitUrl );
 
             return await tcs.Task;
         }
@@ -191,7 +192,7 @@ public sealed class MfLoginService(   ) : IMfLoginService
 
             // Reading cookies needs an await, so the timeout or window close may finish the
             // session first; Finish then ignores this result.
-            var cookies = await core.CookieManager.GetCookiesAsync( $"https://{ePitHost}" );
+            var cookies = await core.CookieManager.GetCookiesAsync( ePitUrl );
             var antiforgery = cookies.FirstOrDefault( c => c.Name.StartsWith( antiforgeryCookiePrefix, StringComparison.Ordinal ) );
 
             if( antiforgery is null )
