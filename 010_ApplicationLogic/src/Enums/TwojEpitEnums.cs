@@ -8,10 +8,8 @@ namespace ApplicationLogic.Enums
         NIP,
         PESEL,
         mObywatel,
-        MfSso,
         Http,
-        Credentials,
-        Rced
+        Credentials
     }
 
     /// <summary>

@@ -38,9 +38,9 @@ public partial class LoginDataStepViewModel(
         string? errorFieldKey = null)
     {
         await base.InitializeAsync(wizardStep, isSubWizard, errorFieldKey);
-        // The path is recorded from the field set: a PESEL question means the Rced path, otherwise
+        // The path is recorded from the field set: a PESEL question means the PESEL path, otherwise
         // Gov.
-        metricsService.RecordTwojEpit(Fields.OfType<QuestionFieldViewModel>().Any(f => f.IsPesel) ? TwojEpitPath.Rced : TwojEpitPath.MfSso, TwojEpitOutcome.Selected);
+        metricsService.RecordTwojEpit(Fields.OfType<QuestionFieldViewModel>().Any(f => f.IsPesel) ? TwojEpitPath.PESEL : TwojEpitPath.Http, TwojEpitOutcome.Selected);
         await ResumeAsync();
     }
 
@@ -51,7 +51,7 @@ public partial class LoginDataStepViewModel(
         var resumeResult = await govScrappingService.ResumeAsync(deviceId);
         // Only a session started on one of this step's two paths is resumed; any other path, a
         // failure or no pending session leaves the form for manual entry.
-        if (resumeResult.IsFailure || resumeResult.Value?.Path is not (TwojEpitPath.MfSso or TwojEpitPath.Rced))
+        if (resumeResult.IsFailure || resumeResult.Value?.Path is not (TwojEpitPath.Http or TwojEpitPath.PESEL))
             return;
 
         var scrappingPopup = new ScrappingLoadingPopup();

@@ -154,7 +154,7 @@ public sealed partial class DesktopTwojEpitStepViewModel : ObservableObject, IWi
                 await Qr.ContinueAsync(result.Value);
                 break;
 
-            case TwojEpitPath.MfSso:
+            case TwojEpitPath.Http:
                 // The login.gov.pl session is already running ‚Äî resume it
                 // without showing any details.
                 ApplySelection(TwojEpitMethod.LoginGov);
@@ -225,7 +225,7 @@ public sealed partial class DesktopTwojEpitStepViewModel : ObservableObject, IWi
             if (credentials is null)
             {
                 // The user closed the login window ‚Äî a choice, not a validation failure.
-                metricsService.RecordTwojEpit(TwojEpitPath.MfSso, TwojEpitOutcome.Failed, TwojEpitFailureReason.Cancelled);
+                metricsService.RecordTwojEpit(TwojEpitPath.Http, TwojEpitOutcome.Failed, TwojEpitFailureReason.Cancelled);
                 LoginGovErrorMessage = TwojEpitDialogResources.LoginGovCancelled;
                 return;
             }
@@ -242,7 +242,7 @@ public sealed partial class DesktopTwojEpitStepViewModel : ObservableObject, IWi
         catch (Exception ex)
         {
             logger.LogError(ex, "Login.gov.pl window failed");
-            metricsService.RecordTwojEpit(TwojEpitPath.MfSso, TwojEpitOutcome.Failed, TwojEpitFailureReason.Rejected);
+            metricsService.RecordTwojEpit(TwojEpitPath.Http, TwojEpitOutcome.Failed, TwojEpitFailureReason.Rejected);
             LoginGovErrorMessage = TwojEpitDialogResources.LoginGovFailed;
             return;
         }
@@ -286,7 +286,7 @@ public sealed partial class DesktopTwojEpitStepViewModel : ObservableObject, IWi
         catch (Exception ex)
         {
             logger.LogError(ex, "Login.gov.pl session completion failed");
-            metricsService.RecordTwojEpit(TwojEpitPath.MfSso, TwojEpitOutcome.Failed, TwojEpitFailureReason.Rejected);
+            metricsService.RecordTwojEpit(TwojEpitPath.Http, TwojEpitOutcome.Failed, TwojEpitFailureReason.Rejected);
             LoginGovErrorMessage = TwojEpitDialogResources.LoginGovFailed;
             return;
         }
@@ -342,7 +342,7 @@ public sealed partial class DesktopTwojEpitStepViewModel : ObservableObject, IWi
     private static TwojEpitPath MethodPath(TwojEpitMethod method) => method switch
     {
         TwojEpitMethod.Credentials => TwojEpitPath.Credentials,
-        TwojEpitMethod.LoginGov => TwojEpitPath.MfSso,
+        TwojEpitMethod.LoginGov => TwojEpitPath.Http,
         _ => TwojEpitPath.mObywatel,
     };
 
