@@ -79,6 +79,27 @@ public class WizardFlowServiceTests
         Assert.True(flow.IsFirstStep());
     }
 
+    // The tax office picked on the tax-way step, before any return exists, is the tax payer step's
+    // office once the income questions have loaded the return.
+    [Fact]
+    public async Task TheTaxOfficePickedOnTheTaxWayStepReachesTheTaxPayerStep()
+    {
+        using var provider = BuildProvider();
+        var flow = await StartAsync(provider, SettlementMode.Wizard);
+        await flow.SetValueAsync(new QuestionFormInput("SposobZlozenia:SamotneMatki", "true"));
+        await flow.SetValueAsync(new QuestionFormInput("UrzadSkarbowy", "URZĄD SKARBOWY W BOLESŁAWCU"));
+        Assert.Empty(await flow.NextAsync());
+        await flow.SetValueAsync(new QuestionFormInput("PrzychodyInne:PapieryWartosciowe", "true"));
+        Assert.Empty(await flow.NextAsync());
+        await flow.SetValueAsync(new QuestionFormInput(SecuritiesIncome + "20", "1000"));
+        await flow.SetValueAsync(new QuestionFormInput(SecuritiesIncome + "21", "400"));
+        Assert.Empty(await flow.NextAsync());
+        Assert.Empty(await flow.NextAsync());
+
+        Assert.IsType<TaxPayerFormStep>(flow.GetCurrentStep());
+        Assert.Equal("0202", flow.GetCurrentTaxPayer().UrzadSkarbowy); // its code
+    }
+
     // The tax-payer step tells the screen whose data it asks for: the desktop view reads Spouse
     // for the spouse's titles and remembered selection, Taxpayer otherwise.
     [Fact]

@@ -492,14 +492,15 @@ public class Form : IFormsMenu, ISerializable {
     }
 
     /// <summary>
-    /// Only main forms carry the filing purpose; the correction kind is forced to Brak unless the
-    /// return is a correction.
+    /// Only main forms carry the filing purpose and the tax office picked on the tax-way step; the
+    /// correction kind is forced to Brak unless the return is a correction.
     /// </summary>
     public void PrepareTagField(APit pit) {
         if (pit.IsMainForm) {
             pit.CelZlozenia = parent.wizard.TaxWay.Correction;
             pit.RodzajKorekty = parent.wizard.TaxWay.Correction == CelZlozenia.Korekta ? parent.wizard.TaxWay.RodzajKorekty : RodzajKorekty.None;
             pit.SposobZlozenia = parent.wizard.TaxWay.TaxMethod;
+            pit.MelsarelUrzadSkarbowy = parent.wizard.TaxWay.SelectedUS;
         }
     }
 
