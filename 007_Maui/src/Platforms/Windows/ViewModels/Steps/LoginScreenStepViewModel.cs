@@ -78,8 +78,12 @@ public sealed partial class LoginScreenStepViewModel : ObservableObject, IWizard
         // Disposes any earlier subscription so re-initialising never advances the wizard twice.
         completion?.Dispose();
         // Take(1) limits this to the first completed login after initialisation; later completions
-        // are ignored until InitializeAsync runs again.
-        completion = loginStore.Completed.Take(1).SelectMany(_ => Observable.FromAsync(OnLoggedInAsync)).Subscribe();
+        // are ignored until InitializeAsync runs again. A new account is first activated with the
+        // mailed code on the form's activation screen, whose completion then moves on.
+        completion = loginStore.Completed
+            .Do(c => { if (c == LoginCompletion.Registered) loginStore.MoveTo(LoginScreen.Activation, this.Form.RegisterScreen.Email); })
+            .Where(c => c != LoginCompletion.Registered)
+            .Take(1).SelectMany(_ => Observable.FromAsync(OnLoggedInAsync)).Subscribe();
 
         this.RefreshAuthState();
 
@@ -107,9 +111,9 @@ public sealed partial class LoginScreenStepViewModel : ObservableObject, IWizard
 
     private Task SubmitAsync()
     {
-        // Without credentials, Next submits the login form; advancing then happens through the
-        // completion subscription rather than here.
-        if (!authService.HasCredentials)
+        // Without credentials, or with a new account still to activate, Next submits the login
+        // form; advancing then happens through the completion subscription rather than here.
+        if (!authService.HasCredentials || this.Form.Screen == LoginScreen.Activation)
         {
             return this.Form.SubmitAsync();
         }
