@@ -125,6 +125,11 @@ public sealed class Screen(Window window)
                     {
                         text.Append(' ', depth * 2).AppendLine(lastLabel);
                     }
+                    // A link inside the text: a span that answers a click.
+                    foreach (var span in label.FormattedText?.Spans.Where(s => s.GestureRecognizers.OfType<TapGestureRecognizer>().Any()) ?? [])
+                    {
+                        Line(depth + 1, $"link \"{span.Text.Trim()}\"", span, label);
+                    }
                 }
                 return;
             case Button button:
@@ -340,7 +345,10 @@ public sealed class Screen(Window window)
                 tabs.CurrentPage = tab;
                 break;
             case ("tap", View view):
-                Tap(view);
+                Tap(view, view);
+                break;
+            case ("tap", Span span):
+                Tap(span, (View)item!);
                 break;
             case ("type", InputView input):
                 input.Text = value;
@@ -380,9 +388,10 @@ public sealed class Screen(Window window)
 
     private static readonly MethodInfo? SendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic);
 
-    private static void Tap(View view)
+    /// <summary>Clicks a view, or a span of a label's text (the label is what the platform reports as clicked).</summary>
+    private static void Tap(IGestureRecognizers clicked, View view)
     {
-        foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>())
+        foreach (var tap in clicked.GestureRecognizers.OfType<TapGestureRecognizer>())
         {
             if (SendTapped != null)
             {

@@ -48,8 +48,22 @@ public class AccountTests : IClassFixture<DesktopApp>, IDisposable
 
         EnterEmail();
         app.Type(LoginDialogResources.PasswordPlaceholder, Password); // Enter logs in
-        app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
-        app.Tap(Email);
+        LogOut(); // the top bar names the account: logged in
+    }
+
+    // A link inside a text is clicked as a user does: the activation screen's "Zaloguj się" asks for the password.
+    [Fact]
+    public void TheActivationScreensLinkAsksForThePassword()
+    {
+        const string other = "adam.nowak@example.pl";
+        EnterEmail(other);
+        app.Type(LoginDialogResources.PasswordLabel, Password);
+        app.Type(LoginDialogResources.PasswordRepeatLabel, Password);
+        LogOut(other);
+        EnterEmail(other);
+        app.Until(() => new Screen(app.Window).Render().Contains(LoginDialogResources.AlreadyActivated), "the activation screen");
+        app.Tap(LoginDialogResources.LoginSubmit);
+        app.Until(() => new Screen(app.Window).Render().Contains(LoginDialogResources.PasswordPlaceholder), "the password screen");
     }
 
     private void TypeCode(string code)
@@ -58,17 +72,17 @@ public class AccountTests : IClassFixture<DesktopApp>, IDisposable
             app.Type(string.Format(LoginDialogResources.CodeDigitLabel, i + 1), code[i].ToString());
     }
 
-    private void EnterEmail()
+    private void EnterEmail(string email = Email)
     {
         app.Tap(TopBarLayoutResources.MyAccountButton);
-        app.Type(LoginDialogResources.EmailPlaceholder, Email); // Enter goes on, as Dalej does
+        app.Type(LoginDialogResources.EmailPlaceholder, email); // Enter goes on, as Dalej does
     }
 
     /// <summary>The top bar names the account once logged in; its menu logs out.</summary>
-    private void LogOut()
+    private void LogOut(string email = Email)
     {
         app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
-        app.Tap(Email);
+        app.Tap(email);
         app.Tap(TopBarLayoutResources.LogoutAction);
     }
 }
