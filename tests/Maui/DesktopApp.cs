@@ -70,6 +70,37 @@ public sealed class DesktopApp : IDisposable
         Settle();
     }
 
+    /// <summary>The screen as the host prints it.</summary>
+    public string Render() => OnUi(() => screen.Render());
+
+    /// <summary>The view model of the wizard's current step.</summary>
+    public object? Step() => OnUi(() => ((ContentView)Shown!.FindByName("StepContentView")).Content?.BindingContext);
+
+    /// <summary>Runs a host command on the control, as the user types it at the host, and lets the UI settle.</summary>
+    public void Do(string verb, int number, string argument = "")
+    {
+        Assert.Equal("", OnUi(() => screen.Do($"{verb} {number} {argument}".TrimEnd())));
+        Thread.Sleep(1500);
+    }
+
+    /// <summary>The control of that kind whose name starts with the text.</summary>
+    public int Control(string kind, string text)
+    {
+        var screenText = Render();
+        var match = Regex.Matches(screenText, $@"\[(\d+)\] {kind} ""(.*?)""").FirstOrDefault(m => m.Groups[2].Value.StartsWith(text));
+        Assert.True(match is not null, screenText);
+        return int.Parse(match!.Groups[1].Value);
+    }
+
+    /// <summary>The first input field after the label line starting with the text.</summary>
+    public int FieldAfter(string label)
+    {
+        var lines = Render().Split('\n');
+        var at = Array.FindIndex(lines, l => !l.Contains('[') && l.Trim().StartsWith(label));
+        Assert.True(at >= 0, string.Join('\n', lines));
+        return lines.Skip(at).Select(l => Regex.Match(l, @"\[(\d+)\] field ")).Where(m => m.Success).Select(m => int.Parse(m.Groups[1].Value)).First();
+    }
+
     /// <summary>Closes the modals and goes back to the home page, as the window's back does.</summary>
     public void Home()
     {

@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Text.RegularExpressions;
 using Host;
 using Maui.Platforms.Windows.ViewModels.Steps;
@@ -36,8 +35,8 @@ public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
         DesktopPreviewFieldViewModel? field = null;
         for (var page = 0; page < 5 && (field = FirstIncome()) is null; page++)
             app.Tap(next);
-        var preview = Assert.IsType<DesktopPagePreviewStepViewModel>(Step());
-        DesktopPreviewFieldViewModel? FirstIncome() => app.OnUi(() => Assert.IsType<DesktopPagePreviewStepViewModel>(Step()).Fields
+        var preview = Assert.IsType<DesktopPagePreviewStepViewModel>(app.Step());
+        DesktopPreviewFieldViewModel? FirstIncome() => app.OnUi(() => Assert.IsType<DesktopPagePreviewStepViewModel>(app.Step()).Fields
                 .FirstOrDefault(f => f.IsEditable && !f.IsRadio && !f.HasOptions && !f.Field!.RequireSubwizard && f.Field.Label == "Przychód"));
 
         app.OnUi(() => field!.TapCommand.Execute(null));
@@ -54,13 +53,13 @@ public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
     [Fact]
     public void ValidationListsErrorsAndGoesBackToTheField()
     {
-        for (var page = 0; page < 10 && Step() is DesktopPagePreviewStepViewModel; page++)
+        for (var page = 0; page < 10 && app.Step() is DesktopPagePreviewStepViewModel; page++)
             app.Tap(next);
-        Assert.IsType<ValidationStepViewModel>(Step());
+        Assert.IsType<ValidationStepViewModel>(app.Step());
 
         app.Tap(CommonResources.BackToField);
 
-        var preview = Assert.IsType<DesktopPagePreviewStepViewModel>(Step());
+        var preview = Assert.IsType<DesktopPagePreviewStepViewModel>(app.Step());
         Assert.Contains(app.OnUi(() => preview.Fields.ToList()), f => f.IsErrorTarget);
     }
 
@@ -69,7 +68,7 @@ public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
     {
         // Job 14: the purpose box of page 1 opens the correction step; the justification typed there
         // is kept as the hand leaves it for the step's button, and lands in the correction's ORD-ZU.
-        var purpose = app.OnUi(() => Assert.IsType<DesktopPagePreviewStepViewModel>(Step()).Fields.First(f => f.FieldKey == "7:Korekta"));
+        var purpose = app.OnUi(() => Assert.IsType<DesktopPagePreviewStepViewModel>(app.Step()).Fields.First(f => f.FieldKey == "7:Korekta"));
         app.OnUi(() => purpose.TapCommand.Execute(null));
         app.TapShown("Korekta zeznania");
         app.TapShown("Korekta w związku z unikaniem opodatkowania");
@@ -85,23 +84,14 @@ public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
 
     public void Dispose() => app.Home();
 
-    private object? Step() => app.OnUi(() =>
-        ((ContentView)app.Shown!.FindByName("StepContentView")).Content?.BindingContext);
-
     private void Settle() => Thread.Sleep(1500);
 
     /// <summary>Ticks the check box of the label so, as the host's "check N" does.</summary>
     private void Check(string name)
     {
-        var screen = (Screen)typeof(DesktopApp).GetField("screen", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(app)!;
-        app.OnUi(() =>
-        {
-            // A check box stands before its own label on the screen.
-            var text = screen.Render();
-            Assert.True(text.Contains("\n  " + name + "\n"), text);
-            var number = Regex.Matches(text[..text.IndexOf("\n  " + name + "\n")], @"\[(\d+)\] check ").Last().Groups[1].Value;
-            Assert.Equal("", screen.Do("check " + number));
-        });
-        Settle();
+        // A check box stands before its own label on the screen.
+        var text = app.Render();
+        Assert.True(text.Contains("\n  " + name + "\n"), text);
+        app.Do("check", int.Parse(Regex.Matches(text[..text.IndexOf("\n  " + name + "\n")], @"\[(\d+)\] check ").Last().Groups[1].Value));
     }
 }

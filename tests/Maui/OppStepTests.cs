@@ -1,6 +1,3 @@
-using System.Reflection;
-using System.Text.RegularExpressions;
-using Host;
 using Maui.Platforms.Windows.ViewModels.Steps;
 using Microsoft.Maui.Controls;
 using SharedInterface.Resources.Translations;
@@ -15,12 +12,10 @@ public class OppStepTests : IClassFixture<DesktopApp>, IDisposable
 {
     private static readonly string next = CommonResources.Next.ToUpper();
     private readonly DesktopApp app;
-    private readonly Screen screen;
 
     public OppStepTests(DesktopApp app)
     {
         this.app = app;
-        screen = (Screen)typeof(DesktopApp).GetField("screen", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(app)!;
         app.Home();
     }
 
@@ -29,7 +24,7 @@ public class OppStepTests : IClassFixture<DesktopApp>, IDisposable
     {
         app.Tap(HomePageResources.Tile3Title.ToUpper());
         app.Tap(next);
-        Do("check", Control("check", "PIT-37"));
+        app.Do("check", app.Control("check", "PIT-37"));
         app.Tap(next);
         app.Tap(next);
         DesktopPreviewFieldViewModel? krs = null;
@@ -39,42 +34,23 @@ public class OppStepTests : IClassFixture<DesktopApp>, IDisposable
 
         app.OnUi(() => krs!.TapCommand.Execute(null));
         Thread.Sleep(1500);
-        var modal = Render();
+        var modal = app.Render();
         Assert.Contains("== DesktopModalPage ==", modal);
         Assert.Matches(@"Numer KRS: \d{10}", modal);
-        var consent = Control("check", "Wyrażam zgodę");
+        var consent = app.Control("check", "Wyrażam zgodę");
         Assert.Matches(@"check ""Wyrażam zgodę[^\n]*\[x\]", modal);
-        Do("check", consent); // the consent withdrawn
+        app.Do("check", consent); // the consent withdrawn
         app.Tap("Zapisz");
 
         // Opened again, the OPP step shows what was saved into the form.
         app.OnUi(() => OppField()!.TapCommand.Execute(null));
         Thread.Sleep(1500);
-        Assert.Matches(@"check ""Wyrażam zgodę[^\n]*\[ \]", Render());
+        Assert.Matches(@"check ""Wyrażam zgodę[^\n]*\[ \]", app.Render());
         app.Tap("Anuluj");
     }
 
     public void Dispose() => app.Home();
 
-    private DesktopPreviewFieldViewModel? OppField() => app.OnUi(() => (Step() as DesktopPagePreviewStepViewModel)?.Fields
+    private DesktopPreviewFieldViewModel? OppField() => app.OnUi(() => (app.Step() as DesktopPagePreviewStepViewModel)?.Fields
         .FirstOrDefault(f => f.FieldKey is "151" || f.FieldKey.EndsWith(":151")));
-
-    private object? Step() => app.OnUi(() =>
-        ((ContentView)app.Shown!.FindByName("StepContentView")).Content?.BindingContext);
-
-    private string Render() => app.OnUi(() => screen.Render());
-
-    private void Do(string verb, int number, string argument = "")
-    {
-        Assert.Equal("", app.OnUi(() => screen.Do($"{verb} {number} {argument}".TrimEnd())));
-        Thread.Sleep(1500);
-    }
-
-    private int Control(string kind, string text)
-    {
-        var screenText = Render();
-        var match = Regex.Matches(screenText, $@"\[(\d+)\] {kind} ""(.*?)""").FirstOrDefault(m => m.Groups[2].Value.StartsWith(text));
-        Assert.True(match is not null, screenText);
-        return int.Parse(match!.Groups[1].Value);
-    }
 }
