@@ -3,8 +3,10 @@
 // sendUnsignDocument, sendDocumentWithAttachment keep the document and answer a reference id with
 // status 301 (in processing); requestUPO answers 300 for an unknown id, 301 while the document is
 // "in processing" (Gate:ProcessingSeconds, 2 by default), then 200 with the UPO, 401 when the
-// document is not well-formed XML, or 412 when its signing data (DaneAutoryzujace) name a tax payer
-// the tax office's records hold with another previous year's income. The records are the JSON file
+// document is not well-formed XML, 412 when its signing data (DaneAutoryzujace) name a tax payer
+// the tax office's records hold with another previous year's income, or 411 when it is an ordinary
+// return (CelZlozenia 1, not a correction) of a form, tax year and payer's PESEL or NIP the gate has
+// already accepted (in memory, as long as it runs). The records are the JSON file
 // the setting PITPRO_RECORDS names (an environment variable, or --PITPRO_RECORDS FILE); without it
 // every signing amount is taken.
 using System.Collections.Concurrent;
@@ -37,6 +39,7 @@ public static class Gate
         var documents = new ConcurrentDictionary<string, Document>();
         var processing = TimeSpan.FromSeconds(app.Configuration.GetValue("Gate:ProcessingSeconds", 2.0));
         var incomes = PreviousYearIncomes(app.Configuration["PITPRO_RECORDS"]);
+        var accepted = new ConcurrentDictionary<string, string>();
         app.MapPost("/{**path}", async (HttpContext context) =>
         {
             XElement operation;
@@ -78,6 +81,10 @@ public static class Gate
                     if (!SigningDataMatch(sent.Content, incomes))
                         return Reply("requestUPOResponse", ("upo", ""), ("status", "412"),
                             ("statusOpis", "Weryfikacja negatywna – niezgodność danych autoryzujących z danymi w dokumencie (np. niezgodność NIP, numeru PESEL, daty urodzenia, nazwiska, pierwszego imienia)"));
+                    var (filing, ordinary) = Filing(sent.Content);
+                    if (filing != null && accepted.GetOrAdd(filing, sent.RefId) != sent.RefId && ordinary)
+                        return Reply("requestUPOResponse", ("upo", ""), ("status", "411"),
+                            ("statusOpis", "Weryfikacja negatywna – w systemie jest już złożony dokument tego rodzaju za ten rok z takim identyfikatorem podatnika"));
                     return Reply("requestUPOResponse", ("upo", Upo(sent)), ("status", "200"),
                         ("statusOpis", "Przetwarzanie dokumentu zakończone poprawnie, pobierz UPO"));
                 default:
@@ -118,6 +125,23 @@ public static class Gate
         var signing = XDocument.Load(new MemoryStream(content)).Descendants(Podpis + "DaneAutoryzujace").FirstOrDefault();
         var id = (string)signing?.Element(Podpis + "NIP") ?? (string)signing?.Element(Podpis + "PESEL");
         return id == null || !incomes.TryGetValue(id, out var income) || (decimal?)signing.Element(Podpis + "Kwota") == income;
+    }
+
+    /// <summary>
+    /// What a return is filed as: its form, tax year and payer's PESEL or NIP (Naglowek's
+    /// KodFormularza and Rok, Podmiot1's identifier), and whether it is an ordinary return
+    /// (CelZlozenia 1) rather than a correction (2); no filing for a document without them.
+    /// </summary>
+    static (string Filing, bool Ordinary) Filing(byte[] content)
+    {
+        var root = XDocument.Load(new MemoryStream(content)).Root;
+        var ns = root.Name.Namespace;
+        var header = root.Element(ns + "Naglowek");
+        var id = root.Element(ns + "Podmiot1")?.Descendants().FirstOrDefault(e => e.Name.LocalName is "PESEL" or "NIP")?.Value;
+        var form = (string)header?.Element(ns + "KodFormularza");
+        var year = (string)header?.Element(ns + "Rok");
+        return form == null || year == null || id == null ? (null, false)
+            : ($"{form} {year} {id}", (string)header.Element(ns + "CelZlozenia") == "1");
     }
 
     /// <summary>
