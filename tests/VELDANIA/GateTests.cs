@@ -36,4 +36,23 @@ public class GateTests : IAsyncLifetime
         Assert.Equal(200, upo.status);
         Assert.Contains(sent.refId, upo.upo);
     }
+
+    [Fact]
+    public async Task SameReturnSentTwice_Gets411_CorrectionAccepted()
+    {
+        var pit = Model.Pit37XmlTests.FilledPit37();
+        var ordinary = pit.GenerateXmlMf(0m, Model.Pit37XmlTests.Countries);
+        pit.P_7 = global::Common.Forms.CelZlozenia.Korekta;
+        var correction = pit.GenerateXmlMf(0m, Model.Pit37XmlTests.Countries);
+        using var client = Client();
+        async Task<int> Status(string xml)
+        {
+            var sent = client.sendUnsignDocument(new sendUnsignDocument { document = Encoding.UTF8.GetBytes(xml) });
+            await Task.Delay(400);
+            return client.requestUPO(new requestUPO { refId = sent.refId }).status;
+        }
+        Assert.Equal(200, await Status(ordinary));
+        Assert.Equal(411, await Status(ordinary));
+        Assert.Equal(200, await Status(correction));
+    }
 }
