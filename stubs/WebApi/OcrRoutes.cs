@@ -13,6 +13,7 @@ using Common.Helpers;
 using Common.WebService.Model;
 using Common.WebService.Model.Ocr;
 using UglyToad.PdfPig;
+using UglyToad.PdfPig.Content;
 using UglyToad.PdfPig.Exceptions;
 
 namespace WebApi;
@@ -143,22 +144,26 @@ public static class OcrRoutes
         return lines.Select(l => l.Split(" = ", 2)).Select(p => new OcrElement { Field = p[0].Trim(), Value = p[1].Trim() }).ToList();
     }
 
-    /// <summary>A box's number as the form prints it before the box ("29."), and a part's letter ("E.", "D.1.").</summary>
+    /// <summary>A box's number as the form prints it before the box ("29."), and a part's letter ("E.", "D.1.") that begins its line.</summary>
     private static readonly Regex BoxNumber = new(@"^(\d{1,3})\.$"), Part = new(@"^[A-Z](\.\d+)*\.$");
 
     /// <summary>
     /// The text of the PDF, word by word: the form is the PIT-11, PIT-8C or PIT-40A/11A it names first,
-    /// and each box's value is what follows its number up to the next one, less the caption before it
-    /// (the value is the trailing run of numbers, else of words in capitals, as forms are filled in); a
-    /// part's heading ends the box before it.
+    /// and each box's value is what follows its number up to the next one, whole, less the caption before it
+    /// when there is one (words in lower case; the value is then the trailing run of numbers, else of words in
+    /// capitals, as forms are filled in); a part's heading ends the box before it.
     /// </summary>
     private static List<OcrElement> ReadPdf(byte[] file, string password)
     {
         List<string> words;
+        HashSet<int> lineStarts;
         try
         {
             using PdfDocument pdf = PdfDocument.Open(file, new ParsingOptions { Password = password ?? string.Empty });
-            words = pdf.GetPages().SelectMany(page => page.GetWords()).Select(word => word.Text).ToList();
+            List<Word> read = pdf.GetPages().SelectMany(page => page.GetWords()).ToList();
+            words = read.Select(word => word.Text).ToList();
+            // A word left of the one before it begins a line.
+            lineStarts = Enumerable.Range(0, read.Count).Where(i => i == 0 || read[i].BoundingBox.Left < read[i - 1].BoundingBox.Left).ToHashSet();
         }
         catch (PdfDocumentEncryptedException)
         {
@@ -180,9 +185,10 @@ public static class OcrRoutes
             {
                 continue;
             }
-            int end = words.FindIndex(i + 1, w => BoxNumber.IsMatch(w) || Part.IsMatch(w));
-            List<string> text = words.GetRange(i + 1, (end < 0 ? words.Count : end) - i - 1);
-            string value = string.Join(" ", Trailing(text, w => Regex.IsMatch(w, @"^[\d.,/-]*\d[\d.,/-]*$")) is { Count: > 0 } number ? number : Trailing(text, w => !w.Any(char.IsLower) && w.Any(char.IsLetterOrDigit)));
+            int end = Enumerable.Range(i + 1, words.Count - i - 1).FirstOrDefault(j => BoxNumber.IsMatch(words[j]) || Part.IsMatch(words[j]) && lineStarts.Contains(j), words.Count);
+            List<string> text = words.GetRange(i + 1, end - i - 1);
+            string value = string.Join(" ", !text.Any(w => w.Any(char.IsLower)) ? text
+                : Trailing(text, w => Regex.IsMatch(w, @"^[\d.,/-]*\d[\d.,/-]*$")) is { Count: > 0 } number ? number : Trailing(text, w => !w.Any(char.IsLower) && w.Any(char.IsLetterOrDigit)));
             if (value.Length > 0 && !result.Any(e => e.Field == box.Groups[1].Value))
             {
                 result.Add(new OcrElement { Field = box.Groups[1].Value, Value = value });

@@ -54,14 +54,22 @@ public class OcrPdfImportTests(WebApiHost host)
         Assert.Equal([72345.67m, 3000m, 69345.67m, 5120m], new[] { "29", "30", "31", "33" }.Select(k => decimal.Parse(fields[k]!, NumberStyles.Number)));
     }
 
+    // A box's value is the text filled into it, whole: a partnership's "SP. J." and a school's number are the payer's name.
+    [Fact]
+    public async Task PayersNameIsReadWhole()
+    {
+        await using var provider = EpitImportTests.AppServices(host);
+
+        foreach (string payer in new[] { "HURTOWNIA NOWAK SP. J.", "SZKOLA PODSTAWOWA NR 3" })
+        {
+            var read = await provider.GetRequiredService<IPdfService>().ProcessPdfAsync(Pdf(["PIT-11", "4. 2025", "9. " + payer, "12. 44051401359", "29. 48 250,00"]));
+            Assert.Equal((payer, "44051401359"), (read.Value["9"], read.Value["12"]));
+        }
+    }
+
     /// <summary>A PIT-11 as a payer's program prints it to PDF: the form's name, its parts, and each box's number
     /// before its caption and value.</summary>
-    private static byte[] Pit11Pdf()
-    {
-        var builder = new PdfDocumentBuilder();
-        var font = builder.AddStandard14Font(Standard14Font.Helvetica);
-        var page = builder.AddPage(PageSize.A4);
-        string[] lines =
+    private static byte[] Pit11Pdf() => Pdf(
         [
             "PIT-11 INFORMACJA O PRZYCHODACH ORAZ O DOCHODACH I POBRANYCH ZALICZKACH",
             "1. Identyfikator podatkowy NIP platnika 5260250274   4. Rok 2025",
@@ -70,7 +78,14 @@ public class OcrPdfImportTests(WebApiHost host)
             "16. Nazwisko KOWALSKA   17. Pierwsze imie MARTA",
             "E. DOCHODY PODATNIKA I POBRANE ZALICZKI",
             "1. Wynagrodzenia i inne naleznosci ze stosunku pracy   29. 72 345,67   30. 3 000,00   31. 69 345,67   33. 5 120,00",
-        ];
+        ]);
+
+    /// <summary>A one-page PDF whose text is the lines.</summary>
+    private static byte[] Pdf(string[] lines)
+    {
+        var builder = new PdfDocumentBuilder();
+        var font = builder.AddStandard14Font(Standard14Font.Helvetica);
+        var page = builder.AddPage(PageSize.A4);
         for (var i = 0; i < lines.Length; i++)
         {
             page.AddText(lines[i], 8, new PdfPoint(30, 800 - 16 * i), font);
