@@ -453,6 +453,7 @@ public static class FormsRoutes
                 declaration.StatusOpis = (string)reply.Element(GateXsd + "statusOpis");
                 declaration.Upo = (string)reply.Element(GateXsd + "upo") is { Length: > 0 } upo ? upo : null;
                 declaration.Modified = DateTime.Now;
+                state.Save();
             }
             await hub.Clients.Group(declaration.Form.ClientID.ToString()).DeclarationStatusChanged(declaration.Refid);
         }
@@ -476,6 +477,7 @@ public static class FormsRoutes
             declaration.Status = wellFormed ? 200 : 401;
             declaration.StatusOpis = wellFormed ? "Przetwarzanie dokumentu zakończone poprawnie, pobierz UPO" : "Weryfikacja negatywna – dokument niezgodny ze wzorem (xsd)";
             declaration.Modified = DateTime.Now;
+            state.Save();
         }
         await hub.Clients.Group(declaration.Form.ClientID.ToString()).DeclarationStatusChanged(declaration.Refid);
     }

@@ -1,6 +1,6 @@
 // A stand-in for the program's web API (settings PitPro:ApiUrl and PitPro:OcrUrl both point at it):
 // the routes {base}/{Controller}/{method} its clients call, and the client-events hub. It listens on
-// 127.0.0.1:5080 unless --urls says otherwise.
+// 127.0.0.1:5080 unless --urls says otherwise. With --StateDir DIR it keeps its state in a file there (State).
 using Common.Helpers;
 using Microsoft.AspNetCore.SignalR;
 
@@ -24,6 +24,16 @@ public static class WebApiServer
         WebApplication app = builder.Build();
         State state = app.Services.GetRequiredService<State>();
         ILogger logger = app.Services.GetRequiredService<ILoggerFactory>().CreateLogger("WebApi");
+        if (app.Configuration["StateDir"] is { Length: > 0 } stateDir)
+        {
+            // What the calls changed is written after each of them; FormsRoutes writes the statuses a send gets later.
+            state.Load(stateDir);
+            app.Use(async (context, next) =>
+            {
+                await next();
+                state.Save();
+            });
+        }
         AccountRoutes.Map(app, state, app.Configuration.GetValue<bool>("Mfa"));
         FormsRoutes.Map(app, state, app.Services.GetRequiredService<IHubContext<ClientEventsHub, IClientEvents>>());
         if (app.Configuration["EarlierReturns"] is { Length: > 0 } earlierReturns)

@@ -35,18 +35,33 @@ public sealed class WebApiHost : IAsyncLifetime
     public WebApplication Gate { get; private set; } = null!;
     public global::WebApi.State State => App.Services.GetRequiredService<global::WebApi.State>();
 
+    private string records = null!;
+
     public async Task InitializeAsync()
     {
-        string records = Path.GetTempFileName();
+        records = Path.GetTempFileName();
         File.WriteAllText(records, Records);
         Gate = GateServer.Gate.Build(["--urls", "http://127.0.0.1:0", "--Gate:ProcessingSeconds", "0.2", "--PITPRO_RECORDS", records]);
         await Gate.StartAsync();
         global::WebApi.FormsRoutes.GatePollInterval = TimeSpan.FromMilliseconds(200);
-        App = global::WebApi.WebApiServer.Build(["--urls", "http://127.0.0.1:0", "--GateUrl", Gate.Urls.First() + "/uslugi/dokumenty/", "--PITPRO_RECORDS", records]);
-        await App.StartAsync();
+        await StartWebApiAsync("http://127.0.0.1:0");
         string url = App.Urls.First() + "/";
         WSClient.ApplyConfig(new ConfigHelper().LoadFrom(new NameValueCollection { ["MelsarelApiUri"] = url, ["MelsarelOcrUri"] = url, ["PhoneAuthSecret"] = "<phone-auth-secret>" }));
         _ = WSClient.Instance;
+    }
+
+    private async Task StartWebApiAsync(string url, params string[] options)
+    {
+        App = global::WebApi.WebApiServer.Build(["--urls", url, "--GateUrl", Gate.Urls.First() + "/uslugi/dokumenty/", "--PITPRO_RECORDS", records, .. options]);
+        await App.StartAsync();
+    }
+
+    /// <summary>Stops the web API and starts it again at the same address, given the options.</summary>
+    public async Task RestartWebApiAsync(params string[] options)
+    {
+        string url = App.Urls.First();
+        await App.DisposeAsync();
+        await StartWebApiAsync(url, options);
     }
 
     public async Task DisposeAsync()
@@ -120,6 +135,24 @@ public class WebApiTests(WebApiHost host)
         Assert.Equal([2025], list.TaxYears);
         Assert.Equal(content, Base64Helper.DecodeToString(download.Pd3ContentBase64));
         Assert.Equal(CryptHelper.Md5(content), download.Md5);
+    }
+
+    // Given a StateDir, the service started again holds the account (it signs in with its password) and its saved form.
+    [Fact]
+    public async Task StateDirKeepsAccountAndFormsAcrossARestart()
+    {
+        string stateDir = Directory.CreateTempSubdirectory("PitProWebApi").FullName;
+        await host.RestartWebApiAsync("--StateDir", stateDir);
+        Credential credential = SignUp("ewa.zielinska@example.pl");
+        string token = WSClient.Instance.UploadPd3(credential, Guid.NewGuid(), Guid.NewGuid(), new Version(1, 0), AppTypeEnum.Desktop, 2025, "PIT-37 za 2025", "PIT-37", null, null, "<Deklaracja/>").Token;
+
+        await host.RestartWebApiAsync("--StateDir", stateDir);
+        var again = new Credential("ewa.zielinska@example.pl", "Haslo1234", TokenForEnum.Desktop);
+        WSClient.Instance.Login(again, null, TokenForEnum.Desktop);
+        FormsListResponse list = WSClient.Instance.DownloadFormsListByYear(again, 1, 2025, 10, null);
+        await host.RestartWebApiAsync();
+
+        Assert.Equal(token, Assert.Single(list.Forms).Token);
     }
 
     // A token the service does not hold is refused and dropped, so later calls go out without it.
