@@ -44,6 +44,25 @@ public class FieldKindsTests : IClassFixture<DesktopApp>, IDisposable
         Assert.Matches(@"tap ""Kwota wydatków: 600,00""", app.Render());
     }
 
+    // Two one-of questions on one step (PIT-28's exemption and how the flat tax is paid): a tick in one
+    // leaves the other's.
+    [Fact]
+    public void TwoChoicesOnOneStepKeepTheirTicks()
+    {
+        app.TapShown(HomePageResources.Tile2Title.ToUpper());
+        app.Do("pick", app.Control("select", "Do którego urzędu skarbowego"), "BOLESŁAWCU");
+        app.TapShown(next);
+        app.Do("check", app.Control("check", "ryczałt - jednoosobowa działalność (PIT-28)"));
+        for (var step = 0; step < 8 && !app.Render().Contains("nie korzysta ze zwolnienia"); step++)
+            app.TapShown(next);
+
+        app.Do("tap", app.Control("option", "melsarel nie korzysta ze zwolnienia"));
+        app.Do("tap", app.Control("option", "ryczałt rozliczany kwartalnie"));
+
+        Assert.Matches(@"option ""melsarel nie korzysta ze zwolnienia"" \(o\)", app.Render());
+        Assert.Matches(@"option ""ryczałt rozliczany kwartalnie"" \(o\)", app.Render());
+    }
+
     [Fact]
     public void AnAmountOnAFormPageTakesNoLetters()
     {

@@ -69,7 +69,8 @@ public partial class RadioGroupView : ContentView, Maui.ViewModels.Controls.IRad
             nameof(GroupName),
             typeof(string),
             typeof(RadioGroupView),
-            "DefaultGroup");
+            "DefaultGroup",
+            propertyChanged: OnGroupNameChanged);
 
     public string GroupName
     {
@@ -122,6 +123,16 @@ public partial class RadioGroupView : ContentView, Maui.ViewModels.Controls.IRad
         if (bindable is RadioGroupView view && newValue != null)
         {
             view.SelectByValue(newValue);
+        }
+    }
+
+    private static void OnGroupNameChanged(BindableObject bindable, object? oldValue, object? newValue)
+    {
+        // The name may be bound after Items, so the items already there take it too.
+        if (bindable is RadioGroupView view && view.Items != null)
+        {
+            foreach (var item in view.Items)
+                item.GroupName = view.GroupName;
         }
     }
 
