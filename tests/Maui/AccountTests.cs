@@ -1,14 +1,15 @@
 using System.Text.RegularExpressions;
 using Host;
 using Microsoft.Maui.Controls;
+using SharedInterface.Resources.Translations;
 using SharedInterface.Resources.Translations.Layout;
 using SharedInterface.Resources.Translations.Modals;
 using Tests.WebApi;
 
 namespace Tests.Maui;
 
-// Job: the account, as a user drives it from the top bar: register, log out, activate with the mailed
-// code, log out, log in with the password. The app talks to the web API stand-in the "WSClient"
+// Job: the account, as a user drives it from the top bar: register and activate with the mailed code
+// in the same window, log out, log in with the password. The app talks to the web API stand-in the "WSClient"
 // collection hosts (WSClient keeps the address it was first built with), so its mailed codes can be read.
 [Collection("WSClient")]
 public class AccountTests : IClassFixture<DesktopApp>, IDisposable
@@ -33,17 +34,17 @@ public class AccountTests : IClassFixture<DesktopApp>, IDisposable
         EnterEmail();
         app.Type(LoginDialogResources.PasswordLabel, Password);
         app.Type(LoginDialogResources.PasswordRepeatLabel, Password); // Enter registers
-        LogOut();
 
-        // Not activated yet: the e-mail leads to the code the stand-in mailed. The activation screen mails a fresh
-        // code on entry. A code is typed a digit per box, each digit moving the focus on to the next box.
-        EnterEmail();
+        // The window goes on to the code the stand-in mailed (its activation screen mails a fresh code on entry).
+        // A code is typed a digit per box, each digit moving the focus on to the next box.
         app.Until(() => host.State.Outbox.Count(mail => mail.To == Email) == 2);
         var code = host.State.Outbox.Last(mail => mail.To == Email).Code;
         TypeCode(code == "111111" ? "222222" : "111111");
         app.Until(() => new Screen(app.Window).Render().Contains(LoginDialogResources.WrongCodeTitle), "the wrong code's error");
-        TypeCode(code); // the full code activates
+        Assert.False(host.State.Accounts[Email].Active);
+        TypeCode(code); // the full code activates and closes the window
         app.Until(() => app.Window.Navigation.ModalStack.Count == 0);
+        Assert.True(host.State.Accounts[Email].Active);
         LogOut();
 
         EnterEmail();
@@ -59,11 +60,11 @@ public class AccountTests : IClassFixture<DesktopApp>, IDisposable
         EnterEmail(other);
         app.Type(LoginDialogResources.PasswordLabel, Password);
         app.Type(LoginDialogResources.PasswordRepeatLabel, Password);
-        LogOut(other);
-        EnterEmail(other);
         app.Until(() => new Screen(app.Window).Render().Contains(LoginDialogResources.AlreadyActivated), "the activation screen");
         app.Tap(LoginDialogResources.LoginSubmit);
         app.Until(() => new Screen(app.Window).Render().Contains(LoginDialogResources.PasswordPlaceholder), "the password screen");
+        app.Press(CommonResources.Cancel);
+        LogOut(other); // the registration signed in
     }
 
     private void TypeCode(string code)

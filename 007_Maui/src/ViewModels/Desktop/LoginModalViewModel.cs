@@ -5,6 +5,7 @@ using Maui.Abstraction;
 using Maui.Services;
 using Maui.ViewModels.Login;
 using SharedInterface.Abstraction;
+using SharedInterface.Enums;
 
 namespace Maui.ViewModels.Desktop;
 
@@ -38,8 +39,17 @@ public sealed partial class LoginModalViewModel : ObservableObject, IModalViewMo
         Form.Start();
         completion?.Dispose();
         // Take(1) closes the modal only on the first completion signal; FromAsync runs the close
-        // as part of the subscription.
+        // as part of the subscription. A new account (signed in by its registration, which
+        // listeners are told of) is first activated with the mailed code on the form's activation
+        // screen, whose completion then closes the modal.
         completion = loginStore.Completed
+            .Do(c =>
+            {
+                if (c != LoginCompletion.Registered) return;
+                authStateNotifier.NotifyChanged();
+                loginStore.MoveTo(LoginScreen.Activation, Form.RegisterScreen.Email);
+            })
+            .Where(c => c != LoginCompletion.Registered)
             .Take(1)
             .SelectMany(_ => Observable.FromAsync(() => CloseAsync(loggedIn: true)))
             .Subscribe();
