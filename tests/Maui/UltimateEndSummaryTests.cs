@@ -59,6 +59,19 @@ public class UltimateEndSummaryTests(DesktopApp app) : IClassFixture<DesktopApp>
     }
 
     [Fact]
+    public void ARejectedVerificationIsTheTimelinesErrorRow()
+    {
+        var summary = new DesktopUltimateEndSummaryViewModel(new RecordingActions());
+
+        summary.Update(Step(SendingToMFState.Success, FeedBackFromMFState.FailureSendingError412, 0), userEmail: null);
+
+        // The timeline's icon and red title are drawn for the Error state.
+        var verify = Assert.Single(summary.Timelines).Rows[2];
+        Assert.Equal(string.Format(UltimateEndViewResources.TimelineVerifyRejectedTitle, "412"), verify.Title);
+        Assert.Equal(UltimateEndTileState.Error, verify.State);
+    }
+
+    [Fact]
     public async Task PrimaryButtonAsksForItsActionOnItsDeclaration()
     {
         var actions = new RecordingActions();

@@ -552,11 +552,11 @@ public sealed partial class DesktopUltimateEndSummaryViewModel : ObservableObjec
         var isQueued = !isRejected && declaration.SendState == SendingToMFState.PartialSuccess;
 
         var send = isSendFailed
-            ? Row("2", R.TimelineSendLabel, R.TimelineSendFailedTitle, R.TimelineSendFailedText, UltimateEndTileState.Active)
+            ? Row("2", R.TimelineSendLabel, R.TimelineSendFailedTitle, R.TimelineSendFailedText, UltimateEndTileState.Error)
             : isQueued
                 ? Row("2", R.TimelineSendLabel, R.TimelineSendQueuedTitle, R.TimelineSendQueuedText, UltimateEndTileState.Queued)
                 : Row("2", R.TimelineSendLabel, R.TimelineSendDoneTitle, R.TimelineSendDoneText, UltimateEndTileState.Done);
-        // A failed send skips verification. Otherwise a rejection marks verification active with
+        // A failed send skips verification. Otherwise a rejection marks verification failed with
         // the reason text, and anything else is shown as still waiting.
         var verify = isSendFailed
             ? Row("3", R.TimelineVerifyLabel, R.TimelineSkippedTitle, R.TimelineSkippedText, UltimateEndTileState.Skipped)
@@ -570,7 +570,7 @@ public sealed partial class DesktopUltimateEndSummaryViewModel : ObservableObjec
                             => R.TimelineVerifyAuthorizationText,
                         _ => R.TimelineVerifyErrorText,
                     },
-                    UltimateEndTileState.Active)
+                    UltimateEndTileState.Error)
                 : Row("3", R.TimelineVerifyLabel, R.TimelineVerifyWaitingTitle, R.TimelineVerifyWaitingText, UltimateEndTileState.Pending);
 
         var badge = isSendFailed ? R.TimelineBadgeNotSent
@@ -598,7 +598,7 @@ public sealed partial class DesktopUltimateEndSummaryViewModel : ObservableObjec
             UltimateEndPanelTone.Bad,
             new[]
             {
-                Row("1", R.TimelineSaveLabel, R.TimelineSaveFailedTitle, R.TimelineSaveFailedText, UltimateEndTileState.Active),
+                Row("1", R.TimelineSaveLabel, R.TimelineSaveFailedTitle, R.TimelineSaveFailedText, UltimateEndTileState.Error),
                 Row("2", R.TimelineSendLabel, R.TimelineSkippedTitle, R.TimelineSkippedText, UltimateEndTileState.Skipped),
                 Row("3", R.TimelineVerifyLabel, R.TimelineSkippedTitle, R.TimelineSkippedText, UltimateEndTileState.Skipped),
             });
