@@ -236,6 +236,33 @@ public class WizardFlowServiceTests
         Assert.Equal("QuestionForm:TaxWay", flow.GetCurrentStep().StepId);
     }
 
+    // Forms mode: PIT/O's donation names the countries list for its country (a Select with no
+    // options of its own), so its sub-wizard offers the countries and the code picked fills D.1.2.
+    [Fact]
+    public async Task PitODonationCountryIsPickedFromTheCountries()
+    {
+        using var provider = BuildProvider();
+        var flow = await StartAsync(provider, SettlementMode.ActiveForm);
+        Assert.Empty(await flow.NextAsync());
+        await flow.SetValueAsync(new FormSelectorInput { Pit37Payer = true });
+        Assert.Empty(await flow.NextAsync());
+        var pit37 = Assert.Single(Assert.IsType<AttachmentSelectorStep>(flow.GetCurrentStep()).Groups, g => g.Items.Any(i => i.Code == "PIT/O"));
+        await flow.SetValueAsync(new AttachmentSelectorInput([new AttachmentChange(pit37.FormName, "PIT/O", true, true)]));
+        Assert.Empty(await flow.NextAsync());
+        while (flow.GetCurrentStep() is not PagePreviewStep page || page.Fields.All(f => f.Key != "D_1_2"))
+            Assert.Empty(await flow.NextAsync());
+
+        flow.PrepareSubWizard("D_1_2");
+        var subWizard = provider.GetRequiredService<ISubWizardFlowService>();
+        var country = Assert.IsType<QuestionFormStep>(subWizard.GetCurrentStep()).Questions.SelectMany(q => q.Fields).Single(f => f.Key == "Dane:D_x_2");
+        Assert.Equal(FieldType.Dropdown, country.DataType);
+        Assert.Equal("Polska", country.Options!["PL"]);
+        foreach (var (name, value) in new[] { ("D_x_TYP:OPP", "true"), ("Dane:D_x_1", "Fundacja"), ("Dane:D_x_2", "PL"), ("Kwoty:D_x_4", "300") })
+            await subWizard.SetValueAsync(new QuestionFormInput(name, value));
+        Assert.Empty(await subWizard.CommitAsync());
+        Assert.Equal("PL", Assert.IsType<PagePreviewStep>(flow.GetCurrentStep()).Fields.Single(f => f.Key == "D_1_2").Value);
+    }
+
     internal static ServiceProvider BuildProvider()
     {
         var settings = new PrineLorSettings { Environment = "Test", PitPro = LoginServiceTests.PitPro };

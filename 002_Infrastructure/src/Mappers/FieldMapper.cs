@@ -159,7 +159,7 @@ internal static class FieldMapper
             AnswerType.Button => Choice(FieldType.Button, answerOptions),
             AnswerType.Integer => Plain(FieldType.Int),
             AnswerType.Radio => Choice(FieldType.Radio, answerOptions, fieldType),
-            AnswerType.Select => Choice(FieldType.Dropdown, answerOptions, fieldType),
+            AnswerType.Select => answerOptions is null ? Select(FieldType.Dropdown, fieldType) : Choice(FieldType.Dropdown, answerOptions, fieldType),
             AnswerType.FileDialog => Plain(FieldType.FileDialog),
             AnswerType.ComboBox => Select(FieldType.Dropdown, fieldType),
             _ => Plain(FieldType.Unknown)
