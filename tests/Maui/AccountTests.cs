@@ -1,6 +1,7 @@
 using System.Text.RegularExpressions;
 using Host;
 using Microsoft.Maui.Controls;
+using SharedInterface.Resources.Translations;
 using SharedInterface.Resources.Translations.Layout;
 using SharedInterface.Resources.Translations.Modals;
 using Tests.WebApi;
@@ -64,6 +65,22 @@ public class AccountTests : IClassFixture<DesktopApp>, IDisposable
         app.Until(() => new Screen(app.Window).Render().Contains(LoginDialogResources.AlreadyActivated), "the activation screen");
         app.Tap(LoginDialogResources.LoginSubmit);
         app.Until(() => new Screen(app.Window).Render().Contains(LoginDialogResources.PasswordPlaceholder), "the password screen");
+        app.Press(CommonResources.Cancel); // the window's own close: "Moje konto" opens it again
+    }
+
+    // The consent box labelled "(wymagana)" is the one registration requires: unticked, the account is not registered.
+    [Fact]
+    public void RegistrationRefusesTheBoxLabelledRequiredUnticked()
+    {
+        const string other = "ewa.lis@example.pl", required = "Zgoda na przetwarzanie danych w celu prowadzenia konta (wymagana)";
+        EnterEmail(other);
+        app.Until(() => app.Render().Contains(required), "the registration's consents");
+        app.Do("check", app.Control("check", required));
+        app.Type(LoginDialogResources.PasswordLabel, Password);
+        app.Type(LoginDialogResources.PasswordRepeatLabel, Password); // Enter registers
+        app.Until(() => app.Render().Contains(LoginDialogResources.DataSharingRequired), "the required consent's error");
+        Assert.DoesNotContain(host.State.Outbox, mail => mail.To == other);
+        app.Press(CommonResources.Cancel);
     }
 
     private void TypeCode(string code)
