@@ -67,6 +67,21 @@ public class AccountTests : IClassFixture<DesktopApp>, IDisposable
         LogOut(other); // the registration signed in
     }
 
+    // The consent box labelled "(wymagana)" is the one registration requires: unticked, the account is not registered.
+    [Fact]
+    public void RegistrationRefusesTheBoxLabelledRequiredUnticked()
+    {
+        const string other = "ewa.lis@example.pl", required = "Zgoda na przetwarzanie danych w celu prowadzenia konta (wymagana)";
+        EnterEmail(other);
+        app.Until(() => app.Render().Contains(required), "the registration's consents");
+        app.Do("check", app.Control("check", required));
+        app.Type(LoginDialogResources.PasswordLabel, Password);
+        app.Type(LoginDialogResources.PasswordRepeatLabel, Password); // Enter registers
+        app.Until(() => app.Render().Contains(LoginDialogResources.DataSharingRequired), "the required consent's error");
+        Assert.DoesNotContain(host.State.Outbox, mail => mail.To == other);
+        app.Press(CommonResources.Cancel);
+    }
+
     private void TypeCode(string code)
     {
         for (var i = 0; i < code.Length; i++)
