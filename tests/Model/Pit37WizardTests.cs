@@ -3,6 +3,7 @@ using Common.Custom;
 using Common.Forms;
 using Common.Navigation;
 using Common.Wizards;
+using Model.Forms;
 
 namespace Tests.Model;
 
@@ -51,4 +52,32 @@ public class Pit37WizardTests
         Assert.False(pit.P_142 > 0m);
         Assert.Equal(1760m, pit.P_143.value);
     }
+}
+
+// The child relief (PIT/O box 50) lowers the PIT-37's tax: with the amount to be computed
+// (CzyAutomatycznie.TAK, the default) it is the children's amounts from part E, with "sam obliczę
+// kwotę" (NIE) the amount typed. Tax 3240 on 57000 of income, 5000 of advances: two children for
+// the whole year (2 x 1112,04) leave 1016 due and 3984 refunded; a typed 1000 leaves 2240 and 2760.
+public class Pit37ChildReliefTests
+{
+    [Theory]
+    [InlineData(CzyAutomatycznie.TAK, 1016, 3984)]
+    [InlineData(CzyAutomatycznie.NIE, 2240, 2760)]
+    public void ChildReliefLowersTheTaxByTheAmountChosen(CzyAutomatycznie kind, int taxDue, int refund)
+    {
+        var model = new global::Model.AFModel(ApplicationMode.ActiveForm);
+        var pit = Assert.IsType<PIT_37>(model.forms.LoadPit(FormName.PIT37, Rodzaj.Melsarel, true));
+        pit.P_9 = SposobZlozenia.Indywidualnie;
+        (pit.P_52_zPIT11, pit.P_53_zPIT11, pit.P_56_zPIT11) = (Amount(60000), Amount(3000), Amount(5000));
+        pit._form.LoadAttatchment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel);
+        var pitO = pit._PIT_O[0];
+        (pitO.P_E_1_Pesel, pitO.P_E_2_Pesel) = ("15231201236", "18300504560");
+        (pitO.P_50_CzyAutomatycznie, pitO.P_50_Recznie) = (kind, Amount(1000));
+        pit.ClearCache();
+
+        Assert.Equal(2224.08m, pitO.P_50_Automatycznie.value);
+        Assert.Equal(((decimal)taxDue, (decimal)refund), (pit.P_141.value, pit.P_143.value));
+    }
+
+    static NullableDecimal Amount(decimal value) => new(FieldType.Currency, value);
 }

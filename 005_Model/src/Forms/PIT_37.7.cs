@@ -101,10 +101,10 @@ namespace Model.Forms
             get {
                 if (_internalCache.ContainsKey(115)) return _internalCache[115];
                 // The supplement is the chosen base amount minus what P_50 already holds. With
-                // CzyAutomatycznie.TAK the manual amount P_50_Recznie is the base, otherwise the
+                // CzyAutomatycznie.NIE the manual amount P_50_Recznie is the base, otherwise the
                 // automatic one. For example, a base of 500 with P_50 = 200 gives 300.
                 return _internalCache[115] = new NullableDecimal(FieldType.Currency,
-                      APit.IIF(_PIT_O[0].P_50_CzyAutomatycznie == CzyAutomatycznie.TAK,
+                      APit.IIF(_PIT_O[0].P_50_CzyAutomatycznie == CzyAutomatycznie.NIE,
                          _PIT_O[0].P_50_Recznie, _PIT_O[0].P_50_Automatycznie)
                     - _PIT_O[0].P_50);
             }
@@ -124,7 +124,7 @@ namespace Model.Forms
                 // This mirrors P_146_Dodatek for the spouse, using the P_51 fields of the first
                 // PIT_O.
                 return _internalCache[117] = new NullableDecimal(FieldType.Currency,
-                      APit.IIF(_PIT_O[0].P_51_CzyAutomatycznie == CzyAutomatycznie.TAK,
+                      APit.IIF(_PIT_O[0].P_51_CzyAutomatycznie == CzyAutomatycznie.NIE,
                          _PIT_O[0].P_51_Recznie, _PIT_O[0].P_51_Automatycznie)
                     - _PIT_O[0].P_51);
             }

@@ -51,7 +51,7 @@ namespace Model.Forms {
       get => F(() => _p_50.hasValue || !string.IsNullOrEmpty(_p_50.text) ? _p_50 : IIF(
              P_4 > 1.0m || EMPTY(P_48) 
         , (NullableDecimal?)null 
-        , MAX(MIN(IIF(P_50_CzyAutomatycznie == CzyAutomatycznie.TAK, P_50_Recznie, P_50_Automatycznie), P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56), 0.0m)
+        , MAX(MIN(IIF(P_50_CzyAutomatycznie == CzyAutomatycznie.NIE, P_50_Recznie, P_50_Automatycznie), P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56), 0.0m)
       ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_50 = value; }
 
@@ -95,7 +95,7 @@ namespace Model.Forms {
       get => F(() => _p_51.hasValue || !string.IsNullOrEmpty(_p_51.text) ? _p_51 : IIF(
              P_4 > 1.0m || EMPTY(P_48) 
         , (NullableDecimal?)null 
-        , MAX(MIN(IIF(P_51_CzyAutomatycznie == CzyAutomatycznie.TAK, P_51_Recznie, P_51_Automatycznie), P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56 - P_50), 0.0m)
+        , MAX(MIN(IIF(P_51_CzyAutomatycznie == CzyAutomatycznie.NIE, P_51_Recznie, P_51_Automatycznie), P_C_Podatek_28_36_37 - P_44 - P_45 - P_46 - P_47 - P_52 - P_53 - P_55 - P_56 - P_50), 0.0m)
       ), new NullableDecimal(FieldType.Currency, NullableDecimal.Empty));
       set => _p_51 = value; }
 
