@@ -1,5 +1,8 @@
 using Common;
+using Common.Custom;
 using Common.Forms;
+using Common.Navigation;
+using Common.Wizards;
 using Model;
 using Model.Forms;
 
@@ -25,4 +28,39 @@ public class Pit28DirectTests
         pit.ClearCache();
         Assert.Empty(pit.P_232_Validate());
     }
+
+    // PIT-28 through the question wizard (job 4, answered as WizardFlowService does): revenue of
+    // 100 000 at 8,5% and 20 000 at 12% reaches boxes 28 and 30, which start empty, so the ryczałt
+    // is 10 900; with no exemption and 2 500 paid each quarter, 900 is left to pay.
+    [Fact]
+    public void RevenueAtTwoRatesThroughTheWizardGivesTheRyczaltLessTheAdvances()
+    {
+        var model = new AFModel(ApplicationMode.Wizard);
+        var answers = new Dictionary<string, string>
+        {
+            ["SposobZlozenia:Indywidualnie"] = "true",
+            ["PrzychodyInne:RyczaltDzialalnosc"] = "true",
+            ["Przychody z działalności:28_kwota"] = "100000",
+            ["Przychody z działalności:30_kwota"] = "20000",
+            ["235:3"] = "true",
+            ["Rozliczenie:Kwartalne"] = "true",
+            ["Zapłacone zaliczki na podatek kwartalne:241"] = "2500",
+            ["Zapłacone zaliczki na podatek kwartalne:244"] = "2500",
+            ["Zapłacone zaliczki na podatek kwartalne:247"] = "2500",
+            ["Zapłacone zaliczki na podatek kwartalne:250"] = "2500",
+        };
+        for (var steps = 0; model.GetCurrentModelClass() is IQuestionForm step && steps < 20; steps++)
+        {
+            foreach (var answer in step.GetQuestionForm().SelectMany(q => q.AnswerDefinitions).Where(a => answers.ContainsKey(a.Name)))
+                step.SetValue(answer.Name, answers[answer.Name]);
+            Assert.Empty(step.Next(default(Customization)) ?? []);
+        }
+
+        var pit = Assert.IsType<PIT_28>(Assert.Single(model.forms._PIT_28, p => p.Exists));
+        Assert.Equal((100000m, 20000m), (pit.P_28.value, pit.P_30.value));
+        Assert.Equal((10900m, 10000m, 900m), (pit.P_232.value, pit.P_236.value, pit.P_237.value));
+        Assert.False(pit.P_238 > 0m);
+    }
+
+    static NullableDecimal Amount(decimal value) => new(FieldType.Currency, value);
 }

@@ -387,12 +387,14 @@ namespace Common.Forms
         }
 
         /// <summary>
-        /// A field's starting state: empty (false), or an entered zero (true).
+        /// A field's starting state, empty whatever the flag: the forms' readers take hasValue as
+        /// an amount the user entered (it wins over the computed one), and PIT-28 passes true on
+        /// amounts it computes (26-44) and on its modal's own amounts alike, false on the rest.
         /// </summary>
-        public NullableDecimal(bool hasValue)
+        public NullableDecimal(bool flag)
         {
             value = 0;
-            this.hasValue = hasValue;
+            this.hasValue = false;
             text = null;
             fieldType = FieldType.GenericNumber;
         }
