@@ -56,7 +56,7 @@ public class PIT_36_page_7 : APage
         new (PIT_36._field_p_303, _parent.P_303.ToString(FieldType.Currency), _parent.P_303_Validate()),
         new (PIT_36._field_p_304, _parent.P_304.ToString(FieldType.Currency), _parent.P_304_Validate()),
         new (PIT_36._field_p_305, _parent.P_305.ToString(FieldType.Currency), _parent.P_305_Validate()),
-        new (PIT_36._field_p_306, _parent.P_306.ToString(FieldType.Percent), _parent.P_306_Validate()),
+        new (PIT_36._field_p_306, _parent.P_306.ToString(FieldType.Integer), _parent.P_306_Validate()),
         new (PIT_36._field_p_307, _parent.P_307.ToString(FieldType.Currency), _parent.P_307_Validate()),
         new (PIT_36._field_p_308, _parent.P_308.ToString(FieldType.Currency), _parent.P_308_Validate()),
         new (PIT_36._field_p_309, _parent.P_309.ToString(FieldType.Currency), _parent.P_309_Validate()),
