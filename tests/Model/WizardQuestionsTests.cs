@@ -64,6 +64,41 @@ public class WizardQuestionsTests
         Assert.NotEqual(step.UniqueId, flow.GetCurrentStep().UniqueId);
     }
 
+    // A joint return's child (PIT/O's children sub-wizard): answers built with a visibility rule
+    // keep it, and stay the kind they are. The spouse's "rodzin 4+" box is a check box shown on a
+    // joint return, the payer's and "moje dziecko nie ma numeru PESEL" are always shown, and the
+    // child's first name is hidden while the child has a PESEL.
+    [Fact]
+    public async Task ChildsAnswersKeepTheirVisibilityRuleAndKind()
+    {
+        using var provider = WizardFlowServiceTests.BuildProvider();
+        var flow = await WizardFlowServiceTests.StartAsync(provider, SettlementMode.Wizard);
+        var answers = new Dictionary<string, string>
+        {
+            ["SposobZlozenia:Wspolnie"] = "true", ["Przychody:Praca"] = "true", ["Odliczenia:UlgaProrodzinna"] = "true",
+            ["Praca:52_zPIT11"] = "60000", ["Praca:56_zPIT11"] = "4000",
+            ["PracaMalzonek:89_zPIT11"] = "40000", ["PracaMalzonek:93_zPIT11"] = "2500",
+        };
+        for (var steps = 0; !Fields(flow.GetCurrentStep()).ContainsKey("Dziecko1:E_1_daneDziecka") && steps < 20; steps++)
+        {
+            foreach (var key in Fields(flow.GetCurrentStep()).Keys.Where(answers.ContainsKey))
+                await flow.SetValueAsync(new QuestionFormInput(key, answers[key]));
+            Assert.Empty(await flow.NextAsync());
+        }
+
+        flow.PrepareSubWizard("Dziecko1:E_1_daneDziecka");
+        var subWizard = provider.GetRequiredService<ISubWizardFlowService>();
+        Assert.Empty((await subWizard.SetValueAsync(new QuestionFormInput("Dzieci:E_1_1", "15231201236"))).Errors);
+        var child = Fields(subWizard.GetCurrentStep());
+
+        Assert.All(new[] { "Rodzina4:Malzonek", "Rodzina4:Melsarel", "Dzieci:BrakPesel" }, key =>
+            Assert.Equal((FieldType.Checkbox, true, true, false), (child[key].DataType, child[key].Visible, child[key].Editable, child[key].RequireSubwizard)));
+        Assert.False(child["Dzieci:E_1_2"].Visible);
+    }
+
+    static Dictionary<string, global::ApplicationLogic.Models.WizardsObjects.WizardField> Fields(IWizardUiStep step) =>
+        step is QuestionFormStep questions ? questions.Questions.SelectMany(q => q.Fields).ToDictionary(f => f.Key) : [];
+
     [Theory]
     [InlineData("UnikanieOpodatkowania", true)]
     [InlineData("Normalna", false)]

@@ -81,9 +81,9 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_77_zPIT11.Help,
 				
 				value:_wizard._p_Praca_Praca_77_zPIT11.ToString(Model.Forms.PIT_36._field_p_77_zPIT11.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
-			// This answer is enabled while most siblings are disabled, and it has no case in
+			// This answer is a sub-wizard field while most siblings are typed in, and it has no case in
 			// SetValue. It is edited through SubWizardClick, which opens the cost sub-wizard.
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:78", answerType: AnswerType.Decimal,
@@ -92,7 +92,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_Praca_78.ToString(Model.Forms.PIT_36._field_p_78.FieldType),
 				visible:_wizard.P_Praca_78_Visible,
-				editable:true)
+				subWizardField:true)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:78_zPIT11", answerType: AnswerType.Decimal,
@@ -100,7 +100,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_78_zPIT11.Help,
 				
 				value:_wizard._p_Praca_Praca_78_zPIT11.ToString(Model.Forms.PIT_36._field_p_78_zPIT11.FieldType), visible:_wizard.P_Praca_78_zPIT11_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"Praca:81_zPIT11", answerType: AnswerType.Decimal,
@@ -108,7 +108,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_81_zPIT11.Help,
 				
 				value:_wizard._p_Praca_Praca_81_zPIT11.ToString(Model.Forms.PIT_36._field_p_81_zPIT11.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			// A true/false answer stores a bool, so it has no "_user" text copy and no case in
 			// GetUserValue.
@@ -118,7 +118,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_Praca_83_Autorskie.ToString(),
 				answerType:AnswerType.Checkbox,
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -138,7 +138,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_77_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMlody_77_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_26.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMlody:78_zPIT11_26", answerType: AnswerType.Decimal,
@@ -146,7 +146,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_78_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMlody_78_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_26.FieldType), visible:_wizard.P_PracaMlody_78_zPIT11_26_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMlody:81_zPIT11_26", answerType: AnswerType.Decimal,
@@ -154,7 +154,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_81_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMlody_81_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_81_zPIT11_26.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMlody:67_zPIT11", answerType: AnswerType.Decimal,
@@ -162,7 +162,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_67_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMlody_67_zPIT11.ToString(Model.Forms.PIT_36._field_p_67_zPIT11.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -183,7 +183,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_PracaSenior_77_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_E.FieldType),
 				visible:_wizard.P_PracaSenior_77_zPIT11_E_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:77_zPIT11_Ez", answerType: AnswerType.Decimal,
@@ -191,7 +191,7 @@ namespace Model.WizardsWizard
 				help:_wizard._p_PIT_36._field_p_77_zPIT11_Ez_Help,
 				
 				value:_wizard._p_Praca_PracaSenior_77_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_77_zPIT11_Ez.FieldType), visible:_wizard.P_PracaSenior_77_zPIT11_Ez_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:78_zPIT11_E", answerType: AnswerType.Decimal,
@@ -199,7 +199,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_78_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaSenior_78_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_E.FieldType), visible:_wizard.P_PracaSenior_78_zPIT11_E_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaSenior:81_zPIT11_E", answerType: AnswerType.Decimal,
@@ -207,7 +207,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_81_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaSenior_81_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_81_zPIT11_E.FieldType), visible:_wizard.P_PracaSenior_81_zPIT11_E_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			// Shares field help and validator P_67_zPIT11_2 with PracaZwolnione below, but is
 			// stored in its own wizard field. An error from that validator can therefore appear
@@ -218,7 +218,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_67_zPIT11_2.Help,
 				
 				value:_wizard._p_Praca_PracaSenior_67_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_67_zPIT11_2.FieldType), visible:_wizard.P_PracaSenior_67_zPIT11_2_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -238,7 +238,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_67_zPIT11_2.Help,
 				
 				value:_wizard._p_Praca_PracaZwolnione_67_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_67_zPIT11_2.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -260,7 +260,7 @@ namespace Model.WizardsWizard
 				help:_wizard._p_PIT_36._field_p_78_Help,
 				
 				value:_wizard._p_Praca_PracaKUP_78.ToString(Model.Forms.PIT_36._field_p_78.FieldType),
-				editable:true)
+				subWizardField:true)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -280,7 +280,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_82_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11.ToString(Model.Forms.PIT_36._field_p_82_zPIT11.FieldType), visible:_wizard.P_PracaAutorskie_82_zPIT11_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:83_zPIT11", answerType: AnswerType.Decimal,
@@ -288,7 +288,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_83_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11.ToString(Model.Forms.PIT_36._field_p_83_zPIT11.FieldType), visible:_wizard.P_PracaAutorskie_83_zPIT11_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:82_zPIT11_26", answerType: AnswerType.Decimal,
@@ -296,7 +296,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_82_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_26.FieldType), visible:_wizard.P_PracaAutorskie_82_zPIT11_26_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:83_zPIT11_26", answerType: AnswerType.Decimal,
@@ -304,7 +304,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_83_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_83_zPIT11_26.FieldType), visible:_wizard.P_PracaAutorskie_83_zPIT11_26_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:82_zPIT11_E", answerType: AnswerType.Decimal,
@@ -312,7 +312,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_82_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_E.FieldType), visible:_wizard.P_PracaAutorskie_82_zPIT11_E_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:82_zPIT11_Ez", answerType: AnswerType.Decimal,
@@ -320,7 +320,7 @@ namespace Model.WizardsWizard
 				help:_wizard._p_PIT_36._field_p_82_zPIT11_Ez_Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_82_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_82_zPIT11_Ez.FieldType), visible:_wizard.P_PracaAutorskie_82_zPIT11_Ez_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaAutorskie:83_zPIT11_E", answerType: AnswerType.Decimal,
@@ -328,7 +328,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_83_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaAutorskie_83_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_83_zPIT11_E.FieldType), visible:_wizard.P_PracaAutorskie_83_zPIT11_E_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -348,7 +348,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_139_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonek_139_zPIT11.ToString(Model.Forms.PIT_36._field_p_139_zPIT11.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			// The spouse counterpart of "Praca:78". It opens the same sub-wizard, bound to the 140
 			// fields instead of the 78 fields.
@@ -359,7 +359,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_PracaMalzonek_140.ToString(Model.Forms.PIT_36._field_p_140.FieldType),
 				visible:_wizard.P_PracaMalzonek_140_Visible,
-				editable:true)
+				subWizardField:true)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:140_zPIT11", answerType: AnswerType.Decimal,
@@ -367,7 +367,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_140_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonek_140_zPIT11.ToString(Model.Forms.PIT_36._field_p_140_zPIT11.FieldType), visible:_wizard.P_PracaMalzonek_140_zPIT11_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:143_zPIT11", answerType: AnswerType.Decimal,
@@ -375,7 +375,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_143_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonek_143_zPIT11.ToString(Model.Forms.PIT_36._field_p_143_zPIT11.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonek:145_Autorskie",
@@ -383,7 +383,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_PracaMalzonek_145_Autorskie.ToString(),
 				answerType:AnswerType.Checkbox,
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -403,7 +403,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_139_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekMlody_139_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_26.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekMlody:140_zPIT11_26", answerType: AnswerType.Decimal,
@@ -411,7 +411,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_140_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekMlody_140_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_26.FieldType), visible:_wizard.P_PracaMalzonekMlody_140_zPIT11_26_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekMlody:143_zPIT11_26", answerType: AnswerType.Decimal,
@@ -419,7 +419,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_143_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekMlody_143_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_143_zPIT11_26.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekMlody:68_zPIT11", answerType: AnswerType.Decimal,
@@ -427,7 +427,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_68_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekMlody_68_zPIT11.ToString(Model.Forms.PIT_36._field_p_68_zPIT11.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -447,7 +447,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_139_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekSenior_139_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekSenior_139_zPIT11_E_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:139_zPIT11_Ez", answerType: AnswerType.Decimal,
@@ -455,7 +455,7 @@ namespace Model.WizardsWizard
 				help:_wizard._p_PIT_36._field_p_139_zPIT11_Ez_Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekSenior_139_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_139_zPIT11_Ez.FieldType), visible:_wizard.P_PracaMalzonekSenior_139_zPIT11_Ez_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:140_zPIT11_E", answerType: AnswerType.Decimal,
@@ -463,7 +463,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_140_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekSenior_140_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekSenior_140_zPIT11_E_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:143_zPIT11_E", answerType: AnswerType.Decimal,
@@ -471,7 +471,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_143_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekSenior_143_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_143_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekSenior_143_zPIT11_E_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekSenior:68_zPIT11_2", answerType: AnswerType.Decimal,
@@ -479,7 +479,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_68_zPIT11_2.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekSenior_68_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_68_zPIT11_2.FieldType), visible:_wizard.P_PracaMalzonekSenior_68_zPIT11_2_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -499,7 +499,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_68_zPIT11_2.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekZwolnione_68_zPIT11_2.ToString(Model.Forms.PIT_36._field_p_68_zPIT11_2.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -519,7 +519,7 @@ namespace Model.WizardsWizard
 				help:_wizard._p_PIT_36._field_p_140_Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekKUP_140.ToString(Model.Forms.PIT_36._field_p_140.FieldType),
-				editable:true)
+				subWizardField:true)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -539,7 +539,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_144_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11.ToString(Model.Forms.PIT_36._field_p_144_zPIT11.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:145_zPIT11", answerType: AnswerType.Decimal,
@@ -547,7 +547,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_145_zPIT11.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11.ToString(Model.Forms.PIT_36._field_p_145_zPIT11.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:144_zPIT11_26", answerType: AnswerType.Decimal,
@@ -555,7 +555,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_144_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_26.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_26_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:145_zPIT11_26", answerType: AnswerType.Decimal,
@@ -563,7 +563,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_145_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_145_zPIT11_26.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_26_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:144_zPIT11_E", answerType: AnswerType.Decimal,
@@ -571,7 +571,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_144_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_E_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:144_zPIT11_Ez", answerType: AnswerType.Decimal,
@@ -579,7 +579,7 @@ namespace Model.WizardsWizard
 				help:_wizard._p_PIT_36._field_p_144_zPIT11_Ez_Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_144_zPIT11_Ez.ToString(Model.Forms.PIT_36._field_p_144_zPIT11_Ez.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_144_zPIT11_Ez_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"PracaMalzonekAutorskie:145_zPIT11_E", answerType: AnswerType.Decimal,
@@ -587,7 +587,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_145_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_PracaMalzonekAutorskie_145_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_145_zPIT11_E.FieldType), visible:_wizard.P_PracaMalzonekAutorskie_145_zPIT11_E_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -608,7 +608,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_2umowy.ToString(),
 				answerType:AnswerType.Checkbox,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelOpcje:78_Dojazd",
@@ -617,7 +617,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_Dojazd.ToString(),
 				answerType:AnswerType.Checkbox,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelOpcje:78_Rozlaka",
@@ -625,7 +625,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_Rozlaka.ToString(),
 				answerType:AnswerType.Checkbox,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelOpcje:78_BiletyImienne",
@@ -633,7 +633,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_KUPmelsarelOpcje_78_BiletyImienne.ToString(),
 				answerType:AnswerType.Checkbox,
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -653,7 +653,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_78_Bilety.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelBilety_78_Bilety.ToString(Model.Forms.PIT_36._field_p_78_Bilety.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -673,7 +673,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_78_zPIT11.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11.ToString(Model.Forms.PIT_36._field_p_78_zPIT11.FieldType), visible:_wizard.P_KUPmelsarelSuma_78_zPIT11_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelSuma:78_zPIT11_26", answerType: AnswerType.Decimal,
@@ -681,7 +681,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_78_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_26.FieldType), visible:_wizard.P_KUPmelsarelSuma_78_zPIT11_26_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelSuma:78_zPIT11_E", answerType: AnswerType.Decimal,
@@ -689,9 +689,9 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_78_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelSuma_78_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_78_zPIT11_E.FieldType), visible:_wizard.P_KUPmelsarelSuma_78_zPIT11_E_Visible,
-				editable:false)
+				subWizardField:false)
 			);
-			// isBool is false here, unlike the other cost answers. The value shown is the total
+			// editable is false here, unlike the other cost answers. The value shown is the total
 			// after limits and is changed only through the sub-wizard.
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmelsarelSuma:78", answerType: AnswerType.Decimal,
@@ -699,7 +699,7 @@ namespace Model.WizardsWizard
 				help:_wizard._p_PIT_36._field_p_78_Help,
 				
 				value:_wizard._p_Praca_KUPmelsarelSuma_78.ToString(Model.Forms.PIT_36._field_p_78.FieldType),
-				editable:true)
+				subWizardField:true, editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -734,7 +734,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_2umowy.ToString(),
 				answerType:AnswerType.Checkbox,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekOpcje:140_Dojazd",
@@ -743,7 +743,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_Dojazd.ToString(),
 				answerType:AnswerType.Checkbox,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekOpcje:140_Rozlaka",
@@ -751,7 +751,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_Rozlaka.ToString(),
 				answerType:AnswerType.Checkbox,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekOpcje:140_BiletyImienne",
@@ -759,7 +759,7 @@ namespace Model.WizardsWizard
 				
 				value:_wizard._p_Praca_KUPmalzonekOpcje_140_BiletyImienne.ToString(),
 				answerType:AnswerType.Checkbox,
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -779,7 +779,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_140_Bilety.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekBilety_140_Bilety.ToString(Model.Forms.PIT_36._field_p_140_Bilety.FieldType),
-				editable:false)
+				subWizardField:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);
@@ -799,7 +799,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_140_zPIT11.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11.ToString(Model.Forms.PIT_36._field_p_140_zPIT11.FieldType), visible:_wizard.P_KUPmalzonekSuma_140_zPIT11_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekSuma:140_zPIT11_26", answerType: AnswerType.Decimal,
@@ -807,7 +807,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_140_zPIT11_26.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11_26.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_26.FieldType), visible:_wizard.P_KUPmalzonekSuma_140_zPIT11_26_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekSuma:140_zPIT11_E", answerType: AnswerType.Decimal,
@@ -815,7 +815,7 @@ namespace Model.WizardsWizard
 				help:Model.Forms.PIT_36._field_p_140_zPIT11_E.Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekSuma_140_zPIT11_E.ToString(Model.Forms.PIT_36._field_p_140_zPIT11_E.FieldType), visible:_wizard.P_KUPmalzonekSuma_140_zPIT11_E_Visible,
-				editable:false)
+				subWizardField:false)
 			);
 			questionDefinition.AddAnswer(new AnswerDefinition(
 				"KUPmalzonekSuma:140", answerType: AnswerType.Decimal,
@@ -823,7 +823,7 @@ namespace Model.WizardsWizard
 				help:_wizard._p_PIT_36._field_p_140_Help,
 				
 				value:_wizard._p_Praca_KUPmalzonekSuma_140.ToString(Model.Forms.PIT_36._field_p_140.FieldType),
-				editable:true)
+				subWizardField:true, editable:false)
 			);
 			
 			listQuestionDefinition.Add(questionDefinition);

@@ -40,7 +40,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                            displayText         : "Zapoznałem(-am) się z treścią <a href=\"https://www.taxportal.example/oswiadczenie-twoj-epit.pdf\" target=\"_blank\">Oświadczenia o wyrażeniu zgody na pobranie, przetwarzanie i wczytanie danych z usługi „Twój e-PIT”</a> i wyrażam zgodę na opisane w nim czynności.",
                                            answerType         : AnswerType.Text,
                                            help     : "",
-                                           editable      : false
+                                           subWizardField: false
                                           ));
          list.Add(qd);
          }
@@ -57,14 +57,14 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                            displayText         : "za pomocą numeru PESEL",
                                            answerType         : AnswerType.Radio,
                                            help     : "",
-                                           editable      : false
+                                           subWizardField: false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"IdentyfikatorPodatkowy:NIP",
                                            value     : _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "NIP" ? "true" : "false",
                                            displayText         : "za pomocą numeru NIP",
                                            answerType         : AnswerType.Radio,
                                            help     : "",
-                                           editable      : false
+                                           subWizardField: false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"IdentyfikatorPodatkowy:mObywatel",
                                            value     : _wizard._p_DodajEpit_WybierzIdentyfikator_IdentyfikatorPodatkowy == "mObywatel" ? "true" : "false",
@@ -72,7 +72,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                            answerType         : AnswerType.Radio,
                                            help     : "",
                                            visible      : _wizard.P_WybierzIdentyfikator_IdentyfikatorPodatkowy_mObywatel_Visible,
-                                           editable      : false
+                                           subWizardField: false
                                           ));
          list.Add(qd);
          }
@@ -88,7 +88,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                            answerType         : AnswerType.Text,
                                            help     : "",
                                            visible      : _wizard.P_DaneLogowania_PESEL_Visible,
-                                           editable      : false
+                                           subWizardField: false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:NIP",
                                            value     : _wizard._p_DodajEpit_DaneLogowania_NIP,
@@ -96,7 +96,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                            answerType         : AnswerType.Nip,
                                            help     : "",
                                            visible      : _wizard.P_DaneLogowania_NIP_Visible,
-                                           editable      : false
+                                           subWizardField: false
                                           ));
          // Date, integer and decimal fields are formatted with the same FieldType here and in
          // SetValue's update list, so the first render and later refreshes show the same text.
@@ -106,7 +106,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                            answerType         : AnswerType.DateTime,
                                            help     : "Wybierając logowanie za pomocą NIP, należy podać datę urodzenia",
                                            visible      : _wizard.P_DaneLogowania_Birthday_Visible,
-                                           editable      : false
+                                           subWizardField: false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:IncomePrevYear",
                                            value     : _wizard._p_DodajEpit_DaneLogowania_IncomePrevYear.ToString(FieldType.Integer),
@@ -121,7 +121,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                                           " • PIT-39: poz. 20\r\n"+
                                                           " • PIT-40A: poz. 36\r\n"+
                                                           "Brak przychodów w 2024 r.? Ze względów bezpieczeństwa wybierz inną metodę logowania (np. mObywatel)",
-                                           editable      : false
+                                           subWizardField: false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:IncomeThisYear",
                                            value     : _wizard._p_DodajEpit_DaneLogowania_IncomeThisYear.ToString(FieldType.Integer),
@@ -134,7 +134,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                                           " • PIT-8C (12): poz. 23, 25, 27, 29, 31, 33, 39\r\n"+
                                                           " • PIT-8C (13): poz. 23, 25, 27, 29, 31, 33, 37\r\n"+
                                                           " • PIT-R: poz. 73",
-                                           editable      : false
+                                           subWizardField: false
                                           ));
          qd.AddAnswer(new AnswerDefinition(name         : $"DaneLogowania:TaxReturn",
                                            value     : _wizard._p_DodajEpit_DaneLogowania_TaxReturn.ToString(FieldType.Currency),
@@ -149,7 +149,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                                           " • PIT-39: poz. 34\r\n"+
                                                           " • PIT-40A: poz. 56 lub 57 (jeśli nie składałeś PIT-36/37)\r\n"+
                                                           "Masz problem ze znalezieniem tej kwoty? Zaloguj się bezpieczniej za pomocą aplikacji mObywatel",
-                                           editable      : false
+                                           subWizardField: false
                                           ));
          // The button's preValue is always empty because it carries no data. Clicks reach
          // SubWizardClick, not a stored value.
@@ -158,7 +158,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                            displayText         : "Pobierz dane z usługi 'Twój e-PIT' Ministerstwa Finansów",
                                            answerType         : AnswerType.Button,
                                            help     : "",
-                                           editable      : true
+                                           subWizardField: true
                                           ));
          list.Add(qd);
          }
@@ -173,7 +173,7 @@ public class QuestionForm_SubWizardDodajEpit_DodajEpit : AQuestionForm
                                            displayText         : "Pobierz nowy kod QR",
                                            answerType         : AnswerType.Button,
                                            help     : "",
-                                           editable      : true
+                                           subWizardField: true
                                           ));
          list.Add(qd);
          }

@@ -75,7 +75,7 @@ public class QuestionForm_SubWizardDodajObrazy_DodajObrazy : AQuestionForm, IOcr
                                            answerType         : AnswerType.Button,
                                            help     : "",
                                            visible      : _wizard.P_Dane_Perform_Visible,
-                                           editable      : true
+                                           subWizardField: true
                                           ));
          list.Add(qd);
          }

@@ -45,7 +45,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
             "Numer PESEL dziecka:",
             Common.Wizards.AnswerType.Pesel,
             "Jeśli podano PESEL dziecka, nie można uzupełniać innych danych w tym imienia i nazwiska dziecka.",
-            _wizard.P_Dzieci_E_1_1_Visible, false));
+            visible: _wizard.P_Dzieci_E_1_1_Visible, subWizardField: false));
 
         // This answer and the other Bool answers are stored as bool and shown through
         // bool.ToString(), so they reach the UI as "True" or "False". SetValue turns them back
@@ -54,19 +54,19 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:BrakPesel",
             _wizard._p_PITO_Dzieci_BrakPesel.ToString(),
             "moje dziecko nie ma numeru PESEL", Common.Wizards.AnswerType.Checkbox,
-            _wizard._p_PITO_Dzieci_BrakPesel_Wrapper?.GetHelp(), false));
+            _wizard._p_PITO_Dzieci_BrakPesel_Wrapper?.GetHelp(), subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:E_1_2",
             _wizard._p_PITO_Dzieci_E_1_2,
             "Imię:",
             Common.Wizards.AnswerType.Text,
-            _wizard._p_PITO_Dzieci_E_1_2_Wrapper?.GetHelp(), _wizard.P_Dzieci_E_1_2_Visible, false));
+            _wizard._p_PITO_Dzieci_E_1_2_Wrapper?.GetHelp(), visible: _wizard.P_Dzieci_E_1_2_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Dzieci:E_1_3",
             _wizard._p_PITO_Dzieci_E_1_3,
             "Nazwisko:",
             Common.Wizards.AnswerType.Text,
-            _wizard._p_PITO_Dzieci_E_1_3_Wrapper?.GetHelp(), _wizard.P_Dzieci_E_1_3_Visible, false));
+            _wizard._p_PITO_Dzieci_E_1_3_Wrapper?.GetHelp(), visible: _wizard.P_Dzieci_E_1_3_Visible, subWizardField: false));
 
         // The birth date taken from the PESEL is shown but has no case in SetValue, so an edit
         // sent under this id throws FieldNotFoundException. The extra trailing false sets it apart
@@ -84,7 +84,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
             "Data urodzenia dziecka:",
             Common.Wizards.AnswerType.DateTime,
             "Jeśli data urodzenia wyliczona na podstawie numeru PESEL jest niepoprawna wpisz w to pole poprawną",
-            _wizard.P_Dzieci_E_1_4_nv_Visible, false));
+            visible: _wizard.P_Dzieci_E_1_4_nv_Visible, subWizardField: false));
 
         questionDefinition =
             new Common.Wizards.QuestionDefinition("Rodzina4", "Ulga dla rodzin 4+", "", _wizard.P_Rodzina4_Visible, 3);
@@ -92,18 +92,18 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Rodzina4:Melsarel",
             _wizard._p_PITO_Rodzina4_Melsarel.ToString(),
             "zaznacz, jeżeli na to dziecko przysługuje melsarelowi ulga dla rodzin 4+", Common.Wizards.AnswerType.Checkbox,
-            _wizard._p_PITO_Rodzina4_Melsarel_Wrapper?.GetHelp(), false));
+            _wizard._p_PITO_Rodzina4_Melsarel_Wrapper?.GetHelp(), subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Rodzina4:Malzonek",
             _wizard._p_PITO_Rodzina4_Malzonek.ToString(),
             "zaznacz, jeżeli na to dziecko przysługuje małżonkowi ulga dla rodzin 4+", Common.Wizards.AnswerType.Checkbox,
-            _wizard._p_PITO_Rodzina4_Malzonek_Wrapper?.GetHelp(), _wizard.P_Rodzina4_Malzonek_Visible, false));
+            _wizard._p_PITO_Rodzina4_Malzonek_Wrapper?.GetHelp(), visible: _wizard.P_Rodzina4_Malzonek_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Rodzina4:PominProrodzinna",
             _wizard._p_PITO_Rodzina4_PominProrodzinna.ToString(),
             "nie naliczaj ulgi prorodzinnej dla tego dziecka", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_Rodzina4_PominProrodzinna_Wrapper?.GetHelp(),
-            _wizard.P_Rodzina4_PominProrodzinna_Visible, false));
+            visible: _wizard.P_Rodzina4_PominProrodzinna_Visible, subWizardField: false));
 
         questionDefinition = new Common.Wizards.QuestionDefinition("Miesiace", "Informacje dodatkowe do ulgi na dziecko",
             "", _wizard.P_Miesiace_Visible, 6);
@@ -113,7 +113,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
             "rozliczam tylko jedno dziecko i ma ono orzeczenie o niepełnosprawności (brak limitu dochodu rodziców)",
             Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_Miesiace_DzieckoNiepelnosprawne_Wrapper?.GetHelp(),
-            _wizard.P_Miesiace_DzieckoNiepelnosprawne_Visible, false));
+            visible: _wizard.P_Miesiace_DzieckoNiepelnosprawne_Visible, subWizardField: false));
 
         // This answer takes no visibility flag, unlike most others, so the form always shows it.
         // The same holds for BrakPesel, Rodzina4:Melsarel and the two "cały rok" answers.
@@ -121,24 +121,24 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
             _wizard._p_PITO_Miesiace_Recznie.ToString(),
             "samodzielnie podam miesiące, za które przysługuje odliczenie", Common.Wizards.AnswerType.Checkbox,
             "Zaznacz w przypadku gdy okres opieki nad dzieckiem jest inny niż wyliczony przez nasz program.\r\nTą opcję wybierają osoby które chcą samodzielnie podać ilość miesięcy, za które przysługuje im odliczenie. Zazwyczaj te osoby w całości nie mogą odliczyć ulgi na dziecko ze względu na dzielenie opieki nad dzieckiem np. z  byłym mężem bądź poprzez utratę praw do sprawowania opieki nad dzieckiem\r\nUlga na dziecko nie przysługuje gdy dziecko wstąpi w związek małżeński!",
-             false));
+             subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Miesiace:Niepelnosprawne",
             _wizard._p_PITO_Miesiace_Niepelnosprawne.ToString(),
             "dziecko otrzymuje dodatek pielęgnacyjny lub rentę socjalną", Common.Wizards.AnswerType.Checkbox,
             "Zaznaczenie tej opcji gwarantuje pełne odliczenie ulgi bez względu na wiek dziecka. Warunkiem naliczenia pełnej ulgi jest otrzymywanie zasiłku (dodatku) pielęgnacyjnego lub rentę socjalną przez dziecko",
-            _wizard.P_Miesiace_Niepelnosprawne_Visible, false));
+            visible: _wizard.P_Miesiace_Niepelnosprawne_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Miesiace:Nauka",
             _wizard._p_PITO_Miesiace_Nauka.ToString(),
             _wizard.P_Miesiace_Nauka_DisplayText, Common.Wizards.AnswerType.Checkbox,
-            _wizard.P_Miesiace_Nauka_Help, _wizard.P_Miesiace_Nauka_Visible, false));
+            _wizard.P_Miesiace_Nauka_Help, visible: _wizard.P_Miesiace_Nauka_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("Miesiace:NaukaKoniec",
             _wizard._p_PITO_Miesiace_NaukaKoniec.ToString(),
             _wizard.P_Miesiace_NaukaKoniec_DisplayText, Common.Wizards.AnswerType.Checkbox,
             "Odliczenie nalicza się do miesiąca w którym dziecko ukończyło naukę.\r\nNp. Jeżeli Twoje dziecko ukończyło edukację w sierpniu to ulga będzie przyznana do sierpnia czyli liczba miesięcy będzie równa 8",
-            _wizard.P_Miesiace_NaukaKoniec_Visible, false));
+            visible: _wizard.P_Miesiace_NaukaKoniec_Visible, subWizardField: false));
 
         // The month in which study ended, as a small integer. SetValue keeps the raw text as well
         // as the parsed value, so GetUserValue can return exactly what was typed.
@@ -146,7 +146,7 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
             _wizard._p_PITO_Miesiace_NaukaMiesiac.ToString(FieldType.Integer),
             "Miesiąc zakończenia nauki (wliczając okres wakacji):", Common.Wizards.AnswerType.Decimal,
             "- W przypadku maturzysty który podejmuje naukę w szkole wyższej ulga przysługuje za wszystkie miesiące roku podatkowego (również te miesiące między zakończeniem nauki w szkole ponadgimnazjalnej a studiami czyli czerwiec, lipiec, sierpień, wrzesień);\r\n - W przypadku maturzysty, który nie kontynuuje nauki ulga przysługuje także za miesiące wakacyjne - do sierpnia;\r\n - W przypadku studentów którzy kształcą się w dwóch etapach (studia licencjackie i magisterskie) ulga ta przysługuje za wszystkie miesiące roku podatkowego w sytuacji, gdy student po zdaniu egzaminu został zakwalifikowany na studia magisterskie;\r\n - W przypadku gdy w rozliczanym roku podatkowym student nie podjął od razu kolejnego etapu studiów ulga będzie przysługiwała do miesiąca złożenia egzaminu dyplomowego;\r\n - W przypadku urlopu dziekańskiego obowiązuje ulga na dziecko jeżeli dziecko nie utraciło praw studenta;",
-            _wizard.P_Miesiace_NaukaMiesiac_Visible, false));
+            visible: _wizard.P_Miesiace_NaukaMiesiac_Visible, subWizardField: false));
 
         questionDefinition =
             new Common.Wizards.QuestionDefinition("LiczbaMiesiecyMelsarel",
@@ -169,67 +169,67 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         result.Add(questionDefinition);
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:MelsarelCalyRok",
             _wizard._p_PITO_MiesiaceMelsarel_MelsarelCalyRok.ToString(), "cały rok", Common.Wizards.AnswerType.Checkbox,
-            _wizard._p_PITO_MiesiaceMelsarel_MelsarelCalyRok_Wrapper?.GetHelp(), false));
+            _wizard._p_PITO_MiesiaceMelsarel_MelsarelCalyRok_Wrapper?.GetHelp(), subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_I",
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_I.ToString(), "styczeń", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_I_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMelsarel_Melsarel_I_Visible, false));
+            visible: _wizard.P_MiesiaceMelsarel_Melsarel_I_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_II",
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_II.ToString(), "luty", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_II_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMelsarel_Melsarel_II_Visible, false));
+            visible: _wizard.P_MiesiaceMelsarel_Melsarel_II_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_III",
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_III.ToString(), "marzec", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_III_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMelsarel_Melsarel_III_Visible, false));
+            visible: _wizard.P_MiesiaceMelsarel_Melsarel_III_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_IV",
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_IV.ToString(), "kwiecień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_IV_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMelsarel_Melsarel_IV_Visible, false));
+            visible: _wizard.P_MiesiaceMelsarel_Melsarel_IV_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_V",
            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_V.ToString(), "maj", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_V_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMelsarel_Melsarel_V_Visible, false));
+            visible: _wizard.P_MiesiaceMelsarel_Melsarel_V_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_VI",
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VI.ToString(), "czerwiec", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VI_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMelsarel_Melsarel_VI_Visible, false));
+            visible: _wizard.P_MiesiaceMelsarel_Melsarel_VI_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_VII",
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VII.ToString(), "lipiec", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VII_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMelsarel_Melsarel_VII_Visible, false));
+            visible: _wizard.P_MiesiaceMelsarel_Melsarel_VII_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_VIII",
            _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VIII.ToString(), "sierpień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_VIII_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMelsarel_Melsarel_VIII_Visible, false));
+            visible: _wizard.P_MiesiaceMelsarel_Melsarel_VIII_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_IX",
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_IX.ToString(), "wrzesień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_IX_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMelsarel_Melsarel_IX_Visible, false));
+            visible: _wizard.P_MiesiaceMelsarel_Melsarel_IX_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_X",
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_X.ToString(), "październik", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_X_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMelsarel_Melsarel_X_Visible, false));
+            visible: _wizard.P_MiesiaceMelsarel_Melsarel_X_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_XI",
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_XI.ToString(), "listopad", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_XI_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMelsarel_Melsarel_XI_Visible, false));
+            visible: _wizard.P_MiesiaceMelsarel_Melsarel_XI_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMelsarel:Melsarel_XII",
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_XII.ToString(), "grudzień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMelsarel_Melsarel_XII_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMelsarel_Melsarel_XII_Visible, false));
+            visible: _wizard.P_MiesiaceMelsarel_Melsarel_XII_Visible, subWizardField: false));
 
         questionDefinition =
             new Common.Wizards.QuestionDefinition("LiczbaMiesiecyMalzonek",
@@ -252,67 +252,67 @@ public class QuestionForm_SubWizardPITODzieci_PITO : Common.Wizards.AQuestionFor
         result.Add(questionDefinition);
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:MalzonekCalyRok",
             _wizard._p_PITO_MiesiaceMalzonek_MalzonekCalyRok.ToString(), "cały rok", Common.Wizards.AnswerType.Checkbox,
-            _wizard._p_PITO_MiesiaceMalzonek_MalzonekCalyRok_Wrapper?.GetHelp(), false));
+            _wizard._p_PITO_MiesiaceMalzonek_MalzonekCalyRok_Wrapper?.GetHelp(), subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_I",
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_I.ToString(), "styczeń", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_I_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMalzonek_Malzonek_I_Visible, false));
+            visible: _wizard.P_MiesiaceMalzonek_Malzonek_I_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_II",
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_II.ToString(), "luty", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_II_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMalzonek_Malzonek_II_Visible, false));
+            visible: _wizard.P_MiesiaceMalzonek_Malzonek_II_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_III",
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_III.ToString(), "marzec", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_III_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMalzonek_Malzonek_III_Visible, false));
+            visible: _wizard.P_MiesiaceMalzonek_Malzonek_III_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_IV",
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_IV.ToString(), "kwiecień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_IV_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMalzonek_Malzonek_IV_Visible, false));
+            visible: _wizard.P_MiesiaceMalzonek_Malzonek_IV_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_V",
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_V.ToString(), "maj", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_V_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMalzonek_Malzonek_V_Visible, false));
+            visible: _wizard.P_MiesiaceMalzonek_Malzonek_V_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_VI",
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VI.ToString(), "czerwiec", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VI_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMalzonek_Malzonek_VI_Visible, false));
+            visible: _wizard.P_MiesiaceMalzonek_Malzonek_VI_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_VII",
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VII.ToString(), "lipiec", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VII_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMalzonek_Malzonek_VII_Visible, false));
+            visible: _wizard.P_MiesiaceMalzonek_Malzonek_VII_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_VIII",
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VIII.ToString(), "sierpień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_VIII_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMalzonek_Malzonek_VIII_Visible, false));
+            visible: _wizard.P_MiesiaceMalzonek_Malzonek_VIII_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_IX",
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_IX.ToString(), "wrzesień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_IX_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMalzonek_Malzonek_IX_Visible, false));
+            visible: _wizard.P_MiesiaceMalzonek_Malzonek_IX_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_X",
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_X.ToString(), "październik", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_X_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMalzonek_Malzonek_X_Visible, false));
+            visible: _wizard.P_MiesiaceMalzonek_Malzonek_X_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_XI",
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_XI.ToString(), "listopad", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_XI_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMalzonek_Malzonek_XI_Visible, false));
+            visible: _wizard.P_MiesiaceMalzonek_Malzonek_XI_Visible, subWizardField: false));
 
         questionDefinition.AddAnswer(new Common.Wizards.AnswerDefinition("MiesiaceMalzonek:Malzonek_XII",
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_XII.ToString(), "grudzień", Common.Wizards.AnswerType.Checkbox,
             _wizard._p_PITO_MiesiaceMalzonek_Malzonek_XII_Wrapper?.GetHelp(),
-            _wizard.P_MiesiaceMalzonek_Malzonek_XII_Visible, false));
+            visible: _wizard.P_MiesiaceMalzonek_Malzonek_XII_Visible, subWizardField: false));
 
         return result;
     }

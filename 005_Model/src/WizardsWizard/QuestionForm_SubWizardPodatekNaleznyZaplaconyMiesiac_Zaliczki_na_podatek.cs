@@ -41,14 +41,14 @@ namespace Model.WizardsWizard
                 displayText: "Podaj sumę kwot należnych zaliczek z działalności gospodarczej:",
                         answerType: AnswerType.Text,
                         help: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
-                        editable: _wizard.P_NaleznaZaliczka_DG_Visible));
+                        visible: _wizard.P_NaleznaZaliczka_DG_Visible, editable: false));
 
             nextQ.AddAnswer(new AnswerDefinition(name: "NaleznaZaliczka:DSPR",
                 value: _wizard._p_Zaliczki_na_podatek_NaleznaZaliczka_DSPR.ToString(FieldType.Integer),
                 displayText: "Podaj sumę kwot należnych zaliczek z działów specjalnych produkcji rolnej:",
                         answerType: AnswerType.Text,
                         help: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 97.",
-                        editable: _wizard.P_NaleznaZaliczka_DSPR_Visible));
+                        visible: _wizard.P_NaleznaZaliczka_DSPR_Visible, editable: false));
 
             result.Add(nextQ);
 
@@ -64,14 +64,14 @@ namespace Model.WizardsWizard
                 displayText: "Podaj sumę kwot zapłaconych zaliczek z działalności gospodarczej:",
                         answerType: AnswerType.Text,
                         help: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 91.",
-                        editable: _wizard.P_ZaplaconaZaliczka_DG_Visible));
+                        visible: _wizard.P_ZaplaconaZaliczka_DG_Visible, editable: false));
 
             nextQ.AddAnswer(new AnswerDefinition(name: "ZaplaconaZaliczka:DSPR",
                 value: _wizard._p_Zaliczki_na_podatek_ZaplaconaZaliczka_DSPR.ToString(FieldType.Integer),
                 displayText: "Podaj sumę kwot zapłaconych zaliczek z działów specjalnych produkcji rolnej:",
                         answerType: AnswerType.Text,
                         help: "Aby uzupełnić lub poprawić kwotę należnych i zapłaconych zaliczek uzupełnij PIT-36 poz. 97.",
-                        editable: _wizard.P_ZaplaconaZaliczka_DSPR_Visible));
+                        visible: _wizard.P_ZaplaconaZaliczka_DSPR_Visible, editable: false));
 
             result.Add(nextQ);
 

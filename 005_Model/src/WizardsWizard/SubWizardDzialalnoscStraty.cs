@@ -307,7 +307,7 @@ namespace Model.WizardsWizard
             QuestionDefinition qd;
             qd = new QuestionDefinition("KwotaUlgiMelsarel", "Proszę wymienić źródła straty z lat ubiegłych melsarela:", "",
                     _wizard.P_KwotaUlgiMelsarel_Visible, 3);
-             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMelsarel:Zrodlo", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo, "Źródła strat melsarela:", AnswerType.Text, _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo_Wrapper?.GetHelp(), _wizard.P_KwotaUlgiMelsarel_Zrodlo_Visible, false));
+             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMelsarel:Zrodlo", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo, "Źródła strat melsarela:", AnswerType.Text, _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Zrodlo_Wrapper?.GetHelp(), visible: _wizard.P_KwotaUlgiMelsarel_Zrodlo_Visible, subWizardField: false));
              // The taxpayer amount is built with fixed visibility flags, while the spouse amount
              // below follows whether its wrapper exists.
              qd.AddAnswer(new AnswerDefinition("KwotaUlgiMelsarel:Kwota", _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota.ToString(FieldType.Currency), "Kwota strat melsarela:", AnswerType.Decimal, _wizard._p_Dzialalnosc_KwotaUlgiMelsarel_Kwota_Wrapper?.GetHelp(), false, true));
@@ -317,8 +317,8 @@ namespace Model.WizardsWizard
              lista.Add(qd);
             qd = new QuestionDefinition("KwotaUlgiMalzonek", "Proszę wymienić źródła straty z lat ubiegłych małżonka:", "",
                     _wizard.P_KwotaUlgiMalzonek_Visible, 3);
-             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMalzonek:Zrodlo", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo, "Źródła strat małżonka:", AnswerType.Text, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo_Wrapper?.GetHelp(), _wizard.P_KwotaUlgiMalzonek_Zrodlo_Visible, false));
-             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMalzonek:Kwota", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota.ToString(FieldType.Currency), "Kwota strat małżonka:", AnswerType.Decimal, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota_Wrapper?.GetHelp(), _wizard.P_KwotaUlgiMalzonek_Kwota_Visible, false));
+             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMalzonek:Zrodlo", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo, "Źródła strat małżonka:", AnswerType.Text, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Zrodlo_Wrapper?.GetHelp(), visible: _wizard.P_KwotaUlgiMalzonek_Zrodlo_Visible, subWizardField: false));
+             qd.AddAnswer(new AnswerDefinition("KwotaUlgiMalzonek:Kwota", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota.ToString(FieldType.Currency), "Kwota strat małżonka:", AnswerType.Decimal, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Kwota_Wrapper?.GetHelp(), visible: _wizard.P_KwotaUlgiMalzonek_Kwota_Visible, subWizardField: false));
              qd.AddAnswer(new AnswerDefinition("KwotaUlgiMalzonek:Suma", _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Suma.ToString(FieldType.Currency), "Kwota małżonka możliwa do odliczenia:", AnswerType.Decimal, _wizard._p_Dzialalnosc_KwotaUlgiMalzonek_Suma_Wrapper?.GetHelp(), _wizard.P_KwotaUlgiMalzonek_Suma_Visible, false, false));
              lista.Add(qd);
          return lista;
