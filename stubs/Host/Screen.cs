@@ -149,7 +149,7 @@ public sealed class Screen(Window window)
                 return;
             case InputView input:
                 var hint = input.Placeholder;
-                Line(depth, $"field \"{NameOf(input, string.IsNullOrEmpty(hint) ? lastLabel : hint)}\" = \"{input.Text}\"", input);
+                Line(depth, $"field \"{NameOf(input, string.IsNullOrEmpty(hint) ? lastLabel : hint)}\" = \"{input.Text}\"" + (input.IsReadOnly ? " (read-only)" : ""), input);
                 return;
             case DatePicker date:
                 Line(depth, $"date \"{NameOf(date, lastLabel)}\" = {date.Date:yyyy-MM-dd}", date);
@@ -350,7 +350,7 @@ public sealed class Screen(Window window)
             case ("tap", Span span):
                 Tap(span, (View)item!);
                 break;
-            case ("type", InputView input):
+            case ("type", InputView { IsReadOnly: false } input):
                 input.Text = value;
                 (input as IEntry)?.Completed();
                 break;
