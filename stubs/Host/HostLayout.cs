@@ -1,11 +1,15 @@
 // Part of the stand-in for the Windows platform host: the platform gives every shown view a handler
 // and lays the window out (measure, then arrange), which is when views learn their sizes. There is no
 // native view: text is measured at a fixed character size, containers lay out through MAUI's own
-// cross-platform layout, and the scroll and focus requests the platform answers are answered here.
+// cross-platform layout, and the scroll and focus requests the platform answers are answered here. A view
+// that takes focus gets a platform control under the window's root control, which the app may focus.
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Primitives;
+using FocusState = Microsoft.UI.Xaml.FocusState;
+using RoutedEventArgs = Microsoft.UI.Xaml.RoutedEventArgs;
+using Control = Microsoft.UI.Xaml.Controls.Control;
 
 namespace Host;
 
@@ -16,9 +20,13 @@ public static class HostLayout
     /// <summary>The view that has the window's focus: one at a time, as on the platform.</summary>
     private static IView? focused;
 
+    /// <summary>The window's outermost platform control.</summary>
+    private static readonly Control root = new();
+
     /// <summary>Gives each shown view a handler and lays out the page and every modal on top of it.</summary>
     public static void Run(Window window, IMauiContext context)
     {
+        var pages = new List<Element>();
         foreach (var page in new[] { window.Page }.Concat(window.Navigation.ModalStack))
         {
             var shown = page is Shell shell ? Screen.ShownPage(shell) : page;
@@ -26,10 +34,20 @@ public static class HostLayout
             {
                 continue;
             }
+            pages.Add(shown);
             Attach(shown, context);
             IView view = shown;
             view.Measure(WindowWidth, WindowHeight);
             view.Arrange(new Rect(0, 0, WindowWidth, WindowHeight));
+        }
+        // A focused view that has left the window, or is hidden, loses the focus, as on the platform.
+        for (var element = focused as Element; element != null && !pages.Contains(element); element = element.Parent)
+        {
+            if (element is VisualElement { IsVisible: false } || element.Parent == null)
+            {
+                root.Focus(FocusState.Programmatic);
+                break;
+            }
         }
     }
 
@@ -50,14 +68,23 @@ public static class HostLayout
         public IMauiContext? MauiContext { get; private set; } = context;
         public IView? VirtualView { get; private set; }
         IElement? IElementHandler.VirtualView => VirtualView;
-        public object? PlatformView => null;
+        /// <summary>The view's control under the window's root, made when the view first takes focus.</summary>
+        public object? PlatformView { get; private set; }
         public object? ContainerView => null;
         public bool HasContainer { get; set; }
 
         public void SetMauiContext(IMauiContext mauiContext) => MauiContext = mauiContext;
         public void SetVirtualView(IElement view) => VirtualView = (IView)view;
         public void UpdateValue(string property) { }
-        public void DisconnectHandler() => VirtualView = null;
+        public void DisconnectHandler()
+        {
+            // The view's control leaves the window: it loses the focus it has.
+            if (focused != null && focused == VirtualView)
+            {
+                root.Focus(FocusState.Programmatic);
+            }
+            VirtualView = null;
+        }
 
         public void Invoke(string command, object? args = null)
         {
@@ -69,13 +96,16 @@ public static class HostLayout
             }
             else if (command == nameof(IView.Focus) && args is FocusRequest focus)
             {
-                // The platform moves its focus here: the view that had it loses it first, then this one gains it.
-                var previous = focused;
-                focused = VirtualView;
-                if (previous != null && previous != VirtualView)
+                // The platform moves its focus to the view's control: the control that had it loses it first (its
+                // view is unfocused), then this one gains it.
+                if (PlatformView == null)
                 {
-                    previous.IsFocused = false;
+                    var control = new Control { Parent = root };
+                    control.LostFocus += OnLostFocus;
+                    PlatformView = control;
                 }
+                ((Control)PlatformView).Focus(FocusState.Programmatic);
+                focused = VirtualView;
                 VirtualView!.IsFocused = true;
                 focus.TrySetResult(true);
             }
@@ -83,8 +113,20 @@ public static class HostLayout
             {
                 if (focused == VirtualView)
                 {
-                    focused = null;
+                    root.Focus(FocusState.Programmatic);
                 }
+                VirtualView.IsFocused = false;
+            }
+        }
+
+        private void OnLostFocus(object sender, RoutedEventArgs e)
+        {
+            if (focused == VirtualView)
+            {
+                focused = null;
+            }
+            if (VirtualView != null)
+            {
                 VirtualView.IsFocused = false;
             }
         }

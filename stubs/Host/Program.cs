@@ -74,7 +74,16 @@ void Show()
         }
     }
     var text = "";
-    OnUi(() => text = (screen?.Render() ?? "(the app did not start)") + HostEssentials.OpenFile.Question);
+    OnUi(() =>
+    {
+        // Laid out again just before it is shown, as the platform does before it draws: work too short to be seen
+        // between two looks at the queue (a dialog opened) has its views laid out too.
+        if (screen != null)
+        {
+            HostLayout.Run(window!, context!);
+        }
+        text = (screen?.Render() ?? "(the app did not start)") + HostEssentials.OpenFile.Question;
+    });
     Console.WriteLine(text);
     Console.Write("> ");
 }
