@@ -19,11 +19,7 @@ public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
     public FormsModeTests(DesktopApp app)
     {
         this.app = app;
-        app.Home();
-        app.Tap(HomePageResources.Tile3Title.ToUpper());
-        app.Tap(next); // the tax way as shown at start (Indywidualnie) passes
-        Check("PIT-37");
-        app.Tap(next); // attachments
+        StartForms("PIT-37");
         app.Tap(next);
     }
 
@@ -82,7 +78,73 @@ public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
         Assert.Contains("POMYLONO KWOTĘ PRZYCHODU", Shown());
     }
 
+    [Fact]
+    public void AReadOnlyBoxRefusesTyping()
+    {
+        // PIT-38's box 22 opens its dialog; the revenue abroad there is PIT/ZG's, shown read-only, and the hand can't type into it.
+        StartForms("PIT-38");
+        app.Tap(next);
+        var preview = Assert.IsType<DesktopPagePreviewStepViewModel>(app.Step());
+        app.OnUi(() => preview.Fields.First(f => f.FieldKey == "22").TapCommand.Execute(null));
+        app.Until(() => app.Render().Contains("wykazany w PIT/ZG"));
+
+        var box = app.FieldAfter("Przychód (dochód) osiągnięty za granicą");
+        Assert.Contains($"[{box}] field \"MainEntry\" = \"\" (read-only)", app.Render());
+        Assert.Equal($"can't type [{box}]", app.OnUi(() =>
+        {
+            var screen = new Screen(app.Window);
+            screen.Render();
+            return screen.Do($"type {box} 1200");
+        }));
+    }
+
+    [Fact]
+    public void ABoxTypedOnAPitBCopyAndLeftByTheTreeStaysOnThatCopy()
+    {
+        // PIT-36L with two PIT/B: copy 1's box 23 typed and left by the form tree keeps its value there; copy 2's stays empty.
+        StartForms("PIT-36L");
+        app.Do("check", app.Control("check", "PIT/B"));
+        app.Do("pick", app.Control("picker", ""), "2"); // PIT/B's count, the first picker of the attachments
+        app.Tap(next);
+        app.Tap("PIT/B melsarela (w PIT-36L)"); // the tree lists the copies' pages
+        OpenPitBPage(1, "Strona nr 1");
+        app.OnUi(() => Box("23").TapCommand.Execute(null));
+        Settle();
+        app.Type("Editor", "50000");
+
+        OpenPitBPage(1, "Strona nr 2");
+        OpenPitBPage(1, "Strona nr 1");
+        Assert.StartsWith("50000", Digits("23"));
+        OpenPitBPage(2, "Strona nr 1");
+        Assert.Equal("", Digits("23"));
+    }
+
     public void Dispose() => app.Home();
+
+    /// <summary>The forms mode from home with the form ticked, at its attachments.</summary>
+    private void StartForms(string form)
+    {
+        app.Home();
+        app.Tap(HomePageResources.Tile3Title.ToUpper());
+        app.Tap(next); // the tax way as shown at start (Indywidualnie) passes
+        Check(form);
+        app.Tap(next);
+    }
+
+    /// <summary>The box of the page shown, by its number.</summary>
+    private DesktopPreviewFieldViewModel Box(string number) =>
+        Assert.IsType<DesktopPagePreviewStepViewModel>(app.Step()).Fields.First(f => f.FieldKey == number);
+
+    private string Digits(string box) => Regex.Replace(app.OnUi(() => Box(box).Field!.Value) ?? "", @"\D", "");
+
+    /// <summary>Taps the page under the PIT/B copy (1 or 2) in the form tree and waits for it.</summary>
+    private void OpenPitBPage(int copy, string page)
+    {
+        var screen = app.Render();
+        var at = Regex.Matches(screen, @"\[\d+\] tap ""PIT/B melsarela \(w PIT-36L\)""")[copy - 1].Index;
+        app.Do("tap", int.Parse(Regex.Match(screen[at..], $@"\[(\d+)\] tap ""{page}""").Groups[1].Value));
+        app.Until(() => app.Window.Navigation.ModalStack.Count == 0 && app.Step() is DesktopPagePreviewStepViewModel);
+    }
 
     private void Settle() => Thread.Sleep(1500);
 
