@@ -320,8 +320,8 @@ public sealed class Screen(Window window)
         }
         var (element, item) = targets[number - 1];
         var value = words.Length > 2 ? words[2] : "";
-        // The hand's click moves the window's focus to the control it presses; the field that had it loses it.
-        if (element is InputView or Button or ImageButton or CheckBox or RadioButton or Picker or Switch or DatePicker)
+        // The hand's click moves the window's focus to the control it presses (a read-only box takes none); the field that had it loses it.
+        if (element is InputView { IsReadOnly: false } or Button or ImageButton or CheckBox or RadioButton or Picker or Switch or DatePicker)
         {
             ((VisualElement)element).Focus();
         }
