@@ -96,6 +96,7 @@ public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
             screen.Render();
             return screen.Do($"type {box} 1200");
         }));
+        app.Press("Anuluj");
     }
 
     [Fact]
