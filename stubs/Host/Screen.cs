@@ -149,7 +149,7 @@ public sealed class Screen(Window window)
                 return;
             case InputView input:
                 var hint = input.Placeholder;
-                Line(depth, $"field \"{NameOf(input, string.IsNullOrEmpty(hint) ? lastLabel : hint)}\" = \"{input.Text}\"", input);
+                Line(depth, $"field \"{NameOf(input, string.IsNullOrEmpty(hint) ? lastLabel : hint)}\" = \"{input.Text}\"" + (input.IsReadOnly ? " (read-only)" : ""), input);
                 return;
             case DatePicker date:
                 Line(depth, $"date \"{NameOf(date, lastLabel)}\" = {date.Date:yyyy-MM-dd}", date);
@@ -320,8 +320,8 @@ public sealed class Screen(Window window)
         }
         var (element, item) = targets[number - 1];
         var value = words.Length > 2 ? words[2] : "";
-        // The hand's click moves the window's focus to the control it presses; the field that had it loses it.
-        if (element is InputView or Button or ImageButton or CheckBox or RadioButton or Picker or Switch or DatePicker)
+        // The hand's click moves the window's focus to the control it presses (a read-only box takes none); the field that had it loses it.
+        if (element is InputView { IsReadOnly: false } or Button or ImageButton or CheckBox or RadioButton or Picker or Switch or DatePicker)
         {
             ((VisualElement)element).Focus();
         }
@@ -350,7 +350,7 @@ public sealed class Screen(Window window)
             case ("tap", Span span):
                 Tap(span, (View)item!);
                 break;
-            case ("type", InputView input):
+            case ("type", InputView { IsReadOnly: false } input):
                 input.Text = value;
                 (input as IEntry)?.Completed();
                 break;
