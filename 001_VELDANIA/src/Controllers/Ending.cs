@@ -225,15 +225,13 @@ namespace VELDANIA.Controllers
                                 // seconds itself before the next poll.
                                 case FeedBackFromMFState.NotYetSended:
                                 case FeedBackFromMFState.WaitingForMFResponse:
-                                case FeedBackFromMFState.Fetched:
                                     if (signal == null)
                                         System.Threading.Thread.Sleep((int)TimeSpan.FromSeconds(10).TotalMilliseconds);
                                     break;
-                                case FeedBackFromMFState.Parted_AcceptedWithErrors:
-                                case FeedBackFromMFState.Parted_AcceptedWithWarrnings:
-                                case FeedBackFromMFState.Parted_NotVerify:
-                                    // For partial acceptance the nearest matching names from the
-                                    // response are copied to the tile for display.
+                                case FeedBackFromMFState.FailureSendingError414:
+                                case FeedBackFromMFState.FailureSendingError426:
+                                    // For personal data the tax office does not match, the nearest
+                                    // matching names from the response go to the tile for the fix step.
                                     checkResultTile.Names = response.NearestNames;
                                     checkResultTile.Surnames = response.NearestSurnames;
                                     break;

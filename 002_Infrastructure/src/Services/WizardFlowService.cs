@@ -800,8 +800,8 @@ internal sealed class WizardFlowService : IWizardFlowService
             .Aggregate(SettlementReportStatus.None, (aggregate, status) => aggregate | status);
 
     /// <summary>
-    /// Negative or warning feedback counts as no status, not an error; any state not listed is
-    /// treated as an error.
+    /// A return not yet sent or still waiting for the tax office counts as no status, not an error;
+    /// any state not listed is treated as an error.
     /// </summary>
     private static SettlementReportStatus GetVerifyStatus(IUltimateEnd ultimateEnd) =>
         ultimateEnd.TileList.OfType<ICheckMFResultTile>()
@@ -809,8 +809,7 @@ internal sealed class WizardFlowService : IWizardFlowService
             {
                 FeedBackFromMFState.Success => SettlementReportStatus.Success,
                 FeedBackFromMFState.NotYetSended
-                    or FeedBackFromMFState.ReceivedNegative
-                    or FeedBackFromMFState.ReceivedWarnings => SettlementReportStatus.None,
+                    or FeedBackFromMFState.WaitingForMFResponse => SettlementReportStatus.None,
                 _ => SettlementReportStatus.Failure
             })
             .Aggregate(SettlementReportStatus.None, (aggregate, status) => aggregate | status);

@@ -17,13 +17,7 @@ namespace Common.Ending
         FailureSendingError411,
         FailureSendingError412,
         FailureSendingError414,
-        FailureSendingError426,
-        ReceivedNegative,
-        ReceivedWarnings,
-        Fetched,
-        Parted_AcceptedWithErrors,
-        Parted_AcceptedWithWarrnings,
-        Parted_NotVerify
+        FailureSendingError426
     }
 
     /// <summary>
