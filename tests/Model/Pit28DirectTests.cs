@@ -29,6 +29,21 @@ public class Pit28DirectTests
         Assert.Empty(pit.P_232_Validate());
     }
 
+    // A PIT-28 started on the forms claims none of the reliefs in boxes 20/22/24 (return, 4+ family,
+    // working senior) until they are ticked, so revenue typed at 8,5% and 12% stays taxed in full.
+    [Fact]
+    public void NewFormClaimsNoReliefAndTaxesTheRevenueInFull()
+    {
+        var model = new AFModel(ApplicationMode.ActiveForm);
+        var pit = Assert.IsType<PIT_28>(model.forms.LoadPit(FormName.PIT28, Rodzaj.Melsarel, true));
+
+        pit.P_28_kwota = Amount(100000m);
+        pit.P_30_kwota = Amount(20000m);
+        pit.ClearCache();
+        Assert.Equal((false, false, false), (pit.P_20, pit.P_22, pit.P_24));
+        Assert.Equal((100000m, 20000m), (pit.P_28.value, pit.P_30.value));
+    }
+
     // PIT-28 through the question wizard (job 4, answered as WizardFlowService does): revenue of
     // 100 000 at 8,5% and 20 000 at 12% reaches boxes 28 and 30, which start empty, so the ryczałt
     // is 10 900; with no exemption and 2 500 paid each quarter, 900 is left to pay.

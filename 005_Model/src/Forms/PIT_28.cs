@@ -40,11 +40,7 @@ namespace Model.Forms {
 		internal Common.Forms.CelZlozenia _p_6 = (Common.Forms.CelZlozenia)1;
 		internal Common.Forms.RodzajKorekty _p_7 = (Common.Forms.RodzajKorekty)0;
 		internal Common.Forms.NullableDateTime _p_10 = NullableDateTime.Empty;
-		/// <summary>
-		/// Fields 20, 22 and 24 are the only bool flags here that start as true. Every other bool
-		/// starts false.
-		/// </summary>
-		internal bool _p_20 = true;
+		internal bool _p_20;
 		/// <summary>
 		/// Each amount is declared beside a string with the same name plus _user, usually on the
 		/// same line. Adding or removing one half without the other breaks the one-to-one naming
@@ -52,10 +48,10 @@ namespace Model.Forms {
 		/// </summary>
 		internal string _p_21_user;
 		internal Common.Forms.NullableDecimal _p_21 = new NullableDecimal(false);
-		internal bool _p_22 = true;
+		internal bool _p_22;
 		internal string _p_23_user;
 		internal Common.Forms.NullableDecimal _p_23 = new NullableDecimal(false);
-		internal bool _p_24 = true;
+		internal bool _p_24;
 		internal string _p_25_user;
 		internal Common.Forms.NullableDecimal _p_25 = new NullableDecimal(false);
 		internal Common.Forms.Rodzaj _p_rodzaj = (Common.Forms.Rodzaj)0;
