@@ -219,11 +219,10 @@ namespace Model.WizardsWizard
             var qd = new QuestionDefinition("InneUlgi", _wizard.P_InneUlgi_DisplayText, "", _wizard.P_InneUlgi_Visible, answersCount:5);
             qd.AddAnswer(new AnswerDefinition("InneUlgi:RodzajUlgi", _wizard._p_PITO_InneUlgi_RodzajUlgi, _wizard.P_InneUlgi_RodzajUlgi_DisplayText, AnswerType.Text, _wizard._p_PITO_InneUlgi_RodzajUlgi_Wrapper?.GetHelp()));
             qd.AddAnswer(new AnswerDefinition("InneUlgi:OdliczenieMelsarel", _wizard._p_PITO_InneUlgi_OdliczenieMelsarel.ToString(FieldType.Currency), _wizard.P_InneUlgi_OdliczenieMelsarel_DisplayText, AnswerType.Decimal, _wizard._p_PITO_InneUlgi_OdliczenieMelsarel_Wrapper?.GetHelp()));
-            // The sums are computed values sent hidden (IsVisible false) so the client still gets
-            // them and their help.
-            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMelsarel", _wizard._p_PITO_InneUlgi_SumaMelsarel.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez melsarela:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMelsarel_Wrapper?.GetHelp(), visible: false));
+            // The sums are computed values, shown read-only (SetValue has no case for them).
+            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMelsarel", _wizard._p_PITO_InneUlgi_SumaMelsarel.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez melsarela:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMelsarel_Wrapper?.GetHelp(), editable: false));
             qd.AddAnswer(new AnswerDefinition("InneUlgi:OdliczenieMalzonek", _wizard._p_PITO_InneUlgi_OdliczenieMalzonek.ToString(FieldType.Currency), _wizard.P_InneUlgi_OdliczenieMalzonek_DisplayText, AnswerType.Decimal, _wizard._p_PITO_InneUlgi_OdliczenieMalzonek_Wrapper?.GetHelp(), _wizard.P_InneUlgi_OdliczenieMalzonek_Visible));
-            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMalzonek", _wizard._p_PITO_InneUlgi_SumaMalzonek.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez małżonka:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMalzonek_Wrapper?.GetHelp(), visible: false));
+            qd.AddAnswer(new AnswerDefinition("InneUlgi:SumaMalzonek", _wizard._p_PITO_InneUlgi_SumaMalzonek.ToString(FieldType.Currency), "Kwota możliwa do odliczenia przez małżonka:", AnswerType.Decimal, _wizard._p_PITO_InneUlgi_SumaMalzonek_Wrapper?.GetHelp(), visible: _wizard.P_InneUlgi_SumaMalzonek_Visible, editable: false));
             questionForm.Add(qd);
             qd = new QuestionDefinition("Blokada", "To pole należy uzupełniać tylko na pierwszym załączniku PIT/O", "", _wizard.P_Blokada_Visible, answersCount:0);
             questionForm.Add(qd);
