@@ -111,9 +111,11 @@ public sealed partial class LoginScreenStepViewModel : ObservableObject, IWizard
 
     private Task SubmitAsync()
     {
-        // Without credentials, or with a new account still to activate, Next submits the login
-        // form; advancing then happens through the completion subscription rather than here.
-        if (!authService.HasCredentials || this.Form.Screen == LoginScreen.Activation)
+        // While the step shows the login form, Next submits it, also for a new account registered
+        // there and not yet activated (signed in already): on the activation screen, or back on the
+        // e-mail after "Zmień", whose check leads it there again. Advancing then happens through
+        // the completion subscription rather than here.
+        if (!this.IsLoggedIn)
         {
             return this.Form.SubmitAsync();
         }
