@@ -287,7 +287,7 @@ public class TaxPayerExtended : TaxPayer, ITaxPayer
                     "Adres zamieszkania małżonka jest taki sam jak melsarela", AnswerType.Checkbox,
                     Rodzaj == Rodzaj.Malzonek))
                 .AddAnswer(Answer("Kraj", Kraj, "Kraj", AnswerType.DropDown, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela, true, _krajeOptions))
-                .AddAnswer(Answer("KodPocztowy", KodPocztowy, "Kod pocztowy", AnswerType.Decimal, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
+                .AddAnswer(Answer("KodPocztowy", KodPocztowy, "Kod pocztowy", AnswerType.Text, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
                 .AddAnswer(Answer("Wojewodztwo", Wojewodztwo, "Województwo", AnswerType.DropDown,
                     IsPoland && (Rodzaj == Rodzaj.Melsarel || !AdresMelsarela), true, _wojewodztwaOptions))
                 .AddAnswer(Answer("Powiat", Powiat, "Powiat", AnswerType.Text,
@@ -297,8 +297,8 @@ public class TaxPayerExtended : TaxPayer, ITaxPayer
                 .AddAnswer(Answer("Miejscowosc", Miejscowosc, "Miejscowość", AnswerType.Text,
                     Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
                 .AddAnswer(Answer("Ulica", Ulica, "Ulica", AnswerType.Text, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
-                .AddAnswer(Answer("NrDomu", NrDomu, "Nr domu", AnswerType.Decimal, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
-                .AddAnswer(Answer("NrLokalu", NrLokalu, "Nr lokalu", AnswerType.Decimal, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
+                .AddAnswer(Answer("NrDomu", NrDomu, "Nr domu", AnswerType.Text, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
+                .AddAnswer(Answer("NrLokalu", NrLokalu, "Nr lokalu", AnswerType.Text, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
                 .AddAnswer(Answer("UrzadSkarbowy", UrzadSkarbowy, "Urząd Skarbowy", AnswerType.DropDown,
                     UrzadSkarbowyVisible, true, _urzadSkarbowyOptions)),
         };

@@ -83,6 +83,33 @@ public class FieldKindsTests : IClassFixture<DesktopApp>, IDisposable
         Assert.Equal("1200", app.OnUi(() => preview.EditValue));
     }
 
+    // The tax payer's postal code and house number are text boxes, not amounts: a foreign code and "12A" keep their letters.
+    [Fact]
+    public void APostalCodeAndHouseNumberKeepTheirLetters()
+    {
+        app.TapShown(HomePageResources.Tile2Title.ToUpper());
+        app.Do("pick", app.Control("select", "Do którego urzędu skarbowego"), "BOLESŁAWCU");
+        app.TapShown(next);
+        app.Do("check", app.Control("check", "wynagrodzenia ze stosunku pracy"));
+        app.TapShown(next);
+        app.TapShown(next);
+        app.Do("type", app.FieldAfter("Podaj sumę kwot przychodów:"), "60000");
+        app.Do("type", app.FieldAfter("Podaj sumę kwot pobranych zaliczek na podatek:"), "4000");
+        app.TapShown(next);
+        app.TapShown(next);
+        app.TapShown(next);
+        app.Do("check", app.Control("check", "melsarel"));
+        app.Do("type", app.FieldAfter("Podaj dane rachunku bankowego"), "PL61109010140000071219812874");
+        app.TapShown(next);
+
+        app.Do("pick", app.Control("select", "Adres zamieszkania"), "Niemcy");
+        app.Do("type", app.FieldAfter("Kod pocztowy"), "D-10115");
+        app.Do("type", app.FieldAfter("Nr domu"), "12A");
+
+        Assert.Contains(@"""D-10115""", app.Render());
+        Assert.Contains(@"""12A""", app.Render());
+    }
+
     public void Dispose() => app.Home();
 
     private DesktopPreviewFieldViewModel? AmountField() => app.OnUi(() => (app.Step() as DesktopPagePreviewStepViewModel)?.Fields
