@@ -290,13 +290,13 @@ public class TaxPayerExtended : TaxPayer, ITaxPayer
                 .AddAnswer(Answer("KodPocztowy", KodPocztowy, "Kod pocztowy", AnswerType.Text, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
                 .AddAnswer(Answer("Wojewodztwo", Wojewodztwo, "Województwo", AnswerType.DropDown,
                     IsPoland && (Rodzaj == Rodzaj.Melsarel || !AdresMelsarela), true, _wojewodztwaOptions))
-                .AddAnswer(Answer("Powiat", Powiat, "Powiat", AnswerType.Text,
+                .AddAnswer(Answer("Powiat", Powiat, "Powiat", AnswerType.TextBox,
                     IsPoland && (Rodzaj == Rodzaj.Melsarel || !AdresMelsarela)))
-                .AddAnswer(Answer("Gmina", Gmina, "Gmina", AnswerType.Text,
+                .AddAnswer(Answer("Gmina", Gmina, "Gmina", AnswerType.TextBox,
                     IsPoland && (Rodzaj == Rodzaj.Melsarel || !AdresMelsarela)))
-                .AddAnswer(Answer("Miejscowosc", Miejscowosc, "Miejscowość", AnswerType.Text,
+                .AddAnswer(Answer("Miejscowosc", Miejscowosc, "Miejscowość", AnswerType.TextBox,
                     Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
-                .AddAnswer(Answer("Ulica", Ulica, "Ulica", AnswerType.Text, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
+                .AddAnswer(Answer("Ulica", Ulica, "Ulica", AnswerType.TextBox, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
                 .AddAnswer(Answer("NrDomu", NrDomu, "Nr domu", AnswerType.Text, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
                 .AddAnswer(Answer("NrLokalu", NrLokalu, "Nr lokalu", AnswerType.Text, Rodzaj == Rodzaj.Melsarel || !AdresMelsarela))
                 .AddAnswer(Answer("UrzadSkarbowy", UrzadSkarbowy, "Urząd Skarbowy", AnswerType.DropDown,

@@ -167,7 +167,10 @@ public sealed class Screen(Window window)
             // A list the platform shows in its own popup (as the selection pattern of UI automation
             // offers it): its options, picked by name or number.
             var shown = choices.Take(12).Select((o, i) => Equals(o, selected) ? $"*{ItemText(o)}*" : ItemText(o));
-            Line(depth, $"select \"{NameOf(element, lastLabel)}\" = \"{ItemText(selected)}\": {string.Join(" | ", shown)}" + (choices.Count > 12 ? $" | … ({choices.Count} in all)" : ""), element);
+            // A select that shows its own caption above its box is named by it, after the text just before it.
+            var caption = TextsIn(element).Split(" / ")[0];
+            var label = string.Join(" / ", new[] { lastLabel, caption }.Where(t => !string.IsNullOrEmpty(t)).Distinct());
+            Line(depth, $"select \"{NameOf(element, label)}\" = \"{ItemText(selected)}\": {string.Join(" | ", shown)}" + (choices.Count > 12 ? $" | … ({choices.Count} in all)" : ""), element);
             depth++;
         }
         else if (Tappable(element))

@@ -87,6 +87,30 @@ public class FieldKindsTests : IClassFixture<DesktopApp>, IDisposable
     [Fact]
     public void APostalCodeAndHouseNumberKeepTheirLetters()
     {
+        ToTaxPayerStep();
+        app.Do("pick", app.Control("select", "Adres zamieszkania"), "Niemcy");
+        app.Do("type", app.FieldAfter("Kod pocztowy"), "D-10115");
+        app.Do("type", app.FieldAfter("Nr domu"), "12A");
+
+        Assert.Contains(@"""D-10115""", app.Render());
+        Assert.Contains(@"""12A""", app.Render());
+    }
+
+    // The postal code's lists reach the address boxes: Bolesławiec's streets are offered, a street not on the list is kept as typed.
+    [Fact]
+    public void ThePostalCodeOffersItsStreets()
+    {
+        ToTaxPayerStep();
+        app.Do("pick", app.Control("select", "Adres zamieszkania"), "Polska");
+        app.Do("type", app.FieldAfter("Kod pocztowy"), "59-700");
+        Assert.Contains(@"select ""Ulica"" = """": JELENIOGÓRSKA | RYNEK", app.Render());
+
+        app.Do("type", app.FieldAfter("Ulica"), "NOWA");
+        Assert.Contains(@"select ""Ulica"" = ""NOWA""", app.Render());
+    }
+
+    private void ToTaxPayerStep()
+    {
         app.TapShown(HomePageResources.Tile2Title.ToUpper());
         app.Do("pick", app.Control("select", "Do którego urzędu skarbowego"), "BOLESŁAWCU");
         app.TapShown(next);
@@ -101,13 +125,6 @@ public class FieldKindsTests : IClassFixture<DesktopApp>, IDisposable
         app.Do("check", app.Control("check", "melsarel"));
         app.Do("type", app.FieldAfter("Podaj dane rachunku bankowego"), "PL61109010140000071219812874");
         app.TapShown(next);
-
-        app.Do("pick", app.Control("select", "Adres zamieszkania"), "Niemcy");
-        app.Do("type", app.FieldAfter("Kod pocztowy"), "D-10115");
-        app.Do("type", app.FieldAfter("Nr domu"), "12A");
-
-        Assert.Contains(@"""D-10115""", app.Render());
-        Assert.Contains(@"""12A""", app.Render());
     }
 
     public void Dispose() => app.Home();

@@ -162,6 +162,7 @@ internal static class FieldMapper
             AnswerType.Select => answerOptions is null ? Select(FieldType.Dropdown, fieldType) : Choice(FieldType.Dropdown, answerOptions, fieldType),
             AnswerType.FileDialog => Plain(FieldType.FileDialog),
             AnswerType.ComboBox => Select(FieldType.Dropdown, fieldType),
+            AnswerType.TextBox => Choice(FieldType.TextWithSelect, answerOptions),
             _ => Plain(FieldType.Unknown)
         };
     

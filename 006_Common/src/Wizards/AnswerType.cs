@@ -25,6 +25,7 @@ namespace Common.Wizards
         Button,
         FileDialog,
         Append,
-        Label
+        Label,
+        TextBox
     }
 }
