@@ -148,8 +148,8 @@ public sealed class DesktopApp : IDisposable
         error?.Throw();
     }
 
-    /// <summary>Waits until the UI has had nothing to do for a moment (at most ten seconds), laying the window out
-    /// whenever it is quiet, as the host does before it shows the screen.</summary>
+    /// <summary>Waits until the UI has had nothing to do for a moment and the loading popup is gone (at most ten
+    /// seconds), laying the window out whenever it is quiet, as the host does before it shows the screen.</summary>
     private void Settle()
     {
         var quietSince = DateTime.UtcNow;
@@ -158,7 +158,8 @@ public sealed class DesktopApp : IDisposable
         while (DateTime.UtcNow < deadline && (!laidOut || DateTime.UtcNow - quietSince < TimeSpan.FromMilliseconds(400)))
         {
             Thread.Sleep(50);
-            if (!dispatcher.Idle)
+            if (!dispatcher.Idle || (laidOut && OnUi(() => Window.Navigation.ModalStack.Any(page => page is ContentPage { Content: Layout overlay }
+                    && overlay.Children.Any(frame => frame is Border { Content: global::Maui.Views.GlobalLoadingPopup })))))
             {
                 quietSince = DateTime.UtcNow;
                 laidOut = false;
