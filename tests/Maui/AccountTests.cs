@@ -4,6 +4,7 @@ using Microsoft.Maui.Controls;
 using SharedInterface.Resources.Translations;
 using SharedInterface.Resources.Translations.Layout;
 using SharedInterface.Resources.Translations.Modals;
+using SharedInterface.Resources.Translations.Pages;
 using Tests.WebApi;
 
 namespace Tests.Maui;
@@ -110,6 +111,14 @@ internal static class Typing
 
     /// <summary>Taps the button named so (a modal's own tile may start with the same text).</summary>
     public static void Press(this DesktopApp app, string name) => app.Do("button", name, "tap {0}");
+
+    /// <summary>The step-by-step wizard from home, past its tax office (Bolesławiec), at the income sources.</summary>
+    public static void StartWizard(this DesktopApp app)
+    {
+        app.TapShown(HomePageResources.Tile2Title.ToUpper());
+        app.Do("pick", app.Control("select", "Do którego urzędu skarbowego"), "BOLESŁAWCU");
+        app.TapShown(CommonResources.Next.ToUpper());
+    }
 
     /// <summary>Taps the control (or the tile whose texts start so) named so once it shows (a loading popup may still cover it).</summary>
     public static void TapShown(this DesktopApp app, string name)

@@ -23,9 +23,7 @@ public class FieldKindsTests : IClassFixture<DesktopApp>, IDisposable
     [Fact]
     public void TheInternetReliefIsAChoiceAndThePickReachesPitO()
     {
-        app.TapShown(HomePageResources.Tile2Title.ToUpper());
-        app.Do("pick", app.Control("select", "Do którego urzędu skarbowego"), "BOLESŁAWCU");
-        app.TapShown(next);
+        app.StartWizard();
         app.Do("check", app.Control("check", "wynagrodzenia ze stosunku pracy"));
         app.TapShown(next);
         app.Do("check", app.Control("check", "wydatki na Internet"));
@@ -49,9 +47,7 @@ public class FieldKindsTests : IClassFixture<DesktopApp>, IDisposable
     [Fact]
     public void TwoChoicesOnOneStepKeepTheirTicks()
     {
-        app.TapShown(HomePageResources.Tile2Title.ToUpper());
-        app.Do("pick", app.Control("select", "Do którego urzędu skarbowego"), "BOLESŁAWCU");
-        app.TapShown(next);
+        app.StartWizard();
         app.Do("check", app.Control("check", "ryczałt - jednoosobowa działalność (PIT-28)"));
         for (var step = 0; step < 8 && !app.Render().Contains("nie korzysta ze zwolnienia"); step++)
             app.TapShown(next);
@@ -111,9 +107,7 @@ public class FieldKindsTests : IClassFixture<DesktopApp>, IDisposable
 
     private void ToTaxPayerStep()
     {
-        app.TapShown(HomePageResources.Tile2Title.ToUpper());
-        app.Do("pick", app.Control("select", "Do którego urzędu skarbowego"), "BOLESŁAWCU");
-        app.TapShown(next);
+        app.StartWizard();
         app.Do("check", app.Control("check", "wynagrodzenia ze stosunku pracy"));
         app.TapShown(next);
         app.TapShown(next);

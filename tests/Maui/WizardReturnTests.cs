@@ -1,5 +1,4 @@
 using SharedInterface.Resources.Translations;
-using SharedInterface.Resources.Translations.Pages;
 
 namespace Tests.Maui;
 
@@ -21,9 +20,7 @@ public class WizardReturnTests : IClassFixture<DesktopApp>, IDisposable
     [Fact]
     public void AnEmploymentReturnReachesTheSummaryWithItsRefund()
     {
-        app.Tap(HomePageResources.Tile2Title.ToUpper());
-        app.Do("pick", app.Control("select", "Do którego urzędu skarbowego"), "BOLESŁAWCU");
-        app.Tap(next);
+        app.StartWizard();
         app.Do("check", app.Control("check", "wynagrodzenia ze stosunku pracy"));
         app.Tap(next);
         app.Tap(next); // no deductions
