@@ -242,13 +242,7 @@ public class WizardFlowServiceTests
     public async Task PitODonationCountryIsPickedFromTheCountries()
     {
         using var provider = BuildProvider();
-        var flow = await StartAsync(provider, SettlementMode.ActiveForm);
-        Assert.Empty(await flow.NextAsync());
-        await flow.SetValueAsync(new FormSelectorInput { Pit37Payer = true });
-        Assert.Empty(await flow.NextAsync());
-        var pit37 = Assert.Single(Assert.IsType<AttachmentSelectorStep>(flow.GetCurrentStep()).Groups, g => g.Items.Any(i => i.Code == "PIT/O"));
-        await flow.SetValueAsync(new AttachmentSelectorInput([new AttachmentChange(pit37.FormName, "PIT/O", true, true)]));
-        Assert.Empty(await flow.NextAsync());
+        var flow = await StartFormsAsync(provider, new FormSelectorInput { Pit37Payer = true }, "PIT/O");
         while (flow.GetCurrentStep() is not PagePreviewStep page || page.Fields.All(f => f.Key != "D_1_2"))
             Assert.Empty(await flow.NextAsync());
 
@@ -283,6 +277,19 @@ public class WizardFlowServiceTests
         // As the home page's new-draft button sets it (007's WizardNavigationService).
         provider.GetRequiredService<IWizardContext>().SetConfiguration(mode, TaxYearLibrary.Pit2025);
         await flow.StartNewDraftAsync("Zeznanie 2025");
+        return flow;
+    }
+
+    /// <summary>The forms mode with the form picked and its annex ticked, past the attachments.</summary>
+    internal static async Task<IWizardFlowService> StartFormsAsync(IServiceProvider provider, FormSelectorInput form, string annex)
+    {
+        var flow = await StartAsync(provider, SettlementMode.ActiveForm);
+        Assert.Empty(await flow.NextAsync());
+        await flow.SetValueAsync(form);
+        Assert.Empty(await flow.NextAsync());
+        var group = Assert.Single(Assert.IsType<AttachmentSelectorStep>(flow.GetCurrentStep()).Groups, g => g.Items.Any(i => i.Code == annex));
+        await flow.SetValueAsync(new AttachmentSelectorInput([new AttachmentChange(group.FormName, annex, true, true)]));
+        Assert.Empty(await flow.NextAsync());
         return flow;
     }
 }

@@ -131,13 +131,7 @@ public class WizardQuestionsTests
     public async Task PitZgCountryIsPickedFromTheCountriesAbroad()
     {
         using var provider = WizardFlowServiceTests.BuildProvider();
-        var flow = await WizardFlowServiceTests.StartAsync(provider, SettlementMode.ActiveForm);
-        Assert.Empty(await flow.NextAsync());
-        await flow.SetValueAsync(new FormSelectorInput { Pit38Payer = true });
-        Assert.Empty(await flow.NextAsync());
-        var pit38 = Assert.Single(Assert.IsType<AttachmentSelectorStep>(flow.GetCurrentStep()).Groups, g => g.Items.Any(i => i.Code == "PIT/ZG"));
-        await flow.SetValueAsync(new AttachmentSelectorInput([new AttachmentChange(pit38.FormName, "PIT/ZG", true, true)]));
-        Assert.Empty(await flow.NextAsync());
+        var flow = await WizardFlowServiceTests.StartFormsAsync(provider, new FormSelectorInput { Pit38Payer = true }, "PIT/ZG");
         while (!flow.GetCurrentStep().UniqueId.Contains("PIT/ZG.Strona_nr_1"))
             Assert.Empty(await flow.NextAsync());
 
