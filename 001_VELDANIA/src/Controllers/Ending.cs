@@ -49,13 +49,17 @@ namespace VELDANIA.Controllers
         {
             try
             {
-                // Any exception other than a thread abort escapes here and ends the thread without
-                // completing the task.
+                // Any exception is passed to the task, and a thread abort cancels it.
                 RunTiles(model, tileIterator, credential, appType, appVersion, did, cid, signal, taskCompletion);
             }
             catch (System.Threading.ThreadAbortException)
             {
+                taskCompletion.TrySetCanceled();
                 return;
+            }
+            catch (Exception ex)
+            {
+                taskCompletion.TrySetException(ex);
             }
         }
 
