@@ -14,7 +14,7 @@ namespace VELDANIA.Controllers
 
         /// <summary>
         /// Set-up errors are swallowed; the file field may then stay null and later saves and loads
-        /// then fail quietly.
+        /// then throw.
         /// </summary>
         static TaxPayerSerialization()
         {
@@ -33,11 +33,12 @@ namespace VELDANIA.Controllers
 
         public static void SaveTaxPayer(List<TaxPayer> taxPayers)
         {
+            string tempPath = PodatnicyXml.FullName + ".tmp";
             try
             {
-                // Create overwrites the whole file, so the passed list replaces all saved
+                // The file is replaced whole, so the passed list replaces all saved
                 // taxpayers.
-                using (FileStream fileStream = new FileStream(PodatnicyXml.FullName, FileMode.Create, FileAccess.Write))
+                using (FileStream fileStream = new FileStream(tempPath, FileMode.Create, FileAccess.Write))
                 using (XmlTextWriter xmlTextWriter = new XmlTextWriter(fileStream, Encoding.UTF8))
                 {
                     xmlTextWriter.WriteStartDocument();
@@ -55,9 +56,16 @@ namespace VELDANIA.Controllers
                     xmlTextWriter.WriteEndElement();
                     xmlTextWriter.WriteEndDocument();
                 }
+
+                if (File.Exists(PodatnicyXml.FullName))
+                    File.Replace(tempPath, PodatnicyXml.FullName, null);
+                else
+                    File.Move(tempPath, PodatnicyXml.FullName);
             }
             catch
             {
+                File.Delete(tempPath);
+                throw;
             }
         }
 
@@ -86,7 +94,7 @@ namespace VELDANIA.Controllers
                     }
                 }
             }
-            catch
+            catch (FileNotFoundException)
             {
             }
 
