@@ -265,7 +265,7 @@ namespace VELDANIA.FlowForms
                         Buttons = MessageBoxButtons.SaveCancel;
                         return;
                     }
-                    TryCreteNewForm();
+                    ConfirmSaveQuestion();
                 }
                 else
                 {
