@@ -258,6 +258,10 @@ public class OpenFormFlow : IDialogSubWizard, ILoggedable, ISaveFile, IOpenFile
                 _state = OpenFormFlowState.FileNameScreen;
                 Buttons = MessageBoxButtons.YesClose;
             }
+            else
+            {
+                ConfirmPressed();
+            }
         }
     }
 
