@@ -53,6 +53,17 @@ public class FixAndResendTests
     }
 
     [Fact]
+    public void TheFixStepAsksForASigningAmountNeverEntered()
+    {
+        var (model, _, ending) = Refused(FeedBackFromMFState.FailureSendingError412);
+        model.ending.SendAndPrint.IncomePayer = NullableDecimal.Empty;
+
+        PressTheButton(ending);
+        var fix = Assert.IsAssignableFrom<IFixAndResendSubWizard>(model.GetCurrentSubWizardClass());
+        Assert.Contains("FormAuthorization", new FixAndResendAdapter(new global::Infrastructure.Services.TileContextService()).Validate(fix).Keys);
+    }
+
+    [Fact]
     public void AReturnAlreadyFiledIsSentAgainAsACorrection()
     {
         var (model, pit, ending) = Refused(FeedBackFromMFState.FailureSendingError411);

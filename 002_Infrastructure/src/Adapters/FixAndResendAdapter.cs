@@ -185,9 +185,8 @@ internal class FixAndResendAdapter(ITileContextService tileContextService) : Wiz
             errors[nipKey] = CommonResources.FillNip;
         }
 
-        // Only a negative amount is flagged; zero passes, and an amount with no value is judged by
-        // its stored value alone.
-        if (element.RequireFormAuthorization && element.FormAuthorization.value < 0m)
+        // A missing or negative amount is flagged; zero passes.
+        if (element.RequireFormAuthorization && (!element.FormAuthorization.hasValue || element.FormAuthorization.value < 0m))
         {
             errors[formAuthorizationKey] = CommonResources.FillFormAuthorization;
         }
