@@ -23,9 +23,9 @@ internal class FormDataHelper
         // Cast throws if any active element is not an APit.
         var forms = model.Forms.GetAcElements().Cast<APit>();
 
-        if (forms is not null)
+        if (forms.Any())
         {
-            // First throws when there are no forms. The year comes from the first form only.
+            // There is at least one form here. The year comes from the first form only.
             year = forms.First()
                 .Rok.value.Year
                 .ToString();
