@@ -102,6 +102,23 @@ public class FormPagesTests
         Assert.Empty(failures);
     }
 
+    // The amount to pay and the refund exclude each other: a return that has neither (a blank one)
+    // shows no error for them, one with both typed in shows it on the amount to pay.
+    [Theory]
+    [InlineData(FormName.PIT36L, "145", "146", null, null, false)]
+    public void PaymentAndRefundConflictOnlyWhenBothAreFilled(FormName main, string pay, string refund, string? typedPay, string? typedRefund, bool conflict)
+    {
+        var model = Load(main);
+        IPage PageOf(string name) => Pages(model, main).Select(p => p.Page).First(p => p.GetPage().Any(f => f.FieldDisplay.Name == name));
+        if (typedPay is not null)
+            PageOf(pay).SetValue(pay, typedPay);
+        if (typedRefund is not null)
+            PageOf(refund).SetValue(refund, typedRefund);
+
+        var errors = PageOf(pay).GetPage().Single(f => f.FieldDisplay.Name == pay).Validators ?? [];
+        Assert.Equal(conflict, errors.Any(e => e.StartsWith("Nie można jednocześnie uzupełniać")));
+    }
+
     // The page preview reads the background as Model.Images.<GetPageBackground()> and takes the
     // page's size from the image.
     [Theory]

@@ -160,10 +160,10 @@ namespace Model.Forms
 					
 			}
 			
-			// The two nested conditions together reduce to "145 is empty and 146 is filled", which
+			// The two nested conditions together reduce to "145 is filled and 146 is filled", which
 			// is the case that yields this message; a maintainer changing either condition should
 			// re-derive the combined truth table before editing.
-			if ((EMPTY(this.P_145)) || (!EMPTY(this.P_146)))
+			if ((!EMPTY(this.P_145)) && (!EMPTY(this.P_146)))
 			{
 				
 			if ((!EMPTY(this.P_145)) || (EMPTY(this.P_146)))
@@ -1229,13 +1229,13 @@ namespace Model.Forms
 			
 			}
 			
-			// The condition and the required field here are P_192_1 rather than P_192_IBAN; the
-			// longer message tells the user they can avoid the requirement by not marking an
-			// account owner.
+			// The condition uses P_192_1 as well; the emptiness test checks P_192_IBAN, the value
+			// validated above. The longer message tells the user they can avoid the requirement by
+			// not marking an account owner.
 			if ((!EMPTY(this.P_188)) || (!EMPTY(this.P_192_1)) || (!EMPTY(this.P_192_2)))
 			{
 				
-			if (EMPTY(this.P_192_1))
+			if (EMPTY(this.P_192_IBAN))
 			{
 				
 			yield return  "Uzupełniając dane rachunku osobistego właściwego do zwrotu nadpłaty podatku, nalezy podać numer rachunku bankowego (IBAN). Jeżeli nie posiadasz lub chcesz kontynuować rozliczenie bez podawania numeru IBAN nie zaznaczaj właściciela rachunku bankowego";
