@@ -168,9 +168,9 @@ public IEnumerable<string> P_238_Validate()
 				yield break;
 			}
 
-			// The suggested amount is demanded only for option 2 of field 235 with a positive
+			// The suggested amount is demanded only for option 3 of field 235 with a positive
 			// P_238_3.
-			if (!APit.IIF(P_235 == P_235_radio.Option_2 && P_238_3 > 0, !APit.EMPTY(P_238), true))
+			if (!APit.IIF(P_235 == P_235_radio.Option_3 && P_238_3 > 0, !APit.EMPTY(P_238), true))
 				yield return "Należy uzupełnić to pole. Sugerowana kwota to " + ((NullableDecimal)0 + P_238_3).ToString(FieldType.Currency) + " zł";
 
 			// A zero in 238 is flagged only when 237 is also filled. A zero next to an empty 237
