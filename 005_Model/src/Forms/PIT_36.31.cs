@@ -26,8 +26,8 @@ namespace Model.Forms
                 yield break;
             }
 
-            // 308 i 309 sa albo oba puste, albo oba uzupelnione
-            if (APit.EMPTY(P_308) || !APit.EMPTY(P_309))
+            // 308 i 309 nie moga byc jednoczesnie uzupelnione
+            if (!APit.EMPTY(P_308) && !APit.EMPTY(P_309))
                 if (!APit.EMPTY(P_308) || APit.EMPTY(P_309))
                     yield return "Nie można jednocześnie uzupełniać pól 308 oraz 309";
 
