@@ -196,7 +196,7 @@ namespace Model.Forms
             // the child relief rows.
             _field_p_107.AppendWizardMobile("Prawa autorskie - małżonek","Koszt uzyskania przychodu");
             _field_p_108.AppendWizardMobile("Prawa autorskie - małżonek","Dochód");
-            _field_p_109.AppendWizardMobile("Prawa autorskie - małżonek","Dochód");
+            _field_p_109.AppendWizardMobile("Prawa autorskie - małżonek","Strata");
             _field_p_110.AppendWizardMobile("Prawa autorskie - małżonek","Zaliczka pobrana przez płatnika");
             _field_p_111.AppendWizardMobile("Prawa autorskie - małżonek","Przychód na podstawie art. 22 ust. 9 pkt 1-3 ustawy");
             _field_p_112.AppendWizardMobile("Prawa autorskie - małżonek","Koszt uzyskania przychodu na podstawie art. 22 ust. 9 pkt 1-3 ustawy");
