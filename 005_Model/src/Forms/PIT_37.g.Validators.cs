@@ -323,11 +323,11 @@ namespace Model.Forms
                 yield return "Jeżeli jest to numer polskiego rachunku bankowego, to na jego początku wpisz PL";
             }
             
-            // The trigger and the emptiness test both use P_161 and P_165_1, not P_165_IBAN, so
-            // this message depends on those fields rather than on the value validated above.
+            // The trigger uses P_161 and P_165_1 as well; the emptiness test checks P_165_IBAN,
+            // the value validated above.
             if (P_162_1 || P_162_2 || ! EMPTY(P_161) || ! EMPTY(P_165_1) || ! EMPTY(P_165_2))
             {
-                if (EMPTY(P_165_1))
+                if (EMPTY(P_165_IBAN))
                 {
                     yield return "Uzupełniając dane rachunku osobistego właściwego do zwrotu nadpłaty podatku, nalezy podać numer rachunku bankowego (IBAN). Jeżeli nie posiadasz lub chcesz kontynuować rozliczenie bez podawania numeru IBAN nie zaznaczaj właściciela rachunku bankowego";
                 }
