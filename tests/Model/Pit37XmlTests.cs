@@ -58,4 +58,19 @@ public class Pit37XmlTests
         var podpis = root.Element(Podpis + "DaneAutoryzujace")!;
         Assert.Equal(("44051401359", "1234.56"), (podpis.Element(Podpis + "PESEL")!.Value, podpis.Element(Podpis + "Kwota")!.Value));
     }
+
+    // A child on PIT/O without a PESEL is named and dated; one left without the date stops the XML
+    // with the date asked for, instead of leaving the child out of the return.
+    [Fact]
+    public void ChildWithoutPeselAndBirthDateStopsTheXml()
+    {
+        var pit = FilledPit37();
+        pit._form.LoadAttatchment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel);
+        var pitO = pit._PIT_O[0];
+        (pitO.P_E_1_BrakPesel, pitO.P_E_1_Imie, pitO.P_E_1_Nazwisko) = (true, "ANNA", "KOWALSKA");
+        pit.ClearCache();
+
+        var error = Assert.Throws<ArgumentException>(() => pit.GenerateXmlMf(1234.56m, Countries));
+        Assert.Contains("Uzupełnij datę urodzenia", error.Message);
+    }
 }

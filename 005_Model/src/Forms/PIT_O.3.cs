@@ -227,11 +227,11 @@ public partial class PIT_O : PIT_O_dummy
   {
     try
     {
-      // A child row counts as filled only when P_E1 is given, or when all three of P_E2, P_E3 and
-      // P_E4 are given. A row with just a name or just a date is skipped and returns null, so it
-      // never reaches the missing-value checks. Whitespace-only text counts as empty here, unlike
+      // A child row counts as filled when any one of its fields is given, so partial rows reach
+      // the callback and its missing-value checks. Whitespace-only text counts as empty here, unlike
       // the IsNullOrEmpty checks elsewhere.
-      if (!string.IsNullOrWhiteSpace(P_E1) || (!string.IsNullOrWhiteSpace(P_E2) && !string.IsNullOrWhiteSpace(P_E3) && P_E4.hasValue))
+      if (!string.IsNullOrWhiteSpace(P_E1) || !string.IsNullOrWhiteSpace(P_E2) || !string.IsNullOrWhiteSpace(P_E3) || P_E4.hasValue ||
+          P_E5.hasValue || P_E6.hasValue || P_E7.hasValue || P_E8.hasValue || P_E9 || P_E10)
       {
         // Passes P_E7 before P_E6 because the callback expects the fifth-month count, then its
         // amount (E.5 with E.7, E.6 with E.8), matching the parameter order of P_EGenerateForPITO.
