@@ -56,29 +56,27 @@ namespace Model.WizardsWizard
 			{
 			case "PITD:PIT37":
 				{
-                    // Checking stores this box's code. Unchecking does not clear the choice but
-                    // moves it to the next code in the cycle PIT37, PIT36, PIT28P, PIT28M, back to
-                    // PIT37. For example, unchecking PIT37 stores "PIT36". Only an empty value
-                    // sets it to null.
-                    if (value != String.Empty) { _wizard._p_Zalacznik_PITD_Gdzie_PITD = value == "TRUE" ? "PIT37" : "PIT36"; } else { _wizard._p_Zalacznik_PITD_Gdzie_PITD = null; }
+                    // Checking stores this box's code. Unchecking clears the choice, as does an
+                    // empty value.
+                    if (value != String.Empty) { _wizard._p_Zalacznik_PITD_Gdzie_PITD = value == "TRUE" ? "PIT37" : null; } else { _wizard._p_Zalacznik_PITD_Gdzie_PITD = null; }
 				}
 				break;
 			case "PITD:PIT36":
 				{
-                    // Same cycle: unchecking PIT36 stores "PIT28P".
-                    if (value != String.Empty) { _wizard._p_Zalacznik_PITD_Gdzie_PITD = value == "TRUE" ? "PIT36" : "PIT28P"; } else { _wizard._p_Zalacznik_PITD_Gdzie_PITD = null; }
+                    // Same rule: unchecking PIT36 clears the choice.
+                    if (value != String.Empty) { _wizard._p_Zalacznik_PITD_Gdzie_PITD = value == "TRUE" ? "PIT36" : null; } else { _wizard._p_Zalacznik_PITD_Gdzie_PITD = null; }
 				}
 				break;
 			case "PITD:PIT28P":
 				{
-                    // Same cycle: unchecking PIT28P stores "PIT28M".
-                    if (value != String.Empty) { _wizard._p_Zalacznik_PITD_Gdzie_PITD = value == "TRUE" ? "PIT28P" : "PIT28M"; } else { _wizard._p_Zalacznik_PITD_Gdzie_PITD = null; }
+                    // Same rule: unchecking PIT28P clears the choice.
+                    if (value != String.Empty) { _wizard._p_Zalacznik_PITD_Gdzie_PITD = value == "TRUE" ? "PIT28P" : null; } else { _wizard._p_Zalacznik_PITD_Gdzie_PITD = null; }
 				}
 				break;
 			case "PITD:PIT28M":
 				{
-                    // Same cycle: unchecking PIT28M wraps around to "PIT37".
-                    if (value != String.Empty) { _wizard._p_Zalacznik_PITD_Gdzie_PITD = value == "TRUE" ? "PIT28M" : "PIT37"; } else { _wizard._p_Zalacznik_PITD_Gdzie_PITD = null; }
+                    // Same rule: unchecking PIT28M clears the choice.
+                    if (value != String.Empty) { _wizard._p_Zalacznik_PITD_Gdzie_PITD = value == "TRUE" ? "PIT28M" : null; } else { _wizard._p_Zalacznik_PITD_Gdzie_PITD = null; }
 				}
 				break;
 			default:
