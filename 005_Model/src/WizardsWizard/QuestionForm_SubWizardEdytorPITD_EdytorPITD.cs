@@ -357,6 +357,10 @@ namespace Model.WizardsWizard
             Dictionary<string, string> result = new();
             AddValidateResult(result, "Osobno:Melsarel", _wizard._p_EdytorPITD_Osobno_Melsarel_Wrapper?.Validate());
             AddValidateResult(result, "Osobno:Malzonek", _wizard._p_EdytorPITD_Osobno_Malzonek_Wrapper?.Validate());
+            if (_wizard.P_GdziePITD_Visible)
+            {
+                AddValidateResult(result, "PitDw:PIT28", _wizard._p_EdytorPITD_GdziePITD_PitDw_Wrapper?.Validate());
+            }
             // Visibility is read again here rather than cached, so the check uses the state left
             // by the last SetValue.
             if (_wizard.P_DaneMalzonka_Visible)
