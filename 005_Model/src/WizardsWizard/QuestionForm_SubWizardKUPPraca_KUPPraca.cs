@@ -251,10 +251,11 @@ namespace Model.WizardsWizard
         public override Dictionary<string, string> Next(Customization customization)
         {
             Dictionary<string, string> result = new Dictionary<string, string>();
-            // Only the first two checkboxes are validated here; Rozlaka and BiletyImienne are left
-            // out.
+            // All four checkboxes are validated here.
             AddValidateResult(result, "ZaznaczGdy:2umowy", _wizard._p_KUPPraca_ZaznaczGdy_2umowy_Wrapper?.Validate());
             AddValidateResult(result, "ZaznaczGdy:Dojazd", _wizard._p_KUPPraca_ZaznaczGdy_Dojazd_Wrapper?.Validate());
+            AddValidateResult(result, "ZaznaczGdy:Rozlaka", _wizard._p_KUPPraca_ZaznaczGdy_Rozlaka_Wrapper?.Validate());
+            AddValidateResult(result, "ZaznaczGdy:BiletyImienne", _wizard._p_KUPPraca_ZaznaczGdy_BiletyImienne_Wrapper?.Validate());
             // Hidden fields are skipped, so a stale value in a hidden field cannot block
             // navigation.
             if(_wizard.P_Bilety_Visible)
