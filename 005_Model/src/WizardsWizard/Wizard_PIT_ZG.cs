@@ -341,7 +341,9 @@ namespace Model.WizardsWizard
                             questionForms[i].Enabled = bool.Parse(reader.GetAttribute("QF" + i) ?? "false");
                         continue;
                     case "Wizard_PIT_ZG":
-                        return;
+                        if (reader.NodeType == XmlNodeType.EndElement)
+                            return;
+                        continue;
                     default:
                         // Any element name not listed here aborts loading instead of being
                         // silently ignored.
