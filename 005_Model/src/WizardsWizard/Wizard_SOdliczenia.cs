@@ -127,25 +127,25 @@ namespace Model.WizardsWizard
         /// because only one return type is eligible and the choice is implied (the P_PIT_D_w_*
         /// rules, which require the question to be hidden).
         /// </summary>
-        internal Boolean P_PITD_do_PIT36_Formularz_Visible => _p_Zalacznik_PITD_Gdzie_PITD == "PIT36" || P_PIT_D_w_PIT_36_Visible;
+        internal Boolean P_PITD_do_PIT36_Formularz_Visible => (P_Gdzie_Visible && P_Gdzie_PITD_PIT36_Visible && _p_Zalacznik_PITD_Gdzie_PITD == "PIT36") || P_PIT_D_w_PIT_36_Visible;
         
         internal Boolean P_PIT2K_do_PIT36_Formularz_Visible => P_PITD_do_PIT36_Formularz_Visible && (WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)));
 
         internal Boolean P_PITD_do_PIT36_Wizard_Visible => P_PITD_do_PIT36_Formularz_Visible;
 
-        internal Boolean P_PITD_do_PIT37_Formularz_Visible => _p_Zalacznik_PITD_Gdzie_PITD == "PIT37" || P_PIT_D_w_PIT_37_Visible;
+        internal Boolean P_PITD_do_PIT37_Formularz_Visible => (P_Gdzie_Visible && P_Gdzie_PITD_PIT37_Visible && _p_Zalacznik_PITD_Gdzie_PITD == "PIT37") || P_PIT_D_w_PIT_37_Visible;
 
         internal Boolean P_PIT2K_do_PIT37_Formularz_Visible => P_PITD_do_PIT37_Formularz_Visible && (WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)));
 
         internal Boolean P_PITD_do_PIT37_Wizard_Visible => P_PITD_do_PIT37_Formularz_Visible;
 
-        internal Boolean P_PITD_do_PIT_28_Formularz_Visible => _p_Zalacznik_PITD_Gdzie_PITD == "PIT28P" || P_PIT_D_w_PIT_28_p_Visible;
+        internal Boolean P_PITD_do_PIT_28_Formularz_Visible => (P_Gdzie_Visible && P_Gdzie_PITD_PIT28P_Visible && _p_Zalacznik_PITD_Gdzie_PITD == "PIT28P") || P_PIT_D_w_PIT_28_p_Visible;
 
         internal Boolean P_PIT2K_do_PIT_28_Formularz_Visible => P_PITD_do_PIT_28_Formularz_Visible && (WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)));
 
         internal Boolean P_PITD_do_PIT_28_Wizard_Visible => P_PITD_do_PIT_28_Formularz_Visible;
 
-        internal Boolean P_PITD_do_PIT_28_m_Formularz_Visible => _p_Zalacznik_PITD_Gdzie_PITD == "PIT28M" || P_PIT_D_w_PIT_28_m_Visible;
+        internal Boolean P_PITD_do_PIT_28_m_Formularz_Visible => (P_Gdzie_Visible && P_Gdzie_PITD_PIT28M_Visible && _p_Zalacznik_PITD_Gdzie_PITD == "PIT28M") || P_PIT_D_w_PIT_28_m_Visible;
 
         internal Boolean P_PIT2K_do_PIT_28_m_Formularz_Visible => P_PITD_do_PIT_28_m_Formularz_Visible && (WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)));
 
@@ -409,9 +409,8 @@ namespace Model.WizardsWizard
         internal Boolean P_Gdzie_PITD_PIT28M_Visible => (WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaKontynuacja))) && WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w.P_PIT_28_m_Formularz_Visible));
         /// <summary>
         /// Implied placement used when the "where" question is hidden: PITD goes to PIT36 without
-        /// asking. Because each P_PIT_D_w_* rule requires !P_Gdzie_Visible, an explicit answer and
-        /// an implied placement exist together only if a stale _p_Zalacznik_PITD_Gdzie_PITD value
-        /// is left over from an earlier answer.
+        /// asking. Each P_PIT_D_w_* rule requires !P_Gdzie_Visible, and an explicit answer counts
+        /// only while the question shows, so the two never hold together.
         /// </summary>
         internal Boolean P_PIT_D_w_PIT_36_Visible => (WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)) || WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaKontynuacja)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaKontynuacja))) && !P_Gdzie_Visible && (WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w.P_PIT36_Formularz_Visible)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w.P_PIT36_Formularz_Visible)));
         internal Boolean P_PIT_D_w_PIT_37_Visible => (WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)) || WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaKontynuacja)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaRozpoczecie)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_OdliczeniaInne_OdsetkowaKontynuacja))) && !P_Gdzie_Visible && (WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w.P_PIT37_Formularz_Visible)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w.P_PIT37_Formularz_Visible)));
