@@ -346,6 +346,8 @@ namespace Model.WizardsWizard
 			if ( this._wizard.P_DzialySpecjalne_PrzychodDS_Visible ) this.AddValidateResult( validated, "DzialySpecjalne:PrzychodDS", ( _wizard._p_PIT36_DzialySpecjalne_PrzychodDS_Wrapper as NullableDecimalWrapperRead )?.Validate() ); ;
 			if ( this._wizard.P_DzialySpecjalne_PrzychodSuma_Visible ) this.AddValidateResult( validated, "DzialySpecjalne:PrzychodSuma", ( _wizard._p_PIT36_DzialySpecjalne_PrzychodSuma_Wrapper as NullableDecimalWrapperRead )?.Validate() ); ;
 			this.AddValidateResult( validated, "DzialySpecjalneKUP:Kup", ( _wizard._p_PIT36_DzialySpecjalneKUP_Kup_Wrapper as NullableDecimalWrapperRead )?.Validate() ); ;
+			if ( this._wizard.P_DzialySpecjalneKUP_KupDS_Visible ) this.AddValidateResult( validated, "DzialySpecjalneKUP:KupDS", ( _wizard._p_PIT36_DzialySpecjalneKUP_KupDS_Wrapper as NullableDecimalWrapperRead )?.Validate() ); ;
+			if ( this._wizard.P_DzialySpecjalneKUP_KupSuma_Visible ) this.AddValidateResult( validated, "DzialySpecjalneKUP:KupSuma", ( _wizard._p_PIT36_DzialySpecjalneKUP_KupSuma_Wrapper as NullableDecimalWrapperRead )?.Validate() ); ;
 			if ( validated.Count > 0 )
 			{
 				return validated;
