@@ -6,10 +6,13 @@ public static class XmlReaderExtension
 {
 	/// <summary>
 	/// Must be called while the reader is on a start element; reading stops on the matching end tag
-	/// at the same depth, or at end of input.
+	/// at the same depth, or at end of input. An empty element is its own end, so the reader stays on it.
 	/// </summary>
 	public static void SkipToNodeEnd(this XmlReader reader)
 	{
+		if (reader.IsEmptyElement)
+			return;
+
 		string nodeName = reader.Name;
 		int    nodeDepth = reader.Depth;
 
