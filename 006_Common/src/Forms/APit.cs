@@ -1340,10 +1340,9 @@ namespace Common.Forms
                 case string s:
                     return String.IsNullOrEmpty(s);
                 case Enum e:
-                    // The unboxing cast only succeeds for enums whose underlying type is sbyte; an
-                    // enum backed by int or any other type throws InvalidCastException here
-                    // instead of being tested for zero.
-                    return (sbyte)arg == 0;
+                    // The enum value is converted through its underlying integral type, whatever
+                    // that type is, and tested for zero.
+                    return Convert.ToDecimal(e) == 0;
                 case NullableDateTime dt:
                     return !dt.hasValue;
                 case NullableDecimal dt:
