@@ -73,4 +73,16 @@ public class Pit37XmlTests
         var error = Assert.Throws<ArgumentException>(() => pit.GenerateXmlMf(1234.56m, Countries));
         Assert.Contains("Uzupełnij datę urodzenia", error.Message);
     }
+
+    // An amount typed on the form page without its leading zero, ",50", is fifty groszy, not fifty
+    // złoty, in what is sent.
+    [Fact]
+    public void AnAmountTypedWithoutItsLeadingZeroReachesTheXmlAsAFraction()
+    {
+        var pit = FilledPit37();
+        pit.Pages[1].SetValue("62", ",50");
+
+        var pozycje = XDocument.Parse(pit.GenerateXmlMf(1234.56m, Countries)).Root!.Element(Ns + "PozycjeSzczegolowe")!;
+        Assert.Equal("0.50", pozycje.Element(Ns + "P_62")!.Value);
+    }
 }

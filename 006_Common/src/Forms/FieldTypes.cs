@@ -416,9 +416,9 @@ namespace Common.Forms
             else
             {
                 string inputEcost = CorrectNumber(v);
-                // Parsed with the current culture, while CorrectNumber always leaves "." as the
+                // Parsed with the invariant culture, since CorrectNumber always leaves "." as the
                 // decimal separator.
-                if (decimal.TryParse(inputEcost, out value))
+                if (decimal.TryParse(inputEcost, NumberStyles.Number, CultureInfo.InvariantCulture, out value))
                 {
                     hasValue = true;
                 }
@@ -489,13 +489,13 @@ namespace Common.Forms
                     string matchValue = capture.Value;
                     // A separator one place from the end is taken as decimal and all earlier ones
                     // as thousands: "1.234.5" becomes "1234.5".
-                    if (matchValue.Length > 2 && matchValue[matchValue.Length - 2] == '.')
+                    if (matchValue.Length >= 2 && matchValue[matchValue.Length - 2] == '.')
                     {
                         matchValue = matchValue.Replace(".", "");
                         matchValue = matchValue.Insert(matchValue.Length - 1, ".");
                     }
                     else
-                    if (matchValue.Length > 3 && matchValue[matchValue.Length - 3] == '.')
+                    if (matchValue.Length >= 3 && matchValue[matchValue.Length - 3] == '.')
                     {
                         matchValue = matchValue.Replace(".", "");
                         matchValue = matchValue.Insert(matchValue.Length - 2, ".");
