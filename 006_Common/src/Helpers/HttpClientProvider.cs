@@ -137,8 +137,8 @@ public static class HttpClientProvider
 	public static bool ValidateExtractedBinaryCodeSigningCertificate(FileInfo file)
 	{
 		// Only .exe and .dll files are signature-checked, and the extension match is
-		// case-sensitive. Every other file passes.
-		if (!Array.Exists(BinaryFileExtensions, ext => ext == file.Extension)) { return true; }
+		// case-insensitive. Every other file passes.
+		if (!Array.Exists(BinaryFileExtensions, ext => string.Equals(ext, file.Extension, StringComparison.OrdinalIgnoreCase))) { return true; }
 
 		return ValidateCodeSigningCertificate(file);
 	}
