@@ -38,8 +38,8 @@ namespace VELDANIA.WebService.Client
 					throw new WebServiceException(WebServiceException.Unauthorized, null);
 				if (httpWebResponse.StatusCode == HttpStatusCode.Forbidden)
 				{
-					// A 403 for a freshly created account triggers one re-login and a retry; if
-					// JustCreated stays true the retry can repeat indefinitely.
+					// A 403 for a freshly created account triggers one re-login and a retry; the
+					// re-login clears JustCreated, so the retry is not repeated.
 					if (Credential?.JustCreated == true)
 						if (Credential.Token is not null)
 						{

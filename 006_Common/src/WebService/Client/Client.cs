@@ -214,6 +214,7 @@ public abstract class Client
             // repeated. JustCreated is cleared first, so a second 403 is not retried.
             if ((Credential?.JustCreated ?? false) && Credential?.Token != null)
             {
+                Credential.JustCreated = false;
                 TryReLoginJustCreatedAccount(Credential.TokenFor, cancellationToken);
                 response.Dispose();
                 // The retry drops ignoreServerCertificates and uses its default.
