@@ -13,9 +13,8 @@ namespace Common.WebService.Model.Ocr
         public string Value { get; set; }
 
         /// <summary>
-        /// Values compare case-insensitively but GetHashCode hashes them as given, so "abc" and
-        /// "ABC" are equal with different hashes. Keep that in mind before putting these in a hash
-        /// set.
+        /// Values compare case-insensitively and GetHashCode hashes them the same way, so "abc" and
+        /// "ABC" are equal with equal hashes.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -51,7 +50,7 @@ namespace Common.WebService.Model.Ocr
         {
             int hashCode = 1214255753;
             hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.Field);
-            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(this.Value);
+            hashCode = hashCode * -1521134295 + (this.Value == null ? 0 : System.StringComparer.CurrentCultureIgnoreCase.GetHashCode(this.Value));
             return hashCode;
         }
 
@@ -92,11 +91,11 @@ namespace Common.WebService.Model.Ocr
             var lines = File.ReadAllLines(ocrResultFile);
             foreach (string line in lines)
             {
-                if (!line.StartsWith("#"))
+                if (!line.StartsWith("#") && !string.IsNullOrWhiteSpace(line))
                 {
                     // A line without " = " yields one part, so keyValue[1] throws. A value that
                     // itself contains " = " is cut at that point.
-                    var keyValue = line.Split(separatorA, System.StringSplitOptions.RemoveEmptyEntries);
+                    var keyValue = line.Split(separatorA, System.StringSplitOptions.None);
                     // Enumeration is lazy, so the file is read only when the results are iterated.
                     yield return new OcrElement() { Field = keyValue[0].Trim(), Value = keyValue[1].Trim() };
                 }
