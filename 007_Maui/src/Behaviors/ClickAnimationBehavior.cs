@@ -107,8 +107,8 @@ public class ClickAnimationBehavior : PointerCursorBehavior
             // Return to original size
             await associatedObject.ScaleToAsync(1.0, 50, Easing.Linear);
 
-            // A null original shadow is not restored, so the pressed shadow stays on the border.
-            if (border != null && originalShadow != null)
+            // The original shadow is restored, including a null one, so the pressed shadow is removed.
+            if (border != null)
             {
                 border.Shadow = originalShadow;
             }
