@@ -46,11 +46,20 @@ public partial class OcrResultsPage : ContentPage
 
         loadingService.Show();
 
-        await viewModel.InitializeAsync();
+        try
+        {
+            await viewModel.InitializeAsync();
 
-        await Task.Yield();
-
-        loadingService.Hide();
+            await Task.Yield();
+        }
+        catch (Exception ex)
+        {
+            System.Diagnostics.Debug.WriteLine(ex);
+        }
+        finally
+        {
+            loadingService.Hide();
+        }
 
         // The short delay gives the layout time to measure the loaded fields before ContentSize is
         // read.
