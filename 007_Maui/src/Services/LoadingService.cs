@@ -63,6 +63,10 @@ public class LoadingService : ILoadingService
                 if (window.Page is null)
                     return;
 
+                // Another Show may have opened a popup while this one waited for the page
+                if (popup is not null)
+                    return;
+
                 // Assigned before showing so that a Hide queued after this call can find and close
                 // it.
                 popup = customPopup;
