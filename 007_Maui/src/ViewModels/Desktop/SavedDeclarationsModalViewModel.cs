@@ -222,9 +222,16 @@ public partial class SavedDeclarationsModalViewModel : ObservableObject, IModalV
             // Falls back to the first year the server returned when the current year is no longer
             // offered. The explicit notification makes the picker rebind after its items were
             // replaced.
+            int previousTaxYear = SelectedTaxYear;
             SelectedTaxYear = TaxYears.Contains(SelectedTaxYear) ? SelectedTaxYear : TaxYears[0];
             OnPropertyChanged(nameof(SelectedTaxYear));
             suppressReload = false;
+
+            if (SelectedTaxYear != previousTaxYear)
+            {
+                await ReloadFromFirstPageAsync();
+                return;
+            }
         }
 
         RecalculatePages();
