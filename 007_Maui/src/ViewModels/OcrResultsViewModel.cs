@@ -111,7 +111,7 @@ public partial class OcrResultsViewModel : ObservableObject
                 // "1234.5" can appear as "1,234.50" or "1 234,50". Values that fail to parse are
                 // kept exactly as read.
                 if (subType == FieldSubType.Currency && !string.IsNullOrWhiteSpace(value)
-                    && decimal.TryParse(value, out var number))
+                    && decimal.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var number))
                 {
                     value = number.ToString("N2", System.Globalization.CultureInfo.CurrentCulture);
                 }
