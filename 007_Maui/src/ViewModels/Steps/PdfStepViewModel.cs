@@ -65,9 +65,16 @@ public partial class PdfStepViewModel : WizardStepViewModel, IButtonsVisibilityS
         }
 
         this.loadingService.Show();
-        var pdfStream = await File.ReadAllBytesAsync(pdfField.FieldValue);
-        var decryptedOcrResult = await this.pdfService.ProcessPdfAsync(pdfStream, passwordField?.FieldValue);
-        this.loadingService.Hide();
+        Result<IReadOnlyDictionary<string, string>> decryptedOcrResult;
+        try
+        {
+            var pdfStream = await File.ReadAllBytesAsync(pdfField.FieldValue);
+            decryptedOcrResult = await this.pdfService.ProcessPdfAsync(pdfStream, passwordField?.FieldValue);
+        }
+        finally
+        {
+            this.loadingService.Hide();
+        }
         if (decryptedOcrResult.IsFailure)
         {
             // The short pause lets the loading overlay close before the dialog opens.
