@@ -214,7 +214,7 @@ public sealed partial class SendAndPrintViewModel : ObservableObject, IWizardSte
 
     /// <summary>
     /// Parses both income fields, saves them through the flow service, then moves to the next step.
-    /// A failed save is logged and shown to the user, and navigation still runs afterwards.
+    /// A failed save is logged and shown to the user, and the wizard stays on this step.
     /// </summary>
     private async Task NextAsync()
     {
@@ -243,9 +243,10 @@ public sealed partial class SendAndPrintViewModel : ObservableObject, IWizardSte
         {
             logger.LogError(ex, "Failed to move to next step");
             await dialogService.ShowAlertAsync(ErrorResources.NextStepError);
+            return;
         }
 
-        // This runs outside the try block, so the wizard advances even when SetValueAsync threw.
+        // This runs only after SetValueAsync has completed without throwing.
         await navigation.NextAsync();
     }
     private Task BackAsync() => navigation.BackAsync();
