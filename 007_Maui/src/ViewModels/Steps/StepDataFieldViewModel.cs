@@ -125,9 +125,15 @@ public partial class StepDataFieldViewModel : ObservableObject, IWizardFieldView
         if (_requireSubwizard)
         {
             _loadingService.Show();
-            _wizardFlowService.PrepareSubWizard(FieldKey);
-            await _navigation.RunSubWizardAsync();
-            _loadingService.Hide();
+            try
+            {
+                _wizardFlowService.PrepareSubWizard(FieldKey);
+                await _navigation.RunSubWizardAsync();
+            }
+            finally
+            {
+                _loadingService.Hide();
+            }
             return;
         }
         
