@@ -169,7 +169,14 @@ namespace Maui.ViewModels.Steps
                 OnPropertyChanged(nameof(IsProcessing));
 
                 UpdateTilesVisibility();
-                await OnAllTilesCompleted();
+                try
+                {
+                    await OnAllTilesCompleted();
+                }
+                catch (Exception)
+                {
+                    // Completion is attempted again on the next update.
+                }
             });
         }
 
@@ -267,14 +274,22 @@ namespace Maui.ViewModels.Steps
             }
 
             // The settlement and the rating prompt run only once per view model, because this
-            // method runs on init and again after every update. The flag is set only after
-            // CompleteSettlementAsync returns, so if that call throws, the next update tries
-            // again.
+            // method runs on init and again after every update. The flag is set before
+            // CompleteSettlementAsync runs and cleared if that call throws, so the next update
+            // tries again.
             if (!settlementRecorded)
             {
                 metricsService.RecordStepReached("UltimateEnd");
-                await wizardFlowService.CompleteSettlementAsync();
                 settlementRecorded = true;
+                try
+                {
+                    await wizardFlowService.CompleteSettlementAsync();
+                }
+                catch
+                {
+                    settlementRecorded = false;
+                    throw;
+                }
 
                 // The rating popup is guarded by a persisted preference, so it appears at most
                 // once per installation. The preference is set before the popup is shown, so
