@@ -44,13 +44,13 @@ public partial class InputFormEntryViewModel : ObservableObject, IWizardFieldVie
     [RelayCommand]
     private async Task EditAsync(int key)
     {
-        EditRequested?.Invoke(key);
+        await (EditRequested?.Invoke(key) ?? Task.CompletedTask);
     }
 
     [RelayCommand]
     private async Task DeleteAsync(int key)
     {
-        DeleteRequested?.Invoke(key);
+        await (DeleteRequested?.Invoke(key) ?? Task.CompletedTask);
     }
 
     /// <summary>
