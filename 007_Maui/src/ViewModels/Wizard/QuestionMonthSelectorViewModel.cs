@@ -143,8 +143,7 @@ namespace Maui.ViewModels.Wizard
             // selected.
             string value = month.IsSelected.ToString().ToLowerInvariant();
 
-            MonthChanged?.Invoke(field.Key, value);
-            return Task.CompletedTask;
+            return MonthChanged?.Invoke(field.Key, value) ?? Task.CompletedTask;
         }
 
         public void SetError(string fieldKey, string error)
