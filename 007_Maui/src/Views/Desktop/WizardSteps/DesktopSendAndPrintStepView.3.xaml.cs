@@ -46,12 +46,18 @@ public partial class DesktopSendAndPrintStepView : BaseWizardFlowView
 
 	private View CreatePartnerSection()
 	{
+		var partnerNameLabel = new Label();
+		partnerNameLabel.SetBinding(Label.TextProperty, new Binding($"{nameof(SendAndPrintStepViewModel.Partner)}.{nameof(SendAndPrintPersonViewModel.DisplayName)}"));
+
+		var partnerRoleLabel = new Label();
+		partnerRoleLabel.SetBinding(Label.TextProperty, new Binding($"{nameof(SendAndPrintStepViewModel.Partner)}.{nameof(SendAndPrintPersonViewModel.Role)}", stringFormat: "{0}"));
+
 		var partnerView = new ContentView();
 		partnerView.SetBinding(BindableObject.BindingContextProperty, new Binding(nameof(SendAndPrintStepViewModel.Partner)));
 
 		var partnerSection = new VerticalStackLayout
 		{
-			Children = { partnerView }
+			Children = { partnerNameLabel, partnerRoleLabel, partnerView }
 		};
 		partnerSection.SetBinding(VisualElement.IsVisibleProperty, new Binding(nameof(SendAndPrintStepViewModel.IsPartnerVisible)));
 
