@@ -22,9 +22,9 @@ public partial class DesktopTwojEpitStepView : BaseWizardFlowView
         mObywatelMethod.SetBinding(BindingContextProperty, new Binding(nameof(DesktopTwojEpitStepViewModel.MObywatelMethod)));
 
         var credentialsForm = new TwojEpitCredentialsFormView();
-        // IsVisible is bound before BindingContext so its path resolves against the step view
-        // model, not Credentials.
-        credentialsForm.SetBinding(IsVisibleProperty, new Binding(nameof(DesktopTwojEpitStepViewModel.IsCredentialsVisible)));
+        // IsVisible is bound through the ancestor's step view model, not this view's own
+        // Credentials context.
+        credentialsForm.SetBinding(IsVisibleProperty, new Binding(nameof(DesktopTwojEpitStepViewModel.IsCredentialsVisible), source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestorBindingContext, typeof(DesktopTwojEpitStepViewModel))));
         credentialsForm.SetBinding(BindingContextProperty, new Binding(nameof(DesktopTwojEpitStepViewModel.Credentials)));
 
         var errorLabel = new Label();
@@ -48,8 +48,8 @@ public partial class DesktopTwojEpitStepView : BaseWizardFlowView
         loginGovSection.SetBinding(IsVisibleProperty, new Binding(nameof(DesktopTwojEpitStepViewModel.IsLoginGovVisible)));
 
         var qrSection = new ContentView();
-        // Same ordering rule as the credentials form.
-        qrSection.SetBinding(IsVisibleProperty, new Binding(nameof(DesktopTwojEpitStepViewModel.IsQrVisible)));
+        // Same ancestor binding as the credentials form.
+        qrSection.SetBinding(IsVisibleProperty, new Binding(nameof(DesktopTwojEpitStepViewModel.IsQrVisible), source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestorBindingContext, typeof(DesktopTwojEpitStepViewModel))));
         qrSection.SetBinding(BindingContextProperty, new Binding(nameof(DesktopTwojEpitStepViewModel.Qr)));
 
         return new VerticalStackLayout
