@@ -13,7 +13,8 @@ public partial class MonthSelectorView : ContentView
             propertyName: nameof(Months),
             returnType: typeof(ObservableCollection<MonthItem>),
             declaringType: typeof(MonthSelectorView),
-            defaultBindingMode: BindingMode.TwoWay);
+            defaultBindingMode: BindingMode.TwoWay,
+            propertyChanged: OnMonthsChanged);
 
     /// <summary>
     /// Only declared and exposed here; the tiles bind each item's ToggleCommand instead.
@@ -39,6 +40,18 @@ public partial class MonthSelectorView : ContentView
     public MonthSelectorView()
     {
         InitializeComponent();
+    }
+
+    private static void OnMonthsChanged(
+        BindableObject bindable,
+        object oldValue,
+        object newValue)
+    {
+        var view = (MonthSelectorView)bindable;
+        if (view.DisabledMonths == null)
+            return;
+
+        OnDisabledMonthsChanged(bindable, null, view.DisabledMonths);
     }
 
     public ObservableCollection<MonthItem> Months
@@ -69,8 +82,8 @@ public partial class MonthSelectorView : ContentView
         // A null list enables every month, so clearing DisabledMonths re-enables all tiles.
         var disabled = newValue as IEnumerable<int> ?? Enumerable.Empty<int>();
 
-        // This only runs when DisabledMonths changes, so months assigned later keep their old
-        // IsEnabled until DisabledMonths is set again.
+        // This also runs when Months is replaced, so months assigned later pick up the current
+        // DisabledMonths.
         if (view.Months == null)
             return;
 
