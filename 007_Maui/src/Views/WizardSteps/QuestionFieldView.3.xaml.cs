@@ -3,7 +3,7 @@ namespace Maui.Views.WizardSteps;
 public partial class QuestionFieldView : global::Microsoft.Maui.Controls.ContentView
 {
 	/// <summary>
-	/// Entry and editor share row 1 and both show when Field.IsSensitive.
+	/// Entry and editor share row 1; the entry shows when Field.IsSensitive, the editor otherwise.
 	/// </summary>
 	private void InitializeComponent()
 	{
@@ -70,7 +70,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
 				fieldEditor.SetValue(global::Microsoft.Maui.Controls.Grid.ColumnProperty, 0);
 				fieldEditor.SetValue(global::Microsoft.Maui.Controls.Grid.RowProperty, 1);
 				fieldEditor.SetValue(global::Microsoft.Maui.Controls.VisualElement.HeightRequestProperty, 100.0);
-				fieldEditor.SetBinding(global::Microsoft.Maui.Controls.VisualElement.IsVisibleProperty, new global::Microsoft.Maui.Controls.Binding("Field.IsSensitive"));
+				fieldEditor.Triggers.Add(new global::Microsoft.Maui.Controls.DataTrigger(typeof(global::Maui.Controls.CustomEditor)) { Binding = new global::Microsoft.Maui.Controls.Binding("Field.IsSensitive"), Value = true, Setters = { new global::Microsoft.Maui.Controls.Setter { Property = global::Microsoft.Maui.Controls.VisualElement.IsVisibleProperty, Value = false } } });
 				fieldEditor.SetBinding(global::Maui.Controls.CustomEditor.TextProperty, new global::Microsoft.Maui.Controls.Binding("FieldValue", global::Microsoft.Maui.Controls.BindingMode.TwoWay));
 				fieldEditor.SetBinding(global::Maui.Controls.CustomEditor.InputFilterRegexProperty, new global::Microsoft.Maui.Controls.Binding("InputFilter"));
 				fieldEditor.SetBinding(global::Maui.Controls.CustomEditor.ErrorMessageProperty, new global::Microsoft.Maui.Controls.Binding("ErrorMessage"));
