@@ -68,7 +68,7 @@ public partial class QuestionFieldView : ContentView {
     view.SetBinding(InputView.ShowErrorCommandProperty, "ShowErrorCommand");
     view.SetBinding(InputView.FocusedCommandProperty, "FieldFocusedCommand");
     view.SetBinding(InputView.UnfocusedCommandProperty, "FieldUnfocusedCommand");
-    view.SetValue(InputView.AllowFloatingPointProperty, false);
+    view.SetValue(InputView.AllowFloatingPointProperty, true);
     return view;
   }
   private InputView CreatePhoneView() {
