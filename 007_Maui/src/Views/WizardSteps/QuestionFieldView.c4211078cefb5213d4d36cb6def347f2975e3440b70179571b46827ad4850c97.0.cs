@@ -160,6 +160,7 @@ namespace Maui.Views.WizardSteps
             {
                 var view = new InputView();
                 view.SetBinding(InputView.TitleProperty, new Binding("Field.Label"));
+                view.SetBinding(SessionReplayMask.IsMaskedProperty, new Binding("Field.IsSensitive"));
                 view.SetBinding(InputView.TextProperty, new Binding("FieldValue", BindingMode.TwoWay));
                 view.SetBinding(InputView.FilterProperty, new Binding("InputFilter"));
                 view.SetBinding(InputView.ErrorMessageProperty, new Binding("ErrorMessage"));
