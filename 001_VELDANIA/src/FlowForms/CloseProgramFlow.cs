@@ -162,9 +162,8 @@ namespace VELDANIA.FlowForms
                         Buttons = MessageBoxButtons.SaveCancel;
                         return;
                     }
-                    // Once logged in with a name, the open model is replaced by a fresh default
-                    // one.
-                    modelSet(CreatModelInstance(Common.ApplicationMode.Start, Common.LibraryName.Pity2025, null));
+                    // Once logged in with a name, the return is saved before closing.
+                    ConfirmSaveQuestion();
                 }               
                 else
                 {
