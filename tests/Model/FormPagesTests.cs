@@ -106,6 +106,7 @@ public class FormPagesTests
     // shows no error for them, one with both typed in shows it on the amount to pay.
     [Theory]
     [InlineData(FormName.PIT36L, "145", "146", null, null, false)]
+    [InlineData(FormName.PIT37, "142", "143", "100", "50", true)]
     public void PaymentAndRefundConflictOnlyWhenBothAreFilled(FormName main, string pay, string refund, string? typedPay, string? typedRefund, bool conflict)
     {
         var model = Load(main);

@@ -177,7 +177,7 @@ namespace Model.Forms
             if (!string.IsNullOrEmpty(_p_142_user) && !_p_142.hasValue)
             { yield return @"Wpisana liczba nie jest poprawna. Wpisz ponownie prawidłową liczbę."; yield break; }
 
-            if (APit.EMPTY(P_142) && APit.EMPTY(P_143))
+            if (!APit.EMPTY(P_142) && !APit.EMPTY(P_143))
             { if (!APit.EMPTY(P_142) || APit.EMPTY(P_143))
                 { yield return @"Nie można jednocześnie uzupełniać kwoty do zapłaty (pole 142) oraz nadpłaty (pole 143)"; } }
 
