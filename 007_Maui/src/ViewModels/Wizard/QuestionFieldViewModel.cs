@@ -453,10 +453,10 @@ public sealed partial class QuestionFieldViewModel(
     }
 
     [RelayCommand]
-    private async Task EditAsync(string? key) => EditRequested?.Invoke(key!);
+    private async Task EditAsync(string? key) => await (EditRequested?.Invoke(key!) ?? Task.CompletedTask);
 
     [RelayCommand]
-    private async Task DeleteAsync(string? key) => DeleteRequested?.Invoke(key!);
+    private async Task DeleteAsync(string? key) => await (DeleteRequested?.Invoke(key!) ?? Task.CompletedTask);
 
     /// <summary>
     /// Choosing an option raises EditRequested with the option key, the same event as the edit
@@ -465,7 +465,7 @@ public sealed partial class QuestionFieldViewModel(
     [RelayCommand]
     private async Task SelectOptionAsync(string? key)
     {
-        EditRequested?.Invoke(key!);
+        await (EditRequested?.Invoke(key!) ?? Task.CompletedTask);
     }
 
     [RelayCommand]
