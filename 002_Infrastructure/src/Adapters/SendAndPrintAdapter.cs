@@ -74,7 +74,7 @@ internal class SendAndPrintAdapter : WizardStepAdapterBase<ISendAndPrint, SendAn
     {
         if (string.IsNullOrEmpty(pit.PitReference.MelsarelPESEL) || string.IsNullOrEmpty(payer.PESEL))
         {
-            return !string.IsNullOrEmpty(payer.NIP) && pit.PitReference.MelsarelNIP.Equals(payer.NIP, StringComparison.CurrentCultureIgnoreCase);
+            return !string.IsNullOrEmpty(payer.NIP) && string.Equals(pit.PitReference.MelsarelNIP, payer.NIP, StringComparison.CurrentCultureIgnoreCase);
         }
 
         return pit.PitReference.MelsarelPESEL == payer.PESEL;
