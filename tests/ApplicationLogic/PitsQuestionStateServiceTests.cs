@@ -5,7 +5,7 @@ using ApplicationLogic.Services;
 
 namespace Tests.ApplicationLogic;
 
-// The "other PITs?" answer of the income step (job: fill a return through the wizard) is kept per
+// The "other PITs?" answer of the wizard's income step is kept per
 // draft and tax payer, and holds only while the list of entered PITs stays the same.
 public class PitsQuestionStateServiceTests
 {

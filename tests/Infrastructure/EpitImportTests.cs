@@ -14,7 +14,7 @@ using Tests.WebApi;
 
 namespace Tests.Infrastructure;
 
-// Job: import from e-PIT. On the income step of the automatic way the user opens the e-PIT import and
+// Import from e-PIT: on the income step of the automatic way the user opens the e-PIT import and
 // logs in with the PESEL and the income amounts; the app's IGovScrappingService starts the scrape on the
 // web API stand-in, follows it over the client-events hub and loads the PIT-11 it gets into the income list.
 [Collection("WSClient")]

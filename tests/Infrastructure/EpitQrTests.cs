@@ -6,7 +6,7 @@ using Tests.WebApi;
 
 namespace Tests.Infrastructure;
 
-// Job: import from e-PIT by mObywatel. "Pobierz kod QR" asks the app's IGovScrappingService for the session's
+// Import from e-PIT by mObywatel: "Pobierz kod QR" asks the app's IGovScrappingService for the session's
 // QR code; the desktop panel shows it from the code's base64 PNG (DesktopTwojEpitQrViewModel.DecodeQrImage). Once
 // the tax payer's phone scans it, the session goes on and the import completes with the forms on record.
 [Collection("WSClient")]

@@ -12,7 +12,7 @@ using UglyToad.PdfPig.Writer;
 
 namespace Tests.Infrastructure;
 
-// Job: OCR. On the income step the user adds a PIT-11 from a PDF file: the app's IPdfService sends it to
+// OCR: on the income step the user adds a PIT-11 from a PDF file: the app's IPdfService sends it to
 // the web API stand-in's OCR, and the fields read go into the sub-wizard as DesktopPdfStepViewModel hands
 // them on, which opens the PIT-11 filled with them. (The income step's own view is not in the build yet.)
 [Collection("WSClient")]

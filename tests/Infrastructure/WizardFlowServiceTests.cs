@@ -15,12 +15,12 @@ using Tests.SharedInterface;
 
 namespace Tests.Infrastructure;
 
-// Job: fill in a return step by step. A new draft goes through WizardFlowService, with the
+// Filling in a return step by step: a new draft goes through WizardFlowService, with the
 // services as the desktop app registers them (AddMauiApplicationLogic, AddMauiInfrastructure,
 // which calls AddCoreInfrastructure, and AddDesktopInfrastructure). The model's order is: the
 // tax-way step, the income questions (the first question form, then the questions of each return
 // they load), the tax-payer step (Dane osobowe) of each person, then the forms.
-// The single-parent way is used: 005's TaxWay.HasPartner counts "Indywidualnie" as a partner way,
+// The single-parent way is used: Model's TaxWay.HasPartner counts "Indywidualnie" as a partner way,
 // which would add the spouse's income questions to a single filer's path.
 // The new model binds WSClient's OCR client, so this sits with the tests that set WSClient up.
 [Collection("WSClient")]
@@ -274,7 +274,7 @@ public class WizardFlowServiceTests
     internal static async Task<IWizardFlowService> StartAsync(IServiceProvider provider, SettlementMode mode)
     {
         var flow = provider.GetRequiredService<IWizardFlowService>();
-        // As the home page's new-draft button sets it (007's WizardNavigationService).
+        // As the home page's new-draft button sets it (Maui's WizardNavigationService).
         provider.GetRequiredService<IWizardContext>().SetConfiguration(mode, TaxYearLibrary.Pit2025);
         await flow.StartNewDraftAsync("Zeznanie 2025");
         return flow;

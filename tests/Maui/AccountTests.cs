@@ -9,7 +9,7 @@ using Tests.WebApi;
 
 namespace Tests.Maui;
 
-// Job: the account, as a user drives it from the top bar: register and activate with the mailed code
+// The account, as a user drives it from the top bar: register and activate with the mailed code
 // in the same window, log out, log in with the password. The app talks to the web API stand-in the "WSClient"
 // collection hosts (WSClient keeps the address it was first built with), so its mailed codes can be read.
 [Collection("WSClient")]

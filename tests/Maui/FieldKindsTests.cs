@@ -5,7 +5,7 @@ using SharedInterface.Resources.Translations.Pages;
 
 namespace Tests.Maui;
 
-// Job "fill a return": the kinds of field the screens draw from what the mappers give them. A one-of
+// Filling a return: the kinds of field the screens draw from what the mappers give them. A one-of
 // question (the internet relief of PIT/O) is a choice whose pick reaches the form; an amount on a form
 // page takes only what an amount can hold.
 [Collection("Maui app")]

@@ -9,7 +9,7 @@ using SharedInterface.Resources.Translations.Pages;
 namespace Tests.Maui;
 
 // The forms mode as a user drives it: the home tile, the tax way as it starts, PIT-37 picked, the
-// attachments passed, then the form's pages (job 5), the validation summary (job 6) and a correction (job 14).
+// attachments passed, then the form's pages, the validation summary and a correction.
 [Collection("Maui app")]
 public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
 {
@@ -62,7 +62,7 @@ public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
     [Fact]
     public void ACorrectionsKindAndJustificationReachItsOrdZu()
     {
-        // Job 14: the purpose box of page 1 opens the correction step; the justification typed there
+        // The purpose box of page 1 opens the correction step; the justification typed there
         // is kept as the hand leaves it for the step's button, and lands in the correction's ORD-ZU.
         var purpose = app.OnUi(() => Assert.IsType<DesktopPagePreviewStepViewModel>(app.Step()).Fields.First(f => f.FieldKey == "7:Korekta"));
         app.OnUi(() => purpose.TapCommand.Execute(null));

@@ -10,7 +10,7 @@ using Tests.WebApi;
 
 namespace Tests.Maui;
 
-// Job: the account by Google. The app's GoogleSignInService opens the consent link of the endpoints its
+// The account by Google: the app's GoogleSignInService opens the consent link of the endpoints its
 // GoogleClient settings name (here the web API stand-in's) in the browser, takes the code at its loopback
 // redirect and exchanges it for the id token; a new e-mail then registers through ILoginService. The browser is
 // the host's (the fixture's), which loads links to this machine.

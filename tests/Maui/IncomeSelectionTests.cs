@@ -10,7 +10,7 @@ using Tests.WebApi;
 
 namespace Tests.Maui;
 
-// Job: income amounts from the account. The send step asks for last year's income to authorize the
+// Income amounts from the account: the send step asks for last year's income to authorize the
 // e-declaration: it looks up the tax payer's return for 2024 on the account, and its dialog lists the returns
 // kept there and gives back the one picked. The 2024 return is given to the stand-in as at its start (a file of
 // earlier years' returns). (The send step itself lies past a whole return; its calls are made here as it makes them.)

@@ -5,7 +5,7 @@ using SharedInterface.Resources.Translations.Pages;
 
 namespace Tests.Maui;
 
-// Job "fill a return through the wizard": from the tax-way step DALEJ leads to the income sources
+// Filling a return through the wizard: from the tax-way step DALEJ leads to the income sources
 // ("Przychody"), where the user ticks income from employment (PIT-11) and goes on.
 [Collection("Maui app")]
 public class IncomeSourcesStepTests : IClassFixture<DesktopApp>

@@ -6,7 +6,7 @@ using SharedInterface.Resources.Translations.Modals;
 
 namespace Tests.Maui;
 
-// Job: help and information from the top bar: a bug report sent to the web API, the About dialog with its
+// Help and information from the top bar: a bug report sent to the web API, the About dialog with its
 // licence, and a previous year's return and printing, which the web version and the Centrum open in the browser.
 [Collection("WSClient")] // the report goes to the web API stand-in that collection hosts
 public class InfoDialogsTests : IClassFixture<DesktopApp>, IDisposable

@@ -5,7 +5,7 @@ using SharedInterface.Resources.Translations.Pages;
 
 namespace Tests.Maui;
 
-// Job "1.5% for a public benefit organisation": on PIT-37's page with the OPP boxes a tap opens the
+// The 1.5% for a public benefit organisation: on PIT-37's page with the OPP boxes a tap opens the
 // OPP step (the organisation's KRS number, its purpose, the consent); what is saved there stays in the form.
 [Collection("Maui app")]
 public class OppStepTests : IClassFixture<DesktopApp>, IDisposable

@@ -12,7 +12,7 @@ using SharedInterface.Resources.Translations.Pages;
 
 namespace Tests.Maui;
 
-// Job: OCR. On the income step "Wczytaj PIT z pliku PDF" opens the PDF step: its file area, then, with a
+// OCR: on the income step "Wczytaj PIT z pliku PDF" opens the PDF step: its file area, then, with a
 // file picked in the open-file dialog, the button that has the web API stand-in's OCR read it into a PIT-11.
 [Collection("WSClient")]
 public class PdfStepTests : IClassFixture<DesktopApp>, IDisposable

@@ -11,7 +11,7 @@ using Tests.WebApi;
 
 namespace Tests.Maui;
 
-// Job: tax payers. On the wizard's tax-payer step a tax payer kept on the account is downloaded into the form.
+// Tax payers: on the wizard's tax-payer step a tax payer kept on the account is downloaded into the form.
 [Collection("WSClient")]
 public class TaxPayersTests : IClassFixture<DesktopApp>, IDisposable
 {

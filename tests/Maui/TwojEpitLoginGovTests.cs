@@ -6,7 +6,7 @@ using Tests.WebApi;
 
 namespace Tests.Maui;
 
-// Job: import from e-PIT by login.gov.pl. The app's MfLoginService opens its window on the e-PIT portal the settings
+// Import from e-PIT by login.gov.pl: the app's MfLoginService opens its window on the e-PIT portal the settings
 // name (here the web API stand-in's), which sends it to the ministry's sign-in and back signed in; the window then
 // shows "logging in" while the portal's page would hand over its session. No page script runs here, so the user
 // closes the window, and that ends the wait with no credentials (the step then reports the login as cancelled).

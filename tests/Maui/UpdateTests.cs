@@ -13,7 +13,7 @@ using Tests.WebApi;
 
 namespace Tests.Maui;
 
-// Job: the update check at the start. The app reads {UpdateManifestBaseUrl}/{distributionId}/updates.json
+// The update check at the start: the app reads {UpdateManifestBaseUrl}/{distributionId}/updates.json
 // (here the web API stand-in's, given a release); a newer release opens UpdatePage, whose button downloads the
 // installer and verifies its SHA-256 before handing it to the platform to start. (The app's own setting points
 // at the stand-in of a run; the check is made here as MauiInitializer makes it, with that setting pointed at

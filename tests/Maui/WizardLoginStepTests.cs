@@ -13,7 +13,7 @@ using Tests.WebApi;
 
 namespace Tests.Maui;
 
-// Jobs 2 and 9: the wizard's login step before sending, its view and view model as the app builds them, over
+// The wizard's login step before sending, its view and view model as the app builds them, over
 // the web API stand-in; only the wizard's moves are recorded. A new account registered there is activated
 // with the mailed code on the step before the wizard goes on (the stand-in takes no return from an inactive one).
 [Collection("WSClient")]

@@ -2,7 +2,7 @@ using SharedInterface.Resources.Translations;
 
 namespace Tests.Maui;
 
-// Job "fill a return through the wizard" to its end: employment income from a PIT-11, the social
+// A return filled through the wizard to its end: employment income from a PIT-11, the social
 // and health contributions, the bank account and the tax payer's data lead to the validation
 // summary with the refund and no errors.
 [Collection("Maui app")]

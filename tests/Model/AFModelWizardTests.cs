@@ -9,7 +9,7 @@ using Model.WizardsWizard;
 
 namespace Tests.Model;
 
-// A new return in Wizard mode starts on the tax-way step and moves the way 002's
+// A new return in Wizard mode starts on the tax-way step and moves the way Infrastructure's
 // WizardFlowService moves it: a customizable element goes on through Next(customization), and
 // returned errors keep it where it is. A wizard saved and opened again keeps the steps reached.
 public class AFModelWizardTests

@@ -9,7 +9,7 @@ using Infrastructure.Adapters;
 
 namespace Tests.Model;
 
-// Job: fix and resend. The ministry's answer on a sent return's result tile reaches the ending
+// Fix and resend: the ministry's answer on a sent return's result tile reaches the ending
 // (UltimateEndAdapter) and the tile's button (the desktop's UltimateEndInput) acts on it: a refused
 // signing amount (412) shows the signing data and opens the fix-and-resend step asking for the
 // amount, which then signs the next send; a return already filed (411) turns into a correction.

@@ -7,8 +7,8 @@ using SkiaSharp;
 
 namespace Tests.Model;
 
-// Forms mode (job 5) shows a return page by page through each page's GetPage, over its background
-// image, and saves the return to the account as the model's XML (job 7). Each main form is loaded
+// Forms mode shows a return page by page through each page's GetPage, over its background
+// image, and saves the return to the account as the model's XML. Each main form is loaded
 // with every attachment it takes, PIT-37 also with the income documents and the UPO pages.
 public class FormPagesTests
 {

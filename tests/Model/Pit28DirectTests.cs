@@ -44,7 +44,7 @@ public class Pit28DirectTests
         Assert.Equal((100000m, 20000m), (pit.P_28.value, pit.P_30.value));
     }
 
-    // PIT-28 through the question wizard (job 4, answered as WizardFlowService does): revenue of
+    // PIT-28 through the question wizard (answered as WizardFlowService does): revenue of
     // 100 000 at 8,5% and 20 000 at 12% reaches boxes 28 and 30, which start empty, so the ryczałt
     // is 10 900; with no exemption and 2 500 paid each quarter, 900 is left to pay.
     [Fact]

@@ -7,7 +7,7 @@ using Model.Forms;
 
 namespace Tests.Model;
 
-// Job: fill a PIT-37 through the question wizard. The steps are answered the way 002's
+// A PIT-37 filled through the question wizard: the steps are answered the way Infrastructure's
 // WizardFlowService drives them (an answer goes in through SetValue under its answer name, the
 // step moves on through Next(customization)): a single filer, employment income only, the PIT-11
 // amounts typed into the PIT-37's Praca questions. The return works the tax out by the 2025 scale

@@ -12,9 +12,9 @@ using FieldType = ApplicationLogic.Enums.FieldType;
 
 namespace Tests.Model;
 
-// Question steps of the wizard (job 4) as WizardFlowService shows and moves them: the spouse's
+// Question steps of the wizard as WizardFlowService shows and moves them: the spouse's
 // income sources are asked like the tax payer's, the child relief asks for the number of children,
-// and a correction of the art. 81b kind keeps its reason on the ORD-ZU it needs (job 14).
+// and a correction of the art. 81b kind keeps its reason on the ORD-ZU it needs.
 [Collection("WSClient")]
 public class WizardQuestionsTests
 {
@@ -125,7 +125,7 @@ public class WizardQuestionsTests
             Assert.Equal("ZAWYŻONY PRZYCHÓD", pit._ORD_ZU.P_13);
     }
 
-    // Forms mode (job 5/6): PIT/ZG's country (box 6) is picked in its sub-wizard from the countries
+    // Forms mode: PIT/ZG's country (box 6) is picked in its sub-wizard from the countries
     // abroad, and the pick fills the box, which the validation asks for.
     [Fact]
     public async Task PitZgCountryIsPickedFromTheCountriesAbroad()

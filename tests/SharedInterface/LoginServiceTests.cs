@@ -29,8 +29,8 @@ using IElement = Common.Navigation.IElement;
 
 namespace Tests.SharedInterface;
 
-// Job: log in. The login dialog's screens call ILoginService and move ILoginStore, both as
-// AddMauiSharedInterface registers them, over the program's IAuthService (002's PitProAuthService
+// Logging in: the login dialog's screens call ILoginService and move ILoginStore, both as
+// AddMauiSharedInterface registers them, over the program's IAuthService (Infrastructure's PitProAuthService
 // through AuthClientAdapter and WSClient) against the web API stand-in.
 [Collection("WSClient")]
 public class LoginServiceTests(WebApiHost host)

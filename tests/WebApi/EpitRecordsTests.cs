@@ -7,7 +7,7 @@ using Tests.Infrastructure;
 
 namespace Tests.WebApi;
 
-// Job: import from e-PIT, the credentials way. e-PIT checks the amounts against the tax office's
+// Import from e-PIT, the credentials way: e-PIT checks the amounts against the tax office's
 // records of the tax payer: a match loads the PIT-11s on record into the income list, fields and
 // all, so none is flagged; an amount that doesn't match is refused with e-PIT's message. The return goes on
 // from there: the other-income question shows its answers, and the tax payer comes from the PIT-11s by the

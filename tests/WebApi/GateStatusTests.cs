@@ -13,7 +13,7 @@ using VELDANIA.WebService.Client;
 
 namespace Tests.WebApi;
 
-// Job: send to the ministry. The app sends the PIT-37 to the gate itself (MFSender, as Ending.SendMF
+// Sending to the ministry: the app sends the PIT-37 to the gate itself (MFSender, as Ending.SendMF
 // does) and reports its reference id to the web API (WSClient.SendDeclaration); the web API asks the
 // gate for the UPO, tells the app over the client-events hub and answers the gate's status. The
 // gate holds the tax payer's previous year's income on record, so another signing amount is refused

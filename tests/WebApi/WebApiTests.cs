@@ -83,7 +83,7 @@ public sealed class WebApiHost : IAsyncLifetime
 [CollectionDefinition("WSClient")]
 public class WSClientCollection : ICollectionFixture<WebApiHost>;
 
-// The account and saved-forms jobs through WSClient, as the program calls it.
+// The account's and the saved forms' calls through WSClient, as the program makes them.
 [Collection("WSClient")]
 public class WebApiTests(WebApiHost host)
 {
