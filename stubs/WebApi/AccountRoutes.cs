@@ -35,11 +35,11 @@ public static class AccountRoutes
     {
         const string C = "Account";
 
-        app.Post<RefreshTokenRequest>(C, "RefreshToken", (r, _) => { lock (state.Gate) return state.Refresh(r); });
+        app.Post<RefreshTokenRequest>(C, "RefreshToken", (r, _) => { lock (state.SyncRoot) return state.Refresh(r); });
 
         app.Post<IsActiveUserRequest>(C, "IsActive", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context, active: false);
                 if (!account.Active)
@@ -52,7 +52,7 @@ public static class AccountRoutes
 
         app.Post<CreateUserRequest>(C, "Create", (r, _) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 CheckEmail(r?.Email);
                 CheckPassword(r.Password, r.PasswordRepeat);
@@ -71,7 +71,7 @@ public static class AccountRoutes
 
         app.Post<LoginUserRequest>(C, "Login", (r, _) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 if (string.IsNullOrWhiteSpace(r?.Email))
                 {
@@ -112,7 +112,7 @@ public static class AccountRoutes
 
         app.Post<UserCredentialsRequest>(C, "RequestMfaCodeEmail", (r, _) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 if (r?.Email == null || !state.Accounts.TryGetValue(r.Email.Trim(), out Account account) || !State.PasswordMatches(account, r.Password))
                 {
@@ -126,7 +126,7 @@ public static class AccountRoutes
 
         app.Post<EmailRequest>(C, "CheckEmail", (r, _) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 CheckEmail(r?.Email);
                 AccountStatusEnum status = !state.Accounts.TryGetValue(r.Email.Trim(), out Account account) ? AccountStatusEnum.NotFound
@@ -139,7 +139,7 @@ public static class AccountRoutes
         app.Post<GoogleLoginRequest>(C, "LoginGoogle", (r, _) =>
         {
             string email = GoogleEmail(r?.IdToken);
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 if (!state.Accounts.TryGetValue(email, out Account account))
                 {
@@ -160,7 +160,7 @@ public static class AccountRoutes
 
         app.Post<AccountMigrationTokenRequest>(C, "MigrationToken", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 string token = Guid.NewGuid().ToString("N");
@@ -170,13 +170,13 @@ public static class AccountRoutes
         });
 
         // Without an address the account is the bearer's (WSClient.RequestActivationEmail).
-        app.Post<EmailRequest>(C, "RequestActivationLinkEmail", (r, context) => { lock (state.Gate) return SendActivation(state, r?.Email ?? state.Caller(context, active: false).Email, "Link aktywacyjny konta"); });
+        app.Post<EmailRequest>(C, "RequestActivationLinkEmail", (r, context) => { lock (state.SyncRoot) return SendActivation(state, r?.Email ?? state.Caller(context, active: false).Email, "Link aktywacyjny konta"); });
 
         app.Post<EmailRequest>(C, "RequestActivationOtpEmail", (r, _) => SendActivation(state, r?.Email, "Kod aktywacji konta"));
 
         app.Post<ActivateUserEmailWithOtpRequest>(C, "ActivateWithOtp", (r, _) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 if (r?.Email == null || !state.Accounts.TryGetValue(r.Email.Trim(), out Account account))
                 {
@@ -198,7 +198,7 @@ public static class AccountRoutes
 
         app.Post<EmailRequest>(C, "RequestResetPassword", (r, _) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 if (r?.Email == null || !state.Accounts.TryGetValue(r.Email.Trim(), out Account account))
                 {
@@ -213,7 +213,7 @@ public static class AccountRoutes
         {
             // Read as JSON: EpitAgreementSetRequest's IPAddress has no JSON form; the client leaves it
             // null and the caller's address is kept instead.
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 state.EpitAgreements[(Guid)r["AgreementId"]] = ((DateTime?)r["AgreementDate"] ?? DateTime.Now, (string)r["IpAddress"] ?? context.Connection.RemoteIpAddress?.ToString());
                 return null;
@@ -222,7 +222,7 @@ public static class AccountRoutes
 
         app.Post<EpitAgreementAttachRequest>(C, "AttachEpitAgreement", (r, _) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = Find(state, r?.UserEmail);
                 account.EpitAgreements.AddRange((r.AgreementId ?? []).Except(account.EpitAgreements));
@@ -239,7 +239,7 @@ public static class AccountRoutes
 
     private static ApiMessage SendActivation(State state, string email, string subject)
     {
-        lock (state.Gate)
+        lock (state.SyncRoot)
         {
             if (email == null || !state.Accounts.TryGetValue(email.Trim(), out Account account) || account.Active)
             {

@@ -39,7 +39,7 @@ public static class FormsRoutes
 
         app.Post<FormsListRequest>(C, "List", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 // An empty page is an answer, not a refusal: the program shows its own "no forms" text.
@@ -59,7 +59,7 @@ public static class FormsRoutes
         {
             string content = r.Pd3ContentBase64;
             string md5 = r.Md5;
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 CheckMd5(content, md5, "Pd3ContentBase64");
@@ -91,7 +91,7 @@ public static class FormsRoutes
 
         app.Post<FormsRequest>(C, "Download", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 StoredForm form = Owned(state, state.Caller(context), r?.Token);
                 return new FormsDownloadResponse { Md5 = form.Md5, Description = form.Description, Pd3ContentBase64 = form.Pd3ContentBase64 };
@@ -100,7 +100,7 @@ public static class FormsRoutes
 
         app.Post<FormsMigrationTokenRequest>(C, "MigrationToken", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 StoredForm form = Owned(state, account, r?.Token);
@@ -113,7 +113,7 @@ public static class FormsRoutes
         // Signs in by the token alone; a token is used once.
         app.Post<FormsDownloadByMigrationTokenRequest>(C, "DownloadByMigrationToken", (r, _) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 if (r?.MigrationToken == null || !state.MigrationTokens.Remove(r.MigrationToken, out var issued) || !state.Accounts.TryGetValue(issued.Email, out Account account))
                 {
@@ -136,7 +136,7 @@ public static class FormsRoutes
         app.Post<EDeclarationUploadRequest>(C, "EDeclarationUpload", (r, context) =>
         {
             StoredDeclaration declaration;
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 CheckMd5(r?.XmlBase64, r?.Md5, nameof(r.XmlBase64));
@@ -162,7 +162,7 @@ public static class FormsRoutes
         app.Post<EDeclarationReportRequest>(C, "EDeclarationReport", (r, context) =>
         {
             StoredDeclaration declaration;
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 StoredForm form = Owned(state, state.Caller(context), r?.Token);
                 if (!state.Declarations.TryGetValue(r.Refid ?? string.Empty, out declaration) || declaration.Form != form)
@@ -185,7 +185,7 @@ public static class FormsRoutes
 
         app.Post<EDeclarationStatusRequest>(C, "EDeclarationStatus", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 if (!state.Declarations.TryGetValue(r?.Refid ?? string.Empty, out StoredDeclaration declaration) || declaration.Form.Owner != account.Email)
@@ -205,7 +205,7 @@ public static class FormsRoutes
 
         app.Post<IncomeRequest>(C, "IncomeList", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 List<StoredForm> found = PayersForms(state, state.Caller(context), r, null);
                 return new IncomeResponse { Incomes = found.Select(f => new Income { Description = f.Description, Form = f.Forms, TaxYear = f.TaxYear, Value = Matching(f, r).Get("Przychod") }).ToList() };
@@ -214,7 +214,7 @@ public static class FormsRoutes
 
         app.Post<FormAuthorizationRequest>(C, "Autorization", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 StoredForm form = PayersForms(state, state.Caller(context), r, r.Forms).First();
                 return new FormAuthorizationResponse { Description = form.Description, Form = form.Forms, Income = Matching(form, r).Get("Przychod"), TaxYear = form.TaxYear, RequireCorrection = [] };
@@ -223,7 +223,7 @@ public static class FormsRoutes
 
         app.Post<TaxPayersRequest>(C, "TaxPayers", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 var found = state.Forms.Values.Concat(state.EarlierReturns).Where(f => f.Owner == account.Email).OrderByDescending(f => f.Created)
@@ -249,7 +249,7 @@ public static class FormsRoutes
 
         app.Post<NameAndSurnameHintsRequest>(C, "NameAndSurnameHints", (r, _) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 var payers = state.Forms.Values.SelectMany(f => new[] { f.Payer, f.Partner }).Where(p => p != null).ToList();
                 return new NameAndSurnameHintsResponse { NearestNames = Nearest(payers, "PierwszeImie", r?.Name), NearestSurnames = Nearest(payers, "Nazwisko", r?.Surname) };
@@ -266,7 +266,7 @@ public static class FormsRoutes
     public static void LoadEarlierReturns(State state, string path)
     {
         List<StoredForm> returns = Wire.Deserialize<List<StoredForm>>(File.ReadAllText(path));
-        lock (state.Gate)
+        lock (state.SyncRoot)
         {
             state.EarlierReturns.AddRange(returns);
         }
@@ -443,7 +443,7 @@ public static class FormsRoutes
                 return;
             }
             int status = (int)reply.Element(GateXsd + "status");
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 if (status == declaration.Status)
                 {
@@ -472,7 +472,7 @@ public static class FormsRoutes
         {
             wellFormed = false;
         }
-        lock (state.Gate)
+        lock (state.SyncRoot)
         {
             declaration.Status = wellFormed ? 200 : 401;
             declaration.StatusOpis = wellFormed ? "Przetwarzanie dokumentu zakończone poprawnie, pobierz UPO" : "Weryfikacja negatywna – dokument niezgodny ze wzorem (xsd)";

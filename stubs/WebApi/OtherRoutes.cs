@@ -17,7 +17,7 @@ public static class OtherRoutes
     {
         app.Post<BugReportRequest>("ServerLogger", "BugReport", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 logger.LogWarning("Bug report from {Email} ({Type} {Version}): {Message} {Parameters}", state.Caller(context, active: false).Email, r?.ApplicationType, r?.ApplicationVersion, r?.Message, r?.Parameters);
             }
