@@ -33,11 +33,11 @@ public static class AccountRoutes
 
     public static void Map(IEndpointRouteBuilder app, State state, bool mfa)
     {
-        const string C = "Account";
+        const string Controller = "Account";
 
-        app.Post<RefreshTokenRequest>(C, "RefreshToken", (r, _) => { lock (state.SyncRoot) return state.Refresh(r); });
+        app.Post<RefreshTokenRequest>(Controller, "RefreshToken", (r, _) => { lock (state.SyncRoot) return state.Refresh(r); });
 
-        app.Post<IsActiveUserRequest>(C, "IsActive", (r, context) =>
+        app.Post<IsActiveUserRequest>(Controller, "IsActive", (r, context) =>
         {
             lock (state.SyncRoot)
             {
@@ -50,7 +50,7 @@ public static class AccountRoutes
             }
         });
 
-        app.Post<CreateUserRequest>(C, "Create", (r, _) =>
+        app.Post<CreateUserRequest>(Controller, "Create", (r, _) =>
         {
             lock (state.SyncRoot)
             {
@@ -69,7 +69,7 @@ public static class AccountRoutes
             }
         });
 
-        app.Post<LoginUserRequest>(C, "Login", (r, _) =>
+        app.Post<LoginUserRequest>(Controller, "Login", (r, _) =>
         {
             lock (state.SyncRoot)
             {
@@ -110,7 +110,7 @@ public static class AccountRoutes
             }
         });
 
-        app.Post<UserCredentialsRequest>(C, "RequestMfaCodeEmail", (r, _) =>
+        app.Post<UserCredentialsRequest>(Controller, "RequestMfaCodeEmail", (r, _) =>
         {
             lock (state.SyncRoot)
             {
@@ -124,7 +124,7 @@ public static class AccountRoutes
             }
         });
 
-        app.Post<EmailRequest>(C, "CheckEmail", (r, _) =>
+        app.Post<EmailRequest>(Controller, "CheckEmail", (r, _) =>
         {
             lock (state.SyncRoot)
             {
@@ -136,7 +136,7 @@ public static class AccountRoutes
             }
         });
 
-        app.Post<GoogleLoginRequest>(C, "LoginGoogle", (r, _) =>
+        app.Post<GoogleLoginRequest>(Controller, "LoginGoogle", (r, _) =>
         {
             string email = GoogleEmail(r?.IdToken);
             lock (state.SyncRoot)
@@ -158,7 +158,7 @@ public static class AccountRoutes
             }
         });
 
-        app.Post<AccountMigrationTokenRequest>(C, "MigrationToken", (r, context) =>
+        app.Post<AccountMigrationTokenRequest>(Controller, "MigrationToken", (r, context) =>
         {
             lock (state.SyncRoot)
             {
@@ -170,11 +170,11 @@ public static class AccountRoutes
         });
 
         // Without an address the account is the bearer's (WSClient.RequestActivationEmail).
-        app.Post<EmailRequest>(C, "RequestActivationLinkEmail", (r, context) => { lock (state.SyncRoot) return SendActivation(state, r?.Email ?? state.Caller(context, active: false).Email, "Link aktywacyjny konta"); });
+        app.Post<EmailRequest>(Controller, "RequestActivationLinkEmail", (r, context) => { lock (state.SyncRoot) return SendActivation(state, r?.Email ?? state.Caller(context, active: false).Email, "Link aktywacyjny konta"); });
 
-        app.Post<EmailRequest>(C, "RequestActivationOtpEmail", (r, _) => SendActivation(state, r?.Email, "Kod aktywacji konta"));
+        app.Post<EmailRequest>(Controller, "RequestActivationOtpEmail", (r, _) => SendActivation(state, r?.Email, "Kod aktywacji konta"));
 
-        app.Post<ActivateUserEmailWithOtpRequest>(C, "ActivateWithOtp", (r, _) =>
+        app.Post<ActivateUserEmailWithOtpRequest>(Controller, "ActivateWithOtp", (r, _) =>
         {
             lock (state.SyncRoot)
             {
@@ -196,7 +196,7 @@ public static class AccountRoutes
             }
         });
 
-        app.Post<EmailRequest>(C, "RequestResetPassword", (r, _) =>
+        app.Post<EmailRequest>(Controller, "RequestResetPassword", (r, _) =>
         {
             lock (state.SyncRoot)
             {
@@ -209,7 +209,7 @@ public static class AccountRoutes
             }
         });
 
-        app.Post<JObject>(C, "SetEpitAgreement", (r, context) =>
+        app.Post<JObject>(Controller, "SetEpitAgreement", (r, context) =>
         {
             // Read as JSON: EpitAgreementSetRequest's IPAddress has no JSON form; the client leaves it
             // null and the caller's address is kept instead.
@@ -220,7 +220,7 @@ public static class AccountRoutes
             }
         });
 
-        app.Post<EpitAgreementAttachRequest>(C, "AttachEpitAgreement", (r, _) =>
+        app.Post<EpitAgreementAttachRequest>(Controller, "AttachEpitAgreement", (r, _) =>
         {
             lock (state.SyncRoot)
             {

@@ -33,11 +33,11 @@ public static class FormsRoutes
 
     public static void Map(IEndpointRouteBuilder app, State state, IHubContext<ClientEventsHub, IClientEvents> hub)
     {
-        const string C = "Forms";
+        const string Controller = "Forms";
         string gateUrl = app.ServiceProvider.GetRequiredService<IConfiguration>()["GateUrl"];
         ILogger logger = app.ServiceProvider.GetRequiredService<ILoggerFactory>().CreateLogger("WebApi");
 
-        app.Post<FormsListRequest>(C, "List", (r, context) =>
+        app.Post<FormsListRequest>(Controller, "List", (r, context) =>
         {
             lock (state.SyncRoot)
             {
@@ -55,7 +55,7 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<FormsUploadRequest>(C, "Upload", (r, context) =>
+        app.Post<FormsUploadRequest>(Controller, "Upload", (r, context) =>
         {
             string content = r.Pd3ContentBase64;
             string md5 = r.Md5;
@@ -89,7 +89,7 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<FormsRequest>(C, "Download", (r, context) =>
+        app.Post<FormsRequest>(Controller, "Download", (r, context) =>
         {
             lock (state.SyncRoot)
             {
@@ -98,7 +98,7 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<FormsMigrationTokenRequest>(C, "MigrationToken", (r, context) =>
+        app.Post<FormsMigrationTokenRequest>(Controller, "MigrationToken", (r, context) =>
         {
             lock (state.SyncRoot)
             {
@@ -111,7 +111,7 @@ public static class FormsRoutes
         });
 
         // Signs in by the token alone; a token is used once.
-        app.Post<FormsDownloadByMigrationTokenRequest>(C, "DownloadByMigrationToken", (r, _) =>
+        app.Post<FormsDownloadByMigrationTokenRequest>(Controller, "DownloadByMigrationToken", (r, _) =>
         {
             lock (state.SyncRoot)
             {
@@ -133,7 +133,7 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<EDeclarationUploadRequest>(C, "EDeclarationUpload", (r, context) =>
+        app.Post<EDeclarationUploadRequest>(Controller, "EDeclarationUpload", (r, context) =>
         {
             StoredDeclaration declaration;
             lock (state.SyncRoot)
@@ -159,7 +159,7 @@ public static class FormsRoutes
         });
 
         // The outcome of a declaration the client sent to the ministry itself.
-        app.Post<EDeclarationReportRequest>(C, "EDeclarationReport", (r, context) =>
+        app.Post<EDeclarationReportRequest>(Controller, "EDeclarationReport", (r, context) =>
         {
             StoredDeclaration declaration;
             lock (state.SyncRoot)
@@ -183,7 +183,7 @@ public static class FormsRoutes
             return null;
         });
 
-        app.Post<EDeclarationStatusRequest>(C, "EDeclarationStatus", (r, context) =>
+        app.Post<EDeclarationStatusRequest>(Controller, "EDeclarationStatus", (r, context) =>
         {
             lock (state.SyncRoot)
             {
@@ -203,7 +203,7 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<IncomeRequest>(C, "IncomeList", (r, context) =>
+        app.Post<IncomeRequest>(Controller, "IncomeList", (r, context) =>
         {
             lock (state.SyncRoot)
             {
@@ -212,7 +212,7 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<FormAuthorizationRequest>(C, "Autorization", (r, context) =>
+        app.Post<FormAuthorizationRequest>(Controller, "Autorization", (r, context) =>
         {
             lock (state.SyncRoot)
             {
@@ -221,7 +221,7 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<TaxPayersRequest>(C, "TaxPayers", (r, context) =>
+        app.Post<TaxPayersRequest>(Controller, "TaxPayers", (r, context) =>
         {
             lock (state.SyncRoot)
             {
@@ -247,7 +247,7 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<NameAndSurnameHintsRequest>(C, "NameAndSurnameHints", (r, _) =>
+        app.Post<NameAndSurnameHintsRequest>(Controller, "NameAndSurnameHints", (r, _) =>
         {
             lock (state.SyncRoot)
             {

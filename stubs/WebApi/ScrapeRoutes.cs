@@ -160,7 +160,7 @@ public static class ScrapeRoutes
 
     public static void Map(IEndpointRouteBuilder app, ScrapeSessions sessions)
     {
-        const string C = "Scrape";
+        const string Controller = "Scrape";
         IConfiguration configuration = app.ServiceProvider.GetRequiredService<IConfiguration>();
         Dictionary<string, TaxOfficeRecord> records = TaxOfficeRecords.Load(configuration["PITPRO_RECORDS"]);
         var signIns = new ConcurrentDictionary<string, string>();
@@ -199,7 +199,7 @@ public static class ScrapeRoutes
             return Results.Redirect(QueryHelpers.AddQueryString(redirectUri, "code", code));
         });
 
-        app.Post<ScrapeTaxDataStartRequest>(C, "StartTaxData", (r, _) =>
+        app.Post<ScrapeTaxDataStartRequest>(Controller, "StartTaxData", (r, _) =>
         {
             bool byPesel = !string.IsNullOrEmpty(r.Pesel);
             if (byPesel ? !IsDigits(r.Pesel, 11) : !IsDigits(r.Nip, 10))
@@ -246,7 +246,7 @@ public static class ScrapeRoutes
             return new ScrapeStartResponse { CorrelationId = id };
         });
 
-        app.Post<ScrapeMObywatelStartRequest>(C, "StartMObywatel", (r, _) =>
+        app.Post<ScrapeMObywatelStartRequest>(Controller, "StartMObywatel", (r, _) =>
         {
             Guid id = sessions.Start(r.ClientID, "epit.mobywatel", async run =>
             {
@@ -267,7 +267,7 @@ public static class ScrapeRoutes
             return new ScrapeStartResponse { CorrelationId = id };
         });
 
-        app.Post<ScrapeHttpStartRequest>(C, "StartHttp", (r, _) =>
+        app.Post<ScrapeHttpStartRequest>(Controller, "StartHttp", (r, _) =>
         {
             if (string.IsNullOrEmpty(r.AccessToken) || string.IsNullOrEmpty(r.SessionId))
             {
@@ -287,11 +287,11 @@ public static class ScrapeRoutes
             return new ScrapeStartResponse { CorrelationId = id };
         });
 
-        app.Post<ScrapeEPitResumeRequest>(C, "ResumeScrape", (r, _) => Results.Text(sessions.Resume(r.ClientID), "application/json"));
+        app.Post<ScrapeEPitResumeRequest>(Controller, "ResumeScrape", (r, _) => Results.Text(sessions.Resume(r.ClientID), "application/json"));
 
-        app.Post<ScrapeSessionRequest>(C, "CancelScrape", (r, _) => { sessions.Finish(r, cancel: true); return null; });
+        app.Post<ScrapeSessionRequest>(Controller, "CancelScrape", (r, _) => { sessions.Finish(r, cancel: true); return null; });
 
-        app.Post<ScrapeSessionRequest>(C, "CompleteScrape", (r, _) => { sessions.Finish(r, cancel: false); return null; });
+        app.Post<ScrapeSessionRequest>(Controller, "CompleteScrape", (r, _) => { sessions.Finish(r, cancel: false); return null; });
     }
 
     /// <summary>After the login: e-PIT's pages read one by one, then the forms on record, or without a record what is given.</summary>
