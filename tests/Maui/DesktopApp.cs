@@ -180,8 +180,6 @@ public sealed class DesktopApp : IDisposable
         CultureInfo.DefaultThreadCurrentCulture = culture;
         CultureInfo.DefaultThreadCurrentUICulture = uiCulture;
     }
-
-    /// <summary>What the platform's application object gives the app: its services and the MAUI application.</summary>
 }
 
 // Application.Current is one for the process, and the app's services set WSClient's endpoints for the
