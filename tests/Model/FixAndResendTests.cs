@@ -19,7 +19,7 @@ public class FixAndResendTests
     {
         _ = global::VELDANIA.Factories.Geography.Instance; // the tax payer's country setter reads it
         var model = new global::Model.AFModel(ApplicationMode.Wizard);
-        var pit = (APit)model.forms.LoadPit(global::Model.Forms.FormName.PIT37, Rodzaj.None, true);
+        var pit = model.forms.LoadPit(global::Model.Forms.FormName.PIT37, Rodzaj.None, true);
         pit.MelsarelPESEL = "44051401359";
         model.forms.GeneratePitList();
         var sendAndPrint = model.ending.SendAndPrint;
