@@ -50,11 +50,10 @@ public class LoginServiceTests(WebApiHost host)
 
     internal static ServiceProvider Services()
     {
-        var pitPro = PitPro;
         var services = new ServiceCollection();
         services.AddMauiSharedInterface();
-        services.AddSingleton(pitPro);
-        services.AddSingleton(new PrineLorSettings { Environment = "Test", PitPro = pitPro });
+        services.AddSingleton(PitPro);
+        services.AddSingleton(new PrineLorSettings { Environment = "Test", PitPro = PitPro });
         services.AddSingleton(typeof(ILogger<>), typeof(NullLogger<>));
         // As AddCoreInfrastructure and AddMauiInfrastructure register them.
         services.AddSingleton<IApiMessageMapper, ApiMessageMapper>();
