@@ -91,8 +91,8 @@ public class LoginServiceTests(WebApiHost host)
         var screens = new List<LoginScreen>();
         var completions = new List<LoginCompletion>();
         loginStore.Reset();
-        using var s1 = loginStore.Screen.Subscribe(screens.Add);
-        using var s2 = loginStore.Completed.Subscribe(completions.Add);
+        using var screenSubscription = loginStore.Screen.Subscribe(screens.Add);
+        using var completionSubscription = loginStore.Completed.Subscribe(completions.Add);
 
         var emailStep = await loginService.CheckEmailAsync("  Jan.Kowalski@Gmail.com ", false);
         Assert.Null(emailStep.Error);
