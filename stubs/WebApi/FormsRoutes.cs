@@ -33,13 +33,13 @@ public static class FormsRoutes
 
     public static void Map(IEndpointRouteBuilder app, State state, IHubContext<ClientEventsHub, IClientEvents> hub)
     {
-        const string C = "Forms";
+        const string Controller = "Forms";
         string gateUrl = app.ServiceProvider.GetRequiredService<IConfiguration>()["GateUrl"];
         ILogger logger = app.ServiceProvider.GetRequiredService<ILoggerFactory>().CreateLogger("WebApi");
 
-        app.Post<FormsListRequest>(C, "List", (r, context) =>
+        app.Post<FormsListRequest>(Controller, "List", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 // An empty page is an answer, not a refusal: the program shows its own "no forms" text.
@@ -55,11 +55,11 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<FormsUploadRequest>(C, "Upload", (r, context) =>
+        app.Post<FormsUploadRequest>(Controller, "Upload", (r, context) =>
         {
             string content = r.Pd3ContentBase64;
             string md5 = r.Md5;
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 CheckMd5(content, md5, "Pd3ContentBase64");
@@ -89,18 +89,18 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<FormsRequest>(C, "Download", (r, context) =>
+        app.Post<FormsRequest>(Controller, "Download", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 StoredForm form = Owned(state, state.Caller(context), r?.Token);
                 return new FormsDownloadResponse { Md5 = form.Md5, Description = form.Description, Pd3ContentBase64 = form.Pd3ContentBase64 };
             }
         });
 
-        app.Post<FormsMigrationTokenRequest>(C, "MigrationToken", (r, context) =>
+        app.Post<FormsMigrationTokenRequest>(Controller, "MigrationToken", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 StoredForm form = Owned(state, account, r?.Token);
@@ -111,9 +111,9 @@ public static class FormsRoutes
         });
 
         // Signs in by the token alone; a token is used once.
-        app.Post<FormsDownloadByMigrationTokenRequest>(C, "DownloadByMigrationToken", (r, _) =>
+        app.Post<FormsDownloadByMigrationTokenRequest>(Controller, "DownloadByMigrationToken", (r, _) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 if (r?.MigrationToken == null || !state.MigrationTokens.Remove(r.MigrationToken, out var issued) || !state.Accounts.TryGetValue(issued.Email, out Account account))
                 {
@@ -133,10 +133,10 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<EDeclarationUploadRequest>(C, "EDeclarationUpload", (r, context) =>
+        app.Post<EDeclarationUploadRequest>(Controller, "EDeclarationUpload", (r, context) =>
         {
             StoredDeclaration declaration;
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 CheckMd5(r?.XmlBase64, r?.Md5, nameof(r.XmlBase64));
@@ -159,10 +159,10 @@ public static class FormsRoutes
         });
 
         // The outcome of a declaration the client sent to the ministry itself.
-        app.Post<EDeclarationReportRequest>(C, "EDeclarationReport", (r, context) =>
+        app.Post<EDeclarationReportRequest>(Controller, "EDeclarationReport", (r, context) =>
         {
             StoredDeclaration declaration;
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 StoredForm form = Owned(state, state.Caller(context), r?.Token);
                 if (!state.Declarations.TryGetValue(r.Refid ?? string.Empty, out declaration) || declaration.Form != form)
@@ -183,9 +183,9 @@ public static class FormsRoutes
             return null;
         });
 
-        app.Post<EDeclarationStatusRequest>(C, "EDeclarationStatus", (r, context) =>
+        app.Post<EDeclarationStatusRequest>(Controller, "EDeclarationStatus", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 if (!state.Declarations.TryGetValue(r?.Refid ?? string.Empty, out StoredDeclaration declaration) || declaration.Form.Owner != account.Email)
@@ -203,27 +203,27 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<IncomeRequest>(C, "IncomeList", (r, context) =>
+        app.Post<IncomeRequest>(Controller, "IncomeList", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 List<StoredForm> found = PayersForms(state, state.Caller(context), r, null);
                 return new IncomeResponse { Incomes = found.Select(f => new Income { Description = f.Description, Form = f.Forms, TaxYear = f.TaxYear, Value = Matching(f, r).Get("Przychod") }).ToList() };
             }
         });
 
-        app.Post<FormAuthorizationRequest>(C, "Autorization", (r, context) =>
+        app.Post<FormAuthorizationRequest>(Controller, "Autorization", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 StoredForm form = PayersForms(state, state.Caller(context), r, r.Forms).First();
                 return new FormAuthorizationResponse { Description = form.Description, Form = form.Forms, Income = Matching(form, r).Get("Przychod"), TaxYear = form.TaxYear, RequireCorrection = [] };
             }
         });
 
-        app.Post<TaxPayersRequest>(C, "TaxPayers", (r, context) =>
+        app.Post<TaxPayersRequest>(Controller, "TaxPayers", (r, context) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 Account account = state.Caller(context);
                 var found = state.Forms.Values.Concat(state.EarlierReturns).Where(f => f.Owner == account.Email).OrderByDescending(f => f.Created)
@@ -247,9 +247,9 @@ public static class FormsRoutes
             }
         });
 
-        app.Post<NameAndSurnameHintsRequest>(C, "NameAndSurnameHints", (r, _) =>
+        app.Post<NameAndSurnameHintsRequest>(Controller, "NameAndSurnameHints", (r, _) =>
         {
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 var payers = state.Forms.Values.SelectMany(f => new[] { f.Payer, f.Partner }).Where(p => p != null).ToList();
                 return new NameAndSurnameHintsResponse { NearestNames = Nearest(payers, "PierwszeImie", r?.Name), NearestSurnames = Nearest(payers, "Nazwisko", r?.Surname) };
@@ -266,7 +266,7 @@ public static class FormsRoutes
     public static void LoadEarlierReturns(State state, string path)
     {
         List<StoredForm> returns = Wire.Deserialize<List<StoredForm>>(File.ReadAllText(path));
-        lock (state.Gate)
+        lock (state.SyncRoot)
         {
             state.EarlierReturns.AddRange(returns);
         }
@@ -443,7 +443,7 @@ public static class FormsRoutes
                 return;
             }
             int status = (int)reply.Element(GateXsd + "status");
-            lock (state.Gate)
+            lock (state.SyncRoot)
             {
                 if (status == declaration.Status)
                 {
@@ -472,7 +472,7 @@ public static class FormsRoutes
         {
             wellFormed = false;
         }
-        lock (state.Gate)
+        lock (state.SyncRoot)
         {
             declaration.Status = wellFormed ? 200 : 401;
             declaration.StatusOpis = wellFormed ? "Przetwarzanie dokumentu zakończone poprawnie, pobierz UPO" : "Weryfikacja negatywna – dokument niezgodny ze wzorem (xsd)";

@@ -9,7 +9,7 @@ using Infrastructure.Adapters;
 
 namespace Tests.Model;
 
-// Job: fix and resend. The ministry's answer on a sent return's result tile reaches the ending
+// Fix and resend: the ministry's answer on a sent return's result tile reaches the ending
 // (UltimateEndAdapter) and the tile's button (the desktop's UltimateEndInput) acts on it: a refused
 // signing amount (412) shows the signing data and opens the fix-and-resend step asking for the
 // amount, which then signs the next send; a return already filed (411) turns into a correction.
@@ -19,7 +19,7 @@ public class FixAndResendTests
     {
         _ = global::VELDANIA.Factories.Geography.Instance; // the tax payer's country setter reads it
         var model = new global::Model.AFModel(ApplicationMode.Wizard);
-        var pit = (APit)model.forms.LoadPit(global::Model.Forms.FormName.PIT37, Rodzaj.None, true);
+        var pit = model.forms.LoadPit(global::Model.Forms.FormName.PIT37, Rodzaj.None, true);
         pit.MelsarelPESEL = "44051401359";
         model.forms.GeneratePitList();
         var sendAndPrint = model.ending.SendAndPrint;

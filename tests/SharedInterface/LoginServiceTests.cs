@@ -29,8 +29,8 @@ using IElement = Common.Navigation.IElement;
 
 namespace Tests.SharedInterface;
 
-// Job: log in. The login dialog's screens call ILoginService and move ILoginStore, both as
-// AddMauiSharedInterface registers them, over the program's IAuthService (002's PitProAuthService
+// Logging in: the login dialog's screens call ILoginService and move ILoginStore, both as
+// AddMauiSharedInterface registers them, over the program's IAuthService (Infrastructure's PitProAuthService
 // through AuthClientAdapter and WSClient) against the web API stand-in.
 [Collection("WSClient")]
 public class LoginServiceTests(WebApiHost host)
@@ -50,11 +50,10 @@ public class LoginServiceTests(WebApiHost host)
 
     internal static ServiceProvider Services()
     {
-        var pitPro = PitPro;
         var services = new ServiceCollection();
         services.AddMauiSharedInterface();
-        services.AddSingleton(pitPro);
-        services.AddSingleton(new PrineLorSettings { Environment = "Test", PitPro = pitPro });
+        services.AddSingleton(PitPro);
+        services.AddSingleton(new PrineLorSettings { Environment = "Test", PitPro = PitPro });
         services.AddSingleton(typeof(ILogger<>), typeof(NullLogger<>));
         // As AddCoreInfrastructure and AddMauiInfrastructure register them.
         services.AddSingleton<IApiMessageMapper, ApiMessageMapper>();
@@ -92,8 +91,8 @@ public class LoginServiceTests(WebApiHost host)
         var screens = new List<LoginScreen>();
         var completions = new List<LoginCompletion>();
         loginStore.Reset();
-        using var s1 = loginStore.Screen.Subscribe(screens.Add);
-        using var s2 = loginStore.Completed.Subscribe(completions.Add);
+        using var screenSubscription = loginStore.Screen.Subscribe(screens.Add);
+        using var completionSubscription = loginStore.Completed.Subscribe(completions.Add);
 
         var emailStep = await loginService.CheckEmailAsync("  Jan.Kowalski@Gmail.com ", false);
         Assert.Null(emailStep.Error);
