@@ -15,7 +15,7 @@ namespace Model.Forms
     }
 
     /// <summary>
-    /// How a property is carried over when a form is transferred (PIT_36.9.cs).
+    /// How a property is carried over when a form is transferred (PIT_36.Fields_P_247-P_300.cs).
     /// </summary>
     public enum TransferMethod
     {

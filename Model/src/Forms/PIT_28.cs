@@ -13,7 +13,7 @@ namespace Model.Forms {
 
 		static readonly System.Version TKodWalutyChangeVersion = new System.Version(1, 1, 0, 1);
 		/// <summary>
-		/// Built once for the type (in the static constructor, PIT_28.8.cs) and shared by every instance.
+		/// Built once for the type (in the static constructor, PIT_28.FieldDisplays.cs) and shared by every instance.
 		/// </summary>
 		static readonly SignSerializer _signSerializer;
 		Common.Forms.InternalCache249 _internalCache;

@@ -1,7 +1,7 @@
 namespace Model.Forms
 {
     /// <summary>
-    /// Cache slots of PIT_36's computed fields that PIT_36.13.cs addresses by name; each is a slot
+    /// Cache slots of PIT_36's computed fields that PIT_36.Fields_P_422-P_525.cs addresses by name; each is a slot
     /// of InternalCache353 that no literal index in the PIT_36 pieces uses.
     /// </summary>
     public static class PIT_36Enums
