@@ -52,7 +52,7 @@ namespace Model.Forms
         /// own key, and reusing a key would return another field's value. The UPO status is read
         /// once and stays cached until ClearCache.
         /// </summary>
-        public override NullableDecimal P_3 { get { return _internalCache.ContainsKey(0) ? _internalCache[(int)0] : _internalCache[(int)0] = new NullableDecimal(FieldType.Currency, _UPO.P_Status); } }
+        public override NullableDecimal P_3 { get { return _internalCache.ContainsKey(0) ? _internalCache[0] : _internalCache[0] = new NullableDecimal(FieldType.Currency, _UPO.P_Status); } }
 
         public override NullableDateTime Rok { get { return P_4; } set { P_4 = value; } }
         public override NullableDateTime P_4
@@ -60,7 +60,7 @@ namespace Model.Forms
             get { return _p_4; }
             set { _p_4 = value; }
         }
-        public override NullableDecimal P_4_Rok { get { return _internalCache.ContainsKey(1) ? _internalCache[(int)1] : _internalCache[(int)1] = new NullableDecimal(FieldType.Currency, P_4.Year); } }
+        public override NullableDecimal P_4_Rok { get { return _internalCache.ContainsKey(1) ? _internalCache[1] : _internalCache[1] = new NullableDecimal(FieldType.Currency, P_4.Year); } }
 
         public override string MelsarelUrzadSkarbowy { get { return P_5; } set { P_5 = value; } }
         public override string P_5
@@ -255,21 +255,21 @@ namespace Model.Forms
         /// P_23 = MIN(85528, 100000) = 85528, leaving 0 for P_25 and P_27. With income 50000: P_23
         /// = 50000, and P_25 and P_27 get 0.
         /// </summary>
-        public override NullableDecimal P_23 { get { return _internalCache.ContainsKey(2) ? _internalCache[(int)2] : _internalCache[(int)2] = new NullableDecimal(FieldType.Currency, IIF(P_22_recznie, MIN(P_22_recznieKwota, P_23_s3), P_23_s3)); } }
+        public override NullableDecimal P_23 { get { return _internalCache.ContainsKey(2) ? _internalCache[2] : _internalCache[2] = new NullableDecimal(FieldType.Currency, IIF(P_22_recznie, MIN(P_22_recznieKwota, P_23_s3), P_23_s3)); } }
         /// <summary>
         /// This is the shared cap for P_23, P_25 and P_27 together. It is not a limit for each
         /// relief on its own.
         /// </summary>
-        public override NullableDecimal P_23_27_zwolnienie_limit { get { return _internalCache.ContainsKey(3) ? _internalCache[(int)3] : _internalCache[(int)3] = new NullableDecimal(FieldType.Currency, 85528); } }
+        public override NullableDecimal P_23_27_zwolnienie_limit { get { return _internalCache.ContainsKey(3) ? _internalCache[3] : _internalCache[3] = new NullableDecimal(FieldType.Currency, 85528); } }
         /// <summary>
         /// This is the part of the shared cap still unused after the three reliefs.
         /// </summary>
-        public override NullableDecimal P_23_37_pozostalo { get { return _internalCache.ContainsKey(4) ? _internalCache[(int)4] : _internalCache[(int)4] = new NullableDecimal(FieldType.Currency, MAX(null, P_23_27_zwolnienie_limit - P_23 - P_25 - P_27)); } }
+        public override NullableDecimal P_23_37_pozostalo { get { return _internalCache.ContainsKey(4) ? _internalCache[4] : _internalCache[4] = new NullableDecimal(FieldType.Currency, MAX(null, P_23_27_zwolnienie_limit - P_23 - P_25 - P_27)); } }
         /// <summary>
         /// The income base comes from P_28_zPITB, so a PIT_Z attachment, when present, takes
         /// precedence over the PIT_B sum.
         /// </summary>
-        public override NullableDecimal P_23_s3 { get { return _internalCache.ContainsKey(5) ? _internalCache[(int)5] : _internalCache[(int)5] = new NullableDecimal(FieldType.Currency, IIF(P_22, MIN(P_23_27_zwolnienie_limit, P_28_zPITB))); } }
+        public override NullableDecimal P_23_s3 { get { return _internalCache.ContainsKey(5) ? _internalCache[5] : _internalCache[5] = new NullableDecimal(FieldType.Currency, IIF(P_22, MIN(P_23_27_zwolnienie_limit, P_28_zPITB))); } }
 
         public override bool P_24
         {
@@ -287,12 +287,12 @@ namespace Model.Forms
             set { _p_24_recznieKwota = value; }
         }
 
-        public override NullableDecimal P_25 { get { return _internalCache.ContainsKey(6) ? _internalCache[(int)6] : _internalCache[(int)6] = new NullableDecimal(FieldType.Currency, IIF(P_24_recznie, MIN(P_24_recznieKwota, P_25_s3), P_25_s3)); } }
+        public override NullableDecimal P_25 { get { return _internalCache.ContainsKey(6) ? _internalCache[6] : _internalCache[6] = new NullableDecimal(FieldType.Currency, IIF(P_24_recznie, MIN(P_24_recznieKwota, P_25_s3), P_25_s3)); } }
         /// <summary>
         /// This takes the capped income minus what P_23 already used, so the two reliefs together
         /// never pass the cap. P_23 must be worked out from the same inputs first.
         /// </summary>
-        public override NullableDecimal P_25_s3 { get { return _internalCache.ContainsKey(7) ? _internalCache[(int)7] : _internalCache[(int)7] = new NullableDecimal(FieldType.Currency, IIF(P_24, MAX(null, MIN(P_23_27_zwolnienie_limit, P_28_zPITB) - P_23))); } }
+        public override NullableDecimal P_25_s3 { get { return _internalCache.ContainsKey(7) ? _internalCache[7] : _internalCache[7] = new NullableDecimal(FieldType.Currency, IIF(P_24, MAX(null, MIN(P_23_27_zwolnienie_limit, P_28_zPITB) - P_23))); } }
 
         public override bool P_26
         {
@@ -310,11 +310,11 @@ namespace Model.Forms
             set { _p_26_recznieKwota = value; }
         }
 
-        public override NullableDecimal P_27 { get { return _internalCache.ContainsKey(8) ? _internalCache[(int)8] : _internalCache[(int)8] = new NullableDecimal(FieldType.Currency, IIF(P_26_recznie, MIN(P_26_recznieKwota, P_27_s3), P_27_s3)); } }
+        public override NullableDecimal P_27 { get { return _internalCache.ContainsKey(8) ? _internalCache[8] : _internalCache[8] = new NullableDecimal(FieldType.Currency, IIF(P_26_recznie, MIN(P_26_recznieKwota, P_27_s3), P_27_s3)); } }
         /// <summary>
         /// This is the same rule as P_25, after both P_23 and P_25 are subtracted.
         /// </summary>
-        public override NullableDecimal P_27_s3 { get { return _internalCache.ContainsKey(9) ? _internalCache[(int)9] : _internalCache[(int)9] = new NullableDecimal(FieldType.Currency, IIF(P_26, MAX(null, MIN(P_23_27_zwolnienie_limit, P_28_zPITB) - P_23 - P_25))); } }
+        public override NullableDecimal P_27_s3 { get { return _internalCache.ContainsKey(9) ? _internalCache[9] : _internalCache[9] = new NullableDecimal(FieldType.Currency, IIF(P_26, MAX(null, MIN(P_23_27_zwolnienie_limit, P_28_zPITB) - P_23 - P_25))); } }
 
         public override NullableDecimal MelsarelPrzychod { get { return P_28; } }
         /// <summary>
@@ -323,31 +323,31 @@ namespace Model.Forms
         /// number or any text. Otherwise income from PIT_Z or PIT_B, minus the reliefs, plus the
         /// PIT_ZG income is used.
         /// </summary>
-        public override NullableDecimal P_28 { get { return _internalCache.ContainsKey(10) ? _internalCache[(int)10] : _p_28.hasValue || !string.IsNullOrEmpty(_p_28.text) ? _p_28 : _internalCache[(int)10] = new NullableDecimal(FieldType.Currency, P_28_zPITB - (P_23 + P_25 + P_27) + P_28_zPITZG); } set { _p_28 = value; } }
+        public override NullableDecimal P_28 { get { return _internalCache.ContainsKey(10) ? _internalCache[10] : _p_28.hasValue || !string.IsNullOrEmpty(_p_28.text) ? _p_28 : _internalCache[10] = new NullableDecimal(FieldType.Currency, P_28_zPITB - (P_23 + P_25 + P_27) + P_28_zPITZG); } set { _p_28 = value; } }
         /// <summary>
         /// PIT_Z takes precedence over PIT_B. PIT_B is summed only when at least one exists, and
         /// with neither the result stays empty.
         /// </summary>
-        public override NullableDecimal P_28_zPITB { get { return _internalCache.ContainsKey(11) ? _internalCache[(int)11] : _internalCache[(int)11] = new NullableDecimal(FieldType.Currency, IIF(_PIT_Z.Exists, _PIT_Z.P_36, IIF(ILE(_PIT_B) > 0, SUMA(_PIT_B, _PIT_B => _PIT_B.P_30)))); } }
-        public override NullableDecimal P_28_zPITZG { get { return _internalCache.ContainsKey(12) ? _internalCache[(int)12] : _internalCache[(int)12] = new NullableDecimal(FieldType.Currency, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_27_przychod)); } }
+        public override NullableDecimal P_28_zPITB { get { return _internalCache.ContainsKey(11) ? _internalCache[11] : _internalCache[11] = new NullableDecimal(FieldType.Currency, IIF(_PIT_Z.Exists, _PIT_Z.P_36, IIF(ILE(_PIT_B) > 0, SUMA(_PIT_B, _PIT_B => _PIT_B.P_30)))); } }
+        public override NullableDecimal P_28_zPITZG { get { return _internalCache.ContainsKey(12) ? _internalCache[12] : _internalCache[12] = new NullableDecimal(FieldType.Currency, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_27_przychod)); } }
         /// <summary>
         /// Costs take PIT_Z over PIT_B, the same way as income, and the PIT_ZG costs are always
         /// added.
         /// </summary>
-        public override NullableDecimal P_29 { get { return _internalCache.ContainsKey(13) ? _internalCache[(int)13] : _p_29.hasValue || !string.IsNullOrEmpty(_p_29.text) ? _p_29 : _internalCache[(int)13] = new NullableDecimal(FieldType.Currency, IIF(_PIT_Z.Exists, _PIT_Z.P_37, IIF(ILE(_PIT_B) > 0, SUMA(_PIT_B, _PIT_B => _PIT_B.P_31))) + P_29_zPITZG); } set { _p_29 = value; } }
-        public override NullableDecimal P_29_zPITZG { get { return _internalCache.ContainsKey(14) ? _internalCache[(int)14] : _internalCache[(int)14] = new NullableDecimal(FieldType.Currency, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_27_koszt)); } }
+        public override NullableDecimal P_29 { get { return _internalCache.ContainsKey(13) ? _internalCache[13] : _p_29.hasValue || !string.IsNullOrEmpty(_p_29.text) ? _p_29 : _internalCache[13] = new NullableDecimal(FieldType.Currency, IIF(_PIT_Z.Exists, _PIT_Z.P_37, IIF(ILE(_PIT_B) > 0, SUMA(_PIT_B, _PIT_B => _PIT_B.P_31))) + P_29_zPITZG); } set { _p_29 = value; } }
+        public override NullableDecimal P_29_zPITZG { get { return _internalCache.ContainsKey(14) ? _internalCache[14] : _internalCache[14] = new NullableDecimal(FieldType.Currency, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_27_koszt)); } }
         /// <summary>
         /// In the PIT_B path, profit is the PIT_B profit reduced by the reliefs. Only a positive
         /// PIT_ZG balance (income over costs) is added here, and a negative one goes to P_31.
         /// </summary>
-        public override NullableDecimal P_30 { get { return _internalCache.ContainsKey(15) ? _internalCache[(int)15] : _p_30.hasValue || !string.IsNullOrEmpty(_p_30.text) ? _p_30 : _internalCache[(int)15] = new NullableDecimal(FieldType.Currency, IIF(_PIT_Z.Exists, _PIT_Z.P_38, IIF(ILE(_PIT_B) > 0, MAX(SUMA(_PIT_B, _PIT_B => _PIT_B.P_32) - (P_23 + P_25 + P_27), null))) + MAX(null, P_28_zPITZG - P_29_zPITZG)); } set { _p_30 = value; } }
-        public override NullableDecimal P_30_zPITZG { get { return _internalCache.ContainsKey(16) ? _internalCache[(int)16] : _internalCache[(int)16] = new NullableDecimal(FieldType.Currency, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_27)); } }
+        public override NullableDecimal P_30 { get { return _internalCache.ContainsKey(15) ? _internalCache[15] : _p_30.hasValue || !string.IsNullOrEmpty(_p_30.text) ? _p_30 : _internalCache[15] = new NullableDecimal(FieldType.Currency, IIF(_PIT_Z.Exists, _PIT_Z.P_38, IIF(ILE(_PIT_B) > 0, MAX(SUMA(_PIT_B, _PIT_B => _PIT_B.P_32) - (P_23 + P_25 + P_27), null))) + MAX(null, P_28_zPITZG - P_29_zPITZG)); } set { _p_30 = value; } }
+        public override NullableDecimal P_30_zPITZG { get { return _internalCache.ContainsKey(16) ? _internalCache[16] : _internalCache[16] = new NullableDecimal(FieldType.Currency, SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_27)); } }
         /// <summary>
         /// Reliefs larger than the PIT_B profit turn into loss here, so P_30 and P_31 split one
         /// result. Example: profit 10000 with reliefs 15000 gives P_31 of at least 5000. Any PIT_ZG
         /// costs above PIT_ZG income are added as well.
         /// </summary>
-        public override NullableDecimal P_31 { get { return _internalCache.ContainsKey(17) ? _internalCache[(int)17] : _p_31.hasValue || !string.IsNullOrEmpty(_p_31.text) ? _p_31 : _internalCache[(int)17] = new NullableDecimal(FieldType.Currency, IIF(_PIT_Z.Exists, _PIT_Z.P_39, IIF(ILE(_PIT_B) > 0, SUMA(_PIT_B, _PIT_B => _PIT_B.P_33) + MAX(P_23 + P_25 + P_27 - SUMA(_PIT_B, _PIT_B => _PIT_B.P_32), null))) + MAX(null, P_29_zPITZG - P_28_zPITZG)); } set { _p_31 = value; } }
+        public override NullableDecimal P_31 { get { return _internalCache.ContainsKey(17) ? _internalCache[17] : _p_31.hasValue || !string.IsNullOrEmpty(_p_31.text) ? _p_31 : _internalCache[17] = new NullableDecimal(FieldType.Currency, IIF(_PIT_Z.Exists, _PIT_Z.P_39, IIF(ILE(_PIT_B) > 0, SUMA(_PIT_B, _PIT_B => _PIT_B.P_33) + MAX(P_23 + P_25 + P_27 - SUMA(_PIT_B, _PIT_B => _PIT_B.P_32), null))) + MAX(null, P_29_zPITZG - P_28_zPITZG)); } set { _p_31 = value; } }
 
         internal string _p_38 = string.Empty;
         internal string _p_75 = string.Empty;
