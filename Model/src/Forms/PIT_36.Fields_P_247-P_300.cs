@@ -21,7 +21,7 @@ namespace Model.Forms
                 NullableDecimal result;
                 if (_internalCache.ContainsKey(198))
                 {
-                    result = (NullableDecimal)_internalCache[198];
+                    result = _internalCache[198];
                 }
                 else
                 {
@@ -43,7 +43,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(199))
 				{
-					result = (NullableDecimal)_internalCache[199];
+					result = _internalCache[199];
 				}
 				else
 				{
@@ -63,7 +63,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(200))
 				{
-					result = (NullableDecimal)_internalCache[200];
+					result = _internalCache[200];
 				}
 				else
 				{
@@ -101,7 +101,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(201))
 				{
-					result = (NullableDecimal)_internalCache[201];
+					result = _internalCache[201];
 				}
 				else
 				{
@@ -123,7 +123,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(202))
 				{
-					result = (NullableDecimal)_internalCache[202];
+					result = _internalCache[202];
 				}
 				else
 				{
@@ -159,7 +159,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(203))
 				{
-					result = (NullableDecimal)_internalCache[203];
+					result = _internalCache[203];
 				}
 				else
 				{
@@ -183,7 +183,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(204))
 				{
-					result = (NullableDecimal)_internalCache[204];
+					result = _internalCache[204];
 				}
 				else
 				{
@@ -203,7 +203,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(205))
 				{
-					result = (NullableDecimal)_internalCache[205];
+					result = _internalCache[205];
 				}
 				else
 				{
@@ -223,7 +223,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(206))
 				{
-					result = (NullableDecimal)_internalCache[206];
+					result = _internalCache[206];
 				}
 				else
 				{
@@ -260,7 +260,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(207))
 				{
-					result = (NullableDecimal)_internalCache[207];
+					result = _internalCache[207];
 				}
 				else
 				{
@@ -280,7 +280,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(208))
 				{
-					result = (NullableDecimal)_internalCache[208];
+					result = _internalCache[208];
 				}
 				else
 				{
@@ -316,7 +316,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(209))
 				{
-					result = (NullableDecimal)_internalCache[209];
+					result = _internalCache[209];
 				}
 				else
 				{
@@ -336,7 +336,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(210))
 				{
-					result = (NullableDecimal)_internalCache[210];
+					result = _internalCache[210];
 				}
 				else
 				{
@@ -356,7 +356,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(211))
 				{
-					result = (NullableDecimal)_internalCache[211];
+					result = _internalCache[211];
 				}
 				else
 				{
@@ -376,7 +376,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(212))
 				{
-					result = (NullableDecimal)_internalCache[212];
+					result = _internalCache[212];
 				}
 				else
 				{
@@ -413,7 +413,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(213))
 				{
-					result = (NullableDecimal)_internalCache[213];
+					result = _internalCache[213];
 				}
 				else
 				{
@@ -435,7 +435,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(214))
 				{
-					result = (NullableDecimal)_internalCache[214];
+					result = _internalCache[214];
 				}
 				else
 				{
@@ -471,7 +471,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(215))
 				{
-					result = (NullableDecimal)_internalCache[215];
+					result = _internalCache[215];
 				}
 				else
 				{
@@ -491,7 +491,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(216))
 				{
-					result = (NullableDecimal)_internalCache[216];
+					result = _internalCache[216];
 				}
 				else
 				{
@@ -511,7 +511,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(217))
 				{
-					result = (NullableDecimal)_internalCache[217];
+					result = _internalCache[217];
 				}
 				else
 				{
@@ -531,7 +531,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(218))
 				{
-					result = (NullableDecimal)_internalCache[218];
+					result = _internalCache[218];
 				}
 				else
 				{
@@ -553,7 +553,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(219))
 				{
-					result = (NullableDecimal)_internalCache[219];
+					result = _internalCache[219];
 				}
 				else
 				{
@@ -573,7 +573,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(220))
 				{
-					result = (NullableDecimal)_internalCache[220];
+					result = _internalCache[220];
 				}
 				else
 				{
@@ -625,7 +625,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(221))
 				{
-					result = (NullableDecimal)_internalCache[221];
+					result = _internalCache[221];
 				}
 				else
 				{
@@ -647,7 +647,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(222))
 				{
-					result = (NullableDecimal)_internalCache[222];
+					result = _internalCache[222];
 				}
 				else
 				{
@@ -683,7 +683,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(223))
 				{
-					result = (NullableDecimal)_internalCache[223];
+					result = _internalCache[223];
 				}
 				else
 				{
@@ -705,7 +705,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(224))
 				{
-					result = (NullableDecimal)_internalCache[224];
+					result = _internalCache[224];
 				}
 				else
 				{
@@ -725,7 +725,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(225))
 				{
-					result = (NullableDecimal)_internalCache[225];
+					result = _internalCache[225];
 				}
 				else
 				{
@@ -745,7 +745,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(226))
 				{
-					result = (NullableDecimal)_internalCache[226];
+					result = _internalCache[226];
 				}
 				else
 				{
@@ -765,7 +765,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(227))
 				{
-					result = (NullableDecimal)_internalCache[227];
+					result = _internalCache[227];
 				}
 				else
 				{
@@ -785,7 +785,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(228))
 				{
-					result = (NullableDecimal)_internalCache[228];
+					result = _internalCache[228];
 				}
 				else
 				{
@@ -806,7 +806,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(229))
 				{
-					result = (NullableDecimal)_internalCache[229];
+					result = _internalCache[229];
 				}
 				else
 				{
@@ -826,7 +826,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(230))
 				{
-					result = (NullableDecimal)_internalCache[230];
+					result = _internalCache[230];
 				}
 				else
 				{
@@ -846,7 +846,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(231))
 				{
-					result = (NullableDecimal)_internalCache[231];
+					result = _internalCache[231];
 				}
 				else
 				{
@@ -865,7 +865,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(232))
 				{
-					result = (NullableDecimal)_internalCache[232];
+					result = _internalCache[232];
 				}
 				else
 				{
@@ -911,7 +911,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(233))
 				{
-					result = (NullableDecimal)_internalCache[233];
+					result = _internalCache[233];
 				}
 				else
 				{
@@ -956,7 +956,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(234))
 				{
-					result = (NullableDecimal)_internalCache[234];
+					result = _internalCache[234];
 				}
 				else
 				{
@@ -976,7 +976,7 @@ namespace Model.Forms
 				NullableDecimal result;
 				if (_internalCache.ContainsKey(235))
 				{
-					result = (NullableDecimal)_internalCache[235];
+					result = _internalCache[235];
 				}
 				else
 				{

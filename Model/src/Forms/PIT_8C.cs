@@ -183,7 +183,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(0))
-					return (NullableDecimal)_internalCache[0];
+					return _internalCache[0];
 
 				// Unparsable text also counts as an entry and is returned as is, so a bad value is
 				// not silently replaced by the sum and P_35_Validate can report it.
@@ -204,7 +204,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(1))
-					return (NullableDecimal)_internalCache[1];
+					return _internalCache[1];
 
 				if (_p_36.hasValue || !string.IsNullOrEmpty(_p_36.text))
 					return _p_36;
@@ -230,7 +230,7 @@ namespace Model.Forms
 			get
 			{
 				if (_internalCache.ContainsKey(2))
-					return (NullableDecimal)_internalCache[2];
+					return _internalCache[2];
 
 				return _internalCache[2] = new NullableDecimal(FieldType.Currency, P_35 + P_37);
 			}
