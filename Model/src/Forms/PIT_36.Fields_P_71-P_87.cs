@@ -16,9 +16,7 @@ namespace Model.Forms
         // Exempt foreign revenue for this section is the smaller of the matching revenue kind and
         // what remains of the foreign pool after the fields deducted before it, so the subtraction
         // order sets which field claims the pool first.
-        NullableDecimal _result = _internalCache[23] = new(FieldType.Currency, APit.MIN(P_67_50_udzial_s3.Przychod(Przychod.Praktyki | Przychod.Do26), (P_67_50_pozostalo_s3 - P_67_s3z - P_67_s3a - P_69_s3)));
-
-        return _result;
+        return _internalCache[23] = new(FieldType.Currency, APit.MIN(P_67_50_udzial_s3.Przychod(Przychod.Praktyki | Przychod.Do26), (P_67_50_pozostalo_s3 - P_67_s3z - P_67_s3a - P_69_s3)));
       }
     }
 
@@ -50,9 +48,7 @@ namespace Model.Forms
           return _internalCache[24];
         }
 
-        NullableDecimal _result = _internalCache[24] = new(FieldType.Currency, (P_72_s1 + P_72_s3));
-
-        return _result;
+        return _internalCache[24] = new(FieldType.Currency, (P_72_s1 + P_72_s3));
       }
     }
 
@@ -67,9 +63,7 @@ namespace Model.Forms
 
         // The spouse amount is scaled by the spouse's share and rounded up to two decimals, then
         // capped by the exemption limit left after the earlier spouse fields P_68_s1 and P_70_s1.
-        NullableDecimal _result = _internalCache[25] = new(FieldType.Currency, APit.MIN(APit.IIF(P_60, APit.CEILING(P_72_zPIT11 * (P_68_51_udzial_s1), 2)), (P_67_50_zwolnione_limit - P_68_s1 - P_70_s1)));
-
-        return _result;
+        return _internalCache[25] = new(FieldType.Currency, APit.MIN(APit.IIF(P_60, APit.CEILING(P_72_zPIT11 * (P_68_51_udzial_s1), 2)), (P_67_50_zwolnione_limit - P_68_s1 - P_70_s1)));
       }
     }
 
@@ -83,9 +77,7 @@ namespace Model.Forms
         }
 
         // Spouse counterpart of P_71_s3; it takes from the spouse's own foreign pool.
-        NullableDecimal _result = _internalCache[26] = new(FieldType.Currency, APit.MIN(P_68_51_udzial_s3.Przychod(Przychod.Praktyki | Przychod.Do26), (P_68_51_pozostalo_s3 - P_68_s3z - P_68_s3a - P_70_s3)));
-
-        return _result;
+        return _internalCache[26] = new(FieldType.Currency, APit.MIN(P_68_51_udzial_s3.Przychod(Przychod.Praktyki | Przychod.Do26), (P_68_51_pozostalo_s3 - P_68_s3z - P_68_s3a - P_70_s3)));
       }
     }
 
@@ -117,9 +109,7 @@ namespace Model.Forms
           return _internalCache[27];
         }
 
-        NullableDecimal _result = _internalCache[27] = new(FieldType.Currency, (P_73_s1 + P_73_s3));
-
-        return _result;
+        return _internalCache[27] = new(FieldType.Currency, (P_73_s1 + P_73_s3));
       }
     }
 
@@ -135,9 +125,7 @@ namespace Model.Forms
         // Each employer amount counts only when its matching eligibility flag is set, is scaled by
         // the taxpayer's share and rounded up to two decimals, and the sum is capped by whatever
         // exemption limit remains after P_67_s1, P_69_s1 and P_71_s1.
-        NullableDecimal _result = _internalCache[28] = new(FieldType.Currency, APit.MIN(APit.IIF(P_59, APit.CEILING(P_73_zPIT11 * (P_67_50_udzial_s1), 2)) + APit.IIF(P_61 || P_63 || P_65, APit.CEILING(P_73_zPIT11_2 * (P_67_50_udzial_s1), 2)) + APit.IIF(P_59, APit.CEILING(P_73_zPIT40A11A_26 * (P_67_50_udzial_s1), 2)) + APit.IIF(P_61, APit.CEILING(P_73_zPIT40A11A_P * (P_67_50_udzial_s1), 2)) + APit.IIF(P_63, APit.CEILING(P_73_zPIT40A11A_4 * (P_67_50_udzial_s1), 2)) + APit.IIF(P_65, APit.CEILING(P_73_zPIT40A11A_E * (P_67_50_udzial_s1), 2)) + APit.IIF(P_59, APit.CEILING(P_133_zPIT40A11A_mac_26 * (P_67_50_udzial_s1), 2)) + APit.IIF(P_61 || P_63, APit.CEILING(P_133_zPIT40A11A_mac * (P_67_50_udzial_s1), 2)) + APit.IIF(P_65, APit.CEILING(P_133_zPIT40A11A_mac_E * (P_67_50_udzial_s1), 2)), (P_67_50_zwolnione_limit - P_67_s1 - P_69_s1 - P_71_s1)));
-
-        return _result;
+        return _internalCache[28] = new(FieldType.Currency, APit.MIN(APit.IIF(P_59, APit.CEILING(P_73_zPIT11 * (P_67_50_udzial_s1), 2)) + APit.IIF(P_61 || P_63 || P_65, APit.CEILING(P_73_zPIT11_2 * (P_67_50_udzial_s1), 2)) + APit.IIF(P_59, APit.CEILING(P_73_zPIT40A11A_26 * (P_67_50_udzial_s1), 2)) + APit.IIF(P_61, APit.CEILING(P_73_zPIT40A11A_P * (P_67_50_udzial_s1), 2)) + APit.IIF(P_63, APit.CEILING(P_73_zPIT40A11A_4 * (P_67_50_udzial_s1), 2)) + APit.IIF(P_65, APit.CEILING(P_73_zPIT40A11A_E * (P_67_50_udzial_s1), 2)) + APit.IIF(P_59, APit.CEILING(P_133_zPIT40A11A_mac_26 * (P_67_50_udzial_s1), 2)) + APit.IIF(P_61 || P_63, APit.CEILING(P_133_zPIT40A11A_mac * (P_67_50_udzial_s1), 2)) + APit.IIF(P_65, APit.CEILING(P_133_zPIT40A11A_mac_E * (P_67_50_udzial_s1), 2)), (P_67_50_zwolnione_limit - P_67_s1 - P_69_s1 - P_71_s1)));
       }
     }
 
@@ -152,9 +140,7 @@ namespace Model.Forms
 
         // Sums three revenue kinds, with and without the Do26 and Emer flags, and caps the total
         // by the pool left after P_71_s3, so P_71_s3 must be worked out first.
-        NullableDecimal _result = _internalCache[29] = new(FieldType.Currency, APit.MIN((P_67_50_udzial_s3.Przychod(Przychod.Macierz | Przychod.Do26) + P_67_50_udzial_s3.Przychod(Przychod.Macierz) + P_67_50_udzial_s3.Przychod(Przychod.Macierz | Przychod.Emer)), (P_67_50_pozostalo_s3 - P_67_s3z - P_67_s3a - P_69_s3 - P_71_s3)));
-
-        return _result;
+        return _internalCache[29] = new(FieldType.Currency, APit.MIN((P_67_50_udzial_s3.Przychod(Przychod.Macierz | Przychod.Do26) + P_67_50_udzial_s3.Przychod(Przychod.Macierz) + P_67_50_udzial_s3.Przychod(Przychod.Macierz | Przychod.Emer)), (P_67_50_pozostalo_s3 - P_67_s3z - P_67_s3a - P_69_s3 - P_71_s3)));
       }
     }
 
@@ -241,9 +227,7 @@ namespace Model.Forms
           return _internalCache[30];
         }
 
-        NullableDecimal _result = _internalCache[30] = new(FieldType.Currency, (P_74_s1 + P_74_s3));
-
-        return _result;
+        return _internalCache[30] = new(FieldType.Currency, (P_74_s1 + P_74_s3));
       }
     }
 
@@ -258,9 +242,7 @@ namespace Model.Forms
 
         // Mirror of P_73_s1 for the spouse. The cap still starts from P_67_50_zwolnione_limit, the
         // same limit P_72_s1 uses, so both spouses' fields share that single limit figure.
-        NullableDecimal _result = _internalCache[31] = new(FieldType.Currency, APit.MIN(APit.IIF(P_60, APit.CEILING(P_74_zPIT11 * (P_68_51_udzial_s1), 2)) + APit.IIF(P_62 || P_64 || P_66, APit.CEILING(P_74_zPIT11_2 * (P_68_51_udzial_s1), 2)) + APit.IIF(P_60, APit.CEILING(P_74_zPIT40A11A_26 * (P_68_51_udzial_s1), 2)) + APit.IIF(P_62, APit.CEILING(P_74_zPIT40A11A_P * (P_68_51_udzial_s1), 2)) + APit.IIF(P_64, APit.CEILING(P_74_zPIT40A11A_4 * (P_68_51_udzial_s1), 2)) + APit.IIF(P_66, APit.CEILING(P_74_zPIT40A11A_E * (P_68_51_udzial_s1), 2)) + APit.IIF(P_60, APit.CEILING(P_195_zPIT40A11A_mac_26 * (P_68_51_udzial_s1), 2)) + APit.IIF(P_62 || P_64, APit.CEILING(P_195_zPIT40A11A_mac * (P_68_51_udzial_s1), 2)) + APit.IIF(P_66, APit.CEILING(P_195_zPIT40A11A_mac_E * (P_68_51_udzial_s1), 2)), (P_67_50_zwolnione_limit - P_68_s1 - P_70_s1 - P_72_s1)));
-
-        return _result;
+        return _internalCache[31] = new(FieldType.Currency, APit.MIN(APit.IIF(P_60, APit.CEILING(P_74_zPIT11 * (P_68_51_udzial_s1), 2)) + APit.IIF(P_62 || P_64 || P_66, APit.CEILING(P_74_zPIT11_2 * (P_68_51_udzial_s1), 2)) + APit.IIF(P_60, APit.CEILING(P_74_zPIT40A11A_26 * (P_68_51_udzial_s1), 2)) + APit.IIF(P_62, APit.CEILING(P_74_zPIT40A11A_P * (P_68_51_udzial_s1), 2)) + APit.IIF(P_64, APit.CEILING(P_74_zPIT40A11A_4 * (P_68_51_udzial_s1), 2)) + APit.IIF(P_66, APit.CEILING(P_74_zPIT40A11A_E * (P_68_51_udzial_s1), 2)) + APit.IIF(P_60, APit.CEILING(P_195_zPIT40A11A_mac_26 * (P_68_51_udzial_s1), 2)) + APit.IIF(P_62 || P_64, APit.CEILING(P_195_zPIT40A11A_mac * (P_68_51_udzial_s1), 2)) + APit.IIF(P_66, APit.CEILING(P_195_zPIT40A11A_mac_E * (P_68_51_udzial_s1), 2)), (P_67_50_zwolnione_limit - P_68_s1 - P_70_s1 - P_72_s1)));
       }
     }
 
@@ -274,9 +256,7 @@ namespace Model.Forms
         }
 
         // Spouse counterpart of P_73_s3; the cap takes out P_72_s3 first.
-        NullableDecimal _result = _internalCache[32] = new(FieldType.Currency, APit.MIN((P_68_51_udzial_s3.Przychod(Przychod.Macierz | Przychod.Do26) + P_68_51_udzial_s3.Przychod(Przychod.Macierz) + P_68_51_udzial_s3.Przychod(Przychod.Macierz | Przychod.Emer)), (P_68_51_pozostalo_s3 - P_68_s3z - P_68_s3a - P_70_s3 - P_72_s3)));
-
-        return _result;
+        return _internalCache[32] = new(FieldType.Currency, APit.MIN((P_68_51_udzial_s3.Przychod(Przychod.Macierz | Przychod.Do26) + P_68_51_udzial_s3.Przychod(Przychod.Macierz) + P_68_51_udzial_s3.Przychod(Przychod.Macierz | Przychod.Emer)), (P_68_51_pozostalo_s3 - P_68_s3z - P_68_s3a - P_70_s3 - P_72_s3)));
       }
     }
 
@@ -357,9 +337,7 @@ namespace Model.Forms
 
         // A manual amount can only lower the figure; MIN keeps it at or below the computed
         // P_75_s3.
-        NullableDecimal _result = _internalCache[33] = new(FieldType.Currency, APit.IIF(P_75_recznie, APit.MIN(P_75_recznieKwota, P_75_s3), P_75_s3));
-
-        return _result;
+        return _internalCache[33] = new(FieldType.Currency, APit.IIF(P_75_recznie, APit.MIN(P_75_recznieKwota, P_75_s3), P_75_s3));
       }
     }
 
@@ -396,9 +374,7 @@ namespace Model.Forms
 
         // This is the last field taken from the pool, so it receives only what P_71_s3 and P_73_s3
         // leave over.
-        NullableDecimal _result = _internalCache[34] = new(FieldType.Currency, APit.MIN(P_67_50_udzial_s3.Przychod(Przychod.Dzialalnosc), (P_67_50_pozostalo_s3 - P_67_s3z - P_67_s3a - P_69_s3 - P_71_s3 - P_73_s3)));
-
-        return _result;
+        return _internalCache[34] = new(FieldType.Currency, APit.MIN(P_67_50_udzial_s3.Przychod(Przychod.Dzialalnosc), (P_67_50_pozostalo_s3 - P_67_s3z - P_67_s3a - P_69_s3 - P_71_s3 - P_73_s3)));
       }
     }
 
@@ -412,9 +388,7 @@ namespace Model.Forms
         }
 
         // As with P_75, a manual amount can lower the figure but never raise it above P_76_s3.
-        NullableDecimal _result = _internalCache[35] = new(FieldType.Currency, APit.IIF(P_76_recznie, APit.MIN(P_76_recznieKwota, P_76_s3), P_76_s3));
-
-        return _result;
+        return _internalCache[35] = new(FieldType.Currency, APit.IIF(P_76_recznie, APit.MIN(P_76_recznieKwota, P_76_s3), P_76_s3));
       }
     }
 
@@ -449,9 +423,7 @@ namespace Model.Forms
           return _internalCache[36];
         }
 
-        NullableDecimal _result = _internalCache[36] = new(FieldType.Currency, APit.MIN(P_68_51_udzial_s3.Przychod(Przychod.Dzialalnosc), (P_68_51_pozostalo_s3 - P_68_s3z - P_68_s3a - P_70_s3 - P_72_s3 - P_74_s3)));
-
-        return _result;
+        return _internalCache[36] = new(FieldType.Currency, APit.MIN(P_68_51_udzial_s3.Przychod(Przychod.Dzialalnosc), (P_68_51_pozostalo_s3 - P_68_s3z - P_68_s3a - P_70_s3 - P_72_s3 - P_74_s3)));
       }
     }
 
@@ -474,9 +446,7 @@ namespace Model.Forms
 
         // The exempt parts P_67_s1 and P_67_s3z are taken back out so that only taxable revenue
         // remains, and foreign revenue is then added.
-        NullableDecimal _result = _internalCache[37] = new(FieldType.Currency, ((P_77_zPIT11 + P_77_zPIT11_26 + P_77_zPIT11_E + P_67_zPIT11 + P_67_zPIT11_2 - P_67_s1 - P_67_s3z) + P_77_zPITZG));
-
-        return _result;
+        return _internalCache[37] = new(FieldType.Currency, ((P_77_zPIT11 + P_77_zPIT11_26 + P_77_zPIT11_E + P_67_zPIT11 + P_67_zPIT11_2 - P_67_s1 - P_67_s3z) + P_77_zPITZG));
       }
     }
 
@@ -535,9 +505,7 @@ namespace Model.Forms
 
         // Sums each foreign income annex; with no annexes the sum comes out as the result of
         // APit.SUMA on an empty list.
-        NullableDecimal _result = _internalCache[38] = new(FieldType.Currency, APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_9_pP));
-
-        return _result;
+        return _internalCache[38] = new(FieldType.Currency, APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_9_pP));
       }
     }
 
@@ -554,9 +522,7 @@ namespace Model.Forms
         // P_78_2umowy and P_78_Dojazd, raised to P_78_Bilety only when P_78_BiletyImienne is set,
         // then capped at total revenue P_77 before foreign costs are added. Example: 5000
         // reported, one contract, no commuting gives MIN(5000, 3000) = 3000.
-        NullableDecimal _result = _internalCache[39] = new(FieldType.Currency, APit.MIN(APit.MAX(APit.MIN((P_78_zPIT11_26 + P_78_zPIT11 + P_78_zPIT11_E), APit.IIF(P_78_2umowy, APit.IIF(P_78_Dojazd, P_78_2umowyDojazd_limit, P_78_2umowy_limit), APit.IIF(P_78_Dojazd, P_78_1umowaDojazd_limit, P_78_1umowa_limit))), APit.IIF(P_78_BiletyImienne, P_78_Bilety)), P_77) + P_78_zPITZG);
-
-        return _result;
+        return _internalCache[39] = new(FieldType.Currency, APit.MIN(APit.MAX(APit.MIN((P_78_zPIT11_26 + P_78_zPIT11 + P_78_zPIT11_E), APit.IIF(P_78_2umowy, APit.IIF(P_78_Dojazd, P_78_2umowyDojazd_limit, P_78_2umowy_limit), APit.IIF(P_78_Dojazd, P_78_1umowaDojazd_limit, P_78_1umowa_limit))), APit.IIF(P_78_BiletyImienne, P_78_Bilety)), P_77) + P_78_zPITZG);
       }
     }
 
@@ -698,9 +664,7 @@ namespace Model.Forms
           return _internalCache[40];
         }
 
-        NullableDecimal _result = _internalCache[40] = new(FieldType.Currency, APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_9_kP));
-
-        return _result;
+        return _internalCache[40] = new(FieldType.Currency, APit.SUMA(_PIT_ZG, _PIT_ZG => _PIT_ZG.P_9_kP));
       }
     }
 
@@ -722,9 +686,7 @@ namespace Model.Forms
 
         // Income is floored by MAX against null, so a negative difference is left out here and
         // shows up as a loss in P_80.
-        NullableDecimal _result = _internalCache[41] = new(FieldType.Currency, APit.MAX(P_77 + P_82 - (P_78 + P_83), null));
-
-        return _result;
+        return _internalCache[41] = new(FieldType.Currency, APit.MAX(P_77 + P_82 - (P_78 + P_83), null));
       }
       set
       {
@@ -748,9 +710,7 @@ namespace Model.Forms
 
         // Loss is the opposite difference, floored the same way, so at most one of P_79 and P_80
         // carries a figure.
-        NullableDecimal _result = _internalCache[42] = new(FieldType.Currency, APit.MAX(null, P_78 + P_83 - (P_77 + P_82)));
-
-        return _result;
+        return _internalCache[42] = new(FieldType.Currency, APit.MAX(null, P_78 + P_83 - (P_77 + P_82)));
       }
       set
       {
@@ -768,9 +728,7 @@ namespace Model.Forms
         }
 
         // Stored as a whole-amount field type, unlike the neighbouring amounts.
-        NullableDecimal _result = _internalCache[43] = new(FieldType.Integer, P_81_zPIT11 + P_81_zPIT11_26 + P_81_zPIT11_E);
-
-        return _result;
+        return _internalCache[43] = new(FieldType.Integer, P_81_zPIT11 + P_81_zPIT11_26 + P_81_zPIT11_E);
       }
     }
 
@@ -818,9 +776,7 @@ namespace Model.Forms
 
         // Author's revenue counts only when P_83_Autorskie is set; the part already exempt through
         // P_67_s3a is subtracted.
-        NullableDecimal _result = _internalCache[44] = new(FieldType.Currency, APit.IIF(P_83_Autorskie, P_82_zPIT11 + P_82_zPIT11_26 + P_82_zPIT11_E - P_67_s3a));
-
-        return _result;
+        return _internalCache[44] = new(FieldType.Currency, APit.IIF(P_83_Autorskie, P_82_zPIT11 + P_82_zPIT11_26 + P_82_zPIT11_E - P_67_s3a));
       }
     }
 
@@ -881,9 +837,7 @@ namespace Model.Forms
         // statements, less the exempt share's costs, are capped both at half of P_82 net of
         // P_83_UbezpSpol and at P_83_autorskie_limit, then raised to P_83_Udokumentowane if that
         // is larger. Example: P_82 100000 and contributions 20000 cap costs at 40000.
-        NullableDecimal _result = _internalCache[45] = new(FieldType.Currency, APit.IIF(P_83_Autorskie, APit.MAX(APit.MIN((P_83_zPIT11_26 - P_67_50_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor | Przychod.Do26) + P_83_zPIT11 - P_67_50_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor) + P_83_zPIT11_E - P_67_50_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor | Przychod.Emer)), (P_82 - P_83_UbezpSpol) / 2, P_83_autorskie_limit), P_83_Udokumentowane)));
-
-        return _result;
+        return _internalCache[45] = new(FieldType.Currency, APit.IIF(P_83_Autorskie, APit.MAX(APit.MIN((P_83_zPIT11_26 - P_67_50_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor | Przychod.Do26) + P_83_zPIT11 - P_67_50_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor) + P_83_zPIT11_E - P_67_50_udzial_s3.Koszty(Przychod.Praca | Przychod.Autor | Przychod.Emer)), (P_82 - P_83_UbezpSpol) / 2, P_83_autorskie_limit), P_83_Udokumentowane)));
       }
     }
 
@@ -980,9 +934,7 @@ namespace Model.Forms
         }
 
         // Defaults to P_84 unless the user has entered a value.
-        NullableDecimal _result = _internalCache[46] = new(FieldType.Currency, P_84);
-
-        return _result;
+        return _internalCache[46] = new(FieldType.Currency, P_84);
       }
       set
       {
@@ -1000,9 +952,7 @@ namespace Model.Forms
         }
 
         // Each source is added only when its flag is set; unflagged sources contribute nothing.
-        NullableDecimal _result = _internalCache[47] = new(FieldType.Integer, (APit.IIF(P_86_rozlicza_PIT40A, P_86_zPIT40A) + APit.IIF(P_86_rozlicza_PIT11A, P_86_zPIT11A)));
-
-        return _result;
+        return _internalCache[47] = new(FieldType.Integer, (APit.IIF(P_86_rozlicza_PIT40A, P_86_zPIT40A) + APit.IIF(P_86_rozlicza_PIT11A, P_86_zPIT11A)));
       }
     }
 
@@ -1067,9 +1017,7 @@ namespace Model.Forms
 
         // Takes the exempt business revenue P_75 off the annex total, then adds the foreign annex
         // amount.
-        NullableDecimal _result = _internalCache[48] = new(FieldType.Currency, P_87_zPITB - P_75 + P_87_zPITZG);
-
-        return _result;
+        return _internalCache[48] = new(FieldType.Currency, P_87_zPITB - P_75 + P_87_zPITZG);
       }
       set
       {

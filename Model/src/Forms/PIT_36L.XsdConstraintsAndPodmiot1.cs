@@ -26,8 +26,7 @@ namespace Model.Forms
         /// </summary>
         private  Model.FormsXsd.PIT36L.DeklaracjaPodmiot1 Podmiot1GenerateForPIT36L()
         {
-            Model.FormsXsd.PIT36L.DeklaracjaPodmiot1 podmiot1 = new Model.FormsXsd.PIT36L.DeklaracjaPodmiot1();
-            return podmiot1;
+            return new Model.FormsXsd.PIT36L.DeklaracjaPodmiot1();
         }
     }                    
 }

@@ -38,8 +38,7 @@ namespace Model.Forms
             };
             // Serialization and signing happen in one call, and lastIncome is passed to the signer
             // together with the declaration.
-            var xmlSigned = _signSerializer.SerializeAndSign(deklaracja, lastIncome);
-            return xmlSigned;
+            return _signSerializer.SerializeAndSign(deklaracja, lastIncome);
         }
 
         private TNaglowek NaglowekGenerate()

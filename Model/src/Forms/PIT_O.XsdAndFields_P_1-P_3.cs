@@ -356,8 +356,7 @@ namespace Model.Forms
                 result.PozycjeSzczegolowe.P_E = XsdConverter.ZalacznikSectionGenerate(_PIT_O,
                 _PIT_O => _PIT_O.GetSectionE((t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11) =>
                 {
-                    var entry = P_EGenerateForPITO(t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11);
-                    return entry;
+                    return P_EGenerateForPITO(t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11);
                 }));
 
                 // A child's PESEL may appear at most once across part E of all attachments of this

@@ -87,8 +87,7 @@ namespace Model.Forms
       using (var writer = new Utf8StringWriter())
       {
         Serializer.Serialize(writer, deklaracja, _serializerNameSpace);
-        var xml = writer.ToString();
-        return xml;
+        return writer.ToString();
       }
     }
 
