@@ -219,11 +219,11 @@ namespace Model.Forms {
 		/// <summary>
 		/// Substitutes the Empty instance for null so callers can read fields without null checks.
 		/// </summary>
-		internal static PIT_11_dummy mla(PIT_11_dummy _PIT_11) {
+		internal static PIT_11_dummy Pit11OrEmpty(PIT_11_dummy _PIT_11) {
 			return _PIT_11 ?? PIT_11_dummy.Empty;
 		}
 		
-		internal static PIT_40A_11A_dummy mlb(PIT_40A_11A_dummy _PIT_40A_11A) {
+		internal static PIT_40A_11A_dummy Pit40A11AOrEmpty(PIT_40A_11A_dummy _PIT_40A_11A) {
 			return _PIT_40A_11A ?? PIT_40A_11A_dummy.Empty;
 		}
 	}
