@@ -25,13 +25,13 @@ public partial class PIT_36 : PIT_36_dummy
         // Groups the slips by Rodzaj. Both keys are always present, even with an empty array, so
         // the dictionary lookups below never throw for these two keys. A null element in P_PIT_11
         // would throw here, because .Rodzaj is read before any null check is made.
-        var wPP = new Dictionary<Rodzaj, PIT_11_dummy[]>
+        var pit11ByRodzaj = new Dictionary<Rodzaj, PIT_11_dummy[]>
         {
             { Rodzaj.Melsarel, P_PIT_11.Where(pit => pit.Rodzaj == Rodzaj.Melsarel).ToArray() },
             { Rodzaj.Malzonek, P_PIT_11.Where(pit => pit.Rodzaj == Rodzaj.Malzonek).ToArray() }
         };
         // Same grouping for the PIT_40A_11A slips, with the same rule about null elements.
-        var rPP = new Dictionary<Rodzaj, PIT_40A_11A_dummy[]>
+        var pit40A11AByRodzaj = new Dictionary<Rodzaj, PIT_40A_11A_dummy[]>
         {
             { Rodzaj.Melsarel, P_PIT_40A_11A.Where(pit => pit.Rodzaj == Rodzaj.Melsarel).ToArray() },
             { Rodzaj.Malzonek, P_PIT_40A_11A.Where(pit => pit.Rodzaj == Rodzaj.Malzonek).ToArray() }
@@ -41,8 +41,8 @@ public partial class PIT_36 : PIT_36_dummy
         // fills the parallel fields, whose numbers are lower. For example, P_60cb here corresponds
         // to P_59cb there, and P_139_* corresponds to P_77_*. A change made to one block usually
         // needs the same change in the other.
-        var p_PIT_11 = wPP[Rodzaj.Malzonek];
-        var p_PIT_40A_11A = rPP[Rodzaj.Malzonek];
+        var p_PIT_11 = pit11ByRodzaj[Rodzaj.Malzonek];
+        var p_PIT_40A_11A = pit40A11AByRodzaj[Rodzaj.Malzonek];
 
         // This is a flag rather than an amount. It is set when a slip has P_UlgaMlodzi26 ticked or
         // when a slip pair has any positive amount among the listed fields. Because the test is on
@@ -166,8 +166,8 @@ public partial class PIT_36 : PIT_36_dummy
         // lower-numbered fields. The only exceptions are P_208, P_297_*_P, P_298_*_P and P_414.
         // These sit next to their F202 counterparts, P_209, P_297_*_M, P_298_*_M and P_415, and
         // differ only by suffix or by one number.
-        var q_PIT_11 = wPP[Rodzaj.Melsarel];
-        var q_PIT_40A_11A = rPP[Rodzaj.Melsarel];
+        var q_PIT_11 = pit11ByRodzaj[Rodzaj.Melsarel];
+        var q_PIT_40A_11A = pit40A11AByRodzaj[Rodzaj.Melsarel];
 
         // Same condition as P_60cb, applied to the F201 slips.
         P_59cb = WizardFormSuma(q_PIT_11, q_PIT_40A_11A, PIT_11_NotNull, PIT_40A_11A_NotNull, (_PIT_11, _PIT_40A_11A) => _PIT_11.P_UlgaMlodzi26 || (_PIT_11.P_36 + _PIT_11.P_41 + _PIT_11.P_62 + _PIT_11.P_78 + _PIT_11.P_84 + _PIT_11.P_110 + _PIT_11.P_111 + _PIT_11.P_112 + _PIT_11.P_113 + _PIT_40A_11A.P_38 + _PIT_40A_11A.P_46 > 0));
