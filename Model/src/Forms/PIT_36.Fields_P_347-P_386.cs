@@ -25,13 +25,13 @@ namespace Model.Forms
                 if (_p_347.hasValue || !string.IsNullOrEmpty(_p_347.text)) return _p_347;
                 // The result is rebuilt as an integer field from the component getters. Components
                 // that are sums themselves are worked out and cached first, in their own slots.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                     FieldType.Integer,
                     P_316+P_317+P_318+P_319+P_320+P_321+P_341+P_342+P_343+P_344+P_345+P_346);
                 // Each IDfunction must be unique in this class. Two getters sharing a number would
                 // return each other's cached results.
-                _internalCache[IDfunction] = rr;
-                return rr; } 
+                _internalCache[IDfunction] = result;
+                return result; } 
             set { _p_347 = value; } }
         public override NullableDecimal P_348 { get { return _p_348; } set { _p_348 = value; } }
         public override NullableDecimal P_349 { get { return _p_349; } set { _p_349 = value; } }
@@ -48,11 +48,11 @@ namespace Model.Forms
                 int IDfunction = 265;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_354.hasValue || !string.IsNullOrEmpty(_p_354.text)) return _p_354;
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                     FieldType.Integer,
                     P_322 + P_323 + P_324 + P_325 + P_326 + P_327 + P_348 + P_349 + P_350 + P_351 + P_352 + P_353);
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             } 
             set { _p_354 = value; }
         }
@@ -65,12 +65,12 @@ namespace Model.Forms
                 // Each part counts only when its payment method is monthly. P_91sposob controls
                 // the dg part and P_97sposob controls the dspr part. Example: dg 100 under monthly
                 // and dspr 40 under quarterly give 100.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_91sposob == MiesięczneKwartalneOptional.Miesięczne, P_355dg)+
                         IIF(P_97sposob == MiesięczneKwartalneOptional.Miesięczne, P_355dspr));
-                    _internalCache[IDfunction] = rr;
-                    return rr;
+                    _internalCache[IDfunction] = result;
+                    return result;
             } 
             set { _p_355 = value; } }
         public override NullableDecimal P_355dg { get { return _p_355dg; } set { _p_355dg = value; } }
@@ -83,13 +83,13 @@ namespace Model.Forms
                 if (_p_356.hasValue || !string.IsNullOrEmpty(_p_356.text)) return _p_356;
                 // This gates the parts the same way as P_355: the dg part by P_91sposob and the
                 // dspr part by P_97sposob.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_91sposob == MiesięczneKwartalneOptional.Miesięczne, P_356dg) +
                         IIF(P_97sposob == MiesięczneKwartalneOptional.Miesięczne, P_356dspr));
 
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             } 
             set { _p_356 = value; }
         }
@@ -103,11 +103,11 @@ namespace Model.Forms
                 if (_p_357.hasValue || !string.IsNullOrEmpty(_p_357.text)) return _p_357;
                 // Unlike 355, 356, 358 and 359, this sum has no monthly gate, so both parts always
                 // count.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                     FieldType.Integer,
                     P_357dg+P_357dspr);
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             } 
             set { _p_357 = value; }
         }
@@ -120,13 +120,13 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_358.hasValue || !string.IsNullOrEmpty(_p_358.text)) return _p_358;
                 // This is gated by payment method, like P_355.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_91sposob == MiesięczneKwartalneOptional.Miesięczne, P_358dg) +
                         IIF(P_97sposob == MiesięczneKwartalneOptional.Miesięczne, P_358dspr));
 
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             } 
             set { _p_358 = value; }
         }
@@ -139,13 +139,13 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_359.hasValue || !string.IsNullOrEmpty(_p_359.text)) return _p_359;
                 // This is gated by payment method, like P_355.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_91sposob == MiesięczneKwartalneOptional.Miesięczne, P_359dg) +
                         IIF(P_97sposob == MiesięczneKwartalneOptional.Miesięczne, P_359dspr));
 
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             }
             set { _p_359 = value; }
         }
@@ -158,11 +158,11 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_360.hasValue || !string.IsNullOrEmpty(_p_360.text)) return _p_360;
                 // This has no monthly gate, like P_357.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                     FieldType.Integer,
                     P_360dg+P_360dspr);
-                _internalCache[IDfunction] = rr;
-                return rr;
+                _internalCache[IDfunction] = result;
+                return result;
             } 
             set { _p_360 = value; }
         }
@@ -176,11 +176,11 @@ namespace Model.Forms
                 if (_p_361.hasValue || !string.IsNullOrEmpty(_p_361.text)) return _p_361;
                 // This adds the two part totals, which are computed and cached on their own under
                 // IDs 273 and 274.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                     FieldType.Integer,
                     P_361dg+P_361dspr);
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             } 
             set { _p_361 = value; }
         }
@@ -192,7 +192,7 @@ namespace Model.Forms
                 if (_p_361dg.hasValue || !string.IsNullOrEmpty(_p_361dg.text)) return _p_361dg;
                 // Items 330, 333, 357 and 360 are always added. The other eight count only under a
                 // monthly P_91sposob. Example: under quarterly, 328dg = 50 and 330dg = 20 give 20.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                     FieldType.Integer,
                     IIF(P_91sposob == MiesięczneKwartalneOptional.Miesięczne, P_328dg) +
                     IIF(P_91sposob == MiesięczneKwartalneOptional.Miesięczne, P_329dg) +
@@ -206,8 +206,8 @@ namespace Model.Forms
                     IIF(P_91sposob == MiesięczneKwartalneOptional.Miesięczne, P_358dg) +
                     IIF(P_91sposob == MiesięczneKwartalneOptional.Miesięczne, P_359dg) +
                     P_360dg);
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             } 
             set { _p_361dg = value; }
         }
@@ -217,7 +217,7 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_361dspr.hasValue || !string.IsNullOrEmpty(_p_361dspr.text)) return _p_361dspr;
             // This mirrors P_361dg for the dspr parts, gated by P_97sposob instead of P_91sposob.
-            NullableDecimal rr= new NullableDecimal(
+            NullableDecimal result= new NullableDecimal(
                 FieldType.Integer,
                 IIF(P_97sposob == MiesięczneKwartalneOptional.Miesięczne, P_328dspr) +
                 IIF(P_97sposob == MiesięczneKwartalneOptional.Miesięczne, P_329dspr) +
@@ -231,8 +231,8 @@ namespace Model.Forms
                 IIF(P_97sposob == MiesięczneKwartalneOptional.Miesięczne, P_358dspr) +
                 IIF(P_97sposob == MiesięczneKwartalneOptional.Miesięczne, P_359dspr) +
                 P_360dspr);
-                _internalCache[IDfunction] = rr;
-                return rr;
+                _internalCache[IDfunction] = result;
+                return result;
             }
             set { _p_361dspr = value; }
             }
@@ -245,13 +245,13 @@ namespace Model.Forms
                 if (_p_362.hasValue || !string.IsNullOrEmpty(_p_362.text)) return _p_362;
                 // From item 362 on, the gates switch to P_153sposob and P_159sposob, not
                 // P_91sposob and P_97sposob.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_362dg) +
                         IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_362dspr));
 
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             } 
             set { _p_362 = value; }
         }
@@ -365,13 +365,13 @@ namespace Model.Forms
                 if (_p_363.hasValue || !string.IsNullOrEmpty(_p_363.text)) return _p_363;
                 // This is gated by P_153sposob for the dg part and P_159sposob for the dspr part,
                 // like P_362.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_363dg) +
                         IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_363dspr));
 
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             }
             set { _p_363 = value; }
         }
@@ -384,11 +384,11 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_364.hasValue || !string.IsNullOrEmpty(_p_364.text)) return _p_364;
                 // This has no monthly gate, so both parts always count.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                     FieldType.Integer,
                     P_364dg+P_364dspr);
-                _internalCache[IDfunction] = rr;
-                return rr;
+                _internalCache[IDfunction] = result;
+                return result;
             }
             set { _p_364 = value; }
         }
@@ -401,13 +401,13 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_365.hasValue || !string.IsNullOrEmpty(_p_365.text)) return _p_365;
                 // This is gated by payment method, like P_362.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_365dg) +
                         IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_365dspr));
 
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             }
             set { _p_365 = value; }
         }
@@ -420,13 +420,13 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_366.hasValue || !string.IsNullOrEmpty(_p_366.text)) return _p_366;
                 // This is gated by payment method, like P_362.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_366dg) +
                         IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_366dspr));
 
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             }
             set { _p_366 = value; }
         }
@@ -439,11 +439,11 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_367.hasValue || !string.IsNullOrEmpty(_p_367.text)) return _p_367;
                 // This has no monthly gate, so both parts always count.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                     FieldType.Integer,
                     P_367dg+P_367dspr);
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             }
             set { _p_367 = value; }
         }
@@ -469,13 +469,13 @@ namespace Model.Forms
                 if (_p_380.hasValue || !string.IsNullOrEmpty(_p_380.text)) return _p_380;
                 // This is the target of the copy options. Its parts are summed under the
                 // P_153sposob and P_159sposob gates, like P_362.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_380dg) +
                         IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_380dspr));
 
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             }
             set { _p_380 = value; }
         }
@@ -488,13 +488,13 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_381.hasValue || !string.IsNullOrEmpty(_p_381.text)) return _p_381;
                 // This is gated by payment method, like P_380.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_381dg) +
                         IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_381dspr));
 
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             }
             set { _p_381 = value; }
         }
@@ -507,11 +507,11 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_382.hasValue || !string.IsNullOrEmpty(_p_382.text)) return _p_382;
                 // This has no monthly gate, so both parts always count.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                     FieldType.Integer,
                     P_382dg+P_382dspr);
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             }
             set { _p_382 = value; }
         }
@@ -524,13 +524,13 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_383.hasValue || !string.IsNullOrEmpty(_p_383.text)) return _p_383;
                 // This is gated by payment method, like P_380.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_383dg) +
                         IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_383dspr));
 
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             }
             set { _p_383 = value; }
         }
@@ -543,13 +543,13 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_384.hasValue || !string.IsNullOrEmpty(_p_384.text)) return _p_384;
                 // This is gated by payment method, like P_380.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_384dg) +
                         IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_384dspr));
 
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             }
             set { _p_384 = value; }
         }
@@ -562,11 +562,11 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_385.hasValue || !string.IsNullOrEmpty(_p_385.text)) return _p_385;
                 // This has no monthly gate, so both parts always count.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                     FieldType.Integer,
                     P_385dg+P_385dspr);
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             }
             set { _p_385 = value; }
         }
@@ -579,13 +579,13 @@ namespace Model.Forms
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_386.hasValue || !string.IsNullOrEmpty(_p_386.text)) return _p_386;
                 // This is the source for items 407 in the copy options. It is gated like P_362.
-                NullableDecimal rr = new NullableDecimal(
+                NullableDecimal result = new NullableDecimal(
                         FieldType.Integer,
                         IIF(P_153sposob == MiesięczneKwartalneOptional.Miesięczne, P_386dg) +
                         IIF(P_159sposob == MiesięczneKwartalneOptional.Miesięczne, P_386dspr));
 
-                _internalCache[IDfunction] = rr;
-                return rr; 
+                _internalCache[IDfunction] = result;
+                return result; 
             }
             set { _p_386 = value; }
         }
