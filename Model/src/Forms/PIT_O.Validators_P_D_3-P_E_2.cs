@@ -71,7 +71,7 @@ namespace Model.Forms
             }
             // A donation type must be chosen once anything in the row is filled. The enum is cast
             // to an unsigned number and compared with zero, so zero is the "nothing chosen" value.
-            if (!(IIF(EMPTY(this.P_D_4_1) && EMPTY(this.P_D_4_2) && EMPTY(this.P_D_4_4) && EMPTY(this.P_D_4_5), true, (uint)(int)this.P_D_4_TYP != 0u)))
+            if (!(IIF(EMPTY(this.P_D_4_1) && EMPTY(this.P_D_4_2) && EMPTY(this.P_D_4_4) && EMPTY(this.P_D_4_5), true, (int)this.P_D_4_TYP != 0)))
             {
                 yield return "Po wprowadzeniu kwoty na darowiznę należy wybrać rodzaj przekazanej darowizny";
             }
@@ -130,7 +130,7 @@ namespace Model.Forms
             {
                 yield return "Pole wymaga uzupełnienia";
             }
-            if (!(IIF(EMPTY(this.P_D_5_1) && EMPTY(this.P_D_5_2) && EMPTY(this.P_D_5_4) && EMPTY(this.P_D_5_5), true, (uint)(int)this.P_D_5_TYP != 0u)))
+            if (!(IIF(EMPTY(this.P_D_5_1) && EMPTY(this.P_D_5_2) && EMPTY(this.P_D_5_4) && EMPTY(this.P_D_5_5), true, (int)this.P_D_5_TYP != 0)))
             {
                 yield return "Po wprowadzeniu kwoty na darowiznę należy wybrać rodzaj przekazanej darowizny";
             }
@@ -185,7 +185,7 @@ namespace Model.Forms
             {
                 yield return "Pole wymaga uzupełnienia";
             }
-            if (!(IIF(EMPTY(this.P_D_6_1) && EMPTY(this.P_D_6_2) && EMPTY(this.P_D_6_4) && EMPTY(this.P_D_6_5), true, (uint)(int)this.P_D_6_TYP != 0u)))
+            if (!(IIF(EMPTY(this.P_D_6_1) && EMPTY(this.P_D_6_2) && EMPTY(this.P_D_6_4) && EMPTY(this.P_D_6_5), true, (int)this.P_D_6_TYP != 0)))
             {
                 yield return "Po wprowadzeniu kwoty na darowiznę należy wybrać rodzaj przekazanej darowizny";
             }
@@ -240,7 +240,7 @@ namespace Model.Forms
             {
                 yield return "Pole wymaga uzupełnienia";
             }
-            if (!(IIF(EMPTY(this.P_D_7_1) && EMPTY(this.P_D_7_2) && EMPTY(this.P_D_7_4) && EMPTY(this.P_D_7_5), true, (uint)(int)this.P_D_7_TYP != 0u)))
+            if (!(IIF(EMPTY(this.P_D_7_1) && EMPTY(this.P_D_7_2) && EMPTY(this.P_D_7_4) && EMPTY(this.P_D_7_5), true, (int)this.P_D_7_TYP != 0)))
             {
                 yield return "Po wprowadzeniu kwoty na darowiznę należy wybrać rodzaj przekazanej darowizny";
             }
@@ -295,7 +295,7 @@ namespace Model.Forms
             {
                 yield return "Pole wymaga uzupełnienia";
             }
-            if (!(IIF(EMPTY(this.P_D_8_1) && EMPTY(this.P_D_8_2) && EMPTY(this.P_D_8_4) && EMPTY(this.P_D_8_5), true, (uint)(int)this.P_D_8_TYP != 0u)))
+            if (!(IIF(EMPTY(this.P_D_8_1) && EMPTY(this.P_D_8_2) && EMPTY(this.P_D_8_4) && EMPTY(this.P_D_8_5), true, (int)this.P_D_8_TYP != 0)))
             {
                 yield return "Po wprowadzeniu kwoty na darowiznę należy wybrać rodzaj przekazanej darowizny";
             }
