@@ -2,7 +2,7 @@ using System;
 
 namespace Model.WizardsWizard
 {
-    // Markers on the wizard's field properties (Wizard_PIT_36.2.cs). They record which fields
+    // Markers on the wizard's field properties (Wizard_PIT_36.RentyMalzonek_Zasilki_ZlecenieDzielo.cs). They record which fields
     // take part in validation, when a value is required or emptied, and which form field a
     // value is edited in and copied to.
 
