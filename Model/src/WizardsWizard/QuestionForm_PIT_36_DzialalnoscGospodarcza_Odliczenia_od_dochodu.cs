@@ -386,9 +386,9 @@ namespace Model.WizardsWizard
 		{
 			get
 			{
-				// The cast to object forces a reference comparison. The step counts as clicked
-				// only when this exact instance is the current class model.
-				return (object)this == _wizard._wizards.GetCurrentClassModel();
+				// A reference comparison: the step counts as clicked only when this exact instance
+				// is the current class model.
+				return this == _wizard._wizards.GetCurrentClassModel();
 			}
 		}
 

@@ -321,10 +321,10 @@ namespace Model.WizardsWizard
 		}
 
 		/// <summary>
-		/// Both sides are cast to object so that this is a reference-identity check, unaffected by
-		/// any == overload. It is true only when this exact instance is the current step.
+		/// A reference-identity check: it is true only when this exact instance is the current
+		/// step.
 		/// </summary>
-		public override bool Clicked { get { return (object)this == (object)this._wizard._wizards.GetCurrentClassModel(); } }
+		public override bool Clicked { get { return this == this._wizard._wizards.GetCurrentClassModel(); } }
 
 		/// <summary>
 		/// Validates only the answers the user can see, then advances. It returns the collected

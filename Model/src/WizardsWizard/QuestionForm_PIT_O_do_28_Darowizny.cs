@@ -361,7 +361,7 @@ namespace Model.WizardsWizard
             {                               
                 // The step counts as clicked when it is the wizard's current model. This is a
                 // reference comparison, so a different instance of this class would not match.
-                return _wizard._wizards.GetCurrentClassModel() == (object)this;
+                return _wizard._wizards.GetCurrentClassModel() == this;
             }
         }
                 

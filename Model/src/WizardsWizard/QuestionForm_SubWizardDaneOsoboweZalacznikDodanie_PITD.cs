@@ -224,7 +224,7 @@ namespace Model.WizardsWizard
 		{
 			get
 			{
-				return (object)this == (object)this._wizard._wizards.GetCurrentClassModel();
+				return this == this._wizard._wizards.GetCurrentClassModel();
 			}
 		}
 

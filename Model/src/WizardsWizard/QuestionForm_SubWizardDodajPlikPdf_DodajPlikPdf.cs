@@ -157,7 +157,7 @@ namespace Model.WizardsWizard
 			get { return _enabled; }
 			set { _enabled = value; }
 		}
-		public override bool Clicked => ((object)_wizard._wizards.GetCurrentClassModel() == this);
+		public override bool Clicked => _wizard._wizards.GetCurrentClassModel() == this;
 
 		/// <summary>
 		/// The password is validated only when its field is visible, so an unprotected file needs

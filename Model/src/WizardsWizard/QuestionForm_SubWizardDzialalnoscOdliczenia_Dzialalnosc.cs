@@ -118,7 +118,7 @@ namespace Model.WizardsWizard
 			get { return _enabled; }
 			set { _enabled = value; }
 		}
-		public override bool Clicked => ((object)_wizard._wizards.GetCurrentClassModel() == this);
+		public override bool Clicked => _wizard._wizards.GetCurrentClassModel() == this;
 
 		public override Dictionary<string, string> Next(Customization customization)
 		{

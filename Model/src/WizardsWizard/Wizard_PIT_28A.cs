@@ -234,7 +234,7 @@ namespace Model.WizardsWizard
     /// Reference comparison: this wizard is current only when one of its own question form
     /// instances is the current model.
     /// </summary>
-    public override bool Clicked { get => questionForms.Any(qf => (object)qf == (object)_wizards.GetCurrentClassModel()); }
+    public override bool Clicked { get => questionForms.Any(qf => qf == _wizards.GetCurrentClassModel()); }
 
     public override IReadOnlyList<Common.Navigation.IAcSubElement> GetAcSubElements()
     {

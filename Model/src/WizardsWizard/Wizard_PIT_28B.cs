@@ -315,7 +315,7 @@ namespace Model.WizardsWizard
         /// Reference comparison against the current model. It is true only when one of these exact
         /// page instances is the current one.
         /// </summary>
-        public override bool Clicked => questionForms.Any(qf => (object)qf == (object)_wizards.GetCurrentClassModel());
+        public override bool Clicked => questionForms.Any(qf => qf == _wizards.GetCurrentClassModel());
         public override IReadOnlyList<IAcSubElement> GetAcSubElements() => questionForms;
         #endregion
 

@@ -114,7 +114,7 @@ namespace Model.WizardsWizard
         /// Reference comparison: the step is current when the current class model is one of its own
         /// question form instances.
         /// </summary>
-        public override bool Clicked { get { return questionForms.Any(qf => (object)qf == (object)_wizards.GetCurrentClassModel()); } }
+        public override bool Clicked { get { return questionForms.Any(qf => qf == _wizards.GetCurrentClassModel()); } }
 
         public override IReadOnlyList<Common.Navigation.IAcSubElement> GetAcSubElements() {
             return questionForms;

@@ -161,7 +161,7 @@ namespace Model.WizardsWizard
         /// <summary>
         /// Reference comparison, because the current model is compared for identity, not equality.
         /// </summary>
-        public override bool Clicked { get { return questionForms.Any(qf => (object)qf == (object)this._wizards.GetCurrentClassModel()); } }
+        public override bool Clicked { get { return questionForms.Any(qf => qf == this._wizards.GetCurrentClassModel()); } }
 
         public override System.Collections.Generic.IReadOnlyList<IAcSubElement> GetAcSubElements()
         {

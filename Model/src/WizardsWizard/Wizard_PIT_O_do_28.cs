@@ -241,7 +241,7 @@ namespace Model.WizardsWizard
       {
          get {
             // The label names the person picked by P_25_Rodzaj, so it changes with that choice.
-            return string.Format("Podaj kwotę wydatków na cele rehabilitacyjne oraz wydatków związanych z ułatwieniem funkcji życiowych ({0})", (object)this._p_PIT_O.P_25_Rodzaj.KtoCo());
+            return string.Format("Podaj kwotę wydatków na cele rehabilitacyjne oraz wydatków związanych z ułatwieniem funkcji życiowych ({0})", this._p_PIT_O.P_25_Rodzaj.KtoCo());
          }
       }
 
@@ -534,7 +534,7 @@ namespace Model.WizardsWizard
       internal string P_Termomodernizacja_DisplayText
       {
          get {
-            return string.Format("Podaj kwotę wydatków na realizację przedsięwzięcia termomodernizacyjnego ({0})", (object)this._p_PIT_O.P_25_Rodzaj.KtoCo());
+            return string.Format("Podaj kwotę wydatków na realizację przedsięwzięcia termomodernizacyjnego ({0})", this._p_PIT_O.P_25_Rodzaj.KtoCo());
          }
       }
 
@@ -564,7 +564,7 @@ namespace Model.WizardsWizard
       internal string P_Internet_DisplayText
       {
          get {
-            return string.Format("Podaj kwotę wydatków z tytułu użytkowania sieci Internet ({0})", (object)this._p_PIT_O.P_25_Rodzaj.KtoCo());
+            return string.Format("Podaj kwotę wydatków z tytułu użytkowania sieci Internet ({0})", this._p_PIT_O.P_25_Rodzaj.KtoCo());
          }
       }
 
@@ -594,7 +594,7 @@ namespace Model.WizardsWizard
       internal string P_IKZE_DisplayText
       {
          get {
-            return string.Format("Podaj sumę wpłat na Indywidualne Konto Zabezpieczenia Emerytalnego IKZE ({0})", (object)this._p_PIT_O.P_25_Rodzaj.KtoCo());
+            return string.Format("Podaj sumę wpłat na Indywidualne Konto Zabezpieczenia Emerytalnego IKZE ({0})", this._p_PIT_O.P_25_Rodzaj.KtoCo());
          }
       }
 

@@ -295,7 +295,7 @@ namespace Model.WizardsWizard
                 // The step counts as selected when the wizard's current model is one of its own
                 // forms. The casts force a reference comparison rather than any overloaded
                 // equality.
-                return questionForms.Any(qf => (object)qf == (object)_wizards.GetCurrentClassModel());
+                return questionForms.Any(qf => qf == _wizards.GetCurrentClassModel());
             }
         }
 

@@ -120,7 +120,7 @@ namespace Model.WizardsWizard
 		/// change. The step counts as clicked only when the current model is the same instance as
 		/// one of its question forms.
 		/// </summary>
-		public override bool Clicked => questionForms.Any(qf => ((object)qf == (object)_wizards.GetCurrentClassModel()));
+		public override bool Clicked => questionForms.Any(qf => qf == _wizards.GetCurrentClassModel());
 
 		/// <summary>
 		/// Navigation sub-elements are the question forms themselves, in the same order that

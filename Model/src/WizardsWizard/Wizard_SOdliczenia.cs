@@ -425,7 +425,7 @@ namespace Model.WizardsWizard
         /// </summary>
         public override Boolean Enabled { get => questionForms.Any((qf) => qf.Enabled); set { } }
 
-        public override Boolean Clicked => questionForms.Any((qf) => (object)qf == (object)_wizards.GetCurrentClassModel());
+        public override Boolean Clicked => questionForms.Any((qf) => qf == _wizards.GetCurrentClassModel());
 
         public override IReadOnlyList<IAcSubElement> GetAcSubElements()
         {

@@ -204,7 +204,7 @@ namespace Model.WizardsWizard
 		{
 			get
 			{
-				return this.questionForms.Any(qf => (object)qf == (object)this._wizards.GetCurrentClassModel());
+				return this.questionForms.Any(qf => qf == this._wizards.GetCurrentClassModel());
 			}
 		}
 

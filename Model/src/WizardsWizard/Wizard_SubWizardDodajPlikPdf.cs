@@ -216,7 +216,7 @@ namespace Model.WizardsWizard
         {
             // Compares by reference, so the wizard counts as clicked only while one of its own
             // forms is the current model.
-            get { return questionForms.Any(qf => (object)qf == (object)_wizards.GetCurrentClassModel()); }
+            get { return questionForms.Any(qf => qf == _wizards.GetCurrentClassModel()); }
         }
 
         public override IReadOnlyList<IAcSubElement> GetAcSubElements()

@@ -141,7 +141,7 @@ namespace Model.WizardsWizard
 
         public override bool Clicked
         {
-            get { return questionForms.Any(qf => (object)qf == (object)_wizards.GetCurrentClassModel()); }
+            get { return questionForms.Any(qf => qf == _wizards.GetCurrentClassModel()); }
         }
 
         public override IReadOnlyList<IAcSubElement> GetAcSubElements()

@@ -188,7 +188,7 @@ namespace Model.WizardsWizard
         /// Uses reference comparison to tell whether the wizard's current model is one of this
         /// step's forms, so an equal but different instance does not count.
         /// </summary>
-        public override bool Clicked => questionForms.Any(qf => (object)qf == (object)_wizards.GetCurrentClassModel());
+        public override bool Clicked => questionForms.Any(qf => qf == _wizards.GetCurrentClassModel());
         public override IReadOnlyList<IAcSubElement> GetAcSubElements() => questionForms;
     }
 }

@@ -137,7 +137,7 @@ public class Wizard_SubWizardKUPOsobiscie : Common.Wizards.AWizard, Common.Wizar
     /// The step counts as clicked when the wizard's current model is one of its forms; the object
     /// cast forces a reference comparison.
     /// </summary>
-    public override bool Clicked => questionForms.Any(qf => (object)qf == _wizards.GetCurrentClassModel());
+    public override bool Clicked => questionForms.Any(qf => qf == _wizards.GetCurrentClassModel());
 
     public override IReadOnlyList<Common.Navigation.IAcSubElement> GetAcSubElements()
     {
@@ -291,7 +291,7 @@ public class QuestionForm_SubWizardKUPOsobiscie_KUP : Common.Wizards.AQuestionFo
     public override string Name => "KUP";
     public override bool Enabled { get => _enabled; set => _enabled = value; }
     private bool _enabled;
-    public override bool Clicked => (object)this == _wizard._wizards.GetCurrentClassModel();
+    public override bool Clicked => this == _wizard._wizards.GetCurrentClassModel();
     public override Dictionary<string, string>? Next(Common.Custom.Customization customization)
     {
         var r = new Dictionary<string, string>();

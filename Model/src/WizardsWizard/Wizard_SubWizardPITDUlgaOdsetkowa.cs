@@ -193,7 +193,7 @@ namespace Model.WizardsWizard
 	/// </summary>
 	public override bool Clicked
 	{
-		get { return questionForms.Any(qf => (object)qf == (object)_wizards.GetCurrentClassModel()); }
+		get { return questionForms.Any(qf => qf == _wizards.GetCurrentClassModel()); }
 	}
 	#endregion
 

@@ -770,7 +770,7 @@ namespace Model.WizardsWizard
                 // The object casts force a reference comparison, so an overloaded equality
                 // operator on the form types cannot make a different instance match the current
                 // model.
-                return questionForms.Any(qf => (object)qf == (object)_wizards.GetCurrentClassModel());
+                return questionForms.Any(qf => qf == _wizards.GetCurrentClassModel());
             }
         }
 

@@ -321,7 +321,7 @@ namespace Model.WizardsWizard
         /// Reference comparison against the wizard's current model marks this step as clicked when
         /// its form is the one being shown.
         /// </summary>
-        public override bool Clicked => questionForms.Any(qf => (object)qf == (object)_wizards.GetCurrentClassModel());
+        public override bool Clicked => questionForms.Any(qf => qf == _wizards.GetCurrentClassModel());
 
         public override IReadOnlyList<IAcSubElement> GetAcSubElements() => questionForms;
     }
