@@ -13,7 +13,7 @@ namespace Model.WizardsWizard
 	public partial class Wizard_PIT_28: AWizard
 	{
 		internal Model.Wizard.IInternalWizard _wizards;
-		bool _commited;
+		bool _committed;
 		internal Model.Forms.PIT_28 _p_PIT_28;
 		internal bool _p_Zwolnienia_Zwolnienia_lata_uprzednie_1;
 		internal string _p_Zwolnienia_Zaplacone_zaliczki_na_podatek_Rozliczenie;
@@ -45,7 +45,7 @@ namespace Model.WizardsWizard
 		{
 			// Set before the calls below, so a later Rollback or ClearData also regenerates the
 			// list and clears the cache.
-			_commited = true;
+			_committed = true;
 			_wizards.SetCurrentSubWizardModel(null);
 			_wizards.GeneratePitList();
 			_wizards.ClearCache();
@@ -56,14 +56,14 @@ namespace Model.WizardsWizard
 			// Until a commit has happened, rollback only detaches the current sub-wizard. The PIT
 			// list is regenerated and the cache cleared only when a commit may already have
 			// changed them.
-			if (!_commited) return;
+			if (!_committed) return;
 			_wizards.GeneratePitList();
 			_wizards.ClearCache();
 		}
 		public override void ClearData()
 		{
 			_wizards.SetCurrentSubWizardModel(null);
-			if (!_commited) return;
+			if (!_committed) return;
 			_wizards.GeneratePitList();
 			_wizards.ClearCache();
 		}
@@ -454,7 +454,7 @@ namespace Model.WizardsWizard
 			int formNum = _wizards.PitList.Where(p => p is not UPO && p is not UPOerror).IndexOf(_p_PIT_28);
 			writer.WriteStartElement("Wizard_PIT_28");
 			writer.WriteAttributeString("Form", formNum.ToString());
-			writer.WriteAttributeString("C", _commited.ToString());
+			writer.WriteAttributeString("C", _committed.ToString());
 			// Only a true flag is written, as an empty element. On load, leaving it out means
 			// false, because Deserialize sets the field only when it finds the element.
 			if (_p_Zwolnienia_Zwolnienia_lata_uprzednie_1 == true)
@@ -481,7 +481,7 @@ namespace Model.WizardsWizard
 			// "C" is read before the empty-element check, because an empty element still carries
 			// the attribute. bool.Parse throws when the attribute is missing or is not "True" or
 			// "False".
-			_commited = bool.Parse(reader.GetAttribute("C"));
+			_committed = bool.Parse(reader.GetAttribute("C"));
 			if (reader.IsEmptyElement) return;
 			while (reader.Read())
 			{

@@ -18,7 +18,7 @@ namespace Model.WizardsWizard
     private WizardWizard _wizardWizard;
     internal WizardWizard WizardWizard { get => _wizardWizard ?? (_wizardWizard = _wizards as WizardWizard); }
 
-    private bool _commited;
+    private bool _committed;
 
     internal PIT_28 _p_PIT_28;
     internal bool _p_Przychody_Przychody_z_dzialalnosci_Art17;
@@ -44,7 +44,7 @@ namespace Model.WizardsWizard
     {
       // The flag is set before the list is regenerated so that a later Rollback or ClearData knows
       // a rebuild is needed.
-      _commited = true;
+      _committed = true;
       _wizards.SetCurrentSubWizardModel(null);
       _wizards.GeneratePitList();
       _wizards.ClearCache();
@@ -56,7 +56,7 @@ namespace Model.WizardsWizard
 
       // Lists are rebuilt only if a commit happened earlier, because only a commit could have
       // changed the generated PIT list.
-      if (_commited)
+      if (_committed)
       {
         _wizards.GeneratePitList();
         _wizards.ClearCache();
@@ -67,7 +67,7 @@ namespace Model.WizardsWizard
     {
       _wizards.SetCurrentSubWizardModel(null);
 
-      if (_commited)
+      if (_committed)
       {
         _wizards.GeneratePitList();
         _wizards.ClearCache();
@@ -249,7 +249,7 @@ namespace Model.WizardsWizard
       var pitIndex = _wizards.PitList.Where(p => !(p is UPO) && !(p is UPOerror)).IndexOf((IPit)_p_PIT_28);
       writer.WriteStartElement(nameof(Wizard_PIT_28A));
       writer.WriteAttributeString("Form", pitIndex.ToString());
-      writer.WriteAttributeString("C", _commited.ToString());
+      writer.WriteAttributeString("C", _committed.ToString());
 
       // The Art. 17 flags are saved as empty marker elements written only when true; absence on
       // load leaves the field false.
@@ -281,7 +281,7 @@ namespace Model.WizardsWizard
     {
       // "C" is read before the empty-element check because an empty element still carries the
       // committed flag; a missing attribute makes bool.Parse throw.
-      _commited = bool.Parse(reader.GetAttribute("C"));
+      _committed = bool.Parse(reader.GetAttribute("C"));
       if (reader.IsEmptyElement)
         return;
 

@@ -17,7 +17,7 @@ namespace Model.WizardsWizard
         #region fields
         internal IInternalWizard _wizards;
         private WizardWizard _wizardWizard;
-        private bool _commited;
+        private bool _committed;
         internal PIT_28B _p_PIT_28B;
         internal int _p_Liczba_spolek_Liczba_spolek_Liczba_spolek;
         internal bool _p_Przychody_spolki_Przychody_spolki_Art17;
@@ -65,7 +65,7 @@ namespace Model.WizardsWizard
         /// </summary>
         public override void Commit(Customization customization)
         {
-            _commited = true;
+            _committed = true;
             
             // Clearing the current sub-wizard happens before regeneration, so the rebuilt list and
             // cache are not tied to this wizard as the active one.
@@ -83,7 +83,7 @@ namespace Model.WizardsWizard
         {
             _wizards.SetCurrentSubWizardModel(null);
 
-            if (!_commited) return;
+            if (!_committed) return;
 
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -96,7 +96,7 @@ namespace Model.WizardsWizard
         {
             _wizards.SetCurrentSubWizardModel(null);
 
-            if (!_commited) return;
+            if (!_committed) return;
 
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -334,7 +334,7 @@ namespace Model.WizardsWizard
             var _p_PIT_28Bnum = _wizards.PitList.Where(p => !(p is UPO || p is UPOerror)).IndexOf(_p_PIT_28B);
             writer.WriteStartElement("Wizard_PIT_28B");
             writer.WriteAttributeString("Form", _p_PIT_28Bnum.ToString());
-            writer.WriteAttributeString("C", _commited.ToString());
+            writer.WriteAttributeString("C", _committed.ToString());
             // A count of 0 means no answer yet and is left out. Deserialize then keeps the default
             // of 0.
             if (_p_Liczba_spolek_Liczba_spolek_Liczba_spolek > 0)
@@ -360,7 +360,7 @@ namespace Model.WizardsWizard
         /// </summary>
         public override void Deserialize(XmlReader reader)
         {
-            _commited = Boolean.Parse(reader.GetAttribute("C"));
+            _committed = Boolean.Parse(reader.GetAttribute("C"));
             if (reader.IsEmptyElement) return;
             while (reader.Read())
             {

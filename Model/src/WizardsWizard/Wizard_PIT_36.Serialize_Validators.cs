@@ -28,7 +28,7 @@ public partial class Wizard_PIT_36 : AWizard
         int i = _wizards.PitList.Where(p => p is not UPO and not UPOerror).IndexOf(_p_PIT_36);
         writer.WriteStartElement("Wizard_PIT_36");
         writer.WriteAttributeString("Form", i.ToString());
-        writer.WriteAttributeString("C", _commited.ToString());
+        writer.WriteAttributeString("C", _committed.ToString());
         // Each flag is written as an empty element only when it is true. When reading, absence
         // means "not set".
         if (_p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_121_autorskie)
@@ -55,7 +55,7 @@ public partial class Wizard_PIT_36 : AWizard
     { // reader: XmlReader
         // "C" is read before the empty-element check because it is an attribute of the wizard
         // element itself, and it must be present, or bool.Parse throws.
-        _commited = bool.Parse(reader.GetAttribute("C")!);
+        _committed = bool.Parse(reader.GetAttribute("C")!);
         if (reader.IsEmptyElement) return;
         while (reader.Read())
         {

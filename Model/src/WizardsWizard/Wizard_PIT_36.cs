@@ -24,7 +24,7 @@ namespace Model.WizardsWizard
             }
         }
 
-        private bool _commited;
+        private bool _committed;
 
         internal Forms.PIT_36 _p_PIT_36;
         /// <summary>
@@ -91,7 +91,7 @@ namespace Model.WizardsWizard
         {
             // The flag is set first, so any later Rollback or ClearData on this instance also
             // regenerates the list and clears the cache. The flag is never reset to false.
-            _commited = true;
+            _committed = true;
             // The sub-wizard model is cleared before GeneratePitList and ClearCache run. Keep this
             // order in all three methods so the same sequence happens whether the step is
             // committed, rolled back or cleared.
@@ -106,7 +106,7 @@ namespace Model.WizardsWizard
             // Rollback always clears the current sub-wizard model. It regenerates the PIT list and
             // clears the cache only if Commit has already run on this instance, so cancelling a
             // step that was never committed leaves the list and cache as they are.
-            if (!_commited) return;
+            if (!_committed) return;
             _wizards.GeneratePitList();
             _wizards.ClearCache();
         }
@@ -116,7 +116,7 @@ namespace Model.WizardsWizard
             _wizards.SetCurrentSubWizardModel(null);
             // ClearData follows the same rule as Rollback: the model is always cleared, but the
             // list and cache are refreshed only after an earlier Commit.
-            if (!_commited) return;
+            if (!_committed) return;
             _wizards.GeneratePitList();
             _wizards.ClearCache();
         }

@@ -17,7 +17,7 @@ namespace Model.WizardsWizard
         /// yields null, and every visibility rule that calls GetValueFrom through it will fail.
         /// </summary>
         internal WizardWizard WizardWizard { get => _wizardWizard ??= _wizards as WizardWizard; } private WizardWizard _wizardWizard;
-        private bool _commited;
+        private bool _committed;
         internal Model.Forms.PIT_36L _p_PIT_36L;
         public override IPit FormReference => _p_PIT_36L;
         /// <summary>
@@ -50,7 +50,7 @@ namespace Model.WizardsWizard
         {
             // The flag is set before the list is regenerated. It records that this step has been
             // committed, so that a later Rollback or ClearData rebuilds the PIT list too.
-            _commited = true;
+            _committed = true;
             _wizards.SetCurrentSubWizardModel(null);
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -63,7 +63,7 @@ namespace Model.WizardsWizard
         public override void Rollback()
         {
             _wizards.SetCurrentSubWizardModel(null);
-            if (!_commited)
+            if (!_committed)
                 return;
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -75,7 +75,7 @@ namespace Model.WizardsWizard
         public override void ClearData()
         {
             _wizards.SetCurrentSubWizardModel(null);
-            if (!_commited)
+            if (!_committed)
                 return;
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -449,7 +449,7 @@ namespace Model.WizardsWizard
             writer.WriteAttributeString("Form", index.ToString());
             // The E element gets only attributes and is closed right away, so it is written
             // self-closing. Deserialize therefore handles it in one step.
-            writer.WriteAttributeString("C", _commited.ToString()); writer.WriteStartElement("E");
+            writer.WriteAttributeString("C", _committed.ToString()); writer.WriteStartElement("E");
             // Flags are written from the live array, so the number of QF attributes always equals
             // questionForms.Length at save time.
             for (int i = 0; i < questionForms.Length; ++i)
@@ -463,7 +463,7 @@ namespace Model.WizardsWizard
             // The C attribute is required. If it is absent, bool.Parse receives null and throws
             // before any other state is touched. It is read before the empty-element check because
             // an element with no children still carries it.
-            _commited = bool.Parse(reader.GetAttribute("C")!);
+            _committed = bool.Parse(reader.GetAttribute("C")!);
             // A self-closing element has no E child and no end tag, so reading further would
             // consume the next sibling's nodes.
             if (reader.IsEmptyElement) return;

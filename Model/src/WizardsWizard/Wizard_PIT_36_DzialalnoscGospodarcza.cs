@@ -28,7 +28,7 @@ namespace Model.WizardsWizard
         /// Set only by Commit and restored by Deserialize. Rollback and ClearData rebuild the PIT
         /// list only when this is true.
         /// </summary>
-        bool _commited = false;
+        bool _committed = false;
 
         internal PIT_36? _p_PIT_36;
         public override IPit FormReference => _p_PIT_36;
@@ -67,7 +67,7 @@ namespace Model.WizardsWizard
         /// </summary>
         public override void Commit(Customization customization)
         {
-            _commited = true;
+            _committed = true;
             // Detaches this sub-wizard as the current one before the list is rebuilt.
             _wizards.SetCurrentSubWizardModel(null);
             _wizards.GeneratePitList();
@@ -81,7 +81,7 @@ namespace Model.WizardsWizard
         public override void Rollback()
         {
             _wizards.SetCurrentSubWizardModel(null);
-            if (!_commited)
+            if (!_committed)
                 return;
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -93,7 +93,7 @@ namespace Model.WizardsWizard
         public override void ClearData()
         {
             _wizards.SetCurrentSubWizardModel(null);
-            if (!_commited)
+            if (!_committed)
                 return;
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -987,7 +987,7 @@ namespace Model.WizardsWizard
             writer.WriteAttributeString("Form", idx.ToString());
             // Written as "True" or "False". Deserialize reads this attribute with bool.Parse,
             // which accepts that casing.
-            writer.WriteAttributeString("C", _commited.ToString());
+            writer.WriteAttributeString("C", _committed.ToString());
             writer.WriteStartElement("E");
             // One attribute per question form, keyed by array index. For example, seven forms
             // produce attributes QF0 to QF6.
@@ -1005,7 +1005,7 @@ namespace Model.WizardsWizard
         {
             // The attribute "C" must be present. bool.Parse throws on null, so data without it
             // fails here.
-            _commited = bool.Parse(reader.GetAttribute("C")!);
+            _committed = bool.Parse(reader.GetAttribute("C")!);
             // A self-closing element has no children, so only the commit flag is restored.
             if (reader.IsEmptyElement)
                 return;

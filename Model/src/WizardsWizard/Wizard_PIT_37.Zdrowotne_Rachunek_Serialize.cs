@@ -127,7 +127,7 @@ namespace Model.WizardsWizard
             var index = _wizards.PitList.Where(p => !(p is UPO) && !(p is UPOerror)).IndexOf(_p_PIT_37);
             writer.WriteStartElement(@"Wizard_PIT_37");
             writer.WriteAttributeString(@"Form", index.ToString());
-            writer.WriteAttributeString(@"C", _commited.ToString());
+            writer.WriteAttributeString(@"C", _committed.ToString());
             // The two flags are written as empty marker elements only when true; on load, absence
             // leaves the field at its current value, so it is never reset to false here.
             if (_p_Prawa_autorskie_i_inne_prawa_PrawaAutorskie_69_Autorskie) {
@@ -151,7 +151,7 @@ namespace Model.WizardsWizard
             // The "C" attribute must be present: Parse throws on a missing or non-boolean value.
             // It is read before the empty-element check because an empty element still carries its
             // attributes.
-            _commited = bool.Parse(reader.GetAttribute(@"C")!);
+            _committed = bool.Parse(reader.GetAttribute(@"C")!);
             // A self-closing element has no children and no end tag, so reading on would consume
             // the next step's XML.
             if (reader.IsEmptyElement) return;

@@ -25,7 +25,7 @@ namespace Model.WizardsWizard
         /// Set only by Commit. Rollback and ClearData use it to skip regenerating the form list and
         /// clearing the cache when nothing from this wizard was committed.
         /// </summary>
-        bool _commited;
+        bool _committed;
 
         /// <summary>
         /// Author's-rights flags for the taxpayer and the spouse. Unlike the P_58 and P_95 flags,
@@ -77,7 +77,7 @@ namespace Model.WizardsWizard
         {
             // The flag is set before the list is rebuilt so that a later Rollback or ClearData
             // also rebuilds it, even if GeneratePitList throws.
-            _commited = true;
+            _committed = true;
             // The current sub-wizard is detached before the list is regenerated, so the rebuilt
             // list and the cleared cache are not tied to this wizard instance.
             _wizards.SetCurrentSubWizardModel(null);
@@ -90,9 +90,9 @@ namespace Model.WizardsWizard
         public override void Rollback()
         {
             // The current sub-wizard is always reset, even when nothing was committed. Only the
-            // costly list rebuild depends on _commited.
+            // costly list rebuild depends on _committed.
             _wizards.SetCurrentSubWizardModel(null);
-            if (!_commited) return;
+            if (!_committed) return;
 
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -103,7 +103,7 @@ namespace Model.WizardsWizard
             // Same sequence as Rollback: detach first, and rebuild only if this wizard was
             // committed earlier.
             _wizards.SetCurrentSubWizardModel(null);
-            if (!_commited) return;
+            if (!_committed) return;
 
             _wizards.GeneratePitList();
             _wizards.ClearCache();

@@ -32,7 +32,7 @@ public class Wizard_PIT_38 : Common.Wizards.AWizard
 	/// </summary>
 	internal WizardWizard? WizardWizard => _wizardWizard ??= _wizards as WizardWizard;
 	private WizardWizard? _wizardWizard;
-	private bool _commited;
+	private bool _committed;
 
 	internal Model.Forms.PIT_38 _p_PIT_38;
 
@@ -64,7 +64,7 @@ public class Wizard_PIT_38 : Common.Wizards.AWizard
 	{
 		// The flag is set before the list is regenerated, so a later Rollback or ClearData knows
 		// it must rebuild the list again.
-		_commited = true;
+		_committed = true;
 		_wizards!.SetCurrentSubWizardModel(null);
 		_wizards.GeneratePitList();
 		_wizards.ClearCache();
@@ -77,7 +77,7 @@ public class Wizard_PIT_38 : Common.Wizards.AWizard
 		// list.
 		_wizards!.SetCurrentSubWizardModel(null);
 
-		if (!_commited)
+		if (!_committed)
 		{
 			return;
 		}
@@ -90,7 +90,7 @@ public class Wizard_PIT_38 : Common.Wizards.AWizard
 	{
 		_wizards!.SetCurrentSubWizardModel(null);
 
-		if (!_commited)
+		if (!_committed)
 		{
 			return;
 		}
@@ -354,7 +354,7 @@ public class Wizard_PIT_38 : Common.Wizards.AWizard
 		int FormIndex = _wizards.PitList.Where(p => p is not UPO && p is not UPOerror).IndexOf(_p_PIT_38);
 		writer.WriteStartElement(nameof(Wizard_PIT_38));
 		writer.WriteAttributeString("Form", $"{FormIndex}");
-		writer.WriteAttributeString("C", $"{_commited}");
+		writer.WriteAttributeString("C", $"{_committed}");
 
 		writer.WriteStartElement("E");
 		for (int q = 0; q < questionForms.Length; q++)
@@ -369,7 +369,7 @@ public class Wizard_PIT_38 : Common.Wizards.AWizard
 	{
 		// The committed flag is read before the empty-element check, so it is restored even when
 		// no child "E" element follows. A missing "C" attribute makes bool.Parse throw.
-		_commited = bool.Parse(reader.GetAttribute("C")!);
+		_committed = bool.Parse(reader.GetAttribute("C")!);
 
 		if (reader.IsEmptyElement)
 		{

@@ -16,7 +16,7 @@ public class Wizard_PIT_B : AWizard
     private WizardWizard _wizardWizard;
     internal WizardWizard WizardWizard => _wizardWizard ?? (_wizardWizard = _wizards as WizardWizard);
 
-    private bool _commited;
+    private bool _committed;
     internal Model.Forms.PIT_B _p_PIT_B;
     public override IPit FormReference => _p_PIT_B;
 
@@ -39,7 +39,7 @@ public class Wizard_PIT_B : AWizard
     {
         // The flag is set before the list rebuild, so Rollback and ClearData after a commit
         // regenerate the PIT list instead of returning early.
-        _commited = true;
+        _committed = true;
         _wizards.SetCurrentSubWizardModel(null);
         _wizards.GeneratePitList();
         _wizards.ClearCache();
@@ -50,7 +50,7 @@ public class Wizard_PIT_B : AWizard
         _wizards.SetCurrentSubWizardModel(null);
         // Before a commit nothing has changed the PIT list, so only the current sub-wizard is
         // cleared.
-        if (!_commited)
+        if (!_committed)
             return;
 
         _wizards.GeneratePitList();
@@ -60,7 +60,7 @@ public class Wizard_PIT_B : AWizard
     public override void ClearData()
     {
         _wizards.SetCurrentSubWizardModel(null);
-        if (!_commited)
+        if (!_committed)
             return;
 
         _wizards.GeneratePitList();
@@ -407,7 +407,7 @@ public class Wizard_PIT_B : AWizard
 
         writer.WriteStartElement(nameof(Wizard_PIT_B));
         writer.WriteAttributeString("Form", formNumber.ToString());
-        writer.WriteAttributeString("C", this._commited.ToString());
+        writer.WriteAttributeString("C", this._committed.ToString());
         writer.WriteStartElement("E");
         for (int i = 0; i < questionForms.Length; i++)
             writer.WriteAttributeString($"QF{i}", questionForms[i].Enabled.ToString());
@@ -419,7 +419,7 @@ public class Wizard_PIT_B : AWizard
     {
         // The "C" attribute is required here; a missing attribute makes bool.Parse throw.
         // Deserialize does not read "Form", which is written by Serialize.
-        this._commited = bool.Parse(reader.GetAttribute("C")!);
+        this._committed = bool.Parse(reader.GetAttribute("C")!);
         // An empty element has no children and no end tag, so reading on would run past this step
         // into whatever follows it.
         if (reader.IsEmptyElement)

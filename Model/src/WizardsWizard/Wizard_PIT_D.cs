@@ -27,7 +27,7 @@ namespace Model.WizardsWizard
             get { return _wizardWizard ?? (_wizardWizard = _wizards as WizardWizard); }
         }
 
-        private bool _commited = false;
+        private bool _committed = false;
 
         internal PIT_D _p_PIT_D;
         internal bool _p_Odsetkowa_Wniosek_m_1;
@@ -56,7 +56,7 @@ namespace Model.WizardsWizard
         {
             // The flag is set before regenerating, and is also saved as "C", so a later Rollback
             // or ClearData after reload still rebuilds the list.
-            _commited = true;
+            _committed = true;
             _wizards.SetCurrentSubWizardModel(null);
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -67,7 +67,7 @@ namespace Model.WizardsWizard
             _wizards.SetCurrentSubWizardModel(null);
             // Before the first commit the form list was never regenerated for this wizard, so only
             // the current sub-wizard is cleared.
-            if (!_commited) return;
+            if (!_committed) return;
             _wizards.GeneratePitList();
             _wizards.ClearCache();
         }
@@ -75,7 +75,7 @@ namespace Model.WizardsWizard
         public override void ClearData()
         {
             _wizards.SetCurrentSubWizardModel(null);
-            if (!_commited) return;
+            if (!_committed) return;
             _wizards.GeneratePitList();
             _wizards.ClearCache();
 
@@ -177,7 +177,7 @@ namespace Model.WizardsWizard
 
             writer.WriteStartElement("Wizard_PIT_D");
             writer.WriteAttributeString("Form", formIndex.ToString());
-            writer.WriteAttributeString("C", _commited.ToString());
+            writer.WriteAttributeString("C", _committed.ToString());
 
             // Each spouse-request flag is written only when true, as an empty element, so absence
             // means false on load.
@@ -211,7 +211,7 @@ namespace Model.WizardsWizard
 
         public override void Deserialize(XmlReader reader)
         {
-            _commited = Boolean.Parse(reader.GetAttribute("C"));
+            _committed = Boolean.Parse(reader.GetAttribute("C"));
             if (reader.IsEmptyElement) { return; }
             // The loop reads to the matching end tag. Flag elements are empty, so their presence
             // alone sets a flag to true; a flag never reset here keeps any earlier true value.

@@ -20,7 +20,7 @@ namespace Model.WizardsWizard
 	{
 		internal IInternalWizard _wizards;
 		private WizardWizard _wizardWizard;
-		private bool _commited;
+		private bool _committed;
 		internal PIT_DS _p_PIT_DS;
 
 		/// <summary>
@@ -52,7 +52,7 @@ namespace Model.WizardsWizard
 		{
 			// The flag is set before the list is rebuilt so that a later Rollback or ClearData
 			// knows the committed form has to be taken out of the list and the cache again.
-			_commited = true;
+			_committed = true;
 			_wizards.SetCurrentSubWizardModel(null);
 			_wizards.GeneratePitList();
 			_wizards.ClearCache();
@@ -63,7 +63,7 @@ namespace Model.WizardsWizard
 			_wizards.SetCurrentSubWizardModel(null);
 			// Before any commit the PIT list was never rebuilt with this form, so only the current
 			// sub-wizard model is cleared.
-			if (!_commited)
+			if (!_committed)
 				return;
 			_wizards.GeneratePitList();
 			_wizards.ClearCache();
@@ -74,7 +74,7 @@ namespace Model.WizardsWizard
 			_wizards.SetCurrentSubWizardModel(null);
 			// This follows the same rule as Rollback: regeneration is needed only when a commit
 			// already changed the list.
-			if (!_commited)
+			if (!_committed)
 				return;
 			_wizards.GeneratePitList();
 			_wizards.ClearCache();
@@ -926,7 +926,7 @@ namespace Model.WizardsWizard
 			// The position of the form is written here, but Deserialize does not read it back; it
 			// is left to whoever creates this wizard from the saved data.
 			writer.WriteAttributeString("Form", value.ToString());
-			writer.WriteAttributeString("C", _commited.ToString());
+			writer.WriteAttributeString("C", _committed.ToString());
 			writer.WriteStartElement("E");
 			for (int i = 0; i < questionForms.Length; i++)
 			{
@@ -942,7 +942,7 @@ namespace Model.WizardsWizard
 		{
 			// The C attribute is required: bool.Parse throws when it is missing or is not
 			// "True"/"False", which matches what Serialize writes with bool.ToString.
-			_commited = bool.Parse(reader.GetAttribute("C"));
+			_committed = bool.Parse(reader.GetAttribute("C"));
 			// A self-closed element carries only C, and the page states keep the values the
 			// constructor gave them.
 			if (!reader.IsEmptyElement)

@@ -24,7 +24,7 @@ namespace Model.WizardsWizard
     /// Set by Commit and restored from the "C" attribute. Rollback and ClearData rebuild the PIT
     /// list only when it is true.
     /// </summary>
-    private bool _commited;
+    private bool _committed;
 
     internal Model.Forms.PIT_M _p_PIT_M = null!;
 
@@ -70,7 +70,7 @@ namespace Model.WizardsWizard
 
     public override void Commit(Customization customization)
     {
-      _commited = true;
+      _committed = true;
       // Clearing the current sub-wizard model comes first, so the PIT list is rebuilt without this
       // wizard still marked active.
       _wizards.SetCurrentSubWizardModel(null);
@@ -85,7 +85,7 @@ namespace Model.WizardsWizard
     public override void Rollback()
     {
       _wizards.SetCurrentSubWizardModel(null);
-      if (!_commited)
+      if (!_committed)
       {
         return;
       }
@@ -96,7 +96,7 @@ namespace Model.WizardsWizard
     public override void ClearData()
     {
       _wizards.SetCurrentSubWizardModel(null);
-      if (!_commited)
+      if (!_committed)
       {
         return;
       }
@@ -297,7 +297,7 @@ namespace Model.WizardsWizard
       writer.WriteAttributeString("Form", formIndex.ToString());
       // bool.ToString writes "True" or "False". Deserialize reads this back with bool.Parse and
       // requires the attribute to be present.
-      writer.WriteAttributeString("C", _commited.ToString());
+      writer.WriteAttributeString("C", _committed.ToString());
 
       // Each flag is saved as an empty element that appears only when the flag is true. If the
       // element is absent on load, the flag keeps its default of false.
@@ -326,7 +326,7 @@ namespace Model.WizardsWizard
     public override void Deserialize(XmlReader reader)
     {
       // This is read before the reader moves. If "C" is missing, bool.Parse throws.
-      _commited = bool.Parse(reader.GetAttribute("C")!);
+      _committed = bool.Parse(reader.GetAttribute("C")!);
       // A self-closing element has no children, so both flags and every step's Enabled keep their
       // defaults.
       if (reader.IsEmptyElement)

@@ -15,7 +15,7 @@ public class Wizard_PIT_O : AWizard
 {
     internal IInternalWizard _wizards;
     private WizardWizard _wizardWizard;
-    private bool _commited;
+    private bool _committed;
 
     /// <summary>
     /// Older saved state may lack the stored extra-deduction flag. When the version read from the
@@ -96,7 +96,7 @@ public class Wizard_PIT_O : AWizard
     /// </summary>
     public override void Commit(Customization customization)
     {
-        _commited = true;
+        _committed = true;
         _wizards.SetCurrentSubWizardModel(null);
         _wizards.GeneratePitList();
         _wizards.ClearCache();
@@ -109,7 +109,7 @@ public class Wizard_PIT_O : AWizard
     public override void Rollback()
     {
         _wizards.SetCurrentSubWizardModel(null);
-        if (_commited)
+        if (_committed)
         {
             this._wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -123,7 +123,7 @@ public class Wizard_PIT_O : AWizard
     public override void ClearData()
     {
         _wizards.SetCurrentSubWizardModel(null);
-        if (_commited)
+        if (_committed)
         {
             this._wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -417,7 +417,7 @@ public class Wizard_PIT_O : AWizard
 
         writer.WriteStartElement(nameof(Wizard_PIT_O));
         writer.WriteAttributeString("Form", index.ToString());
-        writer.WriteAttributeString("C", _commited.ToString());
+        writer.WriteAttributeString("C", _committed.ToString());
 
         // The flag is written as an empty marker element only when true. Deserialize treats
         // presence as true and absence as false.
@@ -450,7 +450,7 @@ public class Wizard_PIT_O : AWizard
     /// </summary>
     public override void Deserialize(XmlReader reader)
     {
-        this._commited = bool.Parse(reader.GetAttribute("C")!);
+        this._committed = bool.Parse(reader.GetAttribute("C")!);
 
         if (reader.IsEmptyElement)
         {

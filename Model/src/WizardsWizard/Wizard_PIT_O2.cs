@@ -28,7 +28,7 @@ namespace Model.WizardsWizard
 			}
 		}
 
-		private bool _commited;
+		private bool _committed;
 
 		internal Model.Forms.PIT_O _p_PIT_O;
 
@@ -68,7 +68,7 @@ namespace Model.WizardsWizard
 		/// </summary>
 		public override void Commit(Customization customization)
 		{
-			_commited = true;
+			_committed = true;
 			_wizards.SetCurrentSubWizardModel(null);
 			_wizards.GeneratePitList();
 			_wizards.ClearCache();
@@ -81,7 +81,7 @@ namespace Model.WizardsWizard
 		public override void Rollback()
 		{
 			_wizards.SetCurrentSubWizardModel(null);
-			if (!_commited) return;
+			if (!_committed) return;
 			
 			_wizards.GeneratePitList();
 			_wizards.ClearCache();
@@ -93,7 +93,7 @@ namespace Model.WizardsWizard
 		public override void ClearData()
 		{
 			_wizards.SetCurrentSubWizardModel(null);
-			if (!_commited) return;
+			if (!_committed) return;
 			
 			_wizards.GeneratePitList();
 			_wizards.ClearCache();
@@ -874,7 +874,7 @@ namespace Model.WizardsWizard
 			writer.WriteStartElement("Wizard_PIT_O2");
 
             writer.WriteAttributeString("Form", i.ToString());
-            writer.WriteAttributeString("C", _commited.ToString());
+            writer.WriteAttributeString("C", _committed.ToString());
                 // The "E" element carries one "QFn" attribute per question form, indexed by
                 // position in questionForms, so reordering that array changes which form each
                 // saved flag restores to.
@@ -893,7 +893,7 @@ namespace Model.WizardsWizard
 			// The "C" attribute is read before the empty-element check, so it must be present even
 			// when the element has no children; bool.Parse throws if it is missing or not
 			// "True"/"False".
-			_commited = bool.Parse(reader.GetAttribute("C")!);
+			_committed = bool.Parse(reader.GetAttribute("C")!);
 			
             // A self-closing element has no "E" child and no end tag to wait for, so the question
             // forms keep their current Enabled values.

@@ -16,7 +16,7 @@ namespace Model.WizardsWizard
    {
       internal IInternalWizard _wizards;
       private WizardWizard _wizardWizard;
-      private bool _commited;
+      private bool _committed;
       internal PIT_O _p_PIT_O;
 
       /// <summary>
@@ -63,7 +63,7 @@ namespace Model.WizardsWizard
       /// </summary>
       public override void Commit(Customization customization)
       {
-         this._commited = true;
+         this._committed = true;
          this._wizards.SetCurrentSubWizardModel(null);
          this._wizards.GeneratePitList();
          this._wizards.ClearCache();
@@ -76,7 +76,7 @@ namespace Model.WizardsWizard
       public override void Rollback()
       {
          this._wizards.SetCurrentSubWizardModel(null);
-         if (!this._commited)
+         if (!this._committed)
             return;
          this._wizards.GeneratePitList();
          this._wizards.ClearCache();
@@ -88,7 +88,7 @@ namespace Model.WizardsWizard
       public override void ClearData()
       {
          this._wizards.SetCurrentSubWizardModel(null);
-         if (!this._commited)
+         if (!this._committed)
             return;
          this._wizards.GeneratePitList();
          this._wizards.ClearCache();
@@ -884,7 +884,7 @@ namespace Model.WizardsWizard
          int num = this._wizards.PitList.Where<IPit>((Func<IPit, bool>)(p => !(p is UPO) && !(p is UPOerror))).IndexOf<IPit>((IPit)this._p_PIT_O);
          writer.WriteStartElement(nameof (Wizard_PIT_O_do_28));
          writer.WriteAttributeString("Form", num.ToString());
-         writer.WriteAttributeString("C", this._commited.ToString());
+         writer.WriteAttributeString("C", this._committed.ToString());
          writer.WriteStartElement("E");
          // The attribute suffix is the index into questionForms. Reordering, inserting or removing
          // pages in the constructor changes what old saved files switch on.
@@ -901,7 +901,7 @@ namespace Model.WizardsWizard
       /// </summary>
       public override void Deserialize(XmlReader reader)
       {
-         this._commited = bool.Parse(reader.GetAttribute("C"));
+         this._committed = bool.Parse(reader.GetAttribute("C"));
          if (reader.IsEmptyElement)
             return;
          // Reads forward until this class's own end element. Comments are skipped, and any other

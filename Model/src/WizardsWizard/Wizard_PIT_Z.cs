@@ -53,14 +53,14 @@ namespace Model.WizardsWizard
         }
 
 
-        private bool _commited;
+        private bool _committed;
         /// <summary>
         /// Setting the flag first matters: Rollback and ClearData read it to decide whether the PIT
         /// list and cache need rebuilding.
         /// </summary>
         public override void Commit(Customization customization)
         {
-            _commited = true;
+            _committed = true;
             _wizards.SetCurrentSubWizardModel(null);
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -73,7 +73,7 @@ namespace Model.WizardsWizard
         public override void Rollback()
         {
             _wizards.SetCurrentSubWizardModel(null);
-            if (!_commited)
+            if (!_committed)
                 return;
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -82,7 +82,7 @@ namespace Model.WizardsWizard
         public override void ClearData()
         {
             _wizards.SetCurrentSubWizardModel(null);
-            if (!_commited)
+            if (!_committed)
                 return;
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -165,7 +165,7 @@ namespace Model.WizardsWizard
 
             writer.WriteStartElement(nameof(Wizard_PIT_Z));
             writer.WriteAttributeString("Form", formIndex.ToString());
-            writer.WriteAttributeString("C", _commited.ToString());
+            writer.WriteAttributeString("C", _committed.ToString());
 
             // One attribute per question form, QF0, QF1 and so on, in array order; Deserialize
             // relies on the same indices.
@@ -181,7 +181,7 @@ namespace Model.WizardsWizard
         {
             // The "C" attribute is required. A missing or non-boolean value makes Boolean.Parse
             // throw.
-            _commited = Boolean.Parse(reader.GetAttribute("C"));
+            _committed = Boolean.Parse(reader.GetAttribute("C"));
 
             // A self-closing element has no "E" child, so the enabled flags keep their current
             // values.

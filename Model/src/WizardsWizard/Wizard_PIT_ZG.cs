@@ -30,7 +30,7 @@ namespace Model.WizardsWizard
         /// Records whether Commit ran. Rollback and ClearData use it to skip rebuilding the PIT
         /// list, and it is saved as the "C" attribute so the state survives a restore.
         /// </summary>
-        bool _commited = false;
+        bool _committed = false;
 
         internal PIT_ZG _p_PIT_ZG;
         public override IPit FormReference { get { return _p_PIT_ZG; } }
@@ -59,7 +59,7 @@ namespace Model.WizardsWizard
         /// </summary>
         public override void Commit(Customization customization)
         {
-            _commited = true;
+            _committed = true;
             _wizards.SetCurrentSubWizardModel(null);
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -72,7 +72,7 @@ namespace Model.WizardsWizard
         public override void Rollback()
         {
             _wizards.SetCurrentSubWizardModel(null);
-            if (!_commited)
+            if (!_committed)
                 return;
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -84,7 +84,7 @@ namespace Model.WizardsWizard
         public override void ClearData()
         {
             _wizards.SetCurrentSubWizardModel(null);
-            if (!_commited)
+            if (!_committed)
                 return;
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -311,7 +311,7 @@ namespace Model.WizardsWizard
             var index = _wizards.PitList.Where(p => !(p is UPO || p is UPOerror)).IndexOf(_p_PIT_ZG);
             writer.WriteStartElement("Wizard_PIT_ZG");
             writer.WriteAttributeString("Form", index.ToString());
-            writer.WriteAttributeString("C", _commited.ToString());
+            writer.WriteAttributeString("C", _committed.ToString());
             // One QFn attribute per question form, in array order, for example QF0="True"
             // QF1="False".
             writer.WriteStartElement("E");
@@ -325,7 +325,7 @@ namespace Model.WizardsWizard
         {
             // The commit flag is read from the start element before moving on. A self-closing
             // element carries nothing more, so reading stops there.
-            _commited = bool.Parse(reader.GetAttribute("C"));
+            _committed = bool.Parse(reader.GetAttribute("C"));
             if (reader.IsEmptyElement)
                 return;
             do

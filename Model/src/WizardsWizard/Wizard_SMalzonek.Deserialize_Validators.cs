@@ -15,7 +15,7 @@ namespace Model.WizardsWizard
         {
             // The "C" attribute must be present and hold "true" or "false". If it is missing or
             // holds anything else, bool.Parse throws before any child element is read.
-            _commited = bool.Parse(reader.GetAttribute("C")!);
+            _committed = bool.Parse(reader.GetAttribute("C")!);
 
             // A self-closing element has no children and no end tag, so reading stops here and
             // every field keeps the value it already had.

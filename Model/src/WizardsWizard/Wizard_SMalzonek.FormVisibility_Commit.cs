@@ -113,7 +113,7 @@ namespace Model.WizardsWizard
 		{
 			// This is set before any loading, so the step counts as committed even if a later load
 			// throws.
-			_commited = true;
+			_committed = true;
 
 			#region PIT_36
 			// The spouse's joint PIT-36 and PIT-37 load under Rodzaj.Melsarel, because both

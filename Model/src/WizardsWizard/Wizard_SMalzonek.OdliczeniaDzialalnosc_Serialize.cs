@@ -148,7 +148,7 @@ namespace Model.WizardsWizard
 			writer.WriteStartElement(nameof(Wizard_SMalzonek));
 			// bool.ToString writes "True" or "False". Anything reading C back must accept that
 			// casing.
-			writer.WriteAttributeString("C", _commited.ToString());
+			writer.WriteAttributeString("C", _committed.ToString());
 
 			// The saved element names drop the section prefix of the field names. For example,
 			// _p_Przychody_Opcje_CzyInnePrzychody is written as P_Opcje_CzyInnePrzychody. These

@@ -44,7 +44,7 @@ namespace Model.WizardsWizard
       // The current sub-wizard model is reset before the commit check, so this happens even when
       // nothing was committed.
       _wizards.SetCurrentSubWizardModel(null);
-      if (!_commited) { return; }
+      if (!_committed) { return; }
       // Sub-wizards are unloaded before the forms and attachments they work on. The main returns
       // PIT-28, 39, 38, 37 and 36 are removed last, after their attachments.
       if (P_Dane_osobowe_malzonek_Visible) { WizardWizard.UnloadWizard<Wizard_Dane_osobowe>(); }
@@ -110,7 +110,7 @@ namespace Model.WizardsWizard
     public override void ClearData()
     {
       _wizards.SetCurrentSubWizardModel(null);
-      if (!_commited) { return; }
+      if (!_committed) { return; }
       if (P_Dane_osobowe_malzonek_Visible) { WizardWizard.UnloadWizard<Wizard_Dane_osobowe>(); }
       if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT38_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }

@@ -9,7 +9,7 @@ namespace Model.WizardsWizard
         internal IInternalWizard _wizards;
         WizardWizard _wizardWizard;
         Form _forms;
-        bool _commited;
+        bool _committed;
 
 #region Wizard Items
 

@@ -23,7 +23,7 @@ namespace Model.WizardsWizard
         private WizardWizard _wizardWizard;
         private Model.Forms.Form _forms;
 
-        private bool _commited = false;
+        private bool _committed = false;
 
         internal string _p_Przychody_Opcje_CzyInnePrzychody;
         internal bool _p_Przychody_Przychody_Praca;
@@ -236,7 +236,7 @@ namespace Model.WizardsWizard
         {
             // Set before any load so that Rollback and ClearData know there is loaded state to
             // undo.
-            _commited = true;
+            _committed = true;
 
 
 
@@ -502,7 +502,7 @@ namespace Model.WizardsWizard
 
             // Rollback is a no-op beyond clearing the current sub-wizard until Commit has run;
             // otherwise it would unload forms and wizards that were never loaded.
-            if (!_commited) return;
+            if (!_committed) return;
 
 
             // Unloaded first, mirroring its load last in Commit.
@@ -680,7 +680,7 @@ namespace Model.WizardsWizard
 
             // Same guard as in Rollback: before the first Commit nothing was loaded, so there is
             // nothing to unload or clear.
-            if (!_commited) return;
+            if (!_committed) return;
 
 
             WizardWizard.UnloadWizard<Wizard_Dane_osobowe>();
@@ -956,7 +956,7 @@ namespace Model.WizardsWizard
 
             // The commit flag is saved so that a restored wizard can still roll back what it
             // loaded.
-            writer.WriteAttributeString("C", _commited.ToString());
+            writer.WriteAttributeString("C", _committed.ToString());
 
             if (!string.IsNullOrEmpty(_p_Przychody_Opcje_CzyInnePrzychody))
                 writer.WriteElementString("P_Opcje_CzyInnePrzychody", _p_Przychody_Opcje_CzyInnePrzychody);
@@ -1052,7 +1052,7 @@ namespace Model.WizardsWizard
         {
             // Parsed before anything else; a missing "C" attribute throws, because bool.Parse does
             // not accept null.
-            _commited = bool.Parse(reader.GetAttribute("C"));
+            _committed = bool.Parse(reader.GetAttribute("C"));
 
 
             // An element with no content has nothing to read, and Read would otherwise move past

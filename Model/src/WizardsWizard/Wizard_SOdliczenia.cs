@@ -36,7 +36,7 @@ namespace Model.WizardsWizard
             }
         }
 
-        private bool _commited;
+        private bool _committed;
 
         /// <summary>
         /// Defaults to 1 so that the question starts with a valid answer. Serialize writes this
@@ -160,7 +160,7 @@ namespace Model.WizardsWizard
         public override void Commit(Customization customization)
         {
             // Set first so that a later Rollback or ClearData knows there is something to undo.
-            _commited = true;
+            _committed = true;
 
             // The last argument picks how many PITO copies to attach: 2 when a joint-family relief
             // is claimed with more than 8 children or donations with more than 7 institutions,
@@ -247,7 +247,7 @@ namespace Model.WizardsWizard
 
             // Without this check, rules that are true now but were never committed would try to
             // remove items that were never added.
-            if (!_commited)
+            if (!_committed)
                 return;
 
             if (P_PITD_do_PIT_28_m_Wizard_Visible)
@@ -315,14 +315,14 @@ namespace Model.WizardsWizard
         }
 
         /// <summary>
-        /// Same undo sequence as Rollback. _commited is not reset here or in Rollback, so a second
+        /// Same undo sequence as Rollback. _committed is not reset here or in Rollback, so a second
         /// undo call repeats the removals.
         /// </summary>
         public override void ClearData()
         {
             _wizards.SetCurrentSubWizardModel(null);
 
-            if (!_commited)
+            if (!_committed)
                 return;
 
             if (P_PITD_do_PIT_28_m_Wizard_Visible)
@@ -441,7 +441,7 @@ namespace Model.WizardsWizard
         {
             writer.WriteStartElement(nameof(Wizard_SOdliczenia));
 
-            writer.WriteAttributeString("C", _commited.ToString());
+            writer.WriteAttributeString("C", _committed.ToString());
 
             if (_p_Liczba_dzieci_Liczba_Dzieci > 0)
                 writer.WriteElementString("P_Liczba_Dzieci", _p_Liczba_dzieci_Liczba_Dzieci.ToString());
@@ -470,7 +470,7 @@ namespace Model.WizardsWizard
         {
             // Boolean.Parse throws if "C" is missing, so data without this attribute cannot be
             // loaded.
-            _commited = Boolean.Parse(reader.GetAttribute("C"));
+            _committed = Boolean.Parse(reader.GetAttribute("C"));
 
             // An empty element has no end tag, so reading on would consume the elements that
             // follow it.

@@ -23,7 +23,7 @@ namespace Model.WizardsWizard
     /// </summary>
     internal IInternalWizard _wizards;
     private WizardWizard _wizardWizard;
-    private bool _commited;
+    private bool _committed;
     //C# <SelectablePages_Fields_def_P>;
     internal string _p_Sposob_rozliczenia_WybierzSposobRozliczenia_SposobZlozenia = "Indywidualnie"; // {!code_fields_2:a!}
     /// <summary>
@@ -73,7 +73,7 @@ namespace Model.WizardsWizard
     /// </summary>
     public override void Commit(Customization customization)
     {
-      _commited = true;
+      _committed = true;
       // Leaves any sub-wizard before the PIT list is regenerated and the cache is cleared.
       _wizards.SetCurrentSubWizardModel(null);
       _wizards.GeneratePitList();
@@ -87,7 +87,7 @@ namespace Model.WizardsWizard
     public override void Rollback()
     {
       _wizards.SetCurrentSubWizardModel(null);
-      if (!_commited)
+      if (!_committed)
       {
         return;
       }
@@ -103,7 +103,7 @@ namespace Model.WizardsWizard
     public override void ClearData()
     {
       _wizards.SetCurrentSubWizardModel(null);
-      if (!_commited)
+      if (!_committed)
       {
         return;
       }
@@ -161,7 +161,7 @@ namespace Model.WizardsWizard
       writer.WriteStartElement("Wizard_STaxWay");
       // Written as "True" or "False", which bool.Parse in Deserialize reads back. The attribute is
       // required, because Deserialize parses it without a null check.
-      writer.WriteAttributeString("C", _commited.ToString());
+      writer.WriteAttributeString("C", _committed.ToString());
 
       //C# <SelectablePages_Serialize_Subpage_P>;
       //C# <cs_Serialize_Simple_Wizard>;
@@ -203,7 +203,7 @@ namespace Model.WizardsWizard
     {
       // Read before the empty-element check, so a self-closing element still restores the
       // committed flag.
-      _commited = bool.Parse(reader.GetAttribute("C")); // {!code_fields_2:aa!}
+      _committed = bool.Parse(reader.GetAttribute("C")); // {!code_fields_2:aa!}
       //C# <CheckEmptyElement>;
       if (reader.IsEmptyElement)
       {
