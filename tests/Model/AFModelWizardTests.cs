@@ -36,7 +36,7 @@ public class AFModelWizardTests
     {
         var model = new global::Model.AFModel(ApplicationMode.Wizard);
         var pit = Assert.IsType<PIT_38>(model.forms.LoadPit(FormName.PIT38, Rodzaj.Melsarel, true));
-        model.forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel);
+        model.forms.LoadAttachment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel);
         var saved = new Wizard_PIT_ZG(pit._PIT_ZG[0], model.wizard);
         ((AQuestionForm)saved.GetAcSubElements()[0]).Enabled = true;
         var xml = new StringWriter();

@@ -30,7 +30,7 @@ public class FormPagesTests
         model.BindGeography(global::VELDANIA.Factories.Geography.Instance);
         model.forms.LoadPit(main, Rodzaj.Melsarel, true);
         foreach (var attachment in attachments[main])
-            model.forms.LoadAttatchment(main, attachment, Rodzaj.Melsarel);
+            model.forms.LoadAttachment(main, attachment, Rodzaj.Melsarel);
         model.forms.GeneratePitList();
         return model;
     }

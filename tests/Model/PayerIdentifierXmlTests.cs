@@ -18,7 +18,7 @@ public class PayerIdentifierXmlTests
         var pit = Pit37XmlTests.FilledPit37();
         pit.P_1_NIP = "5261040828";
         foreach (var annex in new[] { FormName.PITO, FormName.PITD, FormName.PIT2K })
-            pit._form.LoadAttatchment(FormName.PIT37, annex, Rodzaj.Melsarel);
+            pit._form.LoadAttachment(FormName.PIT37, annex, Rodzaj.Melsarel);
         // The housing investment PIT-2K copies from PIT/D (kind, amounts, the loan's year).
         pit._PIT_D.P_10_RodzajInwestycji = PIT_D.P_10_RodzajInwestycji_radio.Option_1;
         (pit._PIT_D.P_10_KwotaInwestycji, pit._PIT_D.P_10_KwotaFaktur, pit._PIT_D.P_10_KwotaKredytu) =

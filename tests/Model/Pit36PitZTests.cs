@@ -19,7 +19,7 @@ public class Pit36PitZTests
     {
         var model = new AFModel(ApplicationMode.ActiveForm);
         var pit = Assert.IsType<PIT_36>(model.forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, true));
-        model.forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, kto, 1);
+        model.forms.LoadAttachment(FormName.PIT36, FormName.PITZ, kto, 1);
         var pitZ = Assert.Single(pit._PIT_Z, z => z.Exists);
         pitZ.P_32 = new NullableDecimal(FieldType.Currency, p32);
         pit.ClearCache();

@@ -69,7 +69,7 @@ public class Pit37ChildReliefTests
         var pit = Assert.IsType<PIT_37>(model.forms.LoadPit(FormName.PIT37, Rodzaj.Melsarel, true));
         pit.P_9 = SposobZlozenia.Indywidualnie;
         (pit.P_52_zPIT11, pit.P_53_zPIT11, pit.P_56_zPIT11) = (Amount(60000), Amount(3000), Amount(5000));
-        pit._form.LoadAttatchment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel);
+        pit._form.LoadAttachment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel);
         var pitO = pit._PIT_O[0];
         (pitO.P_E_1_Pesel, pitO.P_E_2_Pesel) = ("15231201236", "18300504560");
         (pitO.P_50_CzyAutomatycznie, pitO.P_50_Recznie) = (kind, Amount(1000));

@@ -65,7 +65,7 @@ public class Pit37XmlTests
     public void ChildWithoutPeselAndBirthDateStopsTheXml()
     {
         var pit = FilledPit37();
-        pit._form.LoadAttatchment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel);
+        pit._form.LoadAttachment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel);
         var pitO = pit._PIT_O[0];
         (pitO.P_E_1_BrakPesel, pitO.P_E_1_Imie, pitO.P_E_1_Nazwisko) = (true, "ANNA", "KOWALSKA");
         pit.ClearCache();

@@ -580,7 +580,7 @@ public class Form : IFormsMenu, ISerializable {
         return loadedPit!;
     }
 
-    internal void LoadAttatchment(FormName formName, FormName subFormName, Rodzaj rodzaj, int number = 1) {
+    internal void LoadAttachment(FormName formName, FormName subFormName, Rodzaj rodzaj, int number = 1) {
         switch (formName) {
             case FormName.PIT37:
                 Pit37Attachments(subFormName, number);
@@ -612,10 +612,10 @@ public class Form : IFormsMenu, ISerializable {
         }
         switch (subFormName) {
             case FormName.PITZG:
-                LoadAttatchment(ref myPit._PIT_ZG, rodzaj, number, () => new PIT_ZG(this, myPit), PIT_ZG_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_ZG, rodzaj, number, () => new PIT_ZG(this, myPit), PIT_ZG_dummy.Empty);
                 break;
             case FormName.ORDZU:
-                LoadAttatchment(ref myPit._ORD_ZU, number, () => new ORD_ZU(this, myPit), ORD_ZU_dummy.Empty);
+                LoadAttachment(ref myPit._ORD_ZU, number, () => new ORD_ZU(this, myPit), ORD_ZU_dummy.Empty);
                 break;
             default:
                 throw new Exception($"Załącznik {subFormName} nie istnieje");
@@ -629,10 +629,10 @@ public class Form : IFormsMenu, ISerializable {
         }
         switch (subFormName) {
             case FormName.PITZG:
-                LoadAttatchment(ref myPit._PIT_ZG, rodzaj, number, () => new PIT_ZG(this, myPit), PIT_ZG_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_ZG, rodzaj, number, () => new PIT_ZG(this, myPit), PIT_ZG_dummy.Empty);
                 break;
             case FormName.ORDZU:
-                LoadAttatchment(ref myPit._ORD_ZU, number, () => new ORD_ZU(this, myPit), ORD_ZU_dummy.Empty);
+                LoadAttachment(ref myPit._ORD_ZU, number, () => new ORD_ZU(this, myPit), ORD_ZU_dummy.Empty);
                 break;
             default:
                 throw new Exception($"Załącznik {subFormName} nie istnieje");
@@ -646,25 +646,25 @@ public class Form : IFormsMenu, ISerializable {
         }
         switch (subFormName) {
             case FormName.PITB:
-                LoadAttatchment(ref myPit._PIT_B, Rodzaj.Melsarel, number, () => new PIT_B(this, myPit), PIT_B_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_B, Rodzaj.Melsarel, number, () => new PIT_B(this, myPit), PIT_B_dummy.Empty);
                 break;
             case FormName.PITZG:
-                LoadAttatchment(ref myPit._PIT_ZG, Rodzaj.Melsarel, number, () => new PIT_ZG(this, myPit), PIT_ZG_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_ZG, Rodzaj.Melsarel, number, () => new PIT_ZG(this, myPit), PIT_ZG_dummy.Empty);
                 break;
             case FormName.PITDS:
-                LoadAttatchment(ref myPit._PIT_DS, Rodzaj.Melsarel, number, () => new PIT_DS(this, myPit), PIT_DS_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_DS, Rodzaj.Melsarel, number, () => new PIT_DS(this, myPit), PIT_DS_dummy.Empty);
                 break;
             case FormName.PITZ:
-                LoadAttatchment(ref myPit._PIT_Z, number, () => new PIT_Z(this, myPit) { Rodzaj = Rodzaj.Melsarel }, PIT_Z_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_Z, number, () => new PIT_Z(this, myPit) { Rodzaj = Rodzaj.Melsarel }, PIT_Z_dummy.Empty);
                 break;
             case FormName.PITO:
-                LoadAttatchment(ref myPit._PIT_O, number, () => new PIT_O(this, myPit) { Rodzaj = Rodzaj.Melsarel }, PIT_O_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_O, number, () => new PIT_O(this, myPit) { Rodzaj = Rodzaj.Melsarel }, PIT_O_dummy.Empty);
                 break;
             case FormName.PITWOT:
-                LoadAttatchment(ref myPit._PIT_WOT, Rodzaj.Melsarel, number, () => new PIT_WOT(this, myPit), PIT_WOT_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_WOT, Rodzaj.Melsarel, number, () => new PIT_WOT(this, myPit), PIT_WOT_dummy.Empty);
                 break;
             case FormName.ORDZU:
-                LoadAttatchment(ref myPit._ORD_ZU, number, () => new ORD_ZU(this, myPit), ORD_ZU_dummy.Empty);
+                LoadAttachment(ref myPit._ORD_ZU, number, () => new ORD_ZU(this, myPit), ORD_ZU_dummy.Empty);
                 break;
 
             default:
@@ -679,19 +679,19 @@ public class Form : IFormsMenu, ISerializable {
         }
         switch (subFormName) {
             case FormName.PITD:
-                LoadAttatchment(ref myPit._PIT_D, number, () => new PIT_D(this, myPit) { Rodzaj = rodzaj }, PIT_D_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_D, number, () => new PIT_D(this, myPit) { Rodzaj = rodzaj }, PIT_D_dummy.Empty);
                 break;
             case FormName.PIT2K:
-                LoadAttatchment(ref myPit._PIT_2K, number, () => new PIT_2K(this, myPit) { Rodzaj = rodzaj }, PIT_2K_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_2K, number, () => new PIT_2K(this, myPit) { Rodzaj = rodzaj }, PIT_2K_dummy.Empty);
                 break;
             case FormName.PITO:
-                LoadAttatchment(ref myPit._PIT_O, number, () => new PIT_O(this, myPit), PIT_O_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_O, number, () => new PIT_O(this, myPit), PIT_O_dummy.Empty);
                 break;
             case FormName.PIT28B:
-                LoadAttatchment(ref myPit._PIT_28B, number, () => new PIT_28B(this, myPit), PIT_28B_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_28B, number, () => new PIT_28B(this, myPit), PIT_28B_dummy.Empty);
                 break;
             case FormName.ORDZU:
-                LoadAttatchment(ref myPit._ORD_ZU, number, () => new ORD_ZU(this, myPit), ORD_ZU_dummy.Empty);
+                LoadAttachment(ref myPit._ORD_ZU, number, () => new ORD_ZU(this, myPit), ORD_ZU_dummy.Empty);
                 break;
             default:
                 throw new Exception($"Załącznik {subFormName} nie istnieje");
@@ -705,34 +705,34 @@ public class Form : IFormsMenu, ISerializable {
         }
         switch (subFormName) {
             case FormName.PITD:
-                LoadAttatchment(ref myPit._PIT_D, number, () => new PIT_D(this, myPit) { Rodzaj = rodzaj }, PIT_D_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_D, number, () => new PIT_D(this, myPit) { Rodzaj = rodzaj }, PIT_D_dummy.Empty);
                 break;
             case FormName.PIT2K:
-                LoadAttatchment(ref myPit._PIT_2K, number, () => new PIT_2K(this, myPit) { Rodzaj = rodzaj }, PIT_2K_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_2K, number, () => new PIT_2K(this, myPit) { Rodzaj = rodzaj }, PIT_2K_dummy.Empty);
                 break;
             case FormName.PITO:
-                LoadAttatchment(ref myPit._PIT_O, number, () => new PIT_O(this, myPit), PIT_O_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_O, number, () => new PIT_O(this, myPit), PIT_O_dummy.Empty);
                 break;
             case FormName.PITB:
-                LoadAttatchment(ref myPit._PIT_B, rodzaj, number, () => new PIT_B(this, myPit), PIT_B_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_B, rodzaj, number, () => new PIT_B(this, myPit), PIT_B_dummy.Empty);
                 break;
             case FormName.PITM:
-                LoadAttatchment(ref myPit._PIT_M, rodzaj, number, () => new PIT_M(this, myPit), PIT_M_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_M, rodzaj, number, () => new PIT_M(this, myPit), PIT_M_dummy.Empty);
                 break;
             case FormName.PITDS:
-                LoadAttatchment(ref myPit._PIT_DS, rodzaj, number, () => new PIT_DS(this, myPit), PIT_DS_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_DS, rodzaj, number, () => new PIT_DS(this, myPit), PIT_DS_dummy.Empty);
                 break;
             case FormName.PITZ:
-                LoadAttatchment(ref myPit._PIT_Z, rodzaj, number, () => new PIT_Z(this, myPit), PIT_Z_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_Z, rodzaj, number, () => new PIT_Z(this, myPit), PIT_Z_dummy.Empty);
                 break;
             case FormName.PITZG:
-                LoadAttatchment(ref myPit._PIT_ZG, rodzaj, number, () => new PIT_ZG(this, myPit), PIT_ZG_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_ZG, rodzaj, number, () => new PIT_ZG(this, myPit), PIT_ZG_dummy.Empty);
                 break;
             case FormName.PITWOT:
-                LoadAttatchment(ref myPit._PIT_WOT, rodzaj, number, () => new PIT_WOT(this, myPit), PIT_WOT_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_WOT, rodzaj, number, () => new PIT_WOT(this, myPit), PIT_WOT_dummy.Empty);
                 break;
             case FormName.ORDZU:
-                LoadAttatchment(ref myPit._ORD_ZU, number, () => new ORD_ZU(this, myPit), ORD_ZU_dummy.Empty);
+                LoadAttachment(ref myPit._ORD_ZU, number, () => new ORD_ZU(this, myPit), ORD_ZU_dummy.Empty);
                 break;
             default:
                 throw new Exception($"Załącznik {subFormName} nie istnieje");
@@ -746,16 +746,16 @@ public class Form : IFormsMenu, ISerializable {
         }
         switch (subFormName) {
             case FormName.PITD:
-                LoadAttatchment(ref myPit._PIT_D, number, () => new PIT_D(this, myPit) { Rodzaj = Rodzaj.Melsarel }, PIT_D_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_D, number, () => new PIT_D(this, myPit) { Rodzaj = Rodzaj.Melsarel }, PIT_D_dummy.Empty);
                 break;
             case FormName.PIT2K:
-                LoadAttatchment(ref myPit._PIT_2K, number, () => new PIT_2K(this, myPit) { Rodzaj = Rodzaj.Melsarel }, PIT_2K_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_2K, number, () => new PIT_2K(this, myPit) { Rodzaj = Rodzaj.Melsarel }, PIT_2K_dummy.Empty);
                 break;
             case FormName.PITO:
-                LoadAttatchment(ref myPit._PIT_O, number, () => new PIT_O(this, myPit), PIT_O_dummy.Empty);
+                LoadAttachment(ref myPit._PIT_O, number, () => new PIT_O(this, myPit), PIT_O_dummy.Empty);
                 break;
             case FormName.ORDZU:
-                LoadAttatchment(ref myPit._ORD_ZU, number, () => new ORD_ZU(this, myPit), ORD_ZU_dummy.Empty);
+                LoadAttachment(ref myPit._ORD_ZU, number, () => new ORD_ZU(this, myPit), ORD_ZU_dummy.Empty);
                 break;
             default:
                 throw new Exception($"Załącznik {subFormName} nie istnieje");
@@ -766,7 +766,7 @@ public class Form : IFormsMenu, ISerializable {
     /// Single-slot attachment: number above 0 creates one if missing, and 0 removes it along with
     /// any wizard that points at it. Other values leave it unchanged.
     /// </summary>
-    void LoadAttatchment<TAttachment>(ref TAttachment attachment, int number, Func<TAttachment> objectFactory, TAttachment dummy) where TAttachment : APit {
+    void LoadAttachment<TAttachment>(ref TAttachment attachment, int number, Func<TAttachment> objectFactory, TAttachment dummy) where TAttachment : APit {
         if (number > 0 && !attachment.Exists) {
             attachment = objectFactory.Invoke();
             SetFormPayerData(attachment, attachment._parent!);
@@ -786,7 +786,7 @@ public class Form : IFormsMenu, ISerializable {
     /// and the surplus is taken from the end. Entries past the count become the placeholder. A
     /// number larger than the array length keeps only as many as fit.
     /// </summary>
-    void LoadAttatchment<TAttachment>(ref TAttachment[] attachment, int number, Func<TAttachment> objectFactory, TAttachment dummy) where TAttachment : APit {
+    void LoadAttachment<TAttachment>(ref TAttachment[] attachment, int number, Func<TAttachment> objectFactory, TAttachment dummy) where TAttachment : APit {
         bool changed = false;
         List<TAttachment> loadedAttachment = [.. attachment.Where(a => a.Exists)];
 
@@ -824,7 +824,7 @@ public class Form : IFormsMenu, ISerializable {
     /// entries are packed after them, so for example two taxpayer and one spouse entry end up in
     /// slots 0, 1 and 2.
     /// </summary>
-    void LoadAttatchment<TAttachment>(ref TAttachment[] attachment, Rodzaj rodzaj, int number, Func<TAttachment> objectFactory, TAttachment dummy) where TAttachment : APit {
+    void LoadAttachment<TAttachment>(ref TAttachment[] attachment, Rodzaj rodzaj, int number, Func<TAttachment> objectFactory, TAttachment dummy) where TAttachment : APit {
         bool changed = false;
         List<TAttachment> loadedAttachment = [.. attachment.Where(a => a.Exists && a.Rodzaj == rodzaj)];
 

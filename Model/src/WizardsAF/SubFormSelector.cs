@@ -107,29 +107,29 @@ namespace Model.WizardsAF
                 }                
             }
             // PIT-37
-            forms.LoadAttatchment(FormName.PIT37, FormName.PITD, Rodzaj.Melsarel, pit3x.pitD.Payer.Checked && pit37 ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT37, FormName.PIT2K, Rodzaj.Melsarel, pit3x.pit2k.Payer.Checked && pit37 ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT37, FormName.PITD, Rodzaj.Melsarel, pit3x.pitD.Payer.Checked && pit37 ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT37, FormName.PIT2K, Rodzaj.Melsarel, pit3x.pit2k.Payer.Checked && pit37 ? 1 : 0);
             // A multi-copy attachment passes the chosen Number, for example 3 for three PIT/O
             // copies. Single-form attachments always pass 1.
-            forms.LoadAttatchment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel, pit3x.pitO.Payer.Checked && pit37 ? pit3x.pitO.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel, pit3x.pitO.Payer.Checked && pit37 ? pit3x.pitO.Payer.Number : 0);
             // PIT-36
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITD, Rodzaj.Melsarel, pit3x.pitD.Payer.Checked && pit36 ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PIT2K, Rodzaj.Melsarel, pit3x.pit2k.Payer.Checked && pit36 ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, pit3x.pitO.Payer.Checked && pit36 ? pit3x.pitO.Payer.Number : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, pit3x.pitB.Payer.Checked && pit36 ? pit3x.pitB.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITD, Rodzaj.Melsarel, pit3x.pitD.Payer.Checked && pit36 ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PIT2K, Rodzaj.Melsarel, pit3x.pit2k.Payer.Checked && pit36 ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, pit3x.pitO.Payer.Checked && pit36 ? pit3x.pitO.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, pit3x.pitB.Payer.Checked && pit36 ? pit3x.pitB.Payer.Number : 0);
             // Spouse attachments also require a partner. Without one, ticked spouse entries load
             // as 0.
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek, pit3x.pitB.Partner.Checked && pit36 && _parent.TaxWay.HasPartner ? pit3x.pitB.Partner.Number : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, pit3x.pitZG.Payer.Checked && pit36 ? pit3x.pitZG.Payer.Number : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek, pit3x.pitZG.Partner.Checked && pit36 && _parent.TaxWay.HasPartner ? pit3x.pitZG.Partner.Number : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, pit3x.pitM.Payer.Checked && pit36 ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek, pit3x.pitM.Partner.Checked && pit36 && _parent.TaxWay.HasPartner ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, pit3x.pitDS.Payer.Checked && pit36 ? pit3x.pitDS.Payer.Number : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek, pit3x.pitDS.Partner.Checked && pit36 && _parent.TaxWay.HasPartner ? pit3x.pitDS.Partner.Number : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, pit3x.pitZ.Payer.Checked && pit36 ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek, pit3x.pitZ.Partner.Checked && pit36 && _parent.TaxWay.HasPartner ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITWOT, Rodzaj.Melsarel, pit3x.pitWOT.Payer.Checked && pit36 ? pit3x.pitWOT.Payer.Number : 0);
-            forms.LoadAttatchment(FormName.PIT36, FormName.PITWOT, Rodzaj.Malzonek, pit3x.pitWOT.Partner.Checked && pit36 && _parent.TaxWay.HasPartner ? pit3x.pitWOT.Partner.Number : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek, pit3x.pitB.Partner.Checked && pit36 && _parent.TaxWay.HasPartner ? pit3x.pitB.Partner.Number : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, pit3x.pitZG.Payer.Checked && pit36 ? pit3x.pitZG.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek, pit3x.pitZG.Partner.Checked && pit36 && _parent.TaxWay.HasPartner ? pit3x.pitZG.Partner.Number : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, pit3x.pitM.Payer.Checked && pit36 ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek, pit3x.pitM.Partner.Checked && pit36 && _parent.TaxWay.HasPartner ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, pit3x.pitDS.Payer.Checked && pit36 ? pit3x.pitDS.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek, pit3x.pitDS.Partner.Checked && pit36 && _parent.TaxWay.HasPartner ? pit3x.pitDS.Partner.Number : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, pit3x.pitZ.Payer.Checked && pit36 ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek, pit3x.pitZ.Partner.Checked && pit36 && _parent.TaxWay.HasPartner ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITWOT, Rodzaj.Melsarel, pit3x.pitWOT.Payer.Checked && pit36 ? pit3x.pitWOT.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT36, FormName.PITWOT, Rodzaj.Malzonek, pit3x.pitWOT.Partner.Checked && pit36 && _parent.TaxWay.HasPartner ? pit3x.pitWOT.Partner.Number : 0);
         }
 
         internal void PrepareFormPit36l(Customization customization)
@@ -141,22 +141,22 @@ namespace Model.WizardsAF
 
             // Unlike the other returns, these counts are not gated on whether PIT-36L is selected.
             // Gating follows from the LoadPit call above.
-            forms.LoadAttatchment(FormName.PIT36L, FormName.PITB, Rodzaj.Melsarel, pit36l.pitB.Payer.Checked ? pit36l.pitB.Payer.Number : 0);
-            forms.LoadAttatchment(FormName.PIT36L, FormName.PITZG, Rodzaj.Melsarel, pit36l.pitZG.Payer.Checked ? pit36l.pitZG.Payer.Number : 0);
-            forms.LoadAttatchment(FormName.PIT36L, FormName.PITDS, Rodzaj.Melsarel, pit36l.pitDS.Payer.Checked ? pit36l.pitDS.Payer.Number : 0);
-            forms.LoadAttatchment(FormName.PIT36L, FormName.PITZ, Rodzaj.Melsarel, pit36l.pitZ.Payer.Checked ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, pit36l.pitO.Payer.Checked ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT36L, FormName.PITWOT, Rodzaj.Melsarel, pit36l.pitWOT.Payer.Checked ? pit36l.pitWOT.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT36L, FormName.PITB, Rodzaj.Melsarel, pit36l.pitB.Payer.Checked ? pit36l.pitB.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT36L, FormName.PITZG, Rodzaj.Melsarel, pit36l.pitZG.Payer.Checked ? pit36l.pitZG.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT36L, FormName.PITDS, Rodzaj.Melsarel, pit36l.pitDS.Payer.Checked ? pit36l.pitDS.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT36L, FormName.PITZ, Rodzaj.Melsarel, pit36l.pitZ.Payer.Checked ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, pit36l.pitO.Payer.Checked ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT36L, FormName.PITWOT, Rodzaj.Melsarel, pit36l.pitWOT.Payer.Checked ? pit36l.pitWOT.Payer.Number : 0);
         }
 
         internal void PrepareFormPit28p(Customization customization)
         {
             Form forms = _parent.parent.forms;
             forms.LoadPit(FormName.PIT28, Rodzaj.Melsarel, _parent.formSelector.Pit28_p.Val, customization);
-            forms.LoadAttatchment(FormName.PIT28, FormName.PITD, Rodzaj.Melsarel, pit28.pitD.Payer.Checked ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT28, FormName.PIT2K, Rodzaj.Melsarel, pit28.pit2k.Payer.Checked ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT28, FormName.PITO, Rodzaj.Melsarel, pit28.pitO.Payer.Checked ? pit28.pitO.Payer.Number : 0);
-            forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Melsarel, pit28.pit28b.Payer.Checked ? pit28.pit28b.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT28, FormName.PITD, Rodzaj.Melsarel, pit28.pitD.Payer.Checked ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT28, FormName.PIT2K, Rodzaj.Melsarel, pit28.pit2k.Payer.Checked ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT28, FormName.PITO, Rodzaj.Melsarel, pit28.pitO.Payer.Checked ? pit28.pitO.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT28, FormName.PIT28B, Rodzaj.Melsarel, pit28.pit28b.Payer.Checked ? pit28.pit28b.Payer.Number : 0);
         }
 
         internal void PrepareFormPit28m(Customization customization)
@@ -165,41 +165,41 @@ namespace Model.WizardsAF
             // Spouse returns are loaded only when a partner exists, even if the spouse box remains
             // ticked from an earlier choice.
             forms.LoadPit(FormName.PIT28, Rodzaj.Malzonek, _parent.formSelector.Pit28_m.Val && _parent.TaxWay.HasPartner, customization);
-            forms.LoadAttatchment(FormName.PIT28, FormName.PITD, Rodzaj.Malzonek, pit28.pitD.Partner.Checked && _parent.TaxWay.HasPartner ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT28, FormName.PIT2K, Rodzaj.Malzonek, pit28.pit2k.Partner.Checked && _parent.TaxWay.HasPartner ? 1 : 0);
-            forms.LoadAttatchment(FormName.PIT28, FormName.PITO, Rodzaj.Malzonek, pit28.pitO.Partner.Checked && _parent.TaxWay.HasPartner ? pit28.pitO.Partner.Number : 0);
-            forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Malzonek, pit28.pit28b.Partner.Checked && _parent.TaxWay.HasPartner ? pit28.pit28b.Partner.Number : 0);
+            forms.LoadAttachment(FormName.PIT28, FormName.PITD, Rodzaj.Malzonek, pit28.pitD.Partner.Checked && _parent.TaxWay.HasPartner ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT28, FormName.PIT2K, Rodzaj.Malzonek, pit28.pit2k.Partner.Checked && _parent.TaxWay.HasPartner ? 1 : 0);
+            forms.LoadAttachment(FormName.PIT28, FormName.PITO, Rodzaj.Malzonek, pit28.pitO.Partner.Checked && _parent.TaxWay.HasPartner ? pit28.pitO.Partner.Number : 0);
+            forms.LoadAttachment(FormName.PIT28, FormName.PIT28B, Rodzaj.Malzonek, pit28.pit28b.Partner.Checked && _parent.TaxWay.HasPartner ? pit28.pit28b.Partner.Number : 0);
         }
 
         internal void PrepareFormPit38p(Customization customization)
         {
             Form forms = _parent.parent.forms;
             forms.LoadPit(FormName.PIT38, Rodzaj.Melsarel, _parent.formSelector.Pit38_p.Val, customization);
-            forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel, pit38.pitZG.Payer.Checked ? pit38.pitZG.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel, pit38.pitZG.Payer.Checked ? pit38.pitZG.Payer.Number : 0);
         }
 
         internal void PrepareFormPit38m(Customization customization)
         {
             Form forms = _parent.parent.forms;
             forms.LoadPit(FormName.PIT38, Rodzaj.Malzonek, _parent.formSelector.Pit38_m.Val && _parent.TaxWay.HasPartner, customization);
-            forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek, pit38.pitZG.Partner.Checked && _parent.TaxWay.HasPartner ? pit38.pitZG.Partner.Number : 0);
+            forms.LoadAttachment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek, pit38.pitZG.Partner.Checked && _parent.TaxWay.HasPartner ? pit38.pitZG.Partner.Number : 0);
         }
 
         internal void PrepareFormPit39p(Customization customization)
         {
             Form forms = _parent.parent.forms;
             forms.LoadPit(FormName.PIT39, Rodzaj.Melsarel, _parent.formSelector.Pit39_p.Val, customization);
-            forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Melsarel, pit39.pitZG.Payer.Checked ? pit39.pitZG.Payer.Number : 0);
+            forms.LoadAttachment(FormName.PIT39, FormName.PITZG, Rodzaj.Melsarel, pit39.pitZG.Payer.Checked ? pit39.pitZG.Payer.Number : 0);
         }
 
         internal void PrepareFormPit39m(Customization customization)
         {
             Form forms = _parent.parent.forms;
             forms.LoadPit(FormName.PIT39, Rodzaj.Malzonek, _parent.formSelector.Pit39_m.Val && _parent.TaxWay.HasPartner, customization);
-            forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Malzonek, pit39.pitZG.Partner.Checked && _parent.TaxWay.HasPartner ? pit39.pitZG.Partner.Number : 0);
+            forms.LoadAttachment(FormName.PIT39, FormName.PITZG, Rodzaj.Malzonek, pit39.pitZG.Partner.Checked && _parent.TaxWay.HasPartner ? pit39.pitZG.Partner.Number : 0);
         }
 
-        private bool ShouldLoadOrdZuAttatchment(bool formUsesOrdZu) =>
+        private bool ShouldLoadOrdZuAttachment(bool formUsesOrdZu) =>
             formUsesOrdZu || (_parent.TaxWay.Correction == CelZlozenia.Korekta && _parent.TaxWay.RodzajKorekty == RodzajKorekty.UnikanieOpodatkowania);
 
         public SubFormSelector(WizardAF Parent)

@@ -122,19 +122,19 @@ namespace Model.WizardsWizard
 			if (P_PIT36_Formularz_Visible) { Forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, true, customization); }
 			// Attachments come in pairs per form: Rodzaj.Melsarel for the taxpayer
 			// and malzonek_przedsiebiorca for the spouse. Each pair is loaded with a count of 1.
-			if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, 1); }
-			if (P_PITB_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek, 1); }
-			if (P_PITZ_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, 1); }
-			if (P_PITZ_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek, 1); }
-			if (P_PITDS_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, 1); }
-			if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek, 1); }
-			if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, 1); }
-			if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek, 1); }
+			if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, 1); }
+			if (P_PITB_m_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek, 1); }
+			if (P_PITZ_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, 1); }
+			if (P_PITZ_m_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek, 1); }
+			if (P_PITDS_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, 1); }
+			if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek, 1); }
+			if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, 1); }
+			if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek, 1); }
 			if (P_PIT37_Formularz_Visible) { Forms.LoadPit(FormName.PIT37, Rodzaj.Melsarel, true, customization); }
 			if (P_PIT38_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT38, Rodzaj.Malzonek, true, customization); }
 			if (P_PIT39_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT39, Rodzaj.Malzonek, true, customization); }
 			if (P_PIT_28_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT28, Rodzaj.Malzonek, true, customization); }
-			if (P_PIT_28B_m_do_PIT_28_m_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Malzonek, 1); }
+			if (P_PIT_28B_m_do_PIT_28_m_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT28, FormName.PIT28B, Rodzaj.Malzonek, 1); }
 			#endregion
 			// The deductions step is queued ahead of the attachment and return wizards, so it
 			// comes before them in the load order.
@@ -164,19 +164,19 @@ namespace Model.WizardsWizard
 			// The taxpayer's PIT/ZG count comes from Wizard_SMelsarel, while the spouse's PIT/ZG
 			// on the next lines uses this step's own country count. Swapping the sources would
 			// load attachments for the wrong person.
-			if (P_PITZG_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36)); }
+			if (P_PITZG_do_PIT36_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, WizardWizard.GetValueFrom<Wizard_SMelsarel, int>(w => w._p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36)); }
 			if (P_PITZG_do_PIT36_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36, Rodzaj.Melsarel, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
 			// The number of PIT/ZG copies equals the declared country count. How a count of zero
-			// is handled is left to LoadAttatchment.
-			if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek, _p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36); }
+			// is handled is left to LoadAttachment.
+			if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek, _p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36); }
 			if (P_PITZG_m_do_PIT36_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_36_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36, Rodzaj.Malzonek, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
-			if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Malzonek, _p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39); }
+			if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT39, FormName.PITZG, Rodzaj.Malzonek, _p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39); }
 			if (P_PITZG_m_do_PIT39_m_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_39_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_39, Rodzaj.Malzonek, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
-			if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek, _p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38); }
+			if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek, _p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38); }
 			if (P_PITZG_m_do_PIT38_m_Wizardy_Visible) { WizardWizard.LoadWizard<PIT_38_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_38, Rodzaj.Malzonek, pit => pit._PIT_ZG, pit => new Wizard_PIT_ZG(pit, _wizards)); }
 			// PIT/O is attached under Rodzaj.Melsarel with a count of 1, so it is a single copy on
 			// the joint return.
-			if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 1); }
+			if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 1); }
 			// The spouse's personal-data wizard is queued last, after the return wizards, and
 			// whenever any return of the spouse is shown.
 			if (P_Dane_osobowe_malzonek_Visible) { WizardWizard.LoadWizard(new Wizard_Dane_osobowe(Rodzaj.Malzonek, _wizards)); }

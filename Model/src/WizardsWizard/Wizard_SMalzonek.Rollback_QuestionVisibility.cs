@@ -48,15 +48,15 @@ namespace Model.WizardsWizard
       // Sub-wizards are unloaded before the forms and attachments they work on. The main returns
       // PIT-28, 39, 38, 37 and 36 are removed last, after their attachments.
       if (P_Dane_osobowe_malzonek_Visible) { WizardWizard.UnloadWizard<Wizard_Dane_osobowe>(); }
-      if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Malzonek); }
+      if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITO, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT38_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek); }
+      if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT39_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Malzonek); }
+      if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT39, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT36_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek); }
+      if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_do_PIT36_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek); }
+      if (P_PITZG_do_PIT36_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek); }
       // Only the WLACZNIK-kind PIT-28 wizard is unloaded. A PIT-28 wizard of any other kind stays
       // loaded.
       if (P_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28>(_p_PIT_28 => _p_PIT_28._p_PIT_28.Rodzaj == Rodzaj.Malzonek); }
@@ -77,7 +77,7 @@ namespace Model.WizardsWizard
       if (P_PITB_do_PIT36_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_B>(); }
       if (P_Odliczenia_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_SOdliczenia>(); }
       // The PIT-28B attachment is removed before its parent PIT-28 on the next line.
-      if (P_PIT_28B_m_do_PIT_28_m_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Malzonek); }
+      if (P_PIT_28B_m_do_PIT_28_m_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT28, FormName.PIT28B, Rodzaj.Malzonek); }
       // Passing false to LoadPit removes the WLACZNIK-kind PIT-28 that PushControlValues loaded
       // with true.
       if (P_PIT_28_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT28, Rodzaj.Malzonek, false); }
@@ -86,14 +86,14 @@ namespace Model.WizardsWizard
       if (P_PIT37_Formularz_Visible) { Forms.LoadPit(FormName.PIT37, default, false); }
       // Attachments to PIT-36 come in two kinds, WLACZNIK and WYLACZNIK. Each kind is guarded by
       // its own flag and removed separately.
-      if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek); }
-      if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek); }
-      if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek); }
-      if (P_PITDS_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek); }
-      if (P_PITZ_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek); }
-      if (P_PITZ_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek); }
-      if (P_PITB_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek); }
-      if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek); }
+      if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek); }
+      if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek); }
+      if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek); }
+      if (P_PITDS_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek); }
+      if (P_PITZ_m_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek); }
+      if (P_PITZ_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek); }
+      if (P_PITB_m_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek); }
+      if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek); }
       // PIT-36 is removed only after all of its PITM, PITDS, PITZ and PITB attachments have been
       // removed.
       if (P_PIT36_Formularz_Visible) { Forms.LoadPit(FormName.PIT36, default, false); }
@@ -112,15 +112,15 @@ namespace Model.WizardsWizard
       _wizards.SetCurrentSubWizardModel(null);
       if (!_committed) { return; }
       if (P_Dane_osobowe_malzonek_Visible) { WizardWizard.UnloadWizard<Wizard_Dane_osobowe>(); }
-      if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Malzonek); }
+      if (P_PITO_do_PIT36_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITO, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT38_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek); }
+      if (P_PITZG_m_do_PIT38_m_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT38, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT39_m_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Malzonek); }
+      if (P_PITZG_m_do_PIT39_m_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT39, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_m_do_PIT36_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek); }
+      if (P_PITZG_m_do_PIT36_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PITZG_do_PIT36_Wizardy_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); }
-      if (P_PITZG_do_PIT36_Formularze_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek); }
+      if (P_PITZG_do_PIT36_Formularze_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITZG, Rodzaj.Malzonek); }
       if (P_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28>(_p_PIT_28 => _p_PIT_28._p_PIT_28.Rodzaj == Rodzaj.Malzonek); }
       if (P_PIT_28B_m_do_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28B>(); }
       if (P_PIT_28A_m_do_PIT_28_m_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_28A>(_p_PIT_28A => _p_PIT_28A._p_PIT_28.Rodzaj == Rodzaj.Malzonek); }
@@ -138,19 +138,19 @@ namespace Model.WizardsWizard
       if (P_PITB_m_do_PIT36_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_B>(); }
       if (P_PITB_do_PIT36_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_PIT_B>(); }
       if (P_Odliczenia_Wizard_Visible) { WizardWizard.UnloadWizard<Wizard_SOdliczenia>(); }
-      if (P_PIT_28B_m_do_PIT_28_m_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Malzonek); }
+      if (P_PIT_28B_m_do_PIT_28_m_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT28, FormName.PIT28B, Rodzaj.Malzonek); }
       if (P_PIT_28_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT28, Rodzaj.Malzonek, false); }
       if (P_PIT39_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT39, Rodzaj.Malzonek, false); }
       if (P_PIT38_m_Formularz_Visible) { Forms.LoadPit(FormName.PIT38, Rodzaj.Malzonek, false); }
       if (P_PIT37_Formularz_Visible) { Forms.LoadPit(FormName.PIT37, default, false); }
-      if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek); }
-      if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek); }
-      if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek); }
-      if (P_PITDS_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek); }
-      if (P_PITZ_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek); }
-      if (P_PITZ_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek); }
-      if (P_PITB_m_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek); }
-      if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek); }
+      if (P_PITM_m_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek); }
+      if (P_PITM_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITM, Rodzaj.Malzonek); }
+      if (P_PITDS_m_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek); }
+      if (P_PITDS_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITDS, Rodzaj.Malzonek); }
+      if (P_PITZ_m_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek); }
+      if (P_PITZ_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITZ, Rodzaj.Malzonek); }
+      if (P_PITB_m_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek); }
+      if (P_PITB_do_PIT36_Formularz_Visible) { Forms.LoadAttachment(FormName.PIT36, FormName.PITB, Rodzaj.Malzonek); }
       if (P_PIT36_Formularz_Visible) { Forms.LoadPit(FormName.PIT36, default, false); }
       _wizards.GeneratePitList();
       _wizards.ClearCache();

@@ -245,11 +245,11 @@ namespace Model.WizardsWizard
             if (P_PIT36L_Formularz_Visible)
                 Forms.LoadPit(FormName.PIT36L, Rodzaj.Melsarel, true, customization);
             if (P_PITB_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITB, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITB, Rodzaj.Melsarel, 1);
             if (P_PITZ_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZ, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITZ, Rodzaj.Melsarel, 1);
             if (P_PITDS_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITDS, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITDS, Rodzaj.Melsarel, 1);
 
 
 
@@ -259,16 +259,16 @@ namespace Model.WizardsWizard
                 Forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, true, customization);
 
             if (P_PITB_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, 1);
 
             if (P_PITZ_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, 1);
 
             if (P_PITDS_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, 1);
 
             if (P_PITM_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, 1);
 
 
 
@@ -299,7 +299,7 @@ namespace Model.WizardsWizard
             if (P_PIT_28_Formularz_Visible)
                 Forms.LoadPit(FormName.PIT28, Rodzaj.Melsarel, true, customization);
             if (P_PIT_28B_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PIT28B, Rodzaj.Melsarel, 1);
 
 
 
@@ -377,12 +377,12 @@ namespace Model.WizardsWizard
             // The attachment count is the number of countries entered; the same count is used for
             // each PIT below. Rollback passes 0 to remove all of them.
             if (P_PITZG_do_PIT36_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, _p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, _p_Przychody_zagraniczne_Zagraniczne36kraje_Ile36);
             if (P_PITZG_do_PIT36_Wizardy_Visible)
                 WizardWizard.LoadWizard<PIT_36_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36, Rodzaj.Melsarel, (pit) => pit._PIT_ZG, (pit) => new Wizard_PIT_ZG(pit, _wizards));
 
             if (P_PITZG_do_PIT36L_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZG, Rodzaj.Melsarel, _p_Przychody_zagraniczne_Zagraniczne36Lkraje_Ile36L);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITZG, Rodzaj.Melsarel, _p_Przychody_zagraniczne_Zagraniczne36Lkraje_Ile36L);
             if (P_PITZG_do_PIT36L_Wizardy_Visible)
                 WizardWizard.LoadWizard<PIT_36L_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_36L, Rodzaj.Melsarel, (pit) => pit._PIT_ZG, (pit) => new Wizard_PIT_ZG(pit, _wizards));
 
@@ -390,7 +390,7 @@ namespace Model.WizardsWizard
 
 
             if (P_PITZG_do_PIT39_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Melsarel, _p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39);
+                Forms.LoadAttachment(FormName.PIT39, FormName.PITZG, Rodzaj.Melsarel, _p_Przychody_zagraniczne_Zagraniczne39kraje_Ile39);
             if (P_PITZG_do_PIT39_Wizardy_Visible)
                 WizardWizard.LoadWizard<PIT_39_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_39, Rodzaj.Melsarel, (pit) => pit._PIT_ZG, (pit) => new Wizard_PIT_ZG(pit, _wizards));
 
@@ -398,7 +398,7 @@ namespace Model.WizardsWizard
 
 
             if (P_PITZG_do_PIT38_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel, _p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38);
+                Forms.LoadAttachment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel, _p_Przychody_zagraniczne_Zagraniczne38kraje_Ile38);
             if (P_PITZG_do_PIT38_Wizardy_Visible)
                 WizardWizard.LoadWizard<PIT_38_dummy, PIT_ZG_dummy, Wizard_PIT_ZG>(Forms._PIT_38, Rodzaj.Melsarel, (pit) => pit._PIT_ZG, (pit) => new Wizard_PIT_ZG(pit, _wizards));
 
@@ -408,9 +408,9 @@ namespace Model.WizardsWizard
             // PIT-O loads with UZUPELNIENIE, unlike the other attachments, which use
             // POPRZEDNIA_PODATKOWY. Rollback and ClearData unload it with the same Rodzaj.
             if (P_PITO_do_PIT36_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 1);
             if (P_PITO_do_PIT36L_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 1);
 
 
 
@@ -510,9 +510,9 @@ namespace Model.WizardsWizard
 
 
             if (P_PITO_do_PIT36L_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 0);
             if (P_PITO_do_PIT36_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 0);
 
 
 
@@ -524,7 +524,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); // skoro renderery działają równolegle, to muszę usunąć wszystkie wizardy ZG i później je stworzyć od nowa
 
             if (P_PITZG_do_PIT38_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -533,7 +533,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>();
 
             if (P_PITZG_do_PIT39_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT39, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -541,7 +541,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>();
 
             if (P_PITZG_do_PIT36L_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZG, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -549,7 +549,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>();
 
             if (P_PITZG_do_PIT36_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -613,7 +613,7 @@ namespace Model.WizardsWizard
 
 
             if (P_PIT_28B_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PIT28B, Rodzaj.Melsarel, 0);
 
             // Passing false unloads the PIT; attachments were removed just above, with a count of
             // 0.
@@ -640,13 +640,13 @@ namespace Model.WizardsWizard
 
 
             if (P_PITM_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, 0);
             if (P_PITDS_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, 0);
             if (P_PITZ_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, 0);
             if (P_PITB_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, 0);
 
             if (P_PIT36_Formularz_Visible)
                 Forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, false);
@@ -654,11 +654,11 @@ namespace Model.WizardsWizard
 
 
             if (P_PITDS_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITDS, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITDS, Rodzaj.Melsarel, 0);
             if (P_PITZ_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZ, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITZ, Rodzaj.Melsarel, 0);
             if (P_PITB_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITB, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITB, Rodzaj.Melsarel, 0);
 
             if (P_PIT36L_Formularz_Visible)
                 Forms.LoadPit(FormName.PIT36L, Rodzaj.Melsarel, false);
@@ -687,9 +687,9 @@ namespace Model.WizardsWizard
 
 
             if (P_PITO_do_PIT36L_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 0);
             if (P_PITO_do_PIT36_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 0);
 
 
 
@@ -700,7 +700,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>(); // skoro renderery działają równolegle, to muszę usunąć wszystkie wizardy ZG i później je stworzyć od nowa
 
             if (P_PITZG_do_PIT38_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT38, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -709,7 +709,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>();
 
             if (P_PITZG_do_PIT39_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT39, FormName.PITZG, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT39, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -717,7 +717,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>();
 
             if (P_PITZG_do_PIT36L_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZG, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -725,7 +725,7 @@ namespace Model.WizardsWizard
                 WizardWizard.UnloadWizard<Wizard_PIT_ZG>();
 
             if (P_PITZG_do_PIT36_Formularze_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITZG, Rodzaj.Melsarel, 0);
 
 
 
@@ -787,7 +787,7 @@ namespace Model.WizardsWizard
 
 
             if (P_PIT_28B_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT28B, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PIT28B, Rodzaj.Melsarel, 0);
 
             if (P_PIT_28_Formularz_Visible)
                 Forms.LoadPit(FormName.PIT28, Rodzaj.Melsarel, false);
@@ -812,13 +812,13 @@ namespace Model.WizardsWizard
 
 
             if (P_PITM_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITM, Rodzaj.Melsarel, 0);
             if (P_PITDS_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITDS, Rodzaj.Melsarel, 0);
             if (P_PITZ_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITZ, Rodzaj.Melsarel, 0);
             if (P_PITB_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITB, Rodzaj.Melsarel, 0);
 
             if (P_PIT36_Formularz_Visible)
                 Forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, false);
@@ -826,11 +826,11 @@ namespace Model.WizardsWizard
 
 
             if (P_PITDS_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITDS, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITDS, Rodzaj.Melsarel, 0);
             if (P_PITZ_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITZ, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITZ, Rodzaj.Melsarel, 0);
             if (P_PITB_do_PIT36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITB, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITB, Rodzaj.Melsarel, 0);
 
             if (P_PIT36L_Formularz_Visible)
                 Forms.LoadPit(FormName.PIT36L, Rodzaj.Melsarel, false);

@@ -168,16 +168,16 @@ namespace Model.WizardsWizard
             // condition must stay in step with P_PITO2_do_PIT36_Wizard_Visible, which loads the
             // wizard for _PIT_O[1].
             if (P_PITO_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, IIF(((WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_Odliczenia_UlgaProrodzinna)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_UlgaProrodzinna))) && _p_Liczba_dzieci_Liczba_Dzieci > 8) || ((WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny))) && _p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji > 7), 2, 1));
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, IIF(((WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_Odliczenia_UlgaProrodzinna)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_UlgaProrodzinna))) && _p_Liczba_dzieci_Liczba_Dzieci > 8) || ((WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny))) && _p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji > 7), 2, 1));
             // Each sub-wizard is loaded after its attachment, because the selector reads the PITO
-            // or PITD object that LoadAttatchment has just created.
+            // or PITD object that LoadAttachment has just created.
             if (P_PITO_do_PIT36_Wizard_Visible)
                 WizardWizard.LoadWizard(Forms._PIT_36, pit => pit._PIT_O[0], pit => new Wizard_PIT_O(pit, _wizards));
             if (P_PITO2_do_PIT36_Wizard_Visible)
                 WizardWizard.LoadWizard(Forms._PIT_36, pit => pit._PIT_O[1], pit => new Wizard_PIT_O2(pit, _wizards));
 
             if (P_PITO_do_PIT37_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel, IIF(((WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_Odliczenia_UlgaProrodzinna)) || WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_Odliczenia_UlgaRodzina4)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_UlgaProrodzinna)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_UlgaRodzina4))) && _p_Liczba_dzieci_Liczba_Dzieci > 8) || ((WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny))) && _p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji > 7), 2, 1));
+                Forms.LoadAttachment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel, IIF(((WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_Odliczenia_UlgaProrodzinna)) || WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_Odliczenia_UlgaRodzina4)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_UlgaProrodzinna)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_UlgaRodzina4))) && _p_Liczba_dzieci_Liczba_Dzieci > 8) || ((WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny))) && _p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji > 7), 2, 1));
             if (P_PITO_do_PIT37_Wizard_Visible)
                 WizardWizard.LoadWizard(Forms._PIT_37, pit => pit._PIT_O[0], pit => new Wizard_PIT_O(pit, _wizards));
             if (P_PITO2_do_PIT37_Wizard_Visible)
@@ -187,44 +187,44 @@ namespace Model.WizardsWizard
             // single-copy decision reads both taxpayer and spouse donations, while the visibility
             // check reads only the taxpayer.
             if (P_PITO_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PITO, Rodzaj.Melsarel, IIF((WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny))) && _p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji > 7, 2, 1));
+                Forms.LoadAttachment(FormName.PIT28, FormName.PITO, Rodzaj.Melsarel, IIF((WizardWizard.GetValueFrom<Wizard_SMelsarel, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny)) || WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny))) && _p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji > 7, 2, 1));
             if (P_PITO_do_PIT_28_Wizard_Visible)
                 WizardWizard.LoadWizard(Forms._PIT_28, Rodzaj.Melsarel, pit => pit._PIT_O, pit => new Wizard_PIT_O_do_28(pit, _wizards));
             if (P_PITO_do_PIT_28_m_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PITO, Rodzaj.Malzonek, IIF( (WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny)) && _p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji > 7), 2, 1));
+                Forms.LoadAttachment(FormName.PIT28, FormName.PITO, Rodzaj.Malzonek, IIF( (WizardWizard.GetValueFrom<Wizard_SMalzonek, Boolean>((w) => (w._p_Odliczenia_Odliczenia_Darowizny)) && _p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji > 7), 2, 1));
             if (P_PITO_do_PIT_28_m_Wizard_Visible)
                 WizardWizard.LoadWizard(Forms._PIT_28, Rodzaj.Malzonek, pit => pit._PIT_O, pit => new Wizard_PIT_O_do_28(pit, _wizards));
 
             if (P_PITO_do_PIT_36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 1);
             if (P_PITO_do_PIT_36L_Wizard_Visible)
                 WizardWizard.LoadWizard(Forms._PIT_36L, pit => pit._PIT_O, pit => new Wizard_PIT_O(pit, _wizards));
 
             if (P_PITD_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITD, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITD, Rodzaj.Melsarel, 1);
             if (P_PIT2K_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PIT2K, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PIT2K, Rodzaj.Melsarel, 1);
             if (P_PITD_do_PIT36_Wizard_Visible)
                 WizardWizard.LoadWizard(Forms._PIT_36, pit => pit._PIT_D, pit => new Wizard_PIT_D(pit, _wizards));
 
             if (P_PITD_do_PIT37_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT37, FormName.PITD, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT37, FormName.PITD, Rodzaj.Melsarel, 1);
             if (P_PIT2K_do_PIT37_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT37, FormName.PIT2K, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT37, FormName.PIT2K, Rodzaj.Melsarel, 1);
             if (P_PITD_do_PIT37_Wizard_Visible)
                 WizardWizard.LoadWizard(Forms._PIT_37, pit => pit._PIT_D, pit => new Wizard_PIT_D(pit, _wizards));
 
             if (P_PITD_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PITD, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PITD, Rodzaj.Melsarel, 1);
             if (P_PIT2K_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT2K, Rodzaj.Melsarel, 1);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PIT2K, Rodzaj.Melsarel, 1);
             if (P_PITD_do_PIT_28_Wizard_Visible)
                 WizardWizard.LoadWizard(Forms._PIT_28, Rodzaj.Melsarel, pit => pit._PIT_D, pit => new Wizard_PIT_D(pit, _wizards));
 
             if (P_PITD_do_PIT_28_m_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PITD, Rodzaj.Malzonek, 1);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PITD, Rodzaj.Malzonek, 1);
             if (P_PIT2K_do_PIT_28_m_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT2K, Rodzaj.Malzonek, 1);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PIT2K, Rodzaj.Malzonek, 1);
             if (P_PITD_do_PIT_28_m_Wizard_Visible)
                 WizardWizard.LoadWizard(Forms._PIT_28, Rodzaj.Malzonek, pit => pit._PIT_D, pit => new Wizard_PIT_D(pit, _wizards));
 
@@ -253,46 +253,46 @@ namespace Model.WizardsWizard
             if (P_PITD_do_PIT_28_m_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_D>();
             if (P_PIT2K_do_PIT_28_m_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT2K, Rodzaj.Malzonek, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PIT2K, Rodzaj.Malzonek, 0);
             if (P_PITD_do_PIT_28_m_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PITD, Rodzaj.Malzonek, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PITD, Rodzaj.Malzonek, 0);
 
             if (P_PITD_do_PIT_28_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_D>();
             if (P_PIT2K_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT2K, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PIT2K, Rodzaj.Melsarel, 0);
             if (P_PITD_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PITD, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PITD, Rodzaj.Melsarel, 0);
 
             if (P_PITD_do_PIT37_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_D>();
             if (P_PIT2K_do_PIT37_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT37, FormName.PIT2K, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT37, FormName.PIT2K, Rodzaj.Melsarel, 0);
             if (P_PITD_do_PIT37_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT37, FormName.PITD, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT37, FormName.PITD, Rodzaj.Melsarel, 0);
 
             if (P_PITD_do_PIT36_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_D>();
             if (P_PIT2K_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PIT2K, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PIT2K, Rodzaj.Melsarel, 0);
             if (P_PITD_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITD, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITD, Rodzaj.Melsarel, 0);
 
             if (P_PITO_do_PIT_36L_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O>();
             if (P_PITO_do_PIT_36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 0);
 
 
             if (P_PITO_do_PIT_28_m_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O_do_28>();
             if (P_PITO_do_PIT_28_m_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PITO, Rodzaj.Malzonek, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PITO, Rodzaj.Malzonek, 0);
 
             if (P_PITO_do_PIT_28_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O_do_28>();
             if (P_PITO_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PITO, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PITO, Rodzaj.Melsarel, 0);
 
             // The second PITO wizard is unloaded before the first one, mirroring the order in
             // which Commit loaded them.
@@ -301,14 +301,14 @@ namespace Model.WizardsWizard
             if (P_PITO_do_PIT37_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O>();
             if (P_PITO_do_PIT37_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel, 0);
 
             if (P_PITO2_do_PIT36_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O2>();
             if (P_PITO_do_PIT36_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O>();
             if (P_PITO_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 0);
 
             _wizards.GeneratePitList();
             _wizards.ClearCache();
@@ -328,60 +328,60 @@ namespace Model.WizardsWizard
             if (P_PITD_do_PIT_28_m_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_D>();
             if (P_PIT2K_do_PIT_28_m_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT2K, Rodzaj.Malzonek, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PIT2K, Rodzaj.Malzonek, 0);
             if (P_PITD_do_PIT_28_m_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PITD, Rodzaj.Malzonek, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PITD, Rodzaj.Malzonek, 0);
 
             if (P_PITD_do_PIT_28_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_D>();
             if (P_PIT2K_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PIT2K, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PIT2K, Rodzaj.Melsarel, 0);
             if (P_PITD_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PITD, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PITD, Rodzaj.Melsarel, 0);
 
             if (P_PITD_do_PIT37_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_D>();
             if (P_PIT2K_do_PIT37_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT37, FormName.PIT2K, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT37, FormName.PIT2K, Rodzaj.Melsarel, 0);
             if (P_PITD_do_PIT37_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT37, FormName.PITD, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT37, FormName.PITD, Rodzaj.Melsarel, 0);
 
             if (P_PITD_do_PIT36_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_D>();
             if (P_PIT2K_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PIT2K, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PIT2K, Rodzaj.Melsarel, 0);
             if (P_PITD_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITD, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITD, Rodzaj.Melsarel, 0);
 
             if (P_PITO_do_PIT_36L_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O>();
             if (P_PITO_do_PIT_36L_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36L, FormName.PITO, Rodzaj.Melsarel, 0);
 
 
             if (P_PITO_do_PIT_28_m_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O_do_28>();
             if (P_PITO_do_PIT_28_m_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PITO, Rodzaj.Malzonek, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PITO, Rodzaj.Malzonek, 0);
 
             if (P_PITO_do_PIT_28_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O_do_28>();
             if (P_PITO_do_PIT_28_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT28, FormName.PITO, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT28, FormName.PITO, Rodzaj.Melsarel, 0);
 
             if (P_PITO2_do_PIT37_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O2>();
             if (P_PITO_do_PIT37_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O>();
             if (P_PITO_do_PIT37_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel, 0);
 
             if (P_PITO2_do_PIT36_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O2>();
             if (P_PITO_do_PIT36_Wizard_Visible)
                 WizardWizard.UnloadWizard<Wizard_PIT_O>();
             if (P_PITO_do_PIT36_Formularz_Visible)
-                Forms.LoadAttatchment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 0);
+                Forms.LoadAttachment(FormName.PIT36, FormName.PITO, Rodzaj.Melsarel, 0);
 
             _wizards.GeneratePitList();
             _wizards.ClearCache();
