@@ -304,7 +304,7 @@ namespace Model
 		public void BindOcrClient(IOcr ocrClient)
 		{
 			this.ocrClient = ocrClient;
-			(wizard as WizardWizard)?.FormInput?.OcrClientBinded();
+			(wizard as WizardWizard)?.FormInput?.OcrClientBound();
 		}
 
 		public void Serialize(XmlWriter writer)

@@ -26,7 +26,7 @@ namespace Model.Wizard
         /// Fire-and-forget. Until the settings arrive, or if the call fails, the defaults of a new
         /// OcrSettingsResponse apply.
         /// </summary>
-        internal void OcrClientBinded()
+        internal void OcrClientBound()
         {
             _ = CheckOcrSettings();
         }
