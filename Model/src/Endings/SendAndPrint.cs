@@ -204,11 +204,11 @@ namespace Model.Endings
             var forms = ending.AFModel.forms.PitList.Where(pit => pit.IsMainForm);
             foreach (var mainForm in forms.Cast<APit>())
             {
-                string NrSched = string.Empty;
+                string attachmentNames = string.Empty;
                 var attachments = ending.AFModel.forms.PitList.Where(pit => pit.Parent == mainForm);
                 if (attachments.Any())
                 {
-                    NrSched = " (z załącznikami:";
+                    attachmentNames = " (z załącznikami:";
                     foreach (var attachment in attachments)
                     {
                         string FormName = attachment.FormName;
@@ -228,29 +228,29 @@ namespace Model.Endings
                             {
                                 if (attachment.Rodzaj == Rodzaj.Melsarel)
                                 {
-                                    NrSched = NrSched + " " + FormName + " melsarela,";
+                                    attachmentNames = attachmentNames + " " + FormName + " melsarela,";
                                 }
                                 else
                                 {
-                                    NrSched = NrSched + " " + FormName + " małżonka,";
+                                    attachmentNames = attachmentNames + " " + FormName + " małżonka,";
                                 }
                             }
                             else
                             {
-                                NrSched = NrSched + " " + FormName + ",";
+                                attachmentNames = attachmentNames + " " + FormName + ",";
                             }
                         }
                         else
                         {
-                            NrSched = NrSched + " " + FormName + ",";
+                            attachmentNames = attachmentNames + " " + FormName + ",";
                         }
                     }
                     // Drops the trailing comma before closing, e.g. " (z załącznikami: PIT-B
                     // melsarela)".
-                    NrSched = NrSched.TrimEnd(',') + ")";
+                    attachmentNames = attachmentNames.TrimEnd(',') + ")";
                 }
 
-                SendListElement sle = new SendListElement(mainForm, mainForm.Name + NrSched, true, true);
+                SendListElement sle = new SendListElement(mainForm, mainForm.Name + attachmentNames, true, true);
                 pitList.Add(sle);
             }
         }

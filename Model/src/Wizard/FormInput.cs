@@ -10,7 +10,7 @@ namespace Model.Wizard
     {
         internal readonly Model.WizardsWizard.WizardWizard wizard;
         private Common.Wizards.AQuestionForm _questionFormBase;
-        private WizardFormPage _wizarFormPageToAdd;
+        private WizardFormPage _wizardFormPageToAdd;
         private StringBuilder _editedPitClone;
 
         internal readonly List<WizardFormPage> WizardFormPages = new List<WizardFormPage>();
@@ -106,7 +106,7 @@ namespace Model.Wizard
             List<WizardFormPage> pages = GetWizardFormPages(rodzaj).ToList();
             if (pages.Count == 0) { return null; }
 
-            List<string> overalErrors = new List<string>();
+            List<string> overallErrors = new List<string>();
 
             for (int i = 0; i < pages.Count; i++)
             {
@@ -139,11 +139,11 @@ namespace Model.Wizard
                 string error = string.Join(Environment.NewLine + Environment.NewLine, errors);
                 if (!string.IsNullOrEmpty(error))
                 {
-                    overalErrors.Add("Formularz " + wizardFormPage.Pit.FormName + ": " + error);
+                    overallErrors.Add("Formularz " + wizardFormPage.Pit.FormName + ": " + error);
                 }
 
             }
-            return overalErrors.ToArray();
+            return overallErrors.ToArray();
         }
 
 
@@ -176,7 +176,7 @@ namespace Model.Wizard
 
         /// <summary>
         /// The page is built and shown for editing but not added yet. It is held in
-        /// _wizarFormPageToAdd until WizardFormPageNext adds it or WizardFormPageBack drops it.
+        /// _wizardFormPageToAdd until WizardFormPageNext adds it or WizardFormPageBack drops it.
         /// </summary>
         public void AddWizardFormPageAndEdit(Common.Forms.Rodzaj rodzaj, Common.Wizards.AQuestionForm questionForm, string sFormName
             , IEnumerable<Common.WebService.Model.Ocr.OcrElement> result, ZrodloDanych zrodloDanych, string documentReference)
@@ -184,7 +184,7 @@ namespace Model.Wizard
             _questionFormBase = questionForm;
             WizardFormPage wizardFormPage = CreateWizardFormPage(rodzaj, sFormName, result, zrodloDanych, documentReference);
             wizard.parent.SetCurrentModelClass(wizardFormPage);
-            _wizarFormPageToAdd = wizardFormPage;
+            _wizardFormPageToAdd = wizardFormPage;
         }
 
         /// <summary>
@@ -749,13 +749,13 @@ namespace Model.Wizard
         /// </summary>
         internal void WizardFormPageNext()
         {
-            if (_wizarFormPageToAdd != null)
+            if (_wizardFormPageToAdd != null)
             {
-                WizardFormPages.Add(_wizarFormPageToAdd);
+                WizardFormPages.Add(_wizardFormPageToAdd);
             }
             wizard.parent.SetCurrentModelClass(_questionFormBase);
             _questionFormBase = null;
-            _wizarFormPageToAdd = null;
+            _wizardFormPageToAdd = null;
             _editedPitClone = null;
         }
         /// <summary>
@@ -782,7 +782,7 @@ namespace Model.Wizard
             }
             wizard.parent.SetCurrentModelClass(_questionFormBase);
             _questionFormBase = null;
-            _wizarFormPageToAdd = null;
+            _wizardFormPageToAdd = null;
             _editedPitClone = null;
         }
 
@@ -792,7 +792,7 @@ namespace Model.Wizard
         /// </summary>
         public void ClearWizardFormsCache()
         {
-            _wizarFormPageToAdd?.ClearCache();
+            _wizardFormPageToAdd?.ClearCache();
             foreach (WizardFormPage wfp in WizardFormPages)
             {
                 wfp.ClearCache();

@@ -25,7 +25,7 @@ namespace Model.WizardsAF
         internal Pit28 pit28;
         internal Pit38 pit38;
         internal Pit39 pit39;
-        private const string NumberSufix = "Number";
+        private const string NumberSuffix = "Number";
 
         public Dictionary<string, string> Next(Customization customization)
         {
@@ -339,7 +339,7 @@ namespace Model.WizardsAF
         {
             // The options run from 1 to NumberLimit, for example "1" to "10" for a limit of 10.
             // The combobox is enabled only while its checkbox is ticked.
-            return new AnswerDefinition(serializableName + NumberSufix, subFormPayer.Number.ToString(), string.Empty, AnswerType.DropDown, string.Empty, false, subFormPayer.Enabled && subFormPayer.Checked, Enumerable.Range(1, subFormPayer.NumberLimit).Select(i => new Option(i.ToString(), i.ToString())).ToList());
+            return new AnswerDefinition(serializableName + NumberSuffix, subFormPayer.Number.ToString(), string.Empty, AnswerType.DropDown, string.Empty, false, subFormPayer.Enabled && subFormPayer.Checked, Enumerable.Range(1, subFormPayer.NumberLimit).Select(i => new Option(i.ToString(), i.ToString())).ToList());
         }
 
         public string GetUserValue(string name)
@@ -352,9 +352,9 @@ namespace Model.WizardsAF
                     // shared by several forms, such as "pitZG_p", return the value of the first
                     // form in list order.
                     if (name == sfsd.SerializablePayerName) return sfsd.Payer.Checked ? "true" : "false";
-                    if (name == sfsd.SerializablePayerName + NumberSufix) return sfsd.Payer.Number.ToString();
+                    if (name == sfsd.SerializablePayerName + NumberSuffix) return sfsd.Payer.Number.ToString();
                     if (name == sfsd.SerializablePartnerName) return sfsd.Partner.Checked ? "true" : "false";
-                    if (name == sfsd.SerializablePartnerName + NumberSufix) return sfsd.Partner.Number.ToString();
+                    if (name == sfsd.SerializablePartnerName + NumberSuffix) return sfsd.Partner.Number.ToString();
                 }
             }
             // An unknown name is an error here rather than an empty value.
@@ -387,9 +387,9 @@ namespace Model.WizardsAF
                     // exception here. Names that match no entry leave every value unchanged and
                     // produce an empty result.
                     if (name == sfsd.SerializablePayerName) sfsd.Payer.Checked = bool.Parse(value);
-                    else if (name == sfsd.SerializablePayerName + NumberSufix) sfsd.Payer.Number = int.Parse(value);
+                    else if (name == sfsd.SerializablePayerName + NumberSuffix) sfsd.Payer.Number = int.Parse(value);
                     else if (name == sfsd.SerializablePartnerName) sfsd.Partner.Checked = bool.Parse(value);
-                    else if (name == sfsd.SerializablePartnerName + NumberSufix) sfsd.Partner.Number = int.Parse(value);
+                    else if (name == sfsd.SerializablePartnerName + NumberSuffix) sfsd.Partner.Number = int.Parse(value);
                 }
             }
             // Collect funk results
@@ -406,7 +406,7 @@ namespace Model.WizardsAF
                         result.Add(new AnswerUpdate(sfsd.SerializablePayerName, sfsd.Payer.Checked ? "true" : "false", true, sfsd.Payer.Enabled));
                         if (sfsd.Payer.NumberLimit > 1)
                         {
-                            result.Add(new AnswerUpdate(sfsd.SerializablePayerName + NumberSufix, sfsd.Payer.Number.ToString(), true, sfsd.Payer.Enabled && sfsd.Payer.Checked));
+                            result.Add(new AnswerUpdate(sfsd.SerializablePayerName + NumberSuffix, sfsd.Payer.Number.ToString(), true, sfsd.Payer.Enabled && sfsd.Payer.Checked));
                         }
                     }
                     // Clear event handlers
@@ -417,7 +417,7 @@ namespace Model.WizardsAF
                         result.Add(new AnswerUpdate(sfsd.SerializablePartnerName, sfsd.Partner.Checked ? "true" : "false", true, sfsd.Partner.Enabled));
                         if (sfsd.Partner.NumberLimit > 1)
                         {
-                            result.Add(new AnswerUpdate(sfsd.SerializablePartnerName + NumberSufix, sfsd.Partner.Number.ToString(), true, sfsd.Partner.Enabled && sfsd.Partner.Checked));
+                            result.Add(new AnswerUpdate(sfsd.SerializablePartnerName + NumberSuffix, sfsd.Partner.Number.ToString(), true, sfsd.Partner.Enabled && sfsd.Partner.Checked));
                         }
                     }
                     // Clear event handlers
@@ -488,7 +488,7 @@ namespace Model.WizardsAF
             // A copy count is written only when more than one copy is possible. For a limit of 1
             // the count is implied by the checkbox.
             if (subFormPayerSelectorData.NumberLimit > 1)
-                writer.WriteElementString(prefix + NumberSufix, subFormPayerSelectorData.Number.ToString());
+                writer.WriteElementString(prefix + NumberSuffix, subFormPayerSelectorData.Number.ToString());
         }
 
         public void Deserialize(XmlReader reader)
@@ -565,11 +565,11 @@ namespace Model.WizardsAF
             SubFormSelectorData subFormSelector;
             // A "Number" suffix marks the copy count of an entry rather than its checkbox.
             // Stripping the suffix gives the entry name to look up.
-            if (name.EndsWith(NumberSufix))
+            if (name.EndsWith(NumberSuffix))
             {
                 // Replace removes every occurrence of "Number", not only the trailing one. This
                 // holds as long as no entry name contains that text.
-                name = name.Replace(NumberSufix, "");
+                name = name.Replace(NumberSuffix, "");
                 subFormSelector = _subForms.FirstOrDefault(sf => name.Equals(sf.SerializablePayerName) || name.Equals(sf.SerializablePartnerName));
                 if (subFormSelector is null) throw new FieldNotFoundException(reader);
                 // Payer is tested first. When the payer and partner names are equal, the value
@@ -602,11 +602,11 @@ namespace Model.WizardsAF
         {
             SubFormSelectorData subFormSelector;
 
-            if (name2.EndsWith(NumberSufix))
+            if (name2.EndsWith(NumberSuffix))
             {
                 // The two parts are joined back with "_" because names such as "pitB_p" themselves
                 // contain the separator that Deserialize split on.
-                string name = name1 + "_" + name2.Replace(NumberSufix, "");
+                string name = name1 + "_" + name2.Replace(NumberSuffix, "");
                 subFormSelector = _subForms.FirstOrDefault(sf => name.Equals(sf.SerializablePayerName) || name.Equals(sf.SerializablePartnerName));
                 if (subFormSelector is null) throw new Exception("SubForm " + name + " not found");
                 if (name.Equals(subFormSelector.SerializablePayerName))

@@ -296,87 +296,87 @@ namespace Model.WizardsWizard
 			{
 				_wizard._p_Przychody_drugiej_spolki_Przychody_spolki_2_Art17 = false;
 			}
-			var warings = new Dictionary<string, string>();
+			var errors = new Dictionary<string, string>();
 			// Each field is checked only while its section is visible, so errors in a hidden
 			// section never block moving on. Every check runs even after one fails, so all errors
 			// are reported together.
 			if (_wizard.P_Przychody_spolki_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki (2):C_2_11", _wizard._p_PIT_28B.P_C_2_11_Validate());
+				AddValidateResult(errors, "Przychody spółki (2):C_2_11", _wizard._p_PIT_28B.P_C_2_11_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki (2):C_2_12", _wizard._p_PIT_28B.P_C_2_12_Validate());
+				AddValidateResult(errors, "Przychody spółki (2):C_2_12", _wizard._p_PIT_28B.P_C_2_12_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki (2):C_2_13", _wizard._p_PIT_28B.P_C_2_13_Validate());
+				AddValidateResult(errors, "Przychody spółki (2):C_2_13", _wizard._p_PIT_28B.P_C_2_13_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki (2):C_2_14", _wizard._p_PIT_28B.P_C_2_14_Validate());
+				AddValidateResult(errors, "Przychody spółki (2):C_2_14", _wizard._p_PIT_28B.P_C_2_14_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki (2):C_2_15", _wizard._p_PIT_28B.P_C_2_15_Validate());
+				AddValidateResult(errors, "Przychody spółki (2):C_2_15", _wizard._p_PIT_28B.P_C_2_15_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki (2):C_2_16", _wizard._p_PIT_28B.P_C_2_16_Validate());
+				AddValidateResult(errors, "Przychody spółki (2):C_2_16", _wizard._p_PIT_28B.P_C_2_16_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki (2):C_2_17", _wizard._p_PIT_28B.P_C_2_17_Validate());
+				AddValidateResult(errors, "Przychody spółki (2):C_2_17", _wizard._p_PIT_28B.P_C_2_17_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki (2):C_2_18", _wizard._p_PIT_28B.P_C_2_18_Validate());
+				AddValidateResult(errors, "Przychody spółki (2):C_2_18", _wizard._p_PIT_28B.P_C_2_18_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki (2):C_2_19", _wizard._p_PIT_28B.P_C_2_19_Validate());
+				AddValidateResult(errors, "Przychody spółki (2):C_2_19", _wizard._p_PIT_28B.P_C_2_19_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_sanacyjne_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki sanacyjne (2):C_2_20", _wizard._p_PIT_28B.P_C_2_20_Validate());
+				AddValidateResult(errors, "Przychody spółki sanacyjne (2):C_2_20", _wizard._p_PIT_28B.P_C_2_20_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_sanacyjne_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki sanacyjne (2):C_2_21", _wizard._p_PIT_28B.P_C_2_21_Validate());
+				AddValidateResult(errors, "Przychody spółki sanacyjne (2):C_2_21", _wizard._p_PIT_28B.P_C_2_21_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_sanacyjne_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki sanacyjne (2):C_2_22", _wizard._p_PIT_28B.P_C_2_22_Validate());
+				AddValidateResult(errors, "Przychody spółki sanacyjne (2):C_2_22", _wizard._p_PIT_28B.P_C_2_22_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_sanacyjne_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki sanacyjne (2):C_2_23", _wizard._p_PIT_28B.P_C_2_23_Validate());
+				AddValidateResult(errors, "Przychody spółki sanacyjne (2):C_2_23", _wizard._p_PIT_28B.P_C_2_23_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_sanacyjne_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki sanacyjne (2):C_2_24", _wizard._p_PIT_28B.P_C_2_24_Validate());
+				AddValidateResult(errors, "Przychody spółki sanacyjne (2):C_2_24", _wizard._p_PIT_28B.P_C_2_24_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_sanacyjne_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki sanacyjne (2):C_2_25", _wizard._p_PIT_28B.P_C_2_25_Validate());
+				AddValidateResult(errors, "Przychody spółki sanacyjne (2):C_2_25", _wizard._p_PIT_28B.P_C_2_25_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_sanacyjne_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki sanacyjne (2):C_2_26", _wizard._p_PIT_28B.P_C_2_26_Validate());
+				AddValidateResult(errors, "Przychody spółki sanacyjne (2):C_2_26", _wizard._p_PIT_28B.P_C_2_26_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_sanacyjne_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki sanacyjne (2):C_2_27", _wizard._p_PIT_28B.P_C_2_27_Validate());
+				AddValidateResult(errors, "Przychody spółki sanacyjne (2):C_2_27", _wizard._p_PIT_28B.P_C_2_27_Validate());
 			}
 			if (_wizard.P_Przychody_spolki_sanacyjne_2_Visible)
 			{
-				AddValidateResult(warings, "Przychody spółki sanacyjne (2):C_2_28", _wizard._p_PIT_28B.P_C_2_28_Validate());
+				AddValidateResult(errors, "Przychody spółki sanacyjne (2):C_2_28", _wizard._p_PIT_28B.P_C_2_28_Validate());
 			}
 			// Any error stops navigation and returns the errors keyed by field name. A null return
 			// means the wizard has already moved to the next page.
-			if (warings.Count > 0)
+			if (errors.Count > 0)
 			{
-				return warings;
+				return errors;
 			}
 			_wizard._wizards.Next(customization);
 			return null;

@@ -111,16 +111,16 @@ namespace Model.WizardsWizard
             // All eight entries are returned on every call, not only the changed field. One entry
             // can change the visibility or validity of others, including the cost fields this
             // method never writes. The capacity of 8 matches the eight Add calls.
-            var supdate = new List<AnswerUpdate>(8);
-            supdate.Add(new AnswerUpdate("DzialalnoscOsobista", _wizard.P_DzialalnoscOsobista_Visible));
-            supdate.Add(new AnswerUpdate("DzialalnoscOsobista:98_zPIT11", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_98_zPIT11.ToString(FieldType.Currency), _wizard._p_PIT_36.P_98_zPIT11_Validate()));
-            supdate.Add(new AnswerUpdate("DzialalnoscOsobista:99", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_99.ToString(FieldType.Currency), _wizard._p_PIT_36.P_99_Validate()));
-            supdate.Add(new AnswerUpdate("DzialalnoscOsobista:102_zPIT11_Osobiscie", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_102_zPIT11_Osobiscie.ToString(FieldType.Integer), _wizard._p_PIT_36.P_102_zPIT11_Osobiscie_Validate()));
-            supdate.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek", _wizard.P_DzialalnoscOsobistaMalzonek_Visible));
-            supdate.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:160_zPIT11", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_160_zPIT11.ToString(FieldType.Currency), _wizard._p_PIT_36.P_160_zPIT11_Validate()));
-            supdate.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:161", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_161.ToString(FieldType.Currency), _wizard._p_PIT_36.P_161_Validate()));
-            supdate.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:164_zPIT11_Osobiscie", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_164_zPIT11_Osobiscie.ToString(FieldType.Integer), _wizard._p_PIT_36.P_164_zPIT11_Osobiscie_Validate()));
-            return supdate;
+            var updates = new List<AnswerUpdate>(8);
+            updates.Add(new AnswerUpdate("DzialalnoscOsobista", _wizard.P_DzialalnoscOsobista_Visible));
+            updates.Add(new AnswerUpdate("DzialalnoscOsobista:98_zPIT11", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_98_zPIT11.ToString(FieldType.Currency), _wizard._p_PIT_36.P_98_zPIT11_Validate()));
+            updates.Add(new AnswerUpdate("DzialalnoscOsobista:99", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_99.ToString(FieldType.Currency), _wizard._p_PIT_36.P_99_Validate()));
+            updates.Add(new AnswerUpdate("DzialalnoscOsobista:102_zPIT11_Osobiscie", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobista_102_zPIT11_Osobiscie.ToString(FieldType.Integer), _wizard._p_PIT_36.P_102_zPIT11_Osobiscie_Validate()));
+            updates.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek", _wizard.P_DzialalnoscOsobistaMalzonek_Visible));
+            updates.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:160_zPIT11", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_160_zPIT11.ToString(FieldType.Currency), _wizard._p_PIT_36.P_160_zPIT11_Validate()));
+            updates.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:161", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_161.ToString(FieldType.Currency), _wizard._p_PIT_36.P_161_Validate()));
+            updates.Add(new AnswerUpdate("DzialalnoscOsobistaMalzonek:164_zPIT11_Osobiscie", _wizard._p_Dzialalnosc_wykonywana_osobiscie_DzialalnoscOsobistaMalzonek_164_zPIT11_Osobiscie.ToString(FieldType.Integer), _wizard._p_PIT_36.P_164_zPIT11_Osobiscie_Validate()));
+            return updates;
         }
 
         /// <summary>
@@ -304,27 +304,27 @@ namespace Model.WizardsWizard
         /// </summary>
         public override Dictionary<string, string> Next(Customization customization)
         {
-            var supdate = new Dictionary<string, string>();
+            var errors = new Dictionary<string, string>();
            
             
             if (_wizard.P_DzialalnoscOsobista_Visible)
-                AddValidateResult(supdate, "DzialalnoscOsobista:98_zPIT11", _wizard._p_PIT_36.P_98_zPIT11_Validate());
+                AddValidateResult(errors, "DzialalnoscOsobista:98_zPIT11", _wizard._p_PIT_36.P_98_zPIT11_Validate());
             if (_wizard.P_DzialalnoscOsobista_Visible)
-                AddValidateResult(supdate, "DzialalnoscOsobista:99", _wizard._p_PIT_36.P_99_Validate());
+                AddValidateResult(errors, "DzialalnoscOsobista:99", _wizard._p_PIT_36.P_99_Validate());
             if (_wizard.P_DzialalnoscOsobista_Visible)
-                AddValidateResult(supdate, "DzialalnoscOsobista:102_zPIT11_Osobiscie", _wizard._p_PIT_36.P_102_zPIT11_Osobiscie_Validate());
+                AddValidateResult(errors, "DzialalnoscOsobista:102_zPIT11_Osobiscie", _wizard._p_PIT_36.P_102_zPIT11_Osobiscie_Validate());
             
             if (_wizard.P_DzialalnoscOsobistaMalzonek_Visible)
-                AddValidateResult(supdate, "DzialalnoscOsobistaMalzonek:160_zPIT11", _wizard._p_PIT_36.P_160_zPIT11_Validate());
+                AddValidateResult(errors, "DzialalnoscOsobistaMalzonek:160_zPIT11", _wizard._p_PIT_36.P_160_zPIT11_Validate());
             if (_wizard.P_DzialalnoscOsobistaMalzonek_Visible)
-                AddValidateResult(supdate, "DzialalnoscOsobistaMalzonek:161", _wizard._p_PIT_36.P_161_Validate());
+                AddValidateResult(errors, "DzialalnoscOsobistaMalzonek:161", _wizard._p_PIT_36.P_161_Validate());
             if (_wizard.P_DzialalnoscOsobistaMalzonek_Visible)
-                AddValidateResult(supdate, "DzialalnoscOsobistaMalzonek:164_zPIT11_Osobiscie", _wizard._p_PIT_36.P_164_zPIT11_Osobiscie_Validate());
+                AddValidateResult(errors, "DzialalnoscOsobistaMalzonek:164_zPIT11_Osobiscie", _wizard._p_PIT_36.P_164_zPIT11_Osobiscie_Validate());
 
             // Every visible field is checked before returning, so the user sees all errors at once
             // instead of one per attempt.
-            if (supdate.Count > 0)
-                return supdate;
+            if (errors.Count > 0)
+                return errors;
 
 
             _wizard._wizards.Next(customization);

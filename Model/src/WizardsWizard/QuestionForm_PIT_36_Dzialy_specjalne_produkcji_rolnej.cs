@@ -848,309 +848,309 @@ namespace Model.WizardsWizard
         /// </summary>
         public override Dictionary<string, string> Next(Common.Custom.Customization customization)
         {
-            var retu = new Dictionary<string, string>();
+            var errors = new Dictionary<string, string>();
             if (_wizard.P_DSPRmelsarel_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarel:93_Przychod", _wizard._p_PIT_36.P_93_Przychod_Validate() );
+                AddValidateResult(errors, "DSPRmelsarel:93_Przychod", _wizard._p_PIT_36.P_93_Przychod_Validate() );
             }
             if (_wizard.P_DSPRmelsarel_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarel:94_KUP", _wizard._p_PIT_36.P_94_KUP_Validate() );
+                AddValidateResult(errors, "DSPRmelsarel:94_KUP", _wizard._p_PIT_36.P_94_KUP_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiSposob_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiSposob", _wizard.QuestionForm_PIT_36_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiSposob", _wizard.QuestionForm_PIT_36_Dzialy_specjalne_produkcji_rolnej_DSPRmelsarelZaliczkiSposob_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiMiesiecznie:310dspr", _wizard._p_PIT_36.P_310dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiMiesiecznie:310dspr", _wizard._p_PIT_36.P_310dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiMiesiecznie:311dspr", _wizard._p_PIT_36.P_311dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiMiesiecznie:311dspr", _wizard._p_PIT_36.P_311dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiMiesiecznie:312dspr", _wizard._p_PIT_36.P_312dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiMiesiecznie:312dspr", _wizard._p_PIT_36.P_312dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiMiesiecznie:313dspr", _wizard._p_PIT_36.P_313dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiMiesiecznie:313dspr", _wizard._p_PIT_36.P_313dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiMiesiecznie:314dspr", _wizard._p_PIT_36.P_314dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiMiesiecznie:314dspr", _wizard._p_PIT_36.P_314dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiMiesiecznie:315dspr", _wizard._p_PIT_36.P_315dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiMiesiecznie:315dspr", _wizard._p_PIT_36.P_315dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiMiesiecznie:334dspr", _wizard._p_PIT_36.P_334dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiMiesiecznie:334dspr", _wizard._p_PIT_36.P_334dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiMiesiecznie:335dspr", _wizard._p_PIT_36.P_335dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiMiesiecznie:335dspr", _wizard._p_PIT_36.P_335dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiMiesiecznie:336dspr", _wizard._p_PIT_36.P_336dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiMiesiecznie:336dspr", _wizard._p_PIT_36.P_336dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiMiesiecznie:337dspr", _wizard._p_PIT_36.P_337dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiMiesiecznie:337dspr", _wizard._p_PIT_36.P_337dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiMiesiecznie:338dspr", _wizard._p_PIT_36.P_338dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiMiesiecznie:338dspr", _wizard._p_PIT_36.P_338dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiMiesiecznie:339dspr", _wizard._p_PIT_36.P_339dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiMiesiecznie:339dspr", _wizard._p_PIT_36.P_339dspr_Validate() );
             }
             // The quarterly checks call the same validators as months III, VI, IX and XII. When
             // both sets are visible, each error is reported under both answer names.
             if (_wizard.P_DSPRmelsarelZaliczkiKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiKwartalnie:312dspr", _wizard._p_PIT_36.P_312dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiKwartalnie:312dspr", _wizard._p_PIT_36.P_312dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiKwartalnie:315dspr", _wizard._p_PIT_36.P_315dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiKwartalnie:315dspr", _wizard._p_PIT_36.P_315dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiKwartalnie:336dspr", _wizard._p_PIT_36.P_336dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiKwartalnie:336dspr", _wizard._p_PIT_36.P_336dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiKwartalnie:339dspr", _wizard._p_PIT_36.P_339dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiKwartalnie:339dspr", _wizard._p_PIT_36.P_339dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelZaliczkiSuma_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelZaliczkiSuma:97", _wizard._p_PIT_36.P_97_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelZaliczkiSuma:97", _wizard._p_PIT_36.P_97_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekMiesiecznie:328dspr", _wizard._p_PIT_36.P_328dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekMiesiecznie:328dspr", _wizard._p_PIT_36.P_328dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekMiesiecznie:329dspr", _wizard._p_PIT_36.P_329dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekMiesiecznie:329dspr", _wizard._p_PIT_36.P_329dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekMiesiecznie:330dspr", _wizard._p_PIT_36.P_330dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekMiesiecznie:330dspr", _wizard._p_PIT_36.P_330dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekMiesiecznie:331dspr", _wizard._p_PIT_36.P_331dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekMiesiecznie:331dspr", _wizard._p_PIT_36.P_331dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekMiesiecznie:332dspr", _wizard._p_PIT_36.P_332dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekMiesiecznie:332dspr", _wizard._p_PIT_36.P_332dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekMiesiecznie:333dspr", _wizard._p_PIT_36.P_333dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekMiesiecznie:333dspr", _wizard._p_PIT_36.P_333dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekMiesiecznie:355dspr", _wizard._p_PIT_36.P_355dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekMiesiecznie:355dspr", _wizard._p_PIT_36.P_355dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekMiesiecznie:356dspr", _wizard._p_PIT_36.P_356dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekMiesiecznie:356dspr", _wizard._p_PIT_36.P_356dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekMiesiecznie:357dspr", _wizard._p_PIT_36.P_357dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekMiesiecznie:357dspr", _wizard._p_PIT_36.P_357dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekMiesiecznie:358dspr", _wizard._p_PIT_36.P_358dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekMiesiecznie:358dspr", _wizard._p_PIT_36.P_358dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekMiesiecznie:359dspr", _wizard._p_PIT_36.P_359dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekMiesiecznie:359dspr", _wizard._p_PIT_36.P_359dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekMiesiecznie:360dspr", _wizard._p_PIT_36.P_360dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekMiesiecznie:360dspr", _wizard._p_PIT_36.P_360dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekKwartalnie:330dspr", _wizard._p_PIT_36.P_330dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekKwartalnie:330dspr", _wizard._p_PIT_36.P_330dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekKwartalnie:333dspr", _wizard._p_PIT_36.P_333dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekKwartalnie:333dspr", _wizard._p_PIT_36.P_333dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekKwartalnie:357dspr", _wizard._p_PIT_36.P_357dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekKwartalnie:357dspr", _wizard._p_PIT_36.P_357dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekKwartalnie:360dspr", _wizard._p_PIT_36.P_360dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekKwartalnie:360dspr", _wizard._p_PIT_36.P_360dspr_Validate() );
             }
             if (_wizard.P_DSPRmelsarelPodatekSuma_Visible)
             {
-                AddValidateResult(retu, "DSPRmelsarelPodatekSuma:361dspr", _wizard._p_PIT_36.P_361dspr_Validate() );
+                AddValidateResult(errors, "DSPRmelsarelPodatekSuma:361dspr", _wizard._p_PIT_36.P_361dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonek_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonek:155_Przychod", _wizard._p_PIT_36.P_155_Przychod_Validate() );
+                AddValidateResult(errors, "DSPRmalzonek:155_Przychod", _wizard._p_PIT_36.P_155_Przychod_Validate() );
             }
             if (_wizard.P_DSPRmalzonek_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonek:156_KUP", _wizard._p_PIT_36.P_156_KUP_Validate() );
+                AddValidateResult(errors, "DSPRmalzonek:156_KUP", _wizard._p_PIT_36.P_156_KUP_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiSposob_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiSposob", _wizard.QuestionForm_PIT_36_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiSposob", _wizard.QuestionForm_PIT_36_Dzialy_specjalne_produkcji_rolnej_DSPRmalzonekZaliczkiSposob_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiMiesiecznie:362dspr", _wizard._p_PIT_36.P_362dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiMiesiecznie:362dspr", _wizard._p_PIT_36.P_362dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiMiesiecznie:363dspr", _wizard._p_PIT_36.P_363dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiMiesiecznie:363dspr", _wizard._p_PIT_36.P_363dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiMiesiecznie:364dspr", _wizard._p_PIT_36.P_364dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiMiesiecznie:364dspr", _wizard._p_PIT_36.P_364dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiMiesiecznie:365dspr", _wizard._p_PIT_36.P_365dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiMiesiecznie:365dspr", _wizard._p_PIT_36.P_365dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiMiesiecznie:366dspr", _wizard._p_PIT_36.P_366dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiMiesiecznie:366dspr", _wizard._p_PIT_36.P_366dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiMiesiecznie:367dspr", _wizard._p_PIT_36.P_367dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiMiesiecznie:367dspr", _wizard._p_PIT_36.P_367dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiMiesiecznie:386dspr", _wizard._p_PIT_36.P_386dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiMiesiecznie:386dspr", _wizard._p_PIT_36.P_386dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiMiesiecznie:387dspr", _wizard._p_PIT_36.P_387dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiMiesiecznie:387dspr", _wizard._p_PIT_36.P_387dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiMiesiecznie:388dspr", _wizard._p_PIT_36.P_388dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiMiesiecznie:388dspr", _wizard._p_PIT_36.P_388dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiMiesiecznie:389dspr", _wizard._p_PIT_36.P_389dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiMiesiecznie:389dspr", _wizard._p_PIT_36.P_389dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiMiesiecznie:390dspr", _wizard._p_PIT_36.P_390dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiMiesiecznie:390dspr", _wizard._p_PIT_36.P_390dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiMiesiecznie:391dspr", _wizard._p_PIT_36.P_391dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiMiesiecznie:391dspr", _wizard._p_PIT_36.P_391dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiKwartalnie:364dspr", _wizard._p_PIT_36.P_364dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiKwartalnie:364dspr", _wizard._p_PIT_36.P_364dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiKwartalnie:367dspr", _wizard._p_PIT_36.P_367dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiKwartalnie:367dspr", _wizard._p_PIT_36.P_367dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiKwartalnie:388dspr", _wizard._p_PIT_36.P_388dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiKwartalnie:388dspr", _wizard._p_PIT_36.P_388dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiKwartalnie:391dspr", _wizard._p_PIT_36.P_391dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiKwartalnie:391dspr", _wizard._p_PIT_36.P_391dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekZaliczkiSuma_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekZaliczkiSuma:159", _wizard._p_PIT_36.P_159_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekZaliczkiSuma:159", _wizard._p_PIT_36.P_159_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekMiesiecznie:380dspr", _wizard._p_PIT_36.P_380dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekMiesiecznie:380dspr", _wizard._p_PIT_36.P_380dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekMiesiecznie:381dspr", _wizard._p_PIT_36.P_381dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekMiesiecznie:381dspr", _wizard._p_PIT_36.P_381dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekMiesiecznie:382dspr", _wizard._p_PIT_36.P_382dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekMiesiecznie:382dspr", _wizard._p_PIT_36.P_382dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekMiesiecznie:383dspr", _wizard._p_PIT_36.P_383dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekMiesiecznie:383dspr", _wizard._p_PIT_36.P_383dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekMiesiecznie:384dspr", _wizard._p_PIT_36.P_384dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekMiesiecznie:384dspr", _wizard._p_PIT_36.P_384dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekMiesiecznie:385dspr", _wizard._p_PIT_36.P_385dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekMiesiecznie:385dspr", _wizard._p_PIT_36.P_385dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekMiesiecznie:407dspr", _wizard._p_PIT_36.P_407dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekMiesiecznie:407dspr", _wizard._p_PIT_36.P_407dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekMiesiecznie:408dspr", _wizard._p_PIT_36.P_408dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekMiesiecznie:408dspr", _wizard._p_PIT_36.P_408dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekMiesiecznie:409dspr", _wizard._p_PIT_36.P_409dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekMiesiecznie:409dspr", _wizard._p_PIT_36.P_409dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekMiesiecznie:410dspr", _wizard._p_PIT_36.P_410dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekMiesiecznie:410dspr", _wizard._p_PIT_36.P_410dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekMiesiecznie:411dspr", _wizard._p_PIT_36.P_411dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekMiesiecznie:411dspr", _wizard._p_PIT_36.P_411dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekMiesiecznie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekMiesiecznie:412dspr", _wizard._p_PIT_36.P_412dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekMiesiecznie:412dspr", _wizard._p_PIT_36.P_412dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekKwartalnie:382dspr", _wizard._p_PIT_36.P_382dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekKwartalnie:382dspr", _wizard._p_PIT_36.P_382dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekKwartalnie:385dspr", _wizard._p_PIT_36.P_385dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekKwartalnie:385dspr", _wizard._p_PIT_36.P_385dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekKwartalnie:409dspr", _wizard._p_PIT_36.P_409dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekKwartalnie:409dspr", _wizard._p_PIT_36.P_409dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekKwartalnie_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekKwartalnie:412dspr", _wizard._p_PIT_36.P_412dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekKwartalnie:412dspr", _wizard._p_PIT_36.P_412dspr_Validate() );
             }
             if (_wizard.P_DSPRmalzonekPodatekSuma_Visible)
             {
-                AddValidateResult(retu, "DSPRmalzonekPodatekSuma:413dspr", _wizard._p_PIT_36.P_413dspr_Validate() );
+                AddValidateResult(errors, "DSPRmalzonekPodatekSuma:413dspr", _wizard._p_PIT_36.P_413dspr_Validate() );
             }
             // Errors stop navigation. Next is called only when the dictionary is empty.
-            if (retu.Count > 0)
+            if (errors.Count > 0)
             {
-                return retu;
+                return errors;
             }
             _wizard._wizards.Next(customization);
             return null;

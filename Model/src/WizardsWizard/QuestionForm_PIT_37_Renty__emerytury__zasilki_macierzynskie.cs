@@ -647,154 +647,154 @@ namespace Model.WizardsWizard
 		/// </summary>
 		public override Dictionary<string, string> Next(Customization customization)
 		{
-			var dictonary = new Dictionary<string, string>();
+			var errors = new Dictionary<string, string>();
 			// Only answers the user can currently see are validated. Values left in hidden
 			// questions or hidden answers never block Next.
 			if (_wizard.P_RentyEmerytury_Visible)
 			{
-				AddValidateResult(dictonary, "RentyEmerytury:59", _wizard._p_PIT_37.P_59_Validate());
+				AddValidateResult(errors, "RentyEmerytury:59", _wizard._p_PIT_37.P_59_Validate());
 			}
 
 			if (_wizard.P_RentyEmerytury_Visible)
 			{
-				AddValidateResult(dictonary, "RentyEmerytury:61_rozlicza_PIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_rozlicza_PIT11A_Validate());
+				AddValidateResult(errors, "RentyEmerytury:61_rozlicza_PIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_rozlicza_PIT11A_Validate());
 			}
 			if (_wizard.P_RentyEmerytury_Visible && _wizard.P_RentyEmerytury_61_zPIT11A_Visible)
 			{
-				AddValidateResult(dictonary, "RentyEmerytury:61_zPIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT11A_Validate());
+				AddValidateResult(errors, "RentyEmerytury:61_zPIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT11A_Validate());
 			}
 			if (_wizard.P_RentyEmerytury_Visible && _wizard.P_RentyEmerytury_61_zPIT40A_Visible)
 			{
-				AddValidateResult(dictonary, "RentyEmerytury:61_zPIT40A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT40A_Validate());
+				AddValidateResult(errors, "RentyEmerytury:61_zPIT40A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmerytury_61_zPIT40A_Validate());
 			}
 
 			if (_wizard.P_Macierzynskie_Visible)
 			{
-				AddValidateResult(dictonary, "Macierzynskie:82_zPIT40A11A_mac", _wizard._p_PIT_37.P_82_zPIT40A11A_mac_Validate());
+				AddValidateResult(errors, "Macierzynskie:82_zPIT40A11A_mac", _wizard._p_PIT_37.P_82_zPIT40A11A_mac_Validate());
 			}
 			if (_wizard.P_Macierzynskie_Visible)
 			{
-				AddValidateResult(dictonary, "Macierzynskie:80_zPIT40A11A_mac", _wizard._p_PIT_37.P_80_zPIT40A11A_mac_Validate());
+				AddValidateResult(errors, "Macierzynskie:80_zPIT40A11A_mac", _wizard._p_PIT_37.P_80_zPIT40A11A_mac_Validate());
 			}
 
 			if (_wizard.P_MacierzynskieMlody_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMlody:82_zPIT40A11A_mac_26", _wizard._p_PIT_37.P_82_zPIT40A11A_mac_26_Validate());
+				AddValidateResult(errors, "MacierzynskieMlody:82_zPIT40A11A_mac_26", _wizard._p_PIT_37.P_82_zPIT40A11A_mac_26_Validate());
 			}
 			if (_wizard.P_MacierzynskieMlody_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMlody:80_zPIT40A11A_mac_26", _wizard._p_PIT_37.P_80_zPIT40A11A_mac_26_Validate());
+				AddValidateResult(errors, "MacierzynskieMlody:80_zPIT40A11A_mac_26", _wizard._p_PIT_37.P_80_zPIT40A11A_mac_26_Validate());
 			}
 			if (_wizard.P_MacierzynskieMlody_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMlody:48_zPIT40A11A_26", _wizard._p_PIT_37.P_48_zPIT40A11A_26_Validate());
+				AddValidateResult(errors, "MacierzynskieMlody:48_zPIT40A11A_26", _wizard._p_PIT_37.P_48_zPIT40A11A_26_Validate());
 			}
 
 			if (_wizard.P_MacierzynskieSenior_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieSenior:82_zPIT40A11A_mac_E", _wizard._p_PIT_37.P_82_zPIT40A11A_mac_E_Validate());
+				AddValidateResult(errors, "MacierzynskieSenior:82_zPIT40A11A_mac_E", _wizard._p_PIT_37.P_82_zPIT40A11A_mac_E_Validate());
 			}
 			if (_wizard.P_MacierzynskieSenior_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieSenior:80_zPIT40A11A_mac_E", _wizard._p_PIT_37.P_80_zPIT40A11A_mac_E_Validate());
+				AddValidateResult(errors, "MacierzynskieSenior:80_zPIT40A11A_mac_E", _wizard._p_PIT_37.P_80_zPIT40A11A_mac_E_Validate());
 			}
 			if (_wizard.P_MacierzynskieSenior_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieSenior:48_zPIT40A11A_E", _wizard._p_PIT_37.P_48_zPIT40A11A_E_Validate());
+				AddValidateResult(errors, "MacierzynskieSenior:48_zPIT40A11A_E", _wizard._p_PIT_37.P_48_zPIT40A11A_E_Validate());
 			}
 
 			if (_wizard.P_MacierzynskieZwolnione_Visible && _wizard.P_MacierzynskieZwolnione_48_zPIT40A11A_P_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieZwolnione:48_zPIT40A11A_P", _wizard._p_PIT_37.P_48_zPIT40A11A_P_Validate());
+				AddValidateResult(errors, "MacierzynskieZwolnione:48_zPIT40A11A_P", _wizard._p_PIT_37.P_48_zPIT40A11A_P_Validate());
 			}
 			if (_wizard.P_MacierzynskieZwolnione_Visible && _wizard.P_MacierzynskieZwolnione_48_zPIT40A11A_4_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieZwolnione:48_zPIT40A11A_4", _wizard._p_PIT_37.P_48_zPIT40A11A_4_Validate());
+				AddValidateResult(errors, "MacierzynskieZwolnione:48_zPIT40A11A_4", _wizard._p_PIT_37.P_48_zPIT40A11A_4_Validate());
 			}
 
 			if (_wizard.P_ZasilkiPieniezne_Visible)
 			{
-				AddValidateResult(dictonary, "ZasilkiPieniezne:76_zPIT40A11A", _wizard._p_PIT_37.P_76_zPIT40A11A_Validate());
+				AddValidateResult(errors, "ZasilkiPieniezne:76_zPIT40A11A", _wizard._p_PIT_37.P_76_zPIT40A11A_Validate());
 			}
 			if (_wizard.P_ZasilkiPieniezne_Visible)
 			{
-				AddValidateResult(dictonary, "ZasilkiPieniezne:80_zPIT40A11A", _wizard._p_PIT_37.P_80_zPIT40A11A_Validate());
+				AddValidateResult(errors, "ZasilkiPieniezne:80_zPIT40A11A", _wizard._p_PIT_37.P_80_zPIT40A11A_Validate());
 			}
 
 			if (_wizard.P_RentyEmeryturyMalzonek_Visible)
 			{
-				AddValidateResult(dictonary, "RentyEmeryturyMalzonek:96", _wizard._p_PIT_37.P_96_Validate());
+				AddValidateResult(errors, "RentyEmeryturyMalzonek:96", _wizard._p_PIT_37.P_96_Validate());
 			}
 			if (_wizard.P_RentyEmeryturyMalzonek_Visible)
 			{
-				AddValidateResult(dictonary, "RentyEmeryturyMalzonek:98_rozlicza_PIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_rozlicza_PIT11A_Validate());
+				AddValidateResult(errors, "RentyEmeryturyMalzonek:98_rozlicza_PIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_rozlicza_PIT11A_Validate());
 			}
 			if (_wizard.P_RentyEmeryturyMalzonek_Visible && _wizard.P_RentyEmeryturyMalzonek_98_zPIT11A_Visible)
 			{
-				AddValidateResult(dictonary, "RentyEmeryturyMalzonek:98_zPIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT11A_Validate());
+				AddValidateResult(errors, "RentyEmeryturyMalzonek:98_zPIT11A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT11A_Validate());
 			}
 			if (_wizard.P_RentyEmeryturyMalzonek_Visible && _wizard.P_RentyEmeryturyMalzonek_98_zPIT40A_Visible)
 			{
-				AddValidateResult(dictonary, "RentyEmeryturyMalzonek:98_zPIT40A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT40A_Validate());
+				AddValidateResult(errors, "RentyEmeryturyMalzonek:98_zPIT40A", _wizard._p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_zPIT40A_Validate());
 			}
 
 			if (_wizard.P_MacierzynskieMalzonek_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMalzonek:119_zPIT40A11A_mac", _wizard._p_PIT_37.P_119_zPIT40A11A_mac_Validate());
+				AddValidateResult(errors, "MacierzynskieMalzonek:119_zPIT40A11A_mac", _wizard._p_PIT_37.P_119_zPIT40A11A_mac_Validate());
 			}
 			if (_wizard.P_MacierzynskieMalzonek_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMalzonek:117_zPIT40A11A_mac", _wizard._p_PIT_37.P_117_zPIT40A11A_mac_Validate());
+				AddValidateResult(errors, "MacierzynskieMalzonek:117_zPIT40A11A_mac", _wizard._p_PIT_37.P_117_zPIT40A11A_mac_Validate());
 			}
 
 			if (_wizard.P_MacierzynskieMalzonekMlody_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMalzonekMlody:119_zPIT40A11A_mac_26", _wizard._p_PIT_37.P_119_zPIT40A11A_mac_26_Validate());
+				AddValidateResult(errors, "MacierzynskieMalzonekMlody:119_zPIT40A11A_mac_26", _wizard._p_PIT_37.P_119_zPIT40A11A_mac_26_Validate());
 			}
 			if (_wizard.P_MacierzynskieMalzonekMlody_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMalzonekMlody:117_zPIT40A11A_mac_26", _wizard._p_PIT_37.P_117_zPIT40A11A_mac_26_Validate());
+				AddValidateResult(errors, "MacierzynskieMalzonekMlody:117_zPIT40A11A_mac_26", _wizard._p_PIT_37.P_117_zPIT40A11A_mac_26_Validate());
 			}
 			if (_wizard.P_MacierzynskieMalzonekMlody_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMalzonekMlody:49_zPIT40A11A_26", _wizard._p_PIT_37.P_49_zPIT40A11A_26_Validate());
+				AddValidateResult(errors, "MacierzynskieMalzonekMlody:49_zPIT40A11A_26", _wizard._p_PIT_37.P_49_zPIT40A11A_26_Validate());
 			}
 
 			if (_wizard.P_MacierzynskieMalzonekSenior_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMalzonekSenior:119_zPIT40A11A_mac_E", _wizard._p_PIT_37.P_119_zPIT40A11A_mac_E_Validate());
+				AddValidateResult(errors, "MacierzynskieMalzonekSenior:119_zPIT40A11A_mac_E", _wizard._p_PIT_37.P_119_zPIT40A11A_mac_E_Validate());
 			}
 			if (_wizard.P_MacierzynskieMalzonekSenior_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMalzonekSenior:117_zPIT40A11A_mac_E", _wizard._p_PIT_37.P_117_zPIT40A11A_mac_E_Validate());
+				AddValidateResult(errors, "MacierzynskieMalzonekSenior:117_zPIT40A11A_mac_E", _wizard._p_PIT_37.P_117_zPIT40A11A_mac_E_Validate());
 			}
 			if (_wizard.P_MacierzynskieMalzonekSenior_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMalzonekSenior:49_zPIT40A11A_E", _wizard._p_PIT_37.P_49_zPIT40A11A_E_Validate());
+				AddValidateResult(errors, "MacierzynskieMalzonekSenior:49_zPIT40A11A_E", _wizard._p_PIT_37.P_49_zPIT40A11A_E_Validate());
 			}
 
 			if (_wizard.P_MacierzynskieMalzonekZwolnione_Visible && _wizard.P_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_P_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMalzonekZwolnione:49_zPIT40A11A_P", _wizard._p_PIT_37.P_49_zPIT40A11A_P_Validate());
+				AddValidateResult(errors, "MacierzynskieMalzonekZwolnione:49_zPIT40A11A_P", _wizard._p_PIT_37.P_49_zPIT40A11A_P_Validate());
 			}
 			if (_wizard.P_MacierzynskieMalzonekZwolnione_Visible && _wizard.P_MacierzynskieMalzonekZwolnione_49_zPIT40A11A_4_Visible)
 			{
-				AddValidateResult(dictonary, "MacierzynskieMalzonekZwolnione:49_zPIT40A11A_4", _wizard._p_PIT_37.P_49_zPIT40A11A_4_Validate());
+				AddValidateResult(errors, "MacierzynskieMalzonekZwolnione:49_zPIT40A11A_4", _wizard._p_PIT_37.P_49_zPIT40A11A_4_Validate());
 			}
 
 			if (_wizard.P_ZasilkiPieniezneMalzonek_Visible)
 			{
-				AddValidateResult(dictonary, "ZasilkiPieniezneMalzonek:113_zPIT40A11A", _wizard._p_PIT_37.P_113_zPIT40A11A_Validate());
+				AddValidateResult(errors, "ZasilkiPieniezneMalzonek:113_zPIT40A11A", _wizard._p_PIT_37.P_113_zPIT40A11A_Validate());
 			}
 			if (_wizard.P_ZasilkiPieniezneMalzonek_Visible)
 			{
-				AddValidateResult(dictonary, "ZasilkiPieniezneMalzonek:117_zPIT40A11A", _wizard._p_PIT_37.P_117_zPIT40A11A_Validate());
+				AddValidateResult(errors, "ZasilkiPieniezneMalzonek:117_zPIT40A11A", _wizard._p_PIT_37.P_117_zPIT40A11A_Validate());
 			}
 
 			// A non-empty dictionary, keyed by answer id, stops navigation and is returned to show
 			// the errors. Null means every visible answer passed and the wizard has already moved
 			// to the next page.
-			if (dictonary.Count > 0) return dictonary;
+			if (errors.Count > 0) return errors;
 			_wizard._wizards.Next(customization);
 			return null;
 		}

@@ -590,16 +590,16 @@ namespace Model.WizardsWizard
 							var pitMelsarel = PitList.FirstOrDefault(p => p is PIT_37 or PIT_36 or PIT_36L or PIT_38 { Rodzaj: Rodzaj.Melsarel } or PIT_39 { Rodzaj: Rodzaj.Melsarel } or PIT_28 { Rodzaj: Rodzaj.Melsarel }) as APit;
 							if(pitMelsarel is not null)
 							{
-								var wDdP = new WizardsWizard.Wizard_Dane_osobowe(Rodzaj.Melsarel, this) { Enabled = this.parent.forms.Enabled };
-								AddWizard(wDdP);
+								var daneOsoboweMelsarel = new WizardsWizard.Wizard_Dane_osobowe(Rodzaj.Melsarel, this) { Enabled = this.parent.forms.Enabled };
+								AddWizard(daneOsoboweMelsarel);
 							}
 							if(PitList.Count > 0 && TaxWay.HasPartner)
 							{
 								var pitMalzonek = PitList.FirstOrDefault(p => p is PIT_37 or PIT_36 or PIT_38 { Rodzaj: Rodzaj.Malzonek } or PIT_39 { Rodzaj: Rodzaj.Malzonek } or PIT_28 { Rodzaj: Rodzaj.Malzonek }) as APit;
 								if(pitMalzonek is not null)
 								{
-									var wDdM = new WizardsWizard.Wizard_Dane_osobowe(Rodzaj.Malzonek, this) { Enabled = this.parent.forms.Enabled };
-									AddWizard(wDdM);
+									var daneOsoboweMalzonek = new WizardsWizard.Wizard_Dane_osobowe(Rodzaj.Malzonek, this) { Enabled = this.parent.forms.Enabled };
+									AddWizard(daneOsoboweMalzonek);
 								}
 							}
 							GeneratePitList();

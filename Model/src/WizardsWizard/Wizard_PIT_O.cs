@@ -30,11 +30,11 @@ public class Wizard_PIT_O : AWizard
     {
         if (WizardWizard.parent.Version <= DodatkoweOdliczenieDzieciChangeVersion)
         {
-            if (this._p_PIT_O.ParentIs<PIT_36>(out var pIT_) && (pIT_.P_414_SpolZdrowInne > 0 || pIT_.P_415_SpolZdrowInne > 0))
+            if (this._p_PIT_O.ParentIs<PIT_36>(out var pit36) && (pit36.P_414_SpolZdrowInne > 0 || pit36.P_415_SpolZdrowInne > 0))
             {
                 this._p_Ulga_prorodzinna_DodatkoweOdliczenie_DodatkoweOdliczenie = true;
             }
-            if (this._p_PIT_O.ParentIs<PIT_37>(out var pIT_2) && (pIT_2.P_144_SpolZdrowInne > 0 || pIT_2.P_145_SpolZdrowInne > 0))
+            if (this._p_PIT_O.ParentIs<PIT_37>(out var pit37) && (pit37.P_144_SpolZdrowInne > 0 || pit37.P_145_SpolZdrowInne > 0))
             {
                 this._p_Ulga_prorodzinna_DodatkoweOdliczenie_DodatkoweOdliczenie = true;
             }

@@ -1219,15 +1219,15 @@ namespace Model.WizardsWizard
         /// </summary>
         internal string[] QuestionForm_SubWizardPodatekNaleznyZaplacony_Zaliczki_na_podatek_Rozliczenie_Validate()
         {
-            var rede = new List<string>();
+            var errors = new List<string>();
             // Only Miesięcznie and Kwartalnie pass. Brak and any other enum value give the error,
             // and so does default when the wrapper is null, unless default happens to equal one of
             // those two.
             if (_p_Zaliczki_na_podatek_Rozliczenie_Sposob is not MiesięczneKwartalneOptional.Miesięczne and not MiesięczneKwartalneOptional.Kwartalne)
             {
-                rede.Add($"Należy wybrać sposób w jaki zaliczki były odprowadzane");
+                errors.Add($"Należy wybrać sposób w jaki zaliczki były odprowadzane");
             }
-            return rede.ToArray();
+            return errors.ToArray();
         }
 
         /// <summary>
