@@ -48,9 +48,9 @@ public class FormValidate : IFormValidate
     /// Flattens a form's field-to-messages map into one entry per message. A null map or a null
     /// message list adds nothing.
     /// </summary>
-    private static IEnumerable<FormListErrorStruct> GenerateErrorList(IPit pits)
+    private static IEnumerable<FormListErrorStruct> GenerateErrorList(IPit pit)
     {
-        foreach (var kvp in pits.Validate() ?? [])
+        foreach (var kvp in pit.Validate() ?? [])
         {
             if (kvp.Value is not null)
             {
