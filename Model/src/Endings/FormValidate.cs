@@ -64,7 +64,7 @@ public class FormValidate : IFormValidate
 
     public IReadOnlyList<FormListStruct>? FormList { get; private set; }
 
-    public bool IsWrongTaxationYear() => AFModel.CurrentYear != 2025;
+    public bool IsWrongTaxationYear() => AFModel.CurrentYear != YearConstans.CurrentTaxYear;
 
     /// <summary>
     /// Goes to the field tagged FullAccNumber. It opens that field's sub-wizard if it has one,
