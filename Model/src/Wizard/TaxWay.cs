@@ -19,7 +19,7 @@ namespace Model.Wizard
 			this.sTaxWay.SetQuestionForm(this);
 		}
 
-		/// <summary>The tax-way step, as the model saves it (cMC) and 002's TaxWayStepAdapter maps it.</summary>
+		/// <summary>The tax-way step, as the model saves it (cMC) and Infrastructure's TaxWayStepAdapter maps it.</summary>
 		public override ElementType GetElementType() => ElementType.TaxWay;
 
 		/// <summary>Sposob złożenia</summary>
