@@ -940,8 +940,7 @@ namespace Model.WizardsWizard
 
         public string[] WizardFormInput_Validate()
         {
-            string[] errors = _wizards.FormInput.ValidateInputForms(Rodzaj.Melsarel);
-            return errors;
+            return _wizards.FormInput.ValidateInputForms(Rodzaj.Melsarel);
         }
 
 

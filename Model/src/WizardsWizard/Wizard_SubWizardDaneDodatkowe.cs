@@ -93,8 +93,7 @@ namespace Model.WizardsWizard
       get {
         // Null whenever the wrapper is missing. The setter then does nothing, so writes to a
         // missing field are lost without error.
-        string result = _p_Dane_Dodatkowe_Email_Wrapper?.GetValue(); // {!code_fields_11_mm:1:g!}
-        return result;
+        return _p_Dane_Dodatkowe_Email_Wrapper?.GetValue(); // {!code_fields_11_mm:1:g!}
       }
       set {
         _p_Dane_Dodatkowe_Email_Wrapper?.SetValue(value); // {!code_fields_11_mm:1:s!}
@@ -104,8 +103,7 @@ namespace Model.WizardsWizard
     internal string _p_Dane_Dodatkowe_Telefon
     {
       get {
-        string result = _p_Dane_Dodatkowe_Telefon_Wrapper?.GetValue(); // {!code_fields_11_mm:1:g!}
-        return result;
+        return _p_Dane_Dodatkowe_Telefon_Wrapper?.GetValue(); // {!code_fields_11_mm:1:g!}
       }
       set {
         _p_Dane_Dodatkowe_Telefon_Wrapper?.SetValue(value); // {!code_fields_11_mm:1:s!}
@@ -115,8 +113,7 @@ namespace Model.WizardsWizard
     internal string _p_Dane_Dodatkowe_Dodatkowe // {!code_fields_2_Wizard_SubWizard_PropertyType_aka:c!}
     {
       get {
-        string result = _p_Dane_Dodatkowe_Dodatkowe_Wrapper?.GetValue(); // {!code_fields_11_mm:1:g!}
-        return result;
+        return _p_Dane_Dodatkowe_Dodatkowe_Wrapper?.GetValue(); // {!code_fields_11_mm:1:g!}
       }
       set {
         _p_Dane_Dodatkowe_Dodatkowe_Wrapper?.SetValue(value); // {!code_fields_11_mm:1:s!}
