@@ -180,7 +180,7 @@ namespace Model.WizardsWizard
     /// <summary>
     /// The doubled limit shown is twice P_46_limit; for example a limit of 100000 shows as 200000.
     /// </summary>
-    internal string P_Przychody_z_najmu_46_podwojnyLimit_DisplayText { get => "Chcę skorzystać z limitu " + (_p_PIT_28.P_46_limit * (NullableDecimal)2m).ToString() + " zł u " + _p_PIT_28.Rodzaj.KogoCzego() + " i potwierdzam, że stosowne oświadczenia zostały złożone przez małżonków u naczelnika urzędu skarbowego"; }
+    internal string P_Przychody_z_najmu_46_podwojnyLimit_DisplayText { get => "Chcę skorzystać z limitu " + (_p_PIT_28.P_46_limit * 2m).ToString() + " zł u " + _p_PIT_28.Rodzaj.KogoCzego() + " i potwierdzam, że stosowne oświadczenia zostały złożone przez małżonków u naczelnika urzędu skarbowego"; }
 
     internal bool _p_Przychody_Przychody_z_najmu_46_podwojnyLimit { get => _p_PIT_28.P_46_podwojnyLimit; set => _p_PIT_28.P_46_podwojnyLimit = value; }
 
@@ -246,7 +246,7 @@ namespace Model.WizardsWizard
       // The index counts only non-UPO, non-UPOerror entries of PitList, so the loader must resolve
       // "Form" against the same filtered list; adding or reordering excluded types there changes
       // which form a saved wizard binds to.
-      var pitIndex = _wizards.PitList.Where(p => !(p is UPO) && !(p is UPOerror)).IndexOf((IPit)_p_PIT_28);
+      var pitIndex = _wizards.PitList.Where(p => !(p is UPO) && !(p is UPOerror)).IndexOf(_p_PIT_28);
       writer.WriteStartElement(nameof(Wizard_PIT_28A));
       writer.WriteAttributeString("Form", pitIndex.ToString());
       writer.WriteAttributeString("C", _committed.ToString());

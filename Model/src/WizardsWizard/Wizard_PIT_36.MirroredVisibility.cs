@@ -29,7 +29,7 @@ public partial class Wizard_PIT_36 : AWizard
         !_wizards.ApplicationMode.IsWizardForm() && Malzonek(static w => w._p_Przychody_Przychody_Praca) && (_p_PIT_36.P_60 || _p_PIT_36.P_62 || _p_PIT_36.P_64 || _p_PIT_36.P_66);
 
     internal bool P_PracaMalzonekAutorskie_Visible =>
-        (Malzonek(static w => w._p_Przychody_Przychody_Praca) || _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_144_zPIT11_E > (NullableDecimal)decimal.Zero && _p_PIT_36.P_66) && _p_PIT_36.P_145_Autorskie;
+        (Malzonek(static w => w._p_Przychody_Przychody_Praca) || _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_144_zPIT11_E > decimal.Zero && _p_PIT_36.P_66) && _p_PIT_36.P_145_Autorskie;
 
     internal bool P_PracaMalzonekAutorskie_144_zPIT11_Visible => Malzonek(static w => w._p_Przychody_Przychody_Praca);
 
@@ -40,7 +40,7 @@ public partial class Wizard_PIT_36 : AWizard
     internal bool P_PracaMalzonekAutorskie_145_zPIT11_26_Visible => Malzonek(static w => w._p_Przychody_Przychody_Praca) && _p_PIT_36.P_60;
 
     internal bool P_PracaMalzonekAutorskie_144_zPIT11_E_Visible =>
-        (Malzonek(static w => w._p_Przychody_Przychody_Praca) || _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_144_zPIT11_E > (NullableDecimal)decimal.Zero) && _p_PIT_36.P_66;
+        (Malzonek(static w => w._p_Przychody_Przychody_Praca) || _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_144_zPIT11_E > decimal.Zero) && _p_PIT_36.P_66;
 
     internal bool P_PracaMalzonekAutorskie_144_zPIT11_Ez_Visible => P_PracaMalzonekAutorskie_144_zPIT11_E_Visible;
 
@@ -54,11 +54,11 @@ public partial class Wizard_PIT_36 : AWizard
 
     internal bool P_KUPmelsarelSuma_Visible => _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_78_zPIT11_hider;
 
-    internal bool P_KUPmelsarelSuma_78_zPIT11_Visible => _p_PIT_36.P_77_zPIT11 > (NullableDecimal)decimal.Zero;
+    internal bool P_KUPmelsarelSuma_78_zPIT11_Visible => _p_PIT_36.P_77_zPIT11 > decimal.Zero;
 
-    internal bool P_KUPmelsarelSuma_78_zPIT11_26_Visible => _p_PIT_36.P_77_zPIT11_26 > (NullableDecimal)decimal.Zero;
+    internal bool P_KUPmelsarelSuma_78_zPIT11_26_Visible => _p_PIT_36.P_77_zPIT11_26 > decimal.Zero;
 
-    internal bool P_KUPmelsarelSuma_78_zPIT11_E_Visible => _p_PIT_36.P_77_zPIT11_Ez > (NullableDecimal)decimal.Zero;
+    internal bool P_KUPmelsarelSuma_78_zPIT11_E_Visible => _p_PIT_36.P_77_zPIT11_Ez > decimal.Zero;
 
     internal bool P_KUPoddzielacz_Visible => _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_78_zPIT11_hider && _p_PIT_36.P_140_zPIT11_hider;
 
@@ -68,11 +68,11 @@ public partial class Wizard_PIT_36 : AWizard
 
     internal bool P_KUPmalzonekSuma_Visible => _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_140_zPIT11_hider;
 
-    internal bool P_KUPmalzonekSuma_140_zPIT11_Visible => _p_PIT_36.P_139_zPIT11 > (NullableDecimal)decimal.Zero;
+    internal bool P_KUPmalzonekSuma_140_zPIT11_Visible => _p_PIT_36.P_139_zPIT11 > decimal.Zero;
 
-    internal bool P_KUPmalzonekSuma_140_zPIT11_26_Visible => _p_PIT_36.P_139_zPIT11_26 > (NullableDecimal)decimal.Zero;
+    internal bool P_KUPmalzonekSuma_140_zPIT11_26_Visible => _p_PIT_36.P_139_zPIT11_26 > decimal.Zero;
 
-    internal bool P_KUPmalzonekSuma_140_zPIT11_E_Visible => _p_PIT_36.P_139_zPIT11_Ez > (NullableDecimal)decimal.Zero;
+    internal bool P_KUPmalzonekSuma_140_zPIT11_E_Visible => _p_PIT_36.P_139_zPIT11_Ez > decimal.Zero;
     #endregion
 
     #region P.Przychody > Przychody > Renty / emerytury, Macierzyńskie (mirror the spouse's)

@@ -254,7 +254,7 @@ namespace Model.WizardsWizard
                 return
                 (
                 WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_Przychody_Praca)
-                || _p_PIT_36.P_77_zPIT11_E > (NullableDecimal)decimal.Zero) &&
+                || _p_PIT_36.P_77_zPIT11_E > decimal.Zero) &&
                 _p_PIT_36.P_65;
             }
         }
@@ -271,7 +271,7 @@ namespace Model.WizardsWizard
             {
                 return
                 WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_Przychody_Praca)
-                || _p_PIT_36.P_77_zPIT11_E > (NullableDecimal)decimal.Zero;
+                || _p_PIT_36.P_77_zPIT11_E > decimal.Zero;
             }
         }
 
@@ -287,7 +287,7 @@ namespace Model.WizardsWizard
             {
                 return
                 WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_Przychody_Praca)
-                || _p_PIT_36.P_77_zPIT11_E > (NullableDecimal)decimal.Zero;
+                || _p_PIT_36.P_77_zPIT11_E > decimal.Zero;
             }
         }
 
@@ -407,7 +407,7 @@ namespace Model.WizardsWizard
                 return
                 (
                 WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_Przychody_Praca)
-                || _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_82_zPIT11_E > (NullableDecimal)decimal.Zero && _p_PIT_36.P_65) &&
+                || _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_82_zPIT11_E > decimal.Zero && _p_PIT_36.P_65) &&
                 _p_PIT_36.P_83_Autorskie;
             }
         }
@@ -491,7 +491,7 @@ namespace Model.WizardsWizard
                 return
                 (
                 WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_Przychody_Praca)
-                || _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_82_zPIT11_E > (NullableDecimal)decimal.Zero)
+                || _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_82_zPIT11_E > decimal.Zero)
                 && _p_PIT_36.P_65;
             }
         }
@@ -514,7 +514,7 @@ namespace Model.WizardsWizard
                 return
                 (
                 WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Przychody_Przychody_Praca)
-                || _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_82_zPIT11_E > (NullableDecimal)decimal.Zero)
+                || _wizards.ApplicationMode.IsWizardForm() && _p_PIT_36.P_82_zPIT11_E > decimal.Zero)
                 && _p_PIT_36.P_65;
             }
         }
@@ -658,7 +658,7 @@ namespace Model.WizardsWizard
                 return
                 (
                 WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Przychody_Przychody_Praca)
-                || _p_PIT_36.P_139_zPIT11_E > (NullableDecimal)decimal.Zero) &&
+                || _p_PIT_36.P_139_zPIT11_E > decimal.Zero) &&
                 _p_PIT_36.P_66;
             }
         }
@@ -675,7 +675,7 @@ namespace Model.WizardsWizard
             {
                 return
                 WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Przychody_Przychody_Praca)
-                || _p_PIT_36.P_139_zPIT11_E > (NullableDecimal)decimal.Zero;
+                || _p_PIT_36.P_139_zPIT11_E > decimal.Zero;
             }
         }
 
@@ -691,7 +691,7 @@ namespace Model.WizardsWizard
             {
                 return
                 WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Przychody_Przychody_Praca)
-                || _p_PIT_36.P_139_zPIT11_E > (NullableDecimal)decimal.Zero;
+                || _p_PIT_36.P_139_zPIT11_E > decimal.Zero;
             }
         }
 

@@ -46,9 +46,9 @@ namespace Model.WizardsWizard
             // Order fixes the page sequence and the QF indexes used in saved XML.
             questionForms = new AQuestionForm[3]
             {
-                (AQuestionForm)new QuestionForm_PIT_D_Odsetkowa(this),
-                (AQuestionForm)new QuestionForm_PIT_D_Prawa_nabyte(this),
-                (AQuestionForm)new QuestionForm_PIT_D_Oszczednosci_na_rachunku(this),
+                new QuestionForm_PIT_D_Odsetkowa(this),
+                new QuestionForm_PIT_D_Prawa_nabyte(this),
+                new QuestionForm_PIT_D_Oszczednosci_na_rachunku(this),
             };
         }
 

@@ -36,7 +36,7 @@ namespace Model.WizardsWizard
 		{
 			get
 			{
-				return (IPit)_p_PIT_O;
+				return _p_PIT_O;
 			}
 		}
 		

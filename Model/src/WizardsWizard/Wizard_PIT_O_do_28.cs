@@ -881,7 +881,7 @@ namespace Model.WizardsWizard
       public override void Serialize(XmlWriter writer)
       {
          // Position among the forms other than UPO and UPOerror.
-         int num = this._wizards.PitList.Where<IPit>((Func<IPit, bool>)(p => !(p is UPO) && !(p is UPOerror))).IndexOf<IPit>((IPit)this._p_PIT_O);
+         int num = this._wizards.PitList.Where(p => !(p is UPO) && !(p is UPOerror)).IndexOf(this._p_PIT_O);
          writer.WriteStartElement(nameof (Wizard_PIT_O_do_28));
          writer.WriteAttributeString("Form", num.ToString());
          writer.WriteAttributeString("C", this._committed.ToString());

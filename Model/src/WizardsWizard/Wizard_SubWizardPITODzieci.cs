@@ -338,7 +338,7 @@ public class Wizard_SubWizardPITODzieci : AWizard, IWizardSubWizard, ISubWizard
 	/// <summary>
 	/// Shown only for the first child, and only while the hidden limit flag for one child is false.
 	/// </summary>
-	internal bool P_Miesiace_DzieckoNiepelnosprawne_Visible => _p_PITO_Ukryty_NumerDziecka == (NullableDecimal)1m && !_p_PITO_Ukryty_CzyLimit1DzieckoSpelniony;
+	internal bool P_Miesiace_DzieckoNiepelnosprawne_Visible => _p_PITO_Ukryty_NumerDziecka == 1m && !_p_PITO_Ukryty_CzyLimit1DzieckoSpelniony;
 
 	internal bool _p_PITO_Miesiace_Recznie
 	{
@@ -378,7 +378,7 @@ public class Wizard_SubWizardPITODzieci : AWizard, IWizardSubWizard, ISubWizard
 				// exactly 18 years before the settlement year counts as 18 for the whole year,
 				// even if the birthday falls in December. Birth years later than that hide the
 				// disability question.
-				return (NullableDecimal)_p_PITO_Ukryty_DataUrodzenia.Year <= _p_PITO_Ukryty_RokRozliczenia - (NullableDecimal)18m;
+				return _p_PITO_Ukryty_DataUrodzenia.Year <= _p_PITO_Ukryty_RokRozliczenia - 18m;
 			}
 			return false;
 		}
@@ -420,13 +420,13 @@ public class Wizard_SubWizardPITODzieci : AWizard, IWizardSubWizard, ISubWizard
 			{
 				// The 18+ check and the disability answer come first. A child marked as disabled
 				// never sees the schooling questions, whatever the age.
-				if ((NullableDecimal)_p_PITO_Ukryty_DataUrodzenia.Year <= _p_PITO_Ukryty_RokRozliczenia - (NullableDecimal)18m && !_p_PITO_Miesiace_Niepelnosprawne)
+				if (_p_PITO_Ukryty_DataUrodzenia.Year <= _p_PITO_Ukryty_RokRozliczenia - 18m && !_p_PITO_Miesiace_Niepelnosprawne)
 				{
 					// The upper bound is inclusive at both ends. Together with the check above,
 					// this shows the question when the birth year lies 18 to 25 years before the
 					// settlement year. For example, 25 years before is shown and 26 years before
 					// is hidden.
-					return (NullableDecimal)_p_PITO_Ukryty_DataUrodzenia.Year >= _p_PITO_Ukryty_RokRozliczenia - (NullableDecimal)25m;
+					return _p_PITO_Ukryty_DataUrodzenia.Year >= _p_PITO_Ukryty_RokRozliczenia - 25m;
 				}
 				return false;
 			}
@@ -458,9 +458,9 @@ public class Wizard_SubWizardPITODzieci : AWizard, IWizardSubWizard, ISubWizard
 		{
 			if (!_p_PITO_Miesiace_Recznie)
 			{
-				if ((NullableDecimal)_p_PITO_Ukryty_DataUrodzenia.Year <= _p_PITO_Ukryty_RokRozliczenia - (NullableDecimal)18m && !_p_PITO_Miesiace_Niepelnosprawne)
+				if (_p_PITO_Ukryty_DataUrodzenia.Year <= _p_PITO_Ukryty_RokRozliczenia - 18m && !_p_PITO_Miesiace_Niepelnosprawne)
 				{
-					if ((NullableDecimal)_p_PITO_Ukryty_DataUrodzenia.Year >= _p_PITO_Ukryty_RokRozliczenia - (NullableDecimal)25m)
+					if (_p_PITO_Ukryty_DataUrodzenia.Year >= _p_PITO_Ukryty_RokRozliczenia - 25m)
 					{
 						return _p_PITO_Miesiace_Nauka;
 					}
@@ -510,9 +510,9 @@ public class Wizard_SubWizardPITODzieci : AWizard, IWizardSubWizard, ISubWizard
 		{
 			if (!_p_PITO_Miesiace_Recznie)
 			{
-				if ((NullableDecimal)_p_PITO_Ukryty_DataUrodzenia.Year <= _p_PITO_Ukryty_RokRozliczenia - (NullableDecimal)18m && !_p_PITO_Miesiace_Niepelnosprawne)
+				if (_p_PITO_Ukryty_DataUrodzenia.Year <= _p_PITO_Ukryty_RokRozliczenia - 18m && !_p_PITO_Miesiace_Niepelnosprawne)
 				{
-					if ((NullableDecimal)_p_PITO_Ukryty_DataUrodzenia.Year >= _p_PITO_Ukryty_RokRozliczenia - (NullableDecimal)25m && _p_PITO_Miesiace_Nauka)
+					if (_p_PITO_Ukryty_DataUrodzenia.Year >= _p_PITO_Ukryty_RokRozliczenia - 25m && _p_PITO_Miesiace_Nauka)
 					{
 						return _p_PITO_Miesiace_NaukaKoniec;
 					}

@@ -78,8 +78,8 @@ namespace Model.WizardsWizard
     /// exemption-with-progression variant, and 9 shows proportional deduction. Any other value, or
     /// an empty value, shows neither.
     /// </summary>
-    internal bool P_WylaczenieZProgresja_Visible => !AWizard.EMPTY(_p_Ustep_Wybierz_Kraj) && _p_Ustep_Ukryty_UstepKraje == (NullableDecimal)8m;
-    internal bool P_OdliczenieProporcjonalne_Visible => !AWizard.EMPTY(_p_Ustep_Wybierz_Kraj) && _p_Ustep_Ukryty_UstepKraje == (NullableDecimal)9m;
+    internal bool P_WylaczenieZProgresja_Visible => !AWizard.EMPTY(_p_Ustep_Wybierz_Kraj) && _p_Ustep_Ukryty_UstepKraje == 8m;
+    internal bool P_OdliczenieProporcjonalne_Visible => !AWizard.EMPTY(_p_Ustep_Wybierz_Kraj) && _p_Ustep_Ukryty_UstepKraje == 9m;
     /// <summary>
     /// The form part appears as soon as any country is selected, regardless of the derived value.
     /// </summary>

@@ -164,7 +164,7 @@ namespace Model.WizardsWizard
         /// </summary>
         internal bool P_Doliczenia_zPIT40A11A_P_txt_Visible
         {
-            get => _p_Podatek_Doliczenia_zPIT40A11A_P > (NullableDecimal)0m || _p_Podatek_Doliczenia_Inne > (NullableDecimal)0m || !AWizard.EMPTY(_p_Podatek_Doliczenia_zPIT40A11A_P_txt);
+            get => _p_Podatek_Doliczenia_zPIT40A11A_P > 0m || _p_Podatek_Doliczenia_Inne > 0m || !AWizard.EMPTY(_p_Podatek_Doliczenia_zPIT40A11A_P_txt);
         }
 
         internal string _p_Podatek_Doliczenia_zPIT40A11A_M_txt 
@@ -180,7 +180,7 @@ namespace Model.WizardsWizard
         /// </summary>
         internal bool P_Doliczenia_zPIT40A11A_M_txt_Visible
         {
-            get => _p_Podatek_Ukryty_RozliczenieWspolne && (_p_Podatek_Doliczenia_zPIT40A11A_M > (NullableDecimal)0m || _p_Podatek_Doliczenia_Inne > (NullableDecimal)0m || !AWizard.EMPTY(_p_Podatek_Doliczenia_zPIT40A11A_M_txt));
+            get => _p_Podatek_Ukryty_RozliczenieWspolne && (_p_Podatek_Doliczenia_zPIT40A11A_M > 0m || _p_Podatek_Doliczenia_Inne > 0m || !AWizard.EMPTY(_p_Podatek_Doliczenia_zPIT40A11A_M_txt));
         }
 
         internal NullableDecimal _p_Podatek_Doliczenia_Suma 
