@@ -51,8 +51,8 @@ namespace Model.WizardsWizard
     {
       get => !this._wizards.ApplicationMode.IsWizardForm() && 
              this.WizardWizard
-            .GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>) (
-               w => w._p_Przychody_Przychody_Macierzynskie)) && 
+            .GetValueFrom<Wizard_SMalzonek, bool>(
+               w => w._p_Przychody_Przychody_Macierzynskie) && 
              this._p_PIT_36.P_60;
     }
 
@@ -113,9 +113,9 @@ namespace Model.WizardsWizard
     /// </summary>
     internal bool P_ZasilkiMacierzynskieMalzonekSenior_Visible => 
         (this.WizardWizard
-        .GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>) (
+        .GetValueFrom<Wizard_SMalzonek, bool>(
             w => w
-                   ._p_Przychody_Przychody_Macierzynskie)) || this._p_PIT_36.P_195_zPIT11_mac_E > 0M) &&
+                   ._p_Przychody_Przychody_Macierzynskie) || this._p_PIT_36.P_195_zPIT11_mac_E > 0M) &&
         this._p_PIT_36.P_66;
 
     /// <summary>
@@ -142,9 +142,9 @@ namespace Model.WizardsWizard
     /// </summary>
     internal bool P_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_E_Visible =>
         this.WizardWizard
-        .GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>) (
+        .GetValueFrom<Wizard_SMalzonek, bool>(
             w => w
-                   ._p_Przychody_Przychody_Macierzynskie)) || this._p_PIT_36.P_195_zPIT11_mac_E > 0M;
+                   ._p_Przychody_Przychody_Macierzynskie) || this._p_PIT_36.P_195_zPIT11_mac_E > 0M;
 
     internal string
       _p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez_user
@@ -166,9 +166,9 @@ namespace Model.WizardsWizard
     /// </summary>
     internal bool P_ZasilkiMacierzynskieMalzonekSenior_195_zPIT11_mac_Ez_Visible =>
         this.WizardWizard
-        .GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>) (
+        .GetValueFrom<Wizard_SMalzonek, bool>(
             w => w
-                   ._p_Przychody_Przychody_Macierzynskie)) || this._p_PIT_36.P_195_zPIT11_mac_E > 0M;
+                   ._p_Przychody_Przychody_Macierzynskie) || this._p_PIT_36.P_195_zPIT11_mac_E > 0M;
 
     internal string
       _p_Zasilki_macierzynskie_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E_user
@@ -191,9 +191,9 @@ namespace Model.WizardsWizard
     internal bool
       P_ZasilkiMacierzynskieMalzonekSenior_190_zPIT11_mac_E_Visible =>
         this.WizardWizard
-        .GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>) (
+        .GetValueFrom<Wizard_SMalzonek, bool>(
             w => w
-                   ._p_Przychody_Przychody_Macierzynskie));
+                   ._p_Przychody_Przychody_Macierzynskie);
 
     /// <summary>
     /// Shares its backing fields with the Zwolnione 74 row; clearing one clears the other.
@@ -215,9 +215,9 @@ namespace Model.WizardsWizard
     internal bool
       P_ZasilkiMacierzynskieMalzonekSenior_74_zPIT11_2_Visible =>
         this.WizardWizard
-        .GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>) (
+        .GetValueFrom<Wizard_SMalzonek, bool>(
             w => w
-                   ._p_Przychody_Przychody_Macierzynskie));
+                   ._p_Przychody_Przychody_Macierzynskie);
 
     /// <summary>
     /// Needs the spouse maternity answer and P_62 or P_64, and is hidden when P_66 is set. That
@@ -226,9 +226,9 @@ namespace Model.WizardsWizard
     /// </summary>
     internal bool P_ZasilkiMacierzynskieMalzonekZwolnione_Visible => !this._wizards.ApplicationMode.IsWizardForm() && 
                                                                      this.WizardWizard
-            .GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>) (
+            .GetValueFrom<Wizard_SMalzonek, bool>(
                 w => w
-                       ._p_Przychody_Przychody_Macierzynskie)) && 
+                       ._p_Przychody_Przychody_Macierzynskie) && 
                                                                      (this._p_PIT_36.P_62 || this._p_PIT_36.P_64) && 
                                                                      !this._p_PIT_36.P_66;
 
@@ -256,8 +256,8 @@ namespace Model.WizardsWizard
     /// </summary>
     internal bool P_PozostaleDochodyZbycieRzeczy_Visible => 
       this.WizardWizard
-        .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
-            w => w._p_Przychody_PrzychodyInne_ZbycieRzeczy));
+        .GetValueFrom<Wizard_SMelsarel, bool>(
+            w => w._p_Przychody_PrzychodyInne_ZbycieRzeczy);
 
     internal string _p_Pozostale_dochody_PozostaleDochodyZbycieRzeczy_112_user
     {
@@ -292,9 +292,9 @@ namespace Model.WizardsWizard
     internal bool
       P_PozostaleDochodyZbycieRzeczyMalzonek_Visible =>
         this.WizardWizard
-        .GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>) (
+        .GetValueFrom<Wizard_SMalzonek, bool>(
             w => w
-                   ._p_Przychody_PrzychodyInne_ZbycieRzeczy));
+                   ._p_Przychody_PrzychodyInne_ZbycieRzeczy);
 
     internal string
       _p_Pozostale_dochody_PozostaleDochodyZbycieRzeczyMalzonek_174_user
@@ -330,12 +330,12 @@ namespace Model.WizardsWizard
     /// </summary>
     internal bool P_PozostaleDochody_Visible => 
         this.WizardWizard
-        .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+        .GetValueFrom<Wizard_SMelsarel, bool>(
             w => w
-                   ._p_Przychody_PrzychodyInne_InneDoPIT37)) || this.WizardWizard
-            .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                   ._p_Przychody_PrzychodyInne_InneDoPIT37) || this.WizardWizard
+            .GetValueFrom<Wizard_SMelsarel, bool>(
                 w => w
-                       ._p_Przychody_PrzychodyInne_InneDoPIT36));
+                       ._p_Przychody_PrzychodyInne_InneDoPIT36);
 
     /// <summary>
     /// Boxes 124 "inne" and 124 "czescF" are separate fields on _p_PIT_36, so each keeps its own
@@ -402,12 +402,12 @@ namespace Model.WizardsWizard
     /// 124, 125 and 128.
     /// </summary>
     internal bool P_PozostaleDochodyMalzonek_Visible => 
-      this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>) (
+      this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(
           w => w
-               ._p_Przychody_PrzychodyInne_InneDoPIT37)) || this.WizardWizard
-            .GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>) (
+               ._p_Przychody_PrzychodyInne_InneDoPIT37) || this.WizardWizard
+            .GetValueFrom<Wizard_SMalzonek, bool>(
                 w => w
-                       ._p_Przychody_PrzychodyInne_InneDoPIT36));
+                       ._p_Przychody_PrzychodyInne_InneDoPIT36);
 
     internal string
       _p_Pozostale_dochody_PozostaleDochodyMalzonek_186_zPIT11_inne_user
@@ -475,8 +475,8 @@ namespace Model.WizardsWizard
     /// </summary>
     internal bool P_DzialalnoscNierejestrowana_Visible => 
       this.WizardWizard
-        .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
-            w => w._p_Przychody_PrzychodyInne_DzialalnoscNierejestrowana));
+        .GetValueFrom<Wizard_SMelsarel, bool>(
+            w => w._p_Przychody_PrzychodyInne_DzialalnoscNierejestrowana);
 
     internal string
       _p_Pozostale_dochody_DzialalnoscNierejestrowana_116_user
@@ -512,9 +512,9 @@ namespace Model.WizardsWizard
     internal bool
       P_DzialalnoscNierejestrowanaMalzonek_Visible =>
         this.WizardWizard
-        .GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>) (
+        .GetValueFrom<Wizard_SMalzonek, bool>(
             w => w
-                   ._p_Przychody_PrzychodyInne_DzialalnoscNierejestrowana));
+                   ._p_Przychody_PrzychodyInne_DzialalnoscNierejestrowana);
 
     internal string
       _p_Pozostale_dochody_DzialalnoscNierejestrowanaMalzonek_178_user
@@ -550,43 +550,40 @@ namespace Model.WizardsWizard
     /// at least one of the listed income flags must also be set for the taxpayer.
     /// </summary>
     internal bool P_SpolecznePraca_Visible => (!this._wizards.ApplicationMode.IsWizardForm() || this.WizardWizard
-            .GetValueFrom<Wizard_SMelsarel, string>((Func<Wizard_SMelsarel, string>) (
+            .GetValueFrom<Wizard_SMelsarel, string>(
                 w => w
-                       ._p_Przychody_Opcje_CzyInnePrzychody)) == "Tak") && 
+                       ._p_Przychody_Opcje_CzyInnePrzychody) == "Tak") && 
                                                (this.WizardWizard
-                                                .GetValueFrom<Wizard_SMelsarel, bool>((Func<
-                                                    Wizard_SMelsarel, bool>) (
+                                                .GetValueFrom<Wizard_SMelsarel, bool>(
                                                     w => w
-                                                           ._p_Przychody_Przychody_Praca)) || this.WizardWizard
-                                                .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                           ._p_Przychody_Przychody_Praca) || this.WizardWizard
+                                                .GetValueFrom<Wizard_SMelsarel, bool>(
                                                     w => w
-                                                           ._p_Przychody_Przychody_ZlecenieDzielo)) || this.WizardWizard
-                                                .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                           ._p_Przychody_Przychody_ZlecenieDzielo) || this.WizardWizard
+                                                .GetValueFrom<Wizard_SMelsarel, bool>(
                                                     w => w
-                                                           ._p_Przychody_Przychody_WykonywanaOsobiscie)) || this.WizardWizard
-                                                .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                           ._p_Przychody_Przychody_WykonywanaOsobiscie) || this.WizardWizard
+                                                .GetValueFrom<Wizard_SMelsarel, bool>(
                                                     w => w
-                                                           ._p_Przychody_Przychody_PrawaAutorskie)) || this.WizardWizard
-                                                .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                           ._p_Przychody_Przychody_PrawaAutorskie) || this.WizardWizard
+                                                .GetValueFrom<Wizard_SMelsarel, bool>(
                                                     w => w
-                                                           ._p_Przychody_Przychody_PraktykiStaze)) || this.WizardWizard
-                                                .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                           ._p_Przychody_Przychody_PraktykiStaze) || this.WizardWizard
+                                                .GetValueFrom<Wizard_SMelsarel, bool>(
                                                     w => w
-                                                           ._p_Przychody_Przychody_Macierzynskie)) || this.WizardWizard
-                                                .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                           ._p_Przychody_Przychody_Macierzynskie) || this.WizardWizard
+                                                .GetValueFrom<Wizard_SMelsarel, bool>(
                                                     w => w
-                                                           ._p_Przychody_PrzychodyInne_InneDoPIT36)) || this.WizardWizard
-                                                .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                           ._p_Przychody_PrzychodyInne_InneDoPIT36) || this.WizardWizard
+                                                .GetValueFrom<Wizard_SMelsarel, bool>(
                                                     w => w
-                                                           ._p_Przychody_PrzychodyInne_InneDoPIT37)) || this.WizardWizard
-                                                .GetValueFrom<Wizard_SMelsarel, bool>((Func<
-                                                    Wizard_SMelsarel, bool>) (
+                                                           ._p_Przychody_PrzychodyInne_InneDoPIT37) || this.WizardWizard
+                                                .GetValueFrom<Wizard_SMelsarel, bool>(
                                                     w => w
-                                                           ._p_Przychody_PrzychodyInne_MaloletnieDzieci)) || this.WizardWizard
-                                                .GetValueFrom<Wizard_SMelsarel, bool>((Func<
-                                                    Wizard_SMelsarel, bool>) (
+                                                           ._p_Przychody_PrzychodyInne_MaloletnieDzieci) || this.WizardWizard
+                                                .GetValueFrom<Wizard_SMelsarel, bool>(
                                                     w => w
-                                                           ._p_Przychody_PrzychodyInne_ZbycieRzeczy)));
+                                                           ._p_Przychody_PrzychodyInne_ZbycieRzeczy));
 
     /// <summary>
     /// The base 208 pair. The 26E and nieodliczane pairs below are separate fields with their own
@@ -612,38 +609,35 @@ namespace Model.WizardsWizard
     /// </summary>
     internal bool
       P_SpolecznePraca_208_zPIT11_Visible => (this.WizardWizard
-                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<
-                                                Wizard_SMelsarel, bool>) (
+                                            .GetValueFrom<Wizard_SMelsarel, bool>(
                                                 w => w
-                                                       ._p_Przychody_Przychody_Praca)) || this.WizardWizard
-                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                       ._p_Przychody_Przychody_Praca) || this.WizardWizard
+                                            .GetValueFrom<Wizard_SMelsarel, bool>(
                                                 w => w
-                                                       ._p_Przychody_Przychody_ZlecenieDzielo)) || this.WizardWizard
-                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                       ._p_Przychody_Przychody_ZlecenieDzielo) || this.WizardWizard
+                                            .GetValueFrom<Wizard_SMelsarel, bool>(
                                                 w => w
-                                                       ._p_Przychody_Przychody_WykonywanaOsobiscie)) || this.WizardWizard
-                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                       ._p_Przychody_Przychody_WykonywanaOsobiscie) || this.WizardWizard
+                                            .GetValueFrom<Wizard_SMelsarel, bool>(
                                                 w => w
-                                                       ._p_Przychody_Przychody_PrawaAutorskie)) || this.WizardWizard
-                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                       ._p_Przychody_Przychody_PrawaAutorskie) || this.WizardWizard
+                                            .GetValueFrom<Wizard_SMelsarel, bool>(
                                                 w => w
-                                                       ._p_Przychody_Przychody_PraktykiStaze)) || this.WizardWizard
-                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                       ._p_Przychody_Przychody_PraktykiStaze) || this.WizardWizard
+                                            .GetValueFrom<Wizard_SMelsarel, bool>(
                                                 w => w
-                                                       ._p_Przychody_Przychody_Macierzynskie)) || this.WizardWizard
-                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                       ._p_Przychody_Przychody_Macierzynskie) || this.WizardWizard
+                                            .GetValueFrom<Wizard_SMelsarel, bool>(
                                                 w => w
-                                                       ._p_Przychody_PrzychodyInne_InneDoPIT36)) || this.WizardWizard
-                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                       ._p_Przychody_PrzychodyInne_InneDoPIT36) || this.WizardWizard
+                                            .GetValueFrom<Wizard_SMelsarel, bool>(
                                                 w => w
-                                                       ._p_Przychody_PrzychodyInne_InneDoPIT37)) || this.WizardWizard
-                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<
-                                                Wizard_SMelsarel, bool>) (
+                                                       ._p_Przychody_PrzychodyInne_InneDoPIT37) || this.WizardWizard
+                                            .GetValueFrom<Wizard_SMelsarel, bool>(
                                                 w => w
-                                                       ._p_Przychody_PrzychodyInne_MaloletnieDzieci)) || this.WizardWizard
-                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<
-                                                Wizard_SMelsarel, bool>) (
-                                                w => w._p_Przychody_PrzychodyInne_ZbycieRzeczy)));
+                                                       ._p_Przychody_PrzychodyInne_MaloletnieDzieci) || this.WizardWizard
+                                            .GetValueFrom<Wizard_SMelsarel, bool>(
+                                                w => w._p_Przychody_PrzychodyInne_ZbycieRzeczy));
 
     /// <summary>
     /// Kept separate from P_208_zPIT11 so that the amount tied to P_59 or P_65 does not mix with
@@ -668,16 +662,15 @@ namespace Model.WizardsWizard
     /// must also be set on the return.
     /// </summary>
     internal bool P_SpolecznePraca_208_zPIT11_26E_Visible => (this.WizardWizard
-                                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<
-                                                                Wizard_SMelsarel, bool>) (
+                                                            .GetValueFrom<Wizard_SMelsarel, bool>(
                                                                 w => w
-                                                                       ._p_Przychody_Przychody_Praca)) || this.WizardWizard
-                                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                                       ._p_Przychody_Przychody_Praca) || this.WizardWizard
+                                                            .GetValueFrom<Wizard_SMelsarel, bool>(
                                                                 w => w
-                                                                       ._p_Przychody_Przychody_ZlecenieDzielo)) || this.WizardWizard
-                                                            .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                                       ._p_Przychody_Przychody_ZlecenieDzielo) || this.WizardWizard
+                                                            .GetValueFrom<Wizard_SMelsarel, bool>(
                                                                 w => w
-                                                                       ._p_Przychody_Przychody_PraktykiStaze))) && 
+                                                                       ._p_Przychody_Przychody_PraktykiStaze)) && 
                                                           (this._p_PIT_36.P_59 || 
                                                           this._p_PIT_36.P_65);
 
@@ -705,17 +698,15 @@ namespace Model.WizardsWizard
     /// </summary>
     internal bool
       P_SpolecznePraca_208_zPIT11_nieodliczane_Visible => (this.WizardWizard
-                                                         .GetValueFrom<Wizard_SMelsarel, bool>((Func<
-                                                             Wizard_SMelsarel, bool>) (
+                                                         .GetValueFrom<Wizard_SMelsarel, bool>(
                                                              w => w
-                                                                    ._p_Przychody_Przychody_Praca)) || this.WizardWizard
-                                                         .GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>) (
+                                                                    ._p_Przychody_Przychody_Praca) || this.WizardWizard
+                                                         .GetValueFrom<Wizard_SMelsarel, bool>(
                                                              w => w
-                                                                    ._p_Przychody_Przychody_ZlecenieDzielo)) || this.WizardWizard
-                                                         .GetValueFrom<Wizard_SMelsarel, bool>((Func<
-                                                             Wizard_SMelsarel, bool>) (
+                                                                    ._p_Przychody_Przychody_ZlecenieDzielo) || this.WizardWizard
+                                                         .GetValueFrom<Wizard_SMelsarel, bool>(
                                                              w => w
-                                                                    ._p_Przychody_Przychody_PraktykiStaze))) && 
+                                                                    ._p_Przychody_Przychody_PraktykiStaze)) && 
                                                        (this._p_PIT_36.P_59 || 
                                                        this._p_PIT_36.P_61 || 
                                                        this._p_PIT_36.P_63 || 

@@ -100,7 +100,7 @@ namespace Model.WizardsWizard
             // P_25_Rodzaj picks whose earlier answers count: the taxpayer's or the spouse's. Any
             // other value hides the child. Child N appears when the shared child count is at least
             // N. For example, a count of 3 shows children 1 to 3 and hides 4 to 8.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_dzieci_Liczba_Dzieci)) > 0)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_dzieci_Liczba_Dzieci) > 0)
                return true;
             else
                return false;
@@ -116,7 +116,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Needs at least 2 children, under the same rule as child 1.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_dzieci_Liczba_Dzieci)) > 1)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_dzieci_Liczba_Dzieci) > 1)
                return true;
             else
                return false;
@@ -132,7 +132,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Needs at least 3 children.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_dzieci_Liczba_Dzieci)) > 2)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_dzieci_Liczba_Dzieci) > 2)
                return true;
             else
                return false;
@@ -148,7 +148,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Needs at least 4 children.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_dzieci_Liczba_Dzieci)) > 3)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_dzieci_Liczba_Dzieci) > 3)
                return true;
             else
                return false;
@@ -164,7 +164,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Needs at least 5 children.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_dzieci_Liczba_Dzieci)) > 4)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_dzieci_Liczba_Dzieci) > 4)
                return true;
             else
                return false;
@@ -180,7 +180,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Needs at least 6 children.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_dzieci_Liczba_Dzieci)) > 5)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_dzieci_Liczba_Dzieci) > 5)
                return true;
             else
                return false;
@@ -196,7 +196,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Needs at least 7 children.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_dzieci_Liczba_Dzieci)) > 6)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_dzieci_Liczba_Dzieci) > 6)
                return true;
             else
                return false;
@@ -213,7 +213,7 @@ namespace Model.WizardsWizard
          get {
             // Needs at least 8 children. No child beyond the eighth has a field, so a larger count
             // still shows only eight.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_dzieci_Liczba_Dzieci)) > 7)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_UlgaRodzina4)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_dzieci_Liczba_Dzieci) > 7)
                return true;
             else
                return false;
@@ -230,7 +230,7 @@ namespace Model.WizardsWizard
          get {
             // Shown only when the person chosen by P_25_Rodzaj ticked rehabilitation earlier. Any
             // other P_25_Rodzaj value hides it.
-            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_Rehabilitacja)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_Rehabilitacja)))
+            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_Rehabilitacja) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_Rehabilitacja))
                return true;
             else
                return false;
@@ -266,7 +266,7 @@ namespace Model.WizardsWizard
          get {
             // Donation N appears when the chosen person ticked donations and the shared number of
             // receiving institutions is at least N. For example, 2 shows donations 1 and 2.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji)) > 0)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji) > 0)
                return true;
             else
                return false;
@@ -307,7 +307,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Needs at least 2 institutions.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji)) > 1)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji) > 1)
                return true;
             else
                return false;
@@ -343,7 +343,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Needs at least 3 institutions.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji)) > 2)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji) > 2)
                return true;
             else
                return false;
@@ -379,7 +379,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Needs at least 4 institutions.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji)) > 3)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji) > 3)
                return true;
             else
                return false;
@@ -415,7 +415,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Needs at least 5 institutions.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji)) > 4)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji) > 4)
                return true;
             else
                return false;
@@ -451,7 +451,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Needs at least 6 institutions.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji)) > 5)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji) > 5)
                return true;
             else
                return false;
@@ -488,7 +488,7 @@ namespace Model.WizardsWizard
          get {
             // Needs at least 7 institutions. No donation beyond the seventh has a field, so a
             // larger number still shows only seven.
-            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_Darowizny))) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>((Func<Wizard_SOdliczenia, int>)(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji)) > 6)
+            if ((this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_Darowizny)) && this.WizardWizard.GetValueFrom<Wizard_SOdliczenia, int>(w => w._p_Liczba_obdarowanych_instytucji_LiczbaObdarowanych_Instytucji) > 6)
                return true;
             else
                return false;
@@ -524,7 +524,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Shown only when the chosen person ticked home insulation earlier.
-            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_Termomodernizacja)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_Termomodernizacja)))
+            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_Termomodernizacja) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_Termomodernizacja))
                return true;
             else
                return false;
@@ -554,7 +554,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Shown only when the chosen person ticked internet costs earlier.
-            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_Internet)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_Internet)))
+            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_Internet) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_Internet))
                return true;
             else
                return false;
@@ -584,7 +584,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Shown only when the chosen person ticked IKZE payments earlier.
-            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_IKZE)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_IKZE)))
+            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_IKZE) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_IKZE))
                return true;
             else
                return false;
@@ -614,7 +614,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Shown only when the chosen person ticked benefit refunds among the other reliefs.
-            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_OdliczeniaInne_ZwrotSwiadczen)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_OdliczeniaInne_ZwrotSwiadczen)))
+            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_OdliczeniaInne_ZwrotSwiadczen) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_OdliczeniaInne_ZwrotSwiadczen))
                return true;
             else
                return false;
@@ -647,7 +647,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Shown only when the chosen person ticked union dues earlier.
-            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_Odliczenia_ZwiazkiZawodowe)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_Odliczenia_ZwiazkiZawodowe)))
+            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_Odliczenia_ZwiazkiZawodowe) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_Odliczenia_ZwiazkiZawodowe))
                return true;
             else
                return false;
@@ -678,7 +678,7 @@ namespace Model.WizardsWizard
          get {
             // Shown only when the chosen person ticked the listed-building relief among the other
             // reliefs.
-            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_OdliczeniaInne_Zabytki)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_OdliczeniaInne_Zabytki)))
+            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_OdliczeniaInne_Zabytki) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_OdliczeniaInne_Zabytki))
                return true;
             else
                return false;
@@ -708,7 +708,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Shown only when the chosen person ticked other reliefs from the tax.
-            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_OdliczeniaInne_InneOdPodatku)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_OdliczeniaInne_InneOdPodatku)))
+            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_OdliczeniaInne_InneOdPodatku) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_OdliczeniaInne_InneOdPodatku))
                return true;
             else
                return false;
@@ -747,7 +747,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Shown only when the chosen person ticked other reliefs from income.
-            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_OdliczeniaInne_InneOdDochodu)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_OdliczeniaInne_InneOdDochodu)))
+            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_OdliczeniaInne_InneOdDochodu) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_OdliczeniaInne_InneOdDochodu))
                return true;
             else
                return false;
@@ -787,7 +787,7 @@ namespace Model.WizardsWizard
          get {
             // Shown only when the chosen person ticked apprentice training among the other
             // reliefs.
-            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_OdliczeniaInne_WyszkolenieUczniow)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_OdliczeniaInne_WyszkolenieUczniow)))
+            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_OdliczeniaInne_WyszkolenieUczniow) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_OdliczeniaInne_WyszkolenieUczniow))
                return true;
             else
                return false;
@@ -817,7 +817,7 @@ namespace Model.WizardsWizard
       {
          get {
             // Shown only when the chosen person ticked home help among the other reliefs.
-            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>((Func<Wizard_SMelsarel, bool>)(w => w._p_Odliczenia_OdliczeniaInne_PomocDomowa)) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>((Func<Wizard_SMalzonek, bool>)(w => w._p_Odliczenia_OdliczeniaInne_PomocDomowa)))
+            if (this._p_PIT_O.P_25_Rodzaj == Rodzaj.Melsarel && this.WizardWizard.GetValueFrom<Wizard_SMelsarel, bool>(w => w._p_Odliczenia_OdliczeniaInne_PomocDomowa) || this._p_PIT_O.P_25_Rodzaj == Rodzaj.Malzonek && this.WizardWizard.GetValueFrom<Wizard_SMalzonek, bool>(w => w._p_Odliczenia_OdliczeniaInne_PomocDomowa))
                return true;
             else
                return false;
@@ -854,7 +854,7 @@ namespace Model.WizardsWizard
       /// </summary>
       public override bool Enabled
       {
-         get { return ((IEnumerable<AQuestionForm>)this.questionForms).Any<AQuestionForm>((Func<AQuestionForm, bool>)(qf => qf.Enabled)); }
+         get { return ((IEnumerable<AQuestionForm>)this.questionForms).Any<AQuestionForm>(qf => qf.Enabled); }
          set {}
       }
 
@@ -863,7 +863,7 @@ namespace Model.WizardsWizard
       /// </summary>
       public override bool Clicked
       {
-         get { return ((IEnumerable<AQuestionForm>)this.questionForms).Any<AQuestionForm>((Func<AQuestionForm, bool>)(qf => qf == this._wizards.GetCurrentClassModel())); }
+         get { return ((IEnumerable<AQuestionForm>)this.questionForms).Any<AQuestionForm>(qf => qf == this._wizards.GetCurrentClassModel()); }
       }
 
       public override IReadOnlyList<IAcSubElement> GetAcSubElements()
