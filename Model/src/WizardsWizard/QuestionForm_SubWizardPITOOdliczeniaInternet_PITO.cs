@@ -203,20 +203,20 @@ namespace Model.WizardsWizard
 
             // Every field on the page is returned, not only the one that changed. One answer can
             // change the visibility of other groups and the computed Razem amount.
-            List<AnswerUpdate> tmp = new List<AnswerUpdate>(11);
+            List<AnswerUpdate> updates = new List<AnswerUpdate>(11);
 
-            tmp.Add(new AnswerUpdate("Wybierz", _wizard.P_Wybierz_Visible));
-            tmp.Add(new AnswerUpdate("Sposob:NieOdliczam", _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.NieOdliczam ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
-            tmp.Add(new AnswerUpdate("Sposob:PoRazPierwszy", _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.PoRazPierwszy ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
-            tmp.Add(new AnswerUpdate("Sposob:PoRazDrugi", _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.PoRazDrugi ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
-            tmp.Add(new AnswerUpdate("Sposob:OdliczoneLataPoprzednie", _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.OdliczoneLataPoprzednie ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
-            tmp.Add(new AnswerUpdate("Kwoty", _wizard.P_Kwoty_Visible));
-            tmp.Add(new AnswerUpdate("Kwoty:Odliczenie", _wizard._p_PITO_Kwoty_Odliczenie.ToString(FieldType.Currency), _wizard._p_PITO_Kwoty_Odliczenie_Wrapper?.Validate()));
-            tmp.Add(new AnswerUpdate("Kwoty:Razem", _wizard._p_PITO_Kwoty_Razem.ToString(FieldType.Currency), _wizard._p_PITO_Kwoty_Razem_Wrapper?.Validate()));
-            tmp.Add(new AnswerUpdate("BrakUlgi", _wizard.P_BrakUlgi_Visible));
-            tmp.Add(new AnswerUpdate("Blokada", _wizard.P_Blokada_Visible));
+            updates.Add(new AnswerUpdate("Wybierz", _wizard.P_Wybierz_Visible));
+            updates.Add(new AnswerUpdate("Sposob:NieOdliczam", _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.NieOdliczam ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
+            updates.Add(new AnswerUpdate("Sposob:PoRazPierwszy", _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.PoRazPierwszy ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
+            updates.Add(new AnswerUpdate("Sposob:PoRazDrugi", _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.PoRazDrugi ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
+            updates.Add(new AnswerUpdate("Sposob:OdliczoneLataPoprzednie", _wizard._p_PITO_Wybierz_Sposob == Common.Forms.UlgaInternetNowa.OdliczoneLataPoprzednie ? "true" : "false", _wizard._p_PITO_Wybierz_Sposob_Wrapper?.Validate()));
+            updates.Add(new AnswerUpdate("Kwoty", _wizard.P_Kwoty_Visible));
+            updates.Add(new AnswerUpdate("Kwoty:Odliczenie", _wizard._p_PITO_Kwoty_Odliczenie.ToString(FieldType.Currency), _wizard._p_PITO_Kwoty_Odliczenie_Wrapper?.Validate()));
+            updates.Add(new AnswerUpdate("Kwoty:Razem", _wizard._p_PITO_Kwoty_Razem.ToString(FieldType.Currency), _wizard._p_PITO_Kwoty_Razem_Wrapper?.Validate()));
+            updates.Add(new AnswerUpdate("BrakUlgi", _wizard.P_BrakUlgi_Visible));
+            updates.Add(new AnswerUpdate("Blokada", _wizard.P_Blokada_Visible));
 
-            return tmp;
+            return updates;
         }
 
         public override string GetUserValue(string name)
