@@ -73,12 +73,12 @@ namespace Model.Endings
         /// </summary>
         internal void PrepareTiles()
         {
-            UltimateEnd ending = this.ending.UltimateEnd;
-            ending.ClearTiles();
+            UltimateEnd ultimateEnd = this.ending.UltimateEnd;
+            ultimateEnd.ClearTiles();
             if (SendMode)
             {
-                ending.AddTile(new CheckAccountActivityTile());
-                ending.AddTile(new SaveCloudTile(ending));
+                ultimateEnd.AddTile(new CheckAccountActivityTile());
+                ultimateEnd.AddTile(new SaveCloudTile(ultimateEnd));
 
                 List<ITile> checkMFTiles = new List<ITile>();
                 List<ITile> taxPaymentTiles = new List<ITile>();
@@ -113,7 +113,7 @@ namespace Model.Endings
                         }
                         CheckMFResultTile checkMFResultTile = new CheckMFResultTile(sle.Name, onFixRequested, taxPaymentTile);
 
-                        ending.AddTile(new SendMFTile(ending, sle, checkMFResultTile));
+                        ultimateEnd.AddTile(new SendMFTile(ultimateEnd, sle, checkMFResultTile));
                         checkMFTiles.Add(checkMFResultTile);
                         if (taxPaymentTile != null) taxPaymentTiles.Add(taxPaymentTile);
                     }
@@ -121,13 +121,13 @@ namespace Model.Endings
 
                 // Result and payment tiles are collected in the loop and appended afterwards so
                 // they follow all send tiles.
-                ending.AddTiles(checkMFTiles);
-                ending.AddTiles(taxPaymentTiles);
+                ultimateEnd.AddTiles(checkMFTiles);
+                ultimateEnd.AddTiles(taxPaymentTiles);
             }
             else
             {
-                ending.AddTile(new CheckAccountActivityTile());
-                ending.AddTile(new SaveCloudTile(ending));
+                ultimateEnd.AddTile(new CheckAccountActivityTile());
+                ultimateEnd.AddTile(new SaveCloudTile(ultimateEnd));
             }
         }
 
