@@ -73,12 +73,12 @@ namespace Model.Endings
         /// </summary>
         internal void PrepareTiles()
         {
-            UltimateEnd ending = this.ending.UltimateEnd;
-            ending.ClearTiles();
+            UltimateEnd ultimateEnd = this.ending.UltimateEnd;
+            ultimateEnd.ClearTiles();
             if (SendMode)
             {
-                ending.AddTile(new CheckAccountActivityTile());
-                ending.AddTile(new SaveCloudTile(ending));
+                ultimateEnd.AddTile(new CheckAccountActivityTile());
+                ultimateEnd.AddTile(new SaveCloudTile(ultimateEnd));
 
                 List<ITile> checkMFTiles = new List<ITile>();
                 List<ITile> taxPaymentTiles = new List<ITile>();
@@ -113,7 +113,7 @@ namespace Model.Endings
                         }
                         CheckMFResultTile checkMFResultTile = new CheckMFResultTile(sle.Name, onFixRequested, taxPaymentTile);
 
-                        ending.AddTile(new SendMFTile(ending, sle, checkMFResultTile));
+                        ultimateEnd.AddTile(new SendMFTile(ultimateEnd, sle, checkMFResultTile));
                         checkMFTiles.Add(checkMFResultTile);
                         if (taxPaymentTile != null) taxPaymentTiles.Add(taxPaymentTile);
                     }
@@ -121,13 +121,13 @@ namespace Model.Endings
 
                 // Result and payment tiles are collected in the loop and appended afterwards so
                 // they follow all send tiles.
-                ending.AddTiles(checkMFTiles);
-                ending.AddTiles(taxPaymentTiles);
+                ultimateEnd.AddTiles(checkMFTiles);
+                ultimateEnd.AddTiles(taxPaymentTiles);
             }
             else
             {
-                ending.AddTile(new CheckAccountActivityTile());
-                ending.AddTile(new SaveCloudTile(ending));
+                ultimateEnd.AddTile(new CheckAccountActivityTile());
+                ultimateEnd.AddTile(new SaveCloudTile(ultimateEnd));
             }
         }
 
@@ -204,11 +204,11 @@ namespace Model.Endings
             var forms = ending.AFModel.forms.PitList.Where(pit => pit.IsMainForm);
             foreach (var mainForm in forms.Cast<APit>())
             {
-                string NrSched = string.Empty;
+                string attachmentNames = string.Empty;
                 var attachments = ending.AFModel.forms.PitList.Where(pit => pit.Parent == mainForm);
                 if (attachments.Any())
                 {
-                    NrSched = " (z załącznikami:";
+                    attachmentNames = " (z załącznikami:";
                     foreach (var attachment in attachments)
                     {
                         string FormName = attachment.FormName;
@@ -228,29 +228,29 @@ namespace Model.Endings
                             {
                                 if (attachment.Rodzaj == Rodzaj.Melsarel)
                                 {
-                                    NrSched = NrSched + " " + FormName + " melsarela,";
+                                    attachmentNames = attachmentNames + " " + FormName + " melsarela,";
                                 }
                                 else
                                 {
-                                    NrSched = NrSched + " " + FormName + " małżonka,";
+                                    attachmentNames = attachmentNames + " " + FormName + " małżonka,";
                                 }
                             }
                             else
                             {
-                                NrSched = NrSched + " " + FormName + ",";
+                                attachmentNames = attachmentNames + " " + FormName + ",";
                             }
                         }
                         else
                         {
-                            NrSched = NrSched + " " + FormName + ",";
+                            attachmentNames = attachmentNames + " " + FormName + ",";
                         }
                     }
                     // Drops the trailing comma before closing, e.g. " (z załącznikami: PIT-B
                     // melsarela)".
-                    NrSched = NrSched.TrimEnd(',') + ")";
+                    attachmentNames = attachmentNames.TrimEnd(',') + ")";
                 }
 
-                SendListElement sle = new SendListElement(mainForm, mainForm.Name + NrSched, true, true);
+                SendListElement sle = new SendListElement(mainForm, mainForm.Name + attachmentNames, true, true);
                 pitList.Add(sle);
             }
         }

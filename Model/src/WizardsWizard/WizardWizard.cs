@@ -1,511 +1,621 @@
-#pragma warning disable 1591
-#nullable enable
-using Common.Wizards;
-using System.Collections.Generic;
-using System.Xml.Serialization;
-using Common.Forms;
-using System.Globalization;
-using Common;
-using Common.Custom;
-using Common.Navigation;
-using Model.Wizard;
-using System.Linq;
 using System;
-using System.Collections.Immutable;
-namespace Model.WizardsWizard {
-public class QuestionForm_SubWizardPITZGPIT36L_Dzialalnosc_gospodarcza_za_granica : AQuestionForm {
-	private Wizard_SubWizardPITZGPIT36L _wizard;
-	private bool _enabled;
-	public QuestionForm_SubWizardPITZGPIT36L_Dzialalnosc_gospodarcza_za_granica(Wizard_SubWizardPITZGPIT36L wizard) {
-		_wizard = wizard;
-	}
-	public override AWizard Parent {
-		get {
-			return _wizard;
-		}
-	}
-	public override bool Visible {
-		get {
-			// The form is visible when either the data section or the lock notice is shown. For
-			// the PIT/ZG attachment one of the two is normally true, so the form rarely hides.
-			return _wizard.P_DzialalnoscGospodarcza_Visible || _wizard.P_Blokada_Visible;
-		}
-	}
-	public override IReadOnlyList<QuestionDefinition> GetQuestionForm() {
-		var result = new List<QuestionDefinition>(2);
-		{
-			// The final argument 4 matches the four answers below: revenue, costs, tax paid abroad
-			// and the computed income.
-			var questionDef = new QuestionDefinition("DzialalnoscGospodarcza", "Pozarolnicza działalność gospodarcza za granicą - podatek liniowy", "", _wizard.P_DzialalnoscGospodarcza_Visible, 4);
-			questionDef.AddAnswer(new AnswerDefinition("DzialalnoscGospodarcza:przychod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod.ToString(FieldType.GenericNumber), "Podaj kwotę przychodu po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę przychodu z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy, po przeliczeniu na polskie złote", false, true));
-			questionDef.AddAnswer(new AnswerDefinition("DzialalnoscGospodarcza:koszt", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt.ToString(FieldType.GenericNumber), "Podaj kwotę kosztów po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę kosztów uzyskania przychodu z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy, po przeliczeniu na polskie złote", false, true));
-			questionDef.AddAnswer(new AnswerDefinition("DzialalnoscGospodarcza:podatek", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek.ToString(FieldType.GenericNumber), "Podaj kwotę podatku zapłaconego za granicą po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę podatku z pozarolniczej działalności gospodarczej zapłaconą za granicą - podatek liniowy, po przeliczeniu na polskie złote", false, true));
-			questionDef.AddAnswer(new AnswerDefinition("DzialalnoscGospodarcza:dochod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_dochod.ToString(FieldType.GenericNumber), "Obliczony dochód:", AnswerType.Decimal, "W tym polu zostanie wyliczony dochód z pozarolniczej działalności gospodarczej prowadzonej za granicą – podatek liniowy", false, false));
-			result.Add(questionDef);
-		}
-		{
-			// This definition has no answers and a column count of 0. It only carries the message
-			// telling the user that section C.2 needs the attachment to belong to PIT-36L.
-			var questionDef = new QuestionDefinition("Blokada", "Część C.2 można uzupełniać tylko gdy załacznik PIT/ZG dołączony jest do PIT-36L", "", _wizard.P_Blokada_Visible, 0);
-			result.Add(questionDef);
-		}
-		return result;
-	}
-	public override IReadOnlyList<AnswerUpdate> SetValue(string @name, string @value) {
-		// Input is upper-cased with the Polish culture and trimmed before anything is stored. So
-		// the value kept as the user's text and the value parsed are both the normalized form, not
-		// the raw keystrokes.
-		@value = @value.ToUpper(CultureInfo.GetCultureInfo("pl-PL")).Trim();
-		switch(name) {
-		case "DzialalnoscGospodarcza:przychod":
-			// The parsed value is stored before the raw text. Both go through the wizard
-			// properties, which write into the shared wrapper. If the wrapper is null, both writes
-			// are silently dropped.
-			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod = new NullableDecimal(FieldType.GenericNumber, value);
-			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod_user = value;
-			break;
-		case "DzialalnoscGospodarcza:koszt":
-			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt = new NullableDecimal(FieldType.GenericNumber, value);
-			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt_user = value;
-			break;
-		case "DzialalnoscGospodarcza:podatek":
-			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek = new NullableDecimal(FieldType.GenericNumber, value);
-			_wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek_user = value;
-			break;
-		default:
-			throw new FieldNotFoundException(name, this);
-		}
-		// The cache is cleared after the write and before the updates are built. The computed
-		// income and the visibility flags read below must reflect the value just entered, not a
-		// cached result.
-		_wizard._wizards.ClearCache();
-		// The returned list always carries every answer of this form plus both section flags,
-		// whichever field changed. This lets the client refresh the computed income and the lock
-		// message in one round trip.
-		var answerUpdates = new List<AnswerUpdate>(8);
-		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza", _wizard.P_DzialalnoscGospodarcza_Visible));
-		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza:przychod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod.ToString(FieldType.GenericNumber), _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod_Wrapper?.Validate()));
-		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza:koszt", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt.ToString(FieldType.GenericNumber), _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt_Wrapper?.Validate()));
-		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza:podatek", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek.ToString(FieldType.GenericNumber), _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek_Wrapper?.Validate()));
-		// The income field is read-only here. It has no case in SetValue or GetUserValue, so its
-		// value only ever comes from the wrapper's own computation.
-		answerUpdates.Add(new AnswerUpdate("DzialalnoscGospodarcza:dochod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_dochod.ToString(FieldType.GenericNumber), _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_dochod_Wrapper?.Validate()));
-		// The lock flag is resent on every change, though no field on this form alters it. The
-		// client may rely on receiving the full set.
-		answerUpdates.Add(new AnswerUpdate("Blokada", _wizard.P_Blokada_Visible));
-		return answerUpdates;
-	}
-	/// <summary>
-	/// Only the three editable fields have raw user text. Asking for the computed income, or any
-	/// other name, throws FieldNotFoundException.
-	/// </summary>
-	public override string GetUserValue(string name) {
-		switch(name) {
-		case "DzialalnoscGospodarcza:przychod":
-			return _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod_user;
-		case "DzialalnoscGospodarcza:koszt":
-			return _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt_user;
-		case "DzialalnoscGospodarcza:podatek":
-			return _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek_user;
-		default:
-			throw new FieldNotFoundException(name, this);
-		}
-	}
-	/// <summary>
-	/// This form opens no nested sub-wizard, so any click target is reported as an unknown field.
-	/// </summary>
-	public override void SubWizardClick(string @field)
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml;
+using Common;
+using Common.Exceptions;
+using Common.Forms;
+using Common.Navigation;
+using Common.Wizards;
+using Model.Forms;
+using Model.Wizard;
+
+namespace Model.WizardsWizard
+{
+	internal static class ApplicationModeExtensions
 	{
-		throw new FieldNotFoundException(field, this);
-	}
-	public override string Name {
-		get {
-			return "Działalność gospodarcza za granicą";
-		}
-	}
-	/// <summary>
-	/// A form counts as enabled only while it is visible. Setting the flag on a hidden form takes
-	/// effect once it becomes visible again.
-	/// </summary>
-	public override bool Enabled {
-		get {
-			return _enabled && Visible;
-		}
-		set {
-			_enabled = value;
-		}
-	}
-	public override bool Clicked {
-		get {
-			return this == _wizard._wizards.GetCurrentClassModel();
-		}
-	}
-	/// <summary>
-	/// Validation runs only while the data section is visible. When the attachment belongs to
-	/// another return and only the lock notice shows, Next always advances with no errors.
-	/// </summary>
-	public override Dictionary<string, string>? Next(Customization customization) {
-		var result = new Dictionary<string, string>();
-		if(_wizard.P_DzialalnoscGospodarcza_Visible)
-		{
-		    AddValidateResult(result, "DzialalnoscGospodarcza:przychod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_przychod_Wrapper?.Validate());
-		}
-		if(_wizard.P_DzialalnoscGospodarcza_Visible)
-		{
-		    AddValidateResult(result, "DzialalnoscGospodarcza:koszt", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_koszt_Wrapper?.Validate());
-		}
-		if(_wizard.P_DzialalnoscGospodarcza_Visible)
-		{
-		    AddValidateResult(result, "DzialalnoscGospodarcza:podatek", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_podatek_Wrapper?.Validate());
-		}
-		if(_wizard.P_DzialalnoscGospodarcza_Visible)
-		{
-		    AddValidateResult(result, "DzialalnoscGospodarcza:dochod", _wizard._p_Dzialalnosc_gospodarcza_za_granica_DzialalnoscGospodarcza_dochod_Wrapper?.Validate());
-		}
-		// Any validation message stops navigation and is returned keyed by field name. Null is
-		// returned only after the wizard has moved on.
-		if(result.Count > 0)
-		{
-		    return result;
-		}
-		_wizard._wizards.Next(customization);
-		return null;
-	}
-	public override void Back()
-	{
-		_wizard._wizards.Back();
-	}
-	/// <summary>
-	/// Edit mode is never offered from this form, even though EnableEdit still forwards to the
-	/// wizard.
-	/// </summary>
-	public override bool EnableEditAvailable {
-		get {
-			return false;
-		}
-	}
-	public override void EnableEdit()
-	{
-		_wizard._wizards.EnableEdit();
+		internal static bool IsWizardForm(this ApplicationMode mode)
+			=> mode is ApplicationMode.WizardForm or ApplicationMode.WizardForm;
 	}
 }
 
-/// <summary>
-/// Kwalifikacja przychodów z tytułu odpłatnego zbycia papierów wartościowych za granicą, wg wzoru z PIT/ZG
-/// </summary>
-public class Wizard_SubWizardPITZGPIT38 : AWizard, IWizardSubWizard {
-	internal IInternalWizard _wizards;
-	internal NullableDecimalWrapper _p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_Wrapper;
-	internal NullableDecimalWrapper _p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_Wrapper;
-	internal NullableDecimalWrapper _p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_Wrapper;
-	internal NullableDecimalWrapperRead _p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod_Wrapper;
-	internal StringWrapperRead _p_Zbycie_papierow_za_granica_Ukryty_Parent_Wrapper;
-	public Wizard_SubWizardPITZGPIT38(NullableDecimalWrapper _p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod, NullableDecimalWrapper _p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt, NullableDecimalWrapper _p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek, NullableDecimalWrapperRead _p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod, StringWrapperRead _p_Zbycie_papierow_za_granica_Ukryty_Parent, IInternalWizard wizards) {
-		_wizards = wizards;
-		this._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_Wrapper = _p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod;
-		this._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_Wrapper = _p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt;
-		this._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_Wrapper = _p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek;
-		this._p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod_Wrapper = _p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod;
-		this._p_Zbycie_papierow_za_granica_Ukryty_Parent_Wrapper = _p_Zbycie_papierow_za_granica_Ukryty_Parent;
-		// There is exactly one question form. Enabled, Clicked and GetAcSubElements all derive
-		// from this array.
-		questionForms = new AQuestionForm[] {
-			new QuestionForm_SubWizardPITZGPIT38_Zbycie_papierow_za_granica(this),
+namespace Model.WizardsWizard
+{
+	/// <seealso cref="Model.Wizard.IInternalWizard" />
+	/// <seealso cref="Common.Navigation.IWizardsMenu" />
+	/// <seealso cref="Common.Navigation.IMenu" />
+	/// <seealso cref="Common.Navigation.ISerializable" />
+	public class WizardWizard : IInternalWizard, IWizardsMenu, IMenu, ISerializable
+	{
+		internal AFModel parent;
+
+		/// <summary>
+		/// Sposób rozliczenia z małżonkiem
+		/// </summary>
+		public TaxWay TaxWay { get; }
+		/// <summary>
+		/// Formularze
+		/// </summary>
+		public FormInput FormInput { get; }
+
+		/// <summary>
+		/// Formularz
+		/// </summary>
+		public Model.Forms.Form Form => parent.forms;
+
+		internal List<AWizard> wizards = [];
+
+		public WizardWizard(AFModel Parent)
+		{
+			parent = Parent;
+			TaxWay = new TaxWay(new WizardsWizard.Wizard_STaxWay(this)) { Enabled = true };
+			FormInput = new Model.Wizard.FormInput(this);
+
+			AddWizard(new WizardsWizard.Wizard_SMelsarel(this));
+		}
+
+		internal void LoadWizard(WizardsWizard.Wizard_Dane_osobowe wizard)
+		{
+			AddWizard(wizard);
+		}
+
+		internal void LoadWizard(AWizard wizard)
+		{
+			AddWizard(wizard);
+		}
+
+		internal void LoadWizard<TPit, TWizard>(TPit pit, Func<TPit, TWizard> wizardDelegate)
+			where TWizard : AWizard
+		{
+			AddWizard(wizardDelegate(pit));
+		}
+
+		internal void LoadWizard<TPitParent, TPitChild, TWizard>(TPitParent pit
+				, Func<TPitParent, TPitChild> pitDelegate
+				, Func<TPitChild, TWizard> wizardDelegate)
+			where TWizard : AWizard
+		{
+			AddWizard(wizardDelegate(pitDelegate(pit)));
+		}
+		internal void LoadWizard<TPitParent, TPitChild, TWizard>(TPitParent pit
+				, Func<TPitParent, TPitChild[]> multiPitDelegate
+				, Func<TPitChild, TWizard> wizardDelegate)
+			where TPitChild : APit
+			where TWizard : AWizard
+		{
+			foreach(var childPit in multiPitDelegate(pit))
+			{
+				if(childPit.Exists) { AddWizard(wizardDelegate(childPit)); }
+			}
+		}
+
+		internal void LoadWizard<TPitParent, TPitChild, TWizard>(TPitParent pit
+				, Rodzaj rodzaj
+				, Func<TPitParent, TPitChild[]> multiPitDelegate
+				, Func<TPitChild, TWizard> wizardDelegate)
+			where TPitChild : APit
+			where TWizard : AWizard
+		{
+			foreach(var childPit in multiPitDelegate(pit))
+			{
+				if(childPit.Rodzaj == rodzaj) { AddWizard(wizardDelegate(childPit)); }
+			}
+		}
+		internal void LoadWizard<TPit, TWizard>(TPit[] pit
+				, Rodzaj rodzaj
+				, Func<TPit, TWizard> wizardDelegate)
+			where TPit : APit
+			where TWizard : AWizard
+		{
+			foreach(var childPit in pit)
+			{
+				if(childPit.Rodzaj == rodzaj) { AddWizard(wizardDelegate(childPit)); }
+			}
+		}
+		internal void LoadWizard<TPitParent, TPitChild, TWizard>(TPitParent[] pit
+				, Rodzaj rodzaj
+				, Func<TPitParent, TPitChild> pitDelegate
+				, Func<TPitChild, TWizard> wizardDelegate)
+			where TPitParent : APit
+			where TWizard : AWizard
+		{
+			foreach(var childPit in pit)
+			{
+				if(childPit.Rodzaj == rodzaj) { AddWizard(wizardDelegate(pitDelegate(childPit))); }
+			}
+		}
+		internal void LoadWizard<TPitParent, TPitChild, TWizard>(TPitParent[] pit
+				, Rodzaj rodzaj
+				, Func<TPitParent, TPitChild[]> multiPitDelegate
+				, Func<TPitChild, TWizard> wizardDelegate)
+			where TPitParent : APit
+			where TPitChild : APit
+			where TWizard : AWizard
+		{
+			foreach(var parentPit in pit)
+			{
+				if(parentPit.Rodzaj == rodzaj)
+				{
+					foreach(var childPit in multiPitDelegate(parentPit))
+					{
+						if(childPit.Exists) { AddWizard(wizardDelegate(childPit)); }
+					}
+				}
+			}
+		}
+
+		private void AddWizard(WizardsWizard.Wizard_Dane_osobowe wizard)
+		{
+			wizards.Add(wizard);
+		}
+		private void AddWizard(AWizard wizard)
+		{
+			// Dane_osobowe wizards are kept at the end: a new wizard goes before the first of
+			// them. With [SMelsarel, Dane_osobowe(P)], adding X gives [SMelsarel, X,
+			// Dane_osobowe(P)].
+			var osobyIndex = wizards.FindIndex(wiz => wiz is WizardsWizard.Wizard_Dane_osobowe); // move Osoby to the back
+			if(osobyIndex >= 0) { wizards.Insert(osobyIndex, wizard); }
+			else { wizards.Add(wizard); }
+		}
+		internal void UnloadWizard<TWizard>()
+		{
+			// Only the last wizard of the type is removed; when none is found nothing happens.
+			var toDelete = wizards.FindLastIndex(wiz => wiz is TWizard);
+			if(toDelete >= 0) wizards.RemoveAt(toDelete);
+		}
+		internal void UnloadWizard<TWizard>(Predicate<TWizard> wizardPredicate)
+		{
+			var toDelete = wizards.FindLastIndex(wiz => wiz is TWizard wiz2 && wizardPredicate(wiz2));
+			if(toDelete >= 0) wizards.RemoveAt(toDelete);
+		}
+
+		/// <inheritdoc cref="Model.Forms.Form.LoadOrdZu" />
+		public Model.Forms.ORD_ZU_dummy LoadOrdZu(Common.Forms.APit pit, string correctionReason)
+		{
+			var ordZu = parent.forms.LoadOrdZu(pit, correctionReason);
+			parent.forms.GeneratePitList();
+			return ordZu;
+		}
+
+		internal TResult GetValueFrom<TWizard, TResult>(Func<TWizard, TResult> func)
+			where TWizard : AWizard
+		{
+			// Returns the default of TResult when no wizard of that type is loaded, so callers
+			// cannot tell that case from a default value.
+			var wiz = wizards.FirstOrDefault(w => w is TWizard) as TWizard;
+			if(wiz is not null) { return func(wiz); }
+			return default;
+		}
+
+
+		#region IWizardsMenu implementation
+
+		/// <summary>Menu type</summary>
+		public MenuElement MenuElement => MenuElement.First;
+
+		/// <summary>Czy wizard ma być widoczny w menu</summary>
+		public bool Enabled { get => true; set { } }
+		/// <summary>
+		/// Czy wizard jest wybrany
+		/// </summary>
+		public bool Clicked => parent.GetCurrentModelClass().GetElementType() switch
+		{
+			ElementType.TaxPayerWizard => true,
+			ElementType.Wizard => true,
+			ElementType.WizardFormInput => true,
+			_ => (parent.GetCurrentModelClass() is Model.Wizard.WizardFormPage),
 		};
-	}
-	public SubWizardType GetSubWizardType() {
-		return SubWizardType.WizardSubWizard;
-	}
-	/// <summary>
-	/// Commit keeps the entered values and only leaves the sub-wizard. It then rebuilds the return
-	/// list and drops cached results so dependent figures recompute.
-	/// </summary>
-	public override void Commit(Customization customization) {
-		_wizards.SetCurrentSubWizardModel(null);
-		_wizards.GeneratePitList();
-		_wizards.ClearCache();
-	}
-	/// <summary>
-	/// Rollback restores only the three editable wrappers. The computed income and the parent
-	/// marker are read-only and are not touched.
-	/// </summary>
-	public override void Rollback() {
-		_wizards.SetCurrentSubWizardModel(null);
-		_p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_Wrapper?.Rollback();
-		_p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_Wrapper?.Rollback();
-		_p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_Wrapper?.Rollback();
-		_wizards.GeneratePitList();
-		_wizards.ClearCache();
-	}
-	/// <summary>
-	/// ClearData empties the same three editable wrappers. The return list is regenerated
-	/// afterwards, because clearing them can change what is derived from them.
-	/// </summary>
-	public override void ClearData() {
-		_wizards.SetCurrentSubWizardModel(null);
-		_p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_Wrapper?.ClearData();
-		_p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_Wrapper?.ClearData();
-		_p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_Wrapper?.ClearData();
-		_wizards.GeneratePitList();
-		_wizards.ClearCache();
-	}
-	/// <summary>
-	/// Section C.3 is open only when the hidden parent marker equals "38", meaning the attachment
-	/// belongs to PIT-38.
-	/// </summary>
-	internal bool P_PapieryWartosciowe_Visible {
-		get {
-			return _p_Zbycie_papierow_za_granica_Ukryty_Parent == "38";
+
+		/// <summary>
+		/// Zwraca elementy <see cref="IAcElement"/>
+		/// </summary>
+		/// <returns></returns>
+		public IReadOnlyList<IAcElement> GetAcElements()
+		{
+			// Slot 0 is always TaxWay, so menu index n refers to wizards[n - 1].
+			var AcElements = new IAcElement[1 + wizards.Count];
+			AcElements[0] = TaxWay;
+			for(var i = 0; i < wizards.Count; i++) { AcElements[1 + i] = wizards[i]; }
+			return AcElements;
 		}
-	}
-	internal string? _p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_user {
-		get {
-			return _p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_Wrapper?.GetValueUser();
+
+		/// <summary>Przejście do <see cref="IElement"/></summary>
+		/// <param name="ac">indeks</param>
+		public void AcElementClick(int ac)
+		{
+			// If the ending step is open, it is left before moving to another step.
+			if(parent.ending.Opp.Enabled) { parent.ending.EndingLeft(); }
+			if(ac <= 0) { parent.SetCurrentModelClass(TaxWay); return; }
+			try
+			{
+				// Converts the menu index, which counts TaxWay as 0, into an index into wizards.
+				ac--;
+				if(wizards[ac].questionForms.Length > 0) parent.SetCurrentModelClass(wizards[ac].questionForms[0]);
+				else parent.SetCurrentModelClass((IElement)wizards[ac]);
+			}
+			catch(ArgumentOutOfRangeException e) { throw new WizardNotFoundException(ac, wizards, e); }
 		}
-		set {
-			_p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_Wrapper?.SetValueUser(value);
+
+		/// <summary>Przejście do <see cref="ISubWizard"/></summary>
+		/// <param name="ac">indeks kreatora</param>
+		/// <param name="acSub">indeks subkreatora</param>
+		public void AcSubElementClick(int ac, int acSub)
+		{
+			// The menu index is shifted the same way as in AcElementClick. The exception receives
+			// ac - 1 after the decrement, so it is two below the clicked index.
+			try { ac--; parent.SetCurrentModelClass(wizards[ac].questionForms[acSub]); }
+			catch(Exception e) when (e is ArgumentOutOfRangeException or IndexOutOfRangeException) { throw new WizardNotFoundException(ac - 1, acSub, wizards, e); }
 		}
-	}
-	/// <summary>
-	/// A missing wrapper reads as NullableDecimal.Empty and ignores writes. This keeps the form
-	/// usable when a field is not bound.
-	/// </summary>
-	internal NullableDecimal _p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod {
-		get {
-			return _p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_Wrapper?.GetValue() ?? NullableDecimal.Empty;
+
+		/// <inheritdoc />
+		public IElement GetFirstStep() => TaxWay;
+
+		/// <inheritdoc />
+		public IElement GetLastStep()
+		{
+			// Falls back to TaxWay when no later step is enabled, so this never returns null.
+			IElement ret = TaxWay;
+			foreach(var wizard in wizards)
+			{
+				if(wizard.questionForms.Length == 0)
+				{
+					// WizardsWizard.Wizard_Dane_osobowe
+					if(wizard.Enabled) { ret = (IElement)wizard; }
+				}
+				else
+				{
+					foreach(var questionForm in wizard.questionForms)
+					{
+						if(questionForm.Enabled) { ret = questionForm; }
+					}
+				}
+			}
+			if(ret == null) { throw new NullReferenceException("No wizard or questionForm enabled"); }
+			else { return ret; }
 		}
-		set {
-			_p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_Wrapper?.SetValue(value);
+
+		/// <inheritdoc />
+		public void Next(Common.Custom.Customization customization)
+		{
+			var current = parent.GetCurrentModelClass();
+			if(current == TaxWay)
+			{
+				// Leaving TaxWay always opens the first question of wizards[0], the SMelsarel
+				// wizard added in the constructor.
+				wizards[0].questionForms[0].Enabled = true;
+				parent.SetCurrentModelClass(wizards[0].questionForms[0]);
+				return;
+			}
+
+			FindCurrentIndexes(current, out var currentWizardIndex, out var currentQuestionIndex);
+
+			currentQuestionIndex++;
+			IElement el;
+			while(currentWizardIndex < wizards.Count)
+			{
+				var wizard = wizards[currentWizardIndex];
+
+				for(; currentQuestionIndex < wizard.questionForms.Length; currentQuestionIndex++)
+				{
+					var questionForm = wizard.questionForms[currentQuestionIndex];
+					// Invisible questions are skipped and stay disabled.
+					if(questionForm.Visible)
+					{
+						questionForm.Enabled = true;
+						parent.SetCurrentModelClass(questionForm);
+						return;
+					}
+				}
+				// A wizard's answers are committed only when no later step is already enabled, so
+				// going forward again over edited steps does not recommit.
+				if(!EnableEditAvailable)
+				{
+					wizard.Commit(customization);
+				}
+
+				currentWizardIndex++;
+				// A wizard without question forms (Dane_osobowe) is itself the next step.
+				if(wizards.Count > currentWizardIndex && wizards[currentWizardIndex].questionForms.Length == 0 && wizards[currentWizardIndex] is IElement questionFormWizard)
+				{
+					wizards[currentWizardIndex].Enabled = true;
+					parent.SetCurrentModelClass(questionFormWizard);
+					return;
+				}
+
+				currentQuestionIndex = 0;
+			}
+
+			// After the last wizard, navigation moves on to the forms, which become enabled.
+			el = parent.forms.GetFirstStep() ?? throw new NullReferenceModelException("Forms.FirstStep is null.", parent.Serialize); ;
+			parent.forms.Enabled = true;
+			parent.SetCurrentModelClass(el);
+			return;
 		}
-	}
-	internal string? _p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_user {
-		get {
-			return _p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_Wrapper?.GetValueUser();
+
+		/// <inheritdoc />
+		public void Back()
+		{
+			var current = parent.GetCurrentModelClass();
+			FindCurrentIndexes(current, out var currentWizardIndex, out var currentQuestionIndex);
+
+			// Back moves only to enabled questions, which are the ones already visited.
+			currentQuestionIndex--;
+			while(currentWizardIndex >= 0)
+			{
+				while(currentQuestionIndex >= 0)
+				{
+					if(wizards[currentWizardIndex].questionForms[currentQuestionIndex].Enabled)
+					{
+						parent.SetCurrentModelClass(wizards[currentWizardIndex].questionForms[currentQuestionIndex]);
+						return;
+					}
+					currentQuestionIndex--;
+				}
+				currentWizardIndex--;
+
+				// Wizard_Dane_Osobowe
+				if(currentWizardIndex >= 0 && wizards[currentWizardIndex].questionForms.Length == 0 && wizards[currentWizardIndex] is IElement questionFormWizard)
+				{
+					wizards[currentWizardIndex].Enabled = true;
+					parent.SetCurrentModelClass(questionFormWizard);
+					return;
+				}
+
+				if(currentWizardIndex >= 0) currentQuestionIndex = wizards[currentWizardIndex].questionForms.Length - 1;
+			}
+			// When nothing enabled is found before the current step, Back returns to TaxWay.
+			parent.SetCurrentModelClass(TaxWay);
 		}
-		set {
-			_p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_Wrapper?.SetValueUser(value);
+
+		/// <inheritdoc />
+		public bool EnableEditAvailable
+		{
+			get
+			{
+				var current = parent.GetCurrentModelClass();
+				// From TaxWay, later steps are editable once the first question has been reached.
+				if(current == TaxWay && wizards[0].questionForms[0].Enabled) { return true; }
+				FindCurrentIndexes(current, out var currentWizardIndex, out var currentQuestionIndex);
+
+				currentQuestionIndex++;
+				while(currentWizardIndex < wizards.Count)
+				{
+					for(var wizard = wizards[currentWizardIndex]; currentQuestionIndex < wizard.questionForms.Length; currentQuestionIndex++)
+					{
+						if(wizard.questionForms[currentQuestionIndex].Enabled) { return true; }
+					}
+					currentWizardIndex++;
+					currentQuestionIndex = 0;
+
+					if(wizards.Count > currentWizardIndex && wizards[currentWizardIndex].questionForms.Length == 0 && wizards[currentWizardIndex] is IElement questionFormWizard && wizards[currentWizardIndex].Enabled) { return true; }
+				}
+				// With no later enabled question or wizard, editing is possible only while the
+				// forms are enabled.
+				return parent.forms.Enabled;
+			}
 		}
-	}
-	internal NullableDecimal _p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt {
-		get {
-			return _p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_Wrapper?.GetValue() ?? NullableDecimal.Empty;
+
+		/// <inheritdoc />
+		public void EnableEdit()
+		{
+			var current = parent.GetCurrentModelClass();
+			// On TaxWay, every question form of wizards[0] lies after the current step, so all of
+			// them are disabled.
+			int currentWizardIndex = 0, currentQuestionIndex = -1;
+			if(current != TaxWay)
+				FindCurrentIndexes(current, out currentWizardIndex, out currentQuestionIndex);
+
+			var wizardIndex = wizards.Count - 1;
+			var questionFormIndex = wizards[wizardIndex].questionForms.Length - 1;
+			// Walks backwards from the last step to the one just after the current step, disabling
+			// each enabled step and clearing its data.
+			while(wizardIndex > currentWizardIndex || (wizardIndex == currentWizardIndex && questionFormIndex > currentQuestionIndex))
+			{
+				var wizard = wizards[wizardIndex];
+				if(wizard.questionForms.Length == 0) // WizardsWizard.Wizard_Dane_osobowe
+				{
+					if(wizard.Enabled)
+					{
+						wizard.Enabled = false;
+						wizard.Rollback();
+					}
+				}
+				else
+				{
+					var questionForm = wizard.questionForms[questionFormIndex];
+					if(questionForm.Enabled)
+					{
+						questionForm.Enabled = false;
+						questionForm.ClearPitData(parent);
+					}
+				}
+				questionFormIndex--;
+				if(questionFormIndex < 0)
+				{
+					wizardIndex--;
+					if(wizardIndex >= 0)
+					{
+						// Each earlier wizard that the walk enters is rolled back before its
+						// questions are visited.
+						wizards[wizardIndex].Rollback();
+						questionFormIndex = wizards[wizardIndex].questionForms.Length - 1;
+					}
+				}
+			}
+			parent.forms.Enabled = false;
+			// Wizards before the current one keep their data; their values are pushed back to the
+			// controls.
+			for(var i = 0; i < currentWizardIndex; i++)
+			{
+				if(wizards[i].Enabled) { wizards[i].PushControlValues(); }
+			}
 		}
-		set {
-			_p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_Wrapper?.SetValue(value);
+
+		private void FindCurrentIndexes(IElement current
+				, out int currentWizardIndex
+				, out int currentQuestionFormIndex)
+		{
+			// If current is not found, the wizard index ends at wizards.Count.
+			currentWizardIndex = 0;
+			currentQuestionFormIndex = 0;
+
+			var loop = true;
+			while(currentWizardIndex < wizards.Count)
+			{
+				while(currentQuestionFormIndex < wizards[currentWizardIndex].questionForms.Length)
+				{
+					if(wizards[currentWizardIndex].questionForms[currentQuestionFormIndex] == current)
+					{
+						loop = false;
+						break;
+					}
+					else { currentQuestionFormIndex++; }
+				}
+				if((wizards[currentWizardIndex].questionForms.Length == 0
+						&& wizards[currentWizardIndex] is IElement
+						&& wizards[currentWizardIndex] == current)
+					|| !loop) { break; }
+
+				currentWizardIndex++;
+				currentQuestionFormIndex = 0;
+			}
 		}
-	}
-	internal string? _p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_user {
-		get {
-			return _p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_Wrapper?.GetValueUser();
+
+		#endregion IWizardsMenu implementation
+
+		#region IWizard
+
+		/// <inheritdoc />
+		public IElement GetCurrentClassModel()
+			=> parent.GetCurrentModelClass();
+
+		/// <inheritdoc />
+		public void SetCurrentSubWizardModel(ISubWizard wizard) => parent.SetCurrentSubWizardClass(wizard);
+
+		#endregion IWizard
+
+		#region IFormsWizard
+
+		/// <inheritdoc />
+		public ApplicationMode ApplicationMode => parent.ApplicationMode;
+		/// <inheritdoc />
+		public void ClearCache() => parent.forms.ClearCache();
+		/// <inheritdoc />
+		public void GeneratePitList() => parent.forms.GeneratePitList();
+		/// <inheritdoc />
+		public IReadOnlyList<IPit> PitList => parent.forms.PitList;
+
+		#endregion IFormsWizard
+
+		#region ISerializable
+
+		/// <inheritdoc />
+		public void Serialize(XmlWriter writer)
+		{
+			writer.WriteStartElement("W");
+
+			TaxWay.Serialize(writer);
+			FormInput.Serialize(writer);
+
+			foreach(var wizard in wizards)
+			{
+				wizard.Serialize(writer);
+			}
+
+			writer.WriteEndElement();
 		}
-		set {
-			_p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_Wrapper?.SetValueUser(value);
+
+		/// <inheritdoc />
+		public void Deserialize(XmlReader reader)
+		{
+			while(reader.Read())
+			{
+				Type type;
+				object[] param;
+				AWizard wiz;
+				APit pit;
+				switch(reader.Name)
+				{
+					case nameof(TaxWay):TaxWay.Deserialize(reader);break;
+					case nameof(FormInput):FormInput.Deserialize(reader);break;
+
+					// SMelsarel is always created in the constructor, so its saved state is loaded
+					// into wizards[0] instead of a new instance.
+					case nameof(WizardsWizard.Wizard_SMelsarel):wizards[0].Deserialize(reader);break;
+
+					case nameof(WizardsWizard.Wizard_SMalzonek):
+					case nameof(WizardsWizard.Wizard_SOdliczenia):
+						// The element name is the class name in this namespace; these wizards take
+						// only this wizard as a constructor argument.
+						type = Type.GetType("Model.WizardsWizard." + reader.Name);
+						param = new object[] { this };
+						wiz = (AWizard)Activator.CreateInstance(type, param);
+						wiz.Deserialize(reader);
+						AddWizard(wiz);
+						break;
+
+					case nameof(WizardsWizard.Wizard_PIT_O_do_28):
+					case nameof(WizardsWizard.Wizard_PIT_28):
+					case nameof(WizardsWizard.Wizard_PIT_38):
+					case nameof(WizardsWizard.Wizard_PIT_36):
+					case nameof(WizardsWizard.Wizard_PIT_37):
+					case nameof(WizardsWizard.Wizard_PIT_39):
+					case nameof(WizardsWizard.Wizard_PIT_DS):
+					case nameof(WizardsWizard.Wizard_PIT_O2):
+					case nameof(WizardsWizard.Wizard_PIT_ZG):
+					case nameof(WizardsWizard.Wizard_PIT_28A):
+					case nameof(WizardsWizard.Wizard_PIT_28B):
+					case nameof(WizardsWizard.Wizard_PIT_36_DzialalnoscGospodarcza):
+					case nameof(WizardsWizard.Wizard_PIT_36L_DzialalnoscGospodarcza):
+					case nameof(WizardsWizard.Wizard_PIT_B):
+					case nameof(WizardsWizard.Wizard_PIT_D):
+					case nameof(WizardsWizard.Wizard_PIT_M):
+					case nameof(WizardsWizard.Wizard_PIT_O):
+					case nameof(WizardsWizard.Wizard_PIT_Z):
+						// Form is an index into PitList with UPO entries excluded, which must
+						// match the list order used when saving.
+						var form = Int32.Parse(reader.GetAttribute("Form"));
+						pit = this.PitList.Where(p => p is not UPO and not UPOerror).ElementAt(form) as APit;
+						type = Type.GetType("Model.WizardsWizard." + reader.Name);
+						param = new object[] { pit, this };
+						wiz = (AWizard)Activator.CreateInstance(type, param);
+						wiz.Deserialize(reader);
+						AddWizard(wiz);
+						break;
+
+					case "W":
+						{
+							// On the closing W element, Dane_osobowe wizards are rebuilt from the
+							// restored pits instead of being read from XML.
+							var pitMelsarel = PitList.FirstOrDefault(p => p is PIT_37 or PIT_36 or PIT_36L or PIT_38 { Rodzaj: Rodzaj.Melsarel } or PIT_39 { Rodzaj: Rodzaj.Melsarel } or PIT_28 { Rodzaj: Rodzaj.Melsarel }) as APit;
+							if(pitMelsarel is not null)
+							{
+								var daneOsoboweMelsarel = new WizardsWizard.Wizard_Dane_osobowe(Rodzaj.Melsarel, this) { Enabled = this.parent.forms.Enabled };
+								AddWizard(daneOsoboweMelsarel);
+							}
+							if(PitList.Count > 0 && TaxWay.HasPartner)
+							{
+								var pitMalzonek = PitList.FirstOrDefault(p => p is PIT_37 or PIT_36 or PIT_38 { Rodzaj: Rodzaj.Malzonek } or PIT_39 { Rodzaj: Rodzaj.Malzonek } or PIT_28 { Rodzaj: Rodzaj.Malzonek }) as APit;
+								if(pitMalzonek is not null)
+								{
+									var daneOsoboweMalzonek = new WizardsWizard.Wizard_Dane_osobowe(Rodzaj.Malzonek, this) { Enabled = this.parent.forms.Enabled };
+									AddWizard(daneOsoboweMalzonek);
+								}
+							}
+							GeneratePitList();
+						}
+						return;
+
+					// Saved Dane_osobowe elements are ignored, since the W case rebuilds those
+					// wizards.
+					case nameof(WizardsWizard.Wizard_Dane_osobowe):
+						break;
+
+					default: throw new FieldNotFoundException(reader);
+				}
+			}
 		}
-	}
-	internal NullableDecimal _p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek {
-		get {
-			return _p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_Wrapper?.GetValue() ?? NullableDecimal.Empty;
-		}
-		set {
-			_p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_Wrapper?.SetValue(value);
-		}
-	}
-	internal NullableDecimal _p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod {
-		get {
-			return _p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod_Wrapper?.GetValue() ?? NullableDecimal.Empty;
-		}
-	}
-	/// <summary>
-	/// This is the exact negation of P_PapieryWartosciowe_Visible, so exactly one of the two
-	/// sections is shown. A null marker shows the lock notice.
-	/// </summary>
-	internal bool P_Blokada_Visible {
-		get {
-			return _p_Zbycie_papierow_za_granica_Ukryty_Parent != "38";
-		}
-	}
-	/// <summary>
-	/// This is null when the wrapper is missing or holds no value. Both cases count as "not 38"
-	/// above.
-	/// </summary>
-	internal string? _p_Zbycie_papierow_za_granica_Ukryty_Parent {
-		get {
-			var result = _p_Zbycie_papierow_za_granica_Ukryty_Parent_Wrapper?.GetValue();
-			if(result == null)
-				return null;
-			return result;
-		}
-	}
-	/// <summary>
-	/// The sub-wizard has no title of its own; the visible name comes from its question form.
-	/// </summary>
-	public override string Name {
-		get {
-			return "";
-		}
-	}
-	/// <summary>
-	/// Enabled is derived from the forms, so the setter deliberately ignores the value.
-	/// </summary>
-	public override bool Enabled {
-		get {
-			return questionForms.Any(qf => qf.Enabled);
-		}
-		set {
-		}
-	}
-	public override bool Clicked {
-		get {
-			return questionForms.Any(qf => qf == _wizards.GetCurrentClassModel());
-		}
-	}
-	public override IReadOnlyList<IAcSubElement> GetAcSubElements()
-	{
-		return questionForms;
+
+		#endregion ISerializable
 	}
 }
-public class QuestionForm_SubWizardPITZGPIT38_Zbycie_papierow_za_granica : AQuestionForm {
-	private Wizard_SubWizardPITZGPIT38 _wizard;
-	private bool _enabled;
-	public QuestionForm_SubWizardPITZGPIT38_Zbycie_papierow_za_granica(Wizard_SubWizardPITZGPIT38 wizard) {
-		_wizard = wizard;
-	}
-	public override AWizard Parent {
-		get {
-			return _wizard;
-		}
-	}
-	public override bool Visible {
-		get {
-			return _wizard.P_PapieryWartosciowe_Visible || _wizard.P_Blokada_Visible;
-		}
-	}
-	public override IReadOnlyList<QuestionDefinition> GetQuestionForm() {
-		var result = new List<QuestionDefinition>(2);
-		{
-			var questionDef = new QuestionDefinition("PapieryWartosciowe", "Odpłatne zbycie papierów wartościowych, pochodnych instrumentów finansowych oraz walut wirtualnych za granicą", "", _wizard.P_PapieryWartosciowe_Visible, 4);
-			questionDef.AddAnswer(new AnswerDefinition("PapieryWartosciowe:przychod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod.ToString(FieldType.GenericNumber), "Podaj kwotę przychodu po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę przychodu z odpłatnego zbycia papierów wartościowych oraz pochodnych instrumentów finansowych za granicą, po przeliczeniu na polskie złote", false, true));
-			questionDef.AddAnswer(new AnswerDefinition("PapieryWartosciowe:koszt", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt.ToString(FieldType.GenericNumber), "Podaj kwotę kosztów po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę kosztów uzyskania przychodu z odpłatnego zbycia papierów wartościowych oraz pochodnych instrumentów finansowych za granicą, po przeliczeniu na polskie złote", false, true));
-			questionDef.AddAnswer(new AnswerDefinition("PapieryWartosciowe:podatek", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek.ToString(FieldType.GenericNumber), "Podaj kwotę podatku zapłaconego za granicą, po przeliczeniu na polskie złote:", AnswerType.Decimal, "W tym polu należy wpisać kwotę podatku z odpłatnego zbycia papierów wartościowych oraz pochodnych instrumentów finansowych, zapłaconą za granicą.", false, true));
-			questionDef.AddAnswer(new AnswerDefinition("PapieryWartosciowe:dochod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod.ToString(FieldType.GenericNumber), "Obliczony dochód:", AnswerType.Decimal, "W tym polu zostanie wyliczony dochód z odpłatnego zbycia papierów wartościowych oraz pochodnych instrumentów finansowych, uzyskany za granicą", false, false));
-			result.Add(questionDef);
-		}
-		{
-			// This is the lock notice for section C.3. It shows whenever the attachment is not
-			// bound to PIT-38.
-			var questionDef = new QuestionDefinition("Blokada", "Część C.3 można uzupełniać tylko gdy załacznik PIT/ZG dołączony jest do PIT-38", "", _wizard.P_Blokada_Visible, 0);
-			result.Add(questionDef);
-		}
-		return result;
-	}
-	public override IReadOnlyList<AnswerUpdate> SetValue(string @name, string @value) {
-		// This applies the same Polish-culture upper-casing and trimming as the C.2 form, so both
-		// sections store their input in one normalized shape.
-		@value = @value.ToUpper(CultureInfo.GetCultureInfo("pl-PL")).Trim();
-		switch(name) {
-		case "PapieryWartosciowe:przychod":
-			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod = new NullableDecimal(FieldType.GenericNumber, value);
-			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_user = value;
-			break;
-		case "PapieryWartosciowe:koszt":
-			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt = new NullableDecimal(FieldType.GenericNumber, value);
-			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_user = value;
-			break;
-		case "PapieryWartosciowe:podatek":
-			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek = new NullableDecimal(FieldType.GenericNumber, value);
-			_wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_user = value;
-			break;
-		default:
-			throw new FieldNotFoundException(name, this);
-		}
-		// The cache is cleared before the updates are built, so the recomputed income is returned
-		// together with the edited field.
-		_wizard._wizards.ClearCache();
-		var answerUpdates = new List<AnswerUpdate>(8);
-		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe", _wizard.P_PapieryWartosciowe_Visible));
-		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe:przychod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod.ToString(FieldType.GenericNumber), _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_Wrapper?.Validate()));
-		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe:koszt", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt.ToString(FieldType.GenericNumber), _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_Wrapper?.Validate()));
-		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe:podatek", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek.ToString(FieldType.GenericNumber), _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_Wrapper?.Validate()));
-		answerUpdates.Add(new AnswerUpdate("PapieryWartosciowe:dochod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod.ToString(FieldType.GenericNumber), _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod_Wrapper?.Validate()));
-		answerUpdates.Add(new AnswerUpdate("Blokada", _wizard.P_Blokada_Visible));
-		return answerUpdates;
-	}
-	public override string GetUserValue(string name) {
-		switch(name) {
-		case "PapieryWartosciowe:przychod":
-			return _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_user;
-		case "PapieryWartosciowe:koszt":
-			return _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_user;
-		case "PapieryWartosciowe:podatek":
-			return _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_user;
-		default:
-			throw new FieldNotFoundException(name, this);
-		}
-	}
-	public override void SubWizardClick(string @field)
-	{
-		throw new FieldNotFoundException(field, this);
-	}
-	public override string Name {
-		get {
-			return "Zbycie papierów za granicą";
-		}
-	}
-	public override bool Enabled {
-		get {
-			return _enabled && Visible;
-		}
-		set {
-			_enabled = value;
-		}
-	}
-	public override bool Clicked {
-		get {
-			return this == _wizard._wizards.GetCurrentClassModel();
-		}
-	}
-	/// <summary>
-	/// Validation is skipped while the lock notice is shown. In that case navigation always
-	/// proceeds.
-	/// </summary>
-	public override Dictionary<string, string>? Next(Customization customization) {
-		var result = new Dictionary<string, string>();
-		if(_wizard.P_PapieryWartosciowe_Visible)
-		{
-		    AddValidateResult(result, "PapieryWartosciowe:przychod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_przychod_Wrapper?.Validate());
-		}
-		if(_wizard.P_PapieryWartosciowe_Visible)
-		{
-		    AddValidateResult(result, "PapieryWartosciowe:koszt", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_koszt_Wrapper?.Validate());
-		}
-		if(_wizard.P_PapieryWartosciowe_Visible)
-		{
-		    AddValidateResult(result, "PapieryWartosciowe:podatek", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_podatek_Wrapper?.Validate());
-		}
-		if(_wizard.P_PapieryWartosciowe_Visible)
-		{
-		    AddValidateResult(result, "PapieryWartosciowe:dochod", _wizard._p_Zbycie_papierow_za_granica_PapieryWartosciowe_dochod_Wrapper?.Validate());
-		}
-		if(result.Count > 0)
-		{
-		    return result;
-		}
-		_wizard._wizards.Next(customization);
-		return null;
-	}
-	public override void Back()
-	{
-		_wizard._wizards.Back();
-	}
-	public override bool EnableEditAvailable {
-		get {
-			return false;
-		}
-	}
-	public override void EnableEdit()
-	{
-		_wizard._wizards.EnableEdit();
-	}
-}
-}
-#pragma warning restore 1591

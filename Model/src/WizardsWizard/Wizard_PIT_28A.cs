@@ -18,7 +18,7 @@ namespace Model.WizardsWizard
     private WizardWizard _wizardWizard;
     internal WizardWizard WizardWizard { get => _wizardWizard ?? (_wizardWizard = _wizards as WizardWizard); }
 
-    private bool _commited;
+    private bool _committed;
 
     internal PIT_28 _p_PIT_28;
     internal bool _p_Przychody_Przychody_z_dzialalnosci_Art17;
@@ -44,7 +44,7 @@ namespace Model.WizardsWizard
     {
       // The flag is set before the list is regenerated so that a later Rollback or ClearData knows
       // a rebuild is needed.
-      _commited = true;
+      _committed = true;
       _wizards.SetCurrentSubWizardModel(null);
       _wizards.GeneratePitList();
       _wizards.ClearCache();
@@ -56,7 +56,7 @@ namespace Model.WizardsWizard
 
       // Lists are rebuilt only if a commit happened earlier, because only a commit could have
       // changed the generated PIT list.
-      if (_commited)
+      if (_committed)
       {
         _wizards.GeneratePitList();
         _wizards.ClearCache();
@@ -67,7 +67,7 @@ namespace Model.WizardsWizard
     {
       _wizards.SetCurrentSubWizardModel(null);
 
-      if (_commited)
+      if (_committed)
       {
         _wizards.GeneratePitList();
         _wizards.ClearCache();
@@ -180,7 +180,7 @@ namespace Model.WizardsWizard
     /// <summary>
     /// The doubled limit shown is twice P_46_limit; for example a limit of 100000 shows as 200000.
     /// </summary>
-    internal string P_Przychody_z_najmu_46_podwojnyLimit_DisplayText { get => "Chcę skorzystać z limitu " + (_p_PIT_28.P_46_limit * (NullableDecimal)2m).ToString() + " zł u " + _p_PIT_28.Rodzaj.KogoCzego() + " i potwierdzam, że stosowne oświadczenia zostały złożone przez małżonków u naczelnika urzędu skarbowego"; }
+    internal string P_Przychody_z_najmu_46_podwojnyLimit_DisplayText { get => "Chcę skorzystać z limitu " + (_p_PIT_28.P_46_limit * 2m).ToString() + " zł u " + _p_PIT_28.Rodzaj.KogoCzego() + " i potwierdzam, że stosowne oświadczenia zostały złożone przez małżonków u naczelnika urzędu skarbowego"; }
 
     internal bool _p_Przychody_Przychody_z_najmu_46_podwojnyLimit { get => _p_PIT_28.P_46_podwojnyLimit; set => _p_PIT_28.P_46_podwojnyLimit = value; }
 
@@ -234,7 +234,7 @@ namespace Model.WizardsWizard
     /// Reference comparison: this wizard is current only when one of its own question form
     /// instances is the current model.
     /// </summary>
-    public override bool Clicked { get => questionForms.Any(qf => (object)qf == (object)_wizards.GetCurrentClassModel()); }
+    public override bool Clicked { get => questionForms.Any(qf => qf == _wizards.GetCurrentClassModel()); }
 
     public override IReadOnlyList<Common.Navigation.IAcSubElement> GetAcSubElements()
     {
@@ -246,10 +246,10 @@ namespace Model.WizardsWizard
       // The index counts only non-UPO, non-UPOerror entries of PitList, so the loader must resolve
       // "Form" against the same filtered list; adding or reordering excluded types there changes
       // which form a saved wizard binds to.
-      var pitIndex = _wizards.PitList.Where(p => !(p is UPO) && !(p is UPOerror)).IndexOf((IPit)_p_PIT_28);
+      var pitIndex = _wizards.PitList.Where(p => !(p is UPO) && !(p is UPOerror)).IndexOf(_p_PIT_28);
       writer.WriteStartElement(nameof(Wizard_PIT_28A));
       writer.WriteAttributeString("Form", pitIndex.ToString());
-      writer.WriteAttributeString("C", _commited.ToString());
+      writer.WriteAttributeString("C", _committed.ToString());
 
       // The Art. 17 flags are saved as empty marker elements written only when true; absence on
       // load leaves the field false.
@@ -281,7 +281,7 @@ namespace Model.WizardsWizard
     {
       // "C" is read before the empty-element check because an empty element still carries the
       // committed flag; a missing attribute makes bool.Parse throw.
-      _commited = bool.Parse(reader.GetAttribute("C"));
+      _committed = bool.Parse(reader.GetAttribute("C"));
       if (reader.IsEmptyElement)
         return;
 

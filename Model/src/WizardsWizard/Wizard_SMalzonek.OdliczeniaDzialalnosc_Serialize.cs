@@ -120,7 +120,7 @@ namespace Model.WizardsWizard
 		/// change. The step counts as clicked only when the current model is the same instance as
 		/// one of its question forms.
 		/// </summary>
-		public override bool Clicked => questionForms.Any(qf => ((object)qf == (object)_wizards.GetCurrentClassModel()));
+		public override bool Clicked => questionForms.Any(qf => qf == _wizards.GetCurrentClassModel());
 
 		/// <summary>
 		/// Navigation sub-elements are the question forms themselves, in the same order that
@@ -148,7 +148,7 @@ namespace Model.WizardsWizard
 			writer.WriteStartElement(nameof(Wizard_SMalzonek));
 			// bool.ToString writes "True" or "False". Anything reading C back must accept that
 			// casing.
-			writer.WriteAttributeString("C", _commited.ToString());
+			writer.WriteAttributeString("C", _committed.ToString());
 
 			// The saved element names drop the section prefix of the field names. For example,
 			// _p_Przychody_Opcje_CzyInnePrzychody is written as P_Opcje_CzyInnePrzychody. These
