@@ -18,11 +18,11 @@ namespace VELDANIA.Controllers
             {
                 // PESEL is compared when both sides have one; otherwise NIP without case, and no
                 // NIP on the payer means no match.
-                List<string> plesel = sendAndPrint.PitList.Where(pit => !string.IsNullOrEmpty(pit.PitReference.MelsarelPESEL) && !string.IsNullOrEmpty(payer.PESEL) ?
+                List<string> formNames = sendAndPrint.PitList.Where(pit => !string.IsNullOrEmpty(pit.PitReference.MelsarelPESEL) && !string.IsNullOrEmpty(payer.PESEL) ?
                                             pit.PitReference.MelsarelPESEL == payer.PESEL : !string.IsNullOrEmpty(payer.NIP) && string.Equals(pit.PitReference.MelsarelNIP, payer.NIP, StringComparison.CurrentCultureIgnoreCase))
                     .Select(pit => pit.PitReference.FormName)
                     .ToList();
-                return VELDANIA.WebService.WSClient.Instance.GetFormAutorization(credential, payer, year, plesel);
+                return VELDANIA.WebService.WSClient.Instance.GetFormAutorization(credential, payer, year, formNames);
             }
             catch (Exception)
             {
