@@ -18,7 +18,7 @@ namespace VELDANIA
     {
         public const LibraryName DefaultLibrary = LibraryName.Pity2025;
 
-        public static IAFModel CreatModelInstance(ApplicationMode mode, LibraryName libraryName,
+        public static IAFModel CreateModelInstance(ApplicationMode mode, LibraryName libraryName,
             string serverModelMd5 = null)
         {
             IAFModel model = null;

@@ -165,7 +165,7 @@ internal abstract class WizardPersistenceService : IWizardPersistenceService
     protected Task InitializeCoreAsync(string? displayName, bool userLoggedIn)
     {
         var mode = wizardContext.GetMode();
-        model = BootStrap.CreatModelInstance(
+        model = BootStrap.CreateModelInstance(
             ModelInstanceMapper.MapApplicationMode(mode),
             ModelInstanceMapper.MapLibraryName(wizardContext.GetLibrary()));
         SetLoggedModel(userLoggedIn);

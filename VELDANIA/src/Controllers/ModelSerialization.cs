@@ -139,7 +139,7 @@ namespace VELDANIA.Controllers
                             default: throw new Exception($"Tryb {modelType} nie został rozpoznany");
                         }
 
-                        IAFModel model = BootStrap.CreatModelInstance(mode, libraryName, serverModelMd5);
+                        IAFModel model = BootStrap.CreateModelInstance(mode, libraryName, serverModelMd5);
 
                         // Loading forms only skips the rest of the model and leaves the ending
                         // position untouched.

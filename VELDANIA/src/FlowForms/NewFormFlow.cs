@@ -68,7 +68,7 @@ namespace VELDANIA.FlowForms
 
             // For an unmodified return the new form is created at once; the dialog is registered
             // only when creation fails and there is an error or download prompt to show.
-            if (!TryCreteNewForm())
+            if (!TryCreateNewForm())
             {
                 modelGet().SetCurrentSubWizardClass(this);
             }
@@ -89,7 +89,7 @@ namespace VELDANIA.FlowForms
             };
         }
 
-        private bool TryCreteNewForm()
+        private bool TryCreateNewForm()
         {
             try
             {
@@ -128,7 +128,7 @@ namespace VELDANIA.FlowForms
                     md5 = ModelDownloaderHelper.GetServerModelMd5(libraryName.ToString());
                 }
                 
-                IAFModel newModel = CreatModelInstance(applicationMode, libraryName, md5);
+                IAFModel newModel = CreateModelInstance(applicationMode, libraryName, md5);
 
                 Credential credential = credentialGet?.Invoke();
                 // Unlike the save check, a token here must also be non-empty to count as logged
@@ -194,7 +194,7 @@ namespace VELDANIA.FlowForms
                 case NewFormFlowState.MissingModelScreen:
                     // Confirming the download prompt retries creation, which first downloads the
                     // remembered package.
-                    TryCreteNewForm();
+                    TryCreateNewForm();
                     break;
 
                 case NewFormFlowState.ErrorScreen:
@@ -234,14 +234,14 @@ namespace VELDANIA.FlowForms
 
             // The new form is only created after a successful save; a failed save leaves the flow
             // on the file name step.
-            TryCreteNewForm();
+            TryCreateNewForm();
 
         }
 
         public void RefusePressed()
         {
             // Declining to save discards the current changes and creates the new form directly.
-            TryCreteNewForm();
+            TryCreateNewForm();
         }
 
         public void Rollback()
