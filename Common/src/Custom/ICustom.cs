@@ -37,6 +37,6 @@ public abstract class ICustom
 	{
 		SkipOppScreen = true,
 		KRS = OppList[DefaultOpp].KRS,
-		CELOPP = OppList[DefaultOpp].TaxDestinataions[0]
+		CELOPP = OppList[DefaultOpp].TaxDestinations[0]
 	};
 }

@@ -25,7 +25,7 @@ public class OppInfo
 	public Uri Url { get; }
 	public ImageString AboutFoundation { get; }
 	public int DefaultTaxDestination { get; }
-	public IReadOnlyList<string> TaxDestinataions => _taxDestinations;
+	public IReadOnlyList<string> TaxDestinations => _taxDestinations;
 	public TaxEditor TaxEditorType { get; }
 	public ImageString FoundationLogo { get; }
 }

@@ -160,9 +160,9 @@ namespace VELDANIA.Custom
         /// Metoda zwraca informacje o OPP na podstawie przekazanego numeru KRS i Symbolu Celu szczegółowego
         /// </summary>
         /// <param name="Krs">KRS szukanego OPP</param>
-        /// <param name="TaxDestinataion">Symbol Celu szczegółowego</param>
+        /// <param name="TaxDestination">Symbol Celu szczegółowego</param>
         /// <returns></returns>
-        public static OppInfo GetOppInfo(string Krs, string TaxDestinataion)
+        public static OppInfo GetOppInfo(string Krs, string TaxDestination)
         {
             foreach (var custom in customList)
             {
@@ -171,7 +171,7 @@ namespace VELDANIA.Custom
                 {
                     // Returns the first match across components in dictionary order; null when
                     // none match.
-                    if(opp.KRS == Krs && opp.TaxDestinataions.Contains(TaxDestinataion))
+                    if(opp.KRS == Krs && opp.TaxDestinations.Contains(TaxDestination))
                         return opp;
                 }
             }
