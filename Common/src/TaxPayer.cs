@@ -13,7 +13,7 @@ namespace Common
 	/// <summary>
 	/// Holds one taxpayer's form data. Setters normalise input (trim, collapse spaces, upper-case)
 	/// so validators and the postal-code cascade always see canonical values. The static geography
-	/// and option lists must be set through Geograpy and TaxOffices before any instance sets Kraj,
+	/// and option lists must be set through Geography and TaxOffices before any instance sets Kraj,
 	/// checks IsPoland or runs the cascade.
 	/// </summary>
 	public class TaxPayer : ITaxPayer
@@ -68,9 +68,9 @@ namespace Common
 		#endregion
 		#region FIELDS
 		/// <summary>
-		/// Shared by all instances. Setting Geograpy replaces it for every taxpayer at once.
+		/// Shared by all instances. Setting Geography replaces it for every taxpayer at once.
 		/// </summary>
-		protected static Geography.IGeography _geography;
+		protected static IGeography _geography;
 		protected static IReadOnlyList<Option> _urzadSkarbowyOptions;
 		protected static IReadOnlyList<Option> _krajeOptions;
 		protected static IReadOnlyList<Option> _wojewodztwaOptions;
@@ -457,7 +457,7 @@ namespace Common
 		/// Set once at start-up, before any instance is used. It also rebuilds the country and
 		/// voivodeship option lists from the new geography.
 		/// </summary>
-		public static IGeography Geograpy
+		public static IGeography Geography
 		{
 			set
 			{

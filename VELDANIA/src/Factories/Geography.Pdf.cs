@@ -162,7 +162,7 @@ namespace VELDANIA.Factories
                 // Powiązanie odczytanego pliku z instancją klasy
                 Geography._instance = geography;
                 // Same process-wide publication as TaxOffice does for its list.
-                TaxPayer.Geograpy = geography;
+                TaxPayer.Geography = geography;
             }
         }
         static void LoadPNA(Geography geography)
