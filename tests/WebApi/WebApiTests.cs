@@ -74,7 +74,7 @@ public sealed class WebApiHost : IAsyncLifetime
     public Credential CreateActiveAccount(string email, string password)
     {
         var credential = new Credential(email, password, TokenForEnum.Desktop);
-        WSClient.Instance.CreateAcount(credential, new CredentialCreate(password, true, true, false, false, false), TokenForEnum.Desktop);
+        WSClient.Instance.CreateAccount(credential, new CredentialCreate(password, true, true, false, false, false), TokenForEnum.Desktop);
         WSClient.Instance.ActivateWithCode(credential, State.Outbox.Last(mail => mail.To == email).Code, TokenForEnum.Desktop);
         return credential;
     }

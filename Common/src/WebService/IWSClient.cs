@@ -30,7 +30,7 @@ namespace Common.WebService
         /// credentialCreate is passed only when a new account is set up.
         /// </summary>
         LoginUserResult LoginGoogle(string idToken, bool rememberUser, TokenForEnum tokenFor, CredentialCreate? credentialCreate);
-        void CreateAcount(Credential cred, CredentialCreate credentialCreate, TokenForEnum tokenFor);
+        void CreateAccount(Credential cred, CredentialCreate credentialCreate, TokenForEnum tokenFor);
         bool IsUserActive(Credential credential, TokenForEnum tokenFor);
         ApiMessage RequestResetPassword(string userEmail);
         ApiMessage RequestActivationEmail(Credential credential, string userEmail);
@@ -70,7 +70,7 @@ namespace Common.WebService
         /// <summary>
         /// Authorization data for the given forms of one taxpayer and year.
         /// </summary>
-        FormAuthorization GetFormAutorization(Credential credential, TaxPayer payer, int year, List<string> forms);
+        FormAuthorization GetFormAuthorization(Credential credential, TaxPayer payer, int year, List<string> forms);
 
         NameAndSurnameHintsResponse GetNameAndSurnameHints(string name, string surname);
 

@@ -16,7 +16,7 @@ namespace Common.Wizards
         /// <summary>
         /// Holds the chosen form, or null when none is chosen.
         /// </summary>
-        FormDto ChoosenForm { get; set; }
+        FormDto ChosenForm { get; set; }
         MessageBoxButtons Buttons { get; }
     }
 }

@@ -196,7 +196,7 @@ internal class AuthClientAdapter : IAuthClientAdapter
 
             await Task.Run(() =>
             {
-                WSClient.Instance.CreateAcount(userCred, credCreate, options.TokenFor);
+                WSClient.Instance.CreateAccount(userCred, credCreate, options.TokenFor);
             }, cancellationToken);
 
             // Account creation is treated as signing in at once with the new credentials, with no

@@ -55,7 +55,7 @@ internal class VeldaniaAdapter(
 
         try
         {
-            return Result.Success<FormAuthorization?>(WSClient.Instance.GetFormAutorization(pitProAuthContext.Credential, taxPayer, year, forms));
+            return Result.Success<FormAuthorization?>(WSClient.Instance.GetFormAuthorization(pitProAuthContext.Credential, taxPayer, year, forms));
         }
         catch (Exception ex)
         {

@@ -77,7 +77,7 @@ namespace VELDANIA.Controllers
         public static void Register(Credential userCred, CredentialCreate credentialCreate, TokenForEnum tokenFor, Credential[] credentials)
         {
             // As with login, the file is only updated when account creation does not throw.
-            WSClient.Instance.CreateAcount(userCred, credentialCreate, tokenFor);
+            WSClient.Instance.CreateAccount(userCred, credentialCreate, tokenFor);
 
             SaveCredentialFile(userCred, credentials);
         }

@@ -22,7 +22,7 @@ namespace VELDANIA.Controllers
                                             pit.PitReference.MelsarelPESEL == payer.PESEL : !string.IsNullOrEmpty(payer.NIP) && string.Equals(pit.PitReference.MelsarelNIP, payer.NIP, StringComparison.CurrentCultureIgnoreCase))
                     .Select(pit => pit.PitReference.FormName)
                     .ToList();
-                return VELDANIA.WebService.WSClient.Instance.GetFormAutorization(credential, payer, year, formNames);
+                return VELDANIA.WebService.WSClient.Instance.GetFormAuthorization(credential, payer, year, formNames);
             }
             catch (Exception)
             {

@@ -68,7 +68,7 @@ public class OpenFormFlow : IDialogSubWizard, ILoggedable, ISaveFile, IOpenFile
 
 		// Starts with an empty form whose Token is empty, so ConfirmPressed shows the list until
 		// the user picks a return.
-		ChoosenForm = new Common.WebService.Model.Forms.FormDto();
+		ChosenForm = new Common.WebService.Model.Forms.FormDto();
 
 		//if the model isnot clean - save file and open selected form
 		if (!modelGet().IsClean)
@@ -157,8 +157,8 @@ public class OpenFormFlow : IDialogSubWizard, ILoggedable, ISaveFile, IOpenFile
         }
 
         // With no form chosen yet, the list screen is shown. The next confirm comes back here with
-        // ChoosenForm set.
-        if (String.IsNullOrEmpty(ChoosenForm?.Token))
+        // ChosenForm set.
+        if (String.IsNullOrEmpty(ChosenForm?.Token))
         {
             //the list have not been used use can only open another PIT
             _state = OpenFormFlowState.OpenFormScreen;
@@ -186,7 +186,7 @@ public class OpenFormFlow : IDialogSubWizard, ILoggedable, ISaveFile, IOpenFile
                 _modelMissing = null;
             }
 
-            var newModel = Controllers.FileController.OpenFile(credentialGet(), ChoosenForm.Token, appType == Common.WebService.Model.AppTypeEnum.Desktop);
+            var newModel = Controllers.FileController.OpenFile(credentialGet(), ChosenForm.Token, appType == Common.WebService.Model.AppTypeEnum.Desktop);
             modelSet(newModel);
         }
         catch (System.IO.FileNotFoundException ex)
@@ -274,7 +274,7 @@ public class OpenFormFlow : IDialogSubWizard, ILoggedable, ISaveFile, IOpenFile
 
     public Common.Credentials.Credential GetCredential() => credentialGet();
 
-    public Common.WebService.Model.Forms.FormDto ChoosenForm { get; set; }
+    public Common.WebService.Model.Forms.FormDto ChosenForm { get; set; }
 
     private bool _refused;
     private string _modelMissing;

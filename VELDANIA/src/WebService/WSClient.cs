@@ -135,7 +135,7 @@ namespace VELDANIA.WebService {
         /// On success the credential takes the new token and is flagged JustCreated. On a
         /// validation error neither field is touched.
         /// </summary>
-        public void CreateAcount(Credential cred, CredentialCreate credentialCreate, Common.WebService.Model.Account.TokenForEnum tokenFor) {
+        public void CreateAccount(Credential cred, CredentialCreate credentialCreate, Common.WebService.Model.Account.TokenForEnum tokenFor) {
             try {
                 Common.WebService.Model.Account.CreateUserRequest request = new() {
                     Email = cred.Email,
@@ -438,7 +438,7 @@ namespace VELDANIA.WebService {
         /// income figure is wrapped as an amount-type nullable decimal, and the result is marked as
         /// coming from the server.
         /// </summary>
-        public Common.Ending.FormAuthorization GetFormAutorization(Credential credential, TaxPayer payer, int year, List<string> forms) {
+        public Common.Ending.FormAuthorization GetFormAuthorization(Credential credential, TaxPayer payer, int year, List<string> forms) {
             try {
                 var request = new Common.WebService.Model.Forms.FormAuthorizationRequest {
                     Nip = payer.NIP,
