@@ -128,7 +128,7 @@ internal class SendAndPrintAdapter : WizardStepAdapterBase<ISendAndPrint, SendAn
             TaxPayerValidationVisible: validationVisible,
             TaxPayerValidatedName: validated is null ? string.Empty : $"{validated.PierwszeImie} {validated.Nazwisko}",
             AuthorizationFallbackVisible: payerStep.AuthorizationFallbackVisible || partnerStep.AuthorizationFallbackVisible,
-            ClaudName: element.CloudName,
+            CloudName: element.CloudName,
             SendMode: element.SendMode);
     }
 

@@ -16,7 +16,7 @@ public sealed record SendAndPrintStep(
     bool TaxPayerValidationVisible,
     string TaxPayerValidatedName,
     bool AuthorizationFallbackVisible,
-    string ClaudName,
+    string CloudName,
     bool SendMode
 ) : IWizardUiStep, ILogoutVisibilityStep
 {

@@ -141,7 +141,7 @@ public sealed partial class SendAndPrintViewModel : ObservableObject, IWizardSte
     {
         this.step = (SendAndPrintStep)step;
         Title = this.step.Title;
-        FormName = this.step.ClaudName;
+        FormName = this.step.CloudName;
 
         PayerIncomeTitle = string.Format(CommonResources.PayerIncomeAmountForYear, this.step.Payer.TaxYear);
         PartnerIncomeTitle = string.Format(CommonResources.PartnerIncomeAmountForYear, this.step.Partner.TaxYear);

@@ -162,7 +162,7 @@ public sealed partial class SendAndPrintStepViewModel(
         isNameEditing = false;
 
         IsSendMode = sendAndPrintStep.SendMode;
-        FormName = sendAndPrintStep.ClaudName;
+        FormName = sendAndPrintStep.CloudName;
         IsPayerVisible = sendAndPrintStep.SendMode && !sendAndPrintStep.TaxPayerErrorVisible;
         // The partner section depends on the payer section, so in print mode or with a payer error
         // the partner is hidden even when the partner has a PESEL or TIN.
