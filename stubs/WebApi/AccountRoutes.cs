@@ -289,7 +289,7 @@ public static class AccountRoutes
         }
         if (!dataSharing)
         {
-            throw ApiError.Invalid(WebServiceResponses.Account.DataSharingNotAcepted, "DataSharingAgreement");
+            throw ApiError.Invalid(WebServiceResponses.Account.DataSharingNotAccepted, "DataSharingAgreement");
         }
     }
 

@@ -77,7 +77,7 @@ public class WebServiceResponses
 
         public static ApiMessage TermsNotAccepted { get; } = new("ACCOUNT.TERMS_NOT_ACCEPTED", "Wymagana akceptacja regulaminu serwisu");
 
-        public static ApiMessage DataSharingNotAcepted { get; } = new("ACCOUNT.DATA_SHARING_NOT_ACCEPTED", "Wymagana jest zgoda na przetwarzanie danych osobowych");
+        public static ApiMessage DataSharingNotAccepted { get; } = new("ACCOUNT.DATA_SHARING_NOT_ACCEPTED", "Wymagana jest zgoda na przetwarzanie danych osobowych");
 
         public static ApiMessage MelsarelDomainNotAllowed { get; } = new("ACCOUNT.MELSAREL_DOMAIN_NOT_ALLOWED", "Podana domena jest niedozwolona. Użyj innego adresu e-mail");
 
