@@ -58,7 +58,7 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
         if (IsIncomeForm(element))
             PrepareIncomeForm(element);
 
-        var excludedFields = element.Parent.GetExcludedFieds();
+        var excludedFields = element.Parent.GetExcludedFields();
         var hideGraphicalFields = screenCustomizationStrategy.ShouldHideGraphicalFields;
 
         // Excluded fields are dropped only while the strategy hides graphical fields; otherwise
@@ -101,7 +101,7 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
                 var requiresUserCorrection = false;
                 var validationWarnings = validationErrors;
                 var required = false;
-                var inputModeGreenBackgroundd = fd.FieldDisplay.GreenField;
+                var inputModeGreenBackground = fd.FieldDisplay.GreenField;
                 var isArrow = false;
                 var isWarning = false;
                 var isLink = false;
@@ -139,7 +139,7 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
                     requiresUserCorrection,
                     validationWarnings,
                     required,
-                    inputModeGreenBackgroundd,
+                    inputModeGreenBackground,
                     isArrow,
                     isWarning,
                     isLink,

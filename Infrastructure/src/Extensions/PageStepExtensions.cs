@@ -105,7 +105,7 @@ internal static class PageStepExtensions
     /// list, never null. The shared static lists are handed out as IReadOnlyCollection, so callers
     /// must not cast them back and change them.
     /// </summary>
-    public static IReadOnlyCollection<string> GetExcludedFieds(this IPit pit)
+    public static IReadOnlyCollection<string> GetExcludedFields(this IPit pit)
     {
         return pit switch
         {

@@ -14,7 +14,7 @@ public class ConfigurationFieldsMapper : IConfigurationFieldsMapper
         // Field definitions come from the shared form model; PIT40A11A is read through the PIT_40A
         // layout, and any unmapped form type throws NotSupportedException here.
         var fieldsDisplay = Model.AFModel.GetPageFieldsConfiguration(GetFormName(formType));
-        var excludedFields = GetConfigurationExcludedFieds(formType);
+        var excludedFields = GetConfigurationExcludedFields(formType);
 
         var fieldConfigurations = new List<FieldConfiguration>();
 
@@ -102,7 +102,7 @@ public class ConfigurationFieldsMapper : IConfigurationFieldsMapper
         };
     }
 
-    private static IReadOnlyCollection<string> GetConfigurationExcludedFieds(FormType formType)
+    private static IReadOnlyCollection<string> GetConfigurationExcludedFields(FormType formType)
     {
         // These four PIT40A11A fields are hidden from the mobile wizard; other forms exclude
         // nothing.
