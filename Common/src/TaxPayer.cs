@@ -666,8 +666,8 @@ namespace Common
 			// Offers every county of the voivodeship, with those matching the postal code listed
 			// first. If the geography does not know the voivodeship, only the matched counties are
 			// offered.
-			List<string> eligablePowiaty = _geography.Polska.GetWojewodztwo(Wojewodztwo)?.Powiaty?.Select((p) => p.Name)?.ToList() ?? powiaty;
-			List<Option> powiatyOptions = eligablePowiaty.ToPriorityOptions(powiaty).ToList();
+			List<string> eligiblePowiaty = _geography.Polska.GetWojewodztwo(Wojewodztwo)?.Powiaty?.Select((p) => p.Name)?.ToList() ?? powiaty;
+			List<Option> powiatyOptions = eligiblePowiaty.ToPriorityOptions(powiaty).ToList();
 			if (powiaty.Count > 1)
 			{
 				Powiat = string.Empty;
@@ -693,8 +693,8 @@ namespace Common
 			}
 			matches ??= _geography.PostCodeMatch(KodPocztowy).Where((m) => m.wojewodztwo.Equals(Wojewodztwo, StringComparison.CurrentCultureIgnoreCase) && m.powiat.Equals(Powiat, StringComparison.CurrentCultureIgnoreCase)).ToList();
 			List<string> gminy = matches.Select((m) => m.gmina).OrderBy((g) => g).Distinct().ToList();
-			List<string> eligableGminy = _geography.Polska.GetWojewodztwo(Wojewodztwo)?.GetPowiat(Powiat)?.Gminy?.Select((p) => p.Name)?.ToList() ?? gminy;
-			List<Option> gminyOptions = eligableGminy.ToPriorityOptions(gminy).ToList();
+			List<string> eligibleGminy = _geography.Polska.GetWojewodztwo(Wojewodztwo)?.GetPowiat(Powiat)?.Gminy?.Select((p) => p.Name)?.ToList() ?? gminy;
+			List<Option> gminyOptions = eligibleGminy.ToPriorityOptions(gminy).ToList();
 			if (gminy.Count > 1)
 			{
 				Gmina = string.Empty;
@@ -742,8 +742,8 @@ namespace Common
 			matches ??= _geography.PostCodeMatch(KodPocztowy).Where((m) => m.wojewodztwo.Equals(Wojewodztwo, StringComparison.CurrentCultureIgnoreCase) && m.powiat.Equals(Powiat, StringComparison.CurrentCultureIgnoreCase) && m.gmina.Equals(Gmina, StringComparison.CurrentCultureIgnoreCase)).ToList();
 			// The postal-code entries use "miasto" for what this class calls Miejscowosc.
 			List<string> miejscowosci = matches.Select((m) => m.miasto).OrderBy((m) => m).Distinct().ToList();
-			List<string> eligableMiasta = _geography.Polska.GetWojewodztwo(Wojewodztwo)?.GetPowiat(Powiat)?.GetGmina(Gmina)?.Miasta?.Select((p) => p.Name)?.ToList() ?? miejscowosci;
-			List<Option> miejscowosciOptions = eligableMiasta.ToPriorityOptions(miejscowosci).ToList();
+			List<string> eligibleMiasta = _geography.Polska.GetWojewodztwo(Wojewodztwo)?.GetPowiat(Powiat)?.GetGmina(Gmina)?.Miasta?.Select((p) => p.Name)?.ToList() ?? miejscowosci;
+			List<Option> miejscowosciOptions = eligibleMiasta.ToPriorityOptions(miejscowosci).ToList();
 			if (miejscowosci.Count > 1)
 			{
 				Miejscowosc = string.Empty;

@@ -130,9 +130,9 @@ public static partial class IbanHelper
 		foreach (int digit in rest) { total = (10 * total + digit) % 97; }
 
 		// append zeros - align whole IBAN account to 30 chars with zeros
-		int       all_lenght  = 30;
+		int       all_length  = 30;
 		// 30 − 24 − 6 = 0 with the 24-digit body, so this loop runs only if the body gets shorter.
-		int       zeros       = all_lenght - calculate.Length - rest.Length;
+		int       zeros       = all_length - calculate.Length - rest.Length;
 
 		for (int i = 0; i < zeros; ++i) { total = 10 * total % 97; }
 
