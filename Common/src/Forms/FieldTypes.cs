@@ -415,15 +415,15 @@ namespace Common.Forms
             }
             else
             {
-                string inputEcost = CorrectNumber(v);
+                string correctedNumber = CorrectNumber(v);
                 // Parsed with the invariant culture, since CorrectNumber always leaves "." as the
                 // decimal separator.
-                if (decimal.TryParse(inputEcost, NumberStyles.Number, CultureInfo.InvariantCulture, out value))
+                if (decimal.TryParse(correctedNumber, NumberStyles.Number, CultureInfo.InvariantCulture, out value))
                 {
                     hasValue = true;
                 }
                 else
-                if (TryExpressionToDecimal(inputEcost, out value))
+                if (TryExpressionToDecimal(correctedNumber, out value))
                 {
                     hasValue = true;
                 }
