@@ -52,7 +52,7 @@ namespace Common
 		public static Regex CityRegex { get; } = new Regex(@"^\D{1,56}$", RegexOptions.Compiled);
 		public static Regex StreetRegex { get; } = new Regex(@"^.{0,65}$", RegexOptions.Compiled);
 		public static Regex HouseRegex { get; } = new Regex(@"^.{1,9}$", RegexOptions.Compiled);
-		public static Regex LocumRegex { get; } = new Regex(@"^.{0,10}$", RegexOptions.Compiled);
+		public static Regex ApartmentRegex { get; } = new Regex(@"^.{0,10}$", RegexOptions.Compiled);
 		public static Regex PostRegex { get; } = new Regex(@"^.{1,56}$", RegexOptions.Compiled);
 		public static Regex TaxOfficeRegex { get; } = new Regex(@"^\d{4}$", RegexOptions.Compiled);
 		public static Regex NonDigitRegex { get; } = new Regex(@"[^\d]", RegexOptions.Compiled);
@@ -1172,7 +1172,7 @@ namespace Common
 			{
 				return null;
 			}
-			if (!LocumRegex.IsMatch(nrLokalu))
+			if (!ApartmentRegex.IsMatch(nrLokalu))
 			{
 				return "Nieprawidłowy numer lokalu. Dopuszcza się użycie 10 znaków lub pozostawienie pola pustego";
 			}
