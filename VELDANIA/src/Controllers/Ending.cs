@@ -91,7 +91,7 @@ namespace VELDANIA.Controllers
                         if (!activeCheck)
                         {
                             // Only the two Tk app types ask for a taxpayer token; every other type
-                            // uses Hrb.
+                            // uses Desktop.
                             TokenForEnum tokenFor = (appType == Common.WebService.Model.AppTypeEnum.ProTk || appType == Common.WebService.Model.AppTypeEnum.StandardTk)
                                 ? TokenForEnum.CentrumMelsarela
                                 : TokenForEnum.Desktop;
