@@ -6,7 +6,7 @@ public static class FormAuthorizationInfoHelper
 	/// Both the form year and the rule about which year to copy from are built from this value, so
 	/// it has to move each filing season.
 	/// </summary>
-	private static readonly int last_tax_year = 2024;
+	private static readonly int last_tax_year = YearConstans.LastTaxYear;
 
 	/// <summary>
 	/// Interpolated once at type load. The field numbers refer to the forms for that year and need

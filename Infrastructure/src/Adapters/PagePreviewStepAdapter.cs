@@ -1,3 +1,4 @@
+using ApplicationLogic.Consts;
 using ApplicationLogic.Enums;
 using ApplicationLogic.Models.WizardsObjects;
 using ApplicationLogic.Models.WizardsSteps;
@@ -40,7 +41,7 @@ internal sealed class PagePreviewStepAdapter : PageStepAdapterBase<PagePreviewSt
     /// </summary>
     private static readonly IReadOnlyDictionary<string, string> recentTaxYears = Enumerable
         .Range(0, 6)
-        .Select(offset => (2025 - offset).ToString())
+        .Select(offset => (YearConsts.CurrentTaxYear - offset).ToString())
         .Prepend(string.Empty)
         .ToDictionary(year => year, year => year);
 

@@ -2,6 +2,7 @@ using Common;
 using Common.Ending;
 using Common.Forms;
 using Common.Wizards;
+using ApplicationLogic.Consts;
 using ApplicationLogic.Enums;
 using ApplicationLogic.Models.WizardsInputs;
 using ApplicationLogic.Models.WizardsObjects;
@@ -101,7 +102,7 @@ internal class UltimateEndAdapter
         var isSpouseDeclaration = pit.Rodzaj == Rodzaj.Malzonek;
         var declarantName = PersonName(pit.MelsarelImie, pit.MelsarelNazwisko);
         // Missing year falls back to 2025.
-        var year = pit.Rok.hasValue ? pit.Rok.value.Year : 2025;
+        var year = pit.Rok.hasValue ? pit.Rok.value.Year : YearConsts.CurrentTaxYear;
         // The 010 enums list the same states in the same order as the tiles' Common ones.
         var sendingState = (ApplicationLogic.Enums.SendingToMFState)sendTile.State;
         var feedbackState = (ApplicationLogic.Enums.FeedBackFromMFState)state;

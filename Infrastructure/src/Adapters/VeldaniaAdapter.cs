@@ -87,7 +87,7 @@ internal class VeldaniaAdapter(
     public async Task<Result<IReadOnlyCollection<AuthIncome>, ApiMessage>> GetTaxPayerAuthorizationIncomeAsync(string TIN, string PESEL, CancellationToken cancellationToken = default)
     {
         // Incomes are always requested for this fixed year, whatever the caller's context.
-        const int year = 2024;
+        const int year = YearConsts.LastTaxYear;
 
         try
         {

@@ -8,6 +8,7 @@ using Infrastructure.Abstraction;
 using Infrastructure.Models;
 using Infrastructure.Resources;
 using ApplicationLogic.Abstraction;
+using ApplicationLogic.Consts;
 using ApplicationLogic.Enums;
 using ApplicationLogic.Models;
 using CSharpFunctionalExtensions;
@@ -102,7 +103,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 			{
 				ClientID = clientId,
 				AppType = platformOptions.AppType,
-				TaxYear = 2025,
+				TaxYear = YearConsts.CurrentTaxYear,
 			}));
 
 			// A refused start never registers the session and closes the channel through
@@ -215,7 +216,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 		{
 			ClientID = clientId,
 			AppType = platformOptions.AppType,
-			TaxYear = 2025,
+			TaxYear = YearConsts.CurrentTaxYear,
 			IncomePrevYear = lastYearIncome,
 			IncomeThisYear = thisYearIncome,
 			Pesel = pesel,
@@ -232,7 +233,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 		{
 			ClientID = clientId,
 			AppType = platformOptions.AppType,
-			TaxYear = 2025,
+			TaxYear = YearConsts.CurrentTaxYear,
 			Birthday = birthDay,
 			IncomePrevYear = lastYearIncome,
 			IncomeThisYear = thisYearIncome,
@@ -266,7 +267,7 @@ sealed class GovScrappingService : IGovScrappingService, IAsyncDisposable
 			{
 				ClientID = clientId,
 				AppType = platformOptions.AppType,
-				TaxYear = 2025,
+				TaxYear = YearConsts.CurrentTaxYear,
 				AccessToken = credentials.AccessToken,
 				SessionId = credentials.SessionId,
 				TabId = credentials.TabId,
