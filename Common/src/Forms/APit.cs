@@ -839,7 +839,7 @@ namespace Common.Forms
             // equality.
             foreach (IPage page in _pages)
             {
-                if ((object)page == (object)model.GetCurrentModelClass())
+                if (page == model.GetCurrentModelClass())
                 {
                     return true;
                 }
@@ -1124,7 +1124,7 @@ namespace Common.Forms
         /// </summary>
         public static NullableDecimal MAX(NullableDecimal arg)
         {
-            return MAX((NullableDecimal?)null, arg);
+            return MAX(null, arg);
         }
 
         /// <summary>

@@ -123,26 +123,26 @@ namespace Common.Wizards
         /// <summary>
         /// Creates instance of <see cref="QuestionDefinition"/> with no help and no validators
         /// </summary>
-        public QuestionDefinition(string name, string displayText) : this(name, displayText, null, (string[])null)
+        public QuestionDefinition(string name, string displayText) : this(name, displayText, null, null)
         {
         }
 
         /// <summary>
         /// Creates instance of <see cref="QuestionDefinition"/> of the kind a wizard names; the kind is kept in <see cref="Layout"/>
         /// </summary>
-        public QuestionDefinition(string name, string displayText, string help, QuestionType questionType) : this(name, displayText, help, (string[])null) { Layout = questionType; }
+        public QuestionDefinition(string name, string displayText, string help, QuestionType questionType) : this(name, displayText, help, null) { Layout = questionType; }
         /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
-        public QuestionDefinition(string name, string displayText, string help, QuestionStyle questionType) : this(name, displayText, help, (string[])null) { Layout = questionType; }
+        public QuestionDefinition(string name, string displayText, string help, QuestionStyle questionType) : this(name, displayText, help, null) { Layout = questionType; }
         /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
-        public QuestionDefinition(string name, string displayText, string help, ViewType questionType) : this(name, displayText, help, (string[])null) { Layout = questionType; }
+        public QuestionDefinition(string name, string displayText, string help, ViewType questionType) : this(name, displayText, help, null) { Layout = questionType; }
         /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
-        public QuestionDefinition(string name, string displayText, string help, QuestionFormType questionType) : this(name, displayText, help, (string[])null) { Layout = questionType; }
+        public QuestionDefinition(string name, string displayText, string help, QuestionFormType questionType) : this(name, displayText, help, null) { Layout = questionType; }
         /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
-        public QuestionDefinition(string name, string displayText, string help, bool visible, QuestionType questionType) : this(name, displayText, help, visible, (string[])null) { Layout = questionType; }
+        public QuestionDefinition(string name, string displayText, string help, bool visible, QuestionType questionType) : this(name, displayText, help, visible, null) { Layout = questionType; }
         /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
-        public QuestionDefinition(string name, string displayText, string help, bool visible, QuestionStyle questionType) : this(name, displayText, help, visible, (string[])null) { Layout = questionType; }
+        public QuestionDefinition(string name, string displayText, string help, bool visible, QuestionStyle questionType) : this(name, displayText, help, visible, null) { Layout = questionType; }
         /// <inheritdoc cref="QuestionDefinition(string, string, string, QuestionType)"/>
-        public QuestionDefinition(string name, string displayText, string help, bool visible, Rule questionType) : this(name, displayText, help, visible, (string[])null) { Layout = questionType; }
+        public QuestionDefinition(string name, string displayText, string help, bool visible, Rule questionType) : this(name, displayText, help, visible, null) { Layout = questionType; }
         /// <summary>
         /// Kind of the question (QuestionType, QuestionStyle, ViewType, QuestionFormType or Rule) when a wizard named one
         /// </summary>

@@ -55,13 +55,13 @@ internal class FormValidateStepAdapter : WizardStepAdapterBase<IFormValidate, Fo
                 formAttachments.Add(new FormAttachmentInfo(
                     form.FormName,
                     formStruct.FormHashCode,
-                    ((IAcElement)form.Parent).Name,
-                    ((object)form.Parent).GetHashCode()));
+                    form.Parent.Name,
+                    form.Parent.GetHashCode()));
             }
             else
             {
-                decimal? surcharge = form.Doplata.hasValue ? form.Doplata.value : (decimal?)null;
-                decimal? refund = form.Zwrot.hasValue ? form.Zwrot.value : (decimal?)null;
+                decimal? surcharge = form.Doplata.hasValue ? form.Doplata.value : null;
+                decimal? refund = form.Zwrot.hasValue ? form.Zwrot.value : null;
 
                 decimal? amount = null;
                 string? amountType = null;
@@ -82,7 +82,7 @@ internal class FormValidateStepAdapter : WizardStepAdapterBase<IFormValidate, Fo
                 if (amount != null && amountType != null)
                 {
                     formAmounts.Add(new FormAmountInfo(
-                        ((IAcElement)formStruct.Form).Name,
+                        formStruct.Form.Name,
                         formStruct.FormHashCode,
                         amount,
                         amountType,

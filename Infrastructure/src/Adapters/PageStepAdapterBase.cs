@@ -111,7 +111,7 @@ internal abstract partial class PageStepAdapterBase<TStep> : WizardStepAdapterBa
                 // the rest get null.
                 var inputModeOnly = !fd.FieldDisplay.ReadOnly && !fd.FieldDisplay.SubWizardField
                                  ? UserValueReader.Read(element, fd.FieldDisplay.Name, fd.FieldDisplay.FieldType)
-                                 : (string?)null;
+                                 : null;
                 var isSecondary = false;
                 var restrictToValues = (IReadOnlyCollection<string>?)null;
                 var priorityHeader = (PriorityHeader?)null;

@@ -331,11 +331,11 @@ namespace VELDANIA.Controllers
         private static EDeclarationStatusResponse CheckMFStatus(ICheckMFResultTile tile, ITileIterator tileIterator, Common.Credentials.Credential credential)
         {
             // Counts send tiles still waiting to be sent or renewed.
-            int sendCount = ((IUltimateEnd)tileIterator).TileList.Count(t => t is ISendMFTile && ((ISendMFTile)t).State is SendingToMFState.Waiting or SendingToMFState.InProgress);
+            int sendCount = tileIterator.TileList.Count(t => t is ISendMFTile && ((ISendMFTile)t).State is SendingToMFState.Waiting or SendingToMFState.InProgress);
 
             //tu coś co gwarantuje jeżeli nie ma co wysylac do MF to tuscy tokena z klasy fasada, dla tego musi istniec tile do wysłania do MF
             if (sendCount == 0)
-                (((IUltimateEnd)tileIterator).TileList.First(t => t is ISendMFTile) as ISendMFTile).Token = null;
+                (tileIterator.TileList.First(t => t is ISendMFTile) as ISendMFTile).Token = null;
 
             EDeclarationStatusResponse response = _wsClient.GetDeclarationStatus(tile.REFID, credential);
 

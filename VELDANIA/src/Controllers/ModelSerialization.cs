@@ -188,7 +188,7 @@ namespace VELDANIA.Controllers
             // is left as it is.
             if (restoreEndingPosition)
             {
-                var elements = ((Common.Navigation.IMenu)model.Ending).GetAcElements();
+                var elements = model.Ending.GetAcElements();
                 foreach (var acElement in elements)
                 {
                     if (acElement is Common.Navigation.IElement element &&
