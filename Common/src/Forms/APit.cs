@@ -1093,11 +1093,9 @@ namespace Common.Forms
         {
             // A missing nullable argument is replaced with Empty before the comparison, so it is
             // compared through Empty's stored value.
-            NullableDecimal arg11 = arg1.GetValueOrDefault();
             if (arg1.HasValue == false)
             {
-                arg11 = NullableDecimal.Empty;
-                arg1 = arg11;
+                arg1 = NullableDecimal.Empty;
             }
             return arg1.Value.value >= arg2.value ? arg1.Value : arg2;
         }
@@ -1110,11 +1108,9 @@ namespace Common.Forms
         /// <returns></returns>
         public static NullableDecimal MAX(NullableDecimal arg1, NullableDecimal? arg2)
         {
-            NullableDecimal arg11 = arg2.GetValueOrDefault();
             if (arg2.HasValue == false)
             {
-                arg11 = NullableDecimal.Empty;
-                arg2 = arg11;
+                arg2 = NullableDecimal.Empty;
             }
             return arg1.value >= arg2.Value.value ? arg1 : arg2.Value;
         }
