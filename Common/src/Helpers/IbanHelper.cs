@@ -112,12 +112,12 @@ public static partial class IbanHelper
 		string _222 = "222";
 		// A payer identified by NIP gets type "2" and a NIP-based identifier. Anyone else gets
 		// type "1" and a PESEL-based identifier.
-		string _2   = pit.MelsarelCheck == MelsarelCheck.NIP ? "2" : "1";
+		string identifierType = pit.MelsarelCheck == MelsarelCheck.NIP ? "2" : "1";
 		// Padded to 12 digits, so a 10-digit NIP gains two trailing zeros. A null identifier
 		// throws here.
-		string _12 = (pit.MelsarelCheck == MelsarelCheck.NIP ? pit.MelsarelNIP : pit.MelsarelPESEL).PadRight(12, '0');
+		string identifier = (pit.MelsarelCheck == MelsarelCheck.NIP ? pit.MelsarelNIP : pit.MelsarelPESEL).PadRight(12, '0');
 
-		string calculate = NRB + _222 + _2 + _12;
+		string calculate = NRB + _222 + identifierType + identifier;
 
 		// code for calculating control sum of IBAN according to ISO 13616:
 		int total = 0;
