@@ -175,7 +175,7 @@ internal class SendAndPrintAdapter : WizardStepAdapterBase<ISendAndPrint, SendAn
             CorrectionVisible: corrections.Count > 0,
             CorrectionForms: corrections,
             AuthorizationFallbackVisible: !usable,
-            // The 010 enum lists the sources in the order of the Common one.
+            // The ApplicationLogic enum lists the sources in the order of the Common one.
             Source: (ApplicationLogic.Enums.FormAuthorizationSource)(authorization?.Source ?? default));
     }
 

@@ -103,7 +103,7 @@ internal class UltimateEndAdapter
         var declarantName = PersonName(pit.MelsarelImie, pit.MelsarelNazwisko);
         // Missing year falls back to 2025.
         var year = pit.Rok.hasValue ? pit.Rok.value.Year : YearConsts.CurrentTaxYear;
-        // The 010 enums list the same states in the same order as the tiles' Common ones.
+        // The ApplicationLogic enums list the same states in the same order as the tiles' Common ones.
         var sendingState = (ApplicationLogic.Enums.SendingToMFState)sendTile.State;
         var feedbackState = (ApplicationLogic.Enums.FeedBackFromMFState)state;
         var declarationTax = tax;
