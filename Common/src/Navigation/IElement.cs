@@ -1,72 +1,52 @@
-using Common.Ending;
+using Common.Custom;
 using Common.Forms;
+using Common.Wizards;
 using System.Collections.Generic;
 
 namespace Common.Navigation
 {
     /// <summary>
-    /// Ogólny interface logowania skonfigurowanego jako uniwersalne nawigacji.
+    /// Element, który może dostosować zachowanie nawigacji względem wybranych opcji w <see cref="ITaxPayer"/>.
     /// </summary>
-    public interface ILoggedable
+    public interface ICustomizableElement : IElement
     {
         /// <summary>
-        /// Write-only flag telling an element whether the user is logged in.
+        /// Wskazanie na następny krok w wizardzie. Element może określić różne kroki w zależności od wyborów użytkownika na poprzednich krokach (np. <see cref="ITaxPayer"/>) lub nowych właściwości.
         /// </summary>
-        bool IsLogged { set; }
+        /// <param name="customization">Informacje o wyborach użytkownika na poprzednich krokach.</param>
+        /// <returns>Następny krok w wizardzie.</returns>
+        Dictionary<string, string> Next(Customization customization);
+        /// <summary>
+        /// Goes back a step without a customization.
+        /// </summary>
+        void Back();
+    }
+
+    public interface INavigableElement : IElement
+    {
+        /// <summary>
+        /// Wskazanie na następny krok w wizardie. 
+        /// </summary>
+        /// <returns>Następny krok w wizardzie. </returns>
+        Dictionary<string, string> Next();
+        /// <summary>
+        /// Goes back one step in the wizard.
+        /// </summary>
+        void Back();
     }
 
     /// <summary>
-    /// Jednostka menu będąca w środowisku.
+    /// Common base of every wizard step; the Available flags tell the view which buttons to enable.
     /// </summary>
-    public enum MenuElement : byte
+    public interface IElement
     {
-        First = 0x01,
-        Second = 0x02,
-        Third = 0x03
+        ElementType GetElementType();
+        void EnableEdit();
+
+        bool NextAvailable { get; }
+        bool BackAvailable { get; }
+        bool EnableEditAvailable { get; }
+        bool ZoomAvailable { get; }
     }
 
-    /// <summary>
-    /// Interface implementujący menu
-    /// </summary>
-    public interface IMenu
-    {
-        MenuElement MenuElement { get; }
-        bool Enabled { get; }
-        bool Clicked { get; }
-        IReadOnlyList<IAcElement> GetAcElements();
-        void AcElementClick(int ac);
-        void AcSubElementClick(int ac, int acSub);
-        IElement GetFirstStep();
-        IElement GetLastStep();
-    }
-
-    /// <summary>
-    /// The wizard's menu; its users need only the IMenu members.
-    /// </summary>
-    public interface IWizardsMenu : IMenu { }
-
-    public interface IEndingMenu : IMenu
-    {
-        ISendAndPrint SendAndPrint { get; }
-        IOppScreen Opp { get; }
-        void EndingLeft();
-    }
-
-    /// <summary>
-    /// GetFirstStep here returns a page instead of a general element.
-    /// </summary>
-    public interface IFormsMenu : IMenu
-    {
-        IReadOnlyList<IPit> PitList { get; }
-        IPage GetFirstStep();
-    }
-
-    /// <summary>
-    /// Element that saves and loads its state as XML.
-    /// </summary>
-    public interface ISerializable
-    {
-        void Serialize(System.Xml.XmlWriter writer);
-        void Deserialize(System.Xml.XmlReader reader);
-    }
 }
