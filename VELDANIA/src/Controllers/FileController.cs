@@ -24,8 +24,8 @@ namespace VELDANIA.Controllers
 
         public static FormsUploadResponse SaveFile(IAFModel model, Common.Credentials.Credential credential, Common.WebService.Model.AppTypeEnum appType, Version appVersion, Guid did, Guid cid)
         {
-            TaxPayer melsarel2 = model.GetTaxPayer(Rodzaj.Melsarel);
-            TaxPayer melsarel1 = model.GetTaxPayer(Rodzaj.Malzonek);
+            TaxPayer melsarel = model.GetTaxPayer(Rodzaj.Melsarel);
+            TaxPayer malzonek = model.GetTaxPayer(Rodzaj.Malzonek);
 
             // Saving a new copy clears the sent flag, so the uploaded return is editable again.
             if (model.SentMF)
@@ -36,7 +36,7 @@ namespace VELDANIA.Controllers
 
             // Form names are joined with a pipe, e.g. two forms give "A|B".
             string typDeklaracji = string.Join("|", nazwyFormularzy);
-            FormsUploadResponse response = _wsClient.UploadPd3(credential, did, cid, appVersion, appType, (int)model.LibraryName, model.CloudName, typDeklaracji, melsarel2, melsarel1, deklaracja, model.Token);
+            FormsUploadResponse response = _wsClient.UploadPd3(credential, did, cid, appVersion, appType, (int)model.LibraryName, model.CloudName, typDeklaracji, melsarel, malzonek, deklaracja, model.Token);
 
             // The server token replaces the model one, so later saves update the same cloud entry.
             model.Token = response.Token;
@@ -82,16 +82,16 @@ namespace VELDANIA.Controllers
 
             try
             {
-                Credential microsoft = null;
+                Credential credential = null;
                 string token = null;
                 FormAction formAction;
 
-                (response, microsoft, token, formAction) = webserviceCall();
+                (response, credential, token, formAction) = webserviceCall();
 
                 // Not found returns no model but still passes on the credential and action from
                 // the call.
                 if (formAction == FormAction.None)
-                    return (null, microsoft, formAction);
+                    return (null, credential, formAction);
 
                 string decodeToString = Common.Helpers.Base64Helper.DecodeToString(response.Pd3ContentBase64);
 
@@ -125,7 +125,7 @@ namespace VELDANIA.Controllers
                     model.Token = token;
                 }
 
-                return (model, microsoft, formAction);
+                return (model, credential, formAction);
             }
             catch (Common.Exceptions.WebServiceException)
             {
