@@ -8,7 +8,7 @@ namespace ApplicationLogic.Abstraction;
 /// </summary>
 public interface IConfigurationFieldsMapper
 {
-    FieldType? FindOverridenFieldType(string key, string value, FormType formType);
+    FieldType? FindOverriddenFieldType(string key, string value, FormType formType);
     IReadOnlyCollection<FieldConfiguration> GetFieldsConfiguration(FormType formType);
     /// <summary>
     /// Returns null for an unknown form name.

@@ -194,26 +194,26 @@ internal class SendAndPrintAdapter : WizardStepAdapterBase<ISendAndPrint, SendAn
             element.CloudName = input.FormName;
         }
 
-        if (input.OverridenPayerIncome is not null)
+        if (input.OverriddenPayerIncome is not null)
         {
             // An override differing from the authorization income, or made when that income is
             // missing, marks the authorization ignored before the income is replaced.
-            if (IsOverriden(element.FormAuthorizationPayer, input.OverridenPayerIncome.Value))
+            if (IsOverridden(element.FormAuthorizationPayer, input.OverriddenPayerIncome.Value))
             {
                 element.FormAuthorizationPayer!.Ignore = true;
             }
 
-            element.IncomePayer = (NullableDecimal)input.OverridenPayerIncome.Value;
+            element.IncomePayer = (NullableDecimal)input.OverriddenPayerIncome.Value;
         }
 
-        if (input.OverridenPartnerIncome is not null)
+        if (input.OverriddenPartnerIncome is not null)
         {
-            if (IsOverriden(element.FormAuthorizationPartner, input.OverridenPartnerIncome.Value))
+            if (IsOverridden(element.FormAuthorizationPartner, input.OverriddenPartnerIncome.Value))
             {
                 element.FormAuthorizationPartner!.Ignore = true;
             }
 
-            element.IncomePartner = (NullableDecimal)input.OverridenPartnerIncome.Value;
+            element.IncomePartner = (NullableDecimal)input.OverriddenPartnerIncome.Value;
         }
 
         return StepApplyResult.Empty;
@@ -223,7 +223,7 @@ internal class SendAndPrintAdapter : WizardStepAdapterBase<ISendAndPrint, SendAn
     /// For example an authorization income of 50000 with an entered 52000 is overridden, while an
     /// entered 50000 is not.
     /// </summary>
-    private static bool IsOverriden(FormAuthorization? authorization, decimal income)
+    private static bool IsOverridden(FormAuthorization? authorization, decimal income)
     {
         return authorization is not null && (!authorization.Income.hasValue || authorization.Income.value != income);
     }

@@ -41,7 +41,7 @@ public class ConfigurationFieldsMapper : IConfigurationFieldsMapper
         return fieldConfigurations;
     }
 
-    public FieldType? FindOverridenFieldType(string key, string value, FormType formType)
+    public FieldType? FindOverriddenFieldType(string key, string value, FormType formType)
     {
         // These keys are shown as checkboxes whatever their page type says; each key is only
         // overridden for the form it is paired with.

@@ -102,7 +102,7 @@ public partial class OcrResultsViewModel : ObservableObject
 
                 // The OCR value can change the field's data type; when the mapper returns null,
                 // the configured type is used.
-                var overridenType = this.configurationFieldsMapper.FindOverridenFieldType(configuration.Key, value ?? string.Empty, type);
+                var overridenType = this.configurationFieldsMapper.FindOverriddenFieldType(configuration.Key, value ?? string.Empty, type);
                 var fieldType = overridenType ?? configuration.FieldType;
 
                 var subType = configuration.FieldSubType;

@@ -5,7 +5,7 @@ namespace ApplicationLogic.Models.WizardsInputs
     /// to off.
     /// </summary>
     public sealed record SendAndPrintInput(string? FormName,
-                                            decimal? OverridenPayerIncome,
-                                            decimal? OverridenPartnerIncome,
+                                            decimal? OverriddenPayerIncome,
+                                            decimal? OverriddenPartnerIncome,
                                             bool IsSendModeRequested = false);
 }
