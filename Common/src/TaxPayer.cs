@@ -13,7 +13,7 @@ namespace Common
 	/// <summary>
 	/// Holds one taxpayer's form data. Setters normalise input (trim, collapse spaces, upper-case)
 	/// so validators and the postal-code cascade always see canonical values. The static geography
-	/// and option lists must be set through Geograpy and TaxOffices before any instance sets Kraj,
+	/// and option lists must be set through Geography and TaxOffices before any instance sets Kraj,
 	/// checks IsPoland or runs the cascade.
 	/// </summary>
 	public class TaxPayer : ITaxPayer
@@ -52,7 +52,7 @@ namespace Common
 		public static Regex CityRegex { get; } = new Regex(@"^\D{1,56}$", RegexOptions.Compiled);
 		public static Regex StreetRegex { get; } = new Regex(@"^.{0,65}$", RegexOptions.Compiled);
 		public static Regex HouseRegex { get; } = new Regex(@"^.{1,9}$", RegexOptions.Compiled);
-		public static Regex LocumRegex { get; } = new Regex(@"^.{0,10}$", RegexOptions.Compiled);
+		public static Regex ApartmentRegex { get; } = new Regex(@"^.{0,10}$", RegexOptions.Compiled);
 		public static Regex PostRegex { get; } = new Regex(@"^.{1,56}$", RegexOptions.Compiled);
 		public static Regex TaxOfficeRegex { get; } = new Regex(@"^\d{4}$", RegexOptions.Compiled);
 		public static Regex NonDigitRegex { get; } = new Regex(@"[^\d]", RegexOptions.Compiled);
@@ -68,9 +68,9 @@ namespace Common
 		#endregion
 		#region FIELDS
 		/// <summary>
-		/// Shared by all instances. Setting Geograpy replaces it for every taxpayer at once.
+		/// Shared by all instances. Setting Geography replaces it for every taxpayer at once.
 		/// </summary>
-		protected static Geography.IGeography _geography;
+		protected static IGeography _geography;
 		protected static IReadOnlyList<Option> _urzadSkarbowyOptions;
 		protected static IReadOnlyList<Option> _krajeOptions;
 		protected static IReadOnlyList<Option> _wojewodztwaOptions;
@@ -457,7 +457,7 @@ namespace Common
 		/// Set once at start-up, before any instance is used. It also rebuilds the country and
 		/// voivodeship option lists from the new geography.
 		/// </summary>
-		public static IGeography Geograpy
+		public static IGeography Geography
 		{
 			set
 			{
@@ -666,8 +666,8 @@ namespace Common
 			// Offers every county of the voivodeship, with those matching the postal code listed
 			// first. If the geography does not know the voivodeship, only the matched counties are
 			// offered.
-			List<string> eligablePowiaty = _geography.Polska.GetWojewodztwo(Wojewodztwo)?.Powiaty?.Select((p) => p.Name)?.ToList() ?? powiaty;
-			List<Option> powiatyOptions = eligablePowiaty.ToPriorityOptions(powiaty).ToList();
+			List<string> eligiblePowiaty = _geography.Polska.GetWojewodztwo(Wojewodztwo)?.Powiaty?.Select((p) => p.Name)?.ToList() ?? powiaty;
+			List<Option> powiatyOptions = eligiblePowiaty.ToPriorityOptions(powiaty).ToList();
 			if (powiaty.Count > 1)
 			{
 				Powiat = string.Empty;
@@ -693,8 +693,8 @@ namespace Common
 			}
 			matches ??= _geography.PostCodeMatch(KodPocztowy).Where((m) => m.wojewodztwo.Equals(Wojewodztwo, StringComparison.CurrentCultureIgnoreCase) && m.powiat.Equals(Powiat, StringComparison.CurrentCultureIgnoreCase)).ToList();
 			List<string> gminy = matches.Select((m) => m.gmina).OrderBy((g) => g).Distinct().ToList();
-			List<string> eligableGminy = _geography.Polska.GetWojewodztwo(Wojewodztwo)?.GetPowiat(Powiat)?.Gminy?.Select((p) => p.Name)?.ToList() ?? gminy;
-			List<Option> gminyOptions = eligableGminy.ToPriorityOptions(gminy).ToList();
+			List<string> eligibleGminy = _geography.Polska.GetWojewodztwo(Wojewodztwo)?.GetPowiat(Powiat)?.Gminy?.Select((p) => p.Name)?.ToList() ?? gminy;
+			List<Option> gminyOptions = eligibleGminy.ToPriorityOptions(gminy).ToList();
 			if (gminy.Count > 1)
 			{
 				Gmina = string.Empty;
@@ -742,8 +742,8 @@ namespace Common
 			matches ??= _geography.PostCodeMatch(KodPocztowy).Where((m) => m.wojewodztwo.Equals(Wojewodztwo, StringComparison.CurrentCultureIgnoreCase) && m.powiat.Equals(Powiat, StringComparison.CurrentCultureIgnoreCase) && m.gmina.Equals(Gmina, StringComparison.CurrentCultureIgnoreCase)).ToList();
 			// The postal-code entries use "miasto" for what this class calls Miejscowosc.
 			List<string> miejscowosci = matches.Select((m) => m.miasto).OrderBy((m) => m).Distinct().ToList();
-			List<string> eligableMiasta = _geography.Polska.GetWojewodztwo(Wojewodztwo)?.GetPowiat(Powiat)?.GetGmina(Gmina)?.Miasta?.Select((p) => p.Name)?.ToList() ?? miejscowosci;
-			List<Option> miejscowosciOptions = eligableMiasta.ToPriorityOptions(miejscowosci).ToList();
+			List<string> eligibleMiasta = _geography.Polska.GetWojewodztwo(Wojewodztwo)?.GetPowiat(Powiat)?.GetGmina(Gmina)?.Miasta?.Select((p) => p.Name)?.ToList() ?? miejscowosci;
+			List<Option> miejscowosciOptions = eligibleMiasta.ToPriorityOptions(miejscowosci).ToList();
 			if (miejscowosci.Count > 1)
 			{
 				Miejscowosc = string.Empty;
@@ -1172,7 +1172,7 @@ namespace Common
 			{
 				return null;
 			}
-			if (!LocumRegex.IsMatch(nrLokalu))
+			if (!ApartmentRegex.IsMatch(nrLokalu))
 			{
 				return "Nieprawidłowy numer lokalu. Dopuszcza się użycie 10 znaków lub pozostawienie pola pustego";
 			}

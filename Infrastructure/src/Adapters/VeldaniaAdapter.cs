@@ -55,7 +55,7 @@ internal class VeldaniaAdapter(
 
         try
         {
-            return Result.Success<FormAuthorization?>(WSClient.Instance.GetFormAutorization(pitProAuthContext.Credential, taxPayer, year, forms));
+            return Result.Success<FormAuthorization?>(WSClient.Instance.GetFormAuthorization(pitProAuthContext.Credential, taxPayer, year, forms));
         }
         catch (Exception ex)
         {
@@ -87,7 +87,7 @@ internal class VeldaniaAdapter(
     public async Task<Result<IReadOnlyCollection<AuthIncome>, ApiMessage>> GetTaxPayerAuthorizationIncomeAsync(string TIN, string PESEL, CancellationToken cancellationToken = default)
     {
         // Incomes are always requested for this fixed year, whatever the caller's context.
-        const int year = 2024;
+        const int year = YearConsts.LastTaxYear;
 
         try
         {

@@ -91,7 +91,7 @@ namespace VELDANIA.Controllers
                         if (!activeCheck)
                         {
                             // Only the two Tk app types ask for a taxpayer token; every other type
-                            // uses Hrb.
+                            // uses Desktop.
                             TokenForEnum tokenFor = (appType == Common.WebService.Model.AppTypeEnum.ProTk || appType == Common.WebService.Model.AppTypeEnum.StandardTk)
                                 ? TokenForEnum.CentrumMelsarela
                                 : TokenForEnum.Desktop;
@@ -331,11 +331,11 @@ namespace VELDANIA.Controllers
         private static EDeclarationStatusResponse CheckMFStatus(ICheckMFResultTile tile, ITileIterator tileIterator, Common.Credentials.Credential credential)
         {
             // Counts send tiles still waiting to be sent or renewed.
-            int sendCout = ((IUltimateEnd)tileIterator).TileList.Count(t => t is ISendMFTile && ((ISendMFTile)t).State is SendingToMFState.Waiting or SendingToMFState.InProgress);
+            int sendCount = tileIterator.TileList.Count(t => t is ISendMFTile && ((ISendMFTile)t).State is SendingToMFState.Waiting or SendingToMFState.InProgress);
 
             //tu coś co gwarantuje jeżeli nie ma co wysylac do MF to tuscy tokena z klasy fasada, dla tego musi istniec tile do wysłania do MF
-            if (sendCout == 0)
-                (((IUltimateEnd)tileIterator).TileList.First(t => t is ISendMFTile) as ISendMFTile).Token = null;
+            if (sendCount == 0)
+                (tileIterator.TileList.First(t => t is ISendMFTile) as ISendMFTile).Token = null;
 
             EDeclarationStatusResponse response = _wsClient.GetDeclarationStatus(tile.REFID, credential);
 
