@@ -3,7 +3,7 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Maui.Resources.Styles;
 
-/* What the template builders (gx, in the numbered Controls.Mobile pieces) need: the Load methods
+/* What the template builders (gx, in the Controls.Mobile template pieces) need: the Load methods
    InitializeComponent hands to the templates, the dictionary and template each builder looks its
    resources up through, and the template bindings of the checkbox template no other piece holds. */
 public partial class ControlsMobile

@@ -3,7 +3,7 @@ namespace Maui.Resources.Styles;
 public partial class LoginMobile
 {
 	/// <summary>
-	/// Adds LoginSubmitTemplate, whose content gz builds in code (Login.Mobile.2.xaml.cs).
+	/// Adds LoginSubmitTemplate, whose content gz builds in code (Login.Mobile.SubmitTemplate.xaml.cs).
 	/// </summary>
 	private void AddLoginSubmitTemplate() => this["LoginSubmitTemplate"] = new ControlTemplate(() => new gz(this).frw());
 

@@ -14,10 +14,10 @@ public partial class DesktopOptionsStepView : BaseWizardFlowView
     private VerticalStackLayout SectionsLayout;
 
     /// <summary>
-    /// Builds the view in code from the pieces' builders: the income entries (.5), the import
-    /// tiles (.6) and manual tiles (.7) under the button section title, then the PiT question's
-    /// sections and the form's sections (.9), whose fields the selector builds (.8). Step-level
-    /// bindings are the compiled ones of .3. The error highlight lies over the whole view, as in
+    /// Builds the view in code from the pieces' builders: the income entries (IncomeEntries), the import
+    /// tiles (ImportTiles) and manual tiles (ManualTiles) under the button section title, then the PiT question's
+    /// sections and the form's sections (QuestionSections), whose fields the selector builds (FieldItems). Step-level
+    /// bindings are the compiled ones of Bindings. The error highlight lies over the whole view, as in
     /// WizardStepView.
     /// </summary>
     private void InitializeComponent()
