@@ -1,6 +1,0 @@
-namespace Maui.Abstraction;
-
-public interface IFormFieldKey
-{
-    string FieldKey { get; }
-}

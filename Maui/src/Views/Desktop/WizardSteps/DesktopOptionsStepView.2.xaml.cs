@@ -1,7 +1,0 @@
-using Maui.Views.WizardSteps;
-
-namespace Maui.Views.Desktop.WizardSteps;
-
-public partial class DesktopOptionsStepView : BaseWizardFlowView
-{
-}

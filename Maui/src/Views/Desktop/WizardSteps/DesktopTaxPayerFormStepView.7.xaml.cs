@@ -1,8 +1,0 @@
-using Maui.Views.WizardSteps;
-
-namespace Maui.Views.Desktop.WizardSteps
-{
-    public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
-    {
-    }
-}
