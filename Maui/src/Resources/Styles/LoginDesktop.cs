@@ -10,7 +10,7 @@ namespace Maui.Resources.Styles {
         }
 
         /// <summary>
-        /// Adds LoginSubmitTemplate, whose content is built in code (Login.Desktop.cs).
+        /// Adds LoginSubmitTemplate, whose content is built in code (LoginDesktop.SubmitTemplate.cs).
         /// </summary>
         partial void AddLoginSubmitTemplate();
     }
