@@ -11,7 +11,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     /// The setter is null, so a TwoWay or OneWayToSource mode can never write back to the view
     /// model.
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase bah(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateButtonIconBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::ApplicationLogic.Enums.IconType> s = null;
         // The getter returns its value paired with true. The true flag tells the binding that the
@@ -28,7 +28,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     /// Compiled one-way binding to OpenSubWizardCommand. Only a PropertyChanged for
     /// "OpenSubWizardCommand" on the source makes the target re-read the command.
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase bai(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateOpenSubWizardCommandBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (global::System.Windows.Input.ICommand, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.OpenSubWizardCommand, true);
@@ -39,7 +39,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     /// <summary>
     /// Compiled one-way binding to the two-step path Field.Label.
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase baj(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateFieldLabelBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, string> s = null;
         // The null-conditional yields a null label while Field is null, and the flag stays true.
@@ -54,10 +54,10 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     }
 
     /// <summary>
-    /// Same ButtonIcon binding as bah, built anew for a second place in the view that binds the
+    /// Same ButtonIcon binding as CreateButtonIconBinding, built anew for a second place in the view that binds the
     /// same path. Each call returns its own instance, because one binding object serves one target.
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase bak(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateButtonIconSecondBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::ApplicationLogic.Enums.IconType> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (global::ApplicationLogic.Enums.IconType, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.ButtonIcon, true);
@@ -66,9 +66,9 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     }
 
     /// <summary>
-    /// Same OpenSubWizardCommand binding as bai, built for a second target.
+    /// Same OpenSubWizardCommand binding as CreateOpenSubWizardCommandBinding, built for a second target.
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase bal(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateOpenSubWizardCommandSecondBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (global::System.Windows.Input.ICommand, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.OpenSubWizardCommand, true);
@@ -77,9 +77,9 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     }
 
     /// <summary>
-    /// Same Field.Label binding as baj, with the same two watched steps, built for a second target.
+    /// Same Field.Label binding as CreateFieldLabelBinding, with the same two watched steps, built for a second target.
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase bam(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateFieldLabelSecondBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, string> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (string, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.Field?.Label, true);
@@ -91,7 +91,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     /// One-way binding of IconVerticalOption, a LayoutOptions value, from the view model. It is
     /// refreshed when the source raises PropertyChanged for "IconVerticalOption".
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase ban(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateIconVerticalOptionBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::Microsoft.Maui.Controls.LayoutOptions> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (global::Microsoft.Maui.Controls.LayoutOptions, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.IconVerticalOption, true);
@@ -103,7 +103,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     /// One-way binding to HasHelp. It is refreshed only by a PropertyChanged for "HasHelp" on the
     /// source.
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase bao(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateHasHelpSecondBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (bool, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.HasHelp, true);
@@ -115,7 +115,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     /// One-way binding to ShowHelpCommand. The source is watched for "ShowHelpCommand", so swapping
     /// the command instance updates the target.
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase bap(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateShowHelpCommandSecondBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (global::System.Windows.Input.ICommand, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.ShowHelpCommand, true);
@@ -127,7 +127,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     /// One-way binding to ShowErrorWarning. It is refreshed by a PropertyChanged for
     /// "ShowErrorWarning".
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase baq(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateShowErrorWarningBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (bool, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.ShowErrorWarning, true);
@@ -138,7 +138,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     /// <summary>
     /// One-way binding to ShowErrorCommand. The source is watched for "ShowErrorCommand".
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase bar(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateShowErrorCommandSecondBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (global::System.Windows.Input.ICommand, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.ShowErrorCommand, true);
@@ -150,7 +150,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     /// Binds to the view model object itself, an empty path. With no property to track, the handler
     /// array is empty. This binding only changes when the binding context itself is replaced.
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase bas(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateSelfBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         // Passing default as the setter leaves the binding read-only, like the others in this
         // class.
@@ -161,7 +161,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     /// One-way binding to ShowHelpColumn. It is refreshed by a PropertyChanged for
     /// "ShowHelpColumn".
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase bat(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateShowHelpColumnBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (bool, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.ShowHelpColumn, true);
@@ -170,9 +170,9 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     }
 
     /// <summary>
-    /// Same ShowErrorWarning binding as baq, built for a second target in the view.
+    /// Same ShowErrorWarning binding as CreateShowErrorWarningBinding, built for a second target in the view.
     /// </summary>
-    internal static global::Microsoft.Maui.Controls.BindingBase bau(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
+    internal static global::Microsoft.Maui.Controls.BindingBase CreateShowErrorWarningSecondBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension extension)
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (bool, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.ShowErrorWarning, true);
