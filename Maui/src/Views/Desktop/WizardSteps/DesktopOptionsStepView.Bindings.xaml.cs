@@ -23,7 +23,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// Binds a QuestionRadioGroupViewModel's IsVisible. It is the only binding here whose
 		/// source is a radio group rather than an options section or the step.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bse(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateRadioGroupIsVisibleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			// A setter is supplied, so a two-way target can write visibility back into the radio
 			// group view model. This is not only a display flag.
@@ -40,7 +40,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// Binds an options section's IsVisible. A setter is present, so the view may change the
 		/// section's visibility as well as read it.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsf(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionIsVisibleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source, bool value) => source.IsVisible = value);
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.IsVisible, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "IsVisible") });
@@ -50,7 +50,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// <summary>
 		/// Label binding with no converter, for targets that show the label text as is.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsg(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionLabelBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			// A null setter makes this binding read-only. Even a TwoWay mode in the layout cannot
 			// write Label back to the section.
@@ -63,7 +63,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// Label binding that applies the extension's converter. It shares its path and its lack of
 		/// a setter with the one above.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsh(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateConvertedSectionLabelBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? visibilityIndicatorEnabled = null;
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Label, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Label") })
@@ -81,7 +81,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// Binds the section Title one way. With no setter, changes on the target never reach the
 		/// section.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsi(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionTitleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? visibilityIndicatorEnabled = null;
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Title, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Title") });
@@ -92,7 +92,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// ErrorMessage binding with a setter. A two-way target can overwrite or clear the
 		/// section's error text, so validation output is not owned solely by the view model.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsj(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionErrorMessageBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source, string value) => source.ErrorMessage = value);
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.ErrorMessage, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "ErrorMessage") });
@@ -102,7 +102,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// <summary>
 		/// Description binding without a converter. It is read-only because the setter is null.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsk(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionDescriptionBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? visibilityIndicatorEnabled = null;
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Description, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Description") });
@@ -113,7 +113,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// Description binding with the extension's converter. Keep it distinct from the one above,
 		/// since each is picked for its own markup use.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsl(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateConvertedSectionDescriptionBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? visibilityIndicatorEnabled = null;
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Description, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Description") })
@@ -130,7 +130,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// ObservableCollection reach the target through the collection's own change events. This
 		/// binding only reacts when the Fields property itself is replaced and "Fields" is raised.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsm(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionFieldsBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			// No setter, so the view can never swap the Fields collection on the section.
 			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::ApplicationLogic.Models.WizardsObjects.IWizardFieldViewModel>>? visibilityIndicatorEnabled = null;
@@ -142,7 +142,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// Step-level binding for HasEntries, which typically gates the entry list. A setter is
 		/// given, so a two-way target can change the flag.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsn(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateHasEntriesBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, bool value) => source.HasEntries = value);
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasEntries, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasEntries") });
@@ -152,7 +152,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// <summary>
 		/// Binds ListSectionTitle, with a setter that allows write-back from the view.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bso(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateListSectionTitleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.ListSectionTitle = value);
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.ListSectionTitle, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "ListSectionTitle") });
@@ -164,7 +164,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// the step. Per-item changes arrive through the ObservableCollection itself. The "Entries"
 		/// notification fires only when the whole collection is replaced.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsp(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateEntriesBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem>>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem> value) => source.Entries = value);
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem>>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.Entries, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "Entries") });
@@ -176,7 +176,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// here derives it from Entries. If the step does not raise "EntriesCountText" when entries
 		/// change, the shown count falls out of date.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsq(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateEntriesCountTextBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.EntriesCountText = value);
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.EntriesCountText, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "EntriesCountText") });
@@ -187,7 +187,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// Binds EntriesSumText, the preformatted sum. Like the count, it refreshes only on its own
 		/// property notification, not on changes to Entries.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsr(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateEntriesSumTextBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.EntriesSumText = value);
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.EntriesSumText, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "EntriesSumText") });
@@ -197,7 +197,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// <summary>
 		/// Binds HasButtons, the flag for the action button section. A setter is present.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bss(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateHasButtonsBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, bool value) => source.HasButtons = value);
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasButtons, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasButtons") });
@@ -207,7 +207,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// <summary>
 		/// Binds ButtonSectionTitle, with a setter.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bst(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateButtonSectionTitleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.ButtonSectionTitle = value);
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.ButtonSectionTitle, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "ButtonSectionTitle") });
@@ -218,7 +218,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// Binds HasImportButtons, which is separate from HasButtons. The two button sections can
 		/// therefore be shown or hidden independently.
 		/// </summary>
-		internal static global::Microsoft.Maui.Controls.BindingBase bsu(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+		internal static global::Microsoft.Maui.Controls.BindingBase CreateHasImportButtonsBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, bool value) => source.HasImportButtons = value);
 			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasImportButtons, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasImportButtons") });

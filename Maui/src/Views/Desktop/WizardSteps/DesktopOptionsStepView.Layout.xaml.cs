@@ -44,12 +44,12 @@ public partial class DesktopOptionsStepView : BaseWizardFlowView
             ColumnDefinitions = { new ColumnDefinition(GridLength.Star), new ColumnDefinition(GridLength.Auto) }
         };
         var listTitle = new Label { FontFamily = "NunitoBold", FontSize = (double)FindResource("DesktopMediumFontSize") };
-        listTitle.SetBinding(Label.TextProperty, bso(binding));
+        listTitle.SetBinding(Label.TextProperty, CreateListSectionTitleBinding(binding));
         var countAndSum = new HorizontalStackLayout { Spacing = (double)FindResource("BaseSpacing"), VerticalOptions = LayoutOptions.Center };
         var countLabel = new Label();
-        countLabel.SetBinding(Label.TextProperty, bsq(binding));
+        countLabel.SetBinding(Label.TextProperty, CreateEntriesCountTextBinding(binding));
         var sumLabel = new Label { FontFamily = "NunitoBold" };
-        sumLabel.SetBinding(Label.TextProperty, bsr(binding));
+        sumLabel.SetBinding(Label.TextProperty, CreateEntriesSumTextBinding(binding));
         countAndSum.Children.Add(countLabel);
         countAndSum.Children.Add(sumLabel);
         Grid.SetColumn(countAndSum, 1);
@@ -57,18 +57,18 @@ public partial class DesktopOptionsStepView : BaseWizardFlowView
         entriesHeader.Children.Add(countAndSum);
 
         var entriesLayout = new VerticalStackLayout { Spacing = (double)FindResource("SmallSpacing") };
-        entriesLayout.SetBinding(BindableLayout.ItemsSourceProperty, bsp(binding));
+        entriesLayout.SetBinding(BindableLayout.ItemsSourceProperty, CreateEntriesBinding(binding));
         BindableLayout.SetItemTemplate(entriesLayout, new DataTemplate(CreateIncomeEntryView));
 
         var entriesSection = new VerticalStackLayout { Spacing = (double)FindResource("MediumSpacing"), Children = { entriesHeader, entriesLayout } };
-        entriesSection.SetBinding(VisualElement.IsVisibleProperty, bsn(binding));
+        entriesSection.SetBinding(VisualElement.IsVisibleProperty, CreateHasEntriesBinding(binding));
 
         // Import tiles (two a row) and manual tiles (four a row) under one title.
         var buttonTitle = new Label { FontFamily = "NunitoBold", FontSize = (double)FindResource("DesktopMediumFontSize") };
-        buttonTitle.SetBinding(Label.TextProperty, bst(binding));
+        buttonTitle.SetBinding(Label.TextProperty, CreateButtonSectionTitleBinding(binding));
 
         var importTiles = new FlexLayout { Wrap = FlexWrap.Wrap };
-        importTiles.SetBinding(VisualElement.IsVisibleProperty, bsu(binding));
+        importTiles.SetBinding(VisualElement.IsVisibleProperty, CreateHasImportButtonsBinding(binding));
         importTiles.SetBinding(BindableLayout.ItemsSourceProperty, new Binding(nameof(DesktopOptionsStepViewModel.ImportButtons)));
         BindableLayout.SetItemTemplate(importTiles, new DataTemplate(CreateOptionTile));
 
@@ -85,7 +85,7 @@ public partial class DesktopOptionsStepView : BaseWizardFlowView
             Spacing = (double)FindResource("MediumSpacing"),
             Children = { buttonTitle, importTiles, divider, manualTiles }
         };
-        buttonSection.SetBinding(VisualElement.IsVisibleProperty, bss(binding));
+        buttonSection.SetBinding(VisualElement.IsVisibleProperty, CreateHasButtonsBinding(binding));
 
         // The PiT question, then the form's questions (hidden until the PiT question allows them).
         PitsSectionsLayout = new VerticalStackLayout { Spacing = (double)FindResource("LargeSpacing") };
