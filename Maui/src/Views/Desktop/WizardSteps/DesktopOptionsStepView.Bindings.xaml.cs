@@ -27,12 +27,12 @@ namespace Maui.Views.Desktop.WizardSteps
 		{
 			// A setter is supplied, so a two-way target can write visibility back into the radio
 			// group view model. This is not only a display flag.
-			var visibilityIndicatorEnabled = (Action<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, bool>)((global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel source, bool value) => source.IsVisible = value);
+			var setter = (Action<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, bool>)((global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel source, bool value) => source.IsVisible = value);
 			// The getter returns the value paired with true, which tells the binding the path
 			// resolved. The handler array names "IsVisible" on the source itself, so a
 			// PropertyChanged event for that name refreshes the target. Renaming the property
 			// without updating this string would leave the view stale.
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, bool>(static (global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel source) => (source.IsVisible, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, object>, string>(static (global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel source) => source, "IsVisible") });
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, bool>(static (global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel source) => (source.IsVisible, true), setter, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, object>, string>(static (global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel source) => source, "IsVisible") });
 			return compiledBinding;
 		}
 
@@ -42,8 +42,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionIsVisibleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source, bool value) => source.IsVisible = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.IsVisible, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "IsVisible") });
+			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source, bool value) => source.IsVisible = value);
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.IsVisible, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "IsVisible") });
 			return compiledBinding;
 		}
 
@@ -54,8 +54,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		{
 			// A null setter makes this binding read-only. Even a TwoWay mode in the layout cannot
 			// write Label back to the section.
-			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? visibilityIndicatorEnabled = null;
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Label, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Label") });
+			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? setter = null;
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Label, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Label") });
 			return compiledBinding;
 		}
 
@@ -65,8 +65,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateConvertedSectionLabelBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? visibilityIndicatorEnabled = null;
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Label, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Label") })
+			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? setter = null;
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Label, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Label") })
 			{
 				// Only this Label binding and the Description binding below carry the converter
 				// given in the markup. The other bindings ignore any converter set on the
@@ -83,8 +83,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionTitleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? visibilityIndicatorEnabled = null;
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Title, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Title") });
+			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? setter = null;
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Title, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Title") });
 			return compiledBinding;
 		}
 
@@ -94,8 +94,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionErrorMessageBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source, string value) => source.ErrorMessage = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.ErrorMessage, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "ErrorMessage") });
+			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source, string value) => source.ErrorMessage = value);
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.ErrorMessage, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "ErrorMessage") });
 			return compiledBinding;
 		}
 
@@ -104,8 +104,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionDescriptionBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? visibilityIndicatorEnabled = null;
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Description, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Description") });
+			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? setter = null;
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Description, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Description") });
 			return compiledBinding;
 		}
 
@@ -115,8 +115,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateConvertedSectionDescriptionBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? visibilityIndicatorEnabled = null;
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Description, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Description") })
+			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? setter = null;
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Description, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Description") })
 			{
 				// The converter is copied from the extension so the Description text can be
 				// reshaped before display. Without this assignment the raw string would be shown.
@@ -133,8 +133,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionFieldsBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			// No setter, so the view can never swap the Fields collection on the section.
-			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::ApplicationLogic.Models.WizardsObjects.IWizardFieldViewModel>>? visibilityIndicatorEnabled = null;
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::ApplicationLogic.Models.WizardsObjects.IWizardFieldViewModel>>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Fields, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Fields") });
+			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::ApplicationLogic.Models.WizardsObjects.IWizardFieldViewModel>>? setter = null;
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::ApplicationLogic.Models.WizardsObjects.IWizardFieldViewModel>>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Fields, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Fields") });
 			return compiledBinding;
 		}
 
@@ -144,8 +144,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateHasEntriesBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, bool value) => source.HasEntries = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasEntries, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasEntries") });
+			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, bool value) => source.HasEntries = value);
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasEntries, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasEntries") });
 			return compiledBinding;
 		}
 
@@ -154,8 +154,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateListSectionTitleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.ListSectionTitle = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.ListSectionTitle, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "ListSectionTitle") });
+			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.ListSectionTitle = value);
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.ListSectionTitle, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "ListSectionTitle") });
 			return compiledBinding;
 		}
 
@@ -166,8 +166,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateEntriesBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem>>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem> value) => source.Entries = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem>>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.Entries, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "Entries") });
+			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem>>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem> value) => source.Entries = value);
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem>>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.Entries, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "Entries") });
 			return compiledBinding;
 		}
 
@@ -178,8 +178,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateEntriesCountTextBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.EntriesCountText = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.EntriesCountText, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "EntriesCountText") });
+			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.EntriesCountText = value);
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.EntriesCountText, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "EntriesCountText") });
 			return compiledBinding;
 		}
 
@@ -189,8 +189,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateEntriesSumTextBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.EntriesSumText = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.EntriesSumText, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "EntriesSumText") });
+			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.EntriesSumText = value);
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.EntriesSumText, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "EntriesSumText") });
 			return compiledBinding;
 		}
 
@@ -199,8 +199,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateHasButtonsBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, bool value) => source.HasButtons = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasButtons, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasButtons") });
+			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, bool value) => source.HasButtons = value);
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasButtons, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasButtons") });
 			return compiledBinding;
 		}
 
@@ -209,8 +209,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateButtonSectionTitleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.ButtonSectionTitle = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.ButtonSectionTitle, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "ButtonSectionTitle") });
+			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.ButtonSectionTitle = value);
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.ButtonSectionTitle, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "ButtonSectionTitle") });
 			return compiledBinding;
 		}
 
@@ -220,8 +220,8 @@ namespace Maui.Views.Desktop.WizardSteps
 		/// </summary>
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateHasImportButtonsBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
-			var visibilityIndicatorEnabled = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, bool value) => source.HasImportButtons = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasImportButtons, true), visibilityIndicatorEnabled, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasImportButtons") });
+			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, bool value) => source.HasImportButtons = value);
+			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasImportButtons, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasImportButtons") });
 			return compiledBinding;
 		}
 	}
