@@ -53,12 +53,12 @@ namespace Maui.Resources.Styles
 
                 // Tapping anywhere on the card runs the templated control's ToggleCommand, so the
                 // checkbox itself need not be hit.
-                tap.SetBinding(TapGestureRecognizer.CommandProperty, ControlsMobile.alt(new TemplateBindingExtension { Path = "ToggleCommand" }));
+                tap.SetBinding(TapGestureRecognizer.CommandProperty, ControlsMobile.CreateToggleCommandBinding(new TemplateBindingExtension { Path = "ToggleCommand" }));
                 card.GestureRecognizers.Add(tap);
 
                 var checkedTrigger = new DataTrigger(typeof(Border))
                 {
-                    Binding = ControlsMobile.alu(new TemplateBindingExtension { Path = "IsChecked" }),
+                    Binding = ControlsMobile.CreateIsCheckedTriggerBinding(new TemplateBindingExtension { Path = "IsChecked" }),
                     Value = "True"
                 };
                 var checkedSetter = new Setter { Property = VisualElement.BackgroundColorProperty };
@@ -88,7 +88,7 @@ namespace Maui.Resources.Styles
 
                 var errorTrigger = new DataTrigger(typeof(Border))
                 {
-                    Binding = ControlsMobile.alw(new TemplateBindingExtension { Path = "HasError" }),
+                    Binding = ControlsMobile.CreateHasErrorTriggerBinding(new TemplateBindingExtension { Path = "HasError" }),
                     Value = "True"
                 };
                 var errorSetter = new Setter { Property = VisualElement.BackgroundColorProperty };
@@ -122,7 +122,7 @@ namespace Maui.Resources.Styles
                 checkbox.VerticalOptions = LayoutOptions.Center;
                 // The checkbox only mirrors IsChecked from the templated parent; toggling goes
                 // through ToggleCommand on the card.
-                checkbox.SetBinding(CheckboxView.IsCheckedProperty, ControlsMobile.aly(new TemplateBindingExtension { Path = "IsChecked" }));
+                checkbox.SetBinding(CheckboxView.IsCheckedProperty, ControlsMobile.CreateIsCheckedBinding(new TemplateBindingExtension { Path = "IsChecked" }));
                 var checkboxSecondaryTrigger = new DataTrigger(typeof(CheckboxView))
                 {
                     Binding = ControlsMobile.__TypedBinding_2(new TemplateBindingExtension { Path = "SubType" }),

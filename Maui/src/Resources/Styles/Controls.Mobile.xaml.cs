@@ -14,7 +14,7 @@ namespace Maui.Resources.Styles
         /// binding can write back to the same property; the extension's settings are not applied
         /// here, so the mode is whatever the target property defaults to.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase amw(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateItemErrorMessageBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             // The getter returns a pair whose second value is always true, which tells the binding
             // the source path resolved; a false value would make the binding fall back instead of
@@ -34,7 +34,7 @@ namespace Maui.Resources.Styles
         /// Same shape as the ErrorMessage binding but for HasError; the returned binding ignores
         /// the extension's mode, so the target property's default mode applies.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase amx(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateItemHasErrorBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             global::System.Func<global::Maui.ViewModels.Controls.RadioGroupItem, global::System.ValueTuple<bool, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Controls.RadioGroupItem, bool>? setter = null;
@@ -48,7 +48,7 @@ namespace Maui.Resources.Styles
         /// Binds an item's IsVisible both ways through its setter; only that one property is
         /// watched, so visibility updates only when the item raises a change for IsVisible.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase amy(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateRowIsVisibleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             global::System.Func<global::Maui.ViewModels.Controls.RadioGroupItem, global::System.ValueTuple<bool, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Controls.RadioGroupItem, bool>? setter = null;
@@ -62,7 +62,7 @@ namespace Maui.Resources.Styles
         /// A second HasError binding identical to the earlier one; each use in the markup gets its
         /// own method, so changing one leaves the other bindings as they are.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase amz(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateIconHasErrorBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             global::System.Func<global::Maui.ViewModels.Controls.RadioGroupItem, global::System.ValueTuple<bool, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Controls.RadioGroupItem, bool>? setter = null;
@@ -76,7 +76,7 @@ namespace Maui.Resources.Styles
         /// Binds the item's Text with a setter, so a control that writes its text back would change
         /// the item's Text.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase ana(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateRadioTextBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             global::System.Func<global::Maui.ViewModels.Controls.RadioGroupItem, global::System.ValueTuple<string, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Controls.RadioGroupItem, string>? setter = null;
@@ -91,7 +91,7 @@ namespace Maui.Resources.Styles
         /// mode written in the markup decides whether a tap on the option writes IsSelected back to
         /// the item.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase anb(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateRadioIsSelectedBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             global::System.Func<global::Maui.ViewModels.Controls.RadioGroupItem, global::System.ValueTuple<bool, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Controls.RadioGroupItem, bool>? setter = null;
@@ -109,7 +109,7 @@ namespace Maui.Resources.Styles
         /// Another HasError binding on the radio item, built the same way and without taking the
         /// extension's mode.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase anc(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateRadioHasErrorBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             global::System.Func<global::Maui.ViewModels.Controls.RadioGroupItem, global::System.ValueTuple<bool, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Controls.RadioGroupItem, bool>? setter = null;
@@ -123,7 +123,7 @@ namespace Maui.Resources.Styles
         /// Another ErrorMessage binding on the radio item, with write-back through the setter and
         /// no mode copied from the extension.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase ane(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateRadioErrorMessageBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             global::System.Func<global::Maui.ViewModels.Controls.RadioGroupItem, global::System.ValueTuple<string, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Controls.RadioGroupItem, string>? setter = null;
@@ -137,7 +137,7 @@ namespace Maui.Resources.Styles
         /// Read-only binding: no setter is assigned, so the binding cannot write back to
         /// ButtonLabelWithSuffix and a two-way mode would have nothing to update.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase anf(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateButtonLabelWithSuffixBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         { 
             // The setter stays null on purpose through this method; only the getter and the change
             // listener are passed on.
@@ -152,7 +152,7 @@ namespace Maui.Resources.Styles
         /// Binds the command that opens the nested questionnaire; read-only since a command is only
         /// read by the button, never set from it.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase ang(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateOpenSubWizardCommandBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.ValueTuple<global::System.Windows.Input.ICommand, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand>? setter = null;
@@ -165,7 +165,7 @@ namespace Maui.Resources.Styles
         /// Reads the label through Field with a null-conditional, so a missing Field gives a null
         /// label instead of throwing; there is no setter.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase anh(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateFieldLabelBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.ValueTuple<string, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, string>? setter = null;
@@ -185,7 +185,7 @@ namespace Maui.Resources.Styles
         /// reaches FieldValue only when the markup or the control's default makes the binding
         /// two-way.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase ani(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateFieldValueBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.ValueTuple<string, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, string>? setter = null;
@@ -202,7 +202,7 @@ namespace Maui.Resources.Styles
         /// <summary>
         /// Binds the field's ErrorMessage with a setter, without the extension's mode.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase anj(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateFieldErrorMessageBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.ValueTuple<string, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, string>? setter = null;
@@ -216,7 +216,7 @@ namespace Maui.Resources.Styles
         /// Binds HasError on the question field; the setter lets a two-way binding change it,
         /// though the mode here comes from the target property.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase ank(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateFieldHasErrorBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         {
             global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.ValueTuple<bool, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool>? setter = null;
@@ -230,7 +230,7 @@ namespace Maui.Resources.Styles
         /// Read-only binding for HasHelp, typically driving whether the help button shows; it
         /// refreshes only when the view model raises a change for HasHelp.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase anl(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateFieldHasHelpBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         { 
             global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.ValueTuple<bool, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool>? setter = null;
@@ -242,7 +242,7 @@ namespace Maui.Resources.Styles
         /// <summary>
         /// Read-only binding for the command that shows the help text.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase anm(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateShowHelpCommandBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         { 
             global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.ValueTuple<global::System.Windows.Input.ICommand, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand>? setter = null;
@@ -254,7 +254,7 @@ namespace Maui.Resources.Styles
         /// <summary>
         /// Read-only binding for the command that shows the error text.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase ann(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateShowErrorCommandBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         { 
             global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.ValueTuple<global::System.Windows.Input.ICommand, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand>? setter = null;
@@ -268,7 +268,7 @@ namespace Maui.Resources.Styles
         /// so replacing the command object takes effect only if a change for FieldUnfocusedCommand
         /// is raised.
         /// </summary>
-        internal static global::Microsoft.Maui.Controls.BindingBase ano(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
+        internal static global::Microsoft.Maui.Controls.BindingBase CreateFieldUnfocusedCommandBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
         { 
             global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.ValueTuple<global::System.Windows.Input.ICommand, bool>>? component = null;
             global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand>? setter = null;

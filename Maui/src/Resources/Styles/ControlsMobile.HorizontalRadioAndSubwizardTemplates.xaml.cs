@@ -50,30 +50,30 @@ public partial class ControlsMobile : ResourceDictionary
 			variableName.Path = "IsVisible";
 			// Binding the grid's IsVisible to the item lets the data hide a whole option without
 			// removing it from the list.
-			grid.SetBinding(VisualElement.IsVisibleProperty, ControlsMobile.amy(variableName));
+			grid.SetBinding(VisualElement.IsVisibleProperty, ControlsMobile.CreateRowIsVisibleBinding(variableName));
 			((BindableObject)iconView).SetValue(Grid.ColumnProperty, 0);
 			((BindableObject)iconView).SetValue(Maui.Views.IconView.IconProperty, (object)(ApplicationLogic.Enums.IconType)24);
 			variableName2.Path = "HasError";
 			// The icon is shown only while the item reports HasError; its 20-unit width keeps the
 			// Auto column narrow.
-			iconView.SetBinding(VisualElement.IsVisibleProperty, ControlsMobile.amz(variableName2));
+			iconView.SetBinding(VisualElement.IsVisibleProperty, ControlsMobile.CreateIconHasErrorBinding(variableName2));
 			iconView.VerticalOptions = LayoutOptions.Center;
 			((BindableObject)iconView).SetValue(VisualElement.WidthRequestProperty, 20.0);
 			((Layout)grid).Children.Add((Microsoft.Maui.IView)iconView);
 			((BindableObject)radioControlView).SetValue(Grid.ColumnProperty, 1);
 			variableName4.Path = "Text";
-			radioControlView.SetBinding(Maui.Views.RadioControlView.TextProperty, ControlsMobile.ana(variableName4));
+			radioControlView.SetBinding(Maui.Views.RadioControlView.TextProperty, ControlsMobile.CreateRadioTextBinding(variableName4));
 			// TwoWay writes the user's tap back to IsSelected on the item, so selection lives in
 			// the bound data, not only in the control.
 			variableName3.Mode = BindingMode.TwoWay;
 			variableName3.Path = "IsSelected";
-			radioControlView.SetBinding(RadioButton.IsCheckedProperty, ControlsMobile.anb(variableName3));
+			radioControlView.SetBinding(RadioButton.IsCheckedProperty, ControlsMobile.CreateRadioIsSelectedBinding(variableName3));
 			variableName5.Path = "HasError";
 			// HasError feeds both the icon and the radio control, so the two always show the same
 			// error state.
-			radioControlView.SetBinding(Maui.Views.RadioControlView.HasErrorProperty, ControlsMobile.anc(variableName5));
+			radioControlView.SetBinding(Maui.Views.RadioControlView.HasErrorProperty, ControlsMobile.CreateRadioHasErrorBinding(variableName5));
 			variableName6.Path = "ErrorMessage";
-			radioControlView.SetBinding(Maui.Views.RadioControlView.ErrorMessageProperty, ControlsMobile.ane(variableName6));
+			radioControlView.SetBinding(Maui.Views.RadioControlView.ErrorMessageProperty, ControlsMobile.CreateRadioErrorMessageBinding(variableName6));
 			((BindableObject)radioControlView).SetValue(View.HorizontalOptionsProperty, LayoutOptions.Fill);
 			radioControlView.VerticalOptions = LayoutOptions.Center;
 			((Layout)grid).Children.Add((Microsoft.Maui.IView)radioControlView);
@@ -96,7 +96,7 @@ public partial class ControlsMobile : ResourceDictionary
 			variableName.Path = "ButtonLabelWithSuffix";
 			// The text comes from ButtonLabelWithSuffix, so any suffix is formed by the item, not
 			// by this template.
-			buttonView.SetBinding(Maui.Views.ButtonView.TextProperty, ControlsMobile.anf(variableName));
+			buttonView.SetBinding(Maui.Views.ButtonView.TextProperty, ControlsMobile.CreateButtonLabelWithSuffixBinding(variableName));
 			staticResourceExtension.Key = "WhiteButtonStyle";
 			Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider xamlServiceProvider = new Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider(frm);
 			Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider item = new Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider(new object[3]
@@ -115,7 +115,7 @@ public partial class ControlsMobile : ResourceDictionary
 			variableName2.Path = "OpenSubWizardCommand";
 			// Tapping runs the item's OpenSubWizardCommand; an item without that property gets no
 			// command.
-			buttonView.SetBinding(Maui.Views.ButtonView.CommandProperty, ControlsMobile.ang(variableName2));
+			buttonView.SetBinding(Maui.Views.ButtonView.CommandProperty, ControlsMobile.CreateOpenSubWizardCommandBinding(variableName2));
 			return buttonView;
 		}
 	}

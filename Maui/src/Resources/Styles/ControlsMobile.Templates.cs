@@ -24,13 +24,13 @@ public partial class ControlsMobile
 	/// ToggleCommand, IsChecked and HasError of the templated CheckboxControlView, read from the
 	/// templated parent with the extension's mode and converter.
 	/// </summary>
-	internal static BindingBase alt(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
+	internal static BindingBase CreateToggleCommandBinding(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
 
-	internal static BindingBase alu(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
+	internal static BindingBase CreateIsCheckedTriggerBinding(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
 
-	internal static BindingBase alw(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
+	internal static BindingBase CreateHasErrorTriggerBinding(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
 
-	internal static BindingBase aly(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
+	internal static BindingBase CreateIsCheckedBinding(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
 
 	private static BindingBase TemplatedParentBinding(TemplateBindingExtension ext)
 		=> new Binding(ext.Path, ext.Mode, ext.Converter, ext.ConverterParameter, ext.StringFormat, RelativeBindingSource.TemplatedParent);
