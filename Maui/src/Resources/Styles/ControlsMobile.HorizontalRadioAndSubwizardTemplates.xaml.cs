@@ -11,13 +11,13 @@ public partial class ControlsMobile : ResourceDictionary
 		internal object frr()
 		{
 			Microsoft.Maui.Controls.Xaml.StaticResourceExtension staticResourceExtension = new Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
-			Microsoft.Maui.Controls.Xaml.BindingExtension variableName = new Microsoft.Maui.Controls.Xaml.BindingExtension();
-			Microsoft.Maui.Controls.Xaml.BindingExtension variableName2 = new Microsoft.Maui.Controls.Xaml.BindingExtension();
+			Microsoft.Maui.Controls.Xaml.BindingExtension isVisibleBinding = new Microsoft.Maui.Controls.Xaml.BindingExtension();
+			Microsoft.Maui.Controls.Xaml.BindingExtension iconHasErrorBinding = new Microsoft.Maui.Controls.Xaml.BindingExtension();
 			Maui.Views.IconView iconView = new Maui.Views.IconView();
-			Microsoft.Maui.Controls.Xaml.BindingExtension variableName3 = new Microsoft.Maui.Controls.Xaml.BindingExtension();
-			Microsoft.Maui.Controls.Xaml.BindingExtension variableName4 = new Microsoft.Maui.Controls.Xaml.BindingExtension();
-			Microsoft.Maui.Controls.Xaml.BindingExtension variableName5 = new Microsoft.Maui.Controls.Xaml.BindingExtension();
-			Microsoft.Maui.Controls.Xaml.BindingExtension variableName6 = new Microsoft.Maui.Controls.Xaml.BindingExtension();
+			Microsoft.Maui.Controls.Xaml.BindingExtension isSelectedBinding = new Microsoft.Maui.Controls.Xaml.BindingExtension();
+			Microsoft.Maui.Controls.Xaml.BindingExtension textBinding = new Microsoft.Maui.Controls.Xaml.BindingExtension();
+			Microsoft.Maui.Controls.Xaml.BindingExtension radioHasErrorBinding = new Microsoft.Maui.Controls.Xaml.BindingExtension();
+			Microsoft.Maui.Controls.Xaml.BindingExtension errorMessageBinding = new Microsoft.Maui.Controls.Xaml.BindingExtension();
 			Maui.Views.RadioControlView radioControlView = new Maui.Views.RadioControlView();
 			Microsoft.Maui.Controls.Grid grid = new Microsoft.Maui.Controls.Grid();
 			Microsoft.Maui.Controls.Internals.INameScope nameScope = new Microsoft.Maui.Controls.Internals.NameScope();
@@ -47,33 +47,33 @@ public partial class ControlsMobile : ResourceDictionary
 			((BindableObject)grid).SetValue(VisualElement.StyleProperty, value);
 			((BindableObject)grid).SetValue(Grid.ColumnDefinitionsProperty, new ColumnDefinitionCollection(new ColumnDefinition(GridLength.Auto), new ColumnDefinition(GridLength.Star)));
 			grid.HorizontalOptions = LayoutOptions.Fill;
-			variableName.Path = "IsVisible";
+			isVisibleBinding.Path = "IsVisible";
 			// Binding the grid's IsVisible to the item lets the data hide a whole option without
 			// removing it from the list.
-			grid.SetBinding(VisualElement.IsVisibleProperty, ControlsMobile.CreateRowIsVisibleBinding(variableName));
+			grid.SetBinding(VisualElement.IsVisibleProperty, ControlsMobile.CreateRowIsVisibleBinding(isVisibleBinding));
 			((BindableObject)iconView).SetValue(Grid.ColumnProperty, 0);
 			((BindableObject)iconView).SetValue(Maui.Views.IconView.IconProperty, (object)(ApplicationLogic.Enums.IconType)24);
-			variableName2.Path = "HasError";
+			iconHasErrorBinding.Path = "HasError";
 			// The icon is shown only while the item reports HasError; its 20-unit width keeps the
 			// Auto column narrow.
-			iconView.SetBinding(VisualElement.IsVisibleProperty, ControlsMobile.CreateIconHasErrorBinding(variableName2));
+			iconView.SetBinding(VisualElement.IsVisibleProperty, ControlsMobile.CreateIconHasErrorBinding(iconHasErrorBinding));
 			iconView.VerticalOptions = LayoutOptions.Center;
 			((BindableObject)iconView).SetValue(VisualElement.WidthRequestProperty, 20.0);
 			((Layout)grid).Children.Add((Microsoft.Maui.IView)iconView);
 			((BindableObject)radioControlView).SetValue(Grid.ColumnProperty, 1);
-			variableName4.Path = "Text";
-			radioControlView.SetBinding(Maui.Views.RadioControlView.TextProperty, ControlsMobile.CreateRadioTextBinding(variableName4));
+			textBinding.Path = "Text";
+			radioControlView.SetBinding(Maui.Views.RadioControlView.TextProperty, ControlsMobile.CreateRadioTextBinding(textBinding));
 			// TwoWay writes the user's tap back to IsSelected on the item, so selection lives in
 			// the bound data, not only in the control.
-			variableName3.Mode = BindingMode.TwoWay;
-			variableName3.Path = "IsSelected";
-			radioControlView.SetBinding(RadioButton.IsCheckedProperty, ControlsMobile.CreateRadioIsSelectedBinding(variableName3));
-			variableName5.Path = "HasError";
+			isSelectedBinding.Mode = BindingMode.TwoWay;
+			isSelectedBinding.Path = "IsSelected";
+			radioControlView.SetBinding(RadioButton.IsCheckedProperty, ControlsMobile.CreateRadioIsSelectedBinding(isSelectedBinding));
+			radioHasErrorBinding.Path = "HasError";
 			// HasError feeds both the icon and the radio control, so the two always show the same
 			// error state.
-			radioControlView.SetBinding(Maui.Views.RadioControlView.HasErrorProperty, ControlsMobile.CreateRadioHasErrorBinding(variableName5));
-			variableName6.Path = "ErrorMessage";
-			radioControlView.SetBinding(Maui.Views.RadioControlView.ErrorMessageProperty, ControlsMobile.CreateRadioErrorMessageBinding(variableName6));
+			radioControlView.SetBinding(Maui.Views.RadioControlView.HasErrorProperty, ControlsMobile.CreateRadioHasErrorBinding(radioHasErrorBinding));
+			errorMessageBinding.Path = "ErrorMessage";
+			radioControlView.SetBinding(Maui.Views.RadioControlView.ErrorMessageProperty, ControlsMobile.CreateRadioErrorMessageBinding(errorMessageBinding));
 			((BindableObject)radioControlView).SetValue(View.HorizontalOptionsProperty, LayoutOptions.Fill);
 			radioControlView.VerticalOptions = LayoutOptions.Center;
 			((Layout)grid).Children.Add((Microsoft.Maui.IView)radioControlView);
@@ -87,16 +87,16 @@ public partial class ControlsMobile : ResourceDictionary
 		/// </summary>
 		internal object frs()
 		{
-			Microsoft.Maui.Controls.Xaml.BindingExtension variableName = new Microsoft.Maui.Controls.Xaml.BindingExtension();
+			Microsoft.Maui.Controls.Xaml.BindingExtension textBinding = new Microsoft.Maui.Controls.Xaml.BindingExtension();
 			Microsoft.Maui.Controls.Xaml.StaticResourceExtension staticResourceExtension = new Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
-			Microsoft.Maui.Controls.Xaml.BindingExtension variableName2 = new Microsoft.Maui.Controls.Xaml.BindingExtension();
+			Microsoft.Maui.Controls.Xaml.BindingExtension commandBinding = new Microsoft.Maui.Controls.Xaml.BindingExtension();
 			Maui.Views.ButtonView buttonView = new Maui.Views.ButtonView();
 			Microsoft.Maui.Controls.Internals.INameScope nameScope = new Microsoft.Maui.Controls.Internals.NameScope();
 			Microsoft.Maui.Controls.Internals.NameScope.SetNameScope(buttonView, nameScope);
-			variableName.Path = "ButtonLabelWithSuffix";
+			textBinding.Path = "ButtonLabelWithSuffix";
 			// The text comes from ButtonLabelWithSuffix, so any suffix is formed by the item, not
 			// by this template.
-			buttonView.SetBinding(Maui.Views.ButtonView.TextProperty, ControlsMobile.CreateButtonLabelWithSuffixBinding(variableName));
+			buttonView.SetBinding(Maui.Views.ButtonView.TextProperty, ControlsMobile.CreateButtonLabelWithSuffixBinding(textBinding));
 			staticResourceExtension.Key = "WhiteButtonStyle";
 			Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider xamlServiceProvider = new Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider(frm);
 			Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider item = new Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider(new object[3]
@@ -112,10 +112,10 @@ public partial class ControlsMobile : ResourceDictionary
 			object value = staticResourceExtension.ProvideValue(xamlServiceProvider);
 			((BindableObject)buttonView).SetValue(VisualElement.StyleProperty, value);
 			((BindableObject)buttonView).SetValue(Maui.Views.ButtonView.IconProperty, (object)(ApplicationLogic.Enums.IconType)1);
-			variableName2.Path = "OpenSubWizardCommand";
+			commandBinding.Path = "OpenSubWizardCommand";
 			// Tapping runs the item's OpenSubWizardCommand; an item without that property gets no
 			// command.
-			buttonView.SetBinding(Maui.Views.ButtonView.CommandProperty, ControlsMobile.CreateOpenSubWizardCommandBinding(variableName2));
+			buttonView.SetBinding(Maui.Views.ButtonView.CommandProperty, ControlsMobile.CreateOpenSubWizardCommandBinding(commandBinding));
 			return buttonView;
 		}
 	}
