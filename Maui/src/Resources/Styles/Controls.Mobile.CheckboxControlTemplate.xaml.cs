@@ -10,14 +10,14 @@ namespace Maui.Resources.Styles
 {
     public partial class ControlsMobile : ResourceDictionary
     {
-        private sealed partial class gx
+        private sealed partial class TemplateBuilder
         {
             /// <summary>
             /// Builds the visual tree for one templated option: a vertical stack holding the
             /// tappable card and, beneath it, an error label. Each call creates a fresh tree, so no
             /// element is shared between template instances.
             /// </summary>
-            internal object fro()
+            internal object CreateCheckboxControlTree()
             {
                 var stack = new VerticalStackLayout();
                 INameScope scope = new NameScope();
@@ -201,11 +201,11 @@ namespace Maui.Resources.Styles
                 // dictionary. With three parents the chain has five entries.
                 var chain = new object[parents.Length + 2];
                 parents.CopyTo(chain, 0);
-                chain[parents.Length] = controlTemplate1;
+                chain[parents.Length] = checkboxControlTemplate;
                 chain[parents.Length + 1] = __root;
 
-                var target = new SimpleValueTargetProvider(chain, targetProperty, new INameScope[] { scope, iNameScope }, frm);
-                var serviceProvider = new XamlServiceProvider(frm);
+                var target = new SimpleValueTargetProvider(chain, targetProperty, new INameScope[] { scope, iNameScope }, rootObject);
+                var serviceProvider = new XamlServiceProvider(rootObject);
                 serviceProvider.Add(typeof(IReferenceProvider), target);
                 serviceProvider.Add(typeof(IProvideValueTarget), target);
                 serviceProvider.Add(typeof(IXmlLineInfoProvider), new XmlLineInfoProvider(new XmlLineInfo(line, position)));

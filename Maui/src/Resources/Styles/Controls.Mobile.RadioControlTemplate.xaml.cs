@@ -7,7 +7,7 @@ namespace Maui.Resources.Styles;
 
 public partial class ControlsMobile : ResourceDictionary
 {
-	private sealed partial class gx
+	private sealed partial class TemplateBuilder
 	{
 		/// <summary>
 		/// Builds a new tree on each call, so each templated control gets its own elements.

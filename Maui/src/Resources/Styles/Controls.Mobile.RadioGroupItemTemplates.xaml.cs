@@ -5,9 +5,9 @@ namespace Maui.Resources.Styles;
 
 public partial class ControlsMobile : ResourceDictionary
 {
-    private sealed partial class gx
+    private sealed partial class TemplateBuilder
     {
-        internal object frp()
+        internal object CreateRadioGroupWithHelpItem()
         {
             Grid grid = new Grid
             {
@@ -71,7 +71,7 @@ public partial class ControlsMobile : ResourceDictionary
         /// Builds a layout with two copies of the radio control: a plain one when HasError is false
         /// and an error row with a tappable icon when it is true.
         /// </summary>
-        internal object frq()
+        internal object CreateRadioGroupWithoutHelpItem()
         {
             Grid grid = new Grid();
             grid.SetValue(View.MarginProperty, FindStaticResource("RadioItemMargin"));

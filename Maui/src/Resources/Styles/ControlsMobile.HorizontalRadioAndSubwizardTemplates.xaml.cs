@@ -2,13 +2,13 @@ namespace Maui.Resources.Styles;
 
 public partial class ControlsMobile : ResourceDictionary
 {
-	private sealed partial class gx
+	private sealed partial class TemplateBuilder
 	{
 		/// <summary>
 		/// Builds one row for the option-list template; each call returns a new Grid, so every item
 		/// gets its own controls and name scope.
 		/// </summary>
-		internal object frr()
+		internal object CreateHorizontalRadioGroupItem()
 		{
 			Microsoft.Maui.Controls.Xaml.StaticResourceExtension staticResourceExtension = new Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
 			Microsoft.Maui.Controls.Xaml.BindingExtension isVisibleBinding = new Microsoft.Maui.Controls.Xaml.BindingExtension();
@@ -27,16 +27,16 @@ public partial class ControlsMobile : ResourceDictionary
 			iconView.transientNamescope = nameScope;
 			radioControlView.transientNamescope = nameScope;
 			staticResourceExtension.Key = "HorizontalRadioItemStyle";
-			Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider xamlServiceProvider = new Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider(frm);
+			Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider xamlServiceProvider = new Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider(rootObject);
 			// The parent chain runs from the grid through the owning template to the dictionary
 			// root, and name lookup tries the row scope before the outer scope; the static
 			// resource search depends on this order.
 			Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider item = new Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider(new object[3]
 			{
 				grid,
-				dataTemplate2,
+				horizontalRadioGroupItemTemplate,
 				__root
-			}, VisualElement.StyleProperty, new Microsoft.Maui.Controls.Internals.INameScope[2] { nameScope, iNameScope }, frm);
+			}, VisualElement.StyleProperty, new Microsoft.Maui.Controls.Internals.INameScope[2] { nameScope, iNameScope }, rootObject);
 			xamlServiceProvider.Add(typeof(Microsoft.Maui.Controls.Xaml.IReferenceProvider), item);
 			xamlServiceProvider.Add(typeof(Microsoft.Maui.Controls.Xaml.IProvideValueTarget), item);
 			// Line info is used only in error messages when the style key cannot be found.
@@ -85,7 +85,7 @@ public partial class ControlsMobile : ResourceDictionary
 		/// Builds the button for the sub-wizard template; each call returns a new ButtonView with
 		/// its own name scope.
 		/// </summary>
-		internal object frs()
+		internal object CreateSubwizardFieldButton()
 		{
 			Microsoft.Maui.Controls.Xaml.BindingExtension textBinding = new Microsoft.Maui.Controls.Xaml.BindingExtension();
 			Microsoft.Maui.Controls.Xaml.StaticResourceExtension staticResourceExtension = new Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
@@ -98,13 +98,13 @@ public partial class ControlsMobile : ResourceDictionary
 			// by this template.
 			buttonView.SetBinding(Maui.Views.ButtonView.TextProperty, ControlsMobile.CreateButtonLabelWithSuffixBinding(textBinding));
 			staticResourceExtension.Key = "WhiteButtonStyle";
-			Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider xamlServiceProvider = new Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider(frm);
+			Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider xamlServiceProvider = new Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider(rootObject);
 			Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider item = new Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider(new object[3]
 			{
 				buttonView,
-				dataTemplate3,
+				subwizardFieldTemplate,
 				__root
-			}, VisualElement.StyleProperty, new Microsoft.Maui.Controls.Internals.INameScope[2] { nameScope, iNameScope }, frm);
+			}, VisualElement.StyleProperty, new Microsoft.Maui.Controls.Internals.INameScope[2] { nameScope, iNameScope }, rootObject);
 			xamlServiceProvider.Add(typeof(Microsoft.Maui.Controls.Xaml.IReferenceProvider), item);
 			xamlServiceProvider.Add(typeof(Microsoft.Maui.Controls.Xaml.IProvideValueTarget), item);
 			xamlServiceProvider.Add(typeof(Microsoft.Maui.Controls.Xaml.IXmlLineInfoProvider), new Microsoft.Maui.Controls.Xaml.Internals.XmlLineInfoProvider(new Microsoft.Maui.Controls.Xaml.XmlLineInfo(238, 27)));

@@ -3,22 +3,22 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Maui.Resources.Styles;
 
-/* What the template builders (gx, in the Controls.Mobile template pieces) need: the Load methods
+/* What the template builders (TemplateBuilder, in the Controls.Mobile template pieces) need: the Load methods
    InitializeComponent hands to the templates, the dictionary and template each builder looks its
    resources up through, and the template bindings of the checkbox template no other piece holds. */
 public partial class ControlsMobile
 {
-	private object LoadRadioControlTemplate() => new gx(this).CreateTree();
+	private object LoadRadioControlTemplate() => new TemplateBuilder(this).CreateTree();
 
-	private object LoadCheckboxControlTemplate() => new gx(this) { controlTemplate1 = (ControlTemplate)this["CheckboxControlTemplate"] }.fro();
+	private object LoadCheckboxControlTemplate() => new TemplateBuilder(this) { checkboxControlTemplate = (ControlTemplate)this["CheckboxControlTemplate"] }.CreateCheckboxControlTree();
 
-	private object LoadRadioGroupWithHelpItemTemplate() => new gx(this).frp();
+	private object LoadRadioGroupWithHelpItemTemplate() => new TemplateBuilder(this).CreateRadioGroupWithHelpItem();
 
-	private object LoadRadioGroupWithoutHelpItemTemplate() => new gx(this).frq();
+	private object LoadRadioGroupWithoutHelpItemTemplate() => new TemplateBuilder(this).CreateRadioGroupWithoutHelpItem();
 
-	private object LoadHorizontalRadioGroupItemTemplate() => new gx(this) { dataTemplate2 = (DataTemplate)this["HorizontalRadioGroupItemTemplate"] }.frr();
+	private object LoadHorizontalRadioGroupItemTemplate() => new TemplateBuilder(this) { horizontalRadioGroupItemTemplate = (DataTemplate)this["HorizontalRadioGroupItemTemplate"] }.CreateHorizontalRadioGroupItem();
 
-	private object LoadSubwizardFieldTemplate() => new gx(this) { dataTemplate3 = (DataTemplate)this["SubwizardFieldTemplate"] }.frs();
+	private object LoadSubwizardFieldTemplate() => new TemplateBuilder(this) { subwizardFieldTemplate = (DataTemplate)this["SubwizardFieldTemplate"] }.CreateSubwizardFieldButton();
 
 	/// <summary>
 	/// ToggleCommand, IsChecked and HasError of the templated CheckboxControlView, read from the
@@ -35,19 +35,19 @@ public partial class ControlsMobile
 	private static BindingBase TemplatedParentBinding(TemplateBindingExtension ext)
 		=> new Binding(ext.Path, ext.Mode, ext.Converter, ext.ConverterParameter, ext.StringFormat, RelativeBindingSource.TemplatedParent);
 
-	private sealed partial class gx
+	private sealed partial class TemplateBuilder
 	{
 		private readonly ControlsMobile __root;
-		private readonly object frm;
+		private readonly object rootObject;
 		private readonly INameScope iNameScope = new NameScope();
-		internal ControlTemplate? controlTemplate1;
-		internal DataTemplate? dataTemplate2;
-		internal DataTemplate? dataTemplate3;
+		internal ControlTemplate? checkboxControlTemplate;
+		internal DataTemplate? horizontalRadioGroupItemTemplate;
+		internal DataTemplate? subwizardFieldTemplate;
 
-		internal gx(ControlsMobile root)
+		internal TemplateBuilder(ControlsMobile root)
 		{
 			__root = root;
-			frm = root;
+			rootObject = root;
 		}
 	}
 }

@@ -9,9 +9,9 @@ namespace Maui.Resources.Styles
 {
     public partial class LoginMobile
     {
-        private sealed partial class gz
+        private sealed partial class TemplateBuilder
         {
-            internal object frw()
+            internal object CreateLoginSubmitTree()
             {
                 var root = new Grid();
                 var surface = new Border();
