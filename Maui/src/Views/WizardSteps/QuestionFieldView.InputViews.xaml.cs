@@ -9,7 +9,7 @@ public partial class QuestionFieldView : ContentView {
   /// which must expose Field, FieldValue, InputFilter, ErrorMessage, HasError, HasHelp and the
   /// command properties used here.
   /// </summary>
-  private InputView CreateEpocView() { 
+  private InputView CreateTextView() { 
     var view = new InputView();
     view.SetBinding(InputView.TitleProperty, "Field.Label");
     // Masking follows Field.IsSensitive, so session replay hides this value only when the bound
@@ -88,7 +88,7 @@ public partial class QuestionFieldView : ContentView {
     view.SetBinding(InputView.UnfocusedCommandProperty, "FieldUnfocusedCommand");
     return view;
   }
-  private InputView CreateLastNameView() {
+  private InputView CreatePeselView() {
     var view = new InputView();
     view.SetBinding(InputView.TitleProperty, "Field.Label");
     view.SetBinding(SessionReplayMask.IsMaskedProperty, "Field.IsSensitive");
@@ -106,14 +106,14 @@ public partial class QuestionFieldView : ContentView {
     return view;
   }
   /// <summary>
-  /// Same shape as CreateLastNameView, but with a lower length cap.
+  /// Same shape as CreatePeselView, but with a lower length cap.
   /// </summary>
-  private InputView CreateSssView() {
+  private InputView CreateNipView() {
     var view = new InputView();
     view.SetBinding(InputView.TitleProperty, "Field.Label");
     view.SetBinding(SessionReplayMask.IsMaskedProperty, "Field.IsSensitive");
     view.SetValue(InputView.KeyboardProperty, Keyboard.Numeric);
-    // Entry is capped at 10 characters, one fewer than in CreateLastNameView.
+    // Entry is capped at 10 characters, one fewer than in CreatePeselView.
     view.SetValue(InputView.MaxLengthProperty, 10);
     view.SetBinding(InputView.TextProperty, new Binding() { Path = "FieldValue", Mode = BindingMode.TwoWay });
     view.SetBinding(InputView.FilterProperty, "InputFilter");
