@@ -10,9 +10,9 @@ namespace Maui.Views.Desktop.WizardSteps;
 
 public partial class DesktopValidationStepView
 {
-    private sealed partial class mx
+    private sealed partial class AttachmentRowBuilder
     {
-        internal object qld()
+        internal object CreateAttachmentRow()
         {
             var verticalStackLayout = new VerticalStackLayout();
 
