@@ -13,15 +13,15 @@ namespace Maui.Views.Desktop.WizardSteps
 	{
 		private sealed partial class TileTemplate
 		{
-			// The two tile columns and the view whose resources the tiles look up first.
-			private readonly VerticalStackLayout verticalStackLayout1;
-			private readonly VerticalStackLayout verticalStackLayout2;
+			// The tiles' layout, the layout that holds it and the view, whose resources the tiles look up first.
+			private readonly VerticalStackLayout tilesLayout;
+			private readonly VerticalStackLayout pageLayout;
 			private readonly DesktopUltimateEndProgressView __root;
 
-			internal TileTemplate(VerticalStackLayout verticalStackLayout1, VerticalStackLayout verticalStackLayout2, DesktopUltimateEndProgressView root)
+			internal TileTemplate(VerticalStackLayout tilesLayout, VerticalStackLayout pageLayout, DesktopUltimateEndProgressView root)
 			{
-				this.verticalStackLayout1 = verticalStackLayout1;
-				this.verticalStackLayout2 = verticalStackLayout2;
+				this.tilesLayout = tilesLayout;
+				this.pageLayout = pageLayout;
 				__root = root;
 			}
 
@@ -265,14 +265,14 @@ namespace Maui.Views.Desktop.WizardSteps
 			}
 
 			/// <summary>
-			/// Looks a key up first in the resources of verticalStackLayout1, verticalStackLayout2
+			/// Looks a key up first in the resources of tilesLayout, pageLayout
 			/// and __root, in that order, then in the application resources, and returns the first
 			/// match. A missing key throws KeyNotFoundException while the tile is being built, so a
 			/// misspelt key fails every tile rather than falling back to a default.
 			/// </summary>
 			private object FindResource(string key)
 			{
-				foreach (var owner in new object[] { verticalStackLayout1, verticalStackLayout2, __root })
+				foreach (var owner in new object[] { tilesLayout, pageLayout, __root })
 				{
 					if (owner is VisualElement element && element.Resources.TryGetValue(key, out var local))
 						return local;
