@@ -23,7 +23,7 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
             DropdownTemplate = CreateSelectFieldTemplate(),
             CheckboxTemplate = CreateCheckboxFieldTemplate(),
             DateTemplate = new DataTemplate(CreateDateField),
-            IdentifierGroupTemplate = new DataTemplate(CreateTaxPayerFormContent),
+            IdentifierGroupTemplate = new DataTemplate(CreateIdentifierGroupView),
             PostalHintTemplate = new DataTemplate(CreatePostalCodeHintView),
         };
 

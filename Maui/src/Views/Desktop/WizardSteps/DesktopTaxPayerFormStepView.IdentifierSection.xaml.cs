@@ -14,7 +14,7 @@ public partial class DesktopTaxPayerFormStepView
     /// Builds the taxpayer identifier section: a title, a radio choice of the identifier
     /// type next to one input per entry of <c>Inputs</c>, and the inputs' error messages below.
     /// </summary>
-    private VerticalStackLayout CreateTaxPayerFormContent()
+    private VerticalStackLayout CreateIdentifierGroupView()
     {
         var root = new VerticalStackLayout { Spacing = (double)FindStaticResource("ExtraSmallSpacing") };
         // Span is set on the whole section so the parent FormGridLayout can decide how many
