@@ -44,23 +44,23 @@ public partial class ControlsMobile : ResourceDictionary
 			// The style is resolved when the row is built, so a missing HorizontalRadioItemStyle
 			// key fails on template inflation, not when the dictionary loads.
 			object value = staticResourceExtension.ProvideValue(xamlServiceProvider);
-			((BindableObject)grid).SetValue(VisualElement.StyleProperty, value);
-			((BindableObject)grid).SetValue(Grid.ColumnDefinitionsProperty, new ColumnDefinitionCollection(new ColumnDefinition(GridLength.Auto), new ColumnDefinition(GridLength.Star)));
+			grid.SetValue(VisualElement.StyleProperty, value);
+			grid.SetValue(Grid.ColumnDefinitionsProperty, new ColumnDefinitionCollection(new ColumnDefinition(GridLength.Auto), new ColumnDefinition(GridLength.Star)));
 			grid.HorizontalOptions = LayoutOptions.Fill;
 			isVisibleBinding.Path = "IsVisible";
 			// Binding the grid's IsVisible to the item lets the data hide a whole option without
 			// removing it from the list.
 			grid.SetBinding(VisualElement.IsVisibleProperty, ControlsMobile.CreateRowIsVisibleBinding(isVisibleBinding));
-			((BindableObject)iconView).SetValue(Grid.ColumnProperty, 0);
-			((BindableObject)iconView).SetValue(Maui.Views.IconView.IconProperty, (object)(ApplicationLogic.Enums.IconType)24);
+			iconView.SetValue(Grid.ColumnProperty, 0);
+			iconView.SetValue(Maui.Views.IconView.IconProperty, ApplicationLogic.Enums.IconType.Warning);
 			iconHasErrorBinding.Path = "HasError";
 			// The icon is shown only while the item reports HasError; its 20-unit width keeps the
 			// Auto column narrow.
 			iconView.SetBinding(VisualElement.IsVisibleProperty, ControlsMobile.CreateIconHasErrorBinding(iconHasErrorBinding));
 			iconView.VerticalOptions = LayoutOptions.Center;
-			((BindableObject)iconView).SetValue(VisualElement.WidthRequestProperty, 20.0);
-			((Layout)grid).Children.Add((Microsoft.Maui.IView)iconView);
-			((BindableObject)radioControlView).SetValue(Grid.ColumnProperty, 1);
+			iconView.SetValue(VisualElement.WidthRequestProperty, 20.0);
+			grid.Children.Add(iconView);
+			radioControlView.SetValue(Grid.ColumnProperty, 1);
 			textBinding.Path = "Text";
 			radioControlView.SetBinding(Maui.Views.RadioControlView.TextProperty, ControlsMobile.CreateRadioTextBinding(textBinding));
 			// TwoWay writes the user's tap back to IsSelected on the item, so selection lives in
@@ -74,9 +74,9 @@ public partial class ControlsMobile : ResourceDictionary
 			radioControlView.SetBinding(Maui.Views.RadioControlView.HasErrorProperty, ControlsMobile.CreateRadioHasErrorBinding(radioHasErrorBinding));
 			errorMessageBinding.Path = "ErrorMessage";
 			radioControlView.SetBinding(Maui.Views.RadioControlView.ErrorMessageProperty, ControlsMobile.CreateRadioErrorMessageBinding(errorMessageBinding));
-			((BindableObject)radioControlView).SetValue(View.HorizontalOptionsProperty, LayoutOptions.Fill);
+			radioControlView.SetValue(View.HorizontalOptionsProperty, LayoutOptions.Fill);
 			radioControlView.VerticalOptions = LayoutOptions.Center;
-			((Layout)grid).Children.Add((Microsoft.Maui.IView)radioControlView);
+			grid.Children.Add(radioControlView);
 			// Children were added in column order, icon first, then radio control.
 			return grid;
 		}
@@ -110,8 +110,8 @@ public partial class ControlsMobile : ResourceDictionary
 			xamlServiceProvider.Add(typeof(Microsoft.Maui.Controls.Xaml.IXmlLineInfoProvider), new Microsoft.Maui.Controls.Xaml.Internals.XmlLineInfoProvider(new Microsoft.Maui.Controls.Xaml.XmlLineInfo(238, 27)));
 			// A missing WhiteButtonStyle key fails here, when an item is inflated.
 			object value = staticResourceExtension.ProvideValue(xamlServiceProvider);
-			((BindableObject)buttonView).SetValue(VisualElement.StyleProperty, value);
-			((BindableObject)buttonView).SetValue(Maui.Views.ButtonView.IconProperty, (object)(ApplicationLogic.Enums.IconType)1);
+			buttonView.SetValue(VisualElement.StyleProperty, value);
+			buttonView.SetValue(Maui.Views.ButtonView.IconProperty, ApplicationLogic.Enums.IconType.Edit);
 			commandBinding.Path = "OpenSubWizardCommand";
 			// Tapping runs the item's OpenSubWizardCommand; an item without that property gets no
 			// command.
