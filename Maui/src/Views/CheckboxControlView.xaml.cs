@@ -131,60 +131,60 @@ public partial class CheckboxControlView : ContentView
     public string Text
     {
         get => (string)this.GetValue(TextProperty);
-        set => this.SetValue(TextProperty, (object) value);
+        set => this.SetValue(TextProperty, value);
     }
     
     public Color TextColor
     {
         get => (Color) this.GetValue(CheckboxControlView.TextColorProperty);
-        set => this.SetValue(CheckboxControlView.TextColorProperty, (object) value);
+        set => this.SetValue(CheckboxControlView.TextColorProperty, value);
     }
 
     public bool IsChecked
     {
         get => (bool)this.GetValue(IsCheckedProperty);
-        set => this.SetValue(IsCheckedProperty, (object) value);
+        set => this.SetValue(IsCheckedProperty, value);
     }
     
     public string ErrorMessage
     {
         get => (string)this.GetValue(ErrorMessageProperty);
-        set => this.SetValue(ErrorMessageProperty, (object) value);
+        set => this.SetValue(ErrorMessageProperty, value);
     }
     
     public string SubType
     {
         get => (string)this.GetValue(SubTypeProperty);
-        set => this.SetValue(SubTypeProperty, (object) value);
+        set => this.SetValue(SubTypeProperty, value);
     }
     
     public bool IsLocked
     {
         get => (bool)this.GetValue(IsLockedProperty);
-        set => this.SetValue(IsLockedProperty, (object) value);
+        set => this.SetValue(IsLockedProperty, value);
     }
     
     public bool HasError
     {
         get => (bool)this.GetValue(HasErrorProperty);
-        set => this.SetValue(HasErrorProperty, (object) value);
+        set => this.SetValue(HasErrorProperty, value);
     }
     
     public bool HasHelp
     {
         get => (bool)this.GetValue(HasHelpProperty);
-        set => this.SetValue(HasHelpProperty, (object) value);
+        set => this.SetValue(HasHelpProperty, value);
     }
     
     public ICommand ShowHelpCommand
     {
         get => (ICommand)this.GetValue(ShowHelpCommandProperty);
-        set => this.SetValue(ShowHelpCommandProperty, (object) value);
+        set => this.SetValue(ShowHelpCommandProperty, value);
     }
     
     public ICommand ShowErrorCommand
     {
         get => (ICommand)this.GetValue(ShowErrorCommandProperty);
-        set => this.SetValue(ShowErrorCommandProperty, (object) value);
+        set => this.SetValue(ShowErrorCommandProperty, value);
     }
 }

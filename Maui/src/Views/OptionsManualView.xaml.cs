@@ -13,6 +13,6 @@ public partial class OptionsManualView : ContentView
 	public string Title
 	{
 		get => (string) this.GetValue(OptionsManualView.TitleProperty);
-		set => this.SetValue(OptionsManualView.TitleProperty, (object) value);
+		set => this.SetValue(OptionsManualView.TitleProperty, value);
 	}
 }

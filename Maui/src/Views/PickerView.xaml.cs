@@ -11,7 +11,7 @@ public partial class PickerView : ContentView
 	public string Title
 	{
 		get => (string) this.GetValue(PickerView.TitleProperty);
-		set => this.SetValue(PickerView.TitleProperty, (object) value);
+		set => this.SetValue(PickerView.TitleProperty, value);
 	}
 
 	/// <summary>
@@ -22,7 +22,7 @@ public partial class PickerView : ContentView
 	public string Placeholder
 	{
 		get => (string) this.GetValue(PickerView.PlaceholderProperty);
-		set => this.SetValue(PickerView.PlaceholderProperty, (object) value);
+		set => this.SetValue(PickerView.PlaceholderProperty, value);
 	}
 
 	/// <summary>
@@ -34,7 +34,7 @@ public partial class PickerView : ContentView
 	public IList Items
 	{
 		get => (IList) this.GetValue(PickerView.ItemsProperty);
-		set => this.SetValue(PickerView.ItemsProperty, (object) value);
+		set => this.SetValue(PickerView.ItemsProperty, value);
 	}
 
 	public object SelectedItem
