@@ -61,7 +61,7 @@ public sealed partial class LoginActivationViewModel : ObservableObject, ILoginS
     /// <summary>
     /// Submit is enabled only at exactly six characters, which the change handler keeps to digits.
     /// </summary>
-    private bool CanSubmit => Code.Length == 6;
+    private bool CanSubmit => Code.Length == Views.Login.LoginCodeInputView.Length;
 
     [RelayCommand(CanExecute = nameof(CanSubmit))]
     private async Task SubmitAsync()

@@ -76,7 +76,7 @@ public sealed partial class LoginCodeViewModel : ObservableObject, ILoginScreenV
     /// <summary>
     /// Exactly six characters; OnCodeChanged guarantees they are digits.
     /// </summary>
-    private bool CanSubmit => this.Code.Length == 6;
+    private bool CanSubmit => this.Code.Length == Views.Login.LoginCodeInputView.Length;
 
     [RelayCommand(CanExecute = nameof(CanSubmit))]
     private async Task SubmitAsync()

@@ -27,9 +27,9 @@ public sealed partial class DesktopPdfStepViewModel : ObservableObject, IWizardS
 
     private const int MaxPdfSizeMb = 20;
     /// <summary>
-    /// Must match MaxPdfSizeMb, which is only used in the message shown to the user.
+    /// MaxPdfSizeMb in bytes; the message shown to the user names the megabytes.
     /// </summary>
-    private const long MaxPdfSizeBytes = 20 * 1024 * 1024;
+    private const long MaxPdfSizeBytes = MaxPdfSizeMb * 1024 * 1024;
     private byte[] pdfBytes = [];
     private readonly IWizardNavigationController navigation;
     private readonly IMetricsService metricsService;
