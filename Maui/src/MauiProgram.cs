@@ -90,7 +90,6 @@ public static class MauiProgram
         builder.Services.RegisterServices();
 
         // Registrations added after Build are not seen by the app.
-        var app = builder.Build();
-        return app;
+        return builder.Build();
     }
 }

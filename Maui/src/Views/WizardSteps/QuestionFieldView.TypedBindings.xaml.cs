@@ -20,8 +20,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
         // The handler list names each object whose PropertyChanged event must be watched and which
         // property on it matters. Here the source itself is watched for "ButtonIcon", so raising
         // that name refreshes the icon.
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::ApplicationLogic.Enums.IconType>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ButtonIcon")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::ApplicationLogic.Enums.IconType>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ButtonIcon")});
     }
 
     /// <summary>
@@ -32,8 +31,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (global::System.Windows.Input.ICommand, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.OpenSubWizardCommand, true);
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "OpenSubWizardCommand")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "OpenSubWizardCommand")});
     }
 
     /// <summary>
@@ -49,8 +47,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
         // replacing Field re-reads the label. The current Field is watched for "Label", so edits
         // to the label show up too. Dropping either entry would leave the text stale after that
         // kind of change.
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, string>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "Field"), new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source.Field, "Label")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, string>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "Field"), new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source.Field, "Label")});
     }
 
     /// <summary>
@@ -61,8 +58,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::ApplicationLogic.Enums.IconType> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (global::ApplicationLogic.Enums.IconType, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.ButtonIcon, true);
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::ApplicationLogic.Enums.IconType>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ButtonIcon")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::ApplicationLogic.Enums.IconType>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ButtonIcon")});
     }
 
     /// <summary>
@@ -72,8 +68,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (global::System.Windows.Input.ICommand, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.OpenSubWizardCommand, true);
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "OpenSubWizardCommand")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "OpenSubWizardCommand")});
     }
 
     /// <summary>
@@ -83,8 +78,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, string> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (string, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.Field?.Label, true);
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, string>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "Field"), new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source.Field, "Label")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, string>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "Field"), new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source.Field, "Label")});
     }
 
     /// <summary>
@@ -95,8 +89,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::Microsoft.Maui.Controls.LayoutOptions> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (global::Microsoft.Maui.Controls.LayoutOptions, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.IconVerticalOption, true);
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::Microsoft.Maui.Controls.LayoutOptions>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "IconVerticalOption")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::Microsoft.Maui.Controls.LayoutOptions>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "IconVerticalOption")});
     }
 
     /// <summary>
@@ -107,8 +100,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (bool, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.HasHelp, true);
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "HasHelp")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "HasHelp")});
     }
 
     /// <summary>
@@ -119,8 +111,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (global::System.Windows.Input.ICommand, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.ShowHelpCommand, true);
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ShowHelpCommand")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ShowHelpCommand")});
     }
 
     /// <summary>
@@ -131,8 +122,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (bool, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.ShowErrorWarning, true);
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ShowErrorWarning")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ShowErrorWarning")});
     }
 
     /// <summary>
@@ -142,8 +132,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (global::System.Windows.Input.ICommand, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.ShowErrorCommand, true);
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ShowErrorCommand")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, global::System.Windows.Input.ICommand>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ShowErrorCommand")});
     }
 
     /// <summary>
@@ -165,8 +154,7 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (bool, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.ShowHelpColumn, true);
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ShowHelpColumn")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ShowHelpColumn")});
     }
 
     /// <summary>
@@ -176,7 +164,6 @@ public partial class QuestionFieldView : global::Microsoft.Maui.Controls.Content
     {
         global::System.Action<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool> s = null;
         global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, (bool, bool)> t = (global::Maui.ViewModels.Wizard.QuestionFieldViewModel source) => (source.ShowErrorWarning, true);
-        var b = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ShowErrorWarning")});
-        return b;
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, bool>(t!, s, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>[]{new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionFieldViewModel, object>?, string?>(static source => source, "ShowErrorWarning")});
     }
 }

@@ -32,8 +32,7 @@ namespace Maui.Views.Desktop.WizardSteps
 			// resolved. The handler array names "IsVisible" on the source itself, so a
 			// PropertyChanged event for that name refreshes the target. Renaming the property
 			// without updating this string would leave the view stale.
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, bool>(static (global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel source) => (source.IsVisible, true), setter, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, object>, string>(static (global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel source) => source, "IsVisible") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, bool>(static (global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel source) => (source.IsVisible, true), setter, new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel, object>, string>(static (global::Maui.ViewModels.Wizard.QuestionRadioGroupViewModel source) => source, "IsVisible") });
 		}
 
 		/// <summary>
@@ -43,8 +42,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionIsVisibleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source, bool value) => source.IsVisible = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.IsVisible, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "IsVisible") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.IsVisible, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "IsVisible") });
 		}
 
 		/// <summary>
@@ -55,8 +53,7 @@ namespace Maui.Views.Desktop.WizardSteps
 			// A null setter makes this binding read-only. Even a TwoWay mode in the layout cannot
 			// write Label back to the section.
 			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? setter = null;
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Label, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Label") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Label, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Label") });
 		}
 
 		/// <summary>
@@ -84,8 +81,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionTitleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? setter = null;
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Title, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Title") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Title, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Title") });
 		}
 
 		/// <summary>
@@ -95,8 +91,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionErrorMessageBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source, string value) => source.ErrorMessage = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.ErrorMessage, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "ErrorMessage") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.ErrorMessage, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "ErrorMessage") });
 		}
 
 		/// <summary>
@@ -105,8 +100,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionDescriptionBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? setter = null;
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Description, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Description") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Description, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Description") });
 		}
 
 		/// <summary>
@@ -134,8 +128,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		{
 			// No setter, so the view can never swap the Fields collection on the section.
 			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::ApplicationLogic.Models.WizardsObjects.IWizardFieldViewModel>>? setter = null;
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::ApplicationLogic.Models.WizardsObjects.IWizardFieldViewModel>>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Fields, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Fields") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::ApplicationLogic.Models.WizardsObjects.IWizardFieldViewModel>>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Fields, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Fields") });
 		}
 
 		/// <summary>
@@ -145,8 +138,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateHasEntriesBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, bool value) => source.HasEntries = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasEntries, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasEntries") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasEntries, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasEntries") });
 		}
 
 		/// <summary>
@@ -155,8 +147,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateListSectionTitleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.ListSectionTitle = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.ListSectionTitle, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "ListSectionTitle") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.ListSectionTitle, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "ListSectionTitle") });
 		}
 
 		/// <summary>
@@ -167,8 +158,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateEntriesBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem>>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem> value) => source.Entries = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem>>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.Entries, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "Entries") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, global::System.Collections.ObjectModel.ObservableCollection<global::Maui.Platforms.Windows.Models.OptionsEntryItem>>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.Entries, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "Entries") });
 		}
 
 		/// <summary>
@@ -179,8 +169,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateEntriesCountTextBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.EntriesCountText = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.EntriesCountText, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "EntriesCountText") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.EntriesCountText, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "EntriesCountText") });
 		}
 
 		/// <summary>
@@ -190,8 +179,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateEntriesSumTextBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.EntriesSumText = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.EntriesSumText, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "EntriesSumText") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.EntriesSumText, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "EntriesSumText") });
 		}
 
 		/// <summary>
@@ -200,8 +188,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateHasButtonsBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, bool value) => source.HasButtons = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasButtons, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasButtons") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasButtons, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasButtons") });
 		}
 
 		/// <summary>
@@ -210,8 +197,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateButtonSectionTitleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, string value) => source.ButtonSectionTitle = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.ButtonSectionTitle, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "ButtonSectionTitle") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.ButtonSectionTitle, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "ButtonSectionTitle") });
 		}
 
 		/// <summary>
@@ -221,8 +207,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateHasImportButtonsBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			var setter = (Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>)((global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source, bool value) => source.HasImportButtons = value);
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasImportButtons, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasImportButtons") });
-			return compiledBinding;
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, bool>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => (source.HasImportButtons, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsStepViewModel source) => source, "HasImportButtons") });
 		}
 	}
 }
