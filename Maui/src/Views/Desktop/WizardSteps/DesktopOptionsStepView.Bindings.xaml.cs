@@ -63,7 +63,7 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateConvertedSectionLabelBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? setter = null;
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Label, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Label") })
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Label, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Label") })
 			{
 				// Only this Label binding and the Description binding below carry the converter
 				// given in the markup. The other bindings ignore any converter set on the
@@ -71,7 +71,6 @@ namespace Maui.Views.Desktop.WizardSteps
 				// as well.
 				Converter = @extension.Converter
 			};
-			return compiledBinding;
 		}
 
 		/// <summary>
@@ -110,13 +109,12 @@ namespace Maui.Views.Desktop.WizardSteps
 		internal static global::Microsoft.Maui.Controls.BindingBase CreateConvertedSectionDescriptionBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
 		{
 			Action<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>? setter = null;
-			var compiledBinding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Description, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Description") })
+			return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => (source.Description, true), setter, new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>[] { new global::System.Tuple<global::System.Func<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel, object>, string>(static (global::Maui.Platforms.Windows.ViewModels.Steps.DesktopOptionsSectionViewModel source) => source, "Description") })
 			{
 				// The converter is copied from the extension so the Description text can be
 				// reshaped before display. Without this assignment the raw string would be shown.
 				Converter = @extension.Converter
 			};
-			return compiledBinding;
 		}
 
 		/// <summary>

@@ -19,12 +19,11 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
         // The handlers list one entry per path segment, source then Inner. A PropertyChanged for
         // "Inner" on the row re-reads the value and moves the subscription to the new Inner
         // object. Dropping the first entry would leave the binding listening to a replaced Inner.
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, bool>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, bool>(
             getter: static (tSource) => ((tSource.Inner.HasError, true)),
             setter: static (tSource, value) => tSource.Inner.HasError  = value
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, object?>, string>[]{ new((static (source) => source), "Inner"),
                         new((static (source) => source.Inner), "HasError") });
-        return binding;
     }
 
     /// <summary>
@@ -35,11 +34,10 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     {
         // There is a single handler on the row itself, so only a PropertyChanged named
         // "IsReadOnly" refreshes the target.
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, bool>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, bool>(
             getter: static (tSource) => ((tSource.IsReadOnly, true)),
             setter: null
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, object?>, string>[]{ new((static (source) => source), "IsReadOnly") });
-        return binding;
     }
 
     /// <summary>
@@ -48,11 +46,10 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateFieldMaxLengthBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, int?>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, int?>(
             getter: static (tSource) => ((tSource.MaxLength, true)),
             setter: null
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, object?>, string>[]{ new((static (source) => source), "MaxLength") });
-        return binding;
     }
 
     /// <summary>
@@ -61,11 +58,10 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateFieldPlaceholderBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, string?>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, string?>(
             getter: static (tSource) => ((tSource.Placeholder, true)),
             setter: null
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, object?>, string>[]{ new((static (source) => source), "Placeholder") });
-        return binding;
     }
 
     /// <summary>
@@ -75,11 +71,10 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateIdentifierGroupInputsBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerIdentifierGroupViewModel, global::System.Collections.Generic.IReadOnlyList<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel>?>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerIdentifierGroupViewModel, global::System.Collections.Generic.IReadOnlyList<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel>?>(
             getter: static (tSource) => ((tSource.Inputs, true)),
             setter: null
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerIdentifierGroupViewModel, object?>, string>[]{ new((static (source) => source), "Inputs") });
-        return binding;
     }
 
     /// <summary>
@@ -89,12 +84,11 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateFieldErrorDialogMessageBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, string>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, string>(
             getter: static (tSource) => ((tSource.Inner.ErrorDialogMessage, true)),
             setter: static (tSource, value) => tSource.Inner.ErrorDialogMessage  = value
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, object?>, string>[]{ new((static (source) => source), "Inner"),
                         new((static (source) => source.Inner), "ErrorDialogMessage") });
-        return binding;
     }
 
     /// <summary>
@@ -104,12 +98,11 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateFieldHasErrorSecondBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, bool>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, bool>(
             getter: static (tSource) => ((tSource.Inner.HasError, true)),
             setter: static (tSource, value) => tSource.Inner.HasError  = value
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFieldViewModel, object?>, string>[]{ new((static (source) => source), "Inner"),
                         new((static (source) => source.Inner), "HasError") });
-        return binding;
     }
 
     /// <summary>
@@ -118,11 +111,10 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateHintSpanBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerHintViewModel, int>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerHintViewModel, int>(
             getter: static (tSource) => ((tSource.Span, true)),
             setter: null
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerHintViewModel, object?>, string>[]{ new((static (source) => source), "Span") });
-        return binding;
     }
 
     /// <summary>
@@ -131,11 +123,10 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateHintIsVisibleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerHintViewModel, bool>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerHintViewModel, bool>(
             getter: static (tSource) => ((tSource.IsVisible, true)),
             setter: static (tSource, value) => tSource.IsVisible  = value
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerHintViewModel, object?>, string>[]{ new((static (source) => source), "IsVisible") });
-        return binding;
     }
 
     /// <summary>
@@ -144,22 +135,20 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateHintIsPolishAddressBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerHintViewModel, bool>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerHintViewModel, bool>(
             getter: static (tSource) => ((tSource.IsPolishAddress, true)),
             setter: static (tSource, value) => tSource.IsPolishAddress  = value
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerHintViewModel, object?>, string>[]{ new((static (source) => source), "IsPolishAddress") });
-        return binding;
     }
 
     internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionTitleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
         // The section title is one-way, and it refreshes only when the section raises
         // PropertyChanged for "Title".
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerSectionViewModel, string>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerSectionViewModel, string>(
             getter: static (tSource) => ((tSource.Title, true)),
             setter: null
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerSectionViewModel, object?>, string>[]{ new((static (source) => source), "Title") });
-        return binding;
     }
 
     /// <summary>
@@ -169,11 +158,10 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateSectionItemsBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerSectionViewModel, global::System.Collections.ObjectModel.ObservableCollection<object>?>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerSectionViewModel, global::System.Collections.ObjectModel.ObservableCollection<object>?>(
             getter: static (tSource) => ((tSource.Items, true)),
             setter: null
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerSectionViewModel, object?>, string>[]{ new((static (source) => source), "Items") });
-        return binding;
     }
 
     /// <summary>
@@ -182,11 +170,10 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateStepTitleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFormStepViewModel, string>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFormStepViewModel, string>(
             getter: static (tSource) => ((tSource.Title, true)),
             setter: null
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFormStepViewModel, object?>, string>[]{ new((static (source) => source), "Title") });
-        return binding;
     }
 
     /// <summary>
@@ -195,11 +182,10 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateListModeBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFormStepViewModel, bool>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFormStepViewModel, bool>(
             getter: static (tSource) => ((tSource.IsListMode, true)),
             setter: static (tSource, value) => tSource.IsListMode  = value
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFormStepViewModel, object?>, string>[]{ new((static (source) => source), "IsListMode") });
-        return binding;
     }
 
     /// <summary>
@@ -208,11 +194,10 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateListModeSecondBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFormStepViewModel, bool>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFormStepViewModel, bool>(
             getter: static (tSource) => ((tSource.IsListMode, true)),
             setter: static (tSource, value) => tSource.IsListMode  = value
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFormStepViewModel, object?>, string>[]{ new((static (source) => source), "IsListMode") });
-        return binding;
     }
 
     /// <summary>
@@ -221,10 +206,9 @@ public partial class DesktopTaxPayerFormStepView : BaseWizardFlowView
     /// </summary>
     internal static global::Microsoft.Maui.Controls.BindingBase CreateEditOverlayVisibleBinding(global::Microsoft.Maui.Controls.Xaml.BindingExtension @extension)
     {
-        var binding = new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFormStepViewModel, bool>(
+        return new global::Microsoft.Maui.Controls.Internals.TypedBinding<global::Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFormStepViewModel, bool>(
             getter: static (tSource) => ((tSource.IsEditOverlayVisible, true)),
             setter: static (tSource, value) => tSource.IsEditOverlayVisible  = value
             , handlers: new Tuple<Func<Maui.Platforms.Windows.ViewModels.Steps.DesktopTaxPayerFormStepViewModel, object?>, string>[]{ new((static (source) => source), "IsEditOverlayVisible") });
-        return binding;
     }
 }
