@@ -87,7 +87,7 @@ public partial class ControlsMobile : ResourceDictionary
             radioControlView.SetBinding(VisualElement.IsVisibleProperty, binding);
             grid.Children.Add(radioControlView);
 
-            Grid grid1 = new Grid
+            Grid errorRow = new Grid
             {
                 ColumnDefinitions =
                 {
@@ -95,10 +95,10 @@ public partial class ControlsMobile : ResourceDictionary
                     new ColumnDefinition{ Width = GridLength.Star},
                 }
             };
-            grid1.SetValue(Grid.ColumnSpacingProperty, FindStaticResource("MediumSpacing"));
+            errorRow.SetValue(Grid.ColumnSpacingProperty, FindStaticResource("MediumSpacing"));
             // The error row's visibility follows HasError directly, mirroring the inverted binding
             // above.
-            grid1.SetBinding(VisualElement.IsVisibleProperty, new Binding("HasError"));
+            errorRow.SetBinding(VisualElement.IsVisibleProperty, new Binding("HasError"));
 
             var errorImage = new IconView
             {
@@ -110,19 +110,19 @@ public partial class ControlsMobile : ResourceDictionary
             errorTapGesture.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("ShowErrorCommand"));
             errorImage.GestureRecognizers.Add(errorTapGesture);
 
-            grid1.Children.Add(errorImage);
+            errorRow.Children.Add(errorImage);
 
-            RadioControlView radioControlView1 = new RadioControlView();
-            Grid.SetColumn(radioControlView1, 1);
-            radioControlView1.SetBinding(RadioControlView.TextProperty, new Binding("Text"));
+            RadioControlView errorRadioControlView = new RadioControlView();
+            Grid.SetColumn(errorRadioControlView, 1);
+            errorRadioControlView.SetBinding(RadioControlView.TextProperty, new Binding("Text"));
             // This copy binds the same IsSelected TwoWay, so a selection made in either layout
             // reaches the same item.
-            radioControlView1.SetBinding(RadioButton.IsCheckedProperty, new Binding("IsSelected", BindingMode.TwoWay));
-            radioControlView1.SetBinding(RadioControlView.ErrorMessageProperty, new Binding("ErrorMessage"));
-            radioControlView1.SetBinding(RadioControlView.HasErrorProperty, new Binding("HasError"));
-            grid1.Children.Add(radioControlView1);
+            errorRadioControlView.SetBinding(RadioButton.IsCheckedProperty, new Binding("IsSelected", BindingMode.TwoWay));
+            errorRadioControlView.SetBinding(RadioControlView.ErrorMessageProperty, new Binding("ErrorMessage"));
+            errorRadioControlView.SetBinding(RadioControlView.HasErrorProperty, new Binding("HasError"));
+            errorRow.Children.Add(errorRadioControlView);
 
-            grid.Children.Add(grid1);
+            grid.Children.Add(errorRow);
 
             return grid;
         }
