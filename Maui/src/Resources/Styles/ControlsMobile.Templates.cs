@@ -3,51 +3,51 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Maui.Resources.Styles;
 
-/* What the template builders (gx, in the numbered Controls.Mobile pieces) need: the Load methods
+/* What the template builders (TemplateBuilder, in the Controls.Mobile template pieces) need: the Load methods
    InitializeComponent hands to the templates, the dictionary and template each builder looks its
    resources up through, and the template bindings of the checkbox template no other piece holds. */
 public partial class ControlsMobile
 {
-	private object LoadRadioControlTemplate() => new gx(this).CreateTree();
+	private object LoadRadioControlTemplate() => new TemplateBuilder(this).CreateTree();
 
-	private object LoadCheckboxControlTemplate() => new gx(this) { controlTemplate1 = (ControlTemplate)this["CheckboxControlTemplate"] }.fro();
+	private object LoadCheckboxControlTemplate() => new TemplateBuilder(this) { checkboxControlTemplate = (ControlTemplate)this["CheckboxControlTemplate"] }.CreateCheckboxControlTree();
 
-	private object LoadRadioGroupWithHelpItemTemplate() => new gx(this).frp();
+	private object LoadRadioGroupWithHelpItemTemplate() => new TemplateBuilder(this).CreateRadioGroupWithHelpItem();
 
-	private object LoadRadioGroupWithoutHelpItemTemplate() => new gx(this).frq();
+	private object LoadRadioGroupWithoutHelpItemTemplate() => new TemplateBuilder(this).CreateRadioGroupWithoutHelpItem();
 
-	private object LoadHorizontalRadioGroupItemTemplate() => new gx(this) { dataTemplate2 = (DataTemplate)this["HorizontalRadioGroupItemTemplate"] }.frr();
+	private object LoadHorizontalRadioGroupItemTemplate() => new TemplateBuilder(this) { horizontalRadioGroupItemTemplate = (DataTemplate)this["HorizontalRadioGroupItemTemplate"] }.CreateHorizontalRadioGroupItem();
 
-	private object LoadSubwizardFieldTemplate() => new gx(this) { dataTemplate3 = (DataTemplate)this["SubwizardFieldTemplate"] }.frs();
+	private object LoadSubwizardFieldTemplate() => new TemplateBuilder(this) { subwizardFieldTemplate = (DataTemplate)this["SubwizardFieldTemplate"] }.CreateSubwizardFieldButton();
 
 	/// <summary>
 	/// ToggleCommand, IsChecked and HasError of the templated CheckboxControlView, read from the
 	/// templated parent with the extension's mode and converter.
 	/// </summary>
-	internal static BindingBase alt(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
+	internal static BindingBase CreateToggleCommandBinding(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
 
-	internal static BindingBase alu(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
+	internal static BindingBase CreateIsCheckedTriggerBinding(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
 
-	internal static BindingBase alw(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
+	internal static BindingBase CreateHasErrorTriggerBinding(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
 
-	internal static BindingBase aly(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
+	internal static BindingBase CreateIsCheckedBinding(TemplateBindingExtension ext) => TemplatedParentBinding(ext);
 
 	private static BindingBase TemplatedParentBinding(TemplateBindingExtension ext)
 		=> new Binding(ext.Path, ext.Mode, ext.Converter, ext.ConverterParameter, ext.StringFormat, RelativeBindingSource.TemplatedParent);
 
-	private sealed partial class gx
+	private sealed partial class TemplateBuilder
 	{
 		private readonly ControlsMobile __root;
-		private readonly object frm;
+		private readonly object rootObject;
 		private readonly INameScope iNameScope = new NameScope();
-		internal ControlTemplate? controlTemplate1;
-		internal DataTemplate? dataTemplate2;
-		internal DataTemplate? dataTemplate3;
+		internal ControlTemplate? checkboxControlTemplate;
+		internal DataTemplate? horizontalRadioGroupItemTemplate;
+		internal DataTemplate? subwizardFieldTemplate;
 
-		internal gx(ControlsMobile root)
+		internal TemplateBuilder(ControlsMobile root)
 		{
 			__root = root;
-			frm = root;
+			rootObject = root;
 		}
 	}
 }
