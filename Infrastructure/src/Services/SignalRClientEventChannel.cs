@@ -79,10 +79,6 @@ namespace Infrastructure.Services
                return;
             }
 
-            // An explicit open replaces any background retry loop, so two loops never race to
-            // connect.
-            StopReconnecting();
-
             try
             {
                await hub.ConnectAsync(this.clientId, cancellationToken);
@@ -90,10 +86,14 @@ namespace Infrastructure.Services
             }
             catch
             {
-               // the tile is not told about the link and the next Open opens it again
+               // the tile is not told about the link and the next Open opens it again; a
+               // background retry loop keeps running for the tiles that still hold leases
                leases--;
                throw;
             }
+
+            // An open that connects ends any background retry loop, as the link is up again.
+            StopReconnecting();
          }
          finally
          {
