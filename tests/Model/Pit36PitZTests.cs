@@ -27,3 +27,21 @@ public class Pit36PitZTests
         Assert.Equal((p36, p37, p38, p39), (pit.P_36, pit.P_37, pit.P_38, pit.P_39));
     }
 }
+
+// PIT-36's computed sums keep their results in slots of one cache, each sum in its own slot.
+public class Pit36SumsTests
+{
+    static PIT_36 Load() => Assert.IsType<PIT_36>(new AFModel(ApplicationMode.ActiveForm).forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, true));
+
+    static NullableDecimal Amount(decimal value) => new(FieldType.Currency, value);
+
+    [Fact]
+    public void EachSumShowsItsOwnValue()
+    {
+        var pit = Load();
+        (pit.P_316, pit.P_422_Calkowity) = (Amount(10), Amount(5));
+        pit.ClearCache();
+
+        Assert.Equal((10m, 5m), (pit.P_347.value, pit.P_422.value));
+    }
+}

@@ -15,7 +15,7 @@ namespace Model.Forms
         public override NullableDecimal P_347 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 264;
+                int IDfunction = 317;
                 // The cache is read before the typed-value check, so once a sum is cached it is
                 // returned even if the user types a value later. Whatever clears _internalCache
                 // must run after any edit to this field or its components.
@@ -45,7 +45,7 @@ namespace Model.Forms
         public override NullableDecimal P_354 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 265;
+                int IDfunction = 318;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_354.hasValue || !string.IsNullOrEmpty(_p_354.text)) return _p_354;
                 NullableDecimal result = new NullableDecimal(
@@ -59,7 +59,7 @@ namespace Model.Forms
         public override NullableDecimal P_355 { get
             {
                     //cache wyliczenia całości
-                    int IDfunction = 266;
+                    int IDfunction = 319;
                     if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                     if (_p_355.hasValue || !string.IsNullOrEmpty(_p_355.text)) return _p_355;
                 // Each part counts only when its payment method is monthly. P_91sposob controls
@@ -78,7 +78,7 @@ namespace Model.Forms
         public override NullableDecimal P_356 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 267;
+                int IDfunction = 320;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_356.hasValue || !string.IsNullOrEmpty(_p_356.text)) return _p_356;
                 // This gates the parts the same way as P_355: the dg part by P_91sposob and the
@@ -98,7 +98,7 @@ namespace Model.Forms
         public override NullableDecimal P_357 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 268;
+                int IDfunction = 321;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_357.hasValue || !string.IsNullOrEmpty(_p_357.text)) return _p_357;
                 // Unlike 355, 356, 358 and 359, this sum has no monthly gate, so both parts always
@@ -116,7 +116,7 @@ namespace Model.Forms
         public override NullableDecimal P_358 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 269;
+                int IDfunction = 322;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_358.hasValue || !string.IsNullOrEmpty(_p_358.text)) return _p_358;
                 // This is gated by payment method, like P_355.
@@ -135,7 +135,7 @@ namespace Model.Forms
         public override NullableDecimal P_359 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 270;
+                int IDfunction = 323;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_359.hasValue || !string.IsNullOrEmpty(_p_359.text)) return _p_359;
                 // This is gated by payment method, like P_355.
@@ -154,7 +154,7 @@ namespace Model.Forms
         public override NullableDecimal P_360 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 271;
+                int IDfunction = 324;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_360.hasValue || !string.IsNullOrEmpty(_p_360.text)) return _p_360;
                 // This has no monthly gate, like P_357.
@@ -171,7 +171,7 @@ namespace Model.Forms
         public override NullableDecimal P_361 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 272;
+                int IDfunction = 325;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_361.hasValue || !string.IsNullOrEmpty(_p_361.text)) return _p_361;
                 // This adds the two part totals, which are computed and cached on their own under
@@ -187,7 +187,7 @@ namespace Model.Forms
         public override NullableDecimal P_361dg { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 273;
+                int IDfunction = 326;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_361dg.hasValue || !string.IsNullOrEmpty(_p_361dg.text)) return _p_361dg;
                 // Items 330, 333, 357 and 360 are always added. The other eight count only under a
@@ -213,7 +213,7 @@ namespace Model.Forms
         }
         public override NullableDecimal P_361dspr { get
             {//cache wyliczenia całości
-                int IDfunction = 274;
+                int IDfunction = 327;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_361dspr.hasValue || !string.IsNullOrEmpty(_p_361dspr.text)) return _p_361dspr;
             // This mirrors P_361dg for the dspr parts, gated by P_97sposob instead of P_91sposob.
@@ -240,7 +240,7 @@ namespace Model.Forms
         public override NullableDecimal P_362 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 275;
+                int IDfunction = 328;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_362.hasValue || !string.IsNullOrEmpty(_p_362.text)) return _p_362;
                 // From item 362 on, the gates switch to P_153sposob and P_159sposob, not
@@ -360,7 +360,7 @@ namespace Model.Forms
         public override NullableDecimal P_363 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 276;
+                int IDfunction = 329;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_363.hasValue || !string.IsNullOrEmpty(_p_363.text)) return _p_363;
                 // This is gated by P_153sposob for the dg part and P_159sposob for the dspr part,
@@ -380,7 +380,7 @@ namespace Model.Forms
         public override NullableDecimal P_364 {get
             {
                 //cache wyliczenia całości
-                int IDfunction = 277;
+                int IDfunction = 330;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_364.hasValue || !string.IsNullOrEmpty(_p_364.text)) return _p_364;
                 // This has no monthly gate, so both parts always count.
@@ -397,7 +397,7 @@ namespace Model.Forms
         public override NullableDecimal P_365 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 278;
+                int IDfunction = 331;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_365.hasValue || !string.IsNullOrEmpty(_p_365.text)) return _p_365;
                 // This is gated by payment method, like P_362.
@@ -416,7 +416,7 @@ namespace Model.Forms
         public override NullableDecimal P_366 { get
         {
                 //cache wyliczenia całości
-                int IDfunction = 279;
+                int IDfunction = 332;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_366.hasValue || !string.IsNullOrEmpty(_p_366.text)) return _p_366;
                 // This is gated by payment method, like P_362.
@@ -435,7 +435,7 @@ namespace Model.Forms
         public override NullableDecimal P_367 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 280;
+                int IDfunction = 333;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_367.hasValue || !string.IsNullOrEmpty(_p_367.text)) return _p_367;
                 // This has no monthly gate, so both parts always count.
@@ -464,7 +464,7 @@ namespace Model.Forms
         public override NullableDecimal P_380 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 281;
+                int IDfunction = 334;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_380.hasValue || !string.IsNullOrEmpty(_p_380.text)) return _p_380;
                 // This is the target of the copy options. Its parts are summed under the
@@ -484,7 +484,7 @@ namespace Model.Forms
         public override NullableDecimal P_381 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 282;
+                int IDfunction = 335;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_381.hasValue || !string.IsNullOrEmpty(_p_381.text)) return _p_381;
                 // This is gated by payment method, like P_380.
@@ -503,7 +503,7 @@ namespace Model.Forms
         public override NullableDecimal P_382 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 283;
+                int IDfunction = 336;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_382.hasValue || !string.IsNullOrEmpty(_p_382.text)) return _p_382;
                 // This has no monthly gate, so both parts always count.
@@ -520,7 +520,7 @@ namespace Model.Forms
         public override NullableDecimal P_383 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 284;
+                int IDfunction = 337;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_383.hasValue || !string.IsNullOrEmpty(_p_383.text)) return _p_383;
                 // This is gated by payment method, like P_380.
@@ -539,7 +539,7 @@ namespace Model.Forms
         public override NullableDecimal P_384 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 285;
+                int IDfunction = 338;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_384.hasValue || !string.IsNullOrEmpty(_p_384.text)) return _p_384;
                 // This is gated by payment method, like P_380.
@@ -558,7 +558,7 @@ namespace Model.Forms
         public override NullableDecimal P_385 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 286;
+                int IDfunction = 339;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_385.hasValue || !string.IsNullOrEmpty(_p_385.text)) return _p_385;
                 // This has no monthly gate, so both parts always count.
@@ -575,7 +575,7 @@ namespace Model.Forms
         public override NullableDecimal P_386 { get
             {
                 //cache wyliczenia całości
-                int IDfunction = 287;
+                int IDfunction = 340;
                 if (_internalCache.ContainsKey(IDfunction)) return _internalCache[IDfunction];
                 if (_p_386.hasValue || !string.IsNullOrEmpty(_p_386.text)) return _p_386;
                 // This is the source for items 407 in the copy options. It is gated like P_362.
