@@ -28,7 +28,8 @@ public class Pit36PitZTests
     }
 }
 
-// PIT-36's computed sums keep their results in slots of one cache, each sum in its own slot.
+// PIT-36's computed sums keep their results in slots of one cache, each sum in its own slot, and
+// the exemption cap (85528) is counted for the taxpayer and the spouse each apart.
 public class Pit36SumsTests
 {
     static PIT_36 Load() => Assert.IsType<PIT_36>(new AFModel(ApplicationMode.ActiveForm).forms.LoadPit(FormName.PIT36, Rodzaj.Melsarel, true));
@@ -43,5 +44,15 @@ public class Pit36SumsTests
         pit.ClearCache();
 
         Assert.Equal((10m, 5m), (pit.P_347.value, pit.P_422.value));
+    }
+
+    [Fact]
+    public void SpouseKeepsTheWholeCapWhenTheTaxpayerUsesMostOfHis()
+    {
+        var pit = Load();
+        (pit.P_59, pit.P_67_zPIT11) = (true, Amount(80000));
+        pit.ClearCache();
+
+        Assert.Equal((5528m, 85528m), (pit.P_67_50_pozostalo_s3.value, pit.P_68_51_pozostalo.value));
     }
 }

@@ -166,11 +166,10 @@ namespace Model.Forms
 		public override NullableDecimal P_68 => _internalCache.ContainsKey(8)?_internalCache[8]:(_internalCache[8]=new NullableDecimal(FieldType.Currency, P_68_s1 + P_68_s3z + P_68_s3a));
 		public override bool P_68_51_Zwolnienie => P_60 || P_62 || P_64 || P_66;
 		/// <summary>
-		/// Spouse counterpart of P_67_50_pozostalo, but it starts from the taxpayer's
-		/// P_67_50_pozostalo_s3 and not from P_68_51_pozostalo_s3, which every other spouse amount
-		/// uses.
+		/// Spouse counterpart of P_67_50_pozostalo: it starts from the spouse's own
+		/// P_68_51_pozostalo_s3, as every other spouse amount does.
 		/// </summary>
-		public override NullableDecimal P_68_51_pozostalo => _internalCache.ContainsKey(9)?_internalCache[9]:(_internalCache[9]=new NullableDecimal(FieldType.Currency, MAX(null, P_67_50_pozostalo_s3 - P_68_s3z - P_68_s3a - P_70_s3 - P_72_s3 - P_74_s3 - P_76)));
+		public override NullableDecimal P_68_51_pozostalo => _internalCache.ContainsKey(9)?_internalCache[9]:(_internalCache[9]=new NullableDecimal(FieldType.Currency, MAX(null, P_68_51_pozostalo_s3 - P_68_s3z - P_68_s3a - P_70_s3 - P_72_s3 - P_74_s3 - P_76)));
 		/// <summary>
 		/// Spouse first-stage remainder. It is measured against the same fixed cap as the
 		/// taxpayer's, so each spouse has a separate cap.
