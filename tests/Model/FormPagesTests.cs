@@ -120,6 +120,22 @@ public class FormPagesTests
         Assert.Equal(conflict, errors.Any(e => e.StartsWith("Nie można jednocześnie uzupełniać")));
     }
 
+    // Field 49 opens the spouse's maternity-benefit helper: the taxed total it shows is the
+    // spouse's (120), not the taxpayer's (83).
+    [Fact]
+    public void SpouseMaternityHelperShowsTheSpouseTotal()
+    {
+        var model = Load(FormName.PIT37);
+        var pit = model.forms._PIT_37;
+        (pit.P_82_zPIT11_mac, pit.P_119_zPIT11_mac) = (new(FieldType.Currency, 100), new(FieldType.Currency, 200));
+        pit.ClearCache();
+
+        pit.Pages[1].SubWizardClick("49");
+
+        var helper = Assert.IsType<global::Model.WizardsWizard.Wizard_SubWizardPrzychodyPraca>(model.GetCurrentSubWizardClass());
+        Assert.Equal(200m, helper._p_Przychody_PrzychodyRazem_PrzychodOpodatkowany.value);
+    }
+
     // The page preview reads the background as Model.Images.<GetPageBackground()> and takes the
     // page's size from the image.
     [Theory]

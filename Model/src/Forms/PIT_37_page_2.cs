@@ -1047,7 +1047,7 @@ public class PIT_37_page_2 : APage
                 );
                 _parent._form.parent.SetCurrentSubWizardClass(subWizzardMacierzynski1);
                 break;
-            // The two read-only results passed here are 49 and 83.
+            // The two read-only results passed here are 49 and 120.
             case "49":
                 // Macierzynski
                 var subWizzardMacierzynski2 = new Wizard_SubWizardPrzychodyPraca(
@@ -1195,9 +1195,9 @@ public class PIT_37_page_2 : APage
                         _parent._field_p_49_Help
                     ),
                     new NullableDecimalWrapperRead(
-                        () => _parent.P_83,
-                        () => _parent.P_83_Validate(),
-                        _field_p_83.Help
+                        () => _parent.P_120,
+                        () => _parent.P_120_Validate(),
+                        _field_p_120.Help
                     ),
                     Rodzaj.Malzonek,
                     "z zasiłku macierzyńskiego",
