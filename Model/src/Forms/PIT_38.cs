@@ -699,6 +699,8 @@ public class PIT_38
                 // names[0] is the income field and names[1] the loss field, in the order Raise is
                 // called with them.
                 throw new ArgumentException($"Nie należy równocześnie uzupełniać dochodu (pole {names[0]}) oraz straty (pole {names[1]})");
+            case Error.Sequence_51_With_52:
+                throw new ArgumentException($"Nie należy równocześnie uzupełniać kwoty do zapłaty (pole {names[0]}) oraz nadpłaty (pole {names[1]})");
         }
     }
 
