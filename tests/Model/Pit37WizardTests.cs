@@ -79,5 +79,17 @@ public class Pit37ChildReliefTests
         Assert.Equal(((decimal)taxDue, (decimal)refund), (pit.P_141.value, pit.P_143.value));
     }
 
+    // Each PIT/O holds eight children, numbered on from the PIT/O before: 1 to 8, then 9 to 16.
+    [Fact]
+    public void ChildRowsAreNumberedOnAcrossThePitOs()
+    {
+        var model = new global::Model.AFModel(ApplicationMode.ActiveForm);
+        var pit = Assert.IsType<PIT_37>(model.forms.LoadPit(FormName.PIT37, Rodzaj.Melsarel, true));
+        pit._form.LoadAttachment(FormName.PIT37, FormName.PITO, Rodzaj.Melsarel, 2);
+
+        Assert.Equal(Enumerable.Range(1, 16).Select(n => (decimal)n), pit._PIT_O.Where(o => o.Exists).SelectMany(o => new[]
+            { o.P_E_1_numer, o.P_E_2_numer, o.P_E_3_numer, o.P_E_4_numer, o.P_E_5_numer, o.P_E_6_numer, o.P_E_7_numer, o.P_E_8_numer }.Select(n => n.value)));
+    }
+
     static NullableDecimal Amount(decimal value) => new(FieldType.Currency, value);
 }

@@ -584,9 +584,9 @@ namespace Model.Forms
         {
             get
             {
-                // Each annex holds a block of six child numbers, so annex 1 gives 1, annex 2 gives
-                // 7, annex 3 gives 13; child two of the same annex adds 1 instead of 0.
-                return CacheLocal(96, () => new NullableDecimal(FieldType.Integer, (((NUMER(this) - 1m)) * 6) + 1));
+                // Each annex holds a block of eight child numbers, so annex 1 gives 1, annex 2 gives
+                // 9, annex 3 gives 17; child two of the same annex adds 1 instead of 0.
+                return CacheLocal(96, () => new NullableDecimal(FieldType.Integer, (((NUMER(this) - 1m)) * 8) + 1));
             }
         }
 
@@ -860,8 +860,8 @@ namespace Model.Forms
         {
             get
             {
-                // Second slot in the block of six per annex, for example 8 on the second annex.
-                return CacheLocal(106, () => new NullableDecimal(FieldType.Integer, (((NUMER(this) - 1m)) * 6) + 2));
+                // Second slot in the block of eight per annex, for example 10 on the second annex.
+                return CacheLocal(106, () => new NullableDecimal(FieldType.Integer, (((NUMER(this) - 1m)) * 8) + 2));
             }
         }
 

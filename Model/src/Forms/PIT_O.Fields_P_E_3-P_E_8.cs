@@ -12,10 +12,10 @@ namespace Model.Forms {
     public partial class PIT_O : PIT_O_dummy {
         #region P_E_3
         /// <summary>
-        /// Six child slots per attachment, so the number continues across attachments. For example,
-        /// NUMER 2 gives (2 - 1) * 6 + 3 = 9.
+        /// Eight child slots per attachment, so the number continues across attachments. For example,
+        /// NUMER 2 gives (2 - 1) * 8 + 3 = 11.
         /// </summary>
-        public override NullableDecimal P_E_3_numer { get { if (this._internalCache.ContainsKey(111)) { return this._internalCache[111]; } else { return this._internalCache[111] = new NullableDecimal(FieldType.Integer, (NUMER(this) - 1) * new decimal(6) + 3); } } }
+        public override NullableDecimal P_E_3_numer { get { if (this._internalCache.ContainsKey(111)) { return this._internalCache[111]; } else { return this._internalCache[111] = new NullableDecimal(FieldType.Integer, (NUMER(this) - 1) * new decimal(8) + 3); } } }
         /// <summary>
         /// The deduction source object for this child. The months and amounts below read their
         /// taxpayer and spouse splits from it.
@@ -66,9 +66,9 @@ namespace Model.Forms {
         /// </summary>
         public override string P_E_4_daneDziecka { get { return APit.CONCAT(", ", APit.IIF(!APit.EMPTY(this.P_E_4_1), "PESEL: " + this.P_E_4_1, ""), (!APit.EMPTY(this.P_E_4_2) && this.P_E_4_BrakPesel) ? "Imię: " + this.P_E_4_2 + " " + this.P_E_4_3 : "", (!APit.EMPTY(this.P_E_4_4) && this.P_E_4_BrakPesel) ? "Data: " + this.P_E_4_4.ToString(FieldType.Date_dd_mm_yyyy) : ""); } }
         /// <summary>
-        /// With six slots per attachment, NUMER 3 gives (3 - 1) * 6 + 4 = 16.
+        /// With eight slots per attachment, NUMER 3 gives (3 - 1) * 8 + 4 = 20.
         /// </summary>
-        public override NullableDecimal P_E_4_numer { get { if (this._internalCache.ContainsKey(116)) { return this._internalCache[116]; } else { return this._internalCache[116] = new NullableDecimal(FieldType.Integer, (NUMER(this) - 1) * new decimal(6) + 4); } } }
+        public override NullableDecimal P_E_4_numer { get { if (this._internalCache.ContainsKey(116)) { return this._internalCache[116]; } else { return this._internalCache[116] = new NullableDecimal(FieldType.Integer, (NUMER(this) - 1) * new decimal(8) + 4); } } }
         #endregion P_E_3
         #region P_E_5
         public override OdliczenieDziecko<PIT_O> P_E_5 { get { return this._p_E_5; } }
@@ -107,7 +107,7 @@ namespace Model.Forms {
         public override string P_E_5_Nazwisko { get { return this._p_E_5_Nazwisko; } set { this._p_E_5_Nazwisko = value; } }
         public override string P_E_5_Pesel { get { return this._p_E_5_Pesel; } set { this._p_E_5_Pesel = value; } }
         public override string P_E_5_daneDziecka { get { return APit.CONCAT(", ", APit.IIF(!APit.EMPTY(this.P_E_5_1), "PESEL: " + this.P_E_5_1, ""), (!APit.EMPTY(this.P_E_5_2) && this.P_E_5_BrakPesel) ? "Imię: " + this.P_E_5_2 + " " + this.P_E_5_3 : "", (!APit.EMPTY(this.P_E_5_4) && this.P_E_5_BrakPesel) ? "Data: " + this.P_E_5_4.ToString(FieldType.Date_dd_mm_yyyy) : ""); } }
-        public override NullableDecimal P_E_5_numer { get { if (this._internalCache.ContainsKey(121)) { return this._internalCache[121]; } else { return this._internalCache[121] = new NullableDecimal(FieldType.Integer, (NUMER(this) - 1) * new decimal(6) + 5); } } }
+        public override NullableDecimal P_E_5_numer { get { if (this._internalCache.ContainsKey(121)) { return this._internalCache[121]; } else { return this._internalCache[121] = new NullableDecimal(FieldType.Integer, (NUMER(this) - 1) * new decimal(8) + 5); } } }
         public override OdliczenieDziecko<PIT_O> P_E_6 { get { return this._p_E_6; } }
         /// <summary>
         /// The PESEL is suppressed when BrakPesel is set, and the name fields replace it.
@@ -140,7 +140,7 @@ namespace Model.Forms {
         public override string P_E_6_Nazwisko { get { return this._p_E_6_Nazwisko; } set { this._p_E_6_Nazwisko = value; } }
         public override string P_E_6_Pesel { get { return this._p_E_6_Pesel; } set { this._p_E_6_Pesel = value; } }
         public override string P_E_6_daneDziecka { get { return APit.CONCAT(", ", APit.IIF(!APit.EMPTY(this.P_E_6_1), "PESEL: " + this.P_E_6_1, ""), (!APit.EMPTY(this.P_E_6_2) && this.P_E_6_BrakPesel) ? "Imię: " + this.P_E_6_2 + " " + this.P_E_6_3 : "", (!APit.EMPTY(this.P_E_6_4) && this.P_E_6_BrakPesel) ? "Data: " + this.P_E_6_4.ToString(FieldType.Date_dd_mm_yyyy) : ""); } }
-        public override NullableDecimal P_E_6_numer { get { if (this._internalCache.ContainsKey(126)) { return this._internalCache[126]; } else { return this._internalCache[126] = new NullableDecimal(FieldType.Integer, (NUMER(this) - 1) * new decimal(6) + 6); } } }
+        public override NullableDecimal P_E_6_numer { get { if (this._internalCache.ContainsKey(126)) { return this._internalCache[126]; } else { return this._internalCache[126] = new NullableDecimal(FieldType.Integer, (NUMER(this) - 1) * new decimal(8) + 6); } } }
         public override OdliczenieDziecko<PIT_O> P_E_7 { get { return this._p_E_7; } }
         /// <summary>
         /// The PESEL is suppressed when BrakPesel is set, and the name fields replace it.
@@ -173,7 +173,7 @@ namespace Model.Forms {
         public override string P_E_7_Nazwisko { get { return this._p_E_7_Nazwisko; } set { this._p_E_7_Nazwisko = value; } }
         public override string P_E_7_Pesel { get { return this._p_E_7_Pesel; } set { this._p_E_7_Pesel = value; } }
         public override string P_E_7_daneDziecka { get { return APit.CONCAT(", ", APit.IIF(!APit.EMPTY(this.P_E_7_1), "PESEL: " + this.P_E_7_1, ""), (!APit.EMPTY(this.P_E_7_2) && this.P_E_7_BrakPesel) ? "Imię: " + this.P_E_7_2 + " " + this.P_E_7_3 : "", (!APit.EMPTY(this.P_E_7_4) && this.P_E_7_BrakPesel) ? "Data: " + this.P_E_7_4.ToString(FieldType.Date_dd_mm_yyyy) : ""); } }
-        public override NullableDecimal P_E_7_numer { get { if (this._internalCache.ContainsKey(131)) { return this._internalCache[131]; } else { return this._internalCache[131] = new NullableDecimal(FieldType.Integer, (NUMER(this) - 1) * new decimal(6) + 2); } } }
+        public override NullableDecimal P_E_7_numer { get { if (this._internalCache.ContainsKey(131)) { return this._internalCache[131]; } else { return this._internalCache[131] = new NullableDecimal(FieldType.Integer, (NUMER(this) - 1) * new decimal(8) + 7); } } }
         public override OdliczenieDziecko<PIT_O> P_E_8 { get { return this._p_E_8; } }
         /// <summary>
         /// The PESEL is suppressed when BrakPesel is set, and the name fields replace it.
@@ -206,7 +206,7 @@ namespace Model.Forms {
         public override string P_E_8_Nazwisko { get { return this._p_E_8_Nazwisko; } set { this._p_E_8_Nazwisko = value; } }
         public override string P_E_8_Pesel { get { return this._p_E_8_Pesel; } set { this._p_E_8_Pesel = value; } }
         public override string P_E_8_daneDziecka { get { return APit.CONCAT(", ", APit.IIF(!APit.EMPTY(this.P_E_8_1), "PESEL: " + this.P_E_8_1, ""), (!APit.EMPTY(this.P_E_8_2) && this.P_E_8_BrakPesel) ? "Imię: " + this.P_E_8_2 + " " + this.P_E_8_3 : "", (!APit.EMPTY(this.P_E_8_4) && this.P_E_8_BrakPesel) ? "Data: " + this.P_E_8_4.ToString(FieldType.Date_dd_mm_yyyy) : ""); } }
-        public override NullableDecimal P_E_8_numer { get { if (this._internalCache.ContainsKey(136)) { return this._internalCache[136]; } else { return this._internalCache[136] = new NullableDecimal(FieldType.Integer, (NUMER(this) - 1) * new decimal(6) + 3); } } }
+        public override NullableDecimal P_E_8_numer { get { if (this._internalCache.ContainsKey(136)) { return this._internalCache[136]; } else { return this._internalCache[136] = new NullableDecimal(FieldType.Integer, (NUMER(this) - 1) * new decimal(8) + 8); } } }
         #endregion P_E_8
     }
 
