@@ -29,6 +29,24 @@ public class Pit28DirectTests
         Assert.Empty(pit.P_232_Validate());
     }
 
+    // Field 253 reports the organisation left at its drop-down placeholder, and only that: a
+    // placeholder left in the purpose field 255 is reported on 255 alone.
+    [Fact]
+    public void OrganisationLeftAtPlaceholderIsReportedOn253()
+    {
+        var model = new AFModel(ApplicationMode.ActiveForm);
+        var pit = Assert.IsType<PIT_28>(model.forms.LoadPit(FormName.PIT28, Rodzaj.Melsarel, true));
+
+        (pit.P_63, pit.P_232) = (Amount(100000m), Amount(10000m));
+        (pit.NumerKRS, pit.CELOPP) = ("wybierz", "cel");
+        pit.ClearCache();
+        Assert.Contains("Należy wybrać organizacje pożytku publicznego!", pit.P_253_Validate());
+
+        (pit.NumerKRS, pit.CELOPP) = ("0000270809", "wybierz");
+        pit.ClearCache();
+        Assert.Empty(pit.P_253_Validate());
+    }
+
     // A PIT-28 started on the forms claims none of the reliefs in boxes 20/22/24 (return, 4+ family,
     // working senior) until they are ticked, so revenue typed at 8,5% and 12% stays taxed in full.
     [Fact]

@@ -369,9 +369,8 @@ public IEnumerable<string> P_252_Validate()
 		}
 public IEnumerable<string> P_253_Validate()
 		{
-			// This checks P_255 and not P_253. "wybierz" is the unchanged placeholder of the
-			// drop-down, meaning no choice was made.
-			if (P_255 == "wybierz")
+			// "wybierz" is the unchanged placeholder of the drop-down, meaning no choice was made.
+			if (P_253 == "wybierz")
 				yield return "Należy wybrać organizacje pożytku publicznego!";
 		}
 public IEnumerable<string> P_253_p_Validate()
