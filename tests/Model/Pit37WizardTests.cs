@@ -52,6 +52,35 @@ public class Pit37WizardTests
         Assert.False(pit.P_142 > 0m);
         Assert.Equal(1760m, pit.P_143.value);
     }
+
+    // A joint return where both have maternity benefits and no pension: the spouse, like the
+    // tax payer, need tick neither PIT-11A nor PIT-40A while the pension amount (96) is empty.
+    [Fact]
+    public void SpouseWithoutPensionNeedsNoPit11AOrPit40A()
+    {
+        var model = new global::Model.AFModel(ApplicationMode.Wizard);
+        var answers = new (string Step, string Name, string Value)[]
+        {
+            ("Sposób rozliczenia", "SposobZlozenia:Wspolnie", "true"),
+            ("Przychody", "Przychody:RentyEmeryturyMacierzynskie", "true"),
+            ("Renty, emerytury, zasiłki macierzyńskie", "Macierzynskie:82_zPIT40A11A_mac", "20000"),
+            ("Renty, emerytury, zasiłki macierzyńskie", "Macierzynskie:80_zPIT40A11A_mac", "1000"),
+            ("Renty, emerytury, zasiłki macierzyńskie", "MacierzynskieMalzonek:119_zPIT40A11A_mac", "20000"),
+            ("Renty, emerytury, zasiłki macierzyńskie", "MacierzynskieMalzonek:117_zPIT40A11A_mac", "1000"),
+        };
+        var steps = new List<string>();
+
+        while (model.GetCurrentModelClass() is IQuestionForm step && steps.Count < 30)
+        {
+            steps.Add(step.Name);
+            foreach (var answer in answers.Where(a => a.Step == step.Name))
+                step.SetValue(answer.Name, answer.Value);
+            Assert.Empty(step.Next(default(Customization)) ?? []);
+        }
+
+        Assert.Contains("Renty, emerytury, zasiłki macierzyńskie", steps);
+        Assert.IsAssignableFrom<ITaxPayerWizard>(model.GetCurrentModelClass());
+    }
 }
 
 // The child relief (PIT/O box 50) lowers the PIT-37's tax: with the amount to be computed

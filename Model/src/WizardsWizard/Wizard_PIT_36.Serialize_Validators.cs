@@ -137,8 +137,8 @@ return r.ToArray();
     internal string[] _p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_148_rozlicza_PIT11A_Validate()
     {
 var r = new List<string>();
-// Unlike the taxpayer's check, the spouse's choice is required regardless of any amount field.
-if (!_p_PIT_36.P_148_rozlicza_PIT11A && !_p_PIT_36.P_148_rozlicza_PIT40A)
+// As for the taxpayer, the choice is demanded only when P_146 is non-zero.
+if (!(_p_PIT_36.P_146 == 0) && !_p_PIT_36.P_148_rozlicza_PIT11A && !_p_PIT_36.P_148_rozlicza_PIT40A)
     r.Add("Należy wybrać rozliczenie PIT-11A lub PIT-40A.");
 return r.ToArray();
     }

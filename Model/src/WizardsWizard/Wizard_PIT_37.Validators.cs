@@ -101,9 +101,9 @@ namespace Model.WizardsWizard
 		internal string[] _p_Renty__emerytury__zasilki_macierzynskie_RentyEmeryturyMalzonek_98_rozlicza_PIT11A_Validate()
 		{
 			List<string> list = new List<string>();
-			// Unlike the taxpayer's check, this one has no amount condition, so the spouse must
-			// always tick PIT-11A or PIT-40A, even with no pension income.
-			if (!_p_PIT_37.P_98_rozlicza_PIT11A && !_p_PIT_37.P_98_rozlicza_PIT40A)
+			// As for the taxpayer, a form type is demanded only when P_96 is nonzero; with P_96 at
+			// zero, neither box needs ticking.
+			if (!(_p_PIT_37.P_96 == decimal.Zero) && !_p_PIT_37.P_98_rozlicza_PIT11A && !_p_PIT_37.P_98_rozlicza_PIT40A)
 			{
 				list.Add("Należy wybrać rozliczenie PIT-11A lub PIT-40A.");
 			}
