@@ -38,8 +38,8 @@ public partial class PIT_28 : PIT_28_dummy
     public override bool P_237_SamOblicze { get => _p_237_SamOblicze; set => _p_237_SamOblicze = value; }
     public override NullableDecimal Zwrot => P_238;
     public override NullableDecimal P_238 { 
-        // Once P_237 is non-empty the lower bound is 0, so this field shows 0 beside an amount
-        // due. Otherwise the bound is null and the field can stay empty.
+        // While P_237 is empty the lower bound is 0; beside an amount due in P_237 the bound is
+        // null, so this field stays empty and never shows a negative amount.
         get => _internalCache.ContainsKey(240) ? _internalCache[240] : _p_238.hasValue || !string.IsNullOrEmpty(_p_238.text) ? _p_238 : (_internalCache[240] = new NullableDecimal(FieldType.GenericNumber, APit.MAX(APit.IIF(APit.EMPTY(P_237), 0m, (NullableDecimal?)null), APit.IIF(P_237_SamOblicze, P_238_Nadplata, APit.IIF(P_235 == P_235_radio.Option_3, P_238_3, (NullableDecimal?)null)))));
         set => _p_238 = value; 
     }

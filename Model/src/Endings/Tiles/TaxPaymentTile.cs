@@ -106,8 +106,8 @@ namespace Model.Endings.Tiles
 		public string Comment => string.Format(Display[State].Comment, doplata.ToString(FieldType.Currency), zwrot.ToString(FieldType.Currency), accountNumber, accountOwner, name);
 
 		/// <summary>
-		/// Payment, WaitingForAnswer and MFIllegibleDeclaration have no AdditionalInfo, so reading
-		/// this in those states makes string.Format throw.
+		/// Payment, WaitingForAnswer and MFIllegibleDeclaration set no AdditionalInfo, so in those
+		/// states this reads the empty text TileText starts with.
 		/// </summary>
 		public string AdditionalInfo => string.Format(Display[State].AdditionalInfo, doplata.ToString(FieldType.Currency), zwrot.ToString(FieldType.Currency), accountNumber, accountOwner, name);
 
