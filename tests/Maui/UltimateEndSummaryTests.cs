@@ -112,4 +112,17 @@ public class UltimateEndSummaryTests(DesktopApp app) : IClassFixture<DesktopApp>
         Assert.Contains(UltimateEndViewResources.SaveDoneTitleSingle, texts);
         Assert.Contains(string.Format(UltimateEndViewResources.SendActiveTitle, "PIT-37"), texts);
     }
+
+    [Fact]
+    public void ProgressOfASavedReturnWithoutDeclarationsIsItsOnlyStep()
+    {
+        var progress = new DesktopUltimateEndProgressViewModel();
+
+        progress.Update(new("end", "end", "Koniec", SendMode: false, Tiles: [], SaveState: SendingSaveState.Success,
+            Declarations: [], IsRestored: false, IsSendReported: false), isLongVerification: false);
+
+        // One step of one: the bar fills to its middle.
+        Assert.Equal(string.Format(UltimateEndViewResources.StepLabel, 1, 1), progress.BarLabel);
+        Assert.Equal(0.5, progress.BarBounds.Width);
+    }
 }

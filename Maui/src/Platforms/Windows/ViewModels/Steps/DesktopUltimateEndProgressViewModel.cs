@@ -103,7 +103,8 @@ public sealed partial class DesktopUltimateEndProgressViewModel : ObservableObje
 
     private static int CurrentStepNumber(UltimateEndStep step)
     {
-        if (step.SaveState != SendingSaveState.Success)
+        // Without declarations the save stage is the only step, saved or not.
+        if (step.SaveState != SendingSaveState.Success || step.Declarations.Count == 0)
         {
             return 1;
         }
