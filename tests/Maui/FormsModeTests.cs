@@ -1,7 +1,18 @@
+using System.Reflection;
 using System.Text.RegularExpressions;
+using ApplicationLogic.Abstraction;
+using ApplicationLogic.Enums;
+using ApplicationLogic.Models.WizardsObjects;
+using ApplicationLogic.Models.WizardsSteps;
+using CommunityToolkit.Mvvm.Input;
 using Host;
+using Maui.Abstraction;
+using Maui.Models;
 using Maui.Platforms.Windows.ViewModels.Steps;
+using Maui.Services;
 using Maui.ViewModels.Steps;
+using Maui.ViewModels.Wizard;
+using Microsoft.Extensions.Logging.Abstractions;
 using Microsoft.Maui.Controls;
 using SharedInterface.Resources.Translations;
 using SharedInterface.Resources.Translations.Pages;
@@ -120,7 +131,68 @@ public class FormsModeTests : IClassFixture<DesktopApp>, IDisposable
         Assert.Equal("", Digits("23"));
     }
 
+    [Fact]
+    public async Task AFormPageSavesATickedCheckboxAsTrue()
+    {
+        // A PIT added by hand (the small screen's form page): the box the user ticks is saved ticked.
+        var (page, wizard, _) = await PageStep(new PageFormStep("s", "s", "", [], "PIT-11", "Podatnik"), PitAdditionMode.ApplicationForm, false, null);
+        ((StepDataFieldViewModel)page.Fields.Single()).DataFieldViewModel.IsFieldChecked = true;
+
+        await ((IAsyncRelayCommand)page.NextCommand).ExecuteAsync(null);
+
+        var saved = (IReadOnlyDictionary<string, string>)wizard.Calls.Single(c => c.Name == "SavePageFormDataAsync").Args[0]!;
+        Assert.Equal("true", saved["10"]);
+    }
+
+    [Fact]
+    public async Task APreviewOpenedAtAnErrorInASubWizardMapsItsFieldsInTheCachedAdditionMode()
+    {
+        var (_, _, mapper) = await PageStep(new PagePreviewStep("s", "s", "", [], "PIT-11", "Podatnik"), PitAdditionMode.WithoutSave, true, "10");
+
+        Assert.True(mapper.Context!.HideEmptyGroups);
+    }
+
     public void Dispose() => app.Home();
+
+    /// <summary>The wizard's page step entered with the addition mode cached, over one checkbox left unticked.</summary>
+    private static async Task<(PageStepViewModel Page, UltimateEndActionsTests.Recorder Wizard, OneCheckbox Mapper)> PageStep(
+        IWizardUiStep step, PitAdditionMode mode, bool isSubWizard, string? errorFieldKey)
+    {
+        T Fake<T>() where T : class => DispatchProxy.Create<T, UltimateEndActionsTests.Recorder>();
+        var wizard = DispatchProxy.Create<IAsyncWizardFlowServiceDecorator, AcceptingWizard>();
+        var cache = new MemoryCache();
+        cache.Set<PitAdditionMode?>("PitAdditionMode", mode);
+        var mapper = new OneCheckbox(new StepDataFieldViewModel(Fake<IWizardFlowService>(), Fake<IWizardNavigationController>(),
+            Fake<IModalNavigationService>(), Fake<INavigationService>(), Fake<ILoadingService>(), Fake<IWizardValueService>(),
+            Fake<IWizardInputFactory>(), NullLogger<StepDataFieldViewModel>.Instance, Fake<IDialogService>(), new DataFieldViewModel()));
+        var page = new PageStepViewModel(mapper, Fake<IWizardNavigationController>(), Fake<ILoadingService>(), wizard,
+            Fake<IWizardFieldHandlerService>(), Fake<IPendingOperationsService>(), cache, Fake<IDialogService>(),
+            NullLogger<PageStepViewModel>.Instance, Fake<IMetricsService>());
+        await page.InitializeAsync(step, isSubWizard, errorFieldKey);
+        return (page, (UltimateEndActionsTests.Recorder)(object)wizard, mapper);
+    }
+
+    /// <summary>The wizard's flow, which takes every move.</summary>
+    public class AcceptingWizard : UltimateEndActionsTests.Recorder
+    {
+        protected override object? Invoke(MethodInfo? method, object?[]? args) => method!.Name == "NextAsync"
+            ? Task.FromResult<IReadOnlyDictionary<string, string>>(new Dictionary<string, string>())
+            : base.Invoke(method, args);
+    }
+
+    /// <summary>Maps every step to its one checkbox, box 10, and keeps the context it was given.</summary>
+    private sealed class OneCheckbox(StepDataFieldViewModel field) : IWizardFieldMapper
+    {
+        public WizardFieldMapContext? Context { get; private set; }
+
+        public IEnumerable<IWizardFieldViewModel> MapStep(IWizardUiStep step, WizardFieldMapContext context)
+        {
+            Context = context;
+            field.Initialize(new WizardField("10", "Ulga", "", FieldType.Checkbox, FieldSubType.None, "false", "false",
+                true, true, false, false, null, null, null, null, null, IconType.None), "s", "", false, true);
+            return [field];
+        }
+    }
 
     /// <summary>The forms mode from home with the form ticked, at its attachments.</summary>
     private void StartForms(string form)

@@ -92,6 +92,24 @@ public sealed partial class PageStepViewModel(
         this.isSubWizard = isSubWizard;
         this.errorFieldKey = errorFieldKey;
 
+        var pitAdditionMode = memoryCache.Get<PitAdditionMode?>("PitAdditionMode");
+
+        if (pitAdditionMode is not null)
+        {
+            PitAdditionMode = pitAdditionMode.Value;
+
+            // The cached addition mode survives only on form pages or inside a sub-wizard.
+            // Anywhere else it is reset and removed from the cache so it does not carry into later
+            // steps.
+            var preserveMode = wizardStep is PageFormStep || isSubWizard;
+
+            if (!preserveMode)
+            {
+                PitAdditionMode = PitAdditionMode.None;
+                memoryCache.Remove("PitAdditionMode");
+            }
+        }
+
         var loadFieldsImmediately = true;
 
         switch (wizardStep)
@@ -147,24 +165,6 @@ public sealed partial class PageStepViewModel(
                 BackgroundImageData = null;
                 IsEditMode = false;
                 break;
-        }
-
-        var pitAdditionMode = memoryCache.Get<PitAdditionMode?>("PitAdditionMode");
-
-        if (pitAdditionMode is not null)
-        {
-            PitAdditionMode = pitAdditionMode.Value;
-
-            // The cached addition mode survives only on form pages or inside a sub-wizard.
-            // Anywhere else it is reset and removed from the cache so it does not carry into later
-            // steps.
-            var preserveMode = wizardStep is PageFormStep || isSubWizard;
-
-            if (!preserveMode)
-            {
-                PitAdditionMode = PitAdditionMode.None;
-                memoryCache.Remove("PitAdditionMode");
-            }
         }
 
         if (loadFieldsImmediately)
@@ -233,7 +233,7 @@ public sealed partial class PageStepViewModel(
 
             foreach (var formField in DataFields)
             {
-                fields[formField.FieldKey] = formField.DataFieldViewModel.Value ?? string.Empty;
+                fields[formField.FieldKey] = GetFieldValue(formField) ?? string.Empty;
             }
 
             var errors = await wizardFlowService.NextAsync();

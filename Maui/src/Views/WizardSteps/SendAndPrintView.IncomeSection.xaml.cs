@@ -78,6 +78,7 @@ public partial class SendAndPrintView : BaseWizardFlowView
 
         var partnerSource = new Label();
         partnerSource.SetBinding(IsVisibleProperty, nameof(SendAndPrintViewModel.IsPartnerIncomeFromCP));
+        partnerSource.SetBinding(Label.TextProperty, nameof(SendAndPrintViewModel.PartnerIncomeSourceInfo));
         partnerSection.Children.Add(partnerSource);
 
         incomeContent.Children.Add(partnerSection);

@@ -41,7 +41,7 @@ public partial class DesktopValidationStepView
             // The 32-unit column leaves 6 units on each side of the 20-unit icon once it is
             // centred.
             iconView.SetValue(Grid.ColumnProperty, 3);
-            iconView.SetValue(IconView.IconProperty, IconType.CheckCircleGreen);
+            iconView.SetValue(IconView.IconProperty, IconType.Close);
             iconView.SetValue(IconView.SizeProperty, 20.0);
             iconView.SetBinding(VisualElement.IsVisibleProperty, new Binding("HasErrors"));
             iconView.SetValue(View.HorizontalOptionsProperty, LayoutOptions.Center);
@@ -50,7 +50,7 @@ public partial class DesktopValidationStepView
 
             var iconView2 = new IconView();
             iconView2.SetValue(Grid.ColumnProperty, 3);
-            iconView2.SetValue(IconView.IconProperty, IconType.Close);
+            iconView2.SetValue(IconView.IconProperty, IconType.CheckCircleGreen);
             iconView2.SetValue(IconView.SizeProperty, 20.0);
             // Both icons sit in column 3 with opposite bindings on HasErrors, so exactly one of
             // them is visible at a time.
