@@ -125,6 +125,22 @@ public class WizardQuestionsTests
             Assert.Equal("ZAWYŻONY PRZYCHÓD", pit._ORD_ZU.P_13);
     }
 
+    // Forms mode: PIT-38 and PIT-39 each take a PIT/ZG. Ticking it for PIT-38 through the
+    // attachment question's own answer leaves PIT-39's unticked.
+    [Fact]
+    public void AttachmentTickedForOneReturnLeavesTheOtherReturnUnticked()
+    {
+        var model = new global::Model.AFModel(ApplicationMode.ActiveForm);
+        var wizard = Assert.IsType<global::Model.WizardsAF.WizardAF>(model.wizard);
+        wizard.formSelector.SetValue("Pit38_p", "true");
+        wizard.formSelector.SetValue("Pit39_p", "true");
+        var attachments = wizard.subFormSelector;
+
+        attachments.SetValue(attachments.GetQuestionForm().Single(q => q.Name == "pit38").AnswerDefinitions[0].Name, "true");
+
+        Assert.Equal((true, false), (attachments.pit38.pitZG.Payer.Checked, attachments.pit39.pitZG.Payer.Checked));
+    }
+
     // Forms mode: PIT/ZG's country (box 6) is picked in its sub-wizard from the countries
     // abroad, and the pick fills the box, which the validation asks for.
     [Fact]

@@ -300,6 +300,9 @@ namespace Model.WizardsAF
                 // form. Payer and partner checkboxes are added only when that side is visible for
                 // the form.
                 if (!fsd.Visible) continue;
+                // Answer names carry the form prefix that Serialize writes (none for Pit3x), so an
+                // attachment several returns take, such as "pitZG_p", names one return's entry.
+                string prefix = string.IsNullOrEmpty(fsd.SerializableName) ? string.Empty : fsd.SerializableName + "_";
                 QuestionDefinition qd = new QuestionDefinition(fsd.SerializableName, fsd.DisplayText, string.Empty, validators: null);
                 foreach (SubFormSelectorData sfsd in fsd.SubForms)
                 {
@@ -307,20 +310,20 @@ namespace Model.WizardsAF
 
                     if (fsd.PayerVisible)
                     {
-                        qd.AddAnswer(CheckboxAnswer(sfsd.SerializablePayerName, sfsd.AttachmentName, sfsd.DisplayText, sfsd.Payer));
+                        qd.AddAnswer(CheckboxAnswer(prefix + sfsd.SerializablePayerName, sfsd.AttachmentName, sfsd.DisplayText, sfsd.Payer));
                         // A copy-count combobox appears only when more than one copy is possible.
                         if (sfsd.Payer.NumberLimit > 1)
                         {
-                            qd.AddAnswer(NumberAnswer(sfsd.SerializablePayerName, sfsd.Payer));
+                            qd.AddAnswer(NumberAnswer(prefix + sfsd.SerializablePayerName, sfsd.Payer));
                         }
                     }
 
                     if (fsd.PartnerVisible)
                     {
-                        qd.AddAnswer(CheckboxAnswer(sfsd.SerializablePartnerName, sfsd.AttachmentName, sfsd.DisplayText, sfsd.Partner));
+                        qd.AddAnswer(CheckboxAnswer(prefix + sfsd.SerializablePartnerName, sfsd.AttachmentName, sfsd.DisplayText, sfsd.Partner));
                         if (sfsd.Partner.NumberLimit > 1)
                         {
-                            qd.AddAnswer(NumberAnswer(sfsd.SerializablePartnerName, sfsd.Partner));
+                            qd.AddAnswer(NumberAnswer(prefix + sfsd.SerializablePartnerName, sfsd.Partner));
                         }
                     }
                 }
@@ -346,15 +349,15 @@ namespace Model.WizardsAF
         {
             foreach (FormSelectorData fsd in SubFormsSelectorDataList)
             {
+                string prefix = string.IsNullOrEmpty(fsd.SerializableName) ? string.Empty : fsd.SerializableName + "_";
                 foreach (SubFormSelectorData sfsd in fsd.SubForms)
                 {
-                    // Lookup goes by the serializable name alone, without the form prefix. Names
-                    // shared by several forms, such as "pitZG_p", return the value of the first
-                    // form in list order.
-                    if (name == sfsd.SerializablePayerName) return sfsd.Payer.Checked ? "true" : "false";
-                    if (name == sfsd.SerializablePayerName + NumberSuffix) return sfsd.Payer.Number.ToString();
-                    if (name == sfsd.SerializablePartnerName) return sfsd.Partner.Checked ? "true" : "false";
-                    if (name == sfsd.SerializablePartnerName + NumberSuffix) return sfsd.Partner.Number.ToString();
+                    // Lookup goes by the prefixed name GetQuestionForm gives, so a name such as
+                    // "pit39_pitZG_p" reads that form's entry only.
+                    if (name == prefix + sfsd.SerializablePayerName) return sfsd.Payer.Checked ? "true" : "false";
+                    if (name == prefix + sfsd.SerializablePayerName + NumberSuffix) return sfsd.Payer.Number.ToString();
+                    if (name == prefix + sfsd.SerializablePartnerName) return sfsd.Partner.Checked ? "true" : "false";
+                    if (name == prefix + sfsd.SerializablePartnerName + NumberSuffix) return sfsd.Partner.Number.ToString();
                 }
             }
             // An unknown name is an error here rather than an empty value.
@@ -381,21 +384,23 @@ namespace Model.WizardsAF
             // Set values
             foreach (FormSelectorData fsd in SubFormsSelectorDataList)
             {
+                string prefix = string.IsNullOrEmpty(fsd.SerializableName) ? string.Empty : fsd.SerializableName + "_";
                 foreach (SubFormSelectorData sfsd in fsd.SubForms)
                 {
                     // bool.Parse and int.Parse throw on malformed input, and nothing catches the
                     // exception here. Names that match no entry leave every value unchanged and
                     // produce an empty result.
-                    if (name == sfsd.SerializablePayerName) sfsd.Payer.Checked = bool.Parse(value);
-                    else if (name == sfsd.SerializablePayerName + NumberSuffix) sfsd.Payer.Number = int.Parse(value);
-                    else if (name == sfsd.SerializablePartnerName) sfsd.Partner.Checked = bool.Parse(value);
-                    else if (name == sfsd.SerializablePartnerName + NumberSuffix) sfsd.Partner.Number = int.Parse(value);
+                    if (name == prefix + sfsd.SerializablePayerName) sfsd.Payer.Checked = bool.Parse(value);
+                    else if (name == prefix + sfsd.SerializablePayerName + NumberSuffix) sfsd.Payer.Number = int.Parse(value);
+                    else if (name == prefix + sfsd.SerializablePartnerName) sfsd.Partner.Checked = bool.Parse(value);
+                    else if (name == prefix + sfsd.SerializablePartnerName + NumberSuffix) sfsd.Partner.Number = int.Parse(value);
                 }
             }
             // Collect funk results
             List<AnswerUpdate> result = new();
             foreach (FormSelectorData fsd in SubFormsSelectorDataList)
             {
+                string prefix = string.IsNullOrEmpty(fsd.SerializableName) ? string.Empty : fsd.SerializableName + "_";
                 foreach (SubFormSelectorData sfsd in fsd.SubForms)
                 {
                     // Each changed entry reports its checkbox. When more than one copy is possible
@@ -403,10 +408,10 @@ namespace Model.WizardsAF
                     // entry is both enabled and checked.
                     if (changeLog.Contains(sfsd.Payer))
                     {
-                        result.Add(new AnswerUpdate(sfsd.SerializablePayerName, sfsd.Payer.Checked ? "true" : "false", true, sfsd.Payer.Enabled));
+                        result.Add(new AnswerUpdate(prefix + sfsd.SerializablePayerName, sfsd.Payer.Checked ? "true" : "false", true, sfsd.Payer.Enabled));
                         if (sfsd.Payer.NumberLimit > 1)
                         {
-                            result.Add(new AnswerUpdate(sfsd.SerializablePayerName + NumberSuffix, sfsd.Payer.Number.ToString(), true, sfsd.Payer.Enabled && sfsd.Payer.Checked));
+                            result.Add(new AnswerUpdate(prefix + sfsd.SerializablePayerName + NumberSuffix, sfsd.Payer.Number.ToString(), true, sfsd.Payer.Enabled && sfsd.Payer.Checked));
                         }
                     }
                     // Clear event handlers
@@ -414,10 +419,10 @@ namespace Model.WizardsAF
 
                     if (changeLog.Contains(sfsd.Partner))
                     {
-                        result.Add(new AnswerUpdate(sfsd.SerializablePartnerName, sfsd.Partner.Checked ? "true" : "false", true, sfsd.Partner.Enabled));
+                        result.Add(new AnswerUpdate(prefix + sfsd.SerializablePartnerName, sfsd.Partner.Checked ? "true" : "false", true, sfsd.Partner.Enabled));
                         if (sfsd.Partner.NumberLimit > 1)
                         {
-                            result.Add(new AnswerUpdate(sfsd.SerializablePartnerName + NumberSuffix, sfsd.Partner.Number.ToString(), true, sfsd.Partner.Enabled && sfsd.Partner.Checked));
+                            result.Add(new AnswerUpdate(prefix + sfsd.SerializablePartnerName + NumberSuffix, sfsd.Partner.Number.ToString(), true, sfsd.Partner.Enabled && sfsd.Partner.Checked));
                         }
                     }
                     // Clear event handlers
