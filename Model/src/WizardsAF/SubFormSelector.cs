@@ -302,7 +302,7 @@ namespace Model.WizardsAF
                 if (!fsd.Visible) continue;
                 // Answer names carry the form prefix that Serialize writes (none for Pit3x), so an
                 // attachment several returns take, such as "pitZG_p", names one return's entry.
-                string prefix = string.IsNullOrEmpty(fsd.SerializableName) ? string.Empty : fsd.SerializableName + "_";
+                string prefix = Prefix(fsd.SerializableName);
                 QuestionDefinition qd = new QuestionDefinition(fsd.SerializableName, fsd.DisplayText, string.Empty, validators: null);
                 foreach (SubFormSelectorData sfsd in fsd.SubForms)
                 {
@@ -349,7 +349,7 @@ namespace Model.WizardsAF
         {
             foreach (FormSelectorData fsd in SubFormsSelectorDataList)
             {
-                string prefix = string.IsNullOrEmpty(fsd.SerializableName) ? string.Empty : fsd.SerializableName + "_";
+                string prefix = Prefix(fsd.SerializableName);
                 foreach (SubFormSelectorData sfsd in fsd.SubForms)
                 {
                     // Lookup goes by the prefixed name GetQuestionForm gives, so a name such as
@@ -384,7 +384,7 @@ namespace Model.WizardsAF
             // Set values
             foreach (FormSelectorData fsd in SubFormsSelectorDataList)
             {
-                string prefix = string.IsNullOrEmpty(fsd.SerializableName) ? string.Empty : fsd.SerializableName + "_";
+                string prefix = Prefix(fsd.SerializableName);
                 foreach (SubFormSelectorData sfsd in fsd.SubForms)
                 {
                     // bool.Parse and int.Parse throw on malformed input, and nothing catches the
@@ -400,7 +400,7 @@ namespace Model.WizardsAF
             List<AnswerUpdate> result = new();
             foreach (FormSelectorData fsd in SubFormsSelectorDataList)
             {
-                string prefix = string.IsNullOrEmpty(fsd.SerializableName) ? string.Empty : fsd.SerializableName + "_";
+                string prefix = Prefix(fsd.SerializableName);
                 foreach (SubFormSelectorData sfsd in fsd.SubForms)
                 {
                     // Each changed entry reports its checkbox. When more than one copy is possible
@@ -463,14 +463,16 @@ namespace Model.WizardsAF
 
         public void Serialize(IReadOnlyList<SubFormSelectorData> subForms, string serializableName, XmlWriter writer)
         {
-            // Pit3x has an empty name and so gets no prefix. Other forms produce names like
-            // "pit28_pitD_p".
-            string prefix = string.IsNullOrEmpty(serializableName) ? string.Empty : serializableName + "_";
+            string prefix = Prefix(serializableName);
             foreach (SubFormSelectorData sfsd in subForms)
             {
                 Serialize(sfsd, prefix, writer);
             }
         }
+
+        // Pit3x has an empty name and so gets no prefix. Other forms produce names like
+        // "pit28_pitD_p".
+        private static string Prefix(string serializableName) => string.IsNullOrEmpty(serializableName) ? string.Empty : serializableName + "_";
 
         internal void Serialize(SubFormSelectorData subForm, string prefix, XmlWriter writer)
         {
